@@ -1,0 +1,542 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace NorvaVel
+{
+    public class DmHdDataAccess
+    {
+        public DmHdDataAccess()
+        {
+        }
+
+        /// <summary>
+        /// Reads all inspection headers through DM_ListSELECT with no filter parameter. Any failure
+        /// is rethrown as NotSupportedException with the original as inner exception.
+        /// </summary>
+        public DataSet GetDataSet()
+        {
+            SqlConnection cnn = NorvaVel.EZConnection;
+            DataSet ds = new DataSet();
+            SqlDataAdapter da = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_ListSELECT";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                da.SelectCommand = cmd;
+                da.Fill(ds);
+                // The connection is closed only on success; the catch path rethrows without
+                // closing it.
+                NorvaVel.CloseConnection(cnn);
+                return ds;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        public DataSet GetDataSet(string ps_Code)
+        {
+            SqlParameter[] parSQL = new SqlParameter[1];
+            parSQL[0] = new SqlParameter("@Code", ps_Code);
+            SqlConnection cnn = NorvaVel.EZConnection;
+            DataSet ds = new DataSet();
+            SqlDataAdapter da = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_ListSELECT";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Parameters.AddRange(parSQL);
+                da.SelectCommand = cmd;
+                da.Fill(ds);
+                NorvaVel.CloseConnection(cnn);
+                return ds;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        // — SaveRow
+        public int SaveRow(bool pb_NewChecked, DataRow row)
+        {
+            SqlParameter[] parSQL = new SqlParameter[21];
+            parSQL[0] = new SqlParameter("@pb_AddNew", pb_NewChecked);
+            parSQL[1] = new SqlParameter("@Stt", row["Code"]);
+            parSQL[2] = new SqlParameter("@pd_Date", row["CreatedDate"]);
+            parSQL[3] = new SqlParameter("@InspMaster", row["UserDetail_MasterKey"]);
+            parSQL[4] = new SqlParameter("@InspectedBy", row["InspectedBy_Name"]);
+            parSQL[5] = new SqlParameter("@Shift", row["Shift"]);
+            parSQL[6] = new SqlParameter("@Machine", row["Equipment_MasterKey"]);
+            parSQL[7] = new SqlParameter("@MachineProc", row["Equipment_Name"]);
+            parSQL[8] = new SqlParameter("@Process", row["Process_Name"]);
+            parSQL[9] = new SqlParameter("@Tooling", row["Mould_MasterKey"]);
+            parSQL[10] = new SqlParameter("@Mold", row["Mould_Name"]);
+            parSQL[11] = new SqlParameter("@QC", row["InspectQuantity"]);
+            parSQL[12] = new SqlParameter("@ProInspQty", row["InspectComplete"]);
+            parSQL[13] = new SqlParameter("@ng_prod_insp_qty", row["BadComplete"]);
+            parSQL[14] = new SqlParameter("@Good_prod_insp_qty", row["GoodComplete"]);
+            parSQL[15] = new SqlParameter("@ng_incoming_qty", row["BadIncom"]);
+            parSQL[16] = new SqlParameter("@incoming_insp_qty", row["InspectIncom"]);
+            parSQL[17] = new SqlParameter("@Good_Qty", row["GoodQuantity"]);
+            parSQL[18] = new SqlParameter("@ng_qty", row["BadQuantity"]);
+            parSQL[19] = new SqlParameter("@Good_incoming_qty", row["GoodIncom"]);
+            // Declared BigInt, then changed to Int below, so the value comes back as an int and
+            // the cast on return holds; a null output would throw on the cast.
+            parSQL[20] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
+            parSQL[20].Direction = ParameterDirection.Output;
+            parSQL[20].SqlDbType = SqlDbType.Int;
+            SqlConnection cnn = NorvaVel.EZConnection;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_ListINS";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                NorvaVel.CloseConnection(cnn);
+                return (int)parSQL[20].Value;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+
+        }
+
+        // Detail
+        public DataTable GetDetailTable(string ps_Stt)
+        {
+            SqlParameter[] parSQL = new SqlParameter[1];
+            parSQL[0] = new SqlParameter("@Stt", ps_Stt);
+            SqlConnection cnn = NorvaVel.EZConnection;
+            DataTable ds = new DataTable();
+            SqlDataAdapter da = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "Fes.DMListDetailSelect";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Parameters.AddRange(parSQL);
+                da.SelectCommand = cmd;
+                da.Fill(ds);
+                NorvaVel.CloseConnection(cnn);
+                return ds;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        public int SaveRowDetail(SqlConnection po_Connection, SqlTransaction po_Transaction, Object po_MasterKey, DataRow row)
+        {
+            SqlParameter[] parSQL = new SqlParameter[7];
+            parSQL[0] = new SqlParameter("@KeyCode", row["MasterKey"]);
+            parSQL[1] = new SqlParameter("@Stt", po_MasterKey);
+            parSQL[2] = new SqlParameter("@pn_Seq", row["LotCode_Detail_LotId"]);
+            parSQL[3] = new SqlParameter("@incoming_insp_date", row["BadIncom"]);
+            parSQL[4] = new SqlParameter("@ng_incoming_qty", row["BadIncom"]);
+            parSQL[5] = new SqlParameter("@Good_incoming_qty", row["GoodIncom"]);
+            parSQL[6] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
+            parSQL[6].Direction = ParameterDirection.Output;
+            // Setting SqlDbType to Int after the BigInt constructor makes Int the type actually
+            // sent, which the int cast on return relies on.
+            parSQL[6].SqlDbType = SqlDbType.Int;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_DetailINS2017";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = po_Connection;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Transaction = po_Transaction;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                return (int)parSQL[6].Value;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        /// <summary>
+        /// Deletes one incoming-lot row by key inside the caller's transaction; true only when the
+        /// procedure's return value is 1.
+        /// </summary>
+        public bool DeleteRowDetail(SqlConnection po_Connection, SqlTransaction po_Transaction, object po_KeyCode)
+        {
+            SqlParameter[] parSQL = new SqlParameter[2];
+            parSQL[0] = new SqlParameter("@KeyCode", po_KeyCode);
+            parSQL[1] = new SqlParameter();
+            parSQL[1].Direction = ParameterDirection.ReturnValue;
+            parSQL[1].SqlDbType = SqlDbType.Int;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_DetailDEL";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = po_Connection;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Transaction = po_Transaction;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                // Casting the return value assumes the procedure always returns one; a null Value
+                // would throw here.
+                return (int)parSQL[1].Value == 1;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS2, e);
+            }
+        }
+
+        /// <summary>
+        /// Saves every row of the incoming-lot table in one transaction and returns true only if
+        /// the whole batch committed. Rows with a non-zero bad or good incoming quantity are sent
+        /// to DM_DetailINS2017 when Added or Modified; rows whose quantities are both zero are
+        /// deleted by key, so clearing both quantities removes the row from the database.
+        /// </summary>
+        public bool SaveDetailTable(object ps_KeyCode, DataTable po_DetailDataTable)
+        {
+            SqlConnection cnn = NorvaVel.EZConnection;
+            SqlTransaction tran = cnn.BeginTransaction();
+            bool mb_Result = true;
+            foreach (DataRow row in po_DetailDataTable.Rows)
+            {
+                // EndEdit first so a value still being edited in a grid is part of the row's state
+                // and data before RowState is read.
+                row.EndEdit();
+
+                if (row.RowState != DataRowState.Deleted)
+                {
+                    // The casts assume both quantity columns hold decimals; a DBNull or another
+                    // numeric type throws InvalidCastException here, outside any transaction
+                    // handling.
+                    if (((decimal)row["BadIncom"] != 0) || ((decimal)row["GoodIncom"] != 0))
+                    {
+                        if ((row.RowState == DataRowState.Added) || (row.RowState == DataRowState.Modified))
+                            if (SaveRowDetail(cnn, tran, ps_KeyCode, row) != 1)
+                            {
+                                mb_Result = false;
+                                break;
+                            }
+                    }
+                    else
+                        if (row.RowState == DataRowState.Deleted)
+                    {
+                        DeleteRowDetail(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                    }
+                    else
+                        DeleteRowDetail(cnn, tran, row["MasterKey"]);
+                }
+                else
+                {
+                    // A deleted row's current values are inaccessible, so the key must be read
+                    // from the Original version.
+                    DeleteRowDetail(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                }
+            }
+            // Only a failed save clears the flag; an exception from a save or delete leaves this
+            // code without commit or rollback.
+            if (mb_Result)
+            {
+                tran.Commit();
+                NorvaVel.CloseConnection(cnn);
+                return true;
+            }
+            else
+            {
+                tran.Rollback();
+                NorvaVel.CloseConnection(cnn);
+                return false;
+            }
+        }
+
+        // Detail3
+        public DataTable GetDetailTable3(string ps_Stt)
+        {
+            SqlParameter[] parSQL = new SqlParameter[1];
+            parSQL[0] = new SqlParameter("@Stt", ps_Stt);
+            SqlConnection cnn = NorvaVel.EZConnection;
+            DataTable ds = new DataTable();
+            SqlDataAdapter da = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "Fes.DMListDetail3Select";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Parameters.AddRange(parSQL);
+                da.SelectCommand = cmd;
+                da.Fill(ds);
+                NorvaVel.CloseConnection(cnn);
+                return ds;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        public int SaveRowDetail3(SqlConnection po_Connection, SqlTransaction po_Transaction, Object po_MasterKey, DataRow row)
+        {
+            SqlParameter[] parSQL = new SqlParameter[6];
+            parSQL[0] = new SqlParameter("@KeyCode", row["MasterKey"]);
+            parSQL[1] = new SqlParameter("@Stt", po_MasterKey);
+            parSQL[2] = new SqlParameter("@pn_Seq", row["DefectReasonCode_Name"]);
+            parSQL[3] = new SqlParameter("@ng_prod_insp_qty", row["BadComplete"]);
+            parSQL[4] = new SqlParameter("@Good_prod_insp_qty", row["GoodComplete"]);
+            parSQL[5] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
+            parSQL[5].Direction = ParameterDirection.Output;
+            parSQL[5].SqlDbType = SqlDbType.Int;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_Detail3INS";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = po_Connection;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Transaction = po_Transaction;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                return (int)parSQL[5].Value;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        /// <summary>
+        /// Deletes one defect-reason row by key in the caller's transaction; true when the return
+        /// value is 1.
+        /// </summary>
+        public bool DeleteRowDetail3(SqlConnection po_Connection, SqlTransaction po_Transaction, object po_KeyCode)
+        {
+            SqlParameter[] parSQL = new SqlParameter[2];
+            parSQL[0] = new SqlParameter("@KeyCode", po_KeyCode);
+            parSQL[1] = new SqlParameter();
+            parSQL[1].Direction = ParameterDirection.ReturnValue;
+            parSQL[1].SqlDbType = SqlDbType.Int;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_Detail3DEL";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = po_Connection;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Transaction = po_Transaction;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                return (int)parSQL[1].Value == 1;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS2, e);
+            }
+        }
+
+        /// <summary>
+        /// Same flow as SaveDetailTable but for defect-reason rows, keyed on BadComplete and
+        /// GoodComplete; a row with both zero is deleted.
+        /// </summary>
+        public bool SaveDetailTable3(object ps_KeyCode, DataTable po_DetailDataTable)
+        {
+            SqlConnection cnn = NorvaVel.EZConnection;
+            SqlTransaction tran = cnn.BeginTransaction();
+            bool mb_Result = true;
+            foreach (DataRow row in po_DetailDataTable.Rows)
+            {
+                row.EndEdit();
+
+                if (row.RowState != DataRowState.Deleted)
+                {
+                    // Both columns must hold decimals or the cast throws.
+                    if (((decimal)row["BadComplete"] != 0) || ((decimal)row["GoodComplete"] != 0))
+                    {
+                        if ((row.RowState == DataRowState.Added) || (row.RowState == DataRowState.Modified))
+                            if (SaveRowDetail3(cnn, tran, ps_KeyCode, row) != 1)
+                            {
+                                mb_Result = false;
+                                break;
+                            }
+                    }
+                    else
+                        if (row.RowState == DataRowState.Deleted)
+                    {
+                        DeleteRowDetail3(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                    }
+                    else
+                        DeleteRowDetail3(cnn, tran, row["MasterKey"]);
+                }
+                else
+                {
+                    DeleteRowDetail3(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                }
+            }
+            if (mb_Result)
+            {
+                tran.Commit();
+                NorvaVel.CloseConnection(cnn);
+                return true;
+            }
+            else
+            {
+                tran.Rollback();
+                NorvaVel.CloseConnection(cnn);
+                return false;
+            }
+        }
+
+        // Detail2
+        public DataTable GetDetailTable2(string ps_Stt)
+        {
+            SqlParameter[] parSQL = new SqlParameter[1];
+            parSQL[0] = new SqlParameter("@Stt", ps_Stt);
+            SqlConnection cnn = NorvaVel.EZConnection;
+            DataTable ds = new DataTable();
+            SqlDataAdapter da = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "Fes.DMListDetail2Select";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Parameters.AddRange(parSQL);
+                da.SelectCommand = cmd;
+                da.Fill(ds);
+                NorvaVel.CloseConnection(cnn);
+                return ds;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+        public int SaveRowDetail2(SqlConnection po_Connection, SqlTransaction po_Transaction, Object po_MasterKey, DataRow row)
+        {
+            SqlParameter[] parSQL = new SqlParameter[4];
+            parSQL[0] = new SqlParameter("@KeyCode", row["MasterKey"]);
+            parSQL[1] = new SqlParameter("@Stt", po_MasterKey);
+            parSQL[2] = new SqlParameter("@pn_Seq", row["FilePath"]);
+            parSQL[3] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
+            parSQL[3].Direction = ParameterDirection.Output;
+            parSQL[3].SqlDbType = SqlDbType.Int;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_Detail2INS";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = po_Connection;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Transaction = po_Transaction;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                return (int)parSQL[3].Value;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS, e);
+            }
+        }
+
+        /// <summary>
+        /// Deletes one picture row by key in the caller's transaction; true when the return value
+        /// is 1.
+        /// </summary>
+        public bool DeleteRowDetail2(SqlConnection po_Connection, SqlTransaction po_Transaction, object po_KeyCode)
+        {
+            SqlParameter[] parSQL = new SqlParameter[2];
+            parSQL[0] = new SqlParameter("@KeyCode", po_KeyCode);
+            parSQL[1] = new SqlParameter();
+            parSQL[1].Direction = ParameterDirection.ReturnValue;
+            parSQL[1].SqlDbType = SqlDbType.Int;
+            SqlCommand cmd = new SqlCommand();
+            try
+            {
+                cmd.CommandText = "DM_Detail2DEL";
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = po_Connection;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Transaction = po_Transaction;
+                cmd.Parameters.AddRange(parSQL);
+                cmd.ExecuteNonQuery();
+                return (int)parSQL[1].Value == 1;
+            }
+            catch (Exception e)
+            {
+                throw new NotSupportedException(EZConstantDataAccess.ERR_MESS2, e);
+            }
+        }
+
+        /// <summary>
+        /// Saves picture rows in one transaction. Only rows with a non-empty PictureFileIndex are
+        /// saved; a non-deleted row whose index is empty is deleted by key.
+        /// </summary>
+        public bool SaveDetailTable2(object ps_KeyCode, DataTable po_DetailDataTable)
+        {
+            SqlConnection cnn = NorvaVel.EZConnection;
+            SqlTransaction tran = cnn.BeginTransaction();
+            bool mb_Result = true;
+            foreach (DataRow row in po_DetailDataTable.Rows)
+            {
+                row.EndEdit();
+
+                // DBNull.ToString() gives an empty string, so a null index counts as empty and
+                // leads to a delete.
+                if (row.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(row["PictureFileIndex"].ToString()))
+                {
+                    if ((row.RowState == DataRowState.Added) || (row.RowState == DataRowState.Modified))
+                    {
+                        // The detail row is written before the file so the file record can be
+                        // matched by the row's MasterKey.
+                        if (SaveRowDetail2(cnn, tran, ps_KeyCode, row) != 1)
+                        {
+                            mb_Result = false;
+                            break;
+                        }
+                        // Stores the file at FilePath into DM_FileDetail on the same connection
+                        // and transaction, so a later rollback removes it along with the row.
+                        NorvaVel.SetFileToDB(cnn, tran, "DM_FileDetail", "MasterKey", row["MasterKey"], "PictureFileIndex", "OriginFileName", row["FilePath"].ToString());
+                    }
+
+                }
+                else
+                    if (row.RowState == DataRowState.Deleted)
+                {
+                    DeleteRowDetail2(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                }
+                else
+                    DeleteRowDetail2(cnn, tran, row["MasterKey"]);
+            }
+            if (mb_Result)
+            {
+                tran.Commit();
+                NorvaVel.CloseConnection(cnn);
+                return true;
+            }
+            else
+            {
+                tran.Rollback();
+                NorvaVel.CloseConnection(cnn);
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace RALNOBEX.Controls
+{
+    public class LViewControl : ListView
+    {
+        public LViewControl()
+        { 
+        }
+
+        protected override void OnCreateControl()
+        {
+            // Always uses the system font; this list has no opt-out.
+            Font = EZInstance.SystemFont;
+            base.OnCreateControl();
+        }
+    }
+}

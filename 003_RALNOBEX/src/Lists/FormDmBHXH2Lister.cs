@@ -1,0 +1,160 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using RALNOBEX.Controls;
+using NorvaVel;
+
+namespace RALNOBEX.Lists
+{
+  /// <summary>
+  /// Lists the entries of the current subsidiary tagged "IDmClmSet", the same pair
+  /// FormDmBHXH2Editor writes into new rows.
+  /// </summary>
+  public class FormDmBHXH2Lister : FormOpenningLister
+  {
+    private IContainer components;
+    private DmBHXHDataAccess LocalDataAccess = new DmBHXHDataAccess();
+
+    public FormDmBHXH2Lister()
+    {
+      this.InitializeComponent();
+    }
+
+    public FormDmBHXH2Lister(bool pb_CheckDetailMost, bool pb_WithoutParent)
+      : base(pb_CheckDetailMost, pb_WithoutParent)
+    {
+      this.InitializeComponent();
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && this.components != null)
+        this.components.Dispose();
+      base.Dispose(disposing);
+    }
+
+    private void InitializeComponent()
+    {
+      this.SuspendLayout();
+      this.ClientSize = new System.Drawing.Size(794, 532);
+      this.Name = nameof (FormDmBHXH2Lister);
+      this.Text = "HỒ SƠ, TÀI LIỆU KÈM THEO ĐƠN VỊ TIỀN SỐ";
+      this.TextStringID = 2196;
+      this.ResumeLayout(false);
+      this.PerformLayout();
+    }
+
+    protected override void OnGenerateColumns()
+    {
+      // The first item of each entry is the row column it shows. The second is its header, built
+      // from text strings.
+      this.LocalColNames = new object[7][]
+      {
+        new object[4]
+        {
+          (object) "ngay_hasotailieu_hc",
+          (object) (this.EZInstance.GetTextString(464, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(284, true)),
+          (object) "120",
+          null
+        },
+        new object[4]
+        {
+          (object) "ma_hasotailieu_hc",
+          (object) (this.EZInstance.GetTextString(464, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(270, true)),
+          (object) "100",
+          null
+        },
+        new object[4]
+        {
+          (object) "ma_donvi_hc",
+          (object) (this.EZInstance.GetTextString(322, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(644, true)),
+          (object) "100",
+          null
+        },
+        new object[4]
+        {
+          (object) "ten_donvi_hc",
+          (object) (this.EZInstance.GetTextString(322, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(1184, true)),
+          (object) "100",
+          null
+        },
+        new object[4]
+        {
+          (object) "ten_donvi_hc_en",
+          (object) (this.EZInstance.GetTextString(322, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(2090, true)),
+          (object) "100",
+          null
+        },
+        new object[4]
+        {
+          (object) "ma_diadanh",
+          (object) this.EZInstance.GetTextString(2117, true),
+          (object) "100",
+          null
+        },
+        new object[4]
+        {
+          (object) "chu",
+          (object) this.EZInstance.GetTextString(1225, true),
+          (object) "100",
+          null
+        }
+      };
+      base.OnGenerateColumns();
+    }
+
+    protected override void OnRefresh()
+    {
+      // Each refresh replaces LocalTable with a fresh load for the current subsidiary.
+      this.LocalTable = this.LocalDataAccess.GetDataTable(this.EZInstance.Subsidiary, "IDmClmSet");
+      base.OnRefresh();
+    }
+
+    protected override void OnAdd()
+    {
+      // A new editor is built for every add and every edit, so no control values carry over
+      // between entries.
+      this.LocalFormEditor = (FormOpenningEditor) new FormDmBHXH2Editor();
+      base.OnAdd();
+    }
+
+    protected override void OnEdit()
+    {
+      this.LocalFormEditor = (FormOpenningEditor) new FormDmBHXH2Editor();
+      base.OnEdit();
+    }
+
+    protected override void OnDelete()
+    {
+      // Nothing is deleted without a current row and a Yes answer.
+      if (this.DataGridBrowser.CurrentRow == null || MessageBox.Show(this.EZInstance.DeleMessage, this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+        return;
+      // With a selection, every selected row is tried. Rows in the closed period are skipped
+      // without a message. A row whose Delete returns false stays in the table.
+      if (this.DataGridBrowser.SelectedRows != null && this.DataGridBrowser.SelectedRows.Count != 0)
+      {
+        foreach (DataGridViewRow selectedRow in this.DataGridBrowser.SelectedRows)
+        {
+          DataRow row = ((DataRowView) selectedRow.DataBoundItem).Row;
+          if ((DateTime) row["ngay_hasotailieu_hc"] > this.EZInstance.EndingDateOfEnterprise && this.LocalDataAccess.Delete(row["rec_order"]))
+            this.LocalTable.Rows.Remove(row);
+        }
+      }
+      else
+      {
+        // Without a selection, only the current row is tried. A closed-period date is reported
+        // instead of silently skipped.
+        DataRow row = ((DataRowView) this.DataGridBrowser.CurrentRow.DataBoundItem).Row;
+        if ((DateTime) row["ngay_hasotailieu_hc"] <= this.EZInstance.EndingDateOfEnterprise)
+        {
+          int num = (int) MessageBox.Show(this.EZInstance.GetTextString(26), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+          return;
+        }
+        if (this.LocalDataAccess.Delete(row["rec_order"]))
+          this.LocalTable.Rows.Remove(row);
+      }
+      this.LocalTable.AcceptChanges();
+    }
+  }
+}

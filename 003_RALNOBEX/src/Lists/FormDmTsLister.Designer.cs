@@ -1,0 +1,50 @@
+namespace RALNOBEX.Lists
+{
+    partial class FormDmTsLister
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FormDmTsLister
+            // 
+            this.ClientSize = new System.Drawing.Size(786, 528);
+            this.LocalFieldCount = 0;
+            this.LocalFieldName = "";
+            this.LocalTableName = "";
+            this.Name = "FormDmTsLister";
+            this.OrderFieldNames = "";
+            this.Text = "";
+            this.TextStringID = 1254;
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

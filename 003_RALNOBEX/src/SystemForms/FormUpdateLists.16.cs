@@ -1,0 +1,356 @@
+using RALNOBEX.Controls;
+using NorvaVel;
+using Microsoft.Office.Interop.Excel;
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace RALNOBEX.SystemForms
+{
+    public partial class FormUpdateLists : FormControl
+    {
+        private static readonly int[] PrimaryMergeHeadIds =
+        {
+            -1796480643, -1796477368, -1796556075, -1796556048, -1796556140,
+            -1796556100, -1796461316, -1796477249, -1796555959, -1796461555,
+            -1796556017, -1796555983, -1796555819, -1796555782, -1796555896,
+            -1796577470, -1796555855, -1796477276, -1796477107, -1796556701,
+            -1796556758, -1796556592, -1796556553, -1796556644, -1796461339
+        };
+
+        private static readonly int[] PrimaryMergeTailIds =
+        {
+            -1796556528, -1796556502, -1796578721, -1796556400, -1796585890,
+            -1796477068, -1796585752, -1796476977, -1796585812, -1796476960,
+            -1796243176, -1796314838, -1796477896, -1796314838, -1796477797,
+            -1796550161, -1796586350, -1796586323, -1796578924, -1796461427,
+            -1796477626, -1796314654, -1796546797, -1796546075, -1796477561,
+            -1796476960, -1796314654, -1796585105, -1796585187, -1796478312,
+            -1796478084, -1796585890, -1796478198, -1796580107, -1796582054,
+            -1796582074, -1796582031, -1796477997, -1796581905, -1796581990,
+            -1796477957, -1796585890, -1796478761, -1796581905, -1796579552,
+            -1796478564, -1796585890, -1796475368, -1796580107, -1796580125,
+            -1796580217, -1796585890, -1796475149, -1796580742, -1796580757,
+            -1796580807, -1796580643, -1796580662, -1796243176, -1796314838,
+            -1796475079, -1796580662, -1796314654, -1796580638, -1796580720,
+            -1796367061, -1796580677, -1796580702, -1796580496
+        };
+
+        private static readonly int[] SecondaryMergeHeadIds =
+        {
+            -1796480643, -1796475608, -1796556075, -1796556048, -1796556140,
+            -1796556100, -1796461316, -1796477249, -1796555959, -1796461555,
+            -1796556017, -1796555983, -1796555819, -1796555782, -1796555896,
+            -1796577470, -1796555855, -1796477276, -1796477107, -1796556701,
+            -1796556758, -1796476198, -1796476224, -1796476183, -1796476272,
+            -1796476235, -1796476070, -1796556592, -1796556553, -1796556644,
+            -1796461339
+        };
+
+        private static readonly int[] SecondaryMergeTailIds =
+        {
+            -1796556528, -1796556502, -1796578721, -1796556400, -1796585890,
+            -1796476092, -1796585752, -1796476977, -1796585812, -1796475918,
+            -1796243176, -1796314838, -1796477896, -1796314838, -1796477797,
+            -1796550161, -1796586350, -1796586323, -1796578924, -1796461427,
+            -1796477626, -1796314654, -1796546797, -1796546075, -1796476721,
+            -1796475918, -1796314654, -1796585105, -1796585187, -1796478312,
+            -1796478084, -1796585890, -1796478198, -1796580107, -1796582054,
+            -1796582074, -1796582031, -1796477997, -1796581905, -1796581990,
+            -1796477957, -1796585890, -1796478761, -1796581905, -1796579552,
+            -1796476428, -1796585890, -1796473299, -1796580107, -1796580125,
+            -1796580217, -1796585890, -1796475149, -1796580742, -1796580757,
+            -1796580807, -1796580643, -1796580662, -1796243176, -1796314838,
+            -1796475079, -1796580662, -1796314654, -1796580638, -1796580720,
+            -1796367061, -1796580677, -1796580702, -1796580496
+        };
+
+        private bool ImportPrimaryWorkbook2()
+        {
+            Excel.Application excelApp = new Excel.Application();
+            if (excelApp == null)
+            {
+                MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+
+            string sqlText = string.Empty;
+            bool reading = true;
+            int rowIndex = 2;
+            int batchCount = 0;
+            int nextRow = 0;
+            Excel.Range range = null;
+            Array myvalues = null, nextvalues = null;
+            string goods_code = string.Empty;
+            string supp_code = string.Empty;
+            string mobile_tel1 = string.Empty;
+            string contact_name = string.Empty;
+            string contact_title = string.Empty;
+            string mbl_country_code = string.Empty;
+            string office_tel_country = string.Empty;
+            string office_tax_qrcode = string.Empty;
+            string office_bldg_num = string.Empty;
+            string office_add_num = string.Empty;
+            string office_common_id_type = string.Empty;
+            string office_common_id_num = string.Empty;
+            Workbook workbook;
+            Sheets sheets;
+            Worksheet currentsheet;
+            try
+            {
+                workbook = excelApp.Workbooks.Open(ColumnText18.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                sheets = workbook.Sheets;
+                currentsheet = (Worksheet)sheets.get_Item(1);
+                sqlText += StringTable.gp(-1796212235);
+                sqlText += StringTable.gp(-1796480017);
+                while (reading)
+                {
+                    rowIndex++;
+                    batchCount++;
+
+                    #region 讀取資料
+
+                    range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + rowIndex, StringTable.gp(-1796301466) + rowIndex);
+                    myvalues = (Array)range.Cells.get_Value(Type.Missing);
+
+                    if ((myvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) || (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())))
+                    {
+                        if (batchCount != 1)
+                        {
+                            BuildPrimaryInsertSql(sqlText);
+                        }
+                        reading = false;
+                        break;
+                    }
+                    goods_code = (myvalues.GetValue(1, 1) != null && !string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) ? StringTable.gp(-1796290806) + Convert.ToDateTime(myvalues.GetValue(1, 1).ToString()).ToShortDateString() + StringTable.gp(-1796290806) : StringTable.gp(-1796339596);
+                    supp_code = (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    mobile_tel1 = (myvalues.GetValue(1, 3) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 3).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    contact_name = (myvalues.GetValue(1, 4) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 4).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    contact_title = (myvalues.GetValue(1, 5) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 5).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    mbl_country_code = (myvalues.GetValue(1, 6) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 6).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    office_tel_country = (myvalues.GetValue(1, 7) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 7).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    office_tax_qrcode = (myvalues.GetValue(1, 8) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 8).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    office_bldg_num = (myvalues.GetValue(1, 9) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 9).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    office_add_num = (myvalues.GetValue(1, 10) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 10).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 10).ToString().Trim());
+                    office_common_id_type = (myvalues.GetValue(1, 11) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 11).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 11).ToString().Trim());
+                    office_common_id_num = (myvalues.GetValue(1, 12) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 12).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 12).ToString().Trim());
+
+                    #endregion 讀取資料
+
+                    sqlText += StringTable.gp(-1796480820);
+                    sqlText += goods_code + StringTable.gp(-1796308180) + supp_code + StringTable.gp(-1796308180) + mobile_tel1 + StringTable.gp(-1796308180) + contact_name + StringTable.gp(-1796308180) + contact_title + StringTable.gp(-1796308180)
+                        + mbl_country_code + StringTable.gp(-1796308180) + office_tel_country + StringTable.gp(-1796308180) + office_tax_qrcode + StringTable.gp(-1796308180) + office_bldg_num + StringTable.gp(-1796308180)
+                        + office_add_num + StringTable.gp(-1796308180) + office_common_id_type + StringTable.gp(-1796308180) + office_common_id_num + StringTable.gp(-1796286286);
+
+                    if (batchCount >= BatchSize)
+                    {
+                        nextRow = rowIndex + 1;
+                        range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + nextRow, StringTable.gp(-1796284090) + nextRow);
+                        nextvalues = (Array)range.Cells.get_Value(Type.Missing);
+                        if (!(nextvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 1).ToString().Trim()) || myvalues.GetValue(1, 1).ToString().Trim() != nextvalues.GetValue(1, 1).ToString().Trim() || nextvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 2).ToString().Trim()) || myvalues.GetValue(1, 2).ToString().Trim() != nextvalues.GetValue(1, 2).ToString().Trim()))
+                        {
+                            continue;
+                        }
+
+                        batchCount = 0;
+                        sqlText = BuildPrimaryInsertSql(sqlText);
+                    }
+
+                }
+            }
+            catch
+            {
+                if (!string.IsNullOrEmpty(goods_code.ToString()))
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + rowIndex + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            excelApp.Workbooks.Close();
+            excelApp.Quit();
+            return true;
+        }
+
+        /// <summary>
+        /// 更新資料庫
+        /// </summary>
+        private string BuildPrimaryInsertSql(string pText)
+        {
+            foreach (int id in PrimaryMergeHeadIds)
+            {
+                pText += StringTable.gp(id);
+            }
+            pText = pText + StringTable.gp(-1796550485) + EscapeSqlText(EZInstance.Subsidiary) + StringTable.gp(-1796290806);
+            pText = pText + StringTable.gp(-1796556467) + EscapeSqlText(EZInstance.UserName) + StringTable.gp(-1796290806);
+            foreach (int id in PrimaryMergeTailIds)
+            {
+                pText += StringTable.gp(id);
+            }
+            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(pText);
+
+            pText = StringTable.gp(-1796212235);
+            pText += StringTable.gp(-1796480017);
+
+            return pText;
+        }
+
+        private bool ImportSecondaryWorkbook2()
+        {
+            Excel.Application excelApp = new Excel.Application();
+            if (excelApp == null)
+            {
+                MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+
+            string sqlText = string.Empty;
+            bool reading = true;
+            int rowIndex = 2;
+            int batchCount = 0;
+            int nextRow = 0;
+            Excel.Range range = null;
+            Array myvalues = null, nextvalues = null;
+            string goods_code = string.Empty;
+            string barcode = string.Empty;
+            string kind_b_id = string.Empty;
+            string kind_s_id = string.Empty;
+            string goods_name = string.Empty;
+            string supp_code = string.Empty;
+            string adj_price_num = string.Empty;
+            string adj_cost_num = string.Empty;
+            string moq_num = string.Empty;
+            string taxability = string.Empty;
+            string moq_unit_num = string.Empty;
+            string mkb_unit_num = string.Empty;
+            string unit_convert_num = string.Empty;
+            string currency_id = string.Empty;
+            string ra_type = string.Empty;
+            string taxability_rat = string.Empty;
+            string column17 = string.Empty;
+            string column18 = string.Empty;
+            Workbook workbook;
+            Sheets sheets;
+            Worksheet currentsheet;
+            try
+            {
+                workbook = excelApp.Workbooks.Open(ColumnText19.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                sheets = workbook.Sheets;
+                currentsheet = (Worksheet)sheets.get_Item(1);
+                sqlText += StringTable.gp(-1796212235);
+                sqlText += StringTable.gp(-1796474940);
+                while (reading)
+                {
+                    rowIndex++;
+                    batchCount++;
+
+                    #region 讀取資料
+
+                    range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + rowIndex, StringTable.gp(-1796554648) + rowIndex);
+                    myvalues = (Array)range.Cells.get_Value(Type.Missing);
+
+                    if ((myvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) || (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())))
+                    {
+                        if (batchCount != 1)
+                        {
+                            BuildSecondaryInsertSql(sqlText);
+                        }
+                        reading = false;
+                        break;
+                    }
+                    goods_code = (myvalues.GetValue(1, 1) != null && !string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) ? StringTable.gp(-1796290806) + Convert.ToDateTime(myvalues.GetValue(1, 1).ToString()).ToShortDateString() + StringTable.gp(-1796290806) : StringTable.gp(-1796339596);
+                    barcode = (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    adj_price_num = (myvalues.GetValue(1, 3) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 3).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    kind_b_id = (myvalues.GetValue(1, 4) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 4).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    kind_s_id = (myvalues.GetValue(1, 5) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 5).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    goods_name = (myvalues.GetValue(1, 6) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 6).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    supp_code = (myvalues.GetValue(1, 7) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 7).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    adj_cost_num = (myvalues.GetValue(1, 8) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 8).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    moq_num = (myvalues.GetValue(1, 9) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 9).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    taxability = (myvalues.GetValue(1, 10) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 10).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 10).ToString().Trim());
+                    moq_unit_num = (myvalues.GetValue(1, 11) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 11).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 11).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    ra_type = (myvalues.GetValue(1, 12) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 12).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 12).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    mkb_unit_num = (myvalues.GetValue(1, 13) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 13).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 13).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    unit_convert_num = (myvalues.GetValue(1, 14) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 14).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 14).ToString().Trim());
+                    currency_id = (myvalues.GetValue(1, 15) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 15).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 15).ToString().Trim());
+                    taxability_rat = (myvalues.GetValue(1, 16) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 16).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 16).ToString().Trim());
+                    column17 = (myvalues.GetValue(1, 17) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 17).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 17).ToString().Trim());
+                    column18 = (myvalues.GetValue(1, 18) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 18).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 18).ToString().Trim());
+
+                    #endregion 讀取資料
+
+                    sqlText += StringTable.gp(-1796475676);
+                    sqlText += goods_code + StringTable.gp(-1796308180) + barcode + StringTable.gp(-1796308180) + adj_price_num + StringTable.gp(-1796308180)
+                        + kind_b_id + StringTable.gp(-1796308180) + kind_s_id + StringTable.gp(-1796308180) + goods_name + StringTable.gp(-1796308180)
+                        + supp_code + StringTable.gp(-1796308180) + adj_cost_num + StringTable.gp(-1796308180) + moq_num + StringTable.gp(-1796308180)
+                        + taxability + StringTable.gp(-1796308180) + moq_unit_num + StringTable.gp(-1796308180) + ra_type + StringTable.gp(-1796308180) + mkb_unit_num + StringTable.gp(-1796308180)
+                        + unit_convert_num + StringTable.gp(-1796308180) + currency_id + StringTable.gp(-1796308180) + taxability_rat + StringTable.gp(-1796308180)
+                        + column17 + StringTable.gp(-1796308180) + column18 + StringTable.gp(-1796286286);
+
+                    if (batchCount >= BatchSize)
+                    {
+                        nextRow = rowIndex + 1;
+                        range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + nextRow, StringTable.gp(-1796284090) + nextRow);
+                        nextvalues = (Array)range.Cells.get_Value(Type.Missing);
+                        if (!(nextvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 1).ToString().Trim()) || myvalues.GetValue(1, 1).ToString().Trim() != nextvalues.GetValue(1, 1).ToString().Trim() || nextvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 2).ToString().Trim()) || myvalues.GetValue(1, 2).ToString().Trim() != nextvalues.GetValue(1, 2).ToString().Trim()))
+                        {
+                            continue;
+                        }
+
+                        batchCount = 0;
+                        sqlText = BuildSecondaryInsertSql(sqlText);
+                    }
+
+                }
+            }
+            catch
+            {
+                if (!string.IsNullOrEmpty(goods_code.ToString()))
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + rowIndex + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            excelApp.Workbooks.Close();
+            excelApp.Quit();
+            return true;
+        }
+
+        /// <summary>
+        /// 更新資料庫
+        /// </summary>
+        private string BuildSecondaryInsertSql(string pText)
+        {
+            foreach (int id in SecondaryMergeHeadIds)
+            {
+                pText += StringTable.gp(id);
+            }
+            pText = pText + StringTable.gp(-1796550485) + EscapeSqlText(EZInstance.Subsidiary) + StringTable.gp(-1796290806);
+            pText = pText + StringTable.gp(-1796556467) + EscapeSqlText(EZInstance.UserName) + StringTable.gp(-1796290806);
+            foreach (int id in SecondaryMergeTailIds)
+            {
+                pText += StringTable.gp(id);
+            }
+            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(pText);
+
+            pText = StringTable.gp(-1796212235);
+            pText += StringTable.gp(-1796474940);
+            return pText;
+        }
+
+        private static string EscapeSqlText(object value)
+        {
+            return Convert.ToString(value).Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136));
+        }
+
+        private static string ToSqlNumber(string value)
+        {
+            decimal number;
+            if (!decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            {
+                throw new FormatException();
+            }
+            return value;
+        }
+    }
+}

@@ -1,0 +1,222 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using NorvaVel;
+using RALNOBEX.Controls;
+
+namespace RALNOBEX.SystemForms
+{
+    public partial class FormUpdateLists:FormControl
+    {
+        Boolean ImportUpdateLists(){
+            //取得EXCEL的工作簿
+            Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            if (ExcelApp == null)
+            { 
+                //连接到Excel(如果Excel未安装，得到空)
+                MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false; 
+            }
+            String SqlString = string.Empty;
+            Boolean Continue = true;
+            int RowCount = 2, DataCount = 0;
+            Microsoft.Office.Interop.Excel.Range ExcelRange = null;
+            Array Values = null;
+            String [] Field = new String[20];
+            
+            Microsoft.Office.Interop.Excel.Workbook WorkBook;
+            Microsoft.Office.Interop.Excel.Sheets sheets;
+            Microsoft.Office.Interop.Excel.Worksheet worksheet;
+            try
+            {
+                //打開Excel
+                WorkBook = ExcelApp.Workbooks.Open(ColumnText20.Text);
+                sheets = WorkBook.Sheets;
+                worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1); 
+                SqlString = StringTable.gp(-1796212235) + StringTable.gp(-1796568982) + StringTable.gp(-1796569086) +
+                            StringTable.gp(-1796569049) + StringTable.gp(-1796568755) + StringTable.gp(-1796568798) +
+                            StringTable.gp(-1796568701);
+                
+                while (Continue){
+                RowCount += 1;
+                DataCount += 1;
+                //從左上角開始計算
+                ExcelRange = worksheet.get_Range("A" + RowCount.ToString(), StringTable.gp(-1796284130) + RowCount.ToString());
+                Values = (Array)ExcelRange.Cells.get_Value(Type.Missing);
+                if ((Values.GetValue(1, 1) == null || string.IsNullOrEmpty(Values.GetValue(1, 1).ToString().Trim())) ||
+                    (Values.GetValue(1, 2) == null || string.IsNullOrEmpty(Values.GetValue(1, 2).ToString().Trim())))
+                    {
+                    if (DataCount != 1) { SaveUpdateBatch(SqlString); }
+                    Continue = false;
+                    break;
+                }
+                Field[0] = Values.GetValue(1, 1).ToString().Trim();
+                Field[1] = StringTable.gp(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
+                Field[2] = StringTable.gp(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
+                Field[3] = StringTable.gp(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
+                Field[4] = StringTable.gp(-1796434079) + Values.GetValue(1, 5).ToString().Trim().Replace("'","''") + "'";
+                Field[5] = (Values.GetValue(1, 6) == null || string.IsNullOrEmpty(Values.GetValue(1, 6).ToString().Trim())) ? "NULL" : Values.GetValue(1, 6).ToString().Trim();
+                Field[6] = (Values.GetValue(1, 7) == null || string.IsNullOrEmpty(Values.GetValue(1, 7).ToString().Trim())) ? "NULL" : Values.GetValue(1, 7).ToString().Trim();
+                Field[7] = (Values.GetValue(1, 8) == null || string.IsNullOrEmpty(Values.GetValue(1, 8).ToString().Trim())) ? "NULL" : Values.GetValue(1, 8).ToString().Trim();
+                Field[8] = (Values.GetValue(1, 9) == null || string.IsNullOrEmpty(Values.GetValue(1, 9).ToString().Trim())) ? "NULL" : Values.GetValue(1, 9).ToString().Trim();
+                Field[9] = (Values.GetValue(1, 10) == null || string.IsNullOrEmpty(Values.GetValue(1, 10).ToString().Trim())) ? "NULL" : Values.GetValue(1, 10).ToString().Trim();
+                Field[10] = (Values.GetValue(1, 11) == null || string.IsNullOrEmpty(Values.GetValue(1, 11).ToString().Trim())) ? "NULL" : Values.GetValue(1, 11).ToString().Trim();
+                Field[11] = (Values.GetValue(1, 12) == null || string.IsNullOrEmpty(Values.GetValue(1, 12).ToString().Trim())) ? "NULL" : Values.GetValue(1, 12).ToString().Trim();
+                Field[12] = (Values.GetValue(1, 13) == null || string.IsNullOrEmpty(Values.GetValue(1, 13).ToString().Trim())) ? "NULL" : Values.GetValue(1, 13).ToString().Trim();
+                Field[13] = (Values.GetValue(1, 14) == null || string.IsNullOrEmpty(Values.GetValue(1, 14).ToString().Trim())) ? "NULL" : Values.GetValue(1, 14).ToString().Trim();
+                Field[14] = (Values.GetValue(1, 15) == null || string.IsNullOrEmpty(Values.GetValue(1, 15).ToString().Trim())) ? "NULL" : Values.GetValue(1, 15).ToString().Trim();
+                Field[15] = (Values.GetValue(1, 16) == null || string.IsNullOrEmpty(Values.GetValue(1, 16).ToString().Trim())) ? "NULL" : Values.GetValue(1, 16).ToString().Trim();
+                Field[16] = (Values.GetValue(1, 17) == null || string.IsNullOrEmpty(Values.GetValue(1, 17).ToString().Trim())) ? "NULL" : Values.GetValue(1, 17).ToString().Trim();
+                Field[17] = (Values.GetValue(1, 18) == null || string.IsNullOrEmpty(Values.GetValue(1, 18).ToString().Trim())) ? "NULL" : Values.GetValue(1, 18).ToString().Trim();
+                Field[18] = (Values.GetValue(1, 19) == null || string.IsNullOrEmpty(Values.GetValue(1, 19).ToString().Trim())) ? "NULL" : Values.GetValue(1, 19).ToString().Trim();
+                Field[19] = (Values.GetValue(1, 20) == null || string.IsNullOrEmpty(Values.GetValue(1, 20).ToString().Trim())) ? "NULL" : Values.GetValue(1, 20).ToString().Trim();
+               
+                SqlString = SqlString + StringTable.gp(-1796565504);
+                SqlString = SqlString + Field[0] + "," + Field[1] + "," + Field[2] + "," + Field[3] +
+                                    "," + Field[4] + "," + Field[5] + "," + Field[6] + "," + Field[7] +
+                                    "," + Field[8] + "," + Field[9] + "," + Field[10] + "," + Field[11] +
+                                    "," + Field[12] + "," + Field[13] + "," + Field[14] + "," + Field[15] +
+                                    "," + Field[16] + "," + Field[17] + "," + Field[18] + "," + Field[19] + ")";
+                if (DataCount == BatchSize) { DataCount = 0; SqlString = SaveUpdateBatch(SqlString); }
+                }
+            }
+            catch
+            {
+                if (!string.IsNullOrEmpty(Field[0])){
+                    MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            
+            ExcelApp.Workbooks.Close();//關閉Excel
+            ExcelApp.Quit();
+            return true;
+        }
+        
+        String SaveUpdateBatch(String sql){
+            sql = sql + StringTable.gp(-1796565130) + EZInstance.WorkingYear.ToString() +
+            StringTable.gp(-1796565246) + StringTable.gp(-1796314838) + StringTable.gp(-1796565111) +
+            StringTable.gp(-1796314654) + StringTable.gp(-1796565979) + StringTable.gp(-1796314838) +
+            StringTable.gp(-1796565815) + EZInstance.WorkingYear.ToString() +
+            StringTable.gp(-1796314654) + StringTable.gp(-1796565857) + StringTable.gp(-1796565720) +
+            StringTable.gp(-1796566317);
+            NorvaVel.NorvaVel.RunSQLCommand(sql);
+            sql = StringTable.gp(-1796212235) + StringTable.gp(-1796568982) + StringTable.gp(-1796566290) +
+                  StringTable.gp(-1796569049) + StringTable.gp(-1796568755) + StringTable.gp(-1796568798) +
+                  StringTable.gp(-1796568701);
+            return sql;
+        }
+        
+        Boolean ImportOpeningBalances(){
+            //取得EXCEL的工作簿
+            Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            if (ExcelApp == null)
+            { 
+                //连接到Excel(如果Excel未安装，得到空)
+                MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false; 
+            }
+            String SqlString = string.Empty;
+            Boolean Continue = true;
+            int RowCount = 2, DataCount = 0;
+            Microsoft.Office.Interop.Excel.Range ExcelRange = null;
+            Array Values = null;
+            String [] Field = new String[19];
+            
+            Microsoft.Office.Interop.Excel.Workbook WorkBook;
+            Microsoft.Office.Interop.Excel.Sheets sheets;
+            Microsoft.Office.Interop.Excel.Worksheet worksheet;
+            try
+            {
+                //打開Excel
+                WorkBook = ExcelApp.Workbooks.Open(ColumnText2.Text);
+                sheets = WorkBook.Sheets;
+                worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1); 
+                SqlString = StringTable.gp(-1796212235) + StringTable.gp(-1796566381) + StringTable.gp(-1796566348) +
+                            StringTable.gp(-1796566220) + StringTable.gp(-1796566137) + StringTable.gp(-1796567017) +
+                            StringTable.gp(-1796566901);
+                while (Continue){
+                RowCount += 1;
+                DataCount += 1;
+                //從左上角開始計算
+                ExcelRange = worksheet.get_Range("A" + RowCount.ToString(), "S" + RowCount.ToString());
+                Values = (Array)ExcelRange.Cells.get_Value(Type.Missing);
+                if (Values.GetValue(1, 1) == null || string.IsNullOrEmpty(Values.GetValue(1, 1).ToString().Trim()))
+                {
+                    if (DataCount != 1) { SaveOpeningBalanceBatch(SqlString); }
+                    Continue = false;
+                    break;
+                }
+                
+                if (Values.GetValue(1, 1) != null && !string.IsNullOrEmpty(Values.GetValue(1, 1).ToString().Trim())){
+                Field[0] = "'" + Convert.ToDateTime(Values.GetValue(1, 1).ToString()).ToShortDateString() + "'";
+                }else{
+                Field[0] = "'" + EZInstance.OpeningDateOfEnterprise.AddDays(-1).ToShortDateString() + "'";
+                }
+                
+                Field[1] = (Values.GetValue(1, 2) == null || string.IsNullOrEmpty(Values.GetValue(1, 2).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
+                Field[2] = (Values.GetValue(1, 3) == null || string.IsNullOrEmpty(Values.GetValue(1, 3).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
+                Field[3] = (Values.GetValue(1, 4) == null || string.IsNullOrEmpty(Values.GetValue(1, 4).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
+                Field[4] = (Values.GetValue(1, 5) == null || string.IsNullOrEmpty(Values.GetValue(1, 5).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 5).ToString().Trim().Replace("'","''") + "'";
+                Field[5] = (Values.GetValue(1, 6) == null || string.IsNullOrEmpty(Values.GetValue(1, 6).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 6).ToString().Trim().Replace("'","''") + "'";
+                Field[6] = (Values.GetValue(1, 7) == null || string.IsNullOrEmpty(Values.GetValue(1, 7).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 7).ToString().Trim().Replace("'","''") + "'";
+                Field[7] = (Values.GetValue(1, 8) == null || string.IsNullOrEmpty(Values.GetValue(1, 8).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 8).ToString().Trim().Replace("'","''") + "'";
+                Field[8] = (Values.GetValue(1, 9) == null || string.IsNullOrEmpty(Values.GetValue(1, 9).ToString().Trim())) ? "NULL" : Values.GetValue(1, 9).ToString().Trim();
+                Field[9] = (Values.GetValue(1, 10) == null || string.IsNullOrEmpty(Values.GetValue(1, 10).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 10).ToString().Trim().Replace("'","''") + "'";
+                Field[10] = (Values.GetValue(1, 11) == null || string.IsNullOrEmpty(Values.GetValue(1, 11).ToString().Trim())) ? "NULL" : Values.GetValue(1, 11).ToString().Trim();
+                Field[11] = (Values.GetValue(1, 12) == null || string.IsNullOrEmpty(Values.GetValue(1, 12).ToString().Trim())) ? "NULL" : Values.GetValue(1, 12).ToString().Trim();
+                Field[12] = (Values.GetValue(1, 13) == null || string.IsNullOrEmpty(Values.GetValue(1, 13).ToString().Trim())) ? "NULL" : Values.GetValue(1, 13).ToString().Trim();
+                Field[13] = (Values.GetValue(1, 14) == null || string.IsNullOrEmpty(Values.GetValue(1, 14).ToString().Trim())) ? "NULL" : Values.GetValue(1, 14).ToString().Trim();
+                
+                if (Values.GetValue(1, 15) != null && !string.IsNullOrEmpty(Values.GetValue(1, 15).ToString().Trim())){
+                Field[14] = "'" + Convert.ToDateTime(Values.GetValue(1, 15).ToString()).ToShortDateString() + "'";
+                }else{
+                Field[14] = StringTable.gp(-1796339596);
+                }
+                
+                Field[15] = (Values.GetValue(1, 16) == null || string.IsNullOrEmpty(Values.GetValue(1, 16).ToString().Trim())) ? "NULL" : Values.GetValue(1, 16).ToString().Trim();
+                Field[16] = (Values.GetValue(1, 17) == null || string.IsNullOrEmpty(Values.GetValue(1, 17).ToString().Trim())) ? "NULL" : Values.GetValue(1, 17).ToString().Trim();
+                Field[17] = (Values.GetValue(1, 18) == null || string.IsNullOrEmpty(Values.GetValue(1, 18).ToString().Trim())) ? "NULL" : Values.GetValue(1, 18).ToString().Trim();
+                Field[18] = (Values.GetValue(1, 19) == null || string.IsNullOrEmpty(Values.GetValue(1, 19).ToString().Trim())) ? "NULL" : Values.GetValue(1, 19).ToString().Trim();
+                
+                SqlString = SqlString + StringTable.gp(-1796566870) + EZInstance.Subsidiary + StringTable.gp(-1796462409);
+                SqlString = SqlString + StringTable.gp(-1796566717) + EZInstance.Subsidiary + StringTable.gp(-1796313212);
+                SqlString = SqlString + Field[0] + "," + Field[1] + "," + Field[2] + "," + Field[3] +
+                                    "," + Field[4] + "," + Field[5] + "," + Field[6] + "," + Field[7] +
+                                    "," + Field[8] + "," + Field[9] + "," + Field[10] + "," + Field[11] +
+                                    "," + Field[12] + "," + Field[13] + "," + Field[14] + "," + Field[15] +
+                                    "," + Field[16] + "," + Field[17] + "," + Field[18] + ")";
+                
+                if (DataCount == BatchSize) { DataCount = 0; SqlString = SaveOpeningBalanceBatch(SqlString); }
+                }
+            }
+            catch
+            {
+                if (!string.IsNullOrEmpty(Field[9])){
+                    MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + StringTable.gp(-1796541880) + EZInstance.GetTextString(233) + "[" + Values.GetValue(1, 10).ToString() + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+            }
+            
+            ExcelApp.Workbooks.Close();//關閉Excel
+            ExcelApp.Quit();
+            return true;
+        }
+        
+        
+        String SaveOpeningBalanceBatch(String sql){
+            sql = sql + StringTable.gp(-1796566619) + EZInstance.ExchangeFormat.ToString() + StringTable.gp(-1796563414) +
+            StringTable.gp(-1796563275) + StringTable.gp(-1796562971) + StringTable.gp(-1796563759);
+            sql = sql + StringTable.gp(-1796563607) + EZInstance.DefaultCurrency +
+            StringTable.gp(-1796564451) + EZInstance.DefaultCurrency +
+            StringTable.gp(-1796564232) + EZInstance.DefaultCurrency +
+            StringTable.gp(-1796564017) + StringTable.gp(-1796563979);
+            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
+            sql = StringTable.gp(-1796212235) + StringTable.gp(-1796566381) + StringTable.gp(-1796566348) +
+                  StringTable.gp(-1796566220) + StringTable.gp(-1796566137) + StringTable.gp(-1796567017) +
+                  StringTable.gp(-1796566901);
+            return sql;
+        }
+        
+    }
+}
