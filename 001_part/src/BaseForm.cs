@@ -13,6 +13,22 @@ public partial class BaseForm : Form {
         InitializeComponent();
     }
 
+    public void SetAccepted(bool value) {
+        accepted = value;
+    }
+
+    /// <summary>
+    /// The accepted state under its short name; ImportForm sets it from its worker thread when the
+    /// job is done and polls it from its timer.
+    /// </summary>
+    public bool ah() {
+        return accepted;
+    }
+
+    public void ah(bool value) {
+        SetAccepted(value);
+    }
+
     /// <summary>
     /// Releases this form's own component container before the base Form cleanup.
     /// </summary>

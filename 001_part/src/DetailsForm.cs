@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Net;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -39,6 +41,24 @@ public sealed partial class DetailsForm : BaseForm {
     public DetailsForm() {
         InitializeComponent();
         LoadDetails();
+    }
+
+    /// <summary>
+    /// Fills the value labels with the stored connection settings and this machine's names, and the
+    /// text box with this library's name and version. A database is shown only once a node has been
+    /// selected.
+    /// </summary>
+    private void LoadDetails() {
+        label1.Text = AppSettings.GetTitleText();
+        label2.Text = AppSettings.GetConnectionLabel();
+        label8.Text = AppSettings.GetServerName();
+        label10.Text = AppSettings.GetServerAuthentication() == 0 ? "Windows" : "SQL Server";
+        label12.Text = AppSettings.GetServerUserName();
+        label14.Text = Dns.GetHostName();
+        label16.Text = Environment.UserName;
+        label18.Text = AppSettings.GetSelectedNode() == null ? string.Empty : AppSettings.GetSelectedNodeText();
+        detailValue = typeof(DetailsForm).Assembly.GetName().ToString();
+        detailTextBox.Text = detailValue;
     }
 
     /// <summary>

@@ -337,7 +337,7 @@ public sealed class ItemPickerForm : BaseForm
             return false;
         }
 
-        this.SetDialogResult( true );
+        this.SetAccepted( true );
 
         return true;
     }

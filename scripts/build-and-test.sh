@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Builds every project and runs the tests (under a virtual display: the tests create WinForms controls).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build RALNOBEX.sln
+xvfb-run -a dotnet test tests/RALNOBEX.Tests/RALNOBEX.Tests.csproj
