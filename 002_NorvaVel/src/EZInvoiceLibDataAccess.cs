@@ -7,6 +7,24 @@ namespace NorvaVel
 {
     public partial class EZInvoiceLibDataAccess
     {
+        // Transaction-type codes (ps_Ma_Nvu) that pick the procedure in the history, restore,
+        // status and cost switches below.
+        public const string AM_VouchersCode = "AM";
+        public const string AM_IS_VouchersCode = "AM_IS";
+        public const string AM_CA_VouchersCode = "AM_CA";
+        public const string AM_CN_VouchersCode = "AM_CN";
+        public const string SA_VouchersCode = "SA";
+        public const string AR_VouchersCode = "AR";
+        public const string AR_IS_VouchersCode = "AR_IS";
+        public const string PO_VouchersCode = "PO";
+        public const string HU_CashInCode = "HU_CashIn";
+        public const string HU_CashOutCode = "HU_CashOut";
+        public const string HU_BankInCode = "HU_BankIn";
+        public const string HU_BankOutCode = "HU_BankOut";
+        public const string HU_InHoldCode = "HU_InHold";
+        public const string SA_CancelCode = "SA_Cancel";
+        public const string SA_CNCancelCode = "SA_CNCancel";
+
         /// <summary>
         /// Every method opens its own command on NorvaVel.EZConnection, except those given a
         /// connection and transaction. ExecuteNonQuery and BeginTransaction are called with no
@@ -2388,6 +2406,39 @@ namespace NorvaVel
             catch (Exception ex)
             {
                 throw new NotSupportedException("1A1082", ex);
+            }
+        }
+
+        /// <summary>
+        /// ps_Ma_Nvu is bound to the same parameter name as ps_Transaction elsewhere. The
+        /// additional date and description go to their own parameters.
+        /// </summary>
+        public void SaveInvoiceStatus(object ps_Ma_Nvu, string ps_UserName, object ps_MasterKey, int pi_Posted, object additionalDate, object additionalDesc)
+        {
+            SqlParameter[] array = new SqlParameter[]
+            {
+                new SqlParameter(StringTable.Get(-1827137186), ps_Ma_Nvu),
+                new SqlParameter(StringTable.Get(-1827127986), ps_UserName),
+                new SqlParameter(StringTable.Get(-1827127841), ps_MasterKey),
+                new SqlParameter(StringTable.Get(-1827131652), pi_Posted),
+                new SqlParameter(StringTable.Get(-1827104317), additionalDate),
+                new SqlParameter(StringTable.Get(-1827104292), additionalDesc)
+            };
+            SqlConnection ezconnection = NorvaVel.EZConnection;
+            try
+            {
+                SqlCommand sqlCommand = new SqlCommand();
+                sqlCommand.CommandText = StringTable.Get(-1827136864);
+                sqlCommand.CommandType = CommandType.StoredProcedure;
+                sqlCommand.Connection = ezconnection;
+                sqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                sqlCommand.Parameters.AddRange(array);
+                sqlCommand.ExecuteNonQuery();
+                NorvaVel.CloseConnection(ezconnection);
+            }
+            catch (Exception inner)
+            {
+                throw new NotSupportedException(StringTable.Get(-1827128056), inner);
             }
         }
 

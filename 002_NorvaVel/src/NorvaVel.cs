@@ -18,6 +18,16 @@ namespace NorvaVel
         private static SqlConnection mp_EZConnection = null;
         private static int mi_LocalCommandTimeout = 0;
 
+        // Messages the data access classes put on the NotSupportedException they throw; the
+        // cause is kept as InnerException.
+        public const string ERROR_SYSTEM_MSG = "System error while accessing the database.";
+        public const string ExceptionMessage = "Error while reading or saving data.";
+        public const string ExceptionMessageMasterTable = "Error while reading or saving the master table.";
+        public const string MsgNotSupportCommand = "The database command could not be run.";
+
+        // Column of the file table that receives the file's contents (see SetFileToDB).
+        public const string NAME_FILENAME_OF_DATATABLE = "pdc_FileData";
+
         public static int LimitedConcurrentUserLicence
         {
             get { return NorvaVel.mi_Limited_Concurrent_User_Licence; }

@@ -10,7 +10,7 @@ namespace NorvaVel
     /// set as a DataTable. The methods follow the same steps and differ only in the procedure
     /// constant and the parameter list. A change to those steps has to be repeated in every method.
     /// </summary>
-    public class ReportDataAccess
+    public partial class ReportDataAccess
     {
         #region Kế toán
         /// <summary>

@@ -623,5 +623,49 @@ namespace NorvaVel
             }
             catch (Exception E) { throw new NotSupportedException("Error in function KCT074_Get", E); }
         }
+
+        #region "Export_Excel01"
+
+        /// <summary>
+        /// Same filter parameters as KCT06_Get. Both result sets of sp_Export_Excel01 are kept, so
+        /// the fill is into a DataSet rather than a single table.
+        /// </summary>
+        public DataTable Export_Excel01_Get(object ps_Subsidiaries, object pd_Ngay_Ct1, object pd_Ngay_Ct2, 
+            object ps_Ma_Ct, object ps_So_Ct1, object ps_So_Ct2, 
+            object ps_Tk, object pi_English, ref DataTable po_CtVReport)
+        {
+            SqlParameter[] sqlParameterArray = new SqlParameter[8] {new SqlParameter("@Subsidiaries", ps_Subsidiaries), 
+                new SqlParameter("@Ngay_Ct1", pd_Ngay_Ct1), new SqlParameter("@Ngay_Ct2", pd_Ngay_Ct2), 
+                new SqlParameter("@Ma_Ct", ps_Ma_Ct), new SqlParameter("@So_Ct1", ps_So_Ct1), 
+                new SqlParameter("@So_Ct2", ps_So_Ct2), new SqlParameter("@Tk", ps_Tk), 
+                new SqlParameter("@English", pi_English)};
+            SqlConnection connection1 = NorvaVel.EZConnection;
+            DataSet dataSet = new DataSet();
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter();
+            SqlCommand sqlCommand = new SqlCommand();
+            try
+            {
+                sqlCommand.CommandText = "sp_Export_Excel01";
+                sqlCommand.CommandType = CommandType.StoredProcedure;
+                sqlCommand.Connection = connection1;
+                // No CommandTimeout is set here, so this call uses the SqlCommand default rather
+                // than LocalCommandTimeout.
+                sqlCommand.Parameters.AddRange(sqlParameterArray);
+                sqlDataAdapter.SelectCommand = sqlCommand;
+                sqlDataAdapter.Fill(dataSet);
+                NorvaVel.CloseConnection(connection1);
+                // Index 1 is the second result set from sp_Export_Excel01, so the procedure must
+                // always return at least two SELECTs in this order. If it returns fewer, the
+                // IndexOutOfRangeException is caught below and rethrown wrapped.
+                po_CtVReport = dataSet.Tables[1];
+                // Index 0, the first result set, is the main dataset; the second goes out through
+                // po_CtVReport. Swapping the procedure's SELECT order silently swaps the two
+                // tables for callers.
+                return dataSet.Tables[0];
+            }
+            catch (Exception E) { throw new NotSupportedException("Error in function Export_Excel01_Get", E); }
+        }
+
+        #endregion
     }
 }

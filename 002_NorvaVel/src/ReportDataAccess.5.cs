@@ -13,7 +13,7 @@ namespace NorvaVel
     /// No value is checked or converted here, so validation and the meaning of each filter belong
     /// to the procedure.
     /// </summary>
-    public class ReportDataAccess
+    public partial class ReportDataAccess
     {
 
         public DataTable VTH01HDA_Get(Object ps_Subsidiaries, Object ps_Ma_Ct_List, Object pd_Ngay_Ct1, Object pd_Ngay_Ct2, Object ps_So_Ct1,
@@ -51,9 +51,9 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)
 					};
 
-            // The class shares its name with the enclosing namespace, so the type has to be
-            // written in full. A bare NorvaVel here would resolve to the namespace.
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            // The class shares its name with the enclosing namespace. Inside the namespace a bare
+            // NorvaVel resolves to the class, so NorvaVel.NorvaVel would not compile.
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataSet oDataSet = new DataSet();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -65,7 +65,7 @@ namespace NorvaVel
                 oSqlCommand.Connection = oConnection;
                 // The timeout is in seconds and replaces the SqlCommand default of 30. A value of
                 // 0 lets the procedure run without any limit.
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 // A SqlParameter can belong to only one command's collection. The array is built
                 // anew on every call; if it were hoisted into a shared field, the second call
                 // would throw. Names must match the procedure's declaration exactly, but the order
@@ -77,7 +77,7 @@ namespace NorvaVel
                 // state afterwards, so the shared connection need not be open on entry.
                 oSqlDataAdapter.Fill(oDataSet);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 // Tables[0] is the first result set, and any further result sets are dropped. If
                 // the procedure returns no result set, this indexing throws, and the caller sees
@@ -122,7 +122,7 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)
 					};
 
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataTable oDataTable = new DataTable();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -132,7 +132,7 @@ namespace NorvaVel
                 oSqlCommand.CommandText = "xztong_hop_vt_h01b";
                 oSqlCommand.CommandType = CommandType.StoredProcedure;
                 oSqlCommand.Connection = oConnection;
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 oSqlCommand.Parameters.AddRange(oSqlPara);
 
                 oSqlDataAdapter.SelectCommand = oSqlCommand;
@@ -141,7 +141,7 @@ namespace NorvaVel
                 // VTH01HDA_Get does.
                 oSqlDataAdapter.Fill(oDataTable);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 return oDataTable;
             }
@@ -182,7 +182,7 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)
 					};
 
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataTable oDataTable = new DataTable();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -192,13 +192,13 @@ namespace NorvaVel
                 oSqlCommand.CommandText = "xztong_hop_vt_h01c";
                 oSqlCommand.CommandType = CommandType.StoredProcedure;
                 oSqlCommand.Connection = oConnection;
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 oSqlCommand.Parameters.AddRange(oSqlPara);
 
                 oSqlDataAdapter.SelectCommand = oSqlCommand;
                 oSqlDataAdapter.Fill(oDataTable);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 return oDataTable;
             }
@@ -258,7 +258,7 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)		
 					};
 
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataTable oDataTable = new DataTable();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -268,13 +268,13 @@ namespace NorvaVel
                 oSqlCommand.CommandText = "xztong_hop_vt_h03a";
                 oSqlCommand.CommandType = CommandType.StoredProcedure;
                 oSqlCommand.Connection = oConnection;
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 oSqlCommand.Parameters.AddRange(oSqlPara);
 
                 oSqlDataAdapter.SelectCommand = oSqlCommand;
                 oSqlDataAdapter.Fill(oDataTable);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 return oDataTable;
             }
@@ -332,7 +332,7 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)		
 					};
 
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataTable oDataTable = new DataTable();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -342,13 +342,13 @@ namespace NorvaVel
                 oSqlCommand.CommandText = "xztong_hop_vt_h03b";
                 oSqlCommand.CommandType = CommandType.StoredProcedure;
                 oSqlCommand.Connection = oConnection;
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 oSqlCommand.Parameters.AddRange(oSqlPara);
 
                 oSqlDataAdapter.SelectCommand = oSqlCommand;
                 oSqlDataAdapter.Fill(oDataTable);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 return oDataTable;
             }
@@ -406,7 +406,7 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)		
 					};
 
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataTable oDataTable = new DataTable();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -416,13 +416,13 @@ namespace NorvaVel
                 oSqlCommand.CommandText = "xztong_hop_vt_h03c";
                 oSqlCommand.CommandType = CommandType.StoredProcedure;
                 oSqlCommand.Connection = oConnection;
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 oSqlCommand.Parameters.AddRange(oSqlPara);
 
                 oSqlDataAdapter.SelectCommand = oSqlCommand;
                 oSqlDataAdapter.Fill(oDataTable);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 return oDataTable;
             }
@@ -492,7 +492,7 @@ namespace NorvaVel
 				new SqlParameter("@English", pi_English)		
 					};
 
-            SqlConnection oConnection = NorvaVel.NorvaVel.EZConnection;
+            SqlConnection oConnection = NorvaVel.EZConnection;
             DataTable oDataTable = new DataTable();
             SqlDataAdapter oSqlDataAdapter = new SqlDataAdapter();
             SqlCommand oSqlCommand = new SqlCommand();
@@ -502,13 +502,13 @@ namespace NorvaVel
                 oSqlCommand.CommandText = "xztong_hop_ct_01hd";
                 oSqlCommand.CommandType = CommandType.StoredProcedure;
                 oSqlCommand.Connection = oConnection;
-                oSqlCommand.CommandTimeout = NorvaVel.NorvaVel.LocalCommandTimeout;
+                oSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 oSqlCommand.Parameters.AddRange(oSqlPara);
 
                 oSqlDataAdapter.SelectCommand = oSqlCommand;
                 oSqlDataAdapter.Fill(oDataTable);
 
-                NorvaVel.NorvaVel.CloseConnection(oConnection);
+                NorvaVel.CloseConnection(oConnection);
 
                 return oDataTable;
             }

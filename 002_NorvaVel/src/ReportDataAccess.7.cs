@@ -10,7 +10,7 @@ namespace NorvaVel
     /// Each call builds its own parameters, since a SqlParameter can belong to only one command's
     /// collection.
     /// </summary>
-    public class ReportDataAccess
+    public partial class ReportDataAccess
     {
         #region VTH04A_Get
         /// <summary>

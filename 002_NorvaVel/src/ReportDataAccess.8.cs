@@ -9,7 +9,7 @@ namespace NorvaVel
     /// argument is typed object and reaches the procedure unchanged. Any validation, defaulting or
     /// range check therefore happens in the procedure, not in this class.
     /// </summary>
-    public class ReportDataAccess
+    public partial class ReportDataAccess
     {
         /// <summary>
         /// Runs WCT00_Get with sixteen filters. With CommandType.StoredProcedure, parameters bind

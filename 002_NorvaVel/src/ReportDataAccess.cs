@@ -12,7 +12,7 @@ namespace NorvaVel
     /// report methods return the whole result set as a new DataTable. Any failure surfaces as
     /// NotSupportedException.
     /// </summary>
-    public class ReportDataAccess
+    public partial class ReportDataAccess
     {
         /// <summary>
         /// Lists the reports available to the given user and groups via spt_Reports_SelectOnUser.
