@@ -81,7 +81,7 @@ internal sealed class ActiveMenuForm : Form, IActiveMenu
             createParams.Style = 0x40000000;
             createParams.Style |= 0x4000000;
             createParams.ExStyle &= 0x80000;
-            createParams.Parent = VisualEnvironment.GetParentHandle();
+            createParams.Parent = DesktopWindowManager.GetDesktopWindow();
             return createParams;
         }
     }
@@ -151,7 +151,7 @@ internal sealed class ActiveMenuForm : Form, IActiveMenu
         this.toggleForm.SystemColorsChanged += new EventHandler(this.OnOwnerSystemColorsChanged);
         // In the flat caption theme, Fuchsia is both back colour and transparency key, so only the
         // buttons show. Otherwise ActiveCaption is keyed out.
-        if (VisualEnvironment.IsFlatCaptionTheme())
+        if (DesktopWindowManager.IsFlatCaptionTheme())
         {
             this.BackColor = Color.Fuchsia;
             base.TransparencyKey = Color.Fuchsia;
@@ -187,8 +187,8 @@ internal sealed class ActiveMenuForm : Form, IActiveMenu
         // give item 1 left 0, item 0 left 20, and buttonsWidth 40.
         for (int i = this.Items.Count - 1; i >= 0; i--)
         {
-            ButtonLayout item = (ButtonLayout)this.Items[i];
-            item.SetMetrics(this.metrics);
+            IActiveMenuItem item = (IActiveMenuItem)this.Items[i];
+            item.SetMenu(this.metrics);
             item.SetLeft(num);
             num += ((IActiveItem)this.Items[i]).Width + this.metrics.GetButtonsOffset().X;
             item.SetTop(this.metrics.GetButtonsOffset().Y);

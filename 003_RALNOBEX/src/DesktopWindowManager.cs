@@ -28,4 +28,14 @@ internal sealed class DesktopWindowManager
 		// false.
 		return DwmIsCompositionEnabled();
 	}
+
+	/// <summary>
+	/// The flat captions of Windows 8 (6.2) and later, drawn while composition is on. Other
+	/// systems have no dwmapi.dll to ask.
+	/// </summary>
+	public static bool IsFlatCaptionTheme()
+	{
+		Version version = Environment.OSVersion.Version;
+		return Environment.OSVersion.Platform == PlatformID.Win32NT && (version.Major > 6 || (version.Major == 6 && version.Minor >= 2)) && IsCompositionEnabled();
+	}
 }

@@ -1150,6 +1150,60 @@ namespace RALNOBEX
         }
 
         /// <summary>
+        /// Date and time patterns of the system's culture, for report formats.
+        /// </summary>
+        public static string SystemDateFormat
+        {
+            get { return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
+        }
+
+        public static string SystemTimeFormat
+        {
+            get { return CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern; }
+        }
+
+        /// <summary>
+        /// Report expressions of the page number and of the page count.
+        /// </summary>
+        public static string PageNoString
+        {
+            get { return "{PageNumber}"; }
+        }
+
+        public static string TotalPageNoString
+        {
+            get { return "{TotalPageCount}"; }
+        }
+
+        /// <summary>
+        /// The extension of the report templates under UserReportPath.
+        /// </summary>
+        public const string ReportExtension = ".mrt";
+
+        /// <summary>
+        /// The minus sign and the zero that numeric text boxes type.
+        /// </summary>
+        public const string NegativeSign = "-";
+        public const string ZeroSign = "0";
+
+        /// <summary>
+        /// CSV-style text that the Excel importers build: rows, fields and the opening quote of a
+        /// text field (quotes inside are doubled).
+        /// </summary>
+        public const string RowSeparator = "\r\n";
+        public const string Separator = ",";
+        public const string UseDoubleQuote = "\"";
+
+        /// <summary>
+        /// Data column names whose report texts PublicClass.ReportRepairer prints in standard quality.
+        /// </summary>
+        public const string LCAmount = "LCAmount";
+        public const string LCAmountDecimalsUnit = "LCAmountDecimalsUnit";
+        public const string LCAmountStandard = "LCAmountStandard";
+        public const string LCMasterCode = "LCMasterCode";
+        public const string LCMasterName = "LCMasterName";
+
+        /// <summary>
         /// Property chuỗi hiển thị ngày giờ.
         /// </summary>
         public static string DateTime_String
@@ -1826,6 +1880,145 @@ namespace RALNOBEX
                 }
             }
         }
+
+        private static int _InvoiceTokenOrHsm;
+        /// <summary>
+        /// # Dùng chữ ký số (=0), Dùng HSM (=1)
+        /// </summary>
+        public static int InvoiceTokenOrHsm
+        {
+            get
+            {
+                return _InvoiceTokenOrHsm;
+            }
+            set
+            {
+                if (_InvoiceTokenOrHsm != value)
+                {
+                    _InvoiceTokenOrHsm = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322816), _InvoiceTokenOrHsm.ToString());
+                }
+            }
+        }
+        private static int _Invoice_UAT_32_78;
+        /// <summary>
+        /// Dùng Chữ ký số mã 32 (mặc định) hoặc Chữ ký số mã 78
+        /// </summary>
+        public static int Invoice_UAT_32_78
+        {
+            get
+            {
+                return _Invoice_UAT_32_78;
+            }
+            set
+            {
+                if (_Invoice_UAT_32_78 != value)
+                {
+                    _Invoice_UAT_32_78 = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322778), _Invoice_UAT_32_78.ToString());
+                }
+            }
+        }
+
+        private static bool _InvoicePostedBeforePublished;
+        public static bool InvoicePostedBeforePublished
+        {
+            get
+            {
+                return _InvoicePostedBeforePublished;
+            }
+            set
+            {
+                if (_InvoicePostedBeforePublished != value)
+                {
+                    _InvoicePostedBeforePublished = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322612), _InvoicePostedBeforePublished ? "1" : "0");
+                }
+            }
+        }
+
+        private static bool _InvoiceEditedAfterPublished;
+        /// <summary>
+        ///  Chứng từ đã bị sửa sau khi phát hành ?
+        /// </summary>
+        public static bool InvoiceEditedAfterPublished
+        {
+            get
+            {
+                return _InvoiceEditedAfterPublished;
+            }
+            set
+            {
+                if (_InvoiceEditedAfterPublished != value)
+                {
+                    _InvoiceEditedAfterPublished = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322582), _InvoiceEditedAfterPublished ? "1" : "0");
+                }
+            }
+        }
+
+        private static int _EInvoiceDiscountDisplayMethod = 0;
+        /// <summary>
+        /// Thiết lập Hiển thị Chiết khấu trên E-Invoice
+        /// </summary>
+        public static int EInvoiceDiscountDisplayMethod
+        {
+            get
+            {
+                return _EInvoiceDiscountDisplayMethod;
+            }
+            set
+            {
+                if (_EInvoiceDiscountDisplayMethod != value)
+                {
+                    _EInvoiceDiscountDisplayMethod = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322478), _EInvoiceDiscountDisplayMethod.ToString());
+                }
+            }
+        }
+
+        private static bool _InvoiceMultiVATaxes;
+        /// <summary>
+        /// Chứng từ thuế có ít nhất 2 Thuế suất trở lên 
+        /// </summary>
+        public static bool InvoiceMultiVATaxes
+        {
+            get
+            {
+                return _InvoiceMultiVATaxes;
+            }
+            set
+            {
+                if (_InvoiceMultiVATaxes != value)
+                {
+                    _InvoiceMultiVATaxes = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322677), _InvoiceMultiVATaxes ? "1" : "0");
+                }
+            }
+        }
+
+        private static int _EInvoiceItemNameWithLotandDate;
+        /// <summary>
+        /// Cấu hình Tên Hàng Hóa/Dịch Vụ trên Chứng từ EInvoice
+        /// </summary>
+        public static int EInvoiceItemNameWithLotandDate
+        {
+            get
+            {
+                return _EInvoiceItemNameWithLotandDate;
+            }
+            set
+            {
+                if (_EInvoiceItemNameWithLotandDate != value)
+                {
+                    _EInvoiceItemNameWithLotandDate = value;
+                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322639), _EInvoiceItemNameWithLotandDate.ToString());
+                }
+            }
+        }
+
+        private static string _XmlInvoicePath;
+        public static string XmlInvoicePath { get => _XmlInvoicePath; set => _XmlInvoicePath = value; }
 
         public static bool LockDefault
         {

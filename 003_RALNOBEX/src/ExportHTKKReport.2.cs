@@ -5,7 +5,7 @@ using NorvaVel;
 using System.IO;
 namespace RALNOBEX
 {
-    public class ExportHTKKReport
+    public partial class ExportHTKKReport
     {
         /// <summary>
         /// These are the line-break pieces used to lay out the generated XML.

@@ -6,7 +6,7 @@ using NorvaVel;
 
 namespace RALNOBEX
 {
-	public class ExportHTKKReport
+	public partial class ExportHTKKReport
 	{
 #region BCQT
         public void BCQTExport(DateTime v_Ngay_Ct0, DateTime v_Ngay_Ct1, DateTime v_Ngay_Ct2, string v_Tk_List0, string v_Tk_List1, string v_HTKKPath)

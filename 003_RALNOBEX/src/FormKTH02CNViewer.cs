@@ -1,11 +1,11 @@
 using System;
 using System.Data;
 using Stimulsoft .Report ;
-using EZAPP .Controls ;
-using EZAPP .PublicClass ;
-using static EZAPP .EZInstance ;
+using RALNOBEX .Controls ;
+using static RALNOBEX .PublicClass ;
+using static RALNOBEX .EZInstance ;
 using NorvaVel ;
-namespace EZAPP .ReportForms
+namespace RALNOBEX .ReportForms
 {
 	/// <summary>
 	/// Class FormKTH02CNViewer

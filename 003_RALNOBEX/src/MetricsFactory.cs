@@ -15,11 +15,11 @@ internal sealed class MetricsFactory
     /// </summary>
     public FormMetrics CreateMetrics()
     {
-        if (VisualEnvironment.IsFlatCaptionTheme())
+        if (DesktopWindowManager.IsFlatCaptionTheme())
         {
             return new FlatCaptionMetrics(this.toggleForm);
         }
-        if (Application.RenderWithVisualStyles && (VisualEnvironment.OsMajorVersion > 6))
+        if (Application.RenderWithVisualStyles && (DesktopWindowManager.OsMajorVersion > 6))
         {
             return new VisualStyleMetrics(this.toggleForm);
         }

@@ -1018,7 +1018,7 @@ namespace RALNOBEX
         public class InterfaceLanguageField
         {
             EZInstance.InterfaceLanguageEnum pm_InterfaceLanguage;
-            [DefaultValue(EZInstance.InterfaceLanguageEnum.Language_en)]
+            [DefaultValue(EZInstance.InterfaceLanguageEnum.ForeignLanguage)]
             public EZInstance.InterfaceLanguageEnum InterfaceLanguage
             {
                 get

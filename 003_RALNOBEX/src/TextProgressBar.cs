@@ -15,6 +15,22 @@ internal sealed partial class TextProgressBar : ProgressBar
 		this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
 	}
 
+	/// <summary>
+	/// The text drawn in the middle of the bar; setting it redraws the bar.
+	/// </summary>
+	public string DisplayText
+	{
+		get
+		{
+			return this.displayText;
+		}
+		set
+		{
+			this.displayText = value;
+			this.Invalidate();
+		}
+	}
+
 	protected override void OnPaint(PaintEventArgs e)
 	{
 		Rectangle rect = this.ClientRectangle;

@@ -49,7 +49,7 @@ namespace RALNOBEX
             {
                 // The whole returned message is the lookup key, so only messages that match an
                 // entry exactly are translated.
-                msg = VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg];
+                msg = VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg];
                 return false;
             }
             if (msg.Contains("Result:"))
@@ -111,7 +111,7 @@ namespace RALNOBEX
             }
             if (msg.Contains("CODE: "))
             {
-                msg = VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg];
+                msg = VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg];
                 return false;
             }
             if (msg.Contains("Result:"))
@@ -147,7 +147,7 @@ namespace RALNOBEX
             }
             if (msg.Contains("CODE: "))
             {
-                msg = VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg];
+                msg = VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg];
                 return false;
             }
             if (msg.Contains("Result:"))

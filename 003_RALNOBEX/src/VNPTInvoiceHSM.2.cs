@@ -3,9 +3,7 @@ using System.Data;
 using System.IO;
 using System.Xml;
 using NorvaVel;
-using EZLib;
 using RALNOBEX.Invoices;
-using EZAPP.Common.ClassLib;
 
 namespace RALNOBEX
 {
@@ -85,7 +83,7 @@ namespace RALNOBEX
             invoiceNode = doc.CreateElement("VATRate");
             // VATRate is written only when TaxDeclaration equals the base currency ID. In every
             // other case it is sent as "-1".
-            invoiceNode.AppendChild((doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.BaseCurrencyID ? PublicClass.ConvertHTKKTNumber(m["VATRate"], 0) : "-1")));
+            invoiceNode.AppendChild((doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.DefaultCurrency ? PublicClass.ConvertHTKKTNumber(m["VATRate"], 0) : "-1")));
             invoiceData.AppendChild(invoiceNode);
 
             XmlNode itemsData = doc.CreateElement("Products");
@@ -120,12 +118,12 @@ namespace RALNOBEX
                             // Foreign-currency invoices read the "AmountFCY" column and
                             // base-currency invoices read "Amount". Discount is always subtracted
                             // as stored, without choosing a currency column.
-                            sumAmount0 = sumAmount0 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")]
+                            sumAmount0 = sumAmount0 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")]
                                 - (decimal)dr["Discount"];
                         }
                         else if ((decimal)m["VATRate"] == 0.00M)
                         {
-                            sumVATAmount10 = sumVATAmount10 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")]
+                            sumVATAmount10 = sumVATAmount10 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")]
                                 - (decimal)dr["Discount"];
                         }
                         else if ((decimal)m["VATRate"] == 5.00M)
@@ -133,19 +131,19 @@ namespace RALNOBEX
                             // Each line's VAT here is worked out as OrgAmount minus VATAmount. The
                             // same difference is written below as the line's VATAmount element.
                             sumAmount10 = sumAmount10 + (decimal)dr["OrgAmount"] - (decimal)dr["VATAmount"];
-                            sumAmountAftTax10 = sumAmountAftTax10 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")]
+                            sumAmountAftTax10 = sumAmountAftTax10 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")]
                                 - (decimal)dr["Discount"];
                         }
                         else if ((decimal)dr["VATRate"] == 8.00M)
                         {
                             sumVATAmount5 = sumVATAmount5 + (decimal)dr["OrgAmount"] - (decimal)dr["VATAmount"];
-                            sumAmount5 = sumAmount5 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")]
+                            sumAmount5 = sumAmount5 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")]
                                 - (decimal)dr["Discount"];
                         }
                         else
                         {
                             sumVATAmount8 = sumVATAmount8 + (decimal)dr["OrgAmount"] - (decimal)dr["VATAmount"];
-                            sumAmount8 = sumAmount8 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")]
+                            sumAmount8 = sumAmount8 + (decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")]
                                 - (decimal)dr["Discount"];
                         }
 
@@ -198,7 +196,7 @@ namespace RALNOBEX
                             // Base-currency prices are divided back out of VAT. For example a
                             // price of 110 at 10% gives 110*100/110 = 100, rounded to
                             // FCPriceDecimals. Foreign-currency prices are sent unchanged.
-                            itemNode.AppendChild((doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID) ? (decimal)dr["UnitPrice"] : decimal.Round((decimal)dr["UnitPrice"] * 100 / (100 + (decimal)dr["VATRate"]), EZInstance.FCPriceDecimals), EZInstance.FCPriceDecimals))));
+                            itemNode.AppendChild((doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((m["CurrencyID"].ToString() != EZInstance.DefaultCurrency) ? (decimal)dr["UnitPrice"] : decimal.Round((decimal)dr["UnitPrice"] * 100 / (100 + (decimal)dr["VATRate"]), EZInstance.FCPriceDecimals), EZInstance.FCPriceDecimals))));
                         }
                         else
                         {
@@ -211,11 +209,11 @@ namespace RALNOBEX
                         // here and below. The values stay in the same positions; only the element
                         // names change.
                         itemNode = doc.CreateElement(EZInstance.InvoiceMultiVATaxes ? "TotalAmount" : "Amount");
-                        itemNode.AppendChild((doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")] + (decimal)dr["OrgAmount"] - (decimal)dr["VATAmount"], EZInstance.FCAmountDecimals))));
+                        itemNode.AppendChild((doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((decimal)dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")] + (decimal)dr["OrgAmount"] - (decimal)dr["VATAmount"], EZInstance.FCAmountDecimals))));
                         itemData.AppendChild(itemNode);
 
                         itemNode = doc.CreateElement("VATRate");
-                        itemNode.AppendChild((doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.BaseCurrencyID ? PublicClass.ConvertHTKKTNumber(dr["VATRate"], 0) : "-1")));
+                        itemNode.AppendChild((doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.DefaultCurrency ? PublicClass.ConvertHTKKTNumber(dr["VATRate"], 0) : "-1")));
                         itemData.AppendChild(itemNode);
 
                         itemNode = doc.CreateElement("VATAmount");
@@ -223,7 +221,7 @@ namespace RALNOBEX
                         itemData.AppendChild(itemNode);
 
                         itemNode = doc.CreateElement(EZInstance.InvoiceMultiVATaxes ? "Amount" : "TotalAmount");
-                        itemNode.AppendChild((doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "")], EZInstance.FCAmountDecimals))));
+                        itemNode.AppendChild((doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(dr["Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "")], EZInstance.FCAmountDecimals))));
                         itemData.AppendChild(itemNode);
 
                         itemOrder++;
@@ -474,7 +472,7 @@ namespace RALNOBEX
             invoiceData.AppendChild(invoiceNode);
 
             invoiceNode = doc.CreateElement("VATRate");
-            invoiceNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.BaseCurrencyID ? PublicClass.ConvertHTKKTNumber(m["VATRate"], 0) : "-1"));
+            invoiceNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.DefaultCurrency ? PublicClass.ConvertHTKKTNumber(m["VATRate"], 0) : "-1"));
             invoiceData.AppendChild(invoiceNode);
 
             XmlNode itemsData = doc.CreateElement("Products");
@@ -490,7 +488,7 @@ namespace RALNOBEX
             decimal sumAmount8 = 0.00M;
             int itemOrder = 0;
 
-            string amountColumn = "Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "");
+            string amountColumn = "Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "");
             string quantityColumn = EZInstance.DoubleQuantityColumns ? "QuantityAsDouble" : "Quantity";
 
             foreach (DataRow dr in d.Rows)
@@ -571,7 +569,7 @@ namespace RALNOBEX
                 itemNode = doc.CreateElement("UnitPrice");
                 if (EZInstance.EInvoiceDiscountDisplayMethod != 2)
                 {
-                    decimal unitPrice = m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID
+                    decimal unitPrice = m["CurrencyID"].ToString() != EZInstance.DefaultCurrency
                         ? (decimal)dr["UnitPrice"]
                         : decimal.Round((decimal)dr["UnitPrice"] * 100 / (100 + (decimal)dr["VATRate"]), EZInstance.FCPriceDecimals);
                     itemNode.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(unitPrice, EZInstance.FCPriceDecimals)));
@@ -596,7 +594,7 @@ namespace RALNOBEX
                 itemData.AppendChild(itemNode);
 
                 itemNode = doc.CreateElement("VATRate");
-                itemNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.BaseCurrencyID ? PublicClass.ConvertHTKKTNumber(dr["VATRate"], 0) : "-1"));
+                itemNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.DefaultCurrency ? PublicClass.ConvertHTKKTNumber(dr["VATRate"], 0) : "-1"));
                 itemData.AppendChild(itemNode);
 
                 itemNode = doc.CreateElement("VATAmount");
@@ -693,7 +691,7 @@ namespace RALNOBEX
             invoiceData.AppendChild(invoiceNode);
 
             invoiceNode = doc.CreateElement("VATRate");
-            invoiceNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.BaseCurrencyID ? PublicClass.ConvertHTKKTNumber(m["VATRate"], 0) : "-1"));
+            invoiceNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.DefaultCurrency ? PublicClass.ConvertHTKKTNumber(m["VATRate"], 0) : "-1"));
             invoiceData.AppendChild(invoiceNode);
 
             XmlNode itemsData = doc.CreateElement("Products");
@@ -709,7 +707,7 @@ namespace RALNOBEX
             decimal sumAmount8 = 0.00M;
             int itemOrder = 0;
 
-            string amountColumn = "Amount" + (m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID ? "FCY" : "");
+            string amountColumn = "Amount" + (m["CurrencyID"].ToString() != EZInstance.DefaultCurrency ? "FCY" : "");
             string quantityColumn = EZInstance.DoubleQuantityColumns ? "QuantityAsDouble" : "Quantity";
 
             foreach (DataRow dr in d.Rows)
@@ -787,7 +785,7 @@ namespace RALNOBEX
                 itemNode = doc.CreateElement("UnitPrice");
                 if (EZInstance.EInvoiceDiscountDisplayMethod != 2)
                 {
-                    decimal unitPrice = m["CurrencyID"].ToString() != EZInstance.BaseCurrencyID
+                    decimal unitPrice = m["CurrencyID"].ToString() != EZInstance.DefaultCurrency
                         ? (decimal)dr["UnitPrice"]
                         : decimal.Round((decimal)dr["UnitPrice"] * 100 / (100 + (decimal)dr["VATRate"]), EZInstance.FCPriceDecimals);
                     itemNode.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(unitPrice, EZInstance.FCPriceDecimals)));
@@ -809,7 +807,7 @@ namespace RALNOBEX
                 itemData.AppendChild(itemNode);
 
                 itemNode = doc.CreateElement("VATRate");
-                itemNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.BaseCurrencyID ? PublicClass.ConvertHTKKTNumber(dr["VATRate"], 0) : "-1"));
+                itemNode.AppendChild(doc.CreateTextNode(m["TaxDeclaration"].ToString() == EZInstance.DefaultCurrency ? PublicClass.ConvertHTKKTNumber(dr["VATRate"], 0) : "-1"));
                 itemData.AppendChild(itemNode);
 
                 itemNode = doc.CreateElement("VATAmount");
@@ -1030,7 +1028,7 @@ namespace RALNOBEX
                 // An exact reply text found in the error dictionary is replaced by its readable
                 // message. Any other "ERROR-" reply is wrapped in a generic Vietnamese message
                 // that keeps the raw code.
-                msg = (VNPTEInvoiceSignToken.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
+                msg = (VNPTEInvoiceHSM.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
                 return false;
             }
             if (msg.Contains("SUCCESS-"))
@@ -1070,7 +1068,7 @@ namespace RALNOBEX
             }
             if (msg.Contains("ERROR-"))
             {
-                msg = (VNPTEInvoiceSignToken.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
+                msg = (VNPTEInvoiceHSM.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
                 return false;
             }
             if (msg.Contains("SUCCESS-"))
@@ -1109,7 +1107,7 @@ namespace RALNOBEX
             }
             if (msg.Contains("ERROR-"))
             {
-                msg = (VNPTEInvoiceSignToken.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
+                msg = (VNPTEInvoiceHSM.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
                 return false;
             }
             if (msg.Contains("SUCCESS-"))
@@ -1141,7 +1139,7 @@ namespace RALNOBEX
 
             if (msg.Contains("ERROR-"))
             {
-                msg = (VNPTEInvoiceSignToken.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceSignToken.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
+                msg = (VNPTEInvoiceHSM.EInvoiceErrorDictionary.ContainsKey(msg) ? VNPTEInvoiceHSM.EInvoiceErrorDictionary[msg] : "Lỗi " + msg + ", xin liên hệ nhà phát hành để được giải quyết!");
                 return false;
             }
             if (msg.Contains("SUCCESS-"))

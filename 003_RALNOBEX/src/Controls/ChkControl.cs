@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Drawing.Design;
-using EZInstance;
 
 namespace RALNOBEX.Controls
 {

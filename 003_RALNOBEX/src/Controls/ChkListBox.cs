@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Forms;
-using EZInstance;
 
 namespace RALNOBEX.Controls
 {

@@ -464,7 +464,7 @@ namespace RALNOBEX.Controls
                 if (this.DataGridView is GridControl)
                 {
                     chkTypeGridControl = true;
-                    Header headerObj = (this.DataGridView as GridControl).RootHeader;
+                    Header headerObj = (this.DataGridView as GridControl).GetHeader();
                     // NoOfLevels counts the root header too, so one is taken off to get the number
                     // of header rows written to the sheet.
                     numberOfColumnLevel = headerObj.NoOfLevels(headerObj) - 1;

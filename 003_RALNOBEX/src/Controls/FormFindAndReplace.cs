@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NorvaVel;
 using System.Windows.Forms;
-using EZAPP.GeneralClasses;
 
 
 namespace RALNOBEX.Controls
@@ -38,12 +37,12 @@ namespace RALNOBEX.Controls
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormFindAndReplace));
-            this.c1SimpleButton1 = new NorvaVel.BtnControl();
-            this.groupControl1 = new NorvaVel.GBoxControl();
-            this.radioButton2 = new NorvaVel.ChkControl();
-            this.radioButton1 = new NorvaVel.ChkControl();
-            this.textEdit1 = new NorvaVel.TextControl();
-            this.labelControl1 = new NorvaVel.LabelControl();
+            this.c1SimpleButton1 = new BtnControl();
+            this.groupControl1 = new GBoxControl();
+            this.radioButton2 = new ChkControl();
+            this.radioButton1 = new ChkControl();
+            this.textEdit1 = new TextControl();
+            this.labelControl1 = new LabelControl();
             this.groupControl1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -1,6 +1,5 @@
 using NorvaVel;
 using System;
-using EZAPP.GeneralClasses;
 using System.Data;
 using System.Windows.Forms;
 
@@ -36,20 +35,20 @@ namespace RALNOBEX.Controls
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormHistoryFilter));
-            this.textDate2 = new NorvaVel.TextDate();
-            this.labelControl2 = new NorvaVel.LabelControl();
-            this.textDate1 = new NorvaVel.TextDate();
-            this.labelControl1 = new NorvaVel.LabelControl();
-            this.c1SimpleButton1 = new NorvaVel.BtnControl();
-            this.c1SimpleButton2 = new NorvaVel.BtnControl();
-            this.groupControl1 = new NorvaVel.GBoxControl();
-            this.comboxHisfilter1 = new NorvaVel.CBoxControl();
+            this.textDate2 = new TextDate();
+            this.labelControl2 = new LabelControl();
+            this.textDate1 = new TextDate();
+            this.labelControl1 = new LabelControl();
+            this.c1SimpleButton1 = new BtnControl();
+            this.c1SimpleButton2 = new BtnControl();
+            this.groupControl1 = new GBoxControl();
+            this.comboxHisfilter1 = new CBoxControl();
             this.groupControl1.SuspendLayout();
             this.SuspendLayout();
             // 
             // textDate2
             // 
-            this.textDate2.DateTimeFormat = NorvaVel.TextDate.DateTimeFormatType.Date;
+            this.textDate2.DateTimeFormat = TextDate.DateTimeFormatType.Date;
             this.textDate2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.textDate2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.textDate2.Location = new System.Drawing.Point(150, 53);
@@ -73,7 +72,7 @@ namespace RALNOBEX.Controls
             // 
             // textDate1
             // 
-            this.textDate1.DateTimeFormat = NorvaVel.TextDate.DateTimeFormatType.Date;
+            this.textDate1.DateTimeFormat = TextDate.DateTimeFormatType.Date;
             this.textDate1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.textDate1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.textDate1.Location = new System.Drawing.Point(150, 21);

@@ -183,7 +183,7 @@ namespace RALNOBEX.Controls
             }
         }
         #endregion
-        internal virtual void __neda8cd9c3722f7fe89949ba4()
+        internal virtual void ApplyColumnLayout()
         {
             // With no free fields, the classification label and boxes are hidden, and OnResize
             // skips laying them out.
@@ -202,11 +202,11 @@ namespace RALNOBEX.Controls
             }
         }
 
-        internal virtual void __n7340306462049d9720e96586()
+        internal virtual void LoadHistory()
         {
             // Layout must be prepared before data is bound, so column widths are set while the
             // grids are still empty.
-            this.__neda8cd9c3722f7fe89949ba4();
+            this.ApplyColumnLayout();
             this.Text = EZInstance.MergeTextString(this.EZInvoiceParameters.InvoiceName, this.EZInvoiceParameters.EnglishInvoiceName);
             // Both loads use HistoryType and InvoiceLogOrder, so those must be set before this
             // runs; the master row must not be null, since its fields are read below.

@@ -58,8 +58,8 @@ namespace RALNOBEX.Controls
 
         private void SetLanguage()
         {
-            this.ESendText.HeaderText = (base.EZInstance.GetTextString(2017));
-            this.ESendText.HeaderText = (base.EZInstance.GetTextString(0x76F));
+            this.ESendText.HeaderText = (EZInstance.GetTextString(2017));
+            this.ESendText.HeaderText = (EZInstance.GetTextString(0x76F));
         }
 
         private void InitInterface(DataTable emailLog)

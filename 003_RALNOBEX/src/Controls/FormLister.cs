@@ -1775,7 +1775,7 @@ namespace RALNOBEX.Controls
             }
         }
         #region 2. Overloaing
-        internal virtual void FormLister_Load()
+        internal virtual void ApplyColumnVisibility()
         {
             // The grids must be assigned before load, or these calls fail.
             MasterGridBrowser.SetColumnWidths();
@@ -1991,6 +1991,31 @@ namespace RALNOBEX.Controls
             t.Start();
         }
         /// <summary>
+        /// Sends the invoice's prepared mail (addresses, subject, body and attached files set by
+        /// FormInvoiceSendEmail) and, when asked, an SMS to its mobiles. The attached files are
+        /// cleared afterwards, so the next send starts empty.
+        /// </summary>
+        private void SendMail(FormLister form, SMS localSMS, Email localEmail)
+        {
+            EZInvoiceLib invoice = form.EZInvoiceParameters;
+            try
+            {
+                localEmail.Send(invoice.EZMailAddresses, invoice.EZMailSubject, invoice.EZMailBody, invoice.EZMailAttachedFiles, invoice.EZMailWithSignature);
+                if (invoice.EZSendSms && !string.IsNullOrEmpty(invoice.EZSmsMobiles))
+                {
+                    localSMS.Send(invoice.EZSmsMobiles, invoice.EZMailSubject);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (invoice.EZMailAttachedFiles != null) invoice.EZMailAttachedFiles.Clear();
+            }
+        }
+        /// <summary>
         /// For Summary
         /// This function is comming from the click button Sum on the toolstrip.
         /// </summary>
@@ -2115,6 +2140,7 @@ namespace RALNOBEX.Controls
         protected virtual void OnShowHistory()
         {
             FormHistoryLister frmHistory = new FormHistoryLister(EZInvoiceParameters, MasterInvoiceOrder);
+            frmHistory.LocalFormLister = this;
             frmHistory.Show();
         }
         /// <summary>

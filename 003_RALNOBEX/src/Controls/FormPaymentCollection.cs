@@ -295,20 +295,20 @@ namespace RALNOBEX.Controls
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormPaymentCollection));
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass1 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass2 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass3 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass4 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass5 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass6 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass7 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass8 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass9 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass10 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass11 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass12 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass13 = new Controls.PublicClass.DynamicFieldDisplaysClass();
-            Controls.PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass14 = new Controls.PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass1 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass2 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass3 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass4 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass5 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass6 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass7 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass8 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass9 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass10 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass11 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass12 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass13 = new PublicClass.DynamicFieldDisplaysClass();
+            PublicClass.DynamicFieldDisplaysClass DynamicFieldDisplaysClass14 = new PublicClass.DynamicFieldDisplaysClass();
             this.txtTen_Dvi_A = new RALNOBEX.Controls.TextControl();
             this.txtDia_Chi_A = new RALNOBEX.Controls.TextControl();
             this.txtTen_NH_A = new RALNOBEX.Controls.TextControl();

@@ -184,8 +184,8 @@ namespace RALNOBEX.Editors
 			this.txtMaBH.TabIndex = 5;
 			this.txtMaBH.TableName = "VView_EZ_Dm_bhxh";
 			this.txtMaBH.TextDisplay = this.txtTenBH;
-			this.txtMaBH.UserTextLength = RALNOBEX.Info.EZInstance.TextControlLength.ItemCode;
-			this.txtMaBH.UserTrimMode = RALNOBEX.Info.EZInstance.TextControlTrimMode.All;
+			this.txtMaBH.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+			this.txtMaBH.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
 			this.txtMaBH.Value = resources.GetObject("txtMaBH.Value");
 			this.txtMaBH.Validated += new System.EventHandler(this.txtMaBH_Validated);
 			// 
@@ -246,7 +246,7 @@ namespace RALNOBEX.Editors
 			this.txtGhi_chu.OldValue = null;
 			this.txtGhi_chu.Size = new System.Drawing.Size(395, 69);
 			this.txtGhi_chu.TabIndex = 10;
-			this.txtGhi_chu.UserTrimMode = RALNOBEX.Info.EZInstance.TextControlTrimMode.All;
+			this.txtGhi_chu.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
 			this.txtGhi_chu.Value = resources.GetObject("txtGhi_chu.Value");
 			// 
 			// label4
@@ -272,8 +272,8 @@ namespace RALNOBEX.Editors
 			this.txtTenBH_TA.OldValue = null;
 			this.txtTenBH_TA.Size = new System.Drawing.Size(111, 20);
 			this.txtTenBH_TA.TabIndex = 3;
-			this.txtTenBH_TA.UserTextLength = RALNOBEX.Info.EZInstance.TextControlLength.ItemCode;
-			this.txtTenBH_TA.UserTrimMode = RALNOBEX.Info.EZInstance.TextControlTrimMode.All;
+			this.txtTenBH_TA.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+			this.txtTenBH_TA.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
 			this.txtTenBH_TA.Value = resources.GetObject("txtTenBH_TA.Value");
 			// 
 			// txtMaTKe
@@ -289,8 +289,8 @@ namespace RALNOBEX.Editors
 			this.txtMaTKe.ReadOnly = true;
 			this.txtMaTKe.Size = new System.Drawing.Size(111, 20);
 			this.txtMaTKe.TabIndex = 8;
-			this.txtMaTKe.UserTextLength = RALNOBEX.Info.EZInstance.TextControlLength.ItemCode;
-			this.txtMaTKe.UserTrimMode = RALNOBEX.Info.EZInstance.TextControlTrimMode.All;
+			this.txtMaTKe.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+			this.txtMaTKe.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
 			this.txtMaTKe.Value = resources.GetObject("txtMaTKe.Value");
 			// 
 			// label5

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using EZFunctionLibrary;
 using NorvaVel;
 using System.ComponentModel;
-using EZFunctions;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using RestSharp;
@@ -15,12 +13,16 @@ using RALNOBEX;
 using Stimulsoft.Report;
 using System.Linq;
 using Stimulsoft.Report.Dialogs;
-using EZAPP.Xml;
 
 namespace RALNOBEX.Invoices
 {
     public partial class EZInvoiceLib
     {
+        // Backing fields of the properties below; the object-typed values start as DBNull.
+        private object myOwnerProvinceOrCity = DBNull.Value, customerCompanyName = DBNull.Value, customerBankAccount = DBNull.Value, customerBankName = DBNull.Value, customerBranchOfBank = DBNull.Value, customerProvinceOrCity = DBNull.Value, customerIdentityNumber = DBNull.Value, customerDateOfIssue = DBNull.Value, customerPlaceOfIssue = DBNull.Value, customerContactName = DBNull.Value, customerCompanyAddress = DBNull.Value, customerPhoneNumber = DBNull.Value, customerFaxNumber = DBNull.Value, customerEmailAddress = DBNull.Value, customerTaxcode = DBNull.Value, customerCitizenId = DBNull.Value, customerMaNsach = DBNull.Value, customerHoChieu = DBNull.Value, customerPaymentMethod = DBNull.Value, customerContractNumber = DBNull.Value, customerContractDate = DBNull.Value, customerDeliveryBy = DBNull.Value, customerPortOfLoading = DBNull.Value, customerFinalDestination = DBNull.Value, customerBillOfLadingNumber = DBNull.Value, customerContainerNumber = DBNull.Value, customerTransportCompany = DBNull.Value, customerDeliveryContent = DBNull.Value, customerDiscountContent = DBNull.Value, customerInvoiceNotice = DBNull.Value, originalCertifiedIdDescription = DBNull.Value, originalCertifiedId = DBNull.Value, originalInvoiceKey = DBNull.Value, originalInvoiceDate = DBNull.Value, originalInvoiceNumber = DBNull.Value, originalInvoiceForm = DBNull.Value, originalInvoiceSeries = DBNull.Value, masterInvoicePosted = DBNull.Value, can = DBNull.Value, additionalReferenceDate = DBNull.Value, cap = DBNull.Value, additionalReferenceNote = DBNull.Value, additionalReferenceFile = DBNull.Value, redIssueCode = DBNull.Value, redInvoiceCode = DBNull.Value, redInvoiceName = DBNull.Value, redInvoiceForm = DBNull.Value, taxOfficeCode = DBNull.Value, taxOfficeName = DBNull.Value, tvanCode = DBNull.Value, signedPersonName = DBNull.Value, invoiceSignedDate = DBNull.Value, invoiceCertifiedId = DBNull.Value, invoiceQRCodeData = DBNull.Value, invoiceSecurityCharacters = DBNull.Value;
+        private bool checkRedInvoiceSelected, allowAddInvoice, allowEditInvoice, allowDeleteInvoice, allowViewInvoice, allowPostInvoice, allowLockInvoice, allowViewPrice, allowEditPrice, ezMailWithSignature, ezSendSms;
+        private List<AttachedFile> ezMailAttachedFiles;
+        private string ezMailSubject, ezMailBody, ezMailAddresses, ezSmsMobiles;
         #region Start Provider
         /// <summary>
         /// BrowsableAttribute(false) keeps these object-typed values out of the designer property
@@ -260,11 +262,11 @@ namespace RALNOBEX.Invoices
             else if (outputPrice || po_Table.Columns.Contains(StringResolver.gp(-1796316404)))
             {
                 // ps_Loai_Ck is used only on this path.
-                dtbJournalEntry = AccumulateLedgerRows(po_Table, dtbJournalEntry, ps_Loai_Ck);
+                dtbJournalEntry = BuildAccountTotals(po_Table, dtbJournalEntry, ps_Loai_Ck);
             }
             else
             {
-                dtbJournalEntry = AccumulateAccountTotals(po_Table, dtbJournalEntry);
+                dtbJournalEntry = BuildSimpleAccountTotals(po_Table, dtbJournalEntry);
             }
             // Rows with no match in the lookup keep DBNull in both string columns.
             foreach (DataRow rowJournalEntry in dtbJournalEntry.Rows)

@@ -323,6 +323,28 @@ namespace RALNOBEX.Invoices
             return true;
         }
 
+        /// <summary>
+        /// For detail tables without a Ma_Dt column: each line is taken as in the overload below,
+        /// under the given partner and discount type.
+        /// </summary>
+        private DataTable FillScreenTable(bool pb_Before, object ps_Detail_Id, object ps_Ma_Dt, object ps_Loai_Ck, DataTable po_Old_ScreenTable, DataTable po_MyTable)
+        {
+            foreach (DataRow row in po_Old_ScreenTable.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached || (pb_Before && (ps_Detail_Id == DBNull.Value || row["Stt_Rec0"].Equals(ps_Detail_Id))))
+                {
+                    continue;
+                }
+                DataRow dataRow = po_MyTable.NewRow();
+                dataRow["Posted_Type"] = row["Posted_Type"].ToString() == "Debit" ? 1 : 2;
+                dataRow["Ma_Dt"] = ps_Ma_Dt;
+                dataRow["Loai_Ck"] = ps_Loai_Ck;
+                dataRow["T_Tien"] = row["TTien_Nt"];
+                po_MyTable.Rows.Add(dataRow);
+            }
+            return po_MyTable;
+        }
+
         private DataTable FillScreenTable(bool pb_Before, object ps_Detail_Id, DataTable po_Old_ScreenTable, DataTable po_MyTable)
         {
             foreach (DataRow row in po_Old_ScreenTable.Rows)

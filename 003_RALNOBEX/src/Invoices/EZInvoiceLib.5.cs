@@ -339,7 +339,7 @@ namespace RALNOBEX.Invoices
                 ls_Sql += "	SELECT N'" + ltr_Curr["Item"].ToString().Replace("'", "''")
                         + "', N'" + ltr_Curr["Stock"].ToString().Replace("'", "''")
                         + "', N'" + ltr_Curr["Ou"].ToString().Replace("'", "''")
-                        + "', " + cbu(ltr_Curr["Qty"], EZInstance.QuantityDecimals)
+                        + "', " + FormatAmount(ltr_Curr["Qty"], EZInstance.QuantityDecimals)
                         + " UNION ALL ";
             }
 
@@ -417,9 +417,9 @@ namespace RALNOBEX.Invoices
             if (pb_Before && ld_Sum != 0)
             {
                 if (!string.IsNullOrEmpty(ps_Ma_Kho.ToString()))
-                    ps_WarningMessage = ps_Ma_Kho.ToString() + "-" + ls_ItemName + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + cbu(ld_Sum, EZInstance.QuantityDecimals);
+                    ps_WarningMessage = ps_Ma_Kho.ToString() + "-" + ls_ItemName + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + FormatAmount(ld_Sum, EZInstance.QuantityDecimals);
                 else
-                    ps_WarningMessage = ps_Ma_Vt.ToString() + "-" + li_Ou + "; " + cbu(ld_Sum, EZInstance.LCAmountDecimals);
+                    ps_WarningMessage = ps_Ma_Vt.ToString() + "-" + li_Ou + "; " + FormatAmount(ld_Sum, EZInstance.LCAmountDecimals);
             }
             else
             {
@@ -430,7 +430,7 @@ namespace RALNOBEX.Invoices
                     // example, with Input 10 and Output 50, a sum of 60 or 5 stops the voucher.
                     if (ld_Sum < ld_Input || ld_Sum > ld_Output)
                     {
-                        ps_WarningMessage = ps_Ma_Kho.ToString() + "-" + ls_ItemName + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + cbu(ld_Sum, EZInstance.QuantityDecimals) + " => so du <" + cbu(ld_Input, EZInstance.QuantityDecimals) + ">;da su dung <" + cbu(ld_Output, EZInstance.QuantityDecimals);
+                        ps_WarningMessage = ps_Ma_Kho.ToString() + "-" + ls_ItemName + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + FormatAmount(ld_Sum, EZInstance.QuantityDecimals) + " => so du <" + FormatAmount(ld_Input, EZInstance.QuantityDecimals) + ">;da su dung <" + FormatAmount(ld_Output, EZInstance.QuantityDecimals);
                         return false;
                     }
                 }
@@ -438,7 +438,7 @@ namespace RALNOBEX.Invoices
                 // After saving, a negative balance for the store and item stops the voucher.
                 if (!pb_Before && (ld_Sum < 0))
                 {
-                    ps_WarningMessage = ps_Ma_Kho.ToString() + "-" + ls_ItemName + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + cbu(ld_Sum, EZInstance.QuantityDecimals);
+                    ps_WarningMessage = ps_Ma_Kho.ToString() + "-" + ls_ItemName + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + FormatAmount(ld_Sum, EZInstance.QuantityDecimals);
                     return false;
                 }
 
@@ -453,7 +453,7 @@ namespace RALNOBEX.Invoices
                     {
                         // The label and quantity are padded to 20 characters each so they line up
                         // in the message.
-                        ps_WarningMessage = ps_Ma_Hd.ToString() + "-" + ls_Item + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + ("No Contract-Item Qty: ").PadRight(20) + cbu(ld_RefQty, EZInstance.QuantityDecimals).PadLeft(20)
+                        ps_WarningMessage = ps_Ma_Hd.ToString() + "-" + ls_Item + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + ("No Contract-Item Qty: ").PadRight(20) + FormatAmount(ld_RefQty, EZInstance.QuantityDecimals).PadLeft(20)
                             + "; So du Hop dong vat tu: " + ((DateTime)lo_OpenDate).ToShortDateString() + "-" + ((DateTime)lo_CloseDate).ToShortDateString();
                         return false;
                     }

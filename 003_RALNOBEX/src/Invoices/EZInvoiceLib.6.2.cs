@@ -86,7 +86,7 @@ namespace RALNOBEX.Invoices
                         + "', '" + ctghep["ma_ke"].ToString().Replace("'", "''")
                         + "', '" + ctghep["lo_hang"].ToString().Replace("'", "''")
                         + "', '" + ctghep["ma_vt"].ToString().Replace("'", "''")
-                        + "', " + FormatDecimalNum(ctghep["so_luong"], EZInstance.QuantityDecimals) + " UNION ALL \n";
+                        + "', " + FormatAmount(ctghep["so_luong"], EZInstance.QuantityDecimals) + " UNION ALL \n";
             }
 
             // This dummy row ends the chain of "UNION ALL" entries. It also keeps the derived
@@ -125,11 +125,11 @@ namespace RALNOBEX.Invoices
                 // Column 4 follows the enabled controls, and lot control is tested before location
                 // control, so lot wins when both are on.
                 if ((pi_Column == 1 || (pi_Column == 4 && !EZInstance.LotNumberCtrl && !EZInstance.LocationCtrl)))
-                    ps_WarningMessage = ps_Ma_Kho + " - " + ls_Ten_Kho + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " - Số lượng tồn kho: " + FormatDecimalNum(lf_Guess_Qty, EZInstance.QuantityDecimals);
+                    ps_WarningMessage = ps_Ma_Kho + " - " + ls_Ten_Kho + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " - Số lượng tồn kho: " + FormatAmount(lf_Guess_Qty, EZInstance.QuantityDecimals);
                 else if ((pi_Column == 3 || (pi_Column == 4 && EZInstance.LotNumberCtrl)))
-                    ps_WarningMessage = "Lô hàng: " + ps_Lo_Hang + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " - Số lượng tồn kho: " + FormatDecimalNum(lf_Guess_Qty, EZInstance.QuantityDecimals);
+                    ps_WarningMessage = "Lô hàng: " + ps_Lo_Hang + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " - Số lượng tồn kho: " + FormatAmount(lf_Guess_Qty, EZInstance.QuantityDecimals);
                 else if ((pi_Column == 2 || (pi_Column == 4 && EZInstance.LocationCtrl)))
-                    ps_WarningMessage = ps_Ma_Ke + " - " + ls_Ten_Ke + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " - Số lượng tồn kho: " + FormatDecimalNum(lf_Guess_Qty, EZInstance.QuantityDecimals);
+                    ps_WarningMessage = ps_Ma_Ke + " - " + ls_Ten_Ke + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " - Số lượng tồn kho: " + FormatAmount(lf_Guess_Qty, EZInstance.QuantityDecimals);
 
                 // Only a negative result in the "after" check blocks the entry. The "before"
                 // message is informational, and the method still returns true.
@@ -140,8 +140,8 @@ namespace RALNOBEX.Invoices
             {
                 if (lf_Guess_Qty < lf_Min_Qty || lf_Guess_Qty > lf_Max_Qty)
                 {
-                    ps_WarningMessage = ps_Ma_Kho + " - " + ls_Ten_Kho + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " -> SL tồn kho: " + FormatDecimalNum(lf_Guess_Qty, EZInstance.QuantityDecimals) + " - " +
-                                        "Min: " + FormatDecimalNum(lf_Min_Qty, EZInstance.QuantityDecimals) + " - Max: " + FormatDecimalNum(lf_Max_Qty, EZInstance.QuantityDecimals);
+                    ps_WarningMessage = ps_Ma_Kho + " - " + ls_Ten_Kho + " - " + ps_Ma_Vt + " - " + ls_Ten_Vt + " -> SL tồn kho: " + FormatAmount(lf_Guess_Qty, EZInstance.QuantityDecimals) + " - " +
+                                        "Min: " + FormatAmount(lf_Min_Qty, EZInstance.QuantityDecimals) + " - Max: " + FormatAmount(lf_Max_Qty, EZInstance.QuantityDecimals);
                     return false;
                 }
             }
@@ -232,10 +232,10 @@ namespace RALNOBEX.Invoices
 
                     ls_SQL += "      SELECT '" + fifo["lo_hang"].ToString().Replace("'", "''") + "', "
                             + (fifo["han_dung"] == DBNull.Value ? "NULL" : "'" + ((DateTime) fifo["han_dung"]).ToShortDateString() + "'")
-                            + ", " + FormatDecimalNum(fifo["ty_le_han_dung"], EZInstance.PercentDecimals)
-                            + ", " + FormatDecimalNum(fifo["ty_le_chat_luong"], EZInstance.PercentDecimals)
-                            + ", " + FormatDecimalNum(fifo["ty_le_do_kho"], EZInstance.PercentDecimals)
-                            + ", " + FormatDecimalNum(fifo["so_luong"], EZInstance.QuantityDecimals) + " UNION ALL \n";
+                            + ", " + FormatAmount(fifo["ty_le_han_dung"], EZInstance.PercentDecimals)
+                            + ", " + FormatAmount(fifo["ty_le_chat_luong"], EZInstance.PercentDecimals)
+                            + ", " + FormatAmount(fifo["ty_le_do_kho"], EZInstance.PercentDecimals)
+                            + ", " + FormatAmount(fifo["so_luong"], EZInstance.QuantityDecimals) + " UNION ALL \n";
                 }
             }
 
@@ -287,7 +287,7 @@ namespace RALNOBEX.Invoices
             ls_SQL += "BEGIN \n";
             // pi_Max_Rows is written with 0 decimals so that TOP receives an integer literal. For
             // example, 5 becomes "TOP 5".
-            ls_SQL += "      SELECT TOP " + FormatDecimalNum((decimal) pi_Max_Rows, 0) + ls_OrderText + " FROM #fifo ORDER BY stt \n";
+            ls_SQL += "      SELECT TOP " + FormatAmount((decimal) pi_Max_Rows, 0) + ls_OrderText + " FROM #fifo ORDER BY stt \n";
             ls_SQL += "END \n";
             ls_SQL += "ELSE \n";
             ls_SQL += "BEGIN \n";
@@ -390,10 +390,10 @@ namespace RALNOBEX.Invoices
                     ls_SQL += "      SELECT '" + fifo["ma_ke"].ToString().Replace("'", "''")
                             + "', '" + fifo["lo_hang"].ToString().Replace("'", "''") + "', "
                             + (fifo["han_dung"] != DBNull.Value ? "'" + ((DateTime) fifo["han_dung"]).ToShortDateString() + "'" : "NULL")
-                            + ", " + FormatDecimalNum(fifo["ty_le_han_dung"], EZInstance.PercentDecimals)
-                            + ", " + FormatDecimalNum(fifo["ty_le_chat_luong"], EZInstance.PercentDecimals)
-                            + ", " + FormatDecimalNum(fifo["ty_le_do_kho"], EZInstance.PercentDecimals)
-                            + ", " + FormatDecimalNum(fifo["so_luong"], EZInstance.QuantityDecimals) + " UNION ALL \n";
+                            + ", " + FormatAmount(fifo["ty_le_han_dung"], EZInstance.PercentDecimals)
+                            + ", " + FormatAmount(fifo["ty_le_chat_luong"], EZInstance.PercentDecimals)
+                            + ", " + FormatAmount(fifo["ty_le_do_kho"], EZInstance.PercentDecimals)
+                            + ", " + FormatAmount(fifo["so_luong"], EZInstance.QuantityDecimals) + " UNION ALL \n";
                 }
             }
 
@@ -447,6 +447,39 @@ namespace RALNOBEX.Invoices
 
             return EZInvoiceMethod.MakeStockLotQuantity
             (EZInstance.Subsidiary, ps_MasterKey, pd_Ngay_Ct, ps_Ma_Kho, ps_Ma_Vt, ls_SQL);
+        }
+
+        /// <summary>
+        /// Same movements as the overload below, for the five-column table of
+        /// StockMakeQtyWarningMessage (warehouse, bin, lot, item, quantity). The line being edited
+        /// is left out only before saving (pb_Before).
+        /// </summary>
+        private DataTable makeData(bool pb_Before, object ps_Nh_Ct, object ps_DetailKey, object ps_Ma_KhoN, object ps_Ma_KeN, DataTable po_Table, DataTable ldt_Table)
+        {
+            foreach (DataRow lo_Row in po_Table.Rows)
+            {
+                if (lo_Row.RowState == DataRowState.Deleted || lo_Row.RowState == DataRowState.Detached
+                        || (pb_Before && lo_Row["detailkey"].Equals(ps_DetailKey)))
+                    continue;
+                var lo_NewRow = ldt_Table.NewRow();
+                lo_NewRow["ma_kho"] = lo_Row["ma_kho"];
+                lo_NewRow["ma_ke"] = lo_Row["ma_ke"];
+                lo_NewRow["ma_vt"] = lo_Row["ma_vt"];
+                lo_NewRow["lo_hang"] = lo_Row["lo_hang"];
+                lo_NewRow["so_luong"] = -1 * ((decimal) lo_Row["so_luong"]);
+                ldt_Table.Rows.Add(lo_NewRow);
+                if (ps_Ma_KhoN != null && !string.IsNullOrEmpty(ps_Ma_KhoN.ToString()))
+                {
+                    lo_NewRow = ldt_Table.NewRow();
+                    lo_NewRow["ma_kho"] = ps_Ma_KhoN;
+                    lo_NewRow["ma_ke"] = ps_Ma_KeN;
+                    lo_NewRow["ma_vt"] = lo_Row["ma_vt"];
+                    lo_NewRow["lo_hang"] = lo_Row["lo_hang"];
+                    lo_NewRow["so_luong"] = lo_Row["so_luong"];
+                    ldt_Table.Rows.Add(lo_NewRow);
+                }
+            }
+            return ldt_Table;
         }
 
         /// <summary>

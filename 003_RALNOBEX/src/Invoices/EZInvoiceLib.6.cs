@@ -75,7 +75,7 @@ namespace RALNOBEX.Invoices
                 if (v_Row["ma_kho"].Equals(ps_Ma_Kho) && v_Row["ma_vt"].Equals(ps_Ma_Vt) && v_Row["ma_lo"].Equals(ps_Lo_Hang))
                 {
                     v_Cols += "union" + Environment.NewLine + "select :ma_gd ma_gd, :ma_kho ma_kho, :ma_vt ma_vt," + Environment.NewLine;
-                    v_Cols += ":ma_lo ma_lo, " + CheckDataValue(v_Row["so_luong"], EZInstance.QuantityDecimals) + " so_luong from dual" + Environment.NewLine;
+                    v_Cols += ":ma_lo ma_lo, " + FormatAmount(v_Row["so_luong"], EZInstance.QuantityDecimals) + " so_luong from dual" + Environment.NewLine;
                 }
             }
 
@@ -121,7 +121,7 @@ namespace RALNOBEX.Invoices
                     if (so_luong < 0)
                     {
                         ps_WarningMessage = ps_Ma_Kho + "_" + v_Lo_Ma_Kho + ", " + ps_Ma_Vt + "_" + v_Lo_Ma_Vt
-                            + ", " + ps_Lo_Hang + "_" + CheckDataValue(so_luong, EZInstance.QuantityDecimals);
+                            + ", " + ps_Lo_Hang + "_" + FormatAmount(so_luong, EZInstance.QuantityDecimals);
                         return false;
                     }
                 }
@@ -237,8 +237,8 @@ namespace RALNOBEX.Invoices
 
                     v_Cols += " union" + Environment.NewLine + " select '" + v_Row["ma_lo"].ToString().Replace("'", "''") + "' ma_lo, ";
                     v_Cols += (v_Row["ngay_hh"] == DBNull.Value ? "'7/1/1753 9:33:32'" : "'" + ((DateTime)v_Row["ngay_hh"]).ToShortDateString() + "'") + ", ";
-                    v_Cols += CheckDataValue(v_Row["ty_le"], EZInstance.PercentDecimals) + ", " + CheckDataValue(v_Row["ty_le1"], EZInstance.PercentDecimals) + ", ";
-                    v_Cols += CheckDataValue(v_Row["ty_le2"], EZInstance.PercentDecimals) + ", " + CheckDataValue(v_Row["so_luong"], EZInstance.QuantityDecimals);
+                    v_Cols += FormatAmount(v_Row["ty_le"], EZInstance.PercentDecimals) + ", " + FormatAmount(v_Row["ty_le1"], EZInstance.PercentDecimals) + ", ";
+                    v_Cols += FormatAmount(v_Row["ty_le2"], EZInstance.PercentDecimals) + ", " + FormatAmount(v_Row["so_luong"], EZInstance.QuantityDecimals);
                     v_Cols += " so_luong from dual" + Environment.NewLine;
                 }
             }
@@ -289,7 +289,7 @@ namespace RALNOBEX.Invoices
                 v_Cols += " from lotvatt_ton_ctt a, lotvatt_ton_mtt b," + Environment.NewLine;
                 v_Cols += "      (select percent_deci, quantity_deci from system_option) c" + Environment.NewLine;
                 v_Cols += " where a.master_key = b.master_key(+)" + Environment.NewLine;
-                v_Cols += " and a.ma_kho = :ma_kho and a.ma_vt = :ma_vt and rownum <= "+ CheckDecimalValue((decimal)pi_Max_Rows, 0) + v_OrderBy + Environment.NewLine;
+                v_Cols += " and a.ma_kho = :ma_kho and a.ma_vt = :ma_vt and rownum <= "+ FormatAmount((decimal)pi_Max_Rows, 0) + v_OrderBy + Environment.NewLine;
                 v_Cols += " and b.remain_qty > 0" + Environment.NewLine;
 
                 v_Cols += (pb_IsOutput ? "order by(\"ngay_hh\")" + v_OrderBy + ", (\"ma_lo\")" : "order by(\"ngay_hh\")" + v_OrderBy);
@@ -423,8 +423,8 @@ namespace RALNOBEX.Invoices
 
                     v_Cols += " union" + Environment.NewLine + " select '" + v_Row["ma_lo"].ToString().Replace("'", "''") + "' ma_lo, ";
                     v_Cols += (v_Row["ngay_hh"] == DBNull.Value ? "'7/1/1753 9:33:32'" : "'" + ((DateTime)v_Row["ngay_hh"]).ToShortDateString() + "'") + ", ";
-                    v_Cols += CheckDataValue(v_Row["ty_le"], EZInstance.PercentDecimals) + ", " + CheckDataValue(v_Row["ty_le1"], EZInstance.PercentDecimals) + ", ";
-                    v_Cols += CheckDataValue(v_Row["ty_le2"], EZInstance.PercentDecimals) + ", " + CheckDataValue(v_Row["so_luong"], EZInstance.QuantityDecimals);
+                    v_Cols += FormatAmount(v_Row["ty_le"], EZInstance.PercentDecimals) + ", " + FormatAmount(v_Row["ty_le1"], EZInstance.PercentDecimals) + ", ";
+                    v_Cols += FormatAmount(v_Row["ty_le2"], EZInstance.PercentDecimals) + ", " + FormatAmount(v_Row["so_luong"], EZInstance.QuantityDecimals);
                     v_Cols += " so_luong from dual" + Environment.NewLine;
                 }
             }
@@ -476,7 +476,7 @@ namespace RALNOBEX.Invoices
                 v_Cols += " from lotvatt_ton_ctt a, lotvatt_ton_mtt b," + Environment.NewLine;
                 v_Cols += "      (select percent_deci, quantity_deci from system_option) c" + Environment.NewLine;
                 v_Cols += " where a.master_key = b.master_key(+)" + Environment.NewLine;
-                v_Cols += " and a.ma_kho = :ma_kho and a.ma_vt = :ma_vt and rownum <= " + CheckDecimalValue((decimal)pi_Max_Rows, 0) + v_OrderBy + Environment.NewLine;
+                v_Cols += " and a.ma_kho = :ma_kho and a.ma_vt = :ma_vt and rownum <= " + FormatAmount((decimal)pi_Max_Rows, 0) + v_OrderBy + Environment.NewLine;
                 v_Cols += " and b.remain_qty > 0" + Environment.NewLine;
 
                 v_Cols += (pb_IsOutput ? "order by(\"ngay_hh\")" + v_OrderBy + ", (\"ma_lo\")" : "order by(\"ngay_hh\")" + v_OrderBy);

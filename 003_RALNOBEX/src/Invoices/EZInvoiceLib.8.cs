@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorvaVel;
 using System.Data;
-using EZMaster600.Controls;
 
 namespace RALNOBEX.Invoices
 {

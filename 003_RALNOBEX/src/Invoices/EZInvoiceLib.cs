@@ -146,7 +146,7 @@ namespace RALNOBEX.Invoices
                         // The invoice row is read first, and the defaults are loaded only after
                         // all of its fields have been assigned.
                         _getActiveInvoiceData();
-                        _getInvoiceDataDefaults();
+                        ApplyUserRights();
                     }
                 }
             }

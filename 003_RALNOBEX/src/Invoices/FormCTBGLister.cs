@@ -74,14 +74,14 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
             InitializeOther();
             // The browser properties must be set before the casts below and before
-            // LocalInitializeLister, which index their Columns. Columns 0 and 1 are the locked and
+            // ApplyColumnVisibility, which index their Columns. Columns 0 and 1 are the locked and
             // posted StatusColumns. Column 1 gets StatusField 1 here in place of the designer
             // value 0.
             MasterGridBrowser = gridControl1;
             DetailGridBrowser = gridControl2;
             ((StatusColumn)MasterGridBrowser.Columns[0]).StatusField = 0;
             ((StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
-            LocalInitializeLister();
+            ApplyColumnVisibility();
         }
 
 
@@ -98,7 +98,7 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser = gridControl2;
             ((StatusColumn)MasterGridBrowser.Columns[0]).StatusField = 0;
             ((StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
-            LocalInitializeLister();
+            ApplyColumnVisibility();
         }
 
 
@@ -117,8 +117,8 @@ namespace RALNOBEX.Invoices
             ((StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
             // Loads the row and line items of the document named by MasterInvoiceOrder before the
             // lister is set up. OnFillData reuses that row's table when CheckDrillDown is set.
-            LocalInitializeLocalRowAndSet();
-            LocalInitializeLister();
+            OnViewDetail();
+            ApplyColumnVisibility();
         }
 
 
@@ -508,12 +508,12 @@ namespace RALNOBEX.Invoices
         }
 
 
-        internal override void LocalInitializeLocalRowAndSet()
+        internal override void OnViewDetail()
         {
             // Both are fetched by MasterInvoiceOrder, so it must be set before this runs.
             LocalMasterRow = da.GetMasterDataRow(MasterInvoiceOrder);
             LocalDetailDataSet = da.GetDetailDataSet(MasterInvoiceOrder);
-            base.LocalInitializeLocalRowAndSet();
+            base.OnViewDetail();
         }
 
         #endregion
@@ -572,7 +572,7 @@ namespace RALNOBEX.Invoices
         }
 
 
-        internal override void LocalInitializeLister()
+        internal override void ApplyColumnVisibility()
         {
             // These indexes follow the AddRange order in InitializeComponent. Master 5 is
             // dien_giai2 and 7 is tygia. Detail 3 is ma_bp, 4 is ma_hd, 6 is so_luong, 8 is tien2
@@ -590,7 +590,7 @@ namespace RALNOBEX.Invoices
             }
             if (!EZInvoiceParameters.AllowExpensesControl)
                 DetailGridBrowser.Columns[9].Visible = false;
-            base.LocalInitializeLister();
+            base.ApplyColumnVisibility();
         }
 
 

@@ -44,7 +44,7 @@ namespace RALNOBEX.Invoices
         /// Hides and shifts controls according to the company settings, then calls the base so it
         /// sees the final layout and the grid assigned to DetailGridBrowser.
         /// </summary>
-        internal override void AssignControlProperty()
+        internal override void ApplyColumnLayout()
         {
             this.DetailGridBrowser = this.InvoiceDetailsBrowser;
             // Running total of vertical space freed by hidden header rows; everything below them
@@ -150,7 +150,7 @@ namespace RALNOBEX.Invoices
                 this.txtCk_VND.Top = this.txtCk_VND.Top + moveVerticalDistance;
                 this.InvoiceDetailsBrowser.Height = this.InvoiceDetailsBrowser.Height + moveVerticalDistance;
             }
-            base.AssignControlProperty();
+            base.ApplyColumnLayout();
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace RALNOBEX.Invoices
 
                 lblTen_NH1.Left = txtTen_NH1.Left - lblTen_NH1.Width - 6;
                 // Parameters may still be null during early resizes, and in single-language mode
-                // AssignControlProperty already sized the description.
+                // ApplyColumnLayout already sized the description.
                 if (this.EZInvoiceParameters != null && this.EZInvoiceParameters.BilingualUsed)
                 {
                     txtDien_Giai_Ct.Width = txtTenThanhPhanMa_DT.Width;
@@ -198,9 +198,9 @@ namespace RALNOBEX.Invoices
         /// Copies master-row fields into the header controls after the base load; the field names
         /// must match the columns returned for this document.
         /// </summary>
-        internal override void LoadSubData()
+        internal override void LoadHistory()
         {
-            base.LoadSubData();
+            base.LoadHistory();
             txtLoaiTien.Value = LocalMasterRow["MA_NT"];
             txtTy_Gia.Value = LocalMasterRow["TY_GIA"];
             txtMa_HD.Value = LocalMasterRow["MA_HD"];

@@ -1,5 +1,4 @@
 using RALNOBEX.Controls;
-using EZInstance;
 
 namespace RALNOBEX.Invoices
 {

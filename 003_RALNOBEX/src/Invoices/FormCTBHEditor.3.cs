@@ -1,4 +1,3 @@
-using ZalnoDor;
 using System;
 using System.Data;
 using System.Drawing.Imaging;

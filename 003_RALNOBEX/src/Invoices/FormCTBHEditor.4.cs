@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.Utils;
 using NorvaVel;
 
 namespace RALNOBEX.Invoices

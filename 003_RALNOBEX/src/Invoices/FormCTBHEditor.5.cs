@@ -1,8 +1,6 @@
 using NorvaVel;
-using EZHelper;
 using System;
 using System.Data;
-using EZAPP.Commons;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.Invoices

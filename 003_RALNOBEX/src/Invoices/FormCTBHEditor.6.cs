@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using RALNOBEX.Controls;
 using RALNOBEX.Controls.ChildGridControls;
-using EZAPP.ImportExportExcel.Accounting;
 
 namespace RALNOBEX.Invoices
 {

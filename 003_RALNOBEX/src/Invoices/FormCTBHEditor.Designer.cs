@@ -15,6 +15,7 @@ namespace RALNOBEX.Invoices
         private LabelControl CustomerNameLabel;
         private TextSearch ContractSearch;
         private LabelControl AddressLabel;
+        private LabelControl SecondaryAddressLabel;
         private TextSearch DepartmentSearch;
         private LabelControl CurrencyLabel;
         private TextOption CurrencyOption;
@@ -27,6 +28,7 @@ namespace RALNOBEX.Invoices
         private LabelControl lblIdSale_Channel_Ma;
         private LabelControl DescriptionLabel;
         private LabelControl DateLabel;
+        private LabelControl SecondaryDateLabel;
         public TextDate txtHan_Tt;
         private LabelControl DueDateLabel;
         private TextNumeric AmountNumeric;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using RALNOBEX.PublicFunc;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.Invoices

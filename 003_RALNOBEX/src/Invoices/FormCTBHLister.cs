@@ -204,7 +204,7 @@ namespace RALNOBEX.Invoices
 			(MasterGridBrowser.Columns[0] as StatusColumn).StatusField = 0;
 			(MasterGridBrowser.Columns[1] as StatusColumn).StatusField = 1;
 			// The invoice is loaded before ApplyColumnVisibility.
-			LoadInvoiceData();
+			OnViewDetail();
 			ApplyColumnVisibility();
 		}
 
@@ -330,7 +330,7 @@ namespace RALNOBEX.Invoices
 			base.OnFillData();
 		}
 
-		internal override void LoadInvoiceData()
+		internal override void OnViewDetail()
 		{
 			// The reference menu is built only when InvoiceTypePrinted is not 0, before the master
 			// row is reloaded.
@@ -338,20 +338,20 @@ namespace RALNOBEX.Invoices
 			{
 				LoadReferenceMenu(base.MasterInvoiceOrder);
 			}
-			// The master row and detail set must be in place before base.LoadInvoiceData runs.
+			// The master row and detail set must be in place before base.OnViewDetail runs.
 			base.LocalMasterRow = ctbhDataAccess.GetMasterDataRow(base.MasterInvoiceOrder);
 			base.LocalDetailDataSet = ctbhDataAccess.GetDetailDataSet(base.MasterInvoiceOrder);
-			base.LoadInvoiceData();
+			base.OnViewDetail();
 		}
 
-		internal override void CheckAmountWarning()
+		internal override void OnViewFormEditor()
 		{
 			string warningMessage = string.Empty;
 			EZInvoiceParameters.MakeAmountWarningMessage(isPurchaseInvoice: true, base.LocalMasterRow["Invoice_Status"], base.MasterInvoiceOrder, DBNull.Value, base.LocalMasterRow["Ngay_Ct"], DBNull.Value, base.LocalMasterRow["Tax_Code"], base.LocalMasterRow["Exchange_Rate"].ToString(), base.LocalDetailTable, ref warningMessage);
 			base.WarningMessage = warningMessage;
 		}
 
-		internal override void CheckQuantityWarning()
+		internal override void OnViewSubDetail()
 		{
 			// Requires a current row in the detail grid; with none, CurrentRow is null and this
 			// line throws.

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZInstance = NorvaVel.PublicData;
+using EZInstance = RALNOBEX.EZInstance;
 
 /// <summary>
 /// Rate Information.

@@ -7,12 +7,7 @@ using System.Security.Cryptography;
 using System.Windows;
 using System.Resources;
 
-using EZSQL;
-using EZBase;
-using EZPublic;
-using EZControl;
 using NorvaVel;
-using RALNOBEX.DataAccessLayer;
 
 namespace RALNOBEX.Invoices
 {

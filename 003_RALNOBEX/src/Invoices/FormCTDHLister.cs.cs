@@ -96,7 +96,7 @@ namespace RALNOBEX.Invoices
 
             // Reads MasterGridBrowser and DetailGridBrowser, so it must come after they are
             // assigned.
-            CheckCaptionShowEZInvoiceParameters();
+            ApplyColumnVisibility();
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace RALNOBEX.Invoices
 			((StatusColumn)(MasterGridBrowser.Columns[0])).StatusField = 0;
 			((StatusColumn)(MasterGridBrowser.Columns[1])).StatusField = 1;
 
-            CheckCaptionShowEZInvoiceParameters();
+            ApplyColumnVisibility();
 		}
 
         /// <summary>
@@ -138,8 +138,8 @@ namespace RALNOBEX.Invoices
 
             // Runs after the grids are assigned. This constructor skips ExtInitializeComponent, so
             // its headers keep the designer captions.
-            ExtraCheckDrillDownBrowse();
-            CheckCaptionShowEZInvoiceParameters();
+            OnViewDetail();
+            ApplyColumnVisibility();
         }
 
         #endregion
@@ -512,7 +512,7 @@ namespace RALNOBEX.Invoices
         protected override void OnFillData()
         {
             // In drill-down mode the filter fields are ignored. The list shows the table of the
-            // row loaded by ExtraCheckDrillDownBrowse.
+            // row loaded by OnViewDetail.
             if (!CheckDrillDown)
             {
                 LocalMasterTable = dHHL.GetMasterTable(EZInstance.Subsidiary, EZInstance.DaysFilter,
@@ -524,19 +524,19 @@ namespace RALNOBEX.Invoices
             else
             {
                 // Needs LocalMasterRow to be set already; the drill-down constructor sets it
-                // through ExtraCheckDrillDownBrowse.
+                // through OnViewDetail.
                 LocalMasterTable = LocalMasterRow.Table;
             }
             base.OnFillData();
         }
 
-        internal override void ExtraCheckDrillDownBrowse()
+        internal override void OnViewDetail()
         {
             // Loads the one voucher and its details by MasterInvoiceOrder before the base
             // drill-down handling.
             LocalMasterRow = dHHL.GetMasterDataRow(MasterInvoiceOrder);
             LocalDetailDataSet = dHHL.GetDetailDataSet(MasterInvoiceOrder);
-            base.ExtraCheckDrillDownBrowse();
+            base.OnViewDetail();
         }
 
         protected override void OnFilter()
@@ -592,7 +592,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Hides the grid columns that the invoice parameters do not use
         /// </summary>
-        internal override void CheckCaptionShowEZInvoiceParameters()
+        internal override void ApplyColumnVisibility()
         {
             if (!EZInvoiceParameters.BilingualUsed)
             {
@@ -621,7 +621,7 @@ namespace RALNOBEX.Invoices
                 // Index 9 of the detail grid is Sl_qd.
                 DetailGridBrowser.Columns[9].Visible = false;
             }
-            base.CheckCaptionShowEZInvoiceParameters();
+            base.ApplyColumnVisibility();
         }
 
         #region Override Functions

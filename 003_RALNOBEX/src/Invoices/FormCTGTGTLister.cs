@@ -84,7 +84,7 @@ namespace RALNOBEX.Invoices
 
             // Runs last, once both grids are bound, because it hides and rebinds columns of these
             // grids.
-            this.__ptdPanelInitializing();
+            this.ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace RALNOBEX.Invoices
             (this.MasterGridBrowser.Columns[1] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField =
                 (int)RALNOBEX.Controls.ChildGridControls.StatusColumn.EZStatusType.Post;
 
-            this.__ptdPanelInitializing();
+            this.ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace RALNOBEX.Invoices
             // Builds the reference menu and loads the master row and detail set for the given
             // master order before panel setup. When CheckDrillDown is true, OnFillData takes
             // LocalMasterRow.Table instead of querying.
-            this.OnMasterDataGridRowEnter();
-            this.__ptdPanelInitializing();
+            this.OnViewDetail();
+            this.ApplyColumnVisibility();
         }
 
         #region Local event handlers and methods
@@ -275,15 +275,15 @@ namespace RALNOBEX.Invoices
         /// Runs on each master row change: first the reference menu, then the master row and detail
         /// set for MasterInvoiceOrder, and only then the base handler.
         /// </summary>
-        internal override void OnMasterDataGridRowEnter()
+        internal override void OnViewDetail()
         {
             this.__ToolStripMenuSubmit(this.MasterInvoiceOrder);
             this.LocalMasterRow = this.DataAccessCTGTGT.GetMasterDataRow(this.MasterInvoiceOrder);
             this.LocalDetailDataSet = this.DataAccessCTGTGT.GetDetailDataSet(this.MasterInvoiceOrder);
-            base.OnMasterDataGridRowEnter();
+            base.OnViewDetail();
         }
 
-        internal override void OnDetailDataGridRowEnter()
+        internal override void OnViewFormEditor()
         {
             var l_w_strMessage = string.Empty;
             // The exchange rate is passed as text through Ty_Gia.ToString(), so DBNull arrives as
@@ -293,7 +293,7 @@ namespace RALNOBEX.Invoices
             this.WarningMessage = l_w_strMessage;
         }
 
-        internal override void OnValuesDataGridRowEnter()
+        internal override void OnViewSubDetail()
         {
             // Needs a current detail row bound to a DataRowView. With no current row, CurrentRow
             // is null and this line throws.
@@ -384,7 +384,7 @@ namespace RALNOBEX.Invoices
         /// here, except for the second quantity column, so a later call cannot bring a hidden
         /// column back.
         /// </summary>
-        internal override void __ptdPanelInitializing()
+        internal override void ApplyColumnVisibility()
         {
             if (!EZInvoiceParameters.BilingualUsed)
             {
@@ -480,7 +480,7 @@ namespace RALNOBEX.Invoices
                 this.__spcLocalVATAmount2.Visible = false;
             }
             // The base is called last, after this form's columns are set.
-            base.__ptdPanelInitializing();
+            base.ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -647,7 +647,7 @@ namespace RALNOBEX.Invoices
 
             // The dialog starts from the stored reference date, the stored description and the
             // current status.
-            var l_frmDeleteInvoice = new RALNOBEX.Invoices.FormCTGTGTDeleteInvoice(this.EZInvoiceParameters.AdditionalReferenceDate, this.EZInvoiceParameters.AdditionalReferenceDesc, l_int_InvoiceStatus);
+            var l_frmDeleteInvoice = new RALNOBEX.Invoices.FormCTGTGTDeleteInvoice(this.EZInvoiceParameters.AdditionalReferenceDate, this.EZInvoiceParameters.AdditionalReferenceDesc, this.EZInvoiceParameters.AdditionalReferenceNote, this.EZInvoiceParameters.AdditionalReferenceFile, l_int_InvoiceStatus);
             l_frmDeleteInvoice.ShowDialog();
             if (!l_frmDeleteInvoice.CheckAccepted)
             {

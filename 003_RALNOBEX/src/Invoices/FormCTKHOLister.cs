@@ -101,7 +101,7 @@ namespace RALNOBEX.Invoices {
 			((RALNOBEX.Controls.ChildGridControls.StatusColumn) (MasterGridBrowser.Columns [1])).StatusField = 1;
 			// Loads data before hiding columns, so the grids are already bound when visibility is
 			// applied.
-			LoadMasterAndDetailData ();
+			OnViewDetail ();
 			ApplyColumnVisibility ();
 		}
 		/// <summary>
@@ -144,10 +144,10 @@ namespace RALNOBEX.Invoices {
 			}
 			base.OnFillData ();
 		}
-		internal override void LoadMasterAndDetailData () {
+		internal override void OnViewDetail () {
 			LocalMasterRow = g_oDataAccess.GetMasterDataRow (MasterInvoiceOrder);
 			LocalDetailDataSet = g_oDataAccess.GetDetailDataSet (MasterInvoiceOrder);
-			base.LoadMasterAndDetailData ();
+			base.OnViewDetail ();
 		}
 		/// <summary>
 		/// The dialog is seeded with the current filters. They are copied back, and the base

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using NorvaVel;
-using EZAPP.AppRes;
 using System.Data.SqlClient;
 
 namespace RALNOBEX.Invoices

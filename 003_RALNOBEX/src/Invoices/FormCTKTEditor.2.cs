@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZServiceInterface;
 using Newtonsoft.Json.Linq;
 using System.Web;
 

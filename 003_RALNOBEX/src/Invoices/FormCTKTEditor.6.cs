@@ -38,7 +38,7 @@ namespace RALNOBEX.Invoices
             {
                 // Every line is rebuilt below from sourceTable, so the loaded lines are removed
                 // first.
-                NorvaVel.NorvaVel.DataTableDeleteAllRows(LocalDetailTable);
+                global::NorvaVel.NorvaVel.DataTableDeleteAllRows(LocalDetailTable);
             }
             // The master row and SavedMasterOrder both take masterOrder on either path, so they
             // stay in step.

@@ -5,16 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using System.Drawing.Printing;
-using EZAPP.Reports;
 namespace RALNOBEX.Invoices
 {
 	public partial class FormCTKTEditor : FormEditor {
-
-        private TextNumeric AmountNumeric;
-        private TextOption CurrencyOption;
-        private GridControl SubDetailGrid;
-        private DataTable detailTable;
-        private object CurrencyCode;
 
         private DataTable BuildSummaryTable(DataTable e) {
             // When the input has this column, a suffix is appended to some source column names.

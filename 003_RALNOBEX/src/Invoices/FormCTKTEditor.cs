@@ -94,6 +94,7 @@ namespace RALNOBEX.Invoices
         private NumericColumn AmountColumn;
 
         private SearchColumn DebitAccountColumn;
+        private SearchColumn CreditAccountColumn;
 
         private SearchColumn ma_Lh_Tien_Phi;
 

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using RALNOBEX.Controls;
-using EZAPP.Sys;
-using EZAPP.Sys.Security;
 using NorvaVel;
 
 #endregion
@@ -482,8 +480,8 @@ namespace RALNOBEX.Invoices
             this.m_So_Ct1.OldValue = null;
             this.m_So_Ct1.Size = new System.Drawing.Size(100, 20);
             this.m_So_Ct1.TabIndex = 2;
-            this.m_So_Ct1.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.InvoiceNumber;
-            this.m_So_Ct1.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_So_Ct1.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
+            this.m_So_Ct1.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_So_Ct1.Value = (object)resources.GetObject("m_So_Ct1.Value");
             // 
             // m_So_Ct2
@@ -497,8 +495,8 @@ namespace RALNOBEX.Invoices
             this.m_So_Ct2.OldValue = null;
             this.m_So_Ct2.Size = new System.Drawing.Size(100, 20);
             this.m_So_Ct2.TabIndex = 3;
-            this.m_So_Ct2.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.InvoiceNumber;
-            this.m_So_Ct2.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_So_Ct2.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
+            this.m_So_Ct2.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_So_Ct2.Value = (object)resources.GetObject("m_So_Ct2.Value");
             // 
             // m_LblSo_Ct1
@@ -539,8 +537,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchTextr_Tk.OldValue = null;
             this.m_SearchTextr_Tk.Size = new System.Drawing.Size(703, 13);
             this.m_SearchTextr_Tk.TabIndex = 79;
-            this.m_SearchTextr_Tk.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchTextr_Tk.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchTextr_Tk.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchTextr_Tk.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchTextr_Tk.Value = (object)resources.GetObject("m_SearchTextr_Tk.Value");
             // 
             // m_Tk
@@ -561,8 +559,8 @@ namespace RALNOBEX.Invoices
             this.m_Tk.TabIndex = 4;
             this.m_Tk.TableName = "ac32";
             this.m_Tk.TextDisplay = this.m_SearchTextr_Tk;
-            this.m_Tk.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Tk.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Tk.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Tk.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Tk.Value = (object)resources.GetObject("m_Tk.Value");
             // 
             // m_LblTk
@@ -658,8 +656,8 @@ namespace RALNOBEX.Invoices
             this.m_Tk_Du.TabIndex = 6;
             this.m_Tk_Du.TableName = "ac32";
             this.m_Tk_Du.TextDisplay = this.m_SearchTextr_Tk_Du;
-            this.m_Tk_Du.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Tk_Du.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Tk_Du.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Tk_Du.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Tk_Du.Value = (object)resources.GetObject("m_Tk_Du.Value");
             // 
             // m_SearchTextr_Tk_Du
@@ -678,8 +676,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchTextr_Tk_Du.OldValue = null;
             this.m_SearchTextr_Tk_Du.Size = new System.Drawing.Size(703, 13);
             this.m_SearchTextr_Tk_Du.TabIndex = 79;
-            this.m_SearchTextr_Tk_Du.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchTextr_Tk_Du.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchTextr_Tk_Du.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchTextr_Tk_Du.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchTextr_Tk_Du.Value = (object)resources.GetObject("m_SearchTextr_Tk_Du.Value");
             // 
             // m_Tien1
@@ -692,7 +690,7 @@ namespace RALNOBEX.Invoices
             this.m_Tien1.Size = new System.Drawing.Size(100, 20);
             this.m_Tien1.TabIndex = 8;
             this.m_Tien1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.m_Tien1.UserTextNumericFormat = RALNOBEX.Sys.EZInstance.TextNumericFormat.ForeignAmount;
+            this.m_Tien1.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.m_Tien1.Value = (object)resources.GetObject("m_Tien1.Value");
             // 
             // m_LblTien2
@@ -716,7 +714,7 @@ namespace RALNOBEX.Invoices
             this.m_Tien2.Size = new System.Drawing.Size(100, 20);
             this.m_Tien2.TabIndex = 9;
             this.m_Tien2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.m_Tien2.UserTextNumericFormat = RALNOBEX.Sys.EZInstance.TextNumericFormat.ForeignAmount;
+            this.m_Tien2.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.m_Tien2.Value = (object)resources.GetObject("m_Tien2.Value");
             // 
             // m_LblTien1
@@ -743,8 +741,8 @@ namespace RALNOBEX.Invoices
             this.m_No_Co.TabIndex = 5;
             this.m_No_Co.Text = "T";
             this.m_No_Co.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.m_No_Co.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_No_Co.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_No_Co.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_No_Co.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_No_Co.Value = "T";
             // 
             // m_LblNo_Co
@@ -908,8 +906,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Tte.TabIndex = 7;
             this.m_Ma_Tte.Text = "T";
             this.m_Ma_Tte.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.m_Ma_Tte.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_Ma_Tte.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_Ma_Tte.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_Ma_Tte.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_Ma_Tte.Value = "T";
             // 
             // m_LblMa_Km
@@ -941,8 +939,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Km.TabIndex = 10;
             this.m_Ma_Km.TableName = "ac99";
             this.m_Ma_Km.TextDisplay = this.m_SearchText_Ma_Km;
-            this.m_Ma_Km.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Km.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Km.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Km.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Km.Value = (object)resources.GetObject("m_Ma_Km.Value");
             // 
             // m_SearchText_Ma_Km
@@ -961,8 +959,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchText_Ma_Km.OldValue = null;
             this.m_SearchText_Ma_Km.Size = new System.Drawing.Size(703, 13);
             this.m_SearchText_Ma_Km.TabIndex = 79;
-            this.m_SearchText_Ma_Km.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchText_Ma_Km.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchText_Ma_Km.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchText_Ma_Km.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchText_Ma_Km.Value = (object)resources.GetObject("m_SearchText_Ma_Km.Value");
             // 
             // m_LblMa_Bp
@@ -994,8 +992,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Bp.TabIndex = 11;
             this.m_Ma_Bp.TableName = "ac40";
             this.m_Ma_Bp.TextDisplay = this.m_SearchText_Ma_Bp;
-            this.m_Ma_Bp.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Bp.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Bp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Bp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Bp.Value = (object)resources.GetObject("m_Ma_Bp.Value");
             // 
             // m_SearchText_Ma_Bp
@@ -1014,8 +1012,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchText_Ma_Bp.OldValue = null;
             this.m_SearchText_Ma_Bp.Size = new System.Drawing.Size(703, 13);
             this.m_SearchText_Ma_Bp.TabIndex = 79;
-            this.m_SearchText_Ma_Bp.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchText_Ma_Bp.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchText_Ma_Bp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchText_Ma_Bp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchText_Ma_Bp.Value = (object)resources.GetObject("m_SearchText_Ma_Bp.Value");
             // 
             // m_LblMa_Hd
@@ -1047,8 +1045,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Hd.TabIndex = 12;
             this.m_Ma_Hd.TableName = "ac31";
             this.m_Ma_Hd.TextDisplay = this.m_SearchText_Ma_Hd;
-            this.m_Ma_Hd.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Hd.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Hd.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Hd.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Hd.Value = (object)resources.GetObject("m_Ma_Hd.Value");
             // 
             // m_SearchText_Ma_Hd
@@ -1067,8 +1065,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchText_Ma_Hd.OldValue = null;
             this.m_SearchText_Ma_Hd.Size = new System.Drawing.Size(703, 13);
             this.m_SearchText_Ma_Hd.TabIndex = 79;
-            this.m_SearchText_Ma_Hd.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchText_Ma_Hd.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchText_Ma_Hd.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchText_Ma_Hd.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchText_Ma_Hd.Value = (object)resources.GetObject("m_SearchText_Ma_Hd.Value");
             // 
             // m_LblMa_Dt
@@ -1100,8 +1098,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Dt.TabIndex = 13;
             this.m_Ma_Dt.TableName = "ac30";
             this.m_Ma_Dt.TextDisplay = this.m_SearchText_Ma_Dt;
-            this.m_Ma_Dt.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Dt.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Dt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Dt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Dt.Value = (object)resources.GetObject("m_Ma_Dt.Value");
             // 
             // m_SearchText_Ma_Dt
@@ -1120,8 +1118,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchText_Ma_Dt.OldValue = null;
             this.m_SearchText_Ma_Dt.Size = new System.Drawing.Size(703, 13);
             this.m_SearchText_Ma_Dt.TabIndex = 79;
-            this.m_SearchText_Ma_Dt.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchText_Ma_Dt.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchText_Ma_Dt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchText_Ma_Dt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchText_Ma_Dt.Value = (object)resources.GetObject("m_SearchText_Ma_Dt.Value");
             // 
             // m_LblMa_Sp
@@ -1153,8 +1151,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Sp.TabIndex = 14;
             this.m_Ma_Sp.TableName = "em31";
             this.m_Ma_Sp.TextDisplay = this.m_SearchText_Ma_Sp;
-            this.m_Ma_Sp.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Sp.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Sp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Sp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Sp.Value = (object)resources.GetObject("m_Ma_Sp.Value");
             // 
             // m_SearchText_Ma_Sp
@@ -1173,8 +1171,8 @@ namespace RALNOBEX.Invoices
             this.m_SearchText_Ma_Sp.OldValue = null;
             this.m_SearchText_Ma_Sp.Size = new System.Drawing.Size(703, 13);
             this.m_SearchText_Ma_Sp.TabIndex = 79;
-            this.m_SearchText_Ma_Sp.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_SearchText_Ma_Sp.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_SearchText_Ma_Sp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_SearchText_Ma_Sp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_SearchText_Ma_Sp.Value = (object)resources.GetObject("m_SearchText_Ma_Sp.Value");
             // 
             // m_LblDien_Giai
@@ -1198,8 +1196,8 @@ namespace RALNOBEX.Invoices
             this.m_Dien_Giai.OldValue = null;
             this.m_Dien_Giai.Size = new System.Drawing.Size(809, 20);
             this.m_Dien_Giai.TabIndex = 15;
-            this.m_Dien_Giai.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.InvoiceDescription;
-            this.m_Dien_Giai.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_Dien_Giai.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
+            this.m_Dien_Giai.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_Dien_Giai.Value = (object)resources.GetObject("m_Dien_Giai.Value");
             // 
             // m_LblDien_GiaiC
@@ -1223,8 +1221,8 @@ namespace RALNOBEX.Invoices
             this.m_Dien_GiaiC.OldValue = null;
             this.m_Dien_GiaiC.Size = new System.Drawing.Size(809, 20);
             this.m_Dien_GiaiC.TabIndex = 16;
-            this.m_Dien_GiaiC.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.InvoiceDescription;
-            this.m_Dien_GiaiC.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_Dien_GiaiC.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
+            this.m_Dien_GiaiC.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_Dien_GiaiC.Value = (object)resources.GetObject("m_Dien_GiaiC.Value");
             // 
             // m_LblGhi_Chu
@@ -1248,8 +1246,8 @@ namespace RALNOBEX.Invoices
             this.m_Ghi_Chu.OldValue = null;
             this.m_Ghi_Chu.Size = new System.Drawing.Size(809, 20);
             this.m_Ghi_Chu.TabIndex = 17;
-            this.m_Ghi_Chu.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.None;
-            this.m_Ghi_Chu.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.Right;
+            this.m_Ghi_Chu.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.m_Ghi_Chu.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.m_Ghi_Chu.Value = (object)resources.GetObject("m_Ghi_Chu.Value");
             // 
             // m_LblLoai
@@ -1280,8 +1278,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Loai1.Size = new System.Drawing.Size(269, 20);
             this.m_Ma_Loai1.TabIndex = 18;
             this.m_Ma_Loai1.TableName = "ac05";
-            this.m_Ma_Loai1.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Loai1.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Loai1.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Loai1.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Loai1.Value = (object)resources.GetObject("m_Ma_Loai1.Value");
             // 
             // m_Ma_Loai2
@@ -1301,8 +1299,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Loai2.Size = new System.Drawing.Size(269, 20);
             this.m_Ma_Loai2.TabIndex = 19;
             this.m_Ma_Loai2.TableName = "ac05";
-            this.m_Ma_Loai2.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Loai2.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Loai2.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Loai2.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Loai2.Value = (object)resources.GetObject("m_Ma_Loai2.Value");
             // 
             // m_Ma_Loai3
@@ -1322,8 +1320,8 @@ namespace RALNOBEX.Invoices
             this.m_Ma_Loai3.Size = new System.Drawing.Size(269, 20);
             this.m_Ma_Loai3.TabIndex = 20;
             this.m_Ma_Loai3.TableName = "ac05";
-            this.m_Ma_Loai3.UserTextLength = RALNOBEX.Sys.EZInstance.TextControlLength.ItemCode;
-            this.m_Ma_Loai3.UserTrimMode = RALNOBEX.Sys.EZInstance.TextControlTrimMode.All;
+            this.m_Ma_Loai3.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.m_Ma_Loai3.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.m_Ma_Loai3.Value = (object)resources.GetObject("m_Ma_Loai3.Value");
             // 
             // m_CancelButton

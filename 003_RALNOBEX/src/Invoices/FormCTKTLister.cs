@@ -93,7 +93,7 @@ namespace RALNOBEX.Invoices
             (MasterGridBrowser.Columns[0] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField = 0;
             (MasterGridBrowser.Columns[1] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField = 1;
             DetailGridBrowser.CellEnter += new DataGridViewCellEventHandler(DetailGridBrowser_CellEnter);
-            ApplyColumnVisibilityRules();
+            ApplyColumnVisibility();
         }
 
         public FormCTKTLister(string ps_InvoiceCode)
@@ -109,7 +109,7 @@ namespace RALNOBEX.Invoices
             (MasterGridBrowser.Columns[1] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField = 1;
 
             DetailGridBrowser.CellEnter += new DataGridViewCellEventHandler(DetailGridBrowser_CellEnter);
-            ApplyColumnVisibilityRules();
+            ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -128,8 +128,8 @@ namespace RALNOBEX.Invoices
             (MasterGridBrowser.Columns[0] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField = 0;
             (MasterGridBrowser.Columns[1] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField = 1;
 
-            LoadMasterAndDetailData();
-            ApplyColumnVisibilityRules();
+            OnViewDetail();
+            ApplyColumnVisibility();
         }
         #endregion
 
@@ -559,13 +559,13 @@ namespace RALNOBEX.Invoices
             base.OnFillData();
         }
         
-        internal override void LoadMasterAndDetailData()
+        internal override void OnViewDetail()
         {
             // The row and detail set must be in place before the base call, which works from
             // LocalMasterRow and LocalDetailDataSet.
             LocalMasterRow = localMasterDataAccess.GetMasterDataRow(MasterInvoiceOrder);
             LocalDetailDataSet = localMasterDataAccess.GetDetailDataSet(MasterInvoiceOrder);
-            base.LoadMasterAndDetailData();
+            base.OnViewDetail();
         }
 
         protected override void OnFilter()
@@ -637,7 +637,7 @@ namespace RALNOBEX.Invoices
         /// column there changes which column each setting hides. Master index 5 is Ten_Ma_Kh_E and
         /// detail index 13 is Ghi_Chu.
         /// </summary>
-        internal override void ApplyColumnVisibilityRules()
+        internal override void ApplyColumnVisibility()
         {
             if (!EZInvoiceParameters.BilingualUsed)
             {
@@ -672,7 +672,7 @@ namespace RALNOBEX.Invoices
             }
            
             // The base call runs last so its own rules apply on top of the hiding done here.
-            base.ApplyColumnVisibilityRules();
+            base.ApplyColumnVisibility();
         }
 
         protected override void OnAdd()
@@ -1165,7 +1165,7 @@ namespace RALNOBEX.Invoices
             CWtable.Rows.Add(_NewRow);
         }
 
-        internal override void UpdateAmountWarning()
+        internal override void OnViewFormEditor()
         {
             string _WarningMessage = string.Empty;
             // The master-level warning passes DBNull for the line number and Ma_Loc, so it covers

@@ -9,9 +9,7 @@ namespace RALNOBEX.Invoices
     using System.Windows.Forms;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using EZAPP.Common;
     using RALNOBEX.Controls;
-    using RALNOBEX.Controls.BorderPanels;
     using RALNOBEX.Controls.ChildGridControls;
 
     public partial class FormCTMHEditor : FormEditor

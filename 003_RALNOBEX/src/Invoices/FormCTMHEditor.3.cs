@@ -1,10 +1,5 @@
-using EZAPP.InvoiceData;
-using EZAPP.Master;
 using RALNOBEX.Controls;
 using RALNOBEX.Controls.ChildGridControls;
-using EZAPP.Framework;
-using EZAPP.Reports;
-using EZAPP.Utilities;
 using NorvaVel;
 using Newtonsoft.Json;
 using Stimulsoft.Report.Dialogs;

@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.Data;
 using NorvaVel;
 using System.Data.Common;
 using Stimulsoft.Report;
-using EZAPP.Security;
-using EZCloud;
-using EZAPP.Reports;
-using EZInstance;
 using RALNOBEX.Controls.ChildGridControls;
-using EZAPP.Common;
 
 namespace RALNOBEX.Invoices
 {

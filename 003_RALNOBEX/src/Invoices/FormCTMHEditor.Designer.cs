@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NorvaVel;
 using RALNOBEX.Controls;
-using EZAPP.Reports;
 using RALNOBEX.Controls.ChildGridControls;
 
 namespace RALNOBEX.Invoices

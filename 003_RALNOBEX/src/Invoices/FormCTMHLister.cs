@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using RALNOBEX.Controls;
+using ChildGridControls = RALNOBEX.Controls.ChildGridControls;
 
 namespace RALNOBEX.Invoices
 {
@@ -145,7 +146,7 @@ namespace RALNOBEX.Invoices
 			((ChildGridControls.StatusColumn)MasterGridBrowser.Columns[0]).StatusField = 0;
             ((ChildGridControls.StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
 
-            LoadDetailData();
+            OnViewDetail();
             ApplyColumnVisibility();
         }
 
@@ -807,20 +808,20 @@ namespace RALNOBEX.Invoices
 			base.OnFillData();
         }
 
-		internal override void LoadDetailData()
+		internal override void OnViewDetail()
         {
-            // Both are fetched for MasterInvoiceOrder before base.LoadDetailData runs.
+            // Both are fetched for MasterInvoiceOrder before base.OnViewDetail runs.
             LocalMasterRow = LocalDataAccess.GetMasterDataRow(MasterInvoiceOrder);
 			LocalDetailDataSet = LocalDataAccess.GetDetailDataSet(MasterInvoiceOrder);
 
-			base.LoadDetailData();
+			base.OnViewDetail();
         }
 
 		#endregion
 
 		#region Warning Message
 		
-		internal override void BuildAmountWarning()
+		internal override void OnViewFormEditor()
         {
             string ls_Message = string.Empty;
 
@@ -839,7 +840,7 @@ namespace RALNOBEX.Invoices
 			WarningMessage = ls_Message;
         }
 
-		internal override void BuildQuantityWarning()
+		internal override void OnViewSubDetail()
         {
             // This reads the detail grid's CurrentRow, so a detail row must be current.
             DataRow loDataRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;

@@ -112,7 +112,7 @@ namespace RALNOBEX.Invoices
 
         /// <summary>
         /// This overload opens one voucher by its master order. The base class gets both codes, and
-        /// LoadLocalData runs before the columns are hidden.
+        /// OnViewDetail runs before the columns are hidden.
         /// </summary>
         public FormCTNBLister(string ps_InvoiceCode, string ps_MasterInvoiceOrder)
             : base(ps_InvoiceCode, ps_MasterInvoiceOrder)
@@ -126,7 +126,7 @@ namespace RALNOBEX.Invoices
             ((RALNOBEX.Controls.ChildGridControls.StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
            
             // The master row and detail set must be loaded before the form is used.
-            LoadLocalData();
+            OnViewDetail();
             ApplyColumnVisibility();
         }
 
@@ -675,13 +675,13 @@ namespace RALNOBEX.Invoices
             base.OnFillData();
         }
 
-        internal override void LoadLocalData()
+        internal override void OnViewDetail()
         {
             // Both the master row and the details are fetched by MasterInvoiceOrder before
-            // base.LoadLocalData consumes them.
+            // base.OnViewDetail consumes them.
             LocalMasterRow = m_objectData.GetMasterDataRow(MasterInvoiceOrder);
             LocalDetailDataSet = m_objectData.GetDetailDataSet(MasterInvoiceOrder);             
-            base.LoadLocalData();
+            base.OnViewDetail();
         }
 
         protected override void OnFilter()

@@ -220,8 +220,8 @@ namespace RALNOBEX.Invoices {
             this.txtSo_Ct1.OldValue = null;
             this.txtSo_Ct1.Size = new System.Drawing.Size(100, 20);
             this.txtSo_Ct1.TabIndex = 2;
-            this.txtSo_Ct1.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.InvoiceNumber;
-            this.txtSo_Ct1.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtSo_Ct1.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
+            this.txtSo_Ct1.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtSo_Ct1.Value = resources.GetObject("txtSo_Ct1.Value");
 
             // txtSo_Ct2
@@ -234,8 +234,8 @@ namespace RALNOBEX.Invoices {
             this.txtSo_Ct2.OldValue = null;
             this.txtSo_Ct2.Size = new System.Drawing.Size(100, 20);
             this.txtSo_Ct2.TabIndex = 3;
-            this.txtSo_Ct2.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.InvoiceNumber;
-            this.txtSo_Ct2.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtSo_Ct2.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
+            this.txtSo_Ct2.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtSo_Ct2.Value = resources.GetObject("txtSo_Ct2.Value");
 
             // lblSo_Ct1
@@ -271,8 +271,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Tk.OldValue = null;
             this.txtTen_Tk.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Tk.TabIndex = 79;
-            this.txtTen_Tk.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Tk.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Tk.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Tk.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Tk.Value = resources.GetObject("txtTen_Tk.Value");
 
             // txtTk
@@ -292,8 +292,8 @@ namespace RALNOBEX.Invoices {
             this.txtTk.TabIndex = 4;
             this.txtTk.TableName = "Taikhoan";
             this.txtTk.TextDisplay = this.txtTen_Tk;
-            this.txtTk.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtTk.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtTk.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtTk.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtTk.Value = resources.GetObject("txtTk.Value");
 
             // lblTk
@@ -371,8 +371,8 @@ namespace RALNOBEX.Invoices {
             this.txtTk_Du.TabIndex = 5;
             this.txtTk_Du.TableName = "Taikhoan";
             this.txtTk_Du.TextDisplay = this.txtTen_Tk_Du;
-            this.txtTk_Du.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtTk_Du.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtTk_Du.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtTk_Du.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtTk_Du.Value = resources.GetObject("txtTk_Du.Value");
 
             // txtTen_Tk_Du
@@ -388,8 +388,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Tk_Du.OldValue = null;
             this.txtTen_Tk_Du.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Tk_Du.TabIndex = 79;
-            this.txtTen_Tk_Du.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Tk_Du.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Tk_Du.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Tk_Du.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Tk_Du.Value = resources.GetObject("txtTen_Tk_Du.Value");
 
             // txtTien1
@@ -405,7 +405,7 @@ namespace RALNOBEX.Invoices {
             this.txtTien1.Size = new System.Drawing.Size(100, 20);
             this.txtTien1.TabIndex = 7;
             this.txtTien1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtTien1.UserTextNumericFormat = RALNOBEX.Invoices.EZInstance.TextNumericFormat.ForeignAmount;
+            this.txtTien1.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.txtTien1.Value = resources.GetObject("txtTien1.Value");
 
             // lblTien1
@@ -431,7 +431,7 @@ namespace RALNOBEX.Invoices {
             this.txtTien2.Size = new System.Drawing.Size(100, 20);
             this.txtTien2.TabIndex = 8;
             this.txtTien2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtTien2.UserTextNumericFormat = RALNOBEX.Invoices.EZInstance.TextNumericFormat.ForeignAmount;
+            this.txtTien2.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.txtTien2.Value = resources.GetObject("txtTien2.Value");
 
             // lblTien2
@@ -581,8 +581,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Tte.TabIndex = 6;
             this.txtMa_Tte.Text = "Null";
             this.txtMa_Tte.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtMa_Tte.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtMa_Tte.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtMa_Tte.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtMa_Tte.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtMa_Tte.Value = "Null";
 
             // lblMa_Km
@@ -612,8 +612,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Km.TabIndex = 9;
             this.txtMa_Km.TableName = "Kmhook";
             this.txtMa_Km.TextDisplay = this.txtTen_Km;
-            this.txtMa_Km.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Km.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Km.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Km.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Km.Value = resources.GetObject("txtMa_Km.Value");
 
             // txtTen_Km
@@ -629,8 +629,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Km.OldValue = null;
             this.txtTen_Km.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Km.TabIndex = 79;
-            this.txtTen_Km.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Km.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Km.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Km.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Km.Value = resources.GetObject("txtTen_Km.Value");
 
             // lblMa_Bp
@@ -660,8 +660,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Bp.TabIndex = 10;
             this.txtMa_Bp.TableName = "Bophan";
             this.txtMa_Bp.TextDisplay = this.txtTen_Bp;
-            this.txtMa_Bp.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Bp.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Bp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Bp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Bp.Value = resources.GetObject("txtMa_Bp.Value");
 
             // txtTen_Bp
@@ -677,8 +677,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Bp.OldValue = null;
             this.txtTen_Bp.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Bp.TabIndex = 79;
-            this.txtTen_Bp.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Bp.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Bp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Bp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Bp.Value = resources.GetObject("txtTen_Bp.Value");
 
             // lblMa_Hd
@@ -708,8 +708,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Hd.TabIndex = 11;
             this.txtMa_Hd.TableName = "Hdong";
             this.txtMa_Hd.TextDisplay = this.txtTen_Hd;
-            this.txtMa_Hd.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Hd.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Hd.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Hd.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Hd.Value = resources.GetObject("txtMa_Hd.Value");
 
             // txtTen_Hd
@@ -725,8 +725,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Hd.OldValue = null;
             this.txtTen_Hd.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Hd.TabIndex = 79;
-            this.txtTen_Hd.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Hd.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Hd.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Hd.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Hd.Value = resources.GetObject("txtTen_Hd.Value");
 
             // lblMa_Dt
@@ -756,8 +756,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Dt.TabIndex = 12;
             this.txtMa_Dt.TableName = "Dmdt";
             this.txtMa_Dt.TextDisplay = this.txtTen_Dt;
-            this.txtMa_Dt.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Dt.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Dt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Dt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Dt.Value = resources.GetObject("txtMa_Dt.Value");
 
             // txtTen_Dt
@@ -773,8 +773,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Dt.OldValue = null;
             this.txtTen_Dt.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Dt.TabIndex = 79;
-            this.txtTen_Dt.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Dt.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Dt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Dt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Dt.Value = resources.GetObject("txtTen_Dt.Value");
 
             // lblMa_Sp
@@ -804,8 +804,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Sp.TabIndex = 13;
             this.txtMa_Sp.TableName = "Sp_Sx";
             this.txtMa_Sp.TextDisplay = this.txtTen_Sp;
-            this.txtMa_Sp.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Sp.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Sp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Sp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Sp.Value = resources.GetObject("txtMa_Sp.Value");
 
             // txtTen_Sp
@@ -821,8 +821,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Sp.OldValue = null;
             this.txtTen_Sp.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Sp.TabIndex = 79;
-            this.txtTen_Sp.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Sp.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Sp.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Sp.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Sp.Value = resources.GetObject("txtTen_Sp.Value");
 
             // lblDien_Giai
@@ -844,8 +844,8 @@ namespace RALNOBEX.Invoices {
             this.txtDien_Giai.OldValue = null;
             this.txtDien_Giai.Size = new System.Drawing.Size(857, 20);
             this.txtDien_Giai.TabIndex = 17;
-            this.txtDien_Giai.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.InvoiceDescription;
-            this.txtDien_Giai.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtDien_Giai.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
+            this.txtDien_Giai.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtDien_Giai.Value = resources.GetObject("txtDien_Giai.Value");
 
             // lblGhi_Chu
@@ -867,8 +867,8 @@ namespace RALNOBEX.Invoices {
             this.txtGhi_Chu.OldValue = null;
             this.txtGhi_Chu.Size = new System.Drawing.Size(857, 20);
             this.txtGhi_Chu.TabIndex = 19;
-            this.txtGhi_Chu.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtGhi_Chu.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtGhi_Chu.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtGhi_Chu.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtGhi_Chu.Value = resources.GetObject("txtGhi_Chu.Value");
 
             // lblMa_Loai
@@ -897,8 +897,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Loai1.Size = new System.Drawing.Size(284, 20);
             this.txtMa_Loai1.TabIndex = 20;
             this.txtMa_Loai1.TableName = "LOAINX";
-            this.txtMa_Loai1.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Loai1.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Loai1.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Loai1.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Loai1.Value = resources.GetObject("txtMa_Loai1.Value");
 
             // txtMa_Loai2
@@ -917,8 +917,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Loai2.Size = new System.Drawing.Size(285, 20);
             this.txtMa_Loai2.TabIndex = 21;
             this.txtMa_Loai2.TableName = "LOAINX";
-            this.txtMa_Loai2.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Loai2.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Loai2.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Loai2.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Loai2.Value = resources.GetObject("txtMa_Loai2.Value");
 
             // txtMa_Loai3
@@ -937,8 +937,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Loai3.Size = new System.Drawing.Size(284, 20);
             this.txtMa_Loai3.TabIndex = 22;
             this.txtMa_Loai3.TableName = "LOAINX";
-            this.txtMa_Loai3.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Loai3.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Loai3.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Loai3.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Loai3.Value = resources.GetObject("txtMa_Loai3.Value");
 
             // btnOk
@@ -979,8 +979,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Nx.OldValue = null;
             this.txtTen_Nx.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Nx.TabIndex = 86;
-            this.txtTen_Nx.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Nx.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Nx.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Nx.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Nx.Value = resources.GetObject("txtTen_Nx.Value");
 
             // txtMa_Nx
@@ -1000,8 +1000,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Nx.TabIndex = 14;
             this.txtMa_Nx.TableName = "Nhxuat";
             this.txtMa_Nx.TextDisplay = this.txtTen_Nx;
-            this.txtMa_Nx.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Nx.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Nx.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Nx.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Nx.Value = resources.GetObject("txtMa_Nx.Value");
 
             // lblMa_Nx
@@ -1027,8 +1027,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Kho.OldValue = null;
             this.txtTen_Kho.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Kho.TabIndex = 89;
-            this.txtTen_Kho.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Kho.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Kho.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Kho.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Kho.Value = resources.GetObject("txtTen_Kho.Value");
 
             // txtMa_Kho
@@ -1048,8 +1048,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Kho.TabIndex = 15;
             this.txtMa_Kho.TableName = "Kho";
             this.txtMa_Kho.TextDisplay = this.txtTen_Kho;
-            this.txtMa_Kho.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Kho.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Kho.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Kho.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Kho.Value = resources.GetObject("txtMa_Kho.Value");
 
             // lblMa_Kho
@@ -1075,8 +1075,8 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Vt.OldValue = null;
             this.txtTen_Vt.Size = new System.Drawing.Size(751, 13);
             this.txtTen_Vt.TabIndex = 92;
-            this.txtTen_Vt.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.None;
-            this.txtTen_Vt.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Vt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Vt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Vt.Value = resources.GetObject("txtTen_Vt.Value");
 
             // txtMa_Vt
@@ -1096,8 +1096,8 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Vt.TabIndex = 16;
             this.txtMa_Vt.TableName = "Vt_Hh";
             this.txtMa_Vt.TextDisplay = this.txtTen_Vt;
-            this.txtMa_Vt.UserTextLength = RALNOBEX.Invoices.EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Vt.UserTrimMode = RALNOBEX.Invoices.EZInstance.TextControlTrimMode.All;
+            this.txtMa_Vt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Vt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Vt.Value = resources.GetObject("txtMa_Vt.Value");
 
             // lblMa_Vt
@@ -1268,8 +1268,8 @@ namespace RALNOBEX.Invoices {
                 // An empty date box yields DBNull.Value, not null. In that case the shared start
                 // date is left as it was.
                 if (this.txtNgay_Ct1.Value != System.DBNull.Value) {
-                    RALNOBEX.Invoices.EZInstance.StartWorkingDate = ((System.DateTime)(this.txtNgay_Ct1.Value));
-                    return RALNOBEX.Invoices.EZInstance.StartWorkingDate;
+                    RALNOBEX.EZInstance.StartWorkingDate = ((System.DateTime)(this.txtNgay_Ct1.Value));
+                    return RALNOBEX.EZInstance.StartWorkingDate;
                 }
                 return System.DBNull.Value;
             }
@@ -1277,7 +1277,7 @@ namespace RALNOBEX.Invoices {
                 // Null and DBNull.Value both fall back to the shared start date, so the box never
                 // opens empty through this setter.
                 if (((value == System.DBNull.Value) || (value == null))) {
-                    value = RALNOBEX.Invoices.EZInstance.StartWorkingDate;
+                    value = RALNOBEX.EZInstance.StartWorkingDate;
                 }
                 this.txtNgay_Ct1.Value = value;
             }
@@ -1289,14 +1289,14 @@ namespace RALNOBEX.Invoices {
         public object Ngay_Ct2 {
             get {
                 if (this.txtNgay_Ct2.Value != System.DBNull.Value) {
-                    RALNOBEX.Invoices.EZInstance.EndWorkingDate = ((System.DateTime)(this.txtNgay_Ct2.Value));
-                    return RALNOBEX.Invoices.EZInstance.EndWorkingDate;
+                    RALNOBEX.EZInstance.EndWorkingDate = ((System.DateTime)(this.txtNgay_Ct2.Value));
+                    return RALNOBEX.EZInstance.EndWorkingDate;
                 }
                 return System.DBNull.Value;
             }
             set {
                 if (((value == System.DBNull.Value) || (value == null))) {
-                    value = RALNOBEX.Invoices.EZInstance.EndWorkingDate;
+                    value = RALNOBEX.EZInstance.EndWorkingDate;
                 }
                 this.txtNgay_Ct2.Value = value;
             }

@@ -4,11 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 
 using NorvaVel;
-using EZPrintLibrary;
-using EZMailLib;
 using RALNOBEX.Controls;
 using RALNOBEX.Controls.ChildGridControls;
-using EZAPP.EZCommon;
 
 namespace RALNOBEX.Invoices
 {
@@ -139,7 +136,7 @@ namespace RALNOBEX.Invoices
 
             // The base constructor has already received the codes, so the voucher can be loaded
             // before column visibility is applied.
-            LoadGridData();
+            OnViewDetail();
             
             ApplyColumnVisibility();
         }
@@ -652,19 +649,19 @@ namespace RALNOBEX.Invoices
 			base.OnFillData();
 		}
 		
-		internal override void LoadGridData()
+		internal override void OnViewDetail()
 		{
 			// Load the voucher header and its detail set for MasterInvoiceOrder before the base
 			// class binds the grids.
 			LocalMasterRow = EZData.GetMasterDataRow(MasterInvoiceOrder);
 			LocalDetailDataSet = EZData.GetDetailDataSet(MasterInvoiceOrder);
 			
-			base.LoadGridData();
+			base.OnViewDetail();
 		}
 		#endregion
 		
 		#region Warning Methods
-		internal override void BuildAmountWarning()
+		internal override void OnViewFormEditor()
 		{
 			String ls_WarningMessage = String.Empty;
 			EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StatusField], MasterInvoiceOrder, System.DBNull.Value, LocalMasterRow[VoucherDateField],
@@ -673,7 +670,7 @@ namespace RALNOBEX.Invoices
 			WarningMessage = ls_WarningMessage;
 		}
 
-		internal override void BuildQuantityWarning()
+		internal override void OnViewSubDetail()
 		{
 			// The detail grid is expected to have a current row, because its lot, unit and account
 			// values feed the warning.

@@ -93,7 +93,7 @@ namespace RALNOBEX.Invoices
             ((StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
 
             // Runs last because it hides columns through MasterGridBrowser and DetailGridBrowser.
-            LocalLoadSecurityControls();
+            ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace RALNOBEX.Invoices
             ((StatusColumn)MasterGridBrowser.Columns[0]).StatusField = 0;
             ((StatusColumn)MasterGridBrowser.Columns[1]).StatusField = 1;
 
-            LocalLoadSecurityControls();
+            ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -131,8 +131,8 @@ namespace RALNOBEX.Invoices
 
             // Fills LocalMasterRow, which OnFillData uses as the whole master table in drill-down
             // mode.
-            OnLoadData();
-            LocalLoadSecurityControls();
+            OnViewDetail();
+            ApplyColumnVisibility();
         }
         /// <summary> 
         /// Clean up any resources being used.
@@ -453,14 +453,14 @@ namespace RALNOBEX.Invoices
             base.OnFillData();
         }
 
-        internal override void OnLoadData()
+        internal override void OnViewDetail()
         {
             // Both the master row and the detail data are read for MasterInvoiceOrder before
-            // base.OnLoadData runs.
+            // base.OnViewDetail runs.
             LocalMasterRow = LocalCTSX.GetMasterDataRow(MasterInvoiceOrder);
             LocalDetailDataSet = LocalCTSX.GetDetailDataSet(MasterInvoiceOrder);
 
-            base.OnLoadData();
+            base.OnViewDetail();
         }
 
         protected override void OnFilter()
@@ -512,7 +512,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        internal override void LocalLoadSecurityControls()
+        internal override void ApplyColumnVisibility()
         {
             if (!EZInvoiceParameters.BilingualUsed)
             {
@@ -533,7 +533,7 @@ namespace RALNOBEX.Invoices
                 DetailGridBrowser.Columns[4].Visible = false;
             }
 
-            base.LocalLoadSecurityControls();
+            base.ApplyColumnVisibility();
         }
 
         protected override void OnAdd()

@@ -620,7 +620,7 @@ namespace RALNOBEX.Invoices
         /// Ẩn/Hiện Bộ phận/Hợp đồng/Diễn giải song ngữ/Tiền,số lượng theo tham số...
         /// Thay đổi thông tin trên lưới tùy thuộc vào tham số tương ứng.
         /// </summary>
-        internal override void ShowOrHideControls()
+        internal override void ApplyColumnLayout()
         {
             this.DetailGridBrowser = this.grdChildRe;
             int heightFix = 0;
@@ -688,7 +688,7 @@ namespace RALNOBEX.Invoices
                 this.txtName_131.Top += heightFix;
                 this.grdChildRe.Height += heightFix;
             }
-            base.ShowOrHideControls();
+            base.ApplyColumnLayout();
         }
         protected override void OnResize(System.EventArgs e)
         {
@@ -702,9 +702,9 @@ namespace RALNOBEX.Invoices
                 this.lblDien_Giai.Left = this.txtDien_Giai.Left - this.lblDien_Giai.Width - 6;
             }
         }
-        internal override void LoadRow()
+        internal override void LoadHistory()
         {
-            base.LoadRow();
+            base.LoadHistory();
             this.txtNgay_Ph.Value = this.LocalMasterRow["Ngay_Ph"];
             this.txtMa_131.Value = this.LocalMasterRow["Ma_Dt"];
             this.txtDien_Giai_SA.Value = this.LocalMasterRow["Ten_Dt"];

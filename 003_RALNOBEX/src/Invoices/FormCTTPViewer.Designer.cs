@@ -792,7 +792,7 @@ namespace RALNOBEX.Invoices
 			base.Dispose(disposing);
 		}
 
-		internal override void __neda8cd9c3722f7fe89949ba4()
+		internal override void ApplyColumnLayout()
 		{
 			this.DetailGridBrowser = this.grdDetail;
 
@@ -886,7 +886,7 @@ namespace RALNOBEX.Invoices
 				this.grdDetail.Height += toadoY;
 			}
 
-			base.__neda8cd9c3722f7fe89949ba4();
+			base.ApplyColumnLayout();
 		}
 
 		protected override void OnResize(EventArgs e)
@@ -907,9 +907,9 @@ namespace RALNOBEX.Invoices
 		}
 
 
-		internal override void __n7340306462049d9720e96586()
+		internal override void LoadHistory()
 		{
-			base.__n7340306462049d9720e96586();
+			base.LoadHistory();
 
 			this.txtMa_Gd.Value = this.LocalMasterRow["ma_vv_i"];
 			this.txtTen_Gd.Value = this.LocalMasterRow["ten_vv_i"];

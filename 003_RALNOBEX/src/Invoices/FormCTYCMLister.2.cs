@@ -85,7 +85,7 @@ namespace RALNOBEX.Invoices
 
             // This runs last because it indexes columns through MasterGridBrowser and
             // DetailGridBrowser, which are only set above.
-            __nbb33a80aa906dbcafa79fad2();
+            ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace RALNOBEX.Invoices
             (MasterGridBrowser.Columns[1] as RALNOBEX.Controls.ChildGridControls.StatusColumn).StatusField = 1;
 
 
-            __nbb33a80aa906dbcafa79fad2();
+            ApplyColumnVisibility();
         }
 
         /// <summary>
@@ -126,9 +126,9 @@ namespace RALNOBEX.Invoices
 
             // Loads the master row and detail data for MasterInvoiceOrder before the column
             // visibility step runs.
-            __nc50e08969476dc228b37c9c0();
+            OnViewDetail();
 
-            __nbb33a80aa906dbcafa79fad2();
+            ApplyColumnVisibility();
         }
         
         protected override void Dispose(bool disposing)
@@ -457,12 +457,12 @@ namespace RALNOBEX.Invoices
             base.OnFillData();
         }
 
-        internal override void __nc50e08969476dc228b37c9c0()
+        internal override void OnViewDetail()
         {
             LocalMasterRow = dataAccess.GetMasterDataRow(MasterInvoiceOrder);
             LocalDetailDataSet = dataAccess.GetDetailDataSet(MasterInvoiceOrder);
 
-            base.__nc50e08969476dc228b37c9c0();
+            base.OnViewDetail();
         }
 
         protected override void OnFilter()
@@ -512,7 +512,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        internal override void __nbb33a80aa906dbcafa79fad2()
+        internal override void ApplyColumnVisibility()
         {
             // Column indexes follow the AddRange order in InitializeComponent: master 5 is
             // colDienGiaiEn, detail 3 and 4 are colMaNn and colTenNn. Reordering those arrays
@@ -532,7 +532,7 @@ namespace RALNOBEX.Invoices
                 DetailGridBrowser.Columns[4].Visible = false;
             }
 
-            base.__nbb33a80aa906dbcafa79fad2();
+            base.ApplyColumnVisibility();
         }
 
         protected override void OnAdd()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NorvaVel;
-using NorvaVel.Access;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

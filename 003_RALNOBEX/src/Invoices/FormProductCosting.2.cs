@@ -310,8 +310,8 @@ namespace RALNOBEX.Invoices
             this.TextItem.TabIndex = 87;
             this.TextItem.TableName = "spGetProduct";
             this.TextItem.TextDisplay = this.TextItemName;
-            this.TextItem.UserTextLength = NorvaVel.EZInstance.TextControlLength.ItemCode;
-            this.TextItem.UserTrimMode = NorvaVel.EZInstance.TextControlTrimMode.All;
+            this.TextItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.TextItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.TextItem.Value = resources.GetObject("TextItem.Value");
             // 
             // TextItemName
@@ -327,8 +327,8 @@ namespace RALNOBEX.Invoices
             this.TextItemName.OldValue = null;
             this.TextItemName.Size = new System.Drawing.Size(313, 13);
             this.TextItemName.TabIndex = 89;
-            this.TextItemName.UserTextLength = NorvaVel.EZInstance.TextControlLength.None;
-            this.TextItemName.UserTrimMode = NorvaVel.EZInstance.TextControlTrimMode.Right;
+            this.TextItemName.UserTextLength = EZInstance.TextControlLength.None;
+            this.TextItemName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.TextItemName.Value = resources.GetObject("TextItemName.Value");
             // 
             // LabelItem
@@ -474,7 +474,7 @@ namespace RALNOBEX.Invoices
             this.MasterPriceLocal.Name = "MasterPriceLocal";
             this.MasterPriceLocal.ReadOnly = true;
             this.MasterPriceLocal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterPriceLocal.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.MasterPriceLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.MasterPriceLocal.Width = 103;
             // 
             // MasterCosting
@@ -486,7 +486,7 @@ namespace RALNOBEX.Invoices
             this.MasterCosting.Name = "MasterCosting";
             this.MasterCosting.ReadOnly = true;
             this.MasterCosting.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterCosting.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.MasterCosting.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.MasterCosting.Width = 103;
             // 
             // MasterQuantity
@@ -498,7 +498,7 @@ namespace RALNOBEX.Invoices
             this.MasterQuantity.Name = "MasterQuantity";
             this.MasterQuantity.ReadOnly = true;
             this.MasterQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterQuantity.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.Quantity;
+            this.MasterQuantity.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this.MasterQuantity.Width = 77;
             // 
             // MasterAmountOriginal
@@ -510,7 +510,7 @@ namespace RALNOBEX.Invoices
             this.MasterAmountOriginal.Name = "MasterAmountOriginal";
             this.MasterAmountOriginal.ReadOnly = true;
             this.MasterAmountOriginal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterAmountOriginal.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalPrice;
+            this.MasterAmountOriginal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalPrice;
             this.MasterAmountOriginal.Width = 103;
             // 
             // MasterAmountLocal
@@ -522,7 +522,7 @@ namespace RALNOBEX.Invoices
             this.MasterAmountLocal.Name = "MasterAmountLocal";
             this.MasterAmountLocal.ReadOnly = true;
             this.MasterAmountLocal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterAmountLocal.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.MasterAmountLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.MasterAmountLocal.Width = 103;
             // 
             // MasterAmountDiscount
@@ -534,7 +534,7 @@ namespace RALNOBEX.Invoices
             this.MasterAmountDiscount.Name = "MasterAmountDiscount";
             this.MasterAmountDiscount.ReadOnly = true;
             this.MasterAmountDiscount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterAmountDiscount.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.Quantity;
+            this.MasterAmountDiscount.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this.MasterAmountDiscount.Width = 77;
             // 
             // MasterAmountAfterDiscount
@@ -546,7 +546,7 @@ namespace RALNOBEX.Invoices
             this.MasterAmountAfterDiscount.Name = "MasterAmountAfterDiscount";
             this.MasterAmountAfterDiscount.ReadOnly = true;
             this.MasterAmountAfterDiscount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterAmountAfterDiscount.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.Percent;
+            this.MasterAmountAfterDiscount.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.MasterAmountAfterDiscount.Width = 32;
             // 
             // MasterVatRate
@@ -558,7 +558,7 @@ namespace RALNOBEX.Invoices
             this.MasterVatRate.Name = "MasterVatRate";
             this.MasterVatRate.ReadOnly = true;
             this.MasterVatRate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MasterVatRate.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.MasterVatRate.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.MasterVatRate.Width = 103;
             // 
             // GridDetail
@@ -602,7 +602,7 @@ namespace RALNOBEX.Invoices
             this.DetailPriceLocal.Name = "DetailPriceLocal";
             this.DetailPriceLocal.ReadOnly = true;
             this.DetailPriceLocal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DetailPriceLocal.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.DetailPriceLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.DetailPriceLocal.Width = 142;
             this.DetailPriceLocal.ZeroIsValid = true;
             // 
@@ -615,7 +615,7 @@ namespace RALNOBEX.Invoices
             this.DetailCosting.Name = "DetailCosting";
             this.DetailCosting.ReadOnly = true;
             this.DetailCosting.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DetailCosting.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.DetailCosting.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.DetailCosting.Width = 142;
             this.DetailCosting.ZeroIsValid = true;
             // 
@@ -628,7 +628,7 @@ namespace RALNOBEX.Invoices
             this.DetailQuantity.Name = "DetailQuantity";
             this.DetailQuantity.ReadOnly = true;
             this.DetailQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DetailQuantity.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalPrice;
+            this.DetailQuantity.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalPrice;
             this.DetailQuantity.Width = 142;
             this.DetailQuantity.ZeroIsValid = true;
             // 
@@ -641,7 +641,7 @@ namespace RALNOBEX.Invoices
             this.DetailAmountOriginal.Name = "DetailAmountOriginal";
             this.DetailAmountOriginal.ReadOnly = true;
             this.DetailAmountOriginal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DetailAmountOriginal.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.DetailAmountOriginal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.DetailAmountOriginal.Width = 142;
             this.DetailAmountOriginal.ZeroIsValid = true;
             // 
@@ -653,7 +653,7 @@ namespace RALNOBEX.Invoices
             this.DetailAmountLocal.HeaderText = "Phân Bổ";
             this.DetailAmountLocal.Name = "DetailAmountLocal";
             this.DetailAmountLocal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DetailAmountLocal.UserTextNumericFormat = NorvaVel.EZInstance.TextNumericFormat.LocalAmount;
+            this.DetailAmountLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.DetailAmountLocal.Width = 142;
             this.DetailAmountLocal.ZeroIsValid = true;
             // 

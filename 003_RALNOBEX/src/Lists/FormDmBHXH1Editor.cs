@@ -2,7 +2,7 @@ using System;
 
 using System.Data;
 using System.Windows.Forms;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.Lists
 {

@@ -2,11 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorvaVel;
-using EZAPP.Info;
 using RALNOBEX.Editors;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
-using EZAPP.Reports;
 
 namespace RALNOBEX.Lists
 {

@@ -29,8 +29,8 @@ namespace RALNOBEX.Lists
     public FormDmBHXH2Editor()
     {
       this.InitializeComponent();
-      this.AddTitleText = this.EZInstance.GetTextString(2193);
-      this.EditTitleText = this.EZInstance.GetTextString(2194);
+      this.AddTitleText = EZInstance.GetTextString(2193);
+      this.EditTitleText = EZInstance.GetTextString(2194);
     }
 
     public override void OnShow()
@@ -48,20 +48,20 @@ namespace RALNOBEX.Lists
       // An empty date arrives as DBNull, so this test has to come before the DateTime cast below.
       if (this.TxtAccountDate.Value.Equals((object) DBNull.Value))
       {
-        int num1 = (int) MessageBox.Show(this.EZInstance.GetTextString(2203), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num1 = (int) MessageBox.Show(EZInstance.GetTextString(2203), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       // Dates on or before EndingDateOfEnterprise fall in a closed period and are refused. The
       // message appends the day after that ending date.
-      if ((DateTime) this.TxtAccountDate.Value <= this.EZInstance.EndingDateOfEnterprise)
+      if ((DateTime) this.TxtAccountDate.Value <= EZInstance.EndingDateOfEnterprise)
       {
-        int num2 = (int) MessageBox.Show(this.EZInstance.GetTextString(2204) + "1/" + this.EZInstance.EndingDateOfEnterprise.AddDays(1.0).ToShortDateString(), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num2 = (int) MessageBox.Show(EZInstance.GetTextString(2204) + "1/" + EZInstance.EndingDateOfEnterprise.AddDays(1.0).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       // The entry code is required, but it is only checked after both date checks pass.
       if (string.IsNullOrEmpty(this.TxtAccountNameDetail.Text))
       {
-        int num2 = (int) MessageBox.Show(this.EZInstance.GetTextString(2205), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num2 = (int) MessageBox.Show(EZInstance.GetTextString(2205), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       DataRow dataRow;
@@ -70,7 +70,7 @@ namespace RALNOBEX.Lists
       if (this.NewChecked)
       {
         dataRow = this.LocalTable.NewRow();
-        dataRow["ma_donvi"] = (object) this.EZInstance.Subsidiary;
+        dataRow["ma_donvi"] = (object) EZInstance.Subsidiary;
         dataRow["table_name"] = (object) "IDmClmSet";
       }
       else
@@ -85,7 +85,7 @@ namespace RALNOBEX.Lists
       // When Save returns -1, a new row is not added to LocalTable and no changes are accepted.
       if (new DmBHXHDataAccess().Save(this.NewChecked, dataRow) == -1)
       {
-        int num = (int) MessageBox.Show(this.EZInstance.GetTextString(2202), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num = (int) MessageBox.Show(EZInstance.GetTextString(2202), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       // SavedMasterOrder is read from the row after Save has run.
@@ -158,7 +158,7 @@ namespace RALNOBEX.Lists
       this.TxtAccountCode.Size = new System.Drawing.Size(111, 20);
       this.TxtAccountCode.TabIndex = 5;
       this.TxtAccountCode.TableName = "v_dm_sohieu_donvi";
-      this.TxtAccountCode.TextDisplay = (Control) this.TxtOrganizationName;
+      this.TxtAccountCode.TextDisplay = this.TxtOrganizationName;
       this.TxtAccountCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
       this.TxtAccountCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
       this.TxtAccountCode.Value = resources.GetObject("txtAccountCode.Value");

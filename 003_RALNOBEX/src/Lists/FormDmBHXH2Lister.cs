@@ -54,49 +54,49 @@ namespace RALNOBEX.Lists
         new object[4]
         {
           (object) "ngay_hasotailieu_hc",
-          (object) (this.EZInstance.GetTextString(464, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(284, true)),
+          (object) (EZInstance.GetTextString(464, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(284, true)),
           (object) "120",
           null
         },
         new object[4]
         {
           (object) "ma_hasotailieu_hc",
-          (object) (this.EZInstance.GetTextString(464, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(270, true)),
+          (object) (EZInstance.GetTextString(464, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(270, true)),
           (object) "100",
           null
         },
         new object[4]
         {
           (object) "ma_donvi_hc",
-          (object) (this.EZInstance.GetTextString(322, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(644, true)),
+          (object) (EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(644, true)),
           (object) "100",
           null
         },
         new object[4]
         {
           (object) "ten_donvi_hc",
-          (object) (this.EZInstance.GetTextString(322, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(1184, true)),
+          (object) (EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(1184, true)),
           (object) "100",
           null
         },
         new object[4]
         {
           (object) "ten_donvi_hc_en",
-          (object) (this.EZInstance.GetTextString(322, false) + this.EZInstance.TextFieldSeperator + this.EZInstance.GetTextString(2090, true)),
+          (object) (EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(2090, true)),
           (object) "100",
           null
         },
         new object[4]
         {
           (object) "ma_diadanh",
-          (object) this.EZInstance.GetTextString(2117, true),
+          (object) EZInstance.GetTextString(2117, true),
           (object) "100",
           null
         },
         new object[4]
         {
           (object) "chu",
-          (object) this.EZInstance.GetTextString(1225, true),
+          (object) EZInstance.GetTextString(1225, true),
           (object) "100",
           null
         }
@@ -107,7 +107,7 @@ namespace RALNOBEX.Lists
     protected override void OnRefresh()
     {
       // Each refresh replaces LocalTable with a fresh load for the current subsidiary.
-      this.LocalTable = this.LocalDataAccess.GetDataTable(this.EZInstance.Subsidiary, "IDmClmSet");
+      this.LocalTable = this.LocalDataAccess.GetDataTable(EZInstance.Subsidiary, "IDmClmSet");
       base.OnRefresh();
     }
 
@@ -128,7 +128,7 @@ namespace RALNOBEX.Lists
     protected override void OnDelete()
     {
       // Nothing is deleted without a current row and a Yes answer.
-      if (this.DataGridBrowser.CurrentRow == null || MessageBox.Show(this.EZInstance.DeleMessage, this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+      if (this.DataGridBrowser.CurrentRow == null || MessageBox.Show(EZInstance.DeleMessage, EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
         return;
       // With a selection, every selected row is tried. Rows in the closed period are skipped
       // without a message. A row whose Delete returns false stays in the table.
@@ -137,7 +137,7 @@ namespace RALNOBEX.Lists
         foreach (DataGridViewRow selectedRow in this.DataGridBrowser.SelectedRows)
         {
           DataRow row = ((DataRowView) selectedRow.DataBoundItem).Row;
-          if ((DateTime) row["ngay_hasotailieu_hc"] > this.EZInstance.EndingDateOfEnterprise && this.LocalDataAccess.Delete(row["rec_order"]))
+          if ((DateTime) row["ngay_hasotailieu_hc"] > EZInstance.EndingDateOfEnterprise && this.LocalDataAccess.Delete(row["rec_order"]))
             this.LocalTable.Rows.Remove(row);
         }
       }
@@ -146,9 +146,9 @@ namespace RALNOBEX.Lists
         // Without a selection, only the current row is tried. A closed-period date is reported
         // instead of silently skipped.
         DataRow row = ((DataRowView) this.DataGridBrowser.CurrentRow.DataBoundItem).Row;
-        if ((DateTime) row["ngay_hasotailieu_hc"] <= this.EZInstance.EndingDateOfEnterprise)
+        if ((DateTime) row["ngay_hasotailieu_hc"] <= EZInstance.EndingDateOfEnterprise)
         {
-          int num = (int) MessageBox.Show(this.EZInstance.GetTextString(26), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+          int num = (int) MessageBox.Show(EZInstance.GetTextString(26), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
           return;
         }
         if (this.LocalDataAccess.Delete(row["rec_order"]))

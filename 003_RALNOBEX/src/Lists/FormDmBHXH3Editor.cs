@@ -27,8 +27,8 @@ namespace RALNOBEX.Lists
     public FormDmBHXH3Editor()
     {
       this.InitializeComponent();
-      this.AddTitleText = this.EZInstance.GetTextString(2206);
-      this.EditTitleText = this.EZInstance.GetTextString(2207);
+      this.AddTitleText = EZInstance.GetTextString(2206);
+      this.EditTitleText = EZInstance.GetTextString(2207);
     }
 
     protected override void Dispose(bool disposing)
@@ -77,7 +77,7 @@ namespace RALNOBEX.Lists
       this.TxtAccountCode.Size = new System.Drawing.Size(111, 20);
       this.TxtAccountCode.TabIndex = 5;
       this.TxtAccountCode.TableName = "v_dm_sohieu_donvi";
-      this.TxtAccountCode.TextDisplay = (Control) this.TxtOrganizationName;
+      this.TxtAccountCode.TextDisplay = this.TxtOrganizationName;
       this.TxtAccountCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
       this.TxtAccountCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
       this.TxtAccountCode.Value = resources.GetObject("txtAccountCode.Value");
@@ -194,13 +194,13 @@ namespace RALNOBEX.Lists
       // An empty date arrives as DBNull and must be caught before the DateTime cast below.
       if (this.TxtAccountDate.Value.Equals((object) DBNull.Value))
       {
-        int num1 = (int) MessageBox.Show(this.EZInstance.GetTextString(2208), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num1 = (int) MessageBox.Show(EZInstance.GetTextString(2208), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       // Dates on or before EndingDateOfEnterprise are in a closed period and cannot be saved.
-      if ((DateTime) this.TxtAccountDate.Value <= this.EZInstance.EndingDateOfEnterprise)
+      if ((DateTime) this.TxtAccountDate.Value <= EZInstance.EndingDateOfEnterprise)
       {
-        int num2 = (int) MessageBox.Show(this.EZInstance.GetTextString(2209) + "1/" + this.EZInstance.EndingDateOfEnterprise.AddDays(1.0).ToShortDateString(), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num2 = (int) MessageBox.Show(EZInstance.GetTextString(2209) + "1/" + EZInstance.EndingDateOfEnterprise.AddDays(1.0).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       DataRow dataRow;
@@ -208,7 +208,7 @@ namespace RALNOBEX.Lists
       if (this.NewChecked)
       {
         dataRow = this.LocalTable.NewRow();
-        dataRow["ma_donvi"] = (object) this.EZInstance.Subsidiary;
+        dataRow["ma_donvi"] = (object) EZInstance.Subsidiary;
         dataRow["table_name"] = (object) "v_dm_sohieu_donvi_v";
       }
       else
@@ -222,7 +222,7 @@ namespace RALNOBEX.Lists
       // On -1 the row is not added to LocalTable and nothing is accepted.
       if (new DmBHXHDataAccess().Save(this.NewChecked, dataRow) == -1)
       {
-        int num = (int) MessageBox.Show(this.EZInstance.GetTextString(2202), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        int num = (int) MessageBox.Show(EZInstance.GetTextString(2202), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return false;
       }
       this.SavedMasterOrder = dataRow["rec_order"];

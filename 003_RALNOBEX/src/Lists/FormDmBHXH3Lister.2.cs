@@ -10,6 +10,7 @@ namespace RALNOBEX.Lists
     public class FormDmBHXH3Lister : RALNOBEX.Controls.FormOpenningLister
 	{
 		private System.ComponentModel.IContainer components = null;
+		private const string NW = "Text"; // kind of the plain text columns in OnGenerateColumns
 		private NorvaVel.DmBHXHDataAccess LocalDataAccess = new NorvaVel.DmBHXHDataAccess();
 
         public FormDmBHXH3Lister()

@@ -10,6 +10,7 @@ namespace RALNOBEX.Lists
 	public class FormDmBHYTLister : RALNOBEX.Controls.FormOpenningLister
 	{
 		private System.ComponentModel.IContainer components = null;
+		private const string NW = "Text"; // kind of the plain text columns in OnGenerateColumns
 		private NorvaVel.DmBHYTDataAccess LocalDataAccess = new NorvaVel.DmBHYTDataAccess();
 
 		public FormDmBHYTLister()

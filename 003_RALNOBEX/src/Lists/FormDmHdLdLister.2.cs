@@ -171,7 +171,7 @@ namespace RALNOBEX.Lists
             // The customer is looked up by the row's DmhdldGgId on every print. The lookup result
             // is indexed directly below with no null check, so a document whose customer row
             // cannot be found fails here.
-            DataRow CustomerInfo = NorvaVel.NorvaVel.SelectDataRow( false, "CustomerView", "CustomerId", drwCurrentRow["DmhdldGgId"].ToString(), null );
+            DataRow CustomerInfo = global::NorvaVel.NorvaVel.SelectDataRow( false, "CustomerView", "CustomerId", drwCurrentRow["DmhdldGgId"].ToString(), null );
 
             StimulReport["p.Title"]							= CustomerInfo["CustomerName"].ToString();
             StimulReport["p.IDTitle"]						= CustomerInfo["CustomerId"].ToString();

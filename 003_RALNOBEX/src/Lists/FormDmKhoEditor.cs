@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorvaVel;
-using EZInstance = RALNOBEX.Central;
+using EZInstance = RALNOBEX.EZInstance;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.Lists

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EZInstance = RALNOBEX.Central;
+using EZInstance = RALNOBEX.EZInstance;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.Lists

@@ -12,6 +12,8 @@ namespace RALNOBEX.Lists
 	/// </summary>
 	public partial class FormDmKsLister : FormListLister
 	{
+		private const string ListerNoEdit = "Text"; // kind of the read-only text columns in the grid
+
 		#region Constructors
 
 

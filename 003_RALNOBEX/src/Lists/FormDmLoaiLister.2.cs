@@ -10,6 +10,8 @@ namespace RALNOBEX.Lists
 	/// </summary>
 	public partial class FormDmLoaiLister : FormListLister
 	{
+		private const string ListerNoEdit = "Text"; // kind of the read-only text columns in the grid
+
         #region Constructors
 
 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 
 namespace RALNOBEX.Lists

@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using RALNOBEX.Controls.ChildControls;
-using RALNOBEX.Controls.Libraries;
 using RALNOBEX.Controls.ChildGridControls;
 using RALNOBEX.Properties;
 using NorvaVel;
-using EZBusinessObjects;
 
 namespace RALNOBEX.Lists
 {

@@ -227,7 +227,7 @@ namespace RALNOBEX.Lists
             this.AddMode = true;
             // Going through the CurrentID setter refills the fields from the selected line or from
             // the header defaults, so the new line starts with those values.
-            this.CurrentID = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
+            this.CurrentID = global::NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
             // Set after the ID because the refill above would overwrite the date.
             this.txtNgay_Ps.Value = DateTime.Today;
         }

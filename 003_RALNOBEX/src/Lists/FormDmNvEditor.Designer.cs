@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using EZInstance = EZAPP.Base.EZInstance;
+using EZInstance = RALNOBEX.EZInstance;
 
 namespace RALNOBEX.Lists
 {

@@ -1,5 +1,4 @@
-using EZInstance = EZAPP.Base.EZInstance;
-using EZXml = EZAPP.Base.EZXml;
+using EZInstance = RALNOBEX.EZInstance;
 using NorvaVel;
 using System.Drawing;
 using System.Windows.Forms;

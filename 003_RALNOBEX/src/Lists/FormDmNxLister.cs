@@ -72,7 +72,7 @@ namespace RALNOBEX.Lists
 new object[]
 {
 this.LocalFieldName,
-this.EZInstance.GetTextString(1978, false) + " " +this.EZInstance.GetTextString(644, true),
+EZInstance.GetTextString(1978, false) + " " +EZInstance.GetTextString(644, true),
 "CHAR",
 null
 },
@@ -80,7 +80,7 @@ null
 new object[]
 {
 "G_PDMMC",
-this.EZInstance.GetTextString(1978, false) + " " +this.EZInstance.GetTextString(1184, true),
+EZInstance.GetTextString(1978, false) + " " +EZInstance.GetTextString(1184, true),
 "CHAR",
 null
 },
@@ -89,7 +89,7 @@ null
 new object[]
 {
 "G_DMSX",
-this.EZInstance.GetTextString(495, true),
+EZInstance.GetTextString(495, true),
 "CHAR",
 null
 },
@@ -97,7 +97,7 @@ null
 new object[]
 {
 "G_PDMZT",
-this.EZInstance.GetTextString(1136, true),
+EZInstance.GetTextString(1136, true),
 "CHAR",
 null
 },
@@ -105,7 +105,7 @@ null
 new object[]
 {
 "G_FZR",
-this.EZInstance.GetTextString(416, true),
+EZInstance.GetTextString(416, true),
 "CHAR",
 null
 }

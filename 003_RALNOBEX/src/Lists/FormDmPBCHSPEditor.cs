@@ -112,7 +112,7 @@ namespace RALNOBEX.Lists
             {
                 mRow = LocalCurrentRow;
             }
-            mRow["Ma_Ctac"] = this.EZInstance.Subsidiary;
+            mRow["Ma_Ctac"] = EZInstance.Subsidiary;
             mRow["Ma_Mhang"] = txtMa_MhangChiPhi.Value;
             mRow["Ten_Mhang"] = txtMa_Mhang.Value;
             mRow["Ma_CtChiPhi"] = txtMa_CtChiPhi.Value;
@@ -128,9 +128,9 @@ namespace RALNOBEX.Lists
                 return false;
             }
 
-            if (this.EZInstance.CostingInvoice)
+            if (EZInstance.CostingInvoice)
             {
-                pDmDataAccess.CreateInvoice(this.EZInstance.Subsidiary, this.UserDefined2, txtTien_Nt.Value, txtMa_Loai.Value, EZInstance.DefaultCurrency, EZInstance.UserName, EZInstance.PostDefault ? 1 : 0, EZInstance.LockDefault, dtDetailCreateInvoince());
+                pDmDataAccess.CreateInvoice(EZInstance.Subsidiary, this.UserDefined2, txtTien_Nt.Value, txtMa_Loai.Value, EZInstance.DefaultCurrency, EZInstance.UserName, EZInstance.PostDefault ? 1 : 0, EZInstance.LockDefault, dtDetailCreateInvoince());
             }
 
             // The row joins LocalTable only after a successful save. AcceptChanges then leaves it
@@ -177,8 +177,8 @@ namespace RALNOBEX.Lists
                     if (drCurrent == null)
                     {
                         drCurrent = dt.NewRow();
-                        drCurrent["Ma_CtAc"] = NorvaVel.NorvaVel.Cong_So_Tt(this.EZInstance.Subsidiary);
-                        drCurrent["Tk"] = NorvaVel.NorvaVel.Cong_So_Tt(this.EZInstance.Subsidiary);
+                        drCurrent["Ma_CtAc"] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
+                        drCurrent["Tk"] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
                         drCurrent["Ma_Ct"] = UserDefined3;
                         drCurrent["Ma_Ctt"] = dr["Ma_Ct"];
                         drCurrent["Tien"] = 0;
@@ -271,7 +271,7 @@ namespace RALNOBEX.Lists
         {
             object temp = 0;
             // temp receives the amount to allocate. dtDetail is kept for building the voucher.
-            dtDetail = pDmDataAccess.PhanBo_CHSP(this.EZInstance.Subsidiary, this.UserDefined1, this.UserDefined2, txtMa_CtChiPhi.Value, txtMa_MhangChiPhi.Value, ref temp);
+            dtDetail = pDmDataAccess.PhanBo_CHSP(EZInstance.Subsidiary, this.UserDefined1, this.UserDefined2, txtMa_CtChiPhi.Value, txtMa_MhangChiPhi.Value, ref temp);
             txtTien_Nt_Phan_Bo.Value = temp;
         }
 
@@ -314,7 +314,7 @@ namespace RALNOBEX.Lists
                     // Each share is A_Phd / total A_Phd of the amount to allocate, rounded to the
                     // local amount decimals. With 100, three rows of 1 and 0 decimals, each row
                     // gets 33, so the shares sum to 99.
-                    dr["Tien_Nt2"] = Math.Round((decimal)dr["A_Phd"] * txtTien_Nt_Phan_Bo.NumericValue / tongA_Phd, this.EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    dr["Tien_Nt2"] = Math.Round((decimal)dr["A_Phd"] * txtTien_Nt_Phan_Bo.NumericValue / tongA_Phd, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                     mTien += (decimal)dr["Tien_Nt2"];
                     // Keeps the row with the largest absolute share as the target for the rounding
                     // remainder. On ties the earlier row wins because the test is strict.

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.Lists

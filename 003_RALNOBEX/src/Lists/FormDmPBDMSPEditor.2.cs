@@ -13,7 +13,7 @@ namespace RALNOBEX.Lists {
     public class FormDmPBDMSPEditor : FormListEditor {
         #region Variables
 
-        private NorvaVel.DmPBSPDataAccess LocalDmPBSPDataAccess = new NorvaVel.DmPBSPDataAccess();
+        private global::NorvaVel.DmPBSPDataAccess LocalDmPBSPDataAccess = new global::NorvaVel.DmPBSPDataAccess();
         private IContainer components;
         private TextSearch txtMa_HangHoa;
         private TextControl txtTen_HangHoa;

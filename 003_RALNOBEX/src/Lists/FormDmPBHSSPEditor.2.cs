@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Xml.Xsl;
 using System.Drawing.Printing;
 using NorvaVel;
-using EZForms;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -535,7 +534,7 @@ namespace RALNOBEX.Lists
             // digits, matching the 0–99 % hint label.
             loOrgRow["Ty_Le"] = this.txtSo_Tien.Value;
             loOrgRow["Ma_Ct"] = "PBS";
-            loOrgRow["Last_User_Id"] = UserInfo.UserID;
+            loOrgRow["Last_User_Id"] = EZInstance.UserName;
 
             // The header row and poSubTable are saved together. If the save fails, the method
             // returns before the row is added to LocalTable or changes are accepted, so the local

@@ -59,7 +59,7 @@ namespace RALNOBEX.Lists
             this.ShowDoneButton        = true;
             this.ShowFreeFields        = false;
             this.ShowMergeButton       = false;
-            this.Text                  = global::RALNOBEX.Constants.MODULE_DM_PBTLCT;
+            this.Text                  = "DmPBTLCTLister";
             this.TextStringID          = 1170;
             this.UserLastKey           = Keys.Tab;
 
@@ -102,11 +102,11 @@ namespace RALNOBEX.Lists
         {
             this.ColNames                     = new object[][]
             {
-                new object[] { "MA_CT",    this.EZInstance.GetTextString(1069, false) + @"\" + this.EZInstance.GetTextString(313, true),    HorizontalAlignment.Left, null },
-                new object[] { "TEN_CT",   this.EZInstance.GetTextString(1069, false) + @"\" + this.EZInstance.GetTextString(1184, true),   HorizontalAlignment.Left, null },
-                new object[] { "LOAI_CT",  this.EZInstance.GetTextString(345, true),   HorizontalAlignment.Left, null },
-                new object[] { "DIEN_GIAI", this.EZInstance.GetTextString(954, true),   HorizontalAlignment.Left, null },
-                new object[] { "MA_CT_GCH",   this.EZInstance.GetTextString(1071, true), HorizontalAlignment.Left, null }
+                new object[] { "MA_CT",    EZInstance.GetTextString(1069, false) + @"\" + EZInstance.GetTextString(313, true),    HorizontalAlignment.Left, null },
+                new object[] { "TEN_CT",   EZInstance.GetTextString(1069, false) + @"\" + EZInstance.GetTextString(1184, true),   HorizontalAlignment.Left, null },
+                new object[] { "LOAI_CT",  EZInstance.GetTextString(345, true),   HorizontalAlignment.Left, null },
+                new object[] { "DIEN_GIAI", EZInstance.GetTextString(954, true),   HorizontalAlignment.Left, null },
+                new object[] { "MA_CT_GCH",   EZInstance.GetTextString(1071, true), HorizontalAlignment.Left, null }
             };
 
             base.OnFillData();
@@ -120,7 +120,7 @@ namespace RALNOBEX.Lists
             DmPBCTDataAccess LocalDTA         = new DmPBCTDataAccess();
 
             // Only entries for the current subsidiary and the third value are loaded.
-            this.LocalDataSet                 = LocalDTA.GetDataSet(this.EZInstance.Subsidiary, this.UserDefined3);
+            this.LocalDataSet                 = LocalDTA.GetDataSet(EZInstance.Subsidiary, this.UserDefined3);
 
             base.OnRefresh();
         }
@@ -154,9 +154,9 @@ namespace RALNOBEX.Lists
             // The end date must be a DateTime or the cast throws. The run is refused when the end
             // date is before the opening date or on or before the ending date, which marks the
             // closed period.
-            if ((DateTime) this.UserDefined2 < this.EZInstance.OpeningDateOfEnterprise || (DateTime) this.UserDefined2 <= this.EZInstance.EndingDateOfEnterprise)
+            if ((DateTime) this.UserDefined2 < EZInstance.OpeningDateOfEnterprise || (DateTime) this.UserDefined2 <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(this.EZInstance.GetTextString(26), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(EZInstance.GetTextString(26), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             else
@@ -171,13 +171,13 @@ namespace RALNOBEX.Lists
                     foreach (DataGridViewRow LocalRow in LocalGridBrowser.SelectedRows)
                     {
                         s                      = ((DataRowView) LocalRow.DataBoundItem).Row["MA_CT"];
-                        LocalDTA.PhanBo_TLCT(EZInstance.Subsidiary, this.UserDefined1, this.UserDefined2, s, this.EZInstance.UserName);
+                        LocalDTA.PhanBo_TLCT(EZInstance.Subsidiary, this.UserDefined1, this.UserDefined2, s, EZInstance.UserName);
                     }
                 }
                 else
                 {
                     s                          = ((DataRowView) LocalGridBrowser.CurrentRow.DataBoundItem).Row["MA_CT"];
-                    LocalDTA.PhanBo_TLCT(this.EZInstance.Subsidiary, this.UserDefined1, this.UserDefined2, s, this.EZInstance.UserName);
+                    LocalDTA.PhanBo_TLCT(EZInstance.Subsidiary, this.UserDefined1, this.UserDefined2, s, EZInstance.UserName);
                 }
             }
 

@@ -63,7 +63,7 @@ namespace RALNOBEX.Lists
             else
                 oLocalNewRow = this.LocalCurrentRow;
 
-            oLocalNewRow["Ma_Dvcs"] = this.EZInstance.Subsidiary;
+            oLocalNewRow["Ma_Dvcs"] = EZInstance.Subsidiary;
             oLocalNewRow["Ma_Cp"] = this.txtMa_Cp.Value;
             oLocalNewRow["Ten_Cp"] = this.txtTen_TTr.Value;
             oLocalNewRow["Ma_Nh"] = this.txtMa_TTr.Value;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
 
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.Lists
 {

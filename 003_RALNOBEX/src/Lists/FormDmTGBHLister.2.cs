@@ -65,7 +65,7 @@ namespace RALNOBEX.Lists
             // frmDMTGBH
             // 
             this.ClientSize = new System.Drawing.Size(794, 532);
-            PublicClass.DynamicFontColorClass objDynamicFontColor = new global::PublicClass.DynamicFontColorClass();
+            PublicClass.DynamicFontColorClass objDynamicFontColor = new global::RALNOBEX.PublicClass.DynamicFontColorClass();
             objDynamicFontColor.DynamicBackColor = System.Drawing.Color.White;
             objDynamicFontColor.DynamicFontColor = System.Drawing.Color.Red;
             objDynamicFontColor.DynamicFontColorCondition = "(VarType(@Tinh_Trang) = 'C') AND (@Tinh_Trang = '2') AND (@Ngay_Dao_Han < GetDate())";

@@ -4,7 +4,6 @@ using NorvaVel;
 using System.Data.SqlClient;
 using RALNOBEX.Controls;
 using Microsoft.Office.Interop.Excel;
-using EZEMV;
 using Newtonsoft.Json;
 namespace RALNOBEX.Lists
 {

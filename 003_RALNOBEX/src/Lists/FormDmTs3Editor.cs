@@ -45,18 +45,18 @@ namespace RALNOBEX.Lists
             // Leaving the last cell on a filled last row appends a row and goes to its first cell.
             // Otherwise it moves to the next row.
             if (IsLastRowReached())
-                gridDetail.UserMoveNextCell = Controls.GridDetail.MoveNextType.FirstCell;
+                gridDetail.UserMoveNextCell = RALNOBEX.Controls.GridDetail.MoveNextType.FirstCell;
             else
-                gridDetail.UserMoveNextCell = Controls.GridDetail.MoveNextType.FirstCellNextRow;
+                gridDetail.UserMoveNextCell = RALNOBEX.Controls.GridDetail.MoveNextType.FirstCellNextRow;
         }
 
         private void grid_CellBottomLeftLeaved(object sender, EventArgs e)
         {
             // A row with no code and an empty editor is dropped, unless it is the only row left.
             if (gridDetail.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)gridDetail.CurrentRow.DataBoundItem).Row["Ma_Tro"].ToString()) || !string.IsNullOrEmpty(this.ActiveControl.Text))
-                gridDetail.UserMoveNextCell = Controls.GridDetail.MoveNextType.NextCell;
+                gridDetail.UserMoveNextCell = RALNOBEX.Controls.GridDetail.MoveNextType.NextCell;
             else
-                gridDetail.UserMoveNextCell = Controls.GridDetail.MoveNextType.DeleteCurrentRow;
+                gridDetail.UserMoveNextCell = RALNOBEX.Controls.GridDetail.MoveNextType.DeleteCurrentRow;
         }
 
         private void gridDetail_CurrentRowsRemoved(object sender, EventArgs e)
@@ -115,7 +115,7 @@ namespace RALNOBEX.Lists
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
 
             // The grid removes the row only after the user confirms.
-            gridDetail.UserMoveNextCell = Controls.GridDetail.MoveNextType.DeleteCurrentRow;
+            gridDetail.UserMoveNextCell = RALNOBEX.Controls.GridDetail.MoveNextType.DeleteCurrentRow;
         }
 
         public override bool OnSave()

@@ -467,7 +467,7 @@ namespace RALNOBEX.Lists
             // 
             // picPicture
             // 
-            this.picPicture.BackgroundImage = global::RALNOBEX.Resource.No_Picture;
+            this.picPicture.BackgroundImage = global::RALNOBEX.Properties.Resources.NoImage;
             this.picPicture.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.picPicture.Location = new System.Drawing.Point(3, 3);
             this.picPicture.Name = "picPicture";
@@ -1504,7 +1504,7 @@ namespace RALNOBEX.Lists
             }
             else
             {
-                picPicture.BackgroundImage = Resource.No_Picture;
+                picPicture.BackgroundImage = global::RALNOBEX.Properties.Resources.NoImage;
             }
 
         }

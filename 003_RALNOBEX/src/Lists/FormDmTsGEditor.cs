@@ -4,7 +4,8 @@ namespace RALNOBEX.Lists
 	using System.Windows.Forms;
 	using RALNOBEX.Controls;
 	using NorvaVel;
-	using EZInstance;
+	using static RALNOBEX.EZInstance;
+	using Library = RALNOBEX.EZInstance;
 
 	/// <summary>
 	/// Summary description for FormDmTsGEditor.

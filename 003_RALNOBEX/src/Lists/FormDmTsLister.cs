@@ -3,7 +3,8 @@ namespace RALNOBEX.Lists
 	using System.Windows.Forms;
 	using RALNOBEX.Controls;
 	using NorvaVel;
-	using EZInstance;
+	using static RALNOBEX.EZInstance;
+	using Library = RALNOBEX.EZInstance;
 
 	/// <summary>
 	/// Danh sách các tài sản

@@ -36,9 +36,9 @@ namespace RALNOBEX.Lists
             // format (null means none). The names must match the columns of the table that
             // DmUtDataAccess returns.
             object[][] id = new object[][] { 
-				new object[]{ "DM_UT_ID", this.EZInstance.GetTextString(1266, true), typeof(Int32), null },
-				new object[]{ "DM_UT_ID_PEQ", this.EZInstance.GetTextString(1267, true), typeof(Int32), null },
-				new object[]{ "PERC_ESFOR_DIStLO", this.EZInstance.GetTextString(1075, true), typeof(Decimal), this.EZInstance.TextNumericFormat.Percent }
+				new object[]{ "DM_UT_ID", EZInstance.GetTextString(1266, true), typeof(Int32), null },
+				new object[]{ "DM_UT_ID_PEQ", EZInstance.GetTextString(1267, true), typeof(Int32), null },
+				new object[]{ "PERC_ESFOR_DIStLO", EZInstance.GetTextString(1075, true), typeof(Decimal), EZInstance.TextNumericFormat.Percent }
 			};
 
             this.ColNames = id;

@@ -255,7 +255,7 @@ namespace RALNOBEX.Lists
             }
             if (this.NewChecked && this.LocalCurrentRow != null)
             {
-                this.txtMa_VT.Value = NorvaVel.NorvaVel.NewDictionaryCode(cnst_VT_Dmuc.Ma_VT, cnst_VT_Dmuc.TABLENAME, 32, this.LocalCurrentRow[cnst_VT.Ma_VT]);
+                this.txtMa_VT.Value = NorvaVel.NorvaVel.NewDictionaryCode(cnst_VT_Dmuc.TABLENAME, cnst_VT_Dmuc.Ma_VT, 32, this.LocalCurrentRow[cnst_VT.Ma_VT]);
             }
             base.OnReset();
         }

@@ -1,5 +1,5 @@
 using System.Data;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 using NorvaVel;
 using System.Windows.Forms;
 namespace RALNOBEX.Lists

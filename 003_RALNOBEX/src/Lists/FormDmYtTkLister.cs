@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 using NorvaVel;
 
 namespace RALNOBEX.Lists

@@ -1,10 +1,7 @@
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Windows.Forms;
-using EZAPP.Collections;
 using RALNOBEX.Controls;
 using static RALNOBEX.EZInstance;
-using RALNOBEX.Controls.Libs;
-using EZAPP.Messages.Send;
 
 namespace RALNOBEX.Lists
 {

@@ -146,9 +146,9 @@ namespace RALNOBEX.Opening
             // The empty string is cast to object so that both branches call the same GetDataTable
             // overload.
             if (LocalParentRow == null)
-                LocalTable = CDVTAccess.GetDataTable(this.EZInstance.Subsidiary, (object)string.Empty);
+                LocalTable = CDVTAccess.GetDataTable(EZInstance.Subsidiary, (object)string.Empty);
             else
-                LocalTable = CDVTAccess.GetDataTable(this.EZInstance.Subsidiary, LocalParentRow["CD_C1SN"]);
+                LocalTable = CDVTAccess.GetDataTable(EZInstance.Subsidiary, LocalParentRow["CD_C1SN"]);
             base.OnRefresh();
         }
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Threading;
 using System.Globalization;
 
-using EZAPP.Application;
 using RALNOBEX.Controls;
 
 using NorvaVel;

@@ -24,7 +24,7 @@ namespace RALNOBEX.Properties
         }
 
 
-        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("(LOCAL)\\DB3BRIBEFEN")]
+        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("127.0.0.1,14330")]
         public string ServerName
         {
 
@@ -56,7 +56,7 @@ namespace RALNOBEX.Properties
 
         }
 
-        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("<SERVER_PASSWORD>")]
+        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("StandIn-2026")]
         public string ServerPassword
         {
 
@@ -244,6 +244,17 @@ namespace RALNOBEX.Properties
             set
             {
             this["LocalTargetLanguage"] = value;
+            }
+
+        }
+
+        [ApplicationScopedSetting, DebuggerNonUserCode, DefaultSettingValue("Microsoft Sans Serif, 8.25pt")]
+        public System.Drawing.Font DefaultFont
+        {
+
+            get
+            {
+                return ((System.Drawing.Font)(this["DefaultFont"]));
             }
 
         }

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.Module;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms

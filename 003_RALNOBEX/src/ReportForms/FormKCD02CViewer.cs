@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using EZAPP.NorvaVel;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 
 #pragma warning disable CS0618 // Type or member is obsolete
 

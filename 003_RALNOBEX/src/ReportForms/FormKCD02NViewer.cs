@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

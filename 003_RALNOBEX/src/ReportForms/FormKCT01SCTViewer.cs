@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Stimulsoft.Report.Print;

@@ -5,7 +5,7 @@ namespace RALNOBEX.ReportForms
     using System.Windows.Forms;
     using RALNOBEX;
     using RALNOBEX.Controls;
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     using NorvaVel;
     using Stimulsoft.Report;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms

@@ -1,9 +1,8 @@
-using EZInstance = NorvaVel.InmemoryParameters;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Data.SqlClient;
 using RALNOBEX.Controls;
 
@@ -127,8 +126,8 @@ namespace RALNOBEX.ReportForms
             this.mtxtTkName.OldValue = null;
             this.mtxtTkName.Size = new System.Drawing.Size(670, 13);
             this.mtxtTkName.TabIndex = 2;
-            this.mtxtTkName.UserTextLength = NorvaVel.InmemoryParameters.TextControlLength.None;
-            this.mtxtTkName.UserTrimMode = NorvaVel.InmemoryParameters.TextControlTrimMode.Right;
+            this.mtxtTkName.UserTextLength = EZInstance.TextControlLength.None;
+            this.mtxtTkName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.mtxtTkName.Value = resources.GetObject("mtxtTkName.Value");
             // 
             // txtTk
@@ -148,8 +147,8 @@ namespace RALNOBEX.ReportForms
             this.txtTk.TabIndex = 1;
             this.txtTk.TableName = "V_AC_MAST_ACCOUNT";
             this.txtTk.TextDisplay = this.mtxtTkName;
-            this.txtTk.UserTextLength = NorvaVel.InmemoryParameters.TextControlLength.ItemCode;
-            this.txtTk.UserTrimMode = NorvaVel.InmemoryParameters.TextControlTrimMode.All;
+            this.txtTk.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtTk.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtTk.Value = resources.GetObject("txtTk.Value");
             // 
             // lblTk
@@ -236,8 +235,8 @@ namespace RALNOBEX.ReportForms
             this.txtInkDau.TabIndex = 8;
             this.txtInkDau.Text = "N";
             this.txtInkDau.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtInkDau.UserTextLength = NorvaVel.InmemoryParameters.TextControlLength.None;
-            this.txtInkDau.UserTrimMode = NorvaVel.InmemoryParameters.TextControlTrimMode.Right;
+            this.txtInkDau.UserTextLength = EZInstance.TextControlLength.None;
+            this.txtInkDau.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.txtInkDau.Value = "N";
             // 
             // lblInkDau

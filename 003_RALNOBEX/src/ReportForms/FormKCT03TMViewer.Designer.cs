@@ -3,10 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using RALNOBEX.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 using Stimulsoft.Report;
-using EZInstance = RALNOBEX.PublicClass.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

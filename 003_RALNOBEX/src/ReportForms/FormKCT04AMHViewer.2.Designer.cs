@@ -3,7 +3,7 @@ namespace RALNOBEX.ReportForms
     using System;
     using System.Windows.Forms;
     using System.Drawing;
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     
     public class FormKCT04AMHViewer: RALNOBEX.Controls.FormReportViewer
     {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {
@@ -283,7 +283,7 @@ namespace RALNOBEX.ReportForms
 			this.FieldsCustomerTypeName.Size = new Size(458, 13);
 			this.FieldsCustomerTypeName.TabIndex = 5;
 			this.FieldsCustomerTypeName.Value = resources.GetObject("FieldsCustomerTypeName.Value");
-			this.FieldsEndDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+			this.FieldsEndDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
 			this.FieldsEndDate.Font = new Font("Tahoma", 8.25f);
 			this.FieldsEndDate.InsertKeyMode = InsertKeyMode.Overwrite;
 			this.FieldsEndDate.Location = new Point(351, 10);
@@ -301,7 +301,7 @@ namespace RALNOBEX.ReportForms
 			this.LabelsEndDate.Text = "Đến ngày:";
 			this.LabelsEndDate.TextAlign = ContentAlignment.MiddleRight;
 			this.LabelsEndDate.TextStringID = 272;
-			this.FieldsStartDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+			this.FieldsStartDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
 			this.FieldsStartDate.Font = new Font("Tahoma", 8.25f);
 			this.FieldsStartDate.InsertKeyMode = InsertKeyMode.Overwrite;
 			this.FieldsStartDate.Location = new Point(123, 10);
@@ -460,63 +460,63 @@ namespace RALNOBEX.ReportForms
 					new object[]
 					{
 						"CODE1",
-						this.EZInstance.GetTextString(496, true),
+						EZInstance.GetTextString(496, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"NAME",
-						this.EZInstance.GetTextString(495, false) + " - " + this.EZInstance.GetTextString(284, true),
+						EZInstance.GetTextString(495, false) + " - " + EZInstance.GetTextString(284, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"tk",
-						this.EZInstance.GetTextString(495, false) + " - " + this.EZInstance.GetTextString(270, true),
+						EZInstance.GetTextString(495, false) + " - " + EZInstance.GetTextString(270, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"DEPARTMENT_CODE",
-						this.EZInstance.GetTextString(345, false) + " - " + this.EZInstance.GetTextString(622, true),
+						EZInstance.GetTextString(345, false) + " - " + EZInstance.GetTextString(622, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"DEPARTMENT_NAME",
-						this.EZInstance.GetTextString(345, false) + " - " + this.EZInstance.GetTextString(623, true),
+						EZInstance.GetTextString(345, false) + " - " + EZInstance.GetTextString(623, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"STATUS",
-						this.EZInstance.GetTextString(1325, true),
+						EZInstance.GetTextString(1325, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"ps_no",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.GetTextString(638, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.GetTextString(638, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.LocalAmount
+						EZInstance.TextNumericFormat.LocalAmount
 					},
 					new object[]
 					{
 						"ps_co",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.GetTextString(639, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.GetTextString(639, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.LocalAmount
+						EZInstance.TextNumericFormat.LocalAmount
 					},
 					new object[]
 					{
 						"ps_sodu",
-						this.EZInstance.GetTextString(325, true),
+						EZInstance.GetTextString(325, true),
 						"Text",
 						null
 					}
@@ -528,63 +528,63 @@ namespace RALNOBEX.ReportForms
 					new object[]
 					{
 						"CODE1",
-						this.EZInstance.GetTextString(496, true),
+						EZInstance.GetTextString(496, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"NAME",
-						this.EZInstance.GetTextString(495, false) + " - " + this.EZInstance.GetTextString(284, true),
+						EZInstance.GetTextString(495, false) + " - " + EZInstance.GetTextString(284, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"tk",
-						this.EZInstance.GetTextString(495, false) + " - " + this.EZInstance.GetTextString(270, true),
+						EZInstance.GetTextString(495, false) + " - " + EZInstance.GetTextString(270, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"DEPARTMENT_CODE",
-						this.EZInstance.GetTextString(345, false) + " - " + this.EZInstance.GetTextString(622, true),
+						EZInstance.GetTextString(345, false) + " - " + EZInstance.GetTextString(622, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"DEPARTMENT_NAME",
-						this.EZInstance.GetTextString(345, false) + " - " + this.EZInstance.GetTextString(623, true),
+						EZInstance.GetTextString(345, false) + " - " + EZInstance.GetTextString(623, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"STATUS",
-						this.EZInstance.GetTextString(1325, true),
+						EZInstance.GetTextString(1325, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"ps_no_f",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.GetTextString(638, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.GetTextString(638, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.ForeignAmount
+						EZInstance.TextNumericFormat.ForeignAmount
 					},
 					new object[]
 					{
 						"ps_co_f",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.GetTextString(639, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.GetTextString(639, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.ForeignAmount
+						EZInstance.TextNumericFormat.ForeignAmount
 					},
 					new object[]
 					{
 						"ps_sodu",
-						this.EZInstance.GetTextString(325, true),
+						EZInstance.GetTextString(325, true),
 						"Text",
 						null
 					}
@@ -596,77 +596,77 @@ namespace RALNOBEX.ReportForms
 					new object[]
 					{
 						"CODE1",
-						this.EZInstance.GetTextString(496, true),
+						EZInstance.GetTextString(496, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"NAME",
-						this.EZInstance.GetTextString(495, false) + " - " + this.EZInstance.GetTextString(284, true),
+						EZInstance.GetTextString(495, false) + " - " + EZInstance.GetTextString(284, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"tk",
-						this.EZInstance.GetTextString(495, false) + " - " + this.EZInstance.GetTextString(270, true),
+						EZInstance.GetTextString(495, false) + " - " + EZInstance.GetTextString(270, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"DEPARTMENT_CODE",
-						this.EZInstance.GetTextString(345, false) + " - " + this.EZInstance.GetTextString(622, true),
+						EZInstance.GetTextString(345, false) + " - " + EZInstance.GetTextString(622, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"DEPARTMENT_NAME",
-						this.EZInstance.GetTextString(345, false) + " - " + this.EZInstance.GetTextString(623, true),
+						EZInstance.GetTextString(345, false) + " - " + EZInstance.GetTextString(623, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"STATUS",
-						this.EZInstance.GetTextString(1325, true),
+						EZInstance.GetTextString(1325, true),
 						"Text",
 						null
 					},
 					new object[]
 					{
 						"ps_no",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.DefaultCurrency + " - " + this.EZInstance.GetTextString(638, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.DefaultCurrency + " - " + EZInstance.GetTextString(638, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.LocalAmount
+						EZInstance.TextNumericFormat.LocalAmount
 					},
 					new object[]
 					{
 						"ps_co",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.DefaultCurrency + " - " + this.EZInstance.GetTextString(639, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.DefaultCurrency + " - " + EZInstance.GetTextString(639, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.LocalAmount
+						EZInstance.TextNumericFormat.LocalAmount
 					},
 					new object[]
 					{
 						"ps_no_f",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.GetTextString(320, false) + " - " + this.EZInstance.GetTextString(638, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.GetTextString(320, false) + " - " + EZInstance.GetTextString(638, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.ForeignAmount
+						EZInstance.TextNumericFormat.ForeignAmount
 					},
 					new object[]
 					{
 						"ps_co_f",
-						this.EZInstance.GetTextString(464, false) + " - " + this.EZInstance.GetTextString(320, false) + " - " + this.EZInstance.GetTextString(639, true),
+						EZInstance.GetTextString(464, false) + " - " + EZInstance.GetTextString(320, false) + " - " + EZInstance.GetTextString(639, true),
 						"Value",
-						this.EZInstance.TextNumericFormat.ForeignAmount
+						EZInstance.TextNumericFormat.ForeignAmount
 					},
 					new object[]
 					{
 						"ps_sodu",
-						this.EZInstance.GetTextString(325, true),
+						EZInstance.GetTextString(325, true),
 						"Text",
 						null
 					}
@@ -682,16 +682,16 @@ namespace RALNOBEX.ReportForms
 			// Storing the chosen range back into the shared working dates means the next form
 			// opened with the default constructor starts from this range, since lines 67-68 read
 			// these values. The casts throw if either date field does not hold a DateTime.
-			this.EZInstance.StartWorkingDate = (DateTime)this.FieldsStartDate.Value;
-			this.EZInstance.EndWorkingDate = (DateTime)this.FieldsEndDate.Value;
+			EZInstance.StartWorkingDate = (DateTime)this.FieldsStartDate.Value;
+			EZInstance.EndWorkingDate = (DateTime)this.FieldsEndDate.Value;
 			// The header reads "<from label>: dd/MM/yyyy: <to label>: dd/MM/yyyy", using the two
 			// date fields as they stand.
-			this.DateTimeString = this.EZInstance.GetReportString(273) + ": " + string.Format("{0:dd/MM/yyyy}", this.FieldsStartDate.Value) + ": " + this.EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd/MM/yyyy}", this.FieldsEndDate.Value);
+			this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:dd/MM/yyyy}", this.FieldsStartDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd/MM/yyyy}", this.FieldsEndDate.Value);
 			ReportDataAccess reportDataAccess = new ReportDataAccess();
 			// Every filter is passed through as entered, along with the status option, the
 			// interface language and CurrencyIndex. The returned table becomes LocalTable before
 			// the base report runs.
-			this.LocalTable = reportDataAccess.KCT04A_Get(this.EZInstance.Subsidiaries, this.FieldsStartDate.Value, this.FieldsEndDate.Value, this.FieldsContactCode.Value, this.FieldsDepartmentCode.Value, this.FieldsRegistrationFormCode.Value, this.FieldsCustomerTypeCode.Value, this.FieldsSelfCode.Value, this.FieldsFilterStatus.Value, this.EZInstance.DefLanguage, this.CurrencyIndex);
+			this.LocalTable = reportDataAccess.KCT04A_Get(EZInstance.Subsidiaries, this.FieldsStartDate.Value, this.FieldsEndDate.Value, this.FieldsContactCode.Value, this.FieldsDepartmentCode.Value, this.FieldsRegistrationFormCode.Value, this.FieldsCustomerTypeCode.Value, this.FieldsSelfCode.Value, this.FieldsFilterStatus.Value, EZInstance.DefLanguage, this.CurrencyIndex);
 			// This runs last, so the base report sees the new LocalTable and DateTimeString.
 			base.OnMakeReport();
 		}
@@ -711,7 +711,7 @@ namespace RALNOBEX.ReportForms
 			}
 			else
 			{
-				this.StimulReport["varArCriteriaContactCode"] = this.EZInstance.GetReportString(416) + ": " + this.EZInstance.MergeReportString(this.FieldsContactName.Value, this.FieldsContactCode.GetFieldData("contact_name")) + " (" + this.FieldsContactCode.Value + ")";
+				this.StimulReport["varArCriteriaContactCode"] = EZInstance.GetReportString(416) + ": " + EZInstance.MergeReportString(this.FieldsContactName.Value, this.FieldsContactCode.GetFieldData("contact_name")) + " (" + this.FieldsContactCode.Value + ")";
 			}
 			if (string.IsNullOrEmpty(this.FieldsDepartmentCode.Value.ToString()))
 			{
@@ -719,7 +719,7 @@ namespace RALNOBEX.ReportForms
 			}
 			else
 			{
-				this.StimulReport["varArCriteriaDirectoryCode"] = this.EZInstance.GetReportString(323) + ": " + this.EZInstance.MergeReportString(this.FieldsDepartmentName.Value, this.FieldsDepartmentCode.GetFieldData("name")) + " (" + this.FieldsDepartmentCode.Value + ")";
+				this.StimulReport["varArCriteriaDirectoryCode"] = EZInstance.GetReportString(323) + ": " + EZInstance.MergeReportString(this.FieldsDepartmentName.Value, this.FieldsDepartmentCode.GetFieldData("name")) + " (" + this.FieldsDepartmentCode.Value + ")";
 			}
 			if (string.IsNullOrEmpty(this.FieldsRegistrationFormCode.Value.ToString()))
 			{
@@ -727,7 +727,7 @@ namespace RALNOBEX.ReportForms
 			}
 			else
 			{
-				this.StimulReport["varArCriteriaCode"] = this.EZInstance.GetReportString(324) + ": " + this.EZInstance.MergeReportString(this.FieldsRegistrationFormName.Value, this.FieldsRegistrationFormCode.GetFieldData("name")) + " (" + this.FieldsRegistrationFormCode.Value + ")";
+				this.StimulReport["varArCriteriaCode"] = EZInstance.GetReportString(324) + ": " + EZInstance.MergeReportString(this.FieldsRegistrationFormName.Value, this.FieldsRegistrationFormCode.GetFieldData("name")) + " (" + this.FieldsRegistrationFormCode.Value + ")";
 			}
 			if (string.IsNullOrEmpty(this.FieldsCustomerTypeCode.Value.ToString()))
 			{
@@ -735,7 +735,7 @@ namespace RALNOBEX.ReportForms
 			}
 			else
 			{
-				this.StimulReport["varArCriteriaCustomerTypeCode"] = this.EZInstance.GetReportString(1040) + ": " + this.EZInstance.MergeReportString(this.FieldsCustomerTypeName.Value, this.FieldsCustomerTypeCode.GetFieldData("NAME")) + " (" + this.FieldsCustomerTypeCode.Value + ")";
+				this.StimulReport["varArCriteriaCustomerTypeCode"] = EZInstance.GetReportString(1040) + ": " + EZInstance.MergeReportString(this.FieldsCustomerTypeName.Value, this.FieldsCustomerTypeCode.GetFieldData("NAME")) + " (" + this.FieldsCustomerTypeCode.Value + ")";
 			}
 			// This filter comes last. The return skips the non-empty assignment below, so a new
 			// filter added after it would not be reached when this code is empty.
@@ -744,7 +744,7 @@ namespace RALNOBEX.ReportForms
 				this.StimulReport["varArCriteriaSelfCode"] = string.Empty;
 				return;
 			}
-			this.StimulReport["varArCriteriaSelfCode"] = this.EZInstance.GetReportString(325) + ": " + this.EZInstance.MergeReportString(this.FieldsSelfName.Value, this.FieldsSelfCode.GetFieldData("SELF_NAME")) + " (" + this.FieldsSelfCode.Value + ")";
+			this.StimulReport["varArCriteriaSelfCode"] = EZInstance.GetReportString(325) + ": " + EZInstance.MergeReportString(this.FieldsSelfName.Value, this.FieldsSelfCode.GetFieldData("SELF_NAME")) + " (" + this.FieldsSelfCode.Value + ")";
 		}
 	}
 }

@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using Stimulsoft.Report;
 using NorvaVel;
 

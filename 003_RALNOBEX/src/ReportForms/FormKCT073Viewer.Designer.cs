@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Resources;
 
 
-using EZInstance = RALNOBEX.Classes.PublicInstance;
 using Excel = Microsoft.Office.Interop.Excel;
 #pragma warning disable 1591
 #pragma warning disable 108

@@ -1,5 +1,5 @@
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Windows.Forms;
 
 namespace RALNOBEX.ReportForms {

@@ -3,7 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 
 #endregion

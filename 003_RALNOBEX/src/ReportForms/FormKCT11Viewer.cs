@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorvaVel;
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

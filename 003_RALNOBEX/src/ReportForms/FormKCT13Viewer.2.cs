@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PublicClass = EZAPP.PublicClass;
-using EZInstance = NorvaVel.EZInstance;
 using RALNOBEX.Controls;
 using NorvaVel;
 namespace RALNOBEX.ReportForms

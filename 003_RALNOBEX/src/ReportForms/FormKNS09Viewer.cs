@@ -2,8 +2,8 @@ namespace RALNOBEX.ReportForms
 {
     using RALNOBEX.Controls;
     using NorvaVel;
-    using EZInstance;
-    using PublicClass;
+    using static RALNOBEX.EZInstance;
+    using static RALNOBEX.PublicClass;
     using Stimulsoft.Report;
     using System;
     using System.ComponentModel;
@@ -52,22 +52,22 @@ namespace RALNOBEX.ReportForms
             // text columns. Captions are two text strings joined by ": ", a group label followed
             // by the field label.
             object[][] localColNames = new object[][] { 
-                new object[] { "SubsDefSyncName", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x284, true), "NVarChar", null }, 
-                new object[] { "CostDefSyncName", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x4a0, true), "NVarChar", null }, 
-                new object[] { "CustItemCode", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x143, true), "NVarChar", null }, 
-                new object[] { "FxhItemName", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x82a, true), "NVarChar", null }, 
-                new object[] { "StpLocalPrice", base.EZInstance.GetTextString(0x6ce, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "RcpSumAmount", base.EZInstance.GetTextString(0x850, false) + ": " + base.EZInstance.GetTextString(0x851, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "RcpWfsAmount", base.EZInstance.GetTextString(0x850, false) + ": " + base.EZInstance.GetTextString(0x852, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "RcpHfsAmount", base.EZInstance.GetTextString(0x850, false) + ": " + base.EZInstance.GetTextString(0x853, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "RcpChfAmount", base.EZInstance.GetTextString(0x850, false) + ": " + base.EZInstance.GetTextString(0x854, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "RcpSumMount", base.EZInstance.GetTextString(0x850, false) + ": " + base.EZInstance.GetTextString(0x1bf, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "DlvSumAmount", base.EZInstance.GetTextString(0x855, false) + ": " + base.EZInstance.GetTextString(0x851, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "DlvWfsAmount", base.EZInstance.GetTextString(0x855, false) + ": " + base.EZInstance.GetTextString(0x852, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "DlvHfsAmount", base.EZInstance.GetTextString(0x855, false) + ": " + base.EZInstance.GetTextString(0x853, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "DlvChfAmount", base.EZInstance.GetTextString(0x855, false) + ": " + base.EZInstance.GetTextString(0x854, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "DlvSumMount", base.EZInstance.GetTextString(0x855, false) + ": " + base.EZInstance.GetTextString(0x1bf, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }, 
-                new object[] { "SpbLabel", base.EZInstance.GetTextString(0x15, true), "Money", base.EZInstance.TextNumericFormat.LocalAmount }
+                new object[] { "SubsDefSyncName", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x284, true), "NVarChar", null }, 
+                new object[] { "CostDefSyncName", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x4a0, true), "NVarChar", null }, 
+                new object[] { "CustItemCode", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x143, true), "NVarChar", null }, 
+                new object[] { "FxhItemName", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x82a, true), "NVarChar", null }, 
+                new object[] { "StpLocalPrice", EZInstance.GetTextString(0x6ce, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "RcpSumAmount", EZInstance.GetTextString(0x850, false) + ": " + EZInstance.GetTextString(0x851, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "RcpWfsAmount", EZInstance.GetTextString(0x850, false) + ": " + EZInstance.GetTextString(0x852, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "RcpHfsAmount", EZInstance.GetTextString(0x850, false) + ": " + EZInstance.GetTextString(0x853, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "RcpChfAmount", EZInstance.GetTextString(0x850, false) + ": " + EZInstance.GetTextString(0x854, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "RcpSumMount", EZInstance.GetTextString(0x850, false) + ": " + EZInstance.GetTextString(0x1bf, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "DlvSumAmount", EZInstance.GetTextString(0x855, false) + ": " + EZInstance.GetTextString(0x851, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "DlvWfsAmount", EZInstance.GetTextString(0x855, false) + ": " + EZInstance.GetTextString(0x852, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "DlvHfsAmount", EZInstance.GetTextString(0x855, false) + ": " + EZInstance.GetTextString(0x853, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "DlvChfAmount", EZInstance.GetTextString(0x855, false) + ": " + EZInstance.GetTextString(0x854, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "DlvSumMount", EZInstance.GetTextString(0x855, false) + ": " + EZInstance.GetTextString(0x1bf, true), "Money", EZInstance.TextNumericFormat.LocalAmount }, 
+                new object[] { "SpbLabel", EZInstance.GetTextString(0x15, true), "Money", EZInstance.TextNumericFormat.LocalAmount }
              };
             // Assigned before the base call so the base works from this column list.
             base.LocalColNames = localColNames;
@@ -78,12 +78,12 @@ namespace RALNOBEX.ReportForms
         {
             // Writing the range back to the shared working dates makes the next viewer open with
             // it. Both date boxes must hold a DateTime here, or the cast throws.
-            base.EZInstance.StartWorkingDate = (DateTime) this.textDateFrom.Value;
-            base.EZInstance.EndWorkingDate = (DateTime) this.textDateTo.Value;
+            EZInstance.StartWorkingDate = (DateTime) this.textDateFrom.Value;
+            EZInstance.EndWorkingDate = (DateTime) this.textDateTo.Value;
             // Kept in a field because OnSendParameters hands it to the report later. "{0:d}" gives
             // the short date of the current culture.
-            this.DateTimeString = base.EZInstance.GetReportString(0x111) + ": " + string.Format("{0:d}", this.textDateFrom.Value) + ": " + base.EZInstance.GetReportString(0x52a) + ": " + string.Format("{0:d}", this.textDateTo.Value);
-            NorvaVel.ReportDataAccess access = new NorvaVel.ReportDataAccess();
+            this.DateTimeString = EZInstance.GetReportString(0x111) + ": " + string.Format("{0:d}", this.textDateFrom.Value) + ": " + EZInstance.GetReportString(0x52a) + ": " + string.Format("{0:d}", this.textDateTo.Value);
+            global::NorvaVel.ReportDataAccess access = new global::NorvaVel.ReportDataAccess();
             // Both search values are passed even when blank, which EmptyIsValid allows in the
             // search controls.
             base.LocalTable = access.KNS09_Get(EZInstance.Subsidiaries, this.textDateFrom.Value, this.textDateTo.Value, this.textSearch1.Value, this.textSearch2.Value, this.CurrencyIndex, EZInstance.DefLanguage, EZInstance.UserName);
@@ -97,11 +97,11 @@ namespace RALNOBEX.ReportForms
             // followed by the name in the paired display box.
             if (!string.IsNullOrEmpty(this.textSearch1.Value.ToString()))
             {
-                base.StimulReport["Filter1"] = base.EZInstance.GetReportString(0x143) + ": " + this.textSearch1.Text + " - " + this.textControl1.Text;
+                base.StimulReport["Filter1"] = EZInstance.GetReportString(0x143) + ": " + this.textSearch1.Text + " - " + this.textControl1.Text;
             }
             if (!string.IsNullOrEmpty(this.textSearch2.Value.ToString()))
             {
-                base.StimulReport["Filter2"] = base.EZInstance.GetReportString(0x142) + ": " + this.textSearch2.Text + " - " + this.textControl2.Text;
+                base.StimulReport["Filter2"] = EZInstance.GetReportString(0x142) + ": " + this.textSearch2.Text + " - " + this.textControl2.Text;
             }
         }
 

@@ -2,7 +2,7 @@ namespace RALNOBEX.ReportForms
 {
     using RALNOBEX.Controls;
     using NorvaVel;
-    using EZInstance;
+    using static RALNOBEX.EZInstance;
     using Stimulsoft.Report;
     using System;
     using System.ComponentModel;
@@ -46,13 +46,13 @@ namespace RALNOBEX.ReportForms
             // Rows have the same layout as in KNS09. Every column here is text, so each format is
             // null.
             object[][] localColNames = new object[][] { 
-                new object[] { "SubsDefSyncName", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x284, true), "NVarChar", null }, 
-                new object[] { "CostDefSyncName", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x4a0, true), "NVarChar", null }, 
-                new object[] { "CustItemCode", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x143, true), "NVarChar", null }, 
-                new object[] { "FxhItemName", base.EZInstance.GetTextString(0x142, false) + ": " + base.EZInstance.GetTextString(0x82a, true), "NVarChar", null }, 
-                new object[] { "PrdIsPriType", base.EZInstance.GetTextString(0x845, true), "NVarChar", null }, 
-                new object[] { "PrdPriPrice", base.EZInstance.GetTextString(0x856, true), "NVarChar", null }, 
-                new object[] { "SpbLabel", base.EZInstance.GetTextString(0x857, true), "NVarChar", null }
+                new object[] { "SubsDefSyncName", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x284, true), "NVarChar", null }, 
+                new object[] { "CostDefSyncName", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x4a0, true), "NVarChar", null }, 
+                new object[] { "CustItemCode", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x143, true), "NVarChar", null }, 
+                new object[] { "FxhItemName", EZInstance.GetTextString(0x142, false) + ": " + EZInstance.GetTextString(0x82a, true), "NVarChar", null }, 
+                new object[] { "PrdIsPriType", EZInstance.GetTextString(0x845, true), "NVarChar", null }, 
+                new object[] { "PrdPriPrice", EZInstance.GetTextString(0x856, true), "NVarChar", null }, 
+                new object[] { "SpbLabel", EZInstance.GetTextString(0x857, true), "NVarChar", null }
              };
             base.LocalColNames = localColNames;
             base.OnGenerateColumns();
@@ -62,9 +62,9 @@ namespace RALNOBEX.ReportForms
         {
             // Only the end date is stored back, and StartWorkingDate keeps its current value. The
             // box must hold a DateTime, or the cast throws.
-            base.EZInstance.EndWorkingDate = (DateTime) this.textDateTo.Value;
-            this.DateTimeString = base.EZInstance.GetReportString(0x110) + ": " + string.Format("{0:d}", this.textDateTo.Value);
-            NorvaVel.ReportDataAccess access = new NorvaVel.ReportDataAccess();
+            EZInstance.EndWorkingDate = (DateTime) this.textDateTo.Value;
+            this.DateTimeString = EZInstance.GetReportString(0x110) + ": " + string.Format("{0:d}", this.textDateTo.Value);
+            global::NorvaVel.ReportDataAccess access = new global::NorvaVel.ReportDataAccess();
             // One date replaces the from/to pair that the KNS09 query takes.
             base.LocalTable = access.KNS11_Get(EZInstance.Subsidiaries, this.textDateTo.Value, this.textSearch1.Value, this.textSearch2.Value, this.CurrencyIndex, EZInstance.DefLanguage, EZInstance.UserName);
             base.OnMakeReport();
@@ -77,11 +77,11 @@ namespace RALNOBEX.ReportForms
             // looked-up name.
             if (!string.IsNullOrEmpty(this.textSearch1.Value.ToString()))
             {
-                base.StimulReport["Filter1"] = base.EZInstance.GetReportString(0x143) + ": " + this.textSearch1.Text + " - " + this.textControl1.Text;
+                base.StimulReport["Filter1"] = EZInstance.GetReportString(0x143) + ": " + this.textSearch1.Text + " - " + this.textControl1.Text;
             }
             if (!string.IsNullOrEmpty(this.textSearch2.Value.ToString()))
             {
-                base.StimulReport["Filter2"] = base.EZInstance.GetReportString(0x142) + ": " + this.textSearch2.Text + " - " + this.textControl2.Text;
+                base.StimulReport["Filter2"] = EZInstance.GetReportString(0x142) + ": " + this.textSearch2.Text + " - " + this.textControl2.Text;
             }
         }
 

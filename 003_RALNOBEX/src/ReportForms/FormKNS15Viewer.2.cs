@@ -104,7 +104,7 @@ namespace RALNOBEX.ReportForms
 			// Header text for the report period, for example the year label followed by "2023".
 			DateTimeString = EZInstance.GetReportString(1025) + " " + this.numericYear.NumericValue.ToString();
 
-			ReportDataAccess report = new NorvaVel.ReportDataAccess();
+			ReportDataAccess report = new global::NorvaVel.ReportDataAccess();
 
 			LocalTable = report.KNS15_Get(
 				EZInstance.Subsidiaries,

@@ -1,6 +1,6 @@
 namespace RALNOBEX.ReportForms
 {
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     partial class FormKNS17Viewer
     {
         /// <summary> 

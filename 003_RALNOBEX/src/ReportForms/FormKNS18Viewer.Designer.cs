@@ -95,8 +95,8 @@ namespace RALNOBEX.ReportForms
             this.searchItemCode.TabIndex = 4;
             this.searchItemCode.TableName = "TBICM98";
             this.searchItemCode.TextDisplay = this.textImproduct;
-            this.searchItemCode.UserTextLength = NorvaVel.EZInstance.TextControlLength.ItemCode;
-            this.searchItemCode.UserTrimMode = NorvaVel.EZInstance.TextControlTrimMode.All;
+            this.searchItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.searchItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.searchItemCode.Value = resources.GetObject("searchItemCode.Value");
             // 
             // lblItemCode
@@ -145,8 +145,8 @@ namespace RALNOBEX.ReportForms
             this.searchImWork.TabIndex = 9;
             this.searchImWork.TableName = "TBICM98";
             this.searchImWork.TextDisplay = this.lblImWork;
-            this.searchImWork.UserTextLength = NorvaVel.EZInstance.TextControlLength.ItemCode;
-            this.searchImWork.UserTrimMode = NorvaVel.EZInstance.TextControlTrimMode.All;
+            this.searchImWork.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.searchImWork.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.searchImWork.Value = resources.GetObject("searchImWork.Value");
             // 
             // lblImworkCode

@@ -2,7 +2,7 @@ namespace RALNOBEX.ReportForms
 {
     using Controls;
     using NorvaVel;
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Stimulsoft.Report.Components;
 using RALNOBEX.Controls;
-using setting = RALNOBEX.Properties.Settings;
 
 namespace RALNOBEX.ReportForms
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.Reports;
 using NorvaVel;
 namespace RALNOBEX.ReportForms
 {

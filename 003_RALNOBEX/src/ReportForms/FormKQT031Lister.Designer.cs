@@ -1,5 +1,5 @@
 using NorvaVel;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

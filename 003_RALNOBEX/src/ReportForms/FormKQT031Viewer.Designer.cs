@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 using RALNOBEX.Controls;
 

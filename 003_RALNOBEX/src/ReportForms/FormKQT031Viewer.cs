@@ -1,5 +1,5 @@
 using System;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Windows.Forms;
 using NorvaVel;
 using RALNOBEX.Controls;

@@ -1,7 +1,7 @@
 namespace RALNOBEX.ReportForms
 {
     using RALNOBEX.Controls;
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;

@@ -7,7 +7,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Viewer;
 
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms

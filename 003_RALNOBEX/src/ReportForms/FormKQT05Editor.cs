@@ -54,8 +54,8 @@ namespace RALNOBEX.ReportForms
         {
             this.InitializeComponent();
             // These localized strings replace the titles set in InitializeComponent.
-            this.AddTitleText = this.EZInstance.GetTextString(1454);
-            this.EditTitleText = this.EZInstance.GetTextString(1455);
+            this.AddTitleText = EZInstance.GetTextString(1454);
+            this.EditTitleText = EZInstance.GetTextString(1455);
         }
 
         public override void OnShow()
@@ -88,13 +88,13 @@ namespace RALNOBEX.ReportForms
             // entered is rejected here.
             if (this.txtStt.NumericValue == 0M)
             {
-                MessageBox.Show(this.EZInstance.GetTextString(173), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(EZInstance.GetTextString(173), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
             // Only an empty name is rejected; the code field is not checked.
             if (string.IsNullOrEmpty(this.txtTen_NPL.Text))
             {
-                MessageBox.Show(this.EZInstance.GetTextString(174), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(EZInstance.GetTextString(174), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
             DataRow drToSave;

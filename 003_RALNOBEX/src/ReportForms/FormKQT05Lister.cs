@@ -1,6 +1,6 @@
 using RALNOBEX.Controls;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using System;
 
 namespace RALNOBEX.ReportForms

@@ -1,5 +1,5 @@
 using RALNOBEX.Controls;
-using RALNOBEX.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 using System;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using RALNOBEX.Controls;
 using RALNOBEX.Controls.ChildGridControls;
 using NorvaVel;
-using RALNOBEX.Controls.Repairers;
 using Stimulsoft.Report;
 using System.Globalization;
 using System.IO;

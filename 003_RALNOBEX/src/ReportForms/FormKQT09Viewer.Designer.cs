@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Web.Security;
 using System.Data.SqlClient;
 using RALNOBEX.Controls;
-using EZAPP.Common;
 using RALNOBEX.Controls.ChildGridControls;
-using EZAPP.MainFunction;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms

@@ -5,7 +5,7 @@ namespace RALNOBEX.ReportForms
     using System.ComponentModel;
     using System.Windows.Forms;
     using RALNOBEX.Controls;
-    using EZAPP.PublicClass;
+    using static RALNOBEX.PublicClass;
     using NorvaVel;
 
     /// <summary>
@@ -141,7 +141,7 @@ namespace RALNOBEX.ReportForms
             this.DateTimeString = EZInstance.GetReportString(273) + " | " + string.Format("{0:dd/MM/yyyy}", this.tb_Ngay_Ct1.Value) + " | " +
                 EZInstance.GetReportString(1322) + " | " + string.Format("{0:dd/MM/yyyy}", this.tb_Ngay_Ct2.Value);
 
-            ReportDataAccess vo_Data = new NorvaVel.ReportDataAccess();
+            ReportDataAccess vo_Data = new global::NorvaVel.ReportDataAccess();
             // The third query argument is always an empty string here, as it is for the third
             // argument of the detail form. EZInstance.DefLanguage and CurrencyIndex go with the
             // filters so the data matches the chosen layout.

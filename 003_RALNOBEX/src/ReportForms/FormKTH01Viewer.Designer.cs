@@ -1,7 +1,7 @@
 namespace RALNOBEX.ReportForms
 {
     using RALNOBEX.Controls;
-    using EZAPP.PublicClass;
+    using static RALNOBEX.PublicClass;
  
     public partial class FormKTH01Viewer
     {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Forms;
 using System.Drawing;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX;
 using RALNOBEX.Controls;
 using NorvaVel;

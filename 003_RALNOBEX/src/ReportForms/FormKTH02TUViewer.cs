@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using NorvaVel;
-using EZSign;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using EZInstance = PublicClass.PublicFunction;
 
 namespace RALNOBEX.ReportForms
 {
@@ -180,8 +179,8 @@ namespace RALNOBEX.ReportForms
             this.tbBRANCH_ID.TabIndex = 1;
             this.tbBRANCH_ID.TableName = "v_Subsidiary";
             this.tbBRANCH_ID.TextDisplay = this.tbBRANCH_NAME;
-            this.tbBRANCH_ID.UserTextLength = PublicClass.PublicFunction.TextControlLength.ItemCode;
-            this.tbBRANCH_ID.UserTrimMode = PublicClass.PublicFunction.TextControlTrimMode.All;
+            this.tbBRANCH_ID.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.tbBRANCH_ID.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.tbBRANCH_ID.Value = resources.GetObject("tbBRANCH_ID.Value");
             // 
             // labelControl4
@@ -232,8 +231,8 @@ namespace RALNOBEX.ReportForms
             this.tbSUBSIDIARY_ID.TabIndex = 0;
             this.tbSUBSIDIARY_ID.TableName = "v_Subsidiary";
             this.tbSUBSIDIARY_ID.TextDisplay = this.tbSUBSIDIARY_NAME;
-            this.tbSUBSIDIARY_ID.UserTextLength = PublicClass.PublicFunction.TextControlLength.ItemCode;
-            this.tbSUBSIDIARY_ID.UserTrimMode = PublicClass.PublicFunction.TextControlTrimMode.All;
+            this.tbSUBSIDIARY_ID.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.tbSUBSIDIARY_ID.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.tbSUBSIDIARY_ID.Value = resources.GetObject("tbSUBSIDIARY_ID.Value");
             // 
             // labelControl5

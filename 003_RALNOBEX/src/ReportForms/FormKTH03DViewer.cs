@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using Stimulsoft.Report.Print;
 using RALNOBEX.Controls;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EZInstance = EZAPP.PublicClass.AppInstance;
 
 namespace RALNOBEX.ReportForms
 {

@@ -1,4 +1,4 @@
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 using System;
 using System.ComponentModel;
@@ -136,8 +136,8 @@ namespace RALNOBEX.ReportForms
             this.txtEmplCode.TabIndex = 4;
             this.txtEmplCode.TableName = "BASEMPL";
             this.txtEmplCode.TextDisplay = this.txtEmplName;
-            this.txtEmplCode.UserTextLength = PublicClass.EZInstance.TextControlLength.ItemCode;
-            this.txtEmplCode.UserTrimMode = PublicClass.EZInstance.TextControlTrimMode.All;
+            this.txtEmplCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtEmplCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtEmplCode.Value = resources.GetObject("txtEmplCode.Value");
 
             //
@@ -191,8 +191,8 @@ namespace RALNOBEX.ReportForms
             this.txtLaborCode.TabIndex = 3;
             this.txtLaborCode.TableName = "BASLABOR";
             this.txtLaborCode.TextDisplay = this.txtLaborName;
-            this.txtLaborCode.UserTextLength = PublicClass.EZInstance.TextControlLength.ItemCode;
-            this.txtLaborCode.UserTrimMode = PublicClass.EZInstance.TextControlTrimMode.All;
+            this.txtLaborCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtLaborCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtLaborCode.Value = resources.GetObject("txtLaborCode.Value");
 
             //
@@ -289,8 +289,8 @@ namespace RALNOBEX.ReportForms
             this.txtSubsdCode.TabIndex = 0;
             this.txtSubsdCode.TableName = "CLIENT";
             this.txtSubsdCode.TextDisplay = this.txtSubsdName;
-            this.txtSubsdCode.UserTextLength = PublicClass.EZInstance.TextControlLength.ItemCode;
-            this.txtSubsdCode.UserTrimMode = PublicClass.EZInstance.TextControlTrimMode.All;
+            this.txtSubsdCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtSubsdCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtSubsdCode.Value = resources.GetObject("txtSubsdCode.Value");
 
             //

@@ -7,7 +7,6 @@ namespace RALNOBEX.ReportForms
     using System.Windows.Forms;
     using RALNOBEX.Controls;
     using NorvaVel;
-    using EZConstant;
 
     #endregion
 

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EZUtil;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
-using EZAPP.Classes;
 using NorvaVel;
-using EZReport;
 using Stimulsoft.Report;
 
 namespace RALNOBEX.ReportForms

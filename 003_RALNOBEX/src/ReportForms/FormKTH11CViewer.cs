@@ -5,8 +5,7 @@ using System.Data;
 using System.ComponentModel;
 
 using RALNOBEX.Controls;
-using RALNOBEX.Controls.CommandBar;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 using System.Windows.Forms.VisualStyles;
 using System.Resources;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms

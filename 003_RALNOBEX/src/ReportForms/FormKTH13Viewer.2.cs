@@ -430,7 +430,7 @@ namespace RALNOBEX.ReportForms
             // 
             // oTextEndDate
             // 
-            oTextEndDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            oTextEndDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             oTextEndDate.Font = new Font("Microsoft Sans Serif", 8.25f);
             oTextEndDate.InsertKeyMode = InsertKeyMode.Overwrite;
             oTextEndDate.Location = new Point(351, 10);
@@ -454,7 +454,7 @@ namespace RALNOBEX.ReportForms
             // 
             // oTextStartDate
             // 
-            oTextStartDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            oTextStartDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             oTextStartDate.Font = new Font("Microsoft Sans Serif", 8.25f);
             oTextStartDate.InsertKeyMode = InsertKeyMode.Overwrite;
             oTextStartDate.Location = new Point(123, 10);

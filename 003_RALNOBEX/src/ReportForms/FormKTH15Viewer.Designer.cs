@@ -410,12 +410,12 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnShown(EventArgs e)
         {
-            txtFromDepartment.Value = String.IsNullOrEmpty((NorvaVel.NorvaVel.GetBuffer("KTH15_FromDepartment") + "")) ? "" : NorvaVel.NorvaVel.GetBuffer("KTH15_FromDepartment");
-            txtFromTimeIn.Value = String.IsNullOrEmpty((NorvaVel.NorvaVel.GetBuffer("KTH15_FromTimeIn") + "")) ? "ZZZZ" : NorvaVel.NorvaVel.GetBuffer("KTH15_FromTimeIn");
-            txtToCodeNR.Value = String.IsNullOrEmpty((NorvaVel.NorvaVel.GetBuffer("KTH15_ToCodeNR") + "")) ? "" : NorvaVel.NorvaVel.GetBuffer("KTH15_ToCodeNR");
-            txtToLineCode.Value = String.IsNullOrEmpty((NorvaVel.NorvaVel.GetBuffer("KTH15_ToLineCode") + "")) ? "ZZZZ" : NorvaVel.NorvaVel.GetBuffer("KTH15_ToLineCode");
-            txtFromCodeNR.Value = String.IsNullOrEmpty((NorvaVel.NorvaVel.GetBuffer("KTH15_FromCodeNR") + "")) ? "" : NorvaVel.NorvaVel.GetBuffer("KTH15_FromCodeNR");
-            txtToCode.Value = String.IsNullOrEmpty((NorvaVel.NorvaVel.GetBuffer("KTH15_ToCode") + "")) ? "ZZZZ" : NorvaVel.NorvaVel.GetBuffer("KTH15_ToCode");
+            txtFromDepartment.Value = String.IsNullOrEmpty((global::NorvaVel.NorvaVel.GetBuffer("KTH15_FromDepartment") + "")) ? "" : global::NorvaVel.NorvaVel.GetBuffer("KTH15_FromDepartment");
+            txtFromTimeIn.Value = String.IsNullOrEmpty((global::NorvaVel.NorvaVel.GetBuffer("KTH15_FromTimeIn") + "")) ? "ZZZZ" : global::NorvaVel.NorvaVel.GetBuffer("KTH15_FromTimeIn");
+            txtToCodeNR.Value = String.IsNullOrEmpty((global::NorvaVel.NorvaVel.GetBuffer("KTH15_ToCodeNR") + "")) ? "" : global::NorvaVel.NorvaVel.GetBuffer("KTH15_ToCodeNR");
+            txtToLineCode.Value = String.IsNullOrEmpty((global::NorvaVel.NorvaVel.GetBuffer("KTH15_ToLineCode") + "")) ? "ZZZZ" : global::NorvaVel.NorvaVel.GetBuffer("KTH15_ToLineCode");
+            txtFromCodeNR.Value = String.IsNullOrEmpty((global::NorvaVel.NorvaVel.GetBuffer("KTH15_FromCodeNR") + "")) ? "" : global::NorvaVel.NorvaVel.GetBuffer("KTH15_FromCodeNR");
+            txtToCode.Value = String.IsNullOrEmpty((global::NorvaVel.NorvaVel.GetBuffer("KTH15_ToCode") + "")) ? "ZZZZ" : global::NorvaVel.NorvaVel.GetBuffer("KTH15_ToCode");
             base.OnShown(e);
         }
         protected override void OnGenerateColumns()
@@ -445,16 +445,16 @@ namespace RALNOBEX.ReportForms
         {
             EZInstance.StartWorkingDate = (DateTime)txtFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
-            NorvaVel.NorvaVel.SetBuffer("KTH15_FromDepartment", txtFromDepartment.Text);
-            NorvaVel.NorvaVel.SetBuffer("KTH15_FromTimeIn", txtFromTimeIn.Text);
-            NorvaVel.NorvaVel.SetBuffer("KTH15_ToCodeNR", txtToCodeNR.Text);
-            NorvaVel.NorvaVel.SetBuffer("KTH15_ToLineCode", txtToLineCode.Text);
-            NorvaVel.NorvaVel.SetBuffer("KTH15_FromCodeNR", txtFromCodeNR.Text);
-            NorvaVel.NorvaVel.SetBuffer("KTH15_ToCode", txtToCode.Text);
+            global::NorvaVel.NorvaVel.SetBuffer("KTH15_FromDepartment", txtFromDepartment.Text);
+            global::NorvaVel.NorvaVel.SetBuffer("KTH15_FromTimeIn", txtFromTimeIn.Text);
+            global::NorvaVel.NorvaVel.SetBuffer("KTH15_ToCodeNR", txtToCodeNR.Text);
+            global::NorvaVel.NorvaVel.SetBuffer("KTH15_ToLineCode", txtToLineCode.Text);
+            global::NorvaVel.NorvaVel.SetBuffer("KTH15_FromCodeNR", txtFromCodeNR.Text);
+            global::NorvaVel.NorvaVel.SetBuffer("KTH15_ToCode", txtToCode.Text);
           
-            NorvaVel.ReportDataAccess objRepDataAccess;
+            global::NorvaVel.ReportDataAccess objRepDataAccess;
             DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:dd/MM/yyyy}", txtFromDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd/MM/yyyy}", txtToDate.Value);
-            objRepDataAccess = new NorvaVel.ReportDataAccess();
+            objRepDataAccess = new global::NorvaVel.ReportDataAccess();
             LocalTable = objRepDataAccess.KTH15_Get(EZInstance.Subsidiaries, txtFromDate.Value, txtToDate.Value, txtFromDepartment.Value, txtFromTimeIn.Value, txtToCodeNR.Value, txtToLineCode.Value, txtFromCodeNR.Value, txtToCode.Value, optChkNormalWorkDay.Value, EZInstance.DefLanguage);
              base.OnMakeReport();
         }

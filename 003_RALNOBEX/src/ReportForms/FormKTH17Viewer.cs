@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms

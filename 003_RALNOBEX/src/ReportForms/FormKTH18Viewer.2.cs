@@ -5,8 +5,7 @@ using System.Windows.Forms;
 namespace RALNOBEX.ReportForms
 {
     using NorvaVel;
-    using EZFunctions;
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     using Stimulsoft.Report;
 
 	/// <summary>

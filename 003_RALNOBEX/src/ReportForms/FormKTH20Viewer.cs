@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
-using EZAPP.CacheData;
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
-using EZInterface;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 
 

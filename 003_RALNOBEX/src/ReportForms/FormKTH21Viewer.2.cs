@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.ReportForms

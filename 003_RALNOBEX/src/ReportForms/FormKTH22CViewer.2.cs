@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 
-using EZInstance = PublicClass.EZInstanceClass;
 
 namespace RALNOBEX.ReportForms
 {
@@ -154,8 +153,8 @@ namespace RALNOBEX.ReportForms
             this.ps_Tk.TabIndex = 2;
             this.ps_Tk.TableName = "KT_DMTK";
             this.ps_Tk.TextDisplay = this.ps_Ten_Tk;
-            this.ps_Tk.UserTextLength = PublicClass.EZInstanceClass.TextControlLength.ItemCode;
-            this.ps_Tk.UserTrimMode = PublicClass.EZInstanceClass.TextControlTrimMode.All;
+            this.ps_Tk.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.ps_Tk.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.ps_Tk.Value = ((object)(resources.GetObject("ps_Tk.Value")));
             // 
             // lb_Tk
@@ -206,8 +205,8 @@ namespace RALNOBEX.ReportForms
             this.ps_Ma_Dt.TabIndex = 6;
             this.ps_Ma_Dt.TableName = "KT_DM_DT";
             this.ps_Ma_Dt.TextDisplay = this.ps_Ten_Dt;
-            this.ps_Ma_Dt.UserTextLength = PublicClass.EZInstanceClass.TextControlLength.ItemCode;
-            this.ps_Ma_Dt.UserTrimMode = PublicClass.EZInstanceClass.TextControlTrimMode.All;
+            this.ps_Ma_Dt.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.ps_Ma_Dt.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.ps_Ma_Dt.Value = ((object)(resources.GetObject("ps_Ma_Dt.Value")));
             // 
             // labelControl1
@@ -250,8 +249,8 @@ namespace RALNOBEX.ReportForms
             this.ps_Ma_Nh_Dt.TabIndex = 5;
             this.ps_Ma_Nh_Dt.TableName = "KT_DM_NH_DT";
             this.ps_Ma_Nh_Dt.TextDisplay = this.ps_Ten_Nh_Dt;
-            this.ps_Ma_Nh_Dt.UserTextLength = PublicClass.EZInstanceClass.TextControlLength.ItemCode;
-            this.ps_Ma_Nh_Dt.UserTrimMode = PublicClass.EZInstanceClass.TextControlTrimMode.All;
+            this.ps_Ma_Nh_Dt.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.ps_Ma_Nh_Dt.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.ps_Ma_Nh_Dt.Value = ((object)(resources.GetObject("ps_Ma_Nh_Dt.Value")));
             // 
             // ps_Ten_Nh_Dt
@@ -339,8 +338,8 @@ namespace RALNOBEX.ReportForms
             this.ps_Ma_Bp.TabIndex = 3;
             this.ps_Ma_Bp.TableName = "KT_SP";
             this.ps_Ma_Bp.TextDisplay = this.ps_Ten_Bp;
-            this.ps_Ma_Bp.UserTextLength = PublicClass.EZInstanceClass.TextControlLength.ItemCode;
-            this.ps_Ma_Bp.UserTrimMode = PublicClass.EZInstanceClass.TextControlTrimMode.All;
+            this.ps_Ma_Bp.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.ps_Ma_Bp.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.ps_Ma_Bp.Value = ((object)(resources.GetObject("ps_Ma_Bp.Value")));
             // 
             // labelControl3
@@ -372,8 +371,8 @@ namespace RALNOBEX.ReportForms
             this.ps_Ma_Hd.TabIndex = 4;
             this.ps_Ma_Hd.TableName = "GL_HD";
             this.ps_Ma_Hd.TextDisplay = this.ps_Ten_Hd;
-            this.ps_Ma_Hd.UserTextLength = PublicClass.EZInstanceClass.TextControlLength.ItemCode;
-            this.ps_Ma_Hd.UserTrimMode = PublicClass.EZInstanceClass.TextControlTrimMode.All;
+            this.ps_Ma_Hd.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.ps_Ma_Hd.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.ps_Ma_Hd.Value = ((object)(resources.GetObject("ps_Ma_Hd.Value")));
             // 
             // labelControl4
@@ -454,43 +453,43 @@ namespace RALNOBEX.ReportForms
             // Each row lists the field, the header text (lines joined by CRLF), the alignment or a
             // third value, and the numeric format. Text columns use null for the format.
             LocalColNames = new object[][] { 
-                new object[]{"MA_KH", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(644, true), "MiddleCenter", null},
-                new object[]{"TEN_HD", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1184, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(622, true), "MiddleCenter", null},
-                new object[]{"FF_TEN_BP", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1184, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(623, true), "MiddleCenter", null},
-                new object[]{"DAU_D", PublicClass.EZInstanceClass.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"DAU_C", PublicClass.EZInstanceClass.GetTextString(552, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"SO_D", PublicClass.EZInstanceClass.GetTextString(464, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"SO_C", PublicClass.EZInstanceClass.GetTextString(447, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"CUOI_D", PublicClass.EZInstanceClass.GetTextString(414, true), "111", EZInstance.TextNumericFormat.LocalAmount}};
+                new object[]{"MA_KH", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(644, true), "MiddleCenter", null},
+                new object[]{"TEN_HD", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(622, true), "MiddleCenter", null},
+                new object[]{"FF_TEN_BP", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(623, true), "MiddleCenter", null},
+                new object[]{"DAU_D", EZInstance.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"DAU_C", EZInstance.GetTextString(552, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"SO_D", EZInstance.GetTextString(464, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"SO_C", EZInstance.GetTextString(447, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"CUOI_D", EZInstance.GetTextString(414, true), "111", EZInstance.TextNumericFormat.LocalAmount}};
             // This is the same layout as the local set, but with the foreign-amount fields (the
             // N-suffixed names) and the ForeignAmount format.
             ForeignColNames = new object[][] { 
-                new object[]{"MA_KH", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(644, true), "MiddleCenter", null},
-                new object[]{"TEN_HD", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1184, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(622, true), "MiddleCenter", null},
-                new object[]{"FF_TEN_BP", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1184, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(623, true), "MiddleCenter", null},
-                new object[]{"DAU_ND", PublicClass.EZInstanceClass.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"DAU_NC", PublicClass.EZInstanceClass.GetTextString(552, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"SO_ND", PublicClass.EZInstanceClass.GetTextString(464, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"SO_NC", PublicClass.EZInstanceClass.GetTextString(447, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"CUOI_ND", PublicClass.EZInstanceClass.GetTextString(414, true), "111", EZInstance.TextNumericFormat.ForeignAmount}};
+                new object[]{"MA_KH", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(644, true), "MiddleCenter", null},
+                new object[]{"TEN_HD", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(622, true), "MiddleCenter", null},
+                new object[]{"FF_TEN_BP", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(623, true), "MiddleCenter", null},
+                new object[]{"DAU_ND", EZInstance.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"DAU_NC", EZInstance.GetTextString(552, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"SO_ND", EZInstance.GetTextString(464, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"SO_NC", EZInstance.GetTextString(447, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"CUOI_ND", EZInstance.GetTextString(414, true), "111", EZInstance.TextNumericFormat.ForeignAmount}};
 
             // With both currencies shown, the local headers are prefixed with DefaultCurrency and
             // the foreign headers with text 320. This keeps the two groups apart under otherwise
             // identical captions.
             BothCurrColNames = new object[][] { 
-                new object[]{"MA_KH", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(644, true), "MiddleCenter", null},
-                new object[]{"TEN_HD", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1184, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(622, true), "MiddleCenter", null},
-                new object[]{"FF_TEN_BP", PublicClass.EZInstanceClass.GetTextString(324, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1184, false) + "\r\n" + PublicClass.EZInstanceClass.GetTextString(623, true), "MiddleCenter", null},
-                new object[]{"DAU_D", PublicClass.EZInstanceClass.DefaultCurrency + "\r\n" + PublicClass.EZInstanceClass.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"DAU_C", PublicClass.EZInstanceClass.DefaultCurrency + "\r\n" + PublicClass.EZInstanceClass.GetTextString(552, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"SO_D", PublicClass.EZInstanceClass.DefaultCurrency + "\r\n" + PublicClass.EZInstanceClass.GetTextString(464, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"SO_C", PublicClass.EZInstanceClass.DefaultCurrency + "\r\n" + PublicClass.EZInstanceClass.GetTextString(447, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"CUOI_D", PublicClass.EZInstanceClass.DefaultCurrency + "\r\n" + PublicClass.EZInstanceClass.GetTextString(414, true), "111", EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{"DAU_ND", PublicClass.EZInstanceClass.GetTextString(320, false) + "\r\n" +  PublicClass.EZInstanceClass.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"DAU_NC", PublicClass.EZInstanceClass.GetTextString(320, false) + "\r\n" +  PublicClass.EZInstanceClass.GetTextString(552, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"SO_ND", PublicClass.EZInstanceClass.GetTextString(320, false) + "\r\n" +  PublicClass.EZInstanceClass.GetTextString(464, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"SO_NC", PublicClass.EZInstanceClass.GetTextString(320, false) + "\r\n" +  PublicClass.EZInstanceClass.GetTextString(447, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
-                new object[]{"CUOI_ND", PublicClass.EZInstanceClass.GetTextString(320, false) + "\r\n" +  PublicClass.EZInstanceClass.GetTextString(414, true), "111", EZInstance.TextNumericFormat.ForeignAmount}
+                new object[]{"MA_KH", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(644, true), "MiddleCenter", null},
+                new object[]{"TEN_HD", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(622, true), "MiddleCenter", null},
+                new object[]{"FF_TEN_BP", EZInstance.GetTextString(324, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(623, true), "MiddleCenter", null},
+                new object[]{"DAU_D", EZInstance.DefaultCurrency + "\r\n" + EZInstance.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"DAU_C", EZInstance.DefaultCurrency + "\r\n" + EZInstance.GetTextString(552, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"SO_D", EZInstance.DefaultCurrency + "\r\n" + EZInstance.GetTextString(464, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"SO_C", EZInstance.DefaultCurrency + "\r\n" + EZInstance.GetTextString(447, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"CUOI_D", EZInstance.DefaultCurrency + "\r\n" + EZInstance.GetTextString(414, true), "111", EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{"DAU_ND", EZInstance.GetTextString(320, false) + "\r\n" +  EZInstance.GetTextString(1050, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"DAU_NC", EZInstance.GetTextString(320, false) + "\r\n" +  EZInstance.GetTextString(552, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"SO_ND", EZInstance.GetTextString(320, false) + "\r\n" +  EZInstance.GetTextString(464, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"SO_NC", EZInstance.GetTextString(320, false) + "\r\n" +  EZInstance.GetTextString(447, true), "111", EZInstance.TextNumericFormat.ForeignAmount},
+                new object[]{"CUOI_ND", EZInstance.GetTextString(320, false) + "\r\n" +  EZInstance.GetTextString(414, true), "111", EZInstance.TextNumericFormat.ForeignAmount}
             };
             // Called after the three arrays are assigned, so the base works from the headers built
             // here.
@@ -506,11 +505,11 @@ namespace RALNOBEX.ReportForms
 
             // This builds the heading as text 273, the start date, text 1322 and the end date.
             // Both dates use DefaultDateFormatString.
-            DateTimeString = PublicClass.EZInstanceClass.GetReportString(273) + " " + String.Format("{0:" + PublicClass.EZInstanceClass.DefaultDateFormatString + "}", pt_Ngay_Ct1.Value) + " " + PublicClass.EZInstanceClass.GetReportString(1322) + " " + String.Format("{0:" + PublicClass.EZInstanceClass.DefaultDateFormatString + "}", pt_Ngay_Ct2.Value);
+            DateTimeString = EZInstance.GetReportString(273) + " " + String.Format("{0:" + EZInstance.DefaultDateFormatString + "}", pt_Ngay_Ct1.Value) + " " + EZInstance.GetReportString(1322) + " " + String.Format("{0:" + EZInstance.DefaultDateFormatString + "}", pt_Ngay_Ct2.Value);
             NorvaVel.ReportDataAccess da_dgcClass = new NorvaVel.ReportDataAccess();
             // Every filter is passed as its raw control value, so an empty optional filter goes
             // through as empty rather than being left out.
-            LocalTable = da_dgcClass.KTH22_Get(PublicClass.EZInstanceClass.Subsidiaries, pt_Ngay_Ct1.Value, pt_Ngay_Ct2.Value,"111", ps_Tk.Value, ps_Ma_Bp.Value, ps_Ma_Hd.Value, ps_Ma_Nh_Dt.Value, ps_Ma_Dt.Value, PublicClass.EZInstanceClass.DefLanguage, CurrencyIndex);
+            LocalTable = da_dgcClass.KTH22_Get(EZInstance.Subsidiaries, pt_Ngay_Ct1.Value, pt_Ngay_Ct2.Value,"111", ps_Tk.Value, ps_Ma_Bp.Value, ps_Ma_Hd.Value, ps_Ma_Nh_Dt.Value, ps_Ma_Dt.Value, EZInstance.DefLanguage, CurrencyIndex);
             // The base call comes after LocalTable is assigned, so it works on the newly loaded
             // rows.
             base.OnMakeReport();

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 using NorvaVel;
 using Stimulsoft.Report.Dictionary;
 namespace RALNOBEX.ReportForms

@@ -6,7 +6,7 @@ using Stimulsoft.Report;
 using NorvaVel;
 
 using RALNOBEX.Controls;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using EZAPP.Master;
 using System.Drawing.Printing;
 namespace RALNOBEX.ReportForms
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZUtility;
 using NorvaVel;
 
 namespace RALNOBEX.ReportForms
@@ -98,11 +97,11 @@ namespace RALNOBEX.ReportForms
 		{
 			if (this.lvwRepo.SelectedIndices.Count <= 0) { return; }
 
-			string @namespace = "EZAPP.Controls";
+			string @namespace = "RALNOBEX.ReportForms";
 			// MultiSelect is off, so the first selected index is the only one.
 			ListViewItem repo = this.lvwRepo.Items[this.lvwRepo.SelectedIndices[0]];
 			// The viewer type is found by name: "Form" + the form column + "Viewer" in
-			// EZAPP.Controls, so a form value of "Sales" looks up EZAPP.Controls.FormSalesViewer.
+			// RALNOBEX.ReportForms, so a form value of "Sales" looks up RALNOBEX.ReportForms.FormSalesViewer.
 			// Nothing opens when no such type exists or it does not derive from FormReportViewer.
 			string Class = "Form" + repo.SubItems[4].Text + "Viewer";
 

@@ -125,7 +125,7 @@ namespace RALNOBEX.ReportForms
             // 
             // txtEndWorkingDate
             // 
-            this.txtEndWorkingDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            this.txtEndWorkingDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             this.txtEndWorkingDate.Font = new System.Drawing.Font("굴림", 8.25F);
             this.txtEndWorkingDate.InsertKeyMode = InsertKeyMode.Overwrite;
             this.txtEndWorkingDate.Location = new System.Drawing.Point(123, 106);

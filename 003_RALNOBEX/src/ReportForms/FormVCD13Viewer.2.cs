@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Resources;
 using RALNOBEX.Controls;
 using NorvaVel;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using NorvaVel;
@@ -287,7 +287,7 @@ namespace RALNOBEX.ReportForms
             // 
             // TextEndDate
             // 
-            TextEndDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            TextEndDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             TextEndDate.Font = new Font("Tahoma", 8.25F);
             TextEndDate.InsertKeyMode = InsertKeyMode.Overwrite;
             TextEndDate.Location = new Point(351, 10);
@@ -311,7 +311,7 @@ namespace RALNOBEX.ReportForms
             // 
             // TextStartDate
             // 
-            TextStartDate.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            TextStartDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             TextStartDate.Font = new Font("Tahoma", 8.25F);
             TextStartDate.InsertKeyMode = InsertKeyMode.Overwrite;
             TextStartDate.Location = new Point(123, 10);

@@ -2,9 +2,7 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using NorvaVel;
-using EZInstance;
-using RALNOBEX.Controls.CellControls;
-using EZAPP.Classes;
+using static RALNOBEX.EZInstance;
 using Stimulsoft.Report;
 using RALNOBEX.Controls;
 

@@ -104,8 +104,8 @@ namespace RALNOBEX.ReportForms
             this.txtSo_Ct1.OldValue = null;
             this.txtSo_Ct1.Size = new System.Drawing.Size(100, 20);
             this.txtSo_Ct1.TabIndex = 3;
-            this.txtSo_Ct1.UserTextLength = global::EZInstance.TextControlLength.InvoiceNumber;
-            this.txtSo_Ct1.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtSo_Ct1.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
+            this.txtSo_Ct1.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtSo_Ct1.Value = ((object)(resources.GetObject("txtSo_Ct1.Value")));
             // 
             // lblSo_Ct2
@@ -130,8 +130,8 @@ namespace RALNOBEX.ReportForms
             this.txtSo_Ct2.OldValue = null;
             this.txtSo_Ct2.Size = new System.Drawing.Size(100, 20);
             this.txtSo_Ct2.TabIndex = 5;
-            this.txtSo_Ct2.UserTextLength = global::EZInstance.TextControlLength.InvoiceNumber;
-            this.txtSo_Ct2.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtSo_Ct2.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
+            this.txtSo_Ct2.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtSo_Ct2.Value = ((object)(resources.GetObject("txtSo_Ct2.Value")));
             // 
             // nmbTTien_Nt1
@@ -148,7 +148,7 @@ namespace RALNOBEX.ReportForms
             this.nmbTTien_Nt1.Size = new System.Drawing.Size(100, 20);
             this.nmbTTien_Nt1.TabIndex = 7;
             this.nmbTTien_Nt1.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
-            this.nmbTTien_Nt1.UserTextNumericFormat = global::EZInstance.TextNumericFormat.ForeignAmount;
+            this.nmbTTien_Nt1.UserTextNumericFormat = global::RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.nmbTTien_Nt1.Value = ((object)(resources.GetObject("nmbTTien_Nt1.Value")));
             // 
             // nmbTTien_Nt2
@@ -165,7 +165,7 @@ namespace RALNOBEX.ReportForms
             this.nmbTTien_Nt2.Size = new System.Drawing.Size(100, 20);
             this.nmbTTien_Nt2.TabIndex = 9;
             this.nmbTTien_Nt2.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
-            this.nmbTTien_Nt2.UserTextNumericFormat = global::EZInstance.TextNumericFormat.ForeignAmount;
+            this.nmbTTien_Nt2.UserTextNumericFormat = global::RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.nmbTTien_Nt2.Value = ((object)(resources.GetObject("nmbTTien_Nt2.Value")));
             // 
             // lblTTien_Nt1
@@ -216,8 +216,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Hd.OldValue = null;
             this.txtTen_Hd.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Hd.TabIndex = 12;
-            this.txtTen_Hd.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Hd.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Hd.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Hd.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Hd.Value = ((object)(resources.GetObject("txtTen_Hd.Value")));
             // 
             // txtMa_Hd
@@ -237,8 +237,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Hd.TabIndex = 11;
             this.txtMa_Hd.TableName = "AL_HDEZU";
             this.txtMa_Hd.TextDisplay = this.txtTen_Hd;
-            this.txtMa_Hd.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Hd.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Hd.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Hd.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Hd.Value = ((object)(resources.GetObject("txtMa_Hd.Value")));
             // 
             // lblMa_Hd
@@ -280,8 +280,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Bp.TabIndex = 14;
             this.txtMa_Bp.TableName = "AL_DMBP";
             this.txtMa_Bp.TextDisplay = this.txtTen_Bp;
-            this.txtMa_Bp.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Bp.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Bp.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Bp.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Bp.Value = ((object)(resources.GetObject("txtMa_Bp.Value")));
             // 
             // txtTen_Bp
@@ -299,8 +299,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Bp.OldValue = null;
             this.txtTen_Bp.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Bp.TabIndex = 15;
-            this.txtTen_Bp.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Bp.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Bp.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Bp.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Bp.Value = ((object)(resources.GetObject("txtTen_Bp.Value")));
             // 
             // lblMa_Nh_Dt
@@ -333,8 +333,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Sp.TabIndex = 20;
             this.txtMa_Sp.TableName = "AL_DMGNDT";
             this.txtMa_Sp.TextDisplay = this.txtTen_Sp;
-            this.txtMa_Sp.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Sp.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Sp.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Sp.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Sp.Value = ((object)(resources.GetObject("txtMa_Sp.Value")));
             // 
             // txtTen_Sp
@@ -351,8 +351,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Sp.OldValue = null;
             this.txtTen_Sp.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Sp.TabIndex = 21;
-            this.txtTen_Sp.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Sp.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Sp.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Sp.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Sp.Value = ((object)(resources.GetObject("txtTen_Sp.Value")));
             // 
             // lblTk_Co
@@ -385,8 +385,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Km.TabIndex = 23;
             this.txtMa_Km.TableName = "AL_DMVTEZU";
             this.txtMa_Km.TextDisplay = this.txtTen_Km;
-            this.txtMa_Km.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Km.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Km.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Km.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Km.Value = ((object)(resources.GetObject("txtMa_Km.Value")));
             // 
             // txtTen_Km
@@ -403,8 +403,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Km.OldValue = null;
             this.txtTen_Km.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Km.TabIndex = 24;
-            this.txtTen_Km.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Km.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Km.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Km.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Km.Value = ((object)(resources.GetObject("txtTen_Km.Value")));
             // 
             // txtDien_Giai
@@ -418,8 +418,8 @@ namespace RALNOBEX.ReportForms
             this.txtDien_Giai.OldValue = null;
             this.txtDien_Giai.Size = new System.Drawing.Size(533, 20);
             this.txtDien_Giai.TabIndex = 38;
-            this.txtDien_Giai.UserTextLength = global::EZInstance.TextControlLength.InvoiceDescription;
-            this.txtDien_Giai.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtDien_Giai.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
+            this.txtDien_Giai.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtDien_Giai.Value = ((object)(resources.GetObject("txtDien_Giai.Value")));
             // 
             // txtDesc_EN
@@ -433,8 +433,8 @@ namespace RALNOBEX.ReportForms
             this.txtDesc_EN.OldValue = null;
             this.txtDesc_EN.Size = new System.Drawing.Size(533, 20);
             this.txtDesc_EN.TabIndex = 40;
-            this.txtDesc_EN.UserTextLength = global::EZInstance.TextControlLength.InvoiceDescription;
-            this.txtDesc_EN.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtDesc_EN.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
+            this.txtDesc_EN.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtDesc_EN.Value = ((object)(resources.GetObject("txtDesc_EN.Value")));
             // 
             // txtOng_Ba
@@ -448,8 +448,8 @@ namespace RALNOBEX.ReportForms
             this.txtOng_Ba.OldValue = null;
             this.txtOng_Ba.Size = new System.Drawing.Size(533, 20);
             this.txtOng_Ba.TabIndex = 42;
-            this.txtOng_Ba.UserTextLength = global::EZInstance.TextControlLength.ItemDescription;
-            this.txtOng_Ba.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtOng_Ba.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemDescription;
+            this.txtOng_Ba.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtOng_Ba.Value = ((object)(resources.GetObject("txtOng_Ba.Value")));
             // 
             // lblDien_Giai
@@ -538,8 +538,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Ct_List.OldValue = null;
             this.txtMa_Ct_List.Size = new System.Drawing.Size(533, 20);
             this.txtMa_Ct_List.TabIndex = 1;
-            this.txtMa_Ct_List.UserTextLength = global::EZInstance.TextControlLength.ItemDescription;
-            this.txtMa_Ct_List.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Ct_List.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemDescription;
+            this.txtMa_Ct_List.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Ct_List.Value = ((object)(resources.GetObject("txtMa_Ct_List.Value")));
             // 
             // lblLoai_Ct_List
@@ -583,8 +583,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Nx.TabIndex = 26;
             this.txtMa_Nx.TableName = "AL_DMDTKMEZU";
             this.txtMa_Nx.TextDisplay = this.txtTen_Nx;
-            this.txtMa_Nx.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Nx.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Nx.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Nx.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Nx.Value = ((object)(resources.GetObject("txtMa_Nx.Value")));
             // 
             // txtTen_Nx
@@ -601,8 +601,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Nx.OldValue = null;
             this.txtTen_Nx.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Nx.TabIndex = 27;
-            this.txtTen_Nx.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Nx.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Nx.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Nx.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Nx.Value = ((object)(resources.GetObject("txtTen_Nx.Value")));
             // 
             // lblMa_Nx
@@ -635,8 +635,8 @@ namespace RALNOBEX.ReportForms
             this.txtTk_No.TabIndex = 32;
             this.txtTk_No.TableName = "AL_HOPDONG";
             this.txtTk_No.TextDisplay = this.txtTen_Tk_No;
-            this.txtTk_No.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtTk_No.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtTk_No.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtTk_No.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtTk_No.Value = ((object)(resources.GetObject("txtTk_No.Value")));
             // 
             // txtTen_Tk_No
@@ -653,8 +653,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Tk_No.OldValue = null;
             this.txtTen_Tk_No.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Tk_No.TabIndex = 33;
-            this.txtTen_Tk_No.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Tk_No.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Tk_No.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Tk_No.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Tk_No.Value = ((object)(resources.GetObject("txtTen_Tk_No.Value")));
             // 
             // lblTk_No
@@ -687,8 +687,8 @@ namespace RALNOBEX.ReportForms
             this.txtTk_Co.TabIndex = 35;
             this.txtTk_Co.TableName = "AL_HOPDONG";
             this.txtTk_Co.TextDisplay = this.txtTen_Tk_Co;
-            this.txtTk_Co.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtTk_Co.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtTk_Co.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtTk_Co.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtTk_Co.Value = ((object)(resources.GetObject("txtTk_Co.Value")));
             // 
             // txtTen_Tk_Co
@@ -705,8 +705,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Tk_Co.OldValue = null;
             this.txtTen_Tk_Co.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Tk_Co.TabIndex = 36;
-            this.txtTen_Tk_Co.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Tk_Co.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Tk_Co.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Tk_Co.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Tk_Co.Value = ((object)(resources.GetObject("txtTen_Tk_Co.Value")));
             // 
             // txtTen_Nh_Vt
@@ -723,8 +723,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Nh_Vt.OldValue = null;
             this.txtTen_Nh_Vt.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Nh_Vt.TabIndex = 30;
-            this.txtTen_Nh_Vt.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Nh_Vt.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Nh_Vt.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Nh_Vt.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Nh_Vt.Value = ((object)(resources.GetObject("txtTen_Nh_Vt.Value")));
             // 
             // txtMa_Nh_Vt
@@ -746,8 +746,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Nh_Vt.TabIndex = 29;
             this.txtMa_Nh_Vt.TableName = "AL_DMDV";
             this.txtMa_Nh_Vt.TextDisplay = this.txtTen_Nh_Vt;
-            this.txtMa_Nh_Vt.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Nh_Vt.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Nh_Vt.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Nh_Vt.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Nh_Vt.Value = ((object)(resources.GetObject("txtMa_Nh_Vt.Value")));
             // 
             // lblTen_Nh_Vt
@@ -777,8 +777,8 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Nh_Dt.OldValue = null;
             this.txtTen_Nh_Dt.Size = new System.Drawing.Size(427, 13);
             this.txtTen_Nh_Dt.TabIndex = 18;
-            this.txtTen_Nh_Dt.UserTextLength = global::EZInstance.TextControlLength.None;
-            this.txtTen_Nh_Dt.UserTrimMode = global::EZInstance.TextControlTrimMode.Right;
+            this.txtTen_Nh_Dt.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.None;
+            this.txtTen_Nh_Dt.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.Right;
             this.txtTen_Nh_Dt.Value = ((object)(resources.GetObject("txtTen_Nh_Dt.Value")));
             // 
             // txtMa_Nh_Dt
@@ -799,8 +799,8 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Nh_Dt.TabIndex = 17;
             this.txtMa_Nh_Dt.TableName = "AL_DMGNDTEZU";
             this.txtMa_Nh_Dt.TextDisplay = this.txtTen_Nh_Dt;
-            this.txtMa_Nh_Dt.UserTextLength = global::EZInstance.TextControlLength.ItemCode;
-            this.txtMa_Nh_Dt.UserTrimMode = global::EZInstance.TextControlTrimMode.All;
+            this.txtMa_Nh_Dt.UserTextLength = global::RALNOBEX.EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Nh_Dt.UserTrimMode = global::RALNOBEX.EZInstance.TextControlTrimMode.All;
             this.txtMa_Nh_Dt.Value = ((object)(resources.GetObject("txtMa_Nh_Dt.Value")));
             // 
             // lblTen_Nh_Dt

@@ -4,7 +4,7 @@ namespace RALNOBEX.ReportForms {
     using System.Drawing;
     using System.ComponentModel;
     using Stimulsoft.Report;
-    using PublicClass;
+    using static RALNOBEX.PublicClass;
     using RALNOBEX.Controls;
 
     /// <summary>

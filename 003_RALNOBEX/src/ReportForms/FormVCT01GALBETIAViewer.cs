@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using PublicClass;
-using EZInstance = PublicClass.ApplicationInstance;
+using static RALNOBEX.PublicClass;
 using Stimulsoft.Report;
 
 namespace RALNOBEX.ReportForms
@@ -320,8 +319,8 @@ namespace RALNOBEX.ReportForms
             this.txtItemOld.TabIndex = 4;
             this.txtItemOld.TableName = "ARD_Items";
             this.txtItemOld.TextDisplay = this.txtRemarkOld;
-            this.txtItemOld.UserTextLength = PublicClass.ApplicationInstance.TextControlLength.ItemCode;
-            this.txtItemOld.UserTrimMode = PublicClass.ApplicationInstance.TextControlTrimMode.All;
+            this.txtItemOld.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtItemOld.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtItemOld.Value = resources.GetObject("txtItemOld.Value");
             // 
             // lbStartDate
@@ -418,8 +417,8 @@ namespace RALNOBEX.ReportForms
             this.txtItem.TabIndex = 0;
             this.txtItem.TableName = "EMP_Employees";
             this.txtItem.TextDisplay = this.txtRemark;
-            this.txtItem.UserTextLength = PublicClass.ApplicationInstance.TextControlLength.ItemCode;
-            this.txtItem.UserTrimMode = PublicClass.ApplicationInstance.TextControlTrimMode.All;
+            this.txtItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtItem.Value = resources.GetObject("txtItem.Value");
             // 
             // lbItem
@@ -479,8 +478,8 @@ namespace RALNOBEX.ReportForms
             this.txtSubsidiaryCode.TabIndex = 2;
             this.txtSubsidiaryCode.TableName = "GLD_Subsidiaries";
             this.txtSubsidiaryCode.TextDisplay = this.txtSubsidiaryName;
-            this.txtSubsidiaryCode.UserTextLength = PublicClass.ApplicationInstance.TextControlLength.ItemCode;
-            this.txtSubsidiaryCode.UserTrimMode = PublicClass.ApplicationInstance.TextControlTrimMode.All;
+            this.txtSubsidiaryCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtSubsidiaryCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtSubsidiaryCode.Value = resources.GetObject("txtSubsidiaryCode.Value");
             // 
             // lbSubsidiaryOld

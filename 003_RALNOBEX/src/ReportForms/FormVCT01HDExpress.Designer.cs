@@ -1,4 +1,4 @@
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.ReportForms
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms; 
 using Stimulsoft.Report;
 using NorvaVel;
-using EZAPP.PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 { 

@@ -2,7 +2,7 @@ using System;
 using NorvaVel;
 using System.Drawing;
 using System.Windows.Forms;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.ReportForms

@@ -204,7 +204,7 @@ namespace RALNOBEX.ReportForms
             // 
             // dt3
             // 
-            this.dt3.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            this.dt3.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             this.dt3.Font = new Font("Microsoft Sans Serif", 8.25f);
             this.dt3.InsertKeyMode = InsertKeyMode.Overwrite;
             this.dt3.Location = new Point(351, 74);
@@ -228,7 +228,7 @@ namespace RALNOBEX.ReportForms
             // 
             // dt2
             // 
-            this.dt2.DateTimeFormat = Controls.TextDate.DateTimeFormatType.Date;
+            this.dt2.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
             this.dt2.Font = new Font("Microsoft Sans Serif", 8.25f);
             this.dt2.InsertKeyMode = InsertKeyMode.Overwrite;
             this.dt2.Location = new Point(123, 74);

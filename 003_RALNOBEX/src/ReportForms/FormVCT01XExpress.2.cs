@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.ReportForms
 {

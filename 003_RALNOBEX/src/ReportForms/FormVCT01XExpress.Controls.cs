@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZ.Utils;
 using NorvaVel;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.ReportForms
 {

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.ReportForms

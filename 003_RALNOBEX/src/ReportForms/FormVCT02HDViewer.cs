@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Data.SqlTypes;
 using RALNOBEX.Controls;
 using RALNOBEX.Invoices;
@@ -427,203 +427,203 @@ namespace RALNOBEX.ReportForms
                 new object[]
                 {
                     "Ten_Dt",
-                    this.EZInstance.GetTextString(495, false) + "1" + this.EZInstance.GetTextString(284, true),
+                    EZInstance.GetTextString(495, false) + "1" + EZInstance.GetTextString(284, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Dia_Chi",
-                    this.EZInstance.GetTextString(495, false) + "1" + this.EZInstance.GetTextString(270, true),
+                    EZInstance.GetTextString(495, false) + "1" + EZInstance.GetTextString(270, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ma_Tt",
-                    this.EZInstance.GetTextString(325, false) + "1" + this.EZInstance.GetTextString(644, true),
+                    EZInstance.GetTextString(325, false) + "1" + EZInstance.GetTextString(644, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ma_Nvbh",
-                    this.EZInstance.GetTextString(325, false) + "1" + this.EZInstance.GetTextString(1184, true),
+                    EZInstance.GetTextString(325, false) + "1" + EZInstance.GetTextString(1184, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ten_Tt",
-                    this.EZInstance.GetTextString(345, false) + "1" + this.EZInstance.GetTextString(622, true),
+                    EZInstance.GetTextString(345, false) + "1" + EZInstance.GetTextString(622, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ten_Tt2",
-                    this.EZInstance.GetTextString(345, false) + "1" + this.EZInstance.GetTextString(623, true),
+                    EZInstance.GetTextString(345, false) + "1" + EZInstance.GetTextString(623, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ngay_Lct",
-                    this.EZInstance.GetTextString(365, true),
+                    EZInstance.GetTextString(365, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "So_Ct",
-                    this.EZInstance.GetTextString(340, false) + "1" + this.EZInstance.GetTextString(644, true),
+                    EZInstance.GetTextString(340, false) + "1" + EZInstance.GetTextString(644, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "So_Seri",
-                    this.EZInstance.GetTextString(340, false) + "1" + this.EZInstance.GetTextString(334, true),
+                    EZInstance.GetTextString(340, false) + "1" + EZInstance.GetTextString(334, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ma_Higia",
-                    this.EZInstance.GetTextString(416, false) + "1" + this.EZInstance.GetTextString(638, true),
+                    EZInstance.GetTextString(416, false) + "1" + EZInstance.GetTextString(638, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ma_Higia2",
-                    this.EZInstance.GetTextString(416, false) + "1" + this.EZInstance.GetTextString(639, true),
+                    EZInstance.GetTextString(416, false) + "1" + EZInstance.GetTextString(639, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "So_Luong",
-                    this.EZInstance.GetTextString(335, false) + "1" + this.EZInstance.GetTextString(1799, true),
+                    EZInstance.GetTextString(335, false) + "1" + EZInstance.GetTextString(1799, true),
                     "N",
                     EZInstance.TextNumericFormat.Quantity
                 },
                 new object[]
                 {
                     "So_Luong2",
-                    this.EZInstance.GetTextString(335, false) + "1" + this.EZInstance.GetTextString(335, true),
+                    EZInstance.GetTextString(335, false) + "1" + EZInstance.GetTextString(335, true),
                     "N",
                     EZInstance.TextNumericFormat.Quantity
                 },
                 new object[]
                 {
                     "Gia_Nt",
-                    this.EZInstance.GetTextString(403, false) + "1" + this.EZInstance.GetTextString(336, true),
+                    EZInstance.GetTextString(403, false) + "1" + EZInstance.GetTextString(336, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalPrice
                 },
                 new object[]
                 {
                     "Gia",
-                    this.EZInstance.GetTextString(403, false) + "1" + this.EZInstance.GetTextString(337, true),
+                    EZInstance.GetTextString(403, false) + "1" + EZInstance.GetTextString(337, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[]
                 {
                     "Gia_Goc_Nt",
-                    this.EZInstance.GetTextString(1371, false) + "1" + this.EZInstance.GetTextString(336, true),
+                    EZInstance.GetTextString(1371, false) + "1" + EZInstance.GetTextString(336, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalPrice
                 },
                 new object[]
                 {
                     "Gia_Goc",
-                    this.EZInstance.GetTextString(1371, false) + "1" + this.EZInstance.GetTextString(337, true),
+                    EZInstance.GetTextString(1371, false) + "1" + EZInstance.GetTextString(337, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[]
                 {
                     "Thanh_Tien2",
-                    this.EZInstance.GetTextString(570, true),
+                    EZInstance.GetTextString(570, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[]
                 {
                     "Phan_Tram_Ck",
-                    this.EZInstance.GetTextString(354, false) + "1",
+                    EZInstance.GetTextString(354, false) + "1",
                     "N",
                     EZInstance.TextNumericFormat.Percent
                 },
                 new object[]
                 {
                     "Ck",
-                    this.EZInstance.GetTextString(354, false) + "1" + this.EZInstance.GetTextString(337, true),
+                    EZInstance.GetTextString(354, false) + "1" + EZInstance.GetTextString(337, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[]
                 {
                     "Thanh_Tien",
-                    this.EZInstance.GetTextString(291, true),
+                    EZInstance.GetTextString(291, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[]
                 {
                     "Tt_Nt",
-                    this.EZInstance.GetTextString(1372, true),
+                    EZInstance.GetTextString(1372, true),
                     "N",
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[]
                 {
                     "Ton_Kho",
-                    this.EZInstance.GetTextString(1698, true),
+                    EZInstance.GetTextString(1698, true),
                     "N",
                     EZInstance.TextNumericFormat.IntNumber
                 },
                 new object[]
                 {
                     "Ma_Kh",
-                    this.EZInstance.GetTextString(1920, false) + "1" + this.EZInstance.GetTextString(562, true),
+                    EZInstance.GetTextString(1920, false) + "1" + EZInstance.GetTextString(562, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "So_Dt1",
-                    this.EZInstance.GetTextString(1920, false) + "1" + this.EZInstance.GetTextString(284, true),
+                    EZInstance.GetTextString(1920, false) + "1" + EZInstance.GetTextString(284, true),
                     "S32",
                     null
                 },
                 new object[]
                 {
                     "So_Dt2",
-                    this.EZInstance.GetTextString(1920, false) + "1" + this.EZInstance.GetTextString(270, true),
+                    EZInstance.GetTextString(1920, false) + "1" + EZInstance.GetTextString(270, true),
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ten_Tk",
-                    this.EZInstance.GetTextString(271, false) + "1",
+                    EZInstance.GetTextString(271, false) + "1",
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Ten_Tk2",
-                    this.EZInstance.GetTextString(271, false) + "2",
+                    EZInstance.GetTextString(271, false) + "2",
                     "S254",
                     null
                 },
                 new object[]
                 {
                     "Dien_Giai",
-                    this.EZInstance.GetTextString(271, false) + "3",
+                    EZInstance.GetTextString(271, false) + "3",
                     "S254",
                     null
                 }
@@ -638,17 +638,17 @@ namespace RALNOBEX.ReportForms
             // These assignments write the chosen range back into the shared EZInstance working
             // period, which the constructor reads. Screens opened later therefore start from this
             // range. The casts require both date boxes to hold a DateTime.
-            this.EZInstance.StartWorkingDate = (DateTime)this.TextFromDate.Value;
-            this.EZInstance.EndWorkingDate = (DateTime)this.TextToDate.Value;
+            EZInstance.StartWorkingDate = (DateTime)this.TextFromDate.Value;
+            EZInstance.EndWorkingDate = (DateTime)this.TextToDate.Value;
             // In a .NET custom format, "y" is the year without century and without a leading zero,
             // and "/" becomes the culture's date separator. For example, 5 March 2024 gives
             // "05/03/24" under a "/" culture.
-            this.DateTimeString = this.EZInstance.GetReportString(273) + ": " + string.Format("{0:dd/MM/y}", this.TextFromDate.Value) + ": " + this.EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd/MM/y}", this.TextToDate.Value);
+            this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:dd/MM/y}", this.TextFromDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd/MM/y}", this.TextToDate.Value);
             // Arguments are positional and must keep the order of VCT02HD_Get's parameters.
             // On-screen boxes supply the dates, staff, warehouse, program and voucher type. The
             // dialog fields supply the rest, and any the dialog never set are passed as
             // DBNull.Value.
-            this.LocalTable = new NorvaVel.ReportDataAccess().VCT02HD_Get(this.EZInstance.Subsidiaries, this.voucherTypeList, this.TextFromDate.Value, this.TextToDate.Value, this.fromVoucherNo, this.toVoucherNo, this.fromAmount, this.toAmount, this.partnerGroupCode, this.TextStaffCode.Value, this.description, this.descriptionForeign, this.itemGroupCode, this.TextWarehouseCode.Value, this.TextProgramCode.Value, this.departmentCode, this.salesStaffCode, this.deliveryStaffCode, this.contractCode, this.promotionCode, this.reasonCode, this.debitAccount, this.creditAccount, this.contactPerson, this.TextVoucherType.Value, this.EZInstance.DefLanguage);
+            this.LocalTable = new NorvaVel.ReportDataAccess().VCT02HD_Get(EZInstance.Subsidiaries, this.voucherTypeList, this.TextFromDate.Value, this.TextToDate.Value, this.fromVoucherNo, this.toVoucherNo, this.fromAmount, this.toAmount, this.partnerGroupCode, this.TextStaffCode.Value, this.description, this.descriptionForeign, this.itemGroupCode, this.TextWarehouseCode.Value, this.TextProgramCode.Value, this.departmentCode, this.salesStaffCode, this.deliveryStaffCode, this.contractCode, this.promotionCode, this.reasonCode, this.debitAccount, this.creditAccount, this.contactPerson, this.TextVoucherType.Value, EZInstance.DefLanguage);
             base.OnMakeReport();
         }
 

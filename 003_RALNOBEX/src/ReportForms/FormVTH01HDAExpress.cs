@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorvaVel;
 using RALNOBEX.Controls;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.ReportForms
 {

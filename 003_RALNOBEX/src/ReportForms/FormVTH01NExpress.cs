@@ -3,14 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System;
 using System.Data.OleDb;
-using EZInstance;
-using EZLibrary;
-using EZDataHelperBase;
-using EZDataHelper;
+using static RALNOBEX.EZInstance;
 using NorvaVel;
-using EZMaster;
-using EZChoice;
-using EZReport;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.ReportForms

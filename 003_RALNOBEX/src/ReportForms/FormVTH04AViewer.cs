@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

@@ -2,7 +2,7 @@ namespace RALNOBEX.ReportForms {
     using System;
 
     using RALNOBEX.Controls;
-    using EZAPP.PublicClass;
+    using static RALNOBEX.PublicClass;
 
     using NorvaVel;
 

@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.ReportForms
 {

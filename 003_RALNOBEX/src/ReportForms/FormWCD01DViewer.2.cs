@@ -5,8 +5,6 @@ namespace RALNOBEX.ReportForms
   using System.Data;
   using NorvaVel;
 
-  using EZInstance = EZBase.Instance;
-  using PublicClass = EZAPP.ClassPublic.BaseClass;
   using RALNOBEX.Controls;
 
   public class FormWCD01DViewer : FormReportViewer

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 using NorvaVel;
 using Stimulsoft.Report;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using NorvaVel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 
 namespace RALNOBEX.ReportForms
 {

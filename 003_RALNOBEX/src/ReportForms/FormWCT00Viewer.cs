@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using PublicClass;
+using static RALNOBEX.PublicClass;
 using System.Drawing;
 using RALNOBEX.Controls;
 

@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using EZBusinessObjects;
 using RALNOBEX.Controls;
 using NorvaVel;
-using EZEnumData;
 using Stimulsoft.Report.Components;
 using Newtonsoft.Json.Linq;
 

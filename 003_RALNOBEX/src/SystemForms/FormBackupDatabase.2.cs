@@ -60,20 +60,20 @@ namespace RALNOBEX.SystemForms
             }
             if (!System.IO.Directory.Exists(txtPath.Text))
             {
-                MessageBox.Show(this.EZInstance.GetTextString(176),this.EZInstance.SoftwareName,MessageBoxButtons.OK,MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(176),EZInstance.SoftwareName,MessageBoxButtons.OK,MessageBoxIcon.Error);
                 return;
             }
             // Backup runs only when this program is on the database server; the label with string
             // 177 tells the user this up front.
             if (!EZInstance.CheckServer())
             {
-                MessageBox.Show(this.EZInstance.GetTextString(177), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(177), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // The success message appears only if Backup returns normally; an exception thrown
             // here skips it.
-            NorvaVel.NorvaVel.Backup(this.EZInstance.DatabaseName, txtPath.Text);
-            MessageBox.Show(this.EZInstance.GetTextString(178), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            NorvaVel.NorvaVel.Backup(EZInstance.DatabaseName, txtPath.Text);
+            MessageBox.Show(EZInstance.GetTextString(178), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>

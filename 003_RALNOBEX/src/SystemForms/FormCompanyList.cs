@@ -137,8 +137,8 @@ namespace RALNOBEX.SystemForms
   /// </summary>
   private void SetControlCaption()
   {
-   this.lvCompanies.Groups[0].Header = base.EZInstance.GetTextString(614);
-   this.lvCompanies.Groups[1].Header = base.EZInstance.GetTextString(615);
+   this.lvCompanies.Groups[0].Header = EZInstance.GetTextString(614);
+   this.lvCompanies.Groups[1].Header = EZInstance.GetTextString(615);
   }
 
   private void lvCompanies_ItemActivate(object sender, EventArgs e)
@@ -148,8 +148,8 @@ namespace RALNOBEX.SystemForms
 
                 // The call with the selected code comes before the parameterless call, the same
                 // order used for Return and after an F3 edit.
-                base.EZInstance.CompanyRegister(this.lvCompanies.Items[this.lvCompanies.SelectedIndices[0]].SubItems[0].Text);
-                base.EZInstance.CompanyRegister();
+                EZInstance.CompanyRegister(this.lvCompanies.Items[this.lvCompanies.SelectedIndices[0]].SubItems[0].Text);
+                EZInstance.CompanyRegister();
     this.Close();
    }
   }
@@ -158,7 +158,7 @@ namespace RALNOBEX.SystemForms
   {
    CompanyDataAccess dataAccess = new CompanyDataAccess();
 
-   DataTable Companies = dataAccess.GetCompanies(base.EZInstance.UserName);
+   DataTable Companies = dataAccess.GetCompanies(EZInstance.UserName);
 
    // Clearing also drops the sample rows added in InitializeComponent. If the table is null or
    // empty, the list stays empty with nothing selected.
@@ -175,7 +175,7 @@ namespace RALNOBEX.SystemForms
 
    foreach (DataRow row in Companies.Rows)
    {
-    if ((string)row["COMPANY_CODE"] == (string)base.EZInstance.Subsidiary)
+    if ((string)row["COMPANY_CODE"] == (string)EZInstance.Subsidiary)
     {
      this.lvCompanies.Items.Add((string)row["COMPANY_CODE"]);
 
@@ -191,7 +191,7 @@ namespace RALNOBEX.SystemForms
 
    foreach (DataRow row in Companies.Rows)
    {
-    if ((string)row["COMPANY_CODE"] != (string)base.EZInstance.Subsidiary)
+    if ((string)row["COMPANY_CODE"] != (string)EZInstance.Subsidiary)
     {
      this.lvCompanies.Items.Add((string)row["COMPANY_CODE"]);
 
@@ -223,10 +223,10 @@ namespace RALNOBEX.SystemForms
     {
      this.lvCompanies.Items[this.lvCompanies.SelectedIndices[0]].SubItems[1].Text = editor.CompanyFullName;
      this.lvCompanies.Items[this.lvCompanies.SelectedIndices[0]].SubItems[2].Text = editor.StartDate;
-     if (editor.CompanyCode == base.EZInstance.Subsidiary)
+     if (editor.CompanyCode == EZInstance.Subsidiary)
      {
-      base.EZInstance.CompanyRegister(base.EZInstance.Subsidiary);
-                    base.EZInstance.CompanyRegister();
+      EZInstance.CompanyRegister(EZInstance.Subsidiary);
+                    EZInstance.CompanyRegister();
 
      }
     }
@@ -235,8 +235,8 @@ namespace RALNOBEX.SystemForms
    }
       if (lvCompanies.SelectedIndices.Count > 0 && keyData == Keys.Return)
       {
-          base.EZInstance.CompanyRegister(this.lvCompanies.Items[this.lvCompanies.SelectedIndices[0]].SubItems[0].Text);
-          base.EZInstance.CompanyRegister();
+          EZInstance.CompanyRegister(this.lvCompanies.Items[this.lvCompanies.SelectedIndices[0]].SubItems[0].Text);
+          EZInstance.CompanyRegister();
           this.Close();
 
           return true;

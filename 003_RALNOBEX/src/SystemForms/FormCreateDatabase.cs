@@ -210,7 +210,7 @@ namespace RALNOBEX.SystemForms
   {
    if (!Directory.Exists(this.txtDatabasePath.Text))
    {
-    MessageBox.Show(base.EZInstance.GetTextString(175), base.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+    MessageBox.Show(EZInstance.GetTextString(175), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
    }
    else
    {

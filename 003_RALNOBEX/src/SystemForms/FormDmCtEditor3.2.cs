@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EZAPP.SystemBase;
 using RALNOBEX.Controls;
 using RALNOBEX.SystemForms;
 using NorvaVel;

@@ -1,6 +1,5 @@
 using RALNOBEX.Controls;
 using NorvaVel;
-using NorvaVel.Base;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using EZLib;
 using RALNOBEX.Controls;
 using NorvaVel;
 

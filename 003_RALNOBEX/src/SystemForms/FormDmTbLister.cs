@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.IO;
 using RALNOBEX;
 using RALNOBEX.Controls;
+using ChildGridControls = RALNOBEX.Controls.ChildGridControls;
 using NorvaVel;
 using Stimulsoft.Report;
 using System.Xml;

@@ -11,7 +11,6 @@ using System.Security.Cryptography;
 using Microsoft.Win32;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.IO.Compression;
-using RALNOBEX.DataManager;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.SystemForms
@@ -267,7 +266,7 @@ namespace RALNOBEX.SystemForms
 
 			if (oXL == null)
 			{
-				MessageBox.Show(DataManager.EZInstance.GetTextString(229), DataManager.EZInstance.SoftwareName
+				MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName
                    , MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return false;
 			}
@@ -372,7 +371,7 @@ namespace RALNOBEX.SystemForms
                     Thread.CurrentThread.CurrentCulture = oldInfo;
                     // startRow is the sheet row being read when the failure happened, and it is
                     // shown to the user.
-                    MessageBox.Show(DataManager.EZInstance.GetTextString(230) + "   " + startRow.ToString(), DataManager.EZInstance.SoftwareName
+                    MessageBox.Show(EZInstance.GetTextString(230) + "   " + startRow.ToString(), EZInstance.SoftwareName
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
@@ -432,7 +431,7 @@ namespace RALNOBEX.SystemForms
 
 			if (oXL == null)
 			{
-				MessageBox.Show(DataManager.EZInstance.GetTextString(229), DataManager.EZInstance.SoftwareName
+				MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName
                    , MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return false;
 			}
@@ -515,7 +514,7 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(detail1.ToString()))
                 {
                     Thread.CurrentThread.CurrentCulture = oldInfo;
-                    MessageBox.Show(DataManager.EZInstance.GetTextString(230) + "   " + startRow.ToString(), DataManager.EZInstance.SoftwareName
+                    MessageBox.Show(EZInstance.GetTextString(230) + "   " + startRow.ToString(), EZInstance.SoftwareName
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
@@ -571,12 +570,12 @@ namespace RALNOBEX.SystemForms
             // means no file has been chosen yet.
             if (string.IsNullOrEmpty(mTxtFileImport.Text))
             {
-                MessageBox.Show(DataManager.EZInstance.GetTextString(235), DataManager.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(235), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 			if (!File.Exists(mTxtFileImport.Text))
 			{
-				MessageBox.Show(DataManager.EZInstance.GetTextString(242), DataManager.EZInstance.SoftwareName
+				MessageBox.Show(EZInstance.GetTextString(242), EZInstance.SoftwareName
 						    , MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
 			}
@@ -588,7 +587,7 @@ namespace RALNOBEX.SystemForms
             GetExcelData1();
 
             //Success
-            MessageBox.Show(DataManager.EZInstance.EndMessage, DataManager.EZInstance.SoftwareName
+            MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName
                           , MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
 		}
@@ -605,7 +604,7 @@ namespace RALNOBEX.SystemForms
 		{
 			OpenFileDialog dialog = new OpenFileDialog();
 			dialog.InitialDirectory = "";
-			dialog.Filter = DataManager.EZInstance.GetTextString(236);
+			dialog.Filter = EZInstance.GetTextString(236);
 			dialog.CheckFileExists = true;
 			// If the dialog is cancelled, FileName is empty, which clears the path box. The import
 			// handler then stops at its empty-path check.

@@ -8,11 +8,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Design;
 using RALNOBEX.Controls;
 using NorvaVel;
-using RALNOBEX.Data;
-using RALNOBEX.Design;
-using RALNOBEX.Utilities;
 using RALNOBEX.Invoices;
-using RALNOBEX.MasterDB;
 
 namespace RALNOBEX.SystemForms
 {
@@ -23,9 +19,9 @@ namespace RALNOBEX.SystemForms
 	{
 		private void ShowHelpContents(object sender, System.EventArgs e)
 		{
-			// The help file comes from utw's HelpNamespace, so an empty or missing namespace shows
+			// The help file comes from helpProvider1's HelpNamespace, so an empty or missing namespace shows
 			// up only when the user asks for help.
-			Help.ShowHelp(this, this.utw.HelpNamespace);
+			Help.ShowHelp(this, this.helpProvider1.HelpNamespace);
 		}
 		private void OpenSupportTicket(object sender, System.EventArgs e)
 		{
@@ -261,15 +257,15 @@ namespace RALNOBEX.SystemForms
 		{
 			get
 			{
-				return this.upd;
+				return this.pButton;
 			}
 			set
 			{
 				// Setting the same button again leaves the field unchanged, because only a
 				// different reference replaces it.
-				if (!object.ReferenceEquals(this.upd, value))
+				if (!object.ReferenceEquals(this.pButton, value))
 				{
-					this.upd = value;
+					this.pButton = value;
 				}
 			}
 		}
@@ -281,15 +277,15 @@ namespace RALNOBEX.SystemForms
 		{
 			get
 			{
-				return this.upe;
+				return this.pBackButton;
 			}
 			set
 			{
 				// Works like LastButton: it changes only on a different reference, and null is
 				// stored like any other value.
-				if (!object.ReferenceEquals(this.upe, value))
+				if (!object.ReferenceEquals(this.pBackButton, value))
 				{
-					this.upe = value;
+					this.pBackButton = value;
 				}
 			}
 		}
@@ -297,35 +293,35 @@ namespace RALNOBEX.SystemForms
 		{
 			get
 			{
-				return this.upf;
+				return this.pControl;
 			}
 			set
 			{
-				this.upf = value;
+				this.pControl = value;
 			}
 		}
 		private int GetModulIndex()
 		{
-			return this.upg;
+			return this.mScrollWidth;
 		}
 		private void SetModulIndex(int modulIndex)
 		{
 			// Storing happens only on change. This index is what lets ShowModulButtons skip a
 			// module that is already shown.
-			if (this.upg != modulIndex)
+			if (this.mScrollWidth != modulIndex)
 			{
-				this.upg = modulIndex;
+				this.mScrollWidth = modulIndex;
 			}
 		}
 		private int GetSubModulIndex()
 		{
-			return this.uph;
+			return this.mScrollHeight;
 		}
 		private void SetSubModulIndex(int subModulIndex)
 		{
-			if (this.uph != subModulIndex)
+			if (this.mScrollHeight != subModulIndex)
 			{
-				this.uph = subModulIndex;
+				this.mScrollHeight = subModulIndex;
 			}
 		}
 		/// <summary>
@@ -336,41 +332,41 @@ namespace RALNOBEX.SystemForms
 			// The first gap is 48 and the rest are 49: 188, 236, 284, 333, 382, 431, 480, 529.
 			// Other layouts in ShowModulButtons reuse these rows, so changing one value misaligns
 			// them.
-			this.uto.Top = 188;
-			this.utm.Top = 236;
-			this.utk.Top = 284;
-			this.uti.Top = 333;
-			this.utl.Top = 382;
-			this.utn.Top = 431;
-			this.utj.Top = 480;
-			this.uth.Top = 529;
+			this.buttonUserManagement.Top = 188;
+			this.buttonUserList.Top = 236;
+			this.buttonCheckData.Top = 284;
+			this.buttonProcess.Top = 333;
+			this.mainButtonControl5.Top = 382;
+			this.mainButtonControl6.Top = 431;
+			this.mainButtonControl4.Top = 480;
+			this.mainButtonControl3.Top = 529;
 		}
 		/// <summary>
 		/// Gán quyền nhập liệu cho cả 8 button chức năng
 		/// </summary>
 		private void SetInputDataFunction(bool value)
 		{
-			// This covers only the eight main buttons. usc, uuq and uur keep whatever input right
+			// This covers only the eight main buttons. label1, buttonSendData and buttonReceiveData keep whatever input right
 			// they had before.
-			this.uto.InputDataFunction = value;
-			this.utm.InputDataFunction = value;
-			this.utk.InputDataFunction = value;
-			this.uti.InputDataFunction = value;
-			this.utl.InputDataFunction = value;
-			this.utn.InputDataFunction = value;
-			this.utj.InputDataFunction = value;
-			this.uth.InputDataFunction = value;
+			this.buttonUserManagement.InputDataFunction = value;
+			this.buttonUserList.InputDataFunction = value;
+			this.buttonCheckData.InputDataFunction = value;
+			this.buttonProcess.InputDataFunction = value;
+			this.mainButtonControl5.InputDataFunction = value;
+			this.mainButtonControl6.InputDataFunction = value;
+			this.mainButtonControl4.InputDataFunction = value;
+			this.mainButtonControl3.InputDataFunction = value;
 		}
 		/// <summary>
 		/// Ẩn/hiện 2 button phụ và nhãn đi kèm
 		/// </summary>
 		private void ShowExtraButtons(bool visible)
 		{
-			// uus is hidden and shown together with uuq and uur, so a caller cannot show one
+			// label2 is hidden and shown together with buttonSendData and buttonReceiveData, so a caller cannot show one
 			// button without the others.
-			this.uuq.Visible = visible;
-			this.uur.Visible = visible;
-			this.uus.Visible = visible;
+			this.buttonSendData.Visible = visible;
+			this.buttonReceiveData.Visible = visible;
+			this.label2.Visible = visible;
 		}
 		/// <summary>
 		/// Hiển thị các button chức năng của modul được chọn
@@ -390,9 +386,9 @@ namespace RALNOBEX.SystemForms
 			this.SetModulIndex(modulIndex);
 			string toolTipText;
 			string reportCode;
-			// This is read before the switch because after the switch it is put on utl. Every case
-			// except 6 therefore gives utl the image uto has now. Case 6 uses c.dj() instead.
-			Image buttonImage = this.uto.Image;
+			// This is read before the switch because after the switch it is put on mainButtonControl5. Every case
+			// except 6 therefore gives mainButtonControl5 the image buttonUserManagement has now. Case 6 uses c.dj() instead.
+			Image buttonImage = this.buttonUserManagement.Image;
 			// Visibility, Top, Text and MenuItemNumber stay as the previous module left them. Each
 			// case must set every button it shows and hide every one it does not, or stale buttons
 			// from the last module stay on screen. Module n gives its buttons SoftwareModulIndex n
@@ -401,332 +397,332 @@ namespace RALNOBEX.SystemForms
 			{
 				case 1:
 					// Only five buttons are used here. They start at 284, the third of the eight
-					// rows, so they fill rows 3 to 7 and usc takes the slot uti has in the
+					// rows, so they fill rows 3 to 7 and label1 takes the slot buttonProcess has in the
 					// eight-row layout.
-					this.uto.Top = 284;
-					this.utm.Top = 333;
-					this.utk.Top = 382;
-					this.uti.Top = 431;
-					this.usc.Top = 480;
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.usc.Visible = true;
-					this.uto.Text = EZInstance.GetTextString(813, true);
-					this.utm.Text = EZInstance.GetTextString(812, true);
-					this.utk.Text = EZInstance.GetTextString(811, true);
-					this.uti.Text = EZInstance.GetTextString(810, true);
-					this.uto.SoftwareModulIndex = 0;
-					this.utm.SoftwareModulIndex = 0;
-					this.utk.SoftwareModulIndex = 0;
-					this.uti.SoftwareModulIndex = 0;
-					this.uto.MenuItemNumber = 241;
-					this.utm.MenuItemNumber = 246;
-					this.utk.MenuItemNumber = 251;
-					this.uti.MenuItemNumber = 256;
+					this.buttonUserManagement.Top = 284;
+					this.buttonUserList.Top = 333;
+					this.buttonCheckData.Top = 382;
+					this.buttonProcess.Top = 431;
+					this.label1.Top = 480;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.label1.Visible = true;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(813, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(812, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(811, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(810, true);
+					this.buttonUserManagement.SoftwareModulIndex = 0;
+					this.buttonUserList.SoftwareModulIndex = 0;
+					this.buttonCheckData.SoftwareModulIndex = 0;
+					this.buttonProcess.SoftwareModulIndex = 0;
+					this.buttonUserManagement.MenuItemNumber = 241;
+					this.buttonUserList.MenuItemNumber = 246;
+					this.buttonCheckData.MenuItemNumber = 251;
+					this.buttonProcess.MenuItemNumber = 256;
 					this.SetInputDataFunction(true);
-					this.utl.Visible = false;
-					this.utn.Visible = false;
-					this.utj.Visible = false;
-					this.uth.Visible = false;
+					this.mainButtonControl5.Visible = false;
+					this.mainButtonControl6.Visible = false;
+					this.mainButtonControl4.Visible = false;
+					this.mainButtonControl3.Visible = false;
 					this.ShowExtraButtons(false);
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038272168);
 					break;
 				case 2:
 					this.PlaceButtonsInEightRows();
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.utl.Visible = true;
-					this.utj.Visible = true;
-					this.uth.Visible = true;
-					this.usc.Visible = false;
-					// utn and the two extra buttons switch on the same flag, so only one of them
-					// shows. When UsedTwoSalePrice is true, utn is hidden and uuq/uur appear in
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.mainButtonControl5.Visible = true;
+					this.mainButtonControl4.Visible = true;
+					this.mainButtonControl3.Visible = true;
+					this.label1.Visible = false;
+					// mainButtonControl6 and the two extra buttons switch on the same flag, so only one of them
+					// shows. When UsedTwoSalePrice is true, mainButtonControl6 is hidden and buttonSendData/buttonReceiveData appear in
 					// its place.
-					this.utn.Visible = !EZInstance.UsedTwoSalePrice;
+					this.mainButtonControl6.Visible = !EZInstance.UsedTwoSalePrice;
 					this.ShowExtraButtons(EZInstance.UsedTwoSalePrice);
-					this.uto.Text = EZInstance.GetTextString(815, true);
-					this.utm.Text = EZInstance.GetTextString(816, true);
-					this.utk.Text = EZInstance.GetTextString(817, true);
-					this.uti.Text = EZInstance.GetTextString(818, true);
-					this.utl.Text = EZInstance.GetTextString(819, true);
-					this.utn.Text = EZInstance.GetTextString(820, true);
-					this.utj.Text = EZInstance.GetTextString(821, true);
-					this.uth.Text = EZInstance.GetTextString(822, true);
-					this.uuq.Text = EZInstance.GetTextString(1590, true);
-					this.uur.Text = EZInstance.GetTextString(1591, true);
-					this.uto.SoftwareModulIndex = 1;
-					this.utm.SoftwareModulIndex = 1;
-					this.utk.SoftwareModulIndex = 1;
-					this.uti.SoftwareModulIndex = 1;
-					this.utl.SoftwareModulIndex = 1;
-					this.utn.SoftwareModulIndex = 1;
-					this.utj.SoftwareModulIndex = 1;
-					this.uth.SoftwareModulIndex = 1;
-					this.uuq.SoftwareModulIndex = 1;
-					this.uur.SoftwareModulIndex = 1;
-					this.uto.MenuItemNumber = 276;
-					this.utm.MenuItemNumber = 281;
-					this.utk.MenuItemNumber = 291;
-					this.uti.MenuItemNumber = 296;
-					this.utl.MenuItemNumber = 301;
-					this.utn.MenuItemNumber = 371;
-					this.utj.MenuItemNumber = 376;
-					this.uth.MenuItemNumber = 286;
-					// uuq has menu 371, the same as utn. With the two-price setting, uuq opens
-					// what utn would open, and uur opens 374.
-					this.uuq.MenuItemNumber = 371;
-					this.uur.MenuItemNumber = 374;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(815, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(816, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(817, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(818, true);
+					this.mainButtonControl5.Text = EZInstance.GetTextString(819, true);
+					this.mainButtonControl6.Text = EZInstance.GetTextString(820, true);
+					this.mainButtonControl4.Text = EZInstance.GetTextString(821, true);
+					this.mainButtonControl3.Text = EZInstance.GetTextString(822, true);
+					this.buttonSendData.Text = EZInstance.GetTextString(1590, true);
+					this.buttonReceiveData.Text = EZInstance.GetTextString(1591, true);
+					this.buttonUserManagement.SoftwareModulIndex = 1;
+					this.buttonUserList.SoftwareModulIndex = 1;
+					this.buttonCheckData.SoftwareModulIndex = 1;
+					this.buttonProcess.SoftwareModulIndex = 1;
+					this.mainButtonControl5.SoftwareModulIndex = 1;
+					this.mainButtonControl6.SoftwareModulIndex = 1;
+					this.mainButtonControl4.SoftwareModulIndex = 1;
+					this.mainButtonControl3.SoftwareModulIndex = 1;
+					this.buttonSendData.SoftwareModulIndex = 1;
+					this.buttonReceiveData.SoftwareModulIndex = 1;
+					this.buttonUserManagement.MenuItemNumber = 276;
+					this.buttonUserList.MenuItemNumber = 281;
+					this.buttonCheckData.MenuItemNumber = 291;
+					this.buttonProcess.MenuItemNumber = 296;
+					this.mainButtonControl5.MenuItemNumber = 301;
+					this.mainButtonControl6.MenuItemNumber = 371;
+					this.mainButtonControl4.MenuItemNumber = 376;
+					this.mainButtonControl3.MenuItemNumber = 286;
+					// buttonSendData has menu 371, the same as mainButtonControl6. With the two-price setting, buttonSendData opens
+					// what mainButtonControl6 would open, and buttonReceiveData opens 374.
+					this.buttonSendData.MenuItemNumber = 371;
+					this.buttonReceiveData.MenuItemNumber = 374;
 					this.SetInputDataFunction(true);
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038258241);
 					break;
 				case 3:
 					this.PlaceButtonsInEightRows();
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.utl.Visible = true;
-					this.utn.Visible = true;
-					this.utj.Visible = true;
-					this.uth.Visible = true;
-					this.usc.Visible = false;
-					this.uto.Text = EZInstance.GetTextString(823, true);
-					this.utm.Text = EZInstance.GetTextString(824, true);
-					this.utk.Text = EZInstance.GetTextString(825, true);
-					this.uti.Text = EZInstance.GetTextString(702, true);
-					this.utl.Text = EZInstance.GetTextString(703, true);
-					this.utn.Text = EZInstance.GetTextString(704, true);
-					this.utj.Text = EZInstance.GetTextString(826, true);
-					this.uth.Text = EZInstance.GetTextString(827, true);
-					this.uto.SoftwareModulIndex = 2;
-					this.utm.SoftwareModulIndex = 2;
-					this.utk.SoftwareModulIndex = 2;
-					this.uti.SoftwareModulIndex = 2;
-					this.utl.SoftwareModulIndex = 2;
-					this.utn.SoftwareModulIndex = 2;
-					this.utj.SoftwareModulIndex = 2;
-					this.uth.SoftwareModulIndex = 2;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.mainButtonControl5.Visible = true;
+					this.mainButtonControl6.Visible = true;
+					this.mainButtonControl4.Visible = true;
+					this.mainButtonControl3.Visible = true;
+					this.label1.Visible = false;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(823, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(824, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(825, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(702, true);
+					this.mainButtonControl5.Text = EZInstance.GetTextString(703, true);
+					this.mainButtonControl6.Text = EZInstance.GetTextString(704, true);
+					this.mainButtonControl4.Text = EZInstance.GetTextString(826, true);
+					this.mainButtonControl3.Text = EZInstance.GetTextString(827, true);
+					this.buttonUserManagement.SoftwareModulIndex = 2;
+					this.buttonUserList.SoftwareModulIndex = 2;
+					this.buttonCheckData.SoftwareModulIndex = 2;
+					this.buttonProcess.SoftwareModulIndex = 2;
+					this.mainButtonControl5.SoftwareModulIndex = 2;
+					this.mainButtonControl6.SoftwareModulIndex = 2;
+					this.mainButtonControl4.SoftwareModulIndex = 2;
+					this.mainButtonControl3.SoftwareModulIndex = 2;
 					this.SetInputDataFunction(true);
-					this.uto.MenuItemNumber = 306;
-					this.utm.MenuItemNumber = 311;
-					this.utk.MenuItemNumber = 316;
-					// uti, utl, utn and utj all get menu item 441, so all four lead to the same
+					this.buttonUserManagement.MenuItemNumber = 306;
+					this.buttonUserList.MenuItemNumber = 311;
+					this.buttonCheckData.MenuItemNumber = 316;
+					// buttonProcess, mainButtonControl5, mainButtonControl6 and mainButtonControl4 all get menu item 441, so all four lead to the same
 					// menu entry even though their captions differ.
-					this.uti.MenuItemNumber = 441;
-					this.utl.MenuItemNumber = 441;
-					this.utn.MenuItemNumber = 441;
-					this.utj.MenuItemNumber = 441;
-					this.uth.MenuItemNumber = 321;
+					this.buttonProcess.MenuItemNumber = 441;
+					this.mainButtonControl5.MenuItemNumber = 441;
+					this.mainButtonControl6.MenuItemNumber = 441;
+					this.mainButtonControl4.MenuItemNumber = 441;
+					this.mainButtonControl3.MenuItemNumber = 321;
 					this.ShowExtraButtons(false);
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038257800);
 					break;
 				case 4:
 					this.PlaceButtonsInEightRows();
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.utl.Visible = true;
-					this.utj.Visible = true;
-					this.uth.Visible = true;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.mainButtonControl5.Visible = true;
+					this.mainButtonControl4.Visible = true;
+					this.mainButtonControl3.Visible = true;
 					this.ShowExtraButtons(true);
-					this.uto.Text = EZInstance.GetTextString(828, true);
-					this.utm.Text = EZInstance.GetTextString(824, true);
-					this.utk.Text = EZInstance.GetTextString(825, true);
-					this.uti.Text = EZInstance.GetTextString(829, true);
-					this.utl.Text = EZInstance.GetTextString(830, true);
-					this.utj.Text = EZInstance.GetTextString(831, true);
-					this.uth.Text = EZInstance.GetTextString(827, true);
-					this.uuq.Text = EZInstance.GetTextString(1865, true);
-					this.uur.Text = EZInstance.GetTextString(1866, true);
-					this.uto.SoftwareModulIndex = 3;
-					this.utm.SoftwareModulIndex = 3;
-					this.utk.SoftwareModulIndex = 3;
-					this.uti.SoftwareModulIndex = 3;
-					this.utl.SoftwareModulIndex = 3;
-					this.utn.SoftwareModulIndex = 3;
-					this.utj.SoftwareModulIndex = 3;
-					this.uth.SoftwareModulIndex = 3;
-					this.uuq.SoftwareModulIndex = 3;
-					this.uur.SoftwareModulIndex = 3;
-					this.uto.MenuItemNumber = 326;
-					this.utm.MenuItemNumber = 331;
-					this.utk.MenuItemNumber = 336;
-					this.uti.MenuItemNumber = 341;
-					this.utl.MenuItemNumber = 346;
-					this.utj.MenuItemNumber = 446;
-					this.uth.MenuItemNumber = 351;
-					this.uuq.MenuItemNumber = 348;
-					this.uur.MenuItemNumber = 350;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(828, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(824, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(825, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(829, true);
+					this.mainButtonControl5.Text = EZInstance.GetTextString(830, true);
+					this.mainButtonControl4.Text = EZInstance.GetTextString(831, true);
+					this.mainButtonControl3.Text = EZInstance.GetTextString(827, true);
+					this.buttonSendData.Text = EZInstance.GetTextString(1865, true);
+					this.buttonReceiveData.Text = EZInstance.GetTextString(1866, true);
+					this.buttonUserManagement.SoftwareModulIndex = 3;
+					this.buttonUserList.SoftwareModulIndex = 3;
+					this.buttonCheckData.SoftwareModulIndex = 3;
+					this.buttonProcess.SoftwareModulIndex = 3;
+					this.mainButtonControl5.SoftwareModulIndex = 3;
+					this.mainButtonControl6.SoftwareModulIndex = 3;
+					this.mainButtonControl4.SoftwareModulIndex = 3;
+					this.mainButtonControl3.SoftwareModulIndex = 3;
+					this.buttonSendData.SoftwareModulIndex = 3;
+					this.buttonReceiveData.SoftwareModulIndex = 3;
+					this.buttonUserManagement.MenuItemNumber = 326;
+					this.buttonUserList.MenuItemNumber = 331;
+					this.buttonCheckData.MenuItemNumber = 336;
+					this.buttonProcess.MenuItemNumber = 341;
+					this.mainButtonControl5.MenuItemNumber = 346;
+					this.mainButtonControl4.MenuItemNumber = 446;
+					this.mainButtonControl3.MenuItemNumber = 351;
+					this.buttonSendData.MenuItemNumber = 348;
+					this.buttonReceiveData.MenuItemNumber = 350;
 					this.SetInputDataFunction(true);
-					this.utn.Visible = false;
-					this.usc.Visible = false;
+					this.mainButtonControl6.Visible = false;
+					this.label1.Visible = false;
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038258271);
 					break;
 				case 5:
-					// Six buttons including usc. The column starts at 260, between the eight-row
+					// Six buttons including label1. The column starts at 260, between the eight-row
 					// start of 188 and the five-button start of 284, and then keeps the same 48/49
 					// spacing.
-					this.uto.Top = 260;
-					this.utm.Top = 308;
-					this.utk.Top = 357;
-					this.uti.Top = 406;
-					this.utl.Top = 455;
-					this.usc.Top = 504;
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.utl.Visible = true;
-					this.usc.Visible = true;
-					this.uto.Text = EZInstance.GetTextString(832, true);
-					this.utm.Text = EZInstance.GetTextString(833, true);
-					this.utk.Text = EZInstance.GetTextString(834, true);
-					this.uti.Text = EZInstance.GetTextString(835, true);
-					this.utl.Text = EZInstance.GetTextString(827, true);
-					this.uto.SoftwareModulIndex = 4;
-					this.utm.SoftwareModulIndex = 4;
-					this.utk.SoftwareModulIndex = 4;
-					this.uti.SoftwareModulIndex = 4;
-					this.utl.SoftwareModulIndex = 4;
-					this.uto.MenuItemNumber = 166;
-					this.utm.MenuItemNumber = 171;
-					this.utk.MenuItemNumber = 176;
-					this.uti.MenuItemNumber = 181;
-					this.utl.MenuItemNumber = 379;
+					this.buttonUserManagement.Top = 260;
+					this.buttonUserList.Top = 308;
+					this.buttonCheckData.Top = 357;
+					this.buttonProcess.Top = 406;
+					this.mainButtonControl5.Top = 455;
+					this.label1.Top = 504;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.mainButtonControl5.Visible = true;
+					this.label1.Visible = true;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(832, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(833, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(834, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(835, true);
+					this.mainButtonControl5.Text = EZInstance.GetTextString(827, true);
+					this.buttonUserManagement.SoftwareModulIndex = 4;
+					this.buttonUserList.SoftwareModulIndex = 4;
+					this.buttonCheckData.SoftwareModulIndex = 4;
+					this.buttonProcess.SoftwareModulIndex = 4;
+					this.mainButtonControl5.SoftwareModulIndex = 4;
+					this.buttonUserManagement.MenuItemNumber = 166;
+					this.buttonUserList.MenuItemNumber = 171;
+					this.buttonCheckData.MenuItemNumber = 176;
+					this.buttonProcess.MenuItemNumber = 181;
+					this.mainButtonControl5.MenuItemNumber = 379;
 					this.SetInputDataFunction(true);
-					this.utn.Visible = false;
-					this.utj.Visible = false;
-					this.uth.Visible = false;
+					this.mainButtonControl6.Visible = false;
+					this.mainButtonControl4.Visible = false;
+					this.mainButtonControl3.Visible = false;
 					this.ShowExtraButtons(false);
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038258299);
 					break;
 				case 6:
 					this.PlaceButtonsInEightRows();
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.utl.Visible = true;
-					this.utn.Visible = true;
-					this.utj.Visible = true;
-					this.uth.Visible = true;
-					this.usc.Visible = false;
-					this.uto.Text = EZInstance.GetTextString(836, true);
-					this.utm.Text = EZInstance.GetTextString(837, true);
-					this.utk.Text = EZInstance.GetTextString(838, true);
-					this.uti.Text = EZInstance.GetTextString(839, true);
-					this.utl.Text = EZInstance.GetTextString(2339, true);
-					this.utn.Text = EZInstance.GetTextString(1759, true);
-					this.utj.Text = EZInstance.GetTextString(1760, true);
-					this.uth.Text = EZInstance.GetTextString(814, true);
-					this.uto.SoftwareModulIndex = 5;
-					this.utm.SoftwareModulIndex = 5;
-					this.utk.SoftwareModulIndex = 5;
-					this.uti.SoftwareModulIndex = 5;
-					this.utl.SoftwareModulIndex = 5;
-					this.utn.SoftwareModulIndex = 5;
-					this.utj.SoftwareModulIndex = 5;
-					this.uto.MenuItemNumber = 381;
-					this.utm.MenuItemNumber = 386;
-					this.utk.MenuItemNumber = 391;
-					this.uti.MenuItemNumber = 396;
-					this.utl.MenuItemNumber = 605;
-					this.utn.MenuItemNumber = 401;
-					this.utj.MenuItemNumber = 403;
-					this.uth.MenuItemNumber = 456;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.mainButtonControl5.Visible = true;
+					this.mainButtonControl6.Visible = true;
+					this.mainButtonControl4.Visible = true;
+					this.mainButtonControl3.Visible = true;
+					this.label1.Visible = false;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(836, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(837, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(838, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(839, true);
+					this.mainButtonControl5.Text = EZInstance.GetTextString(2339, true);
+					this.mainButtonControl6.Text = EZInstance.GetTextString(1759, true);
+					this.mainButtonControl4.Text = EZInstance.GetTextString(1760, true);
+					this.mainButtonControl3.Text = EZInstance.GetTextString(814, true);
+					this.buttonUserManagement.SoftwareModulIndex = 5;
+					this.buttonUserList.SoftwareModulIndex = 5;
+					this.buttonCheckData.SoftwareModulIndex = 5;
+					this.buttonProcess.SoftwareModulIndex = 5;
+					this.mainButtonControl5.SoftwareModulIndex = 5;
+					this.mainButtonControl6.SoftwareModulIndex = 5;
+					this.mainButtonControl4.SoftwareModulIndex = 5;
+					this.buttonUserManagement.MenuItemNumber = 381;
+					this.buttonUserList.MenuItemNumber = 386;
+					this.buttonCheckData.MenuItemNumber = 391;
+					this.buttonProcess.MenuItemNumber = 396;
+					this.mainButtonControl5.MenuItemNumber = 605;
+					this.mainButtonControl6.MenuItemNumber = 401;
+					this.mainButtonControl4.MenuItemNumber = 403;
+					this.mainButtonControl3.MenuItemNumber = 456;
 					this.SetInputDataFunction(true);
 					this.ShowExtraButtons(false);
 					toolTipText = d.dv(-2038364052);
-					// Only here does utl get an image that differs from uto's. The tooltip text
+					// Only here does mainButtonControl5 get an image that differs from buttonUserManagement's. The tooltip text
 					// also differs from the other modules.
 					buttonImage = c.dj();
 					reportCode = d.dv(-2038272168);
 					break;
 				case 7:
-					// Four buttons including usc, starting at 308. Each step adds 49: 308, 357,
+					// Four buttons including label1, starting at 308. Each step adds 49: 308, 357,
 					// 406, 455.
-					this.uto.Top = 308;
-					this.utm.Top = 357;
-					this.utk.Top = 406;
-					this.usc.Top = 455;
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.usc.Visible = true;
-					this.uto.Text = EZInstance.GetTextString(841, true);
-					this.utm.Text = EZInstance.GetTextString(842, true);
-					this.utk.Text = EZInstance.GetTextString(819, true);
-					this.uto.SoftwareModulIndex = 6;
-					this.utm.SoftwareModulIndex = 6;
-					this.utk.SoftwareModulIndex = 6;
-					this.uto.MenuItemNumber = 406;
-					this.utm.MenuItemNumber = 411;
-					this.utk.MenuItemNumber = 416;
+					this.buttonUserManagement.Top = 308;
+					this.buttonUserList.Top = 357;
+					this.buttonCheckData.Top = 406;
+					this.label1.Top = 455;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.label1.Visible = true;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(841, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(842, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(819, true);
+					this.buttonUserManagement.SoftwareModulIndex = 6;
+					this.buttonUserList.SoftwareModulIndex = 6;
+					this.buttonCheckData.SoftwareModulIndex = 6;
+					this.buttonUserManagement.MenuItemNumber = 406;
+					this.buttonUserList.MenuItemNumber = 411;
+					this.buttonCheckData.MenuItemNumber = 416;
 					this.SetInputDataFunction(true);
-					this.uti.Visible = false;
-					this.utl.Visible = false;
-					this.utn.Visible = false;
-					this.utj.Visible = false;
-					this.uth.Visible = false;
+					this.buttonProcess.Visible = false;
+					this.mainButtonControl5.Visible = false;
+					this.mainButtonControl6.Visible = false;
+					this.mainButtonControl4.Visible = false;
+					this.mainButtonControl3.Visible = false;
 					this.ShowExtraButtons(false);
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038364120);
 					break;
 				case 8:
 					this.PlaceButtonsInEightRows();
-					this.uto.Visible = true;
-					this.utm.Visible = true;
-					this.utk.Visible = true;
-					this.uti.Visible = true;
-					this.utl.Visible = true;
-					this.utn.Visible = true;
-					this.utj.Visible = true;
-					this.uth.Visible = true;
-					this.usc.Visible = false;
-					this.uto.Text = EZInstance.GetTextString(843, true);
-					this.utm.Text = EZInstance.GetTextString(844, true);
-					this.utk.Text = EZInstance.GetTextString(648, true);
-					this.uti.Text = EZInstance.GetTextString(845, true);
-					this.utl.Text = EZInstance.GetTextString(846, true);
-					this.utn.Text = EZInstance.GetTextString(277, true);
-					this.utj.Text = EZInstance.GetTextString(792, true);
-					this.uth.Text = EZInstance.GetTextString(848, true);
-					this.uto.SoftwareModulIndex = 7;
-					this.utm.SoftwareModulIndex = 7;
-					this.utk.SoftwareModulIndex = 7;
-					this.uti.SoftwareModulIndex = 7;
-					this.utl.SoftwareModulIndex = 7;
-					this.utn.SoftwareModulIndex = 7;
-					this.utj.SoftwareModulIndex = 7;
-					this.uth.SoftwareModulIndex = 7;
-					this.uto.MenuItemNumber = 11;
-					this.utm.MenuItemNumber = 16;
-					this.utk.MenuItemNumber = 21;
-					this.uti.MenuItemNumber = 26;
-					this.utl.MenuItemNumber = 41;
-					this.utn.MenuItemNumber = 58;
-					this.utj.MenuItemNumber = 5;
-					this.uth.MenuItemNumber = 56;
+					this.buttonUserManagement.Visible = true;
+					this.buttonUserList.Visible = true;
+					this.buttonCheckData.Visible = true;
+					this.buttonProcess.Visible = true;
+					this.mainButtonControl5.Visible = true;
+					this.mainButtonControl6.Visible = true;
+					this.mainButtonControl4.Visible = true;
+					this.mainButtonControl3.Visible = true;
+					this.label1.Visible = false;
+					this.buttonUserManagement.Text = EZInstance.GetTextString(843, true);
+					this.buttonUserList.Text = EZInstance.GetTextString(844, true);
+					this.buttonCheckData.Text = EZInstance.GetTextString(648, true);
+					this.buttonProcess.Text = EZInstance.GetTextString(845, true);
+					this.mainButtonControl5.Text = EZInstance.GetTextString(846, true);
+					this.mainButtonControl6.Text = EZInstance.GetTextString(277, true);
+					this.mainButtonControl4.Text = EZInstance.GetTextString(792, true);
+					this.mainButtonControl3.Text = EZInstance.GetTextString(848, true);
+					this.buttonUserManagement.SoftwareModulIndex = 7;
+					this.buttonUserList.SoftwareModulIndex = 7;
+					this.buttonCheckData.SoftwareModulIndex = 7;
+					this.buttonProcess.SoftwareModulIndex = 7;
+					this.mainButtonControl5.SoftwareModulIndex = 7;
+					this.mainButtonControl6.SoftwareModulIndex = 7;
+					this.mainButtonControl4.SoftwareModulIndex = 7;
+					this.mainButtonControl3.SoftwareModulIndex = 7;
+					this.buttonUserManagement.MenuItemNumber = 11;
+					this.buttonUserList.MenuItemNumber = 16;
+					this.buttonCheckData.MenuItemNumber = 21;
+					this.buttonProcess.MenuItemNumber = 26;
+					this.mainButtonControl5.MenuItemNumber = 41;
+					this.mainButtonControl6.MenuItemNumber = 58;
+					this.mainButtonControl4.MenuItemNumber = 5;
+					this.mainButtonControl3.MenuItemNumber = 56;
 					// Unlike the other modules, input rights are set button by button here instead
-					// of through SetInputDataFunction. Only utl and utn get true.
-					this.uto.InputDataFunction = false;
-					this.utm.InputDataFunction = false;
-					this.utk.InputDataFunction = false;
-					this.uti.InputDataFunction = false;
-					this.utl.InputDataFunction = true;
-					this.utn.InputDataFunction = true;
-					this.utj.InputDataFunction = false;
-					this.uth.InputDataFunction = false;
+					// of through SetInputDataFunction. Only mainButtonControl5 and mainButtonControl6 get true.
+					this.buttonUserManagement.InputDataFunction = false;
+					this.buttonUserList.InputDataFunction = false;
+					this.buttonCheckData.InputDataFunction = false;
+					this.buttonProcess.InputDataFunction = false;
+					this.mainButtonControl5.InputDataFunction = true;
+					this.mainButtonControl6.InputDataFunction = true;
+					this.mainButtonControl4.InputDataFunction = false;
+					this.mainButtonControl3.InputDataFunction = false;
 					this.ShowExtraButtons(false);
 					toolTipText = d.dv(-2038364036);
 					reportCode = d.dv(-2038258559);
@@ -737,10 +733,10 @@ namespace RALNOBEX.SystemForms
 			// These three steps run only after a case has filled toolTipText and reportCode. The
 			// default branch returns before them, so both locals are always assigned by this
 			// point.
-			this.utp.SetToolTip(this.utl, toolTipText);
-			this.utl.Image = buttonImage;
+			this.toolTip1.SetToolTip(this.mainButtonControl5, toolTipText);
+			this.mainButtonControl5.Image = buttonImage;
 			// The module's report code is passed on last, after all buttons are in place.
-			this.uwn(reportCode);
+			this.UpdateUserMainFormAccess(reportCode);
 		}
 	}
 }

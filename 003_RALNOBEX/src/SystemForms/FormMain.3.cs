@@ -219,7 +219,7 @@ namespace RALNOBEX.SystemForms
                     break;
                 case 456:
                     // Simulates a click on another button instead of opening a form here.
-                    utu.PerformClick();
+                    buttonReport.PerformClick();
                     break;
                 case 166:
                     var f1 = new FormDmNhTsLister();
@@ -262,101 +262,101 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private void UpdateUserInputDataAccess(object sender, EventArgs e)
         {
-            usy.BackgroundImage = EZAppResources.UserButtonBackgroundImageSmall;
-            usv.BackgroundImage = EZAppResources.MoneyExBackgroundImageSmall;
-            usz.Text = EZInstance.GetTextString(802, true);
-            utg.Text = EZInstance.GetTextString(809, true);
-            utf.Text = EZInstance.GetTextString(808, true);
-            ute.Text = EZInstance.GetTextString(807, true);
-            utd.Text = EZInstance.GetTextString(806, true);
-            utc.Text = EZInstance.GetTextString(805, true);
-            utb.Text = EZInstance.GetTextString(804, true);
-            uta.Text = EZInstance.GetTextString(803, true);
-            usz.UserModulButton = true;
-            utg.UserModulButton = true;
-            utf.UserModulButton = true;
-            ute.UserModulButton = true;
-            utd.UserModulButton = true;
-            utc.UserModulButton = true;
-            utb.UserModulButton = true;
-            uta.UserModulButton = true;
-            usz.InputDataFunction = false;
-            utg.InputDataFunction = false;
-            utf.InputDataFunction = false;
-            ute.InputDataFunction = false;
-            utd.InputDataFunction = false;
-            utc.InputDataFunction = false;
-            utb.InputDataFunction = false;
-            uta.InputDataFunction = false;
-            usz.SoftwareModulIndex = 0;
-            utg.SoftwareModulIndex = 1;
-            utf.SoftwareModulIndex = 2;
-            ute.SoftwareModulIndex = 3;
-            utd.SoftwareModulIndex = 4;
-            utc.SoftwareModulIndex = 5;
-            utb.SoftwareModulIndex = 6;
-            uta.SoftwareModulIndex = 7;
-            usz.MenuItemNumber = 0;
-            utg.MenuItemNumber = 0;
-            utf.MenuItemNumber = 0;
-            ute.MenuItemNumber = 0;
-            utd.MenuItemNumber = 0;
-            utc.MenuItemNumber = 0;
-            utb.MenuItemNumber = 0;
-            uta.MenuItemNumber = 0;
+            tsReport.BackgroundImage = EZAppResources.UserButtonBackgroundImageSmall;
+            tsSale.BackgroundImage = EZAppResources.MoneyExBackgroundImageSmall;
+            UTILITY_MODULE.Text = EZInstance.GetTextString(802, true);
+            buttonResidenceStatus.Text = EZInstance.GetTextString(809, true);
+            buttonStore.Text = EZInstance.GetTextString(808, true);
+            buttonInventory.Text = EZInstance.GetTextString(807, true);
+            buttonProject.Text = EZInstance.GetTextString(806, true);
+            buttonLocation.Text = EZInstance.GetTextString(805, true);
+            buttonSection.Text = EZInstance.GetTextString(804, true);
+            buttonAccount.Text = EZInstance.GetTextString(803, true);
+            UTILITY_MODULE.UserModulButton = true;
+            buttonResidenceStatus.UserModulButton = true;
+            buttonStore.UserModulButton = true;
+            buttonInventory.UserModulButton = true;
+            buttonProject.UserModulButton = true;
+            buttonLocation.UserModulButton = true;
+            buttonSection.UserModulButton = true;
+            buttonAccount.UserModulButton = true;
+            UTILITY_MODULE.InputDataFunction = false;
+            buttonResidenceStatus.InputDataFunction = false;
+            buttonStore.InputDataFunction = false;
+            buttonInventory.InputDataFunction = false;
+            buttonProject.InputDataFunction = false;
+            buttonLocation.InputDataFunction = false;
+            buttonSection.InputDataFunction = false;
+            buttonAccount.InputDataFunction = false;
+            UTILITY_MODULE.SoftwareModulIndex = 0;
+            buttonResidenceStatus.SoftwareModulIndex = 1;
+            buttonStore.SoftwareModulIndex = 2;
+            buttonInventory.SoftwareModulIndex = 3;
+            buttonProject.SoftwareModulIndex = 4;
+            buttonLocation.SoftwareModulIndex = 5;
+            buttonSection.SoftwareModulIndex = 6;
+            buttonAccount.SoftwareModulIndex = 7;
+            UTILITY_MODULE.MenuItemNumber = 0;
+            buttonResidenceStatus.MenuItemNumber = 0;
+            buttonStore.MenuItemNumber = 0;
+            buttonInventory.MenuItemNumber = 0;
+            buttonProject.MenuItemNumber = 0;
+            buttonLocation.MenuItemNumber = 0;
+            buttonSection.MenuItemNumber = 0;
+            buttonAccount.MenuItemNumber = 0;
             if (LastModulButton != null)
                 LastModulButton.BackgroundImage = LastModulButton.UserFocusedImage;
         }
 
         /// <summary>
         /// Switches the buttons to warehouse mode. Only the first five get text (ids 849 to 853)
-        /// and menu numbers. usz and utg share menu number 206. The last three buttons are blanked
+        /// and menu numbers. UTILITY_MODULE and buttonResidenceStatus share menu number 206. The last three buttons are blanked
         /// with menu number 0, which opens nothing.
         /// </summary>
         private void UpdateUserWarehouseAccess(object sender, EventArgs e)
         {
-            usy.BackgroundImage = EZAppResources.MoneyExBackgroundImageSmall;
-            usv.BackgroundImage = EZAppResources.UserButtonBackgroundImageSmall;
-            usz.Text = EZInstance.GetTextString(849, true);
-            utg.Text = EZInstance.GetTextString(850, true);
-            utf.Text = EZInstance.GetTextString(851, true);
-            ute.Text = EZInstance.GetTextString(852, true);
-            utd.Text = EZInstance.GetTextString(853, true);
-            utc.Text = string.Empty;
-            utb.Text = string.Empty;
-            uta.Text = string.Empty;
-            usz.UserModulButton = false;
-            utg.UserModulButton = false;
-            utf.UserModulButton = false;
-            ute.UserModulButton = false;
-            utd.UserModulButton = false;
-            utc.UserModulButton = false;
-            utb.UserModulButton = false;
-            uta.UserModulButton = false;
-            usz.InputDataFunction = true;
-            utg.InputDataFunction = true;
-            utf.InputDataFunction = true;
-            ute.InputDataFunction = true;
-            utd.InputDataFunction = true;
-            utc.InputDataFunction = true;
-            utb.InputDataFunction = true;
-            uta.InputDataFunction = true;
-            usz.SoftwareModulIndex = 0;
-            utg.SoftwareModulIndex = 0;
-            utf.SoftwareModulIndex = 0;
-            ute.SoftwareModulIndex = 0;
-            utd.SoftwareModulIndex = 0;
-            utc.SoftwareModulIndex = 0;
-            utb.SoftwareModulIndex = 0;
-            uta.SoftwareModulIndex = 0;
-            usz.MenuItemNumber = 206;
-            utg.MenuItemNumber = 206;
-            utf.MenuItemNumber = 211;
-            ute.MenuItemNumber = 216;
-            utd.MenuItemNumber = 221;
-            utc.MenuItemNumber = 0;
-            utb.MenuItemNumber = 0;
-            uta.MenuItemNumber = 0;
+            tsReport.BackgroundImage = EZAppResources.MoneyExBackgroundImageSmall;
+            tsSale.BackgroundImage = EZAppResources.UserButtonBackgroundImageSmall;
+            UTILITY_MODULE.Text = EZInstance.GetTextString(849, true);
+            buttonResidenceStatus.Text = EZInstance.GetTextString(850, true);
+            buttonStore.Text = EZInstance.GetTextString(851, true);
+            buttonInventory.Text = EZInstance.GetTextString(852, true);
+            buttonProject.Text = EZInstance.GetTextString(853, true);
+            buttonLocation.Text = string.Empty;
+            buttonSection.Text = string.Empty;
+            buttonAccount.Text = string.Empty;
+            UTILITY_MODULE.UserModulButton = false;
+            buttonResidenceStatus.UserModulButton = false;
+            buttonStore.UserModulButton = false;
+            buttonInventory.UserModulButton = false;
+            buttonProject.UserModulButton = false;
+            buttonLocation.UserModulButton = false;
+            buttonSection.UserModulButton = false;
+            buttonAccount.UserModulButton = false;
+            UTILITY_MODULE.InputDataFunction = true;
+            buttonResidenceStatus.InputDataFunction = true;
+            buttonStore.InputDataFunction = true;
+            buttonInventory.InputDataFunction = true;
+            buttonProject.InputDataFunction = true;
+            buttonLocation.InputDataFunction = true;
+            buttonSection.InputDataFunction = true;
+            buttonAccount.InputDataFunction = true;
+            UTILITY_MODULE.SoftwareModulIndex = 0;
+            buttonResidenceStatus.SoftwareModulIndex = 0;
+            buttonStore.SoftwareModulIndex = 0;
+            buttonInventory.SoftwareModulIndex = 0;
+            buttonProject.SoftwareModulIndex = 0;
+            buttonLocation.SoftwareModulIndex = 0;
+            buttonSection.SoftwareModulIndex = 0;
+            buttonAccount.SoftwareModulIndex = 0;
+            UTILITY_MODULE.MenuItemNumber = 206;
+            buttonResidenceStatus.MenuItemNumber = 206;
+            buttonStore.MenuItemNumber = 211;
+            buttonInventory.MenuItemNumber = 216;
+            buttonProject.MenuItemNumber = 221;
+            buttonLocation.MenuItemNumber = 0;
+            buttonSection.MenuItemNumber = 0;
+            buttonAccount.MenuItemNumber = 0;
             if (LastModulButton != null)
                 LastModulButton.BackgroundImage = LastModulButton.UserMouseLeaveImage;
         }
@@ -566,47 +566,46 @@ namespace RALNOBEX.SystemForms
 
             // Get DataTable
             DataTable ReportItemsTable = repObject.GetReportList(EZInstance.UserName, MenuItemComments);
-            usn.Items.Clear();
+            listView1.Items.Clear();
             int Index = 0;
             foreach (DataRow row in ReportItemsTable.Rows)
             {
                 // Explicit (string) casts throw InvalidCastException if the column holds DBNull.
                 // The columns converted with ToString instead turn DBNull into an empty string.
-                usn.Items.Add((string)row[C.REP_OPENING_TEXT]);
+                listView1.Items.Add((string)row[C.REP_OPENING_TEXT]);
                 // Index counts rows added in this loop and matches the ListView position only
                 // because the list was cleared just before it.
-                usn.Items[Index].SubItems.Add((string)row[C.REP_INPUT_TEXT]);
-                usn.Items[Index].SubItems.Add((string)row[C.REP_NAME_1]);
-                usn.Items[Index].SubItems.Add(row[C.REP_NAME_0].ToString());
-                usn.Items[Index].SubItems.Add(row[C.REP_TEXT_INDEX].ToString());
-                usn.Items[Index].SubItems.Add(row[C.REP_FILE_NAME].ToString());
-                usn.Items[Index].SubItems.Add((string)row[C.REP_SOFTWARE_MODULITEM_COMMENTS]);
-                usn.Items[Index].SubItems.Add(row[C.REPM_FILE_SERIAL].ToString());
+                listView1.Items[Index].SubItems.Add((string)row[C.REP_INPUT_TEXT]);
+                listView1.Items[Index].SubItems.Add((string)row[C.REP_NAME_1]);
+                listView1.Items[Index].SubItems.Add(row[C.REP_NAME_0].ToString());
+                listView1.Items[Index].SubItems.Add(row[C.REP_TEXT_INDEX].ToString());
+                listView1.Items[Index].SubItems.Add(row[C.REP_FILE_NAME].ToString());
+                listView1.Items[Index].SubItems.Add((string)row[C.REP_SOFTWARE_MODULITEM_COMMENTS]);
+                listView1.Items[Index].SubItems.Add(row[C.REPM_FILE_SERIAL].ToString());
                 // The (bool) cast throws on DBNull, so CLIENT_REPORTS must always hold a value.
-                usn.Items[Index].SubItems.Add((bool)row[C.CLIENT_REPORTS] ? Localization.CLIENT : Localization.SERVER);
-                usn.Items[Index].SubItems.Add(row[C.REP_MODULITEM_TAGS].ToString());
-                usn.Items[Index].SubItems.Add(row[C.REP_MODULITEM_IMAGE_INDEX].ToString());
+                listView1.Items[Index].SubItems.Add((bool)row[C.CLIENT_REPORTS] ? Localization.CLIENT : Localization.SERVER);
+                listView1.Items[Index].SubItems.Add(row[C.REP_MODULITEM_TAGS].ToString());
+                listView1.Items[Index].SubItems.Add(row[C.REP_MODULITEM_IMAGE_INDEX].ToString());
                 Index++;
             }
             // With an empty result nothing is selected, and the open-report handler then does
             // nothing.
-            if (usn.Items.Count > 0)
-                usn.Items[0].Selected = true;
+            if (listView1.Items.Count > 0)
+                listView1.Items[0].Selected = true;
         }
 
         private void UpdateUserMainFormAccess()
         {
-            if (usn.SelectedIndices.Count > 0)
+            if (listView1.SelectedIndices.Count > 0)
             {
-                // The viewer type name is built from the namespace prefix, OS.KeyValue,
-                // "SystemForms.SF", the report's text index and OS.KeyValue again. For a text
-                // index of 12 the lookup string is that prefix plus "SystemForms.SF12" plus the
-                // key value. Changing the subitem order filled in the report list shifts which
-                // column becomes part of the type name.
-                string ReportFile = "System.Windows.Forms." + OS.KeyValue;
+                // The viewer type name is "RALNOBEX.ReportForms.Form" + the report's form column +
+                // "Viewer", as in FormReportLister: a form value of "Sales" looks up
+                // RALNOBEX.ReportForms.FormSalesViewer. Changing the subitem order filled in the
+                // report list shifts which column becomes part of the type name.
+                string ReportFile = "RALNOBEX.ReportForms.";
                 // Only the first selected row is used, even if several are selected.
-                ListViewItem ReportRow = (ListViewItem)usn.Items[usn.SelectedIndices[0]];
-                string ReportType = "SystemForms.SF" + ReportRow.SubItems[4].Text + OS.KeyValue;
+                ListViewItem ReportRow = (ListViewItem)listView1.Items[listView1.SelectedIndices[0]];
+                string ReportType = "Form" + ReportRow.SubItems[4].Text + "Viewer";
                 // Type.GetType with a name that has no assembly part only searches the calling
                 // assembly and mscorlib, so a viewer class in another assembly is not found and
                 // nothing opens.
@@ -655,13 +654,13 @@ namespace RALNOBEX.SystemForms
         /// Finds the next focus target after the active control. It picks the visible button with
         /// text, or any list view, that has the smallest TabIndex above the active one and below
         /// 27. A list view qualifies even when it is hidden. When nothing qualifies, focus wraps to
-        /// usz.
+        /// UTILITY_MODULE.
         /// </summary>
         private Control UpdateControlFocured()
         {
             int IndexPrevious = 27;
             Control TabIndexControl = null;
-            foreach (Control controlObject in usb.Controls)
+            foreach (Control controlObject in pnlMainBody.Controls)
             {
                 // Buttons with empty text are skipped because the warehouse menu blanks unused
                 // module buttons.
@@ -680,19 +679,19 @@ namespace RALNOBEX.SystemForms
                 }
             }
             if (TabIndexControl == null)
-                TabIndexControl = usz;
+                TabIndexControl = UTILITY_MODULE;
             return TabIndexControl;
         }
 
         /// <summary>
         /// Mirror of the forward search. It picks the largest TabIndex below the active control and
-        /// above 4, and falls back to usp when nothing qualifies.
+        /// above 4, and falls back to mainButtonControl1 when nothing qualifies.
         /// </summary>
         private Control UpdateControlFocuredPrevious()
         {
             int IndexNext = 4;
             Control TabIndexControl = null;
-            foreach (Control controlObject in usb.Controls)
+            foreach (Control controlObject in pnlMainBody.Controls)
             {
                 if ((controlObject is Button) && !string.IsNullOrEmpty(((Button)controlObject).Text) &&
                    (controlObject.TabIndex < this.UserActiveControl.TabIndex && controlObject.Visible == true) &&
@@ -709,7 +708,7 @@ namespace RALNOBEX.SystemForms
                 }
             }
             if (TabIndexControl == null)
-                TabIndexControl = usp;
+                TabIndexControl = mainButtonControl1;
             return TabIndexControl;
         }
 

@@ -37,18 +37,18 @@ namespace RALNOBEX.SystemForms
                         // The button is clicked only when visible and enabled, so a hidden or
                         // disabled action cannot be fired from the keyboard. The key is still
                         // consumed either way.
-                        if (usy.Visible && usy.Enabled) { usy.PerformClick(); }
+                        if (tsReport.Visible && tsReport.Enabled) { tsReport.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.F3:
                     {
-                        if (usv.Visible && usv.Enabled) { usv.PerformClick(); }
+                        if (tsSale.Visible && tsSale.Enabled) { tsSale.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.F4:
                     {
                         // F4 only moves focus and does not click anything.
-                        usn.Focus();
+                        listView1.Focus();
                         return true;
                     }
                 case System.Windows.Forms.Keys.F5:
@@ -67,17 +67,17 @@ namespace RALNOBEX.SystemForms
                     }
                 case System.Windows.Forms.Keys.F10:
                     {
-                        if (uss.Visible && uss.Enabled) { uss.PerformClick(); }
+                        if (buttonSupplier.Visible && buttonSupplier.Enabled) { buttonSupplier.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.F11:
                     {
-                        if (usr.Visible && usr.Enabled) { usr.PerformClick(); }
+                        if (buttonCustomer.Visible && buttonCustomer.Enabled) { buttonCustomer.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.F12:
                     {
-                        if (usq.Visible && usq.Enabled) { usq.PerformClick(); }
+                        if (buttonProduct.Visible && buttonProduct.Enabled) { buttonProduct.PerformClick(); }
                         return true;
                     } 
                 // The Alt+digit cases are listed before the plain digits. The modifier makes the
@@ -86,49 +86,49 @@ namespace RALNOBEX.SystemForms
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D1:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad1:
                     {
-                        if (usz.Visible && usz.Enabled) { usz.PerformClick(); }
+                        if (UTILITY_MODULE.Visible && UTILITY_MODULE.Enabled) { UTILITY_MODULE.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad2:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D2:
                     {
-                        if (utg.Visible && utg.Enabled) { utg.PerformClick(); }
+                        if (buttonResidenceStatus.Visible && buttonResidenceStatus.Enabled) { buttonResidenceStatus.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D3:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad3:
                     {
-                        if (utf.Visible && utf.Enabled) { utf.PerformClick(); }
+                        if (buttonStore.Visible && buttonStore.Enabled) { buttonStore.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D4:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad4:
                     {
-                        if (ute.Visible && ute.Enabled) { ute.PerformClick(); }
+                        if (buttonInventory.Visible && buttonInventory.Enabled) { buttonInventory.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D5:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad5:
                     {
-                        if (utd.Visible && utd.Enabled) { utd.PerformClick(); }
+                        if (buttonProject.Visible && buttonProject.Enabled) { buttonProject.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D6:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad6:
                     {
-                        if (utc.Visible && utc.Enabled) { utc.PerformClick(); }
+                        if (buttonLocation.Visible && buttonLocation.Enabled) { buttonLocation.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D7:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad7:
                     {
-                        if (utb.Visible && utb.Enabled) { utb.PerformClick(); }
+                        if (buttonSection.Visible && buttonSection.Enabled) { buttonSection.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D8:
                 case System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.NumPad8:
                     {
-                        if (uta.Visible && uta.Enabled) { uta.PerformClick(); }
+                        if (buttonAccount.Visible && buttonAccount.Enabled) { buttonAccount.PerformClick(); }
                         return true;
                     } 
                 // Plain digit keys are consumed here, so a focused text box never receives typed
@@ -136,31 +136,31 @@ namespace RALNOBEX.SystemForms
                 case System.Windows.Forms.Keys.D1:
                 case System.Windows.Forms.Keys.NumPad1:
                     {
-                        if (uto.Visible && uto.Enabled) { uto.PerformClick(); }
+                        if (buttonUserManagement.Visible && buttonUserManagement.Enabled) { buttonUserManagement.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D2:
                 case System.Windows.Forms.Keys.NumPad2:
                     {
-                        if (utm.Visible && utm.Enabled) { utm.PerformClick(); }
+                        if (buttonUserList.Visible && buttonUserList.Enabled) { buttonUserList.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D3:
                 case System.Windows.Forms.Keys.NumPad3:
                     {
-                        if (utk.Visible && utk.Enabled) { utk.PerformClick(); }
+                        if (buttonCheckData.Visible && buttonCheckData.Enabled) { buttonCheckData.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D4:
                 case System.Windows.Forms.Keys.NumPad4:
                     {
-                        if (uti.Visible && uti.Enabled) { uti.PerformClick(); }
+                        if (buttonProcess.Visible && buttonProcess.Enabled) { buttonProcess.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D5:
                 case System.Windows.Forms.Keys.NumPad5:
                     {
-                        if (utl.Visible && utl.Enabled) { utl.PerformClick(); }
+                        if (mainButtonControl5.Visible && mainButtonControl5.Enabled) { mainButtonControl5.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D6:
@@ -168,26 +168,26 @@ namespace RALNOBEX.SystemForms
                     {
                         // If the first button for 6 cannot be clicked, the second one is tried. At
                         // most one of the two is clicked per key press.
-                        if (utn.Visible && utn.Enabled) { utn.PerformClick(); }
-                        else if (uuq.Visible && uuq.Enabled) { uuq.PerformClick(); }
+                        if (mainButtonControl6.Visible && mainButtonControl6.Enabled) { mainButtonControl6.PerformClick(); }
+                        else if (buttonSendData.Visible && buttonSendData.Enabled) { buttonSendData.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D7:
                 case System.Windows.Forms.Keys.NumPad7:
                     {
-                        if (utj.Visible && utj.Enabled) { utj.PerformClick(); }
+                        if (mainButtonControl4.Visible && mainButtonControl4.Enabled) { mainButtonControl4.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D8:
                 case System.Windows.Forms.Keys.NumPad8:
                     {
-                        if (uth.Visible && uth.Enabled) { uth.PerformClick(); }
+                        if (mainButtonControl3.Visible && mainButtonControl3.Enabled) { mainButtonControl3.PerformClick(); }
                         return true;
                     } 
                 case System.Windows.Forms.Keys.D9:
                 case System.Windows.Forms.Keys.NumPad9:
                     {
-                        if (uur.Visible && uur.Enabled) { uur.PerformClick(); }
+                        if (buttonReceiveData.Visible && buttonReceiveData.Enabled) { buttonReceiveData.PerformClick(); }
                         return true;
                     } 
                 // All other keys, including D0 and NumPad0, get the base form handling.
@@ -213,9 +213,9 @@ namespace RALNOBEX.SystemForms
             {
                 // The label is rebuilt only when the value actually changes, so setting the same
                 // language twice does nothing.
-                if (upi != value)
+                if (mScrollWidthStep != value)
                 {
-                    upi = value;
+                    mScrollWidthStep = value;
                     EZInstance.LocalFormLanguage = value;
                     // 0 and 1 pick their own label texts. Any other value, including out-of-range
                     // ones, uses the third text.
@@ -223,17 +223,17 @@ namespace RALNOBEX.SystemForms
                     {
                         // The label reads the text for id 908 followed by the text of the chosen
                         // language's menu item.
-                        uud.Text = EZInstance.GetTextString(908) + "" + uue.Text;
+                        databaseSplitButton.Text = EZInstance.GetTextString(908) + "" + tsmiUnChagneProductInfo.Text;
                     }
                     else
                     { 
                         if (EZInstance.LocalFormLanguage == 1)
                         {
-                            uud.Text = EZInstance.GetTextString(908) + "" + uug.Text;
+                            databaseSplitButton.Text = EZInstance.GetTextString(908) + "" + backupDatabaseToolStripMenuItem.Text;
                         }
                         else
                         { 
-                            uud.Text = EZInstance.GetTextString(908) + "" + uui.Text;
+                            databaseSplitButton.Text = EZInstance.GetTextString(908) + "" + restoreDatabaseToolStripMenuItem.Text;
                         }
 
                     }
@@ -255,25 +255,25 @@ namespace RALNOBEX.SystemForms
             {
                 // Same rule as the screen language: this runs only on change, and any value other
                 // than 0 or 1 falls to the third text.
-                if (upj != value)
+                if (mScrollHeightStep != value)
                 {
-                    upj = value;
+                    mScrollHeightStep = value;
                     EZInstance.LocalReportLanguage = value;
                     if (EZInstance.LocalReportLanguage == 0)
                     {
                         // The label reads the text for id 1540 followed by the text of the chosen
                         // report language's menu item.
-                        uuk.Text = EZInstance.GetTextString(1540) + "" + uul.Text;
+                        databaseSplitButton2.Text = EZInstance.GetTextString(1540) + "" + cmsDatabase.Text;
                     }
                     else
                     { 
                         if (EZInstance.LocalReportLanguage == 1)
                         {
-                            uuk.Text = EZInstance.GetTextString(1540) + "" + uun.Text;
+                            databaseSplitButton2.Text = EZInstance.GetTextString(1540) + "" + tsmiDataBackup.Text;
                         }
                         else
                         { 
-                            uuk.Text = EZInstance.GetTextString(1540) + "" + uup.Text;
+                            databaseSplitButton2.Text = EZInstance.GetTextString(1540) + "" + tsmiDataRestore.Text;
                         }
 
                     }
@@ -345,11 +345,11 @@ namespace RALNOBEX.SystemForms
 
         protected override void Dispose(bool disposing)
         {
-            // upk is released only during explicit disposal, and only if it was created. The base
+            // components is released only during explicit disposal, and only if it was created. The base
             // class still runs in every case.
-            if (disposing && upk != null)
+            if (disposing && components != null)
             {
-                upk.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

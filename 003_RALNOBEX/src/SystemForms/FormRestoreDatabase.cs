@@ -6,10 +6,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.IO;
 
-using EZAPP.ApplicationForm;
 using RALNOBEX.Controls;
 using RALNOBEX;
-using EZAPP.Utility;
 using NorvaVel;
 
 namespace RALNOBEX.SystemForms

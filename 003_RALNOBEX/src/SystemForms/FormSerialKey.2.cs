@@ -235,43 +235,43 @@ namespace RALNOBEX.SystemForms
             {
                 // Every value is wrapped in quotes with each embedded single quote doubled, so for
                 // example O'Neil is sent as O''Neil.
-                SQLInsert += " (N'" + dr["EZFunctionID"].ToString().Replace("'", "''") + "',";
+                SQLInsert += " (N'" + dr["active_state"].ToString().Replace("'", "''") + "',";
                 SQLInsert += " ";
-                SQLInsert += "N'" + dr["EZNameVN"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZNameOther"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZValueVN"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZValueOther"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZType"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZFunctionID"].ToString().Replace("'", "''") + "'";
+                SQLInsert += "N'" + dr["name_of_enterprise_vie"].ToString().Replace("'", "''")
+                           + "',N'" + dr["name_of_enterprise_eng"].ToString().Replace("'", "''")
+                           + "',N'" + dr["address_of_ent_vie"].ToString().Replace("'", "''")
+                           + "',N'" + dr["address_of_ent_eng"].ToString().Replace("'", "''")
+                           + "',N'" + dr["tax_code_of_ent"].ToString().Replace("'", "''")
+                           + "',N'" + dr["active_state"].ToString().Replace("'", "''") + "'";
                 SQLInsert += ")";
                 SQLInsert += ";";
                 SQLInsert += " ";
 
                 //Insert into EZFileFunction
                 SQLInsert += "INSERT INTO EZFileFunction(EZUserID,EZFormID,EZName,EZNameVN,EZNameOther,EZValueVN,EZValueOther,EZType) VALUES('"
-                           + dr["EZFunctionID"].ToString().Replace("'", "''")
-                           + "','" + dr["EZFormID"].ToString().Replace("'", "''")
-                           + "','" + dr["EZName"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZNameVN"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZNameOther"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZValueVN"].ToString().Replace("'", "''")
-                           + "',N'" + dr["EZValueOther"].ToString().Replace("'", "''")
-                           + "','" + dr["EZType"].ToString().Replace("'", "''")
+                           + dr["active_state"].ToString().Replace("'", "''")
+                           + "','" + dr["media_code"].ToString().Replace("'", "''")
+                           + "','" + dr["c_code"].ToString().Replace("'", "''")
+                           + "',N'" + dr["name_of_enterprise_vie"].ToString().Replace("'", "''")
+                           + "',N'" + dr["name_of_enterprise_eng"].ToString().Replace("'", "''")
+                           + "',N'" + dr["address_of_ent_vie"].ToString().Replace("'", "''")
+                           + "',N'" + dr["address_of_ent_eng"].ToString().Replace("'", "''")
+                           + "','" + dr["tax_code_of_ent"].ToString().Replace("'", "''")
                            + "'";
                 SQLInsert += ")";
 
                 // Set registered company information
-                if ((bool)dr["ActiveData"])
+                if ((bool)dr["active_state_bool"])
                 {
                     // DefLanguage 0 takes the VN column and any other value takes the Other
                     // column; when several rows have ActiveData set, the last of them wins.
-                    EZInstance.RegisteredName = dr[(EZInstance.DefLanguage == 0 ? "EZNameVN" : "EZNameOther")].ToString();
+                    EZInstance.RegisteredName = dr[(EZInstance.DefLanguage == 0 ? "name_of_enterprise_vie" : "name_of_enterprise_eng")].ToString();
                 }
                 // The row whose EZFunctionID equals Subsidiary supplies the enterprise address;
                 // when no row matches, the address stays as it was.
-                if (EZInstance.Subsidiary == dr["EZFunctionID"].ToString())
+                if (EZInstance.Subsidiary == dr["active_state"].ToString())
                 {
-                    EZInstance.AddressOfEnterprise = dr[(EZInstance.DefLanguage == 0 ? "EZValueVN" : "EZValueOther")].ToString();
+                    EZInstance.AddressOfEnterprise = dr[(EZInstance.DefLanguage == 0 ? "address_of_ent_vie" : "address_of_ent_eng")].ToString();
                 }
             }
             // The whole batch runs in a single call only after every row has been appended.

@@ -12,16 +12,6 @@ namespace RALNOBEX.SystemForms
 			return Convert.ToString(value).Replace("'", "''");
 		}
 
-		private static string SqlNumber(string value)
-		{
-			double number;
-			if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
-			{
-				return value;
-			}
-			return "N'" + value.Replace("'", "''") + "'";
-		}
-
 		private string BuildListUpdateScript(string script)
 		{
 			script += StringLookup.gp(-1796598149);

@@ -14,9 +14,6 @@ using System.Resources;
 
 using NorvaVel;
 using RALNOBEX.Controls;
-using EZAPP.SoftwareDevelopmentUtilities;
-using EZAPP.SoftwareManagementUtilities;
-using EZAPP.SystemUtilities;
 
 namespace RALNOBEX.SystemForms
 {

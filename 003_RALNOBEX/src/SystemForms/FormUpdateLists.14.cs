@@ -447,29 +447,6 @@ namespace RALNOBEX.SystemForms
             return errorMessages;
         }
 
-        /// <summary>
-        /// Devuelve el texto con las comillas simples duplicadas para usarlo dentro de una sentencia SQL
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            // Doubles single quotes so the value stays inside the quoted literal that the caller
-            // writes around it.
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
-        /// <summary>
-        /// Devuelve el valor numerico en formato SQL o NULL si el texto no es un numero
-        /// </summary>
-        private static string SqlNumber(string text)
-        {
-            decimal number;
-            // Parses with the current culture and any number style (thousands separators, currency
-            // symbol, parentheses, exponent), then writes the invariant form, so a decimal comma
-            // never reaches the SQL text. Under a comma-decimal culture, "1.234,5" becomes 1234.5.
-            // Text that does not parse becomes NULL instead of failing the row.
-            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out number) ? number.ToString(CultureInfo.InvariantCulture) : "NULL";
-        }
-
         #endregion
     }
 }

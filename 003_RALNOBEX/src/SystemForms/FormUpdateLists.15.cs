@@ -1,5 +1,3 @@
-using EZAPP.ErrorHandler;
-using EZAPP.Extensions;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -338,11 +338,6 @@ namespace RALNOBEX.SystemForms
             return pText;
         }
 
-        private static string EscapeSqlText(object value)
-        {
-            return Convert.ToString(value).Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136));
-        }
-
         private static string ToSqlNumber(string value)
         {
             decimal number;

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
 using RALNOBEX.Controls;
-using EZAPP.DefaultSystemObjects;
 
 namespace RALNOBEX.SystemForms
 {

@@ -1,6 +1,5 @@
 namespace RALNOBEX.SystemForms
 {
-    using EZAPP.Common;
     using RALNOBEX.Controls;
     using NorvaVel;
     using Microsoft.Office.Interop.Excel;
@@ -244,7 +243,7 @@ namespace RALNOBEX.SystemForms
             sqlString += StringTable.gp(-1796543597);
 
             
-            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sqlString);
+            NorvaVel.RunSQLCommandWithTransaction(sqlString);
 
             sqlString = StringTable.gp(-1796212235);
             sqlString += StringTable.gp(-1796570608);
@@ -358,7 +357,7 @@ sqlString += StringTable.gp(-1796568256);
 sqlString += StringTable.gp(-1796568098);
 sqlString += StringTable.gp(-1796569014);
 
-NorvaVel.NorvaVel.RunSQLCommand(sqlString);
+NorvaVel.RunSQLCommand(sqlString);
 sqlString = StringTable.gp(-1796212235);
 sqlString += StringTable.gp(-1796567880);
 sqlString += StringTable.gp(-1796567768);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using RALNOBEX.Controls;
 using NorvaVel;
 using Excel = Microsoft.Office.Interop.Excel;
-using EZAPP.Pages;
 
 namespace RALNOBEX.SystemForms
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using RALNOBEX.Langauges;
 using RALNOBEX.Controls;
 using Microsoft.Office.Interop.Excel;
 
@@ -358,16 +357,6 @@ namespace RALNOBEX.SystemForms
             xlObject.Workbooks.Close();
             xlObject.Quit();
             return true;
-        }
-        /// <summary>
-        /// Returns the text unchanged when it parses as an invariant-culture decimal, and otherwise
-        /// the NULL value. "12.5" and "1e3" are passed on exactly as written. "12,5" becomes NULL,
-        /// because NumberStyles.Float allows no thousands separator and the decimal point is ".".
-        /// </summary>
-        private static string ToSqlNumber(string lsValue)
-        {
-            decimal ldValue;
-            return decimal.TryParse(lsValue, NumberStyles.Float, CultureInfo.InvariantCulture, out ldValue) ? lsValue : C__Sign.ccNULL_VALUE;
         }
         /// <summary>
         /// Convert.ToString gives an empty string for null, so the result is never null.

@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
 using RALNOBEX.Controls;
-using EZAPP.Helper;
-using EZAPP.Interface;
 using NorvaVel;
 using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
@@ -251,19 +249,6 @@ namespace RALNOBEX.SystemForms
             sql +=
                 " DELETE TemLegacys ";
             return sql;
-        }
-
-        /// <summary>
-        /// The text is returned unquoted when it parses as an invariant-culture number, otherwise
-        /// as a quoted Unicode literal for SQL Server to convert. "1234.5" stays 1234.5, while
-        /// "1,234.5" fails the Float style and becomes N'1,234.5'.
-        /// </summary>
-        private static string ToSqlNumber(string value)
-        {
-            double number;
-            if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
-                return value;
-            return "N'" + value.Replace("'", "''") + "'";
         }
 
         private static string EscapeSql(string value)

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using RALNOBEX.Controls;
-using EZAPP.ClassSettings;
 
 namespace RALNOBEX.SystemForms
 {

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using NorvaVel;
 
-using RALNOBEX.LookUp;
 using RALNOBEX.Controls;
-using RALNOBEX.UserControls;
 using RALNOBEX.SystemForms;
 
 namespace RALNOBEX.SystemForms

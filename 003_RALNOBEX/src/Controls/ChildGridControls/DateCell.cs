@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 
-using TextDate;
+using static RALNOBEX.Controls.TextDate;
 
 namespace RALNOBEX.Controls.ChildGridControls
 {
@@ -14,7 +14,7 @@ namespace RALNOBEX.Controls.ChildGridControls
     /// </summary>
     public class DateCell : DataGridViewTextBoxCell
     {
-        private DateTimeFormatType format=DateTimeFormatType.ShortDate;
+        private DateTimeFormatType format=DateTimeFormatType.Date;
         public DateCell()
             : base()
         {
@@ -75,7 +75,7 @@ namespace RALNOBEX.Controls.ChildGridControls
         }
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            TextDate.TextDate text = this.DataGridView.EditingControl as TextDate.TextDate;
+            TextDate text = this.DataGridView.EditingControl as TextDate;
             if (text != null)
             {
                 text.DateTimeFormat = DateTimeFormat;
@@ -84,7 +84,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                 // in the current format, with the time part at midnight.
                 if (formattedtime == null)
                 {
-                    text.Text = (text.DateTimeFormat == DateTimeFormatType.ShortDate ? DateTime.Today.ToShortDateString() : DateTime.Today.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + text.DateTimeSeparator + "hh" + text.TimeSeparator + "mm" + text.TimeSeparator + "ss"));
+                    text.Text = (text.DateTimeFormat == DateTimeFormatType.Date ? DateTime.Today.ToShortDateString() : DateTime.Today.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + text.DateTimeSeparator + "hh" + text.TimeSeparator + "mm" + text.TimeSeparator + "ss"));
                 }
                 else
                 {
@@ -119,7 +119,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                 if (valueDateTime == formatedDateTime)
                 {
                     if (valueDateTime.ToString()!=string.Empty)
-                        if (this.DateTimeFormat != DateTimeFormatType.ShortDate)
+                        if (this.DateTimeFormat != DateTimeFormatType.Date)
                             return formatedDateTime.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + ' ' + "hh" + ":" + "mm" + ":" + "ss");
                         else
                             return formatedDateTime.ToShortDateString();

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using  TextDate;
+using static RALNOBEX.Controls.TextDate;
 
 namespace  RALNOBEX.Controls.ChildGridControls
 {
@@ -54,7 +54,7 @@ namespace  RALNOBEX.Controls.ChildGridControls
         [RefreshProperties(RefreshProperties.All)]
         [Description("The format of datetime you want to display.")]
         [Category("Datetime column properties")]
-        [DefaultValue(DateTimeFormatType.ShortDate)]
+        [DefaultValue(DateTimeFormatType.Date)]
         public DateTimeFormatType DateTimeFormat
         {
             get

@@ -53,9 +53,9 @@ namespace RALNOBEX.Controls.ChildGridControls
                     return DBNull.Value;
                 }
 
-                // Any format other than LongDate gives the short date, DateTimeSeparator, then a
+                // Any format other than Date gives the short date, DateTimeSeparator, then a
                 // 12-hour time without an AM/PM marker, so 14:05:09 shows as 02:05:09.
-                if (DateTimeFormat != DateTimeFormatType.LongDate)
+                if (DateTimeFormat != DateTimeFormatType.Date)
                 {
                     DateTime dateTimeValue = (DateTime)this.Value;
                     return dateTimeValue.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + DateTimeSeparator + "hh:mm:ss");

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.Controls.ChildGridControls
 {
@@ -214,7 +214,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             }
         }
 
-        [DefaultValue(TextNumericFormat.General)]
+        [DefaultValue(TextNumericFormat.None)]
         public TextNumericFormat UserTextNumericFormat
         {
             get { return _textNumericFormat; }

@@ -90,7 +90,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         NumericCell _cell = _row.Cells[this.Index] as NumericCell;
                         if (_cell != null)
                         {
-                            _cell.AllowNegativeInternal(_rowIndex, value);
+                            _cell.SetAllowNegative(_rowIndex, value);
                         }
                     }
 
@@ -139,7 +139,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         NumericCell _cell = _row.Cells[this.Index] as NumericCell;
                         if (_cell != null)
                         {
-                            _cell.NumericPrecisionInternal(_rowIndex, value);
+                            _cell.SetNumericPrecision(_rowIndex, value);
                         }
                     }
 
@@ -186,7 +186,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         NumericCell _cell = _row.Cells[this.Index] as NumericCell;
                         if (_cell != null)
                         {
-                            _cell.NumericScaleOnFocusInternal(_rowIndex, value);
+                            _cell.SetNumericScaleOnFocus(_rowIndex, value);
                         }
                     }
 
@@ -231,7 +231,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         NumericCell _cell = _row.Cells[this.Index] as NumericCell;
                         if (_cell != null)
                         {
-                            _cell.NumericScaleOnLostFocusInternal(_rowIndex, value);
+                            _cell.SetNumericScaleOnLostFocus(_rowIndex, value);
                         }
                     }
 
@@ -275,7 +275,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         NumericCell _cell = _row.Cells[this.Index] as NumericCell;
                         if (_cell != null)
                         {
-                            _cell.ZeroIsValidInternal(_rowIndex, value);
+                            _cell.SetZeroIsValid(_rowIndex, value);
                         }
                     }
 
@@ -319,7 +319,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         NumericCell _cell = _row.Cells[this.Index] as NumericCell;
                         if (_cell != null)
                         {
-                            _cell.ZeroIsShownInternal(_rowIndex, value);
+                            _cell.SetZeroIsShown(_rowIndex, value);
                         }
                     }
 

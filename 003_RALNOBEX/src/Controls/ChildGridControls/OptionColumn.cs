@@ -87,7 +87,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             }
         }
 
-        [DefaultValue(EZInstance.TextControlLength.VarChar)]
+        [DefaultValue(EZInstance.TextControlLength.None)]
         [Description("Get or set max text length.")]
         [Category("Option column properties")]
         [RefreshProperties(RefreshProperties.All)]

@@ -1,4 +1,4 @@
-using EZInstance;
+using static RALNOBEX.EZInstance;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

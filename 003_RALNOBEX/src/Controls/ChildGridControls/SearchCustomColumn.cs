@@ -1,6 +1,6 @@
 namespace RALNOBEX.Controls.ChildGridControls
 {
-    using EZInstance;
+    using static EZInstance;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -109,7 +109,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         // are left unchanged.
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetSQLSelectCommand(_rowIdx, value);
+                            _cell.SetSqlSelectCommandAt(_rowIdx, value);
                     }
                     // The new setting changes how the cells look or behave, so the whole column is
                     // repainted.
@@ -151,7 +151,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetFirstFilter(_rowIdx, value);
+                            _cell.SetFirstFilterAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }                
@@ -187,7 +187,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetFieldName(_rowIdx, value);
+                            _cell.SetFieldNameAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -223,7 +223,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetFieldOrders(_rowIdx, value);
+                            _cell.SetFieldOrdersAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -259,7 +259,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetFilterFieldList(_rowIdx, value);
+                            _cell.SetFilterFieldListAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -295,7 +295,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetFilterType(_rowIdx, value);
+                            _cell.SetFilterTypeAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -331,7 +331,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetMatchCase(_rowIdx, value);
+                            _cell.SetMatchCaseAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -368,7 +368,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetEachWord(_rowIdx, value);
+                            _cell.SetEachWordAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -404,7 +404,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetEmptyIsValid(_rowIdx, value);
+                            _cell.SetEmptyIsValidAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -440,7 +440,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetFoundIsValid(_rowIdx, value);
+                            _cell.SetFoundIsValidAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -476,7 +476,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetUserTrimMode(_rowIdx, value);
+                            _cell.SetUserTrimModeAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }
@@ -512,7 +512,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                         DataGridViewRow _row = _rows.SharedRow(_rowIdx);
                         SearchCustomCell _cell = _row.Cells[this.Index] as SearchCustomCell;
                         if (_cell != null)
-                            _cell.SetUserTextLength(_rowIdx, value);
+                            _cell.SetUserTextLengthAt(_rowIdx, value);
                     }
                     DataGridView.InvalidateColumn(this.Index);
                 }

@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Security.Permissions;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.Controls.ChildGridControls
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.Controls.ChildGridControls
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Security.Permissions;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 namespace RALNOBEX.Controls.ChildGridControls
 {

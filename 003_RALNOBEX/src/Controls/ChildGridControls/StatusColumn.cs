@@ -5,7 +5,7 @@ using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Drawing.Design;
 using System.Security.Permissions;
-using EZInstance;
+using static RALNOBEX.EZInstance;
 
 
 namespace RALNOBEX.Controls.ChildGridControls

@@ -23,7 +23,7 @@ namespace BranoDor.ActiveButtons.Controls
         Size textSize;
         Size scaledSize;        
 
-        MenuHost menu;
+        FormMetrics menu;
 
         /// <summary>
         /// Initialises a new instance of the ActiveButton class.
@@ -35,16 +35,16 @@ namespace BranoDor.ActiveButtons.Controls
 
         #region IActiveMenuItem Members
 
-        MenuHost IActiveMenuItem.GetMenu()
+        FormMetrics IActiveMenuItem.GetMenu()
         {
             return menu;
         }
 
-        void IActiveMenuItem.SetMenu(MenuHost menu)
+        void IActiveMenuItem.SetMenu(FormMetrics menu)
         {
             this.menu = menu;
             // Attaching to a menu switches the base size from the caption button size to the
-            // menu's ButtonSize.
+            // menu's base caption button size.
             SetMenu();
         }
 
@@ -221,12 +221,12 @@ namespace BranoDor.ActiveButtons.Controls
             if (menu != null)
             {
                 // set the button size to the ButtonGroup size.
-                size = menu.ButtonSize();
+                size = menu.GetBaseCaptionButtonSize();
                 // if no back colour is set
                 if (BackColor == Color.Empty)
                 {
                     // set the text back colour to the image back colour
-                    BackColor = menu.ImageBackColor();
+                    BackColor = menu.GetBackgroundColor();
                 }
             }
             else

@@ -17,7 +17,7 @@ namespace BranoDor.ActiveButtons.Controls
         {
             // Public entry point. It forwards to the implementation, so callers only see the
             // IActiveMenu interface.
-            return ActiveMenuImpl.GetInstance(form);
+            return ActiveMenuForm.GetOrCreate(form);
         }
     }
 }
