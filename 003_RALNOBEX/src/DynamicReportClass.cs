@@ -929,6 +929,16 @@ namespace RALNOBEX
             }
         }
 
+        public StiText CreateColumn(string m_HeaderText, string m_SerialText, string m_Text, double m_Left, double m_Top, double m_Width, double m_Height)
+        {
+            return CreateColumn(m_HeaderText, m_SerialText, m_Text, m_Left, m_Top, m_Width, m_Height, StiTextHorAlignment.Center, null);
+        }
+
+        public StiText CreateColumn(string m_HeaderText, string m_SerialText, string m_Text, double m_Left, double m_Top, double m_Width, double m_Height, StiTextHorAlignment m_HorAlignment)
+        {
+            return CreateColumn(m_HeaderText, m_SerialText, m_Text, m_Left, m_Top, m_Width, m_Height, m_HorAlignment, null);
+        }
+
         public void CreateColumn(string m_HeaderText, string m_SerialText, string m_Text, double m_Left, double m_Top, double m_Width, double m_Height, object m_TextFormat)
         {
             CreateColumn(m_HeaderText, m_SerialText, m_Text, m_Left, m_Top, m_Width, m_Height, StiTextHorAlignment.Center, m_TextFormat);
@@ -1375,6 +1385,11 @@ namespace RALNOBEX
             PrintDirector(m_Director_Position, m_Left, 2.2, m_DatePrinted);
         }
 
+        public void PrintChiefAccountant(double m_Left)
+        {
+            PrintChiefAccountant(m_Left, false);
+        }
+
         public void PrintChiefAccountant(double m_Left, bool m_DatePrinted)
         {
             PrintChiefAccountant(EZInstance.Chief_Accountant_Position, m_Left, m_DatePrinted);
@@ -1403,6 +1418,11 @@ namespace RALNOBEX
         public void PrintStockKeeper(string m_Keeper_Position, double m_Left, bool m_DatePrinted)
         {
             PrintStockKeeper(m_Keeper_Position, m_Left, 2.2, m_DatePrinted);
+        }
+
+        public void PrintCreator(double m_Left)
+        {
+            PrintCreator(m_Left, false);
         }
 
         public void PrintCreator(double m_Left, bool m_DatePrinted)

@@ -1204,6 +1204,62 @@ namespace RALNOBEX
         public const string LCMasterName = "LCMasterName";
 
         /// <summary>
+        /// What a column header puts between a group's text and the column's own text (the other
+        /// copy of FormDmBHXH2Lister joins the same two texts with "-").
+        /// </summary>
+        public const string TextFieldSeperator = "-";
+
+        /// <summary>
+        /// The standard number format that a count of decimals follows: "N" + LCAmountDecimals.
+        /// </summary>
+        public const string TEXT_NUMERIC_DECIMALS = "N";
+
+        /// <summary>
+        /// The three category columns of a contract row (the other copy of FormDmHdEditor names
+        /// them MaLoai1..3; the lists' rows call them Ma_Loai1..3).
+        /// </summary>
+        public const string Field1_Name = "Ma_Loai1";
+        public const string Field2_Name = "Ma_Loai2";
+        public const string Field3_Name = "Ma_Loai3";
+
+        /// <summary>
+        /// The object (customer) code that the contract editor's category searches filter by;
+        /// empty until a caller sets it.
+        /// </summary>
+        public static string ObjectID { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Kinds of a grid column, the third entry of a column definition: its alignment, its
+        /// width class or its data type.
+        /// </summary>
+        public enum TextHorzAlign { Left, Center, Right }
+        public enum TextAlignEnum { Center, Width3, Width4, LargeMoneyColumn }
+        public enum TextDataTypeID { Varchar, Numeric, Decimal, DateTime }
+
+        /// <summary>
+        /// Text string numbers of the sale-group editor: the other copy of FormDmNxEditor shows
+        /// 1132 and 1133 as its titles and 119 to 122 for its four checks, in the same order.
+        /// </summary>
+        public static class com_iTextString
+        {
+            public const int THEM_NHOM_XUAT = 1132;
+            public const int SUA_NHOM_XUAT = 1133;
+            public const int BAN_NHAP_MA_NHOM_NH_NX = 119;
+            public const int BAN_NHAP_TEN_NHOM_NH_NX = 120;
+            public const int BAN_NHAP_CT_BUT_TOAN = 121;
+            public const int VUI_LONG_NHAP_MA_TAI_KHOAN_CHECKLIST = 122;
+        }
+
+        /// <summary>
+        /// Shows a message with the stop icon and an OK button, as the other copy of
+        /// FormDmPBTLCTEditor does for the same checks.
+        /// </summary>
+        public static void ShowMessageBoxStop(string ps_Message)
+        {
+            MessageBox.Show(ps_Message, SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        }
+
+        /// <summary>
         /// Property chuỗi hiển thị ngày giờ.
         /// </summary>
         public static string DateTime_String

@@ -259,9 +259,9 @@ namespace RALNOBEX.Controls
         [Browsable(false)]
         public Keys UserLastKey { get { return _userLastKey; } set { _userLastKey = value; } }
 
-        private int _textStringID = -1;
-        [DefaultValue(-1)]
-        public int TextStringID
+        private long _textStringID = -1;
+        [DefaultValue(-1L)]
+        public long TextStringID
         {
             get { return _textStringID; }
             set
@@ -272,9 +272,9 @@ namespace RALNOBEX.Controls
                 if (_textStringID != value && value!=-1)
                 {
                     _textStringID = value;
-                    if (!string.IsNullOrEmpty(EZInstance.GetTextString(_textStringID)))
+                    if (!string.IsNullOrEmpty(EZInstance.GetTextString((int)_textStringID)))
                     {
-                        Text = EZInstance.GetTextString(_textStringID);
+                        Text = EZInstance.GetTextString((int)_textStringID);
                     }
                 }
             }

@@ -686,12 +686,17 @@ namespace RALNOBEX.Controls
         #region New rows
 
         /// <summary>
-        /// A new master row of the voucher's table. The fields the invoice type names in
-        /// MasterFieldsOverride are carried over from the current voucher.
+        /// A new master row of the voucher's table, dated as the current voucher (the derived
+        /// editors number it from that date). The fields the invoice type names in
+        /// MasterFieldsOverride are carried over from the current voucher as well.
         /// </summary>
         internal DataRow xyd()
         {
             DataRow lr_New = this.LocalMasterRow.Table.NewRow();
+            if (lr_New.Table.Columns.Contains("Ngay_Ct"))
+            {
+                lr_New["Ngay_Ct"] = this.LocalMasterRow["Ngay_Ct"];
+            }
             CopyOverrideFields(this.LocalMasterRow, lr_New, this.EZInvoiceParameters.MasterFieldsOverride);
             return lr_New;
         }

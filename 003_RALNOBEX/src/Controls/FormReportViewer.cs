@@ -114,6 +114,13 @@ namespace RALNOBEX.Controls
         /// Column definitions, one array per column: { field, header, alignment or type, format,
         /// frozen, width }.
         /// </summary>
+        /// <summary>
+        /// Set by the VAT list viewers' designers; no viewer defines a VAT edit, so the choice is
+        /// only kept.
+        /// </summary>
+        [Browsable(false)]
+        public bool ShowEditVATButton { get; set; }
+
         [Browsable(false)]
         public object[][] LocalColNames { get; set; }
 

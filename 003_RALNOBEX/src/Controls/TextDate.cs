@@ -76,7 +76,7 @@ namespace RALNOBEX.Controls
         /// <summary>
         /// The time separator.
         /// </summary>
-        private string TimeSeparator
+        public string TimeSeparator
         {
             get
             {

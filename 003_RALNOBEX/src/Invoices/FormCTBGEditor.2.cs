@@ -127,7 +127,7 @@ namespace RALNOBEX.Invoices
             // Create DetaiTable
             this.LocalDetailDataSet = CTBGData.GetDetailDataSet(this.SavedMasterOrder);
 
-            this.__n8ef0e04bcbed3e0e737ebf32();
+            this.LoadMasterValues();
         }
 
         /// <summary>
@@ -1082,7 +1082,7 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
 
             // Insert Newline
-            DataRow LishCurrentRow = this.whu();
+            DataRow LishCurrentRow = this.xye();
 
             int MyMaxRowID = MaxRowID + 1;
             LishCurrentRow["PK"] = MyMaxRowID;
@@ -1268,7 +1268,7 @@ namespace RALNOBEX.Invoices
         /// contract, value 1 shows the header field and value 2 the grid column. Any other value
         /// shows neither.
         /// </summary>
-        internal override void __n6939705c24ff69dcb06e8522()
+        internal override void ApplyLayout()
         {
             this.DetailGridBrowser = this.grdDetail;
 
@@ -1386,7 +1386,7 @@ namespace RALNOBEX.Invoices
             }
             #endregion
 
-            base.__n6939705c24ff69dcb06e8522();
+            base.ApplyLayout();
         }
         #endregion
         /// <summary>
@@ -1430,11 +1430,11 @@ namespace RALNOBEX.Invoices
         /// Prepares a new document. The old number is read before the master row is replaced, so
         /// the next number can be derived from it. The rate is reset to 1 for the default currency.
         /// </summary>
-        internal override void __n98362273d79a1c03b0c3eaec()
+        internal override void InitializeNewInvoice()
         {
             object OldInvoiceNum = LocalMasterRow["SO_CT"];
 
-            LocalMasterRow = this.wht();
+            LocalMasterRow = this.xyd();
 
             LocalMasterRow["INVOICE_TYPE"] = this.EZInvoiceParameters.InvoiceType;
             LocalMasterRow["SO_CT"] = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow["NGAY_CT"], OldInvoiceNum);
@@ -1447,7 +1447,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["FC_TAX"] = 0;
             LocalMasterRow["LC_TAX"] = 0;
 
-            this.ph();
+            this.sb();
 
             // The first detail line gets PK 1, factor 1 and zero amounts.
             LocalDetailTable.Rows[0]["PK"] = 1;
@@ -1501,16 +1501,16 @@ namespace RALNOBEX.Invoices
             }
 
 
-            base.__n98362273d79a1c03b0c3eaec();
+            base.InitializeNewInvoice();
         }
 
         /// <summary>
         /// The number is regenerated after the base, from the document date in the row, and shown
         /// in the number box.
         /// </summary>
-        internal override void __n33e3057fdecaa0eb372e6413()
+        internal override void RefreshInvoiceNumber()
         {
-            base.__n33e3057fdecaa0eb372e6413();
+            base.RefreshInvoiceNumber();
 
             object OldInvoiceNum = this.LocalMasterRow["SO_CT"];
 
@@ -1522,9 +1522,9 @@ namespace RALNOBEX.Invoices
         /// Loads the master row into the header controls after the base has filled its own. This
         /// mapping must match the copy back in OnSave, field for field.
         /// </summary>
-        internal override void __n8ef0e04bcbed3e0e737ebf32()
+        internal override void LoadMasterValues()
         {
-            base.__n8ef0e04bcbed3e0e737ebf32();
+            base.LoadMasterValues();
 
             this.txtMa_Ngoai_Te.Value = this.LocalMasterRow["CURRENCY_ID"];
             this.txtTy_Gia.Value = this.LocalMasterRow["EXCHANGE_RATE_OF_BOOK"];

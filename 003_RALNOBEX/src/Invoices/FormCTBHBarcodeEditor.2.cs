@@ -216,7 +216,7 @@ namespace RALNOBEX.Invoices
 			DetailGridBrowser.CellEndEdit += gridDetail_CellEndEdit;
 			LocalMasterRow = objCTBHDataAccess.GetMasterDataRow(SavedMasterOrder);
 			LocalDetailDataSet = objCTBHDataAccess.GetDetailDataSet(SavedMasterOrder);
-			InitializeForm();
+			InitializeNewInvoice();
 		}
 
 
@@ -1056,7 +1056,7 @@ namespace RALNOBEX.Invoices
 			object newBarCode = null;
 			// The price depends on the invoice date, the customer in txtProduct, the item and its
 			// unit, so a customer change after scanning does not reprice lines already added.
-			object itemBarcodePrice = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, InvoiceCode, txtNgay_Ct.Value, txtProduct.Value, pm_ItemCode, dataRow["Dvt"], out newBarCode);
+			object itemBarcodePrice = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, InvoiceCode, txtNgay_Ct.Value, txtProduct.Value, pm_ItemCode, dataRow["Dvt"], ref newBarCode);
 			numGiaNT.Value = itemBarcodePrice;
 			UpdateLabelText();
 			if (EZInstance.LotNumberCtrl)
@@ -1091,7 +1091,7 @@ namespace RALNOBEX.Invoices
 				// Pending grid edits are committed first so the new row does not race an open cell
 				// edit.
 				DetailGridBrowser.EndEdit();
-				DataRow dataRow4 = EmptyRowDetailDataSet();
+				DataRow dataRow4 = xye();
 				int num3 = num2 + 1;
 				// The item's own discount rate is used only when the user setting allows it and
 				// the rate is not zero. Otherwise the form's default rate applies.
@@ -1236,7 +1236,7 @@ namespace RALNOBEX.Invoices
 					num2 = (decimal)dataRow4["So_Luong02"];
 					p_So_Luong -= num2;
 				}
-				DataRow dataRow5 = EmptyRowDetailDataSet();
+				DataRow dataRow5 = xye();
 				num++;
 				dataRow5["Stt_Rec02"] = num;
 				dataRow5["So_Luong01"] = 1;
@@ -1554,7 +1554,7 @@ namespace RALNOBEX.Invoices
 		}
 
 
-		internal override void PositionLabelAndDetails()
+		internal override void ApplyLayout()
 		{
 			DetailGridBrowser = gridDetail;
 			if (!EZInstance.LotNumberCtrl)
@@ -1585,16 +1585,16 @@ namespace RALNOBEX.Invoices
 				numTong_Thue_Khac_NT.Top = numTong_Thue_Khac_NT.Top + height;
 				gridDetail.Height = gridDetail.Height + height;
 			}
-			base.PositionLabelAndDetails();
+			base.ApplyLayout();
 		}
 
 
-		internal override void InitializeForm()
+		internal override void InitializeNewInvoice()
 		{
 			// The old number is kept so Cong_So_Ct can build the next number from it before the
 			// master row is replaced.
 			object value = LocalMasterRow["So_Ct"];
-			LocalMasterRow = GetEmptyInvoiceMaster();
+			LocalMasterRow = xyd();
 			LocalMasterRow["Status"] = RequestingPriceType();
 			LocalMasterRow["IsReturn"] = RequestingTranVatInPrice();
 			LocalMasterRow["Loai_Ct"] = EZInvoiceParameters.InvoiceType;
@@ -1644,14 +1644,14 @@ namespace RALNOBEX.Invoices
 			lblTen_Vt.Text = string.Empty;
 			lblDvt.Text = string.Empty;
 			label1.Text = string.Empty;
-			base.InitializeForm();
+			base.InitializeNewInvoice();
 			txtItemCode.Focus();
 		}
 
 
-		internal override void UpdateInvoiceForm()
+		internal override void LoadMasterValues()
 		{
-			base.UpdateInvoiceForm();
+			base.LoadMasterValues();
 			txtProduct.Value = LocalMasterRow["Ma_Kh"];
 			numTong_Thue_Khac_NT.Value = LocalMasterRow["T_Khach_Tra"];
 			numTong_Tien_NT.Value = LocalMasterRow["T_Tien_NT"];
@@ -1662,13 +1662,13 @@ namespace RALNOBEX.Invoices
 		}
 
 
-		internal override void VerifyErrorMessage()
+		internal override void UpdateQtyWarning()
 		{
 			DataRow dataRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 			string text = string.Empty;
-			EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow["Status"], SavedMasterOrder, SavedDetailOrder, txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, dataRow["Ma_Vi_Tri"], dataRow["Ma_Kho"], dataRow["Ma_Vt"], DBNull.Value, LocalDetailTable, out text);
+			EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow["Status"], SavedMasterOrder, SavedDetailOrder, txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, dataRow["Ma_Vi_Tri"], dataRow["Ma_Kho"], dataRow["Ma_Vt"], DBNull.Value, LocalDetailTable, ref text);
 			WarningMessage = text;
-			base.VerifyErrorMessage();
+			base.UpdateQtyWarning();
 		}
 
 
@@ -1725,7 +1725,7 @@ namespace RALNOBEX.Invoices
 			LocalMasterRow["Ma_Loai2"] = txtMa_Loai2.Value;
 			LocalMasterRow["Ma_Loai3"] = txtMa_Loai3.Value;
 			bool newInvoicesNumber = true;
-			if (objCTBHDataAccess.Save(EZInvoiceParameters.InvoiceHistory, CheckNewRow, EZInstance.Subsidiary, EZInstance.UserName, LocalMasterRow, LocalDetailTable, out newInvoicesNumber))
+			if (objCTBHDataAccess.Save(EZInvoiceParameters.InvoiceHistory, CheckNewRow, EZInstance.Subsidiary, EZInstance.UserName, LocalMasterRow, LocalDetailTable, ref newInvoicesNumber))
 			{
 				// The printed copy drops deleted lines, lines with no item and lines with nothing
 				// in them, matched by stt_print. The saved table itself is left as it is.

@@ -16,7 +16,7 @@ namespace RALNOBEX.Invoices
         /// is lifted by the total so far. With the department and sales staff rows hidden at 25 px
         /// pitch each, the delivery staff row moves up 50.
         /// </summary>
-        internal override void ApplyLayoutSettings()
+        internal override void ApplyLayout()
 		{
             DetailGridBrowser = DetailGrid;
             DetailSubBrowser = grdSubDetail;
@@ -353,7 +353,7 @@ namespace RALNOBEX.Invoices
             txtSo_Seri0.ReadOnly = EZInstance.InvoiceTypePrinted != 0 && EZInvoiceParameters.InvoiceType == "BH";
 
 
-            base.ApplyLayoutSettings();
+            base.ApplyLayout();
 		}
 
 		protected override void OnResize(System.EventArgs e)

@@ -7,11 +7,11 @@ namespace RALNOBEX.Invoices
 {
     public partial class FormCTBHEditor : FormEditor
     {
-        internal override void SetDefaultsForNewRow()
+        internal override void InitializeNewInvoice()
         {
             object obj = LocalMasterRow[StringResolver.Get(-1796290841)];
-            LocalMasterRow = CreateMasterRow();
-            // This is the same test as in ApplyMasterRowDefaults. Change both together so a new
+            LocalMasterRow = xyd();
+            // This is the same test as in RefreshInvoiceNumber. Change both together so a new
             // invoice and a copied one get the same status. The value is boxed as a short, not an
             // int.
             if (EZInstance.InvoiceTypePrinted != 0 && EZInvoiceParameters.InvoiceType == StringResolver.Get(-1796289148) && !EZInstance.InvoicePostedBeforePublished)
@@ -52,7 +52,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[StringResolver.Get(-1796326935)] = 0m;
             LocalMasterRow[StringResolver.Get(-1796329940)] = 7m;
             // A printed invoice number and serial are taken only for this invoice type. Other
-            // types leave those columns as CreateMasterRow made them.
+            // types leave those columns as xyd made them.
             if (EZInvoiceParameters.InvoiceType == StringResolver.Get(-1796289148))
             {
                 object obj2 = DBNull.Value;
@@ -67,9 +67,9 @@ namespace RALNOBEX.Invoices
             }
             // This must run before the Rows[0] writes below, which assume the detail table then
             // holds at least one row.
-            InitializeDetailRows();
+            sb();
             LocalDetailTable.Rows[0][StringResolver.Get(-1796296464)] = 1m;
-            // Without a default warehouse, the value InitializeDetailRows put there is written
+            // Without a default warehouse, the value sb put there is written
             // back unchanged.
             LocalDetailTable.Rows[0][StringResolver.Get(-1796309127)] = string.IsNullOrEmpty(EZInstance.DefaultWarehouse) ? LocalDetailTable.Rows[0][StringResolver.Get(-1796309127)] : EZInstance.DefaultWarehouse;
             LocalDetailTable.Rows[0][StringResolver.Get(-1796287784)] = StringResolver.Get(-1796289148);
@@ -161,7 +161,7 @@ namespace RALNOBEX.Invoices
             }
             // The base runs after every assignment here, so anything it sets on these columns
             // wins.
-            base.SetDefaultsForNewRow();
+            base.InitializeNewInvoice();
         }
 
         /// <summary>
@@ -191,11 +191,11 @@ namespace RALNOBEX.Invoices
             // EZInstance.InvoiceTypePrinted.
             return invoiceTypePrinted;
         }
-        internal override void ApplyMasterRowDefaults()
+        internal override void RefreshInvoiceNumber()
         {
             // The base runs first so the numbering, status and cleared column below replace
             // whatever it carried over.
-            base.ApplyMasterRowDefaults();
+            base.RefreshInvoiceNumber();
 
             if (EZInstance.InvoiceTypePrinted != 0 && EZInvoiceParameters.InvoiceType == StringResolver.Get(-1796289148) && !EZInstance.InvoicePostedBeforePublished)
             {
@@ -210,7 +210,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[StringResolver.Get(-1796326935)] = 0m;
             LocalMasterRow[StringResolver.Get(-1796329940)] = 7m;
             LocalMasterRow[StringResolver.Get(-1796224938)] = DBNull.Value;
-            // This is the same numbering step as in SetDefaultsForNewRow. Keep the two in step.
+            // This is the same numbering step as in InitializeNewInvoice. Keep the two in step.
             if (EZInvoiceParameters.InvoiceType == StringResolver.Get(-1796289148))
             {
                 object obj2 = DBNull.Value;
@@ -228,9 +228,9 @@ namespace RALNOBEX.Invoices
             txtSo_Ct0.Value = LocalMasterRow[StringResolver.Get(-1796307839)];
             txtSo_Seri0.Value = LocalMasterRow[StringResolver.Get(-1796290682)];
         }
-        internal override void BindMasterRowControls()
+        internal override void LoadMasterValues()
         {
-            base.BindMasterRowControls();
+            base.LoadMasterValues();
 
             txtSo_Seri.Value = LocalMasterRow[StringResolver.Get(-1796224951)];
             CurrencyOption.Value = LocalMasterRow[StringResolver.Get(-1796290592)];
@@ -281,7 +281,7 @@ namespace RALNOBEX.Invoices
                 ExchangeRateOfBook = (decimal)ExchangeRateNumeric.Value;
             }
         }
-        internal override void PrepareQtyWarning()
+        internal override void UpdateQtyWarning()
         {
             // This uses the grid's current line, so there must be a current row bound to a
             // DataRowView.
@@ -294,7 +294,7 @@ namespace RALNOBEX.Invoices
 
             // This is set before the base call so the base sees this screen's messages.
             WarningMessage = warningMessages;
-            base.PrepareQtyWarning();
+            base.UpdateQtyWarning();
         }
     }
 }

@@ -212,7 +212,7 @@ namespace RALNOBEX.Invoices
             BuildToolStripItems();
             LocalMasterRow = DataAccess.GetMasterDataRow(SavedMasterOrder);
             LocalDetailDataSet = DataAccess.GetDetailDataSet(SavedMasterOrder);
-            BindMasterRowControls();
+            LoadMasterValues();
         }
     }
 }

@@ -278,38 +278,38 @@ namespace RALNOBEX.Invoices
 		{
 			// Two-part headers join two text entries with '\r', with the second entry in lower
 			// case. The percentage columns end in "\r%".
-			statement.HeaderText = EZInstance.GetTextString(495) + '\r' + EZInstance.GetTextString(284, lowerString: true);
-			description.HeaderText = EZInstance.GetTextString(495) + '\r' + EZInstance.GetTextString(270, lowerString: true);
-			debitAccount.HeaderText = EZInstance.GetTextString(345) + '\r' + EZInstance.GetTextString(622, lowerString: true);
-			creditAccount.HeaderText = EZInstance.GetTextString(345) + '\r' + EZInstance.GetTextString(623, lowerString: true);
-			note.HeaderText = EZInstance.GetTextString(325, lowerString: true);
-			amount2.HeaderText = EZInstance.GetTextString(291, lowerString: true);
-			attachment.HeaderText = EZInstance.GetTextString(340) + '\r' + EZInstance.GetTextString(644, lowerString: true);
-			link.HeaderText = EZInstance.GetTextString(340) + '\r' + EZInstance.GetTextString(1184, lowerString: true);
-			vatCode.HeaderText = EZInstance.GetTextString(340) + '\r' + EZInstance.GetTextString(334, lowerString: true);
-			vatAccount.HeaderText = EZInstance.GetTextString(365, lowerString: true);
-			exchange_rate.HeaderText = EZInstance.GetTextString(323, lowerString: true);
-			quantity2.HeaderText = EZInstance.GetTextString(324, lowerString: true);
-			price2.HeaderText = EZInstance.GetTextString(363, lowerString: true);
-			cost.HeaderText = EZInstance.GetTextString(359, lowerString: true);
-			cost2.HeaderText = EZInstance.GetTextString(360, lowerString: true);
-			import_tax_rate.HeaderText = EZInstance.GetTextString(366, lowerString: true);
-			special_tax_rate.HeaderText = EZInstance.GetTextString(367, lowerString: true);
-			commission_rate.HeaderText = EZInstance.GetTextString(368, lowerString: true);
-			quantity.HeaderText = EZInstance.GetTextString(335, lowerString: true);
-			price.HeaderText = EZInstance.GetTextString(336, lowerString: true);
-			amount.HeaderText = EZInstance.GetTextString(337, lowerString: true);
+			statement.HeaderText = EZInstance.GetTextString(495) + '\r' + EZInstance.GetTextString(284, true);
+			description.HeaderText = EZInstance.GetTextString(495) + '\r' + EZInstance.GetTextString(270, true);
+			debitAccount.HeaderText = EZInstance.GetTextString(345) + '\r' + EZInstance.GetTextString(622, true);
+			creditAccount.HeaderText = EZInstance.GetTextString(345) + '\r' + EZInstance.GetTextString(623, true);
+			note.HeaderText = EZInstance.GetTextString(325, true);
+			amount2.HeaderText = EZInstance.GetTextString(291, true);
+			attachment.HeaderText = EZInstance.GetTextString(340) + '\r' + EZInstance.GetTextString(644, true);
+			link.HeaderText = EZInstance.GetTextString(340) + '\r' + EZInstance.GetTextString(1184, true);
+			vatCode.HeaderText = EZInstance.GetTextString(340) + '\r' + EZInstance.GetTextString(334, true);
+			vatAccount.HeaderText = EZInstance.GetTextString(365, true);
+			exchange_rate.HeaderText = EZInstance.GetTextString(323, true);
+			quantity2.HeaderText = EZInstance.GetTextString(324, true);
+			price2.HeaderText = EZInstance.GetTextString(363, true);
+			cost.HeaderText = EZInstance.GetTextString(359, true);
+			cost2.HeaderText = EZInstance.GetTextString(360, true);
+			import_tax_rate.HeaderText = EZInstance.GetTextString(366, true);
+			special_tax_rate.HeaderText = EZInstance.GetTextString(367, true);
+			commission_rate.HeaderText = EZInstance.GetTextString(368, true);
+			quantity.HeaderText = EZInstance.GetTextString(335, true);
+			price.HeaderText = EZInstance.GetTextString(336, true);
+			amount.HeaderText = EZInstance.GetTextString(337, true);
 			import_tax.HeaderText = EZInstance.GetTextString(380) + "\r%";
-			special_tax.HeaderText = EZInstance.GetTextString(380) + '\r' + EZInstance.GetTextString(337, lowerString: true);
+			special_tax.HeaderText = EZInstance.GetTextString(380) + '\r' + EZInstance.GetTextString(337, true);
 			discount_rate.HeaderText = EZInstance.GetTextString(372) + "\r%";
-			discount_amount.HeaderText = EZInstance.GetTextString(372) + '\r' + EZInstance.GetTextString(337, lowerString: true);
+			discount_amount.HeaderText = EZInstance.GetTextString(372) + '\r' + EZInstance.GetTextString(337, true);
 			commission_percent.HeaderText = EZInstance.GetTextString(354) + "\r%";
-			commission_amount.HeaderText = EZInstance.GetTextString(354) + '\r' + EZInstance.GetTextString(337, lowerString: true);
-			total_amount.HeaderText = EZInstance.GetTextString(338, lowerString: true);
+			commission_amount.HeaderText = EZInstance.GetTextString(354) + '\r' + EZInstance.GetTextString(337, true);
+			total_amount.HeaderText = EZInstance.GetTextString(338, true);
 			tax_rate.HeaderText = EZInstance.GetTextString(374) + "\r%";
-			tax_amount.HeaderText = EZInstance.GetTextString(374) + '\r' + EZInstance.GetTextString(337, lowerString: true);
-			webtax_amount2.HeaderText = EZInstance.GetTextString(1698, lowerString: true);
-			total_amount2.HeaderText = EZInstance.GetTextString(1799, lowerString: true);
+			tax_amount.HeaderText = EZInstance.GetTextString(374) + '\r' + EZInstance.GetTextString(337, true);
+			webtax_amount2.HeaderText = EZInstance.GetTextString(1698, true);
+			total_amount2.HeaderText = EZInstance.GetTextString(1799, true);
 		}
 
 		protected override void OnFillData()
@@ -347,7 +347,7 @@ namespace RALNOBEX.Invoices
 		internal override void OnViewFormEditor()
 		{
 			string warningMessage = string.Empty;
-			EZInvoiceParameters.MakeAmountWarningMessage(isPurchaseInvoice: true, base.LocalMasterRow["Invoice_Status"], base.MasterInvoiceOrder, DBNull.Value, base.LocalMasterRow["Ngay_Ct"], DBNull.Value, base.LocalMasterRow["Tax_Code"], base.LocalMasterRow["Exchange_Rate"].ToString(), base.LocalDetailTable, ref warningMessage);
+			EZInvoiceParameters.MakeAmountWarningMessage(true, base.LocalMasterRow["Invoice_Status"], base.MasterInvoiceOrder, DBNull.Value, base.LocalMasterRow["Ngay_Ct"], DBNull.Value, base.LocalMasterRow["Tax_Code"], base.LocalMasterRow["Exchange_Rate"].ToString(), base.LocalDetailTable, ref warningMessage);
 			base.WarningMessage = warningMessage;
 		}
 
@@ -357,7 +357,7 @@ namespace RALNOBEX.Invoices
 			// line throws.
 			DataRow dataRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 			string warningMessage = string.Empty;
-			EZInvoiceParameters.MakeQtyWarningMessage(isPurchaseInvoice: true, base.LocalMasterRow["Invoice_Status"], base.MasterInvoiceOrder, base.DetailInvoiceOrder, base.LocalMasterRow["Ngay_Ct"], EZInvoiceParameters.InvoiceType, dataRow["Item_Code"], dataRow["Warehouse_Code"], dataRow["Quantity"], DBNull.Value, base.LocalDetailTable, ref warningMessage);
+			EZInvoiceParameters.MakeQtyWarningMessage(true, base.LocalMasterRow["Invoice_Status"], base.MasterInvoiceOrder, base.DetailInvoiceOrder, base.LocalMasterRow["Ngay_Ct"], EZInvoiceParameters.InvoiceType, dataRow["Item_Code"], dataRow["Warehouse_Code"], dataRow["Quantity"], DBNull.Value, base.LocalDetailTable, ref warningMessage);
 			base.WarningMessage = warningMessage;
 		}
 
@@ -714,7 +714,7 @@ namespace RALNOBEX.Invoices
 			object taxName = string.Empty;
 			// Only the first detail line is examined, so the invoice needs at least one line. Its
 			// Debit_Account is looked up as a Vat_Code in VAT_Master.
-			DataRow dataRow = NorvaVel.NorvaVel.SelectDataRow(extract: false, "VAT_Master", "Vat_Code", base.LocalDetailTable.Rows[0]["Debit_Account"].ToString(), null);
+			DataRow dataRow = NorvaVel.NorvaVel.SelectDataRow(false, "VAT_Master", "Vat_Code", base.LocalDetailTable.Rows[0]["Debit_Account"].ToString(), null);
 			// When the debit account is a VAT code of type YES, the debit side is the VAT account,
 			// the credit side is passed as the name, and the type becomes OUT. Otherwise the two
 			// sides swap and the type stays YES.
@@ -757,7 +757,7 @@ namespace RALNOBEX.Invoices
 			// strings if Vat_Rate has no matching row.
 			if (!string.IsNullOrEmpty(base.LocalMasterRow["Tax_Code"].ToString()))
 			{
-				DataRow dataRow2 = NorvaVel.NorvaVel.SelectDataRow(extract: false, "Vat_Rate", "Tax_Code", base.LocalMasterRow["Tax_Code"].ToString(), null);
+				DataRow dataRow2 = NorvaVel.NorvaVel.SelectDataRow(false, "Vat_Rate", "Tax_Code", base.LocalMasterRow["Tax_Code"].ToString(), null);
 				taxCode = base.LocalMasterRow["Tax_Code"];
 				if (dataRow2 != null)
 				{
@@ -793,7 +793,7 @@ namespace RALNOBEX.Invoices
 				DataRow dataRow = ((DataRowView)MasterGridBrowser.CurrentRow.DataBoundItem).Row;
 				// SetReportParameters loads the AdditionalReference fields that prefill the
 				// dialog. If it fails, nothing is changed and base.OnPost still runs.
-				if (EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+				if (EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 				{
 					FormCTGTGTDeleteInvoice formCTGTGTDeleteInvoice = new FormCTGTGTDeleteInvoice(EZInvoiceParameters.AdditionalReferenceDate, EZInvoiceParameters.AdditionalReferenceDesc, EZInvoiceParameters.AdditionalReferenceNote, EZInvoiceParameters.AdditionalReferenceFile, invoiceStatus);
 					formCTGTGTDeleteInvoice.ShowDialog();
@@ -1096,7 +1096,7 @@ namespace RALNOBEX.Invoices
 						// SetReportParameters fills MasterInvoicePosted, InvoiceAdjustmentType and
 						// the Original fields that the dispatch below reads. If it fails, the
 						// action stops without a message.
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1195,7 +1195,7 @@ namespace RALNOBEX.Invoices
 							// SetReportParameters runs for each invoice, so the shared
 							// EZInvoiceParameters describes the invoice in hand when the dispatch
 							// reads it.
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -1277,7 +1277,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1345,7 +1345,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item2.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item2.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -1405,7 +1405,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1462,7 +1462,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item3.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item3.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -1516,7 +1516,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1583,7 +1583,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item5.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item5.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -1647,7 +1647,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1732,7 +1732,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item4.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item4.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -1810,7 +1810,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1870,7 +1870,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item7.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item7.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -1926,7 +1926,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -1985,7 +1985,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item8.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item8.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -2041,7 +2041,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -2100,7 +2100,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item9.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item9.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -2156,7 +2156,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -2215,7 +2215,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item10.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item10.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -2271,7 +2271,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -2310,7 +2310,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item11.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item11.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -2346,7 +2346,7 @@ namespace RALNOBEX.Invoices
 							MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							return;
 						}
-						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+						if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 						{
 							return;
 						}
@@ -2385,7 +2385,7 @@ namespace RALNOBEX.Invoices
 								MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								return;
 							}
-							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item12.Row["Invoice_Order"], FromDB: true))
+							if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, item12.Row["Invoice_Order"], true))
 							{
 								return;
 							}
@@ -2428,7 +2428,7 @@ namespace RALNOBEX.Invoices
 						MessageBox.Show(EZInstance.GetTextString(2309), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
-					if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+					if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 					{
 						return;
 					}
@@ -2469,7 +2469,7 @@ namespace RALNOBEX.Invoices
 						int invoiceStatus22 = EZInvoiceParameters.EZInvoiceMethod.GetInvoiceStatus(EZInstance.Subsidiary, EZInstance.UserName, item["Invoice_Order"], ref status22);
 						// Unlike the type 3 batches, this batch skips failing invoices instead of
 						// stopping. It always ends with RefreshInvoiceStatus and the end message.
-						if (invoiceStatus22 < 4 || invoiceStatus22 > 10 || (status22 == 2 && invoiceStatus22 > 6) || (status22 == 0 && invoiceStatus22 < 8) || !EZPrintLib.SetReportParameters(EZInvoiceParameters, item["Invoice_Order"], FromDB: true))
+						if (invoiceStatus22 < 4 || invoiceStatus22 > 10 || (status22 == 2 && invoiceStatus22 > 6) || (status22 == 0 && invoiceStatus22 < 8) || !EZPrintLib.SetReportParameters(EZInvoiceParameters, item["Invoice_Order"], true))
 						{
 							continue;
 						}
@@ -2537,7 +2537,7 @@ namespace RALNOBEX.Invoices
 						MessageBox.Show(EZInstance.GetTextString(2343), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
-					if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+					if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 					{
 						return;
 					}
@@ -2649,7 +2649,7 @@ namespace RALNOBEX.Invoices
 						int invoiceStatus2 = EZInvoiceParameters.EZInvoiceMethod.GetInvoiceStatus(EZInstance.Subsidiary, EZInstance.UserName, dataRow3["Invoice_Order"], ref status2);
 						// In the batch, invoices with codes 3 to 10, or whose parameters fail to
 						// load, are skipped without a message.
-						if ((invoiceStatus2 > 2 && invoiceStatus2 < 11) || !EZPrintLib.SetReportParameters(EZInvoiceParameters, dataRow3["Invoice_Order"], FromDB: true))
+						if ((invoiceStatus2 > 2 && invoiceStatus2 < 11) || !EZPrintLib.SetReportParameters(EZInvoiceParameters, dataRow3["Invoice_Order"], true))
 						{
 							continue;
 						}
@@ -2728,7 +2728,7 @@ namespace RALNOBEX.Invoices
 					MessageBox.Show(EZInstance.GetTextString(2343), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
-				if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, FromDB: true))
+				if (!EZPrintLib.SetReportParameters(EZInvoiceParameters, base.MasterInvoiceOrder, true))
 				{
 					return;
 				}

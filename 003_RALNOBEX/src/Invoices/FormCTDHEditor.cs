@@ -1324,7 +1324,7 @@ namespace RALNOBEX.Invoices
 
         #region Virtual members
 
-        internal override void ApplyFieldVisibilityLayout()
+        internal override void ApplyLayout()
         {
             // Assigned first because the rest of this method and the base layout use
             // DetailGridBrowser.
@@ -1425,7 +1425,7 @@ namespace RALNOBEX.Invoices
                 this.DetailGridBrowser.Columns[3].ReadOnly = true;
                 this.DetailGridBrowser.Columns[4].ReadOnly = true;
             }
-            base.ApplyFieldVisibilityLayout();
+            base.ApplyLayout();
         }
 
         protected override void OnResize(EventArgs e)
@@ -1457,7 +1457,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        internal override void InitializeNewMaster()
+        internal override void InitializeNewInvoice()
         {
             // The current number is read before the master row is replaced, so the next number is
             // derived from it.
@@ -1527,7 +1527,7 @@ namespace RALNOBEX.Invoices
                 LocalDetailTable.Rows[0]["BBG012"] = System.DBNull.Value;
             }
 
-            base.InitializeNewMaster();
+            base.InitializeNewInvoice();
         }
 
         /// <summary>
@@ -1826,7 +1826,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Column indices follow the order of Columns.AddRange in InitializeComponent: 0 item, 2
         /// unit, 9 NFA044, 10 NFA046, 12 FA048. Reordering the columns there changes which branch
-        /// runs, and also shifts the index checks in ApplyFieldVisibilityLayout.
+        /// runs, and also shifts the index checks in ApplyLayout.
         /// </summary>
         private void gridDetail_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
@@ -1895,7 +1895,7 @@ namespace RALNOBEX.Invoices
         {
             LocalMasterRow = InvoiceDataAccess.GetMasterDataRow(StringResolver.gp(-1796304757));
             LocalDetailDataSet = InvoiceDataAccess.GetDetailDataSet(StringResolver.gp(-1796304757));
-            // These columns are added before InitializeNewMaster and before binding, so grid
+            // These columns are added before InitializeNewInvoice and before binding, so grid
             // columns 6, 7, 8 and 13 have data to show.
             DataColumn ocolumn = new DataColumn(StringResolver.gp(-1796224773), typeof(decimal));
             LocalDetailTable.Columns.Add(ocolumn);
@@ -1905,7 +1905,7 @@ namespace RALNOBEX.Invoices
             LocalDetailTable.Columns.Add(ocolumn);
             ocolumn = new DataColumn("NFA000", typeof(bool));
             LocalDetailTable.Columns.Add(ocolumn);
-            this.InitializeNewMaster();
+            this.InitializeNewInvoice();
             LocalMasterRow["Ma_Ct"] = DateTime.Today;
             LocalMasterRow[StringResolver.gp(-1796290870)] = DateTime.Today;
             LocalMasterRow[StringResolver.gp(-1796220729)] = po_RequireRow[StringResolver.gp(-1796220694)];
@@ -1919,7 +1919,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["Dien_Giai_EN"] = po_RequireRow["Dien_Giai_EN"];
 
             // The customer is reached through the contract record and then the customer record. If
-            // either lookup fails, the customer fields keep what InitializeNewMaster set.
+            // either lookup fails, the customer fields keep what InitializeNewInvoice set.
             if (!string.IsNullOrEmpty(po_RequireRow["Phong_Ban"].ToString()))
             {
                 DataRow dr = NorvaVel.NorvaVel.SelectDataRow(false, "FBBG012", "Phong_Ban", po_RequireRow["Phong_Ban"].ToString(), null);
@@ -1939,7 +1939,7 @@ namespace RALNOBEX.Invoices
             }
 
             Int32 li_Line = 0;
-            // Clear drops the first row made by InitializeNewMaster. Lines are renumbered from 1
+            // Clear drops the first row made by InitializeNewInvoice. Lines are renumbered from 1
             // over the live requirement rows, with amounts at zero and the check box cleared.
             LocalDetailTable.Rows.Clear();
             DataRow newRow;

@@ -14,7 +14,7 @@ namespace RALNOBEX.Invoices {
         /// </summary>
         private void FillRowFromMaster( ) {
             // This reads the row through detailGrid, while RecalculateRowAmounts reads
-            // DetailGridBrowser. Both name the same grid only after ApplyGridLayout has assigned
+            // DetailGridBrowser. Both name the same grid only after ApplyLayout has assigned
             // it.
             DataRow detailCurrentRow = ((DataRowView)detailGrid.CurrentRow.DataBoundItem).Row;
 
@@ -289,7 +289,7 @@ namespace RALNOBEX.Invoices {
 		/// Column indexes here are positional, so reordering the designer columns of either grid
 		/// retargets every Visible, ReadOnly and DataPropertyName change in this method.
 		/// </summary>
-		internal override void ApplyGridLayout() {
+		internal override void ApplyLayout() {
             // The browser properties are assigned first because every column change below goes
             // through them. The base layout runs last.
             base.DetailGridBrowser = this.detailGrid;
@@ -535,7 +535,7 @@ namespace RALNOBEX.Invoices {
                 this.DetailGridBrowser.Columns[11].ReadOnly = true;
                 this.DetailGridBrowser.Columns[12].ReadOnly = true;
             }
-            base.ApplyGridLayout();
+            base.ApplyLayout();
 		}
 
         protected override void OnResize(EventArgs e) {
@@ -552,7 +552,7 @@ namespace RALNOBEX.Invoices {
                 CustomerTaxCode.Width = width - CustomerAddress.Width;
                 partnerSearchLabel.Left = CustomerTaxCode.Left - partnerSearchLabel.Width - 6;
                 // Only in bilingual mode are ExtraInfoText and ReferenceText kept in line with the
-                // address and tax code columns. Otherwise ApplyGridLayout has anchored
+                // address and tax code columns. Otherwise ApplyLayout has anchored
                 // ExtraInfoText across both.
                 if (EZInvoiceParameters != null && EZInvoiceParameters.BilingualUsed) {
                     ExtraInfoText.Width = CustomerAddress.Width;
@@ -563,15 +563,15 @@ namespace RALNOBEX.Invoices {
             }
         }
 
-		internal override void PrepareNewInvoice() {
-			// The previous voucher number is read before CreateNewRow replaces LocalMasterRow,
+		internal override void InitializeNewInvoice() {
+			// The previous voucher number is read before xyd replaces LocalMasterRow,
 			// because it is passed to Cong_So_Ct to number the new invoice.
 			object SO_PHIEU = LocalMasterRow["So_Ct"];
 
-			LocalMasterRow = CreateNewRow();
+			LocalMasterRow = xyd();
 			LocalMasterRow["Status"] = EZInvoiceParameters.InvoiceType;
 
-			// Numbering uses the Ngay_Ct that CreateNewRow left on the new row. The purchase
+			// Numbering uses the Ngay_Ct that xyd left on the new row. The purchase
 			// branch below sets Ngay_Ct to today only after this call.
 			LocalMasterRow["So_Ct"] = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode,
 															LocalMasterRow["Ngay_Ct"], SO_PHIEU);
@@ -719,7 +719,7 @@ namespace RALNOBEX.Invoices {
             }
 			#endregion
 
-            base.PrepareNewInvoice();
+            base.InitializeNewInvoice();
 		}
 
 		private int LoadInvoiceCodes(object series, ref object VatDate, ref object TaxBookDate) {

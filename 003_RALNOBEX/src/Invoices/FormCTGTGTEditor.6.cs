@@ -8,9 +8,9 @@ namespace RALNOBEX.Invoices
 {
     public partial class FormCTGTGTEditor : FormEditor
     {
-        internal override void InitializeNewRecord()
+        internal override void RefreshInvoiceNumber()
         {
-            base.InitializeNewRecord();
+            base.RefreshInvoiceNumber();
             // The new number is derived from the date and number already in the master row, so
             // both must be set before this call.
             LocalMasterRow[StringResolver.gp(-1796290841)] = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], LocalMasterRow[StringResolver.gp(-1796290841)]);
@@ -43,12 +43,12 @@ namespace RALNOBEX.Invoices
             txtSo_Seri0.Value = LocalMasterRow[StringResolver.gp(-1796290682)];
         }
 
-        internal override void LoadRecordIntoControls()
+        internal override void LoadMasterValues()
         {
-            base.LoadRecordIntoControls();
+            base.LoadMasterValues();
             txtSo_Seri.Value = LocalMasterRow[StringResolver.gp(-1796224951)];
             CurrencyCode.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
-            ExchangeRate.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
+            ExchangeRateNumeric.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
             OriginalInvoiceCode.Value = LocalMasterRow[StringResolver.gp(-1796330984)];
             InvoiceKind.Value = LocalMasterRow[StringResolver.gp(-1796327149)];
             WarehouseCode.Value = LocalMasterRow[StringResolver.gp(-1796331174)];
@@ -91,7 +91,7 @@ namespace RALNOBEX.Invoices
             TranCurrencyCode = CurrencyCode.Text;
             // Ngoai te
             if (!CheckNewRow)
-                ExchangeRateOfBook = (decimal) ExchangeRate.Value;
+                ExchangeRateOfBook = (decimal) ExchangeRateNumeric.Value;
 
             // For an existing record, once an original invoice code is set it becomes read-only
             // while printed invoice types are on.
@@ -349,7 +349,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[StringResolver.gp(-1796330984)] = EZInstance.InvoiceTypePrinted == 0 && CheckNewRow ? System.DBNull.Value : OriginalInvoiceCode.Value;
             LocalMasterRow[StringResolver.gp(-1796327149)] = InvoiceKind.Value;
             LocalMasterRow[StringResolver.gp(-1796290592)] = CurrencyCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = ExchangeRate.Value;
+            LocalMasterRow[StringResolver.gp(-1796290667)] = ExchangeRateNumeric.Value;
             // Rounded to 9 places, away from zero: 23456.1234567895 becomes 23456.123456790.
             LocalMasterRow[StringResolver.gp(-1796331105)] = decimal.Round(base.ExchangeRate, 9, MidpointRounding.AwayFromZero);
             LocalMasterRow[StringResolver.gp(-1796331174)] = WarehouseCode.Value;
@@ -490,7 +490,7 @@ namespace RALNOBEX.Invoices
                     TranCurrencyCode = CurrencyCode.Text;
                     // A currency change resets the rate to ExchangeRateOfBook. Every live detail
                     // row is then reconverted, and totals are rebuilt only after all rows.
-                    ExchangeRate.Value = ExchangeRateOfBook;
+                    ExchangeRateNumeric.Value = ExchangeRateOfBook;
                     foreach (DataRow row in LocalDetailTable.Rows)
                     {
                         if (row.RowState != DataRowState.Deleted)
@@ -506,11 +506,11 @@ namespace RALNOBEX.Invoices
 
         private void OnExchangeRateChanged(object sender, EventArgs e)
         {
-            if (ExchangeRate.ValueChanged)
+            if (ExchangeRateNumeric.ValueChanged)
             {
                 // The book rate is stored first, then the rows are reconverted, then totals are
                 // updated.
-                ExchangeRateOfBook = (decimal)ExchangeRate.Value;
+                ExchangeRateOfBook = (decimal)ExchangeRateNumeric.Value;
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
                     if (row.RowState != DataRowState.Deleted)

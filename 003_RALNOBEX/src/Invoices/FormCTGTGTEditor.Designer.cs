@@ -67,7 +67,7 @@ namespace RALNOBEX.Invoices
 			this.WarehouseCode = new TextSearch();
 			this.taxSearchLabel = new LabelControl();
 			this.CurrencyCode = new TextOption();
-			this.ExchangeRate = new TextNumeric();
+			this.ExchangeRateNumeric = new TextNumeric();
 			this.CustomerTaxCode = new TextControl();
 			this.CustomerAddress = new TextControl();
 			this.CustomerName = new TextControl();
@@ -382,25 +382,25 @@ namespace RALNOBEX.Invoices
 			// 
 			// ExchangeRate
 			// 
-			this.ExchangeRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.ExchangeRate.BackColor = System.Drawing.Color.White;
-			this.ExchangeRate.DisabledBackColor = System.Drawing.Color.Empty;
-			this.ExchangeRate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-			this.ExchangeRate.ForeColor = System.Drawing.Color.Black;
-			this.ExchangeRate.Location = new System.Drawing.Point(936, 74);
-			this.ExchangeRate.Name = StringResolver.gp(-1796328395);
-			this.ExchangeRate.NumericValue = new decimal(new int[] {
+			this.ExchangeRateNumeric.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.ExchangeRateNumeric.BackColor = System.Drawing.Color.White;
+			this.ExchangeRateNumeric.DisabledBackColor = System.Drawing.Color.Empty;
+			this.ExchangeRateNumeric.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ExchangeRateNumeric.ForeColor = System.Drawing.Color.Black;
+			this.ExchangeRateNumeric.Location = new System.Drawing.Point(936, 74);
+			this.ExchangeRateNumeric.Name = StringResolver.gp(-1796328395);
+			this.ExchangeRateNumeric.NumericValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			this.ExchangeRate.OldValue = null;
-			this.ExchangeRate.Size = new System.Drawing.Size(58, 20);
-			this.ExchangeRate.TabIndex = 19;
-			this.ExchangeRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.ExchangeRate.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
-			this.ExchangeRate.Value = resources.GetObject(StringResolver.gp(-1796328411));
-			this.ExchangeRate.Validated += new System.EventHandler(this.OnExchangeRateChanged);
+			this.ExchangeRateNumeric.OldValue = null;
+			this.ExchangeRateNumeric.Size = new System.Drawing.Size(58, 20);
+			this.ExchangeRateNumeric.TabIndex = 19;
+			this.ExchangeRateNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.ExchangeRateNumeric.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
+			this.ExchangeRateNumeric.Value = resources.GetObject(StringResolver.gp(-1796328411));
+			this.ExchangeRateNumeric.Validated += new System.EventHandler(this.OnExchangeRateChanged);
 			// 
 			// CustomerTaxCode
 			// 
@@ -2041,7 +2041,7 @@ namespace RALNOBEX.Invoices
 			this.Controls.Add(this.txtHan_Tt);
 			this.Controls.Add(this.amountLabel);
 			this.Controls.Add(this.CurrencyCode);
-			this.Controls.Add(this.ExchangeRate);
+			this.Controls.Add(this.ExchangeRateNumeric);
 			this.Controls.Add(this.CustomerTaxCode);
 			this.Controls.Add(this.CustomerAddress);
 			this.Controls.Add(this.CustomerName);
@@ -2109,7 +2109,7 @@ namespace RALNOBEX.Invoices
 			this.Controls.SetChildIndex(this.CustomerName, 0);
 			this.Controls.SetChildIndex(this.CustomerAddress, 0);
 			this.Controls.SetChildIndex(this.CustomerTaxCode, 0);
-			this.Controls.SetChildIndex(this.ExchangeRate, 0);
+			this.Controls.SetChildIndex(this.ExchangeRateNumeric, 0);
 			this.Controls.SetChildIndex(this.CurrencyCode, 0);
 			this.Controls.SetChildIndex(this.amountLabel, 0);
 			this.Controls.SetChildIndex(this.txtHan_Tt, 0);

@@ -24,7 +24,7 @@ namespace RALNOBEX.Invoices
 		private TextSearch WarehouseCode;
 		private LabelControl taxSearchLabel;
 		private TextOption CurrencyCode;
-		private TextNumeric ExchangeRate;
+		private TextNumeric ExchangeRateNumeric;
 		private TextControl CustomerTaxCode;
 		private TextControl CustomerAddress;
 		private TextControl CustomerName;
@@ -193,12 +193,12 @@ namespace RALNOBEX.Invoices
 			this.ToolStripFunctions = null;
 			// Order matters here. SavedMasterOrder is read only after the base constructor has
 			// run, and the master row and detail set must both be filled before
-			// LoadRecordIntoControls copies them into the controls.
+			// LoadMasterValues copies them into the controls.
 			this.LocalMasterRow = this.DataAccess.GetMasterDataRow(this.SavedMasterOrder);
 			this.LocalDetailDataSet = this.DataAccess.GetDetailDataSet(this.SavedMasterOrder);
 			// If this runs before both LocalMasterRow and LocalDetailDataSet are assigned, the
 			// controls show no saved data.
-			this.LoadRecordIntoControls();
+			this.LoadMasterValues();
 		}
 		protected override void Dispose(bool disposing)
 		{

@@ -1042,7 +1042,7 @@ namespace RALNOBEX.Invoices
                             }
                         }
                         // The refresh and closing message run only after every row succeeded.
-                        this.MasterDataGridRefresh(this.MasterInvoiceOrder);
+                        this.OnViewMaster(this.MasterInvoiceOrder);
                         MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
@@ -1167,7 +1167,7 @@ namespace RALNOBEX.Invoices
                                 return;
                             }
                         }
-                        this.MasterDataGridRefresh(this.MasterInvoiceOrder);
+                        this.OnViewMaster(this.MasterInvoiceOrder);
                         MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
 
@@ -1274,7 +1274,7 @@ namespace RALNOBEX.Invoices
                     }
                 }
                 // The refresh and closing message run for both the single and the batch path.
-                this.MasterDataGridRefresh(this.MasterInvoiceOrder);
+                this.OnViewMaster(this.MasterInvoiceOrder);
                 MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else // Hóa đơn cũ

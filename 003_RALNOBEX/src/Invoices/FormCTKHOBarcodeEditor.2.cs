@@ -62,12 +62,12 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.CellEnter += new DataGridViewCellEventHandler(OngridDetailBrowser_CellEnter);
 
             // The master and detail data are loaded for the saved key, then replaced at once by a
-            // fresh empty slip in FormCTKHOEditorLoadData.
+            // fresh empty slip in InitializeNewInvoice.
             LocalMasterRow = dataAccessEngine.GetMasterDataRow(SavedMasterOrder);
             LocalDetailDataSet = dataAccessEngine.GetDetailDataSet(SavedMasterOrder);
 
 
-            FormCTKHOEditorLoadData();
+            InitializeNewInvoice();
         }
 
         private void FormCTKHOBarcodeEditor_DetailColumnsTitle()
@@ -337,7 +337,7 @@ namespace RALNOBEX.Invoices
 
             DetailGridBrowser.EndEdit();
 
-            DataRow newRow = GetNewDetailRow();
+            DataRow newRow = xye();
 
             // Stanza numbers start at 1 and follow the highest row not yet deleted, so the numbers
             // of deleted rows are not used again.
@@ -460,7 +460,7 @@ namespace RALNOBEX.Invoices
 
                 int stanza = ++maxRow;
 
-                DataRow newRow = GetNewDetailRow();
+                DataRow newRow = xye();
 
                 if (ps_ItemsRow[EZInvoiceParameters.InstallationFee] != DBNull.Value)
                 {                    
@@ -533,7 +533,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        override internal void MethodBeforeDataLoading()
+        override internal void ApplyLayout()
         {
             DetailGridBrowser = gridDetailBrowser;
 
@@ -561,16 +561,16 @@ namespace RALNOBEX.Invoices
                 gridDetailBrowser.Height = gridDetailBrowser.Height + ctrHeight;
             }
 
-            base.MethodBeforeDataLoading();
+            base.ApplyLayout();
         }
 
-        override internal void FormCTKHOEditorLoadData()
+        override internal void InitializeNewInvoice()
         {
             // The old voucher number is captured before the master row is replaced, so the next
             // number can be taken from it.
             object masterNumber = LocalMasterRow["So_Ct"];
 
-            LocalMasterRow = GetNewMasterRow();
+            LocalMasterRow = xyd();
             // E_Tk_Tien is 2 when BarcodeCtkhoPosted is 1 or more, and 0 otherwise. The lot cell
             // reads it as InvoicePosted.
             LocalMasterRow["E_Tk_Tien"] = FormCTKHORowNumbers() >= 1 ? 2 : 0;
@@ -589,14 +589,14 @@ namespace RALNOBEX.Invoices
             itemName.Text = string.Empty;
             unitName.Text = string.Empty;
 
-            base.FormCTKHOEditorLoadData();
+            base.InitializeNewInvoice();
 
             installationRoutineTextBarcodeCtrl.Focus();
         }
 
-        override internal void InSoHoaDonBarCode()
+        override internal void LoadMasterValues()
         {
-            base.InSoHoaDonBarCode();
+            base.LoadMasterValues();
 
             txtCust_ID.Value = LocalMasterRow["Id"];
         }

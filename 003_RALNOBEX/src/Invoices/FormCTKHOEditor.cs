@@ -58,7 +58,7 @@ namespace RALNOBEX.Invoices
 
             LocalMasterRow = mo_CtKhoDA.GetMasterDataRow(SavedMasterOrder);
             LocalDetailDataSet = mo_CtKhoDA.GetDetailDataSet(SavedMasterOrder);
-            Invoice_DefineData();
+            LoadMasterValues();
         }
 
         /// <summary>
@@ -763,7 +763,7 @@ namespace RALNOBEX.Invoices
             object WareHouse = lo_DetailRow[Ma_Kho_i.DataPropertyName];
             DetailGridBrowser.EndEdit();
 
-            DataRow lo_NewRow = AddNewRow();
+            DataRow lo_NewRow = xye();
             int li_Rownum = Order + 1;
 
             lo_NewRow["Stt"] = li_Rownum;
@@ -906,7 +906,7 @@ namespace RALNOBEX.Invoices
         /// would break these switches. The indexes are 3 insurance, 5 rack, 6 lot, 7 expiry, 8–10
         /// ratios, 11 position, 12 quantity and 13 second quantity.
         /// </summary>
-        internal override void LocalObjectStructure()
+        internal override void ApplyLayout()
         {
             this.DetailGridBrowser = grdDetail;
             int li_MoveTop = 0;
@@ -985,7 +985,7 @@ namespace RALNOBEX.Invoices
                 DetailGridBrowser.Columns[9].ReadOnly = true;
                 DetailGridBrowser.Columns[10].ReadOnly = true;
             }
-            base.LocalObjectStructure();
+            base.ApplyLayout();
         }
 
         protected override void OnResize(EventArgs e)
@@ -1013,14 +1013,14 @@ namespace RALNOBEX.Invoices
         /// The previous voucher number is saved before the master row is replaced, and the next
         /// number is derived from it.
         /// </summary>
-        internal override void AddNewMasterRow()
+        internal override void InitializeNewInvoice()
         {
             object InvoiceNumber = LocalMasterRow["So_Ct"];
-            LocalMasterRow = NewMasterRow();
+            LocalMasterRow = xyd();
             LocalMasterRow["Phan_Loai"] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow["So_Ct"] = mo_CtKhoDA.Cong_So_Ct(
                 EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ct"], InvoiceNumber);
-            Master_DefineNewRow();
+            sb();
 
             // The first detail line needs non-null Stt, He_So and numeric fields, because later
             // code casts them to int or decimal directly.
@@ -1032,21 +1032,21 @@ namespace RALNOBEX.Invoices
             LocalDetailTable.Rows[0]["Ty_Le_Nk"] = 0;
             LocalDetailTable.Rows[0]["Ty_Le_Ck"] = 0;
             LocalDetailTable.Rows[0]["Con_Lai"] = 0;
-            base.AddNewMasterRow();
+            base.InitializeNewInvoice();
         }
 
-        internal override void AutoGenerateInvoiceNumber()
+        internal override void RefreshInvoiceNumber()
         {
-            base.AutoGenerateInvoiceNumber();
+            base.RefreshInvoiceNumber();
             object InvoiceNumber = LocalMasterRow["So_Ct"];
             LocalMasterRow["So_Ct"] = mo_CtKhoDA.Cong_So_Ct(
                 EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ct"], InvoiceNumber);
             txtSo_Ct.Value = LocalMasterRow["So_Ct"];
         }
 
-        internal override void Invoice_DefineData()
+        internal override void LoadMasterValues()
         {
-            base.Invoice_DefineData();
+            base.LoadMasterValues();
             txtMa_Kho.Value = LocalMasterRow["Ma_Kho_i"];
             txtMa_Khach_Hang.Value = LocalMasterRow["Ten_Kho"];
             txtDien_Giai_Dong2.Value = LocalMasterRow["Ma_Phuong_Tien"];

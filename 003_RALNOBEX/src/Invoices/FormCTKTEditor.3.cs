@@ -529,11 +529,11 @@ namespace RALNOBEX.Invoices
             base.InitializeNewInvoice();
         }
 
-        internal override void RefreshInvoiceCode()
+        internal override void RefreshInvoiceNumber()
         {
             // The base runs first, then the number is regenerated from the current one and shown
             // in txtSo_Ct.
-            base.RefreshInvoiceCode();
+            base.RefreshInvoiceNumber();
 
             object llSomsg = LocalMasterRow[StringResolver.gp(-1796290841)];
             object llSoctgoc = DBNull.Value;
@@ -541,9 +541,9 @@ namespace RALNOBEX.Invoices
             txtSo_Ct.Value = LocalMasterRow[StringResolver.gp(-1796290841)];
         }
 
-        internal override void LoadMasterFields()
+        internal override void LoadMasterValues()
         {
-            base.LoadMasterFields();
+            base.LoadMasterValues();
 
             CurrencyOption.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
             AmountNumeric.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
@@ -571,7 +571,7 @@ namespace RALNOBEX.Invoices
                 ExchangeRateOfBook = (decimal)AmountNumeric.Value;
         }
 
-        internal override void ShowAmountWarning()
+        internal override void UpdateQtyWarning()
         {
             // Reads the grid's current row, so a row must be selected; a null CurrentRow throws
             // NullReferenceException.
@@ -586,7 +586,7 @@ namespace RALNOBEX.Invoices
 
             SetCurrency(lr[StringResolver.gp(-1796290592)]);
 
-            base.ShowAmountWarning();
+            base.UpdateQtyWarning();
         }
 
         #endregion

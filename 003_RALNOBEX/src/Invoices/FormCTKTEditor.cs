@@ -186,7 +186,7 @@ namespace RALNOBEX.Invoices
 
         /// <summary>
         /// Opens a saved voucher. The master row and the detail set are both looked up by
-        /// base.SavedMasterOrder, and both are loaded before LoadMasterFields runs.
+        /// base.SavedMasterOrder, and both are loaded before LoadMasterValues runs.
         /// </summary>
         public FormCTKTEditor(string ps_InvoiceCode, string ps_MasterInvoiceOrder) : base(ps_InvoiceCode, ps_MasterInvoiceOrder)
         {
@@ -204,7 +204,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
             base.LocalMasterRow = this.dataAccess.GetMasterDataRow(base.SavedMasterOrder);
             base.LocalDetailDataSet = this.dataAccess.GetDetailDataSet(base.SavedMasterOrder);
-            this.LoadMasterFields();
+            this.LoadMasterValues();
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.CellValidating += new DataGridViewCellValidatingEventHandler(this.ValidateDetailCell);
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
             this.LoadExchangeRates(pd_Ngay_Ct, po_DepreciationTable);
-            this.LoadMasterFields();
+            this.LoadMasterValues();
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.CellValidating += new DataGridViewCellValidatingEventHandler(this.ValidateDetailCell);
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
             this.LoadInvoice(ps_MasterKey, po_MasterRow, po_DetailTable);
-            this.LoadMasterFields();
+            this.LoadMasterValues();
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.CellValidating += new DataGridViewCellValidatingEventHandler(this.ValidateDetailCell);
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
             this.CreateNewInvoice(pd_Ngay_Ct, ps_Ma_Dt, ps_Ten_Dt, ps_Dia_Chi, ps_Dien_Giai, ps_Tk_No, ps_Tk_Co, pi_Tien);
-            this.LoadMasterFields();
+            this.LoadMasterValues();
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.CellValidating += new DataGridViewCellValidatingEventHandler(this.ValidateDetailCell);
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
             this.SetDefaultValue(pd_Ngay_Ct, po_ExchangeRateTable);
-            this.LoadMasterFields();
+            this.LoadMasterValues();
         }
 
         protected override void Dispose(bool disposing)

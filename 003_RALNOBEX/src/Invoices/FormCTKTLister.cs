@@ -48,9 +48,9 @@ namespace RALNOBEX.Invoices
         object pd_EndDate = DBNull.Value;
         object ps_InvoiceStart = DBNull.Value;
         object ps_InvoiceEnd = DBNull.Value;
-        object ps_CurrencyCode = ParameterDataAccess.LocalCurencyCode();
+        object ps_CurrencyCode = EZInstance.DefaultCurrency;
         object ps_AccountStart = DBNull.Value;
-        object ps_EndAccountStart = ParameterDataAccess.LocalCurencyCode();
+        object ps_EndAccountStart = EZInstance.DefaultCurrency;
         object ps_ContraAccountStart = DBNull.Value;
         object ps_DepartmentStart = DBNull.Value;
         object ps_FeeType = DBNull.Value;

@@ -16,7 +16,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Hiển thị và xử lý giao diện
         /// </summary>
-        internal override void ApplyLayoutAndColumnRules()
+        internal override void ApplyLayout()
         {
             //Đăng ký lưới chi tiết
             DetailGridBrowser = this.InvoiceGrid;
@@ -315,7 +315,7 @@ namespace RALNOBEX.Invoices
                 this.discountNumeric.ReadOnly = true;
             }
             // The base rules run after every column and control adjustment made here.
-            base.ApplyLayoutAndColumnRules();
+            base.ApplyLayout();
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Khởi tạo giá trị mặc định cho dòng master
         /// </summary>
-        internal override void InitializeNewRecord()
+        internal override void InitializeNewInvoice()
         {
             // The previous number is captured before xyd replaces LocalMasterRow, because the new
             // row no longer holds it. The next number is then issued using the new row's date.
@@ -488,7 +488,7 @@ namespace RALNOBEX.Invoices
                 LocalDetailTable.Rows[0]["ma_phi_nx"] = DBNull.Value;
                 LocalDetailTable.Rows[0]["ma_ctkm"] = DBNull.Value;
             }
-            base.InitializeNewRecord();
+            base.InitializeNewInvoice();
         }
 
         /// <summary>
@@ -509,9 +509,9 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Binding thông tin giao dịch
         /// </summary>
-        internal override void BindControlsFromMaster()
+        internal override void LoadMasterValues()
         {
-            base.BindControlsFromMaster();
+            base.LoadMasterValues();
             currencyOption.Value = LocalMasterRow["ma_nt"];
             numExchangeRate.Value = LocalMasterRow["ty_gia"];
             descriptionSearch.Value = LocalMasterRow["ma_bp"];
@@ -555,7 +555,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        internal override void ValidateQuantities()
+        internal override void UpdateQtyWarning()
         {
             // The grid must have a current row bound to a DataRowView.
             DataRow currentRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
@@ -566,7 +566,7 @@ namespace RALNOBEX.Invoices
                 currentRow["ma_kho_i"], currentRow["ma_vt"], DBNull.Value, LocalDetailTable, ref thongBao);
             // WarningMessage is set before the base call, so the base sees this line's warning.
             WarningMessage = thongBao;
-            base.ValidateQuantities();
+            base.UpdateQtyWarning();
 
         }
         #endregion

@@ -175,7 +175,7 @@ namespace RALNOBEX.Invoices
             this.LocalDetailDataSet = this.dataAccess.GetDetailDataSet(this.SavedMasterOrder);
 
             //Load dữ liệu tổng và chi tiết
-            this.BindControlsFromMaster();
+            this.LoadMasterValues();
         }
 
         private object GetPendingValue()
@@ -336,7 +336,7 @@ namespace RALNOBEX.Invoices
             }
             object ls_ContractKey = lastRow["Ma_Nx"], ls_BatchKey = lastRow["Batch"], ls_PlanKey = lastRow["Plan"];
             this.DetailGridBrowser.EndEdit();
-            System.Data.DataRow newRow = this.CreateDetailRow();
+            System.Data.DataRow newRow = this.xye();
             int ln_DongMoi = li_Count + 1;
             newRow["Dong"] = ln_DongMoi;
             newRow[StringResolver.gp(-1796287784)] = StringResolver.gp(-1796289148);

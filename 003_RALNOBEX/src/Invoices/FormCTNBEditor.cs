@@ -492,7 +492,7 @@ namespace RALNOBEX.Invoices
             CalculateTotals();
         }
 
-        internal override void ApplyColumnVisibility()
+        internal override void ApplyLayout()
         {
             // Must be set before anything below and before the base call, which use
             // DetailGridBrowser.
@@ -605,7 +605,7 @@ namespace RALNOBEX.Invoices
                 this.DetailGridBrowser.Height = grdDetail.Height + li;
             }
 
-            base.ApplyColumnVisibility();
+            base.ApplyLayout();
         }
 
         protected override void OnResize(EventArgs e)
@@ -753,12 +753,12 @@ namespace RALNOBEX.Invoices
             if (!this.CheckNewRow) { ExchangeRateOfBook = (decimal)txtExchange_Rate.Value; }
         }
 
-        internal override void ApplyRowCurrency()
+        internal override void UpdateQtyWarning()
         {
             DataRow lr_Row = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             // Sets the rate context from the row's currency before the base handling runs.
             SetDetailCurrency(lr_Row[StringResolver.gp(-1796290592)]);
-            base.ApplyRowCurrency();
+            base.UpdateQtyWarning();
         }
 
         protected override bool OnSave()

@@ -844,7 +844,7 @@ namespace RALNOBEX.Invoices
         private RALNOBEX.Controls.TextNumeric txtNguyen_Te;
         private RALNOBEX.Controls.TextNumeric txtTong;
         /// <summary>
-        /// Public, unlike the other controls; ApplyColumnVisibility assigns it to
+        /// Public, unlike the other controls; ApplyLayout assigns it to
         /// DetailGridBrowser, which the editor uses for all row and cell access.
         /// </summary>
         public RALNOBEX.Controls.GridDetail grdDetail;

@@ -112,7 +112,7 @@ namespace RALNOBEX.Invoices
 
             this.LocalMasterRow = mo_DataAccess.GetMasterDataRow(this.SavedMasterOrder);
             this.LocalDetailDataSet = mo_DataAccess.GetDetailDataSet(this.SavedMasterOrder);
-            this.Edit_BindingControlsToOldMasterAndDetailRows();
+            this.LoadMasterValues();
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace RALNOBEX.Invoices
             // Loading must run before binding, because binding copies LocalMasterRow into the
             // header controls.
             this.FormCTSXEditor_Load_WithParams(pi_TransType, po_MasterRow, po_OrderTable);
-            this.Edit_BindingControlsToOldMasterAndDetailRows();
+            this.LoadMasterValues();
         }
 
         private void SetTextStrings()
@@ -211,7 +211,7 @@ namespace RALNOBEX.Invoices
             // changes.
             this.DetailGridBrowser.EndEdit();
             
-            DataRow lo_NewDetailRow = this.GetDetailDataRow();
+            DataRow lo_NewDetailRow = this.xye();
             li_InvoiceOrder++;
             lo_NewDetailRow[CTSXData.ColumnNames.Ma_Ngv] =      li_InvoiceOrder;
             // A new line starts with rate 1 and zero quantity and amount, which is the state the
@@ -301,7 +301,7 @@ namespace RALNOBEX.Invoices
         /// Hides header fields that are not in entry mode and closes the vertical gap they leave.
         /// The freed height goes to the detail grid.
         /// </summary>
-        internal override void ShowHideMasterControls()
+        internal override void ApplyLayout()
 		{
             // DetailGridBrowser is assigned here because the base class and the handlers act on
             // it.
@@ -374,7 +374,7 @@ namespace RALNOBEX.Invoices
 				txtDien_giai.Top = txtDien_giai.Top + li_TheDistance;
                 grdDetail.Height = grdDetail.Height + li_TheDistance;
             }
-            base.ShowHideMasterControls();
+            base.ApplyLayout();
 		}
 
         /// <summary>
@@ -401,17 +401,17 @@ namespace RALNOBEX.Invoices
         /// Starts a new voucher. The previous number is read before the master row is replaced, and
         /// it is passed to Cong_So_Ct to derive the new number.
         /// </summary>
-        internal override void Edit_BindingControlsToNewMasterAndDetailRows()
+        internal override void InitializeNewInvoice()
         {
             object gObject_InvoiceNumber = LocalMasterRow[CTSXData.ColumnNames.So_Ct];
-            this.LocalMasterRow = this.GetMasterDataRow();
+            this.LocalMasterRow = this.xyd();
             this.LocalMasterRow[CTSXData.ColumnNames.So_Ct] = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, this.LocalMasterRow[CTSXData.ColumnNames.Ngay_Ct], gObject_InvoiceNumber);
 
             this.LocalMasterRow[CTSXData.ColumnNames.Tran_Type] = 1;
 
-            AddNewRow();
+            sb();
            
-            // AddNewRow must have created row 0 before these assignments. It becomes line 1 with
+            // sb must have created row 0 before these assignments. It becomes line 1 with
             // rate 1 and zero values.
             LocalDetailTable.Rows[0][CTSXData.ColumnNames.Ma_Ngv] = 1;
             LocalDetailTable.Rows[0][CTSXData.ColumnNames.Tk_Ps] = 1;
@@ -453,16 +453,16 @@ namespace RALNOBEX.Invoices
 				this.LocalDetailTable.Rows[0][CTSXData.ColumnNames.Ma_HD] = System.DBNull.Value;
 				this.LocalDetailTable.Rows[0][CTSXData.ColumnNames.Ten_HD] = System.DBNull.Value;
 			}
-            base.Edit_BindingControlsToNewMasterAndDetailRows();
+            base.InitializeNewInvoice();
         }
 
         /// <summary>
         /// Keeps the copied detail lines but gives the header a new number from Cong_So_Ct. The
         /// base call runs first so LocalMasterRow is the new row.
         /// </summary>
-        internal override void Edit_BindingControlsToNewMasterRowAndEditDetailRows()
+        internal override void RefreshInvoiceNumber()
         {
-            base.Edit_BindingControlsToNewMasterRowAndEditDetailRows();
+            base.RefreshInvoiceNumber();
 
             object gObject_InvoiceNumber = LocalMasterRow[CTSXData.ColumnNames.So_Ct];
             this.LocalMasterRow[CTSXData.ColumnNames.So_Ct] = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, this.LocalMasterRow[CTSXData.ColumnNames.Ngay_Ct], gObject_InvoiceNumber);
@@ -474,9 +474,9 @@ namespace RALNOBEX.Invoices
 		/// Copies the header fields that this form adds into their controls, after the base class
 		/// has filled the shared ones.
 		/// </summary>
-		internal override void Edit_BindingControlsToOldMasterAndDetailRows()
+		internal override void LoadMasterValues()
 		{
-            base.Edit_BindingControlsToOldMasterAndDetailRows();
+            base.LoadMasterValues();
 
             this.txtNgay_KC.Value = LocalMasterRow[CTSXData.ColumnNames.Ngay_KC];
             this.txtTk_No.Value = LocalMasterRow[CTSXData.ColumnNames.Tk_No];
@@ -725,7 +725,7 @@ namespace RALNOBEX.Invoices
         {
             this.LocalMasterRow = mo_DataAccess.GetMasterDataRow("");
 			this.LocalDetailDataSet = mo_DataAccess.GetDetailDataSet("");
-			this.Edit_BindingControlsToNewMasterAndDetailRows();
+			this.InitializeNewInvoice();
 
             this.LocalMasterRow[CTSXData.ColumnNames.Tran_Type] = pi_TransType;
 			this.LocalMasterRow[CTSXData.ColumnNames.Ngay_Ps] = DateTime.Today;
@@ -765,7 +765,7 @@ namespace RALNOBEX.Invoices
 					if (!lo_SourceDetailRow[CTSXData.ColumnNames.Sotien].Equals(DBNull.Value) && !((decimal)lo_SourceDetailRow[CTSXData.ColumnNames.Sotien] == 0))
 					{
 						li_x++;
-						DataRow lo_DestinationDetailRow = this.GetDetailDataRow();
+						DataRow lo_DestinationDetailRow = this.xye();
                         lo_DestinationDetailRow[CTSXData.ColumnNames.MaCP] = lo_SourceDetailRow[CTSXData.ColumnNames.SourceMaCP];
                         lo_DestinationDetailRow[CTSXData.ColumnNames.Ma_Ngv] = li_x;
 						lo_DestinationDetailRow[CTSXData.ColumnNames.Ma_Kh] = lo_SourceDetailRow[CTSXData.ColumnNames.Ma_Kh];

@@ -396,7 +396,7 @@ namespace RALNOBEX.Invoices
             this.grdChiTiet.CheckColor = false;
             this.grdChiTiet.ColumnHeadersHeight = 46;
             this.grdChiTiet.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            // This order fixes the column indexes used in ApplyLayoutVisibility and
+            // This order fixes the column indexes used in ApplyLayout and
             // InitializeClampgrdCt.
             this.grdChiTiet.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Ma_Hang,
@@ -870,7 +870,7 @@ namespace RALNOBEX.Invoices
             // Commits the cell being edited so its value is in the current row before the new row
             // is added and the binding moves.
             DetailGridBrowser.EndEdit();
-            DataRow dr_New = EZCreateNewRow(); 
+            DataRow dr_New = xye(); 
             li_Ma_Dong_Max_Current = li_Ma_Dong_Max_Current + 1;
             dr_New["Ma_Dong"] = li_Ma_Dong_Max_Current;
             // Tg_Nx starts at 1 so the first quantity converts one to one. The numeric fields
@@ -1024,7 +1024,7 @@ namespace RALNOBEX.Invoices
             RecalculateRow(dr_Current, 2); 
             UpdateTotalAmount();
         }
-        internal override void ApplyLayoutVisibility()
+        internal override void ApplyLayout()
         { 
             // The handlers in this class and the base code reach the grid through
             // DetailGridBrowser, so it must point at grdChiTiet before they use it.
@@ -1096,7 +1096,7 @@ namespace RALNOBEX.Invoices
             }
             // The base runs last, after this form has set DetailGridBrowser and moved its own
             // controls.
-            base.ApplyLayoutVisibility();
+            base.ApplyLayout();
         }
 
         protected override void OnResize(EventArgs e)
@@ -1116,14 +1116,14 @@ namespace RALNOBEX.Invoices
                 lblGhi_Chu.Left = txtLhd_Mua_Ban1.Left - lblGhi_Chu.Width - 6;
             }
         }	
-    	internal override void PrepareNewInvoice() { 
+    	internal override void InitializeNewInvoice() { 
             // The old number must be read before the master row is replaced, because Cong_So_Ct
             // derives the next number from it.
             object po_STTOLD = LocalMasterRow["So_Ct"];
-            this.LocalMasterRow = EZCreateNewMasterRow();
+            this.LocalMasterRow = xyd();
             this.LocalMasterRow["So_Ct"] = CTTPDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ps"], po_STTOLD);
             this.LocalMasterRow["Tien_Ck"] = (decimal)0;
-            CreateNewDetailTable();
+            sb();
             // The fresh detail table must already hold one row. Its numeric fields are zeroed so
             // the decimal casts in the recalculation code do not meet DBNull.
             LocalDetailTable.Rows[0]["Ma_Dong"] = 1;
@@ -1138,14 +1138,14 @@ namespace RALNOBEX.Invoices
             LocalDetailTable.Rows[0]["TS_Cp"] = (decimal)0;
             // Header cost codes are cleared unless header-level entry is on (parameter 1). With 1
             // the first line copies the header codes; with 0 they are cleared on the line as well.
-            // Any other value leaves the line's codes as CreateNewDetailTable made them.
+            // Any other value leaves the line's codes as sb made them.
             if (EZInvoiceParameters.AllowDepartmentControl != 1) { LocalMasterRow["Ma_Cp1"] = System.DBNull.Value; LocalMasterRow["Ma_Kho_X"] = System.DBNull.Value; } 
             if (EZInvoiceParameters.AllowDepartmentControl == 1) { LocalDetailTable.Rows[0]["Ma_Cp1"] = LocalMasterRow["Ma_Cp1"]; LocalDetailTable.Rows[0]["Ma_Kho_X"] = LocalMasterRow["Ma_Kho_X"]; } 
             else if (EZInvoiceParameters.AllowDepartmentControl == 0) { LocalDetailTable.Rows[0]["Ma_Cp1"] = System.DBNull.Value; LocalDetailTable.Rows[0]["Ma_Kho_X"] = System.DBNull.Value; }
             if (EZInvoiceParameters.AllowContractControl != 1) { LocalMasterRow["Ma_Cp2"] = System.DBNull.Value; LocalMasterRow["Ma_SP"] = System.DBNull.Value; } 
             if (EZInvoiceParameters.AllowContractControl == 1) { LocalDetailTable.Rows[0]["Ma_Cp2"] = LocalMasterRow["Ma_Cp2"]; LocalDetailTable.Rows[0]["Ma_SP"] = LocalMasterRow["Ma_SP"]; } 
             else if (EZInvoiceParameters.AllowContractControl == 0) { LocalDetailTable.Rows[0]["Ma_Cp2"] = System.DBNull.Value; LocalDetailTable.Rows[0]["Ma_SP"] = System.DBNull.Value; }
-            base.PrepareNewInvoice(); 
+            base.InitializeNewInvoice(); 
         }
         
         /// <summary>
@@ -1500,7 +1500,7 @@ namespace RALNOBEX.Invoices
                 if (dr.RowState != DataRowState.Deleted && !dr["So_Luong1"].Equals(System.DBNull.Value) && !((decimal)dr["So_Luong1"] == 0))
                 {
                     li_Ma_Dong++;
-                    dr_Temp = EZCreateNewRow();
+                    dr_Temp = xye();
                     // Blank cost codes from the popup fall back to the header boxes.
                     lo_Ma_Cp1 =string.IsNullOrEmpty(dr["Ma_Cp1"].ToString()) ?txtO_Cp1.Value : dr["Ma_Cp1"];
                     lo_Ma_Cp2 =string.IsNullOrEmpty(dr["Ma_Cp2"].ToString()) ?txtO_Cp4.Value : dr["Ma_Cp2"];

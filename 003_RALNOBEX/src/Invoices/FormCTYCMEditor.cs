@@ -698,7 +698,7 @@ public class FormCTYCMEditor : FormEditor
         // Pending cell edits are committed before the table changes under the grid.
         DetailGridBrowser.EndEdit();
 
-        DataRow lo_NewRow = newDetailRow();
+        DataRow lo_NewRow = xye();
         int li_NewLine = li_CurrentLine + 1;
         lo_NewRow["SOrder"] = li_NewLine;
         lo_NewRow["Price"] = 1;
@@ -793,7 +793,7 @@ public class FormCTYCMEditor : FormEditor
 	#endregion
 	
 	#region >> Override Functions
-    internal override void AdjustLayoutForParameters()
+    internal override void ApplyLayout()
     {
         // DetailGridBrowser must point at this form's grid before the column indexes below are
         // used.
@@ -869,7 +869,7 @@ public class FormCTYCMEditor : FormEditor
             lblCommandText.Top = lblCommandText.Top + li_Height;
             GrdData.Height = GrdData.Height + li_Height;
         }
-        base.AdjustLayoutForParameters();
+        base.ApplyLayout();
     }
 
     protected override void OnResize(EventArgs e)
@@ -891,18 +891,18 @@ public class FormCTYCMEditor : FormEditor
         }
     }
 
-    internal override void InitializeNewRecord()
+    internal override void InitializeNewInvoice()
     {
         // The previous record's number is read before the master row is replaced and then passed
         // to Cong_So_Ct for the new number.
         object saveInvoiceOrderForNumber = LocalMasterRow["InvoiceOrderForNumber"];
-        LocalMasterRow = newMasterRow();
+        LocalMasterRow = xyd();
         LocalMasterRow["InvoiceOrderForNumber"] = ctycmDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["InvoiceDate"], saveInvoiceOrderForNumber);
         LocalMasterRow["TransactionType"] = 1;
         LocalMasterRow["RequestDate"] = DateTime.Today;
-        newDetailTable();
+        sb();
 
-        // newDetailTable is expected to leave exactly one placeholder row. It starts at SOrder 1
+        // sb is expected to leave exactly one placeholder row. It starts at SOrder 1
         // with Price 1.
         LocalDetailTable.Rows[0]["SOrder"] = 1;
         LocalDetailTable.Rows[0]["Price"] = 1;
@@ -945,7 +945,7 @@ public class FormCTYCMEditor : FormEditor
             LocalDetailTable.Rows[0]["EmployeeName"] = DBNull.Value;
         }
 
-        base.InitializeNewRecord();
+        base.InitializeNewInvoice();
     }
 
     internal override void RefreshInvoiceNumber()
@@ -1216,12 +1216,12 @@ public class FormCTYCMEditor : FormEditor
 	#region >> Other Functions
     private void AddNewMasterAndDetailTable(int pi_TransType, DataRow po_MasterRow, DataTable po_OrderTable)
     {
-        // InitializeNewRecord runs first, so the values copied from the source document below
+        // InitializeNewInvoice runs first, so the values copied from the source document below
         // override its defaults.
         LocalMasterRow = ctycmDataAccess.GetMasterDataRow(CoreLib.NewID);
         LocalDetailDataSet = ctycmDataAccess.GetDetailDataSet(CoreLib.NewID);
 
-        InitializeNewRecord();
+        InitializeNewInvoice();
 
         LocalMasterRow["TransactionType"] = pi_TransType;
         LocalMasterRow["PostedDate"] = DateTime.Today;
@@ -1251,7 +1251,7 @@ public class FormCTYCMEditor : FormEditor
         }
 
         int li_SOrder = 0;
-        // This removes the placeholder row added by InitializeNewRecord.
+        // This removes the placeholder row added by InitializeNewInvoice.
         LocalDetailTable.Rows.Clear();
         foreach (DataRow lo_Row in po_OrderTable.Rows)
         {
@@ -1260,7 +1260,7 @@ public class FormCTYCMEditor : FormEditor
             if (lo_Row.RowState != DataRowState.Deleted && !lo_Row["QuantityOfNoteBook"].Equals(DBNull.Value) && (decimal) lo_Row["QuantityOfNoteBook"] != 0)
             {
                 li_SOrder = li_SOrder + 1;
-                DataRow lo_NewRow = newDetailRow();
+                DataRow lo_NewRow = xye();
                 lo_NewRow["CommandOrder"] = lo_Row["TransactionID"];
                 lo_NewRow["SOrder"] = li_SOrder;
                 lo_NewRow["InventoryCode"] = lo_Row["InventoryCode"];

@@ -391,8 +391,18 @@ namespace RALNOBEX.Invoices
             }
             ValidateLastControl();
             ChangeDataBack();
+            // The lister that opened the dialog shows the saved voucher again.
+            if (LocalFormLister != null)
+            {
+                LocalFormLister.OnViewMaster(MasterInvoiceOrder);
+            }
             Close();
         }
+
+        /// <summary>
+        /// The lister the dialog was opened from.
+        /// </summary>
+        public RALNOBEX.Controls.FormLister LocalFormLister { get; set; }
 
         private void ChangeDataBack()
         {

@@ -101,7 +101,7 @@ namespace RALNOBEX.ReportForms
 
             // The arguments follow DMVT02PN_Get's order, not the constructor's: Bp comes before
             // Hd, and Dt before Nx.
-            LocalTable = db.DMVT02PN_Get(EZInstance.Subsidiary, TP_Ngay_Ct1.Value, TP_Ngay_Ct2.Value, TP_So_Ct1.Value, TP_So_Ct2.Value, Con.AM, TP_Ma_Bp, TP_Ma_Hd, TP_Ma_Dt, TP_Ma_Nx, TP_Ma_Kho, TP_Ma_Nh_Vt);
+            LocalTable = db.DMVT02PN_Get(EZInstance.Subsidiary, TP_Ngay_Ct1.Value, TP_Ngay_Ct2.Value, TP_So_Ct1.Value, TP_So_Ct2.Value, "", TP_Ma_Bp, TP_Ma_Hd, TP_Ma_Dt, TP_Ma_Nx, TP_Ma_Kho, TP_Ma_Nh_Vt);
 
             base.OnMakeReport();
         }

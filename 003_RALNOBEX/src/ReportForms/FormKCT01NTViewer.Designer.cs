@@ -385,7 +385,7 @@ namespace RALNOBEX.ReportForms
             this.tdate4.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.tdate4.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.tdate4.Location = new System.Drawing.Point(543, 170);
-            this.tdate4.Mask = EZInstance.ONLYDATEFORMAT;
+            this.tdate4.Mask = "00/00/0000";
             this.tdate4.Name = "tdate4";
             this.tdate4.OldValue = null;
             this.tdate4.Size = new System.Drawing.Size(100, 20);
@@ -409,7 +409,7 @@ namespace RALNOBEX.ReportForms
             this.tdate1.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.tdate1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.tdate1.Location = new System.Drawing.Point(123, 170);
-            this.tdate1.Mask = EZInstance.ONLYDATEFORMAT;
+            this.tdate1.Mask = "00/00/0000";
             this.tdate1.Name = "tdate1";
             this.tdate1.OldValue = null;
             this.tdate1.Size = new System.Drawing.Size(100, 20);

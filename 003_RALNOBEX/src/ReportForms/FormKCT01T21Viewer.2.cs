@@ -265,8 +265,8 @@ namespace RALNOBEX.ReportForms
             // The header line reads as text 273, the start date, text 1322 and then the end date,
             // using the application's date-time format. If a date is still DBNull, string.Format
             // writes an empty string for it and does not throw.
-            this.DateTimeString = EZInstance.GetReportString(273) + " " + string.Format("{0:" + EZInstance.TextDateFormat.Datetime + "}", mNgayCt1) +
-                            " " + EZInstance.GetReportString(1322) + " " + string.Format("{0:" + EZInstance.TextDateFormat.Datetime + "}", mNgayCt2);
+            this.DateTimeString = EZInstance.GetReportString(273) + " " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", mNgayCt1) +
+                            " " + EZInstance.GetReportString(1322) + " " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", mNgayCt2);
 
             #region Tạo sẳn bảng tạm
 

@@ -256,7 +256,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = ((object)(resources.GetObject("resource")));
+            dynamicFontColorClass1.DynamicFontColorCondition = ((string)(resources.GetObject("resource")));
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             dynamicFontColorClass2.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass2.DynamicFontColor = System.Drawing.Color.Red;

@@ -136,8 +136,8 @@ namespace RALNOBEX.ReportForms
 
             // Chuoi thoi gian thuc hien bao cao...
             this.DateTimeString = "" +
-                                  EZInstance.GetReportString(273) + " " + string.Format("{0:" + CustomFormat.g_UserDateCustomFormat.date_2digit_year + "}", Text_Ngay_Ct1.Value) +
-                                  " " + EZInstance.GetReportString(1322) + " " + string.Format("{0:" + CustomFormat.g_UserDateCustomFormat.date_2digit_year + "}", Text_Ngay_Ct2.Value);
+                                  EZInstance.GetReportString(273) + " " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", Text_Ngay_Ct1.Value) +
+                                  " " + EZInstance.GetReportString(1322) + " " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", Text_Ngay_Ct2.Value);
 
 
             // Tao doi tuong bao cao...
@@ -185,7 +185,7 @@ namespace RALNOBEX.ReportForms
                 var vBefore1 = vTableResult4.Rows[i]["Ten_Dt"].ToString();
                 var vBefore2 = vTableResult4.Rows[i][1].ToString();
 
-                LocalColNames = PublicClass.PublicClass.InsertArray(LocalColNames, new object[]
+                LocalColNames = PublicClass.InsertArray(LocalColNames, new object[]
                 {
                     vBefore1, EZInstance.GetTextString(1936, false) + "\r\n" + vBefore2, "N", EZInstance.TextNumericFormat.LocalAmount, false, 110  
                 });

@@ -101,7 +101,7 @@ namespace RALNOBEX.ReportForms
             ReportDeclarationDataAccess dal = new ReportDeclarationDataAccess();
 
             // The data layer gets NewChecked to choose between adding and updating the row.
-            ArrayList sqlList = dal.KQT01Save(this.NewChecked, addRow);
+            int sqlList = dal.KQT01Save(this.NewChecked, addRow);
 
             // A true result from ShowMessage means the save failed; the method returns early, so a
             // new row never reaches LocalTable and nothing is accepted.

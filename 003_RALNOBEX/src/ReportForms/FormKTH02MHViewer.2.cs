@@ -581,7 +581,7 @@ namespace RALNOBEX.ReportForms
 
             // This is built after the dates are stored and before the query runs. OnSendParameters
             // passes it to the report as pcNgayCt.
-            this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format(EZInstance.DateTextFormat, pnlFromCtDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format(EZInstance.DateTextFormat, pnlToCtDate.Value);
+            this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:d}", pnlFromCtDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:d}", pnlToCtDate.Value);
 
             // || Perform select command on query datasource
 

@@ -372,8 +372,8 @@ namespace RALNOBEX.ReportForms
             this.txbItemNoW.TabIndex = 3;
             this.txbItemNoW.TableName = "dbo.Products";
             this.txbItemNoW.TextDisplay = this.txbSubName;
-            this.txbItemNoW.UserTextLength = EZConstant.EZInstance.TextControlLength.ItemCode;
-            this.txbItemNoW.UserTrimMode = EZConstant.EZInstance.TextControlTrimMode.All;
+            this.txbItemNoW.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txbItemNoW.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txbItemNoW.Value = resources.GetObject("txbItemNoW.Value");
             // 
             // txbAccSubNoW
@@ -395,8 +395,8 @@ namespace RALNOBEX.ReportForms
             this.txbAccSubNoW.TabIndex = 1;
             this.txbAccSubNoW.TableName = "dbo.Products";
             this.txbAccSubNoW.TextDisplay = this.txbAccSubFullName;
-            this.txbAccSubNoW.UserTextLength = EZConstant.EZInstance.TextControlLength.ItemCode;
-            this.txbAccSubNoW.UserTrimMode = EZConstant.EZInstance.TextControlTrimMode.All;
+            this.txbAccSubNoW.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txbAccSubNoW.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txbAccSubNoW.Value = resources.GetObject("txbAccSubNoW.Value");
             // 
             // label12
@@ -457,8 +457,8 @@ namespace RALNOBEX.ReportForms
             this.txbSubNoW.TabIndex = 0;
             this.txbSubNoW.TableName = "dbo.SubData";
             this.txbSubNoW.TextDisplay = this.txbSubFullName;
-            this.txbSubNoW.UserTextLength = EZConstant.EZInstance.TextControlLength.ItemCode;
-            this.txbSubNoW.UserTrimMode = EZConstant.EZInstance.TextControlTrimMode.All;
+            this.txbSubNoW.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txbSubNoW.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txbSubNoW.Value = resources.GetObject("txbSubNoW.Value");
             // 
             // lblAccSub

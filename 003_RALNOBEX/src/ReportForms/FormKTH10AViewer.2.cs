@@ -507,7 +507,7 @@ namespace RALNOBEX.ReportForms
             {
                 string lstrFieldDesc = ldtbColumns.Rows[i][@"FieldDescription"].ToString();
                 string lstrEntryDesc = ldtbColumns.Rows[i][@"EntryDescription"].ToString();
-                LocalColNames = PublicClass.InsertArray<object>(
+                LocalColNames = PublicClass.InsertArray(
                     LocalColNames, new object[6]
                     {
                         lstrFieldDesc

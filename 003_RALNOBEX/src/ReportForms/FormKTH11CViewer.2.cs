@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using NorvaVel;
 
-using RALNOBEX.PublicClass;
+using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 
 namespace RALNOBEX.ReportForms

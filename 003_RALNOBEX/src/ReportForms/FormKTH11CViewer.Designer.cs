@@ -1,6 +1,6 @@
 namespace RALNOBEX.ReportForms
 {
-    using RALNOBEX.PublicClass;
+    using static RALNOBEX.PublicClass;
     using System.Drawing;
 
     public partial class FormKTH11CViewer

@@ -505,7 +505,7 @@ namespace RALNOBEX.ReportForms
 
             // This builds the heading as text 273, the start date, text 1322 and the end date.
             // Both dates use DefaultDateFormatString.
-            DateTimeString = EZInstance.GetReportString(273) + " " + String.Format("{0:" + EZInstance.DefaultDateFormatString + "}", pt_Ngay_Ct1.Value) + " " + EZInstance.GetReportString(1322) + " " + String.Format("{0:" + EZInstance.DefaultDateFormatString + "}", pt_Ngay_Ct2.Value);
+            DateTimeString = EZInstance.GetReportString(273) + " " + String.Format("{0:" + EZInstance.SystemDateFormat + "}", pt_Ngay_Ct1.Value) + " " + EZInstance.GetReportString(1322) + " " + String.Format("{0:" + EZInstance.SystemDateFormat + "}", pt_Ngay_Ct2.Value);
             NorvaVel.ReportDataAccess da_dgcClass = new NorvaVel.ReportDataAccess();
             // Every filter is passed as its raw control value, so an empty optional filter goes
             // through as empty rather than being left out.

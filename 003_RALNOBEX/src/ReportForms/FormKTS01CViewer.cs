@@ -117,7 +117,7 @@ namespace RALNOBEX.ReportForms
             // LocalTable is replaced before the base call, so the base step works on this run's
             // rows. TextNNType1 defaults to "N" and is passed through as the only-the-chosen-day
             // flag.
-            LocalTable = dataAccess.KTS01_Get(EZInstance.Subsidiaries, TextFromDate.Value, TextToDate.Value, TextWorkingGroup.Value, TextWhNo.Value, TextItemCode.Value, TextNNType1.Value, EZInstance.DefUserID, EZInstance.DefLanguage);
+            LocalTable = dataAccess.KTS01_Get(EZInstance.Subsidiaries, TextFromDate.Value, TextToDate.Value, TextWorkingGroup.Value, TextWhNo.Value, TextItemCode.Value, TextNNType1.Value, null, EZInstance.DefLanguage);
 			base.OnMakeReport();
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
-using EZAPP.Forms;
 using System.Data;
 using Stimulsoft.Report.Components;
 

@@ -130,8 +130,8 @@ namespace RALNOBEX.ReportForms
             // The header reads "<from label> : <from date> : <to label> : <to date>", with both
             // dates formatted by DateFormatAnalysis. It is stored here so OnSendParameters can
             // hand it to the report.
-            DateTimeString = EZInstance.GetReportString(273) + " : " + string.Format("{0:" + EZInstance.DateFormatAnalysis + "}", txtDateFrom.Value) +
-                    " : " + EZInstance.GetReportString(1322) + " : " + string.Format("{0:" + EZInstance.DateFormatAnalysis + "}", txtDateTo.Value);
+            DateTimeString = EZInstance.GetReportString(273) + " : " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", txtDateFrom.Value) +
+                    " : " + EZInstance.GetReportString(1322) + " : " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", txtDateTo.Value);
             var dt = new ReportDataAccess();
             string sbsext = EZInstance.Subsidiaries;
             // The argument order must match VCT00HD_Get exactly; every extra filter still holding

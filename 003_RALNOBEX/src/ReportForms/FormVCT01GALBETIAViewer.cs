@@ -87,7 +87,7 @@ namespace RALNOBEX.ReportForms
             // The date caption is a "|"-joined string of label and formatted date pairs, and it is
             // computed here only; PrintVCD01ous reuses it, so printing before a report has been
             // made sends whatever value it last held.
-            DateTimeString = EZInstance.GetReportString(273) + "|" + String.Format(EZInstance.DateFormat, txtStartDate.Value) + "|" + EZInstance.GetReportString(1322) + "|" + String.Format(EZInstance.DateFormat, txtEndDate.Value);
+            DateTimeString = EZInstance.GetReportString(273) + "|" + String.Format("{0:d}", txtStartDate.Value) + "|" + EZInstance.GetReportString(1322) + "|" + String.Format("{0:d}", txtEndDate.Value);
             
             NorvaVel.ReportDataAccess dataAccess;
             dataAccess = new NorvaVel.ReportDataAccess();

@@ -127,7 +127,7 @@ namespace RALNOBEX.ReportForms
             EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
 
             // get datetime string
-            DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:" + EZInstance.LocalDateFormat + "}", txtFromDate.Value) + "   " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:" + EZInstance.LocalDateFormat + "}", txtToDate.Value);
+            DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", txtFromDate.Value) + "   " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:" + EZInstance.SystemDateFormat + "}", txtToDate.Value);
 
             // create data
             NorvaVel.ReportDataAccess rda = new NorvaVel.ReportDataAccess();

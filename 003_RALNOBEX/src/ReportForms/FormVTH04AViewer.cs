@@ -82,8 +82,8 @@ namespace RALNOBEX.ReportForms
 
             // The caption is tab-separated, as start label, tab, start date, tab, end label, tab,
             // end date.
-            DateTimeString = EZInstance.GetReportString(273) + "\t" + string.Format(EZInstance.StartWorkingDateFormat, dtpStart_Date.Value) + "\t"
-                + EZInstance.GetReportString(1322) + "\t" + string.Format(EZInstance.EndWorkingDateFormat, dtpEnd_Date.Value);
+            DateTimeString = EZInstance.GetReportString(273) + "\t" + string.Format("{0:d}", dtpStart_Date.Value) + "\t"
+                + EZInstance.GetReportString(1322) + "\t" + string.Format("{0:d}", dtpEnd_Date.Value);
             
             //Tao doi tuong truy van
             NorvaVel.ReportDataAccess ACC = new NorvaVel.ReportDataAccess();

@@ -423,12 +423,12 @@ namespace RALNOBEX.ReportForms
 
 			// Generate Columns for Grid
 			this.LocalColNames = new object[][] {
-				new object[] {"Ngay_ct", EZInstance.GetTextString(340, false) + "/"+ EZInstance.GetTextString(644, true), EZInstance.TextAlignment.Left, null},
-				new object[] {"Ngay_ct", EZInstance.GetTextString(340, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(622, true), EZInstance.TextAlignment.Center, null},
-				new object[] {"Ngay_tt", EZInstance.GetTextString(340, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(623, true), EZInstance.TextAlignment.Center, null},
-				new object[] {"Ma_bp", EZInstance.GetTextString(340, false) + "/" + EZInstance.GetTextString(334, true), EZInstance.TextAlignment.Left, null}, 
-				new object[] {"Ten_bp",EZInstance.GetTextString(335, true), EZInstance.TextAlignment.Right, EZInstance.TextNumericFormat.Quantity},
-				new object[] {"Ten_ncc", EZInstance.GetTextString(337, true), EZInstance.TextAlignment.Right, EZInstance.TextNumericFormat.LocalAmount}
+				new object[] {"Ngay_ct", EZInstance.GetTextString(340, false) + "/"+ EZInstance.GetTextString(644, true), EZInstance.TextHorzAlign.Left, null},
+				new object[] {"Ngay_ct", EZInstance.GetTextString(340, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(622, true), EZInstance.TextHorzAlign.Center, null},
+				new object[] {"Ngay_tt", EZInstance.GetTextString(340, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(623, true), EZInstance.TextHorzAlign.Center, null},
+				new object[] {"Ma_bp", EZInstance.GetTextString(340, false) + "/" + EZInstance.GetTextString(334, true), EZInstance.TextHorzAlign.Left, null}, 
+				new object[] {"Ten_bp",EZInstance.GetTextString(335, true), EZInstance.TextHorzAlign.Right, EZInstance.TextNumericFormat.Quantity},
+				new object[] {"Ten_ncc", EZInstance.GetTextString(337, true), EZInstance.TextHorzAlign.Right, EZInstance.TextNumericFormat.LocalAmount}
 			};
 
 			// Call parent method

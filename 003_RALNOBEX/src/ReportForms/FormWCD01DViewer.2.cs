@@ -111,7 +111,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlEndWorkingDate.TabIndex = 15;
       this.labelControlEndWorkingDate.Text = "종료일자";
       this.labelControlEndWorkingDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.labelControlEndWorkingDate.TextStringID = (System.UInt32)(272U);
+      this.labelControlEndWorkingDate.TextStringID = (int)(272U);
       // 
       // TextDateStartWorkingDate
       // 
@@ -135,7 +135,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlStartWorkingDate.TabIndex = 13;
       this.labelControlStartWorkingDate.Text = "시작일자";
       this.labelControlStartWorkingDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.labelControlStartWorkingDate.TextStringID = (System.UInt32)(273U);
+      this.labelControlStartWorkingDate.TextStringID = (int)(273U);
       // 
       // TextControlItemName
       // 
@@ -185,7 +185,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlCarCompany.TabIndex = 6;
       this.labelControlCarCompany.Text = "차량업체코드";
       this.labelControlCarCompany.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.labelControlCarCompany.TextStringID = (System.UInt32)(332U);
+      this.labelControlCarCompany.TextStringID = (int)(332U);
       // 
       // textControlSubsidiaries
       // 
@@ -213,7 +213,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlSubsidiaries.TabIndex = 0;
       this.labelControlSubsidiaries.Text = "사업소";
       this.labelControlSubsidiaries.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.labelControlSubsidiaries.TextStringID = (System.UInt32)(425U);
+      this.labelControlSubsidiaries.TextStringID = (int)(425U);
       // 
       // TextDateEndWorkingDate
       // 
@@ -252,7 +252,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlCarNoEtc.TabIndex = 9;
       this.labelControlCarNoEtc.Text = "기관차번호";
       this.labelControlCarNoEtc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.labelControlCarNoEtc.TextStringID = (System.UInt32)(422U);
+      this.labelControlCarNoEtc.TextStringID = (int)(422U);
       // 
       // labelControlTrunckOnWeight
       // 
@@ -263,7 +263,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlTrunckOnWeight.TabIndex = 11;
       this.labelControlTrunckOnWeight.Text = "OL톤수";
       this.labelControlTrunckOnWeight.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-      this.labelControlTrunckOnWeight.TextStringID = (System.UInt32)(1273U);
+      this.labelControlTrunckOnWeight.TextStringID = (int)(1273U);
       // 
       // TextControlTrunckOnWeight
       // 
@@ -289,7 +289,7 @@ namespace RALNOBEX.ReportForms
       this.labelControlItem.TabIndex = 3;
       this.labelControlItem.Text = "차량KEY";
       this.labelControlItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.labelControlItem.TextStringID = (System.UInt32)(426U);
+      this.labelControlItem.TextStringID = (int)(426U);
       // 
       // TextSearchItem
       // 

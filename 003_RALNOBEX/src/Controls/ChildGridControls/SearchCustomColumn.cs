@@ -452,7 +452,7 @@ namespace RALNOBEX.Controls.ChildGridControls
         /// </summary>
         [Category("Search column properties")]
         [Description("Get or set trim mode.")]
-        [RefreshProperties(RefreshProperties.All), DefaultValue(TextControlTrimMode.BothTrim)]
+        [RefreshProperties(RefreshProperties.All), DefaultValue(TextControlTrimMode.All)]
         public TextControlTrimMode UserTrimMode
         {
             get
@@ -488,7 +488,7 @@ namespace RALNOBEX.Controls.ChildGridControls
         /// </summary>
         [Category("Search column properties")]
         [Description("Get or set max text length.")]
-        [RefreshProperties(RefreshProperties.All), DefaultValue(TextControlLength.Compact)]
+        [RefreshProperties(RefreshProperties.All), DefaultValue(TextControlLength.None)]
         public TextControlLength UserTextLength
         {
             get

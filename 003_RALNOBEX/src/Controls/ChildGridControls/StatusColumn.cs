@@ -18,6 +18,15 @@ namespace RALNOBEX.Controls.ChildGridControls
     {
         private int statusField;
 
+        /// <summary>
+        /// The StatusField values by meaning: a locked flag, a post status.
+        /// </summary>
+        public enum EZStatusType
+        {
+            Lock = 0,
+            Post = 1
+        }
+
         public StatusColumn() : base(new StatusCell())
         {
             DataGridViewCellStyle defaultHeaderStyle = new DataGridViewCellStyle();

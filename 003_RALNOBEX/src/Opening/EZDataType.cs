@@ -1,0 +1,13 @@
+namespace RALNOBEX.Opening
+{
+    /// <summary>
+    /// The kind of a grid column in FormCDVT0Lister's column list (third slot): the grid aligns
+    /// and formats the column by it.
+    /// </summary>
+    public enum EZDataType
+    {
+        String,
+        Integer,
+        Numeric
+    }
+}
