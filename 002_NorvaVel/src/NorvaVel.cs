@@ -28,6 +28,9 @@ namespace NorvaVel
         // Column of the file table that receives the file's contents (see SetFileToDB).
         public const string NAME_FILENAME_OF_DATATABLE = "pdc_FileData";
 
+        // Function type of the catalog lists in the user-rights checks (CheckUserRights).
+        public const string EntityBO = "DANHMUC";
+
         public static int LimitedConcurrentUserLicence
         {
             get { return NorvaVel.mi_Limited_Concurrent_User_Licence; }

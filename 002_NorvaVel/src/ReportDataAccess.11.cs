@@ -535,6 +535,56 @@ namespace NorvaVel
 
         }
         /// <summary>
+        /// KQT01A: the same period and parameters as KQT01, through K_kqt01a.
+        /// </summary>
+        public DataTable KQT01A_Get(object ps_Subsidiaries, object pd_Ngay_Ct1, object pd_Ngay_Ct2, object pd_Ngay_Bd_Ht, object pi_English)
+        {
+            return KQT01X_Get("K_kqt01a", ps_Subsidiaries, pd_Ngay_Ct1, pd_Ngay_Ct2, pd_Ngay_Bd_Ht, pi_English);
+        }
+
+        /// <summary>
+        /// KQT01B: the same period and parameters as KQT01, through K_kqt01b.
+        /// </summary>
+        public DataTable KQT01B_Get(object ps_Subsidiaries, object pd_Ngay_Ct1, object pd_Ngay_Ct2, object pd_Ngay_Bd_Ht, object pi_English)
+        {
+            return KQT01X_Get("K_kqt01b", ps_Subsidiaries, pd_Ngay_Ct1, pd_Ngay_Ct2, pd_Ngay_Bd_Ht, pi_English);
+        }
+
+        private DataTable KQT01X_Get(string ps_Procedure, object ps_Subsidiaries, object pd_Ngay_Ct1, object pd_Ngay_Ct2, object pd_Ngay_Bd_Ht, object pi_English)
+        {
+            SqlParameter[] parameters = new SqlParameter[]
+            {
+                new SqlParameter("@Subsidiaries", ps_Subsidiaries),
+                new SqlParameter("@Ngay_Ct1", pd_Ngay_Ct1),
+                new SqlParameter("@Ngay_Ct2", pd_Ngay_Ct2),
+                new SqlParameter("@Ngay_Bd_Ht", pd_Ngay_Bd_Ht),
+                new SqlParameter("@English", pi_English)
+            };
+            SqlConnection cnn = NorvaVel.EZConnection;
+            DataTable _dataTable = new DataTable();
+            SqlDataAdapter adp = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+
+            try
+            {
+                cmd.CommandText = ps_Procedure;
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = cnn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                cmd.Parameters.AddRange(parameters);
+                adp.SelectCommand = cmd;
+                adp.Fill(_dataTable);
+                NorvaVel.CloseConnection(cnn);
+                return _dataTable;
+
+            }
+            catch (Exception es)
+            {
+                throw new NotSupportedException("The method or operation is not implemented.", es);
+            }
+
+        }
+        /// <summary>
 		/// KQT02
 		/// </summary>
 		/// <returns></returns>

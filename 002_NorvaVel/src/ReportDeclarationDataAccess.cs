@@ -311,6 +311,96 @@ namespace NorvaVel
         }
 
         /// <summary>
+        /// Returns every result set of sp_KQT01AGetDataSet, one table each.
+        /// </summary>
+        public DataSet KQT01AGetDataSet()
+        {
+            return KQT01XGetDataSet("sp_KQT01AGetDataSet");
+        }
+
+        /// <summary>
+        /// Returns every result set of sp_KQT01BGetDataSet, one table each.
+        /// </summary>
+        public DataSet KQT01BGetDataSet()
+        {
+            return KQT01XGetDataSet("sp_KQT01BGetDataSet");
+        }
+
+        private DataSet KQT01XGetDataSet(string ps_Procedure)
+        {
+            SqlConnection Conn = NorvaVel.EZConnection;
+
+            DataSet oDataSet = new DataSet();
+            SqlDataAdapter da = new SqlDataAdapter();
+            SqlCommand cmd = new SqlCommand();
+
+            try {
+
+                cmd.CommandText = ps_Procedure;
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = Conn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+                da.SelectCommand = cmd;
+                da.Fill(oDataSet);
+
+                NorvaVel.CloseConnection(Conn);
+                return oDataSet;
+
+
+            } catch (Exception ex) {
+                throw new System.NotSupportedException("System error: ", ex);
+            }
+        }
+
+        /// <summary>
+        /// Saves a KQT01A line through sp_KQT01ASave: each column of the row goes under its own
+        /// name, and the procedure's @po_Result is returned.
+        /// </summary>
+        public int KQT01ASave(bool pb_NewChecked, DataRow row)
+        {
+            return KQT01XSave("sp_KQT01ASave", pb_NewChecked, row);
+        }
+
+        /// <summary>
+        /// Saves a KQT01B line through sp_KQT01BSave, in the same way as KQT01ASave.
+        /// </summary>
+        public int KQT01BSave(bool pb_NewChecked, DataRow row)
+        {
+            return KQT01XSave("sp_KQT01BSave", pb_NewChecked, row);
+        }
+
+        private int KQT01XSave(string ps_Procedure, bool pb_NewChecked, DataRow row)
+        {
+            SqlConnection Conn = NorvaVel.EZConnection;
+
+            SqlCommand cmd = new SqlCommand();
+
+            try {
+                cmd.CommandText = ps_Procedure;
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Connection = Conn;
+                cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
+
+                cmd.Parameters.Add(new SqlParameter("@pb_NewChecked", pb_NewChecked));
+                foreach (DataColumn column in row.Table.Columns)
+                {
+                    cmd.Parameters.Add(new SqlParameter("@" + column.ColumnName, row[column]));
+                }
+                SqlParameter result = cmd.Parameters.Add("@po_Result", SqlDbType.Int);
+                result.Direction = ParameterDirection.Output;
+
+                cmd.ExecuteNonQuery();
+
+                NorvaVel.CloseConnection(Conn);
+                return (int)result.Value;
+
+            } catch (Exception ex) {
+                throw new System.NotSupportedException("System error: ", ex);
+            }
+
+        }
+
+        /// <summary>
         /// Returns every result set of sp_KQT02GetDataSet, one table each.
         /// </summary>
         public DataSet KQT02GetDataSet()

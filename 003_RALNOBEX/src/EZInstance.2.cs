@@ -941,6 +941,20 @@ namespace RALNOBEX
             }
         }
 
+        /// <summary>
+        /// Values of DebitWarning: 0 checks nothing, 2 stops the entry (any other value only warns).
+        /// </summary>
+        public enum DebitWarningLevels
+        {
+            DoNotCheck = 0,
+            Control = 2
+        }
+
+        /// <summary>
+        /// Put between a date message and its date; the other copy of FormCTBHEditor writes " > " there.
+        /// </summary>
+        public const string HtmlFontBold = " > ";
+
         public static int StockWarning
         {
             get { return ii_StockWarning; }
@@ -1195,6 +1209,22 @@ namespace RALNOBEX
         public const string UseDoubleQuote = "\"";
 
         /// <summary>
+        /// Between the two texts of a grid header: the other copies of FormCTDHLister and
+        /// FormFACalculate write "/" and "&lt;/br&gt;&lt;HR&gt;" there.
+        /// </summary>
+        public const string UnitSeparator = "/";
+        public const string NewLineSymbol = "</br><HR>";
+
+        /// <summary>
+        /// Transaction character of a reference menu item's name that opens FormCTGTGTLister
+        /// (the other copy of FormCTBHLister tests "2").
+        /// </summary>
+        public static string CharTransaction()
+        {
+            return "2";
+        }
+
+        /// <summary>
         /// Data column names whose report texts PublicClass.ReportRepairer prints in standard quality.
         /// </summary>
         public const string LCAmount = "LCAmount";
@@ -1227,6 +1257,16 @@ namespace RALNOBEX
         /// empty until a caller sets it.
         /// </summary>
         public static string ObjectID { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The tables and first filters of FormMemvars's account and process-code searches: the
+        /// process search as FormUservars writes it; accounts are the detail accounts
+        /// (Loai_Tk = 1, as the other account searches filter them).
+        /// </summary>
+        public const string DataServerAccount = "DMTK";
+        public const string AccountSecondarySearchExpression = "Loai_Tk = 1";
+        public const string DataServerProcess = "PROCESOS";
+        public const string ProcessCodeSearchExpression = " PROCESOS.PROCESO = 'FAC' ";
 
         /// <summary>
         /// Kinds of a grid column, the third entry of a column definition: its alignment, its
@@ -1287,6 +1327,14 @@ namespace RALNOBEX
         public static string ProcMessage
         {
             get { return GetTextString(1489, true); }
+        }
+
+        /// <summary>
+        /// Message when posting an order fails (the debt limit); the other copy of FormCTDHLister shows text 29 there.
+        /// </summary>
+        public static string MessagePostFailureDebtLimits
+        {
+            get { return GetTextString(29); }
         }
 
         /// <summary>

@@ -236,6 +236,13 @@ namespace RALNOBEX
                 return string.Empty;
             }
         }
+        /// <summary>
+        /// Kinds of a grid column, the third entry of a column definition: its data type or how
+        /// it is edited.
+        /// </summary>
+        public enum eDataType { Varchar, Int, Numeric }
+        public enum ColType { Normal, NormalSearch, Read }
+
         public static object[][] InsertArray(object[][] aSource, object[] aNewRow)
         {
             object[][] copy = new object[aSource.GetLength(0) + 1][];

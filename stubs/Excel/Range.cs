@@ -66,7 +66,7 @@ namespace Microsoft.Office.Interop.Excel
             get { return GetValues(); }
         }
 
-        public object get_Value(object RangeValueDataType)
+        public object get_Value(object RangeValueDataType = null)
         {
             return GetValues();
         }

@@ -123,6 +123,38 @@ namespace RALNOBEX.Invoices
         }
         private string _detailOrderString = "Stt_Nv";
 
+        // The column that numbers the detail lines: the one the detail view is sorted by.
+        public string RowStanza
+        {
+            get { return DetailOrderString; }
+        }
+        // The detail column marking a line as debit (1) or credit.
+        public string D_C
+        {
+            get { return "D_C"; }
+        }
+        // The item column holding the installation fee rate.
+        public string InstallationFee
+        {
+            get { return "InstallationFee"; }
+        }
+
+        // How a header field such as department or contract is used: hidden, entered on the
+        // header, or shown per line in the detail grid.
+        public enum ControlType
+        {
+            Hide = 0,
+            Entry = 1,
+            Display = 2
+        }
+
+        // The values of NumberExistedType: ask, then offer the next number; or only offer it.
+        public enum NumberExistedTypes
+        {
+            CheckAndSuggest = 0,
+            Suggest = 1
+        }
+
         // The current invoice code to edit or add.
         [Description("The current invoice code to edit or add.")]
         [Category("User's defined properties")]

@@ -49,7 +49,7 @@ namespace RALNOBEX.Invoices
             InitializeFormControl();
             // Any type other than Receipt is treated as Issue. The setter also changes the window
             // title when the code is non-empty.
-            Invoice_InvoiceType = ps_InvoiceType == EZSecurity.EZConstants.Receipt ? EZSecurity.EZConstants.Receipt : EZSecurity.EZConstants.Issue;
+            Invoice_InvoiceType = ps_InvoiceType == EZConstants.Receipt ? EZConstants.Receipt : EZConstants.Issue;
             Invoice_ParentKey = ps_ParentKey;
             Invoice_ParentDate = pd_ParentDate;
             Invoice_Ma_Dt = ps_Ma_Dt;
@@ -519,8 +519,8 @@ namespace RALNOBEX.Invoices
                             // issue. For example, on a receipt with 10 already selected, a ticked
                             // line of 8 replaces it, while a line of 12 leaves 10 in place.
                             if ((selectedRow == null) ||
-                                (GetInvoiceParentObject().InvoiceType == EZSecurity.EZConstants.Receipt && (decimal)selectedRow["so_luong1"] > (decimal)detailRow["so_luong1"]) ||
-                                (GetInvoiceParentObject().InvoiceType == EZSecurity.EZConstants.Issue && (decimal)selectedRow["so_luong1"] < (decimal)detailRow["so_luong1"])
+                                (GetInvoiceParentObject().InvoiceType == EZConstants.Receipt && (decimal)selectedRow["so_luong1"] > (decimal)detailRow["so_luong1"]) ||
+                                (GetInvoiceParentObject().InvoiceType == EZConstants.Issue && (decimal)selectedRow["so_luong1"] < (decimal)detailRow["so_luong1"])
                                 )
                             {
                                 if (selectedRow == null) { selectedRow = GetSelectorDataTable().NewRow(); }

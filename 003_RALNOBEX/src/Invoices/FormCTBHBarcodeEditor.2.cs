@@ -1746,7 +1746,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
-				EZPrintLib.OnBarcodeInvoicePrint(EZInvoiceParameters, LocalMasterRow, dataTable);
+				new EZPrintInvoiceLib().OnBarcodeInvoicePrint(EZInvoiceParameters, LocalMasterRow, dataTable);
 				txtItemCode.Value = DBNull.Value;
 				return base.OnSave();
 			}

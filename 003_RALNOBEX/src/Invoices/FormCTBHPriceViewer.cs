@@ -186,8 +186,8 @@ namespace RALNOBEX.Invoices
             this.txtMa_Kho_Ten.OldValue = null;
             this.txtMa_Kho_Ten.Size = new System.Drawing.Size(458, 13);
             this.txtMa_Kho_Ten.TabIndex = 119;
-            this.txtMa_Kho_Ten.UserTextLength = NorvaVel.PublicData.TextControlLength.None;
-            this.txtMa_Kho_Ten.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.Right;
+            this.txtMa_Kho_Ten.UserTextLength = EZInstance.TextControlLength.None;
+            this.txtMa_Kho_Ten.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.txtMa_Kho_Ten.Value = ((object)(resources.GetObject("txtMa_Kho_Ten.Value")));
             // 
             // txtMa_Kho
@@ -208,8 +208,8 @@ namespace RALNOBEX.Invoices
             this.txtMa_Kho.TabIndex = 2;
             this.txtMa_Kho.TableName = "STD30";
             this.txtMa_Kho.TextDisplay = this.txtMa_Kho_Ten;
-            this.txtMa_Kho.UserTextLength = NorvaVel.PublicData.TextControlLength.ItemCode;
-            this.txtMa_Kho.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.All;
+            this.txtMa_Kho.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtMa_Kho.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtMa_Kho.Value = ((object)(resources.GetObject("txtMa_Kho.Value")));
             // 
             // lblMa_Kho
@@ -238,8 +238,8 @@ namespace RALNOBEX.Invoices
             this.txtMaLoai_VT_Ten.OldValue = null;
             this.txtMaLoai_VT_Ten.Size = new System.Drawing.Size(458, 13);
             this.txtMaLoai_VT_Ten.TabIndex = 116;
-            this.txtMaLoai_VT_Ten.UserTextLength = NorvaVel.PublicData.TextControlLength.None;
-            this.txtMaLoai_VT_Ten.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.Right;
+            this.txtMaLoai_VT_Ten.UserTextLength = EZInstance.TextControlLength.None;
+            this.txtMaLoai_VT_Ten.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.txtMaLoai_VT_Ten.Value = ((object)(resources.GetObject("txtMaLoai_VT_Ten.Value")));
             // 
             // txtMaLoai_VT
@@ -260,8 +260,8 @@ namespace RALNOBEX.Invoices
             this.txtMaLoai_VT.TabIndex = 5;
             this.txtMaLoai_VT.TableName = "STD35";
             this.txtMaLoai_VT.TextDisplay = this.txtMaLoai_VT_Ten;
-            this.txtMaLoai_VT.UserTextLength = NorvaVel.PublicData.TextControlLength.ItemCode;
-            this.txtMaLoai_VT.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.All;
+            this.txtMaLoai_VT.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtMaLoai_VT.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtMaLoai_VT.Value = ((object)(resources.GetObject("txtMaLoai_VT.Value")));
             // 
             // lblMaLoai_VT
@@ -290,8 +290,8 @@ namespace RALNOBEX.Invoices
             this.txtMa_VT_Ten.OldValue = null;
             this.txtMa_VT_Ten.Size = new System.Drawing.Size(458, 13);
             this.txtMa_VT_Ten.TabIndex = 118;
-            this.txtMa_VT_Ten.UserTextLength = NorvaVel.PublicData.TextControlLength.None;
-            this.txtMa_VT_Ten.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.Right;
+            this.txtMa_VT_Ten.UserTextLength = EZInstance.TextControlLength.None;
+            this.txtMa_VT_Ten.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.txtMa_VT_Ten.Value = ((object)(resources.GetObject("txtMa_VT_Ten.Value")));
             // 
             // txtTen_VT_Ten
@@ -309,8 +309,8 @@ namespace RALNOBEX.Invoices
             this.txtTen_VT_Ten.OldValue = null;
             this.txtTen_VT_Ten.Size = new System.Drawing.Size(458, 13);
             this.txtTen_VT_Ten.TabIndex = 117;
-            this.txtTen_VT_Ten.UserTextLength = NorvaVel.PublicData.TextControlLength.None;
-            this.txtTen_VT_Ten.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.Right;
+            this.txtTen_VT_Ten.UserTextLength = EZInstance.TextControlLength.None;
+            this.txtTen_VT_Ten.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.txtTen_VT_Ten.Value = ((object)(resources.GetObject("txtTen_VT_Ten.Value")));
             // 
             // txtMa_VT
@@ -331,8 +331,8 @@ namespace RALNOBEX.Invoices
             this.txtMa_VT.TabIndex = 4;
             this.txtMa_VT.TableName = "STD20";
             this.txtMa_VT.TextDisplay = this.txtMa_VT_Ten;
-            this.txtMa_VT.UserTextLength = NorvaVel.PublicData.TextControlLength.ItemCode;
-            this.txtMa_VT.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.All;
+            this.txtMa_VT.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtMa_VT.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtMa_VT.Value = ((object)(resources.GetObject("txtMa_VT.Value")));
             // 
             // lblMa_VT
@@ -364,8 +364,8 @@ namespace RALNOBEX.Invoices
             this.txtMa_DVT.TabIndex = 3;
             this.txtMa_DVT.TableName = "STD25";
             this.txtMa_DVT.TextDisplay = this.txtTen_VT_Ten;
-            this.txtMa_DVT.UserTextLength = NorvaVel.PublicData.TextControlLength.ItemCode;
-            this.txtMa_DVT.UserTrimMode = NorvaVel.PublicData.TextControlTrimMode.All;
+            this.txtMa_DVT.UserTextLength = EZInstance.TextControlLength.ItemCode;
+            this.txtMa_DVT.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.txtMa_DVT.Value = ((object)(resources.GetObject("txtMa_DVT.Value")));
             // 
             // lblMa_DVT

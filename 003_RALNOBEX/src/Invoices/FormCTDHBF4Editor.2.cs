@@ -22,7 +22,7 @@ namespace RALNOBEX.Invoices
             InitializeText();
             // InvoiceCode is set after InitializeComponent because the setter also sets the form's
             // Text from the invoice name.
-            InvoiceCode = EZ.InvoiceCodes.CTDH;
+            InvoiceCode = "CTDH";
             ParentKey = ps_ParentKey;
             ParentDate = pd_ParentDate;
             Ma_Dt = ps_Ma_Dt;

@@ -3,11 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using NorvaVel;
-using RALNOBEX.Common;
 using RALNOBEX.Controls;
-using RALNOBEX.Constants;
-using RALNOBEX.Invoices.Constants;
-using RALNOBEX.Constants.CTGTG;
 
 namespace RALNOBEX.Invoices
 {

@@ -8,6 +8,20 @@ using NorvaVel;
 
 namespace RALNOBEX.Invoices {
 	public partial class FormCTGTGTEditor : FormEditor {
+        // Item catalogue, lot table, voucher kinds and column names, as the other copy of this
+        // class spells them.
+        private const string INFO_TABLE = "@DMVT";
+        private const string INFO_COLUMN = "Ma_Vt";
+        private const string LOT_TABLE = "@TON103";
+        private const string THUE_SUAT_GTGT = "Thue_Suat";
+        private const string ALL_STATUS_VALUE = "GTGT";
+        private const string PURCHASE_STATUS_VALUE = "HBTL";
+        private const string ONE_OPTION_VALUE = "1";
+        private const string ZERO_OPTION_VALUE = "0";
+        private const string MA_BP_COLUMN = "Ma_Bp";
+        private const string MA_HD_COLUMN = "Ma_Hd";
+        private const string MA_SP_COLUMN = "Ma_Sp";
+
         /// <summary>
         /// Fills the current line from its item's catalogue row, then recalculates its amounts and
         /// the totals.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using RALNOBEX.Controls;
-using EZAPP.Module;
 
 namespace RALNOBEX.Invoices
 {

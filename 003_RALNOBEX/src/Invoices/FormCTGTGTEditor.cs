@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using EZAPP.Interfaces;
 using RALNOBEX.Controls;
 using RALNOBEX.Invoices;
-using EZAPP.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using NorvaVel;
 using RALNOBEX.Controls.ChildGridControls;

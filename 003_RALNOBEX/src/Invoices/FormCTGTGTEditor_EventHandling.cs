@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using RALNOBEX.Controls.ChildGridControls;
-using EZDataMinerLibrary;
 
 namespace RALNOBEX.Invoices
 {
@@ -110,7 +109,7 @@ namespace RALNOBEX.Invoices
                 if (EZInvoiceParameters.InvoiceType == (EZConstants.PX) &&
                     !EZInvoiceParameters.MakeLotQtyWarningMessage(LocalMasterRow[EZConstants.InvoicePosted], SavedMasterOrder, dr[EZConstants.DetailOrder],
                                txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, dr[EZConstants.InventoryCode], dr["ITEM_CODE"],
-                               DBNull.Value, dr[EZConstants.Unit], LocalDetailTable, out message))
+                               DBNull.Value, dr[EZConstants.Unit], LocalDetailTable, ref message))
                 {
                     // Cancelling keeps the cell in edit mode, and CheckMovable false stops the
                     // grid from moving on.
@@ -135,7 +134,7 @@ namespace RALNOBEX.Invoices
                               dr["ITEM_CODE"],
                               DBNull.Value,
                               LocalDetailTable,
-                              out message))
+                              ref message))
                 {
                     // StockWarning 2 blocks the edit on a stock shortage. Any other non-zero level
                     // only shows the message.
@@ -237,7 +236,7 @@ namespace RALNOBEX.Invoices
                 string message = string.Empty;
                 EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow[EZConstants.InvoicePosted], SavedMasterOrder, SavedDetailOrder,
                     txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, dr["WAREHOUSE_CODE"], dr[EZConstants.InventoryCode], dr["ITEM_CODE"], DBNull.Value,
-                    LocalDetailTable, out message);
+                    LocalDetailTable, ref message);
                 WarningMessage = message;
             }
         }

@@ -702,7 +702,7 @@ namespace RALNOBEX.Invoices
                     }
                 }
 
-                EZPrintLib.OnBarcodeOutInventoryPrint(EZInvoiceParameters, LocalMasterRow, tblPrint);
+                new EZPrintInvoiceLib().OnBarcodeOutInventoryPrint(EZInvoiceParameters, LocalMasterRow, tblPrint);
 
                 // The barcode box is cleared so the next slip starts empty.
                 installationRoutineTextBarcodeCtrl.Value = DBNull.Value;

@@ -261,10 +261,10 @@ namespace RALNOBEX.Invoices {
 			// on the selection. Each refusal shows its own message box at once.
 			if (MasterGridBrowser.SelectedRows != null && MasterGridBrowser.SelectedRows.Count <= 1) {
 				DataRow lo_Row = ((System.Data.DataRowView) (MasterGridBrowser.CurrentRow.DataBoundItem)).Row;
-				if (!OnCheckStatus (lo_Row [EZInstance.MasterInvoiceOrder])) {
+				if (!OnCheckStatus (lo_Row [MasterKeyField])) {
 					return;
 				}
-				g_oDataAccess.Delete (EZInstance.UserName, lo_Row [EZInstance.MasterInvoiceOrder]);
+				g_oDataAccess.Delete (EZInstance.UserName, lo_Row [MasterKeyField]);
 				LocalMasterTable.Rows.Remove (lo_Row);
 			}
 			else {
@@ -276,8 +276,8 @@ namespace RALNOBEX.Invoices {
 					DataRow lo_Row = ((System.Data.DataRowView) (lo_GridRow.DataBoundItem)).Row;
 					// Rows that pass the check are deleted in the database and removed from the
 					// local table one at a time. A failed row does not stop the loop.
-					if (OnCheckStatus (lo_Row [EZInstance.MasterInvoiceOrder], ref ls_StatusMessage, ref li_Status)) {
-						g_oDataAccess.Delete (EZInstance.UserName, lo_Row [EZInstance.MasterInvoiceOrder]);
+					if (OnCheckStatus (lo_Row [MasterKeyField], ref ls_StatusMessage, ref li_Status)) {
+						g_oDataAccess.Delete (EZInstance.UserName, lo_Row [MasterKeyField]);
 						LocalMasterTable.Rows.Remove (lo_Row);
 					}
 					else {
@@ -320,8 +320,8 @@ namespace RALNOBEX.Invoices {
 				// Every row in LocalMasterRows is printed, not just the selected rows. Each one is
 				// reloaded by its order value together with its own detail set.
 				foreach (DataRowView lo_DataRow in lo_DataView) {
-					lo_Row = g_oDataAccess.GetMasterDataRow (lo_DataRow.Row [EZInstance.MasterInvoiceOrder].ToString ());
-					lo_DataSet = g_oDataAccess.GetDetailDataSet (lo_DataRow.Row [EZInstance.MasterInvoiceOrder].ToString ());
+					lo_Row = g_oDataAccess.GetMasterDataRow (lo_DataRow.Row [MasterKeyField].ToString ());
+					lo_DataSet = g_oDataAccess.GetDetailDataSet (lo_DataRow.Row [MasterKeyField].ToString ());
 					EZPrintLib.OnCTKHOPrint (pb_Printed, lo_PrinterSettings, EZInvoiceParameters, lo_Row, lo_DataSet.Tables [0]);
 				}
 			}
@@ -351,7 +351,7 @@ namespace RALNOBEX.Invoices {
 		protected override void OnPost (int pi_Posted) {
 			if (MasterGridBrowser.SelectedRows != null && MasterGridBrowser.SelectedRows.Count <= 1) {
 				DataRow lo_Row = ((System.Data.DataRowView) (MasterGridBrowser.CurrentRow.DataBoundItem)).Row;
-				if (OnCheckPost (lo_Row [EZInstance.MasterInvoiceOrder], pi_Posted)) {
+				if (OnCheckPost (lo_Row [MasterKeyField], pi_Posted)) {
 					lo_Row ["Posted"] = pi_Posted;
 					// The single path writes LocalMasterRow without comparing order values, so it
 					// relies on LocalMasterRow being the voucher under CurrentRow.
@@ -364,11 +364,11 @@ namespace RALNOBEX.Invoices {
 				int li_Status = 0;
 				foreach (System.Windows.Forms.DataGridViewRow lo_GridRow in MasterGridBrowser.SelectedRows) {
 					DataRow lo_Row = ((System.Data.DataRowView) (lo_GridRow.DataBoundItem)).Row;
-					if (OnCheckPost (lo_Row [EZInstance.MasterInvoiceOrder], pi_Posted, ref ls_StatusMessage, ref li_Status)) {
+					if (OnCheckPost (lo_Row [MasterKeyField], pi_Posted, ref ls_StatusMessage, ref li_Status)) {
 						lo_Row ["Posted"] = pi_Posted;
 						// In a batch, LocalMasterRow is updated only when it is the same voucher
 						// as this row, so the loaded voucher's state matches the grid.
-						if (LocalMasterRow [EZInstance.MasterInvoiceOrder].Equals (lo_Row [EZInstance.MasterInvoiceOrder])) {
+						if (LocalMasterRow [MasterKeyField].Equals (lo_Row [MasterKeyField])) {
 							LocalMasterRow ["Posted"] = pi_Posted;
 						}
 					}
@@ -390,7 +390,7 @@ namespace RALNOBEX.Invoices {
 		protected override void OnLock (bool pb_Locked) {
 			if (MasterGridBrowser.SelectedRows != null && MasterGridBrowser.SelectedRows.Count <= 1) {
 				DataRow lo_Row = ((System.Data.DataRowView) (MasterGridBrowser.CurrentRow.DataBoundItem)).Row;
-				if (OnCheckLock (lo_Row [EZInstance.MasterInvoiceOrder], pb_Locked)) {
+				if (OnCheckLock (lo_Row [MasterKeyField], pb_Locked)) {
 					lo_Row ["Locked"] = pb_Locked;
 					LocalMasterRow ["Locked"] = pb_Locked;
 				}
@@ -400,9 +400,9 @@ namespace RALNOBEX.Invoices {
 				string ls_StatusMessage = null;
 				foreach (System.Windows.Forms.DataGridViewRow lo_GridRow in MasterGridBrowser.SelectedRows) {
 					DataRow lo_Row = ((System.Data.DataRowView) (lo_GridRow.DataBoundItem)).Row;
-					if (OnCheckLock (lo_Row [EZInstance.MasterInvoiceOrder], pb_Locked, ref ls_StatusMessage)) {
+					if (OnCheckLock (lo_Row [MasterKeyField], pb_Locked, ref ls_StatusMessage)) {
 						lo_Row ["Locked"] = pb_Locked;
-						if (LocalMasterRow [EZInstance.MasterInvoiceOrder].Equals (lo_Row [EZInstance.MasterInvoiceOrder])) {
+						if (LocalMasterRow [MasterKeyField].Equals (lo_Row [MasterKeyField])) {
 							LocalMasterRow ["Locked"] = pb_Locked;
 						}
 					}
@@ -541,7 +541,7 @@ namespace RALNOBEX.Invoices {
 			// from an earlier cell is cleared.
 			System.Data.DataRow lo_Row = ((System.Data.DataRowView) (DetailGridBrowser.CurrentRow.DataBoundItem)).Row;
 			string ls_WarningMessage = string.Empty;
-			EZInvoiceParameters.StockMakeQtyWarningMessage (li_Object, true, LocalMasterRow [EZInstance.MasterInvoiceOrder], MasterInvoiceOrder, lo_Row [EZInstance.DetailInvoiceOrder], LocalMasterRow ["Ngay_Ct"], EZInvoiceParameters.InvoiceType, lo_Row ["So_Luong"], lo_Row ["So_Luong1"], lo_Row ["Ma_Kho"], lo_Row ["Ma_Lo"], LocalMasterRow ["So_Ct"], lo_Row ["Ma_Vt"], LocalDetailTable, ref ls_WarningMessage);
+			EZInvoiceParameters.StockMakeQtyWarningMessage (li_Object, true, LocalMasterRow [MasterKeyField], MasterInvoiceOrder, lo_Row [DetailKeyField], LocalMasterRow ["Ngay_Ct"], EZInvoiceParameters.InvoiceType, lo_Row ["So_Luong"], lo_Row ["So_Luong1"], lo_Row ["Ma_Kho"], lo_Row ["Ma_Lo"], LocalMasterRow ["So_Ct"], lo_Row ["Ma_Vt"], LocalDetailTable, ref ls_WarningMessage);
 			WarningMessage = ls_WarningMessage;
 		}
 		protected override void Dispose (bool disposing) {

@@ -9,6 +9,24 @@ namespace RALNOBEX.Invoices
 {
 	public partial class FormCTKTEditor:FormEditor
 	{
+		/// <summary>
+		/// Column names of the detail lines this part reads and writes; the currency column
+		/// takes the name CTKTDataAccess gives it.
+		/// </summary>
+		private static class Constants
+		{
+			public const string Stt = "Stt";
+			public const string Loai_TK = "Loai_TK";
+			public const string Ma_TK_Po = "Ma_TK_Po";
+			public const string So_tien_quy_doi = "So_tien_quy_doi";
+			public const string So_tien_ghi_co = "So_tien_ghi_co";
+			public const string Ma_TT = "Ma_Tte";
+			public const string Ty_gia = "Ty_gia";
+			public const string Ty_gia_po = "Ty_gia_po";
+			public const string Ma_HD = "Ma_HD";
+			public const string Ma_DT = "Ma_DT";
+		}
+
 		private void ApplyColumnHeaders()
 		{
 			AccountTypeColumn.HeaderText = EZInstance.GetTextString(458, true);
@@ -18,7 +36,7 @@ namespace RALNOBEX.Invoices
 			UnitPriceColumn.HeaderText = EZInstance.GetTextString(461, true);
 			AmountColumn.HeaderText = EZInstance.GetTextString(337, true);
 			DebitAccountColumn.HeaderText = EZInstance.GetTextString(323, true);
-			exp.HeaderText = EZInstance.GetTextString(324, true);
+			CreditAccountColumn.HeaderText = EZInstance.GetTextString(324, true);
 			ContraAccountColumn.HeaderText = EZInstance.GetTextString(325, true);
 			DueDateColumn.HeaderText = EZInstance.GetTextString(462, true);
 			ProjectColumn.HeaderText = EZInstance.GetTextString(363, true);

@@ -98,7 +98,7 @@ namespace RALNOBEX.Invoices
             // without asking.
             if (dataAccess.NumberExisted(EZInstance.Subsidiary, CheckNewRow, SavedMasterOrder, InvoiceCode, txtNgay_Ct.Value, DBNull.Value, txtSo_Ct.Value))
             {
-                if (EZInvoiceParameters.NumberExistedType == (int)EZInvoiceParameters.NumberExistedTypes.CheckAndSuggest)
+                if (EZInvoiceParameters.NumberExistedType == (int)EZInvoiceLib.NumberExistedTypes.CheckAndSuggest)
                 {
                     if (MessageBox.Show(EZInstance.GetTextString(031), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                     {
@@ -114,7 +114,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
-                else if (EZInvoiceParameters.NumberExistedType == (int)EZInvoiceParameters.NumberExistedTypes.Suggest)
+                else if (EZInvoiceParameters.NumberExistedType == (int)EZInvoiceLib.NumberExistedTypes.Suggest)
                 {
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {

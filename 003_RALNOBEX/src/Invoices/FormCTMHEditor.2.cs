@@ -440,9 +440,9 @@ namespace RALNOBEX.Invoices
             detailRow[StringResolver.gp(-1796292553)] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, this.InvoiceCode, this.txtNgay_Ct.Value, this.customerSearch.Value, detailRow[StringResolver.gp(-1796292487)], detailRow[StringResolver.gp(-1796292607)], ref priceDetail);
             // The LC price comes from the FC price just returned, rounded to LCPriceDecimals.
             detailRow[StringResolver.gp(-1796330046)] = decimal.Round(((decimal)detailRow[StringResolver.gp(-1796292553)]) * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
-            // Commits unit, quantity and prices before RecalculateDetailRow is called.
+            // Commits unit, quantity and prices before CalculateLineAmounts is called.
             detailRow.EndEdit();
-            this.RecalculateDetailRow(detailRow, 2);
+            this.CalculateLineAmounts(detailRow, 2);
             this.RecalculateTotals();
         }
 

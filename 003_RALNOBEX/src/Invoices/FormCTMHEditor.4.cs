@@ -311,7 +311,7 @@ namespace RALNOBEX.Invoices
                 {
                     if (row.RowState != DataRowState.Deleted)
                     {
-                        RecalcPriceValues(row, 2);
+                        CalculateLineAmounts(row, 2);
                     }
                 }
                 RecalculateTotals();
@@ -327,14 +327,14 @@ namespace RALNOBEX.Invoices
             {
                 return;
             }
-            // ExchangeRateOfBook is updated before the rows are recomputed, so RecalcPriceValues
+            // ExchangeRateOfBook is updated before the rows are recomputed, so CalculateLineAmounts
             // sees the new rate.
             ExchangeRateOfBook = (decimal)numExchangeRate.Value;
             foreach (DataRow row in LocalDetailTable.Rows)
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    RecalcPriceValues(row, 2);
+                    CalculateLineAmounts(row, 2);
                 }
             }
             RecalculateTotals();
@@ -636,7 +636,7 @@ namespace RALNOBEX.Invoices
                                 // not from the raw share. Example: Thue 1000 at ExchangeRate 25
                                 // gives 40, rounded to FCAmountDecimals.
                                 row["Thue_nt"] = Math.Round(((decimal)row["Thue"] / ExchangeRate), FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                RecalcTaxValues(row, 1);
+                                RecalculateAmounts(row, 1);
                         }
                         }
 
@@ -680,7 +680,7 @@ namespace RALNOBEX.Invoices
                                     // the new local amount.
                                     row["Thue"] = (decimal)row["Thue"] + ImportTax - SumOfAmount;
                                     row["Thue_nt"] = Math.Round(((decimal)row["Thue"] / ExchangeRate), FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    RecalcTaxValues(row, 1);
+                                    RecalculateAmounts(row, 1);
                                 }
                                 ValidateCurrentRow(3);
                                 RecalculateTotals();
@@ -707,7 +707,7 @@ namespace RALNOBEX.Invoices
                             {
                                 row["Thue"] = Math.Round(((decimal)row["Gia_nt0"] * ImportTax) / SumOfAmount, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                                 row["Thue_nt"] = Math.Round(((decimal)row["Thue"] / ExchangeRate), FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                RecalcTaxValues(row, 1);
+                                RecalculateAmounts(row, 1);
                             }
                         }
                         ValidateCurrentRow(3);
@@ -740,7 +740,7 @@ namespace RALNOBEX.Invoices
                                 {
                                     row["Thue"] = (decimal)row["Thue"] + ImportTax - SumOfAmount;
                                     row["Thue_nt"] = Math.Round(((decimal)row["Thue"] / ExchangeRate), FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    RecalcTaxValues(row, 1);
+                                    RecalculateAmounts(row, 1);
                                 }
                                 ValidateCurrentRow(3);
                                 RecalculateTotals();

@@ -49,7 +49,7 @@ namespace RALNOBEX.Invoices
 								// Tien is converted from the already rounded share, so the local
 								// amount matches the foreign amount the user sees on the line.
 								row["Tien"] = decimal.Round((decimal)row["Tien_Pbo"] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-								RefreshDetailRow(row, 1);
+								RecalculateAmounts(row, 1);
 							}
 
 						}
@@ -126,7 +126,7 @@ namespace RALNOBEX.Invoices
 							{
 								row["Tien_Pbo"] = decimal.Round((decimal)row["So_Luong"] * ttValue / Tong1, FCAmountDecimals, MidpointRounding.AwayFromZero);
 								row["Tien"] = decimal.Round((decimal)row["Tien_Pbo"] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-								RefreshDetailRow(row, 1);
+								RecalculateAmounts(row, 1);
 							}
 
 						}
@@ -326,7 +326,7 @@ namespace RALNOBEX.Invoices
 					// The edited value is written into the row before the checks, so the lot and
 					// stock checks see the new quantity. Empty text counts as 0.
 					row[DetailGridBrowser.Columns[e.ColumnIndex].DataPropertyName] = Convert.ToDecimal(string.IsNullOrEmpty(e.FormattedValue.ToString()) ? "0" : e.FormattedValue);
-					FillDetailRow(row, 1);
+					CalculateLineAmounts(row, 1);
 					RecalculateTotals();
 				}
 				// Check so luong lo truoc

@@ -257,7 +257,7 @@ namespace RALNOBEX.Invoices
             else
             {
                 fsm9.Text = EZInstance.GetTextString(482);
-                fsm9.Click += new System.EventHandler(ImportExcelRows);
+                fsm9.Click += new System.EventHandler(ImportFromReference);
             }
             System.Windows.Forms.ToolStripItem[] ff = new System.Windows.Forms.ToolStripItem[] { fsm9 };
             ToolStripFunctions = ff;
@@ -444,13 +444,13 @@ namespace RALNOBEX.Invoices
         private void InsertDetailRowAt(int pdbl_Position)
         {
             System.Data.DataRow lcurRow = ((System.Data.DataRowView)this.InvoiceGrid.CurrentRow.DataBoundItem).Row;
-            this.InsertRowAt(lcurRow, pdbl_Position);
+            this.CalculateLineAmounts(lcurRow, pdbl_Position);
         }
 
         private void ProcessCurrentRow()
         {
             System.Data.DataRow lcurRow = ((System.Data.DataRowView)this.InvoiceGrid.CurrentRow.DataBoundItem).Row;
-            this.ProcessRow(lcurRow);
+            this.CalculateVATAmount(lcurRow);
         }
 
         private void ResetDetailState()
@@ -460,19 +460,19 @@ namespace RALNOBEX.Invoices
         private void EditCurrentRowValue(int pdbl_Position)
         {
             System.Data.DataRow lcurRow = ((System.Data.DataRowView)this.InvoiceGrid.CurrentRow.DataBoundItem).Row;
-            this.EditRowValue(lcurRow, pdbl_Position);
+            this.CalculateTradeDiscount(lcurRow, pdbl_Position);
         }
 
         private void AdjustCurrentRow(int pdbl_Position)
         {
             System.Data.DataRow lcurRow = ((System.Data.DataRowView)this.InvoiceGrid.CurrentRow.DataBoundItem).Row;
-            this.AdjustRow(lcurRow, pdbl_Position);
+            this.CalculateDiscount(lcurRow, pdbl_Position);
         }
 
         private void CommitCurrentRow()
         {
             System.Data.DataRow lcurRow = ((System.Data.DataRowView)this.InvoiceGrid.CurrentRow.DataBoundItem).Row;
-            this.CommitRow(lcurRow);
+            this.CalculateLandCost(lcurRow);
         }
 
         private void ValidateCurrentRow(int pdbl_Position)

@@ -138,7 +138,7 @@ namespace RALNOBEX.Invoices
             // Discounts are recomputed after the amounts because both read TLAmount.
             CalculateTradeDiscount(row, 1);
             CalculateDiscount(row, 1); // Tinh thanh tien ck dong
-            fjj(row, 1);
+            RecalculateAmounts(row, 1);
 
             row.EndEdit();
         }
@@ -147,7 +147,7 @@ namespace RALNOBEX.Invoices
         {
             row["TLVATAmount"] = decimal.Round((decimal)row["TFVATAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             CalculateTradeDiscount(row, 1);
-            fjj(row, 1);
+            RecalculateAmounts(row, 1);
 
             row.EndEdit();
         }
@@ -162,7 +162,7 @@ namespace RALNOBEX.Invoices
 
             row["TLTradeDiscount"] = decimal.Round((decimal)row["TFTradeDiscount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 
-            fjj(row, 1);
+            RecalculateAmounts(row, 1);
 
             row.EndEdit();
         }
@@ -178,7 +178,7 @@ namespace RALNOBEX.Invoices
             {
                 row["TFDiscountAmount"] = decimal.Round((decimal)row["TLAmount"] * (decimal)row["DiscountRate"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
                 row["DIFAMOUNT"] = decimal.Round((decimal)row["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                fjj(row, 1);
+                RecalculateAmounts(row, 1);
             }
             else
             {
@@ -212,7 +212,7 @@ namespace RALNOBEX.Invoices
                         row["DIFAMOUNT"] = decimal.Round((decimal)row["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     }
 
-                    fjj(row, 1);
+                    RecalculateAmounts(row, 1);
                 }
                 else if (i == 3)
                 {
@@ -225,7 +225,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
 
-                    fjj(3);
+                    RecalculateAmounts(row, 3);
                 }
                 else
                 {
@@ -264,7 +264,7 @@ namespace RALNOBEX.Invoices
                             }
                         }
 
-                        fjj(3);
+                        RecalculateAmounts(row, 3);
                     }
                     else
                     {
@@ -290,7 +290,7 @@ namespace RALNOBEX.Invoices
                                 }
                             }
 
-                            fjj(3);
+                            RecalculateAmounts(row, 3);
 
                             // Rounding left a gap between the shares and the header. The whole gap
                             // goes to the first line holding the largest share, so the lines add
@@ -309,7 +309,7 @@ namespace RALNOBEX.Invoices
                                         {
                                             detail["TFDiscountAmount"] = decimal.Round((decimal)detail["TFDiscountAmount"] + masterDiscountAmount - cost, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                             detail["DIFAMOUNT"] = decimal.Round((decimal)detail["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                            fjj(detail, 1);
+                                            RecalculateAmounts(detail, 1);
                                             break;
                                         }
                                     }
@@ -335,7 +335,7 @@ namespace RALNOBEX.Invoices
                                         }
                                     }
 
-                                    fjj(3);
+                                    RecalculateAmounts(row, 3);
                                 }
                                 else
                                 {
@@ -352,7 +352,7 @@ namespace RALNOBEX.Invoices
                                         }
                                     }
 
-                                    fjj(3);
+                                    RecalculateAmounts(row, 3);
 
                                     // The scaled amounts are summed again, because each was
                                     // rounded on its own. maxCost is not reset here, so it carries
@@ -380,7 +380,7 @@ namespace RALNOBEX.Invoices
                                                 {
                                                     detail["TFDiscountAmount"] = decimal.Round((decimal)detail["TFDiscountAmount"] + masterDiscountAmount - cost, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                                     detail["DIFAMOUNT"] = decimal.Round((decimal)detail["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                                    fjj(detail, 1);
+                                                    RecalculateAmounts(detail, 1);
                                                     break;
                                                 }
                                             }
@@ -399,7 +399,7 @@ namespace RALNOBEX.Invoices
                                     }
                                 }
 
-                                fjj(3);
+                                RecalculateAmounts(row, 3);
 
                                 cost = 0;
                                 foreach (DataRow detail in LocalDetailTable.Rows)
@@ -424,7 +424,7 @@ namespace RALNOBEX.Invoices
                                             {
                                                 detail["TFDiscountAmount"] = decimal.Round((decimal)detail["TFDiscountAmount"] + masterDiscountAmount - cost, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                                 detail["DIFAMOUNT"] = decimal.Round((decimal)detail["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                                fjj(detail, 1);
+                                                RecalculateAmounts(detail, 1);
                                                 break;
                                             }
                                         }
@@ -482,7 +482,7 @@ namespace RALNOBEX.Invoices
         private void CalculateLandCost(DataRow row)
         {
             row["TLLANDCost"] = decimal.Round((decimal)row["TFLANDCost"] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-            fjj(row, 1);
+            RecalculateAmounts(row, 1);
 
             row.EndEdit();
         }

@@ -742,12 +742,12 @@ namespace RALNOBEX.Invoices
                 this.GetGridContent().Columns[3].Visible = false;
             }
 
-            if (this.GetInvoiceLib().AllowDepartmentControl != (int)EZSystems.FieldUsedType.OPTIONAL)
+            if (this.GetInvoiceLib().AllowDepartmentControl != (int)EZInvoiceLib.ControlType.Display)
             {
                 this.GetGridDetail().Columns[3].Visible = false;
             }
 
-            if (this.GetInvoiceLib().AllowContractControl != (int)EZSystems.FieldUsedType.OPTIONAL)
+            if (this.GetInvoiceLib().AllowContractControl != (int)EZInvoiceLib.ControlType.Display)
             {
                 this.GetGridDetail().Columns[4].Visible = false;
             }

@@ -50,7 +50,7 @@ namespace RALNOBEX.Invoices
 
             // The custom header cell replaces the column header, so its checkbox can tick or clear
             // all detail rows.
-            headerCell = new ChildGridControls.HeaderCheck();
+            headerCell = new Controls.ChildGridControls.HeaderCheck();
             clmnUsed.HeaderCell = headerCell;
            
             clmnUsed.HeaderText = "";

@@ -1012,7 +1012,7 @@ namespace RALNOBEX.Invoices
                                 // Looks up the lot's subsidiary to get its ParentCode. If no row
                                 // is found, the balances are left as they are.
                                 DataRow DR = NorvaVel.NorvaVel.SelectDataRow(false,
-                                    "CTNXR1F4", "SubsidiaryCode", dr_Selected["SubsidiaryCode"].ToString());
+                                    "CTNXR1F4", "SubsidiaryCode", dr_Selected["SubsidiaryCode"].ToString(), null);
 
                                 if ((DR != null) && dr_Row["SubsidiaryCode"].Equals(DR["ParentCode"]))
                                 {

@@ -253,7 +253,7 @@ namespace RALNOBEX.Invoices
         private void FormCTSXEditor_SetOptionColumn()
         {
             DataRow lo_CurrentDetailRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
-            DataRow lo_Item = NorvaVel.NorvaVel.SelectDataRow(false, TableNames.AKhont, ColumnNames.Ma_Kh, lo_CurrentDetailRow[CTSXData.ColumnNames.Ma_Kh].ToString());
+            DataRow lo_Item = NorvaVel.NorvaVel.SelectDataRow(false, TableNames.AKhont, CTSXData.ColumnNames.Ma_Kh, lo_CurrentDetailRow[CTSXData.ColumnNames.Ma_Kh].ToString(), null);
             if (lo_Item == null || string.IsNullOrEmpty(lo_Item[CTSXData.ColumnNames.RateS2].ToString()))
             {
                 DetailGridBrowser.CurrentCell.ReadOnly = true;
@@ -278,7 +278,7 @@ namespace RALNOBEX.Invoices
         {
             DataRow lo_CurrentDetailRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             
-            DataRow lo_Item = NorvaVel.NorvaVel.SelectDataRow(false, TableNames.AKhont, ColumnNames.Ma_Kh, lo_CurrentDetailRow[CTSXData.ColumnNames.Ma_Kh].ToString());
+            DataRow lo_Item = NorvaVel.NorvaVel.SelectDataRow(false, TableNames.AKhont, CTSXData.ColumnNames.Ma_Kh, lo_CurrentDetailRow[CTSXData.ColumnNames.Ma_Kh].ToString(), null);
             if (lo_Item == null) return;
 
             if (lo_CurrentDetailRow[CTSXData.ColumnNames.Ma_Nt].Equals(lo_Item[CTSXData.ColumnNames.Ma_Nt])) lo_CurrentDetailRow[CTSXData.ColumnNames.Tk_Ps] = 1;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorvaVel;
-using EZInstance = InstanceForm.BIEZInstance;
 namespace RALNOBEX.Invoices
 {
     public class FormCTTPEditor : RALNOBEX.Controls.FormEditor

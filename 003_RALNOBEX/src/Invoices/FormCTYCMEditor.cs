@@ -1218,8 +1218,8 @@ public class FormCTYCMEditor : FormEditor
     {
         // InitializeNewInvoice runs first, so the values copied from the source document below
         // override its defaults.
-        LocalMasterRow = ctycmDataAccess.GetMasterDataRow(CoreLib.NewID);
-        LocalDetailDataSet = ctycmDataAccess.GetDetailDataSet(CoreLib.NewID);
+        LocalMasterRow = ctycmDataAccess.GetMasterDataRow("zero_row");
+        LocalDetailDataSet = ctycmDataAccess.GetDetailDataSet("zero_row");
 
         InitializeNewInvoice();
 

@@ -83,7 +83,7 @@ namespace RALNOBEX.Invoices
 			// without a date.
 			if (this.txtPausingDate.Value.Equals(DBNull.Value))
 			{
-				MessageBox.Show(base.EZInstance.GetTextString(1856), base.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show(EZInstance.GetTextString(1856), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			else
 			{
@@ -96,7 +96,7 @@ namespace RALNOBEX.Invoices
 				}
 				else
 				{
-					MessageBox.Show(base.EZInstance.GetTextString(72), base.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
 			}
 		}
@@ -115,7 +115,7 @@ namespace RALNOBEX.Invoices
 			}
 			else
 			{
-				MessageBox.Show(base.EZInstance.GetTextString(73), base.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show(EZInstance.GetTextString(73), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
 

@@ -1,5 +1,4 @@
 using RALNOBEX.Controls;
-using EZSystemHelper;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -562,7 +561,7 @@ namespace RALNOBEX.Invoices
             this.PerformLayout();
         }
 
-        internal override void PerformPostCreate()
+        internal override void ApplyColumnLayout()
         {
             DetailGridBrowser = gridControl;
 
@@ -637,7 +636,7 @@ namespace RALNOBEX.Invoices
                 gridControl.Height += dvDY;
             }
 
-            base.PerformPostCreate();
+            base.ApplyColumnLayout();
         }
 
         protected override void OnResize(EventArgs e)
@@ -659,9 +658,9 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        internal override void LoadMasterData()
+        internal override void LoadHistory()
         {
-            base.LoadMasterData();
+            base.LoadHistory();
 
             txtNgay_YC.Value = LocalMasterRow["Ngay_yc"];
             txtMa_KH.Value = LocalMasterRow["Ma_kh"];

@@ -11,11 +11,11 @@ namespace RALNOBEX.Invoices
         #region private Function
         private void SetGridMulti()
         {
-            this.tax_code.HeaderText = this.EZInstance.GetTextString(559, true);
-            this.taxpayer_name.HeaderText = this.EZInstance.GetTextString(560, true);
-            this.code.HeaderText = this.EZInstance.GetTextString(561, true);
-            this.taxpayer_foreigh_name.HeaderText = this.EZInstance.GetTextString(562, true);
-            this.taxpayer_address.HeaderText = this.EZInstance.GetTextString(386, true);
+            this.tax_code.HeaderText = EZInstance.GetTextString(559, true);
+            this.taxpayer_name.HeaderText = EZInstance.GetTextString(560, true);
+            this.code.HeaderText = EZInstance.GetTextString(561, true);
+            this.taxpayer_foreigh_name.HeaderText = EZInstance.GetTextString(562, true);
+            this.taxpayer_address.HeaderText = EZInstance.GetTextString(386, true);
         }
         #endregion
 

@@ -2080,7 +2080,7 @@ namespace RALNOBEX.SystemForms
 			this.defaultWarehouseSearch.OldValue = null;
 			this.defaultWarehouseSearch.Size = new System.Drawing.Size(120, 20);
 			this.defaultWarehouseSearch.TabIndex = 12;
-			this.defaultWarehouseSearch.TableName = EZInstance.DataServerAccount;
+			this.defaultWarehouseSearch.TableName = "ALMACENES"; // the warehouse list, as FormUservars searches it (not the accounts)
 			this.defaultWarehouseSearch.TargetTranslatorTextBox = null;
 			this.defaultWarehouseSearch.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.defaultWarehouseSearch.UserTrimMode = EZInstance.TextControlTrimMode.All;

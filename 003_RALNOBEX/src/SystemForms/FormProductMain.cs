@@ -524,7 +524,7 @@ namespace RALNOBEX.SystemForms
 
             // Show is used instead of ShowDialog, so several report windows can stay open while
             // this form remains usable.
-            FormCDZ3Lister vTCDZ3Lister = new FormCDZ3Lister(false, this.textStartDate.Value, this.textEndDate.Value, StringExtension.StartDecode(164));
+            FormCDZ30Lister vTCDZ3Lister = new FormCDZ30Lister(false, this.textStartDate.Value, this.textEndDate.Value, StringExtension.StartDecode(164));
 
             vTCDZ3Lister.Show();
         }

@@ -22,7 +22,7 @@ namespace RALNOBEX.SystemForms
             Microsoft.Office.Interop.Excel.Application xlObject = new Microsoft.Office.Interop.Excel.ApplicationClass();
             if (xlObject == null)
             {
-                MessageBox.Show(NorvaVel.EZLanguage.EZInstance.GetTextString(229), NorvaVel.EZLanguage.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             string SQLText = string.Empty; 
@@ -169,7 +169,7 @@ namespace RALNOBEX.SystemForms
                 // the failure came from the look-ahead read or from sending a batch.
                 if (!string.IsNullOrEmpty(lsFldRouteCode.ToString()))
                 {
-                    MessageBox.Show(NorvaVel.EZLanguage.EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, NorvaVel.EZLanguage.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
             }
@@ -207,13 +207,22 @@ namespace RALNOBEX.SystemForms
             llSQLText += "from " + C__Sign.ccvWRITE_SQL_SPACE_LINE;
             // The subsidiary and user name go through ToSqlText, so an apostrophe in either is
             // replaced the same way as in the cell values.
-            llSQLText += CommonCorporate.ccvRUN_SQL_DATABASE + ".CONCIERGEapp.vsfGetPatternList (" + C__Sign.ccAPOSTRAPHE + ToSqlText(NorvaVel.EZLanguage.EZInstance.Subsidiary) + C__Sign.ccAPOSTRAPHE + C__Sign.ccvWRITE_SQL_PARAMETER_SEPERATOR_CHARACTER + C__Sign.ccAPOSTRAPHE + ToSqlText(NorvaVel.EZLanguage.EZInstance.UserName) + C__Sign.ccAPOSTRAPHE + ")";
+            llSQLText += EZInstance.DatabaseName + ".CONCIERGEapp.vsfGetPatternList (" + C__Sign.ccAPOSTRAPHE + ToSqlText(EZInstance.Subsidiary) + C__Sign.ccAPOSTRAPHE + C__Sign.ccvWRITE_SQL_PARAMETER_SEPERATOR_CHARACTER + C__Sign.ccAPOSTRAPHE + ToSqlText(EZInstance.UserName) + C__Sign.ccAPOSTRAPHE + ")";
 
             // If this throws, the exception reaches the caller's catch and is reported as an error
             // on the row last read.
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(llSQLText);
             llSQLText = ("begin" + C__Sign.ccAPOSTRAPHE + "CONCIERGEapp.vsp_InsertOrUpdatePatterns" + C__Sign.ccAPOSTRAPHE);
             return llSQLText;
+        }
+        /// <summary>
+        /// Runs one batch of transfer-order rows through one transaction call and returns a fresh
+        /// header for the next batch, as RunInsertBatch does for the patterns.
+        /// </summary>
+        private string xfWriteSQLForUpdatedTransferOrders(string llSQLText)
+        {
+            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(llSQLText);
+            return "begin" + C__Sign.ccAPOSTRAPHE + "CONCIERGEapp.vsp_InsertOrUpdateTransferOrders" + C__Sign.ccAPOSTRAPHE;
         }
         /// <summary>
         /// Follows the same flow as ImportFirstWorkbook, for the workbook named in ColumnText23,
@@ -225,7 +234,7 @@ namespace RALNOBEX.SystemForms
             Microsoft.Office.Interop.Excel.Application xlObject = new Microsoft.Office.Interop.Excel.ApplicationClass();
             if (xlObject == null)
             {
-                MessageBox.Show(NorvaVel.EZLanguage.EZInstance.GetTextString(229), NorvaVel.EZLanguage.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             string SQLText = string.Empty;
@@ -349,7 +358,7 @@ namespace RALNOBEX.SystemForms
                 {
                     // Besides the row number, the message shows the raw column 1 value of the row
                     // last read.
-                    MessageBox.Show(NorvaVel.EZLanguage.EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccAPOSTRAPHE_STRING + NorvaVel.EZLanguage.EZInstance.GetTextString(231) + C__Sign.ccSPACE + xlArray.GetValue(1, 1).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, NorvaVel.EZLanguage.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccAPOSTRAPHE_STRING + EZInstance.GetTextString(231) + C__Sign.ccSPACE + xlArray.GetValue(1, 1).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
             }
