@@ -1240,6 +1240,51 @@ namespace RALNOBEX
         public const string TextFieldSeperator = "-";
 
         /// <summary>
+        /// Report grid column widths (third item of a LocalColNames row): small, medium, large.
+        /// </summary>
+        public const int SizeSmall = 60;
+        public const int SizeMedium = 100;
+        public const int SizeLarge = 150;
+
+        /// <summary>
+        /// Account a report viewer opens on (the other copy of FormKTH17Viewer opens on "131").
+        /// </summary>
+        public const string ReportDefaultAccount = "131";
+
+        /// <summary>
+        /// Separators of a report's header lines, as the other copy of FormKTS03Viewer writes
+        /// them: between texts, between a date's texts, before a name, around a code.
+        /// </summary>
+        public const string gcbs_space = " ";
+        public const string gcbs_wz = " ";
+        public const string gcbs_sptr = " : ";
+        public const string gcbs_nnTBnn = " ( ";
+        public const string gcbs_Space = " ) ";
+
+        /// <summary>
+        /// The date pattern dates are typed and shown in (the one SetCurrentCulture sets).
+        /// </summary>
+        public const string DateInputFormat = "dd/MM/yyyy";
+
+        /// <summary>
+        /// What a report header line puts around a filter's code, after its name.
+        /// </summary>
+        public static class ReportLayout
+        {
+            public const string DisplayDateTimeSpacer = " (";
+            public const string ComparisonStringSpacer = ")";
+        }
+
+        /// <summary>
+        /// Text string numbers the report viewers show by name.
+        /// </summary>
+        public enum LanguageTextStringID
+        {
+            // The text of the Description column's header (FormKTH08B/C).
+            Report_SearchItemDescription = 1184
+        }
+
+        /// <summary>
         /// The standard number format that a count of decimals follows: "N" + LCAmountDecimals.
         /// </summary>
         public const string TEXT_NUMERIC_DECIMALS = "N";
@@ -1289,6 +1334,39 @@ namespace RALNOBEX
             public const int BAN_NHAP_CT_BUT_TOAN = 121;
             public const int VUI_LONG_NHAP_MA_TAI_KHOAN_CHECKLIST = 122;
         }
+
+        /// <summary>
+        /// Text string numbers of FormPaymentCollection, as its sibling dialogs show the same
+        /// labels (FormInvoiceCollection, FormInvoiceECollection, FormCompanyEditor, FormDmNvLister,
+        /// FormDmBHYTEditor). -1 is no number: the label keeps its designed text.
+        /// </summary>
+        public static class LanguageStringInstance
+        {
+            public static class StringID
+            {
+                public const int TENDVI_label_Text = 470;
+                public const int groupBox1_Text = -1;
+                public const int ACCT_NUM_label_Text = 1525;
+                public const int CITY = 607;
+                public const int BANK = 472;
+                public const int ADDRESS = 327;
+                public const int PAYMENT_MODE_label_Text = 1524;
+                public const int ACST_DTL_gb_Text = -1;
+                public const int ISSUE_PLACE_label_Text = 2179;
+                public const int ID_num_label_Text = 2174;
+                public const int TELEPHONE_label_Text = 1031;
+                public const int ISSUE_DATE_label_Text = 2213;
+                public const int btnOK_Text = 275;
+                public const int btnCancel_Text = 274;
+                public const int FORM_PAYMENT_COLLECTION_Text = 308;
+            }
+        }
+
+        /// <summary>
+        /// Report file (under UserReportPath, without ".mrt") FormDmHdLd0Editor prints by default.
+        /// No setting gives it; the name does.
+        /// </summary>
+        public const string User_SmallInvoice = "SmallInvoice";
 
         /// <summary>
         /// Shows a message with the stop icon and an OK button, as the other copy of

@@ -16,6 +16,30 @@ namespace RALNOBEX
 {
     public static class PublicClass
     {
+        /// <summary>
+        /// Folder of the purchase reports' layouts, under UserReportPath: the report folder itself,
+        /// where the other copy of FormWCD01Viewer loads the same detail layout.
+        /// </summary>
+        public const string PurchaseReportFolderPath = "";
+
+        /// <summary>
+        /// Texts of FormWCD07TViewer's report header: its date line starts as its siblings' do
+        /// (report text 273), the filter captions are the form's own labels of those filters.
+        /// </summary>
+        public static class PublicStatic
+        {
+            // A report header's date, as the other copy of FormKTS03Viewer formats it.
+            public const string gcbs_date = "{0:dd/MM/yyyy}";
+        }
+
+        public static class ResourceString
+        {
+            public static string DateTime { get { return EZInstance.GetReportString(273) + " "; } }
+            public const string WCF02_R01 = "전산대기 조회(전수조회)";
+            public const string SubsidiaryCode = "회사코드 : ";
+            public const string UnClosingAssetLoanWorkingCenterCode = "지사 : ";
+        }
+
         public static void SetCurrentCulture()
         {
             if (System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator == System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator

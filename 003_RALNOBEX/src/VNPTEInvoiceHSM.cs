@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace RALNOBEX
 {
     /// <summary>
-    /// Each method wraps one SharedCounterB call and returns a string for display; any exception
+    /// Each method wraps one VNPT.BusinessService call and returns a string for display; any exception
     /// becomes a Vietnamese connection-failure message followed by the exception text.
     /// </summary>
     public static class VNPTEInvoiceHSM
@@ -17,7 +17,7 @@ namespace RALNOBEX
 
             try
             {
-                int number = SharedCounterB.RedSN(xmlCusData, username, password, linkWS);
+                int number = VNPT.BusinessService.UpdateCus(xmlCusData, username, password, linkWS);
 
                 // Only -1, -2, -3 and positive counts produce a message. Zero or any other
                 // negative value leaves the result as an empty string.
@@ -56,7 +56,7 @@ namespace RALNOBEX
 
             try
             {
-                result = SharedCounterB.RedSN(Account, ACpass, xmlInvData, username, password, pattern, serial, linkWS);
+                result = VNPT.BusinessService.PublishInv(Account, ACpass, xmlInvData, username, password, pattern, serial, linkWS);
             }
             catch (Exception ex) // including SoapException
             {
@@ -73,7 +73,7 @@ namespace RALNOBEX
 
             try
             {
-                result = SharedCounterB.RedSN(Account, ACpass,  xmlInvData, username, password, fkey,pattern, serial, linkWS);
+                result = VNPT.BusinessService.AdjustInvoice(Account, ACpass,  xmlInvData, username, password, fkey,pattern, serial, linkWS);
             }
             catch (Exception ex) // including SoapException
             {
@@ -89,7 +89,7 @@ namespace RALNOBEX
 
             try
             {
-                result = SharedCounterB.RedNI(Account, ACpass, xmlInvData, username, password, fkey, pattern, serial, linkWS);
+                result = VNPT.BusinessService.ReplaceInvoice(Account, ACpass, xmlInvData, username, password, fkey, pattern, serial, linkWS);
             }
             catch (Exception ex) // including SoapException
             {
@@ -108,7 +108,7 @@ namespace RALNOBEX
         {
             try
             {
-                return SharedCounterB.RedSN(Account, ACpass, fkey, username, pass, linkWS);
+                return VNPT.BusinessService.CancelInvoice(Account, ACpass, fkey, username, pass, linkWS);
             }
             catch (Exception ex) // including SoapException
             {

@@ -131,6 +131,26 @@ namespace RALNOBEX.Controls
         public object[][] BothCurrColNames { get; set; }
 
         /// <summary>
+        /// Text string numbers of the viewers' labels and header texts, as the other copy of
+        /// FormVCT01XViewer gives them in number.
+        /// </summary>
+        public enum FormReportViewerLanguageIDEnum
+        {
+            VoucherDate = 272,
+            FromDate = 273,
+            ToDate = 1322,
+            PartnerCode = 427,
+            WarehouseCode = 425,
+            ItemCode = 332,
+            VoucherTypeCSVS = 1850,
+            ReportType = 1835,
+            Warehouse = 365,
+            ItemClasstype = 426,
+            Partner = 325,
+            Item = 340
+        }
+
+        /// <summary>
         /// 0 local currency, 1 foreign, 2 both.
         /// </summary>
         [Browsable(false)]

@@ -93,6 +93,11 @@ namespace RALNOBEX.Invoices
             set { _detailKeyField = value; }
         }
         private string _detailKeyField = "Stt0";
+        // The master field names of the customer code and of the pause flag and date (the date
+        // is the one CtDH_Pause_Save stores as @Ngay_Huy).
+        public string MasterCustormerCodeField() { return "ObjectID"; }
+        public string PausedField() { return "Paused"; }
+        public string PausingDateField() { return "Ngay_Huy"; }
         // The sort string by which master data view display.
         [Description("The master order string.")]
         [Category("User's defined properties")]

@@ -18,7 +18,7 @@ namespace RALNOBEX.Invoices
         /// header total over the lines. Deleted rows are always skipped, because reading a deleted
         /// DataRow's current values throws.
         /// </summary>
-        private void csq(DataRow Detail_Row, int x)
+        private void RecalculateRowBase(DataRow Detail_Row, int x)
 		{
 			if (x == 1)
 			{
@@ -29,7 +29,7 @@ namespace RALNOBEX.Invoices
 				// The foreign amount is always derived from the already rounded local amount, so
 				// this must run after the local assignment.
 				Detail_Row[ae.gp(-1796292469)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-				this.csn(Detail_Row, 1, false);
+				this.SyncRowQuantities(Detail_Row, 1, false);
 			}
 			else if (x == 2)
 			{
@@ -49,12 +49,12 @@ namespace RALNOBEX.Invoices
 				// A zero local amount always falls back to the share-based value without asking.
 				// Otherwise the user is only asked when the entered total leaves the calculated
 				// total plus or minus DiscountRange, and Yes discards the typed amount.
-				if ((decimal)Detail_Row[ae.gp(-1796316181)] == 0M || ((enteredTotal < calculatedTotal - this.EZInstance.DiscountRange || enteredTotal > calculatedTotal + this.EZInstance.DiscountRange) && MessageBox.Show(this.EZInstance.GetTextString(45), this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+				if ((decimal)Detail_Row[ae.gp(-1796316181)] == 0M || ((enteredTotal < calculatedTotal - EZInstance.DiscountRange || enteredTotal > calculatedTotal + EZInstance.DiscountRange) && MessageBox.Show(EZInstance.GetTextString(45), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
 				{
 					Detail_Row[ae.gp(-1796316181)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796329991)] * (decimal)Detail_Row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 					Detail_Row[ae.gp(-1796292469)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
-				this.csn(Detail_Row, 1, false);
+				this.SyncRowQuantities(Detail_Row, 1, false);
 			}
 			else if (x == 3)
 			{
@@ -64,7 +64,7 @@ namespace RALNOBEX.Invoices
 					{
 						row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 						row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-						this.csn(row, 1, false);
+						this.SyncRowQuantities(row, 1, false);
 					}
 				}
 			}
@@ -79,8 +79,8 @@ namespace RALNOBEX.Invoices
 				bool allPercentsZero = true;
 				// The header's local total is the entered foreign total times the exchange rate,
 				// and it becomes the target that the lines must sum to.
-				this.LocalMasterRow[ae.gp(-1796330258)] = decimal.Round((this.cpl.NumericValue * this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-				targetFcTotal = this.cpl.NumericValue;
+				this.LocalMasterRow[ae.gp(-1796330258)] = decimal.Round((this.DiscountAmountNumeric.NumericValue * this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+				targetFcTotal = this.DiscountAmountNumeric.NumericValue;
 				targetLcTotal = (decimal)this.LocalMasterRow[ae.gp(-1796330258)];
 				foreach (DataRow row in this.LocalDetailTable.Rows)
 				{
@@ -106,7 +106,7 @@ namespace RALNOBEX.Invoices
 						{
 							row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-							this.csn(row, 1, false);
+							this.SyncRowQuantities(row, 1, false);
 						}
 					}
 				}
@@ -129,7 +129,7 @@ namespace RALNOBEX.Invoices
 								{
 									largestAmount = (decimal)row[ae.gp(-1796316181)];
 								}
-								this.csn(row, 1, false);
+								this.SyncRowQuantities(row, 1, false);
 							}
 						}
 						// Rounding can leave the rounded lines a few units off the target, so the
@@ -145,17 +145,17 @@ namespace RALNOBEX.Invoices
 								{
 									row[ae.gp(-1796316181)] = decimal.Round((decimal)row[ae.gp(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-									this.csn(row, 1, false);
+									this.SyncRowQuantities(row, 1, false);
 									break;
 								}
 							}
 						}
 					}
-					else if (targetLcTotal < lcTotal - this.EZInstance.DiscountRange || targetLcTotal > lcTotal + this.EZInstance.DiscountRange)
+					else if (targetLcTotal < lcTotal - EZInstance.DiscountRange || targetLcTotal > lcTotal + EZInstance.DiscountRange)
 					{
 						// A target outside the range asks the user: Yes resets lines to their
 						// shares and ignores the target, No scales the lines to the target anyway.
-						if (MessageBox.Show(this.EZInstance.GetTextString(45), this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+						if (MessageBox.Show(EZInstance.GetTextString(45), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
 							foreach (DataRow row in this.LocalDetailTable.Rows)
 							{
@@ -163,7 +163,7 @@ namespace RALNOBEX.Invoices
 								{
 									row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-									this.csn(row, 1, false);
+									this.SyncRowQuantities(row, 1, false);
 								}
 							}
 						}
@@ -179,7 +179,7 @@ namespace RALNOBEX.Invoices
 									// rounds to zero.
 									row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-									this.csn(row, 1, false);
+									this.SyncRowQuantities(row, 1, false);
 								}
 							}
 							lcTotal = 0M;
@@ -202,14 +202,14 @@ namespace RALNOBEX.Invoices
 									{
 										row[ae.gp(-1796316181)] = decimal.Round((decimal)row[ae.gp(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 										row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-										this.csn(row, 1, false);
+										this.SyncRowQuantities(row, 1, false);
 										break;
 									}
 								}
 							}
 						}
 					}
-					else if (lcTotal != 0M && targetLcTotal >= lcTotal - this.EZInstance.DiscountRange && targetLcTotal <= lcTotal + this.EZInstance.DiscountRange)
+					else if (lcTotal != 0M && targetLcTotal >= lcTotal - EZInstance.DiscountRange && targetLcTotal <= lcTotal + EZInstance.DiscountRange)
 					{
 						foreach (DataRow row in this.LocalDetailTable.Rows)
 						{
@@ -217,7 +217,7 @@ namespace RALNOBEX.Invoices
 							{
 								row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 								row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-								this.csn(row, 1, false);
+								this.SyncRowQuantities(row, 1, false);
 							}
 						}
 						lcTotal = 0M;
@@ -240,7 +240,7 @@ namespace RALNOBEX.Invoices
 								{
 									row[ae.gp(-1796316181)] = decimal.Round((decimal)row[ae.gp(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-									this.csn(row, 1, false);
+									this.SyncRowQuantities(row, 1, false);
 									break;
 								}
 							}
@@ -249,7 +249,7 @@ namespace RALNOBEX.Invoices
 					// The foreign total is corrected separately, because converting each rounded
 					// local amount back can miss the entered foreign total. Only the foreign
 					// column changes here, so the local total stays exact.
-					if (this.com.NumericValue != 0M && this.com.NumericValue != 1M && targetFcTotal != 0M)
+					if (this.ExchangeRateNumeric.NumericValue != 0M && this.ExchangeRateNumeric.NumericValue != 1M && targetFcTotal != 0M)
 					{
 						fcTotal = 0M;
 						// Resets largestAmount because it held a local-currency value from the
@@ -285,12 +285,12 @@ namespace RALNOBEX.Invoices
 			Detail_Row.EndEdit();
 		}
 
-		private void csn(DataRow e)
+		private void RecalculateRow(DataRow e)
 		{
 			// Derives the local value of this column from its foreign counterpart at the current
-			// exchange rate before csr runs, so csr sees the updated amount.
+			// exchange rate before RecalculateAmounts runs, so it sees the updated amount.
 			e[ae.gp(-1796316169)] = decimal.Round((decimal)e[ae.gp(-1796316274)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-			this.csr(e, 1);
+			this.RecalculateAmounts(e, 1);
 			e.EndEdit();
 		}
     }

@@ -85,7 +85,7 @@ namespace RALNOBEX.Invoices
                 ObjectNameText.Top -= offset;
                 DescriptionLabel.Top -= offset;
                 AddressLeftText.Top -= offset;
-                cos.Top -= offset;
+                SecondaryAddressLabel.Top -= offset;
                 AddressRightText.Top -= offset;
                 CustomerNameLabel.Top -= offset;
                 BilingualTextLeft.Top -= offset;
@@ -245,7 +245,7 @@ namespace RALNOBEX.Invoices
                 CommissionOption.Top += offset;
                 DiscountLabel.Top += offset;
                 DiscountAmountNumeric.Top += offset;
-                cpu.Top += offset;
+                SecondaryDateLabel.Top += offset;
                 txtNgay_Ct0.Top += offset;
                 DocumentNoLabel.Top += offset;
                 txtSo_Ct0.Top += offset;
@@ -371,7 +371,7 @@ namespace RALNOBEX.Invoices
                 AddressLeftText.Width = width / 2;
                 AddressRightText.Left = AddressLeftText.Left + AddressLeftText.Width + 92;
                 AddressRightText.Width = width - AddressLeftText.Width;
-                cos.Left = AddressRightText.Left - cos.Width - 6;
+                SecondaryAddressLabel.Left = AddressRightText.Left - SecondaryAddressLabel.Width - 6;
                 if (EZInvoiceParameters != null && EZInvoiceParameters.BilingualUsed)
                 {
                     BilingualTextLeft.Width = AddressLeftText.Width;

@@ -110,7 +110,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     item.Text = EZInstance.GetTextString(389);
-                    item.Click += new EventHandler(btnCopy_CRRS039_Click);
+                    item.Click += new EventHandler(GenerateDetailSummary);
                 }
 
                 ToolStripFunctions = new ToolStripItem[] { item };

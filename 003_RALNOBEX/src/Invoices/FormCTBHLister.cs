@@ -3027,6 +3027,21 @@ namespace RALNOBEX.Invoices
 		}
 
 		/// <summary>
+		/// Reads the voucher's invoice and e-invoice status back from the database into its grid row,
+		/// so the list shows what the provider calls left recorded.
+		/// </summary>
+		private void RefreshInvoiceStatus(string invoiceOrder)
+		{
+			DataRow gridRow = MasterDataGridViewRow(invoiceOrder);
+			DataRow dataRow = ctbhDataAccess.GetMasterDataRow(invoiceOrder);
+			if (gridRow != null && dataRow != null)
+			{
+				gridRow["Invoice_Status"] = dataRow["Invoice_Status"];
+				gridRow["Electronic_Status"] = dataRow["Electronic_Status"];
+			}
+		}
+
+		/// <summary>
 		/// Disposes the designer container only on an explicit dispose, then lets the base form
 		/// release its own resources.
 		/// </summary>

@@ -13,7 +13,7 @@ namespace RALNOBEX.Invoices
         /// foreign amount unless the user reverts, 3 recomputes every live row, any other value
         /// spreads the document total across the lines.
         /// </summary>
-        private void duq(DataRow row, int mode)
+        private void RecalculateExpenseAmounts(DataRow row, int mode)
         {
 			if (mode == 1)
 			{
@@ -22,7 +22,7 @@ namespace RALNOBEX.Invoices
 				// base.
 				row[d.dv(-2038266811)] = Math.Round(((decimal)row[d.dv(-2038250876)]) * ((decimal)row[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
 				row[d.dv(-2038266721)] = Math.Round(((decimal)row[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-				dun(row, 1, false);
+				ConvertQuantityAmounts(row, 1, false);
 			}
 			else if (mode == 2)
 			{
@@ -48,7 +48,7 @@ namespace RALNOBEX.Invoices
 					row[d.dv(-2038266811)] = Math.Round(((decimal)row[d.dv(-2038250876)]) * ((decimal)row[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
 					row[d.dv(-2038266721)] = Math.Round(((decimal)row[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
-				dun(row, 1, false);
+				ConvertQuantityAmounts(row, 1, false);
 			}
 			else if (mode == 3)
 			{
@@ -58,7 +58,7 @@ namespace RALNOBEX.Invoices
 						{
 						detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
 						detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-						dun(detailRow, 1, false);
+						ConvertQuantityAmounts(detailRow, 1, false);
 					}
 					}
 			}
@@ -73,8 +73,8 @@ namespace RALNOBEX.Invoices
 				bool allRatesZero = true;
 				// The entered document total is in foreign currency; the local total is derived
 				// from it and the foreign figure is kept for the final foreign-side balancing.
-				LocalMasterRow[d.dv(-2038250499)] = Math.Round(drm.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-				foreignTotal = drm.NumericValue;
+				LocalMasterRow[d.dv(-2038250499)] = Math.Round(OtherCost.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+				foreignTotal = OtherCost.NumericValue;
 				masterAmount = (decimal)LocalMasterRow[d.dv(-2038250499)];
 				foreach (DataRow detailRow in LocalDetailTable.Rows)
 				{
@@ -96,7 +96,7 @@ namespace RALNOBEX.Invoices
 						    {
 						        detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
 						        detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-						        dun(detailRow, 1, false);
+						        ConvertQuantityAmounts(detailRow, 1, false);
 							}
 					}
 				}
@@ -117,7 +117,7 @@ namespace RALNOBEX.Invoices
 								computedTotal += (decimal)detailRow[d.dv(-2038266811)];
 								if ((decimal)detailRow[d.dv(-2038266811)] > maxAmount)
 									maxAmount = (decimal)detailRow[d.dv(-2038266811)];
-								dun(detailRow, 1, false);
+								ConvertQuantityAmounts(detailRow, 1, false);
 							}
 						}
 						// Rounding can leave the lines a few units off the total; the whole
@@ -131,7 +131,7 @@ namespace RALNOBEX.Invoices
 								{
 									detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-									dun(detailRow, 1, false);
+									ConvertQuantityAmounts(detailRow, 1, false);
 									break;
 								}
 							}
@@ -149,7 +149,7 @@ namespace RALNOBEX.Invoices
 						            {
 						                detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
 						                detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-						                dun(detailRow, 1, false);
+						                ConvertQuantityAmounts(detailRow, 1, false);
 						            }
 						        }
 						    }
@@ -163,7 +163,7 @@ namespace RALNOBEX.Invoices
 									// computedTotal must be nonzero or this throws.
 									detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-									dun(detailRow, 1, false);
+									ConvertQuantityAmounts(detailRow, 1, false);
 								}
 							}
 							// Re-sum after scaling because each line was rounded separately.
@@ -188,7 +188,7 @@ namespace RALNOBEX.Invoices
 									{
 										detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 										detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-										dun(detailRow, 1, false);
+										ConvertQuantityAmounts(detailRow, 1, false);
 										break;
 									}
 								}
@@ -203,7 +203,7 @@ namespace RALNOBEX.Invoices
 							{
 								detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 								detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-								dun(detailRow, 1, false);
+								ConvertQuantityAmounts(detailRow, 1, false);
 							}
 						}
 						computedTotal = 0;
@@ -224,7 +224,7 @@ namespace RALNOBEX.Invoices
 								{
 									detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-									dun(detailRow, 1, false);
+									ConvertQuantityAmounts(detailRow, 1, false);
 										break;
 								}
 							}
@@ -232,8 +232,8 @@ namespace RALNOBEX.Invoices
 					}
 					// Foreign balancing runs only when the rate is neither 0 nor 1 and a foreign
 					// total exists; the largest foreign line absorbs the rounding left by
-					// converting each line separately, and is not passed to dun afterwards.
-					if (dqn.NumericValue != 0 && dqn.NumericValue != 1 && foreignTotal != 0)
+					// converting each line separately, and is not passed to ConvertQuantityAmounts afterwards.
+					if (ExchangeRateNumeric.NumericValue != 0 && ExchangeRateNumeric.NumericValue != 1 && foreignTotal != 0)
 					{
 						foreignSum = 0;
 						maxAmount = 0;
@@ -260,16 +260,16 @@ namespace RALNOBEX.Invoices
 					}
 				}
 			}
-            // Commits the edit on the row passed in; rows changed inside the loops rely on dun to
+            // Commits the edit on the row passed in; rows changed inside the loops rely on ConvertQuantityAmounts to
             // commit their own edits.
             row.EndEdit();
         }
-        private void dun(DataRow row)
+        private void RefreshRow(DataRow row)
         {
             // The local value is derived from the foreign value at the current exchange rate, then
-            // dur recalculates the dependent figures before the edit is committed.
+            // RecalculateAmounts recalculates the dependent figures before the edit is committed.
             row[d.dv(-2038266807)] = Math.Round((decimal)row[d.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-            dur(row, 1);
+            RecalculateAmounts(row, 1);
             row.EndEdit();
         }
     }

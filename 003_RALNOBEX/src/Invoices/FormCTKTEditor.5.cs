@@ -12,11 +12,11 @@ namespace RALNOBEX.Invoices
         /// Nguoi/Phong/Day/DayNgang/Dot group becomes one debit line on the payer and one credit
         /// line on the room, both for the group's summed amount.
         /// </summary>
-        private void AddNewDetailRows(DateTime ngay, DataTable tbl)
+        private void LoadExchangeRates(DateTime ngay, DataTable tbl)
         {
-            LocalMasterRow = eyc.GetMasterDataRow("ID='" + LocalKeyValue + "'");
-            LocalDetailDataSet = eyc.GetDetailDataSet("ID='" + LocalKeyValue + "'");
-            AddComputersInDetails();
+            LocalMasterRow = dataAccess.GetMasterDataRow(StringResolver.Get(-1796304757));
+            LocalDetailDataSet = dataAccess.GetDetailDataSet(StringResolver.Get(-1796304757));
+            InitializeNewInvoice();
             LocalMasterRow["Posted"] = ngay;
             LocalMasterRow["UsageDate"] = ngay;
 
@@ -87,7 +87,7 @@ namespace RALNOBEX.Invoices
                         // even numbers on credit lines. It restarts from 1 on every rebuild.
                         i++;
 
-                        DataRow row2 = GetInitNewRow();
+                        DataRow row2 = xye();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "D";
                         row2["ContractCode"] = row["Nguoi"];
@@ -99,11 +99,11 @@ namespace RALNOBEX.Invoices
                         row2["Day"] = row["Day"];
                         row2["DayNgang"] = row["DayNgang"];
                         row2["Dot"] = row["Dot"];
-                        ProcessNewDetailRow(row2, false);
+                        LoadAccountDefaults(row2, false);
                         LocalDetailTable.Rows.Add(row2);
 
                         i++;
-                        row2 = GetInitNewRow();
+                        row2 = xye();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "C";
                         row2["ContractCode"] = row["Phong"];
@@ -115,7 +115,7 @@ namespace RALNOBEX.Invoices
                         row2["Day"] = row["Day"];
                         row2["DayNgang"] = row["DayNgang"];
                         row2["Dot"] = row["Dot"];
-                        ProcessNewDetailRow(row2, false);
+                        LoadAccountDefaults(row2, false);
                         LocalDetailTable.Rows.Add(row2);
                     }
                 }
@@ -130,11 +130,11 @@ namespace RALNOBEX.Invoices
         /// DotTU. Each group's net debit-minus-credit is balanced against EZInstance.Account413
         /// instead of against a second party account.
         /// </summary>
-        private void AddNewDetailRowsTU(DateTime ngay, DataTable tbl)
+        private void SetDefaultValue(DateTime ngay, DataTable tbl)
         {
-            LocalMasterRow = eyc.GetMasterDataRow("ID='" + LocalKeyValue + "'");
-            LocalDetailDataSet = eyc.GetDetailDataSet("ID='" + LocalKeyValue + "'");
-            AddComputersInDetails();
+            LocalMasterRow = dataAccess.GetMasterDataRow(StringResolver.Get(-1796304757));
+            LocalDetailDataSet = dataAccess.GetDetailDataSet(StringResolver.Get(-1796304757));
+            InitializeNewInvoice();
             LocalMasterRow["Posted"] = ngay;
             LocalMasterRow["UsageDate"] = ngay;
 
@@ -205,7 +205,7 @@ namespace RALNOBEX.Invoices
                         tong = tong - ((decimal)row["VATAmount"]);
                         i++;
 
-                        DataRow row2 = GetInitNewRow();
+                        DataRow row2 = xye();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "D";
                         row2["ContractCode"] = EZInstance.Account413;
@@ -214,11 +214,11 @@ namespace RALNOBEX.Invoices
                         row2["AmountFactor"] = 1;
                         row2["DrLcy"] = (-(decimal)row["VATAmount"]);
                         row2["VATAmount"] = (-(decimal)row["VATAmount"]);
-                        ProcessNewDetailRow(row2, false);
+                        LoadAccountDefaults(row2, false);
                         LocalDetailTable.Rows.Add(row2);
 
                         i++;
-                        row2 = GetInitNewRow();
+                        row2 = xye();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "C";
                         row2["ContractCode"] = row["ContractCode"];
@@ -231,7 +231,7 @@ namespace RALNOBEX.Invoices
                         row2["DayNgangTU"] = row["DayNgangTU"];
                         row2["DotTU"] = row["DotTU"];
                         row2["NguoiTU"] = row["NguoiTU"];
-                        ProcessNewDetailRow(row2, false);
+                        LoadAccountDefaults(row2, false);
                         LocalDetailTable.Rows.Add(row2);
                     }
                 }
@@ -246,7 +246,7 @@ namespace RALNOBEX.Invoices
                         tong = tong + ((decimal)row["VATAmount"]);
                         i++;
 
-                        DataRow row2 = GetInitNewRow();
+                        DataRow row2 = xye();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "D";
                         row2["ContractCode"] = row["ContractCode"];
@@ -259,11 +259,11 @@ namespace RALNOBEX.Invoices
                         row2["DayNgangTU"] = row["DayNgangTU"];
                         row2["DotTU"] = row["DotTU"];
                         row2["NguoiTU"] = row["NguoiTU"];
-                        ProcessNewDetailRow(row2, false);
+                        LoadAccountDefaults(row2, false);
                         LocalDetailTable.Rows.Add(row2);
 
                         i++;
-                        row2 = GetInitNewRow();
+                        row2 = xye();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "C";
                         row2["ContractCode"] = EZInstance.Account413;
@@ -272,7 +272,7 @@ namespace RALNOBEX.Invoices
                         row2["AmountFactor"] = 1;
                         row2["DrLcy"] = row["VATAmount"];
                         row2["VATAmount"] = row["VATAmount"];
-                        ProcessNewDetailRow(row2, false);
+                        LoadAccountDefaults(row2, false);
                         LocalDetailTable.Rows.Add(row2);
 
                     }

@@ -753,5 +753,84 @@ namespace RALNOBEX.Invoices
 
         #endregion
 
+        /// <summary>
+        /// Opens the print input form for the VAT invoice or internal transfer slip, with the
+        /// parties, total and tax drawn from the current document. Its first detail row is read
+        /// directly, so the document must have at least one detail line.
+        /// </summary>
+        private void Make_CTMH(EZInvoiceLib ezInvoice, string vatCode)
+        {
+            var input = "PXKVCNB";
+            object objA = string.Empty;
+            object objA1 = string.Empty;
+            var num = new decimal();
+            var num1 = new decimal();
+            // T_So_Luong is cast directly to decimal, so it must not be DBNull.
+            var num2 = (decimal)LocalMasterRow["T_So_Luong"];
+            object objA2 = string.Empty;
+            object objA3 = string.Empty;
+            object objA4 = string.Empty;
+            // The transfer type is looked up from Ma_Xuat of the first line only. The other lines
+            // are assumed to share it.
+            var dataRow = NorvaVel.NorvaVel.SelectDataRow(false, "A20DMLVCC", "Ma_Loai_Vc", LocalDetailTable.Rows[0]["Ma_Xuat"].ToString(), null);
+            // For type KDT, Ma_Xuat is passed as the first party and Ma_Nx as the second. Any
+            // other type, or a code not found, reverses the order.
+            if (dataRow != null && dataRow["Ma_Loai_Vc"].ToString() == "KDT")
+            {
+                objA = LocalDetailTable.Rows[0]["Ma_Xuat"];
+                objA1 = LocalDetailTable.Rows[0]["Ma_Nx"];
+                input = "PXKVCNB";
+            }
+            else
+            {
+                objA = LocalDetailTable.Rows[0]["Ma_Nx"];
+                objA1 = LocalDetailTable.Rows[0]["Ma_Xuat"];
+                input = "KDT";
+            }
+            // The tax passed to the form is the master tax amount in both branches below.
+            num1 = (decimal)LocalMasterRow["Tien_Thue"];
+            // With multiple VAT rates, the total is summed from the detail lines whose Ma_Vv is
+            // KDT, skipping deleted rows. Other lines add nothing, so the total can be 0.
+            if (EZInvoiceParameters.AllowMultiVAT)
+            {
+                foreach (DataRow dataRow1 in LocalDetailTable.Rows)
+                {
+                    if (dataRow1.RowState == DataRowState.Deleted || dataRow1["Ma_Vv"].ToString() != "KDT")
+                    {
+                        continue;
+                    }
+                    // Line total is amount plus both cost amounts plus tax, minus discount. For
+                    // example, 1000 + 50 + 20 + 100 - 30 = 1140.
+                    num = num + (decimal)dataRow1["So_Tien_Nt"] + (decimal)dataRow1["Tien_Cp_Nt"] + (decimal)dataRow1["Tien_Cpng_Nt"] + (decimal)dataRow1["Tien_Thue_Nt"] - (decimal)dataRow1["Tien_Ck_Nt"];
+                }
+            }
+            else
+            {
+                // With a single VAT rate, the same formula is applied to the master totals. For
+                // example, 1000 + 50 + 20 + 100 - 30 = 1140.
+                num = (decimal)LocalMasterRow["T_So_Tien_Nt"] + (decimal)LocalMasterRow["T_Cp_Nt"] + (decimal)LocalMasterRow["T_Cpng_Nt"] + (decimal)LocalMasterRow["tien_thue_Nt"] - (decimal)LocalMasterRow["T_Ck_Nt"];
+            }
+            // The unit code is passed even when the unit is not found. In that case its name and
+            // address stay empty strings.
+            if (!string.IsNullOrEmpty(LocalMasterRow["MA_DVCS"].ToString()))
+            {
+                var dataRow2 = NorvaVel.NorvaVel.SelectDataRow(false, "A20DM_DVCS", "MA_DVCS", LocalMasterRow["MA_DVCS"].ToString(), null);
+                objA2 = LocalMasterRow["MA_DVCS"];
+                if (dataRow2 != null)
+                {
+                    objA3 = dataRow2["TEN_DVCS"];
+                    objA4 = dataRow2["DIA_CHI"];
+                }
+            }
+            // When the description is empty, the external document number is shown in its place.
+            var obj = LocalMasterRow["DIEN_GIAI"].Equals(DBNull.Value) ? LocalMasterRow["So_Ct0"] : LocalMasterRow["DIEN_GIAI"];
+            // A missing master rate is passed as 0 rather than failing the cast.
+            var num3 = LocalMasterRow["Thue_Suat"].Equals(DBNull.Value) ? new decimal(0) : (decimal)LocalMasterRow["Thue_Suat"];
+            // LanIn is cast to int and must not be DBNull. The form is shown modally, and this
+            // method returns only after it closes.
+            var formVatInput = new FormVATInput(ezInvoice, vatCode, (int)LocalMasterRow["LanIn"], LocalMasterRow["So_Ct0"], LocalMasterRow["Ngay_Ct"], obj, LocalMasterRow["Ngay_Ct0"], LocalMasterRow["Ong_Ba"], objA, objA1, input, objA2, objA4, objA3, LocalMasterRow["Ma_Dvcs"], num, LocalMasterRow["Ma_Vv"], num3, num1, num2, "A20PXKVCNB");
+            formVatInput.ShowDialog();
+        }
+
     }
 }

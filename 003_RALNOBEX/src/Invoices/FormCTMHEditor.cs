@@ -229,15 +229,15 @@ namespace RALNOBEX.Invoices
                 }
                 else
                 {
-                    // Spreads the header discount entered in fhd over the live lines.
+                    // Spreads the header discount entered in discountNumeric over the live lines.
                     // masterDiscountAmount is the header amount in local currency, and cost first
                     // holds the sum of each line's rate-based discount. Deleted rows are always
                     // skipped, so the shares add up only over the rows still visible.
                     decimal cost = 0, masterDiscountAmount = 0, maxCost = 0, totalCost = 0, masterFAmount = 0;
                     bool defaultFlag = true;
 
-                    LocalMasterRow["TFDiscountAmount"] = decimal.Round(fhd.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    masterFAmount = fhd.NumericValue;
+                    LocalMasterRow["TFDiscountAmount"] = decimal.Round(discountNumeric.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    masterFAmount = discountNumeric.NumericValue;
                     masterDiscountAmount = (decimal)LocalMasterRow["TFDiscountAmount"];
 
                     foreach (DataRow detail in LocalDetailTable.Rows)
@@ -435,10 +435,10 @@ namespace RALNOBEX.Invoices
                     }
 
                     // This repeats the remainder step in foreign currency, so the lines' DIFAMOUNT
-                    // adds up exactly to the header foreign amount. It runs only when fge is
+                    // adds up exactly to the header foreign amount. It runs only when numExchangeRate is
                     // neither 0 nor 1 and a foreign header amount was entered. It changes only
                     // DIFAMOUNT and leaves TFDiscountAmount as it is.
-                    if (fge.NumericValue != 0 && fge.NumericValue != 1 && masterFAmount != 0)
+                    if (numExchangeRate.NumericValue != 0 && numExchangeRate.NumericValue != 1 && masterFAmount != 0)
                     {
                         totalCost = 0;
                         maxCost = 0;

@@ -134,7 +134,7 @@ namespace RALNOBEX.Invoices
 			DetailGridBrowser = DetailOtaGridBrowser;
 			(MasterGridBrowser.Columns[0] as StatusColumn).StatusField = 0;
 			(MasterGridBrowser.Columns[1] as StatusColumn).StatusField = 1;
-			__nbb33a80aa906dbcafa79fad2();
+			ApplyColumnVisibility();
 		}
 
 		public FormCTNXLister(string ps_InvoiceCode)
@@ -146,7 +146,7 @@ namespace RALNOBEX.Invoices
 			DetailGridBrowser = DetailOtaGridBrowser;
 			(MasterGridBrowser.Columns[0] as StatusColumn).StatusField = 0;
 			(MasterGridBrowser.Columns[1] as StatusColumn).StatusField = 1;
-			__nbb33a80aa906dbcafa79fad2();
+			ApplyColumnVisibility();
 		}
 
 		public FormCTNXLister(string ps_InvoiceCode, string ps_MasterInvoiceOrder)
@@ -157,8 +157,8 @@ namespace RALNOBEX.Invoices
 			DetailGridBrowser = DetailOtaGridBrowser;
 			(MasterGridBrowser.Columns[0] as StatusColumn).StatusField = 0;
 			(MasterGridBrowser.Columns[1] as StatusColumn).StatusField = 1;
-			__nc50e08969476dc228b37c9c0();
-			__nbb33a80aa906dbcafa79fad2();
+			OnViewDetail();
+			ApplyColumnVisibility();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -547,21 +547,21 @@ namespace RALNOBEX.Invoices
 			base.OnFillData();
 		}
 
-		internal override void __nc50e08969476dc228b37c9c0()
+		internal override void OnViewDetail()
 		{
 			LocalMasterRow = Dao.GetMasterDataRow(MasterInvoiceOrder);
 			LocalDetailDataSet = Dao.GetDetailDataSet(MasterInvoiceOrder);
-			base.__nc50e08969476dc228b37c9c0();
+			base.OnViewDetail();
 		}
 
-		internal override void __nfd5bb56576ff1f14900ea060()
+		internal override void OnViewFormEditor()
 		{
 			string text = string.Empty;
 			EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow["Status"], MasterInvoiceOrder, DBNull.Value, LocalMasterRow["Ngay_Ct"], DBNull.Value, LocalMasterRow["Ma_Tte"], LocalDetailTable, ref text);
 			WarningMessage = text;
 		}
 
-		internal override void __n67ebe87fee782134e52018ce()
+		internal override void OnViewSubDetail()
 		{
 			DataRow row = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 			object passQuantity = (!(EZInvoiceParameters.InvoiceCode == "NX") || string.IsNullOrEmpty(LocalMasterRow["Ma_Dt"].ToString())) ? DBNull.Value : LocalMasterRow["Ma_Dt"];
@@ -630,7 +630,7 @@ namespace RALNOBEX.Invoices
 			}
 		}
 
-		internal override void __nbb33a80aa906dbcafa79fad2()
+		internal override void ApplyColumnVisibility()
 		{
 			if (InvoiceCode == "XN")
 			{
@@ -704,7 +704,7 @@ namespace RALNOBEX.Invoices
 				DetailGridBrowser.Columns[17].Visible = false;
 				DetailGridBrowser.Columns[18].Visible = false;
 			}
-			base.__nbb33a80aa906dbcafa79fad2();
+			base.ApplyColumnVisibility();
 		}
 
 		protected override void OnAdd()

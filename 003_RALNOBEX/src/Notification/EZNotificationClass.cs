@@ -13,5 +13,14 @@ namespace RALNOBEX.Notification
         }
 
         static partial void ShowNotifications();
+
+        /// <summary>
+        /// Opens the support target, as FormMain's OpenSupportTicket does: the hidden text is
+        /// handed to the shell.
+        /// </summary>
+        public static void Support()
+        {
+            System.Diagnostics.Process.Start(d.dv(-2038364127));
+        }
     }
 }

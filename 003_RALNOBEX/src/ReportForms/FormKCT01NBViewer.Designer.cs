@@ -296,6 +296,9 @@ namespace RALNOBEX.ReportForms
 
         }
 
+        // The column the grid's grouping begins at: its first column.
+        private const string ColBergin = "Ma_Ct";
+
         protected override void  OnGenerateColumns()
         {
             /* Đưa các cột ngôn ngữ động vào cột Popup muốn chuyển ngôn ngữ */

@@ -767,5 +767,20 @@ namespace RALNOBEX.ReportForms
             this.ongBa = express.Ong_Ba;
             this.posted = express.Posted;
         }
+
+        private static class ClassFonts
+        {
+            public const string Arial = "Arial";
+        }
+
+        /// <summary>
+        /// The lookup fields a header line reads a name from, as the sibling viewers read them for
+        /// an account and a partner.
+        /// </summary>
+        private static class ClassReportTexts
+        {
+            public const string TK = "Ten_Tk";
+            public const string MA_DT0 = "Ten_Dt";
+        }
     }
 }

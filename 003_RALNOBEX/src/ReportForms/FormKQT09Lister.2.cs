@@ -98,7 +98,7 @@ namespace RALNOBEX.ReportForms
                 // grid. It also reads the cell's formula from the column and the companion "D_"
                 // column, so the row must have both columns.
                 formListEditor = (FormListEditor)new FormKQT09SubEditor();
-                formListEditor.LocalTable = this.ovx;
+                formListEditor.LocalTable = this.dt;
                 ((FormKQT09SubEditor)formListEditor).NName = number_name;
                 ((FormKQT09SubEditor)formListEditor).NHeader = column_header;
                 ((FormKQT09SubEditor)formListEditor).NColumn = column_name;
@@ -171,14 +171,14 @@ namespace RALNOBEX.ReportForms
                 foreach (DataGridViewRow selectedRow in (BaseCollection)activeGridBrowser1.SelectedRows)
                 {
                     DataRow row = ((DataRowView)selectedRow.DataBoundItem).Row;
-                    if (this.ovw.KQT09Delete((int)row["ID"]) == 1)
+                    if (this.da.KQT09Delete((int)row["ID"]) == 1)
                         dataSource.Rows.Remove(row);
                 }
             }
             else
             {
                 DataRow row = ((DataRowView)activeGridBrowser1.CurrentRow.DataBoundItem).Row;
-                if (this.ovw.KQT09Delete((int)row["ID"]) == 1)
+                if (this.da.KQT09Delete((int)row["ID"]) == 1)
                     dataSource.Rows.Remove(row);
             }
             // Removed rows are committed, so the copy holds no pending deletions afterwards.
@@ -195,44 +195,44 @@ namespace RALNOBEX.ReportForms
         {
             // The full table is reloaded, and each grid gets a new filtered copy of one LineIndex.
             // Edits in the copies do not flow back into this table.
-            this.ovx = this.ovw.KQT09GetDataTable();
-            this.oll.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 2");
-            this.olm.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 3");
-            this.oln.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 4");
-            this.olo.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 5");
-            this.olp.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 6");
-            this.olq.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 7");
-            this.olr.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 8");
-            this.ols.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 9");
-            this.olt.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 10");
-            this.olu.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 11");
-            this.olv.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 12");
-            this.olw.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 13");
-            this.olx.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 14");
-            this.oly.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 15");
-            this.olz.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 16");
-            this.oma.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 17");
-            this.omb.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 18");
-            this.omc.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 19");
-            this.omd.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 20");
-            this.ome.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 21");
+            this.dt = this.da.KQT09GetDataTable();
+            this.dataGridViewApp1.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 2");
+            this.dataGridViewApp2.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 3");
+            this.dataGridViewApp3.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 4");
+            this.dataGridViewApp4.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 5");
+            this.dataGridViewApp5.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 6");
+            this.dataGridViewApp6.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 7");
+            this.dataGridViewApp7.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 8");
+            this.dataGridViewApp8.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 9");
+            this.dataGridViewApp9.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 10");
+            this.dataGridViewApp10.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 11");
+            this.dataGridViewApp11.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 12");
+            this.dataGridViewApp12.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 13");
+            this.dataGridViewApp13.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 14");
+            this.dataGridViewApp14.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 15");
+            this.dataGridViewApp15.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 16");
+            this.dataGridViewApp16.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 17");
+            this.dataGridViewApp17.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 18");
+            this.dataGridViewApp18.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 19");
+            this.dataGridViewApp19.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 20");
+            this.dataGridViewApp20.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 21");
             // Line indexes 22 to 24 and anything above 39 have no grid, so their rows are loaded
             // but never shown.
-            this.omf.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 25");
-            this.omg.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 26");
-            this.omh.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 27");
-            this.omi.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 28");
-            this.omj.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 29");
-            this.omk.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 30");
-            this.oml.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 31");
-            this.omm.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 32");
-            this.omn.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 33");
-            this.omo.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 34");
-            this.omp.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 35");
-            this.omq.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 36");
-            this.ovq.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 37");
-            this.ovk.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 38");
-            this.omr.DataSource = (object)this.CreateBinding(this.ovx, "LineIndex = 39");
+            this.dataGridViewApp21.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 25");
+            this.dataGridViewApp22.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 26");
+            this.dataGridViewApp23.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 27");
+            this.dataGridViewApp24.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 28");
+            this.dataGridViewApp25.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 29");
+            this.dataGridViewApp26.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 30");
+            this.dataGridViewApp27.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 31");
+            this.dataGridViewApp28.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 32");
+            this.dataGridViewApp29.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 33");
+            this.dataGridViewApp30.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 34");
+            this.dataGridViewApp31.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 35");
+            this.dataGridViewApp32.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 36");
+            this.dataGridViewApp35.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 37");
+            this.dataGridViewApp34.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 38");
+            this.dataGridViewApp33.DataSource = (object)this.CreateBinding(this.dt, "LineIndex = 39");
         }
 
         private void FormKQT01_OneLister_KeyDown(object sender, KeyEventArgs e)
@@ -240,7 +240,7 @@ namespace RALNOBEX.ReportForms
             if (e.KeyCode != Keys.Escape)
                 return;
             // Escape clicks this button. ProcessCmdKey also handles Escape by closing the form.
-            this.olj.PerformClick();
+            this.btnExit.PerformClick();
         }
 
         private void bt_Add_Click(object sender, EventArgs e)

@@ -326,7 +326,7 @@ namespace RALNOBEX.ReportForms
 
         /// <summary>
         /// A field initializer runs before the constructor body. That makes this data-access
-        /// instance ready by the time LoadGrid is called from the constructor. Each form instance
+        /// instance ready by the time FillData is called from the constructor. Each form instance
         /// creates and keeps its own copy for its whole lifetime.
         /// </summary>
         private ReportDeclarationDataAccess da = new ReportDeclarationDataAccess();
@@ -378,7 +378,7 @@ namespace RALNOBEX.ReportForms
             dataGridViewApp31.AutoGenerateColumns = false;
             dataGridViewApp32.AutoGenerateColumns = false;
             // Grids 35, 34 and 33 are set out of numeric order. Order does not matter here, as
-            // long as all three run before LoadGrid.
+            // long as all three run before FillData.
             dataGridViewApp35.AutoGenerateColumns = false;
             dataGridViewApp34.AutoGenerateColumns = false;
             dataGridViewApp33.AutoGenerateColumns = false;
@@ -387,7 +387,7 @@ namespace RALNOBEX.ReportForms
             // loading leaves the constructor, so the caller gets no form instance. Moving this
             // call elsewhere, for example into a Load handler, changes when those failures
             // surface.
-            LoadGrid();
+            FillData();
 
         }
         /// <summary>

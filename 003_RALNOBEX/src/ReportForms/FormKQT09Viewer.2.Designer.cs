@@ -47,7 +47,7 @@ namespace RALNOBEX.ReportForms
                             Keys.LButton |
                             Keys.MButton |
                             Keys.Back))
-                && oxb.Enabled)
+                && btnFind.Enabled)
             {
                 pDisplayData();
                 return true;
@@ -56,7 +56,7 @@ namespace RALNOBEX.ReportForms
             // Ctrl+ F3
             if ((keyData == (Keys.Control |
                             Keys.F3))
-                && oxq.Enabled)
+                && btnView.Enabled)
             {
                 return true;
             }
@@ -64,9 +64,9 @@ namespace RALNOBEX.ReportForms
             // F7
             // Print report
             if ((keyData == (Keys.F7))
-                && oxo.Enabled)
+                && btnRefresh.Enabled)
             {
-                oxo.PerformClick();
+                btnRefresh.PerformClick();
                 return true;
             }
 
@@ -74,9 +74,9 @@ namespace RALNOBEX.ReportForms
             // Print to Excel
             if ((keyData == (Keys.Control |
                             Keys.F7))
-                && oxn.Enabled)
+                && btnSave.Enabled)
             {
-                oxn.PerformClick();
+                btnSave.PerformClick();
                 return true;
             }
 
@@ -84,7 +84,7 @@ namespace RALNOBEX.ReportForms
             // Drill down
             if ((keyData == (Keys.Control |
                             Keys.F4))
-                && oxe.Visible && oxe.Enabled)
+                && btnSwitch.Visible && btnSwitch.Enabled)
             {
                 pDrillDown();
                 return true;
@@ -92,7 +92,7 @@ namespace RALNOBEX.ReportForms
             // Ctrl+F5
             if ((keyData == (Keys.Control |
                             Keys.F5))
-                && oxm.Visible && oxm.Enabled)
+                && btnDelete.Visible && btnDelete.Enabled)
             {
                 return true;
             }
@@ -100,7 +100,7 @@ namespace RALNOBEX.ReportForms
             // Shift+F3
             if ((keyData == (Keys.Shift |
                             Keys.F3))
-                && oxk.Visible && oxk.Enabled)
+                && btnNew.Visible && btnNew.Enabled)
             {
                 return true;
             }
@@ -109,7 +109,7 @@ namespace RALNOBEX.ReportForms
             // Close the Current form
             // Đóng form
             if ((keyData == Keys.Escape)
-                 && oxs.Enabled)
+                 && btnExit.Enabled)
             {
                 Close();
                 return true;
@@ -139,50 +139,50 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         private void pDisplayData()
         {
-            if ((DateTime)oxz.Value > (DateTime)oxv.Value)
+            if ((DateTime)dat_tuyen_khai.Value > (DateTime)txtFromDate.Value)
             {
-                oxz.Value = oxv.Value;
+                dat_tuyen_khai.Value = txtFromDate.Value;
             }
 
-            EZInstance.StartWorkingDate = (DateTime)oxv.Value;
-            EZInstance.EndWorkingDate = (DateTime)oxx.Value;
+            EZInstance.StartWorkingDate = (DateTime)txtFromDate.Value;
+            EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
 
-            pgy = pgx.KQT09_Get(EZInstance.Subsidiaries, this.oxv.Value, this.oxx.Value, this.oxz.Value, EZInstance.UserName, EZInstance.DefLanguage);
-            oyb.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid1'");
-            oyc.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid2'");
-            oza.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid31'");
-            oyd.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid3'");
-            ozp.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid20'");
-            oyj.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid10'");
-            ozq.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid21'");
-            pah.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid36'");
-            ozy.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid22'");
-            ozr.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid32'");
-            pau.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid37'");
-            oyi.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid15'");
-            pbb.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid38'");
-            pbc.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid39'");
-            pbd.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid17'");
-            oyf.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid6'");
-            oyk.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid7'");
-            pbo.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid33'");
-            pbp.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid11'");
-            oye.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid12'");
-            pck.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid4'");
-            pcj.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid5'");
-            pce.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid23'");
-            pcx.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid13'");
-            per.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid35'");
-            pcy.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid25'");
-            oyg.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid19'");
-            pdu.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid24'");
-            pev.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid14'");
-            pff.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid27'");
-            pfk.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid26'");
-            pfa.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid16'");
-            pgs.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid29'");
-            pgn.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid28'");
-            pdz.DataSource = CreateBindingSource(pgy, "DataMember = 'Grid42'");
+            dt = db.KQT09_Get(EZInstance.Subsidiaries, this.txtFromDate.Value, this.txtToDate.Value, this.dat_tuyen_khai.Value, EZInstance.UserName, EZInstance.DefLanguage);
+            gridControl1.DataSource = CreateBindingSource(dt, "DataMember = 'Grid1'");
+            gridControl2.DataSource = CreateBindingSource(dt, "DataMember = 'Grid2'");
+            gridControl10.DataSource = CreateBindingSource(dt, "DataMember = 'Grid31'");
+            gridControl3.DataSource = CreateBindingSource(dt, "DataMember = 'Grid3'");
+            gridControl11.DataSource = CreateBindingSource(dt, "DataMember = 'Grid20'");
+            gridControl8.DataSource = CreateBindingSource(dt, "DataMember = 'Grid10'");
+            gridControl12.DataSource = CreateBindingSource(dt, "DataMember = 'Grid21'");
+            gridControl15.DataSource = CreateBindingSource(dt, "DataMember = 'Grid36'");
+            gridControl14.DataSource = CreateBindingSource(dt, "DataMember = 'Grid22'");
+            gridControl13.DataSource = CreateBindingSource(dt, "DataMember = 'Grid32'");
+            gridControl16.DataSource = CreateBindingSource(dt, "DataMember = 'Grid37'");
+            gridControl7.DataSource = CreateBindingSource(dt, "DataMember = 'Grid15'");
+            gridControl17.DataSource = CreateBindingSource(dt, "DataMember = 'Grid38'");
+            gridControl18.DataSource = CreateBindingSource(dt, "DataMember = 'Grid39'");
+            gridControl19.DataSource = CreateBindingSource(dt, "DataMember = 'Grid17'");
+            gridControl5.DataSource = CreateBindingSource(dt, "DataMember = 'Grid6'");
+            gridControl9.DataSource = CreateBindingSource(dt, "DataMember = 'Grid7'");
+            gridControl20.DataSource = CreateBindingSource(dt, "DataMember = 'Grid33'");
+            gridControl21.DataSource = CreateBindingSource(dt, "DataMember = 'Grid11'");
+            gridControl4.DataSource = CreateBindingSource(dt, "DataMember = 'Grid12'");
+            gridControl24.DataSource = CreateBindingSource(dt, "DataMember = 'Grid4'");
+            gridControl23.DataSource = CreateBindingSource(dt, "DataMember = 'Grid5'");
+            gridControl22.DataSource = CreateBindingSource(dt, "DataMember = 'Grid23'");
+            gridControl25.DataSource = CreateBindingSource(dt, "DataMember = 'Grid13'");
+            gridControl29.DataSource = CreateBindingSource(dt, "DataMember = 'Grid35'");
+            gridControl26.DataSource = CreateBindingSource(dt, "DataMember = 'Grid25'");
+            gridControl6.DataSource = CreateBindingSource(dt, "DataMember = 'Grid19'");
+            gridControl27.DataSource = CreateBindingSource(dt, "DataMember = 'Grid24'");
+            gridControl30.DataSource = CreateBindingSource(dt, "DataMember = 'Grid14'");
+            gridControl32.DataSource = CreateBindingSource(dt, "DataMember = 'Grid27'");
+            gridControl33.DataSource = CreateBindingSource(dt, "DataMember = 'Grid26'");
+            gridControl31.DataSource = CreateBindingSource(dt, "DataMember = 'Grid16'");
+            gridControl35.DataSource = CreateBindingSource(dt, "DataMember = 'Grid29'");
+            gridControl34.DataSource = CreateBindingSource(dt, "DataMember = 'Grid28'");
+            gridControl28.DataSource = CreateBindingSource(dt, "DataMember = 'Grid42'");
         }
 
         /// Phím tắt F4
@@ -212,7 +212,7 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         private void toolStripButtonPrint_Click(object sender, EventArgs e)
         {
-            if (pgy == null || pgy.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
                 return;
 
             pPrintReport(false);
@@ -224,7 +224,7 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         private void toolStripButtonViewReport_Click(object sender, EventArgs e)
         {
-            if (pgy == null || pgy.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
                 return;
 
             pPrintReport(true);
@@ -351,10 +351,10 @@ namespace RALNOBEX.ReportForms
             if (StiReport == null)
                 return;
 
-            if (pgy != null)
+            if (dt != null)
             {
                 StiReport.DataStore.Clear();
-                StiReport.RegData(this.ReportFile, pgy);
+                StiReport.RegData(this.ReportFile, dt);
                 pLoadReportVariables();
                 pSetReportParameters();
                 System.Windows.Forms.Application.DoEvents();
@@ -384,7 +384,7 @@ namespace RALNOBEX.ReportForms
         // Tham số kỳ báo cáo
         private void pSetReportParameters()
         {
-            StiReport[""] = "" + string.Format("", oxv.Value) + "" + string.Format("", oxx.Value);
+            StiReport[""] = "" + string.Format("", txtFromDate.Value) + "" + string.Format("", txtToDate.Value);
             StiReport[""] = EZInstance.TaxCodeOfEnterprise;
             StiReport[""] = EZInstance.DefaultCurrency;
         }
@@ -562,18 +562,18 @@ namespace RALNOBEX.ReportForms
                         return null;
                     else
                     {
-                        if (pgz == null)
-                            pgz = new StiReport();
+                        if (rptReport == null)
+                            rptReport = new StiReport();
 
-                        return pgz;
+                        return rptReport;
                     }
                 }
             }
             set
             {
-                if (pgz != value)
+                if (rptReport != value)
                 {
-                    pgz = value;
+                    rptReport = value;
                 }
             }
         }
@@ -594,10 +594,10 @@ namespace RALNOBEX.ReportForms
         {
             set
             {
-                if (pha != value)
-                    pha = value;
+                if (MaNT != value)
+                    MaNT = value;
             }
-            get { return pha; }
+            get { return MaNT; }
         }
 
         /// <summary>
@@ -608,10 +608,10 @@ namespace RALNOBEX.ReportForms
         {
             set
             {
-                if (phb != value)
-                    phb = value;
+                if (LthucTT != value)
+                    LthucTT = value;
             }
-            get { return phb; }
+            get { return LthucTT; }
         }
 
         /// <summary>
@@ -622,10 +622,10 @@ namespace RALNOBEX.ReportForms
         {
             set
             {
-                if (phc != value)
-                    phc = value;
+                if (NG != value)
+                    NG = value;
             }
-            get { return phc; }
+            get { return NG; }
         }
     }
 }

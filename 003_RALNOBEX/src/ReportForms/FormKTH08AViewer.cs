@@ -223,5 +223,12 @@ namespace RALNOBEX.ReportForms
             // Only the date line is sent; no ParameterInformation is set for this report.
             this.StimulReport["DateTimeStr"] = this.DateTimeString;
         }
+
+        private static class Constants
+        {
+            // The batch code the search opens on when none is buffered: every code, as the
+            // other copy opens its item search on "%".
+            public const string BATCH_CODE_FIRST = "%";
+        }
     }
 }

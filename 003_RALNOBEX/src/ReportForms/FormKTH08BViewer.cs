@@ -6,6 +6,7 @@ using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 using NorvaVel;
 using Stimulsoft.Report;
+using GridContentAlignment = System.Windows.Forms.DataGridViewContentAlignment;
 
 namespace RALNOBEX.ReportForms
 {
