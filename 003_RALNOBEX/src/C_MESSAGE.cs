@@ -1,0 +1,10 @@
+namespace RALNOBEX
+{
+    /// <summary>
+    /// Messages of the e-invoice services (CyberBusiness); the same text ids as EASY/EInvoiceAPI.cs.
+    /// </summary>
+    public static class C_MESSAGE
+    {
+        public static readonly string ERR_UNKNOW_ERROR = EZInvoiceRepository.rt.go(405548530);
+    }
+}
