@@ -9,6 +9,7 @@ namespace RALNOBEX.Tests
     /// (stubs/SqlServer/start.sh, which scripts/build-and-test.sh runs first).
     /// NorvaVel holds one static connection, so these tests share one class and run one by one.
     /// </summary>
+    [Collection("Database")]
     public class NorvaVelStartPathTests
     {
         private static string Setting(string name, string fallback)
