@@ -1,6 +1,7 @@
 #!/usr/bin/env python3
 """Writes, for each form class whose InitializeComponent reads a ComponentResourceManager, a .resx with the
-entries it reads, each a null (ResXNullRef). One .resx per class, beside the file whose first type is the class
+entries it reads: a control's ".Value" is DBNull (what the designer puts in a form's resources for an empty
+value box), every other entry a null (ResXNullRef; a missing image or icon stays blank). One .resx per class, beside the file whose first type is the class
 (the SDK names the resource after that file's first type). Usage (from 003_RALNOBEX): python3 ../scripts/make-resx.py <the built .cs files>"""
 import re, sys, os, collections
 HEAD = '''<?xml version="1.0" encoding="utf-8"?>
@@ -10,6 +11,12 @@ HEAD = '''<?xml version="1.0" encoding="utf-8"?>
   <resheader name="reader"><value>System.Resources.ResXResourceReader, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></resheader>
   <resheader name="writer"><value>System.Resources.ResXResourceWriter, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></resheader>
 '''
+# DBNull.Value as BinaryFormatter writes it.
+DBNULL = 'AAEAAAD/////AQAAAAAAAAAEAQAAAB9TeXN0ZW0uVW5pdHlTZXJpYWxpemF0aW9uSG9sZGVyAwAAAAREYXRhCVVuaXR5VHlwZQxBc3NlbWJseU5hbWUBAAEICgIAAAAGAgAAAAAL'
+def entry(k):
+    if k.endswith('.Value'):
+        return '  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64"><value>%s</value></data>\n' % (esc(k), DBNULL)
+    return '  <data name="%s" type="System.Resources.ResXNullRef, System.Windows.Forms"><value /></data>\n' % esc(k)
 def esc(s): return s.replace('&','&amp;').replace('<','&lt;').replace('>','&gt;').replace('"','&quot;')
 files = sys.argv[1:]
 keys = collections.defaultdict(set)      # class full name -> keys
@@ -32,5 +39,5 @@ for cls, ks in sorted(keys.items()):
     if not cands:
         print('no file starts with', cls, file=sys.stderr); continue
     out = cands[0][:-3] + '.resx'
-    body = ''.join('  <data name="%s" type="System.Resources.ResXNullRef, System.Windows.Forms"><value /></data>\n' % esc(k) for k in sorted(ks))
+    body = ''.join(entry(k) for k in sorted(ks))
     open(out, 'w', encoding='utf-8').write(HEAD + body + '</root>\n')

@@ -91,3 +91,19 @@ CREATE TABLE IF NOT EXISTS Reports (
     series     VARCHAR(64)   NOT NULL DEFAULT '',
     on_top     BOOLEAN       NOT NULL DEFAULT 0
 );
+
+-- Search settings of a lookup list (Sp_4E_Parameter_Search_Select, read by every TextSearch box): columns shown,
+-- key column, order, filter columns and search options, one row a list (File_Code). A list without a row keeps
+-- the settings its caller passes.
+CREATE TABLE IF NOT EXISTS Parameter_Search (
+    File_Code        VARCHAR(32)   NOT NULL PRIMARY KEY,
+    FieldList        VARCHAR(128)  NULL,
+    FieldName        VARCHAR(32)   NULL,
+    FieldOrder       VARCHAR(128)  NULL,
+    FilterFieldList  VARCHAR(128)  NULL,
+    FilterType       BOOLEAN       NULL,
+    MatchCase        BOOLEAN       NULL,
+    StartPos         INT           NULL,
+    MaxRows          INT           NULL,
+    EachWord         BOOLEAN       NULL
+);

@@ -167,4 +167,30 @@ BEGIN
     ORDER BY r.stt;
 END $$
 
+-- NorvaVel.Parameter_Search_Select (every TextSearch box): the search settings of a lookup list; a setting the
+-- list's row leaves empty, or a list without a row, keeps the value the caller passed.
+DROP PROCEDURE IF EXISTS Sp_4E_Parameter_Search_Select $$
+CREATE PROCEDURE Sp_4E_Parameter_Search_Select(
+    IN    ps_File_Code        VARCHAR(32),
+    INOUT ps_FieldList        VARCHAR(128),
+    INOUT ps_FieldName        VARCHAR(32),
+    INOUT ps_FieldOrder       VARCHAR(128),
+    INOUT ps_FilterFieldList  VARCHAR(128),
+    INOUT pb_FilterType       BOOLEAN,
+    INOUT pb_MatchCase        BOOLEAN,
+    INOUT pi_StartPos         INT,
+    INOUT pi_MaxRows          INT,
+    INOUT pb_EachWord         BOOLEAN)
+BEGIN
+    IF EXISTS (SELECT 1 FROM Parameter_Search WHERE File_Code = ps_File_Code) THEN
+        SELECT COALESCE(FieldList, ps_FieldList), COALESCE(FieldName, ps_FieldName), COALESCE(FieldOrder, ps_FieldOrder),
+               COALESCE(FilterFieldList, ps_FilterFieldList), COALESCE(FilterType, pb_FilterType),
+               COALESCE(MatchCase, pb_MatchCase), COALESCE(StartPos, pi_StartPos), COALESCE(MaxRows, pi_MaxRows),
+               COALESCE(EachWord, pb_EachWord)
+          INTO ps_FieldList, ps_FieldName, ps_FieldOrder, ps_FilterFieldList, pb_FilterType, pb_MatchCase,
+               pi_StartPos, pi_MaxRows, pb_EachWord
+          FROM Parameter_Search WHERE File_Code = ps_File_Code;
+    END IF;
+END $$
+
 DELIMITER ;
