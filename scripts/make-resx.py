@@ -27,11 +27,11 @@ for f in files:
     ns = re.search(r'^\s*namespace\s+([\w.]+)', t_nc, re.M)
     m = re.search(r'\b(?:class|struct|interface|enum)\s+(\w+)', t_nc)
     if m: first[f] = ((ns.group(1) + '.') if ns else '') + m.group(1)
-    for cm in re.finditer(r'ComponentResourceManager\(typeof\(([\w.]+)\)\)', t_nc):
-        cls = cm.group(1).split('.')[-1]
+    for cm in re.finditer(r'(?:(\w+)\s*=\s*)?new\s+(?:global::)?(?:System\.ComponentModel\.)?ComponentResourceManager\(\s*\(?\s*typeof\s*\(\s*(?:global::)?([\w.]+)\s*\)', t_nc):
+        cls = cm.group(2).split('.')[-1]
         full = ((ns.group(1) + '.') if ns else '') + cls
-        keys[full]  # exists
-        keys[full].update(re.findall(r'resources\.(?:GetObject|GetString)\("([^"]*)"', t_nc))
+        var = re.escape(cm.group(1) or 'resources')
+        keys[full].update(re.findall(r'\b' + var + r'\.(?:GetObject|GetString)\("([^"]*)"', t_nc))
 byfirst = collections.defaultdict(list)
 for f, c in first.items(): byfirst[c].append(f)
 for cls, ks in sorted(keys.items()):
