@@ -203,7 +203,7 @@ namespace RALNOBEX.Lists
             this.ClientSize = new System.Drawing.Size(786, 528);
             _DynamicFontColor__0.DynamicBackColor = System.Drawing.Color.White;
             _DynamicFontColor__0.DynamicFontColor = System.Drawing.Color.Red;
-            _DynamicFontColor__0.DynamicFontColorCondition = "kys_Ngung==1";
+            _DynamicFontColor__0.DynamicFontColorCondition = "kys_Ngung=1";
             _DynamicFontColor__0.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25f);
             this.DynamicFontColors.Add(_DynamicFontColor__0);
             this.LocalFieldCount = 0;
