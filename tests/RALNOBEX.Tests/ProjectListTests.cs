@@ -8,10 +8,10 @@ namespace RALNOBEX.Tests
 {
     /// <summary>
     /// The project/contract list as the program opens it, against the SQL Server stand-in
-    /// with the rows of 002_NorvaVel/db/16_projects_currencies.sql.
+    /// with the rows of 002_NorvaVel/db/16_projects.sql.
     /// </summary>
     [Collection("Database")]
-    public class ProjectCurrencyListTests
+    public class ProjectListTests
     {
         [Fact]
         public void ProjectListShowsTheSeededDocuments()
