@@ -284,6 +284,154 @@ namespace RALNOBEX
             copy[nlen] = aNewRow;
             return copy;
         }
+        /// <summary>
+        /// Fills the variables every report template shares: the company, the number formats, the title and
+        /// the signatures. The listers and the report viewers call it once their template is loaded and compiled.
+        /// </summary>
+        public static void SetReportVariables(Stimulsoft.Report.StiReport StimulReport, string ReportTitle, string ReportSerial)
+        {
+            // Optional variables are assigned only when the report template declares them, so
+            // templates without them still compile and run.
+            if (StimulReport.Dictionary.Variables.Contains("LogoOfEnterpriese"))
+            {
+                if (EZInstance.LogoOfEnterpriese != null)
+                    StimulReport["LogoOfEnterpriese"] = EZInstance.LogoOfEnterpriese;
+            }
+
+            // These variables are assigned without a Contains check, so every template used
+            // here is expected to declare them.
+            StimulReport["DEMO"] = EZInstance.DEMOString;
+            // The date and time line is printed only for ShowDateTime values 2 and 3.
+            StimulReport["Is_Print_DateTimeString"] = (EZInstance.ShowDateTime == 2 || EZInstance.ShowDateTime == 3);
+            // A null title becomes an empty string. Any other title is printed in upper case.
+            StimulReport["Report_Title"] = ReportTitle == null ? string.Empty : ReportTitle.ToUpper();
+
+            // When a parent enterprise is configured and its name differs (case-insensitive)
+            // from the enterprise name, the report gets parent name, own name and address.
+            // Otherwise the parent slot holds the enterprise name, the name slot holds the
+            // address and Address_Of_Enterprise is not assigned. This shifts the header up one
+            // line.
+            if (!string.IsNullOrEmpty(EZInstance.NameOfParentEnterprise) &&
+                EZInstance.NameOfEnterprise.ToUpper() != EZInstance.NameOfParentEnterprise.ToUpper())
+            {
+                StimulReport["ParentName_Of_Enterprise"] = EZInstance.NameOfParentEnterprise;
+                StimulReport["Name_Of_Enterprise"] = EZInstance.NameOfEnterprise;
+                StimulReport["Address_Of_Enterprise"] = EZInstance.AddressOfEnterprise;
+            }
+            else
+            {
+                StimulReport["ParentName_Of_Enterprise"] = EZInstance.NameOfEnterprise;
+                StimulReport["Name_Of_Enterprise"] = EZInstance.AddressOfEnterprise;
+            }
+            
+            // Separators and the negative pattern come from the current thread culture, so the
+            // report formats numbers the same way as the rest of the UI.
+            StimulReport["DecimalSeparator"] = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+            StimulReport["GroupSeparator"] = System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator;
+            StimulReport["Number_Of_Decimal_Places_Quantity"] = EZInstance.QuantityDecimals;
+            StimulReport["Standard_Norm_Quantity"] = EZInstance.NormQuantity;
+            StimulReport["Percent_Format"] = EZInstance.RatioFormat;
+            StimulReport["Currency_Negative_Number_Display_Format"] = System.Globalization.NumberFormatInfo.CurrentInfo.NumberNegativePattern;
+            StimulReport["Number_Of_Decimal_Places_LCPrice"] = EZInstance.LCPriceDecimals;
+            StimulReport["Number_Of_Decimal_Places_FCPrice"] = EZInstance.FCPriceDecimals;
+            StimulReport["Exchange_Format"] = EZInstance.ExchangeFormat;
+            StimulReport["Number_Of_Decimal_Places_LCAmount"] = EZInstance.LCAmountDecimals;
+            StimulReport["Number_Of_Decimal_Places_FCAmount"] = EZInstance.FCAmountDecimals;
+            StimulReport["Director_Position"] = EZInstance.Director_Position;
+            StimulReport["Chief_Accountant_Position"] = EZInstance.Chief_Accountant_Position;
+            StimulReport["Cashier_Position"] = EZInstance.Cashier_Position;
+            StimulReport["Stock_Keeper_Position"] = EZInstance.Stock_Keeper_Position;
+            StimulReport["Creator_Position_Report"] = EZInstance.Creator_Position_Report;
+            StimulReport["Name_Signature"] = EZInstance.Name_Signature;
+            StimulReport["Name_Signature_Stemp"] = EZInstance.Name_Signature_Stemp;
+            StimulReport["DateTime_String"] = EZInstance.DateTime_String;
+
+            if (StimulReport.Dictionary.Variables.Contains("Number_Of_Decimal_Places_Percent"))
+            {
+                StimulReport["Number_Of_Decimal_Places_Percent"] = EZInstance.PercentDecimals;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Is_Show_Signatures"))
+            {
+                StimulReport["Is_Show_Signatures"] = EZInstance.ShowSignatures;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Director_Name"))
+            {
+                StimulReport["Director_Name"] = EZInstance.Director_Name;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Chief_Accountant"))
+            {
+                StimulReport["Chief_Accountant"] = EZInstance.Chief_Accountant;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Cashier_Name"))
+            {
+                StimulReport["Cashier_Name"] = EZInstance.Cashier_Name;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Stock_Keeper"))
+            {
+                StimulReport["Stock_Keeper"] = EZInstance.Stock_Keeper;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("UserNameOfRequested"))
+            {
+                StimulReport["UserNameOfRequested"] = EZInstance.FullName;
+            }
+            // LogoOfEnterpriese is assigned here a second time with the same condition and
+            // value as above. The result is the same as a single assignment.
+            if (StimulReport.Dictionary.Variables.Contains("LogoOfEnterpriese"))
+            {
+                if (EZInstance.LogoOfEnterpriese != null)
+                    StimulReport["LogoOfEnterpriese"] = EZInstance.LogoOfEnterpriese;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("TaxCodeOfEnterprise"))
+            {
+                StimulReport["TaxCodeOfEnterprise"] = EZInstance.TaxCodeOfEnterprise;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Telephone_Numbers"))
+            {
+                StimulReport["Telephone_Numbers"] = EZInstance.PhoneNumbers;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Fax_Numbers"))
+            {
+                StimulReport["Fax_Numbers"] = EZInstance.FaxNumbers;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Website_Address"))
+            {
+                StimulReport["Website_Address"] = EZInstance.WebsiteAddress;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("Email_Address"))
+            {
+                StimulReport["Email_Address"] = EZInstance.EmailAddress;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("BankAccount"))
+            {
+                StimulReport["BankAccount"] = EZInstance.BankAccount;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("BankName"))
+            {
+                StimulReport["BankName"] = EZInstance.BankName;
+            }
+            if (StimulReport.Dictionary.Variables.Contains("BankCapital"))
+            {
+                StimulReport["BankCapital"] = EZInstance.BankCapital;
+            }
+            // Form_Number is set for any non-empty serial. The three signature rows are added
+            // only when the serial has at least 4 characters and, after trimming and
+            // upper-casing, does not start with TEST. A 3-character serial gets a form number
+            // but no signature rows.
+            if (!string.IsNullOrEmpty(ReportSerial))
+            {
+                StimulReport["Form_Number"] = EZInstance.GetReportString(561) + ": " + ReportSerial;
+                // The length is checked on the untrimmed serial, but Substring runs on the
+                // trimmed one. A serial such as " AB " passes the length test with 4
+                // characters but has only 2 after trimming.
+                if (ReportSerial.Length >= 4 && ReportSerial.Trim().ToUpper().Substring(0, 4) != "TEST")
+                {
+                    StimulReport["SignatureOneRow"] = EZInstance.FirstRowReport;
+                    StimulReport["SignatureTwoRow"] = EZInstance.SecondRowReport;
+                    StimulReport["SignatureThreeRow"] = EZInstance.ThirdRowReport;
+                }
+            }
+        }
+
         public static Stimulsoft.Report.StiReport ReportRepairer(Stimulsoft.Report.StiReport m_Report)
         {
             Stimulsoft.Report.Components.StiText l_Text;
