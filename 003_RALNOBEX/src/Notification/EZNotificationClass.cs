@@ -1,18 +1,24 @@
 namespace RALNOBEX.Notification
 {
     /// <summary>
-    /// Shows the invoice notifications window (FormNotificationInvoice). The half of this class
-    /// that opens the window, EZNotificationClass.Window.cs, joins the build with the window.
+    /// Shows the invoice notifications window (FormNotificationInvoice).
     /// Nothing in the code fills the window's InvoiceTable yet.
     /// </summary>
-    public static partial class EZNotificationClass
+    public static class EZNotificationClass
     {
+        private static FormNotificationInvoice io_FormNotification;
+
         public static void MakeRequest()
         {
-            ShowNotifications();
+            // The window hides itself on Escape or on a user close, so the same one is shown
+            // again; a disposed one is made anew.
+            if (io_FormNotification == null || io_FormNotification.IsDisposed)
+            {
+                io_FormNotification = new FormNotificationInvoice();
+            }
+            io_FormNotification.Show();
+            io_FormNotification.Activate();
         }
-
-        static partial void ShowNotifications();
 
         /// <summary>
         /// Opens the support target, as FormMain's OpenSupportTicket does: the hidden text is
