@@ -29,7 +29,12 @@ say() { echo "start.sh: $*"; }
 port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 sql() { mariadb --protocol=socket --socket="$SOCK" -uroot "$@"; }
 
-# 1. MariaDB
+# 1. MariaDB, with table names case-insensitive as SQL Server's are (the code spells some tables in several cases)
+if mariadb-admin --protocol=socket --socket="$SOCK" -uroot ping >/dev/null 2>&1 \
+   && [ "$(sql -N -e 'SELECT @@lower_case_table_names')" != 1 ]; then
+    say "restarting MariaDB with lower_case_table_names=1"
+    mariadb-admin --protocol=socket --socket="$SOCK" -uroot shutdown
+fi
 if ! mariadb-admin --protocol=socket --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
     [ "$(id -u)" = 0 ] || { say "MariaDB is not running and starting it needs root"; exit 1; }
     mkdir -p "$(dirname "$SOCK")"
@@ -38,11 +43,11 @@ if ! mariadb-admin --protocol=socket --socket="$SOCK" -uroot ping >/dev/null 2>&
         say "creating the MariaDB data directory $DATADIR"
         mkdir -p "$DATADIR"
         chown mysql:mysql "$DATADIR"
-        mariadb-install-db --user=mysql --datadir="$DATADIR" --auth-root-authentication-method=socket \
+        mariadb-install-db --user=mysql --datadir="$DATADIR" --lower-case-table-names=1 --auth-root-authentication-method=socket \
             >"$STATE/mariadb-install.log" 2>&1
     fi
     say "starting MariaDB"
-    setsid nohup mariadbd --user=mysql --datadir="$DATADIR" --socket="$SOCK" \
+    setsid nohup mariadbd --user=mysql --datadir="$DATADIR" --socket="$SOCK" --lower-case-table-names=1 \
         --bind-address=127.0.0.1 --port="$MPORT" --pid-file="$(dirname "$SOCK")/mysqld.pid" >>"$STATE/mariadb.log" 2>&1 </dev/null &
     for _ in $(seq 1 60); do
         mariadb-admin --protocol=socket --socket="$SOCK" -uroot ping >/dev/null 2>&1 && break
