@@ -37,7 +37,7 @@ namespace RALNOBEX.Lists
             this.ClientSize = new System.Drawing.Size(786, 528);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "- - - - - - - Không theo dõi - - - - - - -";
+            dynamicFontColorClass1.DynamicFontColorCondition = "NameFieldL = '- - - - - - - Không theo dõi - - - - - - -'";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.LocalFieldCount = 0;

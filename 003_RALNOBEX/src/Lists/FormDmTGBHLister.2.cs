@@ -68,7 +68,7 @@ namespace RALNOBEX.Lists
             PublicClass.DynamicFontColorClass objDynamicFontColor = new global::RALNOBEX.PublicClass.DynamicFontColorClass();
             objDynamicFontColor.DynamicBackColor = System.Drawing.Color.White;
             objDynamicFontColor.DynamicFontColor = System.Drawing.Color.Red;
-            objDynamicFontColor.DynamicFontColorCondition = "(VarType(@Tinh_Trang) = 'C') AND (@Tinh_Trang = '2') AND (@Ngay_Dao_Han < GetDate())";
+            objDynamicFontColor.DynamicFontColorCondition = "(Tinh_Trang = '2') AND (Ngay_Dao_Han < #" + DateTime.Today.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#)";
             objDynamicFontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             DynamicFontColors.Add(objDynamicFontColor);
             this.Name = "frmDMTGBH";

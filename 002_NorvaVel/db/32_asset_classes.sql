@@ -1,0 +1,29 @@
+-- NorvaVel database, MariaDB form: asset classes.
+-- Read by FormDmTGTSLister (formdmtgtslister.2.cs) through DmTGTSDataAccess. Loaded by
+-- stubs/SqlServer/start.sh after 01-03. Every statement can run again on a loaded database.
+
+-- Asset classes (StoreFindDmTGTS; columns as FormDmTGTSLister's grid reads them).
+CREATE TABLE IF NOT EXISTS DmTGTS (
+    ID           BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Ma_Loai_TS   VARCHAR(32)    NOT NULL,                              -- class code
+    Ten_Loai_TS  VARCHAR(254)   NOT NULL DEFAULT '',                   -- class name
+    Thu_Tu       VARCHAR(32)    NOT NULL DEFAULT '',                   -- order
+    UNIQUE KEY UK_DmTGTS_Ma_Loai_TS (Ma_Loai_TS)
+);
+
+DELIMITER $$
+
+-- DmTGTSDataAccess.GetDataSet(): all asset classes.
+DROP PROCEDURE IF EXISTS StoreFindDmTGTS $$
+CREATE PROCEDURE StoreFindDmTGTS()
+BEGIN
+    SELECT t.ID, t.Ma_Loai_TS, t.Ten_Loai_TS, t.Thu_Tu
+    FROM DmTGTS t
+    ORDER BY t.Ma_Loai_TS;
+END $$
+
+DELIMITER ;
+
+INSERT IGNORE INTO DmTGTS (Ma_Loai_TS, Ten_Loai_TS, Thu_Tu) VALUES
+    ('TS01', 'Nhà cửa, vật kiến trúc', '1'),
+    ('TS02', 'Máy móc, thiết bị', '2');

@@ -1,0 +1,148 @@
+-- NorvaVel database, MariaDB form: health-insurance, social-insurance and insurance/guarantee period lists.
+-- Read by FormDmBHYTLister (formdmbhytlister.2.cs) through DmBHYTDataAccess, by FormDmBHXH1/2/3Lister
+-- through DmBHXHDataAccess and by FormDmTGBHLister (formdmtgbhlister.2.cs) through DmTGBHDataAccess.
+-- Loaded by stubs/SqlServer/start.sh after 01-03. Every statement can run again on a loaded database.
+
+-- Health-insurance hospitals (spmr_DMBHYT; columns as FormDmBHYTLister's grid reads them).
+CREATE TABLE IF NOT EXISTS DmBHYT (
+    ID          BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Subsidiary  VARCHAR(32)    NOT NULL DEFAULT '',
+    MA_BV       VARCHAR(32)    NOT NULL,                              -- hospital code
+    TEN_BV      VARCHAR(254)   NOT NULL DEFAULT '',
+    DIA_CHI     VARCHAR(254)   NOT NULL DEFAULT '',
+    NGAYLAP     DATETIME       NOT NULL,                              -- entry date (closed-period check on delete)
+    SO_HIEU     VARCHAR(64)    NOT NULL DEFAULT '',
+    NGAY_CAP    DATETIME       NULL,
+    HSD         DATETIME       NULL,                                  -- valid until
+    GHICHU      VARCHAR(254)   NOT NULL DEFAULT ''
+);
+
+-- Social-insurance lists, three kinds told apart by Loai_Ps ('IDmClmSet': FormDmBHXH2Lister,
+-- '': FormDmBHXH3Lister; FormDmBHXH1Lister asks for '*', every kind). Columns as the three grids read them.
+CREATE TABLE IF NOT EXISTS DmBHXH (
+    ID                   BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Subsidiary           VARCHAR(32)    NOT NULL DEFAULT '',
+    Loai_Ps              VARCHAR(32)    NOT NULL DEFAULT '',
+    -- FormDmBHXH1Lister
+    Tu_ngay              DATETIME       NULL,
+    Ma_bh                VARCHAR(32)    NOT NULL DEFAULT '',
+    Loai_VT              VARCHAR(32)    NOT NULL DEFAULT '',
+    Loai_CT              VARCHAR(32)    NOT NULL DEFAULT '',
+    Kieu                 VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_tke               VARCHAR(32)    NOT NULL DEFAULT '',
+    Dien_giai            VARCHAR(254)   NOT NULL DEFAULT '',
+    -- FormDmBHXH2Lister
+    ngay_hasotailieu_hc  DATETIME       NULL,
+    ma_hasotailieu_hc    VARCHAR(32)    NOT NULL DEFAULT '',
+    ma_donvi_hc          VARCHAR(32)    NOT NULL DEFAULT '',
+    ten_donvi_hc         VARCHAR(254)   NOT NULL DEFAULT '',
+    ten_donvi_hc_en      VARCHAR(254)   NOT NULL DEFAULT '',
+    ma_diadanh           VARCHAR(32)    NOT NULL DEFAULT '',
+    chu                  VARCHAR(254)   NOT NULL DEFAULT '',
+    -- FormDmBHXH3Lister
+    NGAYLAP              DATETIME       NULL,
+    MA_BV                VARCHAR(32)    NOT NULL DEFAULT '',
+    TEN_BV               VARCHAR(254)   NOT NULL DEFAULT '',
+    DIA_CHI              VARCHAR(254)   NOT NULL DEFAULT '',
+    SO_ID                VARCHAR(32)    NOT NULL DEFAULT '',
+    GHICHU               VARCHAR(254)   NOT NULL DEFAULT ''
+);
+
+-- Insurance/guarantee periods (StoreFindDmTGBH; columns as FormDmTGBHLister's grid reads them).
+CREATE TABLE IF NOT EXISTS DmTGBH (
+    ID            BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Ma_dvcs       VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Kh         VARCHAR(32)    NOT NULL,                            -- partner code
+    Ten_Kh        VARCHAR(254)   NOT NULL DEFAULT '',
+    Ngay_Cap      DATETIME       NOT NULL,                            -- issue date (closed-period check on delete)
+    So_Tien       DECIMAL(19,4)  NOT NULL DEFAULT 0,
+    Dtdd          VARCHAR(32)    NOT NULL DEFAULT '',
+    Fax           VARCHAR(32)    NOT NULL DEFAULT '',
+    EMail         VARCHAR(128)   NOT NULL DEFAULT '',
+    Website       VARCHAR(128)   NOT NULL DEFAULT '',
+    Ghi_Chu       VARCHAR(254)   NOT NULL DEFAULT '',
+    Tinh_Trang    VARCHAR(1)     NOT NULL DEFAULT '',
+    Ngay_Dao_Han  DATETIME       NULL
+);
+
+DELIMITER $$
+
+-- DmBHYTDataAccess.GetDataTable(ps_Subsidiary): the hospitals of the subsidiary.
+DROP PROCEDURE IF EXISTS spmr_DMBHYT $$
+CREATE PROCEDURE spmr_DMBHYT(IN ps_Subsidiary VARCHAR(32))
+BEGIN
+    SELECT b.ID, b.Subsidiary, b.MA_BV, b.TEN_BV, b.DIA_CHI, b.NGAYLAP, b.SO_HIEU, b.NGAY_CAP, b.HSD, b.GHICHU
+    FROM DmBHYT b
+    WHERE b.Subsidiary = ps_Subsidiary
+    ORDER BY b.NGAYLAP, b.MA_BV;
+END $$
+
+-- DmBHYTDataAccess.Delete(ps_Id): pi_Value 1 when the row was deleted.
+DROP PROCEDURE IF EXISTS spmr_DMBHYT_D $$
+CREATE PROCEDURE spmr_DMBHYT_D(IN ps_Id BIGINT, OUT pi_Value INT)
+BEGIN
+    DELETE FROM DmBHYT WHERE ID = ps_Id;
+    SET pi_Value = IF(ROW_COUNT() > 0, 1, 0);
+END $$
+
+-- DmBHXHDataAccess.GetDataTable(ps_Subsidiary, ps_Loai_Ps): the rows of one kind ('*': every kind).
+-- rec_order is the key FormDmBHXH2Lister deletes by.
+DROP PROCEDURE IF EXISTS spmr_DMBHXH $$
+CREATE PROCEDURE spmr_DMBHXH(IN ps_Subsidiary VARCHAR(32), IN ps_Loai_Ps VARCHAR(32))
+BEGIN
+    SELECT b.ID, b.ID AS rec_order, b.Subsidiary, b.Loai_Ps,
+           b.Tu_ngay, b.Ma_bh, b.Loai_VT, b.Loai_CT, b.Kieu, b.Ma_tke, b.Dien_giai,
+           b.ngay_hasotailieu_hc, b.ma_hasotailieu_hc, b.ma_donvi_hc, b.ten_donvi_hc, b.ten_donvi_hc_en,
+           b.ma_diadanh, b.chu,
+           b.NGAYLAP, b.MA_BV, b.TEN_BV, b.DIA_CHI, b.SO_ID, b.GHICHU
+    FROM DmBHXH b
+    WHERE b.Subsidiary = ps_Subsidiary
+      AND (ps_Loai_Ps = '*' OR b.Loai_Ps = ps_Loai_Ps)
+    ORDER BY b.ID;
+END $$
+
+-- DmBHXHDataAccess.Delete(ps_Id): pi_Value 1 when the row was deleted.
+DROP PROCEDURE IF EXISTS spmr_DMBHXH_D $$
+CREATE PROCEDURE spmr_DMBHXH_D(IN ps_Id BIGINT, OUT pi_Value INT)
+BEGIN
+    DELETE FROM DmBHXH WHERE ID = ps_Id;
+    SET pi_Value = IF(ROW_COUNT() > 0, 1, 0);
+END $$
+
+-- DmTGBHDataAccess.GetDataTable(Ma_dvcs): the periods of the subsidiary.
+DROP PROCEDURE IF EXISTS StoreFindDmTGBH $$
+CREATE PROCEDURE StoreFindDmTGBH(IN Ma_dvcs VARCHAR(32))
+BEGIN
+    SELECT t.ID, t.Ma_dvcs, t.Ma_Kh, t.Ten_Kh, t.Ngay_Cap, t.So_Tien, t.Dtdd, t.Fax, t.EMail, t.Website,
+           t.Ghi_Chu, t.Tinh_Trang, t.Ngay_Dao_Han
+    FROM DmTGBH t
+    WHERE t.Ma_dvcs = Ma_dvcs
+    ORDER BY t.Ngay_Cap, t.Ma_Kh;
+END $$
+
+-- DmTGBHDataAccess.Delete(ID): RET_VALUE 1 when the row was deleted.
+DROP PROCEDURE IF EXISTS StoreDeleteDmTGBH $$
+CREATE PROCEDURE StoreDeleteDmTGBH(IN ID BIGINT, OUT RET_VALUE INT)
+BEGIN
+    DELETE FROM DmTGBH WHERE DmTGBH.ID = ID;
+    SET RET_VALUE = IF(ROW_COUNT() > 0, 1, 0);
+END $$
+
+DELIMITER ;
+
+INSERT IGNORE INTO DmBHYT (ID, Subsidiary, MA_BV, TEN_BV, DIA_CHI, NGAYLAP, SO_HIEU, NGAY_CAP, HSD, GHICHU) VALUES
+    (1, '1', 'BV001', 'Bệnh viện Bạch Mai', '78 Giải Phóng, Hà Nội', '2026-01-05', 'HD-BHYT-01', '2026-01-05', '2026-12-31', ''),
+    (2, '1', 'BV002', 'Bệnh viện Chợ Rẫy', '201B Nguyễn Chí Thanh, TP.HCM', '2026-02-10', 'HD-BHYT-02', '2026-02-10', '2026-12-31', '');
+
+INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, Tu_ngay, Ma_bh, Loai_VT, Loai_CT, Kieu, Ma_tke, Dien_giai) VALUES
+    (1, '1', '*', '2026-01-01', 'BH001', 'NV', 'BHXH', '1', 'TK3383', 'Bảo hiểm xã hội');
+INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, ngay_hasotailieu_hc, ma_hasotailieu_hc, ma_donvi_hc, ten_donvi_hc, ten_donvi_hc_en, ma_diadanh, chu) VALUES
+    (2, '1', 'IDmClmSet', '2026-01-01', 'HS001', 'DV001', 'BHXH quận Ba Đình', 'Ba Dinh social insurance', 'HN', ''),
+    (3, '1', 'IDmClmSet', '2026-01-01', 'HS002', 'DV002', 'BHXH quận 1', 'District 1 social insurance', 'HCM', '');
+INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, NGAYLAP, MA_BV, TEN_BV, DIA_CHI, SO_ID, GHICHU) VALUES
+    (4, '1', '', '2026-01-01', 'DV101', 'BHXH Hà Nội', 'Hà Nội', 'SO-101', ''),
+    (5, '1', '', '2026-01-01', 'DV102', 'BHXH TP.HCM', 'TP.HCM', 'SO-102', '');
+
+INSERT IGNORE INTO DmTGBH (ID, Ma_dvcs, Ma_Kh, Ten_Kh, Ngay_Cap, So_Tien, Dtdd, Fax, EMail, Website, Ghi_Chu, Tinh_Trang, Ngay_Dao_Han) VALUES
+    (1, '1', 'KH001', 'Customer one', '2026-03-01', 50000000, '0901000001', '', 'one@example.com', '', '', '1', '2026-09-01'),
+    (2, '1', 'KH002', 'Customer two', '2026-04-01', 80000000, '0901000002', '', 'two@example.com', '', '', '2', '2026-10-01');

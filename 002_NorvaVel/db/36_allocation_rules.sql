@@ -1,0 +1,124 @@
+-- NorvaVel database, MariaDB form: cost-allocation rules (read side only; running an allocation is not here).
+-- Read by FormDmPBCHSPLister, FormDmPB{TTSP,HSSP,TLSP,DMSP}Lister through DmPBSPDataAccess, and by
+-- FormDmPB{TTCT,TLCT}Lister through DmPBCTDataAccess. Loaded by stubs/SqlServer/start.sh after 01-03.
+-- Every statement can run again on a loaded database.
+
+-- Product cost-element rules (gsp_PhanBo_CONGSP; columns as FormDmPBCHSPLister's grid reads them).
+CREATE TABLE IF NOT EXISTS DmPBCHSP (
+    idKey       BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Subsidiary  VARCHAR(32)    NOT NULL DEFAULT '',
+    Ngay_TT     DATETIME       NOT NULL,                            -- date the rule is for
+    Ma_Sp       VARCHAR(32)    NOT NULL,                            -- product
+    Ten_Sp      VARCHAR(254)   NOT NULL DEFAULT '',
+    Ma_Yt       VARCHAR(32)    NOT NULL DEFAULT '',                 -- cost element
+    Ma_Yt_Cha   VARCHAR(32)    NOT NULL DEFAULT '',                 -- parent cost element
+    Ten_Yt_Cha  VARCHAR(254)   NOT NULL DEFAULT ''
+);
+
+-- Allocation rules of the product listers, one kind a lister (Loai_PB: the lister's fourth value).
+-- Columns as the four grids read them: TTSP (ID, Ma_CV …), HSSP (NoteKey and its three captions),
+-- TLSP (Ma_Ct, Ma_Hd …), DMSP (Ma_Loai1, Ma_Kho …).
+CREATE TABLE IF NOT EXISTS DmPBSP (
+    ID                BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Subsidiary        VARCHAR(32)    NOT NULL DEFAULT '',
+    Loai_PB           VARCHAR(32)    NOT NULL,
+    Ma_CV             VARCHAR(32)    NOT NULL DEFAULT '',
+    Ten_CV            VARCHAR(254)   NOT NULL DEFAULT '',
+    Ghi_Chu           VARCHAR(254)   NOT NULL DEFAULT '',
+    Ma_VV             VARCHAR(32)    NOT NULL DEFAULT '',
+    Ten_VV            VARCHAR(254)   NOT NULL DEFAULT '',
+    NoteKey           VARCHAR(32)    NOT NULL DEFAULT '',
+    `Số tham chiếu`   VARCHAR(64)    NOT NULL DEFAULT '',
+    `Diễn giải`       VARCHAR(254)   NOT NULL DEFAULT '',
+    `Trạng thái`      VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Ct             VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Hd             VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Dt             VARCHAR(32)    NOT NULL DEFAULT '',
+    Dien_Giai         VARCHAR(254)   NOT NULL DEFAULT '',
+    Ma_Cp             VARCHAR(32)    NOT NULL DEFAULT '',
+    Ten_Cp            VARCHAR(254)   NOT NULL DEFAULT '',
+    Ma_Loai1          VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Kho            VARCHAR(32)    NOT NULL DEFAULT '',
+    Ten_Kho           VARCHAR(254)   NOT NULL DEFAULT '',
+    So_Loai1          VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_HangHoa        VARCHAR(32)    NOT NULL DEFAULT '',
+    Ten_HangHoa       VARCHAR(254)   NOT NULL DEFAULT ''
+);
+
+-- Project-cost allocation rules, one kind a lister (Loai_PB: HD_BH for FormDmPBTTCTLister,
+-- PBTLCT_441 for FormDmPBTLCTLister, as FormMain passes them). Columns as those grids read them.
+CREATE TABLE IF NOT EXISTS DmPBCT (
+    KeyID      BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Ma_Dvcs    VARCHAR(32)    NOT NULL DEFAULT '',
+    Loai_PB    VARCHAR(32)    NOT NULL,
+    Ma_Ct      VARCHAR(32)    NOT NULL,                             -- rule code
+    Ten_Ct     VARCHAR(254)   NOT NULL DEFAULT '',
+    Loai_Ct    VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Ct_Gch  VARCHAR(32)    NOT NULL DEFAULT '',
+    Ma_Dt      VARCHAR(32)    NOT NULL DEFAULT '',                  -- project
+    Ten_Dt     VARCHAR(254)   NOT NULL DEFAULT '',
+    Dien_Giai  VARCHAR(254)   NOT NULL DEFAULT '',
+    Ma_Cp      VARCHAR(32)    NOT NULL DEFAULT '',                  -- cost
+    Ma_Hd      VARCHAR(32)    NOT NULL DEFAULT ''                   -- contract
+);
+
+DELIMITER $$
+
+-- DmPBSPDataAccess.GetDataSetC(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2): the product cost-element rules
+-- of the subsidiary dated within the range.
+DROP PROCEDURE IF EXISTS gsp_PhanBo_CONGSP $$
+CREATE PROCEDURE gsp_PhanBo_CONGSP(
+    IN ps_Subsidiary  VARCHAR(32),
+    IN pd_Ngay_Ct1    DATETIME,
+    IN pd_Ngay_ct2    DATETIME
+)
+BEGIN
+    SELECT c.idKey, c.Subsidiary, c.Ngay_TT, c.Ma_Sp, c.Ten_Sp, c.Ma_Yt, c.Ma_Yt_Cha, c.Ten_Yt_Cha
+    FROM DmPBCHSP c
+    WHERE c.Subsidiary = ps_Subsidiary
+      AND c.Ngay_TT BETWEEN pd_Ngay_Ct1 AND pd_Ngay_ct2
+    ORDER BY c.Ma_Sp, c.Ma_Yt;
+END $$
+
+-- DmPBSPDataAccess.GetDataSet(ps_Subsidiary, ps_Loai_PB): the rules of one kind of the subsidiary.
+DROP PROCEDURE IF EXISTS gsp_PhanBo_DinhMuc $$
+CREATE PROCEDURE gsp_PhanBo_DinhMuc(
+    IN ps_Subsidiary  VARCHAR(32),
+    IN ps_Loai_PB     VARCHAR(32)
+)
+BEGIN
+    SELECT p.*
+    FROM DmPBSP p
+    WHERE p.Subsidiary = ps_Subsidiary AND p.Loai_PB = ps_Loai_PB
+    ORDER BY p.ID;
+END $$
+
+-- DmPBCTDataAccess.GetDataSet(Ma_Dvcs, Loai_PB): the rules of one kind of the subsidiary.
+DROP PROCEDURE IF EXISTS dmpbct_sp_Get $$
+CREATE PROCEDURE dmpbct_sp_Get(
+    IN Ma_Dvcs  VARCHAR(32),
+    IN Loai_PB  VARCHAR(32)
+)
+BEGIN
+    SELECT c.*
+    FROM DmPBCT c
+    WHERE c.Ma_Dvcs = Ma_Dvcs AND c.Loai_PB = Loai_PB
+    ORDER BY c.Ma_Ct;
+END $$
+
+DELIMITER ;
+
+INSERT IGNORE INTO DmPBCHSP (idKey, Subsidiary, Ngay_TT, Ma_Sp, Ten_Sp, Ma_Yt, Ma_Yt_Cha, Ten_Yt_Cha) VALUES
+    (1, '1', '2026-12-31', 'SP001', 'Áo sơ mi', '621', '154', 'Chi phí sản xuất dở dang'),
+    (2, '1', '2026-12-31', 'SP001', 'Áo sơ mi', '622', '154', 'Chi phí sản xuất dở dang');
+
+INSERT IGNORE INTO DmPBSP (ID, Subsidiary, Loai_PB, Ma_CV, Ten_CV, Ma_VV, Ten_VV) VALUES
+    (1, '1', 'TTSP', 'CV01', 'Cắt', 'SP001', 'Áo sơ mi');
+INSERT IGNORE INTO DmPBSP (ID, Subsidiary, Loai_PB, Ma_Ct, Ma_Hd, Ma_Dt, Dien_Giai, Ma_Cp, Ten_Cp) VALUES
+    (2, '1', 'TLSP', 'CT01', 'HD001', 'DT01', 'Theo tỷ lệ', '627', 'Chi phí sản xuất chung');
+
+INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Ma_Dt, Ten_Dt, Dien_Giai, Ma_Cp, Ma_Hd) VALUES
+    (1, '1', 'HD_BH', 'PB01', 'Phân bổ chi phí công trình A', 'DT01', 'Công trình A', 'Theo doanh thu', '627', 'HD001'),
+    (2, '1', 'HD_BH', 'PB02', 'Phân bổ chi phí công trình B', 'DT02', 'Công trình B', 'Theo doanh thu', '627', 'HD002');
+INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Loai_Ct, Dien_Giai, Ma_Ct_Gch) VALUES
+    (3, '1', 'PBTLCT_441', 'TL01', 'Phân bổ theo tỷ lệ', '1', 'Chi phí chung', 'DT01');
