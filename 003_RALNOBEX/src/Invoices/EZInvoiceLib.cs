@@ -111,7 +111,7 @@ namespace RALNOBEX.Invoices
                     _masterOrderString = value;
             }
         }
-        private string _masterOrderString = "Ngay_Ct, So_Ct | Ngay_Ct, So_Ct DESC";
+        private string _masterOrderString = "Ngay_Ct, So_Ct";
         // The sort string by which detail data view display.
         [Description("The detail order string.")]
         [Category("User's defined properties")]
