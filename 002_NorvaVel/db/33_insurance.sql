@@ -131,18 +131,18 @@ END $$
 DELIMITER ;
 
 INSERT IGNORE INTO DmBHYT (ID, Subsidiary, MA_BV, TEN_BV, DIA_CHI, NGAYLAP, SO_HIEU, NGAY_CAP, HSD, GHICHU) VALUES
-    (1, '1', 'BV001', 'Bệnh viện Bạch Mai', '78 Giải Phóng, Hà Nội', '2026-01-05', 'HD-BHYT-01', '2026-01-05', '2026-12-31', ''),
-    (2, '1', 'BV002', 'Bệnh viện Chợ Rẫy', '201B Nguyễn Chí Thanh, TP.HCM', '2026-02-10', 'HD-BHYT-02', '2026-02-10', '2026-12-31', '');
+    (1, 'C001', 'BV001', 'Bệnh viện Bạch Mai', '78 Giải Phóng, Hà Nội', '2026-01-05', 'HD-BHYT-01', '2026-01-05', '2026-12-31', ''),
+    (2, 'C001', 'BV002', 'Bệnh viện Chợ Rẫy', '201B Nguyễn Chí Thanh, TP.HCM', '2026-02-10', 'HD-BHYT-02', '2026-02-10', '2026-12-31', '');
 
 INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, Tu_ngay, Ma_bh, Loai_VT, Loai_CT, Kieu, Ma_tke, Dien_giai) VALUES
-    (1, '1', '*', '2026-01-01', 'BH001', 'NV', 'BHXH', '1', 'TK3383', 'Bảo hiểm xã hội');
+    (1, 'C001', '*', '2026-01-01', 'BH001', 'NV', 'BHXH', '1', 'TK3383', 'Bảo hiểm xã hội');
 INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, ngay_hasotailieu_hc, ma_hasotailieu_hc, ma_donvi_hc, ten_donvi_hc, ten_donvi_hc_en, ma_diadanh, chu) VALUES
-    (2, '1', 'IDmClmSet', '2026-01-01', 'HS001', 'DV001', 'BHXH quận Ba Đình', 'Ba Dinh social insurance', 'HN', ''),
-    (3, '1', 'IDmClmSet', '2026-01-01', 'HS002', 'DV002', 'BHXH quận 1', 'District 1 social insurance', 'HCM', '');
+    (2, 'C001', 'IDmClmSet', '2026-01-01', 'HS001', 'DV001', 'BHXH quận Ba Đình', 'Ba Dinh social insurance', 'HN', ''),
+    (3, 'C001', 'IDmClmSet', '2026-01-01', 'HS002', 'DV002', 'BHXH quận 1', 'District 1 social insurance', 'HCM', '');
 INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, NGAYLAP, MA_BV, TEN_BV, DIA_CHI, SO_ID, GHICHU) VALUES
-    (4, '1', '', '2026-01-01', 'DV101', 'BHXH Hà Nội', 'Hà Nội', 'SO-101', ''),
-    (5, '1', '', '2026-01-01', 'DV102', 'BHXH TP.HCM', 'TP.HCM', 'SO-102', '');
+    (4, 'C001', '', '2026-01-01', 'DV101', 'BHXH Hà Nội', 'Hà Nội', 'SO-101', ''),
+    (5, 'C001', '', '2026-01-01', 'DV102', 'BHXH TP.HCM', 'TP.HCM', 'SO-102', '');
 
 INSERT IGNORE INTO DmTGBH (ID, Ma_dvcs, Ma_Kh, Ten_Kh, Ngay_Cap, So_Tien, Dtdd, Fax, EMail, Website, Ghi_Chu, Tinh_Trang, Ngay_Dao_Han) VALUES
-    (1, '1', 'KH001', 'Customer one', '2026-03-01', 50000000, '0901000001', '', 'one@example.com', '', '', '1', '2026-09-01'),
-    (2, '1', 'KH002', 'Customer two', '2026-04-01', 80000000, '0901000002', '', 'two@example.com', '', '', '2', '2026-10-01');
+    (1, 'C001', 'KH001', 'Customer one', '2026-03-01', 50000000, '0901000001', '', 'one@example.com', '', '', '1', '2026-09-01'),
+    (2, 'C001', 'KH002', 'Customer two', '2026-04-01', 80000000, '0901000002', '', 'two@example.com', '', '', '2', '2026-10-01');

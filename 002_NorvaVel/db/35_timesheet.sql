@@ -54,6 +54,6 @@ END $$
 DELIMITER ;
 
 INSERT IGNORE INTO DmDayOff (SubsidiaryCode, SubsidiaryReference, EmployeeName, Ngay, Mark) VALUES
-    ('1', 'NV001', 'Nguyễn Văn An', '2026-12-07', 'P'),
-    ('1', 'NV001', 'Nguyễn Văn An', '2026-12-08', 'P'),
-    ('1', 'NV002', 'Trần Thị Bình', '2026-12-14', 'O');
+    ('C001', 'NV001', 'Nguyễn Văn An', '2026-12-07', 'P'),
+    ('C001', 'NV001', 'Nguyễn Văn An', '2026-12-08', 'P'),
+    ('C001', 'NV002', 'Trần Thị Bình', '2026-12-14', 'O');

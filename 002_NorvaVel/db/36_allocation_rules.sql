@@ -109,16 +109,16 @@ END $$
 DELIMITER ;
 
 INSERT IGNORE INTO DmPBCHSP (idKey, Subsidiary, Ngay_TT, Ma_Sp, Ten_Sp, Ma_Yt, Ma_Yt_Cha, Ten_Yt_Cha) VALUES
-    (1, '1', '2026-12-31', 'SP001', 'Áo sơ mi', '621', '154', 'Chi phí sản xuất dở dang'),
-    (2, '1', '2026-12-31', 'SP001', 'Áo sơ mi', '622', '154', 'Chi phí sản xuất dở dang');
+    (1, 'C001', '2026-12-31', 'SP001', 'Áo sơ mi', '621', '154', 'Chi phí sản xuất dở dang'),
+    (2, 'C001', '2026-12-31', 'SP001', 'Áo sơ mi', '622', '154', 'Chi phí sản xuất dở dang');
 
 INSERT IGNORE INTO DmPBSP (ID, Subsidiary, Loai_PB, Ma_CV, Ten_CV, Ma_VV, Ten_VV) VALUES
-    (1, '1', 'TTSP', 'CV01', 'Cắt', 'SP001', 'Áo sơ mi');
+    (1, 'C001', 'TTSP', 'CV01', 'Cắt', 'SP001', 'Áo sơ mi');
 INSERT IGNORE INTO DmPBSP (ID, Subsidiary, Loai_PB, Ma_Ct, Ma_Hd, Ma_Dt, Dien_Giai, Ma_Cp, Ten_Cp) VALUES
-    (2, '1', 'TLSP', 'CT01', 'HD001', 'DT01', 'Theo tỷ lệ', '627', 'Chi phí sản xuất chung');
+    (2, 'C001', 'TLSP', 'CT01', 'HD001', 'DT01', 'Theo tỷ lệ', '627', 'Chi phí sản xuất chung');
 
 INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Ma_Dt, Ten_Dt, Dien_Giai, Ma_Cp, Ma_Hd) VALUES
-    (1, '1', 'HD_BH', 'PB01', 'Phân bổ chi phí công trình A', 'DT01', 'Công trình A', 'Theo doanh thu', '627', 'HD001'),
-    (2, '1', 'HD_BH', 'PB02', 'Phân bổ chi phí công trình B', 'DT02', 'Công trình B', 'Theo doanh thu', '627', 'HD002');
+    (1, 'C001', 'HD_BH', 'PB01', 'Phân bổ chi phí công trình A', 'DT01', 'Công trình A', 'Theo doanh thu', '627', 'HD001'),
+    (2, 'C001', 'HD_BH', 'PB02', 'Phân bổ chi phí công trình B', 'DT02', 'Công trình B', 'Theo doanh thu', '627', 'HD002');
 INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Loai_Ct, Dien_Giai, Ma_Ct_Gch) VALUES
-    (3, '1', 'PBTLCT_441', 'TL01', 'Phân bổ theo tỷ lệ', '1', 'Chi phí chung', 'DT01');
+    (3, 'C001', 'PBTLCT_441', 'TL01', 'Phân bổ theo tỷ lệ', '1', 'Chi phí chung', 'DT01');
