@@ -56,7 +56,7 @@ END $$
 
 -- CDKTDataAccess.GetDataTable(subsidiary, code) (FormCDKT0Lister.OnRefresh): the balance rows of the
 -- account @pnvc_Code (all accounts when it is empty). The grid's columns (SoTaiKhoanChinh … "5", "6"),
--- SubsidiaryID (the row's key, which the lister's delete sends), FormCDKTEditor's columns, and the
+-- SubsidiaryID (the row's key, which the lister's delete sends; MasterOrder, where the editor puts the lister back), FormCDKTEditor's columns, and the
 -- columns CDKTDataAccess.Save reads back from the row.
 DROP PROCEDURE IF EXISTS usp_TC_GetCDKT_ByCode $$
 CREATE PROCEDURE usp_TC_GetCDKT_ByCode(
@@ -67,7 +67,7 @@ BEGIN
            b.nvc_Debit AS NoVND, b.nvc_Credit AS CoVND, b.nvc_DebitProc AS NoEUR, b.nvc_CreditProc AS CoEUR,
            b.nvc_DebitConfig AS `5`, b.nvc_CreditConfig AS `6`,
            b.nvc_Note1 AS ChiTietMatHang, COALESCE(i.vietnamese, '') AS ChiTietMatHang_TenMatHang,
-           b.nvc_Code AS SubsidiaryID, COALESCE(a.Ten_Tk, '') AS TenTK,
+           b.nvc_Code AS SubsidiaryID, COALESCE(a.Ten_Tk, '') AS TenTK, b.nvc_Code AS MasterOrder,
            b.nvc_Code AS OriginalNo, CAST(NULL AS DATETIME) AS OriginalDate, b.dsc_Code AS RefNo,
            b.nvc_Note2 AS TranCurrencyCode, CAST(1 AS DECIMAL(19,4)) AS ExchangeRateOfBook,
            CAST(1 AS DECIMAL(19,4)) AS ExchangeRateOfJournal,

@@ -45,7 +45,7 @@ BEGIN
 END $$
 
 -- CDKHODataAccess.GetDataTable(subsidiary, code) (FormCDKHO0Lister.OnRefresh): the stock rows of the
--- item @pnvc_Code (all items when it is empty). The grid's columns, trans_id (the row's key, which the
+-- item @pnvc_Code (all items when it is empty). The grid's columns, trans_id and MasterOrder (the row's key, which the editor puts the lister back on and the
 -- lister's delete sends), FormCDKHOEditor's columns and the columns CDKHODataAccess.Save reads back.
 DROP PROCEDURE IF EXISTS usp_TC_GetCDKHO_ByCode $$
 CREATE PROCEDURE usp_TC_GetCDKHO_ByCode(
@@ -56,7 +56,7 @@ BEGIN
            COALESCE(i.vietnamese, '') AS display_inv, COALESCE(i.dg, '') AS unit_id,
            s.nvc_Note3 AS quantity_1, s.nvc_Note3 AS quantity_2, s.nvc_Note4 AS lot_number, s.nvc_Note5 AS dead_line,
            CAST(0 AS DECIMAL(19,4)) AS quality, CAST(0 AS DECIMAL(19,4)) AS damp, CAST(0 AS DECIMAL(19,4)) AS alcohol,
-           s.nvc_Code AS trans_id,
+           s.nvc_Code AS trans_id, s.nvc_Code AS MasterOrder,
            s.Subsidiary AS MaDV, s.nvc_Code AS CapUuTien, s.nvc_Note6 AS NgayLapCtTon,
            s.nvc_Note1 AS MaKH, COALESCE(k.category_name, '') AS TenKH,
            CAST(NULL AS CHAR(32)) AS MaKHDasx, CAST(NULL AS CHAR(128)) AS TenKHDasx,
