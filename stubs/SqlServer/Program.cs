@@ -3,7 +3,8 @@
 // no encryption). Every request is handed to MariaDB through MySqlConnector, one MariaDB
 // connection per TDS connection:
 //   RPC of a stored procedure  -> CALL proc(...), parameters matched by name
-//   sp_executesql / SQL batch  -> the text as it is (@parameters become MariaDB user variables)
+//   sp_executesql / SQL batch  -> the text as it is (@parameters become MariaDB user variables;
+//                                 a text that is one SELECT TOP n ... becomes SELECT ... LIMIT n)
 //   transaction requests       -> START TRANSACTION / COMMIT / ROLLBACK / SAVEPOINT
 // Settings (argument, else environment variable, else default):
 //   --port N           SQLSTANDIN_PORT              14330

@@ -548,13 +548,22 @@ namespace SqlServerStandIn
         {
             using (MySqlCommand cmd = _db.CreateCommand())
             {
-                cmd.CommandText = sql;
+                cmd.CommandText = TopToLimit(sql);
                 using (MySqlDataReader rd = cmd.ExecuteReader())
                 {
                     WriteResults(rd, w, doneToken);
                     return rd.RecordsAffected;
                 }
             }
+        }
+
+        private static readonly Regex SelectTop = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+([^;]*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+        /// <summary>A text that is one <c>SELECT TOP n …</c> becomes MariaDB's <c>SELECT … LIMIT n</c>; other text is left as it is.</summary>
+        private static string TopToLimit(string sql)
+        {
+            Match m = SelectTop.Match(sql);
+            return m.Success ? "SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value : sql;
         }
 
         private void CheckDatabaseChange(string sql, TdsWriter w)
