@@ -280,7 +280,7 @@ namespace RALNOBEX.Controls
             }
         }
 
-        private string _text;
+        private string _text = string.Empty;
         public override string Text
         {
             get { return _text; }

@@ -35,7 +35,7 @@ namespace RALNOBEX.Lists
             PublicClass.DynamicFontColorClass item = new PublicClass.DynamicFontColorClass();
             item.DynamicBackColor = Color.White;
             item.DynamicFontColor = Color.Black;
-            item.DynamicFontColorCondition = "EZServerDate.DATEDIFF(\'d\', G_GCKSSJ, SYSDATETIME()) >= 0 ";
+            item.DynamicFontColorCondition = "G_GCKSSJ < #" + System.DateTime.Today.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
             item.DynamicFontStyle = new Font("宋体", 8.25f, FontStyle.Bold);
             this.DynamicFontColors.Add(item);
             this.LocalFieldCount = 0;

@@ -1,0 +1,36 @@
+-- NorvaVel database, MariaDB form: item/partner types (loại), the classification codes the
+-- editors' Ma_Loai1..3 boxes look up. Read by FormDmLoaiLister / FormDmLoaiEditor through
+-- DmLoaiDataAccess. Loaded by stubs/SqlServer/start.sh after 01-03.
+-- Every statement can run again on a loaded database.
+
+-- Types. Phan_loai1 is the catalogue a type belongs to: the quoted value of the lookup box's
+-- FirstFilter (TextSearch, e.g. 'BP1'), which FormDmLoaiLister gets as UserDefined1.
+CREATE TABLE IF NOT EXISTS DMLOAI (
+    STT         BIGINT        NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Loai_ct     VARCHAR(32)   NOT NULL,                              -- type code
+    TenCtu      VARCHAR(254)  NOT NULL DEFAULT '',                   -- name
+    Phan_loai1  VARCHAR(32)   NOT NULL DEFAULT '',                   -- catalogue
+    UNIQUE KEY UK_DMLOAI_Phan_loai1_Loai_ct (Phan_loai1, Loai_ct)
+);
+
+DELIMITER $$
+
+-- DmLoaiDataAccess.GetDataSet(m_TypeOfCode): the types of that catalogue (all when NULL).
+DROP PROCEDURE IF EXISTS sp_DmLoai $$
+CREATE PROCEDURE sp_DmLoai(
+    IN p_Ma_Loai_VT  VARCHAR(32)
+)
+BEGIN
+    SELECT l.STT, l.Loai_ct, l.TenCtu, l.Phan_loai1
+    FROM DMLOAI l
+    WHERE p_Ma_Loai_VT IS NULL OR l.Phan_loai1 = p_Ma_Loai_VT
+    ORDER BY l.STT;
+END $$
+
+DELIMITER ;
+
+INSERT IGNORE INTO DMLOAI (Loai_ct, TenCtu, Phan_loai1) VALUES
+    ('HC',  'Hành chính',   'BP1'),
+    ('SX',  'Sản xuất',     'BP1'),
+    ('KV1', 'Khu vực 1',    'BP2'),
+    ('TP',  'Thành phẩm',   'VT1');
