@@ -1031,8 +1031,8 @@ namespace NorvaVel
                 Delete(ps_UserName, po_MasterDataRow["ps_InvoiceOrder"]);
                 return false;
             }
-            // Create new SqlConnection & request pooled actual connection
-            using (SqlConnection l_Connection = NorvaVel.EZConnection)
+            // The shared connection (EZConnection) is not disposed here: every later call uses it.
+            SqlConnection l_Connection = NorvaVel.EZConnection;
             {
                 // Create & begin new SqlTransaction using created SqlConnection
                 SqlTransaction l_Transaction = l_Connection.BeginTransaction();

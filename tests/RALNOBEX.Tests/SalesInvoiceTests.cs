@@ -1,0 +1,119 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using RALNOBEX;
+using RALNOBEX.Controls;
+using RALNOBEX.Invoices;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The sales invoices (FormCTBHLister with the codes FormMain's menus 371, 374 and 376 pass),
+    /// against the SQL Server stand-in and the invoices seeded by 002_NorvaVel/db/42_sales_invoices.sql.
+    /// The company step of the log-on is left out (its procedures are hidden strings), so the tests set
+    /// what it would: the company C001 and its working period.
+    /// </summary>
+    [Collection("Database")]
+    public class SalesInvoiceTests
+    {
+        private static void LogOnToCompany()
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.Subsidiary = "C001";
+            EZInstance.OpeningDateOfEnterprise = DateTime.Today.AddYears(-1);
+            EZInstance.EndingDateOfEnterprise = DateTime.Today.AddYears(1);
+        }
+
+        private static string[] MasterColumn(FormLister lister, string column)
+        {
+            return lister.MasterGridBrowser.Rows.Cast<DataGridViewRow>()
+                .Select(r => Convert.ToString(((DataRowView)r.DataBoundItem).Row[column])).ToArray();
+        }
+
+        // C3, menus 371, 374 and 376: each code's lister shows its own seeded invoices.
+        [Theory]
+        [InlineData("HDBL", new[] { "HDBL00001" })]
+        [InlineData("HD_BH", new[] { "HDBH00001", "HDBH00002" })]
+        [InlineData("HD_BH_TH", new[] { "HDTH00001" })]
+        public void SalesInvoiceListerShowsTheSeededInvoices(string code, string[] numbers)
+        {
+            LogOnToCompany();
+            var lister = new FormCTBHLister(code);
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+
+                Assert.Equal(numbers, MasterColumn(lister, "So_Ct"));
+            }
+            finally
+            {
+                lister.Close();
+            }
+        }
+
+        // C3: the editor stops on hidden strings (StringResolver in FormCTBHEditor.InitializeComponent),
+        // so the save is checked through the CTBHDataAccess calls the editor makes: the next number,
+        // the save of the invoice with its line (totals from the line), post, lock and delete.
+        [Fact]
+        public void NewSalesInvoiceTakesTheNextNumberSavesPostsLocksAndDeletes()
+        {
+            LogOnToCompany();
+            var dao = new NorvaVel.CTBHDataAccess();
+            string key = "TEST-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string number = (string)dao.Cong_So_Ct("C001", "HD_BH", DateTime.Today, DBNull.Value);
+            Assert.Equal("HDBH00003", number);
+
+            DataRow master = dao.GetMasterDataRow(key);
+            master["ps_InvoiceOrder"] = key;
+            master["ps_InvoiceCode"] = "HD_BH";
+            master["pd_Ngay_Ct"] = new DateTime(2026, 1, 20);
+            master["ps_So_Ct"] = number;
+            master["ps_Ma_Dt"] = "KH001";
+            master["ps_Ma_Tte"] = "VND";
+            master["pf_Ty_Gia"] = 1m;
+            master["pnb_Posted"] = 0;
+            master["pnb_Locked"] = false;
+            DataTable lines = dao.GetDetailDataSet(key).Tables[0];
+            DataRow line = lines.NewRow();
+            foreach (DataColumn c in lines.Columns)
+            {
+                if (c.DataType == typeof(decimal))
+                {
+                    line[c] = 0m;
+                }
+            }
+            line["ps_DetailLine"] = key + "-1";
+            line["ps_Ma_Vt"] = "VT002";
+            line["ps_Ma_Kho_I"] = "K01";
+            line["pf_So_Luong"] = 2m;
+            line["pi_Tien2"] = 60000m;
+            line["pi_Tien0"] = 60000m;
+            line["pi_Thue_GTGT"] = 6000m;
+            lines.Rows.Add(line);
+            bool inRange = true;
+            try
+            {
+                Assert.True(dao.Save(true, true, "C001", "ADMIN", master, lines, ref inRange));
+                Assert.True(dao.NumberExisted("C001", true, key, "HD_BH", new DateTime(2026, 1, 20), number));
+
+                DataRow saved = dao.GetMasterDataRow(key);
+                Assert.Equal(66000m, saved["Total_Amount"]);
+                Assert.Equal("VT002", dao.GetDetailDataSet(key).Tables[0].Rows.Cast<DataRow>().Single()["Item_Code"]);
+
+                Assert.Equal(-1, dao.CheckInvoicePost("C001", "ADMIN", key, 1));
+                Assert.True(dao.Post("ADMIN", key, 1));
+                Assert.Equal(6, dao.CheckInvoiceStatus("C001", "ADMIN", key));
+                dao.Lock("ADMIN", key, true);
+                Assert.Equal(5, dao.CheckInvoiceLock("C001", "ADMIN", key));
+            }
+            finally
+            {
+                dao.Delete("ADMIN", key);
+            }
+            Assert.Equal(9, dao.CheckInvoiceStatus("C001", "ADMIN", key));
+        }
+    }
+}
