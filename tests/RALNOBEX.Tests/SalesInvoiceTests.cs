@@ -10,8 +10,9 @@ using Xunit;
 namespace RALNOBEX.Tests
 {
     /// <summary>
-    /// The sales invoices (FormCTBHLister with the codes FormMain's menus 371, 374 and 376 pass),
-    /// against the SQL Server stand-in and the invoices seeded by 002_NorvaVel/db/42_sales_invoices.sql.
+    /// The sales invoices (FormCTBHLister with the codes FormMain's menus 371, 374 and 376 pass) and the
+    /// VAT invoice register (FormCTGTGTLister("TGV"), menu 605),
+    /// against the SQL Server stand-in and the invoices seeded by 002_NorvaVel/db/42 and 43.
     /// The company step of the log-on is left out (its procedures are hidden strings), so the tests set
     /// what it would: the company C001 and its working period.
     /// </summary>
@@ -114,6 +115,26 @@ namespace RALNOBEX.Tests
                 dao.Delete("ADMIN", key);
             }
             Assert.Equal(9, dao.CheckInvoiceStatus("C001", "ADMIN", key));
+        }
+        // C5, menu 605: the VAT invoice register opens on the not-posted invoices (its filter's
+        // default), so of the two seeded TGV invoices only the second shows.
+        [Fact]
+        public void VatInvoiceRegisterShowsTheSeededUnpostedInvoice()
+        {
+            LogOnToCompany();
+            var lister = new FormCTGTGTLister("TGV");
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { "0000002" }, lister.LocalMasterTable.Rows.Cast<DataRow>().Select(r => (string)r["So_Ctu"]).ToArray());
+                Assert.Equal(330000m, lister.LocalMasterTable.Rows[0]["T_Tt_Nt"]);
+            }
+            finally
+            {
+                lister.Close();
+            }
         }
     }
 }
