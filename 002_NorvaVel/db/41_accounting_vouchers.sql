@@ -324,6 +324,7 @@ CREATE PROCEDURE ETransaction_DeleteDetail(
     IN ps_IDetailOrder VARCHAR(40))
 BEGIN
     DELETE FROM ETransaction_Detail WHERE IDetailOrder = ps_IDetailOrder;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTKTDataAccess.Delete (the lister's delete, after ETransaction_CheckStatus allowed it): the
@@ -336,6 +337,7 @@ BEGIN
     DELETE FROM ETransaction_Ledger WHERE InvoiceOrder = ps_InvoiceOrder;
     DELETE FROM ETransaction_Detail WHERE InvoiceOrder = ps_InvoiceOrder;
     DELETE FROM ETransaction WHERE InvoiceOrder = ps_InvoiceOrder;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTKTDataAccess.InsertHistory (Save, when an existing voucher is changed): keeps the voucher as

@@ -503,6 +503,7 @@ CREATE PROCEDURE spCTBH_DChungTuDel(
     IN ps_DetailLine VARCHAR(40))
 BEGIN
     DELETE FROM CTBH_Detail WHERE DetailLine = ps_DetailLine;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTBHDataAccess.Delete (the lister's delete, after spCTBH_KiemTraCachGio allowed it): the invoice
@@ -514,6 +515,7 @@ CREATE PROCEDURE spCTBH_VChungTuDel(
 BEGIN
     DELETE FROM CTBH_Detail WHERE InvoiceOrder = ps_InvoiceOrder;
     DELETE FROM CTBH WHERE InvoiceOrder = ps_InvoiceOrder;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTBHDataAccess.Save, an existing invoice changed: keeps the invoice as it was before the change

@@ -151,6 +151,7 @@ CREATE PROCEDURE spGTKH_Del_GTKH(
 BEGIN
     DELETE FROM GTKH_Ct WHERE InvoiceOrder = ps_InvoiceOrder;
     DELETE FROM GTKH WHERE InvoiceOrder = ps_InvoiceOrder;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTGTGTDataAccess.DeleteDetailDataRow: one line.
@@ -159,6 +160,7 @@ CREATE PROCEDURE spGTKH_Del_GTKH_Ct(
     IN ps_Stt_Rec VARCHAR(40))
 BEGIN
     DELETE FROM GTKH_Ct WHERE Stt_Rec = ps_Stt_Rec;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTGTGTDataAccess.CheckInvoiceStatus (before a delete or a change): 9 no such invoice, 5 locked,

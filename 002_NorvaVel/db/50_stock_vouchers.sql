@@ -404,6 +404,7 @@ DROP PROCEDURE IF EXISTS ERPCtNXDelPs $$
 CREATE PROCEDURE ERPCtNXDelPs(IN Stt_Rec_PS BIGINT)
 BEGIN
     DELETE FROM ct_nx_ps WHERE ct_nx_ps.Stt_Rec_PS = Stt_Rec_PS;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTNXDataAccess.Delete: removes the voucher and its lines.
@@ -413,6 +414,7 @@ BEGIN
     DELETE FROM ct_nx_ps WHERE ct_nx_ps.Stt_Rec = Stt_Rec;
     DELETE FROM ct_nx WHERE ct_nx.Stt_Rec = Stt_Rec;
     INSERT INTO ct_nx_history (Stt_Rec, Action, UserName, Stamp) VALUES (Stt_Rec, 3, COALESCE(UserName, ''), NOW());
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTNXDataAccess.InvoiceHistory (both forms): notes who changed the voucher and when.

@@ -277,6 +277,7 @@ DROP PROCEDURE IF EXISTS spAXCT00900_DeleteDetailDataRow $$
 CREATE PROCEDURE spAXCT00900_DeleteDetailDataRow(IN InventoryOrder2 BIGINT)
 BEGIN
     DELETE FROM ct_kho_ps WHERE ct_kho_ps.InventoryOrder2 = InventoryOrder2;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTKHODataAccess.Delete: removes the voucher and its lines.
@@ -286,6 +287,7 @@ BEGIN
     DELETE FROM ct_kho_ps WHERE ct_kho_ps.InvoiceOrder = InvoiceOrder;
     DELETE FROM ct_kho WHERE ct_kho.InvoiceOrder = InvoiceOrder;
     INSERT INTO ct_kho_history (InvoiceOrder, ModifyMode, UserName, Stamp) VALUES (InvoiceOrder, 3, COALESCE(UserName, ''), NOW());
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTKHODataAccess.SaveHistory / SaveHistoryDataRow: notes who changed the voucher and when.

@@ -304,6 +304,7 @@ DROP PROCEDURE IF EXISTS spCTSX_DeleteDetail $$
 CREATE PROCEDURE spCTSX_DeleteDetail(IN ps_RowKey BIGINT)
 BEGIN
     DELETE FROM ct_sx_ps WHERE ct_sx_ps.LineKey = ps_RowKey;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTSXDataAccess.Delete: removes the order, its lines and its materials.
@@ -314,6 +315,7 @@ BEGIN
     DELETE FROM ct_sx_ps WHERE ct_sx_ps.ParentRowKey = ps_RowKey;
     DELETE FROM ct_sx WHERE ct_sx.RowKey = ps_RowKey;
     INSERT INTO ct_sx_history (RowKey, Action, Users, Stamp) VALUES (ps_RowKey, 3, COALESCE(ps_Users, ''), NOW());
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTSXDataAccess.UnMarkInvoice (Save of a changed order with history on): notes the change.
@@ -383,6 +385,7 @@ DROP PROCEDURE IF EXISTS spCTSX_CT_Pause_Delete $$
 CREATE PROCEDURE spCTSX_CT_Pause_Delete(IN ps_CtKey VARCHAR(32))
 BEGIN
     UPDATE ct_sx m SET m.Ngay_Huy = NULL, m.Completed = FALSE WHERE m.RowKey = ps_CtKey;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTSXDataAccess.GetMasterCommand / GetDetailCommand (the order's header and lines as the

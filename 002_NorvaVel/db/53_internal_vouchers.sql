@@ -250,6 +250,7 @@ DROP PROCEDURE IF EXISTS DeleteDetailDataRow $$
 CREATE PROCEDURE DeleteDetailDataRow(IN pl_RowId BIGINT)
 BEGIN
     DELETE FROM ct_nb_ps WHERE ct_nb_ps.RowId = pl_RowId;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTNBDataAccess.Delete: removes the voucher and its lines.
@@ -259,6 +260,7 @@ BEGIN
     DELETE FROM ct_nb_ps WHERE ct_nb_ps.InvoiceOrder = ps_InvoiceOrder;
     DELETE FROM ct_nb WHERE ct_nb.InvoiceOrder = ps_InvoiceOrder;
     INSERT INTO ct_nb_history (InvoiceOrder, InvoiceType, UserName, Stamp) VALUES (ps_InvoiceOrder, 3, COALESCE(ps_UserName, ''), NOW());
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTNBDataAccess.InvoiceHistory (Save of a changed voucher with history on) notes the change;

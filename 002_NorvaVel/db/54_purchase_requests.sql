@@ -379,6 +379,7 @@ DROP PROCEDURE IF EXISTS DeleteDetailCTYCM $$
 CREATE PROCEDURE DeleteDetailCTYCM(IN Id BIGINT)
 BEGIN
     DELETE FROM ct_ycm_ps WHERE ct_ycm_ps.Id = Id;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTYCMDataAccess.Delete: removes the request and its lines.
@@ -388,6 +389,7 @@ BEGIN
     DELETE FROM ct_ycm_ps WHERE ct_ycm_ps.Ma_Ct_Pt = Ma_Ct_Pt;
     DELETE FROM ct_ycm WHERE ct_ycm.Ma_Ct_Pt = Ma_Ct_Pt;
     INSERT INTO ct_ycm_history (Ma_Ct_Pt, Lan_Sua, Username, Stamp) VALUES (Ma_Ct_Pt, 3, COALESCE(UserName, ''), NOW());
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTYCMDataAccess.Invoice_History (Save of a changed request with history on): notes the change.
@@ -416,6 +418,7 @@ DROP PROCEDURE IF EXISTS CtYCM_Pause_DeleteCTYCM $$
 CREATE PROCEDURE CtYCM_Pause_DeleteCTYCM(IN Ma_Ct_Pt VARCHAR(32))
 BEGIN
     UPDATE ct_ycm m SET m.Ngay_Huy = NULL WHERE m.Ma_Ct_Pt = Ma_Ct_Pt;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CTYCMDataAccess.CheckInvoiceStatus (before a change or delete): 5 locked, 6 posted, 0 free.

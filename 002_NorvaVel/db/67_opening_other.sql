@@ -161,6 +161,7 @@ CREATE PROCEDURE spd_Delete_Armaster_CDK_TNB(
     IN Auto  BIGINT)
 BEGIN
     DELETE FROM CDK_TNB WHERE CDK_TNB.Auto = Auto;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- CDVTDataAccess.GetDataTable(subsidiary) (FormCDVTLister.OnRefresh): every item with its opening

@@ -2,7 +2,8 @@
 // A small TDS listener on 127.0.0.1 that System.Data.SqlClient logs on to (SQL authentication,
 // no encryption). Every request is handed to MariaDB through MySqlConnector, one MariaDB
 // connection per TDS connection:
-//   RPC of a stored procedure  -> CALL proc(...), parameters matched by name
+//   RPC of a stored procedure  -> CALL proc(...), parameters matched by name; the return status
+//                                 is the procedure's @return_value (T-SQL's RETURN n)
 //   sp_executesql / SQL batch  -> the text as it is (@parameters become MariaDB user variables;
 //                                 a text that is one SELECT TOP n ... becomes SELECT ... LIMIT n)
 //   transaction requests       -> START TRANSACTION / COMMIT / ROLLBACK / SAVEPOINT

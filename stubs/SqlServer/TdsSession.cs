@@ -354,7 +354,8 @@ namespace SqlServerStandIn
         private void WriteReturn(TdsWriter w, List<KeyValuePair<RpcParam, object>> outputs, bool more)
         {
             w.Byte(Token.ReturnStatus);
-            w.Int(0);
+            w.Int(_returnStatus);
+            _returnStatus = 0;
             foreach (KeyValuePair<RpcParam, object> o in outputs)
             {
                 TdsType type = Writable(o.Key.Type, o.Value);
@@ -405,6 +406,9 @@ namespace SqlServerStandIn
         /// (information_schema.PARAMETERS); those the caller leaves out go as NULL. Returns the
         /// values of the caller's OUTPUT parameters.
         /// </summary>
+        // The procedure's return status: T-SQL's RETURN n is written in MariaDB as SET @return_value = n.
+        private int _returnStatus;
+
         private List<KeyValuePair<RpcParam, object>> ExecuteProcedure(string procName, List<RpcParam> parameters, TdsWriter w, byte doneToken)
         {
             string name = ProcedureName(procName);
@@ -462,7 +466,7 @@ namespace SqlServerStandIn
                     }
                 }
                 call.Append(")");
-                cmd.CommandText = pre.ToString() + call.ToString();
+                cmd.CommandText = "SET @return_value = 0; " + pre.ToString() + call.ToString();
                 long affected;
                 using (MySqlDataReader rd = cmd.ExecuteReader())
                 {
@@ -470,6 +474,9 @@ namespace SqlServerStandIn
                     affected = rd.RecordsAffected;
                 }
                 if (affected > 0) w.Done(doneToken, (ushort)(DoneStatus.More | DoneStatus.Count), CurCmd.Update, affected);
+                cmd.Parameters.Clear();
+                cmd.CommandText = "SELECT @return_value";
+                _returnStatus = Convert.ToInt32(cmd.ExecuteScalar() is object rv && rv != DBNull.Value ? rv : 0);
             }
             return ReadOutputs(outVars);
         }

@@ -84,7 +84,7 @@ namespace RALNOBEX.Tests
             dao.Lock("ADMIN", key, false);
             dao.Post("ADMIN", key, 1);
             Assert.Equal(6, dao.CheckInvoicePost("C001", "ADMIN", key));
-            dao.Delete("ADMIN", key);
+            Assert.True(dao.Delete("ADMIN", key));
             Assert.Equal(0, dao.GetDetailDataSet(key).Tables[0].Rows.Count);
         }
 
