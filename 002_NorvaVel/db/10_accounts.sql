@@ -3,10 +3,10 @@
 -- Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 
--- One row an account. ASC_TK is the key DMTK_SAVE hands back; COD_TK the account code (sent as
--- Param_Code, the name the reads filter the code by). The editor's columns (FormDmTkEditor, by the
--- names in Lists/Resource.cs), the lister's own columns (FormDmTkLister.ColNames) and the save's
--- columns (DmTkDataAccess.SaveRow) that name nothing else are kept as they are.
+-- One row an account. ASC_TK is the key DMTK_SAVE hands back (ItemID to the lister's delete);
+-- COD_TK the account code (Ma_Tk to the program, sent to the save as Param_Code, the name the reads
+-- filter the code by). The editor's columns (FormDmTkEditor, by the names in Lists/Resource.cs)
+-- and the lister's own columns (FormDmTkLister.ColNames) are kept as they are.
 CREATE TABLE IF NOT EXISTS DM_TK (
     ASC_TK                    BIGINT        NOT NULL AUTO_INCREMENT PRIMARY KEY,
     COD_TK                    VARCHAR(32)   NOT NULL,               -- account code
@@ -39,20 +39,6 @@ CREATE TABLE IF NOT EXISTS DM_TK (
     NV_NHAN_NKOA              VARCHAR(32)   NOT NULL DEFAULT '',
     GHI_CHU                   VARCHAR(254)  NOT NULL DEFAULT '',
     COLLECTORS_PAID           VARCHAR(32)   NOT NULL DEFAULT '',
-    DIR_TK                    VARCHAR(32)   NULL,
-    STYP_TK                   VARCHAR(32)   NULL,
-    ACRM_TK                   VARCHAR(32)   NULL,
-    ACRR_TK                   VARCHAR(32)   NULL,
-    ACRV_TK                   VARCHAR(32)   NULL,
-    ACRE_TK                   VARCHAR(32)   NULL,
-    ACRL_TK                   VARCHAR(32)   NULL,
-    ACRA_TK                   VARCHAR(32)   NULL,
-    ACRC_TK                   VARCHAR(32)   NULL,
-    ACRI_TK                   VARCHAR(32)   NULL,
-    ACRD_TK                   VARCHAR(32)   NULL,
-    ACRS_TK                   VARCHAR(32)   NULL,
-    ACRJ_TK                   VARCHAR(32)   NULL,
-    ACRU_TK                   VARCHAR(32)   NULL,
     UsrRegId                  VARCHAR(32)   NULL,                   -- user who added the row
     UsrRegName                VARCHAR(128)  NULL,
     UsrModId                  VARCHAR(32)   NULL,                   -- user who changed it last
@@ -71,7 +57,7 @@ CREATE PROCEDURE DMTK_FILL(
     IN Param_UserName  VARCHAR(32),
     IN Param_Code      VARCHAR(32))
 BEGIN
-    SELECT t.*, t.COD_TK AS Ma_Tk, t.COD_TK AS MA_TK_HTHI,
+    SELECT t.*, t.ASC_TK AS ItemID, t.COD_TK AS Ma_Tk, t.COD_TK AS MA_TK_HTHI,
            t.Ten_Tk AS DM_CODE_REFER, t.Ten_Tk_Ang AS TK_CODE_REFER,
            COALESCE(p.Ten_Tk, '') AS Ten_Tk_Cha
     FROM DM_TK t
@@ -82,39 +68,48 @@ END $$
 
 -- DmTkDataAccess.SaveRow: adds (@Param_NewChecked = 1) or changes (by ASC_TK) one account and hands
 -- back its key in ASC_TK. ReturnValue as FormListEditor.ShowMessage reads it: 1 saved, -2 the code
--- is already there, -3 the row to change is not there.
+-- is already there, -3 the row to change is not there. An empty box comes as NULL and is kept as ''.
 DROP PROCEDURE IF EXISTS DMTK_SAVE $$
 CREATE PROCEDURE DMTK_SAVE(
-    IN    Param_NewChecked  BOOLEAN,
-    INOUT ASC_TK            BIGINT,
-    IN    Param_Code        VARCHAR(32),
-    IN    DIR_TK            VARCHAR(32),
-    IN    STYP_TK           VARCHAR(32),
-    IN    ACRM_TK           VARCHAR(32),
-    IN    ACRR_TK           VARCHAR(32),
-    IN    ACRV_TK           VARCHAR(32),
-    IN    ACRE_TK           VARCHAR(32),
-    IN    ACRL_TK           VARCHAR(32),
-    IN    ACRA_TK           VARCHAR(32),
-    IN    ACRC_TK           VARCHAR(32),
-    IN    ACRI_TK           VARCHAR(32),
-    IN    ACRD_TK           VARCHAR(32),
-    IN    ACRS_TK           VARCHAR(32),
-    IN    ACRJ_TK           VARCHAR(32),
-    IN    ACRU_TK           VARCHAR(32),
-    IN    UsrRegId          VARCHAR(32),
-    IN    UsrRegName        VARCHAR(128),
-    IN    UsrModId          VARCHAR(32),
-    OUT   ReturnValue       INT)
+    IN    Param_NewChecked          BOOLEAN,
+    INOUT ASC_TK                    BIGINT,
+    IN    Param_Code                VARCHAR(32),
+    IN    Ten_Tk                    VARCHAR(128),
+    IN    Ten_Tk_Ang                VARCHAR(128),
+    IN    Loai_Tk                   VARCHAR(1),
+    IN    Ten_Tk_Viet               VARCHAR(1),
+    IN    Cho_Phep_Trung_Tk         VARCHAR(1),
+    IN    Chi_Tiet_Thep_Doi_Tuong   VARCHAR(1),
+    IN    Chi_Tiet_Thep_Khach_Hang  VARCHAR(1),
+    IN    La_Tk_Viet                VARCHAR(1),
+    IN    La_Tk_Vat                 VARCHAR(1),
+    IN    La_Tk_Kho                 VARCHAR(1),
+    IN    La_Tk_Chiet_Khau          VARCHAR(1),
+    IN    La_Tk_No_Co               VARCHAR(1),
+    IN    La_Tk_Cap_2               VARCHAR(1),
+    IN    Tk_Cha                    VARCHAR(32),
+    IN    UsrRegId                  VARCHAR(32),
+    IN    UsrRegName                VARCHAR(128),
+    IN    UsrModId                  VARCHAR(32),
+    OUT   ReturnValue               INT,
+    IN    Ma_Loai_1                 VARCHAR(32),
+    IN    Ma_Loai_2                 VARCHAR(32),
+    IN    Ma_Loai_3                 VARCHAR(32))
 BEGIN
     IF Param_NewChecked THEN
         IF EXISTS (SELECT 1 FROM DM_TK t WHERE t.COD_TK = Param_Code) THEN
             SET ReturnValue = -2;
         ELSE
-            INSERT INTO DM_TK (COD_TK, DIR_TK, STYP_TK, ACRM_TK, ACRR_TK, ACRV_TK, ACRE_TK, ACRL_TK, ACRA_TK,
-                               ACRC_TK, ACRI_TK, ACRD_TK, ACRS_TK, ACRJ_TK, ACRU_TK, UsrRegId, UsrRegName, UsrModId)
-            VALUES (Param_Code, DIR_TK, STYP_TK, ACRM_TK, ACRR_TK, ACRV_TK, ACRE_TK, ACRL_TK, ACRA_TK,
-                    ACRC_TK, ACRI_TK, ACRD_TK, ACRS_TK, ACRJ_TK, ACRU_TK, UsrRegId, UsrRegName, UsrModId);
+            INSERT INTO DM_TK (COD_TK, Ten_Tk, Ten_Tk_Ang, Loai_Tk, Ten_Tk_Viet, Cho_Phep_Trung_Tk,
+                               Chi_Tiet_Thep_Doi_Tuong, Chi_Tiet_Thep_Khach_Hang, La_Tk_Viet, La_Tk_Vat, La_Tk_Kho,
+                               La_Tk_Chiet_Khau, La_Tk_No_Co, La_Tk_Cap_2, Tk_Cha, Ma_Loai_1, Ma_Loai_2, Ma_Loai_3,
+                               UsrRegId, UsrRegName, UsrModId)
+            VALUES (Param_Code, COALESCE(Ten_Tk, ''), COALESCE(Ten_Tk_Ang, ''), COALESCE(Loai_Tk, '9'),
+                    COALESCE(Ten_Tk_Viet, '9'), COALESCE(Cho_Phep_Trung_Tk, '0'), COALESCE(Chi_Tiet_Thep_Doi_Tuong, '0'),
+                    COALESCE(Chi_Tiet_Thep_Khach_Hang, '0'), COALESCE(La_Tk_Viet, '0'), COALESCE(La_Tk_Vat, '0'),
+                    COALESCE(La_Tk_Kho, '0'), COALESCE(La_Tk_Chiet_Khau, '0'), COALESCE(La_Tk_No_Co, '0'),
+                    COALESCE(La_Tk_Cap_2, '0'), COALESCE(Tk_Cha, ''), COALESCE(Ma_Loai_1, ''), COALESCE(Ma_Loai_2, ''),
+                    COALESCE(Ma_Loai_3, ''), UsrRegId, UsrRegName, UsrModId);
             SET ASC_TK = LAST_INSERT_ID();
             SET ReturnValue = 1;
         END IF;
@@ -124,13 +119,28 @@ BEGIN
         SET ReturnValue = -2;
     ELSE
         UPDATE DM_TK t
-           SET t.COD_TK = Param_Code, t.DIR_TK = DIR_TK, t.STYP_TK = STYP_TK, t.ACRM_TK = ACRM_TK,
-               t.ACRR_TK = ACRR_TK, t.ACRV_TK = ACRV_TK, t.ACRE_TK = ACRE_TK, t.ACRL_TK = ACRL_TK,
-               t.ACRA_TK = ACRA_TK, t.ACRC_TK = ACRC_TK, t.ACRI_TK = ACRI_TK, t.ACRD_TK = ACRD_TK,
-               t.ACRS_TK = ACRS_TK, t.ACRJ_TK = ACRJ_TK, t.ACRU_TK = ACRU_TK, t.UsrModId = UsrModId
+           SET t.COD_TK = Param_Code, t.Ten_Tk = COALESCE(Ten_Tk, ''), t.Ten_Tk_Ang = COALESCE(Ten_Tk_Ang, ''),
+               t.Loai_Tk = COALESCE(Loai_Tk, '9'), t.Ten_Tk_Viet = COALESCE(Ten_Tk_Viet, '9'),
+               t.Cho_Phep_Trung_Tk = COALESCE(Cho_Phep_Trung_Tk, '0'),
+               t.Chi_Tiet_Thep_Doi_Tuong = COALESCE(Chi_Tiet_Thep_Doi_Tuong, '0'),
+               t.Chi_Tiet_Thep_Khach_Hang = COALESCE(Chi_Tiet_Thep_Khach_Hang, '0'),
+               t.La_Tk_Viet = COALESCE(La_Tk_Viet, '0'), t.La_Tk_Vat = COALESCE(La_Tk_Vat, '0'),
+               t.La_Tk_Kho = COALESCE(La_Tk_Kho, '0'), t.La_Tk_Chiet_Khau = COALESCE(La_Tk_Chiet_Khau, '0'),
+               t.La_Tk_No_Co = COALESCE(La_Tk_No_Co, '0'), t.La_Tk_Cap_2 = COALESCE(La_Tk_Cap_2, '0'),
+               t.Tk_Cha = COALESCE(Tk_Cha, ''), t.Ma_Loai_1 = COALESCE(Ma_Loai_1, ''),
+               t.Ma_Loai_2 = COALESCE(Ma_Loai_2, ''), t.Ma_Loai_3 = COALESCE(Ma_Loai_3, ''), t.UsrModId = UsrModId
          WHERE t.ASC_TK = ASC_TK;
         SET ReturnValue = 1;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DM_TK", key) from FormDmTkLister.OnDelete, after the in-use check
+-- (Sp_3T_Check_InUsed, 17_list_editing.sql): removes the account whose key (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DM_TK_Delete $$
+CREATE PROCEDURE DM_TK_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DM_TK WHERE ASC_TK = po_KeyCode;
 END $$
 
 DELIMITER ;

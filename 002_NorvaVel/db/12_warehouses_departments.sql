@@ -29,7 +29,7 @@ CREATE TABLE IF NOT EXISTS DmBp (
     Ma_So_Thue    VARCHAR(32)   NOT NULL DEFAULT '',                   -- tax code
     Dia_Chi       VARCHAR(254)  NOT NULL DEFAULT '',                   -- address
     DienThoai     VARCHAR(64)   NOT NULL DEFAULT '',                   -- phone
-    Nha_Cung_Cap  VARCHAR(1)    NOT NULL DEFAULT '',                   -- 'C': supplier (shown in bold)
+    Nha_Cung_Cap  VARCHAR(8)    NOT NULL DEFAULT '',                   -- 'C': supplier (shown in bold)
     SO_TAI_KHOAN  VARCHAR(64)   NOT NULL DEFAULT '',                   -- bank account
     Status        VARCHAR(16)   NOT NULL DEFAULT '',
     Ma_Loai1      VARCHAR(32)   NOT NULL DEFAULT '',
@@ -40,20 +40,19 @@ CREATE TABLE IF NOT EXISTS DmBp (
 
 DELIMITER $$
 
--- DmKhoDataAccess.GetDataSet: all warehouses by code. SaveRow reads the key as Ten_Kho and the
--- code as StockCode.
+-- DmKhoDataAccess.GetDataSet: all warehouses by code; ItemID is the key the lister deletes by.
 DROP PROCEDURE IF EXISTS sp_DmKho $$
 CREATE PROCEDURE sp_DmKho()
 BEGIN
     SELECT k.stt, k.category_code, k.category_name, k.category_ename, k.category_type1, k.category_type2,
            k.Diachi, k.TypeOfCode, k.DVCS, k.Username, k.LastDate,
-           k.stt AS Ten_Kho, k.category_code AS StockCode
+           k.stt AS ItemID
     FROM DmKho k
     ORDER BY k.category_code;
 END $$
 
--- DmKhoDataAccess.SaveRow: adds (@p_NewChecked = 1) or changes the warehouse whose key is
--- @p_Ten_Kho, and hands the key back in @p_Ten_Kho. @RETURN_VALUE: 0 saved, -2 the code is
+-- DmKhoDataAccess.SaveRow: adds (@p_NewChecked = 1) or changes the warehouse whose key (stt) is
+-- @p_Ten_Kho, and hands the key back in @p_Ten_Kho. @p_StockCode is the code (category_code). @RETURN_VALUE: 0 saved, -2 the code is
 -- already there, -3 the warehouse to change is not there (FormListEditor.ShowMessage).
 DROP PROCEDURE IF EXISTS sp_DmKhoSave $$
 CREATE PROCEDURE sp_DmKhoSave(
@@ -65,14 +64,21 @@ CREATE PROCEDURE sp_DmKhoSave(
     IN    p_DVCS        VARCHAR(8),
     IN    p_Username    VARCHAR(32),
     IN    p_LastDate    DATETIME,
-    OUT   RETURN_VALUE  INT)
+    OUT   RETURN_VALUE  INT,
+    IN    p_category_name   VARCHAR(254),
+    IN    p_category_ename  VARCHAR(254),
+    IN    p_category_type1  VARCHAR(32),
+    IN    p_category_type2  VARCHAR(32))
 BEGIN
     IF p_NewChecked THEN
         IF EXISTS (SELECT 1 FROM DmKho k WHERE k.category_code = p_StockCode) THEN
             SET RETURN_VALUE = -2;
         ELSE
-            INSERT INTO DmKho (category_code, Diachi, TypeOfCode, DVCS, Username, LastDate)
-            VALUES (p_StockCode, COALESCE(p_Diachi, ''), COALESCE(p_TypeOfCode, ''), COALESCE(p_DVCS, ''),
+            INSERT INTO DmKho (category_code, category_name, category_ename, category_type1, category_type2,
+                               Diachi, TypeOfCode, DVCS, Username, LastDate)
+            VALUES (p_StockCode, COALESCE(p_category_name, ''), COALESCE(p_category_ename, ''),
+                    COALESCE(p_category_type1, ''), COALESCE(p_category_type2, ''),
+                    COALESCE(p_Diachi, ''), COALESCE(p_TypeOfCode, ''), COALESCE(p_DVCS, ''),
                     COALESCE(p_Username, ''), COALESCE(p_LastDate, NOW()));
             SET p_Ten_Kho = LAST_INSERT_ID();
             SET RETURN_VALUE = 0;
@@ -83,21 +89,22 @@ BEGIN
         SET RETURN_VALUE = -2;
     ELSE
         UPDATE DmKho
-        SET category_code = p_StockCode, Diachi = COALESCE(p_Diachi, ''), TypeOfCode = COALESCE(p_TypeOfCode, ''),
+        SET category_code = p_StockCode, category_name = COALESCE(p_category_name, ''),
+            category_ename = COALESCE(p_category_ename, ''), category_type1 = COALESCE(p_category_type1, ''),
+            category_type2 = COALESCE(p_category_type2, ''), Diachi = COALESCE(p_Diachi, ''), TypeOfCode = COALESCE(p_TypeOfCode, ''),
             DVCS = COALESCE(p_DVCS, ''), Username = COALESCE(p_Username, ''), LastDate = COALESCE(p_LastDate, NOW())
         WHERE stt = p_Ten_Kho;
         SET RETURN_VALUE = 0;
     END IF;
 END $$
 
--- DmBpDataAccess.GetDataSet: all departments by name. SaveRow reads the code as Ma_so, the
--- address as DiaChi, and Ma_Loai1..3 as Ten2, BPGQ and Subsidiary.
+-- DmBpDataAccess.GetDataSet: all departments by name; ItemID is the key the lister deletes by.
 DROP PROCEDURE IF EXISTS spmr_DMBP $$
 CREATE PROCEDURE spmr_DMBP()
 BEGIN
     SELECT b.Id, b.Ma_Bp, b.Ten_Bp, b.Ma_So_Thue, b.Dia_Chi, b.DienThoai, b.Nha_Cung_Cap, b.SO_TAI_KHOAN,
            b.Status, b.Ma_Loai1, b.Ma_Loai2, b.Ma_Loai3,
-           b.Ma_Bp AS Ma_so, b.Dia_Chi AS DiaChi, b.Ma_Loai1 AS Ten2, b.Ma_Loai2 AS BPGQ, b.Ma_Loai3 AS Subsidiary
+           b.Id AS ItemID
     FROM DmBp b
     ORDER BY b.Ten_Bp;
 END $$
@@ -117,15 +124,20 @@ CREATE PROCEDURE spmr_DMBP_U(
     IN    ps_Ma_Loai1    VARCHAR(32),
     IN    ps_Ma_Loai2    VARCHAR(32),
     IN    ps_Ma_Loai3    VARCHAR(32),
-    OUT   pi_Value       INT)
+    OUT   pi_Value       INT,
+    IN    ps_Ma_So_Thue     VARCHAR(32),
+    IN    ps_Nha_Cung_Cap   VARCHAR(8),
+    IN    ps_SO_TAI_KHOAN   VARCHAR(64))
 BEGIN
     IF pb_NewChecked THEN
         IF EXISTS (SELECT 1 FROM DmBp b WHERE b.Ma_Bp = ps_Ma_So) THEN
             SET pi_Value = -2;
         ELSE
-            INSERT INTO DmBp (Ma_Bp, Status, DienThoai, Dia_Chi, Ten_Bp, Ma_Loai1, Ma_Loai2, Ma_Loai3)
+            INSERT INTO DmBp (Ma_Bp, Status, DienThoai, Dia_Chi, Ten_Bp, Ma_Loai1, Ma_Loai2, Ma_Loai3,
+                              Ma_So_Thue, Nha_Cung_Cap, SO_TAI_KHOAN)
             VALUES (ps_Ma_So, COALESCE(ps_Status, ''), COALESCE(ps_DienThoai, ''), COALESCE(ps_DiaChi, ''),
-                    COALESCE(ps_Ten_Bp, ''), COALESCE(ps_Ma_Loai1, ''), COALESCE(ps_Ma_Loai2, ''), COALESCE(ps_Ma_Loai3, ''));
+                    COALESCE(ps_Ten_Bp, ''), COALESCE(ps_Ma_Loai1, ''), COALESCE(ps_Ma_Loai2, ''), COALESCE(ps_Ma_Loai3, ''),
+                    COALESCE(ps_Ma_So_Thue, ''), COALESCE(ps_Nha_Cung_Cap, ''), COALESCE(ps_SO_TAI_KHOAN, ''));
             SET ps_Id = LAST_INSERT_ID();
             SET pi_Value = 0;
         END IF;
@@ -137,10 +149,30 @@ BEGIN
         UPDATE DmBp
         SET Ma_Bp = ps_Ma_So, Status = COALESCE(ps_Status, ''), DienThoai = COALESCE(ps_DienThoai, ''),
             Dia_Chi = COALESCE(ps_DiaChi, ''), Ten_Bp = COALESCE(ps_Ten_Bp, ''), Ma_Loai1 = COALESCE(ps_Ma_Loai1, ''),
-            Ma_Loai2 = COALESCE(ps_Ma_Loai2, ''), Ma_Loai3 = COALESCE(ps_Ma_Loai3, '')
+            Ma_Loai2 = COALESCE(ps_Ma_Loai2, ''), Ma_Loai3 = COALESCE(ps_Ma_Loai3, ''),
+            Ma_So_Thue = COALESCE(ps_Ma_So_Thue, ''), Nha_Cung_Cap = COALESCE(ps_Nha_Cung_Cap, ''),
+            SO_TAI_KHOAN = COALESCE(ps_SO_TAI_KHOAN, '')
         WHERE Id = ps_Id;
         SET pi_Value = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DmKho", key) from FormDmKhoLister.OnDelete: removes the warehouse whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmKho_Delete $$
+CREATE PROCEDURE DmKho_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmKho WHERE stt = po_KeyCode;
+END $$
+
+-- NorvaVel.Delete("DmBp", key) from FormDmBpLister.OnDelete: removes the department whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmBp_Delete $$
+CREATE PROCEDURE DmBp_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmBp WHERE Id = po_KeyCode;
 END $$
 
 DELIMITER ;

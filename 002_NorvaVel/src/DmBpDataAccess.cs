@@ -41,15 +41,18 @@ namespace NorvaVel
 			                              	{
 			                              		new SqlParameter("@pb_NewChecked", pb_NewChecked),
 			                              		new SqlParameter("@ps_Id", row["Id"]),
-			                              		new SqlParameter("@ps_Ma_So", row["Ma_so"]),
+			                              		new SqlParameter("@ps_Ma_So", row["Ma_Bp"]),
 			                              		new SqlParameter("@ps_Status", row["Status"]),
 			                              		new SqlParameter("@ps_DienThoai", row["DienThoai"]),
-			                              		new SqlParameter("@ps_DiaChi", row["DiaChi"]),
+			                              		new SqlParameter("@ps_DiaChi", row["Dia_Chi"]),
 			                              		new SqlParameter("@ps_Ten_Bp", row["Ten_bp"]),
-			                              		new SqlParameter("@ps_Ma_Loai1", row["Ten2"]),
-			                              		new SqlParameter("@ps_Ma_Loai2", row["BPGQ"]),
-			                              		new SqlParameter("@ps_Ma_Loai3", row["Subsidiary"]),
-			                              		new SqlParameter("@pi_Value", SqlDbType.BigInt)
+			                              		new SqlParameter("@ps_Ma_Loai1", row["Ma_Loai1"]),
+			                              		new SqlParameter("@ps_Ma_Loai2", row["Ma_Loai2"]),
+			                              		new SqlParameter("@ps_Ma_Loai3", row["Ma_Loai3"]),
+			                              		new SqlParameter("@pi_Value", SqlDbType.BigInt),
+			                              		new SqlParameter("@ps_Ma_So_Thue", row["Ma_So_Thue"]),
+			                              		new SqlParameter("@ps_Nha_Cung_Cap", row["Nha_Cung_Cap"]),
+			                              		new SqlParameter("@ps_SO_TAI_KHOAN", row["SO_TAI_KHOAN"])
 			                              	};
 			arrSqlParams[1].Direction = ParameterDirection.InputOutput;
 			arrSqlParams[1].SqlDbType = SqlDbType.BigInt;

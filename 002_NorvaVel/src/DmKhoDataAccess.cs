@@ -49,17 +49,21 @@ namespace NorvaVel
 
 		public int SaveRow( bool pb_NewChecked,DataRow row )
 		{			
-			SqlParameter[] myParams = new SqlParameter[ 9 ]; 		
+			SqlParameter[] myParams = new SqlParameter[ 13 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
-			myParams[1] = new SqlParameter( "@p_Ten_Kho", row["Ten_Kho"] );
-			myParams[2] = new SqlParameter( "@p_StockCode", row["StockCode"]);			
+			myParams[1] = new SqlParameter( "@p_Ten_Kho", row["stt"] );
+			myParams[2] = new SqlParameter( "@p_StockCode", row["category_code"]);			
 			myParams[3] = new SqlParameter( "@p_Diachi", row["Diachi"] );
 			myParams[4] = new SqlParameter( "@p_TypeOfCode", row["TypeOfCode"] );
 			myParams[5] = new SqlParameter( "@p_DVCS", row["DVCS"] );
 			myParams[6] = new SqlParameter("@p_Username", row["Username"] );		
 			myParams[7] = new SqlParameter("@p_LastDate", row["LastDate"] );
 			myParams[8] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
-			// Ten_Kho is sent as bigint and read back as the new key, so its input must convert to
+			myParams[9] = new SqlParameter("@p_category_name", row["category_name"] );
+			myParams[10] = new SqlParameter("@p_category_ename", row["category_ename"] );
+			myParams[11] = new SqlParameter("@p_category_type1", row["category_type1"] );
+			myParams[12] = new SqlParameter("@p_category_type2", row["category_type2"] );
+			// The key stt is sent as bigint and read back as the new key, so its input must convert to
 			// bigint or the call fails.
 			myParams[1].Direction = ParameterDirection.InputOutput;
 			myParams[1].SqlDbType	= SqlDbType.BigInt;

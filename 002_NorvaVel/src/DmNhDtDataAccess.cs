@@ -83,13 +83,13 @@ namespace NorvaVel
 			SqlParameter[] sqlParams = new SqlParameter[11]{
 															   new SqlParameter("@pb_NewChecked",(object)pb_NewChecked),
 															   new SqlParameter("@pl_KeyValue", row["DM_KEY"]),
-															   new SqlParameter("@pl_FormID",row["NH_FORM_ID"]),
-															   new SqlParameter("@pl_DMType",row["NH_DMTYPE"]),
-															   new SqlParameter("@pl_DMRef",row["NH_DM"]),
-															   new SqlParameter("@pl_VTMasterID",row["NH_VT_KEY"]),
-															   new SqlParameter("@pl_DataSequence",row["SEQ"]),
-															   new SqlParameter("@pl_EntUserID",row["ENTUSERID"]),
-															   new SqlParameter("@pl_EntDate",row["ENTDATE"]),
+															   new SqlParameter("@Ma_Nhom",row["Ma_Nhom"]),
+															   new SqlParameter("@Dien_Giai",row["Dien_Giai"]),
+															   new SqlParameter("@Dien_Giai_EN",row["Dien_Giai_EN"]),
+															   new SqlParameter("@Phan_Loai",row["Phan_Loai"]),
+															   new SqlParameter("@Group_Cha",row["Group_Cha"]),
+															   new SqlParameter("@Ma_Loai1",row["Ma_Loai1"]),
+															   new SqlParameter("@Ma_Loai2",row["Ma_Loai2"]),
 															   new SqlParameter("@pl_ModUserID",row["MODUSERID"]),
 															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt)
 														   };

@@ -127,33 +127,32 @@ namespace NorvaVel
         /// <returns>Result of save</returns>
         public int SaveRow(Boolean pb_NewChecked, DataRow row)
         {
-            // The array holds 21 entries, indexes 0 to 20; adding a column means enlarging it and
-            // keeping ReturnValue at the last index used below.
-            SqlParameter[] prams = new SqlParameter[21];
+            // The array holds 24 entries, indexes 0 to 23; ReturnValue stays at index 20.
+            SqlParameter[] prams = new SqlParameter[24];
 
             // Param_NewChecked tells the procedure whether to treat the row as new or as existing.
             prams[0] = new SqlParameter("Param_NewChecked", pb_NewChecked);
 
             prams[1] = new SqlParameter("ASC_TK", row["ASC_TK"]);
-            // The row's COD_TK value is sent under the name Param_Code, the same name used for the
+            // The row's Ma_Tk value is sent under the name Param_Code, the same name used for the
             // code filter when reading.
-            prams[2] = new SqlParameter("Param_Code", row["COD_TK"]);
-            prams[3] = new SqlParameter("DIR_TK", row["DIR_TK"]);
-            prams[4] = new SqlParameter("STYP_TK", row["STYP_TK"]);
-            prams[5] = new SqlParameter("ACRM_TK", row["ACRM_TK"]);
-            prams[6] = new SqlParameter("ACRR_TK", row["ACRR_TK"]);
+            prams[2] = new SqlParameter("Param_Code", row["Ma_Tk"]);
+            prams[3] = new SqlParameter("Ten_Tk", row["Ten_Tk"]);
+            prams[4] = new SqlParameter("Ten_Tk_Ang", row["Ten_Tk_Ang"]);
+            prams[5] = new SqlParameter("Loai_Tk", row["Loai_Tk"]);
+            prams[6] = new SqlParameter("Ten_Tk_Viet", row["Ten_Tk_Viet"]);
 
-            prams[7] = new SqlParameter("ACRV_TK", row["ACRV_TK"]);
-            prams[8] = new SqlParameter("ACRE_TK", row["ACRE_TK"]);
-            prams[9] = new SqlParameter("ACRL_TK", row["ACRL_TK"]);
-            prams[10] = new SqlParameter("ACRA_TK", row["ACRA_TK"]);
-            prams[11] = new SqlParameter("ACRC_TK", row["ACRC_TK"]);
-            prams[12] = new SqlParameter("ACRI_TK", row["ACRI_TK"]);
+            prams[7] = new SqlParameter("Cho_Phep_Trung_Tk", row["Cho_Phep_Trung_Tk"]);
+            prams[8] = new SqlParameter("Chi_Tiet_Thep_Doi_Tuong", row["Chi_Tiet_Thep_Doi_Tuong"]);
+            prams[9] = new SqlParameter("Chi_Tiet_Thep_Khach_Hang", row["Chi_Tiet_Thep_Khach_Hang"]);
+            prams[10] = new SqlParameter("La_Tk_Viet", row["La_Tk_Viet"]);
+            prams[11] = new SqlParameter("La_Tk_Vat", row["La_Tk_Vat"]);
+            prams[12] = new SqlParameter("La_Tk_Kho", row["La_Tk_Kho"]);
 
-            prams[13] = new SqlParameter("ACRD_TK", row["ACRD_TK"]);
-            prams[14] = new SqlParameter("ACRS_TK", row["ACRS_TK"]);
-            prams[15] = new SqlParameter("ACRJ_TK", row["ACRJ_TK"]);
-            prams[16] = new SqlParameter("ACRU_TK", row["ACRU_TK"]);
+            prams[13] = new SqlParameter("La_Tk_Chiet_Khau", row["La_Tk_Chiet_Khau"]);
+            prams[14] = new SqlParameter("La_Tk_No_Co", row["La_Tk_No_Co"]);
+            prams[15] = new SqlParameter("La_Tk_Cap_2", row["La_Tk_Cap_2"]);
+            prams[16] = new SqlParameter("Tk_Cha", row["Tk_Cha"]);
             prams[17] = new SqlParameter("UsrRegId", row["UsrRegId"]);
             prams[18] = new SqlParameter("UsrRegName", row["UsrRegName"]);
 
@@ -161,6 +160,9 @@ namespace NorvaVel
             // ReturnValue is created as BigInt but then set to Int below; the later setting is the
             // one sent, and the cast to int relies on it.
             prams[20] = new SqlParameter("ReturnValue", SqlDbType.BigInt);
+            prams[21] = new SqlParameter("Ma_Loai_1", row["Ma_Loai_1"]);
+            prams[22] = new SqlParameter("Ma_Loai_2", row["Ma_Loai_2"]);
+            prams[23] = new SqlParameter("Ma_Loai_3", row["Ma_Loai_3"]);
             // ASC_TK is both sent and read back: the procedure may replace it, for example with
             // the key it generates for a new row, and that value is copied into the row after
             // execution.

@@ -41,7 +41,7 @@ namespace RALNOBEX.Lists
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, ((System.Drawing.FontStyle.Bold)));
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = "";
+            this.LocalFieldName = "Ma_Tk";
             this.LocalTableName = "DM_TK";
             this.Name = "FormDmTkLister";
             this.OrderFieldNames = "";
