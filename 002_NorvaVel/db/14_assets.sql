@@ -63,7 +63,7 @@ CREATE PROCEDURE FAF10440(
     IN Loai_Ts     VARCHAR(8),
     IN ParentCode  VARCHAR(32))
 BEGIN
-    SELECT t.DmTsID, t.Ma_Ts AS DmTs, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
+    SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
            t.Sl_Kh AS SoLuongQD, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
            t.Ngay_Ct_Tg AS DatePurchased, t.Ngay_Su_Dung AS DateStartUsed, t.Ngay_Kh_Tt AS DateAccountingEntries,
            t.Sl_Kh AS GM_DD, t.Status AS StatusIncrement_ReducedName,
@@ -75,6 +75,15 @@ BEGIN
       AND (Loai_Ts IS NULL OR Loai_Ts = '' OR t.Loai_Ts = Loai_Ts)
       AND (ParentCode IS NULL OR t.ParentCode = ParentCode)
     ORDER BY t.DmTsID;
+END $$
+
+-- NorvaVel.Delete("DmTs", key) from FormDmTsLister.OnDelete: removes the asset whose key (ItemID)
+-- is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmTs_Delete $$
+CREATE PROCEDURE DmTs_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmTs WHERE DmTsID = po_KeyCode;
 END $$
 
 DELIMITER ;

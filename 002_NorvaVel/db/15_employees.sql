@@ -70,18 +70,36 @@ CREATE OR REPLACE VIEW DmHdLdView AS SELECT * FROM DM_HDLD;
 
 DELIMITER $$
 
--- DmNvDataAccess.GetDataSet: all employees, working ones first.
+-- DmNvDataAccess.GetDataSet: all employees, working ones first; ItemID is the key the lister deletes by.
 DROP PROCEDURE IF EXISTS DmNv_Select $$
 CREATE PROCEDURE DmNv_Select()
 BEGIN
-    SELECT * FROM DM_NV ORDER BY kys_Ngung, Ma_Nv;
+    SELECT *, Ma_Nv AS ItemID FROM DM_NV ORDER BY kys_Ngung, Ma_Nv;
 END $$
 
--- DmHdLdDataAccess.GetDataSet: all labour contracts.
+-- DmHdLdDataAccess.GetDataSet: all labour contracts; ItemID is the key the lister deletes by.
 DROP PROCEDURE IF EXISTS sp_DmHdLd $$
 CREATE PROCEDURE sp_DmHdLd()
 BEGIN
-    SELECT * FROM DM_HDLD ORDER BY DmHdLdId;
+    SELECT *, DmHdLdId AS ItemID FROM DM_HDLD ORDER BY DmHdLdId;
+END $$
+
+-- NorvaVel.Delete("V_DM_NV", key) from FormDmNvLister.OnDelete: removes the employee whose code
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS V_DM_NV_Delete $$
+CREATE PROCEDURE V_DM_NV_Delete(
+    IN po_KeyCode  VARCHAR(32))
+BEGIN
+    DELETE FROM DM_NV WHERE Ma_Nv = po_KeyCode;
+END $$
+
+-- NorvaVel.Delete("DmHdLdView", key) from FormDmHdLdLister.OnDelete: removes the labour contract
+-- whose number (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmHdLdView_Delete $$
+CREATE PROCEDURE DmHdLdView_Delete(
+    IN po_KeyCode  VARCHAR(32))
+BEGIN
+    DELETE FROM DM_HDLD WHERE DmHdLdId = po_KeyCode;
 END $$
 
 DELIMITER ;

@@ -25,13 +25,23 @@ CREATE OR REPLACE VIEW DmHdView AS SELECT * FROM DmHd;
 
 DELIMITER $$
 
--- DmHdDataAccess.GetDataSet() and GetDataSet(ps_Code): all documents, or the one numbered Code.
+-- DmHdDataAccess.GetDataSet() and GetDataSet(ps_Code): all documents, or the one numbered Code;
+-- ItemID is the key the lister deletes by.
 DROP PROCEDURE IF EXISTS DM_ListSELECT $$
 CREATE PROCEDURE DM_ListSELECT(IN Code VARCHAR(32))
 BEGIN
-    SELECT * FROM DmHd
+    SELECT *, DmHdKey AS ItemID FROM DmHd
     WHERE Code IS NULL OR DmHdBrKom = Code
     ORDER BY DmHdBrKom;
+END $$
+
+-- NorvaVel.Delete("DmHdView", key) from FormDmHdLister.OnDelete: removes the document whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmHdView_Delete $$
+CREATE PROCEDURE DmHdView_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmHd WHERE DmHdKey = po_KeyCode;
 END $$
 
 DELIMITER ;
