@@ -141,6 +141,7 @@ CREATE PROCEDURE DM_TK_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DM_TK WHERE ASC_TK = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

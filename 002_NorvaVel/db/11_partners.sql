@@ -181,6 +181,7 @@ CREATE PROCEDURE dm_dt_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM dm_dt WHERE IN_ID = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- DmNhDtDataAccess.SaveRow (FormDmNhDtEditor): adds (@pb_NewChecked = 1) or changes the group whose
@@ -231,6 +232,7 @@ CREATE PROCEDURE DM_NHDT_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DM_NHDT WHERE DM_KEY = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

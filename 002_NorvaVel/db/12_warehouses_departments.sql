@@ -164,6 +164,7 @@ CREATE PROCEDURE DmKho_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DmKho WHERE stt = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- NorvaVel.Delete("DmBp", key) from FormDmBpLister.OnDelete: removes the department whose key
@@ -173,6 +174,7 @@ CREATE PROCEDURE DmBp_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DmBp WHERE Id = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

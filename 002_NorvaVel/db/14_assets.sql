@@ -84,6 +84,7 @@ CREATE PROCEDURE DmTs_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DmTs WHERE DmTsID = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

@@ -91,6 +91,7 @@ CREATE PROCEDURE V_DM_NV_Delete(
     IN po_KeyCode  VARCHAR(32))
 BEGIN
     DELETE FROM DM_NV WHERE Ma_Nv = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- NorvaVel.Delete("DmHdLdView", key) from FormDmHdLdLister.OnDelete: removes the labour contract
@@ -100,6 +101,7 @@ CREATE PROCEDURE DmHdLdView_Delete(
     IN po_KeyCode  VARCHAR(32))
 BEGIN
     DELETE FROM DM_HDLD WHERE DmHdLdId = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

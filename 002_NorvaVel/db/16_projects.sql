@@ -42,6 +42,7 @@ CREATE PROCEDURE DmHdView_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DmHd WHERE DmHdKey = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

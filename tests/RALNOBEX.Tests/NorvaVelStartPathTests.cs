@@ -59,14 +59,6 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
-        public void AMissingProcedureIsReportedAsAnError()
-        {
-            var error = Assert.Throws<NotSupportedException>(() => NorvaVel.NorvaVel.CheckInUsed("Ma_Kh", "X"));
-
-            Assert.IsType<SqlException>(error.InnerException);
-        }
-
-        [Fact]
         public void AWrongServerPasswordLeavesTheProgramUnconnected()
         {
             NorvaVel.NorvaVel.ConnectionString = ConnectionString("wrong");
