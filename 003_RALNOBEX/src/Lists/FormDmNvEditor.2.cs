@@ -149,8 +149,8 @@ namespace RALNOBEX.Lists
 		public FormDmNvEditor()
 		{
 			this.InitializeComponent();
-			this.AddTitleText = this.EZInstance.GetTextString(2165);
-			this.EditTitleText = this.EZInstance.GetTextString(2166);
+			this.AddTitleText = EZInstance.GetTextString(2165);
+			this.EditTitleText = EZInstance.GetTextString(2166);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -1090,19 +1090,19 @@ namespace RALNOBEX.Lists
 			// stops at the first empty one with its own message, and nothing is written.
 			if (string.IsNullOrEmpty(this.txtMa.Text))
 			{
-				System.Windows.Forms.MessageBox.Show(this.EZInstance.GetTextString(115), this.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				System.Windows.Forms.MessageBox.Show(EZInstance.GetTextString(115), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				bool result = false;
 				return result;
 			}
 			if (string.IsNullOrEmpty(this.txtTen.Text))
 			{
-				System.Windows.Forms.MessageBox.Show(this.EZInstance.GetTextString(116), this.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				System.Windows.Forms.MessageBox.Show(EZInstance.GetTextString(116), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				bool result = false;
 				return result;
 			}
 			if (string.IsNullOrEmpty(this.txtMa_Bp_So_Cap.Text))
 			{
-				System.Windows.Forms.MessageBox.Show(this.EZInstance.GetTextString(85), this.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				System.Windows.Forms.MessageBox.Show(EZInstance.GetTextString(85), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				bool result = false;
 				return result;
 			}
@@ -1114,7 +1114,7 @@ namespace RALNOBEX.Lists
 				dataRow = LocalTable.NewRow();
 				// Only new rows get Selection and Str_Deleted. Edited rows keep their stored
 				// values.
-				dataRow["Selection"] = NorvaVel.NorvaVel.Cong_So_Tt(this.EZInstance.Subsidiary);
+				dataRow["Selection"] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
 				dataRow["Str_Deleted"] = false;
 			}
 			else
