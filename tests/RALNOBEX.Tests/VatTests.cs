@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using NorvaVel;
+using RALNOBEX.Invoices;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The VAT invoices entered on vouchers (FormVATInput, menus 391 and 396 and a voucher's Detail VAT)
+    /// against the SQL Server stand-in and the rows seeded by 002_NorvaVel/db/44.
+    /// </summary>
+    [Collection("Database")]
+    public class VatTests
+    {
+        private static DataGridView Grid(Form form)
+        {
+            return (DataGridView)form.Controls.Find("dgvVAT", true)[0];
+        }
+
+        private static DataRow[] Rows(Form form)
+        {
+            return Grid(form).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToArray();
+        }
+
+        // C16, menus 391 and 396: each code lists its own seeded VAT invoices.
+        [Theory]
+        [InlineData("HD_BH", new[] { "0000001", "0000002" })]
+        [InlineData("XTRA", new[] { "0004521" })]
+        public void VatInputListsTheSeededInvoicesOfTheCode(string code, string[] numbers)
+        {
+            Session.LogOnAsAdmin();
+            var form = new FormVATInput(code);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Equal(numbers, Rows(form).Select(r => Convert.ToString(r["Number"])).ToArray());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        // C16, a voucher's Detail VAT: a voucher without VAT invoice opens on a new one that takes the serial
+        // and form number of the code's last invoice; the form's save makes it exist (so the same number is
+        // refused), a locked one is not deleted, an unlocked one is.
+        [Fact]
+        public void DetailVatOpensOnANewInvoiceThatSavesAndDeletes()
+        {
+            Session.LogOnAsAdmin();
+            string master = "TEST-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var lib = new EZInvoiceLib();
+            lib.InvoiceCode = "HD_BH";
+            var form = new FormVATInput(lib, master, 0, new DateTime(2026, 1, 20), "HDBH00009", new DateTime(2026, 1, 20),
+                master.Substring(5), DBNull.Value, DBNull.Value, "0100000001", "33311", "KH001", "An Phu", "Ha Noi", "test",
+                5000m, "1", 10m, 50000m, 50000m, "HD_BH");
+            var da = new CTVATDataAccess();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                DataRow row = Rows(form).Single();
+                Assert.Equal(DataRowState.Added, row.RowState);
+                Assert.Equal("AA/26E", row["Serial"]);
+
+                Assert.True(da.Save(false, true, "C001", "ADMIN", master, "HD_BH", row));
+                Assert.True(da.NumberExisted("C001", true, null, DBNull.Value, "0100000001", master.Substring(5), "AA/26E", "01GTKT0/001", 10m));
+
+                object key = da.GetTableByMaster(master).Rows.Cast<DataRow>().Single()["InvoiceOrder"];
+                da.Lock("ADMIN", master, true);
+                Assert.False(da.Delete("ADMIN", key));
+                da.Lock("ADMIN", master, false);
+                Assert.True(da.Delete("ADMIN", key));
+                Assert.Equal(0, da.GetTableByMaster(master).Rows.Count);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}
