@@ -83,5 +83,57 @@ namespace RALNOBEX.Tests
                 form.Close();
             }
         }
+
+        // C5: FormCTGTGTEditor stops on hidden strings (StringResolver), so its save is checked through the
+        // CTGTGTDataAccess calls it makes: the next number, the save of a new invoice with its line (the
+        // register's total from the line), a change of the line, and the delete.
+        [Fact]
+        public void NewVatInvoiceTakesTheNextNumberSavesChangesAndDeletes()
+        {
+            Session.LogOnAsAdmin();
+            var dao = new CTGTGTDataAccess();
+            string key = "TEST-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string number = (string)dao.Cong_So_Ct("C001", "TGV", new DateTime(2026, 1, 20), DBNull.Value);
+            Assert.Equal("0000003", number);
+            Assert.True(dao.NumberExisted("C001", true, key, "TGV", new DateTime(2026, 1, 20), "0000002"));
+
+            DataRow master = dao.GetMasterDataRow(key);
+            master["InvoiceOrder"] = key;
+            master["InvoiceCode"] = "TGV";
+            master["Ngay_Ct"] = new DateTime(2026, 1, 20);
+            master["So_Ct"] = number;
+            master["Ma_Dt"] = "KH001";
+            master["Posted"] = 0;
+            master["InvoiceStatus"] = false;
+            DataTable lines = dao.GetDetailDataSet(key).Tables[0];
+            DataRow line = lines.NewRow();
+            foreach (DataColumn column in lines.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(decimal)))
+            {
+                line[column] = 0m;
+            }
+            line["Stt_Rec"] = key + "-1";
+            line["Ma_Vt"] = "VT001";
+            line["So_Luong"] = 2m;
+            line["Tien_Nt"] = 100000m;
+            line["Thanh_Toan"] = 110000m;
+            lines.Rows.Add(line);
+            bool overFlow = true;
+            try
+            {
+                Assert.True(dao.Save(false, true, "C001", "ADMIN", master, lines, ref overFlow));
+                Assert.Equal(110000m, Convert.ToDecimal(dao.GetMasterDataRow(key)["T_Tt_Nt"]));
+                Assert.Equal("0000004", dao.Cong_So_Ct("C001", "TGV", new DateTime(2026, 1, 20), DBNull.Value));
+
+                DataRow saved = dao.GetMasterDataRow(key);
+                DataTable savedLines = dao.GetDetailDataSet(key).Tables[0];
+                savedLines.Rows[0]["Thanh_Toan"] = 220000m;
+                Assert.True(dao.Save(false, false, "C001", "ADMIN", saved, savedLines, ref overFlow));
+                Assert.Equal(220000m, Convert.ToDecimal(dao.GetMasterDataRow(key)["T_Tt_Nt"]));
+            }
+            finally
+            {
+                Assert.True(dao.Delete("ADMIN", key));
+            }
+        }
     }
 }
