@@ -112,9 +112,9 @@ namespace NorvaVel
             SqlParameter[] v_EZParameters = new SqlParameter[7];
             v_EZParameters[0] = new SqlParameter("@ab_NewChecked", pb_NewChecked);
             v_EZParameters[1] = new SqlParameter("@ac_Id", row["Id"]);
-            v_EZParameters[2] = new SqlParameter("@as_Code", row["Code"]);
-            v_EZParameters[3] = new SqlParameter("@as_Name", row["Name"]);
-            v_EZParameters[4] = new SqlParameter("@as_Descript", row["Descript"]);
+            v_EZParameters[2] = new SqlParameter("@as_Code", row["GroupCode"]);
+            v_EZParameters[3] = new SqlParameter("@as_Name", row["GroupName"]);
+            v_EZParameters[4] = new SqlParameter("@as_Descript", row["GroupNature"]);
             v_EZParameters[5] = new SqlParameter("@as_User", row["User_Info"]);
             v_EZParameters[6] = new SqlParameter("@as_ret_Status", SqlDbType.BigInt);
             // Id goes both ways so the procedure can assign the key of a new group. It is copied

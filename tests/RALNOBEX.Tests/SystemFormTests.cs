@@ -1,0 +1,214 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RALNOBEX;
+using RALNOBEX.SystemForms;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The system forms as FormMain's handlers open them: users, groups and rights, the own password, the system
+    /// and user variables, the data-file catalogue, the serial key, and the send/receive forms. Runs against the
+    /// SQL Server stand-in and the rows of 60_users_groups.sql and 62_data_files.sql.
+    /// </summary>
+    [Collection("Database")]
+    public class SystemFormTests
+    {
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // Message boxes the forms show (FormMemvars' option box refuses its designer value) are closed as soon as
+        // they are up.
+        private static Timer CloseDialogs()
+        {
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.Modal) open.Close();
+            };
+            closer.Start();
+            return closer;
+        }
+
+        private static object Run(object form, string method)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
+        private static string[] Column(DataGridView grid, string property)
+        {
+            int index = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property).Index;
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value)).ToArray();
+        }
+
+        [Fact]
+        public void UserListerShowsTheUsers()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var lister = new FormUserLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                Assert.Contains("ADMIN", Column(lister.LocalGridBrowser, "User_Name"));
+                Assert.Contains("Accountant 1", Column(lister.LocalGridBrowser, "User_FullName"));
+            }
+            finally { lister.Close(); closer.Stop(); }
+        }
+
+        [Fact]
+        public void GroupListerShowsTheGroupsAndTheRightsFormTheirRights()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var lister = new FormGroupLister();
+            var rights = new FormUserRights("Group", "ACCOUNTS");
+            try
+            {
+                lister.Show();
+                rights.Show();
+                Application.DoEvents();
+                Assert.Contains("ACCOUNTS", Column(lister.LocalGridBrowser, "GroupCode"));
+                var grid = (DataGridView)Field(rights, "gridControlUSRights");
+                var vouchers = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "EZVC0600");
+                Assert.Equal(true, vouchers.Cells[2].Value);
+            }
+            finally { rights.Close(); lister.Close(); closer.Stop(); }
+        }
+
+        [Fact]
+        public void PasswordChangeIsWhatTheLogOnChecks()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var users = new NorvaVel.UserDataAccess();
+            var form = new FormUserPassword();
+            try
+            {
+                form.CurrentUserName = "USER1";
+                form.CheckOldPassword = false;
+                form.Show();
+                ((TextBox)Field(form, "textNewPassword")).Text = "new-secret";
+                ((TextBox)Field(form, "textConfirmation")).Text = "new-secret";
+                Run(form, "ChangePassword");
+                Assert.True(users.UserValidated("USER1", "new-secret"));
+                Assert.False(users.UserValidated("USER1", ""));
+            }
+            finally
+            {
+                users.ChangePassword("USER1", "");
+                EZInstance.Password = string.Empty;
+                form.Dispose();
+                closer.Stop();
+            }
+        }
+
+        // FormMemvars' save stops at a hidden string (EZInstance.Invoice_UAT_32_78's setter), so only what it shows
+        // is checked here.
+        [Fact]
+        public void SystemVariablesFormShowsTheStoredValues()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var form = new FormMemvars();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("VND,USD", ((Control)Field(form, "currenciesText")).Text);
+                Assert.Equal(NorvaVel.NorvaVel.GetMemvar(1, "daysbackup").ToString(),
+                    ((RALNOBEX.Controls.TextNumeric)Field(form, "daysBackupNumeric")).NumericValue.ToString());
+            }
+            finally
+            {
+                form.Dispose();
+                closer.Stop();
+            }
+        }
+
+        [Fact]
+        public void UserVariablesAreSaved()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            int days = EZInstance.DaysFilter;
+            var form = new FormUservars();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                ((RALNOBEX.Controls.TextNumeric)Field(form, "numericDaysFilter")).Value = (decimal)(days + 1);
+                Run(form, "SaveValues");
+                Assert.Equal((days + 1).ToString(), NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, "filtrdays").ToString());
+            }
+            finally
+            {
+                EZInstance.DaysFilter = days;
+                form.Dispose();
+                closer.Stop();
+            }
+        }
+
+        [Fact]
+        public void DataFileListerShowsTheFilesAndTheirFields()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var lister = new FormDmFileLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                var grid = (DataGridView)Field(lister, "dataGridViewCtrl");
+                Assert.Contains("DM_TK", Column(grid, "Ten_Bien"));
+                object accounts = ((System.Data.DataTable)grid.DataSource.GetType().GetProperty("DataSource").GetValue(grid.DataSource))
+                    .Select("Ten_Bien = 'DM_TK'")[0]["Ma_Yeu_To"];
+                var fields = new NorvaVel.DmFileDataAccess().GetTable(accounts, 1);
+                Assert.Contains("COD_TK", fields.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["DmFieldName"]));
+            }
+            finally { lister.Close(); closer.Stop(); }
+        }
+
+        [Fact]
+        public void SerialKeyFormRefusesAWrongKey()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "bm90LWEta2V5");
+            var form = new FormSerialKey(null);
+            try
+            {
+                form.Show();
+                ((Control)Field(form, "txtFilePath")).Text = file;
+                Assert.False((bool)Run(form, "Checkserialkey"));
+            }
+            finally { form.Dispose(); File.Delete(file); closer.Stop(); }
+        }
+
+        [Fact]
+        public void SendAndReceiveFormsListTheDataFiles()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var send = new FormSendData();
+            var receive = new FormReceiveData();
+            try
+            {
+                send.Show();
+                receive.Show();
+                Application.DoEvents();
+                Assert.Contains("DM_TK", ((ListView)Field(send, "lViewInv")).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                Assert.Contains("DM_TK", ((ListView)Field(receive, "lstDictionary")).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+            }
+            finally { send.Close(); receive.Close(); closer.Stop(); }
+        }
+    }
+}
