@@ -210,5 +210,21 @@ namespace RALNOBEX.Tests
             }
             finally { send.Close(); receive.Close(); closer.Stop(); }
         }
+    
+        [Fact]
+        public void AboutFormShowsTheDatabase()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var form = new FormAboutZalnoDor();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(EZInstance.DatabaseName, ((Control)Field(form, "lblDatabaseName")).Text);
+                Assert.NotEqual(string.Empty, ((Control)Field(form, "lblMacAddress")).Text);
+            }
+            finally { form.Close(); closer.Stop(); }
+        }
     }
 }
