@@ -142,7 +142,7 @@ namespace RALNOBEX.ReportForms
 
 			ListViewItem repo;
 			// With an empty list a blank placeholder row is added so the editor fields below
-			// always have a row to read; the sequence column then holds "Y".
+			// always have a row to read; its sequence and index_n columns hold 0.
 			if (this.lvwRepo.Items.Count <= 0)
 			{
 				this.lvwRepo.Items.Add(string.Empty);
@@ -154,8 +154,8 @@ namespace RALNOBEX.ReportForms
 				this.lvwRepo.Items[0].SubItems.Add(string.Empty);
 				this.lvwRepo.Items[0].SubItems.Add(string.Empty);
 				this.lvwRepo.Items[0].SubItems.Add("Y");
-				this.lvwRepo.Items[0].SubItems.Add("Y");
-				this.lvwRepo.Items[0].SubItems.Add("N");
+				this.lvwRepo.Items[0].SubItems.Add("0");
+				this.lvwRepo.Items[0].SubItems.Add("0");
 
 				repo = this.lvwRepo.Items[0];
 			}
@@ -166,8 +166,6 @@ namespace RALNOBEX.ReportForms
 
 			if (this.lvwRepo.Items.Count > 0)
 			{
-				// The row's sequence column is parsed with int.Parse, so a non-numeric value
-				// throws before the editor opens.
 				f.IndexNumber = int.Parse(repo.SubItems[9].Text);
 				f.ReportGroups = repo.SubItems[6].Text;
 				f.ReportBar = repo.SubItems[0].Text;
@@ -200,8 +198,8 @@ namespace RALNOBEX.ReportForms
 					repo.SubItems.Add((f.AlwaysOnTop == true) ? "Y" : "N");
 					repo.SubItems.Add(f.IndexNumber.ToString());
 
-					// Index_n
-					repo.SubItems.Add("N");	
+					// Index_n: the save sends it as a number and puts the new row's number here.
+					repo.SubItems.Add("0");
 				}
 				else
 				{
