@@ -223,7 +223,7 @@ namespace RALNOBEX.ReportForms
             this.btnAccept.Name = "btnAccept";
             this.btnAccept.Size = new System.Drawing.Size(75, 23);
             this.btnAccept.TabIndex = 11;
-            this.btnAccept.Text = "Aceptar";
+            this.btnAccept.Text = "Cancelar";
             this.btnAccept.UseVisualStyleBackColor = true;
             this.btnAccept.Click += new System.EventHandler(this.btnCancel_Click);
             // 
@@ -235,7 +235,7 @@ namespace RALNOBEX.ReportForms
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 10;
-            this.btnCancel.Text = "Cancelar";
+            this.btnCancel.Text = "Aceptar";
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnAccept_Click);
             // 
