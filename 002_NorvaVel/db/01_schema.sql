@@ -79,8 +79,8 @@ CREATE TABLE IF NOT EXISTS company (
 
 -- Report list (spt_Reports_SelectOnUser; columns as ReportDataAccess.SaveReportRow passes them).
 CREATE TABLE IF NOT EXISTS Reports (
-    stt        BIGINT        NOT NULL AUTO_INCREMENT PRIMARY KEY,   -- sequence
-    stt0       BIGINT        NULL,                                  -- index
+    stt        BIGINT        NOT NULL AUTO_INCREMENT PRIMARY KEY,   -- the report's number (index)
+    stt0       BIGINT        NULL,                                  -- its place in the list (sequence)
     bar        VARCHAR(254)  NOT NULL DEFAULT '',
     bar_e      VARCHAR(254)  NOT NULL DEFAULT '',
     title      VARCHAR(254)  NOT NULL DEFAULT '',

@@ -145,16 +145,17 @@ BEGIN
     CALL Sp_3T_Check_User_Rights2(ps_UserName, ps_FuncType, CAST(pi_FuncId AS CHAR), pi_Number, pb_IsError);
 END $$
 
--- ReportDataAccess.GetReportList: the reports of a group (all groups when @ps_Groups is NULL) that
--- the user may open (a type-0 user needs right 1 on function type 'REPORT', code = report number).
--- Columns as FormReportLister reads them.
+-- ReportDataAccess.GetReportList (FormReportLister, FormMain's module report list): the reports of a group (all
+-- groups when @ps_Groups is NULL) that the user may open (a type-0 user needs right 1 on function type 'REPORT',
+-- code = report number). Columns as FormReportLister reads them.
+-- stt is the report's number (index_n), stt0 its place in the list (sequence), as SaveReportRow sends them.
 DROP PROCEDURE IF EXISTS spt_Reports_SelectOnUser $$
 CREATE PROCEDURE spt_Reports_SelectOnUser(
     IN ps_UserName  VARCHAR(32),
     IN ps_Groups    VARCHAR(128))
 BEGIN
     SELECT r.bar, r.bar_e AS barE, r.title, r.title_e AS titleE, r.form_file AS form, r.repo_file AS repo,
-           r.repo_grp AS `groups`, r.series, r.on_top AS alwaysTop, r.stt AS sequence, r.stt0 AS index_n
+           r.repo_grp AS `groups`, r.series, r.on_top AS alwaysTop, IFNULL(r.stt0, 0) AS sequence, r.stt AS index_n
     FROM Reports r
     JOIN Usr_Grp g ON g.Usr_LgnNm = ps_UserName
     WHERE (ps_Groups IS NULL OR r.repo_grp = ps_Groups)
@@ -164,7 +165,7 @@ BEGIN
                         AND f.FuncType = 'REPORT'
                         AND f.Connect_Func_ID = CAST(r.stt AS CHAR)
                         AND SUBSTRING(f.Usr_Grp_Func_Status, 1, 1) = '1'))
-    ORDER BY r.stt;
+    ORDER BY r.stt0, r.stt;
 END $$
 
 -- NorvaVel.Parameter_Search_Select (every TextSearch box): the search settings of a lookup list; a setting the

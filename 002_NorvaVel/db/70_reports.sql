@@ -7,29 +7,6 @@
 
 DELIMITER $$
 
--- ReportDataAccess.GetReportList (FormReportLister, FormMain's module report list): the reports of a group (all
--- groups when @ps_Groups is NULL) that the user may open (a type-0 user needs right 1 on function type 'REPORT',
--- code = report number). Columns as FormReportLister reads them. Replaces the one in 02_procedures.sql, which
--- gave stt as the sequence and stt0 as the index, the other way round from what SaveReportRow sends.
-DROP PROCEDURE IF EXISTS spt_Reports_SelectOnUser $$
-CREATE PROCEDURE spt_Reports_SelectOnUser(
-    IN ps_UserName  VARCHAR(32),
-    IN ps_Groups    VARCHAR(128))
-BEGIN
-    SELECT r.bar, r.bar_e AS barE, r.title, r.title_e AS titleE, r.form_file AS form, r.repo_file AS repo,
-           r.repo_grp AS `groups`, r.series, r.on_top AS alwaysTop, IFNULL(r.stt0, 0) AS sequence, r.stt AS index_n
-    FROM Reports r
-    JOIN Usr_Grp g ON g.Usr_LgnNm = ps_UserName
-    WHERE (ps_Groups IS NULL OR r.repo_grp = ps_Groups)
-      AND (g.Usr_Grp_Type <> 0
-           OR EXISTS (SELECT 1 FROM Usr_Grp_Func f
-                      WHERE f.Usr_GrpID = g.Usr_GrpID
-                        AND f.FuncType = 'REPORT'
-                        AND f.Connect_Func_ID = CAST(r.stt AS CHAR)
-                        AND SUBSTRING(f.Usr_Grp_Func_Status, 1, 1) = '1'))
-    ORDER BY r.stt0, r.stt;
-END $$
-
 -- ReportDataAccess.SaveReportRow (FormReportLister F2/F3 through FormReportEditor): adds a report
 -- (@pb_NewChecked = 1; @pi_Stt comes back as its new number) or changes report @pi_Stt. @oi_Err: 1 saved,
 -- 0 no such report.
