@@ -5,7 +5,7 @@
 //   RPC of a stored procedure  -> CALL proc(...), parameters matched by name; the return status
 //                                 is the procedure's @return_value (T-SQL's RETURN n)
 //   sp_executesql / SQL batch  -> the text as it is (@parameters become MariaDB user variables;
-//                                 a text that is one SELECT TOP n ... becomes SELECT ... LIMIT n)
+//                                 a text that is one SELECT [DISTINCT] TOP n ... becomes SELECT ... LIMIT n)
 //   transaction requests       -> START TRANSACTION / COMMIT / ROLLBACK / SAVEPOINT
 // Settings (argument, else environment variable, else default):
 //   --port N           SQLSTANDIN_PORT              14330

@@ -564,13 +564,13 @@ namespace SqlServerStandIn
             }
         }
 
-        private static readonly Regex SelectTop = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+([^;]*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex SelectTop = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s+(\d+)\s+([^;]*?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
-        /// <summary>A text that is one <c>SELECT TOP n …</c> becomes MariaDB's <c>SELECT … LIMIT n</c>; other text is left as it is.</summary>
+        /// <summary>A text that is one <c>SELECT [DISTINCT] TOP n …</c> becomes MariaDB's <c>SELECT [DISTINCT] … LIMIT n</c>; other text is left as it is.</summary>
         private static string TopToLimit(string sql)
         {
             Match m = SelectTop.Match(sql);
-            return m.Success ? "SELECT " + m.Groups[2].Value + " LIMIT " + m.Groups[1].Value : sql;
+            return m.Success ? "SELECT " + m.Groups[1].Value + m.Groups[3].Value + " LIMIT " + m.Groups[2].Value : sql;
         }
 
         private void CheckDatabaseChange(string sql, TdsWriter w)
