@@ -1650,13 +1650,13 @@ namespace RALNOBEX.Controls
             if (pos < 0)
             {
                 // The filter is built as "<FirstFilter> AND <field> <like operator>
-                // N'<text><wildcard>'". With an empty FirstFilter it is only the field clause. The
+                // '<text><wildcard>'". With an empty FirstFilter it is only the field clause. The
                 // search text has its SQL wildcard character swapped for the DataView wildcard
                 // character before the trailing wildcard is added.
                 DataView view = new DataView(
                     ((DataSet)source.DataSource).Tables[0],
                     (FirstFilter.Equals(string.Empty) ? string.Empty : (FirstFilter + " AND "))
-                    + ps_FieldName + " " + NorvaVel.EZConstant.cLikeOrder + " N'"
+                    + ps_FieldName + " " + NorvaVel.EZConstant.cLikeOrder + " '"
                     + ps_SearchedText.ToString().Replace(NorvaVel.EZConstant.cSQLWildCharValue, NorvaVel.EZConstant.cWildCharValue) + NorvaVel.EZConstant.cSQLWildCharValue + "'",
                     string.Empty,
                     DataViewRowState.OriginalRows);
