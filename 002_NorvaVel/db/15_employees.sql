@@ -2,8 +2,9 @@
 -- Read by FormDmNvLister through DmNvDataAccess, and by FormDmHdLdLister (FormDmHdLdLister.2.cs)
 -- through DmHdLdDataAccess. Loaded by stubs/SqlServer/start.sh after 01-03.
 -- Every statement can run again on a loaded database.
+SET NAMES utf8mb4;
 
--- Employees (DmNv_Select; columns as FormDmNvLister's grid shows them). kys_Ngung = 1 marks an
+-- Employees (DmNv_Select; columns as FormDmNvLister's grid shows them). KYS_NGUNG = 1 marks an
 -- employee who has stopped working (drawn red, sorted last).
 CREATE TABLE IF NOT EXISTS DM_NV (
     Ma_Nv        VARCHAR(32)   NOT NULL PRIMARY KEY,   -- employee code
@@ -35,7 +36,7 @@ CREATE TABLE IF NOT EXISTS DM_NV (
     Ngay_Cmt2    DATETIME      NULL,
     Prity2       INT           NOT NULL DEFAULT 0,
     Prity3       INT           NOT NULL DEFAULT 0,
-    kys_Ngung    INT           NOT NULL DEFAULT 0      -- 1: stopped working
+    KYS_NGUNG    INT           NOT NULL DEFAULT 0      -- 1: stopped working (the lister orders by it)
 );
 
 -- Labour contracts (sp_DmHdLd; columns as FormDmHdLdLister's grid and print read them).
@@ -64,17 +65,30 @@ CREATE TABLE IF NOT EXISTS DM_HDLD (
     DmhdldLdValuta           VARCHAR(16)    NOT NULL DEFAULT ''
 );
 
--- The listers' LocalTableName (search by code reads these).
-CREATE OR REPLACE VIEW V_DM_NV AS SELECT * FROM DM_NV;
+-- The listers' LocalTableName (search by code reads these; V_DM_NV is made in 18_staff_asset_editing.sql,
+-- once DM_NV has all its columns).
 CREATE OR REPLACE VIEW DmHdLdView AS SELECT * FROM DM_HDLD;
 
 DELIMITER $$
 
 -- DmNvDataAccess.GetDataSet: all employees, working ones first; ItemID is the key the lister deletes by.
+-- The columns after ItemID are the ones FormDmNvEditor reads and fills besides the stored ones; DmNv_Save
+-- (18_staff_asset_editing.sql) is not given them, so they come empty.
 DROP PROCEDURE IF EXISTS DmNv_Select $$
 CREATE PROCEDURE DmNv_Select()
 BEGIN
-    SELECT *, Ma_Nv AS ItemID FROM DM_NV ORDER BY kys_Ngung, Ma_Nv;
+    SELECT *, Ma_Nv AS ItemID,
+           CAST(NULL AS DATETIME) AS Ngay, CAST(NULL AS CHAR(64)) AS Mau, CAST(NULL AS CHAR(128)) AS Email,
+           CAST(NULL AS CHAR(64)) AS Dt1, CAST(NULL AS CHAR(32)) AS Ma_So_Nv, CAST(NULL AS CHAR(128)) AS Ma_Cv,
+           CAST(NULL AS CHAR(32)) AS Ma_Ck, CAST(NULL AS CHAR(64)) AS Fax, CAST(NULL AS CHAR(64)) AS Dt2,
+           CAST(NULL AS DATETIME) AS Ngay_Hop_Tac, CAST(NULL AS CHAR(64)) AS Dt3, CAST(NULL AS CHAR(64)) AS Dt4,
+           CAST(NULL AS DATETIME) AS Ngay_No_Dau_Ky, CAST(NULL AS CHAR(64)) AS Dt5, CAST(NULL AS DATETIME) AS Ngay2,
+           CAST(NULL AS DECIMAL(19,4)) AS Gioi_Han_No, CAST(NULL AS DECIMAL(19,4)) AS No_Dau_Ky,
+           CAST(NULL AS CHAR(32)) AS Tk_No, CAST(NULL AS CHAR(32)) AS Tk_Cong_No, CAST(NULL AS CHAR(254)) AS Note,
+           CAST(NULL AS CHAR(32)) AS Ma_Bp_So_Cap, CAST(NULL AS CHAR(254)) AS Ten_Bp_So_Cap,
+           CAST(NULL AS CHAR(32)) AS Tk_No_Dau_Ky, CAST(NULL AS CHAR(254)) AS `Tên bộ phận`,
+           CAST(NULL AS CHAR(32)) AS Selection, 0 AS Str_Deleted
+    FROM DM_NV ORDER BY KYS_NGUNG, Ma_Nv;
 END $$
 
 -- DmHdLdDataAccess.GetDataSet: all labour contracts; ItemID is the key the lister deletes by.
@@ -106,7 +120,7 @@ END $$
 
 DELIMITER ;
 
-INSERT IGNORE INTO DM_NV (Ma_Nv, Ten_Nv, Ho_Ten, Ma_To, Dia_Chi, Dien_Thoai, Gioi_Tinh, Ngay_Sinh, Ngay_Nv, kys_Ngung) VALUES
+INSERT IGNORE INTO DM_NV (Ma_Nv, Ten_Nv, Ho_Ten, Ma_To, Dia_Chi, Dien_Thoai, Gioi_Tinh, Ngay_Sinh, Ngay_Nv, KYS_NGUNG) VALUES
     ('NV001', 'An',   'Nguyen Van An',  'T1', 'Ha Noi',      '024 111 222', 'Nam', '1985-03-12', '2020-01-02', 0),
     ('NV002', 'Binh', 'Tran Thi Binh',  'T1', 'Hai Phong',   '0225 333 444', 'Nu', '1990-07-25', '2021-05-10', 0),
     ('NV003', 'Cuong','Le Van Cuong',   'T2', 'Da Nang',     '0236 555 666', 'Nam', '1978-11-02', '2015-09-01', 1);

@@ -140,7 +140,7 @@ namespace NorvaVel
             loParameters[41] = new SqlParameter("@Ct_Ly_Do_Kt", row["Ct_Ly_Do_Kt"]);
             loParameters[42] = new SqlParameter("@Ct_So", row["Ct_So"]);
             loParameters[43] = new SqlParameter("@Ct_Ngay", row["Ct_Ngay"]);
-            loParameters[44] = new SqlParameter("@Ctn_Cty_Thue_Lao_Dong", row["Ctn_Ngay"]);
+            loParameters[44] = new SqlParameter("@Ctn_Cty_Thue_Lao_Dong", row["Ctn_Cty_Thue_Lao_Dong"]);
             loParameters[45] = new SqlParameter("@Ctn_So_Hopdong", row["Ctn_So_Hopdong"]);
             loParameters[46] = new SqlParameter("@Ctn_So_Thoi_han", row["Ctn_So_Thoi_han"]);
             // The constructor names BigInt, but the type is then set to Int, so the value returned
