@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS DM_NHTS (
 );
 
 -- Fixed assets (FAF10440). Columns under DmTsDataAccess's (TSVT) names; the procedure hands them
--- back under the names FormDmTsLister's grid shows.
+-- back under the names FormDmTsLister's grid shows (Ma_Tai_San: the code FormDmTsEditor opens the asset by).
 CREATE TABLE IF NOT EXISTS DmTs (
     DmTsID         BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,   -- the lister's key
     Ma_Ts          VARCHAR(32)    NOT NULL,                              -- asset code
@@ -63,7 +63,7 @@ CREATE PROCEDURE FAF10440(
     IN Loai_Ts     VARCHAR(8),
     IN ParentCode  VARCHAR(32))
 BEGIN
-    SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
+    SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ma_Ts AS Ma_Tai_San, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
            t.Sl_Kh AS SoLuongQD, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
            t.Ngay_Ct_Tg AS DatePurchased, t.Ngay_Su_Dung AS DateStartUsed, t.Ngay_Kh_Tt AS DateAccountingEntries,
            t.Sl_Kh AS GM_DD, t.Status AS StatusIncrement_ReducedName,

@@ -149,3 +149,199 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Fixed assets: the fields DmTsDataAccess.SaveMasterRow passes to FAF10540 that 14_assets.sql does not
+-- hold yet, the picture FormDmTsEditor stores with NorvaVel.SetPicture (PictureObject_BMP: file name,
+-- PicturePath_BMP: its bytes), and ItemID, the lister's LocalKeyField those reads go by.
+ALTER TABLE DmTs
+    ADD COLUMN IF NOT EXISTS ID_Loai_Ts        VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Vt             VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS So_Ct_Tg          VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Khu_Vuc        VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS Nguyen_Gia_Kt     DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS Gia_Tri_Dc        DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS Da_Ghi_Giam       VARCHAR(8)     NULL,
+    ADD COLUMN IF NOT EXISTS Gia_Tri_Kh_Kt     DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS UserID            VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS Post_Hachtoan     VARCHAR(8)     NULL,
+    ADD COLUMN IF NOT EXISTS Sl_Su_Dung        DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS Dkh_Thang         DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS ma_tsdv           VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS Tk_Cp_Kh          VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Qtac           VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS fmBasicSalary     DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS fmAllowance       DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS DataXml05         TEXT           NULL,
+    ADD COLUMN IF NOT EXISTS DataXml45         TEXT           NULL,
+    ADD COLUMN IF NOT EXISTS DataXml03         TEXT           NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Tsql           VARCHAR(32)    NULL,
+    ADD COLUMN IF NOT EXISTS PictureObject_BMP VARCHAR(254)   NULL,
+    ADD COLUMN IF NOT EXISTS PicturePath_BMP   LONGBLOB       NULL,
+    ADD COLUMN IF NOT EXISTS ItemID            BIGINT AS (DmTsID) VIRTUAL;
+
+-- An asset's lines (FAF10240 / FAF10241 / FAF10741), with the fields DmTsDataAccess.SaveDetailRow passes.
+CREATE TABLE IF NOT EXISTS DmTsLine (
+    KeyCode     VARCHAR(32)   NOT NULL PRIMARY KEY,              -- the line's Ma_CT (a Cong_So_Tt number)
+    Ma_Ts       VARCHAR(32)   NOT NULL,                          -- asset code (DmTs.Ma_Ts)
+    Post_Gl     VARCHAR(8)    NULL,
+    Tk_No       VARCHAR(32)   NOT NULL DEFAULT '',               -- debit account
+    Tk_Co       VARCHAR(32)   NULL,                              -- credit account
+    Ma_Dt_No    VARCHAR(32)   NULL,
+    PhanBo_XML  TEXT          NULL,
+    Source_Mst  VARCHAR(32)   NULL,
+    KEY IX_DmTsLine_Ma_Ts (Ma_Ts)
+);
+
+DELIMITER $$
+
+-- DmTsDataAccess.GetMasterDataRow (FormDmTsEditor.OnShow/OnReset): the asset with code @Ma_Ts, under
+-- the names FormDmTsEditor reads (and, for the fields it does not show, those SaveMasterRow reads).
+-- The editor's fields that FAF10540 is not given come empty.
+DROP PROCEDURE IF EXISTS FAF10140 $$
+CREATE PROCEDURE FAF10140(
+    IN Ma_Ts  VARCHAR(32))
+BEGIN
+    SELECT t.*, t.Ma_Ts AS Ma_Tai_San, t.Ma_Dvcs AS Subsidiary_Id, t.Ten_Ts AS Ten_Tai_San, t.Loai_Ts AS Loai,
+           t.Ngay_Ct_Tg AS Ngay_GHI_TANG, t.Dien_Giai AS Diep_Giai, t.ParentCode AS Ma_Nhom,
+           t.Nguyen_Gia AS Amount_NG, t.Gia_Tri_Kh AS Khau_Hao_Luy_Ke, t.Ngay_Su_Dung AS Ngay_SD,
+           t.Sl_Kh AS TS_KHCB,
+           CAST(NULL AS CHAR(32)) AS Noi_Su_Dung, CAST(NULL AS CHAR(32)) AS Ky_Hieu,
+           CAST(NULL AS CHAR(254)) AS Ten_Tai_Sanii, CAST(NULL AS CHAR(254)) AS Dac_Diem,
+           CAST(NULL AS DECIMAL(19,4)) AS Dien_Tich_Su_Dung, CAST(NULL AS CHAR(16)) AS Don_Vi_Tinh,
+           CAST(NULL AS DECIMAL(19,4)) AS Gia_Tri_Tan_Thu_Hoi, CAST(NULL AS CHAR(32)) AS Ma_Don_vi,
+           CAST(NULL AS CHAR(32)) AS Ma_Nguon, CAST(NULL AS CHAR(32)) AS Ma_Khkh, CAST(NULL AS CHAR(32)) AS Ma_Loai_Ts,
+           CAST(NULL AS CHAR(254)) AS Ten_Loai_Ts, CAST(NULL AS CHAR(8)) AS His_Id, CAST(NULL AS CHAR(32)) AS Ma_NS_huyen,
+           CAST(NULL AS CHAR(32)) AS Ma_NS_Tinh, CAST(NULL AS CHAR(32)) AS Account_Debit,
+           CAST(NULL AS CHAR(32)) AS Account_Credit, CAST(NULL AS CHAR(32)) AS Ma_Loai1, CAST(NULL AS CHAR(32)) AS Ma_Loai2,
+           CAST(NULL AS CHAR(32)) AS Ma_Loai3, CAST(NULL AS DECIMAL(19,4)) AS Amount_THU_HOI,
+           CAST(NULL AS DECIMAL(19,4)) AS Amount_TANG_NG, CAST(NULL AS DECIMAL(19,4)) AS Amount_TANG,
+           CAST(NULL AS DECIMAL(19,4)) AS Qty_INC_SL_TANG, CAST(NULL AS CHAR(32)) AS Ma_DC
+    FROM DmTs t
+    WHERE t.Ma_Ts = Ma_Ts
+    ORDER BY t.DmTsID;
+END $$
+
+-- DmTsDataAccess.SaveMasterRow (in Save's transaction): adds (@New = 1) or changes (by code and unit)
+-- one asset. AssetID as Save reads it: 1 saved, -2 the code is already there, -3 the asset to change is
+-- not there.
+DROP PROCEDURE IF EXISTS FAF10540 $$
+CREATE PROCEDURE FAF10540(
+    IN  New            BOOLEAN,
+    IN  Ma_Ts          VARCHAR(32),
+    IN  Ma_Dvcs        VARCHAR(32),
+    IN  Ten_Ts         VARCHAR(254),
+    IN  Ten_Nv         VARCHAR(254),
+    IN  ID_Loai_Ts     VARCHAR(32),
+    IN  Ma_Bp          VARCHAR(32),
+    IN  Loai_Ts        VARCHAR(8),
+    IN  Ma_Vt          VARCHAR(32),
+    IN  So_Ct_Tg       VARCHAR(32),
+    IN  Ngay_Ct_Tg     DATETIME,
+    IN  Dien_Giai      VARCHAR(254),
+    IN  Ma_Khu_Vuc     VARCHAR(32),
+    IN  ParentCode     VARCHAR(32),
+    IN  Nguyen_Gia     DECIMAL(19,4),
+    IN  Nguyen_Gia_Kt  DECIMAL(19,4),
+    IN  Gia_Tri_Dc     DECIMAL(19,4),
+    IN  Da_Ghi_Giam    VARCHAR(8),
+    IN  Gia_Tri_Kh     DECIMAL(19,4),
+    IN  Gia_Tri_Kh_Kt  DECIMAL(19,4),
+    IN  Tk_Tscd        VARCHAR(32),
+    IN  Ngay_Su_Dung   DATETIME,
+    IN  Ngay_Kh_Tt     DATETIME,
+    IN  Userid         VARCHAR(32),
+    IN  Post_Hachtoan  VARCHAR(8),
+    IN  Sl_Kh          DECIMAL(19,4),
+    IN  Sl_Su_Dung     DECIMAL(19,4),
+    IN  Dkh_Thang      DECIMAL(19,4),
+    IN  ma_tsdv        VARCHAR(32),
+    IN  Tk_Cp_Kh       VARCHAR(32),
+    IN  Ma_Qtac        VARCHAR(32),
+    IN  status         VARCHAR(64),
+    IN  fmBasicSalary  DECIMAL(19,4),
+    IN  fmAllowance    DECIMAL(19,4),
+    IN  DataXml05      TEXT,
+    IN  DataXml45      TEXT,
+    IN  DataXml03      TEXT,
+    IN  Ma_Tsql        VARCHAR(32),
+    OUT AssetID        INT)
+BEGIN
+    DECLARE unit VARCHAR(32) DEFAULT COALESCE(Ma_Dvcs, '');
+    IF New AND EXISTS (SELECT 1 FROM DmTs t WHERE t.Ma_Ts = Ma_Ts AND t.Ma_Dvcs = unit) THEN
+        SET AssetID = -2;
+    ELSEIF NOT New AND NOT EXISTS (SELECT 1 FROM DmTs t WHERE t.Ma_Ts = Ma_Ts AND t.Ma_Dvcs = unit) THEN
+        SET AssetID = -3;
+    ELSE
+        IF New THEN
+            INSERT INTO DmTs (Ma_Ts, Ma_Dvcs) VALUES (Ma_Ts, unit);
+        END IF;
+        UPDATE DmTs t
+           SET t.Ten_Ts = COALESCE(Ten_Ts, ''), t.Ten_Nv = COALESCE(Ten_Nv, ''), t.ID_Loai_Ts = ID_Loai_Ts,
+               t.Ma_Bp = COALESCE(Ma_Bp, ''), t.Loai_Ts = COALESCE(Loai_Ts, ''), t.Ma_Vt = Ma_Vt,
+               t.So_Ct_Tg = So_Ct_Tg, t.Ngay_Ct_Tg = Ngay_Ct_Tg, t.Dien_Giai = COALESCE(Dien_Giai, ''),
+               t.Ma_Khu_Vuc = Ma_Khu_Vuc, t.ParentCode = COALESCE(ParentCode, ''),
+               t.Nguyen_Gia = COALESCE(Nguyen_Gia, 0), t.Nguyen_Gia_Kt = Nguyen_Gia_Kt, t.Gia_Tri_Dc = Gia_Tri_Dc,
+               t.Da_Ghi_Giam = Da_Ghi_Giam, t.Gia_Tri_Kh = COALESCE(Gia_Tri_Kh, 0), t.Gia_Tri_Kh_Kt = Gia_Tri_Kh_Kt,
+               t.Tk_Tscd = COALESCE(Tk_Tscd, ''), t.Ngay_Su_Dung = Ngay_Su_Dung, t.Ngay_Kh_Tt = Ngay_Kh_Tt,
+               t.UserID = Userid, t.Post_Hachtoan = Post_Hachtoan, t.Sl_Kh = COALESCE(Sl_Kh, 0),
+               t.Sl_Su_Dung = Sl_Su_Dung, t.Dkh_Thang = Dkh_Thang, t.ma_tsdv = ma_tsdv, t.Tk_Cp_Kh = Tk_Cp_Kh,
+               t.Ma_Qtac = Ma_Qtac, t.Status = COALESCE(status, ''), t.fmBasicSalary = fmBasicSalary,
+               t.fmAllowance = fmAllowance, t.DataXml05 = DataXml05, t.DataXml45 = DataXml45,
+               t.DataXml03 = DataXml03, t.Ma_Tsql = Ma_Tsql
+         WHERE t.Ma_Ts = Ma_Ts AND t.Ma_Dvcs = unit;
+        SET AssetID = 1;
+    END IF;
+END $$
+
+-- DmTsDataAccess.GetDetailTable (FormDmTsEditor's lines grid): the lines of asset @Ma_Ts. The grid's
+-- item, amount and sign columns are not passed to FAF10241, so they come empty (amounts 0).
+DROP PROCEDURE IF EXISTS FAF10240 $$
+CREATE PROCEDURE FAF10240(
+    IN Ma_Ts  VARCHAR(32))
+BEGIN
+    SELECT l.KeyCode AS Ma_CT, CAST(NULL AS CHAR(32)) AS Item_Code, CAST(NULL AS CHAR(254)) AS Item_Name,
+           l.Tk_No AS TK_NO, CAST(0 AS DECIMAL(19,4)) AS KH_KY, CAST(0 AS DECIMAL(19,4)) AS GIA_VON,
+           CAST('Cong' AS CHAR(8)) AS Sign, CAST(0 AS DECIMAL(19,4)) AS GIA_TRI, CAST(0 AS DECIMAL(19,4)) AS KHAU_HAO,
+           l.Post_Gl, l.Tk_Co, l.Ma_Dt_No, l.PhanBo_XML, l.Source_Mst
+    FROM DmTsLine l
+    WHERE l.Ma_Ts = Ma_Ts
+    ORDER BY l.KeyCode;
+END $$
+
+-- DmTsDataAccess.SaveDetailRow (in Save's transaction): adds or changes line @KeyCode of asset @Ma_Ts;
+-- LineKeyCodeOut 1 when saved.
+DROP PROCEDURE IF EXISTS FAF10241 $$
+CREATE PROCEDURE FAF10241(
+    IN  KeyCode         VARCHAR(32),
+    IN  Ma_Ts           VARCHAR(32),
+    IN  Post_Gl         VARCHAR(8),
+    IN  Tk_No           VARCHAR(32),
+    IN  Tk_Co           VARCHAR(32),
+    IN  Ma_Dt_No        VARCHAR(32),
+    IN  Phan_Boxml      TEXT,
+    IN  source_mst      VARCHAR(32),
+    OUT LineKeyCodeOut  INT)
+BEGIN
+    INSERT INTO DmTsLine (KeyCode, Ma_Ts, Post_Gl, Tk_No, Tk_Co, Ma_Dt_No, PhanBo_XML, Source_Mst)
+    VALUES (KeyCode, Ma_Ts, Post_Gl, COALESCE(Tk_No, ''), Tk_Co, Ma_Dt_No, Phan_Boxml, source_mst)
+    ON DUPLICATE KEY UPDATE Ma_Ts = VALUES(Ma_Ts), Post_Gl = VALUES(Post_Gl), Tk_No = VALUES(Tk_No),
+                            Tk_Co = VALUES(Tk_Co), Ma_Dt_No = VALUES(Ma_Dt_No), PhanBo_XML = VALUES(PhanBo_XML),
+                            Source_Mst = VALUES(Source_Mst);
+    SET LineKeyCodeOut = 1;
+END $$
+
+-- DmTsDataAccess.DeleteDetailRow (@KeyCode: removes that line; RETURN 1) and Save after its commit
+-- (@Ma_Ts alone: the asset's figures are stored as FAF10540 saved them, nothing is derived from its
+-- lines here).
+DROP PROCEDURE IF EXISTS FAF10741 $$
+CREATE PROCEDURE FAF10741(
+    IN KeyCode  VARCHAR(32),
+    IN Ma_Ts    VARCHAR(32))
+BEGIN
+    IF KeyCode IS NOT NULL THEN
+        DELETE FROM DmTsLine WHERE DmTsLine.KeyCode = KeyCode;
+    END IF;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+DELIMITER ;

@@ -141,35 +141,35 @@ namespace NorvaVel
 
 			laParameters[0] = new SqlParameter("@New",				pb_NewChecked);
 			
-			laParameters[1] = new SqlParameter("@Ma_Ts",			row[TSVT.Ma_Ts]);
-			laParameters[2] = new SqlParameter("@Ma_Dvcs",			row[TSVT.Ma_Dvcs]);
+			laParameters[1] = new SqlParameter("@Ma_Ts",			row["Ma_Tai_San"]);
+			laParameters[2] = new SqlParameter("@Ma_Dvcs",			row["Subsidiary_Id"]);
 			
-			laParameters[3] = new SqlParameter("@Ten_Ts",			row[TSVT.Ten_Ts]);
+			laParameters[3] = new SqlParameter("@Ten_Ts",			row["Ten_Tai_San"]);
 			laParameters[4] = new SqlParameter("@Ten_Nv",			row[TSVT.Ten_Nv]);
 			laParameters[5] = new SqlParameter("@ID_Loai_Ts",		row[TSVT.ID_Loai_Ts]);
 			laParameters[6] = new SqlParameter("@Ma_Bp",			row[TSVT.Ma_Bp]);
-			laParameters[7] = new SqlParameter("@Loai_Ts",			row[TSVT.Loai_Ts]);
+			laParameters[7] = new SqlParameter("@Loai_Ts",			row["Loai"]);
 			laParameters[8] = new SqlParameter("@Ma_Vt",			row[TSVT.Ma_Vt]);
 			
 			laParameters[9] = new SqlParameter("@So_Ct_Tg",			row[TSVT.So_CT_Tg]);
-			laParameters[10] = new SqlParameter("@Ngay_Ct_Tg",		row[TSVT.Ngay_CT_Tg]);
+			laParameters[10] = new SqlParameter("@Ngay_Ct_Tg",		row["Ngay_GHI_TANG"]);
 			
-			laParameters[11] = new SqlParameter("@Dien_Giai",		row[TSVT.Dien_Giai]);
+			laParameters[11] = new SqlParameter("@Dien_Giai",		row["Diep_Giai"]);
 			laParameters[12] = new SqlParameter("@Ma_Khu_Vuc",		row[TSVT.Ma_Khu_Vuc]);
-			laParameters[13] = new SqlParameter("@ParentCode",		row[TSVT.ParentCode]);
+			laParameters[13] = new SqlParameter("@ParentCode",		row["Ma_Nhom"]);
 			
-			laParameters[14] = new SqlParameter("@Nguyen_Gia",		row[TSVT.Nguyen_Gia]);
+			laParameters[14] = new SqlParameter("@Nguyen_Gia",		row["Amount_NG"]);
 			laParameters[15] = new SqlParameter("@Nguyen_Gia_Kt",	row[TSVT.Nguyen_Gia_Kt]);
 			laParameters[16] = new SqlParameter("@Gia_Tri_Dc",		row[TSVT.Gia_Tri_Dc]);
 
 			laParameters[17] = new SqlParameter("@Da_Ghi_Giam",		row[TSVT.Da_Ghi_Giam]);
 			
-			laParameters[18] = new SqlParameter("@Gia_Tri_Kh",		row[TSVT.Gia_Tri_Kh]);
+			laParameters[18] = new SqlParameter("@Gia_Tri_Kh",		row["Khau_Hao_Luy_Ke"]);
 			laParameters[19] = new SqlParameter("@Gia_Tri_Kh_Kt",	row[TSVT.Gia_Tri_Kh_Kt]);
 			
 			laParameters[20] = new SqlParameter("@Tk_Tscd",			row[TSVT.Tk_Tscd]);
 
-			laParameters[21] = new SqlParameter("@Ngay_Su_Dung",	row[TSVT.Ngay_Su_Dung]);
+			laParameters[21] = new SqlParameter("@Ngay_Su_Dung",	row["Ngay_SD"]);
 
 			laParameters[22] = new SqlParameter("@Ngay_Kh_Tt",		row[TSVT.Ngay_Kh_Tt]);
 
@@ -177,7 +177,7 @@ namespace NorvaVel
 
 			laParameters[24] = new SqlParameter("@Post_Hachtoan",	row[TSVT.Post_Hachtoan]);
 
-			laParameters[25] = new SqlParameter("@Sl_Kh",			row[TSVT.Sl_Kh]);
+			laParameters[25] = new SqlParameter("@Sl_Kh",			row["TS_KHCB"]);
 			laParameters[26] = new SqlParameter("@Sl_Su_Dung",		row[TSVT.Sl_Su_Dung]);
 			laParameters[27] = new SqlParameter("@Dkh_Thang",		row[TSVT.Dkh_Thang]);
 			
@@ -274,7 +274,7 @@ namespace NorvaVel
 		{
 			SqlParameter[] laParameters = new SqlParameter[9];
 			
-			laParameters[0] = new SqlParameter("@KeyCode",			row["KeyCode"]		);
+			laParameters[0] = new SqlParameter("@KeyCode",			row["Ma_CT"]		);
 			laParameters[1] = new SqlParameter("@Ma_Ts",			po_MasterKey		);
 			
 			laParameters[2] = new SqlParameter("@Post_Gl",			row["Post_Gl"]		);
@@ -770,7 +770,7 @@ namespace NorvaVel
 		
 		#region Save all
 		/// <summary>
-		/// Saves one asset together with its detail lines. Only lines with a nonzero So_Luong_Tg
+		/// Saves one asset together with its detail lines. Only lines with a nonzero KH_KY
 		/// are kept. Returns false when no line has a quantity, when a line save does not report 1,
 		/// or when the master save does not report 1.
 		/// </summary>
@@ -780,10 +780,10 @@ namespace NorvaVel
 			bool lb_OK = false;
 			// This first pass only checks that at least one non-deleted line has a quantity. It
 			// runs before any connection or transaction is opened, so an asset with no quantities
-			// never starts a transaction. So_Luong_Tg must be decimal, or the cast throws.
+			// never starts a transaction. KH_KY must be decimal, or the cast throws.
 			foreach (DataRow row1 in po_DetailDataTable.Rows)
 			{
-				if (row1.RowState!=System.Data.DataRowState.Deleted && ((decimal)row1["So_Luong_Tg"])!=0)
+				if (row1.RowState!=System.Data.DataRowState.Deleted && ((decimal)row1["KH_KY"])!=0)
 				{
 					lb_OK = true;
 					break;	
@@ -795,7 +795,7 @@ namespace NorvaVel
 				// With no quantity on any line, the asset is removed through FAF10444 and nothing
 				// is saved. This runs outside any transaction and cannot be rolled back by this
 				// method.
-				NorvaVel.Delete("FAF10444", po_MasterDataRow[TSVT.Ma_Ts]);
+				NorvaVel.Delete("FAF10444", po_MasterDataRow["Ma_Tai_San"]);
 				return false; //Chua nhap So Luong, khong cho save
 			}
 			
@@ -811,13 +811,13 @@ namespace NorvaVel
 				// row still being edited could read as Unchanged and be skipped.
 				row.EndEdit();
 				
-				if (row.RowState!=System.Data.DataRowState.Deleted && ((decimal)row["So_Luong_Tg"])!=0)
+				if (row.RowState!=System.Data.DataRowState.Deleted && ((decimal)row["KH_KY"])!=0)
 				{
 					// Only Added or Modified rows are sent to the database. Unchanged rows with a
 					// quantity are left as they are.
 					if (row.RowState==System.Data.DataRowState.Added || 
 						row.RowState==System.Data.DataRowState.Modified)
-						if (SaveDetailRow(lo_Connection, lo_Transaction, po_MasterDataRow[TSVT.Ma_Ts], row)!=1)
+						if (SaveDetailRow(lo_Connection, lo_Transaction, po_MasterDataRow["Ma_Tai_San"], row)!=1)
 						{
 							// Any line whose save does not report 1 stops the loop. The whole
 							// transaction is then rolled back below, including the lines already
@@ -855,7 +855,7 @@ namespace NorvaVel
 					SqlCommand deleteCommand = new SqlCommand();
 
 					SqlParameter[] laParameters = new SqlParameter[1];
-					laParameters[0] = new SqlParameter("@Ma_Ts",		po_MasterDataRow[TSVT.Ma_Ts]);
+					laParameters[0] = new SqlParameter("@Ma_Ts",		po_MasterDataRow["Ma_Tai_San"]);
 					try
 					{
 						// FAF10741 runs after Commit, outside the transaction. A failure here

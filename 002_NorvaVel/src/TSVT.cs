@@ -73,6 +73,6 @@ namespace NorvaVel
     /// </summary>
     internal static class TSVT_PS
     {
-        public const string KeyCode = "KeyCode";
+        public const string KeyCode = "Ma_CT";
     }
 }
