@@ -15,6 +15,8 @@ CREATE TABLE IF NOT EXISTS DmSp (
     Childs          VARCHAR(32)    NOT NULL DEFAULT '',                   -- '' : the product has norms
     UNIQUE KEY UK_DmSp_Code (Code)
 );
+-- The number DmSpDataAccess.SaveRow keys a product by (pk_STT, in and out), beside the GUID Id.
+ALTER TABLE DmSp ADD COLUMN IF NOT EXISTS pk_STT BIGINT NOT NULL AUTO_INCREMENT UNIQUE;
 
 -- Attached documents of a product (counted in the list's DocumentsCount).
 CREATE TABLE IF NOT EXISTS DmSpFile (
@@ -46,15 +48,69 @@ CREATE TABLE IF NOT EXISTS DmDmSp (
 DELIMITER $$
 
 -- DmSpDataAccess.GetDataSet() and GetDataSet(pc_Code): all products, or the one coded pc_Code,
--- with the number of attached documents.
+-- with the number of attached documents. Besides the lister's columns, the row carries what the
+-- product editor (FormDmSp.ListEditor.cs) shows and fills: MA_SP, TEN_SP and TEN_SP_E are the code
+-- and the two names; its other boxes have no column here and come empty. SaveRow reads pk_STT, the
+-- code and name as loaded (pc_CodeOld, pc_CaptionOld), and the pc_ fields no editor box fills (NULL).
 DROP PROCEDURE IF EXISTS DmSp_GetDataSet $$
 CREATE PROCEDURE DmSp_GetDataSet(IN pc_Code VARCHAR(32))
 BEGIN
     SELECT s.Id, s.Code, s.NameFieldL, s.NameFieldF, s.AddedValue, s.`Rank`, s.Childs,
-           (SELECT COUNT(*) FROM DmSpFile f WHERE f.pk_STT = s.Id) AS DocumentsCount
+           (SELECT COUNT(*) FROM DmSpFile f WHERE f.pk_STT = s.Id) AS DocumentsCount,
+           s.pk_STT, s.Code AS MA_SP, s.NameFieldL AS TEN_SP, s.NameFieldF AS TEN_SP_E,
+           CAST(NULL AS CHAR(32)) AS MA_SP_P, CAST(NULL AS CHAR(8)) AS LOAI_NH_SP, CAST(NULL AS CHAR(8)) AS LOAI_HANG,
+           CAST(NULL AS CHAR(254)) AS TEN_HANG, CAST(NULL AS CHAR(254)) AS LY_DO_DDHD, CAST(NULL AS CHAR(8)) AS LOAI_TN,
+           CAST(NULL AS CHAR(32)) AS MA_VACH, CAST(NULL AS CHAR(32)) AS DVT, CAST(NULL AS DECIMAL(19,4)) AS SO_LUU,
+           CAST(NULL AS CHAR(32)) AS MA_LOAI1, CAST(NULL AS CHAR(32)) AS MA_LOAI2, CAST(NULL AS CHAR(32)) AS MA_LOAI3,
+           CAST(NULL AS CHAR(254)) AS SP_INDEX,
+           s.Code AS pc_CodeOld, s.NameFieldL AS pc_CaptionOld,
+           CAST(NULL AS CHAR(254)) AS pc_Description, CAST(NULL AS CHAR(32)) AS pc_DataType, CAST(NULL AS CHAR(32)) AS pc_Share,
+           CAST(NULL AS CHAR(32)) AS pc_Type, CAST(NULL AS CHAR(32)) AS pc_Detail, CAST(NULL AS CHAR(254)) AS pc_DescriptionOld,
+           CAST(NULL AS CHAR(32)) AS pc_DataTypeOld, CAST(NULL AS CHAR(32)) AS pc_ShareOld, CAST(NULL AS CHAR(64)) AS pc_UserName
     FROM DmSp s
     WHERE pc_Code IS NULL OR s.Code = pc_Code
     ORDER BY s.Code;
+END $$
+
+-- DmSpDataAccess.SaveRow (FormDmSpEditor.OnSave): adds (pb_NewChecked = 1) or changes the product
+-- keyed pk_STT, code pc_Code, name pc_Caption (the editor's MA_SP and TEN_SP); hands the key back in
+-- pk_STT. OutPut: 1 saved, -2 the code is already there, -3 the product to change is not there
+-- (FormListEditor.ShowMessage). The other parameters have no editor box behind them and are not kept.
+DROP PROCEDURE IF EXISTS DmSp_SaveTable $$
+CREATE PROCEDURE DmSp_SaveTable(
+    IN    pb_NewChecked      BIT,
+    INOUT pk_STT             BIGINT,
+    IN    pc_Code            VARCHAR(32),
+    IN    pc_Caption         VARCHAR(254),
+    IN    pc_Description     VARCHAR(254),
+    IN    pc_DataType        VARCHAR(32),
+    IN    pc_Share           VARCHAR(32),
+    IN    pc_Type            VARCHAR(32),
+    IN    pc_Detail          VARCHAR(32),
+    IN    pc_CodeOld         VARCHAR(32),
+    IN    pc_CaptionOld      VARCHAR(254),
+    IN    pc_DescriptionOld  VARCHAR(254),
+    IN    pc_DataTypeOld     VARCHAR(32),
+    IN    pc_ShareOld        VARCHAR(32),
+    IN    pc_UserID          VARCHAR(64),
+    INOUT OutPut             INT)
+BEGIN
+    IF pb_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DmSp s WHERE s.Code = pc_Code) THEN
+            SET OutPut = -2;
+        ELSE
+            INSERT INTO DmSp (Id, Code, NameFieldL) VALUES (UUID(), pc_Code, COALESCE(pc_Caption, ''));
+            SET pk_STT = LAST_INSERT_ID();
+            SET OutPut = 1;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmSp s WHERE s.pk_STT = pk_STT) THEN
+        SET OutPut = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DmSp s WHERE s.Code = pc_Code AND s.pk_STT <> pk_STT) THEN
+        SET OutPut = -2;
+    ELSE
+        UPDATE DmSp s SET s.Code = pc_Code, s.NameFieldL = COALESCE(pc_Caption, '') WHERE s.pk_STT = pk_STT;
+        SET OutPut = 1;
+    END IF;
 END $$
 
 -- DmDmSpDataAccess.GetDataSet(CS_WorkingYear) and GetDataSet(CS_WorkingYear, CS_Code): the norms of

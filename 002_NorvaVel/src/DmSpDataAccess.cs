@@ -136,8 +136,8 @@ namespace NorvaVel
             SqlParameter[] paramArrayDetail = new SqlParameter[16];
             paramArrayDetail[0] = new SqlParameter("pb_NewChecked", pb_NewChecked);
             paramArrayDetail[1] = new SqlParameter("pk_STT", row["pk_STT"]);
-            paramArrayDetail[2] = new SqlParameter("pc_Code", row["pc_Code"]);
-            paramArrayDetail[3] = new SqlParameter("pc_Caption", row["pc_Caption"]);
+            paramArrayDetail[2] = new SqlParameter("pc_Code", row["MA_SP"]);
+            paramArrayDetail[3] = new SqlParameter("pc_Caption", row["TEN_SP"]);
             paramArrayDetail[4] = new SqlParameter("pc_Description", row["pc_Description"]);
             paramArrayDetail[5] = new SqlParameter("pc_DataType", row["pc_DataType"]); 
             paramArrayDetail[6] = new SqlParameter("pc_Share", row["pc_Share"]);

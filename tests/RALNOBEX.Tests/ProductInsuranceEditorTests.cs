@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using RALNOBEX.Controls;
+using RALNOBEX.Lists;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// Saving rows of the products and insurance lists through their editors as the program does
+    /// (lister → Add/Edit → editor → OnSave → the list's DataAccess → save procedure), against the
+    /// SQL Server stand-in with 002_NorvaVel/db/30_*.sql … 36_*.sql.
+    /// </summary>
+    [Collection("Database")]
+    public class ProductInsuranceEditorTests
+    {
+        /// <summary>Runs <paramref name="act"/>, answering Yes to each modal box and closing each
+        /// other modal form; returns the type names of the modal forms that came up.</summary>
+        private static List<string> Answering(Action act)
+        {
+            var seen = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        seen.Add(f.GetType().Name);
+                        f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.Yes : DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return seen;
+        }
+
+        private static void Set(Form form, string box, object value)
+        {
+            ((TextControl)form.Controls.Find(box, true)[0]).Value = value;
+        }
+
+        private static FormDmSpLister OpenProducts()
+        {
+            var lister = new FormDmSpLister();
+            lister.IsParentForm = true;
+            lister.Show();
+            Application.DoEvents();
+            return lister;
+        }
+
+        private static DataRow Product(FormDmSpLister lister, string code)
+        {
+            return lister.LocalTable.Rows.Cast<DataRow>().FirstOrDefault(r => r["Code"].ToString() == code);
+        }
+
+        [Fact]
+        public void ProductEditorAddsAndChangesAProduct()
+        {
+            Session.LogOnAsAdmin();
+            string code = "SPT" + (DateTime.Now.Ticks % 100000000).ToString();
+
+            var lister = OpenProducts();
+            Answering(() => lister.OnAdd());
+            var editor = lister.LocalFormEditor;
+            Set(editor, "txtMa_Sp", code);
+            Set(editor, "txtTen_Sp", "Sản phẩm thử");
+            Assert.Empty(Answering(() => Assert.True(editor.OnSave())));
+            editor.Close();
+            lister.Close();
+
+            lister = OpenProducts();
+            DataRow saved = Product(lister, code);
+            Assert.NotNull(saved);
+            Assert.Equal("Sản phẩm thử", saved["NameFieldL"]);
+            lister.OnSetPosition("Code", code);
+            Answering(() => lister.OnEdit());
+            editor = lister.LocalFormEditor;
+            Set(editor, "txtTen_Sp", "Sản phẩm đã sửa");
+            Assert.Empty(Answering(() => Assert.True(editor.OnSave())));
+            editor.Close();
+            lister.Close();
+
+            lister = OpenProducts();
+            Assert.Equal("Sản phẩm đã sửa", Product(lister, code)["NameFieldL"]);
+            lister.Close();
+        }
+    }
+}
