@@ -120,11 +120,12 @@ BEGIN
     ORDER BY t.Ngay_Cap, t.Ma_Kh;
 END $$
 
--- DmTGBHDataAccess.Delete(ID): RET_VALUE 1 when the row was deleted.
+-- DmTGBHDataAccess.Delete(ID): FormDmTGBHLister.OnDelete passes the row's code (Ma_Kh, the first
+-- column, as both copies of the lister do) in @ID. RET_VALUE 1 when the row was deleted.
 DROP PROCEDURE IF EXISTS StoreDeleteDmTGBH $$
-CREATE PROCEDURE StoreDeleteDmTGBH(IN ID BIGINT, OUT RET_VALUE INT)
+CREATE PROCEDURE StoreDeleteDmTGBH(IN ID VARCHAR(32), OUT RET_VALUE INT)
 BEGIN
-    DELETE FROM DmTGBH WHERE DmTGBH.ID = ID;
+    DELETE FROM DmTGBH WHERE DmTGBH.Ma_Kh = ID;
     SET RET_VALUE = IF(ROW_COUNT() > 0, 1, 0);
 END $$
 

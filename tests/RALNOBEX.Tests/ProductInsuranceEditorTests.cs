@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using RALNOBEX.Lists;
@@ -87,6 +89,41 @@ namespace RALNOBEX.Tests
             lister = OpenProducts();
             Assert.Equal("Sản phẩm đã sửa", Product(lister, code)["NameFieldL"]);
             lister.Close();
+        }
+
+        private static void Run(Form form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+        }
+
+        [Fact]
+        public void InsurancePeriodListerDeletesTheRowByItsCode()
+        {
+            Session.LogOnAsAdmin();
+            string code = "KHT" + (DateTime.Now.Ticks % 100000000).ToString();
+            using (var cmd = new SqlCommand("INSERT INTO DmTGBH (Ma_dvcs, Ma_Kh, Ten_Kh, Ngay_Cap) VALUES (@dvcs, @code, 'Test', @date)",
+                                            NorvaVel.NorvaVel.EZConnection))
+            {
+                cmd.Parameters.AddWithValue("@dvcs", EZInstance.Subsidiary);
+                cmd.Parameters.AddWithValue("@code", code);
+                // Rows dated on or before the books' ending date are not deleted.
+                cmd.Parameters.AddWithValue("@date", EZInstance.EndingDateOfEnterprise.AddDays(30));
+                cmd.ExecuteNonQuery();
+            }
+
+            var lister = new FormDmTGBHLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                var grid = lister.DataGridBrowser;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>()
+                    .First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Kh"].ToString() == code).Cells[0];
+                Answering(() => Run(lister, "OnDelete"));
+                Assert.DoesNotContain(lister.LocalTable.Rows.Cast<DataRow>(), r => r["Ma_Kh"].ToString() == code);
+            }
+            finally { lister.Close(); }
+            Assert.Empty(new NorvaVel.DmTGBHDataAccess().GetDataTable(EZInstance.Subsidiary).Select("Ma_Kh = '" + code + "'"));
         }
     }
 }
