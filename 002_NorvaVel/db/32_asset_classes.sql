@@ -10,14 +10,18 @@ CREATE TABLE IF NOT EXISTS DmTGTS (
     Thu_Tu       VARCHAR(32)    NOT NULL DEFAULT '',                   -- order
     UNIQUE KEY UK_DmTGTS_Ma_Loai_TS (Ma_Loai_TS)
 );
+-- The English name and the free fields FormDmTGTSEditor (formdmtgtseditor.2.cs) shows and fills.
+ALTER TABLE DmTGTS ADD COLUMN IF NOT EXISTS Ten_Loai_TSE VARCHAR(254) NOT NULL DEFAULT '';
+ALTER TABLE DmTGTS ADD COLUMN IF NOT EXISTS Ma_Loai1 VARCHAR(32) NOT NULL DEFAULT '';
+ALTER TABLE DmTGTS ADD COLUMN IF NOT EXISTS Ma_Loai2 VARCHAR(32) NOT NULL DEFAULT '';
 
 DELIMITER $$
 
--- DmTGTSDataAccess.GetDataSet(): all asset classes.
+-- DmTGTSDataAccess.GetDataSet(): all asset classes, with what the editor shows.
 DROP PROCEDURE IF EXISTS StoreFindDmTGTS $$
 CREATE PROCEDURE StoreFindDmTGTS()
 BEGIN
-    SELECT t.ID, t.Ma_Loai_TS, t.Ten_Loai_TS, t.Thu_Tu
+    SELECT t.ID, t.Ma_Loai_TS, t.Ten_Loai_TS, t.Thu_Tu, t.Ten_Loai_TSE, t.Ma_Loai1, t.Ma_Loai2
     FROM DmTGTS t
     ORDER BY t.Ma_Loai_TS;
 END $$

@@ -125,5 +125,24 @@ namespace RALNOBEX.Tests
             finally { lister.Close(); }
             Assert.Empty(new NorvaVel.DmTGBHDataAccess().GetDataTable(EZInstance.Subsidiary).Select("Ma_Kh = '" + code + "'"));
         }
+
+        [Fact]
+        public void AssetClassEditorShowsTheClassBeingEdited()
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmTGTSLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                lister.OnSetPosition("Ma_Loai_TS", "TS02");
+                Answering(() => lister.OnEdit());
+                var editor = lister.LocalFormEditor;
+                Assert.Equal("TS02", ((TextControl)editor.Controls.Find("txtMa_Loai_TS", true)[0]).Value);
+                Assert.Equal("Máy móc, thiết bị", ((TextControl)editor.Controls.Find("txtTen_Loai_TS", true)[0]).Value);
+                editor.Close();
+            }
+            finally { lister.Close(); }
+        }
     }
 }
