@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using RALNOBEX;
+using RALNOBEX.Controls;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The general-ledger reports (002_NorvaVel/db/72_ledger_reports.sql) as the report menus open them: a row of
+    /// FormReportLister opens its viewer, Make reads the posted vouchers of 41_accounting_vouchers.sql and the
+    /// opening balances of 65_opening_accounts.sql. The program sets its culture at start (Program.Main), and the
+    /// working period is January 2026, where the seeded vouchers lie. Runs against the SQL Server stand-in.
+    /// </summary>
+    [Collection("Database")]
+    public class AccountingReportTests
+    {
+        private static DataTable Make(string group, string form)
+        {
+            Session.LogOnAsAdmin();
+            PublicClass.SetCurrentCulture();
+            EZInstance.StartWorkingDate = new DateTime(2026, 1, 1);
+            EZInstance.EndWorkingDate = new DateTime(2026, 1, 31);
+            // Some viewers' option boxes refuse their designer's empty text with a message box; it is closed.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
+            };
+            var lister = new RALNOBEX.ReportForms.FormReportLister("Reports", group);
+            FormReportViewer viewer = null;
+            try
+            {
+                timer.Start();
+                lister.Show();
+                Application.DoEvents();
+                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
+                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                Application.DoEvents();
+                viewer = Application.OpenForms.OfType<FormReportViewer>().Single();
+                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                Application.DoEvents();
+                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
+                return viewer.LocalTable;
+            }
+            finally
+            {
+                timer.Dispose();
+                if (viewer != null) viewer.Close();
+                lister.Close();
+            }
+        }
+
+        [Fact]
+        public void JournalListsThePostedVoucherWithItsAccounts()
+        {
+            DataRow line = Make("PMAccountDetail", "KCT10").Rows.Cast<DataRow>().Single();
+            Assert.Equal("PT00001", line["So_Ct"]);
+            Assert.Equal("111", line["Ten_Tk"]);
+            Assert.Equal("131", line["Ten_Tk_Du"]);
+            Assert.Equal(5000000m, Convert.ToDecimal(line["TT_NT"]));
+        }
+
+        [Fact]
+        public void PartnerBalancesCarryOpeningMovementAndClosing()
+        {
+            DataRow partner = Make("PMStockInRepo", "KTH02CN").Rows.Cast<DataRow>().Single(r => (string)r["Reftype_Desc"] == "KH001");
+            Assert.Equal("Công ty An Phú", partner["Ma_Nh_Dt"]);
+            Assert.Equal(5000000m, Convert.ToDecimal(partner["No_Quy"]));
+            Assert.Equal(5000000m, Convert.ToDecimal(partner["Co_Quy"]));
+            Assert.Equal(0m, Convert.ToDecimal(partner["No_PS"]) + Convert.ToDecimal(partner["Co_PS"]));
+        }
+
+        [Fact]
+        public void AccountSummaryAndLedgerBalanceTheSeededFigures()
+        {
+            // KTH01 and KCT01 stop at their date boxes (Designer mask "0000/00/00"); their procedures are called
+            // as ReportDataAccess passes them.
+            Session.LogOnAsAdmin();
+            var data = new NorvaVel.ReportDataAccess();
+            DataTable summary = data.KTH01_Get(DBNull.Value, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), string.Empty,
+                string.Empty, 0, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
+            Assert.Equal(summary.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["NO_DK_QD"])),
+                         summary.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["CO_DK_QD"])));
+            Assert.Equal(5000000m, Convert.ToDecimal(summary.Rows.Cast<DataRow>().Single(r => (string)r["TK"] == "131")["NO_DK_QD"]));
+
+            DataTable ledger = data.KCT01_Get(DBNull.Value, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "111", 0, 0);
+            Assert.Equal(50000000m, Convert.ToDecimal(ledger.Rows[0]["ps_no_nt"]));
+            Assert.Equal(55000000m, Convert.ToDecimal(ledger.Rows[ledger.Rows.Count - 1]["ps_no_nt"]));
+        }
+    }
+}
