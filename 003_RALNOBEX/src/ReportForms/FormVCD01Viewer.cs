@@ -303,7 +303,7 @@ namespace RALNOBEX.ReportForms
             base.ClientSize = new Size(0x3ee, 0x2b0);
             item.DynamicBackColor = Color.White;
             item.DynamicFontColor = Color.Black;
-            item.DynamicFontColorCondition = "Ma_Vt>\" \"";
+            item.DynamicFontColorCondition = "Ma_Vt>' '";
             item.DynamicFontStyle = new Font("MS Sans Serif", 8.25f, FontStyle.Bold);
             base.DynamicFontColors.Add(item);
             base.Name = "FormVCD01Viewer";
