@@ -74,10 +74,18 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
+        public void PartnerLedgerWhoseDesignerMasksItsDateBoxOtherwiseOpens()
+        {
+            // The designer gives the date boxes its own mask; TextDate puts the culture's mask back.
+            DataRow partner = Make("PMAccountDetail", "KCT04BT").Rows.Cast<DataRow>().Single(r => (string)r["Reftype_Desc"] == "KH001");
+            Assert.Equal(5000000m, Convert.ToDecimal(partner["No_Quy"]));
+        }
+
+        [Fact]
         public void AccountSummaryAndLedgerBalanceTheSeededFigures()
         {
-            // KTH01 and KCT01 stop at their date boxes (Designer mask "0000/00/00"); their procedures are called
-            // as ReportDataAccess passes them.
+            // KTH01 and KCT01 stop when their grid paints (their row-colour conditions are no DataTable
+            // expressions); their procedures are called as ReportDataAccess passes them.
             Session.LogOnAsAdmin();
             var data = new NorvaVel.ReportDataAccess();
             DataTable summary = data.KTH01_Get(DBNull.Value, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), string.Empty,

@@ -1115,6 +1115,21 @@ namespace RALNOBEX.Controls
             DateTimeFormat = _dateTimeFormat;
         }
 
+        /// <summary>
+        /// Mono's MaskedTextBox raises no MaskChanged when Mask is set, so a mask set from outside (the
+        /// designers') would stay; the change is passed on to OnMaskChanged here, as .NET does.
+        /// </summary>
+        public new string Mask
+        {
+            get { return base.Mask; }
+            set
+            {
+                if (base.Mask == value) return;
+                base.Mask = value;
+                OnMaskChanged(EventArgs.Empty);
+            }
+        }
+
 
         /// <summary>
         /// The datetime format that you want to display.
