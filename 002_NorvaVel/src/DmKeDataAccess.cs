@@ -49,18 +49,22 @@ namespace NorvaVel
 
 		public int SaveRow( bool pb_NewChecked,DataRow row )
 		{			
-			SqlParameter[] myParams = new SqlParameter[ 9 ]; 		
+			SqlParameter[] myParams = new SqlParameter[ 13 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
-			myParams[1] = new SqlParameter( "@p_Ten_CT_Ben_No", row["Ten_CT_Ben_No"] );
-			myParams[2] = new SqlParameter( "@p_StockCode", row["StockCode"]);			
+			myParams[1] = new SqlParameter( "@p_Ten_CT_Ben_No", row["stt"] );
+			myParams[2] = new SqlParameter( "@p_StockCode", row["category_code"]);			
 			myParams[3] = new SqlParameter( "@p_Ma_KGD", row["Ma_KGD"] );
 			myParams[4] = new SqlParameter( "@p_TypeOfCode", row["TypeOfCode"] );
 			myParams[5] = new SqlParameter( "@p_DVCS", row["DVCS"] );
 			myParams[6] = new SqlParameter("@p_Username", row["Username"] );		
 			myParams[7] = new SqlParameter("@p_LastDate", row["LastDate"] );
 			myParams[8] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
-			// Parameter 1 is made InputOutput and BigInt, so its text input is converted to bigint
-			// on the way in, and its output becomes the row key read after the call.
+			myParams[9] = new SqlParameter("@p_category_name", row["category_name"] );
+			myParams[10] = new SqlParameter("@p_category_ename", row["category_ename"] );
+			myParams[11] = new SqlParameter("@p_category_type1", row["category_type1"] );
+			myParams[12] = new SqlParameter("@p_category_type2", row["category_type2"] );
+			// Parameter 1 (the key stt) is made InputOutput and BigInt, and its output becomes the row
+			// key read after the call.
 			myParams[1].Direction = ParameterDirection.InputOutput;
 			myParams[1].SqlDbType	= SqlDbType.BigInt;
 			myParams[8].Direction = ParameterDirection.Output;
