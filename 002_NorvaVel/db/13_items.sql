@@ -45,6 +45,17 @@ CREATE TABLE IF NOT EXISTS DmNhVt (
     UNIQUE KEY UK_DmNhVt_Ma_nh (Ma_nh)
 );
 
+-- The other columns DmNhVtDataAccess.SaveRow sends to SP_UPDTDMNHVT (the editor leaves them as they are).
+ALTER TABLE DmNhVt
+    ADD COLUMN IF NOT EXISTS NH_FORM_ID  BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS NH_DMTYPE   BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS NH_DM       BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS NH_VT_KEY   BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS SEQ         BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS ENTUSERID   BIGINT    NULL,   -- entered by
+    ADD COLUMN IF NOT EXISTS ENTDATE     DATETIME  NULL,   -- entered on
+    ADD COLUMN IF NOT EXISTS MODUSERID   BIGINT    NULL;   -- last changed by
+
 DELIMITER $$
 
 -- DmVtDataAccess.GetDataSet(), GetDataSet(@p_Code) and GetDataSetByParent(@p_ParentCode): the
@@ -71,11 +82,66 @@ CREATE PROCEDURE SP_GETDMNHVT(
 )
 BEGIN
     SELECT n.DM_KEY, n.Ma_nh, n.Ten_nh, n.Ten_nh_dtl, n.Ma_nh_me, COALESCE(m.Ten_nh, '') AS Ten_nh_me,
-           n.Nh_co_ton, n.Nh_ngan_dung, n.Loai1, n.Ma_loai1, n.Ma_loai2, n.Ma_loai3
+           n.Nh_co_ton, n.Nh_ngan_dung, n.Loai1, n.Ma_loai1, n.Ma_loai2, n.Ma_loai3,
+           n.NH_FORM_ID, n.NH_DMTYPE, n.NH_DM, n.NH_VT_KEY, n.SEQ, n.ENTUSERID, n.ENTDATE, n.MODUSERID
     FROM DmNhVt n
     LEFT JOIN DmNhVt m ON m.Ma_nh = n.Ma_nh_me
     WHERE ps_Code IS NULL OR n.Ma_nh = ps_Code
     ORDER BY n.Ma_nh;
+END $$
+
+-- DmNhVtDataAccess.SaveRow: adds (@pb_NewChecked = 1) or changes the item group whose key is
+-- @pl_KeyValue (DM_KEY), and hands the key back in it. @pl_RetVal: 0 saved, -2 the code is already
+-- there, -3 the group to change is not there (FormListEditor.ShowMessage).
+DROP PROCEDURE IF EXISTS SP_UPDTDMNHVT $$
+CREATE PROCEDURE SP_UPDTDMNHVT(
+    IN    pb_NewChecked     BOOLEAN,
+    INOUT pl_KeyValue       BIGINT,
+    IN    pl_FormID         BIGINT,
+    IN    pl_DMType         BIGINT,
+    IN    pl_DMRef          BIGINT,
+    IN    pl_VTMasterID     BIGINT,
+    IN    pl_DataSequence   BIGINT,
+    IN    pl_EntUserID      BIGINT,
+    IN    pl_EntDate        DATETIME,
+    IN    pl_ModUserID      BIGINT,
+    OUT   pl_RetVal         INT,
+    IN    ps_Ma_nh          VARCHAR(32),
+    IN    ps_Ten_nh         VARCHAR(254),
+    IN    ps_Ten_nh_dtl     VARCHAR(254),
+    IN    ps_Nh_co_ton      VARCHAR(1),
+    IN    ps_Ma_nh_me       VARCHAR(32),
+    IN    ps_Ma_loai1       VARCHAR(32),
+    IN    ps_Ma_loai2       VARCHAR(32),
+    IN    ps_Ma_loai3       VARCHAR(32))
+BEGIN
+    IF pb_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DmNhVt n WHERE n.Ma_nh = ps_Ma_nh) THEN
+            SET pl_RetVal = -2;
+        ELSE
+            INSERT INTO DmNhVt (Ma_nh, Ten_nh, Ten_nh_dtl, Nh_co_ton, Ma_nh_me, Ma_loai1, Ma_loai2, Ma_loai3,
+                                NH_FORM_ID, NH_DMTYPE, NH_DM, NH_VT_KEY, SEQ, ENTUSERID, ENTDATE, MODUSERID)
+            VALUES (ps_Ma_nh, COALESCE(ps_Ten_nh, ''), COALESCE(ps_Ten_nh_dtl, ''), COALESCE(ps_Nh_co_ton, 'Y'),
+                    COALESCE(ps_Ma_nh_me, ''), COALESCE(ps_Ma_loai1, ''), COALESCE(ps_Ma_loai2, ''),
+                    COALESCE(ps_Ma_loai3, ''), pl_FormID, pl_DMType, pl_DMRef, pl_VTMasterID, pl_DataSequence,
+                    pl_EntUserID, COALESCE(pl_EntDate, NOW()), pl_ModUserID);
+            SET pl_KeyValue = LAST_INSERT_ID();
+            SET pl_RetVal = 0;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmNhVt n WHERE n.DM_KEY = pl_KeyValue) THEN
+        SET pl_RetVal = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DmNhVt n WHERE n.Ma_nh = ps_Ma_nh AND n.DM_KEY <> pl_KeyValue) THEN
+        SET pl_RetVal = -2;
+    ELSE
+        UPDATE DmNhVt
+        SET Ma_nh = ps_Ma_nh, Ten_nh = COALESCE(ps_Ten_nh, ''), Ten_nh_dtl = COALESCE(ps_Ten_nh_dtl, ''),
+            Nh_co_ton = COALESCE(ps_Nh_co_ton, 'Y'), Ma_nh_me = COALESCE(ps_Ma_nh_me, ''),
+            Ma_loai1 = COALESCE(ps_Ma_loai1, ''), Ma_loai2 = COALESCE(ps_Ma_loai2, ''), Ma_loai3 = COALESCE(ps_Ma_loai3, ''),
+            NH_FORM_ID = pl_FormID, NH_DMTYPE = pl_DMType, NH_DM = pl_DMRef, NH_VT_KEY = pl_VTMasterID,
+            SEQ = pl_DataSequence, ENTUSERID = pl_EntUserID, ENTDATE = pl_EntDate, MODUSERID = pl_ModUserID
+        WHERE DM_KEY = pl_KeyValue;
+        SET pl_RetVal = 0;
+    END IF;
 END $$
 
 DELIMITER ;

@@ -27,6 +27,41 @@ BEGIN
     ORDER BY l.STT;
 END $$
 
+-- DmLoaiDataAccess.SaveRow: adds (@p_NewChecked = 1) or changes the type whose key is @p_Stt, and
+-- hands the key back in it. @p_StockCode is the code (Loai_ct), @p_Ten_Loai_VT the name (TenCtu),
+-- @p_Ma_Loai_VT the catalogue (Phan_loai1, as in sp_DmLoai). @RETURN_VALUE: 0 saved, -2 the code
+-- is already in that catalogue, -3 the type to change is not there (FormListEditor.ShowMessage).
+DROP PROCEDURE IF EXISTS sp_DmLoaiSave $$
+CREATE PROCEDURE sp_DmLoaiSave(
+    IN    p_NewChecked   BOOLEAN,
+    INOUT p_Stt          BIGINT,
+    IN    p_Ten_Loai_VT  VARCHAR(254),
+    IN    p_StockCode    VARCHAR(32),
+    IN    p_Ma_Loai_VT   VARCHAR(32),
+    OUT   RETURN_VALUE   INT)
+BEGIN
+    IF p_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DMLOAI l WHERE l.Phan_loai1 = COALESCE(p_Ma_Loai_VT, '') AND l.Loai_ct = p_StockCode) THEN
+            SET RETURN_VALUE = -2;
+        ELSE
+            INSERT INTO DMLOAI (Loai_ct, TenCtu, Phan_loai1)
+            VALUES (p_StockCode, COALESCE(p_Ten_Loai_VT, ''), COALESCE(p_Ma_Loai_VT, ''));
+            SET p_Stt = LAST_INSERT_ID();
+            SET RETURN_VALUE = 0;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DMLOAI l WHERE l.STT = p_Stt) THEN
+        SET RETURN_VALUE = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DMLOAI l WHERE l.Phan_loai1 = COALESCE(p_Ma_Loai_VT, '') AND l.Loai_ct = p_StockCode
+                                              AND l.STT <> p_Stt) THEN
+        SET RETURN_VALUE = -2;
+    ELSE
+        UPDATE DMLOAI
+        SET Loai_ct = p_StockCode, TenCtu = COALESCE(p_Ten_Loai_VT, ''), Phan_loai1 = COALESCE(p_Ma_Loai_VT, '')
+        WHERE STT = p_Stt;
+        SET RETURN_VALUE = 0;
+    END IF;
+END $$
+
 DELIMITER ;
 
 INSERT IGNORE INTO DMLOAI (Loai_ct, TenCtu, Phan_loai1) VALUES

@@ -50,18 +50,21 @@ namespace NorvaVel
 
 		public int SaveRow( bool pb_NewChecked,DataRow row )
 		{			
-			SqlParameter[] myParams = new SqlParameter[ 9 ]; 		
+			SqlParameter[] myParams = new SqlParameter[ 13 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
-			myParams[1] = new SqlParameter( "@p_Ten_CpQL", row["Ten_CpQL"] );
-			myParams[2] = new SqlParameter( "@p_StockCode", row["StockCode"]);			
+			myParams[1] = new SqlParameter( "@p_Ten_CpQL", row["stt"] );
+			myParams[2] = new SqlParameter( "@p_StockCode", row["So_CT"]);			
 			myParams[3] = new SqlParameter( "@p_Ma_CpQL", row["Ma_CpQL"] );
 			myParams[4] = new SqlParameter( "@p_TypeOfCode", row["TypeOfCode"] );
 			myParams[5] = new SqlParameter( "@p_DVCS", row["DVCS"] );
 			myParams[6] = new SqlParameter("@p_Username", row["Username"] );		
 			myParams[7] = new SqlParameter("@p_LastDate", row["LastDate"] );
 			myParams[8] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
-			// @p_Ten_CpQL doubles as the key channel, so it is typed BigInt and its input value
-			// must be numeric.
+			myParams[9] = new SqlParameter("@p_Dien_Giai", row["Dien_Giai"] );
+			myParams[10] = new SqlParameter("@p_Tai_Khoan", row["Tai_Khoan"] );
+			myParams[11] = new SqlParameter("@p_Ma_Loai1", row["Ma_Loai1"] );
+			myParams[12] = new SqlParameter("@p_Ma_Loai2", row["Ma_Loai2"] );
+			// @p_Ten_CpQL is the key channel (stt), so it is typed BigInt.
 			myParams[1].Direction = ParameterDirection.InputOutput;
 			myParams[1].SqlDbType	= SqlDbType.BigInt;
 			myParams[8].Direction = ParameterDirection.Output;

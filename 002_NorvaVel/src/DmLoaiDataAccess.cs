@@ -53,9 +53,9 @@ namespace NorvaVel
 			SqlParameter[] myParams = new SqlParameter[ 6 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
 			myParams[1] = new SqlParameter( "@p_Stt", row["Stt"] );
-			myParams[2] = new SqlParameter( "@p_Ten_Loai_VT", row["Ten_Loai_VT"]);			
-			myParams[3] = new SqlParameter( "@p_StockCode", row["StockCode" ] );
-			myParams[4] = new SqlParameter( "@p_Ma_Loai_VT", row["Ma_Loai_VT"] );
+			myParams[2] = new SqlParameter( "@p_Ten_Loai_VT", row["TenCtu"]);			
+			myParams[3] = new SqlParameter( "@p_StockCode", row["Loai_ct"] );
+			myParams[4] = new SqlParameter( "@p_Ma_Loai_VT", row["Phan_loai1"] );
 			myParams[5]  = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
 			myParams[1].Direction = ParameterDirection.InputOutput;
 			myParams[1].SqlDbType	= SqlDbType.BigInt;

@@ -53,16 +53,19 @@ namespace NorvaVel
 		/// </summary>
 		public int SaveRow( bool pb_NewChecked,DataRow row ) 
 		{			
-			SqlParameter[] myParams = new SqlParameter[ 9 ]; 		
+			SqlParameter[] myParams = new SqlParameter[ 12 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
 			myParams[1] = new SqlParameter( "@p_Stt", row["Stt"] );
-			myParams[2] = new SqlParameter( "@p_Ten_Loai", row["Ten_Loai"]);			
-			myParams[3] = new SqlParameter("@p_StockCode", row["StockCode"] );
+			myParams[2] = new SqlParameter( "@p_Ten_Loai", row["Tendmmdsd"]);			
+			myParams[3] = new SqlParameter("@p_StockCode", row["DmMDSD"] );
       myParams[4] = new SqlParameter("@p_Gia_San_Xuat", row["Gia_San_Xuat"]);
       myParams[5] = new SqlParameter("@p_DVCS", row["DVCS"]);
 			myParams[6] = new SqlParameter("@p_Username", row["Username"] );		
 			myParams[7] = new SqlParameter("@p_LastDate", row["LastDate"] );
 			myParams[8] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
+			myParams[9] = new SqlParameter("@p_ENdmmdsd", row["ENdmmdsd"] );
+			myParams[10] = new SqlParameter("@p_MaLoai1", row["MaLoai1"] );
+			myParams[11] = new SqlParameter("@p_MaLoai2", row["MaLoai2"] );
 			// InputOutput lets an update pass the existing key while an insert receives the key
 			// the procedure assigns.
 			myParams[1].Direction = ParameterDirection.InputOutput;

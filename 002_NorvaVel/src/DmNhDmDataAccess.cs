@@ -53,7 +53,7 @@ namespace NorvaVel
 		/// </summary>
 		public int SaveRow(bool pb_NewChecked, DataRow row)
 		{
-			SqlParameter[] sqlParams = new SqlParameter[11]{
+			SqlParameter[] sqlParams = new SqlParameter[18]{
 															   new SqlParameter("@pb_NewChecked",(object)pb_NewChecked),
 															   new SqlParameter("@pl_KeyValue", row["DM_KEY"]),
 															   new SqlParameter("@pl_FormID", row["NH_FORM_ID"]),
@@ -64,7 +64,14 @@ namespace NorvaVel
 															   new SqlParameter("@pl_EntUserID",row["ENTUSERID"]),
 															   new SqlParameter("@pl_EntDate",row["ENTDATE"]),
 															   new SqlParameter("@pl_ModUserID",row["MODUSERID"]),
-															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt)
+															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt),
+															   new SqlParameter("@ps_MaNH",row["MaNH"]),
+															   new SqlParameter("@ps_TenNH",row["TenNH"]),
+															   new SqlParameter("@ps_ENNH",row["ENNH"]),
+															   new SqlParameter("@ps_KytuPheptinh",row["KytuPheptinh"]),
+															   new SqlParameter("@ps_SBTK",row["SBTK"]),
+															   new SqlParameter("@ps_MaLoai1",row["MaLoai1"]),
+															   new SqlParameter("@ps_MaLoai2",row["MaLoai2"])
 															};
 			// The key goes in as the current row value and comes back as the key the procedure
 			// decided on, so it must be InputOutput.

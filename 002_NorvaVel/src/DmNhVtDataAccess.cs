@@ -79,7 +79,7 @@ namespace NorvaVel
 		/// </summary>
 		public int SaveRow(bool pb_NewChecked, DataRow row)
 		{
-			SqlParameter[] sqlParams = new SqlParameter[11]{
+			SqlParameter[] sqlParams = new SqlParameter[19]{
 															   new SqlParameter("@pb_NewChecked",(object)pb_NewChecked),
 															   new SqlParameter("@pl_KeyValue", row["DM_KEY"]),
 															   new SqlParameter("@pl_FormID",row["NH_FORM_ID"]),
@@ -90,7 +90,15 @@ namespace NorvaVel
 															   new SqlParameter("@pl_EntUserID",row["ENTUSERID"]),
 															   new SqlParameter("@pl_EntDate",row["ENTDATE"]),
 															   new SqlParameter("@pl_ModUserID",row["MODUSERID"]),
-															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt)
+															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt),
+															   new SqlParameter("@ps_Ma_nh",row["Ma_nh"]),
+															   new SqlParameter("@ps_Ten_nh",row["Ten_nh"]),
+															   new SqlParameter("@ps_Ten_nh_dtl",row["Ten_nh_dtl"]),
+															   new SqlParameter("@ps_Nh_co_ton",row["Nh_co_ton"]),
+															   new SqlParameter("@ps_Ma_nh_me",row["Ma_nh_me"]),
+															   new SqlParameter("@ps_Ma_loai1",row["Ma_loai1"]),
+															   new SqlParameter("@ps_Ma_loai2",row["Ma_loai2"]),
+															   new SqlParameter("@ps_Ma_loai3",row["Ma_loai3"])
 														   };
 			// The key is both sent and returned, so the procedure's value replaces the one in the
 			// row.

@@ -57,7 +57,7 @@ namespace NorvaVel
 		/// </summary>
 		public int SaveRow(bool pb_NewChecked, DataRow row)
 		{      
-			SqlParameter[] objParams = new SqlParameter[10];
+			SqlParameter[] objParams = new SqlParameter[17];
 
 			objParams[0] = new SqlParameter("@pb_NewChecked",(object)pb_NewChecked);
 			objParams[1] = new SqlParameter("@pn_NvonLkId",row["NvonLkId"]);
@@ -69,6 +69,13 @@ namespace NorvaVel
 			objParams[7] = new SqlParameter("@pc_LastUpdateBy",row["LastUpdateBy"]);
 			objParams[8] = new SqlParameter("@pn_RecordVersion",row["RecordVersion"]);
 			objParams[9] = new SqlParameter("@pn_ReturnCode",SqlDbType.BigInt);
+			objParams[10] = new SqlParameter("@pc_Ma_LoaiNv",row["Ma_LoaiNv"]);
+			objParams[11] = new SqlParameter("@pc_TenLoaiNv",row["TenLoaiNv"]);
+			objParams[12] = new SqlParameter("@pc_TenVLoaiNv",row["TenVLoaiNv"]);
+			objParams[13] = new SqlParameter("@pc_Stt_Hien_Thi_Dm",row["Stt_Hien_Thi_Dm"]);
+			objParams[14] = new SqlParameter("@pc_Ma_Loai1",row["Ma_Loai1"]);
+			objParams[15] = new SqlParameter("@pc_Ma_Loai2",row["Ma_Loai2"]);
+			objParams[16] = new SqlParameter("@pc_Ma_Loai3",row["Ma_Loai3"]);
 				
 			// The key goes in and comes back, so the procedure can hand out the new key on insert.
 			objParams[1].Direction = ParameterDirection.InputOutput;

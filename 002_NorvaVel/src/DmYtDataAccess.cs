@@ -82,13 +82,13 @@ namespace NorvaVel
 		public int SaveRow(bool pb_NewChecked ,DataRow row)
 		{
 			SqlParameter[] sqlParams;
-			sqlParams=new SqlParameter[12];
+			sqlParams=new SqlParameter[20];
 			
 			sqlParams[0]=new SqlParameter("p_NewChecked",pb_NewChecked);
 			sqlParams[1]=new SqlParameter("p_Id",row["Id"]);
 			sqlParams[1].Direction = ParameterDirection.InputOutput;
 			sqlParams[1].SqlDbType = SqlDbType.BigInt;
-			sqlParams[2]=new SqlParameter("p_YtName",row["YtName"]);
+			sqlParams[2]=new SqlParameter("p_YtName",row["ID_MA_YT"]);
 			// Column names are used exactly as the row carries them, spelling included. Renaming
 			// this one breaks the lookup.
 			sqlParams[3]=new SqlParameter("p_YtEffecfiveDate",row["YtEffecfiveDate"]);
@@ -106,6 +106,14 @@ namespace NorvaVel
 			// Int overrides the BigInt given at construction, because the value is unboxed as int
 			// when read back.
 			sqlParams[11].SqlDbType = SqlDbType.Int;
+			sqlParams[12]=new SqlParameter("p_C_NAME",row["C_NAME"]);
+			sqlParams[13]=new SqlParameter("p_C_USERCOLUMN1",row["C_USERCOLUMN1"]);
+			sqlParams[14]=new SqlParameter("p_C_USERCOLUMN2",row["C_USERCOLUMN2"]);
+			sqlParams[15]=new SqlParameter("p_C_USERCOLUMN3",row["C_USERCOLUMN3"]);
+			sqlParams[16]=new SqlParameter("p_C_USERCOLUMN4",row["C_USERCOLUMN4"]);
+			sqlParams[17]=new SqlParameter("p_Ma_Loai1",row["Ma_Loai1"]);
+			sqlParams[18]=new SqlParameter("p_Ma_Loai2",row["Ma_Loai2"]);
+			sqlParams[19]=new SqlParameter("p_Ma_Loai3",row["Ma_Loai3"]);
 			
 			SqlConnection l_con;
 			l_con =(SqlConnection) NorvaVel.EZConnection;

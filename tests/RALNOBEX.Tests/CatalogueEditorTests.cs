@@ -102,5 +102,122 @@ namespace RALNOBEX.Tests
             Assert.Equal("Kệ đã sửa", row["category_name"]);
             Assert.Equal("Test rack", row["category_ename"]);
         }
+        [Fact]
+        public void CostItemEditorAddsAndChangesAnItem()
+        {
+            string code = NewCode("KM");
+            var row = Save(() => new FormDmKmLister(), "Ma_KM", null, code, f =>
+            {
+                Set(f, "txtMa_Kho", code);
+                Set(f, "txtTen_Kho", "Chi phí thử");
+                Set(f, "txtBa_Kho", "642");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("642", row["Tai_Khoan"]);
+
+            row = Save(() => new FormDmKmLister(), "Ma_KM", code, code, f => Set(f, "txtTen_Kho", "Chi phí đã sửa"));
+            Assert.Equal("Chi phí đã sửa", row["Dien_Giai"]);
+        }
+
+        [Fact]
+        public void CostElementEditorAddsAndChangesAnElement()
+        {
+            string code = NewCode("YT");
+            var row = Save(() => new FormDmYtLister(), "ID_MA_YT", null, code, f =>
+            {
+                Set(f, "txtMa", code);
+                Set(f, "txtTen_VN", "Yếu tố thử");
+                Set(f, "txtTen_EN", "Test element");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("Test element", row["C_USERCOLUMN1"]);
+
+            row = Save(() => new FormDmYtLister(), "ID_MA_YT", code, code, f => Set(f, "txtTen_VN", "Yếu tố đã sửa"));
+            Assert.Equal("Yếu tố đã sửa", row["C_NAME"]);
+        }
+
+        [Fact]
+        public void BankEditorAddsAndChangesABank()
+        {
+            string code = NewCode("NH");
+            var row = Save(() => new FormDmNhDmLister(), "MaNH", null, code, f =>
+            {
+                Set(f, "DmNH", code);
+                Set(f, "TenNH", "Ngân hàng thử");
+                Set(f, "SBTK", "0123456789");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("0123456789", row["SBTK"]);
+
+            row = Save(() => new FormDmNhDmLister(), "MaNH", code, code, f => Set(f, "TenNH", "Ngân hàng đã sửa"));
+            Assert.Equal("Ngân hàng đã sửa", row["TenNH"]);
+        }
+
+        [Fact]
+        public void TypeEditorAddsATypeToTheCatalogueItIsOpenedFor()
+        {
+            string code = NewCode("L");
+            var row = Save(() => new FormDmLoaiLister("BP1", DBNull.Value), "Loai_ct", null, code, f =>
+            {
+                Set(f, "txtMa_Loai", code);
+                Set(f, "txtTen_Loai", "Loại thử");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("BP1", row["Phan_loai1"]);
+
+            row = Save(() => new FormDmLoaiLister("BP1", DBNull.Value), "Loai_ct", code, code, f => Set(f, "txtTen_Loai", "Loại đã sửa"));
+            Assert.Equal("Loại đã sửa", row["TenCtu"]);
+        }
+
+        [Fact]
+        public void CapitalSourceEditorAddsAndChangesASource()
+        {
+            string code = NewCode("NV");
+            var row = Save(() => new FormDmNvonLister(), "Ma_LoaiNv", null, code, f =>
+            {
+                Set(f, "txtMa_LoaiNv", code);
+                Set(f, "txtTenLoaiNv", "Nguồn vốn thử");
+                Set(f, "txtTenVLoaiNv", "Test source");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("Test source", row["TenVLoaiNv"]);
+
+            row = Save(() => new FormDmNvonLister(), "Ma_LoaiNv", code, code, f => Set(f, "txtTenLoaiNv", "Nguồn vốn đã sửa"));
+            Assert.Equal("Nguồn vốn đã sửa", row["TenLoaiNv"]);
+        }
+
+        [Fact]
+        public void UsagePurposeEditorAddsAndChangesAPurpose()
+        {
+            string code = NewCode("MD");
+            var row = Save(() => new FormDmMDSDLister(), "DmMDSD", null, code, f =>
+            {
+                Set(f, "DmMDSD", code);
+                Set(f, "Tendmmdsd", "Mục đích thử");
+                Set(f, "ENdmmdsd", "Test purpose");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("Test purpose", row["ENdmmdsd"]);
+
+            row = Save(() => new FormDmMDSDLister(), "DmMDSD", code, code, f => Set(f, "Tendmmdsd", "Mục đích đã sửa"));
+            Assert.Equal("Mục đích đã sửa", row["Tendmmdsd"]);
+        }
+
+        [Fact]
+        public void ItemGroupEditorAddsAndChangesAGroup()
+        {
+            string code = NewCode("NH");
+            var row = Save(() => new FormDmNhVtLister(), "Ma_nh", null, code, f =>
+            {
+                Set(f, "TxtMa_nh", code);
+                Set(f, "TxtTen_nh", "Nhóm thử");
+                Set(f, "TxtTen_nh_dtl", "Nhóm vật tư thử");
+            });
+            Assert.NotNull(row);
+            Assert.Equal("Nhóm vật tư thử", row["Ten_nh_dtl"]);
+
+            row = Save(() => new FormDmNhVtLister(), "Ma_nh", code, code, f => Set(f, "TxtTen_nh", "Nhóm đã sửa"));
+            Assert.Equal("Nhóm đã sửa", row["Ten_nh"]);
+        }
     }
 }
