@@ -962,9 +962,7 @@ namespace NorvaVel
 			try
 			{
 				selectCommand.CommandText	= "FAF10641";
-				// With CommandType.Text, the procedure name is sent as a batch. Parameters reach
-				// the batch, but are not bound to the procedure's arguments by name.
-				selectCommand.CommandType	= System.Data.CommandType.Text;
+				selectCommand.CommandType	= System.Data.CommandType.StoredProcedure;
 				selectCommand.Connection	= lo_Connection;
 				selectCommand.Parameters.AddRange(laParameters);
 				// A timeout of 0 means no time limit in ADO.NET, so a long calculation is never

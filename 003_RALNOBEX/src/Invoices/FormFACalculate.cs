@@ -580,7 +580,7 @@ namespace RALNOBEX.Invoices
             this.btnReport.TextDoubleRows = true;
             this.btnReport.TextStringID = 515;
             this.btnReport.UseVisualStyleBackColor = true;
-            this.btnReport.Click += new System.EventHandler(this.btnSaveData_Click);
+            this.btnReport.Click += new System.EventHandler(this.btnReport_Click);
             // 
             // btnSaveData
             // 
@@ -594,7 +594,7 @@ namespace RALNOBEX.Invoices
             this.btnSaveData.TextDoubleRows = true;
             this.btnSaveData.TextStringID = 735;
             this.btnSaveData.UseVisualStyleBackColor = true;
-            this.btnSaveData.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnSaveData.Click += new System.EventHandler(this.btnSaveData_Click);
             // 
             // btnDelete
             // 
@@ -608,7 +608,7 @@ namespace RALNOBEX.Invoices
             this.btnDelete.TextDoubleRows = true;
             this.btnDelete.TextStringID = 523;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.Click += new System.EventHandler(this.btnReport_Click);
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // FormFACalculate
             // 
