@@ -87,20 +87,20 @@ namespace RALNOBEX.SystemForms
                 // shows and the form closes.
                 if (EZInstance.CostingMethod == 0)
                 {
-                    dac.Calculate0(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlItemCodeRoute.Value, ctlWHCodeRoute.Value);
+                    dac.Calculate0(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlWHCodeRoute.Value, ctlItemCodeRoute.Value);
                 }
                 else if (EZInstance.CostingMethod == 1)
                 {
-                    dac.Calculate1(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlItemCodeRoute.Value, ctlWHCodeRoute.Value);
+                    dac.Calculate1(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlWHCodeRoute.Value, ctlItemCodeRoute.Value);
                 }
                 else if (EZInstance.CostingMethod == 2)
                 {
-                    dac.Calculate2(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlItemCodeRoute.Value, ctlWHCodeRoute.Value);
+                    dac.Calculate2(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlWHCodeRoute.Value, ctlItemCodeRoute.Value);
                 }
             }
             else
             {
-                dac.CalculateNB(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlItemCodeRoute.Value, ctlWHCodeRoute.Value);
+                dac.CalculateNB(EZInstance.Subsidiary, ctlDateB.Value, ctlDateC.Value, ctlWHCodeRoute.Value, ctlItemCodeRoute.Value);
             }
 
             #endregion

@@ -1,0 +1,71 @@
+-- NorvaVel database, MariaDB form: the period's inventory cost prices (FormPriceCalculate through
+-- PriceCalculateDataAccess). Loaded by stubs/SqlServer/start.sh after 50, 51, 66 and 76 (the stock
+-- tables and v_stock_rows). Every statement can run again on a loaded database.
+SET NAMES utf8mb4;
+
+-- The value of an opening stock row (CDKHO, 66 holds its quantity only), which the cost price
+-- starts from.
+ALTER TABLE CDKHO ADD COLUMN IF NOT EXISTS Tien DECIMAL(19,4) NULL;
+
+DELIMITER $$
+
+-- PriceCalculateDataAccess.Calculate0 (costing method 0, weighted average): for each item of unit
+-- @as_Ma_Dvcs (narrowed to warehouse @as_Ma_Kho and item @as_Ma_Vt when given), the average price of
+-- the period @ad_Ngay_Ct1..@ad_Ngay_Ct2 is (value of the stock before the period + value received in
+-- it) / (quantity before + quantity received). The stock before is the opening stock (CDKHO) and the
+-- receipts less the issues dated before the period; receipts and issues are those v_stock_rows (76)
+-- counts. The period's issue lines (ct_nx_ps of PXKX, NXKX, CTNX_316, CTNX_350; ct_kho_ps of NXK)
+-- are priced at that average: price to 4 places, amount = quantity x price to 2 places.
+DROP PROCEDURE IF EXISTS CIN_Tinh_Gia_Thuong $$
+CREATE PROCEDURE CIN_Tinh_Gia_Thuong(
+    IN as_Ma_Dvcs   VARCHAR(8),
+    IN ad_Ngay_Ct1  DATETIME,
+    IN ad_Ngay_Ct2  DATETIME,
+    IN as_Ma_Kho    VARCHAR(32),
+    IN as_Ma_Vt     VARCHAR(32))
+BEGIN
+    DECLARE v_End DATETIME DEFAULT DATE(ad_Ngay_Ct2) + INTERVAL 1 DAY;
+
+    DROP TEMPORARY TABLE IF EXISTS tmp_gia_tb;
+    CREATE TEMPORARY TABLE tmp_gia_tb AS
+    SELECT s.Ma_Vt, SUM(s.Sl) AS Sl, SUM(s.Tien) AS Tien
+    FROM (SELECT c.nvc_Note2 AS Ma_Vt, COALESCE(c.nvc_Note3, 0) AS Sl, COALESCE(c.Tien, 0) AS Tien
+          FROM CDKHO c
+          WHERE c.Subsidiary = as_Ma_Dvcs
+            AND (NULLIF(as_Ma_Kho, '') IS NULL OR c.nvc_Note1 = as_Ma_Kho)
+          UNION ALL
+          SELECT r.Ma_Vt,
+                 CASE WHEN r.Ngay_Ct < ad_Ngay_Ct1 THEN r.Sl_Nhap - r.Sl_Xuat ELSE r.Sl_Nhap END,
+                 CASE WHEN r.Ngay_Ct < ad_Ngay_Ct1 THEN r.Tien_Nhap - r.Tien_Xuat ELSE r.Tien_Nhap END
+          FROM v_stock_rows r
+          WHERE r.Is_Opening = 0 AND r.Ma_Dvcs = as_Ma_Dvcs AND r.Ngay_Ct < v_End
+            AND (NULLIF(as_Ma_Kho, '') IS NULL OR r.Ma_Kho = as_Ma_Kho)) s
+    WHERE (NULLIF(as_Ma_Vt, '') IS NULL OR s.Ma_Vt = as_Ma_Vt)
+    GROUP BY s.Ma_Vt
+    HAVING SUM(s.Sl) > 0;
+
+    UPDATE ct_nx_ps d
+    JOIN ct_nx m ON m.Stt_Rec = d.Stt_Rec
+    JOIN tmp_gia_tb t ON t.Ma_Vt = d.Ma_Vt
+    SET d.Gia = ROUND(t.Tien / t.Sl, 4), d.Gia_Nt = ROUND(t.Tien / t.Sl, 4),
+        d.Tien = ROUND(d.So_Luong * ROUND(t.Tien / t.Sl, 4), 2), d.Tien_Nt = ROUND(d.So_Luong * ROUND(t.Tien / t.Sl, 4), 2)
+    WHERE m.Ma_Dvcs = as_Ma_Dvcs AND m.Ma_Ct IN ('PXKX', 'NXKX', 'CTNX_316', 'CTNX_350')
+      AND m.Ngay_Ct >= ad_Ngay_Ct1 AND m.Ngay_Ct < v_End
+      AND (NULLIF(as_Ma_Kho, '') IS NULL OR d.Ma_Kho = as_Ma_Kho);
+
+    UPDATE ct_kho_ps d
+    JOIN ct_kho m ON m.InvoiceOrder = d.InvoiceOrder
+    JOIN tmp_gia_tb t ON t.Ma_Vt = d.InventoryId
+    SET d.CuryOriginalUnitCost = ROUND(t.Tien / t.Sl, 4), d.Curyamount = ROUND(d.Quantity * ROUND(t.Tien / t.Sl, 4), 2)
+    WHERE m.Subsidiary = as_Ma_Dvcs AND m.InvoiceCode = 'NXK'
+      AND m.InvoiceDate >= ad_Ngay_Ct1 AND m.InvoiceDate < v_End
+      AND (NULLIF(as_Ma_Kho, '') IS NULL OR d.StoreId = as_Ma_Kho);
+
+    DROP TEMPORARY TABLE tmp_gia_tb;
+END $$
+
+DELIMITER ;
+
+-- The seeded opening stock's values (66 seeds rows 1-3: VT001 at 1.10, VT003 at 2.80 a unit).
+UPDATE CDKHO SET Tien = nvc_Note3 * 1.10 WHERE nvc_Code IN (1, 2) AND nvc_Note2 = 'VT001' AND Tien IS NULL;
+UPDATE CDKHO SET Tien = nvc_Note3 * 2.80 WHERE nvc_Code = 3 AND nvc_Note2 = 'VT003' AND Tien IS NULL;
