@@ -1,6 +1,7 @@
 -- NorvaVel database, MariaDB form: the month's fixed-asset depreciation (FormFACalculate through
 -- DmTsDataAccess: FAF10641 computes, FAF10642 reads the saved figures, FAF10742 clears a month,
--- FAF10643 saves one asset's line). Loaded by stubs/SqlServer/start.sh after 14 and 18 (DmTs).
+-- FAF10643 saves one asset's line), and the closing transfers (FormDmKsLister through DmKsDataAccess:
+-- sp_DmKs_KetChuyen). Loaded by stubs/SqlServer/start.sh after 14, 18, 34, 41 and 72.
 -- Every statement can run again on a loaded database.
 
 -- One saved depreciation line an asset a month (FAF10643; fields as DmTsDataAccess.SaveDepreciationRow
@@ -131,6 +132,71 @@ BEGIN
     INSERT INTO DmTsKhauHao (Ma_Dvcs, Ma_Ts, Ngay_Ct, Da_Ghi_Giam, Ma_Loai_Nx, Ma_Dt_Tsch, TS_Cd, TS_Cpkh, TK_Cpkh, EstDepDay)
     VALUES (COALESCE(Ma_Dvcs, ''), Ma_Ts, Ngay_Ct, Da_Ghi_Giam, Ma_Loai_Nx, Ma_Dt_Tsch,
             COALESCE(TS_Cd, 0), COALESCE(TS_Cpkh, 0), TK_Cpkh, COALESCE(EstDepDay, 0));
+END $$
+
+-- DmKsDataAccess.Ket_Chuyen (FormDmKsLister's carry-forward): runs the transfer definition @p_Stt
+-- (DmKs, 34: from account Ten to account Ten3) for company @p_Subsidiary on @p_Ngay_Ct2. The posted
+-- balance up to that day of each account under Ten (the account and its sub-accounts) moves to Ten3:
+-- a debit balance as debit Ten3 / credit the account, a credit balance the other way. It is written as
+-- one posted journal voucher (code PK) keyed KC-yyyymmdd-Ma_ks, which a run for the same day replaces;
+-- nothing is written when every balance is nil. @RETURN_VALUE is 1 when done, 0 for an unknown @p_Stt.
+DROP PROCEDURE IF EXISTS sp_DmKs_KetChuyen $$
+CREATE PROCEDURE sp_DmKs_KetChuyen(
+    IN    p_Subsidiary  VARCHAR(8),
+    IN    p_Stt         BIGINT,
+    IN    p_Ngay_Ct2    DATETIME,
+    IN    p_UserName    VARCHAR(32),
+    INOUT RETURN_VALUE  INT)
+BEGIN
+    DECLARE v_From, v_To, v_Ma_ks VARCHAR(32);
+    DECLARE v_Text VARCHAR(254);
+    DECLARE v_Key VARCHAR(40);
+    DECLARE v_Day DATETIME DEFAULT DATE(p_Ngay_Ct2);
+
+    SET RETURN_VALUE = 0;
+    SELECT k.Ten, k.Ten3, k.Ma_ks, k.Ngay_CT INTO v_From, v_To, v_Ma_ks, v_Text
+    FROM DmKs k WHERE k.Stt = p_Stt;
+
+    IF v_Ma_ks IS NOT NULL THEN
+        SET v_Key = CONCAT('KC-', DATE_FORMAT(v_Day, '%Y%m%d'), '-', v_Ma_ks);
+        DELETE FROM ETransaction_Ledger WHERE InvoiceOrder = v_Key;
+        DELETE FROM ETransaction_Detail WHERE InvoiceOrder = v_Key;
+        DELETE FROM ETransaction WHERE InvoiceOrder = v_Key;
+
+        DROP TEMPORARY TABLE IF EXISTS tmp_ket_chuyen;
+        CREATE TEMPORARY TABLE tmp_ket_chuyen AS
+        SELECT g.Tk, SUM(IF(g.No_Co = 'N', g.Tien_Ps, -g.Tien_Ps)) AS Du
+        FROM V_GL_Lines g
+        WHERE g.Subsidiary = p_Subsidiary AND g.Tk LIKE CONCAT(v_From, '%')
+          AND g.Ngay_Ct < v_Day + INTERVAL 1 DAY
+        GROUP BY g.Tk
+        HAVING SUM(IF(g.No_Co = 'N', g.Tien_Ps, -g.Tien_Ps)) <> 0;
+
+        IF EXISTS (SELECT 1 FROM tmp_ket_chuyen) THEN
+            INSERT INTO ETransaction (InvoiceOrder, Subsidiary, AccDate, InvoiceCode, Ngay_Ct, So_Ct, Dien_Giai,
+                                     Ma_Tte, Ti_Gia, Ma_Dvcs, Tien_Ps, UserName, Posted)
+            SELECT v_Key, p_Subsidiary, v_Day, 'PK', v_Day, v_Key, v_Text, 'VND', 1, p_Subsidiary,
+                   SUM(ABS(t.Du)), p_UserName, 1
+            FROM tmp_ket_chuyen t;
+
+            -- Two lines an account: the account's side first, then the counter side on Ten3.
+            INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, Ngay_Ct, No_Co, Tk, Ma_Tte, Ti_Gia, Ma_Dvcs,
+                                            So_Ct, Tien_NT, Tien_Ps, Dien_Giai)
+            SELECT CONCAT(v_Key, '-', t.Tk, '-', s.Side), v_Key, v_Day,
+                   IF((s.Side = 1) = (t.Du > 0), 'C', 'N'), IF(s.Side = 1, t.Tk, v_To), 'VND', 1, p_Subsidiary,
+                   v_Key, ABS(t.Du), ABS(t.Du), v_Text
+            FROM tmp_ket_chuyen t
+            JOIN (SELECT 1 AS Side UNION ALL SELECT 2) s
+            ORDER BY t.Tk, s.Side;
+
+            INSERT INTO ETransaction_Ledger (IDetailOrder, InvoiceOrder, InvoiceCode, Ngay_Ct, So_Ct, Tk, No_Co, Tien_NT, Tien_Ps)
+            SELECT d.IDetailOrder, d.InvoiceOrder, 'PK', d.Ngay_Ct, d.So_Ct, d.Tk, d.No_Co, d.Tien_NT, d.Tien_Ps
+            FROM ETransaction_Detail d WHERE d.InvoiceOrder = v_Key;
+        END IF;
+
+        DROP TEMPORARY TABLE tmp_ket_chuyen;
+        SET RETURN_VALUE = 1;
+    END IF;
 END $$
 
 DELIMITER ;

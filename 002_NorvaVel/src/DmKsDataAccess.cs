@@ -102,9 +102,7 @@ namespace NorvaVel
 			SqlParameter[] myParams = new SqlParameter[ 5 ]; 		
 			myParams[0] = new SqlParameter( "@p_Subsidiary", ps_Subsidiary );
 			myParams[1] = new SqlParameter("@p_Stt", pi_Stt);	
-			// The parameter name has a trailing space; SqlClient matches it as written, so it has
-			// to match the procedure's declaration exactly.
-			myParams[2] = new SqlParameter( "@p_Ngay_Ct2 ", pd_Ngay_Ct2 );
+			myParams[2] = new SqlParameter( "@p_Ngay_Ct2", pd_Ngay_Ct2 );
 			myParams[3] = new SqlParameter("@p_UserName", ps_UserName);
 			myParams[4] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
 			myParams[4].Direction = ParameterDirection.Output;
