@@ -1,6 +1,7 @@
 -- NorvaVel database, MariaDB form: the period's inventory cost prices (FormPriceCalculate through
--- PriceCalculateDataAccess). Loaded by stubs/SqlServer/start.sh after 50, 51, 66 and 76 (the stock
--- tables and v_stock_rows). Every statement can run again on a loaded database.
+-- PriceCalculateDataAccess) and the yearly leave entitlement (FormDayOffCalculate through
+-- CDNPDataAccess). Loaded by stubs/SqlServer/start.sh after 50, 51, 66, 67 and 76 (the stock
+-- tables, v_stock_rows and the leave balances CDK_TNB_NP). Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 
 -- The value of an opening stock row (CDKHO, 66 holds its quantity only), which the cost price
@@ -62,6 +63,52 @@ BEGIN
       AND (NULLIF(as_Ma_Kho, '') IS NULL OR d.StoreId = as_Ma_Kho);
 
     DROP TEMPORARY TABLE tmp_gia_tb;
+END $$
+
+-- CDNPDataAccess.GetDataTable(..., from, to, ...) (FormDayOffCalculate's create): each employee's paid
+-- leave for the year @FromDate..@ToDate: 12 days for a whole year, in proportion to the months from the
+-- month of hiring (DM_NV.Ngay_Nv) when hired in the year, plus one day for every full five years of
+-- service at @ToDate; employees hired after @ToDate are left out. Columns: the grid's (Ngay employee,
+-- NgayHT name, DienGiai, CheckOK, NgayCong the days, GhiChu) and SaveTable's (Selected, Description the
+-- employee, ContractDate the year's end, VoucherNo the days). @Ma_Nv narrows to one employee.
+DROP PROCEDURE IF EXISTS spd_Armaster_CDK_TNB_NP $$
+CREATE PROCEDURE spd_Armaster_CDK_TNB_NP(
+    IN Subsidiaries  VARCHAR(1000),
+    IN FromDate      DATETIME,
+    IN ToDate        DATETIME,
+    IN Ma_Bp         VARCHAR(32),
+    IN Ma_Nv         VARCHAR(32),
+    IN English       INT,
+    IN Vnd_Nt        INT,
+    IN UserName      VARCHAR(32))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_phep_nam;
+    CREATE TEMPORARY TABLE tmp_phep_nam (
+        Ngay VARCHAR(32), NgayHT VARCHAR(254), DienGiai VARCHAR(254), CheckOK BOOLEAN, Selected BOOLEAN,
+        NgayCong DECIMAL(19,4), GhiChu VARCHAR(254), Description VARCHAR(32), ContractDate DATETIME, VoucherNo DECIMAL(19,4));
+    INSERT INTO tmp_phep_nam
+    SELECT n.Ma_Nv, n.Ho_Ten, n.Chuc_Vu, TRUE, TRUE, e.Days, '', n.Ma_Nv, DATE(ToDate), e.Days
+    FROM DM_NV n
+    JOIN (SELECT x.Ma_Nv,
+                 ROUND(12 * LEAST(12, TIMESTAMPDIFF(MONTH, GREATEST(DATE_FORMAT(x.Ngay_Nv, '%Y-%m-01'), DATE(FromDate)), DATE(ToDate)) + 1) / 12, 0)
+                 + FLOOR(TIMESTAMPDIFF(YEAR, x.Ngay_Nv, DATE(ToDate)) / 5) AS Days
+          FROM DM_NV x WHERE x.Ngay_Nv IS NOT NULL AND x.Ngay_Nv <= ToDate) e ON e.Ma_Nv = n.Ma_Nv
+    WHERE (NULLIF(Ma_Nv, '') IS NULL OR n.Ma_Nv = Ma_Nv)
+    ORDER BY n.Ma_Nv;
+    SELECT * FROM tmp_phep_nam;
+    DROP TEMPORARY TABLE tmp_phep_nam;
+END $$
+
+-- CDNPDataAccess.Delete(connection, transaction, subsidiary, year) (SaveTable, before the rows are
+-- written): removes the leave rows of company @Subsidiary dated @ContractDate (the year's end).
+DROP PROCEDURE IF EXISTS spd_Delete_Kthamso_CDK_TNB $$
+CREATE PROCEDURE spd_Delete_Kthamso_CDK_TNB(
+    IN  Subsidiary    VARCHAR(8),
+    IN  ContractDate  DATETIME,
+    OUT return_value  INT)
+BEGIN
+    DELETE FROM CDK_TNB_NP WHERE CDK_TNB_NP.Subsidiary = Subsidiary AND CDK_TNB_NP.ContractDate = DATE(ContractDate);
+    SET return_value = 1;
 END $$
 
 DELIMITER ;

@@ -14,8 +14,9 @@ namespace RALNOBEX.Tests
 {
     /// <summary>
     /// The period-end computations, each run from its form as FormMain opens it: the month's asset
-    /// depreciation (FormFACalculate), the issue cost prices (FormPriceCalculate) and the closing
-    /// transfers (FormDmKsLister). Runs against the SQL Server stand-in.
+    /// depreciation (FormFACalculate), the issue cost prices (FormPriceCalculate), the closing
+    /// transfers (FormDmKsLister) and the yearly leave (FormDayOffCalculate). Runs against the SQL
+    /// Server stand-in.
     /// </summary>
     [Collection("Database")]
     public class PeriodEndTests
@@ -161,6 +162,35 @@ namespace RALNOBEX.Tests
                 lister.Close();
                 foreach (string table in new[] { "ETransaction_Ledger", "ETransaction_Detail", "ETransaction" })
                     Scalar("DELETE FROM " + table + " WHERE InvoiceOrder IN ('T-KC-1', 'KC-20300131-01')");
+            }
+        }
+
+        // D9: NV001, hired 2 January 2020, has 12 days plus 2 for ten years' service in 2030; NV002,
+        // hired 10 May 2021, 12 plus 1. The saved rows are the year's leave balances.
+        [Fact]
+        public void YearlyLeaveAddsADayForEveryFiveYears()
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+            EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+            var form = new FormDayOffCalculate();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                SetValue(form, "txtYear", 2030m);
+                Click(form, "btnCreate_Click");
+                DataTable days = (DataTable)Field(form, "dayOffTable");
+                Assert.Equal(14m, days.Rows.Cast<DataRow>().Single(r => (string)r["Ngay"] == "NV001")["NgayCong"]);
+                Assert.Equal(13m, days.Rows.Cast<DataRow>().Single(r => (string)r["Ngay"] == "NV002")["NgayCong"]);
+
+                Click(form, "btnSave_Click");
+                Assert.Equal(14m, Scalar("SELECT VoucherNo FROM CDK_TNB_NP WHERE Ma_Nv = 'NV001' AND ContractDate = @d", new SqlParameter("@d", new DateTime(2030, 12, 31))));
+            }
+            finally
+            {
+                form.Close();
+                Scalar("DELETE FROM CDK_TNB_NP WHERE ContractDate = @d", new SqlParameter("@d", new DateTime(2030, 12, 31)));
             }
         }
     }
