@@ -3,11 +3,13 @@
 -- FormCDKTEditor. Loaded after 01-16 by stubs/SqlServer/start.sh. Every statement can run again.
 SET NAMES utf8mb4;
 
--- One opening balance row. The columns are the ones CDKTDataAccess.Save sends (its row names without
--- the @p prefix); nvc_Code is the key it sends back to usp_TC_DeleteCDKT. nvc_Base holds the account
--- (DM_TK.COD_TK), nvc_Note1 the item the balance is kept for, nvc_Note2 the currency; nvc_Debit /
--- nvc_Credit are the local-currency amounts, nvc_DebitProc / nvc_CreditProc the foreign-currency ones,
--- nvc_DebitConfig / nvc_CreditConfig the balance at the end of the year before.
+-- One opening balance row. The columns are the ones CDKTDataAccess.Save sends (its parameter names
+-- without the @p prefix); nvc_Code is the key it sends back to usp_TC_DeleteCDKT. From FormCDKTEditor
+-- (the row names Save reads): nvc_Code its number (OriginalNo), dsc_Code its description (ItemName),
+-- nvc_Base the account (TKBankCode, DM_TK.COD_TK); nvc_Debit / nvc_Credit the local-currency amounts
+-- (InitialDebitMO / InitialCreditMO), nvc_DebitProc / nvc_CreditProc the foreign-currency ones
+-- (InitialDebitCO / InitialCreditCO), nvc_DebitConfig / nvc_CreditConfig the second local-currency pair
+-- (InitialDebitMON / InitialCreditMON). nvc_Note1 is the item and nvc_Note2 the currency of the seeded rows.
 CREATE TABLE IF NOT EXISTS CDKT (
     nvc_Code          BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Subsidiary        VARCHAR(8)     NOT NULL DEFAULT '',
@@ -32,6 +34,13 @@ CREATE TABLE IF NOT EXISTS CDKT (
     nvc_DebitConfig   DECIMAL(19,4)  NULL,
     nvc_CreditConfig  DECIMAL(19,4)  NULL
 );
+
+-- FormCDKTEditor (OnSave, and its bank and card account boxes) reads the account typed in its
+-- account box from DMTK by TKBankCode; ItemType "8" makes the card account required. DMTK is the
+-- chart of accounts (DM_TK, 10_accounts.sql) under those names; ItemType is the account type Loai_Tk.
+CREATE OR REPLACE VIEW DMTK AS
+    SELECT a.*, a.COD_TK AS TKBankCode, a.Loai_Tk AS ItemType
+    FROM DM_TK a;
 
 DELIMITER $$
 
@@ -68,12 +77,12 @@ BEGIN
            b.nvc_DebitConfig AS `5`, b.nvc_CreditConfig AS `6`,
            b.nvc_Note1 AS ChiTietMatHang, COALESCE(i.vietnamese, '') AS ChiTietMatHang_TenMatHang,
            b.nvc_Code AS SubsidiaryID, COALESCE(a.Ten_Tk, '') AS TenTK, b.nvc_Code AS MasterOrder,
-           b.nvc_Code AS OriginalNo, CAST(NULL AS DATETIME) AS OriginalDate, b.dsc_Code AS RefNo,
+           b.nvc_Code AS OriginalNo, CAST(NULL AS DATETIME) AS OriginalDate, CAST(NULL AS CHAR(64)) AS RefNo,
            b.nvc_Note2 AS TranCurrencyCode, CAST(1 AS DECIMAL(19,4)) AS ExchangeRateOfBook,
            CAST(1 AS DECIMAL(19,4)) AS ExchangeRateOfJournal,
            CAST(NULL AS CHAR(32)) AS CustomerCode, CAST(NULL AS CHAR(128)) AS CustomerName,
            CAST(NULL AS CHAR(32)) AS SupplierCode, CAST(NULL AS CHAR(128)) AS SupplierName,
-           b.nvc_Note1 AS ItemName, COALESCE(i.vietnamese, '') AS ItemName2,
+           b.dsc_Code AS ItemName, CAST(NULL AS CHAR(254)) AS ItemName2,
            b.nvc_Base AS TKBankCode, COALESCE(a.Ten_Tk, '') AS TKBankName,
            CAST(NULL AS CHAR(32)) AS TKCCCode, CAST(NULL AS CHAR(128)) AS TKCCName,
            CAST(NULL AS CHAR(32)) AS TKCode, CAST(NULL AS CHAR(128)) AS TKName,
@@ -91,7 +100,8 @@ BEGIN
     ORDER BY b.nvc_Base, b.nvc_Code;
 END $$
 
--- CDKTDataAccess.Save: a new row when @newChecked (its key handed out here), else the row @nvc_Code.
+-- CDKTDataAccess.Save: a new row when @newChecked (under the key @nvc_Code, the number FormCDKTEditor
+-- takes from NorvaVel.Cong_So_Tt; handed out here when it is empty), else the row @nvc_Code.
 -- @pni_Return: 1 saved, -3 the row to change is gone.
 DROP PROCEDURE IF EXISTS usp_TC_SaveCDKT $$
 CREATE PROCEDURE usp_TC_SaveCDKT(
@@ -122,10 +132,10 @@ CREATE PROCEDURE usp_TC_SaveCDKT(
     OUT pni_Return          INT)
 BEGIN
     IF newChecked THEN
-        INSERT INTO CDKT (Subsidiary, dsc_Code, nvc_Base, b_Active, nvc_LineIndex, nvc_FMLineNr, nvc_Hide,
+        INSERT INTO CDKT (nvc_Code, Subsidiary, dsc_Code, nvc_Base, b_Active, nvc_LineIndex, nvc_FMLineNr, nvc_Hide,
                           nvc_Note1, nvc_Note2, nvc_Note3, nvc_Note4, nvc_Note5, nvc_Note6, nvc_Note7, nvc_Note8,
                           nvc_Debit, nvc_Credit, nvc_DebitProc, nvc_CreditProc, nvc_DebitConfig, nvc_CreditConfig)
-        VALUES (COALESCE(pnvc_Subsidiary, ''), pnvc_Description, pnvc_Base, pb_Active, pnvc_LineIndex, pnvc_FMLineNr, pnvc_Hide,
+        VALUES (nvc_Code, COALESCE(pnvc_Subsidiary, ''), pnvc_Description, pnvc_Base, pb_Active, pnvc_LineIndex, pnvc_FMLineNr, pnvc_Hide,
                 pnvc_Note1, pnvc_Note2, pnvc_Note3, pnvc_Note4, pnvc_Note5, pnvc_Note6, pnvc_Note7, pnvc_Note8,
                 pnvc_Debit, pnvc_Credit, pnvc_DebitProc, pnvc_CreditProc, pnvc_DebitConfig, pnvc_CreditConfig);
         SET pni_Return = 1;

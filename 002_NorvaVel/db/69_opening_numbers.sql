@@ -8,6 +8,11 @@ CREATE TABLE IF NOT EXISTS `3T_Cong_So_Tt` (
     So_Tt    BIGINT      NOT NULL DEFAULT 0
 );
 
+-- Company C001 numbers on from 1000, past the keys of the seeded opening rows (65-67), since
+-- FormCDKTEditor saves a new row under the number it is given.
+INSERT INTO `3T_Cong_So_Tt` (Ma_Dvcs, So_Tt) VALUES ('C001', 1000)
+    ON DUPLICATE KEY UPDATE So_Tt = GREATEST(So_Tt, 1000);
+
 DELIMITER $$
 
 -- NorvaVel.Cong_So_Tt: the next number of company @ps_Ma_Dvcs, as text (at most 20 characters).

@@ -286,17 +286,17 @@ namespace NorvaVel
 		#region Save
 
 		/// <summary>
-		/// Unlike the CDKHO save, no user name is sent. Besides nvc_Code and dsc_Code, the row must
-		/// also contain nvc_Base, nvc_Note8 and the six debit and credit columns.
+		/// Unlike the CDKHO save, no user name is sent. The row is FormCDKTEditor's: besides OriginalNo
+		/// and ItemName, it must also contain TKBankCode, nvc_Note8 and the six debit and credit columns.
 		/// </summary>
 		public int Save(bool pb_NewChecked, DataRow row)
 		{
 			SqlParameter[] parm = new SqlParameter[25];
 			parm[0] = new SqlParameter("@newChecked", pb_NewChecked);
-			parm[1] = new SqlParameter("@nvc_Code", row["nvc_Code"]);
+			parm[1] = new SqlParameter("@nvc_Code", row["OriginalNo"]);
 			parm[2] = new SqlParameter("@pnvc_Subsidiary", row["Subsidiary"]);
-			parm[3] = new SqlParameter("@pnvc_Description", row["dsc_Code"]);
-			parm[4] = new SqlParameter("@pnvc_Base", row["nvc_Base"]);
+			parm[3] = new SqlParameter("@pnvc_Description", row["ItemName"]);
+			parm[4] = new SqlParameter("@pnvc_Base", row["TKBankCode"]);
 			parm[5] = new SqlParameter("@pb_Active", row["b_Active"]);
 			parm[6] = new SqlParameter("@pnvc_LineIndex", row["nvc_LineIndex"]);
 			parm[7] = new SqlParameter("@pnvc_FMLineNr", row["nvc_FMLineNr"]);
@@ -306,18 +306,18 @@ namespace NorvaVel
 			parm[11] = new SqlParameter("@pnvc_Note3", row["nvc_Note3"]);
 			parm[12] = new SqlParameter("@pnvc_Note4", row["nvc_Note4"]);
 			parm[13] = new SqlParameter("@pnvc_Note5", row["nvc_Note5"]);
-			// Here @pnvc_Code takes nvc_Code, the same value as @nvc_Code, and dsc_Code feeds only
+			// Here @pnvc_Code takes OriginalNo, the same value as @nvc_Code, and ItemName feeds only
 			// @pnvc_Description.
-			parm[14] = new SqlParameter("@pnvc_Code", row["nvc_Code"]);
+			parm[14] = new SqlParameter("@pnvc_Code", row["OriginalNo"]);
 			parm[15] = new SqlParameter("@pnvc_Note6", row["nvc_Note6"]);
 			parm[16] = new SqlParameter("@pnvc_Note7", row["nvc_Note7"]);
 			parm[17] = new SqlParameter("@pnvc_Note8", row["nvc_Note8"]);
-			parm[18] = new SqlParameter("@pnvc_Debit", row["nvc_Debit"]);
-			parm[19] = new SqlParameter("@pnvc_Credit", row["nvc_Credit"]);
-			parm[20] = new SqlParameter("@pnvc_DebitProc", row["nvc_DebitProc"]);
-			parm[21] = new SqlParameter("@pnvc_CreditProc", row["nvc_CreditProc"]);
-			parm[22] = new SqlParameter("@pnvc_DebitConfig", row["nvc_DebitConfig"]);
-			parm[23] = new SqlParameter("@pnvc_CreditConfig", row["nvc_CreditConfig"]);
+			parm[18] = new SqlParameter("@pnvc_Debit", row["InitialDebitMO"]);
+			parm[19] = new SqlParameter("@pnvc_Credit", row["InitialCreditMO"]);
+			parm[20] = new SqlParameter("@pnvc_DebitProc", row["InitialDebitCO"]);
+			parm[21] = new SqlParameter("@pnvc_CreditProc", row["InitialCreditCO"]);
+			parm[22] = new SqlParameter("@pnvc_DebitConfig", row["InitialDebitMON"]);
+			parm[23] = new SqlParameter("@pnvc_CreditConfig", row["InitialCreditMON"]);
 
 			parm[24] = new SqlParameter("@pni_Return", SqlDbType.BigInt);
 			parm[24].Direction = ParameterDirection.Output;

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorvaVel;
+using RALNOBEX;
+using RALNOBEX.Controls;
+using RALNOBEX.Opening;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// Saving opening balances as the program does: the opening lister's add / edit opens its editor
+    /// (FormOpenningLister.OnAdd / OnEdit), the editor's OnSave goes through the job's DataAccess to its
+    /// save procedure (002_NorvaVel/db/65-69), and a lister opened again shows the row. The company step
+    /// of the log-on is set as OpeningBalanceTests sets it: books not locked past the opening date.
+    /// </summary>
+    [Collection("Database")]
+    public class OpeningEditorTests
+    {
+        private static void LogOn()
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.Subsidiary = "C001";
+            EZInstance.OpeningDateOfEnterprise = new DateTime(2026, 1, 1);
+            EZInstance.EndingDateOfEnterprise = new DateTime(2025, 12, 31);
+        }
+
+        private static T Open<T>(T lister) where T : FormOpenningLister
+        {
+            lister.Show();
+            Application.DoEvents();
+            return lister;
+        }
+
+        private static void Run(object form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(form, null);
+        }
+
+        private static DataRow Row(FormOpenningLister lister, string field, object value)
+        {
+            return lister.LocalTable.Rows.Cast<DataRow>().FirstOrDefault(r => r[field].ToString() == value.ToString());
+        }
+
+        // Puts the grid on the row whose <field> is <value>.
+        private static void Select(FormOpenningLister lister, string field, object value)
+        {
+            DataRow row = Row(lister, field, value);
+            lister.DataGridBrowser.CurrentCell = lister.DataGridBrowser.Rows.Cast<DataGridViewRow>()
+                .First(r => ((DataRowView)r.DataBoundItem).Row == row).Cells[0];
+        }
+
+        // The detail lister of the row whose <field> is <value> (FormOpenningLister.OnShowDetail).
+        private static FormOpenningLister Detail(FormOpenningLister lister, string field, object value)
+        {
+            Select(lister, field, value);
+            Run(lister, "OnShowDetail");
+            Application.DoEvents();
+            return lister.LocalChildForm;
+        }
+
+        // Runs <act>, answering OK to each message box that comes up; returns how many came up.
+        private static int Answering(Action act)
+        {
+            int seen = 0;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        seen++;
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return seen;
+        }
+
+        // The editor the lister's add (or edit) opens. The editors' option boxes refuse their
+        // designer values with a message box as they are built.
+        private static FormOpenningEditor Editor(FormOpenningLister lister, string method)
+        {
+            Answering(() => { Run(lister, method); Application.DoEvents(); });
+            return lister.LocalFormEditor;
+        }
+
+        private static void Set(Form form, string box, object value)
+        {
+            Control c = form.Controls.Find(box, true)[0];
+            c.GetType().GetProperty("Value").SetValue(c, value);
+        }
+
+        // Saves as the editor's save button does; no message box may come up.
+        private static void Saved(FormOpenningEditor editor)
+        {
+            bool saved = false;
+            Assert.Equal(0, Answering(() => saved = editor.OnSave()));
+            Assert.True(saved);
+            editor.Close();
+        }
+
+        [Fact]
+        public void AccountBalanceIsAddedAndChangedThroughItsEditor()
+        {
+            LogOn();
+            var data = new CDKTDataAccess();
+            foreach (DataRow r in data.GetDataTable("C001", "112").Rows) data.Delete(r["nvc_Code"]);
+
+            var lister = Open(new FormCDKTLister(false));
+            var detail = Detail(lister, "MainAccount", "112");
+            var editor = Editor(detail, "OnAdd");
+            Set(editor, "textDate1", new DateTime(2025, 12, 31));
+            Set(editor, "textSearch3", "112");
+            Set(editor, "textControl5", "Bank deposit brought forward");
+            Set(editor, "textNumeric2", 1234m);
+            Saved(editor);
+            detail.Close();
+            lister.Close();
+
+            lister = Open(new FormCDKTLister(false));
+            Assert.Equal(1234m, Convert.ToDecimal(Row(lister, "MainAccount", "112")["BeginBalanceDebit"]));
+            detail = Detail(lister, "MainAccount", "112");
+            Assert.Equal(1234m, Convert.ToDecimal(Row(detail, "SoTaiKhoanChinh", "112")["NoVND"]));
+
+            Select(detail, "SoTaiKhoanChinh", "112");
+            editor = Editor(detail, "OnEdit");
+            Set(editor, "textDate1", new DateTime(2025, 12, 31));
+            Set(editor, "textNumeric3", 55m);
+            Saved(editor);
+            DataRow saved = data.GetDataTable("C001", "112").Rows[0];
+            Assert.Equal(1234m, Convert.ToDecimal(saved["NoVND"]));
+            Assert.Equal(55m, Convert.ToDecimal(saved["CoVND"]));
+            Assert.Equal("Bank deposit brought forward", saved["ItemName"]);
+            detail.Close();
+            lister.Close();
+            data.Delete(saved["nvc_Code"]);
+        }
+    }
+}
