@@ -97,10 +97,22 @@ CREATE TABLE IF NOT EXISTS CDK_TNB_NP (
     Note          VARCHAR(254)   NULL
 );
 
+-- FormCDKTNBEditor (OnSave, and its counterparty box) reads the credit account typed in its account
+-- box from ITEM_ACCOUNT by ITEM_NUMBER; LAST_LEVEL "1" (an account with no accounts under it) makes
+-- the counterparty required. ITEM_ACCOUNT is the chart of accounts (DM_TK, 10_accounts.sql) under
+-- those names.
+CREATE OR REPLACE VIEW ITEM_ACCOUNT AS
+    SELECT a.*, a.COD_TK AS ITEM_NUMBER, a.Ten_Tk AS ITEM_DESCRIPTION,
+           IF(EXISTS (SELECT 1 FROM DM_TK c WHERE c.Tk_Cha = a.COD_TK), '0', '1') AS LAST_LEVEL
+    FROM DM_TK a;
+
 DELIMITER $$
 
 -- CDKTNBDataAccess.GetDataTable (FormCDKTNBLister.OnRefresh): the entries of the subsidiary under the
--- grid's names (CDKTNB's constants); MasterOrder is the key its delete sends.
+-- grid's names (CDKTNB's constants); MasterOrder is the key its delete sends. Then FormCDKTNBEditor's
+-- columns (OnShow, OnSave): MASTER_ORDER (its number, the key), ENTERPRISE_ID, VOUCHER_DATE,
+-- VOUCHER_NUMBER, CBITEM_NUMBER (the account), DB_/CB_LOCAL_AMOUNT and DB_/CB_TRAN_OAMOUNT (the local-
+-- and foreign-currency amounts) are what CDKTNBDataAccess.Save reads; the others it does not keep.
 DROP PROCEDURE IF EXISTS spd_Armaster_CDK_TNB $$
 CREATE PROCEDURE spd_Armaster_CDK_TNB(
     IN Subsidiary  VARCHAR(8))
@@ -112,15 +124,34 @@ BEGIN
            e.Ma_dtpt AS Item, e.PartnerSubsidiary AS Warehouse, e.AutoNumber AS StockQuantity, e.AutoNumber AS Quantity,
            CAST(NULL AS CHAR(64)) AS LotNumber, CAST(NULL AS DATETIME) AS DeadLine,
            CAST(0 AS DECIMAL(19,4)) AS Quality, CAST(0 AS DECIMAL(19,4)) AS Damp, CAST(0 AS DECIMAL(19,4)) AS Alcohol,
-           e.Auto AS MasterOrder, e.*
+           e.Auto AS MasterOrder,
+           e.Auto AS MASTER_ORDER, e.Subsidiary AS ENTERPRISE_ID, e.VoucherDate AS VOUCHER_DATE, e.VoucherNo AS VOUCHER_NUMBER,
+           CAST(NULL AS CHAR(8)) AS TRAN_CURRENCY_CODE, CAST(1 AS DECIMAL(19,4)) AS EXCHANGE_RATE_OF_BOOK,
+           CAST(1 AS DECIMAL(19,4)) AS EXCHANGE_RATE, CAST(NULL AS CHAR(32)) AS DBITEM_NUMBER,
+           CAST(NULL AS CHAR(254)) AS DBITEM_DESCRIPTION, CAST(NULL AS CHAR(32)) AS DEBIT_ACCOUNT,
+           CAST(NULL AS CHAR(254)) AS ITEM_DESCRIPTION, CAST(NULL AS CHAR(254)) AS APPROACH,
+           e.ObjectObserveCode AS CBITEM_NUMBER, e.ObjectObserveName AS CBITEM_DESCRIPTION,
+           CAST(NULL AS CHAR(32)) AS CBCOUNTER_NUMBER, CAST(NULL AS CHAR(254)) AS CBCOUNTER_DESCRIPTION,
+           e.EmployeeBuilding AS DB_TRAN_OAMOUNT, e.ParticipationRate AS DB_LOCAL_AMOUNT,
+           CAST(0 AS DECIMAL(19,4)) AS DB_QTY_AMOUNT, CAST(0 AS DECIMAL(19,4)) AS DB_TRAN_NAMOUNT,
+           e.EmployeeVehicle AS CB_TRAN_OAMOUNT, e.PartnerParticipationRate AS CB_LOCAL_AMOUNT,
+           CAST(0 AS DECIMAL(19,4)) AS CB_QTY_AMOUNT, CAST(0 AS DECIMAL(19,4)) AS CB_TRAN_NAMOUNT,
+           CAST(NULL AS CHAR(32)) AS FILE_NUMBER, CAST(NULL AS CHAR(254)) AS FILE_DESCRIPTION,
+           CAST(NULL AS CHAR(32)) AS PARTIES_AND_SUBSIDIARIES_ID, CAST(NULL AS CHAR(254)) AS NAME,
+           CAST(NULL AS CHAR(32)) AS QTY, CAST(NULL AS CHAR(32)) AS UNIT_RATE02, CAST(1 AS DECIMAL(19,4)) AS CALCULATION_RATE,
+           CAST(0 AS DECIMAL(19,4)) AS UNIT_RATE, CAST(0 AS DECIMAL(19,4)) AS UNIT_COST, CAST(NULL AS CHAR(64)) AS UNIT_DESCRIPTION,
+           CAST(NULL AS DATETIME) AS PAYMENT_DEADLINE, CAST(0 AS DECIMAL(19,4)) AS VAT_AMOUNT,
+           CAST(0 AS DECIMAL(19,4)) AS VAT_RATE, CAST(0 AS DECIMAL(19,4)) AS OTHER_DISCOUNT,
+           e.*
     FROM CDK_TNB e
     LEFT JOIN DM_TK a ON a.COD_TK = e.ObjectObserveCode
     WHERE e.Subsidiary = Subsidiary
     ORDER BY e.ObjectObserveCode, e.Auto;
 END $$
 
--- CDKTNBDataAccess.Save: a new row when @NewChecked, else the row @Auto. @return_value: 1 saved,
--- -3 the row to change is gone.
+-- CDKTNBDataAccess.Save: a new row when @NewChecked (under the key @Auto, the number FormCDKTNBEditor
+-- takes from NorvaVel.Cong_So_Tt; handed out here when it is empty), else the row @Auto.
+-- @return_value: 1 saved, -3 the row to change is gone.
 DROP PROCEDURE IF EXISTS spd_Save_Armaster_CDK_TNB $$
 CREATE PROCEDURE spd_Save_Armaster_CDK_TNB(
     IN NewChecked BOOLEAN, IN Auto BIGINT, IN Subsidiary VARCHAR(8), IN ContractDate DATETIME,
@@ -146,7 +177,7 @@ BEGIN
                VoucherDate, EmployeeColAccount, Note, Note_TE, EmployeeBuilding, EmployeeVehicle, EmployeeInsurance,
                EmployeeLiability, FromDate, ToDate, ObjectAddress, ObjectStaffID, AutoNumber, ObjectProvince, VoucherNo,
                ObjectTaxCode, Email, Fax, Tel, Status, UserName)
-        VALUES (IF(NewChecked, NULL, Auto), COALESCE(Subsidiary, ''), ContractDate, ContractNumber, Ma_Bp, PartnerContractNumber,
+        VALUES (Auto, COALESCE(Subsidiary, ''), ContractDate, ContractNumber, Ma_Bp, PartnerContractNumber,
                Description, ParticipationRate, PartnerParticipationRate, Ma_dtpt, ObjectObserveCode, ObjectObserveName,
                VoucherDate, EmployeeColAccount, Note, Note_TE, EmployeeBuilding, EmployeeVehicle, EmployeeInsurance,
                EmployeeLiability, FromDate, ToDate, ObjectAddress, ObjectStaffID, AutoNumber, ObjectProvince, VoucherNo,
@@ -155,7 +186,7 @@ BEGIN
     END IF;
 END $$
 
--- CDKTNBDataAccess.Delete (it reads the RETURN code, which the stand-in always gives as 0).
+-- CDKTNBDataAccess.Delete: it reads the RETURN code, 1 when done.
 DROP PROCEDURE IF EXISTS spd_Delete_Armaster_CDK_TNB $$
 CREATE PROCEDURE spd_Delete_Armaster_CDK_TNB(
     IN Auto  BIGINT)

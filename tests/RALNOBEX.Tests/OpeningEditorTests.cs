@@ -142,5 +142,34 @@ namespace RALNOBEX.Tests
             lister.Close();
             data.Delete(saved["nvc_Code"]);
         }
+
+        [Fact]
+        public void DatedOpeningEntryIsAddedAndChangedThroughItsEditor()
+        {
+            LogOn();
+            var data = new CDKTNBDataAccess();
+            foreach (DataRow r in data.GetDataTable("C001").Select("Acc = '111'")) data.Delete(r["MasterOrder"]);
+
+            var lister = Open(new FormCDKTNBLister(true, true));
+            var editor = Editor(lister, "OnAdd");
+            Set(editor, "cbitem_number", "111");
+            Set(editor, "description", "Cash at the old till");
+            Set(editor, "dbLocalAmount", 700m);
+            Saved(editor);
+            lister.Close();
+
+            lister = Open(new FormCDKTNBLister(true, true));
+            Assert.Equal(700m, Convert.ToDecimal(Row(lister, "Acc", "111")["DebitLocalAmount"]));
+            Select(lister, "Acc", "111");
+            editor = Editor(lister, "OnEdit");
+            Set(editor, "cbLocalAmount", 80m);
+            Saved(editor);
+            DataRow saved = data.GetDataTable("C001").Select("Acc = '111'").Single();
+            Assert.Equal(700m, Convert.ToDecimal(saved["DebitLocalAmount"]));
+            Assert.Equal(80m, Convert.ToDecimal(saved["CreditLocalAmount"]));
+            Assert.Equal("Cash at the old till", saved["Description"]);
+            lister.Close();
+            data.Delete(saved["MasterOrder"]);
+        }
     }
 }
