@@ -47,7 +47,7 @@ CREATE TABLE IF NOT EXISTS CDK_TNB (
 );
 
 -- G3: one opening material balance. COde is the item (dmql.maql), Name the unit, VatRate the quantity,
--- DoiTuong the local-currency value, HieuHD the lot number, Ngay_Ct the date.
+-- DoiTuong the local-currency value, HieuHD the serial (FormCDVTEditor's Ma_Kien), Ngay_Ct the date.
 CREATE TABLE IF NOT EXISTS DS_DVT (
     Id             BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Subsidiary     VARCHAR(8)     NOT NULL DEFAULT '',
@@ -214,6 +214,9 @@ END $$
 
 -- CDVTDataAccess.GetDataTable(subsidiary, code) (FormCDVT0Lister.OnRefresh): the balance rows of the
 -- item @Code (all when empty) under the grid's names; CDVT_IDNO and MasterOrder are the row's key.
+-- Then FormCDVTEditor's columns (OnShow, OnSave): Cong_So_TT (its number, the key), Ma_DTNB, Ma_Vat_Tu,
+-- DVT, So_Luong, Gia and Ma_Kien (the serial) are what CDVTDataAccess.Save reads (Ngay_CT is Ngay_Ct); the others it
+-- does not keep.
 DROP PROCEDURE IF EXISTS sdsl_DS_DVT_Sel $$
 CREATE PROCEDURE sdsl_DS_DVT_Sel(
     IN Subsidiary  VARCHAR(8),
@@ -221,9 +224,15 @@ CREATE PROCEDURE sdsl_DS_DVT_Sel(
 BEGIN
     SELECT d.Id AS CDVT_EXNO, d.COde AS CDVT_DESC, COALESCE(i.vietnamese, '') AS CDVT_NOTE, d.Name AS CDVT_USUF,
            d.VatRate AS CDVT_DVEQ, d.VatRate AS NDVT_DVEQ, d.DoiTuong AS CDVT_DMAT,
-           d.HieuHD AS CDVT_LTC1, CAST(NULL AS DATETIME) AS CDVT_DLC1,
+           CAST(NULL AS CHAR(64)) AS CDVT_LTC1, CAST(NULL AS DATETIME) AS CDVT_DLC1,
            CAST(0 AS DECIMAL(19,4)) AS CDVT_QLTY, CAST(0 AS DECIMAL(19,4)) AS CDVT_DAMP, CAST(0 AS DECIMAL(19,4)) AS CDVT_ALCH,
-           d.Id AS CDVT_IDNO, d.Id AS MasterOrder, d.*
+           d.Id AS CDVT_IDNO, d.Id AS MasterOrder,
+           d.Id AS Cong_So_TT, d.Subsidiary AS Ma_DTNB, d.HieuHD AS Ma_Kien, CAST(NULL AS CHAR(254)) AS Ten_Kien,
+           d.COde AS Ma_Vat_Tu, COALESCE(i.vietnamese, '') AS Ten_Vat_Tu, d.Name AS DVT, CAST(NULL AS CHAR(64)) AS DVT_QD,
+           CAST(1 AS DECIMAL(19,4)) AS So_Luong_Chia, d.VatRate AS So_Luong, d.VatRate AS So_Luong_QD, d.DoiTuong AS Gia,
+           CAST(NULL AS CHAR(64)) AS So_LO, CAST(NULL AS DATETIME) AS HSD, CAST(0 AS DECIMAL(19,4)) AS Muc_TP_1,
+           CAST(0 AS DECIMAL(19,4)) AS Muc_TP_2, CAST(0 AS DECIMAL(19,4)) AS Muc_TP_3,
+           d.*
     FROM DS_DVT d
     LEFT JOIN dmql i ON i.maql = d.COde
     WHERE d.Subsidiary = Subsidiary
@@ -231,7 +240,8 @@ BEGIN
     ORDER BY d.COde, d.Id;
 END $$
 
--- CDVTDataAccess.Save: a new row when @NewChecked, else the row @Id. @Status: 1 saved, -3 gone.
+-- CDVTDataAccess.Save: a new row when @NewChecked (under the key @Id, the number FormCDVTEditor takes
+-- from NorvaVel.Cong_So_Tt; handed out here when it is empty), else the row @Id. @Status: 1 saved, -3 gone.
 DROP PROCEDURE IF EXISTS usp_Save_DVT $$
 CREATE PROCEDURE usp_Save_DVT(
     IN NewChecked BOOLEAN, IN Id BIGINT, IN Subsidiary VARCHAR(8), IN Code VARCHAR(32), IN Name VARCHAR(64),
@@ -249,7 +259,7 @@ BEGIN
     IF Status IS NULL THEN
         INSERT INTO DS_DVT (Id, Subsidiary, COde, Name, NamePrint, VatRate, DoiTuong, Kybaocao, NgaySaoLuu, LinkCode,
                             LinkQuanHuyen, HieuHD, LinkHieuHD, LoaiStd, Ngay_Ct, NguoiSaoLuu)
-        VALUES (IF(NewChecked, NULL, Id), COALESCE(Subsidiary, ''), Code, Name, NamePrint, VatRate, DoiTuong, Kybaocao,
+        VALUES (Id, COALESCE(Subsidiary, ''), Code, Name, NamePrint, VatRate, DoiTuong, Kybaocao,
                 NgaySaoLuu, LinkCode, LinkQuanHuyen, HieuHD, LinkHieuHD, LoaiStd, Ngay_Ct, NguoiSaoLuu);
         SET Status = 1;
     END IF;

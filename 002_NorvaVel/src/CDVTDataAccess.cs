@@ -94,20 +94,18 @@ namespace NorvaVel
 			{
 				SqlParameter[] lo_Param = new SqlParameter[18];
 				lo_Param[0] = new SqlParameter("@NewChecked", pb_NewChecked);
-				lo_Param[1] = new SqlParameter("@Id", row["Id"]);
-				lo_Param[2] = new SqlParameter("@Subsidiary", row["Subsidiary"]);
-				// The column lookup uses "COde"; DataRow column names are matched without regard
-				// to case when there is no exact match, so a column named Code is found.
-				lo_Param[3] = new SqlParameter("@Code", row["COde"]);
-				lo_Param[4] = new SqlParameter("@Name", row["Name"]);
+				lo_Param[1] = new SqlParameter("@Id", row["Cong_So_TT"]);
+				lo_Param[2] = new SqlParameter("@Subsidiary", row["Ma_DTNB"]);
+				lo_Param[3] = new SqlParameter("@Code", row["Ma_Vat_Tu"]);
+				lo_Param[4] = new SqlParameter("@Name", row["DVT"]);
 				lo_Param[5] = new SqlParameter("@NamePrint", row["NamePrint"]);
-				lo_Param[6] = new SqlParameter("@VatRate", row["VatRate"]);
-				lo_Param[7] = new SqlParameter("@DoiTuong", row["DoiTuong"]);
+				lo_Param[6] = new SqlParameter("@VatRate", row["So_Luong"]);
+				lo_Param[7] = new SqlParameter("@DoiTuong", row["Gia"]);
 				lo_Param[8] = new SqlParameter("@Kybaocao", row["Kybaocao"]);
 				lo_Param[9] = new SqlParameter("@NgaySaoLuu", row["NgaySaoLuu"]);
 				lo_Param[10] = new SqlParameter("@LinkCode", row["LinkCode"]);
 				lo_Param[11] = new SqlParameter("@LinkQuanHuyen", row["LinkQuanHuyen"]);
-				lo_Param[12] = new SqlParameter("@HieuHD", row["HieuHD"]);
+				lo_Param[12] = new SqlParameter("@HieuHD", row["Ma_Kien"]);
 				lo_Param[13] = new SqlParameter("@LinkHieuHD", row["LinkHieuHD"]);
 				lo_Param[14] = new SqlParameter("@LoaiStd", row["LoaiStd"]);
 				lo_Param[15] = new SqlParameter("@Ngay_Ct", row["Ngay_Ct"]);

@@ -171,5 +171,40 @@ namespace RALNOBEX.Tests
             lister.Close();
             data.Delete(saved["MasterOrder"]);
         }
+
+        [Fact]
+        public void MaterialBalanceIsAddedAndChangedThroughItsEditor()
+        {
+            LogOn();
+            var data = new CDVTDataAccess();
+            foreach (DataRow r in data.GetDataTable("C001", "VT002").Rows) data.Delete(r["CDVT_IDNO"]);
+
+            var lister = Open(new FormCDVTLister(false));
+            var detail = Detail(lister, "ItemCode", "VT002");
+            var editor = Editor(detail, "OnAdd");
+            Set(editor, "txtSerial", "S01");
+            Set(editor, "txtItemCode", "VT002");
+            Set(editor, "txtUnit", "Ream");
+            Set(editor, "txtQuantity", 12m);
+            Set(editor, "txtAmount0", 240000m);
+            Saved(editor);
+            detail.Close();
+            lister.Close();
+
+            lister = Open(new FormCDVTLister(false));
+            Assert.Equal(12m, Convert.ToDecimal(Row(lister, "ItemCode", "VT002")["Quantity1"]));
+            detail = Detail(lister, "ItemCode", "VT002");
+            Select(detail, "Ma_Vat_Tu", "VT002");
+            editor = Editor(detail, "OnEdit");
+            Set(editor, "txtQuantity", 15m);
+            Saved(editor);
+            DataRow saved = data.GetDataTable("C001", "VT002").Rows.Cast<DataRow>().Single();
+            Assert.Equal(15m, Convert.ToDecimal(saved["So_Luong"]));
+            Assert.Equal(240000m, Convert.ToDecimal(saved["Gia"]));
+            Assert.Equal("Ream", saved["DVT"]);
+            detail.Close();
+            lister.Close();
+            data.Delete(saved["CDVT_IDNO"]);
+        }
     }
 }
