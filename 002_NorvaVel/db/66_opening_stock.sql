@@ -3,10 +3,12 @@
 -- FormCDKHOEditor. Loaded after 01-16 by stubs/SqlServer/start.sh. Every statement can run again.
 SET NAMES utf8mb4;
 
--- One opening stock row. The columns are the ones CDKHODataAccess.Save sends (its row names without the
--- @p prefix); nvc_Code is the key it sends back to usp_TC_DeleteCDKHO. nvc_Note1 holds the warehouse
--- (DmKho.category_code), nvc_Note2 the item (dmql.maql), nvc_Note3 the quantity, nvc_Note4 the lot
--- number, nvc_Note5 the use-by date, nvc_Note6 the date of the stock count; dsc_Code the description.
+-- One opening stock row. The columns are the ones CDKHODataAccess.Save sends (its parameter names
+-- without the @p prefix); nvc_Code is the key it sends back to usp_TC_DeleteCDKHO. From FormCDKHOEditor
+-- (the row names Save reads): nvc_Code its number (CapUuTien), nvc_Note1 the warehouse (MaKH,
+-- DmKho.category_code), nvc_Note2 the item (MaHang, dmql.maql), nvc_Note3 the quantity (SoLuong),
+-- nvc_Note4 the lot number (SoLo), nvc_Note5 the use-by date (Hsd), nvc_Note6 the date of the stock
+-- count (NgayLapCtTon); dsc_Code the description of the seeded rows.
 CREATE TABLE IF NOT EXISTS CDKHO (
     nvc_Code       BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Subsidiary     VARCHAR(8)     NOT NULL DEFAULT '',
@@ -73,7 +75,8 @@ BEGIN
     ORDER BY s.nvc_Note2, s.nvc_Note1, s.nvc_Code;
 END $$
 
--- CDKHODataAccess.Save: a new row when @newChecked (its key handed out here), else the row @nvc_Code.
+-- CDKHODataAccess.Save: a new row when @newChecked (under the key @nvc_Code, the number FormCDKHOEditor
+-- takes from NorvaVel.Cong_So_Tt; handed out here when it is empty), else the row @nvc_Code.
 -- @pnvc_Code carries the same description as @pnvc_Description. @pni_Return: 1 saved, -3 the row to
 -- change is gone.
 DROP PROCEDURE IF EXISTS usp_TC_SaveCDKHO $$
@@ -98,9 +101,9 @@ CREATE PROCEDURE usp_TC_SaveCDKHO(
     OUT pni_Return        INT)
 BEGIN
     IF newChecked THEN
-        INSERT INTO CDKHO (Subsidiary, dsc_Code, b_Active, nvc_LineIndex, nvc_FMLineNr, nvc_Hide, nvc_Note1,
+        INSERT INTO CDKHO (nvc_Code, Subsidiary, dsc_Code, b_Active, nvc_LineIndex, nvc_FMLineNr, nvc_Hide, nvc_Note1,
                            nvc_Note2, nvc_Note3, nvc_Note4, nvc_Note5, nvc_Note6, nvc_Note7, UserName)
-        VALUES (COALESCE(pnvc_Subsidiary, ''), pnvc_Description, pb_Active, pnvc_LineIndex, pnvc_FMLineNr, pnvc_Hide,
+        VALUES (nvc_Code, COALESCE(pnvc_Subsidiary, ''), pnvc_Description, pb_Active, pnvc_LineIndex, pnvc_FMLineNr, pnvc_Hide,
                 pnvc_Note1, pnvc_Note2, pnvc_Note3, pnvc_Note4, pnvc_Note5, pnvc_Note6, pnvc_Note7, pnvc_UserName);
         SET pni_Return = 1;
     ELSEIF NOT EXISTS (SELECT 1 FROM CDKHO s WHERE s.nvc_Code = nvc_Code) THEN

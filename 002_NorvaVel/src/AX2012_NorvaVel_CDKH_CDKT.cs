@@ -110,8 +110,8 @@ namespace NorvaVel
 			// ArgumentException directly instead of the wrapped NotSupportedException.
 			SqlParameter[] parm = new SqlParameter[18];
 			parm[0] = new SqlParameter("@newChecked", pb_NewChecked);
-			parm[1] = new SqlParameter("@nvc_Code", row["nvc_Code"]);
-			parm[2] = new SqlParameter("@pnvc_Subsidiary", row["Subsidiary"]);
+			parm[1] = new SqlParameter("@nvc_Code", row["CapUuTien"]);
+			parm[2] = new SqlParameter("@pnvc_Subsidiary", row["MaDV"]);
 			// Both @pnvc_Code and @pnvc_Description are filled from dsc_Code, while @nvc_Code
 			// takes nvc_Code; keep these mappings aligned with usp_TC_SaveCDKHO.
 			parm[3] = new SqlParameter("@pnvc_Code", row["dsc_Code"]);
@@ -119,12 +119,12 @@ namespace NorvaVel
 			parm[5] = new SqlParameter("@pnvc_LineIndex", row["nvc_LineIndex"]);
 			parm[6] = new SqlParameter("@pnvc_FMLineNr", row["nvc_FMLineNr"]);
 			parm[7] = new SqlParameter("@pnvc_Hide", row["nvc_Hide"]);
-			parm[8] = new SqlParameter("@pnvc_Note1", row["nvc_Note1"]);
-			parm[9] = new SqlParameter("@pnvc_Note2", row["nvc_Note2"]);
-			parm[10] = new SqlParameter("@pnvc_Note3", row["nvc_Note3"]);
-			parm[11] = new SqlParameter("@pnvc_Note4", row["nvc_Note4"]);
-			parm[12] = new SqlParameter("@pnvc_Note5", row["nvc_Note5"]);
-			parm[13] = new SqlParameter("@pnvc_Note6", row["nvc_Note6"]);
+			parm[8] = new SqlParameter("@pnvc_Note1", row["MaKH"]);
+			parm[9] = new SqlParameter("@pnvc_Note2", row["MaHang"]);
+			parm[10] = new SqlParameter("@pnvc_Note3", row["SoLuong"]);
+			parm[11] = new SqlParameter("@pnvc_Note4", row["SoLo"]);
+			parm[12] = new SqlParameter("@pnvc_Note5", row["Hsd"]);
+			parm[13] = new SqlParameter("@pnvc_Note6", row["NgayLapCtTon"]);
 			parm[14] = new SqlParameter("@pnvc_Note7", row["nvc_Note7"]);
 			parm[15] = new SqlParameter("@pnvc_Description", row["dsc_Code"]);
 			parm[16] = new SqlParameter("@pnvc_UserName", ps_UserName);

@@ -96,10 +96,10 @@ namespace RALNOBEX.Tests
             var data = new CDKHODataAccess();
             DataTable rows = data.GetDataTable("C001", (object)string.Empty);
             DataRow added = rows.NewRow();
-            added["Subsidiary"] = "C001";
-            added["nvc_Note1"] = "K03";
-            added["nvc_Note2"] = "VT002";
-            added["nvc_Note3"] = 4m;
+            added["MaDV"] = "C001";
+            added["MaKH"] = "K03";
+            added["MaHang"] = "VT002";
+            added["SoLuong"] = 4m;
             Assert.Equal(1, data.Save("ADMIN", true, added));
 
             var lister = new FormCDKHOLister(false);

@@ -206,5 +206,39 @@ namespace RALNOBEX.Tests
             lister.Close();
             data.Delete(saved["CDVT_IDNO"]);
         }
+
+        [Fact]
+        public void WarehouseStockIsAddedAndChangedThroughItsEditor()
+        {
+            LogOn();
+            var data = new CDKHODataAccess();
+            foreach (DataRow r in data.GetDataTable("C001", "VT002").Rows) data.Delete(r["trans_id"]);
+
+            var lister = Open(new FormCDKHOLister(false));
+            var detail = Detail(lister, "Mahang", "VT002");
+            var editor = Editor(detail, "OnAdd");
+            Set(editor, "txtWarehouseCode", "K03");
+            Set(editor, "txtItemCode", "VT002");
+            Set(editor, "txtOriginalQuantity", 7m);
+            Set(editor, "txtTotalQuantityItem", 7m);
+            Saved(editor);
+            detail.Close();
+            lister.Close();
+
+            lister = Open(new FormCDKHOLister(false));
+            Assert.Equal(7m, Convert.ToDecimal(Row(lister, "Mahang", "VT002")["TonDau"]));
+            detail = Detail(lister, "Mahang", "VT002");
+            Select(detail, "from_loc_id", "K03");
+            editor = Editor(detail, "OnEdit");
+            Set(editor, "txtOriginalQuantity", 9m);
+            Set(editor, "txtTotalQuantityItem", 9m);
+            Saved(editor);
+            DataRow saved = data.GetDataTable("C001", "VT002").Rows.Cast<DataRow>().Single();
+            Assert.Equal(9m, Convert.ToDecimal(saved["SoLuong"]));
+            Assert.Equal("K03", saved["MaKH"]);
+            detail.Close();
+            lister.Close();
+            data.Delete(saved["trans_id"]);
+        }
     }
 }
