@@ -106,6 +106,14 @@ CREATE OR REPLACE VIEW ITEM_ACCOUNT AS
            IF(EXISTS (SELECT 1 FROM DM_TK c WHERE c.Tk_Cha = a.COD_TK), '0', '1') AS LAST_LEVEL
     FROM DM_TK a;
 
+-- FormCDSEditor's item box (TextSearch on RSI_ITEM; OnShow reads the item's name ITEM_TX_NAME from
+-- it): the items (dmql, 13_items.sql) under those names, and the box's search settings.
+CREATE OR REPLACE VIEW RSI_ITEM AS
+    SELECT i.maql AS IDENTIFIER_EN_ITEM, i.vietnamese AS ITEM_TX_NAME
+    FROM dmql i;
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord) VALUES
+    ('RSI_ITEM', 'IDENTIFIER_EN_ITEM, ITEM_TX_NAME', 'IDENTIFIER_EN_ITEM', 'IDENTIFIER_EN_ITEM', '', 0, 0, 1, 10, 0);
+
 DELIMITER $$
 
 -- CDKTNBDataAccess.GetDataTable (FormCDKTNBLister.OnRefresh): the entries of the subsidiary under the
@@ -276,14 +284,24 @@ BEGIN
 END $$
 
 -- CDSDataAccess.GetDataTable (FormCDSLister.OnRefresh): the rows of the subsidiary under the grid's
--- names; service_num is the key its delete sends.
+-- names; service_num is the key its delete sends. Then FormCDSEditor's columns (OnShow, OnSave):
+-- ORDER_EN_CDSDOCUMENT (the key), IDENTIFIER_EN_SUBSIDIARY, CODE_CDSDOCUMENT, NAME_CDSDOCUMENT,
+-- IDENTIFIER_EN_ITEM, QUANTITY_CDSDOCUMENT and QUANTITY_LC_CDSDOCUMENT are what CDSDataAccess.Save
+-- reads; the others it does not keep.
 DROP PROCEDURE IF EXISTS spd_CDK_TNB_SCT $$
 CREATE PROCEDURE spd_CDK_TNB_SCT(
     IN Subsidiary  VARCHAR(8))
 BEGIN
     SELECT s.ObjectCode AS particular_num, s.Description AS customer_note, s.VoucherDate AS voucher_date,
            CAST(NULL AS DATETIME) AS expiry_date, s.VoucherNo AS displayed_flag, s.Auto AS service_num,
-           s.LenhCS_No AS service_qty, s.Position AS total_amount, s.Auto AS MasterOrder, s.*
+           s.LenhCS_No AS service_qty, s.Position AS total_amount, s.Auto AS MasterOrder,
+           s.Auto AS ORDER_EN_CDSDOCUMENT, s.Subsidiary AS IDENTIFIER_EN_SUBSIDIARY, s.VoucherNo AS CODE_CDSDOCUMENT,
+           s.Description AS NAME_CDSDOCUMENT, CAST(NULL AS CHAR(32)) AS IDENTIFIER_EN_STOREHOUSE,
+           CAST(NULL AS CHAR(32)) AS STATUS_CDSDOCUMENT, CAST(NULL AS CHAR(32)) AS IDENTIFIER_EN_TARGET_STOREHOUSE,
+           CAST(NULL AS CHAR(32)) AS IDENTIFIER_EN_SECTOR, CAST(NULL AS CHAR(32)) AS ORIGIN_CDSDOCUMENT,
+           s.ObjectCode AS IDENTIFIER_EN_ITEM, s.LenhCS_No AS QUANTITY_CDSDOCUMENT, s.Position AS QUANTITY_LC_CDSDOCUMENT,
+           CAST(0 AS DECIMAL(19,4)) AS QUANTITY_FC_CDSDOCUMENT,
+           s.*
     FROM CDK_TNB_SCT s
     WHERE s.Subsidiary = Subsidiary
     ORDER BY s.ObjectCode, s.Auto;

@@ -55,19 +55,19 @@ namespace NorvaVel
             SqlParameter[] loParameterArray = 
 			{
                 new SqlParameter("@NewChecked", pb_NewChecked),
-                new SqlParameter("@Auto", row["Auto"])
+                new SqlParameter("@Auto", row["ORDER_EN_CDSDOCUMENT"])
                 {
                     Direction = ParameterDirection.InputOutput,
                     SqlDbType = SqlDbType.BigInt
                 },
-                new SqlParameter("@LenhCS_No", row["LenhCS_No"]),
+                new SqlParameter("@LenhCS_No", row["QUANTITY_CDSDOCUMENT"]),
                 new SqlParameter("@VoucherDate", row["VoucherDate"]),
-                new SqlParameter("@ObjectCode", row["ObjectCode"]),
-                new SqlParameter("@Subsidiary", row["Subsidiary"]),
-                new SqlParameter("@Description", row["Description"]),
-                new SqlParameter("@Position", row["Position"]),
+                new SqlParameter("@ObjectCode", row["IDENTIFIER_EN_ITEM"]),
+                new SqlParameter("@Subsidiary", row["IDENTIFIER_EN_SUBSIDIARY"]),
+                new SqlParameter("@Description", row["NAME_CDSDOCUMENT"]),
+                new SqlParameter("@Position", row["QUANTITY_LC_CDSDOCUMENT"]),
                 new SqlParameter("@ObjectAddress", row["ObjectAddress"]),
-                new SqlParameter("@VoucherNo", row["VoucherNo"]),
+                new SqlParameter("@VoucherNo", row["CODE_CDSDOCUMENT"]),
                 new SqlParameter("@EmployeeManager", row["EmployeeManager"]),
                 new SqlParameter("@EmailManager", row["EmailManager"]),
                 new SqlParameter("@CountryID", row["CountryID"]),
@@ -97,7 +97,7 @@ namespace NorvaVel
 
                 // Writes the key the procedure produced back into the row, so a new row keeps its
                 // database identity for later saves and deletes.
-                row["Auto"] = loParameterArray[1].Value;
+                row["ORDER_EN_CDSDOCUMENT"] = loParameterArray[1].Value;
 
                 // The procedure must set @return_value, because a NULL output makes this cast
                 // throw. Callers treat the number as a status code.

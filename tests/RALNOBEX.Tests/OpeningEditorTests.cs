@@ -240,5 +240,36 @@ namespace RALNOBEX.Tests
             lister.Close();
             data.Delete(saved["trans_id"]);
         }
+
+        [Fact]
+        public void ServiceBalanceIsAddedAndChangedThroughItsEditor()
+        {
+            LogOn();
+            var data = new CDSDataAccess();
+            foreach (DataRow r in data.GetDataTable("C001").Select("particular_num = 'VT001'")) data.Delete(r["service_num"]);
+
+            var lister = Open(new FormCDSLister(true, true));
+            var editor = Editor(lister, "OnAdd");
+            Set(editor, "TextCode_CDSDocument", "DV002");
+            Set(editor, "TextName_CDSDocument", "Cleaning contract brought forward");
+            Set(editor, "TextCode_Item", "VT001");
+            Set(editor, "TextQuantity_CDSDocument", 3m);
+            Set(editor, "TextPriceQuantity_LC_CDSDocument", 90000m);
+            Saved(editor);
+            lister.Close();
+
+            lister = Open(new FormCDSLister(true, true));
+            Assert.Equal(90000m, Convert.ToDecimal(Row(lister, "particular_num", "VT001")["total_amount"]));
+            Select(lister, "particular_num", "VT001");
+            editor = Editor(lister, "OnEdit");
+            Set(editor, "TextQuantity_CDSDocument", 4m);
+            Saved(editor);
+            DataRow saved = data.GetDataTable("C001").Select("particular_num = 'VT001'").Single();
+            Assert.Equal(4m, Convert.ToDecimal(saved["service_qty"]));
+            Assert.Equal("DV002", saved["CODE_CDSDOCUMENT"]);
+            Assert.Equal("Cleaning contract brought forward", saved["NAME_CDSDOCUMENT"]);
+            lister.Close();
+            data.Delete(saved["service_num"]);
+        }
     }
 }
