@@ -347,7 +347,9 @@ BEGIN
 END $$
 
 -- CDNPDataAccess.GetDataTable(subsidiary) (FormCDNPLister.OnRefresh): the leave balances under the
--- grid's names (CDNP's constants); MasterOrder is the key its delete sends.
+-- grid's names (CDNP's constants), which are also FormCDNPEditor's and the ones CDNPDataAccess.Save
+-- reads (Card the employee, CardDate the date, Quantity the days); MasterOrder is the key its delete
+-- and its save send.
 DROP PROCEDURE IF EXISTS spd_CDK_TNB_NPS $$
 CREATE PROCEDURE spd_CDK_TNB_NPS(
     IN Subsidiary  VARCHAR(8))

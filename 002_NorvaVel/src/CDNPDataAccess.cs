@@ -56,15 +56,15 @@ namespace NorvaVel
             SqlParameter[] loParameterArray = 
 			{
                 new SqlParameter("@NewChecked", pb_NewChecked),
-                new SqlParameter("@Auto", row["Auto"])
+                new SqlParameter("@Auto", row["MasterOrder"])
                 {
                     Direction = ParameterDirection.InputOutput,
                     SqlDbType = SqlDbType.BigInt
                 },
                 new SqlParameter("@Subsidiary", row["Subsidiary"]),
-                new SqlParameter("@Ma_Nv", row["Description"]),
-                new SqlParameter("@ContractDate", row["ContractDate"]),
-                new SqlParameter("@VoucherNo", row["VoucherNo"]),
+                new SqlParameter("@Ma_Nv", row["Card"]),
+                new SqlParameter("@ContractDate", row["CardDate"]),
+                new SqlParameter("@VoucherNo", row["Quantity"]),
                 new SqlParameter("@Note", string.Empty),
                 new SqlParameter("@return_value", SqlDbType.Int)
                 {
@@ -90,7 +90,7 @@ namespace NorvaVel
 
                 // The returned key is written back into the caller's row, so a newly inserted row
                 // gets its database key. This happens only if the call succeeds.
-                row["Auto"] = loParameterArray[1].Value;
+                row["MasterOrder"] = loParameterArray[1].Value;
 
                 return (int)loParameterArray[7].Value;
             }

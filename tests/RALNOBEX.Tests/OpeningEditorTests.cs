@@ -271,5 +271,33 @@ namespace RALNOBEX.Tests
             lister.Close();
             data.Delete(saved["service_num"]);
         }
+
+        [Fact]
+        public void LeaveBalanceIsAddedAndChangedThroughItsEditor()
+        {
+            LogOn();
+            var data = new CDNPDataAccess();
+            foreach (DataRow r in data.GetDataTable("C001").Select("Card = 'NV003'")) data.Delete(r["MasterOrder"]);
+
+            var lister = Open(new FormCDNPLister());
+            var editor = Editor(lister, "OnAdd");
+            Set(editor, "teCard", "NV003");
+            Set(editor, "teCardDate", new DateTime(2025, 12, 31));
+            Set(editor, "teQuantity", 4m);
+            Saved(editor);
+            lister.Close();
+
+            lister = Open(new FormCDNPLister());
+            Assert.Equal(4m, Convert.ToDecimal(Row(lister, "Card", "NV003")["Quantity"]));
+            Select(lister, "Card", "NV003");
+            editor = Editor(lister, "OnEdit");
+            Set(editor, "teQuantity", 6m);
+            Saved(editor);
+            DataRow saved = data.GetDataTable("C001").Select("Card = 'NV003'").Single();
+            Assert.Equal(6m, Convert.ToDecimal(saved["Quantity"]));
+            Assert.Equal(new DateTime(2025, 12, 31), saved["CardDate"]);
+            lister.Close();
+            data.Delete(saved["MasterOrder"]);
+        }
     }
 }
