@@ -47,7 +47,7 @@ CREATE TABLE IF NOT EXISTS CDK_TNB (
 );
 
 -- G3: one opening material balance. COde is the item (dmql.maql), Name the unit, VatRate the quantity,
--- DoiTuong the local-currency value, HieuHD the lot number, Ngay_Ct the date.
+-- DoiTuong the local-currency value, HieuHD the serial (FormCDVTEditor's Ma_Kien), Ngay_Ct the date.
 CREATE TABLE IF NOT EXISTS DS_DVT (
     Id             BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Subsidiary     VARCHAR(8)     NOT NULL DEFAULT '',
@@ -97,10 +97,30 @@ CREATE TABLE IF NOT EXISTS CDK_TNB_NP (
     Note          VARCHAR(254)   NULL
 );
 
+-- FormCDKTNBEditor (OnSave, and its counterparty box) reads the credit account typed in its account
+-- box from ITEM_ACCOUNT by ITEM_NUMBER; LAST_LEVEL "1" (an account with no accounts under it) makes
+-- the counterparty required. ITEM_ACCOUNT is the chart of accounts (DM_TK, 10_accounts.sql) under
+-- those names.
+CREATE OR REPLACE VIEW ITEM_ACCOUNT AS
+    SELECT a.*, a.COD_TK AS ITEM_NUMBER, a.Ten_Tk AS ITEM_DESCRIPTION,
+           IF(EXISTS (SELECT 1 FROM DM_TK c WHERE c.Tk_Cha = a.COD_TK), '0', '1') AS LAST_LEVEL
+    FROM DM_TK a;
+
+-- FormCDSEditor's item box (TextSearch on RSI_ITEM; OnShow reads the item's name ITEM_TX_NAME from
+-- it): the items (dmql, 13_items.sql) under those names, and the box's search settings.
+CREATE OR REPLACE VIEW RSI_ITEM AS
+    SELECT i.maql AS IDENTIFIER_EN_ITEM, i.vietnamese AS ITEM_TX_NAME
+    FROM dmql i;
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord) VALUES
+    ('RSI_ITEM', 'IDENTIFIER_EN_ITEM, ITEM_TX_NAME', 'IDENTIFIER_EN_ITEM', 'IDENTIFIER_EN_ITEM', '', 0, 0, 1, 10, 0);
+
 DELIMITER $$
 
 -- CDKTNBDataAccess.GetDataTable (FormCDKTNBLister.OnRefresh): the entries of the subsidiary under the
--- grid's names (CDKTNB's constants); MasterOrder is the key its delete sends.
+-- grid's names (CDKTNB's constants); MasterOrder is the key its delete sends. Then FormCDKTNBEditor's
+-- columns (OnShow, OnSave): MASTER_ORDER (its number, the key), ENTERPRISE_ID, VOUCHER_DATE,
+-- VOUCHER_NUMBER, CBITEM_NUMBER (the account), DB_/CB_LOCAL_AMOUNT and DB_/CB_TRAN_OAMOUNT (the local-
+-- and foreign-currency amounts) are what CDKTNBDataAccess.Save reads; the others it does not keep.
 DROP PROCEDURE IF EXISTS spd_Armaster_CDK_TNB $$
 CREATE PROCEDURE spd_Armaster_CDK_TNB(
     IN Subsidiary  VARCHAR(8))
@@ -112,15 +132,34 @@ BEGIN
            e.Ma_dtpt AS Item, e.PartnerSubsidiary AS Warehouse, e.AutoNumber AS StockQuantity, e.AutoNumber AS Quantity,
            CAST(NULL AS CHAR(64)) AS LotNumber, CAST(NULL AS DATETIME) AS DeadLine,
            CAST(0 AS DECIMAL(19,4)) AS Quality, CAST(0 AS DECIMAL(19,4)) AS Damp, CAST(0 AS DECIMAL(19,4)) AS Alcohol,
-           e.Auto AS MasterOrder, e.*
+           e.Auto AS MasterOrder,
+           e.Auto AS MASTER_ORDER, e.Subsidiary AS ENTERPRISE_ID, e.VoucherDate AS VOUCHER_DATE, e.VoucherNo AS VOUCHER_NUMBER,
+           CAST(NULL AS CHAR(8)) AS TRAN_CURRENCY_CODE, CAST(1 AS DECIMAL(19,4)) AS EXCHANGE_RATE_OF_BOOK,
+           CAST(1 AS DECIMAL(19,4)) AS EXCHANGE_RATE, CAST(NULL AS CHAR(32)) AS DBITEM_NUMBER,
+           CAST(NULL AS CHAR(254)) AS DBITEM_DESCRIPTION, CAST(NULL AS CHAR(32)) AS DEBIT_ACCOUNT,
+           CAST(NULL AS CHAR(254)) AS ITEM_DESCRIPTION, CAST(NULL AS CHAR(254)) AS APPROACH,
+           e.ObjectObserveCode AS CBITEM_NUMBER, e.ObjectObserveName AS CBITEM_DESCRIPTION,
+           CAST(NULL AS CHAR(32)) AS CBCOUNTER_NUMBER, CAST(NULL AS CHAR(254)) AS CBCOUNTER_DESCRIPTION,
+           e.EmployeeBuilding AS DB_TRAN_OAMOUNT, e.ParticipationRate AS DB_LOCAL_AMOUNT,
+           CAST(0 AS DECIMAL(19,4)) AS DB_QTY_AMOUNT, CAST(0 AS DECIMAL(19,4)) AS DB_TRAN_NAMOUNT,
+           e.EmployeeVehicle AS CB_TRAN_OAMOUNT, e.PartnerParticipationRate AS CB_LOCAL_AMOUNT,
+           CAST(0 AS DECIMAL(19,4)) AS CB_QTY_AMOUNT, CAST(0 AS DECIMAL(19,4)) AS CB_TRAN_NAMOUNT,
+           CAST(NULL AS CHAR(32)) AS FILE_NUMBER, CAST(NULL AS CHAR(254)) AS FILE_DESCRIPTION,
+           CAST(NULL AS CHAR(32)) AS PARTIES_AND_SUBSIDIARIES_ID, CAST(NULL AS CHAR(254)) AS NAME,
+           CAST(NULL AS CHAR(32)) AS QTY, CAST(NULL AS CHAR(32)) AS UNIT_RATE02, CAST(1 AS DECIMAL(19,4)) AS CALCULATION_RATE,
+           CAST(0 AS DECIMAL(19,4)) AS UNIT_RATE, CAST(0 AS DECIMAL(19,4)) AS UNIT_COST, CAST(NULL AS CHAR(64)) AS UNIT_DESCRIPTION,
+           CAST(NULL AS DATETIME) AS PAYMENT_DEADLINE, CAST(0 AS DECIMAL(19,4)) AS VAT_AMOUNT,
+           CAST(0 AS DECIMAL(19,4)) AS VAT_RATE, CAST(0 AS DECIMAL(19,4)) AS OTHER_DISCOUNT,
+           e.*
     FROM CDK_TNB e
     LEFT JOIN DM_TK a ON a.COD_TK = e.ObjectObserveCode
     WHERE e.Subsidiary = Subsidiary
     ORDER BY e.ObjectObserveCode, e.Auto;
 END $$
 
--- CDKTNBDataAccess.Save: a new row when @NewChecked, else the row @Auto. @return_value: 1 saved,
--- -3 the row to change is gone.
+-- CDKTNBDataAccess.Save: a new row when @NewChecked (under the key @Auto, the number FormCDKTNBEditor
+-- takes from NorvaVel.Cong_So_Tt; handed out here when it is empty), else the row @Auto.
+-- @return_value: 1 saved, -3 the row to change is gone.
 DROP PROCEDURE IF EXISTS spd_Save_Armaster_CDK_TNB $$
 CREATE PROCEDURE spd_Save_Armaster_CDK_TNB(
     IN NewChecked BOOLEAN, IN Auto BIGINT, IN Subsidiary VARCHAR(8), IN ContractDate DATETIME,
@@ -146,7 +185,7 @@ BEGIN
                VoucherDate, EmployeeColAccount, Note, Note_TE, EmployeeBuilding, EmployeeVehicle, EmployeeInsurance,
                EmployeeLiability, FromDate, ToDate, ObjectAddress, ObjectStaffID, AutoNumber, ObjectProvince, VoucherNo,
                ObjectTaxCode, Email, Fax, Tel, Status, UserName)
-        VALUES (IF(NewChecked, NULL, Auto), COALESCE(Subsidiary, ''), ContractDate, ContractNumber, Ma_Bp, PartnerContractNumber,
+        VALUES (Auto, COALESCE(Subsidiary, ''), ContractDate, ContractNumber, Ma_Bp, PartnerContractNumber,
                Description, ParticipationRate, PartnerParticipationRate, Ma_dtpt, ObjectObserveCode, ObjectObserveName,
                VoucherDate, EmployeeColAccount, Note, Note_TE, EmployeeBuilding, EmployeeVehicle, EmployeeInsurance,
                EmployeeLiability, FromDate, ToDate, ObjectAddress, ObjectStaffID, AutoNumber, ObjectProvince, VoucherNo,
@@ -155,7 +194,7 @@ BEGIN
     END IF;
 END $$
 
--- CDKTNBDataAccess.Delete (it reads the RETURN code, which the stand-in always gives as 0).
+-- CDKTNBDataAccess.Delete: it reads the RETURN code, 1 when done.
 DROP PROCEDURE IF EXISTS spd_Delete_Armaster_CDK_TNB $$
 CREATE PROCEDURE spd_Delete_Armaster_CDK_TNB(
     IN Auto  BIGINT)
@@ -183,6 +222,9 @@ END $$
 
 -- CDVTDataAccess.GetDataTable(subsidiary, code) (FormCDVT0Lister.OnRefresh): the balance rows of the
 -- item @Code (all when empty) under the grid's names; CDVT_IDNO and MasterOrder are the row's key.
+-- Then FormCDVTEditor's columns (OnShow, OnSave): Cong_So_TT (its number, the key), Ma_DTNB, Ma_Vat_Tu,
+-- DVT, So_Luong, Gia and Ma_Kien (the serial) are what CDVTDataAccess.Save reads (Ngay_CT is Ngay_Ct); the others it
+-- does not keep.
 DROP PROCEDURE IF EXISTS sdsl_DS_DVT_Sel $$
 CREATE PROCEDURE sdsl_DS_DVT_Sel(
     IN Subsidiary  VARCHAR(8),
@@ -190,9 +232,15 @@ CREATE PROCEDURE sdsl_DS_DVT_Sel(
 BEGIN
     SELECT d.Id AS CDVT_EXNO, d.COde AS CDVT_DESC, COALESCE(i.vietnamese, '') AS CDVT_NOTE, d.Name AS CDVT_USUF,
            d.VatRate AS CDVT_DVEQ, d.VatRate AS NDVT_DVEQ, d.DoiTuong AS CDVT_DMAT,
-           d.HieuHD AS CDVT_LTC1, CAST(NULL AS DATETIME) AS CDVT_DLC1,
+           CAST(NULL AS CHAR(64)) AS CDVT_LTC1, CAST(NULL AS DATETIME) AS CDVT_DLC1,
            CAST(0 AS DECIMAL(19,4)) AS CDVT_QLTY, CAST(0 AS DECIMAL(19,4)) AS CDVT_DAMP, CAST(0 AS DECIMAL(19,4)) AS CDVT_ALCH,
-           d.Id AS CDVT_IDNO, d.Id AS MasterOrder, d.*
+           d.Id AS CDVT_IDNO, d.Id AS MasterOrder,
+           d.Id AS Cong_So_TT, d.Subsidiary AS Ma_DTNB, d.HieuHD AS Ma_Kien, CAST(NULL AS CHAR(254)) AS Ten_Kien,
+           d.COde AS Ma_Vat_Tu, COALESCE(i.vietnamese, '') AS Ten_Vat_Tu, d.Name AS DVT, CAST(NULL AS CHAR(64)) AS DVT_QD,
+           CAST(1 AS DECIMAL(19,4)) AS So_Luong_Chia, d.VatRate AS So_Luong, d.VatRate AS So_Luong_QD, d.DoiTuong AS Gia,
+           CAST(NULL AS CHAR(64)) AS So_LO, CAST(NULL AS DATETIME) AS HSD, CAST(0 AS DECIMAL(19,4)) AS Muc_TP_1,
+           CAST(0 AS DECIMAL(19,4)) AS Muc_TP_2, CAST(0 AS DECIMAL(19,4)) AS Muc_TP_3,
+           d.*
     FROM DS_DVT d
     LEFT JOIN dmql i ON i.maql = d.COde
     WHERE d.Subsidiary = Subsidiary
@@ -200,7 +248,8 @@ BEGIN
     ORDER BY d.COde, d.Id;
 END $$
 
--- CDVTDataAccess.Save: a new row when @NewChecked, else the row @Id. @Status: 1 saved, -3 gone.
+-- CDVTDataAccess.Save: a new row when @NewChecked (under the key @Id, the number FormCDVTEditor takes
+-- from NorvaVel.Cong_So_Tt; handed out here when it is empty), else the row @Id. @Status: 1 saved, -3 gone.
 DROP PROCEDURE IF EXISTS usp_Save_DVT $$
 CREATE PROCEDURE usp_Save_DVT(
     IN NewChecked BOOLEAN, IN Id BIGINT, IN Subsidiary VARCHAR(8), IN Code VARCHAR(32), IN Name VARCHAR(64),
@@ -218,7 +267,7 @@ BEGIN
     IF Status IS NULL THEN
         INSERT INTO DS_DVT (Id, Subsidiary, COde, Name, NamePrint, VatRate, DoiTuong, Kybaocao, NgaySaoLuu, LinkCode,
                             LinkQuanHuyen, HieuHD, LinkHieuHD, LoaiStd, Ngay_Ct, NguoiSaoLuu)
-        VALUES (IF(NewChecked, NULL, Id), COALESCE(Subsidiary, ''), Code, Name, NamePrint, VatRate, DoiTuong, Kybaocao,
+        VALUES (Id, COALESCE(Subsidiary, ''), Code, Name, NamePrint, VatRate, DoiTuong, Kybaocao,
                 NgaySaoLuu, LinkCode, LinkQuanHuyen, HieuHD, LinkHieuHD, LoaiStd, Ngay_Ct, NguoiSaoLuu);
         SET Status = 1;
     END IF;
@@ -235,14 +284,24 @@ BEGIN
 END $$
 
 -- CDSDataAccess.GetDataTable (FormCDSLister.OnRefresh): the rows of the subsidiary under the grid's
--- names; service_num is the key its delete sends.
+-- names; service_num is the key its delete sends. Then FormCDSEditor's columns (OnShow, OnSave):
+-- ORDER_EN_CDSDOCUMENT (the key), IDENTIFIER_EN_SUBSIDIARY, CODE_CDSDOCUMENT, NAME_CDSDOCUMENT,
+-- IDENTIFIER_EN_ITEM, QUANTITY_CDSDOCUMENT and QUANTITY_LC_CDSDOCUMENT are what CDSDataAccess.Save
+-- reads; the others it does not keep.
 DROP PROCEDURE IF EXISTS spd_CDK_TNB_SCT $$
 CREATE PROCEDURE spd_CDK_TNB_SCT(
     IN Subsidiary  VARCHAR(8))
 BEGIN
     SELECT s.ObjectCode AS particular_num, s.Description AS customer_note, s.VoucherDate AS voucher_date,
            CAST(NULL AS DATETIME) AS expiry_date, s.VoucherNo AS displayed_flag, s.Auto AS service_num,
-           s.LenhCS_No AS service_qty, s.Position AS total_amount, s.Auto AS MasterOrder, s.*
+           s.LenhCS_No AS service_qty, s.Position AS total_amount, s.Auto AS MasterOrder,
+           s.Auto AS ORDER_EN_CDSDOCUMENT, s.Subsidiary AS IDENTIFIER_EN_SUBSIDIARY, s.VoucherNo AS CODE_CDSDOCUMENT,
+           s.Description AS NAME_CDSDOCUMENT, CAST(NULL AS CHAR(32)) AS IDENTIFIER_EN_STOREHOUSE,
+           CAST(NULL AS CHAR(32)) AS STATUS_CDSDOCUMENT, CAST(NULL AS CHAR(32)) AS IDENTIFIER_EN_TARGET_STOREHOUSE,
+           CAST(NULL AS CHAR(32)) AS IDENTIFIER_EN_SECTOR, CAST(NULL AS CHAR(32)) AS ORIGIN_CDSDOCUMENT,
+           s.ObjectCode AS IDENTIFIER_EN_ITEM, s.LenhCS_No AS QUANTITY_CDSDOCUMENT, s.Position AS QUANTITY_LC_CDSDOCUMENT,
+           CAST(0 AS DECIMAL(19,4)) AS QUANTITY_FC_CDSDOCUMENT,
+           s.*
     FROM CDK_TNB_SCT s
     WHERE s.Subsidiary = Subsidiary
     ORDER BY s.ObjectCode, s.Auto;
@@ -288,7 +347,9 @@ BEGIN
 END $$
 
 -- CDNPDataAccess.GetDataTable(subsidiary) (FormCDNPLister.OnRefresh): the leave balances under the
--- grid's names (CDNP's constants); MasterOrder is the key its delete sends.
+-- grid's names (CDNP's constants), which are also FormCDNPEditor's and the ones CDNPDataAccess.Save
+-- reads (Card the employee, CardDate the date, Quantity the days); MasterOrder is the key its delete
+-- and its save send.
 DROP PROCEDURE IF EXISTS spd_CDK_TNB_NPS $$
 CREATE PROCEDURE spd_CDK_TNB_NPS(
     IN Subsidiary  VARCHAR(8))
