@@ -35,13 +35,6 @@ CREATE TABLE IF NOT EXISTS CDKT (
     nvc_CreditConfig  DECIMAL(19,4)  NULL
 );
 
--- FormCDKTEditor (OnSave, and its bank and card account boxes) reads the account typed in its
--- account box from DMTK by TKBankCode; ItemType "8" makes the card account required. DMTK is the
--- chart of accounts (DM_TK, 10_accounts.sql) under those names; ItemType is the account type Loai_Tk.
-CREATE OR REPLACE VIEW DMTK AS
-    SELECT a.*, a.COD_TK AS TKBankCode, a.Loai_Tk AS ItemType
-    FROM DM_TK a;
-
 DELIMITER $$
 
 -- CDKTDataAccess.GetDataTable(subsidiary) (FormCDKTLister.OnRefresh): every account of the chart with

@@ -25,9 +25,9 @@ ALTER TABLE DmNhVt   ADD COLUMN IF NOT EXISTS CREATE_DATE DATETIME NULL,
                      ADD COLUMN IF NOT EXISTS Ma_Nh_Vt  VARCHAR(32)  AS (Ma_nh)  VIRTUAL,
                      ADD COLUMN IF NOT EXISTS Ten_Nh_Vt VARCHAR(254) AS (Ten_nh) VIRTUAL;
 
--- Accounts (DM_TK): other names of the chart of accounts. DMTK keeps the columns FormCDKTEditor reads
--- from it (TKBankCode, ItemType; 65_opening_accounts.sql) and gains CREATE_DATE, which that view
--- (made before the column is added here) lacks.
+-- Accounts (DM_TK): other names of the chart of accounts. FormCDKTEditor (OnSave, and its bank and card
+-- account boxes) reads the account typed in its account box from DMTK by TKBankCode; ItemType (the account
+-- type Loai_Tk) "8" makes the card account required.
 CREATE OR REPLACE VIEW DMTK         AS SELECT a.*, a.COD_TK AS TKBankCode, a.Loai_Tk AS ItemType,
                                               a.COD_TK AS Ma_Tk, a.COD_TK AS Tk, a.Ten_Tk AS Ten FROM DM_TK a;
 CREATE OR REPLACE VIEW DM_TAIKHOAN  AS SELECT a.*, a.COD_TK AS Ma_Tk, a.COD_TK AS Tk, a.Ten_Tk AS Ten FROM DM_TK a;
