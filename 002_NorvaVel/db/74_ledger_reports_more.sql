@@ -1,7 +1,7 @@
 -- NorvaVel database, MariaDB form: more general-ledger reports over the posted ledger (V_GL_Lines and
 -- fn_InSubsidiaries of 72_ledger_reports.sql, fn_GL_Open of 73_ledger_books.sql) and the opening balances
 -- (CDKT, 65_opening_accounts.sql): the journals of an account split by counter account (KCT12, KCT14) and
--- the detail ledger of an account by partner (KCT04) and the table of accounts against counter accounts (KTH04).
+-- the detail ledger of an account by partner (KCT04), its lines (KCT04B) and the table of accounts against counter accounts (KTH04).
 -- Every statement can run again.
 --
 -- Shared rules as in 72: @Subsidiaries is the quoted list of the user's companies (NULL or empty: every
@@ -283,6 +283,46 @@ BEGIN
     ORDER BY c.Slot;
     DROP TEMPORARY TABLE IF EXISTS tmp_KTH04;
     DROP TEMPORARY TABLE IF EXISTS tmp_KTH04_Cols;
+END $$
+
+-- ReportDataAccess.KCT04B_Get (FormKCT04BViewer, the lines of an account and partner): the posted lines of
+-- account @s_Tk (and sub-accounts; every account when empty) in @d_Ngay_Ct1..@d_Ngay_Ct2 in date and
+-- number order, narrowed to partner @s_Ma_Dt, department @s_Ma_Bp and contract @s_Ma_Hd: Stt the row's
+-- number, Ten_TK the voucher number, So_Ct0 its date, Ma_Dt/Ten_Dt the partner, D_C the voucher code,
+-- St_SDiS the line's product, T_Tien_Nt0/T_Tien_Nt the amount (local/foreign), N/C and N_Nt/C_Nt the
+-- debit/credit (local/foreign), Ten_Is0 the description. The ledger keeps no quantity or price, so S_L,
+-- Gia_Nt0 and Gia_Nt stay empty; partners are not grouped, so @s_Ma_Nh_Dt does not narrow, and
+-- @s_Kieu_BC chooses nothing more here.
+DROP PROCEDURE IF EXISTS p_KCT04B $$
+CREATE PROCEDURE p_KCT04B(
+    IN s_Subsidiaries VARCHAR(1000),
+    IN d_Ngay_Ct1     DATETIME,
+    IN d_Ngay_Ct2     DATETIME,
+    IN s_Tk           VARCHAR(32),
+    IN s_Ma_Bp        VARCHAR(32),
+    IN s_Ma_Hd        VARCHAR(32),
+    IN s_Ma_Nh_Dt     VARCHAR(32),
+    IN s_Ma_Dt        VARCHAR(32),
+    IN s_Kieu_BC      VARCHAR(32),
+    IN i_VND_NT       INT,
+    IN i_English      INT)
+BEGIN
+    SELECT ROW_NUMBER() OVER (ORDER BY x.Ngay_Ct, x.So_Ct, x.IDetailOrder) AS Stt,
+           x.So_Ct AS Ten_TK, x.Ngay_Ct AS So_Ct0, x.Ma_Dt, p.ten_dt AS Ten_Dt, x.InvoiceCode AS D_C,
+           x.Ma_Sp AS St_SDiS, x.Tien_Ps AS T_Tien_Nt0, x.Tien_NT AS T_Tien_Nt,
+           CAST(NULL AS DECIMAL(19,4)) AS S_L, CAST(NULL AS DECIMAL(19,4)) AS Gia_Nt0, CAST(NULL AS DECIMAL(19,4)) AS Gia_Nt,
+           IF(x.No_Co = 'N', x.Tien_Ps, 0) AS N, IF(x.No_Co = 'C', x.Tien_Ps, 0) AS C,
+           IF(x.No_Co = 'N', x.Tien_NT, 0) AS N_Nt, IF(x.No_Co = 'C', x.Tien_NT, 0) AS C_Nt,
+           x.Dien_Giai AS Ten_Is0
+    FROM V_GL_Lines x
+    LEFT JOIN dm_dt p ON p.ma_dt = x.Ma_Dt
+    WHERE fn_InSubsidiaries(s_Subsidiaries, x.Subsidiary)
+      AND x.Ngay_Ct BETWEEN d_Ngay_Ct1 AND d_Ngay_Ct2
+      AND (IFNULL(s_Tk, '') = '' OR x.Tk LIKE CONCAT(s_Tk, '%'))
+      AND (IFNULL(s_Ma_Dt, '') = '' OR x.Ma_Dt = s_Ma_Dt)
+      AND (IFNULL(s_Ma_Bp, '') = '' OR x.Ma_Bp = s_Ma_Bp)
+      AND (IFNULL(s_Ma_Hd, '') = '' OR x.Ma_Hd = s_Ma_Hd)
+    ORDER BY x.Ngay_Ct, x.So_Ct, x.IDetailOrder;
 END $$
 
 DELIMITER ;
