@@ -97,23 +97,6 @@ CREATE TABLE IF NOT EXISTS CDK_TNB_NP (
     Note          VARCHAR(254)   NULL
 );
 
--- FormCDKTNBEditor (OnSave, and its counterparty box) reads the credit account typed in its account
--- box from ITEM_ACCOUNT by ITEM_NUMBER; LAST_LEVEL "1" (an account with no accounts under it) makes
--- the counterparty required. ITEM_ACCOUNT is the chart of accounts (DM_TK, 10_accounts.sql) under
--- those names.
-CREATE OR REPLACE VIEW ITEM_ACCOUNT AS
-    SELECT a.*, a.COD_TK AS ITEM_NUMBER, a.Ten_Tk AS ITEM_DESCRIPTION,
-           IF(EXISTS (SELECT 1 FROM DM_TK c WHERE c.Tk_Cha = a.COD_TK), '0', '1') AS LAST_LEVEL
-    FROM DM_TK a;
-
--- FormCDSEditor's item box (TextSearch on RSI_ITEM; OnShow reads the item's name ITEM_TX_NAME from
--- it): the items (dmql, 13_items.sql) under those names, and the box's search settings.
-CREATE OR REPLACE VIEW RSI_ITEM AS
-    SELECT i.maql AS IDENTIFIER_EN_ITEM, i.vietnamese AS ITEM_TX_NAME
-    FROM dmql i;
-INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord) VALUES
-    ('RSI_ITEM', 'IDENTIFIER_EN_ITEM, ITEM_TX_NAME', 'IDENTIFIER_EN_ITEM', 'IDENTIFIER_EN_ITEM', '', 0, 0, 1, 10, 0);
-
 DELIMITER $$
 
 -- CDKTNBDataAccess.GetDataTable (FormCDKTNBLister.OnRefresh): the entries of the subsidiary under the

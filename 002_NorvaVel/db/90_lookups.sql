@@ -97,6 +97,39 @@ CREATE OR REPLACE VIEW DM_YT   AS SELECT t.*, CAST(NULL AS DATETIME) AS CREATE_D
 CREATE OR REPLACE VIEW DM_TS   AS SELECT t.*, CAST(NULL AS DATETIME) AS CREATE_DATE FROM DmTs t;
 CREATE OR REPLACE VIEW DM_KE   AS SELECT t.*, CAST(NULL AS DATETIME) AS CREATE_DATE FROM DmKe t;
 
+-- The opening editors', the price calculation's and the asset editor's boxes, each under the box's
+-- name with the code/name columns the box shows and its form reads back.
+-- FormCDKTNBEditor: its account boxes (ITEM_ACCOUNT; OnSave reads the credit account by ITEM_NUMBER,
+-- LAST_LEVEL "1", an account with no accounts under it, makes the counterparty required) are the chart of
+-- accounts; its counterparty box (PARTY_COUNTER) the partners.
+CREATE OR REPLACE VIEW ITEM_ACCOUNT AS
+    SELECT a.*, a.COD_TK AS ITEM_NUMBER, a.Ten_Tk AS ITEM_DESCRIPTION,
+           IF(EXISTS (SELECT 1 FROM DM_TK c WHERE c.Tk_Cha = a.COD_TK), '0', '1') AS LAST_LEVEL
+    FROM DM_TK a;
+CREATE OR REPLACE VIEW PARTY_COUNTER  AS SELECT d.*, d.ma_dt AS PARTY_COUNTER_NUMBER, d.ten_dt AS PARTY_COUNTER_DESCRIPTION FROM dm_dt d;
+-- FormCDKHOEditor: item (MaHang/TenHang), warehouse (MaKH/TenKH) and buyer (a partner, MaKHDasx/TenKHDasx).
+CREATE OR REPLACE VIEW AM_A_hanghoa   AS SELECT i.*, i.maql AS MaHang, i.vietnamese AS TenHang,
+                                                CAST(NULL AS DATETIME) AS CREATE_DATE FROM dmql i;
+CREATE OR REPLACE VIEW AM_A_WareHouse AS SELECT k.*, k.category_code AS MaKH, k.category_name AS TenKH FROM DmKho k;
+CREATE OR REPLACE VIEW AM_A_Buyer     AS SELECT d.*, d.ma_dt AS MaKHDasx, d.ten_dt AS TenKHDasx FROM dm_dt d;
+-- FormCDSEditor's item box (OnShow reads the item's name ITEM_TX_NAME from it).
+CREATE OR REPLACE VIEW RSI_ITEM       AS SELECT i.maql AS IDENTIFIER_EN_ITEM, i.vietnamese AS ITEM_TX_NAME,
+                                                CAST(NULL AS DATETIME) AS CREATE_DATE FROM dmql i;
+-- FormCDNPEditor: the employee whose leave it is (Card/CardName, as spd_CDK_TNB_NPS names them).
+CREATE OR REPLACE VIEW Cards          AS SELECT n.*, n.Ma_Nv AS Card, n.Ho_Ten AS CardName FROM DM_NV n;
+-- FormCDKTEditor: customer and supplier boxes (partners).
+CREATE OR REPLACE VIEW DMCustomer     AS SELECT d.*, d.ma_dt AS CustomerCode, d.ten_dt AS CustomerName FROM dm_dt d;
+CREATE OR REPLACE VIEW DMSupplier     AS SELECT d.*, d.ma_dt AS SupplierCode, d.ten_dt AS SupplierName FROM dm_dt d;
+-- The report filters' partner box (DMKH: FormVCT01HDViewer shows Ten_Dt, FormCTKHOFilter MA_DT,
+-- FormDMVT02HDFilter Name_Supplier).
+CREATE OR REPLACE VIEW DMKH           AS SELECT d.*, d.ten_dt AS Name_Supplier FROM dm_dt d;
+-- FormPriceCalculate: item (I_CODE/I_NAME) and warehouse (W_CODE/W_NAME) of the calculation.
+CREATE OR REPLACE VIEW DIC_ITEM       AS SELECT i.*, i.maql AS I_CODE, i.vietnamese AS I_NAME,
+                                                CAST(NULL AS DATETIME) AS CREATE_DATE FROM dmql i;
+CREATE OR REPLACE VIEW DIC_WH         AS SELECT k.*, k.category_code AS W_CODE, k.category_name AS W_NAME FROM DmKho k;
+-- FormDmTsEditor's group box (DM_NNS; the group an asset is under, DmTs.ParentCode = DM_NHTS.MA_NH).
+CREATE OR REPLACE VIEW DM_NNS         AS SELECT * FROM DM_NHTS;
+
 -- One row a list name (File_Code compares without case: DM_TK also serves Dm_Tk and DM_Tk, DMTK
 -- serves DmTk and dmtk). Options: no case sensitivity, begins-with search from the first character,
 -- ten rows, whole text.
@@ -143,3 +176,18 @@ JOIN (SELECT 'TK' AS L, 'COD_TK' AS FieldName, 'COD_TK, Ten_Tk' AS FieldList
       UNION ALL SELECT 'YT',   'ID_MA_YT',      'ID_MA_YT, C_NAME'
       UNION ALL SELECT 'TS',   'Ma_Ts',         'Ma_Ts, Ten_Ts'
       UNION ALL SELECT 'KE',   'category_code', 'category_code, category_name') l ON l.L = c.L;
+
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord) VALUES
+    ('ITEM_ACCOUNT',   'ITEM_NUMBER, ITEM_DESCRIPTION',                     'ITEM_NUMBER',          'ITEM_NUMBER',          '', 0, 0, 1, 10, 0),
+    ('PARTY_COUNTER',  'PARTY_COUNTER_NUMBER, PARTY_COUNTER_DESCRIPTION',   'PARTY_COUNTER_NUMBER', 'PARTY_COUNTER_NUMBER', '', 0, 0, 1, 10, 0),
+    ('AM_A_hanghoa',   'MaHang, TenHang',                                   'MaHang',               'MaHang',               '', 0, 0, 1, 10, 0),
+    ('AM_A_WareHouse', 'MaKH, TenKH',                                       'MaKH',                 'MaKH',                 '', 0, 0, 1, 10, 0),
+    ('AM_A_Buyer',     'MaKHDasx, TenKHDasx',                               'MaKHDasx',             'MaKHDasx',             '', 0, 0, 1, 10, 0),
+    ('RSI_ITEM',       'IDENTIFIER_EN_ITEM, ITEM_TX_NAME',                  'IDENTIFIER_EN_ITEM',   'IDENTIFIER_EN_ITEM',   '', 0, 0, 1, 10, 0),
+    ('Cards',          'Card, CardName',                                    'Card',                 'Card',                 '', 0, 0, 1, 10, 0),
+    ('DMCustomer',     'CustomerCode, CustomerName',                        'CustomerCode',         'CustomerCode',         '', 0, 0, 1, 10, 0),
+    ('DMSupplier',     'SupplierCode, SupplierName',                        'SupplierCode',         'SupplierCode',         '', 0, 0, 1, 10, 0),
+    ('DMKH',           'ma_dt, ten_dt',                                     'ma_dt',                'ma_dt',                '', 0, 0, 1, 10, 0),
+    ('DIC_ITEM',       'I_CODE, I_NAME',                                    'I_CODE',               'I_CODE',               '', 0, 0, 1, 10, 0),
+    ('DIC_WH',         'W_CODE, W_NAME',                                    'W_CODE',               'W_CODE',               '', 0, 0, 1, 10, 0),
+    ('DM_NNS',         'MA_NH, TEN_NH',                                     'MA_NH',                'MA_NH',                '', 0, 0, 1, 10, 0);

@@ -47,6 +47,7 @@ namespace RALNOBEX.Controls
             KeyDown += textSearch_KeyDown;
             Validating += _textSearch_ValidatingTextSearch;
             Leave += TextSearch_Leave;
+            Disposed += (s, e) => _searchTimer?.Stop();
         }
 
         private void TextSearch_Leave(object e, EventArgs m)
