@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using RALNOBEX;
+using RALNOBEX.Controls;
+using RALNOBEX.ReportForms;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The last stock reports (002_NorvaVel/db/78_stock_reports_last.sql) opened as the report menus open them:
+    /// FormReportLister over the group, the report's row, Make. Stock comes from the opening stock (66) and the
+    /// stock and warehouse vouchers (50, 51).
+    /// </summary>
+    [Collection("Database")]
+    public class StockSalesReportLastTests
+    {
+        private static DataTable Make(string group, string form, DateTime from, DateTime to)
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.StartWorkingDate = from;
+            EZInstance.EndWorkingDate = to;
+            var lister = new FormReportLister("Reports", group);
+            FormReportViewer viewer = null;
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
+                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                Application.DoEvents();
+
+                viewer = Application.OpenForms.OfType<FormReportViewer>().Single(f => f.ReportFile == form);
+                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                Application.DoEvents();
+                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
+                return viewer.LocalTable;
+            }
+            finally
+            {
+                if (viewer != null) viewer.Close();
+                lister.Close();
+            }
+        }
+
+        private static decimal D(DataRow row, string column)
+        {
+            return Convert.ToDecimal(row[column]);
+        }
+
+        [Fact]
+        public void StockPerWarehouseAddsUpToTheClosingStock()
+        {
+            DataRow closing = Make("PMStockLedger", "VCD01", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
+            DataTable table = Make("PMCalculatorRepo", "WCD02A", DateTime.Today, DateTime.Today);
+
+            DataRow bulbs = table.Rows.Cast<DataRow>().Single(r => (string)r["FLDITMCD"] == "VT001");
+            Assert.Equal(D(closing, "T_so_luong2"), D(bulbs, "FLD000O"));
+            Assert.Equal(D(bulbs, "FLD000O"), D(bulbs, "FLD001") + D(bulbs, "FLD002") + D(bulbs, "FLD003"));
+        }
+
+        [Fact]
+        public void LotCardRunsTheStockLineByLine()
+        {
+            var card = Make("PMCalculatorRepo", "WCT02T", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
+
+            Assert.Contains(card, r => (string)r["ChungTu"] == "XK0001" && D(r, "XuatSlg") == 20m);
+            Assert.True((bool)card.Last()["ton_cuoi_ky"]);
+            Assert.Equal(216m, D(card.Last(), "Ton"));
+        }
+    }
+}
