@@ -17,46 +17,10 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class AccountingReportTests
     {
-        private static DataTable Make(string group, string form)
-        {
-            Session.LogOnAsAdmin();
-            PublicClass.SetCurrentCulture();
-            EZInstance.StartWorkingDate = new DateTime(2026, 1, 1);
-            EZInstance.EndWorkingDate = new DateTime(2026, 1, 31);
-            // Some viewers' option boxes refuse their designer's empty text with a message box; it is closed.
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
-            };
-            var lister = new RALNOBEX.ReportForms.FormReportLister("Reports", group);
-            FormReportViewer viewer = null;
-            try
-            {
-                timer.Start();
-                lister.Show();
-                Application.DoEvents();
-                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
-                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                viewer = Application.OpenForms.OfType<FormReportViewer>().Single();
-                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
-                return viewer.LocalTable;
-            }
-            finally
-            {
-                timer.Dispose();
-                if (viewer != null) viewer.Close();
-                lister.Close();
-            }
-        }
-
         [Fact]
         public void JournalListsThePostedVoucherWithItsAccounts()
         {
-            DataRow line = Make("PMAccountDetail", "KCT10").Rows.Cast<DataRow>().Single();
+            DataRow line = Reports.Make("PMAccountDetail", "KCT10", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31)).Rows.Cast<DataRow>().Single();
             Assert.Equal("PT00001", line["So_Ct"]);
             Assert.Equal("111", line["Ten_Tk"]);
             Assert.Equal("131", line["Ten_Tk_Du"]);
@@ -66,7 +30,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void PartnerBalancesCarryOpeningMovementAndClosing()
         {
-            DataRow partner = Make("PMStockInRepo", "KTH02CN").Rows.Cast<DataRow>().Single(r => (string)r["Reftype_Desc"] == "KH001");
+            DataRow partner = Reports.Make("PMStockInRepo", "KTH02CN", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31)).Rows.Cast<DataRow>().Single(r => (string)r["Reftype_Desc"] == "KH001");
             Assert.Equal("Công ty An Phú", partner["Ma_Nh_Dt"]);
             Assert.Equal(5000000m, Convert.ToDecimal(partner["No_Quy"]));
             Assert.Equal(5000000m, Convert.ToDecimal(partner["Co_Quy"]));
@@ -77,7 +41,7 @@ namespace RALNOBEX.Tests
         public void PartnerLedgerWhoseDesignerMasksItsDateBoxOtherwiseOpens()
         {
             // The designer gives the date boxes its own mask; TextDate puts the culture's mask back.
-            DataRow partner = Make("PMAccountDetail", "KCT04BT").Rows.Cast<DataRow>().Single(r => (string)r["Reftype_Desc"] == "KH001");
+            DataRow partner = Reports.Make("PMAccountDetail", "KCT04BT", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31)).Rows.Cast<DataRow>().Single(r => (string)r["Reftype_Desc"] == "KH001");
             Assert.Equal(5000000m, Convert.ToDecimal(partner["No_Quy"]));
         }
 

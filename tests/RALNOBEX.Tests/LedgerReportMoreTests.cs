@@ -18,50 +18,10 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class LedgerReportMoreTests
     {
-        private static DataTable Make(string group, string form, params object[] boxes)
-        {
-            Session.LogOnAsAdmin();
-            PublicClass.SetCurrentCulture();
-            EZInstance.StartWorkingDate = new DateTime(2026, 1, 1);
-            EZInstance.EndWorkingDate = new DateTime(2026, 1, 31);
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
-            };
-            var lister = new RALNOBEX.ReportForms.FormReportLister("Reports", group);
-            FormReportViewer viewer = null;
-            try
-            {
-                timer.Start();
-                lister.Show();
-                Application.DoEvents();
-                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
-                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                viewer = Application.OpenForms.OfType<FormReportViewer>().Single();
-                for (int i = 0; i < boxes.Length; i += 2)
-                {
-                    object box = viewer.GetType().GetField((string)boxes[i], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer);
-                    box.GetType().GetProperty("Value").SetValue(box, boxes[i + 1]);
-                }
-                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
-                return viewer.LocalTable;
-            }
-            finally
-            {
-                timer.Dispose();
-                if (viewer != null) viewer.Close();
-                lister.Close();
-            }
-        }
-
         [Fact]
         public void PartnerLedgerOpensMovesAndClosesTheAccount()
         {
-            DataTable book = Make("PMAccountDetail", "KCT04CN", "TxbAccNumberSearch", "131");
+            DataTable book = Reports.Make("PMAccountDetail", "KCT04CN", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "TxbAccNumberSearch", "131");
             Assert.Equal(3, book.Rows.Count);
             DataRow line = book.Rows[1];
             Assert.Equal("PT00001", line["FTkNoM1"]);
@@ -77,7 +37,7 @@ namespace RALNOBEX.Tests
         public void JournalPutsTheLineUnderItsCounterAccount()
         {
             // The viewer starts on the debit side; with no counter accounts given, the first column takes 131.
-            DataTable journal = Make("PMAccountDetail", "KCT12", "ts_Acc1", "111");
+            DataTable journal = Reports.Make("PMAccountDetail", "KCT12", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "ts_Acc1", "111");
             DataRow line = journal.Rows.Cast<DataRow>().Single();
             Assert.Equal("PT00001", line["n_So_Ct_Dessc"]);
             Assert.Equal(5000000m, Convert.ToDecimal(line["d_Gs_Co"]));
@@ -88,7 +48,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void AccountTableSpreadsTheTotalOverCounterAccounts()
         {
-            DataTable table = Make("PMStockInRepo", "KTH04B", "TxtReportMst", "111");
+            DataTable table = Reports.Make("PMStockInRepo", "KTH04B", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "TxtReportMst", "111");
             DataRow row = table.Rows.Cast<DataRow>().Single();
             Assert.Equal("111", row["GROUP_CODE"]);
             Assert.Equal(5000000m, Convert.ToDecimal(row["ISSUE_QUANTITY"]));

@@ -18,47 +18,10 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class LedgerReportTests
     {
-        private static DataTable Make(string group, string form, string accountBox, string account)
-        {
-            Session.LogOnAsAdmin();
-            PublicClass.SetCurrentCulture();
-            EZInstance.StartWorkingDate = new DateTime(2026, 1, 1);
-            EZInstance.EndWorkingDate = new DateTime(2026, 1, 31);
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
-            };
-            var lister = new RALNOBEX.ReportForms.FormReportLister("Reports", group);
-            FormReportViewer viewer = null;
-            try
-            {
-                timer.Start();
-                lister.Show();
-                Application.DoEvents();
-                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
-                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                viewer = Application.OpenForms.OfType<FormReportViewer>().Single();
-                if (accountBox != null)
-                    ((TextSearch)viewer.GetType().GetField(accountBox, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer)).Value = account;
-                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
-                return viewer.LocalTable;
-            }
-            finally
-            {
-                timer.Dispose();
-                if (viewer != null) viewer.Close();
-                lister.Close();
-            }
-        }
-
         [Fact]
         public void GeneralLedgerOpensMovesAndClosesTheAccount()
         {
-            DataTable book = Make("PMAccountDetail", "KCT01SC", "TextFromAccount", "111");
+            DataTable book = Reports.Make("PMAccountDetail", "KCT01SC", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "TextFromAccount", "111");
             Assert.Equal(3, book.Rows.Count);
             decimal opening = Convert.ToDecimal(book.Rows[0]["N1"]) - Convert.ToDecimal(book.Rows[0]["N2"]);
             DataRow line = book.Rows[1];
@@ -74,7 +37,7 @@ namespace RALNOBEX.Tests
         public void CashBookCarriesTheRunningBalance()
         {
             // The viewer's side box starts on credit: account 131 (20,000,000 opening) is credited 5,000,000.
-            DataTable book = Make("PMAccountDetail", "KCT01NT", "tsearch2", "131");
+            DataTable book = Reports.Make("PMAccountDetail", "KCT01NT", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "tsearch2", "131");
             DataRow line = book.Rows.Cast<DataRow>().Single(r => (string)r["Loai"] != "T");
             Assert.Equal("KH001", line["Loai"]);
             Assert.Equal(5000000m, Convert.ToDecimal(line["Nt02"]));
@@ -86,7 +49,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void VoucherListingBalancesDebitAndCredit()
         {
-            DataTable list = Make("PMAccountDetail", "KCT06", null, null);
+            DataTable list = Reports.Make("PMAccountDetail", "KCT06", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
             Assert.Equal(2, list.Rows.Cast<DataRow>().Count(r => Convert.ToInt32(r["BOLD"]) == 0));
             DataRow total = list.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["BOLD"]) == 1);
             Assert.Equal(5000000m, Convert.ToDecimal(total["SDDN_NB"]));

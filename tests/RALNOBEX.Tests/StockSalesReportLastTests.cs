@@ -17,34 +17,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class StockSalesReportLastTests
     {
-        private static DataTable Make(string group, string form, DateTime from, DateTime to)
-        {
-            Session.LogOnAsAdmin();
-            EZInstance.StartWorkingDate = from;
-            EZInstance.EndWorkingDate = to;
-            var lister = new FormReportLister("Reports", group);
-            FormReportViewer viewer = null;
-            try
-            {
-                lister.Show();
-                Application.DoEvents();
-                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
-                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-
-                viewer = Application.OpenForms.OfType<FormReportViewer>().Single(f => f.ReportFile == form);
-                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
-                return viewer.LocalTable;
-            }
-            finally
-            {
-                if (viewer != null) viewer.Close();
-                lister.Close();
-            }
-        }
-
         private static decimal D(DataRow row, string column)
         {
             return Convert.ToDecimal(row[column]);
@@ -53,8 +25,8 @@ namespace RALNOBEX.Tests
         [Fact]
         public void StockPerWarehouseAddsUpToTheClosingStock()
         {
-            DataRow closing = Make("PMStockLedger", "VCD01", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
-            DataTable table = Make("PMCalculatorRepo", "WCD02A", DateTime.Today, DateTime.Today);
+            DataRow closing = Reports.Make("PMStockLedger", "VCD01", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
+            DataTable table = Reports.Make("PMCalculatorRepo", "WCD02A", DateTime.Today, DateTime.Today);
 
             DataRow bulbs = table.Rows.Cast<DataRow>().Single(r => (string)r["FLDITMCD"] == "VT001");
             Assert.Equal(D(closing, "T_so_luong2"), D(bulbs, "FLD000O"));
@@ -64,7 +36,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void LotCardRunsTheStockLineByLine()
         {
-            var card = Make("PMCalculatorRepo", "WCT02T", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
+            var card = Reports.Make("PMCalculatorRepo", "WCT02T", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
 
             Assert.Contains(card, r => (string)r["ChungTu"] == "XK0001" && D(r, "XuatSlg") == 20m);
             Assert.True((bool)card.Last()["ton_cuoi_ky"]);

@@ -16,34 +16,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class StockSalesReportMoreTests
     {
-        private static DataTable Make(string group, string form, DateTime from, DateTime to)
-        {
-            Session.LogOnAsAdmin();
-            EZInstance.StartWorkingDate = from;
-            EZInstance.EndWorkingDate = to;
-            var lister = new FormReportLister("Reports", group);
-            FormReportViewer viewer = null;
-            try
-            {
-                lister.Show();
-                Application.DoEvents();
-                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
-                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-
-                viewer = Application.OpenForms.OfType<FormReportViewer>().Single(f => f.ReportFile == form);
-                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
-                return viewer.LocalTable;
-            }
-            finally
-            {
-                if (viewer != null) viewer.Close();
-                lister.Close();
-            }
-        }
-
         private static decimal D(DataRow row, string column)
         {
             return Convert.ToDecimal(row[column]);
@@ -53,8 +25,8 @@ namespace RALNOBEX.Tests
         public void StockLinesOfThePeriodAddUpToTheMovementSummary()
         {
             DateTime from = DateTime.Today.AddDays(-30);
-            var lines = Make("PMStockLedger", "KNS02", from, DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
-            DataRow summary = Make("PMStockLedger", "VCD01", from, DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
+            var lines = Reports.Make("PMStockLedger", "KNS02", from, DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
+            DataRow summary = Reports.Make("PMStockLedger", "VCD01", from, DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
 
             Assert.Contains(lines, r => (string)r["Documento"] == "XK0001" && D(r, "Situação") == -20m);
             Assert.Equal(D(summary, "T_so_luong") - D(summary, "S_NH_Xnk1"), lines.Sum(r => D(r, "Situação")));
@@ -63,7 +35,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void SalesInvoiceListShowsEachInvoiceWithItsTotals()
         {
-            DataTable table = Make("PMAccountingRepo", "VTH01HDA", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+            DataTable table = Reports.Make("PMAccountingRepo", "VTH01HDA", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
 
             DataRow first = table.Rows.Cast<DataRow>().Single(r => (string)r["So_Ct"] == "HDBH00001");
             Assert.Equal(1100000m, D(first, "Tong_TT"));

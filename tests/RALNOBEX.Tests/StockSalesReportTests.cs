@@ -17,34 +17,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class StockSalesReportTests
     {
-        private static DataTable Make(string group, string form, DateTime from, DateTime to)
-        {
-            Session.LogOnAsAdmin();
-            EZInstance.StartWorkingDate = from;
-            EZInstance.EndWorkingDate = to;
-            var lister = new FormReportLister("Reports", group);
-            FormReportViewer viewer = null;
-            try
-            {
-                lister.Show();
-                Application.DoEvents();
-                lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == form).Selected = true;
-                lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-
-                viewer = Application.OpenForms.OfType<FormReportViewer>().Single(f => f.ReportFile == form);
-                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-                Application.DoEvents();
-                Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
-                return viewer.LocalTable;
-            }
-            finally
-            {
-                if (viewer != null) viewer.Close();
-                lister.Close();
-            }
-        }
-
         private static decimal D(DataRow row, string column)
         {
             return Convert.ToDecimal(row[column]);
@@ -53,7 +25,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void StockMovementClosesAtOpeningPlusReceiptsLessIssues()
         {
-            DataTable table = Make("PMStockLedger", "VCD01", DateTime.Today.AddDays(-30), DateTime.Today);
+            DataTable table = Reports.Make("PMStockLedger", "VCD01", DateTime.Today.AddDays(-30), DateTime.Today);
 
             DataRow bulbs = table.Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
             Assert.Equal(150m, D(bulbs, "T_so_luong1"));
@@ -66,8 +38,8 @@ namespace RALNOBEX.Tests
         public void StockCardEndsAtTheClosingStock()
         {
             DateTime from = DateTime.Today.AddDays(-30);
-            DataRow closing = Make("PMStockLedger", "VCD01", from, DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
-            var card = Make("PMAccountingRepo", "VCT01", from, DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
+            DataRow closing = Reports.Make("PMStockLedger", "VCD01", from, DateTime.Today).Rows.Cast<DataRow>().Single(r => (string)r["Ma_Vt"] == "VT001");
+            var card = Reports.Make("PMAccountingRepo", "VCT01", from, DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
 
             Assert.Equal(D(closing, "T_so_luong1"), D(card.First(), "Ton"));
             Assert.Equal(D(closing, "T_so_luong2"), D(card.Last(), "Ton"));
@@ -77,7 +49,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void SalesSummaryAddsTheInvoiceLinesPerItem()
         {
-            DataTable table = Make("PMAccountingRepo", "VTH04A", new DateTime(2026, 1, 1), DateTime.Today.AddYears(1));
+            DataTable table = Reports.Make("PMAccountingRepo", "VTH04A", new DateTime(2026, 1, 1), DateTime.Today.AddYears(1));
 
             DataRow bulbs = table.Rows.Cast<DataRow>().Single(r => (string)r["ma_ct"] == "VT001");
             Assert.Equal("LED bulb 9W", bulbs["B"]);
@@ -87,7 +59,7 @@ namespace RALNOBEX.Tests
         [Fact]
         public void StockStatisticsListTheOpeningAndVoucherLines()
         {
-            DataTable table = Make("PMStockLedger", "KNS01", DateTime.Today, DateTime.Today);
+            DataTable table = Reports.Make("PMStockLedger", "KNS01", DateTime.Today, DateTime.Today);
 
             Assert.Contains(table.Rows.Cast<DataRow>(), r => (string)r["Descricao"] == "Opening stock" && D(r, "Qtd Entrada") == 120m);
             Assert.Contains(table.Rows.Cast<DataRow>(), r => (string)r["Documento"] == "XK0001" && D(r, "Qtd Saída") == 20m);
