@@ -35,24 +35,6 @@ namespace RALNOBEX.Tests
             Run("DELETE FROM ETransaction WHERE InvoiceOrder = 'DC-TEST-1'");
         }
 
-        /// <summary>Runs <paramref name="act"/>, answering Yes/OK to each modal box and passing each other modal form to <paramref name="dialog"/>.</summary>
-        private static void Answering(Action act, Action<Form> dialog = null)
-        {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.Yes;
-                        else if (dialog != null) dialog(f);
-                    }
-                };
-                timer.Start();
-                act();
-            }
-        }
-
         // H7: a posted voucher with a debit line and no credit line is reported with its difference; the stock
         // account 152 (no ledger lines) is reported against the seeded stock value.
         [Fact]
@@ -71,7 +53,7 @@ namespace RALNOBEX.Tests
                 viewForm.TitleText = EZInstance.GetTextString(814);
                 viewForm.Show();
                 Application.DoEvents();
-                Answering(() => viewForm.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick());
+                Dialogs.Answering(() => viewForm.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick());
                 DataRow voucher = viewForm.LocalTable.Rows.Cast<DataRow>().Single(r => (string)r["ItemCode"] == "DC-TEST-1");
                 Assert.Equal("DC00001", voucher["DispatchNumber"]);
                 Assert.Equal("111", voucher["StoreCode"]);
@@ -79,7 +61,7 @@ namespace RALNOBEX.Tests
                 Assert.Equal(viewForm.LocalTable.Rows.Count, viewForm.DataGridBrowser.Rows.Count);
 
                 ((ComboBox)viewForm.GetType().GetField("cboFormatType", Own).GetValue(viewForm)).SelectedIndex = 12;
-                Answering(() => viewForm.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick());
+                Dialogs.Answering(() => viewForm.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick());
                 DataRow stock = viewForm.LocalTable.Rows.Cast<DataRow>().Single();
                 Assert.Equal("152", stock["AccountCode"]);
                 // The seeded stock rows are worth 429.20 (76_stock_reports.sql's v_stock_rows); account 152 has no lines.
@@ -110,7 +92,7 @@ namespace RALNOBEX.Tests
                 DataGridViewRow row = lister.LocalGridBrowser.Rows.Cast<DataGridViewRow>().First(r => (r.Cells[0].Value as string) == "T9901");
                 lister.LocalGridBrowser.CurrentCell = row.Cells[0];
                 bool asked = false;
-                Answering(() => lister.OnMerge(), f =>
+                Dialogs.Answering(() => lister.OnMerge(), f =>
                 {
                     if (!(f is FormMerge2Code) || asked) return;
                     asked = true;

@@ -18,27 +18,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class ListEditorTests
     {
-        /// <summary>Runs <paramref name="act"/>, answering Yes to each modal box and closing each
-        /// other modal form; returns the type names of the modal forms that came up.</summary>
-        private static List<string> Answering(Action act)
-        {
-            var seen = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        seen.Add(f.GetType().Name);
-                        f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.Yes : DialogResult.Cancel;
-                    }
-                };
-                timer.Start();
-                act();
-            }
-            return seen;
-        }
-
         private static void Set(Form form, string box, object value)
         {
             ((TextControl)form.Controls.Find(box, true)[0]).Value = value;
@@ -61,10 +40,10 @@ namespace RALNOBEX.Tests
             lister.Show();
             Application.DoEvents();
             // The editors' option boxes refuse their designer values with a message box as they are built.
-            Answering(() => lister.OnAdd());
+            Dialogs.Answering(() => lister.OnAdd());
             var editor = lister.LocalFormEditor;
             fill(editor);
-            Assert.Empty(Answering(() => Assert.True(editor.OnSave())));
+            Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
             editor.Close();
             lister.Close();
 
@@ -76,7 +55,7 @@ namespace RALNOBEX.Tests
             DataRow copy = saved.Table.Clone().Rows.Add(saved.ItemArray);
             lister.OnSetPosition(field, code);
             lister.LocalGridBrowser.ClearSelection();
-            Assert.DoesNotContain("FormCheckDeleted", Answering(() => Assert.True(lister.OnDelete())));
+            Assert.DoesNotContain("FormCheckDeleted", Dialogs.Answering(() => Assert.True(lister.OnDelete())));
             lister.Close();
 
             lister = open();
@@ -172,7 +151,7 @@ namespace RALNOBEX.Tests
             lister.OnSetPosition("Ma_Nhom", "KH");
             lister.LocalGridBrowser.ClearSelection();
 
-            var shown = Answering(() => Assert.False(lister.OnDelete()));
+            var shown = Dialogs.Answering(() => Assert.False(lister.OnDelete()));
 
             Assert.Contains("FormCheckDeleted", shown);
             Assert.NotNull(Find(lister, "Ma_Nhom", "KH"));

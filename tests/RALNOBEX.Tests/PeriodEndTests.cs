@@ -23,28 +23,10 @@ namespace RALNOBEX.Tests
     {
         private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        /// <summary>Runs <paramref name="act"/>, answering Yes/OK to each modal box and passing each other modal form to <paramref name="dialog"/>.</summary>
-        private static void Answering(Action act, Action<Form> dialog = null)
-        {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        if (f.GetType().Name == "MessageBoxForm") f.DialogResult = DialogResult.Yes;
-                        else if (dialog != null) dialog(f);
-                    }
-                };
-                timer.Start();
-                act();
-            }
-        }
-
         private static object Field(object form, string name) => form.GetType().GetField(name, Own).GetValue(form);
 
         private static void Click(object form, string handler) =>
-            Answering(() => form.GetType().GetMethod(handler, Own, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new object[] { null, EventArgs.Empty }));
+            Dialogs.Answering(() => form.GetType().GetMethod(handler, Own, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new object[] { null, EventArgs.Empty }));
 
         private static void SetValue(object form, string box, object value)
         {
@@ -142,12 +124,12 @@ namespace RALNOBEX.Tests
                 Scalar("INSERT INTO ETransaction_Ledger (IDetailOrder, InvoiceOrder, InvoiceCode, Ngay_Ct, So_Ct, Tk, No_Co, Tien_NT, Tien_Ps) VALUES " +
                        "('T-KC-1-1', 'T-KC-1', 'PK', @d, 'T-KC-1', '131', 'N', 8000000, 8000000), ('T-KC-1-2', 'T-KC-1', 'PK', @d, 'T-KC-1', '5111', 'C', 8000000, 8000000)",
                        new SqlParameter("@d", new DateTime(2030, 1, 15)));
-                Answering(() => { lister.Show(); Application.DoEvents(); });
+                Dialogs.Answering(() => { lister.Show(); Application.DoEvents(); });
                 DataGridView grid = lister.LocalGridBrowser;
                 grid.ClearSelection();
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["Ma_ks"].ToString() == "01").Cells[0];
                 grid.ClearSelection();
-                Answering(() => lister.OnDone(), dialog =>
+                Dialogs.Answering(() => lister.OnDone(), dialog =>
                 {
                     ((FormDmKsFilter)dialog).Ngay_Ct2 = new DateTime(2030, 1, 31);
                     ((FormDmKsFilter)dialog).CheckAccepted = true;

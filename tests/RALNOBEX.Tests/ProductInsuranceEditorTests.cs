@@ -19,27 +19,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class ProductInsuranceEditorTests
     {
-        /// <summary>Runs <paramref name="act"/>, answering Yes to each modal box and closing each
-        /// other modal form; returns the type names of the modal forms that came up.</summary>
-        private static List<string> Answering(Action act)
-        {
-            var seen = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        seen.Add(f.GetType().Name);
-                        f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.Yes : DialogResult.Cancel;
-                    }
-                };
-                timer.Start();
-                act();
-            }
-            return seen;
-        }
-
         private static void Set(Form form, string box, object value)
         {
             ((TextControl)form.Controls.Find(box, true)[0]).Value = value;
@@ -66,11 +45,11 @@ namespace RALNOBEX.Tests
             string code = "SPT" + (DateTime.Now.Ticks % 100000000).ToString();
 
             var lister = OpenProducts();
-            Answering(() => lister.OnAdd());
+            Dialogs.Answering(() => lister.OnAdd());
             var editor = lister.LocalFormEditor;
             Set(editor, "txtMa_Sp", code);
             Set(editor, "txtTen_Sp", "Sản phẩm thử");
-            Assert.Empty(Answering(() => Assert.True(editor.OnSave())));
+            Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
             editor.Close();
             lister.Close();
 
@@ -79,10 +58,10 @@ namespace RALNOBEX.Tests
             Assert.NotNull(saved);
             Assert.Equal("Sản phẩm thử", saved["NameFieldL"]);
             lister.OnSetPosition("Code", code);
-            Answering(() => lister.OnEdit());
+            Dialogs.Answering(() => lister.OnEdit());
             editor = lister.LocalFormEditor;
             Set(editor, "txtTen_Sp", "Sản phẩm đã sửa");
-            Assert.Empty(Answering(() => Assert.True(editor.OnSave())));
+            Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
             editor.Close();
             lister.Close();
 
@@ -119,7 +98,7 @@ namespace RALNOBEX.Tests
                 var grid = lister.DataGridBrowser;
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>()
                     .First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Kh"].ToString() == code).Cells[0];
-                Answering(() => Run(lister, "OnDelete"));
+                Dialogs.Answering(() => Run(lister, "OnDelete"));
                 Assert.DoesNotContain(lister.LocalTable.Rows.Cast<DataRow>(), r => r["Ma_Kh"].ToString() == code);
             }
             finally { lister.Close(); }
@@ -136,7 +115,7 @@ namespace RALNOBEX.Tests
                 lister.Show();
                 Application.DoEvents();
                 lister.OnSetPosition("Ma_Loai_TS", "TS02");
-                Answering(() => lister.OnEdit());
+                Dialogs.Answering(() => lister.OnEdit());
                 var editor = lister.LocalFormEditor;
                 Assert.Equal("TS02", ((TextControl)editor.Controls.Find("txtMa_Loai_TS", true)[0]).Value);
                 Assert.Equal("Máy móc, thiết bị", ((TextControl)editor.Controls.Find("txtTen_Loai_TS", true)[0]).Value);

@@ -18,21 +18,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class StaffAssetEditorTests
     {
-        /// <summary>Runs <paramref name="act"/>, closing each modal box that comes up.</summary>
-        private static void Answering(Action act)
-        {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.Yes : DialogResult.Cancel;
-                };
-                timer.Start();
-                act();
-            }
-        }
-
         private static void Set(Form form, string box, object value)
         {
             ((TextControl)form.Controls.Find(box, true)[0]).Value = value;
@@ -41,7 +26,7 @@ namespace RALNOBEX.Tests
         private static FormDmNvLister OpenEmployees()
         {
             var lister = new FormDmNvLister();
-            Answering(() => { lister.Show(); Application.DoEvents(); });
+            Dialogs.Answering(() => { lister.Show(); Application.DoEvents(); });
             return lister;
         }
 
@@ -56,23 +41,23 @@ namespace RALNOBEX.Tests
             Session.LogOnAsAdmin();
             string code = "NVT" + (DateTime.Now.Ticks % 1000000).ToString();
             var lister = OpenEmployees();
-            Answering(() => lister.OnAdd());
+            Dialogs.Answering(() => lister.OnAdd());
             var editor = lister.LocalFormEditor;
             Set(editor, "txtMa", code);
             Set(editor, "txtTen", "Test employee");
             Set(editor, "txtMa_Bp_So_Cap", "BP01");
-            Answering(() => Assert.True(editor.OnSave()));
+            Dialogs.Answering(() => Assert.True(editor.OnSave()));
             editor.Close();
             lister.Close();
 
             lister = OpenEmployees();
             Assert.Equal("Test employee", Find(lister.LocalTable, "Ma_Nv", code)["Ten_Nv"]);
             lister.OnSetPosition("Ma_Nv", code);
-            Answering(() => lister.OnEdit());
+            Dialogs.Answering(() => lister.OnEdit());
             editor = lister.LocalFormEditor;
             Set(editor, "txtTen", "Changed employee");
             Set(editor, "txtMa_Bp_So_Cap", "BP01");
-            Answering(() => Assert.True(editor.OnSave()));
+            Dialogs.Answering(() => Assert.True(editor.OnSave()));
             editor.Close();
             lister.Close();
 
@@ -80,7 +65,7 @@ namespace RALNOBEX.Tests
             Assert.Equal("Changed employee", Find(lister.LocalTable, "Ma_Nv", code)["Ten_Nv"]);
             lister.OnSetPosition("Ma_Nv", code);
             lister.LocalGridBrowser.ClearSelection();
-            Answering(() => Assert.True(lister.OnDelete()));
+            Dialogs.Answering(() => Assert.True(lister.OnDelete()));
             lister.Close();
         }
 
