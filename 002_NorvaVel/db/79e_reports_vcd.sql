@@ -4,6 +4,14 @@
 -- (NULL or '') are not applied; @Subsidiaries empty means every subsidiary. A period's opening is the stock
 -- before its first day, its receipts and issues are those of the period, its closing the sum of the three.
 
+-- The account boxes of FormVCD06CViewer and FormVCD06NViewer read the accounts under the list names DM_VaiTro and
+-- VOutOffice.
+CREATE OR REPLACE VIEW DM_VaiTro AS SELECT a.*, a.COD_TK AS Tk FROM DM_TK a;
+CREATE OR REPLACE VIEW VOutOffice AS SELECT a.*, a.Ten_Tk AS ItemName FROM DM_TK a;
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord)
+VALUES ('DM_VaiTro', 'COD_TK, Ten_Tk', 'COD_TK', 'COD_TK', '', 0, 0, 1, 10, 0),
+       ('VOutOffice', 'COD_TK, Ten_Tk', 'COD_TK', 'COD_TK', '', 0, 0, 1, 10, 0);
+
 DELIMITER $$
 
 -- The figures every VCD report reads, per item and warehouse, into the temporary table tmp_vcd_stock:
@@ -156,27 +164,50 @@ BEGIN
     FROM tmp_vcd_stock s GROUP BY s.Ma_Vt HAVING SUM(s.Sl2) <> 0 OR SUM(s.Tien2) <> 0 ORDER BY s.Ma_Vt;
 END $$
 
--- ReportDataAccess.VCD06_Get (FormVCD06CViewer, FormVCD06NViewer): per item, the stock lines on stock account
--- @ps_Tk (with its sub-accounts) of partner @ps_Ma_Dt and contract @ps_Ma_Hd: opening amount and quantity,
--- receipts and issues, closing quantity and amount, under both viewers' names (C: Ma_Bp_H, Ten_Hd, Ten_Hd_Pi,
--- Ten_Bp, Ton_Dau, So_Luong, So_Luong_Nhap, So_Luong_Xuat, So_Luong_Ton, Ton_Cuoi; N: Voucher_No, Item_Name,
--- Item_Name2, Voucher_Date, VC_VNDBalanceInputOUT, VC_StartQuantityInput, VC_StartQuantityOutput,
--- VC_EndQuantityInput, VC_EndQuantityOutput, VC_VNDBalanceOUTInput). @ps_No_Co, @ps_Ma_Bp and @ps_Ma_Nh_Dt name
--- nothing a stock line holds.
+-- ReportDataAccess.VCD06_Get (FormVCD06CViewer, FormVCD06NViewer): the balance of account @ps_Tk (with its
+-- sub-accounts) per partner (of group @ps_Ma_Nh_Dt; @ps_Ma_Dt alone when given): the opening balance (debit less
+-- credit: the opening balances of CDKT and the posted lines before @pd_Ngay_Ct1), the period's debit and credit and
+-- the closing balance, local and in foreign currency, under both viewers' names (C: partner Ma_Bp_H, names Ten_Hd,
+-- Ten_Hd_Pi, group Ten_Bp, Ton_Dau, So_Luong (foreign), So_Luong_Nhap, So_Luong_Xuat, So_Luong_Ton (foreign),
+-- Ton_Cuoi; N: Voucher_No, Item_Name, Item_Name2, Voucher_Date, VC_VNDBalanceInputOUT, VC_StartQuantityInput,
+-- VC_StartQuantityOutput, VC_EndQuantityInput, VC_EndQuantityOutput, VC_VNDBalanceOUTInput). A department
+-- (@ps_Ma_Bp) or contract (@ps_Ma_Hd) filter takes the posted lines only; @ps_No_Co 'N' or 'C' keeps that side's
+-- movement, any other value both.
 DROP PROCEDURE IF EXISTS VCD06 $$
 CREATE PROCEDURE VCD06(
     IN ps_Subsidiaries VARCHAR(254), IN pd_Ngay_Ct1 DATETIME, IN pd_Ngay_Ct2 DATETIME, IN ps_No_Co VARCHAR(32),
     IN ps_Tk VARCHAR(32), IN ps_Ma_Bp VARCHAR(32), IN ps_Ma_Hd VARCHAR(32), IN ps_Ma_Nh_Dt VARCHAR(32),
     IN ps_Ma_Dt VARCHAR(32), IN pi_English INT)
 BEGIN
-    CALL VCD_Stock_Fill(ps_Subsidiaries, pd_Ngay_Ct1, pd_Ngay_Ct2, NULL, NULL, NULL, ps_Ma_Hd, ps_Tk, ps_Ma_Dt);
     SELECT t.*, t.Ma_Bp_H AS Voucher_No, t.Ten_Hd AS Item_Name, t.Ten_Hd_Pi AS Item_Name2, t.Ten_Bp AS Voucher_Date,
            t.Ton_Dau AS VC_VNDBalanceInputOUT, t.So_Luong AS VC_StartQuantityInput, t.So_Luong_Nhap AS VC_StartQuantityOutput,
            t.So_Luong_Xuat AS VC_EndQuantityInput, t.So_Luong_Ton AS VC_EndQuantityOutput, t.Ton_Cuoi AS VC_VNDBalanceOUTInput
-    FROM (SELECT s.Ma_Vt AS Ma_Bp_H, MAX(s.Ten_Vt) AS Ten_Hd, MAX(s.Ten_Vt2) AS Ten_Hd_Pi, MAX(s.Dvt) AS Ten_Bp,
-                 SUM(s.Tien1) AS Ton_Dau, SUM(s.Sl1) AS So_Luong, SUM(s.SlN) AS So_Luong_Nhap, SUM(s.SlX) AS So_Luong_Xuat,
-                 SUM(s.Sl2) AS So_Luong_Ton, SUM(s.Tien2) AS Ton_Cuoi
-          FROM tmp_vcd_stock s GROUP BY s.Ma_Vt) t
+    FROM (SELECT x.Ma_Dt AS Ma_Bp_H, COALESCE(p.ten_dt, '') AS Ten_Hd, COALESCE(p.alias, '') AS Ten_Hd_Pi, COALESCE(p.khu_vuc, '') AS Ten_Bp,
+                 SUM(x.Open) AS Ton_Dau, SUM(x.Open_NT) AS So_Luong, SUM(x.No) AS So_Luong_Nhap, SUM(x.Co) AS So_Luong_Xuat,
+                 SUM(x.Open_NT + x.No_NT - x.Co_NT) AS So_Luong_Ton, SUM(x.Open + x.No - x.Co) AS Ton_Cuoi
+          FROM (SELECT COALESCE(b.nvc_Note1, '') AS Ma_Dt, COALESCE(b.nvc_Debit, 0) - COALESCE(b.nvc_Credit, 0) AS Open,
+                       COALESCE(b.nvc_DebitProc, 0) - COALESCE(b.nvc_CreditProc, 0) AS Open_NT,
+                       0 AS No, 0 AS Co, 0 AS No_NT, 0 AS Co_NT
+                FROM CDKT b
+                WHERE fn_InSubsidiaries(ps_Subsidiaries, b.Subsidiary) AND b.nvc_Base LIKE CONCAT(COALESCE(ps_Tk, ''), '%')
+                  AND COALESCE(ps_Ma_Bp, '') = '' AND COALESCE(ps_Ma_Hd, '') = ''
+                UNION ALL
+                SELECT COALESCE(l.Ma_Dt, ''),
+                       CASE WHEN l.Ngay_Ct < pd_Ngay_Ct1 THEN IF(l.No_Co = 'N', l.Tien_Ps, -l.Tien_Ps) ELSE 0 END,
+                       CASE WHEN l.Ngay_Ct < pd_Ngay_Ct1 THEN IF(l.No_Co = 'N', l.Tien_NT, -l.Tien_NT) ELSE 0 END,
+                       CASE WHEN NOT l.Ngay_Ct < pd_Ngay_Ct1 AND l.No_Co = 'N' AND LEFT(COALESCE(ps_No_Co, ''), 1) <> 'C' THEN l.Tien_Ps ELSE 0 END,
+                       CASE WHEN NOT l.Ngay_Ct < pd_Ngay_Ct1 AND l.No_Co = 'C' AND LEFT(COALESCE(ps_No_Co, ''), 1) <> 'N' THEN l.Tien_Ps ELSE 0 END,
+                       CASE WHEN NOT l.Ngay_Ct < pd_Ngay_Ct1 AND l.No_Co = 'N' AND LEFT(COALESCE(ps_No_Co, ''), 1) <> 'C' THEN l.Tien_NT ELSE 0 END,
+                       CASE WHEN NOT l.Ngay_Ct < pd_Ngay_Ct1 AND l.No_Co = 'C' AND LEFT(COALESCE(ps_No_Co, ''), 1) <> 'N' THEN l.Tien_NT ELSE 0 END
+                FROM V_GL_Lines l
+                WHERE fn_InSubsidiaries(ps_Subsidiaries, l.Subsidiary) AND l.Tk LIKE CONCAT(COALESCE(ps_Tk, ''), '%')
+                  AND (pd_Ngay_Ct2 IS NULL OR l.Ngay_Ct < pd_Ngay_Ct2 + INTERVAL 1 DAY)
+                  AND (COALESCE(ps_Ma_Bp, '') = '' OR l.Ma_Bp = ps_Ma_Bp)
+                  AND (COALESCE(ps_Ma_Hd, '') = '' OR l.Ma_Hd = ps_Ma_Hd)) x
+          LEFT JOIN dm_dt p ON p.ma_dt = x.Ma_Dt
+          WHERE (COALESCE(ps_Ma_Dt, '') = '' OR x.Ma_Dt = ps_Ma_Dt)
+            AND (COALESCE(ps_Ma_Nh_Dt, '') = '' OR p.khu_vuc = ps_Ma_Nh_Dt)
+          GROUP BY x.Ma_Dt, p.ten_dt, p.alias, p.khu_vuc) t
     ORDER BY t.Ma_Bp_H;
 END $$
 

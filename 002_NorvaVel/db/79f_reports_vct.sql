@@ -213,7 +213,7 @@ END $$
 -- ReportDataAccess.VCT01N_Get (FormVCT01NViewer, FormCTBHPriceViewer): the sales invoice lines of the period:
 -- date (ngay_ct), number (ngay_lct), invoice key (data_id), item (ma_vt; names ten_nh_vt, ten_nh_vt_e; unit dvt),
 -- quantity (So_Luong), price (gia_nt2), amount (tien), VAT (TTien_nt2a), discount (TTien_nt2Q) and total
--- (TTien_nt2u).
+-- (TTien_nt2u); isParent 0: every row is an invoice line.
 DROP PROCEDURE IF EXISTS VCT01N_Get $$
 CREATE PROCEDURE VCT01N_Get(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -227,12 +227,12 @@ BEGIN
          Dien_Giai, Ma_Nh_Vt, Ma_Kho, Ma_Vt, Ma_Bp, NULL, NULL, Ma_Sp, Ma_Hd, Tk_No, Tk_Co, Ong_Ba);
     SELECT s.Ngay_Ct AS ngay_ct, s.So_Ct AS ngay_lct, s.Stt_Rec AS data_id, s.Ten_Vt AS ten_nh_vt, s.Ten_Vt2 AS ten_nh_vt_e,
            s.Ma_Vt AS ma_vt, s.Dvt AS dvt, s.So_Luong, s.Gia AS gia_nt2, s.Tien AS tien, s.Thue AS TTien_nt2a,
-           s.Ck AS TTien_nt2Q, s.Tong AS TTien_nt2u
+           s.Ck AS TTien_nt2Q, s.Tong AS TTien_nt2u, 0 AS isParent
     FROM tmp_sales s ORDER BY s.Ngay_Ct, s.So_Ct, s.Stt_Nv;
 END $$
 
--- ReportDataAccess.VCT01X_Get (FormVCT01XViewer): sales per partner (Ten_Dt, STT_Rec its code) and item (Ten_VT its
--- code, names Ten_Vt, Ten_Vt_E) and warehouse (Ma_Kho): quantity (So_Luong_N), average price and amount in the
+-- ReportDataAccess.VCT01X_Get (FormVCT01XViewer): sales per partner (Ten_Dt, STT_Rec its code) and item (Ma_Vt; names
+-- Ten_VT, which the viewer's Ten_Vt reads too, and Ten_Vt_E) and warehouse (Ma_Kho): quantity (So_Luong_N), average price and amount in the
 -- invoice currency (Gia_Nt, TTien_Nt) and local (Gia_N, TTien_N), VAT (TTien_VAT_Nt, TTien_VAT_N), total
 -- (T_Tien_Nt3, T_Tien3) and number of invoices (Hd_So_Luong). @Tk_621 ... @Tk_642 name no sales field.
 DROP PROCEDURE IF EXISTS VCT01X_Get $$
@@ -247,8 +247,7 @@ CREATE PROCEDURE VCT01X_Get(
 BEGIN
     CALL VCT_Sales_Fill(Subsidiaries, Ma_Ct_List, Ngay_Ct1, Ngay_Ct2, So_Ct1, So_Ct2, Tien1, Tien2, Ma_Nh_Dt, Ma_Dt,
          Dien_Giai, Ma_Nh_Vt, Ma_Kho, Ma_Vt, Ma_Bp, NULL, NULL, Ma_Sp, Ma_Hd, Tk_No, Tk_Co, Ong_Ba);
-    SELECT s.Ma_Dt AS STT_Rec, MAX(s.Ten_Dt) AS Ten_Dt, s.Ma_Vt AS Ten_VT, s.Ma_Kho, MAX(s.Ten_Vt) AS Ten_Vt,
-           MAX(s.Ten_Vt2) AS Ten_Vt_E, SUM(s.So_Luong) AS So_Luong_N,
+    SELECT s.Ma_Dt AS STT_Rec, MAX(s.Ten_Dt) AS Ten_Dt, s.Ma_Vt, s.Ma_Kho, MAX(s.Ten_Vt) AS Ten_VT, MAX(s.Ten_Vt2) AS Ten_Vt_E, SUM(s.So_Luong) AS So_Luong_N,
            fn_Vcd_Price(SUM(s.Tien_Nt), SUM(s.So_Luong)) AS Gia_Nt, fn_Vcd_Price(SUM(s.Tien), SUM(s.So_Luong)) AS Gia_N,
            SUM(s.Tien_Nt) AS TTien_Nt, SUM(s.Tien) AS TTien_N, SUM(s.Thue_Nt) AS TTien_VAT_Nt, SUM(s.Thue) AS TTien_VAT_N,
            SUM(s.Tong_Nt) AS T_Tien_Nt3, SUM(s.Tong) AS T_Tien3, COUNT(DISTINCT s.Stt_Rec) AS Hd_So_Luong

@@ -8,7 +8,7 @@
 DELIMITER $$
 
 -- The sales lines summed per key (Ma: item, partner or department) into tmp_vth: quantity, goods amount and in the
--- invoice currency, VAT, discount, total, cost, margin, and the key's names and unit. @p_By: 'VT' item, 'DT'
+-- invoice currency, VAT, discount, total, cost, margin, and the key's names, unit and group. @p_By: 'VT' item, 'DT'
 -- partner, 'BP' department.
 DROP PROCEDURE IF EXISTS VTH_Sales_Sum $$
 CREATE PROCEDURE VTH_Sales_Sum(IN p_By VARCHAR(2))
@@ -18,7 +18,8 @@ BEGIN
     SELECT t.*, t.Tien - t.Ck + t.Thue AS Tong, t.Tien_Nt - t.Ck_Nt + t.Thue_Nt AS Tong_Nt, t.Tien - t.Ck - t.Von AS Lai,
            COALESCE(CASE p_By WHEN 'VT' THEN i.vietnamese WHEN 'DT' THEN p.ten_dt ELSE b.Ten_Bp END, '') AS Ten,
            COALESCE(CASE p_By WHEN 'VT' THEN i.english WHEN 'DT' THEN p.alias ELSE b.Ten_Bp END, '') AS Ten2,
-           COALESCE(CASE p_By WHEN 'VT' THEN i.dg END, '') AS Dvt
+           COALESCE(CASE p_By WHEN 'VT' THEN i.dg END, '') AS Dvt,
+           COALESCE(CASE p_By WHEN 'VT' THEN i.Ma_nh WHEN 'DT' THEN p.khu_vuc END, '') AS Nhom
     FROM (SELECT CASE p_By WHEN 'VT' THEN s.Ma_Vt WHEN 'DT' THEN s.Ma_Dt ELSE s.Ma_Bp END AS Ma,
                  SUM(s.So_Luong) AS So_Luong, SUM(s.Tien) AS Tien, SUM(s.Tien_Nt) AS Tien_Nt, SUM(s.Thue) AS Thue,
                  SUM(s.Thue_Nt) AS Thue_Nt, SUM(s.Ck) AS Ck, SUM(s.Ck_Nt) AS Ck_Nt, SUM(s.Von) AS Von, SUM(s.Von_Nt) AS Von_Nt
@@ -61,7 +62,8 @@ BEGIN
 END $$
 
 -- ReportDataAccess.VTH01HDC_Get (FormVTH01HDCViewer): sales per department (So_Ct4; names Ma_Nh_Dt, Ma_Km):
--- quantity (So_Ct0), goods amount (T_Tien_Nt), VAT (T_Tien), total (T_CP1_Nt), discount (T_CP1) and cost (Gia_Von).
+-- quantity (So_Ct0), goods amount (T_Tien_Nt), VAT (T_Tien), total (T_CP1_Nt), discount (T_CP1) and cost (Gia_Von);
+-- IsTotal 0: no row is a total.
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h01c $$
 CREATE PROCEDURE xztong_hop_vt_h01c(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -74,7 +76,7 @@ BEGIN
          NULL, Ma_Nh_Vt, Ma_Kho, Ma_Vt, Ma_Bp, Ma_NVBH, Ma_NVGH, NULL, Ma_Hd, NULL, NULL, NULL);
     CALL VTH_Sales_Sum('BP');
     SELECT v.Ma AS So_Ct4, v.Ten AS Ma_Nh_Dt, v.Ten2 AS Ma_Km, v.So_Luong AS So_Ct0, v.Tien AS T_Tien_Nt, v.Thue AS T_Tien,
-           v.Tong AS T_CP1_Nt, v.Ck AS T_CP1, v.Von AS Gia_Von
+           v.Tong AS T_CP1_Nt, v.Ck AS T_CP1, v.Von AS Gia_Von, 0 AS IsTotal
     FROM tmp_vth v ORDER BY v.Ma;
 END $$
 
@@ -98,7 +100,7 @@ END $$
 
 -- ReportDataAccess.VTH03B_Get (FormVTH03BViewer): the margin per item (Ngay; names c_Ngay, c_Ngay_Nt; unit SumBy):
 -- quantity, goods amount (T_Tien_Nt), cost (Gia_Von_Nt), margin (Loi_Nhuan_Nt), discount (Ck_Dt_Nt) and margin in
--- percent of the goods amount (Ty_Le_Loi_Nhuan).
+-- percent of the goods amount (Ty_Le_Loi_Nhuan); the item's group (Nhom_1).
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h03b $$
 CREATE PROCEDURE xztong_hop_vt_h03b(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -112,7 +114,7 @@ BEGIN
     CALL VTH_Sales_Sum('VT');
     SELECT v.Ma AS Ngay, v.Ten AS c_Ngay, v.Ten2 AS c_Ngay_Nt, v.Dvt AS SumBy, v.So_Luong, v.Tien AS T_Tien_Nt,
            v.Von AS Gia_Von_Nt, v.Lai AS Loi_Nhuan_Nt, v.Ck AS Ck_Dt_Nt,
-           CASE WHEN v.Tien <> 0 THEN ROUND(v.Lai * 100 / v.Tien, 2) ELSE 0 END AS Ty_Le_Loi_Nhuan
+           CASE WHEN v.Tien <> 0 THEN ROUND(v.Lai * 100 / v.Tien, 2) ELSE 0 END AS Ty_Le_Loi_Nhuan, v.Nhom AS Nhom_1
     FROM tmp_vth v ORDER BY v.Ma;
 END $$
 

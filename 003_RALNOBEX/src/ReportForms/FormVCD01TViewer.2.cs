@@ -553,7 +553,7 @@ namespace RALNOBEX.ReportForms
       this.ClientSize = new System.Drawing.Size(1006, 688);
       labStatus.DynamicBackColor = System.Drawing.Color.White;
       labStatus.DynamicFontColor = System.Drawing.Color.Black;
-      labStatus.DynamicFontColorCondition = "Stylable == false";
+      labStatus.DynamicFontColorCondition = "Stylable = false";
       labStatus.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
       this.DynamicFontColors.Add(labStatus);
       this.Name = "FormVCD01TViewer";

@@ -360,7 +360,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             Fnt1.DynamicBackColor = System.Drawing.Color.White;
             Fnt1.DynamicFontColor = System.Drawing.Color.Black;
-            Fnt1.DynamicFontColorCondition = "[재무승인.Value] Like \'%승인%\'";
+            Fnt1.DynamicFontColorCondition = "[재무승인] LIKE '%승인%'";
             Fnt1.DynamicFontStyle = new Font("Gulim", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(Fnt1);
             this.Name = "FormVCD03NBViewer";

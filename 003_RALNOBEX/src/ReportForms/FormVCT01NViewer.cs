@@ -510,7 +510,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             DynamicFontColor.DynamicBackColor = System.Drawing.Color.White;
             DynamicFontColor.DynamicFontColor = System.Drawing.Color.Black;
-            DynamicFontColor.DynamicFontColorCondition = "_me[\"isParent\"]==0";
+            DynamicFontColor.DynamicFontColorCondition = "isParent = 0";
             DynamicFontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(DynamicFontColor);
             this.Name = "FormVCT01NViewer";

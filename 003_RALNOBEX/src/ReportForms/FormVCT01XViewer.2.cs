@@ -443,8 +443,7 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			DynamicFontColor1.DynamicBackColor = System.Drawing.Color.White;
 			DynamicFontColor1.DynamicFontColor = System.Drawing.Color.Black;
-			DynamicFontColor1.DynamicFontColorCondition = "style.ExcelRow=(int)(((row[\"STT_Rec\"].ToString()==\"BA\")||(row[\"STT_Rec\"].ToString()=\"B0" +
-			"\")||(row[\"STT_Rec\"].ToString()==\"ZZ\")))";
+			DynamicFontColor1.DynamicFontColorCondition = "STT_Rec IN ('BA', 'B0', 'ZZ')";
 			DynamicFontColor1.DynamicFontStyle = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(DynamicFontColor1);
 			this.Name = "FormVCT01XViewer";

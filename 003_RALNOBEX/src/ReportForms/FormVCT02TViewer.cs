@@ -311,11 +311,11 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			DynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
 			DynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-			DynamicFontColorClass1.DynamicFontColorCondition = "['Loai_Ct'] = 1";
+			DynamicFontColorClass1.DynamicFontColorCondition = "Loai_Ct = 1";
 			DynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("MS Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			DynamicFontColorClass2.DynamicBackColor = System.Drawing.Color.White;
 			DynamicFontColorClass2.DynamicFontColor = System.Drawing.Color.Red;
-			DynamicFontColorClass2.DynamicFontColorCondition = "['Loai_Ct'] = 2";
+			DynamicFontColorClass2.DynamicFontColorCondition = "Loai_Ct = 2";
 			DynamicFontColorClass2.DynamicFontStyle = new System.Drawing.Font("MS Sans Serif", 8.25F);
 			this.DynamicFontColors.Add(DynamicFontColorClass1);
 			this.DynamicFontColors.Add(DynamicFontColorClass2);

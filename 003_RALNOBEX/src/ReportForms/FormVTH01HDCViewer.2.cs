@@ -387,7 +387,7 @@ namespace RALNOBEX.ReportForms
         this.CheckDetailMost = true;
         DynamicFontColor.DynamicBackColor = System.Drawing.Color.White;
         DynamicFontColor.DynamicFontColor = System.Drawing.Color.Black;
-        DynamicFontColor.DynamicFontColorCondition = "Row.IsTotal = true";
+        DynamicFontColor.DynamicFontColorCondition = "IsTotal = 1";
         DynamicFontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
         this.DynamicFontColors.Add(((PublicClass.DynamicFontColorClass)(DynamicFontColor)));
         this.Name = "FormVTH01HDCViewer";

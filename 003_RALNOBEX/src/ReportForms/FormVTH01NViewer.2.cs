@@ -361,7 +361,7 @@ namespace RALNOBEX.ReportForms {
             this.ClientSize = new System.Drawing.Size(1006, 688);
             DynamicFontColor2.DynamicBackColor = System.Drawing.Color.White;
             DynamicFontColor2.DynamicFontColor = System.Drawing.Color.Black;
-            DynamicFontColor2.DynamicFontColorCondition = "LEN(EVALUATE([TK]))>3 or LEN(EVALUATE([TK_E]))>3";
+            DynamicFontColor2.DynamicFontColorCondition = "LEN(TK) > 3 OR LEN(TK_E) > 3";
             DynamicFontColor2.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(DynamicFontColor2);
             this.Name = "FormVTH01NViewer";

@@ -569,7 +569,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass.DynamicFontColorCondition = "Amount<0";
+            dynamicFontColorClass.DynamicFontColorCondition = "TongTien < 0";
             dynamicFontColorClass.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass);
             this.Name = "FormVTH01XViewer";

@@ -371,7 +371,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             _Dynamicclass.DynamicBackColor = System.Drawing.Color.White;
             _Dynamicclass.DynamicFontColor = System.Drawing.Color.Black;
-            _Dynamicclass.DynamicFontColorCondition = "LEFT(Nhom_1,1)=\'A\'";
+            _Dynamicclass.DynamicFontColorCondition = "SUBSTRING(Nhom_1, 1, 1) = 'A'";
             _Dynamicclass.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(_Dynamicclass);
             this.Name = "FormVTH03BViewer";
