@@ -25,29 +25,43 @@ CREATE PROCEDURE CIN_Tinh_Gia_Thuong(
     IN as_Ma_Kho    VARCHAR(32),
     IN as_Ma_Vt     VARCHAR(32))
 BEGIN
+    CALL cin_price_issues(as_Ma_Dvcs, ad_Ngay_Ct1, ad_Ngay_Ct2, as_Ma_Kho, as_Ma_Vt, FALSE);
+END $$
+
+-- The weighted average of CIN_Tinh_Gia_Thuong, of each item (p_By_Kho FALSE) or of each item in
+-- each warehouse (p_By_Kho TRUE), put on the period's issue lines.
+DROP PROCEDURE IF EXISTS cin_price_issues $$
+CREATE PROCEDURE cin_price_issues(
+    IN as_Ma_Dvcs   VARCHAR(8),
+    IN ad_Ngay_Ct1  DATETIME,
+    IN ad_Ngay_Ct2  DATETIME,
+    IN as_Ma_Kho    VARCHAR(32),
+    IN as_Ma_Vt     VARCHAR(32),
+    IN p_By_Kho     BOOLEAN)
+BEGIN
     DECLARE v_End DATETIME DEFAULT DATE(ad_Ngay_Ct2) + INTERVAL 1 DAY;
 
     DROP TEMPORARY TABLE IF EXISTS tmp_gia_tb;
     CREATE TEMPORARY TABLE tmp_gia_tb AS
-    SELECT s.Ma_Vt, SUM(s.Sl) AS Sl, SUM(s.Tien) AS Tien
-    FROM (SELECT c.nvc_Note2 AS Ma_Vt, COALESCE(c.nvc_Note3, 0) AS Sl, COALESCE(c.Tien, 0) AS Tien
+    SELECT IF(p_By_Kho, s.Ma_Kho, '') AS Ma_Kho, s.Ma_Vt, SUM(s.Sl) AS Sl, SUM(s.Tien) AS Tien
+    FROM (SELECT c.nvc_Note1 AS Ma_Kho, c.nvc_Note2 AS Ma_Vt, COALESCE(c.nvc_Note3, 0) AS Sl, COALESCE(c.Tien, 0) AS Tien
           FROM CDKHO c
           WHERE c.Subsidiary = as_Ma_Dvcs
             AND (NULLIF(as_Ma_Kho, '') IS NULL OR c.nvc_Note1 = as_Ma_Kho)
           UNION ALL
-          SELECT r.Ma_Vt,
+          SELECT r.Ma_Kho, r.Ma_Vt,
                  CASE WHEN r.Ngay_Ct < ad_Ngay_Ct1 THEN r.Sl_Nhap - r.Sl_Xuat ELSE r.Sl_Nhap END,
                  CASE WHEN r.Ngay_Ct < ad_Ngay_Ct1 THEN r.Tien_Nhap - r.Tien_Xuat ELSE r.Tien_Nhap END
           FROM v_stock_rows r
           WHERE r.Is_Opening = 0 AND r.Ma_Dvcs = as_Ma_Dvcs AND r.Ngay_Ct < v_End
             AND (NULLIF(as_Ma_Kho, '') IS NULL OR r.Ma_Kho = as_Ma_Kho)) s
     WHERE (NULLIF(as_Ma_Vt, '') IS NULL OR s.Ma_Vt = as_Ma_Vt)
-    GROUP BY s.Ma_Vt
+    GROUP BY IF(p_By_Kho, s.Ma_Kho, ''), s.Ma_Vt
     HAVING SUM(s.Sl) > 0;
 
     UPDATE ct_nx_ps d
     JOIN ct_nx m ON m.Stt_Rec = d.Stt_Rec
-    JOIN tmp_gia_tb t ON t.Ma_Vt = d.Ma_Vt
+    JOIN tmp_gia_tb t ON t.Ma_Vt = d.Ma_Vt AND t.Ma_Kho = IF(p_By_Kho, d.Ma_Kho, '')
     SET d.Gia = ROUND(t.Tien / t.Sl, 4), d.Gia_Nt = ROUND(t.Tien / t.Sl, 4),
         d.Tien = ROUND(d.So_Luong * ROUND(t.Tien / t.Sl, 4), 2), d.Tien_Nt = ROUND(d.So_Luong * ROUND(t.Tien / t.Sl, 4), 2)
     WHERE m.Ma_Dvcs = as_Ma_Dvcs AND m.Ma_Ct IN ('PXKX', 'NXKX', 'CTNX_316', 'CTNX_350')
@@ -56,7 +70,7 @@ BEGIN
 
     UPDATE ct_kho_ps d
     JOIN ct_kho m ON m.InvoiceOrder = d.InvoiceOrder
-    JOIN tmp_gia_tb t ON t.Ma_Vt = d.InventoryId
+    JOIN tmp_gia_tb t ON t.Ma_Vt = d.InventoryId AND t.Ma_Kho = IF(p_By_Kho, d.StoreId, '')
     SET d.CuryOriginalUnitCost = ROUND(t.Tien / t.Sl, 4), d.Curyamount = ROUND(d.Quantity * ROUND(t.Tien / t.Sl, 4), 2)
     WHERE m.Subsidiary = as_Ma_Dvcs AND m.InvoiceCode = 'NXK'
       AND m.InvoiceDate >= ad_Ngay_Ct1 AND m.InvoiceDate < v_End

@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorvaVel;
+using RALNOBEX.Lists;
+using RALNOBEX.SystemForms;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The other cost-price methods (FormPriceCalculate), the allocations of the period's costs to
+    /// projects and to products, product costing and the allocation rule lists, each run from its
+    /// form as FormMain (or FormProductMain, which stops on its hidden strings) opens it. Runs against
+    /// the SQL Server stand-in.
+    /// </summary>
+    [Collection("Database")]
+    public class PeriodEndAllocationTests
+    {
+        private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        private static object Field(object form, string name) => form.GetType().GetField(name, Own).GetValue(form);
+
+        private static System.Collections.Generic.List<string> Click(object form, string handler) =>
+            Dialogs.Answering(() => form.GetType().GetMethod(handler, Own, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new object[] { null, EventArgs.Empty }));
+
+        private static void SetValue(object form, string box, object value)
+        {
+            object control = Field(form, box);
+            control.GetType().GetProperty("Value").SetValue(control, value);
+        }
+
+        private static object Sql(string sql)
+        {
+            SqlConnection c = NorvaVel.NorvaVel.EZConnection;
+            try { return new SqlCommand(sql, c).ExecuteScalar(); }
+            finally { NorvaVel.NorvaVel.CloseConnection(c); }
+        }
+
+        // Stock vouchers of a test item in 2030: (key, code, date, quantity, amount) a line.
+        private static void StockVouchers(string item, params object[][] lines)
+        {
+            Session.LogOnAsAdmin();
+            foreach (object[] l in lines)
+            {
+                Sql($"INSERT INTO ct_nx (Stt_Rec, Ma_Ct, Ma_Dvcs, Ngay_Ct, So_Ct) VALUES ('{l[0]}', '{l[1]}', 'C001', '{l[2]}', '{l[0]}')");
+                Sql($"INSERT INTO ct_nx_ps (Stt_Rec, Ma_Vt, Ma_Kho, So_Luong, Gia, Tien) VALUES ('{l[0]}', '{item}', 'K01', {l[3]}, 0, {l[4]})");
+            }
+        }
+
+        private static decimal IssueAmount(string key) => (decimal)Sql($"SELECT Tien FROM ct_nx_ps WHERE Stt_Rec = '{key}'");
+
+        private static void DropStock(string item)
+        {
+            Sql($"DELETE FROM ct_nx WHERE Stt_Rec IN (SELECT Stt_Rec FROM ct_nx_ps WHERE Ma_Vt = '{item}')");
+            Sql($"DELETE FROM ct_nx_ps WHERE Ma_Vt = '{item}'");
+        }
+
+        // Runs FormPriceCalculate for the dates given, with costing method and option as given.
+        private static void PriceCalculate(int method, bool makeUp, DateTime from, DateTime to, object item)
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+            EZInstance.EndingDateOfEnterprise = from.AddDays(-1);
+            int kept = EZInstance.CostingMethod;
+            EZInstance.CostingMethod = method;
+            var form = new FormPriceCalculate();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                SetValue(form, "ctlDateB", from);
+                SetValue(form, "ctlDateC", to);
+                SetValue(form, "ctlItemCodeRoute", item);
+                ((RadioButton)Field(form, makeUp ? "rdoNB" : "rdoFB")).Checked = true;
+                Click(form, "btnImport_Click");
+            }
+            finally
+            {
+                EZInstance.CostingMethod = kept;
+                form.Close();
+            }
+        }
+
+        // Method 1: January's 10 at 2.00 price January's issue of 5 at 2.00; February starts with the
+        // 5 left (10.00) and takes 10 at 3.50, so its issue of 5 is at 45 / 15 = 3.00 (the two months
+        // together would give 2.75).
+        [Fact]
+        public void AveragePerPeriodPricesEachMonthOnItsOwn()
+        {
+            try
+            {
+                StockVouchers("TVT1", new object[] { "T-BQ-1", "DONDH", "2030-01-05", 10, 20 }, new object[] { "T-BQ-2", "PXKX", "2030-01-20", 5, 0 },
+                              new object[] { "T-BQ-3", "DONDH", "2030-02-03", 10, 35 }, new object[] { "T-BQ-4", "PXKX", "2030-02-20", 5, 0 });
+                PriceCalculate(1, false, new DateTime(2030, 1, 1), new DateTime(2030, 2, 28), "TVT1");
+                Assert.Equal(10m, IssueAmount("T-BQ-2"));
+                Assert.Equal(15m, IssueAmount("T-BQ-4"));
+            }
+            finally { DropStock("TVT1"); }
+        }
+
+        // Method 2: the bulbs (VT001) issued from K01 are priced from K01's stock alone: 120 opening at
+        // 1.10, 100 received at 1.20 and 2 returned at 1.20 make 254.40 / 222 = 1.1459, so the issue of
+        // 20 is 22.92 (K02's 30 opening bulbs would bring the average down to 1.1405).
+        [Fact]
+        public void AveragePerItemPerWarehousePricesFromTheIssuingWarehouse()
+        {
+            try
+            {
+                PriceCalculate(2, false, DateTime.Today.AddDays(-30), DateTime.Today, "VT001");
+                DataRow issue = new CTNXDataAccess().GetDetailDataSet("NX0000000003").Tables[0].Rows[0];
+                Assert.Equal(1.1459m, issue["Gia"]);
+                Assert.Equal(22.92m, issue["Tien"]);
+            }
+            finally
+            {
+                Sql("UPDATE ct_nx_ps SET Gia = 1.2, Gia_Nt = 1.2, Tien = So_Luong * 1.2, Tien_Nt = So_Luong * 1.2 WHERE Stt_Rec IN ('NX0000000003', 'NX0000000009')");
+                Sql("UPDATE ct_kho_ps SET CuryOriginalUnitCost = 1.2, Curyamount = 18 WHERE InvoiceOrder = 'KH0000000001'");
+            }
+        }
+
+        // "Nhập bù": 3 received for 10.00 and issued one at a time are priced 3.33 each; the 0.01 left
+        // on an empty stock is made up on the last issue.
+        [Fact]
+        public void MakeUpPutsTheRoundingLeftOnTheLastIssue()
+        {
+            try
+            {
+                StockVouchers("TVT2", new object[] { "T-NB-1", "DONDH", "2030-01-05", 3, 10 }, new object[] { "T-NB-2", "PXKX", "2030-01-10", 1, 0 },
+                              new object[] { "T-NB-3", "PXKX", "2030-01-11", 1, 0 }, new object[] { "T-NB-4", "PXKX", "2030-01-12", 1, 0 });
+                PriceCalculate(0, true, new DateTime(2030, 1, 1), new DateTime(2030, 1, 31), "TVT2");
+                Assert.Equal(3.33m, IssueAmount("T-NB-2"));
+                Assert.Equal(3.33m, IssueAmount("T-NB-3"));
+                Assert.Equal(3.34m, IssueAmount("T-NB-4"));
+            }
+            finally { DropStock("TVT2"); }
+        }
+    }
+}
