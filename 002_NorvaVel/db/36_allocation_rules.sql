@@ -61,6 +61,12 @@ CREATE TABLE IF NOT EXISTS DmPBCT (
     Ma_Cp      VARCHAR(32)    NOT NULL DEFAULT '',                  -- cost
     Ma_Hd      VARCHAR(32)    NOT NULL DEFAULT ''                   -- contract
 );
+-- The project-cost transfer rules (KCGTCT_441, FormDmKCGTCTLister): the cost account carried, the
+-- account it is carried to, and the voucher's description in the two languages.
+ALTER TABLE DmPBCT ADD COLUMN IF NOT EXISTS ExpenseCodeID VARCHAR(32) NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS ExpenseObjects_ID VARCHAR(32) NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Ngay_Hoach_Toan VARCHAR(254) NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Ngay_Ct VARCHAR(254) NOT NULL DEFAULT '';
 
 DELIMITER $$
 
@@ -73,7 +79,7 @@ CREATE PROCEDURE gsp_PhanBo_CONGSP(
     IN pd_Ngay_ct2    DATETIME
 )
 BEGIN
-    SELECT c.idKey, c.Subsidiary, c.Ngay_TT, c.Ma_Sp, c.Ten_Sp, c.Ma_Yt, c.Ma_Yt_Cha, c.Ten_Yt_Cha
+    SELECT c.idKey AS ItemID, c.idKey, c.Subsidiary, c.Ngay_TT, c.Ma_Sp, c.Ten_Sp, c.Ma_Yt, c.Ma_Yt_Cha, c.Ten_Yt_Cha
     FROM DmPBCHSP c
     WHERE c.Subsidiary = ps_Subsidiary
       AND c.Ngay_TT BETWEEN pd_Ngay_Ct1 AND pd_Ngay_ct2
@@ -87,7 +93,7 @@ CREATE PROCEDURE gsp_PhanBo_DinhMuc(
     IN ps_Loai_PB     VARCHAR(32)
 )
 BEGIN
-    SELECT p.*
+    SELECT p.ID AS ItemID, p.*
     FROM DmPBSP p
     WHERE p.Subsidiary = ps_Subsidiary AND p.Loai_PB = ps_Loai_PB
     ORDER BY p.ID;
@@ -100,7 +106,7 @@ CREATE PROCEDURE dmpbct_sp_Get(
     IN Loai_PB  VARCHAR(32)
 )
 BEGIN
-    SELECT c.*
+    SELECT c.KeyID AS ItemID, c.*
     FROM DmPBCT c
     WHERE c.Ma_Dvcs = Ma_Dvcs AND c.Loai_PB = Loai_PB
     ORDER BY c.Ma_Ct;
@@ -122,3 +128,5 @@ INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Ma_Dt, Ten_Dt
     (2, 'C001', 'HD_BH', 'PB02', 'Phân bổ chi phí công trình B', 'DT02', 'Công trình B', 'Theo doanh thu', '627', 'HD002');
 INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Loai_Ct, Dien_Giai, Ma_Ct_Gch) VALUES
     (3, 'C001', 'PBTLCT_441', 'TL01', 'Phân bổ theo tỷ lệ', '1', 'Chi phí chung', 'DT01');
+INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, ExpenseCodeID, ExpenseObjects_ID, Ngay_Hoach_Toan, Ngay_Ct) VALUES
+    (4, 'C001', 'KCGTCT_441', 'KC627', '627', '154', 'Kết chuyển chi phí sản xuất chung vào công trình', 'Overhead carried to the projects');

@@ -518,7 +518,7 @@ namespace NorvaVel
 				row.EndEdit();
 				if (row.RowState != DataRowState.Deleted)
 				{
-					if (((decimal)row["Ptbh1"] != 0) || ((decimal)row["TTien0"] != 0))
+					if (((decimal)row["Amount"] != 0) || ((decimal)row["AmountTotal"] != 0))
 					{
 						if (SaveRowPB(connection, transaction, ps_Subsidiary, po_MasterKey, pd_Ngay_Ct1, pd_Ngay_Ct2,  row) == 1)
 						{
@@ -567,10 +567,10 @@ namespace NorvaVel
 					new SqlParameter("@Ma_Dvcs", ps_Subsidiary),
 					new SqlParameter("@Ngay_Ct1", pd_Ngay_Ct1),
 					new SqlParameter("@Ngay_Ct2", pd_Ngay_Ct2),
-					new SqlParameter("@Ma_Dt", poRow["Ma_Dt"]),
-					new SqlParameter("@Ptbh1_Nt", poRow["Ptbh1_Nt"]),
-					new SqlParameter("@TTien0", poRow["TTien0"]),
-					new SqlParameter("@Ptbh1", poRow["Ptbh1"]),
+					new SqlParameter("@Ma_Dt", poRow["MaCongTrinh"]),
+					new SqlParameter("@Ptbh1_Nt", poRow["Percent"]),
+					new SqlParameter("@TTien0", poRow["AmountTotal"]),
+					new SqlParameter("@Ptbh1", poRow["Amount"]),
 					new SqlParameter("@ReturnValue", SqlDbType.BigInt)
 				};
 

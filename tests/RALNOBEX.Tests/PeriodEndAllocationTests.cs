@@ -138,5 +138,98 @@ namespace RALNOBEX.Tests
             }
             finally { DropStock("TVT2"); }
         }
+
+        // A posted voucher of costs: (account, side, amount, project) a line, dated day.
+        private static void PostedCosts(string key, DateTime day, params object[][] lines)
+        {
+            Session.LogOnAsAdmin();
+            Sql($"INSERT INTO ETransaction (InvoiceOrder, Subsidiary, InvoiceCode, Ngay_Ct, So_Ct, Posted) VALUES ('{key}', 'C001', 'PK', '{day:yyyy-MM-dd}', '{key}', 1)");
+            int n = 0;
+            foreach (object[] l in lines)
+                Sql($"INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, No_Co, Tk, Tien_Ps, H_Dong, Ma_Sp) VALUES ('{key}-{++n}', '{key}', '{l[1]}', '{l[0]}', {l[2]}, '{l[3]}', '{l[3]}')");
+            Sql($"CALL ETransaction_WriteLedger('{key}')");
+        }
+
+        private static void DropVouchers(string where)
+        {
+            foreach (string table in new[] { "ETransaction_Ledger", "ETransaction_Detail", "ETransaction" })
+                Sql($"DELETE FROM {table} WHERE InvoiceOrder IN (SELECT InvoiceOrder FROM (SELECT InvoiceOrder FROM ETransaction WHERE {where}) k)");
+        }
+
+        // FormMain's menu 441 (software type 0): the transfer rule KC627 of FormDmKCGTCTLister, run for the
+        // period and saved in its viewer; returns the viewer's lines after the run and the windows shown.
+        private static DataTable CarryToProjects(DateTime from, DateTime to, System.Collections.Generic.List<string> seen)
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+            EZInstance.EndingDateOfEnterprise = new DateTime(2031, 12, 31);
+            var lister = new FormDmKCGTCTLister(null, null, "KCGTCT_441");
+            DataTable run = null;
+            var handled = new System.Collections.Generic.HashSet<Form>();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                DataGridView grid = lister.LocalGridBrowser;
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["ExpenseCodeID"].ToString() == "627").Cells[0];
+                grid.ClearSelection();
+                seen.AddRange(Dialogs.Answering(() => lister.OnDone(), dialog =>
+                {
+                    if (!handled.Add(dialog)) return;
+                    if (dialog is FormPBGTCTFilter filter)
+                    {
+                        filter.Ngay_Ct1 = from;
+                        filter.Ngay_Ct2 = to;
+                        filter.CheckAccepted = true;
+                        filter.Close();
+                        return;
+                    }
+                    Click(dialog, "BtnRun_Click");
+                    run = ((DataTable)Field(dialog, "_table")).Copy();
+                    seen.AddRange(Click(dialog, "BtnSave_Click"));
+                }));
+            }
+            finally { lister.Close(); }
+            return run;
+        }
+
+        // March 2030's overhead (627x) of 3,000,000 on project HD001 and 2,000,000 on HD002 is carried
+        // whole to 154 of each project by one journal voucher.
+        [Fact]
+        public void ProjectCostsAreCarriedToEachProject()
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            try
+            {
+                PostedCosts("T-CP-1", new DateTime(2030, 3, 10), new object[] { "6277", "N", 3000000, "HD001" },
+                            new object[] { "6277", "N", 2000000, "HD002" }, new object[] { "111", "C", 5000000, "" });
+                DataTable run = CarryToProjects(new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), seen);
+                Assert.Equal(new[] { "HD001:3000000", "HD002:2000000" },
+                             run.Rows.Cast<DataRow>().Select(r => r["MaCongTrinh"] + ":" + ((decimal)r["AmountTotal"]).ToString("0")));
+                Assert.Equal(3000000m, Sql("SELECT d.Tien_Ps FROM ETransaction_Detail d JOIN ETransaction e ON e.InvoiceOrder = d.InvoiceOrder " +
+                                            "WHERE e.Ngay_Ct = '2030-03-31' AND e.InvoiceCode = 'PK' AND d.Tk = '154' AND d.No_Co = 'N' AND d.H_Dong = 'HD001'"));
+                Assert.Equal(5000000m, Sql("SELECT SUM(d.Tien_Ps) FROM ETransaction_Detail d JOIN ETransaction e ON e.InvoiceOrder = d.InvoiceOrder " +
+                                            "WHERE e.Ngay_Ct = '2030-03-31' AND e.InvoiceCode = 'PK' AND d.Tk = '627' AND d.No_Co = 'C'"));
+                object total = null, carried = null;
+                Assert.Equal(2, new DmPBCTDataAccess().GetTablePB("C001", new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), "627", ref total, ref carried).Rows.Count);
+                Assert.Equal(5000000m, carried);
+            }
+            finally
+            {
+                DropVouchers("Ngay_Ct IN ('2030-03-10', '2030-03-31')");
+                Sql("DELETE FROM DmPBCT_PB WHERE Ngay_Ct1 = '2030-03-01'");
+            }
+        }
+
+        // A period without costs gives nothing to carry: saving says so (message 95) and posts nothing.
+        [Fact]
+        public void CarryingAPeriodWithoutCostsPostsNothing()
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            DataTable run = CarryToProjects(new DateTime(2031, 3, 1), new DateTime(2031, 3, 31), seen);
+            Assert.Empty(run.Rows);
+            Assert.Contains("MessageBoxForm", seen);
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ETransaction WHERE Ngay_Ct = '2031-03-31'")));
+        }
     }
 }

@@ -166,17 +166,17 @@ namespace RALNOBEX.Lists
         private DataTable CreateTableGTCT()
         {
             var tb = new DataTable();
-            var tbColumn = new DataColumn("Expense_ObjectID", typeof(string));
+            var tbColumn = new DataColumn("TPBID", typeof(string));
             tb.Columns.Add(tbColumn);
-            tbColumn = new DataColumn("Task_ID", typeof(string));
+            tbColumn = new DataColumn("KeyID", typeof(string));
             tb.Columns.Add(tbColumn);
-            tbColumn = new DataColumn("Invoice_ID", typeof(string));
+            tbColumn = new DataColumn("TK_No", typeof(string));
             tb.Columns.Add(tbColumn);
-            tbColumn = new DataColumn("ExpenseCodeID", typeof(string));
+            tbColumn = new DataColumn("TK_ChiPhi", typeof(string));
             tb.Columns.Add(tbColumn);
-            tbColumn = new DataColumn("Amount", typeof (decimal));
+            tbColumn = new DataColumn("TTien0", typeof (decimal));
             tb.Columns.Add(tbColumn);
-            tbColumn = new DataColumn("Description", typeof(string));
+            tbColumn = new DataColumn("Ma_Dt", typeof(string));
             tb.Columns.Add(tbColumn);
 
             foreach (DataRow row in _table.Rows)
@@ -187,19 +187,19 @@ namespace RALNOBEX.Lists
                 {
                         var dr = tb.NewRow();
 
-                        dr["Expense_ObjectID"] =
+                        dr["TPBID"] =
                             NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
 
-                        dr["Task_ID"] =
+                        dr["KeyID"] =
                             NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
 
                         // Every line takes its invoice and expense code from the expense row in
-                        // UserDefined4. Only Description and Amount come from the allocation row.
-                        dr["Invoice_ID"] = ((DataRow)UserDefined4)["ExpenseObjects_ID"];
-                        dr["ExpenseCodeID"] = ((DataRow)UserDefined4)["ExpenseCodeID"];
-                        dr["Description"] = row["Description"];
+                        // UserDefined4. Only the project and the amount come from the allocation row.
+                        dr["TK_No"] = ((DataRow)UserDefined4)["ExpenseObjects_ID"];
+                        dr["TK_ChiPhi"] = ((DataRow)UserDefined4)["ExpenseCodeID"];
+                        dr["Ma_Dt"] = row["MaCongTrinh"];
 
-                        dr["Amount"] = row["AmountTotal"];
+                        dr["TTien0"] = row["AmountTotal"];
                         tb.Rows.Add(dr);
                 }
             }
