@@ -231,5 +231,87 @@ namespace RALNOBEX.Tests
             Assert.Contains("MessageBoxForm", seen);
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ETransaction WHERE Ngay_Ct = '2031-03-31'")));
         }
+
+        private static readonly DateTime April1 = new DateTime(2030, 4, 1), April30 = new DateTime(2030, 4, 30);
+
+        // April 2030: direct material (621) of 6,000,000 for the shirts (SP001) and 3,000,000 for the
+        // trousers (SP002), and 1,000,000 of overhead (627) without a product.
+        private static void AprilCosts() =>
+            PostedCosts("T-SP-1", new DateTime(2030, 4, 10), new object[] { "621", "N", 6000000, "SP001" }, new object[] { "621", "N", 3000000, "SP002" },
+                        new object[] { "627", "N", 1000000, "" }, new object[] { "111", "C", 10000000, "" });
+
+        private static decimal Given(string product, string account) =>
+            Convert.ToDecimal(Sql($"SELECT COALESCE(SUM(Tien), 0) FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01' AND Ma_Sp = '{product}' AND Tk = '{account}'"));
+
+        // The ratio rule CT01 (FormDmPBTLSPLister, as FormProductMain opens it with its list type) spreads
+        // the overhead by the products' direct material: 6 : 3 gives 666,667 and 333,333.
+        [Fact]
+        public void OverheadIsSpreadOverTheProductsByTheirMaterial()
+        {
+            try
+            {
+                AprilCosts();
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+                var lister = new FormDmPBTLSPLister(April1, April30, "154", "TLSP");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    DataGridView grid = lister.LocalGridBrowser;
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Ct"].ToString() == "CT01").Cells[0];
+                    grid.ClearSelection();
+                    Dialogs.Answering(() => lister.OnDone());
+                }
+                finally { lister.Close(); }
+                Assert.Equal(666667m, Given("SP001", "627"));
+                Assert.Equal(333333m, Given("SP002", "627"));
+            }
+            finally
+            {
+                DropVouchers("InvoiceOrder = 'T-SP-1'");
+                Sql("DELETE FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01'");
+            }
+        }
+
+        // The shirts were given 6,000,000 of material and 666,667 of overhead; 100 were received on
+        // 20 April, so FormProductCosting shows 66,666.67 a shirt (and the trousers' 3,333,333 of the two
+        // accounts as not given yet) and its costing prices the receipt so.
+        [Fact]
+        public void ProductCostingPricesTheFinishedGoods()
+        {
+            try
+            {
+                AprilCosts();
+                Sql("INSERT INTO PB_SP (Ma_Dvcs, Ngay_Ct1, Ngay_Ct2, ZPBID, Ma_Sp, Tk, Tien) VALUES " +
+                    "('C001', '2030-04-01', '2030-04-30', '1', 'SP001', '621', 6000000), ('C001', '2030-04-01', '2030-04-30', 'CT01', 'SP001', '627', 666667)");
+                StockVouchers("SP001", new object[] { "T-TP-1", "CTNX_348", "2030-04-20", 100, 0 });
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+                var form = new RALNOBEX.Invoices.FormProductCosting(April1, April30, "154", 0);
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Click(form, "BtnLoad_Click");
+                    var grid = (DataGridView)Field(form, "GridMaster");
+                    DataRow shirt = grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).Single(r => (string)r["Item"] == "SP001");
+                    Assert.Equal(6666667m, shirt["Costing"]);
+                    Assert.Equal(100m, shirt["Quantity"]);
+                    Assert.Equal(66666.67m, shirt["PriceLocal"]);
+                    Assert.Equal(3333333m, shirt["AmountLocal"]);
+
+                    Click(form, "BtnCostingAverage_Click");
+                }
+                finally { form.Close(); }
+                Assert.Equal(6666667m, IssueAmount("T-TP-1"));
+            }
+            finally
+            {
+                DropStock("SP001");
+                DropVouchers("InvoiceOrder = 'T-SP-1'");
+                Sql("DELETE FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01'");
+            }
+        }
     }
 }
