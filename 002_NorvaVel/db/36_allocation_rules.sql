@@ -16,17 +16,32 @@ CREATE TABLE IF NOT EXISTS DmPBCHSP (
 );
 
 -- Allocation rules of the product listers, one kind a lister (Loai_PB: the lister's fourth value).
--- Columns as the four grids read them: TTSP (ID, Ma_CV …), HSSP (NoteKey and its three captions),
--- TLSP (Ma_Ct, Ma_Hd …), DMSP (Ma_Loai1, Ma_Kho …).
+-- Columns as the four grids read them: TTSP (Ma_CV …), HSSP (NoteKey and its three captions),
+-- TLSP (Ma_Ct, Ma_Hd …), DMSP (Ma_Loai1, Ma_Kho …), and as the TTSP and DMSP editors fill them: the
+-- TTSP editor puts the kind in ID and the company in DV_QLy, the DMSP editor the kind in UserDefined4
+-- and the company in Ma_DonVi. RowKey is the row's key (the listers' ItemID).
+-- A DmPBSP of the earlier form (ID its key, seed rows only) is dropped so that it is made anew.
+SET @s = IF(EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'DmPBSP')
+            AND NOT EXISTS (SELECT 1 FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE()
+                            AND TABLE_NAME = 'DmPBSP' AND COLUMN_NAME = 'RowKey'), 'DROP TABLE DmPBSP', 'DO 0');
+PREPARE s FROM @s;
+EXECUTE s;
+DEALLOCATE PREPARE s;
 CREATE TABLE IF NOT EXISTS DmPBSP (
-    ID                BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    RowKey            BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Subsidiary        VARCHAR(32)    NOT NULL DEFAULT '',
     Loai_PB           VARCHAR(32)    NOT NULL,
+    ID                VARCHAR(32)    NOT NULL DEFAULT '',
+    DV_QLy            VARCHAR(32)    NOT NULL DEFAULT '',
     Ma_CV             VARCHAR(32)    NOT NULL DEFAULT '',
     Ten_CV            VARCHAR(254)   NOT NULL DEFAULT '',
     Ghi_Chu           VARCHAR(254)   NOT NULL DEFAULT '',
     Ma_VV             VARCHAR(32)    NOT NULL DEFAULT '',
     Ten_VV            VARCHAR(254)   NOT NULL DEFAULT '',
+    Mo_Ta             VARCHAR(254)   NOT NULL DEFAULT '',
+    NAM               VARCHAR(16)    NOT NULL DEFAULT '',
+    NguoiTao          VARCHAR(32)    NOT NULL DEFAULT '',
+    NguoiSua          VARCHAR(32)    NOT NULL DEFAULT '',
     NoteKey           VARCHAR(32)    NOT NULL DEFAULT '',
     `Số tham chiếu`   VARCHAR(64)    NOT NULL DEFAULT '',
     `Diễn giải`       VARCHAR(254)   NOT NULL DEFAULT '',
@@ -37,12 +52,18 @@ CREATE TABLE IF NOT EXISTS DmPBSP (
     Dien_Giai         VARCHAR(254)   NOT NULL DEFAULT '',
     Ma_Cp             VARCHAR(32)    NOT NULL DEFAULT '',
     Ten_Cp            VARCHAR(254)   NOT NULL DEFAULT '',
+    Ma_DonVi          VARCHAR(32)    NOT NULL DEFAULT '',
+    UserDefined4      VARCHAR(32)    NOT NULL DEFAULT '',
+    ChungTu_Id        VARCHAR(32)    NOT NULL DEFAULT '',
     Ma_Loai1          VARCHAR(32)    NOT NULL DEFAULT '',
+    Ten_Loai1         VARCHAR(254)   NOT NULL DEFAULT '',
+    So_Loai1          VARCHAR(32)    NOT NULL DEFAULT '',
     Ma_Kho            VARCHAR(32)    NOT NULL DEFAULT '',
     Ten_Kho           VARCHAR(254)   NOT NULL DEFAULT '',
-    So_Loai1          VARCHAR(32)    NOT NULL DEFAULT '',
     Ma_HangHoa        VARCHAR(32)    NOT NULL DEFAULT '',
-    Ten_HangHoa       VARCHAR(254)   NOT NULL DEFAULT ''
+    Ten_HangHoa       VARCHAR(254)   NOT NULL DEFAULT '',
+    So_Seri_DMSP_Dau  VARCHAR(32)    NOT NULL DEFAULT '',
+    So_Seri_DMSP_Cuoi VARCHAR(32)    NOT NULL DEFAULT ''
 );
 
 -- Project-cost allocation rules, one kind a lister (Loai_PB: HD_BH for FormDmPBTTCTLister,
@@ -93,10 +114,10 @@ CREATE PROCEDURE gsp_PhanBo_DinhMuc(
     IN ps_Loai_PB     VARCHAR(32)
 )
 BEGIN
-    SELECT p.ID AS ItemID, p.*
+    SELECT p.RowKey AS ItemID, p.*
     FROM DmPBSP p
     WHERE p.Subsidiary = ps_Subsidiary AND p.Loai_PB = ps_Loai_PB
-    ORDER BY p.ID;
+    ORDER BY p.RowKey;
 END $$
 
 -- DmPBCTDataAccess.GetDataSet(Ma_Dvcs, Loai_PB): the rules of one kind of the subsidiary.
@@ -118,9 +139,9 @@ INSERT IGNORE INTO DmPBCHSP (idKey, Subsidiary, Ngay_TT, Ma_Sp, Ten_Sp, Ma_Yt, M
     (1, 'C001', '2026-12-31', 'SP001', 'Áo sơ mi', '621', '154', 'Chi phí sản xuất dở dang'),
     (2, 'C001', '2026-12-31', 'SP001', 'Áo sơ mi', '622', '154', 'Chi phí sản xuất dở dang');
 
-INSERT IGNORE INTO DmPBSP (ID, Subsidiary, Loai_PB, Ma_CV, Ten_CV, Ma_VV, Ten_VV) VALUES
-    (1, 'C001', 'TTSP', 'CV01', 'Cắt', 'SP001', 'Áo sơ mi');
-INSERT IGNORE INTO DmPBSP (ID, Subsidiary, Loai_PB, Ma_Ct, Ma_Hd, Ma_Dt, Dien_Giai, Ma_Cp, Ten_Cp) VALUES
+INSERT IGNORE INTO DmPBSP (RowKey, Subsidiary, Loai_PB, ID, DV_QLy, Ma_CV, Ten_CV, Ma_VV, Ten_VV) VALUES
+    (1, 'C001', 'TTSP', 'TTSP', 'C001', 'CV01', 'Cắt', 'SP001', 'Áo sơ mi');
+INSERT IGNORE INTO DmPBSP (RowKey, Subsidiary, Loai_PB, Ma_Ct, Ma_Hd, Ma_Dt, Dien_Giai, Ma_Cp, Ten_Cp) VALUES
     (2, 'C001', 'TLSP', 'CT01', 'HD001', 'DT01', 'Theo tỷ lệ', '627', 'Chi phí sản xuất chung');
 
 INSERT IGNORE INTO DmPBCT (KeyID, Ma_Dvcs, Loai_PB, Ma_Ct, Ten_Ct, Ma_Dt, Ten_Dt, Dien_Giai, Ma_Cp, Ma_Hd) VALUES

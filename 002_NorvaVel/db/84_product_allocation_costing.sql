@@ -52,8 +52,9 @@ BEGIN
     DROP TEMPORARY TABLE tmp_pb_sp;
 END $$
 
--- DmPBSPDataAccess.PhanBo_TTSP (FormDmPBTTSPLister's Done): direct costing by rule @pi_ZPBID (DmPBSP.ID):
--- the period's posted production costs (accounts 62x) that carry the rule's product (Ma_VV) are its own.
+-- DmPBSPDataAccess.PhanBo_TTSP (FormDmPBTTSPLister's Done): direct costing by the rules of kind
+-- @pi_ZPBID (DmPBSP.ID, the kind the TTSP editor gives a rule): the period's posted production costs
+-- (accounts 62x) that carry a rule's product (Ma_VV) are that product's own.
 DROP PROCEDURE IF EXISTS gsp_PhanBo_TTSP $$
 CREATE PROCEDURE gsp_PhanBo_TTSP(
     IN  ps_Subsidiary  VARCHAR(8),
@@ -67,7 +68,8 @@ BEGIN
     CALL pbsp_costs(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, '62');
     CREATE TEMPORARY TABLE tmp_pb_sp AS
     SELECT c.Ma_Sp, c.Tk, c.Cost AS Tien
-    FROM tmp_cost_sp c JOIN DmPBSP r ON r.ID = pi_ZPBID AND r.Ma_VV = c.Ma_Sp;
+    FROM tmp_cost_sp c
+    WHERE EXISTS (SELECT 1 FROM DmPBSP r WHERE r.Subsidiary = ps_Subsidiary AND r.ID = pi_ZPBID AND r.Ma_VV = c.Ma_Sp);
     DROP TEMPORARY TABLE tmp_cost_sp;
     CALL pbsp_write(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, pi_ZPBID, ps_Tk_154, pdReturnValue);
 END $$

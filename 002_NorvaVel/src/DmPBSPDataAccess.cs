@@ -408,38 +408,43 @@ namespace NorvaVel
         {
             #region Parameters
 
+            // The fields the TTSP and DMSP editors fill (a row holds both lists' columns).
             SqlParameter[] param =
             {
                 new SqlParameter("@pb_NewChecked", pb_NewChecked),
-                new SqlParameter("@pi_ZMa_CT", row["ZMa_CT"]),
-                new SqlParameter("@ps_Subsidiary", row["Subsidiary"]),
-                new SqlParameter("@ps_Loai_PB", row["Loai_PB"]),
-
-                new SqlParameter("@pd_NgayTT", row["Ngay_TT"]),
-
-                new SqlParameter("@ps_UserName", row["UserName"]),
-                new SqlParameter("@ps_Created_DateTime", row["Created_DateTime"]),
-                new SqlParameter("@ps_Created_By", row["Created_By"]),
-
-                new SqlParameter("@ps_Modified_DateTime", row["Modified_DateTime"]),
-                new SqlParameter("@ps_Modified_By", row["Modified_By"]),
-
-                new SqlParameter("@pi_ZPBID", row["ZPBID"]),
-                new SqlParameter("@pi_Line_ID", row["Line_ID"]),
-                new SqlParameter("@ps_Tk_154", row["Tk_154"]),
-                new SqlParameter("@ps_Ghi_Chu", row["Ghi_Chu"]),
-                new SqlParameter("@ps_Account", row["Account"]),
-                new SqlParameter("@ps_Ma_Yt", row["Ma_Yt"]),
-                new SqlParameter("@pd_Ty_Le", row["Ty_Le"]),
+                new SqlParameter("@pi_ZMa_CT", row["ItemID"]),
+                new SqlParameter("@DV_QLy", row["DV_QLy"]),
+                new SqlParameter("@ID", row["ID"]),
+                new SqlParameter("@Ma_CV", row["Ma_CV"]),
+                new SqlParameter("@Ten_CV", row["Ten_CV"]),
+                new SqlParameter("@Ma_VV", row["Ma_VV"]),
+                new SqlParameter("@Ten_VV", row["Ten_VV"]),
+                new SqlParameter("@Ghi_Chu", row["Ghi_Chu"]),
+                new SqlParameter("@Mo_Ta", row["Mo_Ta"]),
+                new SqlParameter("@NAM", row["NAM"]),
+                new SqlParameter("@NguoiTao", row["NguoiTao"]),
+                new SqlParameter("@NguoiSua", row["NguoiSua"]),
+                new SqlParameter("@Ma_DonVi", row["Ma_DonVi"]),
+                new SqlParameter("@UserDefined4", row["UserDefined4"]),
+                new SqlParameter("@ChungTu_Id", row["ChungTu_Id"]),
+                new SqlParameter("@Ma_Loai1", row["Ma_Loai1"]),
+                new SqlParameter("@Ten_Loai1", row["Ten_Loai1"]),
+                new SqlParameter("@So_Loai1", row["So_Loai1"]),
+                new SqlParameter("@Ma_Kho", row["Ma_Kho"]),
+                new SqlParameter("@Ten_Kho", row["Ten_Kho"]),
+                new SqlParameter("@Ma_HangHoa", row["Ma_HangHoa"]),
+                new SqlParameter("@Ten_HangHoa", row["Ten_HangHoa"]),
+                new SqlParameter("@So_Seri_DMSP_Dau", row["So_Seri_DMSP_Dau"]),
+                new SqlParameter("@So_Seri_DMSP_Cuoi", row["So_Seri_DMSP_Cuoi"]),
                 new SqlParameter("@pdReturnValue", SqlDbType.BigInt)
             };
-            // Index 1 is @pi_ZMa_CT, which works in both directions. Index 17 is @pdReturnValue.
+            // Index 1 is @pi_ZMa_CT, which works in both directions. Index 25 is @pdReturnValue.
             // Adding or removing a parameter above shifts these positions and breaks the output
             // reads below.
             param[1].Direction = ParameterDirection.InputOutput;
             param[1].SqlDbType = SqlDbType.BigInt;
-            param[17].Direction = ParameterDirection.Output;
-            param[17].SqlDbType = SqlDbType.Int;
+            param[25].Direction = ParameterDirection.Output;
+            param[25].SqlDbType = SqlDbType.Int;
             #endregion Parameters
 
             SqlConnection conn = NorvaVel.EZConnection;
@@ -455,8 +460,8 @@ namespace NorvaVel
                 // The connection is closed before the outputs are read. SqlParameter values stay
                 // available after ExecuteNonQuery, so the order works.
                 NorvaVel.CloseConnection(conn);
-                row["ZMa_CT"] = param[1].Value;
-                return (int)param[17].Value;
+                row["ItemID"] = param[1].Value;
+                return (int)param[25].Value;
             }
             catch (Exception ex)
             {

@@ -313,5 +313,50 @@ namespace RALNOBEX.Tests
                 Sql("DELETE FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01'");
             }
         }
+
+        private static FormDmPBTTSPLister DirectRules()
+        {
+            var lister = new FormDmPBTTSPLister(April1, April30, "154", "TTSP");
+            lister.Show();
+            Application.DoEvents();
+            return lister;
+        }
+
+        // Issue 14: a direct product rule added through FormDmPBTTSPEditor comes back in its lister, and
+        // the lister deletes it.
+        [Fact]
+        public void DirectProductRuleIsSavedThroughItsEditorAndDeleted()
+        {
+            Session.LogOnAsAdmin();
+            var lister = DirectRules();
+            try
+            {
+                Dialogs.Answering(() => lister.OnAdd());
+                var editor = lister.LocalFormEditor;
+                foreach (var box in new[] { ("txtMa_CV", "CV-T1"), ("txtTen_CV", "May"), ("txtMa_VV", "SP002"), ("txtTen_VV", "Quần tây"), ("txtGhi_Chu", "Thử") })
+                    ((Controls.TextControl)editor.Controls.Find(box.Item1, true)[0]).Value = box.Item2;
+                Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
+                editor.Close();
+            }
+            finally { lister.Close(); }
+
+            lister = DirectRules();
+            try
+            {
+                DataRow saved = lister.LocalTable.Rows.Cast<DataRow>().Single(r => (string)r["Ma_CV"] == "CV-T1");
+                Assert.Equal("SP002", saved["Ma_VV"]);
+                Assert.Equal("Thử", saved["Ghi_Chu"]);
+                lister.LocalGridBrowser.CurrentCell = lister.LocalGridBrowser.Rows.Cast<DataGridViewRow>()
+                    .First(r => ((DataRowView)r.DataBoundItem).Row["Ma_CV"].ToString() == "CV-T1").Cells[0];
+                lister.LocalGridBrowser.ClearSelection();
+                Dialogs.Answering(() => lister.OnDelete());
+            }
+            finally
+            {
+                lister.Close();
+                Sql("DELETE FROM DmPBSP WHERE Ma_CV = 'CV-T1'");
+            }
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM DmPBSP WHERE Ma_CV = 'CV-T1'")));
+        }
     }
 }
