@@ -9,6 +9,7 @@
 //   transaction requests       -> START TRANSACTION / COMMIT / ROLLBACK / SAVEPOINT
 // Settings (argument, else environment variable, else default):
 //   --port N           SQLSTANDIN_PORT              14330
+//   --browser-port N   SQLSTANDIN_BROWSER_PORT      1434 (SQL Server Browser: server\instance gets the port)
 //   --user NAME        SQLSTANDIN_USER              SA
 //   --password PWD     SQLSTANDIN_PASSWORD          StandIn-2026
 //   --database NAME    SQLSTANDIN_DATABASE          DB3BRIBEFEN2026_JAPAN (used when the login names none)
@@ -26,6 +27,7 @@ namespace SqlServerStandIn
     public sealed class Settings
     {
         public int Port = 14330;
+        public int BrowserPort = 1434;
         public string User = "SA";
         public string Password = "StandIn-2026";
         public string Database = "DB3BRIBEFEN2026_JAPAN";
@@ -41,6 +43,7 @@ namespace SqlServerStandIn
                 return string.IsNullOrEmpty(v) ? def : v;
             }
             s.Port = int.Parse(Env("SQLSTANDIN_PORT", s.Port.ToString()));
+            s.BrowserPort = int.Parse(Env("SQLSTANDIN_BROWSER_PORT", s.BrowserPort.ToString()));
             s.User = Env("SQLSTANDIN_USER", s.User);
             s.Password = Env("SQLSTANDIN_PASSWORD", s.Password);
             s.Database = Env("SQLSTANDIN_DATABASE", s.Database);
@@ -52,6 +55,7 @@ namespace SqlServerStandIn
                 switch (args[i])
                 {
                     case "--port": s.Port = int.Parse(next); i++; break;
+                    case "--browser-port": s.BrowserPort = int.Parse(next); i++; break;
                     case "--user": s.User = next; i++; break;
                     case "--password": s.Password = next; i++; break;
                     case "--database": s.Database = next; i++; break;
@@ -66,12 +70,42 @@ namespace SqlServerStandIn
 
     public static class Program
     {
+        /// <summary>SQL Server Browser (SSRP over UDP): a client given server\instance asks for the instance's
+        /// TCP port (request 0x04 name 0x00); the answer (0x05, length, "...;tcp;port;;") names this stand-in's
+        /// port, whatever the instance.</summary>
+        private static void Browser(IPAddress address, Settings settings)
+        {
+            UdpClient udp;
+            try { udp = new UdpClient(new IPEndPoint(address, settings.BrowserPort)); }
+            catch (SocketException ex) { Console.WriteLine("SQL Server Browser stand-in not started on " + address + ": " + ex.Message); return; }
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    IPEndPoint from = new IPEndPoint(address, 0);
+                    byte[] request = udp.Receive(ref from);
+                    if (request.Length < 2 || request[0] != 0x04) continue;
+                    string instance = Encoding.ASCII.GetString(request, 1, request.Length - 1).TrimEnd('\0');
+                    byte[] text = Encoding.ASCII.GetBytes("ServerName;" + Dns.GetHostName() + ";InstanceName;" + instance +
+                                                          ";IsClustered;No;Version;16.0.1000.6;tcp;" + settings.Port + ";;");
+                    byte[] answer = new byte[text.Length + 3];
+                    answer[0] = 0x05;
+                    answer[1] = (byte)(text.Length & 0xFF);
+                    answer[2] = (byte)(text.Length >> 8);
+                    Array.Copy(text, 0, answer, 3, text.Length);
+                    udp.Send(answer, answer.Length, from);
+                }
+            });
+        }
+
         public static int Main(string[] args)
         {
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             Settings settings = Settings.Read(args);
             TcpListener listener = new TcpListener(IPAddress.Loopback, settings.Port);
             listener.Start();
+            Browser(IPAddress.Loopback, settings);
+            if (Socket.OSSupportsIPv6) Browser(IPAddress.IPv6Loopback, settings);
             Console.WriteLine("SQL Server stand-in listening on 127.0.0.1," + settings.Port +
                               " (default database " + settings.Database + ", login " + settings.User + ")");
             int spid = 50;

@@ -466,7 +466,7 @@ namespace SqlServerStandIn
                     }
                 }
                 call.Append(")");
-                cmd.CommandText = "SET @return_value = 0; " + pre.ToString() + call.ToString();
+                cmd.CommandText = "SET @return_value = 0, @backup_disk = NULL; " + pre.ToString() + call.ToString();
                 long affected;
                 using (MySqlDataReader rd = cmd.ExecuteReader())
                 {
@@ -475,10 +475,39 @@ namespace SqlServerStandIn
                 }
                 if (affected > 0) w.Done(doneToken, (ushort)(DoneStatus.More | DoneStatus.Count), CurCmd.Update, affected);
                 cmd.Parameters.Clear();
-                cmd.CommandText = "SELECT @return_value";
-                _returnStatus = Convert.ToInt32(cmd.ExecuteScalar() is object rv && rv != DBNull.Value ? rv : 0);
+                cmd.CommandText = "SELECT @return_value, @backup_database, @backup_disk";
+                using (MySqlDataReader rd = cmd.ExecuteReader())
+                {
+                    rd.Read();
+                    _returnStatus = rd.IsDBNull(0) ? 0 : Convert.ToInt32(rd.GetValue(0));
+                    if (!rd.IsDBNull(2)) BackupDatabase(rd.GetString(1), rd.GetString(2));
+                }
             }
             return ReadOutputs(outVars);
+        }
+
+        /// <summary>T-SQL's BACKUP DATABASE d TO DISK = f, which a procedure writes as SET @backup_database = d,
+        /// @backup_disk = f: MariaDB's own dump of the database (mariadb-dump) into file f.</summary>
+        private void BackupDatabase(string database, string disk)
+        {
+            MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder(_settings.MariaDb);
+            System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("mariadb-dump")
+            {
+                RedirectStandardError = true,
+                UseShellExecute = false
+            };
+            foreach (string a in new[] { "--host=" + b.Server, "--port=" + b.Port, "--user=" + b.UserID,
+                                         "--single-transaction", "--routines", "--result-file=" + disk, database })
+                psi.ArgumentList.Add(a);
+            psi.Environment["MYSQL_PWD"] = b.Password;
+            if (_settings.Verbose) Log("backup: " + database + " -> " + disk);
+            using (System.Diagnostics.Process dump = System.Diagnostics.Process.Start(psi))
+            {
+                string error = dump.StandardError.ReadToEnd();
+                dump.WaitForExit();
+                if (dump.ExitCode != 0)
+                    throw new TdsError(3201, "Cannot open backup device '" + disk + "'. " + error.Trim());
+            }
         }
 
         private List<KeyValuePair<RpcParam, object>> ReadOutputs(List<KeyValuePair<RpcParam, string>> outVars)

@@ -64,6 +64,11 @@ CREATE USER IF NOT EXISTS '$MUSER'@'localhost' IDENTIFIED BY '$MPASS';
 CREATE USER IF NOT EXISTS '$MUSER'@'127.0.0.1' IDENTIFIED BY '$MPASS';
 GRANT ALL PRIVILEGES ON \`$SQLSTANDIN_DATABASE\`.* TO '$MUSER'@'localhost';
 GRANT ALL PRIVILEGES ON \`$SQLSTANDIN_DATABASE\`.* TO '$MUSER'@'127.0.0.1';
+-- functions of another database (db.dbo.f), and the routines a backup dumps
+GRANT EXECUTE ON *.* TO '$MUSER'@'localhost';
+GRANT EXECUTE ON *.* TO '$MUSER'@'127.0.0.1';
+GRANT SELECT ON mysql.proc TO '$MUSER'@'localhost';
+GRANT SELECT ON mysql.proc TO '$MUSER'@'127.0.0.1';
 SQL
 for f in "$ROOT"/002_NorvaVel/db/*.sql; do
     sql "$SQLSTANDIN_DATABASE" <"$f" || { say "loading $f failed"; exit 1; }

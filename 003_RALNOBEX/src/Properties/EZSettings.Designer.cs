@@ -24,7 +24,7 @@ namespace RALNOBEX.Properties
         }
 
 
-        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("127.0.0.1,14330")]
+        [UserScopedSetting, DebuggerNonUserCode, DefaultSettingValue("localhost\\SQLSTANDIN")]
         public string ServerName
         {
 
