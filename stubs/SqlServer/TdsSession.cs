@@ -584,7 +584,7 @@ namespace SqlServerStandIn
         {
             using (MySqlCommand cmd = _db.CreateCommand())
             {
-                cmd.CommandText = TopToLimit(sql);
+                cmd.CommandText = TopToLimit(TSql.Translate(sql));
                 using (MySqlDataReader rd = cmd.ExecuteReader())
                 {
                     WriteResults(rd, w, doneToken);

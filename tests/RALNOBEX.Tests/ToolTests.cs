@@ -43,6 +43,46 @@ namespace RALNOBEX.Tests
             return Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
         }
 
+        // FormUpdateTaxCode with the invoice-number sheet only (the tax-code box left empty): rows from 2 are
+        // series, from, to, series date (month first) and series code.
+        private static System.Collections.Generic.List<string> ImportInvoiceNumbers(params string[] rows)
+        {
+            Session.LogOnAsAdmin();
+            StandInTranslationTests.Query("DELETE FROM SlsTaxInvoice\n" +
+                "INSERT INTO SlsTaxInvoice (InvoiceDate, ReservedField1) VALUES ('2026-03-10', 'S1'), ('2029-01-01', 'S1'), ('2026-03-10', 'S2')");
+            string sheet = Path.GetTempFileName();
+            File.WriteAllLines(sheet, new[] { "Series\tFrom\tTo\tDate\tCode" }.Concat(rows));
+            var form = new FormUpdateTaxCode();
+            try
+            {
+                form.Show();
+                ((Control)Field(form, "CaSourceFileInvoiceNumber")).Text = sheet;
+                return Dialogs.Answering(() => Click(form, "btnUpdate_Click"));
+            }
+            finally { File.Delete(sheet); }
+        }
+
+        private static string[] InvoiceNumbers()
+        {
+            return StandInTranslationTests.Query("SELECT InvoiceNumber FROM SlsTaxInvoice ORDER BY ID").Rows
+                .Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+        }
+
+        [Fact]
+        public void InvoiceNumberImportNumbersTheInvoicesOfTheSheetsSeries()
+        {
+            ImportInvoiceNumbers("AA/26E\t12\t50\t03/05/2026\tS1");
+            Assert.Equal(new[] { "AA/26E 0000012", "", "" }, InvoiceNumbers());
+        }
+
+        [Fact]
+        public void InvoiceNumberImportStopsAtABadRowAndChangesNothing()
+        {
+            var seen = ImportInvoiceNumbers("AA/26E\t12\t50\t03/05/2026\tS1", "AB/26E\t1\t9\tnot a date\tS2");
+            Assert.Equal(2, seen.Count(n => n == "MessageBoxForm"));
+            Assert.Equal(new[] { "", "", "" }, InvoiceNumbers());
+        }
+
         [Fact]
         public void BackupWritesTheDatabaseIntoTheChosenFolder()
         {

@@ -349,7 +349,7 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private string UpdateTaxCodeBatch(string sql)
         {
-            sql += "SELECT 'OK'";
+            sql = sql.TrimEnd(',', ' ') + Environment.NewLine + "SELECT 'OK'";
             // Lines marked with MasterStateFlag 1 by an earlier batch are deleted before this
             // batch is applied.
             NorvaVel.NorvaVel.RunSQLCommand("DELETE FROM SlsTaxInvoiceDetail WHERE MasterStateFlag = 1");
@@ -513,7 +513,7 @@ namespace RALNOBEX.SystemForms
 
         private string UpdateInvoiceNumberBatch(string sql)
         {
-            sql += "SELECT 'OK'";
+            sql = sql.TrimEnd(',', ' ') + Environment.NewLine + "SELECT 'OK'";
 
             // Invoices marked with StateFlag 1 by an earlier batch are deleted before this batch
             // is applied.
