@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RALNOBEX.SystemForms;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The tools as FormMain's handlers open them: the database backup, the imports from Excel sheets (the Excel
+    /// stand-in's tab-separated files), the voucher-list export and the data package sent to another site.
+    /// </summary>
+    [Collection("Database")]
+    public class ToolTests
+    {
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "tools-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        private static string[] Backup(string folder)
+        {
+            Session.LogOnAsAdmin();
+            var form = new FormBackupDatabase();
+            form.Show();
+            ((Control)Field(form, "txtPath")).Text = folder;
+            Dialogs.Answering(() => Click(form, "btnExport_Click"));
+            return Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
+        }
+
+        // FormUpdateTaxCode with the invoice-number sheet only (the tax-code box left empty): rows from 2 are
+        // series, from, to, series date (month first) and series code.
+        private static System.Collections.Generic.List<string> ImportInvoiceNumbers(params string[] rows)
+        {
+            Session.LogOnAsAdmin();
+            StandInTranslationTests.Query("DELETE FROM SlsTaxInvoice\n" +
+                "INSERT INTO SlsTaxInvoice (InvoiceDate, ReservedField1) VALUES ('2026-03-10', 'S1'), ('2029-01-01', 'S1'), ('2026-03-10', 'S2')");
+            string sheet = Path.GetTempFileName();
+            File.WriteAllLines(sheet, new[] { "Series\tFrom\tTo\tDate\tCode" }.Concat(rows));
+            var form = new FormUpdateTaxCode();
+            try
+            {
+                form.Show();
+                ((Control)Field(form, "CaSourceFileInvoiceNumber")).Text = sheet;
+                return Dialogs.Answering(() => Click(form, "btnUpdate_Click"));
+            }
+            finally { File.Delete(sheet); }
+        }
+
+        private static string[] InvoiceNumbers()
+        {
+            return StandInTranslationTests.Query("SELECT InvoiceNumber FROM SlsTaxInvoice ORDER BY ID").Rows
+                .Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+        }
+
+        [Fact]
+        public void InvoiceNumberImportNumbersTheInvoicesOfTheSheetsSeries()
+        {
+            ImportInvoiceNumbers("AA/26E\t12\t50\t03/05/2026\tS1");
+            Assert.Equal(new[] { "AA/26E 0000012", "", "" }, InvoiceNumbers());
+        }
+
+        [Fact]
+        public void InvoiceNumberImportStopsAtABadRowAndChangesNothing()
+        {
+            var seen = ImportInvoiceNumbers("AA/26E\t12\t50\t03/05/2026\tS1", "AB/26E\t1\t9\tnot a date\tS2");
+            Assert.Equal(2, seen.Count(n => n == "MessageBoxForm"));
+            Assert.Equal(new[] { "", "", "" }, InvoiceNumbers());
+        }
+
+        [Fact]
+        public void BackupWritesTheDatabaseIntoTheChosenFolder()
+        {
+            string folder = NewFolder();
+            try
+            {
+                string file = Backup(folder).Single();
+                Assert.StartsWith(EZInstance.DatabaseName + "_", Path.GetFileName(file));
+                string dump = File.ReadAllText(file);
+                Assert.Contains("CREATE TABLE `dm_tk`", dump, StringComparison.OrdinalIgnoreCase);
+                Assert.Contains("Sp_3T_Backup", dump);
+            }
+            finally { Directory.Delete(folder, true); }
+        }
+
+        [Fact]
+        public void BackupIntoAFolderThatDoesNotExistWritesNothing()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "tools-missing-" + Guid.NewGuid().ToString("N"));
+            Assert.Empty(Backup(folder));
+            Assert.False(Directory.Exists(folder));
+        }
+    }
+}
