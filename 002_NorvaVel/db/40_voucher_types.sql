@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS dm_ct (
     Alias_Ct       VARCHAR(32)   NOT NULL DEFAULT '',
     DmCtType       SMALLINT      NOT NULL DEFAULT 1,
     LoaiTroCu      VARCHAR(32)   NOT NULL DEFAULT '',   -- transaction type
-    LoaiLichSu     VARCHAR(32)   NOT NULL DEFAULT '',   -- history type (AM, SA, PO, AM_IS, AR_IS)
+    LoaiLichSu     VARCHAR(32)   NOT NULL DEFAULT '',   -- history type (AM, AM_CA, AM_CN, SA, PO, AM_IS, AR_IS)
     LoaiCT         VARCHAR(32)   NOT NULL DEFAULT '',   -- invoice type
     Ten_F          VARCHAR(254)  NOT NULL DEFAULT '',   -- print title(s), '&' between layouts
     Ten_FE         VARCHAR(254)  NOT NULL DEFAULT '',
@@ -76,6 +76,19 @@ CREATE TABLE IF NOT EXISTS dm_ct (
     Loai_Ps        VARCHAR(16)   NULL,
     Ghep_Ps_Keo    VARCHAR(16)   NULL,
     UNIQUE KEY UK_dm_ct_Ma_Ct (Ma_Ct)
+);
+
+-- The documents attached to the vouchers (FormInvoiceDocuments, ubsp_CTDocuments_*; the content
+-- is written and read by NorvaVel.SetFileToDB / GetFileFromDB): VACIKY the document's key, VACICI
+-- the voucher's, VACIIG the content.
+CREATE TABLE IF NOT EXISTS VACIDC (
+    VACIKY              VARCHAR(40)   NOT NULL PRIMARY KEY,
+    VACICI              VARCHAR(40)   NOT NULL,
+    DocumentFileName    VARCHAR(254)  NULL,
+    UploadedBy          VARCHAR(32)   NULL,
+    DocumentUploadTime  DATETIME      NULL,
+    VACIIG              LONGBLOB      NULL,
+    KEY IX_VACIDC_Voucher (VACICI)
 );
 
 DELIMITER $$
@@ -170,8 +183,8 @@ DELIMITER ;
 -- The voucher codes FormMain's menu-number dispatcher opens (FormMain.Modules.cs) and the VAT
 -- register's "TGV". THBAN opens the cash (256), purchase (281) and stock (341) listers alike.
 INSERT IGNORE INTO dm_ct (Ma_Ct, Alias_Ct, Loai_Ct, LoaiLichSu, LoaiTroCu, Ten_Ct, Ten_Ct_E, Ten_F, Ten_FE, FileBaoCao) VALUES
-    ('PT',         'PT',     'CTKT',   'AM',    'PT',     'Phiếu thu',                 'Cash receipt',              'PHIẾU THU',          'RECEIPT',            'CTKT.mrt'),
-    ('PBC',        'PBC',    'CTKT',   'AM',    'PBC',    'Giấy báo có',               'Bank credit note',          'GIẤY BÁO CÓ',        'CREDIT NOTE',        'CTKT.mrt'),
+    ('PT',         'PT',     'CTKT',   'AM_CA', 'AM_CA',   'Phiếu thu',                 'Cash receipt',              'PHIẾU THU',          'RECEIPT',            'CTKT.mrt'),
+    ('PBC',        'PBC',    'CTKT',   'AM_CN', 'AM_CN',   'Giấy báo có',               'Bank credit note',          'GIẤY BÁO CÓ',        'CREDIT NOTE',        'CTKT.mrt'),
     ('THUQUY',     'TQ',     'CTKT',   'AM',    'THUQUY', 'Phiếu chi',                 'Cash payment',              'PHIẾU CHI',          'PAYMENT',            'CTKT.mrt'),
     ('THBAN',      'TH',     'CTKT',   'AM',    'THBAN',  'Tổng hợp bán',              'Sales summary',             'TỔNG HỢP',           'SUMMARY',            'CTKT.mrt'),
     ('CTKT_321',   'K321',   'CTKT',   'AM',    'CTKT',   'Chứng từ mua hàng',         'Purchase journal voucher',  'CHỨNG TỪ',           'VOUCHER',            'CTKT.mrt'),

@@ -1070,21 +1070,22 @@ namespace NorvaVel
                     drTableRow["pd_Han_Tt"]);
 
                 // The detail table is scanned once per master row, so the work is masters ×
-                // details. A detail row is matched to its master only through pi_DetailID.
+                // details. A detail row is matched to its master only through MasterInvoiceOrder
+                // (FormPaymentDetail stamps each detail row with its master's).
                 foreach (DataRow dr in po_DetailTable.Rows)
                 {
                     dr.EndEdit();
 
                     // RowState is tested first because a Deleted row's columns cannot be read.
-                    // Both pi_DetailID values are unboxed to int, so the column must be Int32 in
-                    // both tables and not DBNull. pi_Tien_Nt must be decimal, and a zero amount is
+                    // Both MasterInvoiceOrder values are unboxed to int, so the column must be Int32 in
+                    // both tables and not DBNull. PaidAmount must be decimal, and a zero amount is
                     // skipped. In the call, the account and dimension fields come from the master
                     // row. @ps_InvoiceOrder takes the detail row's ps_MasterKey, while @ps_DOrder
                     // takes the master's. The detail due date goes to pd_Han_Tt0 and the master's
                     // to pd_Han_Tt1.
                     if ((dr.RowState != DataRowState.Deleted) &&
-                        ((int)drTableRow["pi_DetailID"] == (int)dr["pi_DetailID"]) &&
-                        ((decimal)dr["pi_Tien_Nt"] != 0))
+                        ((int)drTableRow["MasterInvoiceOrder"] == (int)dr["MasterInvoiceOrder"]) &&
+                        ((decimal)dr["PaidAmount"] != 0))
                         SavePayment(sqlConn,
                             sqlTrans,
                             dr["ps_MasterKey"],
@@ -1094,7 +1095,7 @@ namespace NorvaVel
                             drTableRow["ps_No_Co"],
                             drTableRow["ps_Tk"],
                             drTableRow["ps_Ma_Tte"],
-                            dr["pi_Tien_Nt"],
+                            dr["PaidAmount"],
                             dr["pd_Han_Tt"],
                             drTableRow["pd_Han_Tt"],
                             drTableRow["ps_MasterKey"]);
@@ -2717,9 +2718,9 @@ namespace NorvaVel
             SqlParameter[] sqlPas = new SqlParameter[]
                 {new SqlParameter("@pb_Added", row.RowState == DataRowState.Added),
                 new SqlParameter("@ps_MasterKey", stt),
-                new SqlParameter("@ps_KeyCode", row["ps_KeyCode"]),
-                new SqlParameter("@ps_FileName", row["ps_FileName"]),
-                new SqlParameter("@ps_UserName", row["ps_UserName"]),
+                new SqlParameter("@ps_KeyCode", row["VACIKY"]),
+                new SqlParameter("@ps_FileName", row["DocumentFileName"]),
+                new SqlParameter("@ps_UserName", row["UploadedBy"]),
                 new SqlParameter("@ps_Id", SqlDbType.BigInt)};
             sqlPas[5].Direction = ParameterDirection.Output;
             sqlPas[5].SqlDbType = SqlDbType.Int;
@@ -2836,7 +2837,7 @@ namespace NorvaVel
                 // version throws, and the && keeps ps_FileUrl from being read for those rows. A
                 // DBNull URL turns into an empty string through ToString, so it counts as having
                 // no file.
-                if (dr.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(dr["ps_FileUrl"].ToString()))
+                if (dr.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(dr["VACIJP"].ToString()))
                 {
                     if (dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Modified)
                     {
@@ -2856,12 +2857,12 @@ namespace NorvaVel
                         if (!NorvaVel.SetFileToDB(
                             sqlConn,
                             sqlTrans,
-                            "sn_CTDocuments",
-                            "ps_KeyCode",
-                            dr["ps_KeyCode"],
-                            "ps_FileUrl",
-                            "pb_Document",
-                            dr["ps_FileName"].ToString()))
+                            "VACIDC",
+                            "VACIKY",
+                            dr["VACIKY"],
+                            "DocumentFileName",
+                            "VACIIG",
+                            dr["VACIJP"].ToString()))
                         {
                             blReturn = false;
                             break;
@@ -2876,14 +2877,14 @@ namespace NorvaVel
                     // DataRowVersion.Original. Reading dr["ps_KeyCode"] plainly here would throw.
                     // The delete's result is not checked, so a key with nothing to remove does not
                     // stop the loop.
-                    CTDocuments_Delete(sqlConn, sqlTrans, dr["ps_KeyCode", DataRowVersion.Original]);
+                    CTDocuments_Delete(sqlConn, sqlTrans, dr["VACIKY", DataRowVersion.Original]);
                 }
                 else
                 {
                     // Clearing a row's URL is how a document is removed: the stored record is
                     // deleted by its current key. The row stays in detailDataTable. The delete
                     // result is ignored here as well.
-                    CTDocuments_Delete(sqlConn, sqlTrans, dr["ps_KeyCode"]);
+                    CTDocuments_Delete(sqlConn, sqlTrans, dr["VACIKY"]);
                 }
             }
 
