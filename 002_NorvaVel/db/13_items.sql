@@ -66,7 +66,7 @@ CREATE PROCEDURE spd_GetList(
     IN p_ParentCode  VARCHAR(32)
 )
 BEGIN
-    SELECT q.Id, q.maql, q.vietnamese, q.english, q.dg, q.sl1, q.dg1, q.dg2, q.dg3, q.dg4, q.dg_xk1,
+    SELECT q.Id, q.Id AS ItemID, q.maql, q.vietnamese, q.english, q.dg, q.sl1, q.dg1, q.dg2, q.dg3, q.dg4, q.dg_xk1,
            q.lopass, q.tvat, q.tgnt_nk, q.tgnt_xk, q.tgnt_nk2, q.tgxk_ck, q.tgnk_ck, q.Ma_nh
     FROM dmql q
     WHERE (p_Code IS NULL OR q.maql = p_Code)
@@ -81,7 +81,7 @@ CREATE PROCEDURE SP_GETDMNHVT(
     IN ps_Code  VARCHAR(32)
 )
 BEGIN
-    SELECT n.DM_KEY, n.Ma_nh, n.Ten_nh, n.Ten_nh_dtl, n.Ma_nh_me, COALESCE(m.Ten_nh, '') AS Ten_nh_me,
+    SELECT n.DM_KEY, n.DM_KEY AS ItemID, n.Ma_nh, n.Ten_nh, n.Ten_nh_dtl, n.Ma_nh_me, COALESCE(m.Ten_nh, '') AS Ten_nh_me,
            n.Nh_co_ton, n.Nh_ngan_dung, n.Loai1, n.Ma_loai1, n.Ma_loai2, n.Ma_loai3,
            n.NH_FORM_ID, n.NH_DMTYPE, n.NH_DM, n.NH_VT_KEY, n.SEQ, n.ENTUSERID, n.ENTDATE, n.MODUSERID
     FROM DmNhVt n
@@ -142,6 +142,26 @@ BEGIN
         WHERE DM_KEY = pl_KeyValue;
         SET pl_RetVal = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DmNhVt", key) from FormDmNhVtLister.OnDelete: removes the item group whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmNhVt_Delete $$
+CREATE PROCEDURE DmNhVt_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmNhVt WHERE DM_KEY = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- NorvaVel.Delete("dmql", key) from FormDmVtLister.OnDelete: removes the item whose key (ItemID)
+-- is @po_KeyCode.
+DROP PROCEDURE IF EXISTS dmql_Delete $$
+CREATE PROCEDURE dmql_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM dmql WHERE Id = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

@@ -48,7 +48,7 @@ DROP PROCEDURE IF EXISTS SP_GETDMNHTS $$
 CREATE PROCEDURE SP_GETDMNHTS(
     IN ps_Code  VARCHAR(32))
 BEGIN
-    SELECT g.DM_KEY, g.MA_NH, g.TEN_NH, g.TEN_NH2, g.TEN_NH_LIENTAC, g.TK_NH, g.LOAI_NH, g.MA_LOAI1, g.MA_LOAI2
+    SELECT g.DM_KEY, g.DM_KEY AS ItemID, g.MA_NH, g.TEN_NH, g.TEN_NH2, g.TEN_NH_LIENTAC, g.TK_NH, g.LOAI_NH, g.MA_LOAI1, g.MA_LOAI2
     FROM DM_NHTS g
     WHERE (ps_Code IS NULL OR g.MA_NH = ps_Code)
     ORDER BY g.TEN_NH, g.TEN_NH2;
@@ -84,6 +84,16 @@ CREATE PROCEDURE DmTs_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DmTs WHERE DmTsID = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- NorvaVel.Delete("DM_NHTS", key) from FormDmNhTsLister.OnDelete: removes the asset group whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DM_NHTS_Delete $$
+CREATE PROCEDURE DM_NHTS_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DM_NHTS WHERE DM_KEY = po_KeyCode;
     SET @return_value = 1;   -- RETURN 1: done
 END $$
 

@@ -30,6 +30,7 @@ END $$
 --   Ma_Tk (accounts)           parent account of DM_TK, account of DM_NHTS and DmTs
 --   Ma_Nhom (partner groups)   group of dm_dt, parent group of DM_NHDT
 --   Ma_Bp (departments)        department of DmTs
+--   Ma_nh (item groups)        group of dmql, parent group of DmNhVt
 DROP PROCEDURE IF EXISTS Sp_3T_Check_InUsed $$
 CREATE PROCEDURE Sp_3T_Check_InUsed(
     IN ps_FieldName  VARCHAR(64),
@@ -43,6 +44,8 @@ BEGIN
         UNION SELECT 'dm_dt' FROM dm_dt d WHERE ps_FieldName = 'Ma_Nhom' AND d.khu_vuc = po_KeyCode
         UNION SELECT 'DM_NHDT' FROM DM_NHDT n WHERE ps_FieldName = 'Ma_Nhom' AND n.Group_Cha = po_KeyCode
         UNION SELECT 'DmTs' FROM DmTs a WHERE ps_FieldName = 'Ma_Bp' AND a.Ma_Bp = po_KeyCode
+        UNION SELECT 'dmql' FROM dmql q WHERE ps_FieldName = 'Ma_nh' AND q.Ma_nh = po_KeyCode
+        UNION SELECT 'DmNhVt' FROM DmNhVt n WHERE ps_FieldName = 'Ma_nh' AND n.Ma_nh_me = po_KeyCode
     ) u;
 END $$
 

@@ -28,7 +28,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS sp_DmKe $$
 CREATE PROCEDURE sp_DmKe()
 BEGIN
-    SELECT k.stt, k.category_code, k.category_name, k.category_ename, k.category_type1, k.category_type2,
+    SELECT k.stt, k.stt AS ItemID, k.category_code, k.category_name, k.category_ename, k.category_type1, k.category_type2,
            k.Ma_KGD, k.TypeOfCode, k.DVCS, k.Username, k.LastDate
     FROM DmKe k
     ORDER BY k.category_code;
@@ -81,6 +81,16 @@ BEGIN
         WHERE stt = p_Ten_CT_Ben_No;
         SET RETURN_VALUE = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DmKe", key) from FormDmKeLister.OnDelete: removes the shelf whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmKe_Delete $$
+CREATE PROCEDURE DmKe_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmKe WHERE stt = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

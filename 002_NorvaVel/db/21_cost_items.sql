@@ -29,7 +29,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS sp_DmKm $$
 CREATE PROCEDURE sp_DmKm()
 BEGIN
-    SELECT k.stt, k.Ma_KM, k.Dien_Giai, k.Tai_Khoan, k.Ma_Loai1, k.Ma_Loai2, k.Ma_Loai3,
+    SELECT k.stt, k.stt AS ItemID, k.Ma_KM, k.Dien_Giai, k.Tai_Khoan, k.Ma_Loai1, k.Ma_Loai2, k.Ma_Loai3,
            k.Ma_KM AS So_CT, k.Ma_CpQL, k.TypeOfCode, k.DVCS, k.Username, k.LastDate
     FROM EZTABLE_DM_KM k
     ORDER BY k.Ma_KM;
@@ -81,6 +81,16 @@ BEGIN
         WHERE stt = p_Ten_CpQL;
         SET RETURN_VALUE = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("EZTABLE_DM_KM", key) from FormDmKmLister.OnDelete: removes the cost item whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS EZTABLE_DM_KM_Delete $$
+CREATE PROCEDURE EZTABLE_DM_KM_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM EZTABLE_DM_KM WHERE stt = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

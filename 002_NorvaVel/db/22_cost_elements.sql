@@ -40,7 +40,7 @@ CREATE PROCEDURE spd_Yt_GetList(
     IN p_YtName  VARCHAR(32)
 )
 BEGIN
-    SELECT y.Id, y.ID_MA_YT, y.C_NAME, y.C_USERCOLUMN1, y.C_USERCOLUMN2, y.C_USERCOLUMN3, y.C_USERCOLUMN4,
+    SELECT y.Id, y.Id AS ItemID, y.ID_MA_YT, y.C_NAME, y.C_USERCOLUMN1, y.C_USERCOLUMN2, y.C_USERCOLUMN3, y.C_USERCOLUMN4,
            y.Ma_Loai1, y.Ma_Loai2, y.Ma_Loai3, y.YtEffecfiveDate, y.YtTerminationDate, y.YtDescription,
            y.YtFlagStatus, y.UpdateUserName, y.Attach, y.Facts, y.YtLoaiCang
     FROM DM_YT_SX y
@@ -107,6 +107,16 @@ BEGIN
         WHERE Id = p_Id;
         SET p_ReturnValue = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DM_YT_SX", key) from FormDmYtLister.OnDelete: removes the cost element whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DM_YT_SX_Delete $$
+CREATE PROCEDURE DM_YT_SX_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DM_YT_SX WHERE Id = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

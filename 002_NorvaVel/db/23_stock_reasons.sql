@@ -25,10 +25,20 @@ CREATE PROCEDURE spDMNxLkGetData(
     IN pc_Code  VARCHAR(32)
 )
 BEGIN
-    SELECT x.NxLkId, x.G_PDMXH, x.G_PDMMC, x.G_DMSX, x.G_PDMZT, x.G_FZR, x.G_GCKSSJ
+    SELECT x.NxLkId, x.NxLkId AS ItemID, x.G_PDMXH, x.G_PDMMC, x.G_DMSX, x.G_PDMZT, x.G_FZR, x.G_GCKSSJ
     FROM SBPDMX x
     WHERE pc_Code IS NULL OR x.G_PDMXH = pc_Code
     ORDER BY x.G_PDMXH;
+END $$
+
+-- NorvaVel.Delete("SBPDMX", key) from FormDmNxLister.OnDelete: removes the stock reason whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS SBPDMX_Delete $$
+CREATE PROCEDURE SBPDMX_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM SBPDMX WHERE NxLkId = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

@@ -35,7 +35,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS SP_GETDMNHDM $$
 CREATE PROCEDURE SP_GETDMNHDM()
 BEGIN
-    SELECT n.DM_KEY, n.MaNH, n.TenNH, n.ENNH, n.KytuPheptinh, n.SBTK, n.MaLoai1, n.MaLoai2, n.MaLoai3,
+    SELECT n.DM_KEY, n.DM_KEY AS ItemID, n.MaNH, n.TenNH, n.ENNH, n.KytuPheptinh, n.SBTK, n.MaLoai1, n.MaLoai2, n.MaLoai3,
            n.NH_FORM_ID, n.NH_DMTYPE, n.NH_DM, n.NH_VT_KEY, n.seq, n.ENTUSERID, n.ENTDATE, n.MODUSERID
     FROM DmNH n
     ORDER BY n.MaNH;
@@ -92,6 +92,16 @@ BEGIN
         WHERE DM_KEY = pl_KeyValue;
         SET pl_RetVal = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DmNH", key) from FormDmNhDmLister.OnDelete: removes the bank whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DmNH_Delete $$
+CREATE PROCEDURE DmNH_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmNH WHERE DM_KEY = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

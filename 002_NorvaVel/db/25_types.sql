@@ -21,7 +21,7 @@ CREATE PROCEDURE sp_DmLoai(
     IN p_Ma_Loai_VT  VARCHAR(32)
 )
 BEGIN
-    SELECT l.STT, l.Loai_ct, l.TenCtu, l.Phan_loai1
+    SELECT l.STT, l.STT AS ItemID, l.Loai_ct, l.TenCtu, l.Phan_loai1
     FROM DMLOAI l
     WHERE p_Ma_Loai_VT IS NULL OR l.Phan_loai1 = p_Ma_Loai_VT
     ORDER BY l.STT;
@@ -60,6 +60,16 @@ BEGIN
         WHERE STT = p_Stt;
         SET RETURN_VALUE = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DMLOAI", key) from FormDmLoaiLister.OnDelete: removes the type whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DMLOAI_Delete $$
+CREATE PROCEDURE DMLOAI_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DMLOAI WHERE STT = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

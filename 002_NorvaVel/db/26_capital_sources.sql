@@ -34,7 +34,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS spDMNvonLkGetData $$
 CREATE PROCEDURE spDMNvonLkGetData()
 BEGIN
-    SELECT v.NvonLkId, v.Ma_LoaiNv, v.TenLoaiNv, v.TenVLoaiNv, v.Stt_Hien_Thi_Dm, v.Ma_Loai1, v.Ma_Loai2, v.Ma_Loai3,
+    SELECT v.NvonLkId, v.NvonLkId AS ItemID, v.Ma_LoaiNv, v.TenLoaiNv, v.TenVLoaiNv, v.Stt_Hien_Thi_Dm, v.Ma_Loai1, v.Ma_Loai2, v.Ma_Loai3,
            v.PortLkId, v.TownCity, v.CountryCode, v.MilitaryZip, v.InitBy, v.LastUpdateBy, v.RecordVersion
     FROM DM_LOAINV v
     ORDER BY v.Stt_Hien_Thi_Dm, v.Ma_LoaiNv;
@@ -93,6 +93,16 @@ BEGIN
         WHERE NvonLkId = pn_NvonLkId;
         SET pn_ReturnCode = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("DM_LOAINV", key) from FormDmNvonLister.OnDelete: removes the capital source whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DM_LOAINV_Delete $$
+CREATE PROCEDURE DM_LOAINV_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DM_LOAINV WHERE NvonLkId = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

@@ -29,7 +29,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS sp_DmMDSD $$
 CREATE PROCEDURE sp_DmMDSD()
 BEGIN
-    SELECT m.Stt, m.DmMDSD, m.Tendmmdsd, m.ENdmmdsd, m.MaLoai1, m.MaLoai2, m.MaLoai3,
+    SELECT m.Stt, m.Stt AS ItemID, m.DmMDSD, m.Tendmmdsd, m.ENdmmdsd, m.MaLoai1, m.MaLoai2, m.MaLoai3,
            m.Gia_San_Xuat, m.DVCS, m.Username, m.LastDate
     FROM dmMDSD m
     ORDER BY m.DmMDSD;
@@ -77,6 +77,16 @@ BEGIN
         WHERE Stt = p_Stt;
         SET RETURN_VALUE = 0;
     END IF;
+END $$
+
+-- NorvaVel.Delete("dmMDSD", key) from FormDmMDSDLister.OnDelete: removes the usage purpose whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS dmMDSD_Delete $$
+CREATE PROCEDURE dmMDSD_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM dmMDSD WHERE Stt = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

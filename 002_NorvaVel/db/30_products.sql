@@ -55,7 +55,7 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS DmSp_GetDataSet $$
 CREATE PROCEDURE DmSp_GetDataSet(IN pc_Code VARCHAR(32))
 BEGIN
-    SELECT s.Id, s.Code, s.NameFieldL, s.NameFieldF, s.AddedValue, s.`Rank`, s.Childs,
+    SELECT s.Id, s.Id AS ItemID, s.Code, s.NameFieldL, s.NameFieldF, s.AddedValue, s.`Rank`, s.Childs,
            (SELECT COUNT(*) FROM DmSpFile f WHERE f.pk_STT = s.Id) AS DocumentsCount,
            s.pk_STT, s.Code AS MA_SP, s.NameFieldL AS TEN_SP, s.NameFieldF AS TEN_SP_E,
            CAST(NULL AS CHAR(32)) AS MA_SP_P, CAST(NULL AS CHAR(8)) AS LOAI_NH_SP, CAST(NULL AS CHAR(8)) AS LOAI_HANG,
@@ -121,13 +121,34 @@ CREATE PROCEDURE up_DmDmSp_Q01G(
     IN CS_Code         VARCHAR(32)
 )
 BEGIN
-    SELECT n.IN_ID, n.CS_WorkingYear, n.CS_Code, n.CODE, n.NAME, n.DM, n.SP, n.COST, n.MINLAYOUT,
+    SELECT n.IN_ID, n.IN_ID AS ItemID, n.IN_ID AS PERSONID, n.CS_WorkingYear, n.CS_Code, n.CODE, n.NAME, n.DM, n.SP, n.COST, n.MINLAYOUT,
            n.STAT_jan, n.STAT_feb, n.STAT_mar, n.STAT_apr, n.STAT_may, n.STAT_jun,
            n.STAT_jul, n.STAT_aug, n.STAT_sep, n.STAT_oct, n.STAT_nov, n.STAT_dec
     FROM DmDmSp n
     WHERE n.CS_WorkingYear = CS_WorkingYear
       AND (CS_Code IS NULL OR n.CS_Code = CS_Code)
     ORDER BY n.CODE;
+END $$
+
+-- NorvaVel.Delete("DmSp", key) from FormDmSpLister.OnDelete: removes the product whose key (ItemID,
+-- its GUID) is @po_KeyCode, with its attached documents.
+DROP PROCEDURE IF EXISTS DmSp_Delete $$
+CREATE PROCEDURE DmSp_Delete(
+    IN po_KeyCode  VARCHAR(36))
+BEGIN
+    DELETE FROM DmSpFile WHERE pk_STT = po_KeyCode;
+    DELETE FROM DmSp WHERE Id = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- NorvaVel.Delete("P003", key) from FormDmDmSpLister.OnDelete: removes the norm whose key (ItemID,
+-- IN_ID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS P003_Delete $$
+CREATE PROCEDURE P003_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmDmSp WHERE IN_ID = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

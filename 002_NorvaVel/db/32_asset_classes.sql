@@ -21,9 +21,19 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS StoreFindDmTGTS $$
 CREATE PROCEDURE StoreFindDmTGTS()
 BEGIN
-    SELECT t.ID, t.Ma_Loai_TS, t.Ten_Loai_TS, t.Thu_Tu, t.Ten_Loai_TSE, t.Ma_Loai1, t.Ma_Loai2
+    SELECT t.ID, t.ID AS ItemID, t.Ma_Loai_TS, t.Ten_Loai_TS, t.Thu_Tu, t.Ten_Loai_TSE, t.Ma_Loai1, t.Ma_Loai2
     FROM DmTGTS t
     ORDER BY t.Ma_Loai_TS;
+END $$
+
+-- NorvaVel.Delete("V18", key) from FormDmTGTSLister.OnDelete: removes the asset class whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS V18_Delete $$
+CREATE PROCEDURE V18_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmTGTS WHERE ID = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

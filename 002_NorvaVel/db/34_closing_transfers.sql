@@ -21,9 +21,19 @@ DELIMITER $$
 DROP PROCEDURE IF EXISTS sp_DmKs $$
 CREATE PROCEDURE sp_DmKs()
 BEGIN
-    SELECT k.Stt, k.Ma_ks, k.Ten, k.Ten2, k.Ten3, k.Ten4, k.Ngay_CT
+    SELECT k.Stt, k.Stt AS ItemID, k.Ma_ks, k.Ten, k.Ten2, k.Ten3, k.Ten4, k.Ngay_CT
     FROM DmKs k
     ORDER BY k.Ma_ks;
+END $$
+
+-- NorvaVel.Delete("D_VF_Ma", key) from FormDmKsLister.OnDelete: removes the closing transfer whose key
+-- (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS D_VF_Ma_Delete $$
+CREATE PROCEDURE D_VF_Ma_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    DELETE FROM DmKs WHERE Stt = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 DELIMITER ;

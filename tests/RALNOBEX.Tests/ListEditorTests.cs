@@ -18,12 +18,12 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class ListEditorTests
     {
-        private static void Set(Form form, string box, object value)
+        internal static void Set(Form form, string box, object value)
         {
             ((TextControl)form.Controls.Find(box, true)[0]).Value = value;
         }
 
-        private static DataRow Find(FormListLister lister, string field, string code)
+        internal static DataRow Find(FormListLister lister, string field, string code)
         {
             return lister.LocalTable.Rows.Cast<DataRow>().FirstOrDefault(r => r[field].ToString() == code);
         }
@@ -33,7 +33,7 @@ namespace RALNOBEX.Tests
         /// checks a new lister shows it, deletes it through that lister and checks it is gone.
         /// Returns the saved row as the second lister read it.
         /// </summary>
-        private static DataRow AddShowDelete(Func<FormListLister> open, string field, string code, Action<Form> fill)
+        internal static DataRow AddShowDelete(Func<FormListLister> open, string field, string code, Action<Form> fill)
         {
             Session.LogOnAsAdmin();
             var lister = open();
@@ -66,7 +66,7 @@ namespace RALNOBEX.Tests
             return copy;
         }
 
-        private static string NewCode(string prefix)
+        internal static string NewCode(string prefix)
         {
             return prefix + (DateTime.Now.Ticks % 100000000).ToString();
         }
