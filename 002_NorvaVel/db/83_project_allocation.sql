@@ -204,3 +204,48 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+DELIMITER $$
+
+-- DmPBCTDataAccess.PhanBo_TTCT (FormDmPBTTCTLister's Done, software type 4): the direct rule @SPBID
+-- (DmPBCT.Ma_Ct, kind HD_BH) carries the period's posted cost of its account Ma_Cp that carries its
+-- contract Ma_Hd to 154 of that contract: one posted journal voucher (PK) keyed
+-- PB-yyyymmdd-rule, which a run for the same period replaces. @ReturnValue 0 when posted, 3 when
+-- the rule has no cost to carry.
+DROP PROCEDURE IF EXISTS dmpbct_sp_PhanBoCP_TTCT $$
+CREATE PROCEDURE dmpbct_sp_PhanBoCP_TTCT(
+    IN  Ma_Dvcs      VARCHAR(8),
+    IN  Ngay_Ct1     DATETIME,
+    IN  Ngay_Ct2     DATETIME,
+    IN  SPBID        VARCHAR(32),
+    IN  UserName     VARCHAR(32),
+    OUT ReturnValue  INT)
+BEGIN
+    DECLARE v_Tk, v_Hd VARCHAR(32);
+    DECLARE v_Text VARCHAR(254);
+    DECLARE v_Cost DECIMAL(19,4);
+    DECLARE v_Key VARCHAR(40) DEFAULT CONCAT('PB-', DATE_FORMAT(Ngay_Ct2, '%Y%m%d'), '-', SPBID);
+    SELECT MAX(r.Ma_Cp), MAX(r.Ma_Hd), MAX(r.Ten_Ct) INTO v_Tk, v_Hd, v_Text
+    FROM DmPBCT r WHERE r.Ma_Dvcs = Ma_Dvcs AND r.Loai_PB = 'HD_BH' AND r.Ma_Ct = SPBID;
+    DELETE FROM ETransaction_Ledger WHERE InvoiceOrder = v_Key;
+    DELETE FROM ETransaction_Detail WHERE InvoiceOrder = v_Key;
+    DELETE FROM ETransaction WHERE InvoiceOrder = v_Key;
+    CALL dmpbct_project_costs(Ma_Dvcs, Ngay_Ct1, Ngay_Ct2, COALESCE(v_Tk, ''));
+    SELECT SUM(c.Cost) INTO v_Cost FROM tmp_cost_ct c WHERE c.Ma_Dt = v_Hd;
+    DROP TEMPORARY TABLE tmp_cost_ct;
+    IF COALESCE(v_Cost, 0) = 0 OR v_Tk IS NULL THEN
+        SET ReturnValue = 3;
+    ELSE
+        INSERT INTO ETransaction (InvoiceOrder, Subsidiary, AccDate, InvoiceCode, Ngay_Ct, So_Ct, Dien_Giai, Ma_Tte, Ti_Gia,
+                                  Ma_Dvcs, H_Dong, Tien_Ps, UserName, Posted)
+        VALUES (v_Key, Ma_Dvcs, DATE(Ngay_Ct2), 'PK', DATE(Ngay_Ct2), v_Key, v_Text, 'VND', 1, Ma_Dvcs, v_Hd, ABS(v_Cost), UserName, 1);
+        INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, Ngay_Ct, No_Co, Tk, Ma_Tte, Ti_Gia, Ma_Dvcs, So_Ct,
+                                         Tien_NT, Tien_Ps, H_Dong, Dien_Giai)
+        VALUES (CONCAT(v_Key, '-1'), v_Key, DATE(Ngay_Ct2), IF(v_Cost > 0, 'N', 'C'), '154', 'VND', 1, Ma_Dvcs, v_Key, ABS(v_Cost), ABS(v_Cost), v_Hd, v_Text),
+               (CONCAT(v_Key, '-2'), v_Key, DATE(Ngay_Ct2), IF(v_Cost > 0, 'C', 'N'), v_Tk, 'VND', 1, Ma_Dvcs, v_Key, ABS(v_Cost), ABS(v_Cost), v_Hd, v_Text);
+        CALL ETransaction_WriteLedger(v_Key);
+        SET ReturnValue = 0;
+    END IF;
+END $$
+
+DELIMITER ;
