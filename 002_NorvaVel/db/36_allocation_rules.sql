@@ -168,7 +168,7 @@ INSERT IGNORE INTO DmPBCHSP (idKey, Subsidiary, Ngay_TT, Ma_Sp, Ten_Sp, Ma_Yt, M
     (2, 'C001', '2026-12-31', 'SP001', 'Áo sơ mi', '622', '154', 'Chi phí sản xuất dở dang');
 
 INSERT IGNORE INTO DmPBSP (RowKey, Subsidiary, Loai_PB, ID, DV_QLy, Ma_CV, Ten_CV, Ma_VV, Ten_VV) VALUES
-    (1, 'C001', 'TTSP', 'TTSP', 'C001', 'CV01', 'Cắt', 'SP001', 'Áo sơ mi');
+    (1, 'C001', 'TTSP', 'TTSP', 'C001', '621', 'Chi phí nguyên vật liệu trực tiếp', 'SP001', 'Áo sơ mi');
 INSERT IGNORE INTO DmPBSP (RowKey, Subsidiary, Loai_PB, Ma_Ct, Ma_Hd, Ma_Dt, Dien_Giai, Ma_Cp, Ten_Cp) VALUES
     (2, 'C001', 'TLSP', 'CT01', 'HD001', 'DT01', 'Theo tỷ lệ', '627', 'Chi phí sản xuất chung');
 

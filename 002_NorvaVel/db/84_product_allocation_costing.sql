@@ -1,5 +1,5 @@
--- NorvaVel database, MariaDB form: spreading the period's costs over the products (FormDmPBTTSPLister
--- and FormDmPBTLSPLister through DmPBSPDataAccess, rules in DmPBSP, 36) and the product costing of
+-- NorvaVel database, MariaDB form: spreading the period's costs over the products (FormDmPBTTSPLister,
+-- FormDmPBTLSPLister and FormDmPBDMSPLister through DmPBSPDataAccess, rules in DmPBSP, 36) and the product costing of
 -- FormProductCosting (DmPBSPDataAccess). A product's cost comes from the posted ledger lines
 -- (V_GL_Lines, 72) that carry its code (ETransaction_Detail.Ma_Sp); the finished goods received are the
 -- lines of the finished-goods receipts CTNX_348 (ct_nx, 50). Loaded after 36, 50 and 72.
@@ -53,8 +53,9 @@ BEGIN
 END $$
 
 -- DmPBSPDataAccess.PhanBo_TTSP (FormDmPBTTSPLister's Done): direct costing by the rules of kind
--- @pi_ZPBID (DmPBSP.ID, the kind the TTSP editor gives a rule): the period's posted production costs
--- (accounts 62x) that carry a rule's product (Ma_VV) are that product's own.
+-- @pi_ZPBID (DmPBSP.ID, the kind the TTSP editor gives a rule): the period's posted cost on a rule's
+-- cost account (Ma_CV, the element, and its sub-accounts) that carries the rule's product (Ma_VV) is
+-- that product's own.
 DROP PROCEDURE IF EXISTS gsp_PhanBo_TTSP $$
 CREATE PROCEDURE gsp_PhanBo_TTSP(
     IN  ps_Subsidiary  VARCHAR(8),
@@ -65,11 +66,12 @@ CREATE PROCEDURE gsp_PhanBo_TTSP(
     IN  ps_UserName    VARCHAR(32),
     OUT pdReturnValue  INT)
 BEGIN
-    CALL pbsp_costs(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, '62');
+    CALL pbsp_costs(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, '');
     CREATE TEMPORARY TABLE tmp_pb_sp AS
     SELECT c.Ma_Sp, c.Tk, c.Cost AS Tien
     FROM tmp_cost_sp c
-    WHERE EXISTS (SELECT 1 FROM DmPBSP r WHERE r.Subsidiary = ps_Subsidiary AND r.ID = pi_ZPBID AND r.Ma_VV = c.Ma_Sp);
+    WHERE c.Ma_Sp <> '' AND EXISTS (SELECT 1 FROM DmPBSP r WHERE r.Subsidiary = ps_Subsidiary AND r.ID = pi_ZPBID
+                                      AND r.Ma_VV = c.Ma_Sp AND r.Ma_CV <> '' AND c.Tk LIKE CONCAT(r.Ma_CV, '%'));
     DROP TEMPORARY TABLE tmp_cost_sp;
     CALL pbsp_write(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, pi_ZPBID, ps_Tk_154, pdReturnValue);
 END $$
@@ -107,6 +109,74 @@ BEGIN
     DROP TEMPORARY TABLE tmp_cost_sp;
     DROP TEMPORARY TABLE tmp_base;
     CALL pbsp_write(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, pi_ZPBID, ps_Tk_154, pdReturnValue);
+END $$
+
+-- DmPBSPDataAccess.PhanBo_DMSP (FormDmPBDMSPLister's Done with @pb_Update 1; its viewers
+-- FormDmPBDMLSPViewer and FormDmPBDMTSPViewer with 0): the norm rules of group @pi_ZPBID (DmPBSP.Ma_Loai1;
+-- a rule a product Ma_HangHoa and material Ma_Kho). The value of each material issued for production
+-- in the period (CTNX_316) goes to the group's products in proportion to their norm use: finished goods
+-- received (CTNX_348) times the product's norm of the material (DmDmSp.MINLAYOUT of the period's year).
+-- @pb_Update 1 writes each product's part as its direct material (621), @pdReturnValue 0, or 3 when
+-- there is nothing to give; 0 gives the viewers' rows, a product and material each: SLuong the goods
+-- received, SLuong_Quy_Doi / Thanh_Tien the norm quantity and its value at the issues' average price,
+-- Thanh_Tien_NT / Thue_GTGT the quantity and value issued given to the product, the *_Thoat_2 columns
+-- norm less given, TLe_Thoat_2 given over norm in per cent.
+DROP PROCEDURE IF EXISTS gsp_PhanBo_DMSP $$
+CREATE PROCEDURE gsp_PhanBo_DMSP(
+    IN  ps_Subsidiary  VARCHAR(8),
+    IN  pd_Ngay_Ct1    DATETIME,
+    IN  pd_Ngay_ct2    DATETIME,
+    IN  pi_ZPBID       VARCHAR(32),
+    IN  ps_Tk_154      VARCHAR(32),
+    IN  ps_UserName    VARCHAR(32),
+    IN  pb_Update      BOOLEAN,
+    OUT pdReturnValue  INT)
+BEGIN
+    DECLARE v_End DATETIME DEFAULT DATE(pd_Ngay_ct2) + INTERVAL 1 DAY;
+    DROP TEMPORARY TABLE IF EXISTS tmp_norm;
+    CREATE TEMPORARY TABLE tmp_norm AS
+    SELECT r.Ma_HangHoa AS Ma_Sp, r.Ma_Kho AS Ma_Vt,
+           COALESCE((SELECT SUM(d.So_Luong) FROM ct_nx m JOIN ct_nx_ps d ON d.Stt_Rec = m.Stt_Rec
+                     WHERE m.Ma_Ct = 'CTNX_348' AND m.Ma_Dvcs = ps_Subsidiary AND d.Ma_Vt = r.Ma_HangHoa
+                       AND m.Ngay_Ct >= DATE(pd_Ngay_Ct1) AND m.Ngay_Ct < v_End), 0) AS Produced,
+           COALESCE((SELECT MAX(n.MINLAYOUT) FROM DmDmSp n WHERE n.CS_WorkingYear = YEAR(pd_Ngay_ct2)
+                       AND n.CS_Code = r.Ma_HangHoa AND n.CODE = r.Ma_Kho), 0) AS Norm,
+           COALESCE((SELECT SUM(d.So_Luong) FROM ct_nx m JOIN ct_nx_ps d ON d.Stt_Rec = m.Stt_Rec
+                     WHERE m.Ma_Ct = 'CTNX_316' AND m.Ma_Dvcs = ps_Subsidiary AND d.Ma_Vt = r.Ma_Kho
+                       AND m.Ngay_Ct >= DATE(pd_Ngay_Ct1) AND m.Ngay_Ct < v_End), 0) AS Issued,
+           COALESCE((SELECT SUM(d.Tien) FROM ct_nx m JOIN ct_nx_ps d ON d.Stt_Rec = m.Stt_Rec
+                     WHERE m.Ma_Ct = 'CTNX_316' AND m.Ma_Dvcs = ps_Subsidiary AND d.Ma_Vt = r.Ma_Kho
+                       AND m.Ngay_Ct >= DATE(pd_Ngay_Ct1) AND m.Ngay_Ct < v_End), 0) AS IssuedValue,
+           CAST(0 AS DECIMAL(19,4)) AS Share
+    FROM DmPBSP r
+    WHERE r.Subsidiary = ps_Subsidiary AND r.Ma_Loai1 = pi_ZPBID AND r.Ma_HangHoa <> '' AND r.Ma_Kho <> '';
+    DROP TEMPORARY TABLE IF EXISTS tmp_norm_all;
+    CREATE TEMPORARY TABLE tmp_norm_all AS
+    SELECT n.Ma_Vt, SUM(n.Produced * n.Norm) AS NormQty FROM tmp_norm n GROUP BY n.Ma_Vt;
+    UPDATE tmp_norm n JOIN tmp_norm_all a ON a.Ma_Vt = n.Ma_Vt
+    SET n.Share = IF(a.NormQty <> 0, n.Produced * n.Norm / a.NormQty, 0);
+    DROP TEMPORARY TABLE tmp_norm_all;
+
+    IF pb_Update THEN
+        CREATE TEMPORARY TABLE tmp_pb_sp AS
+        SELECT n.Ma_Sp, '621' AS Tk, SUM(ROUND(n.IssuedValue * n.Share, 2)) AS Tien FROM tmp_norm n GROUP BY n.Ma_Sp;
+        CALL pbsp_write(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2, pi_ZPBID, ps_Tk_154, pdReturnValue);
+    ELSE
+        SELECT n.Ma_Vt AS Ma_Yt_Cha, COALESCE(i.vietnamese, '') AS Ten_Yt_Cha, COALESCE(i.english, '') AS BarCode,
+               n.Ma_Sp AS Ten_Sp_Mua_In, n.Produced AS SLuong, n.Produced * n.Norm AS SLuong_Quy_Doi,
+               ROUND(n.Produced * n.Norm * IF(n.Issued <> 0, n.IssuedValue / n.Issued, 0), 2) AS Thanh_Tien,
+               ROUND(n.Issued * n.Share, 4) AS Thanh_Tien_NT, ROUND(n.IssuedValue * n.Share, 2) AS Thue_GTGT,
+               n.Produced * n.Norm - ROUND(n.Issued * n.Share, 4) AS SL_QD_Thoat_2,
+               n.Produced * n.Norm - ROUND(n.Issued * n.Share, 4) AS SLuong_Thoat_2,
+               ROUND(n.Produced * n.Norm * IF(n.Issued <> 0, n.IssuedValue / n.Issued, 0), 2) - ROUND(n.IssuedValue * n.Share, 2) AS GTri_Thoat_2,
+               ROUND(n.Produced * n.Norm * IF(n.Issued <> 0, n.IssuedValue / n.Issued, 0), 2) - ROUND(n.IssuedValue * n.Share, 2) AS GTri_Thoat_2_NT,
+               CAST(0 AS DECIMAL(19,4)) AS Thue_GTGT_Thoat_2, ROUND(n.Issued * n.Share, 4) AS SLuong_TL_Thoat_2,
+               IF(n.Produced * n.Norm <> 0, ROUND(n.Issued * n.Share * 100 / (n.Produced * n.Norm), 2), 0) AS TLe_Thoat_2
+        FROM tmp_norm n LEFT JOIN dmql i ON i.maql = n.Ma_Vt
+        ORDER BY n.Ma_Sp, n.Ma_Vt;
+        SET pdReturnValue = 1;
+    END IF;
+    DROP TEMPORARY TABLE tmp_norm;
 END $$
 
 -- The products' figures of FormProductCosting for the period: for each product given costs (narrowed

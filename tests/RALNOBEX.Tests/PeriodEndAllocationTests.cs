@@ -358,5 +358,46 @@ namespace RALNOBEX.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM DmPBSP WHERE Ma_CV = 'CV-T1'")));
         }
+
+        // The norm rules of group NVL-T (FormDmPBDMSPLister, as FormProductMain opens it with its list
+        // type): 200 m of cotton (VT001) issued for 2,400,000 go to the 100 shirts at 1.2 m and the 50
+        // trousers at 1.6 m a piece, 120 : 80, so 1,440,000 and 960,000.
+        [Fact]
+        public void MaterialIsSpreadOverTheProductsByTheirNorms()
+        {
+            try
+            {
+                Session.LogOnAsAdmin();
+                Sql("INSERT INTO DmPBSP (Subsidiary, Loai_PB, Ma_Loai1, Ma_HangHoa, Ma_Kho) VALUES ('C001', 'DMSP', 'NVL-T', 'SP001', 'VT001'), ('C001', 'DMSP', 'NVL-T', 'SP002', 'VT001')");
+                Sql("INSERT INTO DmDmSp (CS_WorkingYear, CS_Code, CODE, MINLAYOUT) VALUES (2030, 'SP001', 'VT001', 1.2), (2030, 'SP002', 'VT001', 1.6)");
+                StockVouchers("SP001", new object[] { "T-DM-1", "CTNX_348", "2030-04-20", 100, 0 });
+                StockVouchers("SP002", new object[] { "T-DM-2", "CTNX_348", "2030-04-21", 50, 0 });
+                StockVouchers("VT001", new object[] { "T-DM-3", "CTNX_316", "2030-04-05", 200, 2400000 });
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2030, 12, 31);
+                var lister = new FormDmPBDMSPLister(April1, April30, "154", "DMSP");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    DataGridView grid = lister.LocalGridBrowser;
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Loai1"].ToString() == "NVL-T").Cells[0];
+                    grid.ClearSelection();
+                    Dialogs.Answering(() => lister.OnDone());
+                }
+                finally { lister.Close(); }
+                Assert.Equal(1440000m, Given("SP001", "621"));
+                Assert.Equal(960000m, Given("SP002", "621"));
+            }
+            finally
+            {
+                foreach (string key in new[] { "T-DM-1", "T-DM-2", "T-DM-3" })
+                    Sql($"DELETE FROM ct_nx WHERE Stt_Rec = '{key}'");
+                Sql("DELETE FROM ct_nx_ps WHERE Stt_Rec LIKE 'T-DM-%'");
+                Sql("DELETE FROM DmPBSP WHERE Ma_Loai1 = 'NVL-T'");
+                Sql("DELETE FROM DmDmSp WHERE CS_WorkingYear = 2030");
+                Sql("DELETE FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01'");
+            }
+        }
     }
 }
