@@ -1,4 +1,5 @@
--- NorvaVel database, MariaDB form: cost-allocation rules (read side only; running an allocation is not here).
+-- NorvaVel database, MariaDB form: cost-allocation rules (their reads; saves and deletes are in 37a, the
+-- allocations themselves in 83 and 84).
 -- Read by FormDmPBCHSPLister, FormDmPB{TTSP,HSSP,TLSP,DMSP}Lister through DmPBSPDataAccess, and by
 -- FormDmPB{TTCT,TLCT}Lister through DmPBCTDataAccess. Loaded by stubs/SqlServer/start.sh after 01-03.
 -- Every statement can run again on a loaded database.

@@ -1,5 +1,5 @@
 -- NorvaVel database, MariaDB form: carrying the period's costs to the projects (FormDmKCGTCTLister and
--- its FormDmKCGTCTViewer, FormDmPBTTCTLister, FormDmPBTLCTLister through DmPBCTDataAccess). A project
+-- its FormDmKCGTCTViewer, FormDmPBTTCTLister through DmPBCTDataAccess). A project
 -- is a contract code (DmHd, 16) on the ledger lines (ETransaction_Detail.H_Dong, 41). Loaded after 36,
 -- 41 and 72 (V_GL_Lines). Every statement can run again on a loaded database.
 SET NAMES utf8mb4;

@@ -399,5 +399,39 @@ namespace RALNOBEX.Tests
                 Sql("DELETE FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01'");
             }
         }
+
+        // FormMain's menu 441 for software type 4: the direct rule PB01 (627 of contract HD001) of
+        // FormDmPBTTCTLister posts March 2030's 3,000,000 of HD001 to its 154, not HD002's 2,000,000.
+        [Fact]
+        public void DirectProjectRulePostsItsContractsCost()
+        {
+            try
+            {
+                PostedCosts("T-CP-2", new DateTime(2030, 3, 10), new object[] { "6277", "N", 3000000, "HD001" },
+                            new object[] { "6277", "N", 2000000, "HD002" }, new object[] { "111", "C", 5000000, "" });
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+                var lister = new FormDmPBTTCTLister(null, null, "HD_BH");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    DataGridView grid = lister.LocalGridBrowser;
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Ct"].ToString() == "PB01").Cells[0];
+                    grid.ClearSelection();
+                    Dialogs.Answering(() => lister.OnDone(), dialog =>
+                    {
+                        var filter = (FormPBGTCTFilter)dialog;
+                        filter.Ngay_Ct1 = new DateTime(2030, 3, 1);
+                        filter.Ngay_Ct2 = new DateTime(2030, 3, 31);
+                        filter.CheckAccepted = true;
+                        filter.Close();
+                    });
+                }
+                finally { lister.Close(); }
+                Assert.Equal(3000000m, Sql("SELECT Tien_Ps FROM ETransaction_Ledger WHERE InvoiceOrder = 'PB-20300331-PB01' AND Tk = '154' AND No_Co = 'N'"));
+            }
+            finally { DropVouchers("Ngay_Ct IN ('2030-03-10', '2030-03-31')"); }
+        }
     }
 }
