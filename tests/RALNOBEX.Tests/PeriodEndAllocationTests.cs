@@ -358,5 +358,80 @@ namespace RALNOBEX.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM DmPBSP WHERE Ma_CV = 'CV-T1'")));
         }
+
+        // The norm rules of group NVL-T (FormDmPBDMSPLister, as FormProductMain opens it with its list
+        // type): 200 m of cotton (VT001) issued for 2,400,000 go to the 100 shirts at 1.2 m and the 50
+        // trousers at 1.6 m a piece, 120 : 80, so 1,440,000 and 960,000.
+        [Fact]
+        public void MaterialIsSpreadOverTheProductsByTheirNorms()
+        {
+            try
+            {
+                Session.LogOnAsAdmin();
+                Sql("INSERT INTO DmPBSP (Subsidiary, Loai_PB, Ma_Loai1, Ma_HangHoa, Ma_Kho) VALUES ('C001', 'DMSP', 'NVL-T', 'SP001', 'VT001'), ('C001', 'DMSP', 'NVL-T', 'SP002', 'VT001')");
+                Sql("INSERT INTO DmDmSp (CS_WorkingYear, CS_Code, CODE, MINLAYOUT) VALUES (2030, 'SP001', 'VT001', 1.2), (2030, 'SP002', 'VT001', 1.6)");
+                StockVouchers("SP001", new object[] { "T-DM-1", "CTNX_348", "2030-04-20", 100, 0 });
+                StockVouchers("SP002", new object[] { "T-DM-2", "CTNX_348", "2030-04-21", 50, 0 });
+                StockVouchers("VT001", new object[] { "T-DM-3", "CTNX_316", "2030-04-05", 200, 2400000 });
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2030, 12, 31);
+                var lister = new FormDmPBDMSPLister(April1, April30, "154", "DMSP");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    DataGridView grid = lister.LocalGridBrowser;
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Loai1"].ToString() == "NVL-T").Cells[0];
+                    grid.ClearSelection();
+                    Dialogs.Answering(() => lister.OnDone());
+                }
+                finally { lister.Close(); }
+                Assert.Equal(1440000m, Given("SP001", "621"));
+                Assert.Equal(960000m, Given("SP002", "621"));
+            }
+            finally
+            {
+                foreach (string key in new[] { "T-DM-1", "T-DM-2", "T-DM-3" })
+                    Sql($"DELETE FROM ct_nx WHERE Stt_Rec = '{key}'");
+                Sql("DELETE FROM ct_nx_ps WHERE Stt_Rec LIKE 'T-DM-%'");
+                Sql("DELETE FROM DmPBSP WHERE Ma_Loai1 = 'NVL-T'");
+                Sql("DELETE FROM DmDmSp WHERE CS_WorkingYear = 2030");
+                Sql("DELETE FROM PB_SP WHERE Ngay_Ct1 = '2030-04-01'");
+            }
+        }
+
+        // FormMain's menu 441 for software type 4: the direct rule PB01 (627 of contract HD001) of
+        // FormDmPBTTCTLister posts March 2030's 3,000,000 of HD001 to its 154, not HD002's 2,000,000.
+        [Fact]
+        public void DirectProjectRulePostsItsContractsCost()
+        {
+            try
+            {
+                PostedCosts("T-CP-2", new DateTime(2030, 3, 10), new object[] { "6277", "N", 3000000, "HD001" },
+                            new object[] { "6277", "N", 2000000, "HD002" }, new object[] { "111", "C", 5000000, "" });
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+                var lister = new FormDmPBTTCTLister(null, null, "HD_BH");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    DataGridView grid = lister.LocalGridBrowser;
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row["Ma_Ct"].ToString() == "PB01").Cells[0];
+                    grid.ClearSelection();
+                    Dialogs.Answering(() => lister.OnDone(), dialog =>
+                    {
+                        var filter = (FormPBGTCTFilter)dialog;
+                        filter.Ngay_Ct1 = new DateTime(2030, 3, 1);
+                        filter.Ngay_Ct2 = new DateTime(2030, 3, 31);
+                        filter.CheckAccepted = true;
+                        filter.Close();
+                    });
+                }
+                finally { lister.Close(); }
+                Assert.Equal(3000000m, Sql("SELECT Tien_Ps FROM ETransaction_Ledger WHERE InvoiceOrder = 'PB-20300331-PB01' AND Tk = '154' AND No_Co = 'N'"));
+            }
+            finally { DropVouchers("Ngay_Ct IN ('2030-03-10', '2030-03-31')"); }
+        }
     }
 }
