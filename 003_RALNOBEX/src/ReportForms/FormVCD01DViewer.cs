@@ -359,7 +359,7 @@ namespace RALNOBEX.ReportForms
             this.topChoiceGridWithQty.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.topChoiceGridWithQty.CheckTextSearched = false;
             this.topChoiceGridWithQty.Font = new System.Drawing.Font("ฟอนต์หลักของระบบ", 8.25F);
-            this.topChoiceGridWithQty.InputMask = "?";
+            this.topChoiceGridWithQty.InputMask = "Y, N";
             this.topChoiceGridWithQty.Location = new System.Drawing.Point(663, 138);
             this.topChoiceGridWithQty.Name = "topChoiceGridWithQty";
             this.topChoiceGridWithQty.OldValue = null;

@@ -289,7 +289,7 @@ namespace RALNOBEX.ReportForms
             this.TextBinaryOptionPrintZero.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TextBinaryOptionPrintZero.CheckTextSearched = false;
             this.TextBinaryOptionPrintZero.Font = new System.Drawing.Font("Segoe UI", 8.25F);
-            this.TextBinaryOptionPrintZero.InputMask = "!";
+            this.TextBinaryOptionPrintZero.InputMask = "Y, N";
             this.TextBinaryOptionPrintZero.Location = new System.Drawing.Point(663, 106);
             this.TextBinaryOptionPrintZero.Name = "TextBinaryOptionPrintZero";
             this.TextBinaryOptionPrintZero.OldValue = null;

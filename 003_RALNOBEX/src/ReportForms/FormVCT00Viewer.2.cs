@@ -504,7 +504,7 @@ namespace RALNOBEX.ReportForms
             TextReportOption.CharacterCasing = CharacterCasing.Upper;
             TextReportOption.CheckTextSearched = false;
             TextReportOption.Font = new Font("Tahoma", 8.25F);
-            TextReportOption.InputMask = "01";
+            TextReportOption.InputMask = "0, 1";
             TextReportOption.Location = new Point(123, 42);
             TextReportOption.Name = "TextReportOption";
             TextReportOption.OldValue = null;

@@ -499,7 +499,7 @@ namespace RALNOBEX.ReportForms
             this.cbErrorOnly.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.cbErrorOnly.CheckTextSearched = false;
             this.cbErrorOnly.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.cbErrorOnly.InputMask = ">CC";
+            this.cbErrorOnly.InputMask = "Y, N";
             this.cbErrorOnly.Location = new System.Drawing.Point(663, 106);
             this.cbErrorOnly.Name = "cbErrorOnly";
             this.cbErrorOnly.OldValue = null;

@@ -543,7 +543,7 @@ namespace RALNOBEX.ReportForms
             this.txtAverageOption.CharacterCasing = CharacterCasing.Upper;
             this.txtAverageOption.CheckTextSearched = false;
             this.txtAverageOption.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.txtAverageOption.InputMask = "a";
+            this.txtAverageOption.InputMask = "Y, N";
             this.txtAverageOption.Location = new System.Drawing.Point(123, 42);
             this.txtAverageOption.Name = "thr";
             this.txtAverageOption.OldValue = null;

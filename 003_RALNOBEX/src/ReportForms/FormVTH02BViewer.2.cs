@@ -459,7 +459,7 @@ namespace RALNOBEX.ReportForms
       this.CreditControl.CheckTextSearched = false;
       this.CreditControl.DisabledForeColor = System.Drawing.Color.Blue;
       this.CreditControl.Font = new System.Drawing.Font("Arial", 8.25F);
-      this.CreditControl.InputMask = "&";
+      this.CreditControl.InputMask = "Y, N";
       this.CreditControl.Location = new System.Drawing.Point(579, 42);
       this.CreditControl.Name = "CreditControl";
       this.CreditControl.OldValue = null;

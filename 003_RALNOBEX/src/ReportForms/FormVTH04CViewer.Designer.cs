@@ -353,7 +353,7 @@ namespace RALNOBEX.ReportForms {
             this.txtSPBCPK.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtSPBCPK.CheckTextSearched = false;
             this.txtSPBCPK.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.txtSPBCPK.InputMask = "a";
+            this.txtSPBCPK.InputMask = "Y, N";
             this.txtSPBCPK.Location = new System.Drawing.Point(123, 170);
             this.txtSPBCPK.Name = "txtSPBCPK";
             this.txtSPBCPK.OldValue = null;

@@ -462,7 +462,7 @@ namespace RALNOBEX.ReportForms
             this.txtShowDetail.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtShowDetail.CheckTextSearched = false;
             this.txtShowDetail.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.txtShowDetail.InputMask = "YNN";
+            this.txtShowDetail.InputMask = "Y, N";
             this.txtShowDetail.Location = new System.Drawing.Point(123, 170);
             this.txtShowDetail.Name = "txtShowDetail";
             this.txtShowDetail.OldValue = null;
