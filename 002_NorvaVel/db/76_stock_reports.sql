@@ -33,9 +33,16 @@ CREATE VIEW v_stock_rows AS
            CASE WHEN m.InvoiceCode = 'NXK' THEN d.Curyamount ELSE 0 END
     FROM ct_kho m JOIN ct_kho_ps d ON d.InvoiceOrder = m.InvoiceOrder $$
 
--- ReportDataAccess.VCD01_Get (FormVCD01Viewer and its D/T/TK forms): per item, the opening stock before @Ngay_Ct1,
--- the receipts and issues from @Ngay_Ct1 to @Ngay_Ct2 and the closing stock (opening + receipts - issues), with
--- amounts and average prices. Ma_kh carries the item code.
+-- ReportDataAccess.VCD01_Get (FormVCD01Viewer and its D/T/TK forms, FormVCT01TViewer, FormVCT01GALBETIAViewer): per
+-- item, the opening stock before @Ngay_Ct1, the receipts and issues from @Ngay_Ct1 to @Ngay_Ct2 and the closing stock
+-- (opening + receipts - issues), with amounts and average prices. Ma_kh carries the item code. The same figures
+-- under the other viewers' names, in the order opening, receipts, issues, closing: VCD01D (code TXTl, foreign name
+-- TXTth, quantity and amount NQ2/NQ3 ... NQ8/NQ9), VCD01T (LocalDocNum, ComCode, ComName, unit ComIDUnit and
+-- ComIDUnit2, SO/DNQuantity DNAmount, SI/CAQuantity CAAmount, RV/RSQuantity RSAmount, IS/CIQuantity CIAmount,
+-- RowStatus), VCD01TK (unit Ten_Kho, SL_Dau_Ky, SL_Nhap, SL_Xuat, SL_Cuoi_Ky), VCT01T (VDT01_WORKER, _DEPARTMENT,
+-- _CONTRACTOR, unit _CLOTHSIZE, JUMPER-, BREECHES-, SAFEJUMPER-, OFFICERDELQTY/-DELAMT; Deleted N: no row is
+-- deleted), VCT01GALBETIA (ItemCode, SubsidiaryCode, SubsidiaryCode1, unit Link, BaseDate, BuyQuantity,
+-- SellQuantity).
 DROP PROCEDURE IF EXISTS V_CD01 $$
 CREATE PROCEDURE V_CD01(
     IN Subsidiaries  VARCHAR(254),
@@ -54,7 +61,21 @@ BEGIN
            t.SlX AS S_NH_Xnk1, CASE WHEN t.SlX <> 0 THEN t.TienX / t.SlX ELSE 0 END AS Gia_NH_Xnk1, t.TienX AS Tien_NH_Xnk1,
            t.Sl1 + t.SlN - t.SlX AS T_so_luong2,
            CASE WHEN t.Sl1 + t.SlN - t.SlX <> 0 THEN (t.Tien1 + t.TienN - t.TienX) / (t.Sl1 + t.SlN - t.SlX) ELSE 0 END AS Gia_nt2,
-           t.Tien1 + t.TienN - t.TienX AS Tien_nt2
+           t.Tien1 + t.TienN - t.TienX AS Tien_nt2,
+           t.Ma_Vt AS TXTl, i.english AS TXTth, t.Sl1 AS NQ2, t.Tien1 AS NQ3, t.SlN AS NQ4, t.TienN AS NQ5, t.SlX AS NQ6,
+           t.TienX AS NQ7, t.Sl1 + t.SlN - t.SlX AS NQ8, t.Tien1 + t.TienN - t.TienX AS NQ9,
+           t.Ma_Vt AS LocalDocNum, i.vietnamese AS ComCode, i.english AS ComName, i.dg AS ComIDUnit, i.dg AS ComIDUnit2,
+           t.Sl1 AS SOQuantity, t.Sl1 AS DNQuantity, t.Tien1 AS DNAmount, t.SlN AS SIQuantity, t.SlN AS CAQuantity,
+           t.TienN AS CAAmount, t.SlX AS RVQuantity, t.SlX AS RSQuantity, t.TienX AS RSAmount,
+           t.Sl1 + t.SlN - t.SlX AS ISQuantity, t.Sl1 + t.SlN - t.SlX AS CIQuantity, t.Tien1 + t.TienN - t.TienX AS CIAmount,
+           '' AS RowStatus, i.dg AS Ten_Kho, t.Sl1 AS SL_Dau_Ky, t.SlN AS SL_Nhap, t.SlX AS SL_Xuat,
+           t.Sl1 + t.SlN - t.SlX AS SL_Cuoi_Ky,
+           t.Ma_Vt AS VDT01_WORKER, i.vietnamese AS VDT01_DEPARTMENT, i.english AS VDT01_CONTRACTOR, i.dg AS VDT01_CLOTHSIZE,
+           t.Sl1 AS VDT01_JUMPERDELQTY, t.Tien1 AS VDT01_JUMPERDELAMT, t.SlN AS VDT01_BREECHESDELQTY,
+           t.TienN AS VDT01_BREECHESDELAMT, t.SlX AS VDT01_SAFEJUMPERDELQTY, t.TienX AS VDT01_SAFEJUMPERDELAMT,
+           t.Sl1 + t.SlN - t.SlX AS VDT01_OFFICERDELQTY, t.Tien1 + t.TienN - t.TienX AS VDT01_OFFICERDELAMT, 'N' AS Deleted,
+           t.Ma_Vt AS ItemCode, i.vietnamese AS SubsidiaryCode, i.english AS SubsidiaryCode1, i.dg AS Link,
+           t.Sl1 AS BaseDate, t.SlN AS BuyQuantity, t.SlX AS SellQuantity
     FROM (SELECT r.Ma_Vt,
                  SUM(CASE WHEN r.Is_Opening = 1 OR r.Ngay_Ct < Ngay_Ct1 THEN r.Sl_Nhap - r.Sl_Xuat ELSE 0 END) AS Sl1,
                  SUM(CASE WHEN r.Is_Opening = 1 OR r.Ngay_Ct < Ngay_Ct1 THEN r.Tien_Nhap - r.Tien_Xuat ELSE 0 END) AS Tien1,
@@ -98,8 +119,11 @@ BEGIN
     ORDER BY r.Ma_Vt, r.Ma_Kho;
 END $$
 
--- ReportDataAccess.VCT01_Get (FormVCT01Viewer): the stock card per item: an opening line (Ton = stock before
--- @Ngay_Ct1, drawn bold: Bold 1), then each receipt/issue line of the period with the running balance Ton.
+-- ReportDataAccess.VCT01_Get (FormVCT01Viewer, FormVCT01TKViewer): the stock card per item: an opening line (Ton =
+-- stock before @Ngay_Ct1, drawn bold: Bold 1), then each receipt/issue line of the period with the running balance
+-- Ton. FormVCT01TKViewer reads the partner's name (Ten_Nx), item group (Nhom_Vt), warehouse name (Ten_Kho),
+-- foreign item name (Ten_Vt_A), received (Qty) and issued quantity (Qty0, Dvt0_Qty) and the balance before the
+-- line (Ton0).
 DROP PROCEDURE IF EXISTS V_CT01 $$
 CREATE PROCEDURE V_CT01(
     IN Subsidiaries  VARCHAR(254),
@@ -113,8 +137,11 @@ BEGIN
     SELECT t.Ma_Vt, i.vietnamese AS Ten_Vt, i.english AS Ten_Vt2, t.Ngay_Ct, t.So_Ct, t.Ma_Ct, t.Ma_Kho, t.Dien_Giai,
            t.Nhap - t.Xuat AS So_Luong, t.Nhap, t.Xuat,
            SUM(t.Nhap - t.Xuat) OVER (PARTITION BY t.Ma_Vt ORDER BY t.Ord, t.Ngay_Ct, t.Stt_Rec, t.Line) AS Ton,
-           CASE WHEN t.Ord = 0 THEN 1 ELSE 0 END AS Bold
-    FROM (SELECT 0 AS Ord, r.Ma_Vt, Ngay_Ct1 AS Ngay_Ct, '' AS So_Ct, '' AS Ma_Ct, '' AS Ma_Kho, '' AS Dien_Giai,
+           CASE WHEN t.Ord = 0 THEN 1 ELSE 0 END AS Bold,
+           COALESCE(p.ten_dt, '') AS Ten_Nx, i.Ma_nh AS Nhom_Vt, COALESCE(k.category_name, '') AS Ten_Kho, i.english AS Ten_Vt_A,
+           t.Nhap AS Qty, t.Xuat AS Qty0, t.Xuat AS Dvt0_Qty,
+           SUM(t.Nhap - t.Xuat) OVER (PARTITION BY t.Ma_Vt ORDER BY t.Ord, t.Ngay_Ct, t.Stt_Rec, t.Line) - t.Nhap + t.Xuat AS Ton0
+    FROM (SELECT 0 AS Ord, r.Ma_Vt, Ngay_Ct1 AS Ngay_Ct, '' AS So_Ct, '' AS Ma_Ct, '' AS Ma_Kho, '' AS Dien_Giai, '' AS Ma_Dt,
                  '' AS Stt_Rec, 0 AS Line, SUM(r.Sl_Nhap - r.Sl_Xuat) AS Nhap, CAST(0 AS DECIMAL(19,4)) AS Xuat
           FROM v_stock_rows r
           WHERE (COALESCE(Subsidiaries, '') = '' OR INSTR(Subsidiaries, r.Ma_Dvcs) > 0)
@@ -123,7 +150,7 @@ BEGIN
             AND (COALESCE(Ma_Vt, '') = '' OR r.Ma_Vt = Ma_Vt)
           GROUP BY r.Ma_Vt
           UNION ALL
-          SELECT 1, r.Ma_Vt, r.Ngay_Ct, r.So_Ct, r.Ma_Ct, r.Ma_Kho, r.Dien_Giai, r.Stt_Rec, r.Line, r.Sl_Nhap, r.Sl_Xuat
+          SELECT 1, r.Ma_Vt, r.Ngay_Ct, r.So_Ct, r.Ma_Ct, r.Ma_Kho, r.Dien_Giai, r.Ma_Dt, r.Stt_Rec, r.Line, r.Sl_Nhap, r.Sl_Xuat
           FROM v_stock_rows r
           WHERE (COALESCE(Subsidiaries, '') = '' OR INSTR(Subsidiaries, r.Ma_Dvcs) > 0)
             AND r.Is_Opening = 0 AND r.Ngay_Ct >= Ngay_Ct1 AND r.Ngay_Ct < Ngay_Ct2 + INTERVAL 1 DAY
@@ -131,6 +158,8 @@ BEGIN
             AND (COALESCE(Ma_Kho, '') = '' OR r.Ma_Kho = Ma_Kho)
             AND (COALESCE(Ma_Vt, '') = '' OR r.Ma_Vt = Ma_Vt)) t
     JOIN dmql i ON i.maql = t.Ma_Vt
+    LEFT JOIN dm_dt p ON p.ma_dt = t.Ma_Dt
+    LEFT JOIN DmKho k ON k.category_code = t.Ma_Kho
     ORDER BY t.Ma_Vt, t.Ord, t.Ngay_Ct, t.Stt_Rec, t.Line;
 END $$
 

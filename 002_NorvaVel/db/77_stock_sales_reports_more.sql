@@ -106,7 +106,11 @@ END $$
 -- ReportDataAccess.VTH01HDA_Get (FormVTH01HDAViewer, FormVTH01HDATViewer): the sales invoices of the period, one
 -- row each: invoice code (Ma_Ct), key (Ten_Ct, which the detail opens), description (Ghi_Chu, Ghi_Chu_NT), number,
 -- date, total with VAT (Tong_TT, Tong_TT_Nt in the invoice currency), VAT (Thue, Thue_NT) and discount (T_CK_Nt).
--- @Ma_Ct_List is a comma list of invoice codes; @Tien1/@Tien2 bound the total.
+-- @Ma_Ct_List is a comma list of invoice codes; @Tien1/@Tien2 bound the total. FormVTH01HDATViewer reads the row
+-- number (Stt), rate (Ty_Gia), whether VAT is charged (Is_VAT 1) and, for each period of @Months months from
+-- @Ngay_Ct1 (the last one ending on @Ngay_Ct2; none when @Months is 0), the invoice's quantity, goods amount, VAT,
+-- discount, goods less discount and total in the invoice currency in So_Luong<nnn>, TT_Nt_QDTH<nnn>, TT_Nt_BTH<nnn>,
+-- TT_Nt_CK<nnn>, TT_Nt_TL<nnn>, TT_Nt_TT<nnn> (nnn the period, 001 first): 0 outside the invoice's period.
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h01 $$
 CREATE PROCEDURE xztong_hop_vt_h01(
     IN Subsidiaries  VARCHAR(254),
@@ -131,13 +135,25 @@ CREATE PROCEDURE xztong_hop_vt_h01(
     IN Months        INT,
     IN English       INT)
 BEGIN
+    DECLARE v_Cols TEXT DEFAULT '';
+    DECLARE v_From, v_To DATETIME;
+    DECLARE v_Nr INT DEFAULT 0;
+    DROP TEMPORARY TABLE IF EXISTS tmp_vth01;
+    CREATE TEMPORARY TABLE tmp_vth01 AS
     SELECT m.InvoiceCode AS Ma_Ct, m.InvoiceOrder AS Ten_Ct, m.Dien_Giai AS Ghi_Chu, m.Dien_Giai AS Ghi_Chu_NT,
            m.So_Ct, m.Ngay_Ct, m.Ma_Dt,
            CASE WHEN COALESCE(m.Ty_Gia, 0) <> 0 THEN m.Tong_Tien / m.Ty_Gia ELSE m.Tong_Tien END AS Tong_TT_Nt,
            m.Tong_Tien AS Tong_TT,
            CASE WHEN COALESCE(m.Ty_Gia, 0) <> 0 THEN m.Thue_GTGT / m.Ty_Gia ELSE m.Thue_GTGT END AS Thue_NT,
            m.Thue_GTGT AS Thue,
-           CASE WHEN COALESCE(m.Ty_Gia, 0) <> 0 THEN m.Tien_Chiet_Khau / m.Ty_Gia ELSE m.Tien_Chiet_Khau END AS T_CK_Nt
+           CASE WHEN COALESCE(m.Ty_Gia, 0) <> 0 THEN m.Tien_Chiet_Khau / m.Ty_Gia ELSE m.Tien_Chiet_Khau END AS T_CK_Nt,
+           ROW_NUMBER() OVER (ORDER BY m.Ngay_Ct, m.So_Ct) AS Stt, COALESCE(NULLIF(m.Ty_Gia, 0), 1) AS Ty_Gia,
+           CASE WHEN m.Thue_GTGT <> 0 THEN 1 ELSE 0 END AS Is_VAT,
+           (SELECT COALESCE(SUM(d.So_Luong), 0) FROM CTBH_Detail d WHERE d.InvoiceOrder = m.InvoiceOrder) AS So_Luong,
+           m.Tien_Hang / COALESCE(NULLIF(m.Ty_Gia, 0), 1) AS TT_Nt_QDTH, m.Thue_GTGT / COALESCE(NULLIF(m.Ty_Gia, 0), 1) AS TT_Nt_BTH,
+           m.Tien_Chiet_Khau / COALESCE(NULLIF(m.Ty_Gia, 0), 1) AS TT_Nt_CK,
+           (m.Tien_Hang - m.Tien_Chiet_Khau) / COALESCE(NULLIF(m.Ty_Gia, 0), 1) AS TT_Nt_TL,
+           m.Tong_Tien / COALESCE(NULLIF(m.Ty_Gia, 0), 1) AS TT_Nt_TT
     FROM CTBH m
     WHERE (COALESCE(Subsidiaries, '') = '' OR INSTR(Subsidiaries, m.Subsidiary) > 0)
       AND (COALESCE(Ma_Ct_List, '') = '' OR FIND_IN_SET(m.InvoiceCode, REPLACE(Ma_Ct_List, ' ', '')) > 0)
@@ -152,8 +168,23 @@ BEGIN
       AND (COALESCE(Ma_NVBH, '') = '' OR m.Ma_NVBH = Ma_NVBH)
       AND (COALESCE(Ma_NVGH, '') = '' OR m.Ma_NVGH = Ma_NVGH)
       AND (COALESCE(Ma_Vt, '') = '' OR EXISTS (SELECT 1 FROM CTBH_Detail d WHERE d.InvoiceOrder = m.InvoiceOrder AND d.Ma_Vt = Ma_Vt))
-      AND (COALESCE(Ma_Kho, '') = '' OR EXISTS (SELECT 1 FROM CTBH_Detail d WHERE d.InvoiceOrder = m.InvoiceOrder AND d.Ma_Kho_I = Ma_Kho))
-    ORDER BY m.Ngay_Ct, m.So_Ct;
+      AND (COALESCE(Ma_Kho, '') = '' OR EXISTS (SELECT 1 FROM CTBH_Detail d WHERE d.InvoiceOrder = m.InvoiceOrder AND d.Ma_Kho_I = Ma_Kho));
+    SET v_From = Ngay_Ct1;
+    WHILE COALESCE(Months, 0) > 0 AND v_From < Ngay_Ct2 DO
+        SET v_Nr = v_Nr + 1;
+        SET v_To = LEAST(v_From + INTERVAL Months MONTH - INTERVAL 1 DAY, Ngay_Ct2);
+        SELECT CONCAT(v_Cols, GROUP_CONCAT(CONCAT(', CASE WHEN t.Ngay_Ct >= ', QUOTE(v_From), ' AND t.Ngay_Ct < ',
+                      QUOTE(v_To + INTERVAL 1 DAY), ' THEN t.', c.Col, ' ELSE 0 END AS ', c.Col, LPAD(v_Nr, 3, '0'))
+                      ORDER BY c.Nr SEPARATOR ''))
+          INTO v_Cols
+          FROM (SELECT 1 AS Nr, 'So_Luong' AS Col UNION ALL SELECT 2, 'TT_Nt_QDTH' UNION ALL SELECT 3, 'TT_Nt_BTH'
+                UNION ALL SELECT 4, 'TT_Nt_CK' UNION ALL SELECT 5, 'TT_Nt_TL' UNION ALL SELECT 6, 'TT_Nt_TT') c;
+        SET v_From = v_To + INTERVAL 1 DAY;
+    END WHILE;
+    SET @vth01_sql = CONCAT('SELECT t.*', v_Cols, ' FROM tmp_vth01 t ORDER BY t.Stt');
+    PREPARE vth01_stmt FROM @vth01_sql;
+    EXECUTE vth01_stmt;
+    DEALLOCATE PREPARE vth01_stmt;
 END $$
 
 DELIMITER ;

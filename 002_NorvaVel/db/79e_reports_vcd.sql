@@ -132,9 +132,9 @@ BEGIN
 END $$
 
 -- ReportDataAccess.VCD03NB_Get (FormVCD03NBViewer): per item (BranchCode; names AcctItemCode, FieldLanguage; unit
--- CustomerCode) of the contract @Ma_Hd, the closing (ItemCodeName, ItemPriceName, ItemAmountName), opening
--- (ItemQuantName, ItemAmounName), receipts (AcctQuantName, AcctPriceName, AcctAmounName) and issues (ComsQuantName,
--- ComsPriceName, ComsAmounName) of the period.
+-- CustomerCode) of the contract @Ma_Hd, in the order of the viewer's column groups: opening (ItemCodeName,
+-- ItemPriceName, ItemAmountName), receipts (ItemQuantName, ItemAmounName; the price column repeats ItemPriceName),
+-- issues (AcctQuantName, AcctPriceName, AcctAmounName) and closing (ComsQuantName, ComsPriceName, ComsAmounName).
 DROP PROCEDURE IF EXISTS V_CD03NB $$
 CREATE PROCEDURE V_CD03NB(
     IN Subsidiaries VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME, IN Ma_Kho VARCHAR(32),
@@ -142,10 +142,10 @@ CREATE PROCEDURE V_CD03NB(
 BEGIN
     CALL VCD_Stock_Fill(Subsidiaries, Ngay_Ct1, Ngay_Ct2, Ma_Kho, NULL, Ma_Vt, Ma_Hd, NULL, NULL);
     SELECT s.Ma_Vt AS BranchCode, MAX(s.Ten_Vt) AS AcctItemCode, MAX(s.Ten_Vt2) AS FieldLanguage, MAX(s.Dvt) AS CustomerCode,
-           SUM(s.Sl2) AS ItemCodeName, fn_Vcd_Price(SUM(s.Tien2), SUM(s.Sl2)) AS ItemPriceName, SUM(s.Tien2) AS ItemAmountName,
-           SUM(s.Sl1) AS ItemQuantName, SUM(s.Tien1) AS ItemAmounName,
-           SUM(s.SlN) AS AcctQuantName, fn_Vcd_Price(SUM(s.TienN), SUM(s.SlN)) AS AcctPriceName, SUM(s.TienN) AS AcctAmounName,
-           SUM(s.SlX) AS ComsQuantName, fn_Vcd_Price(SUM(s.TienX), SUM(s.SlX)) AS ComsPriceName, SUM(s.TienX) AS ComsAmounName
+           SUM(s.Sl1) AS ItemCodeName, fn_Vcd_Price(SUM(s.Tien1), SUM(s.Sl1)) AS ItemPriceName, SUM(s.Tien1) AS ItemAmountName,
+           SUM(s.SlN) AS ItemQuantName, SUM(s.TienN) AS ItemAmounName,
+           SUM(s.SlX) AS AcctQuantName, fn_Vcd_Price(SUM(s.TienX), SUM(s.SlX)) AS AcctPriceName, SUM(s.TienX) AS AcctAmounName,
+           SUM(s.Sl2) AS ComsQuantName, fn_Vcd_Price(SUM(s.Tien2), SUM(s.Sl2)) AS ComsPriceName, SUM(s.Tien2) AS ComsAmounName
     FROM tmp_vcd_stock s GROUP BY s.Ma_Vt ORDER BY s.Ma_Vt;
 END $$
 

@@ -139,7 +139,8 @@ END $$
 -- ReportDataAccess.VCT00X_Get (FormVCT00XViewer): the stock voucher lines of the period: voucher (Ma_Gd), code,
 -- number, date, item (Ma_Vt; names Local, Foreign; unit Dvt), partner (Ten_Kh) and its group (Ma_Nh_Dt, Ten_Nh_Dt),
 -- warehouse (Ma_Dv), quantity received and issued, issue price and amount; lot (Ten_Lo), product (Ma_Sp, Ten_Sp)
--- and expiry (Han_Dung): the stock rows carry none. DbCount: the voucher's number of lines.
+-- and expiry (Han_Dung): the stock rows carry none. DbCount: the voucher's number of lines. TNS_No, TNS_Co: the debit
+-- and credit account of a stock voucher line (the stock account and the voucher's counter account).
 DROP PROCEDURE IF EXISTS VCT00X $$
 CREATE PROCEDURE VCT00X(
     IN ps_Subsidiaries VARCHAR(254), IN ps_Ma_Ct_List VARCHAR(254), IN pd_Ngay_Ct1 DATETIME, IN pd_Ngay_Ct2 DATETIME,
@@ -154,9 +155,13 @@ BEGIN
            i.english AS `Foreign`, '' AS Ten_Lo, r.Ma_Kho AS Ma_Dv, COALESCE(p.khu_vuc, '') AS Ma_Nh_Dt,
            COALESCE(g.Dien_Giai, '') AS Ten_Nh_Dt, '' AS Ma_Sp, '' AS Ten_Sp, i.dg AS Dvt, r.Sl_Nhap AS So_Luong_Nhap,
            r.Sl_Xuat AS So_Luong_Xuat, fn_Vcd_Price(r.Tien_Xuat, r.Sl_Xuat) AS Gia_Xuat, r.Tien_Xuat AS Tien_Xuat,
-           '' AS Han_Dung, r.Ngay_Ct, COUNT(*) OVER (PARTITION BY r.Stt_Rec) AS DbCount
+           '' AS Han_Dung, r.Ngay_Ct, COUNT(*) OVER (PARTITION BY r.Stt_Rec) AS DbCount,
+           CASE WHEN r.Sl_Nhap <> 0 THEN COALESCE(d.Tk, '') ELSE COALESCE(n.Ma_Nx, '') END AS TNS_No,
+           CASE WHEN r.Sl_Nhap <> 0 THEN COALESCE(n.Ma_Nx, '') ELSE COALESCE(d.Tk, '') END AS TNS_Co
     FROM v_stock_rows r
     JOIN dmql i ON i.maql = r.Ma_Vt
+    LEFT JOIN ct_nx n ON n.Stt_Rec = r.Stt_Rec
+    LEFT JOIN ct_nx_ps d ON d.Stt_Rec = r.Stt_Rec AND d.Stt_Rec_PS = r.Line
     LEFT JOIN dm_dt p ON p.ma_dt = r.Ma_Dt
     LEFT JOIN DM_NHDT g ON g.Ma_Nhom = p.khu_vuc
     WHERE r.Is_Opening = 0 AND r.Sl_Nhap + r.Sl_Xuat <> 0

@@ -429,7 +429,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass.DynamicFontColorCondition = "T_so_luong2 < 0";
+            dynamicFontColorClass.DynamicFontColorCondition = "SL_Cuoi_Ky < 0";
             dynamicFontColorClass.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass);
             this.Name = "ReportForms.VCD01Viewer";

@@ -336,7 +336,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamic.DynamicBackColor = System.Drawing.Color.White;
             dynamic.DynamicFontColor = System.Drawing.Color.Black;
-            dynamic.DynamicFontColorCondition = "Deleted=N";
+            dynamic.DynamicFontColorCondition = "Deleted = 'N'";
             dynamic.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamic);
             this.Name = "FormVCT01TViewer";
