@@ -2,12 +2,15 @@
 // batches use over to MariaDB's SQL. Text outside string literals only; what it does not know goes on as it is.
 //   statements on their own lines without ';'     -> ';' between them
 //   UPDATE t SET a = x FROM t2 [JOIN ...] [WHERE]   -> UPDATE t2 [JOIN ...] SET t.a = x [WHERE]
+//   DELETE t [WHERE ...]                           -> DELETE FROM t [WHERE ...]
+//   EXEC proc arg, arg                             -> CALL proc(arg, arg)
 //   a + ' ' + b (a string literal among the terms) -> CONCAT(a, ' ', b)   (in SET)
 //   DATEADD(part, n, d)                            -> DATE_ADD(d, INTERVAL n PART)
 //   COLLATE Xxx_CI_AS / Xxx_CS_AS                  -> COLLATE utf8mb4_general_ci / utf8mb4_bin
 //   db.dbo.f(...), dbo.f(...)                      -> db.f(...), f(...)
 //   [name]                                         -> `name`
 //   'MM/dd/yyyy' (us_english dates are month first) -> 'yyyy-MM-dd'
+//   '\' in a string literal (no escape in T-SQL)    -> '\\'
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +26,9 @@ namespace SqlServerStandIn
         private static readonly Regex Literal = new Regex(@"N?'(?:[^']|'')*'");
         private static readonly Regex Placeholder = new Regex(Mark + @"(\d+)" + Mark);
         private static readonly Regex Routine = new Regex(@"\b(?:CREATE|ALTER)\s+(?:PROCEDURE|FUNCTION|TRIGGER)\b|\bBEGIN\b", RegexOptions.IgnoreCase);
-        private static readonly Regex StatementStart = new Regex(@"^(?:UPDATE\s+\S+\s+SET\b|INSERT\s+INTO\b|DELETE\s+(?:FROM\b|\S+\s+FROM\b)|TRUNCATE\s+TABLE\b|SELECT\b)", RegexOptions.IgnoreCase);
+        private static readonly Regex StatementStart = new Regex(@"^(?:UPDATE\s+\S+\s+SET\b|INSERT\s+INTO\b|DELETE\s+\S+|TRUNCATE\s+TABLE\b|EXEC(?:UTE)?\s+\w|SELECT\b)", RegexOptions.IgnoreCase);
+        private static readonly Regex Delete = new Regex(@"^(\s*)DELETE\s+(?!FROM\b)([\w.`]+)((?:\s+WHERE\b.*)?\s*)$", I);
+        private static readonly Regex Exec = new Regex(@"^(\s*)EXEC(?:UTE)?\s+([\w.`]+)\s*([^@]*?)\s*$", I);
         private static readonly Regex Continued = new Regex(@"^\s*INSERT\s+INTO\b(?!.*\bVALUES\b)|\b(?:UNION(?:\s+ALL)?|EXCEPT|INTERSECT)\s*$", I);
         private static readonly Regex Update = new Regex(@"^(\s*)UPDATE\s+(\S+)\s+SET\s+(.*)$", I);
         private static readonly Regex Bracket = new Regex(@"\[([^\[\]]+)\]");
@@ -40,8 +45,10 @@ namespace SqlServerStandIn
             code = Dbo.Replace(code, m => m.Groups[1].Success ? m.Groups[1].Value + "." + m.Groups[2].Value : m.Groups[2].Value);
             code = Collate.Replace(code, m => m.Groups[1].Value.ToUpperInvariant() == "I" ? "COLLATE utf8mb4_general_ci" : "COLLATE utf8mb4_bin");
             code = DateAdds(code);
-            code = string.Join(";\n", Statements(code).Select(UpdateFrom));
-            return Placeholder.Replace(code, m => UsDateToIso(literals[int.Parse(m.Groups[1].Value)]));
+            code = string.Join(";\n", Statements(code).Select(UpdateFrom)
+                .Select(t => Delete.Replace(t, "$1DELETE FROM $2$3"))
+                .Select(t => Exec.Replace(t, "$1CALL $2($3)")));
+            return Placeholder.Replace(code, m => UsDateToIso(literals[int.Parse(m.Groups[1].Value)]).Replace("\\", "\\\\"));
         }
 
         private static string UsDateToIso(string literal)

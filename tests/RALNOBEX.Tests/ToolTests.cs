@@ -83,6 +83,28 @@ namespace RALNOBEX.Tests
             Assert.Equal(new[] { "", "", "" }, InvoiceNumbers());
         }
 
+        // The send clears its work table and has the server read its settings file (DELETE DTTEMP and EXEC
+        // wGetDataRecFrmSrv, T-SQL the stand-in carries over); its next step opens a Windows-authenticated
+        // connection of its own, which the stand-in has not (three tries, 20 s apart): no package is written.
+        [Fact]
+        public void SendGoesAsFarAsItsWindowsAuthenticatedConnection()
+        {
+            Session.LogOnAsAdmin();
+            StandInTranslationTests.Query("INSERT INTO DTTEMP (FileName) VALUES ('left from an earlier send')");
+            string folder = NewFolder();
+            var form = new FormSendData();
+            try
+            {
+                form.Show();
+                ((Control)Field(form, "txtFileName")).Text = Path.Combine(folder, "C001.TAG");
+                Assert.Contains("MessageBoxForm", Dialogs.Answering(() => Click(form, "btnOk_Click")));
+                Assert.Empty(Directory.GetFiles(folder));
+                var files = StandInTranslationTests.Query("SELECT FileName FROM DTTEMP").Rows;
+                Assert.EndsWith("SendSettings.xml", Convert.ToString(files.Cast<System.Data.DataRow>().Single()[0]));
+            }
+            finally { form.Close(); Directory.Delete(folder, true); }
+        }
+
         [Fact]
         public void BackupWritesTheDatabaseIntoTheChosenFolder()
         {
