@@ -8,7 +8,8 @@ namespace RALNOBEX.Tests
     /// <summary>
     /// The T-SQL constructs of the program's own text batches, as the SQL Server stand-in carries them over to
     /// MariaDB: statements on their own lines, [names], month-first date literals, UPDATE … FROM with a join,
-    /// + between strings, DATEADD, COLLATE with a SQL Server collation and a function of another database.
+    /// DELETE without FROM, EXEC with arguments, backslashes in literals, + between strings, DATEADD, COLLATE with
+    /// a SQL Server collation and a function of another database.
     /// </summary>
     [Collection("Database")]
     public class StandInTranslationTests
@@ -53,6 +54,15 @@ namespace RALNOBEX.Tests
             Assert.Equal(10m, Convert.ToDecimal(rows.Rows[0]["TaxRate"]));
             Assert.Equal(1, Convert.ToInt32(rows.Rows[0]["MasterStateFlag"]));
             Assert.Equal(0m, Convert.ToDecimal(rows.Rows[1]["TaxRate"]));
+        }
+
+        [Fact]
+        public void DeleteWithoutFromAndExecWithArgumentsRunAndBackslashesStayInLiterals()
+        {
+            Query("INSERT INTO DTTEMP (FileName) VALUES ('left')\nDELETE DTTEMP\nEXEC wGetDataRecFrmSrv 'C:\\Data\\SendSettings.xml'");
+            DataTable rows = Query("SELECT FileName FROM DTTEMP");
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(@"C:\Data\SendSettings.xml", rows.Rows[0][0]);
         }
 
         [Fact]
