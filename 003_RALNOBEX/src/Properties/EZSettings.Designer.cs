@@ -12,6 +12,12 @@ namespace RALNOBEX.Properties
 
         public EZSettings()
         {
+            // Mono's settings file provider writes a setting that still holds its default value as empty, so the
+            // next start would read an empty server name; each value is set again before a save.
+            SettingsSaving += (sender, e) =>
+            {
+                foreach (SettingsPropertyValue value in PropertyValues) value.PropertyValue = value.PropertyValue;
+            };
         }
 
         private static EZSettings defaultInstance = ((EZSettings)(SettingsBase.Synchronized(new EZSettings())));
