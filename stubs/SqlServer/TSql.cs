@@ -29,7 +29,7 @@ namespace SqlServerStandIn
         private static readonly Regex StatementStart = new Regex(@"^(?:UPDATE\s+\S+\s+SET\b|INSERT\s+INTO\b|DELETE\s+\S+|TRUNCATE\s+TABLE\b|EXEC(?:UTE)?\s+\w|SELECT\b)", RegexOptions.IgnoreCase);
         private static readonly Regex Delete = new Regex(@"^(\s*)DELETE\s+(?!FROM\b)([\w.`]+)((?:\s+WHERE\b.*)?\s*)$", I);
         private static readonly Regex Exec = new Regex(@"^(\s*)EXEC(?:UTE)?\s+([\w.`]+)\s*([^@]*?)\s*$", I);
-        private static readonly Regex Continued = new Regex(@"^\s*INSERT\s+INTO\b(?!.*\bVALUES\b)|\b(?:UNION(?:\s+ALL)?|EXCEPT|INTERSECT)\s*$", I);
+        private static readonly Regex Continued = new Regex(@"^\s*(?:INSERT\s+INTO\b(?!.*\bVALUES\b)|WITH\b)|\b(?:UNION(?:\s+ALL)?|EXCEPT|INTERSECT|AS)\s*$", I);
         private static readonly Regex Update = new Regex(@"^(\s*)UPDATE\s+(\S+)\s+SET\s+(.*)$", I);
         private static readonly Regex Bracket = new Regex(@"\[([^\[\]]+)\]");
         private static readonly Regex Dbo = new Regex(@"\b(?:(\w+)\.)?dbo\.(\w+)", RegexOptions.IgnoreCase);
@@ -60,7 +60,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>T-SQL needs no ';' between statements: a line that starts a statement at depth 0 ends the one before
-        /// (a SELECT, unless it goes on an INSERT without VALUES or a UNION). Routine bodies are left whole.</summary>
+        /// (a SELECT, unless it goes on an INSERT without VALUES, a WITH, a UNION or an AS). Routine bodies are left whole.</summary>
         private static List<string> Statements(string code)
         {
             List<string> result = new List<string>();
