@@ -22,8 +22,6 @@ namespace RALNOBEX.Controls
         private bool _closeBtnEnabled;
         private System.ComponentModel.IContainer components = null;
         private HelpProvider helpProvider;
-        private ContextMenuStrip contextMenuStrip;
-        private ToolStripMenuItem tsbReceiveData;
         [DllImport("User32")]
         static extern IntPtr GetSystemMenu(IntPtr h, bool r);
         [DllImport("User32")]
@@ -350,22 +348,12 @@ namespace RALNOBEX.Controls
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormControl));
             this.helpProvider = new System.Windows.Forms.HelpProvider();
-            this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
-            this.tsbReceiveData = new System.Windows.Forms.ToolStripMenuItem();
-            this.contextMenuStrip.SuspendLayout();
             this.SuspendLayout();
-            this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsbReceiveData });
-            this.contextMenuStrip.Name = "contextMenuStrip";
-            this.tsbReceiveData.Name = "tsbReceiveData";
-            this.tsbReceiveData.Text = "Thông tin hóa đơn hợp lệ";
-            this.tsbReceiveData.Click += new System.EventHandler(this.tsbReceiveData_Click);
-            this.ContextMenuStrip = this.contextMenuStrip;
             this.ClientSize = new System.Drawing.Size(292, 266);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.Name = "FormControl";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.contextMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }
