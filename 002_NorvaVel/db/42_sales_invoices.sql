@@ -259,12 +259,15 @@ BEGIN
     ORDER BY v.Ngay_Ct, v.So_Ct;
 END $$
 
--- CTBHDataAccess.GetMasterDataRow (the lister's current row, the editor): one invoice, by its key.
+-- CTBHDataAccess.GetMasterDataRow (the lister's current row, the editor): one invoice, by its key, with
+-- the names its print reads (EZPrintInvoiceLib.OnCTBHPrint): date, key, currency, rate, class code.
 DROP PROCEDURE IF EXISTS spCTBH_VChungTuGet $$
 CREATE PROCEDURE spCTBH_VChungTuGet(
     IN ps_InvoiceOrder VARCHAR(40))
 BEGIN
-    SELECT v.* FROM CTBH_View v WHERE v.InvoiceOrder = ps_InvoiceOrder;
+    SELECT v.*, v.Ngay_Ct AS TransactionDate, v.InvoiceOrder AS TransactionID, v.Ma_Tte AS CurrencyID,
+           v.Exchange_Rate AS ExchangeRate, COALESCE(v.Ma_Loai1, '') AS ClassCode
+    FROM CTBH_View v WHERE v.InvoiceOrder = ps_InvoiceOrder;
 END $$
 
 -- CTBHDataAccess.GetDetailDataSet: the lines of one invoice, in their order. Stt0 / ps_DetailLine

@@ -197,12 +197,15 @@ BEGIN
     ORDER BY v.Ngay_Ct, v.So_Ct;
 END $$
 
--- CTGTGTDataAccess.GetMasterDataRow: one VAT invoice, by its key.
+-- CTGTGTDataAccess.GetMasterDataRow: one VAT invoice, by its key, with the names its print reads
+-- (EZPrintInvoiceLib.OnCTBHPrint): date, key, currency, rate, class code (the register keeps none).
 DROP PROCEDURE IF EXISTS spGTKH_DanhSach_GTKH_MyKey $$
 CREATE PROCEDURE spGTKH_DanhSach_GTKH_MyKey(
     IN ps_InvoiceOrder VARCHAR(40))
 BEGIN
-    SELECT v.* FROM GTKH_View v WHERE v.InvoiceOrder = ps_InvoiceOrder;
+    SELECT v.*, v.Ngay_Ct AS TransactionDate, v.InvoiceOrder AS TransactionID, v.Ma_Tte AS CurrencyID,
+           COALESCE(v.Ty_Gia, 1) AS ExchangeRate, '' AS ClassCode
+    FROM GTKH_View v WHERE v.InvoiceOrder = ps_InvoiceOrder;
 END $$
 
 -- CTGTGTDataAccess.GetDetailDataSet: the lines of one VAT invoice, in their order, with the names

@@ -130,11 +130,12 @@ BEGIN
     ORDER BY v.Ngay_Ct, v.So_Ct;
 END $$
 
--- CTTPDataAccess.GetMasterDataRow: one voucher header.
+-- CTTPDataAccess.GetMasterDataRow: one voucher header; LCAmount, its lines' cost, is what its print spells.
 DROP PROCEDURE IF EXISTS spd_FAInvoice_GetMasterDataRow $$
 CREATE PROCEDURE spd_FAInvoice_GetMasterDataRow(IN Order_Id VARCHAR(32))
 BEGIN
-    SELECT v.* FROM v_ct_tp v WHERE v.Order_Id = Order_Id;
+    SELECT v.*, (SELECT COALESCE(SUM(d.Cost), 0) FROM ct_tp_ps d WHERE d.Order_Id = v.Order_Id) AS LCAmount
+    FROM v_ct_tp v WHERE v.Order_Id = Order_Id;
 END $$
 
 -- CTTPDataAccess.GetDetailDataSet: the voucher's lines under CTTPDataAccess's names and the

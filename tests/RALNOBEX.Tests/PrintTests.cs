@@ -1,0 +1,168 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using RALNOBEX.Controls;
+using RALNOBEX.Invoices;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// Preview and print through the templates shipped beside RALNOBEX.exe (scripts/make-templates.py): a report
+    /// from its viewer and a voucher from its lister reach the report stand-in, whose window shows the data the
+    /// program registered, a tab a data name; its title names the template and its language.
+    /// </summary>
+    [Collection("Database")]
+    public class PrintTests
+    {
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// The program finds its templates beside RALNOBEX.exe (Application.StartupPath, which Mono takes from the
+        /// command line); a test runs in the test host's folder, so the host stands as RALNOBEX.exe in the test's
+        /// output, where the build copies the templates, while the test runs.
+        /// </summary>
+        internal static void BesideTheProgram(Action test)
+        {
+            string[] args = Environment.GetCommandLineArgs();
+            mono_runtime_set_main_args(1, new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RALNOBEX.exe") });
+            try
+            {
+                test();
+            }
+            finally
+            {
+                mono_runtime_set_main_args(args.Length, args);
+            }
+        }
+
+        private static Form StandInWindow()
+        {
+            return Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
+        }
+
+        private static DataTable Shown(Form window, string data)
+        {
+            TabPage page = window.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Single(p => p.Text == data);
+            return (DataTable)page.Controls.OfType<DataGridView>().Single().DataSource;
+        }
+
+        /// <summary>Presses a tool button of a lister or viewer (a field of the base class) and lists the windows it showed.</summary>
+        private static string Press<T>(T form, string button)
+        {
+            var toolButton = (ToolStripButton)typeof(T).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return string.Join(" ", Dialogs.Answering(() => { toolButton.PerformClick(); Application.DoEvents(); }));
+        }
+
+        // The accounts' summary (KCT10) from the report menu: Make, then Preview shows its rows in the stand-in
+        // (template REPORT_JA/KCT10.mrt, data registered as KCT10); Print opens the print dialog (Mono's DialogForm).
+        [Fact]
+        public void ReportPreviewShowsTheViewersRows()
+        {
+            BesideTheProgram(() =>
+            {
+                Session.LogOnAsAdmin();
+                PublicClass.SetCurrentCulture();
+                EZInstance.StartWorkingDate = new DateTime(2026, 1, 1);
+                EZInstance.EndWorkingDate = new DateTime(2026, 1, 31);
+                var lister = new RALNOBEX.ReportForms.FormReportLister("Reports", "PMAccountDetail");
+                FormReportViewer viewer = null;
+                try
+                {
+                    Dialogs.Answering(() =>
+                    {
+                        lister.Show();
+                        Application.DoEvents();
+                        lister.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().First(i => i.SubItems[4].Text == "KCT10").Selected = true;
+                        lister.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                        Application.DoEvents();
+                        viewer = Application.OpenForms.OfType<FormReportViewer>().Single(f => f.ReportFile == "KCT10");
+                    });
+                    Press(viewer, "toolBarMake");
+                    Press(viewer, "toolBarPreview");
+
+                    Form window = StandInWindow();
+                    Assert.EndsWith("KCT10 (ja)", window.Text);
+                    DataTable shown = Shown(window, "KCT10");
+                    Assert.NotEmpty(shown.Rows);
+                    Assert.Equal(viewer.LocalTable.Rows.Count, shown.Rows.Count);
+                    window.Close();
+
+                    Assert.Contains("DialogForm", Press(viewer, "toolBarPrint"));
+                }
+                finally
+                {
+                    if (viewer != null) viewer.Close();
+                    lister.Close();
+                }
+            });
+        }
+
+        // Menu 411: the goods receipt's preview from its lister (template CTKHO, as dm_ct.FileBaoCao names it)
+        // shows the voucher's header and lines as the print procedures gave them.
+        [Fact]
+        public void WarehouseVoucherPreviewShowsTheVoucher()
+        {
+            BesideTheProgram(() =>
+            {
+                Session.LogOnAsAdmin();
+                var lister = new FormCTKHOLister("PNK");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    Press<FormLister>(lister, "buttonPrint");
+
+                    Form window = StandInWindow();
+                    Assert.EndsWith("CTKHO (ja)", window.Text);
+                    Assert.Equal("PNK0001", Shown(window, "mahang2").Rows.Cast<DataRow>().Single()["So_Ct"]);
+                    Assert.Equal(lister.LocalDetailTable.Rows.Count, Shown(window, "mahang").Rows.Count);
+                    Assert.NotEmpty(Shown(window, "mahang").Rows);
+                    window.Close();
+                }
+                finally
+                {
+                    lister.Close();
+                }
+            });
+        }
+
+        // The report language decides the folder: with language 0 (Vietnamese) the production order's template
+        // is read from REPORTS, not REPORT_JA. The language is set in the settings without saving them (Mono
+        // saves the settings never read as blanks, the server's name among them).
+        [Fact]
+        public void ReportLanguageChoosesTheTemplateFolder()
+        {
+            BesideTheProgram(() =>
+            {
+                Session.LogOnAsAdmin();
+                var settings = (ApplicationSettingsBase)typeof(EZInstance).Assembly.GetType("RALNOBEX.Properties.EZSettings").GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+                object language = settings["LocalReportLanguage"];
+                var lister = new FormCTSXLister("CTSX_326");
+                try
+                {
+                    settings["LocalReportLanguage"] = 0;
+                    lister.Show();
+                    Application.DoEvents();
+                    Press<FormLister>(lister, "buttonPrint");
+
+                    Form window = StandInWindow();
+                    Assert.EndsWith("CTSX (vi)", window.Text);
+                    Assert.Equal(lister.LocalMasterRow["OrderNumber"], Shown(window, "mahang2").Rows[0]["OrderNumber"]);
+                    window.Close();
+                }
+                finally
+                {
+                    settings["LocalReportLanguage"] = language;
+                    lister.Close();
+                }
+            });
+        }
+    }
+}
