@@ -78,7 +78,8 @@ END $$
 -- before it) as a first row with no date, then its posted lines of @pd_Ngay_Ct1..@pd_Ngay_Ct2 in date and
 -- voucher order: tk the counter account, TT_Nguyen_Te_No/Co the local-currency movement, nt_no_nt/nt_co_nt
 -- the foreign one, ps_no_nt/ps_co_nt the running balance after the line (local currency; foreign when
--- @pi_VND_NT = 1) on its debit or credit side. The other arguments narrow the lines: voucher codes
+-- @pi_VND_NT = 1) on its debit or credit side, SoDu_Cuoi_Nt the foreign balance after the row (the viewer
+-- colours a row where it is 0). The other arguments narrow the lines: voucher codes
 -- @ps_Ma_Ct (a list), numbers @ps_So_Ct1..@ps_So_Ct2, foreign amounts @pi_TTien_Nt1..@pi_TTien_Nt2,
 -- @ps_Tk_Du, @ps_No_Co, partner @ps_Ma_Dt (the line's) and @ps_Ma_Dt_Du (the voucher's), contract,
 -- department, fee and product codes, words of the descriptions and payer. The ledger holds posted lines
@@ -128,14 +129,14 @@ BEGIN
 
     SELECT r.Ngay_Ct, r.Ma_Ct, r.So_Ct, r.tk, r.ma_dt, r.dien_giai, r.dien_giai_en, r.Ong_Ba,
            r.TT_Nguyen_Te_No, r.TT_Nguyen_Te_Co, r.nt_no_nt, r.nt_co_nt,
-           IF(r.Bal >= 0, r.Bal, 0) AS ps_no_nt, IF(r.Bal < 0, -r.Bal, 0) AS ps_co_nt
+           IF(r.Bal >= 0, r.Bal, 0) AS ps_no_nt, IF(r.Bal < 0, -r.Bal, 0) AS ps_co_nt, r.Bal_NT AS SoDu_Cuoi_Nt
     FROM (
         SELECT CAST(NULL AS DATETIME) AS Ngay_Ct, CAST(NULL AS CHAR(32)) AS Ma_Ct, CAST(NULL AS CHAR(32)) AS So_Ct,
                CAST(NULL AS CHAR(32)) AS tk, CAST(NULL AS CHAR(32)) AS ma_dt, CAST(NULL AS CHAR(254)) AS dien_giai,
                CAST(NULL AS CHAR(254)) AS dien_giai_en, CAST(NULL AS CHAR(254)) AS Ong_Ba,
                CAST(0 AS DECIMAL(19,4)) AS TT_Nguyen_Te_No, CAST(0 AS DECIMAL(19,4)) AS TT_Nguyen_Te_Co,
                CAST(0 AS DECIMAL(19,4)) AS nt_no_nt, CAST(0 AS DECIMAL(19,4)) AS nt_co_nt,
-               IF(IFNULL(pi_VND_NT, 0) = 1, vf_Open_NT, vf_Open) AS Bal, '' AS SortKey
+               IF(IFNULL(pi_VND_NT, 0) = 1, vf_Open_NT, vf_Open) AS Bal, vf_Open_NT AS Bal_NT, '' AS SortKey
         UNION ALL
         SELECT x.Ngay_Ct, x.InvoiceCode, x.So_Ct, x.Tk_Du, x.Ma_Dt, x.Dien_Giai, x.Dien_GiaiC, x.Ong_Ba,
                IF(x.No_Co = 'N', x.Tien_Ps, 0), IF(x.No_Co = 'C', x.Tien_Ps, 0),
@@ -143,6 +144,7 @@ BEGIN
                IF(IFNULL(pi_VND_NT, 0) = 1, vf_Open_NT, vf_Open)
                  + SUM(IF(IFNULL(pi_VND_NT, 0) = 1, IF(x.No_Co = 'N', x.Tien_NT, -x.Tien_NT), IF(x.No_Co = 'N', x.Tien_Ps, -x.Tien_Ps)))
                    OVER (ORDER BY x.Ngay_Ct, x.So_Ct, x.IDetailOrder),
+               vf_Open_NT + SUM(IF(x.No_Co = 'N', x.Tien_NT, -x.Tien_NT)) OVER (ORDER BY x.Ngay_Ct, x.So_Ct, x.IDetailOrder),
                CONCAT(DATE_FORMAT(x.Ngay_Ct, '%Y%m%d'), IFNULL(x.So_Ct, ''), x.IDetailOrder)
         FROM V_GL_Lines x
         WHERE fn_InSubsidiaries(ps_Subsidiaries, x.Subsidiary)

@@ -144,8 +144,9 @@ END $$
 -- FTkNcM2/Ten_NT2 the description (local/foreign), DienGiai/Ten_Tk2 the counter account, NxM1/Du_No and
 -- NxM2/Du_Co the debit/credit movement, DnM1/DuNo_Tkn and DnM2/DuCo_Tkn the balance after the row on its
 -- side (FNxM1, FDnM1, Du_No_Nt, DuNo_Tkn_Nt ... the same in foreign currency), FCtNo the partner; Line2
--- 'T' on the opening and closing rows (FormKCT04MHViewer shows them in bold). Partners are not grouped in
--- this database, so @s_Ma_Nh_Dt does not narrow; @s_Kieu_BC chooses nothing more here.
+-- 'T' on the opening and closing rows (FormKCT04MHViewer shows them in bold; f08 1 on them, for
+-- FormKCT04TUViewer). Partners are not grouped in this database, so @s_Ma_Nh_Dt does not narrow;
+-- @s_Kieu_BC chooses nothing more here.
 DROP PROCEDURE IF EXISTS p_KCT04 $$
 CREATE PROCEDURE p_KCT04(
     IN s_Subsidiaries VARCHAR(1000),
@@ -196,7 +197,7 @@ BEGIN
            IF(r.Bal >= 0, r.Bal, 0) AS DuNo_Tkn, IF(r.Bal < 0, -r.Bal, 0) AS DuCo_Tkn,
            r.No_NT AS Du_No_Nt, r.Co_NT AS Du_Co_Nt,
            IF(r.Bal_NT >= 0, r.Bal_NT, 0) AS DuNo_Tkn_Nt, IF(r.Bal_NT < 0, -r.Bal_NT, 0) AS DuCo_Tkn_Nt,
-           r.Line2
+           r.Line2, r.Line2 = 'T' AS f08
     FROM (
         SELECT 0 AS Seq, d_Ngay_Ct1 AS Ngay_Ct, CAST(NULL AS CHAR(32)) AS So_Ct, CAST(NULL AS CHAR(254)) AS Dien_Giai,
                CAST(NULL AS CHAR(254)) AS Dien_GiaiC, CAST(NULL AS CHAR(32)) AS Tk_Du, CAST(s_Ma_Dt AS CHAR(32)) AS Ma_Dt,

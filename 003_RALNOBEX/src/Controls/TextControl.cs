@@ -13,6 +13,9 @@ namespace RALNOBEX.Controls
 	[DefaultProperty("Value")]
 	public class TextControl : TextBox
 	{
+		/// <summary>The name field of a lookup's found row (GetFieldData), as the report viewers read it.</summary>
+		public const string TextNameField = "LocalName";
+
 		#region Variables
 		private object ii_OldValue = null;
 		private bool bolCheckTextSearched = false;

@@ -684,7 +684,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "Double([Ngay_Hd])==0";
+            dynamicFontColorClass1.DynamicFontColorCondition = "Ngay_Hd IS NULL";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKCD02NViewer";

@@ -212,7 +212,7 @@ namespace RALNOBEX.ReportForms
 			fp_FontColor.DynamicFontColor = System.Drawing.Color.Black;
 			// Rows where D30 equals 0 are drawn in bold black on white, so they stand out from the
 			// ordinary rows.
-			fp_FontColor.DynamicFontColorCondition = "D30 = 0";
+			fp_FontColor.DynamicFontColorCondition = "D30 = '0'";
 			fp_FontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(fp_FontColor);
 			this.Name = "FormKCT01SCTViewer";

@@ -410,7 +410,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(0x3ee, 0x2b0);
             item.DynamicBackColor = System.Drawing.Color.White;
             item.DynamicFontColor = System.Drawing.Color.Black;
-            item.DynamicFontColorCondition = "dr.SoDu_Cuoi_Nt = 0 ";
+            item.DynamicFontColorCondition = "SoDu_Cuoi_Nt = 0";
             item.DynamicFontStyle = new System.Drawing.Font(ClassFonts.Arial, 8.25f, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(item);
             this.Name = "FormKCT01Viewer";

@@ -442,7 +442,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             newDynamicFontColor.DynamicBackColor = Color.White;
             newDynamicFontColor.DynamicFontColor = Color.Black;
-            newDynamicFontColor.DynamicFontColorCondition = "[STT] != 9999";
+            newDynamicFontColor.DynamicFontColorCondition = "[STT] <> 9999";
             newDynamicFontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(newDynamicFontColor);
             this.Name = "FormKCT04APTViewer";

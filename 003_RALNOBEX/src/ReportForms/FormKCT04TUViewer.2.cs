@@ -502,7 +502,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             cls.DynamicBackColor = System.Drawing.Color.White;
             cls.DynamicFontColor = System.Drawing.Color.Black;
-            cls.DynamicFontColorCondition = "f08";
+            cls.DynamicFontColorCondition = "f08 = 1";
             cls.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(cls);
             this.Name = "FormKCT04TUViewer";

@@ -207,7 +207,7 @@ namespace RALNOBEX.ReportForms
             dynamicFontColorClass1.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold);
             dynamicFontColorClass2.DynamicBackColor = Color.White;
             dynamicFontColorClass2.DynamicFontColor = Color.Red;
-            dynamicFontColorClass2.DynamicFontColorCondition = "(ItemOrderNumber = \"\") order by RefDate, VoucherCodeOrderBy,SortOrder Asc";
+            dynamicFontColorClass2.DynamicFontColorCondition = "ItemOrderNumber = ''";
             dynamicFontColorClass2.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.DynamicFontColors.Add(dynamicFontColorClass2);

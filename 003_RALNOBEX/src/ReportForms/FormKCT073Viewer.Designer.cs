@@ -245,7 +245,7 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			fontTemp.DynamicBackColor = System.Drawing.Color.White;
 			fontTemp.DynamicFontColor = System.Drawing.Color.Black;
-			fontTemp.DynamicFontColorCondition = "LineType == \"T\" || LineType == \"Z\"";
+			fontTemp.DynamicFontColorCondition = "LineType = 'T' OR LineType = 'Z'";
 			fontTemp.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 
 			this.DynamicFontColors.Add(fontTemp);

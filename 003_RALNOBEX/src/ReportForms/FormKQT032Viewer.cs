@@ -279,7 +279,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = Color.White;
             dynamicFontColorClass1.DynamicFontColor = Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "[MESSAGE] == 1 or [MESSAGE] == 2";
+            dynamicFontColorClass1.DynamicFontColorCondition = "[MESSAGE] = '1' OR [MESSAGE] = '2'";
             dynamicFontColorClass1.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKQT032Viewer";

@@ -357,7 +357,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = Color.White;
             dynamicFontColorClass1.DynamicFontColor = Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "if (Convert(GopCt, 'System.Int32') == 15, true, false)";
+            dynamicFontColorClass1.DynamicFontColorCondition = "Convert(GopCt, 'System.Int32') = 15";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormWCT00Viewer";

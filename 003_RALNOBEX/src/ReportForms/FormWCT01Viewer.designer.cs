@@ -305,11 +305,11 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			dynamicFontColorClass5.DynamicBackColor = System.Drawing.Color.White;
 			dynamicFontColorClass5.DynamicFontColor = System.Drawing.Color.Black;
-			dynamicFontColorClass5.DynamicFontColorCondition = "n[GENERAL_DETAIL_TYPE] == 0";
+			dynamicFontColorClass5.DynamicFontColorCondition = "GENERAL_DETAIL_TYPE = 0";
 			dynamicFontColorClass5.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			dynamicFontColorClass6.DynamicBackColor = System.Drawing.Color.White;
 			dynamicFontColorClass6.DynamicFontColor = System.Drawing.Color.Red;
-			dynamicFontColorClass6.DynamicFontColorCondition = "n[REC_DETAIL] == 1";
+			dynamicFontColorClass6.DynamicFontColorCondition = "REC_DETAIL = 1";
 			dynamicFontColorClass6.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.DynamicFontColors.Add(dynamicFontColorClass5);
 			this.DynamicFontColors.Add(dynamicFontColorClass6);
