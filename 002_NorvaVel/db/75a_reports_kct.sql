@@ -10,11 +10,12 @@ SET NAMES utf8mb4;
 
 DELIMITER $$
 
--- Whether account @ps_Tk falls under one of the accounts of the comma list @ps_List (empty: yes).
+-- Whether account @ps_Tk falls under one of the accounts of the comma list @ps_List (empty: yes; quotes,
+-- brackets and spaces around the codes are left out, as in the viewers' "(131,152,157)").
 DROP FUNCTION IF EXISTS fn_TkIn $$
 CREATE FUNCTION fn_TkIn(ps_Tk VARCHAR(32), ps_List VARCHAR(1000)) RETURNS BOOLEAN DETERMINISTIC
 BEGIN
-    DECLARE vs_List VARCHAR(1000) DEFAULT REPLACE(REPLACE(REPLACE(IFNULL(ps_List, ''), '''', ''), ' ', ''), ';', ',');
+    DECLARE vs_List VARCHAR(1000) DEFAULT REGEXP_REPLACE(REPLACE(IFNULL(ps_List, ''), ';', ','), '[\'() ]', '');
     DECLARE vs_One VARCHAR(32);
     IF vs_List = '' THEN RETURN TRUE; END IF;
     WHILE vs_List <> '' DO

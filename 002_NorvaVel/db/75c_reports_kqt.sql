@@ -238,8 +238,8 @@ END $$
 -- ReportDataAccess.KQT05_Get (FormKQT05Viewer, the VAT return): Id the line's code, LocalName/ForeignName
 -- its name, LocalAmount the period's figure, ForeignAmount the same (the ledger keeps no foreign total of a
 -- line), AMOUNT the figure again (the viewer shows non-zero lines in colour), ItemType 9 on the total line
--- (it opens the detail list). @Chi_Tieu_40b and @Chi_Tieu_42 (the amounts the user types) are added to
--- the VAT payable. @Mua_Ban_Ck (OUTPUT) comes back as the name of the detail table.
+-- (it opens the detail list). Of the amounts the user types, @Chi_Tieu_40b is added to the VAT payable and
+-- @Chi_Tieu_42 taken off it. @Mua_Ban_Ck (OUTPUT) comes back as the name of the detail table.
 DROP PROCEDURE IF EXISTS spKQT05_Get $$
 CREATE PROCEDURE spKQT05_Get(
     IN    Subsidiaries  VARCHAR(1000),

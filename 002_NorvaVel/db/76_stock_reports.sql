@@ -135,7 +135,8 @@ BEGIN
 END $$
 
 -- ReportDataAccess.WCT01_Get (FormWCT01Viewer, also the detail of FormWCD01Viewer): the warehouse transactions of
--- the period, line by line per item, each with the stock before (TON_DAU) and after it (TON_CUOI).
+-- the period, line by line per item, each with the stock before (TON_DAU) and after it (TON_CUOI);
+-- GENERAL_DETAIL_TYPE 1 (a line, not a summary row, which the viewer shows in bold), REC_DETAIL 0 (not flagged in red).
 DROP PROCEDURE IF EXISTS WCT01_get $$
 CREATE PROCEDURE WCT01_get(
     IN Subsidiaries  VARCHAR(254),
@@ -148,7 +149,7 @@ BEGIN
     SELECT t.Ngay_Ct AS NGAY_MAX, t.So_Ct AS SO_CT_MAX, t.Ma_Ct AS SO_CT_MAX2, t.Ma_Vt, t.Ma_Kho,
            i.vietnamese AS NA_M_TEN_VT, i.english AS NA_N_TEN_VT, i.dg AS DVT,
            t.Sl_Nhap AS SL_NHAP_MAX, t.Sl_Xuat AS SL_XUAT_MAX,
-           t.Ton - t.Sl_Nhap + t.Sl_Xuat AS TON_DAU, t.Ton AS TON_CUOI
+           t.Ton - t.Sl_Nhap + t.Sl_Xuat AS TON_DAU, t.Ton AS TON_CUOI, 1 AS GENERAL_DETAIL_TYPE, 0 AS REC_DETAIL
     FROM (SELECT r.*, SUM(r.Sl_Nhap - r.Sl_Xuat) OVER (PARTITION BY r.Ma_Vt
                           ORDER BY r.Is_Opening DESC, r.Ngay_Ct, r.Stt_Rec, r.Line) AS Ton
           FROM v_stock_rows r

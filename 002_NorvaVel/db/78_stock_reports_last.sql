@@ -106,7 +106,8 @@ END $$
 -- ReportDataAccess.WCT00_Get (FormWCT00Viewer): the warehouse voucher lines of the period, one row each: date
 -- (Ngay_lct, Ngay_ct), number (So_Ct), warehouse (Ma_kh, Ten_kh), partner (BlankColumn1, BlankColumn2), item (Ma_Vt,
 -- Ma_Nvt, Ten_Nvt, Ten_Nvt_E), quantity received (So_Luong) and issued (So_Luong1), the voucher currency and rate
--- and the warehouse again (Ma_Kho_i). @Ma_Ct_List is a comma list of voucher codes; @Ma_Nh_Vt is the item
+-- and the warehouse again (Ma_Kho_i); GopCt 0, a plain line (the viewer shows a row whose GopCt is 15 in bold:
+-- no row here is one). @Ma_Ct_List is a comma list of voucher codes; @Ma_Nh_Vt is the item
 -- filter the viewer passes in that place, @Ma_Kho the warehouse.
 DROP PROCEDURE IF EXISTS WCT00_Get $$
 CREATE PROCEDURE WCT00_Get(
@@ -132,7 +133,7 @@ BEGIN
            r.Ma_Vt, r.Ma_Vt AS Ma_Nvt, i.vietnamese AS Ten_Nvt, i.english AS Ten_Nvt_E,
            r.Sl_Nhap AS So_Luong, r.Tien_Nhap AS So_Luong_E, r.Sl_Xuat AS So_Luong1, r.Tien_Xuat AS So_Luong1_E,
            COALESCE(n.Ma_Tte, '') AS Ngoai_te, COALESCE(n.Ty_Gia, 1) AS Ty_Gia,
-           r.Ma_Kho AS Ma_Kho_i, COALESCE(k.Ten_Kho, '') AS Ma_Kho_i_E, r.Stt_Rec
+           r.Ma_Kho AS Ma_Kho_i, COALESCE(k.Ten_Kho, '') AS Ma_Kho_i_E, r.Stt_Rec, 0 AS GopCt
     FROM v_stock_rows r
     JOIN dmql i ON i.maql = r.Ma_Vt
     LEFT JOIN DmKho k ON k.Ma_Kho = r.Ma_Kho
