@@ -94,7 +94,8 @@ END $$
 -- opening debit/credit balance FirstQuantity/SecondQuantity, NKCTSUM/NKCTPAY, R80/R81; the debit/credit
 -- movement unitPricePdt1/unitPricePdt2, NKCTBINTYPE/NKCTBOUTTYPE, R82/R83; the closing debit/credit balance
 -- FirstAmount/SecondAmount, NKCTBSMM/NKCTBENDMM, R84/R85; the same in foreign currency (F..., FKCT..., R90-R95);
--- RecordType/CK01 1, SaleGroup/RSERESULT the account's level. @Ngay_Ct0 (the viewers send @Ngay_Ct1 again),
+-- RecordType/CK01 1, SaleGroup/RSERESULT the account's level, @ROWSERNO the account again (FormKCT01T2Viewer hands
+-- the chosen rows' to FormKCT01T21Viewer). @Ngay_Ct0 (the viewers send @Ngay_Ct1 again),
 -- @Tk_SC, @Loai_BC and @Loai_SD choose nothing more here.
 DROP PROCEDURE IF EXISTS spKCT01T_Get $$
 CREATE PROCEDURE spKCT01T_Get(
@@ -122,7 +123,7 @@ BEGIN
            GREATEST(t.Dk + t.No - t.Co, 0) AS NKCTBSMM, GREATEST(t.Co - t.No - t.Dk, 0) AS NKCTBENDMM,
            GREATEST(t.Dk_NT, 0) AS FKCTSUM, GREATEST(-t.Dk_NT, 0) AS FKCTPAY, t.No_NT AS FKCTBINTYPE, t.Co_NT AS FKCTBOUTTYPE,
            GREATEST(t.Dk_NT + t.No_NT - t.Co_NT, 0) AS FKCTBSMM, GREATEST(t.Co_NT - t.No_NT - t.Dk_NT, 0) AS FKCTBENDMM,
-           CHAR_LENGTH(t.Tk) - 2 AS RSERESULT,
+           CHAR_LENGTH(t.Tk) - 2 AS RSERESULT, t.Tk AS `@ROWSERNO`,
            t.Tk AS C01, a.Ten_Tk AS D30, a.Ten_Tk_Ang AS D31, 1 AS CK01,
            GREATEST(t.Dk, 0) AS R80, GREATEST(-t.Dk, 0) AS R81, t.No AS R82, t.Co AS R83,
            GREATEST(t.Dk + t.No - t.Co, 0) AS R84, GREATEST(t.Co - t.No - t.Dk, 0) AS R85,
