@@ -245,7 +245,8 @@ END $$
 -- Ma_Nh_Dt_FC its name, DuNoDauNam/DuCoDauNam the balance on @d_Ngay_Ct1 (opening balances of CDKT kept
 -- under the partner code in nvc_Note1, or under none, plus the posted lines before it), No_Quy/Co_Quy the
 -- posted movement of @d_Ngay_Ct1..@d_Ngay_Ct2, No_PS/Co_PS the balance at its end; the _FC columns the same
--- in foreign currency; TYPE 1, a partner row (the viewer shows TYPE 4 rows in bold). @s_Ma_Dt narrows to a partner; @s_Ma_Bp and @s_Ma_Hd to the lines' department and
+-- in foreign currency; TYPE 1, a partner row (the viewer shows TYPE 4 rows in bold); UNDERLINE 0 (FormKTH02MHViewer
+-- underlines rows of 1). @s_Ma_Dt narrows to a partner; @s_Ma_Bp and @s_Ma_Hd to the lines' department and
 -- contract. Partners are not grouped in this database, so @s_Ma_Nh_Dt does not narrow.
 DROP PROCEDURE IF EXISTS p_KTH02 $$
 CREATE PROCEDURE p_KTH02(
@@ -260,7 +261,7 @@ CREATE PROCEDURE p_KTH02(
     IN i_VND_NT       INT,
     IN i_English      INT)
 BEGIN
-    SELECT 1 AS TYPE, m.Ma_Dt AS Reftype_Desc, p.ten_dt AS Ma_Nh_Dt, p.alias AS Ma_Nh_Dt_FC,
+    SELECT 1 AS TYPE, 0 AS UNDERLINE, m.Ma_Dt AS Reftype_Desc, p.ten_dt AS Ma_Nh_Dt, p.alias AS Ma_Nh_Dt_FC,
            IF(SUM(m.Dk) >= 0, SUM(m.Dk), 0) AS DuNoDauNam, IF(SUM(m.Dk) < 0, -SUM(m.Dk), 0) AS DuCoDauNam,
            SUM(m.No_Ps) AS No_Quy, SUM(m.Co_Ps) AS Co_Quy,
            IF(SUM(m.Dk + m.No_Ps - m.Co_Ps) >= 0, SUM(m.Dk + m.No_Ps - m.Co_Ps), 0) AS No_PS,

@@ -229,7 +229,7 @@ END $$
 -- digits) in code order, up to twelve; Blue 0 (FormKTH04BViewer colours a row whose Blue is 0 or more).
 -- The second table has one row a counter account column: its column name (MA_HH, COL_NO, FIELD_NAME), the
 -- account code (GROUP_CODE, PRJ_ID) and code with name (TEN_HH), its name local/foreign
--- (NGOAI_TE_F/MA_NGOAI_TE_F).
+-- (NGOAI_TE_F/MA_NGOAI_TE_F, LOCAL_GROUP_NAME/FEIGN_GROUP_NAME, PDS_NAME_UA/PDS_NAME_VN).
 DROP PROCEDURE IF EXISTS KTH04 $$
 CREATE PROCEDURE KTH04(
     IN ps_Subsidiaries VARCHAR(1000),
@@ -278,7 +278,8 @@ BEGIN
 
     SELECT CONCAT('C', LPAD(c.Slot, 2, '0')) AS MA_HH, CONCAT('C', LPAD(c.Slot, 2, '0')) AS COL_NO,
            CONCAT('C', LPAD(c.Slot, 2, '0')) AS FIELD_NAME, c.Tk_Du AS GROUP_CODE, c.Tk_Du AS PRJ_ID,
-           CONCAT(c.Tk_Du, ' ', IFNULL(a.Ten_Tk, '')) AS TEN_HH, a.Ten_Tk AS NGOAI_TE_F, a.Ten_Tk_Ang AS MA_NGOAI_TE_F
+           CONCAT(c.Tk_Du, ' ', IFNULL(a.Ten_Tk, '')) AS TEN_HH, a.Ten_Tk AS NGOAI_TE_F, a.Ten_Tk_Ang AS MA_NGOAI_TE_F,
+           a.Ten_Tk AS LOCAL_GROUP_NAME, a.Ten_Tk_Ang AS FEIGN_GROUP_NAME, a.Ten_Tk AS PDS_NAME_UA, a.Ten_Tk_Ang AS PDS_NAME_VN
     FROM tmp_KTH04_Cols c LEFT JOIN DM_TK a ON a.COD_TK = c.Tk_Du
     ORDER BY c.Slot;
     DROP TEMPORARY TABLE IF EXISTS tmp_KTH04;

@@ -182,7 +182,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Red;
-            dynamicFontColorClass1.DynamicFontColorCondition = "Column0";
+            dynamicFontColorClass1.DynamicFontColorCondition = "Column0 = 1";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKNS05Viewer";

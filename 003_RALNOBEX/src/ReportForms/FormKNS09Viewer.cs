@@ -254,7 +254,7 @@ namespace RALNOBEX.ReportForms
             base.ClientSize = new Size(0x3ee, 0x2b0);
             item.DynamicBackColor = Color.White;
             item.DynamicFontColor = Color.Black;
-            item.DynamicFontColorCondition = "0";
+            item.DynamicFontColorCondition = "false";
             item.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold);
             base.DynamicFontColors.Add(item);
             base.Name = "FormKNS09Viewer";

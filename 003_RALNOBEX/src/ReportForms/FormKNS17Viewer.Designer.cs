@@ -192,7 +192,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             _ForeColor.DynamicBackColor = System.Drawing.Color.White;
             _ForeColor.DynamicFontColor = System.Drawing.Color.Black;
-            _ForeColor.DynamicFontColorCondition = "DESCONTADOS";
+            _ForeColor.DynamicFontColorCondition = "ITR_DISCOUNT <> 0";
             _ForeColor.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(_ForeColor);
             this.Name = "FormKNS17Viewer";

@@ -385,7 +385,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "DATAROW.ROW.left(tk, 3)";
+            dynamicFontColorClass1.DynamicFontColorCondition = "Len(TK) = 3";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKTH01Viewer";

@@ -348,7 +348,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "UseYN = \"N\"";
+            dynamicFontColorClass1.DynamicFontColorCondition = "UseYN = 'N'";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("굴림체", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKTH03BViewer";

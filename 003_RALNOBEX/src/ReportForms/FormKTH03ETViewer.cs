@@ -899,7 +899,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "SUBSIDIARYCODE!=\'\'";
+            dynamicFontColorClass1.DynamicFontColorCondition = "SUBSIDIARYCODE <> ''";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKTH03ETViewer";

@@ -534,7 +534,7 @@ namespace RALNOBEX.ReportForms
             ClientSize = new Size(1006, 688);
             oControlConditionField.DynamicBackColor = Color.White;
             oControlConditionField.DynamicFontColor = Color.Black;
-            oControlConditionField.DynamicFontColorCondition = "Data.RecordType == \"_T\"";
+            oControlConditionField.DynamicFontColorCondition = "RecordType = '_T'";
             oControlConditionField.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold);
             DynamicFontColors.Add(oControlConditionField);
             Name = "FormKTH13Viewer";

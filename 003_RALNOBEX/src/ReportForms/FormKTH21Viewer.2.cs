@@ -360,7 +360,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             objLocalDynamicFont.DynamicBackColor = System.Drawing.Color.White;
             objLocalDynamicFont.DynamicFontColor = System.Drawing.Color.Black;
-            objLocalDynamicFont.DynamicFontColorCondition = "<incurred_debit>=0";
+            objLocalDynamicFont.DynamicFontColorCondition = "[<incurred_debit>] = 0";
             objLocalDynamicFont.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
             this.DynamicFontColors.Add(objLocalDynamicFont);
             this.Name = "FormKTH21Viewer";

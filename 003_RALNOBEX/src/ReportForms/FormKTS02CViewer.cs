@@ -427,7 +427,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColor1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColor1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColor1.DynamicFontColorCondition = "기간재고 = 0";
+            dynamicFontColor1.DynamicFontColorCondition = "BALANCE_QTY = 0";
             dynamicFontColor1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColor1);
             this.Name = "FormKTS02CViewer";

@@ -298,7 +298,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             item0.DynamicBackColor = System.Drawing.Color.White;
             item0.DynamicFontColor = System.Drawing.Color.Black;
-            item0.DynamicFontColorCondition = "Mod(#Index, 2) = 0 AND #Index > 0";
+            item0.DynamicFontColorCondition = "Row % 2 = 0 AND Row > 0";
             item0.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(item0);
             this.Name = "FormKTS06Viewer";
