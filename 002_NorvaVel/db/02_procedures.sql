@@ -172,7 +172,7 @@ END $$
 -- list's row leaves empty, or a list without a row, keeps the value the caller passed.
 DROP PROCEDURE IF EXISTS Sp_4E_Parameter_Search_Select $$
 CREATE PROCEDURE Sp_4E_Parameter_Search_Select(
-    IN    ps_File_Code        VARCHAR(32),
+    IN    ps_File_Code        VARCHAR(1000),
     INOUT ps_FieldList        VARCHAR(128),
     INOUT ps_FieldName        VARCHAR(32),
     INOUT ps_FieldOrder       VARCHAR(128),

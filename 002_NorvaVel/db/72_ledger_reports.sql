@@ -246,8 +246,11 @@ END $$
 -- under the partner code in nvc_Note1, or under none, plus the posted lines before it), No_Quy/Co_Quy the
 -- posted movement of @d_Ngay_Ct1..@d_Ngay_Ct2, No_PS/Co_PS the balance at its end; the _FC columns the same
 -- in foreign currency; TYPE 1, a partner row (the viewer shows TYPE 4 rows in bold); UNDERLINE 0 (FormKTH02MHViewer
--- underlines rows of 1). @s_Ma_Dt narrows to a partner; @s_Ma_Bp and @s_Ma_Hd to the lines' department and
--- contract. Partners are not grouped in this database, so @s_Ma_Nh_Dt does not narrow.
+-- underlines rows of 1). The same figures again under the names FormKTH02MHViewer reads (SO_TK, TEN_TK/E_TEN_TK,
+-- DN/CN the balance at the start, DC/CC the movement, DV/CV the balance at the end, NT_ in foreign currency) and
+-- FormKTH02TUViewer reads (Ma_Dt, Ten_Dt/Ten_Dt2, No/Co_Dau_Ky01 at the start, No/Co_Dau_Ky02 at the end,
+-- No_Lk01/No_Lk02 the debit and credit movement, _Nt in foreign currency). @s_Ma_Dt narrows to a partner;
+-- @s_Ma_Bp and @s_Ma_Hd to the lines' department and contract. Partners are not grouped in this database, so @s_Ma_Nh_Dt does not narrow.
 DROP PROCEDURE IF EXISTS p_KTH02 $$
 CREATE PROCEDURE p_KTH02(
     IN s_Subsidiaries VARCHAR(1000),
@@ -261,42 +264,51 @@ CREATE PROCEDURE p_KTH02(
     IN i_VND_NT       INT,
     IN i_English      INT)
 BEGIN
-    SELECT 1 AS TYPE, 0 AS UNDERLINE, m.Ma_Dt AS Reftype_Desc, p.ten_dt AS Ma_Nh_Dt, p.alias AS Ma_Nh_Dt_FC,
-           IF(SUM(m.Dk) >= 0, SUM(m.Dk), 0) AS DuNoDauNam, IF(SUM(m.Dk) < 0, -SUM(m.Dk), 0) AS DuCoDauNam,
-           SUM(m.No_Ps) AS No_Quy, SUM(m.Co_Ps) AS Co_Quy,
-           IF(SUM(m.Dk + m.No_Ps - m.Co_Ps) >= 0, SUM(m.Dk + m.No_Ps - m.Co_Ps), 0) AS No_PS,
-           IF(SUM(m.Dk + m.No_Ps - m.Co_Ps) < 0, -SUM(m.Dk + m.No_Ps - m.Co_Ps), 0) AS Co_PS,
-           IF(SUM(m.Dk_FC) >= 0, SUM(m.Dk_FC), 0) AS DuNoDauNam_FC, IF(SUM(m.Dk_FC) < 0, -SUM(m.Dk_FC), 0) AS DuCoDauNam_FC,
-           SUM(m.No_Ps_FC) AS No_Quy_FC, SUM(m.Co_Ps_FC) AS Co_Quy_FC,
-           IF(SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC) >= 0, SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC), 0) AS No_PS_FC,
-           IF(SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC) < 0, -SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC), 0) AS Co_PS_FC
+    SELECT k.*, k.Reftype_Desc AS SO_TK, k.Ma_Nh_Dt AS TEN_TK, k.Ma_Nh_Dt_FC AS E_TEN_TK, k.DuNoDauNam AS DN, k.DuCoDauNam AS CN,
+           k.No_Quy AS DC, k.Co_Quy AS CC, k.No_PS AS DV, k.Co_PS AS CV, k.DuNoDauNam_FC AS NT_DN, k.DuCoDauNam_FC AS NT_CN,
+           k.No_Quy_FC AS NT_DC, k.Co_Quy_FC AS NT_CC, k.No_PS_FC AS NT_DV, k.Co_PS_FC AS NT_CV,
+           k.Reftype_Desc AS Ma_Dt, k.Ma_Nh_Dt AS Ten_Dt, k.Ma_Nh_Dt_FC AS Ten_Dt2, k.DuNoDauNam AS No_Dau_Ky01,
+           k.DuCoDauNam AS Co_Dau_Ky01, k.No_PS AS No_Dau_Ky02, k.Co_PS AS Co_Dau_Ky02, k.No_Quy AS No_Lk01, k.Co_Quy AS No_Lk02,
+           k.DuNoDauNam_FC AS No_Dau_Ky01_Nt, k.DuCoDauNam_FC AS Co_Dau_Ky01_Nt, k.No_PS_FC AS No_Dau_Ky02_Nt,
+           k.Co_PS_FC AS Co_Dau_Ky02_Nt, k.No_Quy_FC AS No_Lk01_Nt, k.Co_Quy_FC AS No_Lk02_Nt
     FROM (
-        SELECT IFNULL(b.nvc_Note1, '') AS Ma_Dt,
-               IFNULL(b.nvc_Debit, 0) - IFNULL(b.nvc_Credit, 0) AS Dk, 0 AS No_Ps, 0 AS Co_Ps,
-               IFNULL(b.nvc_DebitProc, 0) - IFNULL(b.nvc_CreditProc, 0) AS Dk_FC, 0 AS No_Ps_FC, 0 AS Co_Ps_FC
-        FROM CDKT b
-        WHERE fn_InSubsidiaries(s_Subsidiaries, b.Subsidiary)
-          AND (IFNULL(s_Tk, '') = '' OR b.nvc_Base LIKE CONCAT(s_Tk, '%'))
-          AND IFNULL(s_Ma_Bp, '') = '' AND IFNULL(s_Ma_Hd, '') = ''
-        UNION ALL
-        SELECT IFNULL(x.Ma_Dt, ''),
-               IF(x.Ngay_Ct < d_Ngay_Ct1, IF(x.No_Co = 'N', x.Tien_Ps, -x.Tien_Ps), 0),
-               IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'N', x.Tien_Ps, 0),
-               IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'C', x.Tien_Ps, 0),
-               IF(x.Ngay_Ct < d_Ngay_Ct1, IF(x.No_Co = 'N', x.Tien_NT, -x.Tien_NT), 0),
-               IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'N', x.Tien_NT, 0),
-               IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'C', x.Tien_NT, 0)
-        FROM V_GL_Lines x
-        WHERE fn_InSubsidiaries(s_Subsidiaries, x.Subsidiary)
-          AND x.Ngay_Ct <= d_Ngay_Ct2
-          AND (IFNULL(s_Tk, '') = '' OR x.Tk LIKE CONCAT(s_Tk, '%'))
-          AND (IFNULL(s_Ma_Bp, '') = '' OR x.Ma_Bp = s_Ma_Bp)
-          AND (IFNULL(s_Ma_Hd, '') = '' OR x.Ma_Hd = s_Ma_Hd)
-    ) m
-    LEFT JOIN dm_dt p ON p.ma_dt = m.Ma_Dt
-    WHERE IFNULL(s_Ma_Dt, '') = '' OR m.Ma_Dt = s_Ma_Dt
-    GROUP BY m.Ma_Dt, p.ten_dt, p.alias
-    ORDER BY m.Ma_Dt;
+        SELECT 1 AS TYPE, 0 AS UNDERLINE, m.Ma_Dt AS Reftype_Desc, p.ten_dt AS Ma_Nh_Dt, p.alias AS Ma_Nh_Dt_FC,
+               IF(SUM(m.Dk) >= 0, SUM(m.Dk), 0) AS DuNoDauNam, IF(SUM(m.Dk) < 0, -SUM(m.Dk), 0) AS DuCoDauNam,
+               SUM(m.No_Ps) AS No_Quy, SUM(m.Co_Ps) AS Co_Quy,
+               IF(SUM(m.Dk + m.No_Ps - m.Co_Ps) >= 0, SUM(m.Dk + m.No_Ps - m.Co_Ps), 0) AS No_PS,
+               IF(SUM(m.Dk + m.No_Ps - m.Co_Ps) < 0, -SUM(m.Dk + m.No_Ps - m.Co_Ps), 0) AS Co_PS,
+               IF(SUM(m.Dk_FC) >= 0, SUM(m.Dk_FC), 0) AS DuNoDauNam_FC, IF(SUM(m.Dk_FC) < 0, -SUM(m.Dk_FC), 0) AS DuCoDauNam_FC,
+               SUM(m.No_Ps_FC) AS No_Quy_FC, SUM(m.Co_Ps_FC) AS Co_Quy_FC,
+               IF(SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC) >= 0, SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC), 0) AS No_PS_FC,
+               IF(SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC) < 0, -SUM(m.Dk_FC + m.No_Ps_FC - m.Co_Ps_FC), 0) AS Co_PS_FC
+        FROM (
+            SELECT IFNULL(b.nvc_Note1, '') AS Ma_Dt,
+                   IFNULL(b.nvc_Debit, 0) - IFNULL(b.nvc_Credit, 0) AS Dk, 0 AS No_Ps, 0 AS Co_Ps,
+                   IFNULL(b.nvc_DebitProc, 0) - IFNULL(b.nvc_CreditProc, 0) AS Dk_FC, 0 AS No_Ps_FC, 0 AS Co_Ps_FC
+            FROM CDKT b
+            WHERE fn_InSubsidiaries(s_Subsidiaries, b.Subsidiary)
+              AND (IFNULL(s_Tk, '') = '' OR b.nvc_Base LIKE CONCAT(s_Tk, '%'))
+              AND IFNULL(s_Ma_Bp, '') = '' AND IFNULL(s_Ma_Hd, '') = ''
+            UNION ALL
+            SELECT IFNULL(x.Ma_Dt, ''),
+                   IF(x.Ngay_Ct < d_Ngay_Ct1, IF(x.No_Co = 'N', x.Tien_Ps, -x.Tien_Ps), 0),
+                   IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'N', x.Tien_Ps, 0),
+                   IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'C', x.Tien_Ps, 0),
+                   IF(x.Ngay_Ct < d_Ngay_Ct1, IF(x.No_Co = 'N', x.Tien_NT, -x.Tien_NT), 0),
+                   IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'N', x.Tien_NT, 0),
+                   IF(x.Ngay_Ct >= d_Ngay_Ct1 AND x.No_Co = 'C', x.Tien_NT, 0)
+            FROM V_GL_Lines x
+            WHERE fn_InSubsidiaries(s_Subsidiaries, x.Subsidiary)
+              AND x.Ngay_Ct <= d_Ngay_Ct2
+              AND (IFNULL(s_Tk, '') = '' OR x.Tk LIKE CONCAT(s_Tk, '%'))
+              AND (IFNULL(s_Ma_Bp, '') = '' OR x.Ma_Bp = s_Ma_Bp)
+              AND (IFNULL(s_Ma_Hd, '') = '' OR x.Ma_Hd = s_Ma_Hd)
+        ) m
+        LEFT JOIN dm_dt p ON p.ma_dt = m.Ma_Dt
+        WHERE IFNULL(s_Ma_Dt, '') = '' OR m.Ma_Dt = s_Ma_Dt
+        GROUP BY m.Ma_Dt, p.ten_dt, p.alias
+    ) k
+    ORDER BY k.Reftype_Desc;
 END $$
 
 DELIMITER ;

@@ -139,7 +139,8 @@ END $$
 
 -- ReportDataAccess.KTH03B_Get (FormKTH03BViewer, the cost of each product): SlipSection the product's name,
 -- 영문자품목명 its foreign name, ItemCode its code, SlipDate the period's end, SubTotalPrice its production cost
--- (621 + 622 + 627), UseYN 'Y'; no quantity is kept, so InQty and LocalPrice are 0.
+-- (621 + 622 + 627) and C621/C622/C627 its parts, UseYN 'Y'; no quantity is kept, so InQty and LocalPrice are 0.
+-- The second table names the parts' columns (SlipTime) with their accounts (SlipTimeName: the name, else the code).
 DROP PROCEDURE IF EXISTS KTH03B $$
 CREATE PROCEDURE KTH03B(
     IN ps_Subsidiaries VARCHAR(1000),
@@ -154,8 +155,11 @@ CREATE PROCEDURE KTH03B(
 BEGIN
     CALL p_KTH_Sp_Fill(ps_Subsidiaries, pd_Ngay_Ct1, pd_Ngay_Ct2, ps_Ma_Sp);
     SELECT t.Ten AS SlipSection, t.Ten2 AS `영문자품목명`, t.Ma AS ItemCode, pd_Ngay_Ct2 AS SlipDate, 0 AS InQty,
-           0 AS LocalPrice, t.Nvl + t.Nc + t.Sxc AS SubTotalPrice, 'Y' AS UseYN
+           0 AS LocalPrice, t.Nvl + t.Nc + t.Sxc AS SubTotalPrice, 'Y' AS UseYN, t.Nvl AS C621, t.Nc AS C622, t.Sxc AS C627
     FROM tmp_KTH_SP t ORDER BY t.Ma;
+    SELECT CONCAT('C', c.Tk) AS SlipTime, IFNULL(IF(pi_English = 1, a.Ten_Tk_Ang, a.Ten_Tk), c.Tk) AS SlipTimeName
+    FROM (SELECT '621' AS Tk UNION ALL SELECT '622' UNION ALL SELECT '627') c LEFT JOIN DM_TK a ON a.COD_TK = c.Tk
+    ORDER BY c.Tk;
 END $$
 
 -- ReportDataAccess.KTH03C_Get (FormKTH03CViewer, FormKTH03DViewer: the cost elements of each product): the
