@@ -12,7 +12,8 @@ DELIMITER $$
 -- contract, 'SP' the product, 'KM' the cost item; Ten/Ten2 its name (local/foreign). Dk the balance at
 -- @Ngay_Ct1 (debit less credit: the CDKT opening balances, kept by account and partner only, and the lines
 -- before), Ps_No/Ps_Co the debit and credit of the period, Lk_No/Lk_Co those from the start of its year, Ck
--- the balance at its end; the _NT columns the same in foreign currency. @Tk (a comma list) narrows the
+-- the balance at its end; the _NT columns the same in foreign currency. @Tk (a comma list; a placeholder in
+-- angle brackets, as FormKTH21Viewer's '<all_subsidiaries>', takes every account) narrows the
 -- accounts, @Ma_Dt/@Ma_Bp/@Ma_Hd/@Ma_Sp the lines' partner, department, contract and product.
 DROP PROCEDURE IF EXISTS p_KTH_Fill $$
 CREATE PROCEDURE p_KTH_Fill(
@@ -28,6 +29,7 @@ CREATE PROCEDURE p_KTH_Fill(
 BEGIN
     DECLARE vs_Tk VARCHAR(1000) DEFAULT REPLACE(REPLACE(IFNULL(Tk, ''), '''', ''), ' ', '');
     DECLARE vd_Year DATETIME DEFAULT MAKEDATE(YEAR(Ngay_Ct1), 1);
+    IF vs_Tk LIKE '<%>' THEN SET vs_Tk = ''; END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_KTH;
     CREATE TEMPORARY TABLE tmp_KTH
     SELECT m.Ma, CAST('' AS CHAR(254)) AS Ten, CAST('' AS CHAR(254)) AS Ten2,
