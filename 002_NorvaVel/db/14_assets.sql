@@ -41,6 +41,19 @@ CREATE TABLE IF NOT EXISTS DmTs (
     UNIQUE KEY UK_DmTs_Ma_Ts (Ma_Ts, Ma_Dvcs)
 );
 
+-- The other columns DmNhTsDataAccess.SaveRow sends to SP_UPDTDMNHTS (the editor leaves them as they are);
+-- the type as long as the editor's option box (its InputMask) can give it.
+ALTER TABLE DM_NHTS
+    MODIFY COLUMN LOAI_NH        VARCHAR(32)  NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS NH_FORM_ID  BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS NH_DMTYPE   BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS NH_DM       BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS NH_VT_KEY   BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS SEQ         BIGINT    NULL,
+    ADD COLUMN IF NOT EXISTS ENTUSERID   BIGINT    NULL,   -- entered by
+    ADD COLUMN IF NOT EXISTS ENTDATE     DATETIME  NULL,   -- entered on
+    ADD COLUMN IF NOT EXISTS MODUSERID   BIGINT    NULL;   -- last changed by
+
 DELIMITER $$
 
 -- DmNhTsDataAccess.GetDataSet / GetDataSet(code): all asset groups, or the one with code @ps_Code.
@@ -48,7 +61,8 @@ DROP PROCEDURE IF EXISTS SP_GETDMNHTS $$
 CREATE PROCEDURE SP_GETDMNHTS(
     IN ps_Code  VARCHAR(32))
 BEGIN
-    SELECT g.DM_KEY, g.DM_KEY AS ItemID, g.MA_NH, g.TEN_NH, g.TEN_NH2, g.TEN_NH_LIENTAC, g.TK_NH, g.LOAI_NH, g.MA_LOAI1, g.MA_LOAI2
+    SELECT g.DM_KEY, g.DM_KEY AS ItemID, g.MA_NH, g.TEN_NH, g.TEN_NH2, g.TEN_NH_LIENTAC, g.TK_NH, g.LOAI_NH, g.MA_LOAI1, g.MA_LOAI2,
+           g.NH_FORM_ID, g.NH_DMTYPE, g.NH_DM, g.NH_VT_KEY, g.SEQ, g.ENTUSERID, g.ENTDATE, g.MODUSERID
     FROM DM_NHTS g
     WHERE (ps_Code IS NULL OR g.MA_NH = ps_Code)
     ORDER BY g.TEN_NH, g.TEN_NH2;
@@ -85,6 +99,61 @@ CREATE PROCEDURE DmTs_Delete(
 BEGIN
     DELETE FROM DmTs WHERE DmTsID = po_KeyCode;
     SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- DmNhTsDataAccess.SaveRow (FormDmNhTsEditor.OnSave): adds (@pb_NewChecked = 1) or changes the asset
+-- group whose key is @pl_KeyValue (DM_KEY), and hands the key back in it. @pl_RetVal: 0 saved, -2 the
+-- code is already there, -3 the group to change is not there (FormListEditor.ShowMessage).
+DROP PROCEDURE IF EXISTS SP_UPDTDMNHTS $$
+CREATE PROCEDURE SP_UPDTDMNHTS(
+    IN    pb_NewChecked      BOOLEAN,
+    INOUT pl_KeyValue        BIGINT,
+    IN    pl_FormID          BIGINT,
+    IN    pl_DMType          BIGINT,
+    IN    pl_DMRef           BIGINT,
+    IN    pl_VTMasterID      BIGINT,
+    IN    pl_DataSequence    BIGINT,
+    IN    pl_EntUserID       BIGINT,
+    IN    pl_EntDate         DATETIME,
+    IN    pl_ModUserID       BIGINT,
+    OUT   pl_RetVal          INT,
+    IN    ps_MA_NH           VARCHAR(32),
+    IN    ps_TEN_NH          VARCHAR(254),
+    IN    ps_TEN_NH2         VARCHAR(254),
+    IN    ps_LOAI_NH         VARCHAR(32),
+    IN    ps_TK_NH           VARCHAR(32),
+    IN    ps_TEN_NH_LIENTAC  VARCHAR(254),
+    IN    ps_MA_LOAI1        VARCHAR(32),
+    IN    ps_MA_LOAI2        VARCHAR(32))
+BEGIN
+    IF pb_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DM_NHTS g WHERE g.MA_NH = ps_MA_NH) THEN
+            SET pl_RetVal = -2;
+        ELSE
+            INSERT INTO DM_NHTS (MA_NH, TEN_NH, TEN_NH2, LOAI_NH, TK_NH, TEN_NH_LIENTAC, MA_LOAI1, MA_LOAI2,
+                                 NH_FORM_ID, NH_DMTYPE, NH_DM, NH_VT_KEY, SEQ, ENTUSERID, ENTDATE, MODUSERID)
+            VALUES (ps_MA_NH, COALESCE(ps_TEN_NH, ''), NULLIF(ps_TEN_NH2, ''), COALESCE(ps_LOAI_NH, ''),
+                    COALESCE(ps_TK_NH, ''), COALESCE(ps_TEN_NH_LIENTAC, ''), COALESCE(ps_MA_LOAI1, ''),
+                    COALESCE(ps_MA_LOAI2, ''), pl_FormID, pl_DMType, pl_DMRef, pl_VTMasterID, pl_DataSequence,
+                    pl_EntUserID, COALESCE(pl_EntDate, NOW()), pl_ModUserID);
+            SET pl_KeyValue = LAST_INSERT_ID();
+            SET pl_RetVal = 0;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DM_NHTS g WHERE g.DM_KEY = pl_KeyValue) THEN
+        SET pl_RetVal = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DM_NHTS g WHERE g.MA_NH = ps_MA_NH AND g.DM_KEY <> pl_KeyValue) THEN
+        SET pl_RetVal = -2;
+    ELSE
+        UPDATE DM_NHTS
+        SET MA_NH = ps_MA_NH, TEN_NH = COALESCE(ps_TEN_NH, ''), TEN_NH2 = NULLIF(ps_TEN_NH2, ''),
+            LOAI_NH = COALESCE(ps_LOAI_NH, ''), TK_NH = COALESCE(ps_TK_NH, ''),
+            TEN_NH_LIENTAC = COALESCE(ps_TEN_NH_LIENTAC, ''), MA_LOAI1 = COALESCE(ps_MA_LOAI1, ''),
+            MA_LOAI2 = COALESCE(ps_MA_LOAI2, ''), NH_FORM_ID = pl_FormID, NH_DMTYPE = pl_DMType, NH_DM = pl_DMRef,
+            NH_VT_KEY = pl_VTMasterID, SEQ = pl_DataSequence, ENTUSERID = pl_EntUserID, ENTDATE = pl_EntDate,
+            MODUSERID = pl_ModUserID
+        WHERE DM_KEY = pl_KeyValue;
+        SET pl_RetVal = 0;
+    END IF;
 END $$
 
 -- NorvaVel.Delete("DM_NHTS", key) from FormDmNhTsLister.OnDelete: removes the asset group whose key

@@ -26,6 +26,44 @@ BEGIN
     ORDER BY t.Ma_Loai_TS;
 END $$
 
+-- DmTGTSDataAccess.SaveRow (FormDmTGTSEditor.OnSave): adds (@NewChecked = 1) or changes the class whose key
+-- is @ID, and hands the key back in it. @RET_VALUE: 0 saved, -2 the code is already there, -3 the class to
+-- change is not there (FormListEditor.ShowMessage).
+DROP PROCEDURE IF EXISTS StoreSaveDmTGTS $$
+CREATE PROCEDURE StoreSaveDmTGTS(
+    IN    NewChecked    BOOLEAN,
+    INOUT ID            BIGINT,
+    IN    Ma_Loai_TS    VARCHAR(32),
+    IN    Ten_Loai_TS   VARCHAR(254),
+    IN    Ten_Loai_TSE  VARCHAR(254),
+    IN    Thu_Tu        VARCHAR(32),
+    IN    Ma_Loai1      VARCHAR(32),
+    IN    Ma_Loai2      VARCHAR(32),
+    OUT   RET_VALUE     INT)
+BEGIN
+    IF NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DmTGTS t WHERE t.Ma_Loai_TS = Ma_Loai_TS) THEN
+            SET RET_VALUE = -2;
+        ELSE
+            INSERT INTO DmTGTS (Ma_Loai_TS, Ten_Loai_TS, Ten_Loai_TSE, Thu_Tu, Ma_Loai1, Ma_Loai2)
+            VALUES (Ma_Loai_TS, COALESCE(Ten_Loai_TS, ''), COALESCE(Ten_Loai_TSE, ''), COALESCE(Thu_Tu, ''),
+                    COALESCE(Ma_Loai1, ''), COALESCE(Ma_Loai2, ''));
+            SET ID = LAST_INSERT_ID();
+            SET RET_VALUE = 0;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmTGTS t WHERE t.ID = ID) THEN
+        SET RET_VALUE = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DmTGTS t WHERE t.Ma_Loai_TS = Ma_Loai_TS AND t.ID <> ID) THEN
+        SET RET_VALUE = -2;
+    ELSE
+        UPDATE DmTGTS t
+        SET t.Ma_Loai_TS = Ma_Loai_TS, t.Ten_Loai_TS = COALESCE(Ten_Loai_TS, ''), t.Ten_Loai_TSE = COALESCE(Ten_Loai_TSE, ''),
+            t.Thu_Tu = COALESCE(Thu_Tu, ''), t.Ma_Loai1 = COALESCE(Ma_Loai1, ''), t.Ma_Loai2 = COALESCE(Ma_Loai2, '')
+        WHERE t.ID = ID;
+        SET RET_VALUE = 0;
+    END IF;
+END $$
+
 -- NorvaVel.Delete("V18", key) from FormDmTGTSLister.OnDelete: removes the asset class whose key
 -- (ItemID) is @po_KeyCode.
 DROP PROCEDURE IF EXISTS V18_Delete $$

@@ -53,15 +53,19 @@ namespace NorvaVel
 		/// </summary>
 		public int SaveRow( bool pb_NewChecked,DataRow row )
 		{			
-			SqlParameter[] myParams = new SqlParameter[ 8 ]; 		
+			SqlParameter[] myParams = new SqlParameter[ 12 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
 			myParams[1] = new SqlParameter( "@p_Stt", row["Stt"] );
-			myParams[2] = new SqlParameter( "@p_Ten_CT_No", row["Ten_CT_No"]);			
-			myParams[3] = new SqlParameter( "@p_Ten_Loai_No", row["Ten_Loai_No"] );
-			myParams[4] = new SqlParameter( "@p_StockCode", row["StockCode"] );
+			myParams[2] = new SqlParameter( "@p_So_CT0", row["So_CT0"]);
+			myParams[3] = new SqlParameter( "@p_Ten_VT0", row["Ten_VT0"] );
+			myParams[4] = new SqlParameter( "@p_So_CT", row["So_CT"] );
 			myParams[5] = new SqlParameter( "@p_DVCS", row["DVCS"] );
 			myParams[6] = new SqlParameter("@p_Username", row["Username"] );		
 			myParams[7] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt); 
+			myParams[8] = new SqlParameter( "@p_So_CT1", row["So_CT1"] );
+			myParams[9] = new SqlParameter( "@p_Ten_VT1", row["Ten_VT1"] );
+			myParams[10] = new SqlParameter( "@p_Dien_Giai", row["Dien_Giai"] );
+			myParams[11] = new SqlParameter( "@p_Tai_Khoan", row["Tai_Khoan"] );
 			myParams[1].Direction = ParameterDirection.InputOutput;
 			myParams[1].SqlDbType	= SqlDbType.BigInt;
 			myParams[7].Direction = ParameterDirection.Output;

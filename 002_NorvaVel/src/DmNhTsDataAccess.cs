@@ -79,7 +79,7 @@ namespace NorvaVel
 		/// </summary>
 		public int SaveRow(bool pb_NewChecked, DataRow row)
 		{
-			SqlParameter[] sqlParams = new SqlParameter[11]{
+			SqlParameter[] sqlParams = new SqlParameter[19]{
 															   new SqlParameter("@pb_NewChecked",(object)pb_NewChecked),
 															   new SqlParameter("@pl_KeyValue", row["DM_KEY"]),
 															   new SqlParameter("@pl_FormID",row["NH_FORM_ID"]),
@@ -90,7 +90,15 @@ namespace NorvaVel
 															   new SqlParameter("@pl_EntUserID",row["ENTUSERID"]),
 															   new SqlParameter("@pl_EntDate",row["ENTDATE"]),
 															   new SqlParameter("@pl_ModUserID",row["MODUSERID"]),
-															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt)
+															   new SqlParameter("@pl_RetVal",SqlDbType.BigInt),
+															   new SqlParameter("@ps_MA_NH",row["MA_NH"]),
+															   new SqlParameter("@ps_TEN_NH",row["TEN_NH"]),
+															   new SqlParameter("@ps_TEN_NH2",row["TEN_NH2"]),
+															   new SqlParameter("@ps_LOAI_NH",row["LOAI_NH"]),
+															   new SqlParameter("@ps_TK_NH",row["TK_NH"]),
+															   new SqlParameter("@ps_TEN_NH_LIENTAC",row["TEN_NH_LIENTAC"]),
+															   new SqlParameter("@ps_MA_LOAI1",row["MA_LOAI1"]),
+															   new SqlParameter("@ps_MA_LOAI2",row["MA_LOAI2"])
 														   };
 			// InputOutput lets the procedure return the key it assigned in place of the value
 			// sent.

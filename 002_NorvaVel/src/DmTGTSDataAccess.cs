@@ -51,13 +51,12 @@ namespace NorvaVel
 			                    	{
 			                    		new SqlParameter("@NewChecked", pb_NewChecked),
 			                    		new SqlParameter("@ID", row["ID"]){Direction = ParameterDirection.InputOutput, SqlDbType = SqlDbType.BigInt},
-			                    		new SqlParameter("@tg_baoche", row["tg_baoche"]),
-			                    		new SqlParameter("@tg_baodo", row["tg_baodo"]),
-			                    		new SqlParameter("@tg_chapnhan", row["tg_chapnhan"]),
-			                    		new SqlParameter("@tg_hoanthanh", row["tg_hoanthanh"]),
-			                    		new SqlParameter("@ten_gt", row["ten_gt"]),
-			                    		new SqlParameter("@ma_tssc", row["ma_tssc"]),
-			                    		new SqlParameter("@ngay_ht", row["ngay_ht"]),
+			                    		new SqlParameter("@Ma_Loai_TS", row["Ma_Loai_TS"]),
+			                    		new SqlParameter("@Ten_Loai_TS", row["Ten_Loai_TS"]),
+			                    		new SqlParameter("@Ten_Loai_TSE", row["Ten_Loai_TSE"]),
+			                    		new SqlParameter("@Thu_Tu", row["Thu_Tu"]),
+			                    		new SqlParameter("@Ma_Loai1", row["Ma_Loai1"]),
+			                    		new SqlParameter("@Ma_Loai2", row["Ma_Loai2"]),
 			                    		new SqlParameter("@RET_VALUE", SqlDbType.BigInt){Direction = ParameterDirection.Output, SqlDbType = SqlDbType.Int}
 			                    	};
 
@@ -75,7 +74,7 @@ namespace NorvaVel
                 cmd.ExecuteNonQuery();
                 NorvaVel.CloseConnection(con);
                 row["ID"] = sqlParameters[1].Value;
-                return Convert.ToInt32(sqlParameters[9].Value);
+                return Convert.ToInt32(sqlParameters[8].Value);
             }
             catch (Exception ex)
             {

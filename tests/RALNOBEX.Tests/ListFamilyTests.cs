@@ -42,5 +42,47 @@ namespace RALNOBEX.Tests
             Assert.NotNull(Find(lister, "Ma_nh", "NH0101"));
             lister.Close();
         }
+
+        [Fact]
+        public void AssetGroupIsAddedShownAndDeleted()
+        {
+            string code = NewCode("NT");
+            var row = AddShowDelete(() => new FormDmNhTsLister(), "MA_NH", code, f =>
+            {
+                Set(f, "txtMa_Nh", code);
+                Set(f, "txtTen_Nh", "Nhóm tài sản thử");
+                Set(f, "txtTK", "2112");
+            });
+            Assert.Equal("Nhóm tài sản thử", row["TEN_NH"]);
+            Assert.Equal("2112", row["TK_NH"]);
+        }
+
+        [Fact]
+        public void AssetClassIsAddedShownAndDeleted()
+        {
+            string code = NewCode("LT");
+            var row = AddShowDelete(() => new FormDmTGTSLister(), "Ma_Loai_TS", code, f =>
+            {
+                Set(f, "txtMa_Loai_TS", code);
+                Set(f, "txtTen_Loai_TS", "Loại thử");
+            });
+            Assert.Equal("Loại thử", row["Ten_Loai_TS"]);
+        }
+
+        [Fact]
+        public void ClosingTransferIsAddedShownAndDeleted()
+        {
+            string code = NewCode("9");
+            var row = AddShowDelete(() => new FormDmKsLister(), "Ma_ks", code, f =>
+            {
+                Set(f, "txtMa_Kho", code);
+                Set(f, "txtLocation_AutoID0", "641");
+                Set(f, "txtNhomSuaChua_AutoID", "911");
+                Set(f, "txtTen_NhomSuaChua", "Kết chuyển thử");
+            });
+            Assert.Equal("641", row["Ten"]);
+            Assert.Equal("911", row["Ten3"]);
+            Assert.Equal("Kết chuyển thử", row["Ngay_CT"]);
+        }
     }
 }
