@@ -65,13 +65,22 @@ CREATE TABLE IF NOT EXISTS DmTGBH (
     Ngay_Dao_Han  DATETIME       NULL
 );
 
+-- What FormDmTGBHEditor fills besides the lister's columns (its class code, name, date, amount, note and
+-- subsidiary are the lister's Ma_Kh, Ten_Kh, Ngay_Cap, So_Tien, Ghi_Chu and Ma_dvcs).
+ALTER TABLE DmTGBH
+    ADD COLUMN IF NOT EXISTS Rate     DECIMAL(19,4)  NULL,
+    ADD COLUMN IF NOT EXISTS HourS    INT            NULL,
+    ADD COLUMN IF NOT EXISTS MinuteS  INT            NULL,
+    ADD COLUMN IF NOT EXISTS HourE    INT            NULL,
+    ADD COLUMN IF NOT EXISTS MinuteE  INT            NULL;
+
 DELIMITER $$
 
 -- DmBHYTDataAccess.GetDataTable(ps_Subsidiary): the hospitals of the subsidiary.
 DROP PROCEDURE IF EXISTS spmr_DMBHYT $$
 CREATE PROCEDURE spmr_DMBHYT(IN ps_Subsidiary VARCHAR(32))
 BEGIN
-    SELECT b.ID, b.Subsidiary, b.MA_BV, b.TEN_BV, b.DIA_CHI, b.NGAYLAP, b.SO_HIEU, b.NGAY_CAP, b.HSD, b.GHICHU
+    SELECT b.ID, b.Subsidiary, b.Subsidiary AS TAIKHOAN, b.MA_BV, b.TEN_BV, b.DIA_CHI, b.NGAYLAP, b.SO_HIEU, b.NGAY_CAP, b.HSD, b.GHICHU
     FROM DmBHYT b
     WHERE b.Subsidiary = ps_Subsidiary
     ORDER BY b.NGAYLAP, b.MA_BV;
@@ -90,7 +99,7 @@ END $$
 DROP PROCEDURE IF EXISTS spmr_DMBHXH $$
 CREATE PROCEDURE spmr_DMBHXH(IN ps_Subsidiary VARCHAR(32), IN ps_Loai_Ps VARCHAR(32))
 BEGIN
-    SELECT b.ID, b.ID AS rec_order, b.Subsidiary, b.Loai_Ps,
+    SELECT b.ID, b.ID AS rec_order, b.Subsidiary, b.Loai_Ps, b.Subsidiary AS ma_donvi, b.Loai_Ps AS table_name,
            b.Tu_ngay, b.Ma_bh, b.Loai_VT, b.Loai_CT, b.Kieu, b.Ma_tke, b.Dien_giai,
            b.ngay_hasotailieu_hc, b.ma_hasotailieu_hc, b.ma_donvi_hc, b.ten_donvi_hc, b.ten_donvi_hc_en,
            b.ma_diadanh, b.chu,
@@ -109,15 +118,143 @@ BEGIN
     SET pi_Value = IF(ROW_COUNT() > 0, 1, 0);
 END $$
 
--- DmTGBHDataAccess.GetDataTable(Ma_dvcs): the periods of the subsidiary.
+-- DmBHYTDataAccess.Save (FormDmBHYTEditor.OnSave): adds (@pb_NewChecked = 1) the hospital of subsidiary
+-- @ps_TAIKHOAN or changes the one whose key is @ps_Id, and hands the key back in it. @pi_Value: 1 saved,
+-- -2 the entry number (SO_HIEU) is already there, -1 the row to change is not there.
+DROP PROCEDURE IF EXISTS spmr_DMBHYT_U $$
+CREATE PROCEDURE spmr_DMBHYT_U(
+    IN    pb_NewChecked  BOOLEAN,
+    INOUT ps_Id          BIGINT,
+    IN    ps_TAIKHOAN    VARCHAR(32),
+    IN    pd_NGAYLAP     DATETIME,
+    IN    ps_SO_HIEU     VARCHAR(64),
+    IN    ps_MA_BV       VARCHAR(32),
+    IN    ps_TEN_BV      VARCHAR(254),
+    IN    ps_DIA_CHI     VARCHAR(254),
+    IN    pd_NGAY_CAP    DATETIME,
+    OUT   pi_Value       INT,
+    IN    pd_HSD         DATETIME,
+    IN    ps_GHICHU      VARCHAR(254))
+BEGIN
+    IF pb_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DmBHYT b WHERE b.Subsidiary = ps_TAIKHOAN AND b.SO_HIEU = ps_SO_HIEU) THEN
+            SET pi_Value = -2;
+        ELSE
+            INSERT INTO DmBHYT (Subsidiary, MA_BV, TEN_BV, DIA_CHI, NGAYLAP, SO_HIEU, NGAY_CAP, HSD, GHICHU)
+            VALUES (COALESCE(ps_TAIKHOAN, ''), COALESCE(ps_MA_BV, ''), COALESCE(ps_TEN_BV, ''), COALESCE(ps_DIA_CHI, ''),
+                    pd_NGAYLAP, COALESCE(ps_SO_HIEU, ''), pd_NGAY_CAP, pd_HSD, COALESCE(ps_GHICHU, ''));
+            SET ps_Id = LAST_INSERT_ID();
+            SET pi_Value = 1;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmBHYT b WHERE b.ID = ps_Id) THEN
+        SET pi_Value = -1;
+    ELSEIF EXISTS (SELECT 1 FROM DmBHYT b, DmBHYT o WHERE o.ID = ps_Id AND b.Subsidiary = o.Subsidiary
+                                                      AND b.SO_HIEU = ps_SO_HIEU AND b.ID <> ps_Id) THEN
+        SET pi_Value = -2;
+    ELSE
+        UPDATE DmBHYT
+        SET MA_BV = COALESCE(ps_MA_BV, ''), TEN_BV = COALESCE(ps_TEN_BV, ''), DIA_CHI = COALESCE(ps_DIA_CHI, ''),
+            NGAYLAP = pd_NGAYLAP, SO_HIEU = COALESCE(ps_SO_HIEU, ''), NGAY_CAP = pd_NGAY_CAP, HSD = pd_HSD,
+            GHICHU = COALESCE(ps_GHICHU, '')
+        WHERE ID = ps_Id;
+        SET pi_Value = 1;
+    END IF;
+END $$
+
+-- DmBHXHDataAccess.Save (FormDmBHXH2Editor / FormDmBHXH3Editor.OnSave): adds (@pb_NewChecked = 1) a row of
+-- subsidiary @ps_ma_donvi and kind @ps_table_name (the editor's table tag, the lister's Loai_Ps) or changes
+-- the one whose key is @ps_Id, and hands the key back in it. @pi_Value: 1 saved, -1 the row to change is
+-- not there.
+DROP PROCEDURE IF EXISTS spmr_DMBHXH_U $$
+CREATE PROCEDURE spmr_DMBHXH_U(
+    IN    pb_NewChecked           BOOLEAN,
+    INOUT ps_Id                   BIGINT,
+    IN    ps_ma_donvi             VARCHAR(32),
+    IN    ps_table_name           VARCHAR(32),
+    IN    pd_ngay_hasotailieu_hc  DATETIME,
+    IN    ps_ma_hasotailieu_hc    VARCHAR(32),
+    IN    ps_ma_donvi_hc          VARCHAR(32),
+    IN    ps_ten_donvi_hc         VARCHAR(254),
+    OUT   pi_Value                INT,
+    IN    ps_ten_donvi_hc_en      VARCHAR(254),
+    IN    ps_ma_diadanh           VARCHAR(32),
+    IN    ps_chu                  VARCHAR(254))
+BEGIN
+    IF pb_NewChecked THEN
+        INSERT INTO DmBHXH (Subsidiary, Loai_Ps, ngay_hasotailieu_hc, ma_hasotailieu_hc, ma_donvi_hc, ten_donvi_hc,
+                            ten_donvi_hc_en, ma_diadanh, chu)
+        VALUES (COALESCE(ps_ma_donvi, ''), COALESCE(ps_table_name, ''), pd_ngay_hasotailieu_hc,
+                COALESCE(ps_ma_hasotailieu_hc, ''), COALESCE(ps_ma_donvi_hc, ''), COALESCE(ps_ten_donvi_hc, ''),
+                COALESCE(ps_ten_donvi_hc_en, ''), COALESCE(ps_ma_diadanh, ''), COALESCE(ps_chu, ''));
+        SET ps_Id = LAST_INSERT_ID();
+        SET pi_Value = 1;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmBHXH b WHERE b.ID = ps_Id) THEN
+        SET pi_Value = -1;
+    ELSE
+        UPDATE DmBHXH
+        SET ngay_hasotailieu_hc = pd_ngay_hasotailieu_hc, ma_hasotailieu_hc = COALESCE(ps_ma_hasotailieu_hc, ''),
+            ma_donvi_hc = COALESCE(ps_ma_donvi_hc, ''), ten_donvi_hc = COALESCE(ps_ten_donvi_hc, ''),
+            ten_donvi_hc_en = COALESCE(ps_ten_donvi_hc_en, ''), ma_diadanh = COALESCE(ps_ma_diadanh, ''),
+            chu = COALESCE(ps_chu, '')
+        WHERE ID = ps_Id;
+        SET pi_Value = 1;
+    END IF;
+END $$
+
+-- DmTGBHDataAccess.GetDataTable(Ma_dvcs): the periods of the subsidiary, also under FormDmTGBHEditor's names.
 DROP PROCEDURE IF EXISTS StoreFindDmTGBH $$
 CREATE PROCEDURE StoreFindDmTGBH(IN Ma_dvcs VARCHAR(32))
 BEGIN
     SELECT t.ID, t.Ma_dvcs, t.Ma_Kh, t.Ten_Kh, t.Ngay_Cap, t.So_Tien, t.Dtdd, t.Fax, t.EMail, t.Website,
-           t.Ghi_Chu, t.Tinh_Trang, t.Ngay_Dao_Han
+           t.Ghi_Chu, t.Tinh_Trang, t.Ngay_Dao_Han,
+           t.ID AS MasterOrder, t.Ma_dvcs AS BranchID, t.Ma_Kh AS nCode, t.Ten_Kh AS Name, t.Ngay_Cap AS `Date`,
+           t.So_Tien AS Amount, t.Ghi_Chu AS mComments, t.Rate, t.HourS, t.MinuteS, t.HourE, t.MinuteE
     FROM DmTGBH t
     WHERE t.Ma_dvcs = Ma_dvcs
     ORDER BY t.Ngay_Cap, t.Ma_Kh;
+END $$
+
+-- DmTGBHDataAccess.Save (FormDmTGBHEditor.OnSave): adds (@NewChecked = 1) the row of subsidiary @BranchID
+-- or changes the one whose key is @ID, and hands the key back in it. @RET_VALUE: 1 saved, -1 the code is
+-- already there or the row to change is not there.
+DROP PROCEDURE IF EXISTS StoreSaveDmTGBH $$
+CREATE PROCEDURE StoreSaveDmTGBH(
+    IN    NewChecked  BOOLEAN,
+    INOUT ID          BIGINT,
+    IN    BranchID    VARCHAR(32),
+    IN    Rate        DECIMAL(19,4),
+    IN    `Date`      DATETIME,
+    IN    nCode       VARCHAR(32),
+    IN    Name        VARCHAR(254),
+    IN    Amount      DECIMAL(19,4),
+    IN    HourS       INT,
+    IN    MinuteS     INT,
+    IN    HourE       INT,
+    IN    MinuteE     INT,
+    OUT   RET_VALUE   INT,
+    IN    mComments   VARCHAR(254))
+BEGIN
+    IF NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DmTGBH t WHERE t.Ma_Kh = nCode) THEN
+            SET RET_VALUE = -1;
+        ELSE
+            INSERT INTO DmTGBH (Ma_dvcs, Ma_Kh, Ten_Kh, Ngay_Cap, So_Tien, Ghi_Chu, Rate, HourS, MinuteS, HourE, MinuteE)
+            VALUES (COALESCE(BranchID, ''), COALESCE(nCode, ''), COALESCE(Name, ''), `Date`, COALESCE(Amount, 0),
+                    COALESCE(mComments, ''), Rate, HourS, MinuteS, HourE, MinuteE);
+            SET ID = LAST_INSERT_ID();
+            SET RET_VALUE = 1;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmTGBH t WHERE t.ID = ID)
+        OR EXISTS (SELECT 1 FROM DmTGBH t WHERE t.Ma_Kh = nCode AND t.ID <> ID) THEN
+        SET RET_VALUE = -1;
+    ELSE
+        UPDATE DmTGBH t
+        SET t.Ma_Kh = COALESCE(nCode, ''), t.Ten_Kh = COALESCE(Name, ''), t.Ngay_Cap = `Date`,
+            t.So_Tien = COALESCE(Amount, 0), t.Ghi_Chu = COALESCE(mComments, ''), t.Rate = Rate, t.HourS = HourS,
+            t.MinuteS = MinuteS, t.HourE = HourE, t.MinuteE = MinuteE
+        WHERE t.ID = ID;
+        SET RET_VALUE = 1;
+    END IF;
 END $$
 
 -- DmTGBHDataAccess.Delete(ID): FormDmTGBHLister.OnDelete passes the row's code (Ma_Kh, the first

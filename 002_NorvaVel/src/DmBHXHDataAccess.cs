@@ -47,13 +47,16 @@ namespace NorvaVel
 			                              	{
 			                              		new SqlParameter("@pb_NewChecked", pb_NewChecked),
 			                              		new SqlParameter("@ps_Id", row["Id"]),
-			                              		new SqlParameter("@ps_Subsidiary", row["Subsidiary"]),
-			                              		new SqlParameter("@ps_Loai_Ps", row["Loai_Ps"]),
-			                              		new SqlParameter("@ps_Name", row["Name"]),
-			                              		new SqlParameter("@ps_Name2", row["Name2"]),
-			                              		new SqlParameter("@ps_Description", row["Description"]),
-			                              		new SqlParameter("@ps_Ma_Nt", row["Ma_Nt"]),
-			                              		new SqlParameter("@pi_Value", null)
+			                              		new SqlParameter("@ps_ma_donvi", row["ma_donvi"]),
+			                              		new SqlParameter("@ps_table_name", row["table_name"]),
+			                              		new SqlParameter("@pd_ngay_hasotailieu_hc", row["ngay_hasotailieu_hc"]),
+			                              		new SqlParameter("@ps_ma_hasotailieu_hc", row["ma_hasotailieu_hc"]),
+			                              		new SqlParameter("@ps_ma_donvi_hc", row["ma_donvi_hc"]),
+			                              		new SqlParameter("@ps_ten_donvi_hc", row["ten_donvi_hc"]),
+			                              		new SqlParameter("@pi_Value", null),
+			                              		new SqlParameter("@ps_ten_donvi_hc_en", row["ten_donvi_hc_en"]),
+			                              		new SqlParameter("@ps_ma_diadanh", row["ma_diadanh"]),
+			                              		new SqlParameter("@ps_chu", row["chu"])
 			                              	};
 			arrSqlParams[1].Direction = ParameterDirection.InputOutput;
 			arrSqlParams[1].SqlDbType = SqlDbType.BigInt;

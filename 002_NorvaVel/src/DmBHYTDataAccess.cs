@@ -45,14 +45,16 @@ namespace NorvaVel
 			                              	{
 			                              		new SqlParameter("@pb_NewChecked", pb_NewChecked),
 			                              		new SqlParameter("@ps_Id", row["Id"]),
-			                              		new SqlParameter("@ps_Subsidiary", row["Subsidiary"]),
-			                              		new SqlParameter("@ps_Name", row["Name"]),
-			                              		new SqlParameter("@ps_Name2", row["Name2"]),
-			                              		new SqlParameter("@ps_Description", row["Description"]),
-			                              		new SqlParameter("@ps_Ma_thue_ngoai", row["Ma_thue_ngoai"]),
-			                              		new SqlParameter("@pi_BHYT", row["GiaTriDK"]),
-			                              		new SqlParameter("@ps_Ma_Nt", row["Ma_Nt"]),
-			                              		new SqlParameter("@pi_Value", null)
+			                              		new SqlParameter("@ps_TAIKHOAN", row["TAIKHOAN"]),
+			                              		new SqlParameter("@pd_NGAYLAP", row["NGAYLAP"]),
+			                              		new SqlParameter("@ps_SO_HIEU", row["SO_HIEU"]),
+			                              		new SqlParameter("@ps_MA_BV", row["MA_BV"]),
+			                              		new SqlParameter("@ps_TEN_BV", row["TEN_BV"]),
+			                              		new SqlParameter("@ps_DIA_CHI", row["DIA_CHI"]),
+			                              		new SqlParameter("@pd_NGAY_CAP", row["NGAY_CAP"]),
+			                              		new SqlParameter("@pi_Value", null),
+			                              		new SqlParameter("@pd_HSD", row["HSD"]),
+			                              		new SqlParameter("@ps_GHICHU", row["GHICHU"])
 			                              	};
 			arrSqlParams[1].Direction = ParameterDirection.InputOutput;
 			arrSqlParams[1].SqlDbType = SqlDbType.BigInt;

@@ -55,17 +55,18 @@ namespace NorvaVel
 			                    	{
 			                    		new SqlParameter("@NewChecked", pb_NewChecked),
 			                    		new SqlParameter("@ID", row["ID"]){Direction = ParameterDirection.InputOutput, SqlDbType = SqlDbType.BigInt},
-			                    		new SqlParameter("@Ma_dvcs", row["ma_dvcs"]),
-			                    		new SqlParameter("@ten", row["ten"]),
-			                    		new SqlParameter("@Ngay_baohanh", row["Ngay_baohanh"]),
-			                    		new SqlParameter("@Ngay_baohiem", row["Ngay_baohiem"]),
-			                    		new SqlParameter("@Ngay_HSL", row["Ngay_HSL"]),
-			                    		new SqlParameter("@Ngaycapbaohanh", row["Ngaycapbaohanh"]),
-			                    		new SqlParameter("@Ngaycapbaohiem", row["Ngaycapbaohiem"]),
-			                    		new SqlParameter("@Ngayhanbaohanh", row["Ngayhanbaohanh"]),
-			                    		new SqlParameter("@Ngayhanbaohiem", row["Ngayhanbaohiem"]),
-			                    		new SqlParameter("@Nha_cc", row["Nha_cc"]),
-			                    		new SqlParameter("@RET_VALUE", null) {Direction = ParameterDirection.Output, SqlDbType = SqlDbType.Int}
+			                    		new SqlParameter("@BranchID", row["BranchID"]),
+			                    		new SqlParameter("@Rate", row["Rate"]),
+			                    		new SqlParameter("@Date", row["Date"]),
+			                    		new SqlParameter("@nCode", row["nCode"]),
+			                    		new SqlParameter("@Name", row["Name"]),
+			                    		new SqlParameter("@Amount", row["Amount"]),
+			                    		new SqlParameter("@HourS", row["HourS"]),
+			                    		new SqlParameter("@MinuteS", row["MinuteS"]),
+			                    		new SqlParameter("@HourE", row["HourE"]),
+			                    		new SqlParameter("@MinuteE", row["MinuteE"]),
+			                    		new SqlParameter("@RET_VALUE", null) {Direction = ParameterDirection.Output, SqlDbType = SqlDbType.Int},
+			                    		new SqlParameter("@mComments", row["mComments"])
 			                    	};
 
             var con = NorvaVel.EZConnection;

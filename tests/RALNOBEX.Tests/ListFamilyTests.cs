@@ -84,5 +84,6 @@ namespace RALNOBEX.Tests
             Assert.Equal("911", row["Ten3"]);
             Assert.Equal("Kết chuyển thử", row["Ngay_CT"]);
         }
+
     }
 }
