@@ -72,7 +72,7 @@ CREATE OR REPLACE VIEW DmHdLdView AS SELECT * FROM DM_HDLD;
 DELIMITER $$
 
 -- DmNvDataAccess.GetDataSet: all employees, working ones first; ItemID is the key the lister deletes by.
--- The columns after ItemID are the ones FormDmNvEditor reads and fills besides the stored ones; DmNv_Save
+-- The columns after ItemID are the ones FormDmNvEditor (and FormDmNv0Editor's title, Ma_Cn1) reads besides the stored ones; DmNv_Save
 -- (18_staff_asset_editing.sql) is not given them, so they come empty.
 DROP PROCEDURE IF EXISTS DmNv_Select $$
 CREATE PROCEDURE DmNv_Select()
@@ -87,7 +87,7 @@ BEGIN
            CAST(NULL AS CHAR(32)) AS Tk_No, CAST(NULL AS CHAR(32)) AS Tk_Cong_No, CAST(NULL AS CHAR(254)) AS Note,
            CAST(NULL AS CHAR(32)) AS Ma_Bp_So_Cap, CAST(NULL AS CHAR(254)) AS Ten_Bp_So_Cap,
            CAST(NULL AS CHAR(32)) AS Tk_No_Dau_Ky, CAST(NULL AS CHAR(254)) AS `Tên bộ phận`,
-           CAST(NULL AS CHAR(32)) AS Selection, 0 AS Str_Deleted
+           CAST(NULL AS CHAR(32)) AS Selection, 0 AS Str_Deleted, CAST(NULL AS CHAR(64)) AS Ma_Cn1
     FROM DM_NV ORDER BY KYS_NGUNG, Ma_Nv;
 END $$
 

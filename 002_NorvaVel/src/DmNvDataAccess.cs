@@ -615,13 +615,13 @@ namespace NorvaVel
 
             loParameters[0] = new SqlParameter("@Stt", row["Stt"]);
             loParameters[1] = new SqlParameter("@Ma_Nv", po_MasterKey);
-            loParameters[2] = new SqlParameter("@So_Hd", row["So_Hd"]);
-            loParameters[3] = new SqlParameter("@Ten_Hd", row["Ten_Hd"]);
-            loParameters[4] = new SqlParameter("@Kh_Tu", row["Kh_Tu"]);
-            loParameters[5] = new SqlParameter("@So_Cc", row["So_Cc"]);
-            loParameters[6] = new SqlParameter("@Luong_Cb_Hd", row["Luong_Cb_Hd"]);
-            loParameters[7] = new SqlParameter("@Songay_Cong_Hd", row["Songay_Cong_Hd"]);
-            loParameters[8] = new SqlParameter("@Hs_Luong_Hd", row["Hs_Luong_Hd"]);
+            loParameters[2] = new SqlParameter("@Ma_Cn1", row["Ma_Cn1"]);
+            loParameters[3] = new SqlParameter("@Ngay_Gr", row["Ngay_Gr"]);
+            loParameters[4] = new SqlParameter("@Thang_Vt", row["Thang_Vt"]);
+            loParameters[5] = new SqlParameter("@Tinh_Trang", row["Tinh_Trang"]);
+            loParameters[6] = new SqlParameter("@Ghi_Chu", row["Ghi_Chu"]);
+            loParameters[7] = new SqlParameter("@Ngay_Vt", row["Ngay_Vt"]);
+            loParameters[8] = new SqlParameter("@Ngay_Cr", row["Ngay_Cr"]);
             loParameters[9] = new SqlParameter("@ReturnValue", SqlDbType.BigInt);
             loParameters[9].Direction = ParameterDirection.Output;
             loParameters[9].SqlDbType = SqlDbType.Int;
@@ -694,10 +694,9 @@ namespace NorvaVel
             {
                 row.EndEdit();
 
-                // In this list the So_Hd column decides the case. A row with an empty or NULL
-                // So_Hd is deleted by its Stt rather than saved, so blanking the contract number
-                // removes the contract.
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["So_Hd"].ToString()))
+                // In this list the Ma_Cn1 column decides the case. A row with an empty or NULL
+                // Ma_Cn1 is deleted by its Stt rather than saved, so blanking it removes the line.
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["Ma_Cn1"].ToString()))
                 {
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {

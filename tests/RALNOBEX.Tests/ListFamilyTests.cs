@@ -85,5 +85,54 @@ namespace RALNOBEX.Tests
             Assert.Equal("Kết chuyển thử", row["Ngay_CT"]);
         }
 
+        /// <summary>Opens employee NV002's history lines as the lister's dependent-list button does and runs <paramref name="work"/> on their table.</summary>
+        private static void EmployeeHistory(Action<FormDmNv0Editor, DataTable> work)
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmNvLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("Ma_Nv", "NV002");
+            Dialogs.Answering(() => lister.OnPMDependentList(), f =>
+            {
+                var editor = f as FormDmNv0Editor;
+                if (editor == null || editor.DialogResult == DialogResult.OK) return;
+                var grid = (DataGridView)editor.Controls.Find("grdDetail", true)[0];
+                work(editor, ((DataView)((BindingSource)grid.DataSource).List).Table);
+                editor.DialogResult = DialogResult.OK;
+            });
+            lister.Close();
+        }
+
+        [Fact]
+        public void EmployeeHistoryLineIsSavedShownAndDeleted()
+        {
+            string code = NewCode("CN");
+            EmployeeHistory((editor, table) =>
+            {
+                DataRow line = table.Rows[table.Rows.Count - 1];
+                line["Ma_Cn1"] = code;
+                line["Tinh_Trang"] = "Đã ký";
+                line["Ngay_Gr"] = new DateTime(2026, 12, 1);
+                editor.OnSave();
+            });
+            DataRow saved = null;
+            bool deleted = false;
+            EmployeeHistory((editor, table) =>
+            {
+                saved = table.Rows.Cast<DataRow>().FirstOrDefault(r => r["Ma_Cn1"].ToString() == code);
+                if (saved == null) return;
+                saved = table.Clone().Rows.Add(saved.ItemArray);
+                table.Rows.Cast<DataRow>().First(r => r["Ma_Cn1"].ToString() == code)["Ma_Cn1"] = "";
+                deleted = editor.OnSave();
+            });
+            Assert.NotNull(saved);
+            Assert.Equal("Đã ký", saved["Tinh_Trang"]);
+            Assert.Equal(new DateTime(2026, 12, 1), saved["Ngay_Gr"]);
+            Assert.True(deleted);
+            int left = -1;
+            EmployeeHistory((editor, table) => left = table.Rows.Cast<DataRow>().Count(r => r["Stt"].Equals(saved["Stt"])));
+            Assert.Equal(0, left);
+        }
     }
 }
