@@ -54,6 +54,24 @@ ALTER TABLE DM_NHTS
     ADD COLUMN IF NOT EXISTS ENTDATE     DATETIME  NULL,   -- entered on
     ADD COLUMN IF NOT EXISTS MODUSERID   BIGINT    NULL;   -- last changed by
 
+-- An asset's department lines (FormDmTsBpEditor's grid names, and the fields DmTsDataAccess.SaveDetailRow2
+-- passes), and the net depreciable value FormDmTs5Editor saves.
+CREATE TABLE IF NOT EXISTS DmTsBp (
+    KeyCode     VARCHAR(32)    NOT NULL PRIMARY KEY,
+    Ma_Ts       VARCHAR(32)    NOT NULL,
+    Ngay_Ps     DATETIME       NULL,
+    diengt      VARCHAR(254)   NULL,
+    ma_nv       VARCHAR(32)    NULL,
+    ma_phi      VARCHAR(32)    NULL,
+    TT_PB       VARCHAR(32)    NULL,
+    so_tien     DECIMAL(19,4)  NULL,
+    Ma_Dvcs     VARCHAR(32)    NULL,
+    Ten_Dvcs    VARCHAR(254)   NULL,
+    Ma_Loai_Bc  VARCHAR(32)    NULL,
+    Ma_Bc_45    VARCHAR(32)    NULL
+);
+ALTER TABLE DmTs ADD COLUMN IF NOT EXISTS Gt_Thuan_Khau_Hao DECIMAL(19,4) NULL;
+
 DELIMITER $$
 
 -- DmNhTsDataAccess.GetDataSet / GetDataSet(code): all asset groups, or the one with code @ps_Code.
@@ -71,24 +89,67 @@ END $$
 -- DmTsDataAccess.GetDataSet(unit) / GetDataSetByParent(unit, type, group): the assets of unit
 -- @Ma_Dvcs (and those kept for every unit), narrowed to type @Loai_Ts and group @ParentCode when
 -- given. PriceRemaining is the original price less what is depreciated.
+-- The same name serves two more callers, told apart by what they send: GetDetailTable2 (@Ma_Ts alone:
+-- the department lines of asset @Ma_Ts, FormDmTsBpEditor) and SaveRowDetail5 (@Gt_Thuan_Khau_Hao: the
+-- asset's net depreciable value, FormDmTs5Editor; @KeyCodeOut gives back @KeyCode).
 DROP PROCEDURE IF EXISTS FAF10440 $$
 CREATE PROCEDURE FAF10440(
-    IN Ma_Dvcs     VARCHAR(32),
-    IN Loai_Ts     VARCHAR(8),
-    IN ParentCode  VARCHAR(32))
+    IN  Ma_Dvcs            VARCHAR(32),
+    IN  Loai_Ts            VARCHAR(8),
+    IN  ParentCode         VARCHAR(32),
+    IN  Ma_Ts              VARCHAR(32),
+    IN  KeyCode            VARCHAR(32),
+    IN  Gt_Thuan_Khau_Hao  DECIMAL(19,4),
+    OUT KeyCodeOut         VARCHAR(32))
 BEGIN
-    SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ma_Ts AS Ma_Tai_San, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
-           t.Sl_Kh AS SoLuongQD, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
-           t.Ngay_Ct_Tg AS DatePurchased, t.Ngay_Su_Dung AS DateStartUsed, t.Ngay_Kh_Tt AS DateAccountingEntries,
-           t.Sl_Kh AS GM_DD, t.Status AS StatusIncrement_ReducedName,
-           t.Nguyen_Gia AS OriginalPrice, t.Nguyen_Gia - t.Gia_Tri_Kh AS PriceRemaining,
-           t.Ma_Bp AS QLSD, t.Loai_Ts AS QLoai, t.Dien_Giai AS DienGiai,
-           t.Ma_Dvcs, t.ParentCode
-    FROM DmTs t
-    WHERE (Ma_Dvcs IS NULL OR t.Ma_Dvcs = '' OR t.Ma_Dvcs = Ma_Dvcs)
-      AND (Loai_Ts IS NULL OR Loai_Ts = '' OR t.Loai_Ts = Loai_Ts)
-      AND (ParentCode IS NULL OR t.ParentCode = ParentCode)
-    ORDER BY t.DmTsID;
+    IF Gt_Thuan_Khau_Hao IS NOT NULL OR KeyCode IS NOT NULL THEN
+        UPDATE DmTs t SET t.Gt_Thuan_Khau_Hao = Gt_Thuan_Khau_Hao WHERE t.Ma_Ts = Ma_Ts;
+        SET KeyCodeOut = KeyCode;
+    ELSEIF Ma_Ts IS NOT NULL THEN
+        SELECT b.KeyCode, b.Ma_Ts, b.Ngay_Ps, b.diengt, b.ma_nv, b.ma_phi, b.TT_PB, b.so_tien,
+               b.Ma_Dvcs, b.Ten_Dvcs, b.Ma_Loai_Bc, b.Ma_Bc_45
+        FROM DmTsBp b WHERE b.Ma_Ts = Ma_Ts ORDER BY b.KeyCode;
+    ELSE
+        SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ma_Ts AS Ma_Tai_San, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
+               t.Sl_Kh AS SoLuongQD, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
+               t.Ngay_Ct_Tg AS DatePurchased, t.Ngay_Su_Dung AS DateStartUsed, t.Ngay_Kh_Tt AS DateAccountingEntries,
+               t.Sl_Kh AS GM_DD, t.Status AS StatusIncrement_ReducedName,
+               t.Nguyen_Gia AS OriginalPrice, t.Nguyen_Gia - t.Gia_Tri_Kh AS PriceRemaining,
+               t.Ma_Bp AS QLSD, t.Loai_Ts AS QLoai, t.Dien_Giai AS DienGiai,
+               t.Ma_Dvcs, t.ParentCode
+        FROM DmTs t
+        WHERE (Ma_Dvcs IS NULL OR t.Ma_Dvcs = '' OR t.Ma_Dvcs = Ma_Dvcs)
+          AND (Loai_Ts IS NULL OR Loai_Ts = '' OR t.Loai_Ts = Loai_Ts)
+          AND (ParentCode IS NULL OR t.ParentCode = ParentCode)
+        ORDER BY t.DmTsID;
+    END IF;
+END $$
+
+-- DmTsDataAccess.SaveDetailRow2 (FAF10442) and DeleteDetailRow2 (FAF10441): a department line of asset
+-- @Ma_Ts is added (@KeyCode NULL) or changed, its key given back in @KeyCodeOut; or removed.
+DROP PROCEDURE IF EXISTS FAF10442 $$
+CREATE PROCEDURE FAF10442(
+    IN  KeyCode     VARCHAR(32),
+    IN  Ma_Ts       VARCHAR(32),
+    IN  Ma_Dvcs     VARCHAR(32),
+    IN  Ten_Dvcs    VARCHAR(254),
+    IN  Ma_Loai_Bc  VARCHAR(32),
+    IN  Ma_Bc_45    VARCHAR(32),
+    OUT KeyCodeOut  VARCHAR(32))
+BEGIN
+    SET KeyCodeOut = COALESCE(KeyCode, UUID_SHORT());
+    INSERT INTO DmTsBp (KeyCode, Ma_Ts, Ma_Dvcs, Ten_Dvcs, Ma_Loai_Bc, Ma_Bc_45)
+    VALUES (KeyCodeOut, Ma_Ts, Ma_Dvcs, Ten_Dvcs, Ma_Loai_Bc, Ma_Bc_45)
+    ON DUPLICATE KEY UPDATE Ma_Dvcs = VALUES(Ma_Dvcs), Ten_Dvcs = VALUES(Ten_Dvcs),
+                            Ma_Loai_Bc = VALUES(Ma_Loai_Bc), Ma_Bc_45 = VALUES(Ma_Bc_45);
+    SET @return_value = 1;
+END $$
+
+DROP PROCEDURE IF EXISTS FAF10441 $$
+CREATE PROCEDURE FAF10441(IN KeyCode VARCHAR(32))
+BEGIN
+    DELETE FROM DmTsBp WHERE DmTsBp.KeyCode = KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- NorvaVel.Delete("DmTs", key) from FormDmTsLister.OnDelete: removes the asset whose key (ItemID)

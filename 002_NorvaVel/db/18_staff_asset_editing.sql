@@ -177,7 +177,10 @@ ALTER TABLE DmTs
     ADD COLUMN IF NOT EXISTS Ma_Tsql           VARCHAR(32)    NULL,
     ADD COLUMN IF NOT EXISTS PictureObject_BMP VARCHAR(254)   NULL,
     ADD COLUMN IF NOT EXISTS PicturePath_BMP   LONGBLOB       NULL,
-    ADD COLUMN IF NOT EXISTS ItemID            BIGINT AS (DmTsID) VIRTUAL;
+    ADD COLUMN IF NOT EXISTS ItemID            BIGINT AS (DmTsID) VIRTUAL,
+    ADD COLUMN IF NOT EXISTS Ngay_Giam         DATETIME       NULL,     -- written down on (FormDmTsGEditor)
+    ADD COLUMN IF NOT EXISTS So_Ct_G           VARCHAR(20)    NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Giam_Ts        VARCHAR(32)    NULL;
 
 -- An asset's lines (FAF10240 / FAF10241 / FAF10741), with the fields DmTsDataAccess.SaveDetailRow passes.
 CREATE TABLE IF NOT EXISTS DmTsLine (
@@ -330,18 +333,42 @@ BEGIN
     SET LineKeyCodeOut = 1;
 END $$
 
--- DmTsDataAccess.DeleteDetailRow (@KeyCode: removes that line; RETURN 1) and Save after its commit
+-- DmTsDataAccess.DeleteDetailRow (@KeyCode: removes that line; RETURN 1), Save after its commit
 -- (@Ma_Ts alone: the asset's figures are stored as FAF10540 saved them, nothing is derived from its
--- lines here).
+-- lines here) and TaiSanG_Save (FormDmTsGEditor: @Ngay_Giam given: asset @Ma_Ts, its DmTsID, is
+-- written down on that day by voucher @So_Ct_G for reason @Ma_Giam_Ts; @AssetID 1: saved).
 DROP PROCEDURE IF EXISTS FAF10741 $$
 CREATE PROCEDURE FAF10741(
-    IN KeyCode  VARCHAR(32),
-    IN Ma_Ts    VARCHAR(32))
+    IN  KeyCode     VARCHAR(32),
+    IN  Ma_Ts       VARCHAR(32),
+    IN  Ngay_Giam   DATETIME,
+    IN  So_Ct_G     VARCHAR(20),
+    IN  Ma_Giam_Ts  VARCHAR(32),
+    OUT AssetID     INT)
 BEGIN
     IF KeyCode IS NOT NULL THEN
         DELETE FROM DmTsLine WHERE DmTsLine.KeyCode = KeyCode;
+    ELSEIF Ngay_Giam IS NOT NULL THEN
+        UPDATE DmTs t SET t.Ngay_Giam = Ngay_Giam, t.So_Ct_G = So_Ct_G, t.Ma_Giam_Ts = Ma_Giam_Ts, t.Da_Ghi_Giam = '1'
+        WHERE t.DmTsID = Ma_Ts;
+        SET AssetID = IF(ROW_COUNT() > 0 OR EXISTS (SELECT 1 FROM DmTs t WHERE t.DmTsID = Ma_Ts), 1, 0);
     END IF;
     SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- DmTsDataAccess.TaiSanG_Get (FormDmTsGEditor): the write-down of asset @Ma_Ts (its DmTsID), with the
+-- reason's name (a stock reason, SBPDMX).
+DROP PROCEDURE IF EXISTS FAF10740 $$
+CREATE PROCEDURE FAF10740(
+    IN  Ma_Ts        VARCHAR(32),
+    OUT Ngay_Giam    DATETIME,
+    OUT So_Ct_G      VARCHAR(20),
+    OUT Ma_Giam_Ts   VARCHAR(32),
+    OUT Ten_Giam_Ts  VARCHAR(128))
+BEGIN
+    SELECT t.Ngay_Giam, t.So_Ct_G, t.Ma_Giam_Ts, (SELECT x.G_PDMMC FROM SBPDMX x WHERE x.G_PDMXH = t.Ma_Giam_Ts)
+    INTO Ngay_Giam, So_Ct_G, Ma_Giam_Ts, Ten_Giam_Ts
+    FROM DmTs t WHERE t.DmTsID = Ma_Ts;
 END $$
 
 DELIMITER ;

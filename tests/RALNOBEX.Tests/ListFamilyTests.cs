@@ -134,5 +134,30 @@ namespace RALNOBEX.Tests
             EmployeeHistory((editor, table) => left = table.Rows.Cast<DataRow>().Count(r => r["Stt"].Equals(saved["Stt"])));
             Assert.Equal(0, left);
         }
+
+        [Fact]
+        public void AssetWriteDownIsSavedAndShownAgain()
+        {
+            // The editor's boxes have designer names such as "8" and "006": reached by their fields.
+            Func<Form, string, dynamic> box = (f, name) => f.GetType()
+                .GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+            Session.LogOnAsAdmin();
+            string voucher = NewCode("G");
+            var editor = new FormDmTsGEditor { MasterKey = 3L };
+            editor.Show();
+            Application.DoEvents();
+            box(editor, "txtNgayNH").Value = new DateTime(2026, 12, 5);
+            box(editor, "txtDvt").Value = voucher;
+            box(editor, "txtTDT_TK_NO").Value = "NX02";
+            Assert.Empty(Dialogs.Answering(() => ((Button)box(editor, "btnSave")).PerformClick()));
+
+            editor = new FormDmTsGEditor { MasterKey = 3L };
+            editor.Show();
+            Application.DoEvents();
+            Assert.Equal(new DateTime(2026, 12, 5), (DateTime)box(editor, "txtNgayNH").Value);
+            Assert.Equal(voucher, (string)box(editor, "txtDvt").Value);
+            Assert.Equal("Xuất bán hàng", (string)box(editor, "txtTDT_TK_NO_DisplayText").Value);
+            editor.Close();
+        }
     }
 }
