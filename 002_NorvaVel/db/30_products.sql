@@ -17,6 +17,8 @@ CREATE TABLE IF NOT EXISTS DmSp (
 );
 -- The number DmSpDataAccess.SaveRow keys a product by (pk_STT, in and out), beside the GUID Id.
 ALTER TABLE DmSp ADD COLUMN IF NOT EXISTS pk_STT BIGINT NOT NULL AUTO_INCREMENT UNIQUE;
+-- The type and detail DmSpDataAccess.SaveRow sends (pc_Type, pc_Detail) and GetDataSetByType narrows by.
+ALTER TABLE DmSp ADD COLUMN IF NOT EXISTS pc_Type VARCHAR(32) NULL, ADD COLUMN IF NOT EXISTS pc_Detail VARCHAR(32) NULL;
 
 -- Attached documents of a product (counted in the list's DocumentsCount).
 CREATE TABLE IF NOT EXISTS DmSpFile (
@@ -47,13 +49,13 @@ CREATE TABLE IF NOT EXISTS DmDmSp (
 
 DELIMITER $$
 
--- DmSpDataAccess.GetDataSet() and GetDataSet(pc_Code): all products, or the one coded pc_Code,
--- with the number of attached documents. Besides the lister's columns, the row carries what the
+-- DmSpDataAccess.GetDataSet(), GetDataSet(pc_Code) and GetDataSetByType(pc_Type, pc_Detail): all
+-- products, or the one coded pc_Code, or those of that type and detail, with the number of attached documents. Besides the lister's columns, the row carries what the
 -- product editor (FormDmSp.ListEditor.cs) shows and fills: MA_SP, TEN_SP and TEN_SP_E are the code
 -- and the two names; its other boxes have no column here and come empty. SaveRow reads pk_STT, the
 -- code and name as loaded (pc_CodeOld, pc_CaptionOld), and the pc_ fields no editor box fills (NULL).
 DROP PROCEDURE IF EXISTS DmSp_GetDataSet $$
-CREATE PROCEDURE DmSp_GetDataSet(IN pc_Code VARCHAR(32))
+CREATE PROCEDURE DmSp_GetDataSet(IN pc_Code VARCHAR(32), IN pc_Type VARCHAR(32), IN pc_Detail VARCHAR(32))
 BEGIN
     SELECT s.Id, s.Id AS ItemID, s.Code, s.NameFieldL, s.NameFieldF, s.AddedValue, s.`Rank`, s.Childs,
            (SELECT COUNT(*) FROM DmSpFile f WHERE f.pk_STT = s.Id) AS DocumentsCount,
@@ -65,17 +67,19 @@ BEGIN
            CAST(NULL AS CHAR(254)) AS SP_INDEX,
            s.Code AS pc_CodeOld, s.NameFieldL AS pc_CaptionOld,
            CAST(NULL AS CHAR(254)) AS pc_Description, CAST(NULL AS CHAR(32)) AS pc_DataType, CAST(NULL AS CHAR(32)) AS pc_Share,
-           CAST(NULL AS CHAR(32)) AS pc_Type, CAST(NULL AS CHAR(32)) AS pc_Detail, CAST(NULL AS CHAR(254)) AS pc_DescriptionOld,
+           s.pc_Type, s.pc_Detail, CAST(NULL AS CHAR(254)) AS pc_DescriptionOld,
            CAST(NULL AS CHAR(32)) AS pc_DataTypeOld, CAST(NULL AS CHAR(32)) AS pc_ShareOld, CAST(NULL AS CHAR(64)) AS pc_UserName
     FROM DmSp s
-    WHERE pc_Code IS NULL OR s.Code = pc_Code
+    WHERE (pc_Code IS NULL OR s.Code = pc_Code)
+      AND (pc_Type IS NULL OR s.pc_Type = pc_Type) AND (pc_Detail IS NULL OR s.pc_Detail = pc_Detail)
     ORDER BY s.Code;
 END $$
 
 -- DmSpDataAccess.SaveRow (FormDmSpEditor.OnSave): adds (pb_NewChecked = 1) or changes the product
 -- keyed pk_STT, code pc_Code, name pc_Caption (the editor's MA_SP and TEN_SP); hands the key back in
 -- pk_STT. OutPut: 1 saved, -2 the code is already there, -3 the product to change is not there
--- (FormListEditor.ShowMessage). The other parameters have no editor box behind them and are not kept.
+-- (FormListEditor.ShowMessage). The type and detail are kept; the other parameters have no editor box
+-- behind them and are not kept.
 DROP PROCEDURE IF EXISTS DmSp_SaveTable $$
 CREATE PROCEDURE DmSp_SaveTable(
     IN    pb_NewChecked      BIT,
@@ -99,7 +103,7 @@ BEGIN
         IF EXISTS (SELECT 1 FROM DmSp s WHERE s.Code = pc_Code) THEN
             SET OutPut = -2;
         ELSE
-            INSERT INTO DmSp (Id, Code, NameFieldL) VALUES (UUID(), pc_Code, COALESCE(pc_Caption, ''));
+            INSERT INTO DmSp (Id, Code, NameFieldL, pc_Type, pc_Detail) VALUES (UUID(), pc_Code, COALESCE(pc_Caption, ''), pc_Type, pc_Detail);
             SET pk_STT = LAST_INSERT_ID();
             SET OutPut = 1;
         END IF;
@@ -108,7 +112,8 @@ BEGIN
     ELSEIF EXISTS (SELECT 1 FROM DmSp s WHERE s.Code = pc_Code AND s.pk_STT <> pk_STT) THEN
         SET OutPut = -2;
     ELSE
-        UPDATE DmSp s SET s.Code = pc_Code, s.NameFieldL = COALESCE(pc_Caption, '') WHERE s.pk_STT = pk_STT;
+        UPDATE DmSp s SET s.Code = pc_Code, s.NameFieldL = COALESCE(pc_Caption, ''), s.pc_Type = pc_Type, s.pc_Detail = pc_Detail
+        WHERE s.pk_STT = pk_STT;
         SET OutPut = 1;
     END IF;
 END $$
@@ -128,6 +133,32 @@ BEGIN
     WHERE n.CS_WorkingYear = CS_WorkingYear
       AND (CS_Code IS NULL OR n.CS_Code = CS_Code)
     ORDER BY n.CODE;
+END $$
+
+-- DmDmSpDataAccess.Copy (FormDmDmSpCopy): the norms of product @CS_Ma_Sp_Me1 in year @CI_FromYear go to
+-- product @CS_Ma_Sp_Me2 in year @CI_ToYear (the products' secondary codes, @CS_Ma_Sp1/2, have no norms of their
+-- own here). @CI_Method 1 replaces the target's norms; otherwise those already there are kept.
+DROP PROCEDURE IF EXISTS up_DmDmSp_A02 $$
+CREATE PROCEDURE up_DmDmSp_A02(
+    IN CI_Method     INT,
+    IN CI_FromYear   INT,
+    IN CI_ToYear     INT,
+    IN CS_Ma_Sp_Me1  VARCHAR(32),
+    IN CS_Ma_Sp1     VARCHAR(32),
+    IN CS_Ma_Sp_Me2  VARCHAR(32),
+    IN CS_Ma_Sp2     VARCHAR(32))
+BEGIN
+    IF CI_Method = 1 THEN
+        DELETE FROM DmDmSp WHERE CS_WorkingYear = CI_ToYear AND CS_Code = CS_Ma_Sp_Me2;
+    END IF;
+    INSERT IGNORE INTO DmDmSp (CS_WorkingYear, CS_Code, CODE, NAME, DM, SP, COST, MINLAYOUT,
+                               STAT_jan, STAT_feb, STAT_mar, STAT_apr, STAT_may, STAT_jun,
+                               STAT_jul, STAT_aug, STAT_sep, STAT_oct, STAT_nov, STAT_dec)
+    SELECT CI_ToYear, CS_Ma_Sp_Me2, n.CODE, n.NAME, n.DM, n.SP, n.COST, n.MINLAYOUT,
+           n.STAT_jan, n.STAT_feb, n.STAT_mar, n.STAT_apr, n.STAT_may, n.STAT_jun,
+           n.STAT_jul, n.STAT_aug, n.STAT_sep, n.STAT_oct, n.STAT_nov, n.STAT_dec
+    FROM DmDmSp n
+    WHERE n.CS_WorkingYear = CI_FromYear AND n.CS_Code = CS_Ma_Sp_Me1;
 END $$
 
 -- NorvaVel.Delete("DmSp", key) from FormDmSpLister.OnDelete: removes the product whose key (ItemID,
