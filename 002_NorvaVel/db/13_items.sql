@@ -56,18 +56,89 @@ ALTER TABLE DmNhVt
     ADD COLUMN IF NOT EXISTS ENTDATE     DATETIME  NULL,   -- entered on
     ADD COLUMN IF NOT EXISTS MODUSERID   BIGINT    NULL;   -- last changed by
 
+-- What FormDmVtEditor (FormDmVtEditor.2.cs) fills besides the lister's columns (its code, names, unit, VAT rate and
+-- group are maql, vietnamese, english, dg, tvat and Ma_nh), what DmVtDataAccess.SaveRow sends for every kind,
+-- and the picture the editor shows.
+ALTER TABLE dmql
+    ADD COLUMN IF NOT EXISTS DVT2                 VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS SO_LUONG_MET_VUONG2  DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS SO_LUONG_MET_VUONG3  DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DVT_LON              VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS SO_LUONG_DVT_LON     DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS SO_LUONG_DVT_LON2    DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS SO_LUONG_DVT_LON3    DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DVT_LON2             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS HE_SO_DVT_LON2       DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_DVT_LON2         DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_NT_DVT_LON2      DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DVT_LON3             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_NT3              DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_NT2              DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA                  DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS PHU_KIEN             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS HE_SO_PHU_KIEN       DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_PHU_KIEN         DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_NT_PHU_KIEN      DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS TY_LE_TH_TP_TH       DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS GIA_NT1              DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS KIEU_CK              VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TY_LE_CK             DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DPM_TU_DONG          VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS SO_NGAY              DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS E_GREEN_PACK         VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_CP_HH             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TEN_CP_HH            VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_CP_HH_XK          VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TEN_CP_HH_XK         VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_CP_HH_NPL         VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TEN_CP_HH_NPL        VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_CP_HH_4           VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TEN_CP_HH_4          VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_CP_HH_3           VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TEN_CP_HH_3          VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Name_vn              VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS VI_TRI               VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_VI_TRI            VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_PHAN_LOAI         VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS TEN_PHAN_LOAI        VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_LOAI1             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_LOAI2             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_LOAI3             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS UpdateUserName       VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Attach               VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Facts                VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS HINH_ANH             VARCHAR(254) NULL,    -- picture: file name (NorvaVel.SetPicture/GetPicture)
+    ADD COLUMN IF NOT EXISTS FILE_HINH_ANH        LONGBLOB     NULL,    -- picture: its bytes
+    ADD COLUMN IF NOT EXISTS ItemID               BIGINT AS (Id) VIRTUAL;   -- the lister's key, as the picture is read by it
+-- The table FormDmVtEditor's new code (NorvaVel.NewDictionaryCode) is counted in.
+CREATE OR REPLACE VIEW DMVT AS SELECT q.maql AS Ma_Vt FROM dmql q;
+
 DELIMITER $$
 
 -- DmVtDataAccess.GetDataSet(), GetDataSet(@p_Code) and GetDataSetByParent(@p_ParentCode): the
--- items by code; a code left out (NULL) does not narrow.
+-- items by code; a code left out (NULL) does not narrow. The same call without parameters is
+-- DmUtDataAccess.GetDataSet (FormDmUtLister) and DmTteDataAccess.GetDataSet: each row carries too the
+-- item's unit conversion under the units lister's names (DM_UT_ID the unit, DM_UT_ID_PEQ the unit it
+-- converts to, PERC_ESFOR_DIStLO how many), and the item under FormDmVtEditor's names.
 DROP PROCEDURE IF EXISTS spd_GetList $$
 CREATE PROCEDURE spd_GetList(
     IN p_Code        VARCHAR(32),
     IN p_ParentCode  VARCHAR(32)
 )
 BEGIN
-    SELECT q.Id, q.Id AS ItemID, q.maql, q.vietnamese, q.english, q.dg, q.sl1, q.dg1, q.dg2, q.dg3, q.dg4, q.dg_xk1,
-           q.lopass, q.tvat, q.tgnt_nk, q.tgnt_xk, q.tgnt_nk2, q.tgxk_ck, q.tgnk_ck, q.Ma_nh
+    SELECT q.Id, q.ItemID, q.maql, q.vietnamese, q.english, q.dg, q.sl1, q.dg1, q.dg2, q.dg3, q.dg4, q.dg_xk1,
+           q.lopass, q.tvat, q.tgnt_nk, q.tgnt_xk, q.tgnt_nk2, q.tgxk_ck, q.tgnk_ck, q.Ma_nh,
+           q.dg AS DM_UT_ID, q.dg1 AS DM_UT_ID_PEQ, q.sl1 AS PERC_ESFOR_DIStLO,
+           q.maql AS MA_VT, q.vietnamese AS TEN_VT, q.english AS TEN_VT2, q.dg AS DVT, q.tvat AS THUE_SUAT,
+           q.Ma_nh AS MA_CP_HH_2,
+           q.DVT2, q.SO_LUONG_MET_VUONG2, q.SO_LUONG_MET_VUONG3, q.DVT_LON, q.SO_LUONG_DVT_LON,
+           q.SO_LUONG_DVT_LON2, q.SO_LUONG_DVT_LON3, q.DVT_LON2, q.HE_SO_DVT_LON2, q.GIA_DVT_LON2,
+           q.GIA_NT_DVT_LON2, q.DVT_LON3, q.GIA_NT3, q.GIA_NT2, q.GIA, q.PHU_KIEN, q.HE_SO_PHU_KIEN,
+           q.GIA_PHU_KIEN, q.GIA_NT_PHU_KIEN, q.TY_LE_TH_TP_TH, q.GIA_NT1, q.KIEU_CK, q.TY_LE_CK,
+           q.DPM_TU_DONG, q.SO_NGAY, q.E_GREEN_PACK, q.MA_CP_HH, q.TEN_CP_HH, q.MA_CP_HH_XK,
+           q.TEN_CP_HH_XK, q.MA_CP_HH_NPL, q.TEN_CP_HH_NPL, q.MA_CP_HH_4, q.TEN_CP_HH_4,
+           q.MA_CP_HH_3, q.TEN_CP_HH_3, q.Name_vn, q.VI_TRI, q.MA_VI_TRI, q.MA_PHAN_LOAI,
+           q.TEN_PHAN_LOAI, q.MA_LOAI1, q.MA_LOAI2, q.MA_LOAI3, q.UpdateUserName, q.Attach, q.Facts
     FROM dmql q
     WHERE (p_Code IS NULL OR q.maql = p_Code)
       AND (p_ParentCode IS NULL OR q.Ma_nh = p_ParentCode)
@@ -151,6 +222,139 @@ CREATE PROCEDURE DmNhVt_Delete(
     IN po_KeyCode  BIGINT)
 BEGIN
     DELETE FROM DmNhVt WHERE DM_KEY = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- DmVtDataAccess.SaveRow (FormDmVtEditor.OnSave): adds (p_NewChecked = 1) or changes the item whose key is
+-- p_Id, and hands the key back in it. p_ReturnValue: 0 saved, -2 the code is already there, -3 the item to
+-- change is not there (FormListEditor.ShowMessage). DmUtDataAccess.SaveRow (p_UtKDBCC…) and
+-- DmTteDataAccess.SaveRow (p_Tte…) call it too, with no parameter of an item: their editors stop on hidden
+-- strings as they are built, so what they would keep is not known, and they get -1 (not saved).
+DROP PROCEDURE IF EXISTS spd_Save $$
+CREATE PROCEDURE spd_Save(
+    IN    p_NewChecked          BOOLEAN,
+    INOUT p_Id                  BIGINT,
+    IN    p_MA_VT                VARCHAR(254),
+    IN    p_TEN_VT               VARCHAR(254),
+    IN    p_TEN_VT2              VARCHAR(254),
+    IN    p_DVT                  VARCHAR(254),
+    IN    p_DVT2                 VARCHAR(254),
+    IN    p_SO_LUONG_MET_VUONG2  DECIMAL(19,4),
+    IN    p_SO_LUONG_MET_VUONG3  DECIMAL(19,4),
+    IN    p_DVT_LON              VARCHAR(254),
+    IN    p_SO_LUONG_DVT_LON     DECIMAL(19,4),
+    IN    p_SO_LUONG_DVT_LON2    DECIMAL(19,4),
+    IN    p_SO_LUONG_DVT_LON3    DECIMAL(19,4),
+    IN    p_DVT_LON2             VARCHAR(254),
+    IN    p_HE_SO_DVT_LON2       DECIMAL(19,4),
+    IN    p_GIA_DVT_LON2         DECIMAL(19,4),
+    IN    p_GIA_NT_DVT_LON2      DECIMAL(19,4),
+    IN    p_DVT_LON3             VARCHAR(254),
+    IN    p_GIA_NT3              DECIMAL(19,4),
+    IN    p_GIA_NT2              DECIMAL(19,4),
+    IN    p_GIA                  DECIMAL(19,4),
+    IN    p_PHU_KIEN             VARCHAR(254),
+    IN    p_HE_SO_PHU_KIEN       DECIMAL(19,4),
+    IN    p_GIA_PHU_KIEN         DECIMAL(19,4),
+    IN    p_GIA_NT_PHU_KIEN      DECIMAL(19,4),
+    IN    p_TY_LE_TH_TP_TH       DECIMAL(19,4),
+    IN    p_GIA_NT1              DECIMAL(19,4),
+    IN    p_KIEU_CK              VARCHAR(254),
+    IN    p_TY_LE_CK             DECIMAL(19,4),
+    IN    p_DPM_TU_DONG          VARCHAR(254),
+    IN    p_SO_NGAY              DECIMAL(19,4),
+    IN    p_THUE_SUAT            DECIMAL(19,4),
+    IN    p_E_GREEN_PACK         VARCHAR(254),
+    IN    p_MA_CP_HH             VARCHAR(254),
+    IN    p_TEN_CP_HH            VARCHAR(254),
+    IN    p_MA_CP_HH_XK          VARCHAR(254),
+    IN    p_TEN_CP_HH_XK         VARCHAR(254),
+    IN    p_MA_CP_HH_NPL         VARCHAR(254),
+    IN    p_TEN_CP_HH_NPL        VARCHAR(254),
+    IN    p_MA_CP_HH_4           VARCHAR(254),
+    IN    p_TEN_CP_HH_4          VARCHAR(254),
+    IN    p_MA_CP_HH_3           VARCHAR(254),
+    IN    p_TEN_CP_HH_3          VARCHAR(254),
+    IN    p_MA_CP_HH_2           VARCHAR(254),
+    IN    p_Name_vn              VARCHAR(254),
+    IN    p_VI_TRI               VARCHAR(254),
+    IN    p_MA_VI_TRI            VARCHAR(254),
+    IN    p_UpdateUserName      VARCHAR(64),
+    IN    p_Attach              VARCHAR(254),
+    IN    p_Facts               VARCHAR(254),
+    OUT   p_ReturnValue         INT,
+    IN    p_MA_PHAN_LOAI         VARCHAR(254),
+    IN    p_TEN_PHAN_LOAI        VARCHAR(254),
+    IN    p_MA_LOAI1             VARCHAR(254),
+    IN    p_MA_LOAI2             VARCHAR(254),
+    IN    p_MA_LOAI3             VARCHAR(254),
+    IN    p_UtKDBCC             VARCHAR(254),
+    IN    p_UtKDBCD             VARCHAR(254),
+    IN    p_UtKQBCD             VARCHAR(254),
+    IN    p_UtKQBCC             VARCHAR(254),
+    IN    p_Tte                 VARCHAR(254),
+    IN    p_TteDescription      VARCHAR(254))
+BEGIN
+    IF p_MA_VT IS NULL THEN
+        SET p_ReturnValue = -1;
+    ELSEIF p_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM dmql q WHERE q.maql = p_MA_VT) THEN
+            SET p_ReturnValue = -2;
+        ELSE
+            INSERT INTO dmql (maql, vietnamese, english, dg, DVT2, SO_LUONG_MET_VUONG2, SO_LUONG_MET_VUONG3, DVT_LON,
+                    SO_LUONG_DVT_LON, SO_LUONG_DVT_LON2, SO_LUONG_DVT_LON3, DVT_LON2, HE_SO_DVT_LON2,
+                    GIA_DVT_LON2, GIA_NT_DVT_LON2, DVT_LON3, GIA_NT3, GIA_NT2, GIA, PHU_KIEN, HE_SO_PHU_KIEN,
+                    GIA_PHU_KIEN, GIA_NT_PHU_KIEN, TY_LE_TH_TP_TH, GIA_NT1, KIEU_CK, TY_LE_CK, DPM_TU_DONG,
+                    SO_NGAY, tvat, E_GREEN_PACK, MA_CP_HH, TEN_CP_HH, MA_CP_HH_XK, TEN_CP_HH_XK, MA_CP_HH_NPL,
+                    TEN_CP_HH_NPL, MA_CP_HH_4, TEN_CP_HH_4, MA_CP_HH_3, TEN_CP_HH_3, Ma_nh, Name_vn, VI_TRI,
+                    MA_VI_TRI, MA_PHAN_LOAI, TEN_PHAN_LOAI, MA_LOAI1, MA_LOAI2, MA_LOAI3, UpdateUserName,
+                    Attach, Facts)             VALUES (p_MA_VT, COALESCE(p_TEN_VT, ''), COALESCE(p_TEN_VT2,
+                    ''), COALESCE(p_DVT, ''), p_DVT2, p_SO_LUONG_MET_VUONG2, p_SO_LUONG_MET_VUONG3, p_DVT_LON,
+                    p_SO_LUONG_DVT_LON, p_SO_LUONG_DVT_LON2, p_SO_LUONG_DVT_LON3, p_DVT_LON2,
+                    p_HE_SO_DVT_LON2, p_GIA_DVT_LON2, p_GIA_NT_DVT_LON2, p_DVT_LON3, p_GIA_NT3, p_GIA_NT2,
+                    p_GIA, p_PHU_KIEN, p_HE_SO_PHU_KIEN, p_GIA_PHU_KIEN, p_GIA_NT_PHU_KIEN, p_TY_LE_TH_TP_TH,
+                    p_GIA_NT1, p_KIEU_CK, p_TY_LE_CK, p_DPM_TU_DONG, p_SO_NGAY, COALESCE(p_THUE_SUAT, 0),
+                    p_E_GREEN_PACK, p_MA_CP_HH, p_TEN_CP_HH, p_MA_CP_HH_XK, p_TEN_CP_HH_XK, p_MA_CP_HH_NPL,
+                    p_TEN_CP_HH_NPL, p_MA_CP_HH_4, p_TEN_CP_HH_4, p_MA_CP_HH_3, p_TEN_CP_HH_3,
+                    COALESCE(p_MA_CP_HH_2, ''), p_Name_vn, p_VI_TRI, p_MA_VI_TRI, p_MA_PHAN_LOAI,
+                    p_TEN_PHAN_LOAI, p_MA_LOAI1, p_MA_LOAI2, p_MA_LOAI3, p_UpdateUserName, p_Attach, p_Facts);
+            SET p_Id = LAST_INSERT_ID();
+            SET p_ReturnValue = 0;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM dmql q WHERE q.Id = p_Id) THEN
+        SET p_ReturnValue = -3;
+    ELSEIF EXISTS (SELECT 1 FROM dmql q WHERE q.maql = p_MA_VT AND q.Id <> p_Id) THEN
+        SET p_ReturnValue = -2;
+    ELSE
+        UPDATE dmql q         SET q.maql = p_MA_VT, q.vietnamese = COALESCE(p_TEN_VT, ''), q.english =
+            COALESCE(p_TEN_VT2, ''), q.dg = COALESCE(p_DVT, ''), q.DVT2 = p_DVT2, q.SO_LUONG_MET_VUONG2 =
+            p_SO_LUONG_MET_VUONG2, q.SO_LUONG_MET_VUONG3 = p_SO_LUONG_MET_VUONG3, q.DVT_LON = p_DVT_LON,
+            q.SO_LUONG_DVT_LON = p_SO_LUONG_DVT_LON, q.SO_LUONG_DVT_LON2 = p_SO_LUONG_DVT_LON2,
+            q.SO_LUONG_DVT_LON3 = p_SO_LUONG_DVT_LON3, q.DVT_LON2 = p_DVT_LON2, q.HE_SO_DVT_LON2 =
+            p_HE_SO_DVT_LON2, q.GIA_DVT_LON2 = p_GIA_DVT_LON2, q.GIA_NT_DVT_LON2 = p_GIA_NT_DVT_LON2,
+            q.DVT_LON3 = p_DVT_LON3, q.GIA_NT3 = p_GIA_NT3, q.GIA_NT2 = p_GIA_NT2, q.GIA = p_GIA, q.PHU_KIEN =
+            p_PHU_KIEN, q.HE_SO_PHU_KIEN = p_HE_SO_PHU_KIEN, q.GIA_PHU_KIEN = p_GIA_PHU_KIEN,
+            q.GIA_NT_PHU_KIEN = p_GIA_NT_PHU_KIEN, q.TY_LE_TH_TP_TH = p_TY_LE_TH_TP_TH, q.GIA_NT1 = p_GIA_NT1,
+            q.KIEU_CK = p_KIEU_CK, q.TY_LE_CK = p_TY_LE_CK, q.DPM_TU_DONG = p_DPM_TU_DONG, q.SO_NGAY =
+            p_SO_NGAY, q.tvat = COALESCE(p_THUE_SUAT, 0), q.E_GREEN_PACK = p_E_GREEN_PACK, q.MA_CP_HH =
+            p_MA_CP_HH, q.TEN_CP_HH = p_TEN_CP_HH, q.MA_CP_HH_XK = p_MA_CP_HH_XK, q.TEN_CP_HH_XK =
+            p_TEN_CP_HH_XK, q.MA_CP_HH_NPL = p_MA_CP_HH_NPL, q.TEN_CP_HH_NPL = p_TEN_CP_HH_NPL, q.MA_CP_HH_4 =
+            p_MA_CP_HH_4, q.TEN_CP_HH_4 = p_TEN_CP_HH_4, q.MA_CP_HH_3 = p_MA_CP_HH_3, q.TEN_CP_HH_3 =
+            p_TEN_CP_HH_3, q.Ma_nh = COALESCE(p_MA_CP_HH_2, ''), q.Name_vn = p_Name_vn, q.VI_TRI = p_VI_TRI,
+            q.MA_VI_TRI = p_MA_VI_TRI, q.MA_PHAN_LOAI = p_MA_PHAN_LOAI, q.TEN_PHAN_LOAI = p_TEN_PHAN_LOAI,
+            q.MA_LOAI1 = p_MA_LOAI1, q.MA_LOAI2 = p_MA_LOAI2, q.MA_LOAI3 = p_MA_LOAI3, q.UpdateUserName =
+            p_UpdateUserName, q.Attach = p_Attach, q.Facts = p_Facts         WHERE q.Id = p_Id;
+        SET p_ReturnValue = 0;
+    END IF;
+END $$
+
+-- NorvaVel.Delete("DM_UT", key) from FormDmUtLister.OnDelete: the units list shows each item's unit
+-- conversion (spd_GetList); deleting one clears the conversion of the item whose key (ItemID) is @po_KeyCode.
+DROP PROCEDURE IF EXISTS DM_UT_Delete $$
+CREATE PROCEDURE DM_UT_Delete(
+    IN po_KeyCode  BIGINT)
+BEGIN
+    UPDATE dmql SET dg1 = '', sl1 = 0 WHERE Id = po_KeyCode;
     SET @return_value = 1;   -- RETURN 1: done
 END $$
 

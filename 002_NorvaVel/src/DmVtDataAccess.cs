@@ -116,10 +116,9 @@ namespace NorvaVel
 		public int SaveRow(bool pb_NewChecked ,DataRow row)
 		{
 			SqlParameter[] sqlParams;
-			// The array is sized to exactly 51 slots, index 0 through 50. If a parameter is added,
-			// the size and the index of p_ReturnValue used in the return statement must change
-			// together, or AddRange meets a null slot.
-			sqlParams=new SqlParameter[51];
+			// The array is sized to exactly 56 slots, index 0 through 55, p_ReturnValue at 50. If a
+			// parameter is added, the size must change with it, or AddRange meets a null slot.
+			sqlParams=new SqlParameter[56];
 			
 
 			
@@ -130,51 +129,51 @@ namespace NorvaVel
 			sqlParams[1].SqlDbType = SqlDbType.BigInt;
 			// Each row[...] lookup throws if the column is missing from the row's table. The row
 			// must therefore carry all of these columns even when the values are DBNull.
-			sqlParams[2]=new SqlParameter("p_Code",row["Code"]);
-			sqlParams[3]=new SqlParameter("p_IsowerId",row["IsowerId"]);
-			sqlParams[4]=new SqlParameter("p_Dmtp",row["Dmtp"]);
-			sqlParams[5]=new SqlParameter("p_ExUtCode",row["ExUtCode"]);
-			sqlParams[6]=new SqlParameter("p_InTteCode",row["InTteCode"]);
-			sqlParams[7]=new SqlParameter("p_InVtCode",row["InVtCode"]);
-			sqlParams[8]=new SqlParameter("p_InEuCode",row["InEuCode"]);
-			sqlParams[9]=new SqlParameter("p_ExVtCode",row["ExVtCode"]);
-			sqlParams[10]=new SqlParameter("p_ExEuCode",row["ExEuCode"]);
-			sqlParams[11]=new SqlParameter("p_InUtCode",row["InUtCode"]);
-			sqlParams[12]=new SqlParameter("p_InGiaSo",row["InGiaSo"]);
-			sqlParams[13]=new SqlParameter("p_InGiaCovat",row["InGiaCovat"]);
-			sqlParams[14]=new SqlParameter("p_ExTteCode",row["ExTteCode"]);
-			sqlParams[15]=new SqlParameter("p_InGiaInFob1",row["InGiaInFob1"]);
-			sqlParams[16]=new SqlParameter("p_InGiaInFob2",row["InGiaInFob2"]);
-			sqlParams[17]=new SqlParameter("p_InGiaInBh",row["InGiaInBh"]);
-			sqlParams[18]=new SqlParameter("p_InGiaInBhtd",row["InGiaInBhtd"]);
-			sqlParams[19]=new SqlParameter("p_InGiaPttd",row["InGiaPttd"]);
-			sqlParams[20]=new SqlParameter("p_ExPositionFob",row["ExPositionFob"]);
-			sqlParams[21]=new SqlParameter("p_InPositionBh",row["InPositionBh"]);
-			sqlParams[22]=new SqlParameter("p_InPositionPT",row["InPositionPT"]);
-			sqlParams[23]=new SqlParameter("p_ExPositionPb",row["ExPositionPb"]);
-			sqlParams[24]=new SqlParameter("p_ExGia1",row["ExGia1"]);
-			sqlParams[25]=new SqlParameter("p_ExGia2",row["ExGia2"]);
-			sqlParams[26]=new SqlParameter("p_InGiaBhtdtrenBh",row["InGiaBhtdtrenBh"]);
-			sqlParams[27]=new SqlParameter("p_GiaQuyDoiPb",row["GiaQuyDoiPb"]);
-			sqlParams[28]=new SqlParameter("p_TyGia",row["TyGia"]);
-			sqlParams[29]=new SqlParameter("p_ExGia",row["ExGia"]);
-			sqlParams[30]=new SqlParameter("p_EtDmtg",row["EtDmtg"]);
-			sqlParams[31]=new SqlParameter("p_EtCode",row["EtCode"]);
-			sqlParams[32]=new SqlParameter("p_Description",row["Description"]);
-			sqlParams[33]=new SqlParameter("p_ParentCode",row["ParentCode"]);
-			sqlParams[34]=new SqlParameter("p_MainPartNo",row["MainPartNo"]);
-			sqlParams[35]=new SqlParameter("p_Name",row["Name"]);
-			sqlParams[36]=new SqlParameter("p_AdValOption",row["AdValOption"]);
-			sqlParams[37]=new SqlParameter("p_VaValOption",row["VaValOption"]);
-			sqlParams[38]=new SqlParameter("p_InReuType",row["InReuType"]);
-			sqlParams[39]=new SqlParameter("p_ExReuType",row["ExReuType"]);
-			sqlParams[40]=new SqlParameter("p_ExVt1",row["ExVt1"]);
-			sqlParams[41]=new SqlParameter("p_ExVt0",row["ExVt0"]);
-			sqlParams[42]=new SqlParameter("p_ExTte1",row["ExTte1"]);
-			sqlParams[43]=new SqlParameter("p_ExTte0",row["ExTte0"]);
-			sqlParams[44]=new SqlParameter("p_ExGia0",row["ExGia0"]);
-			sqlParams[45]=new SqlParameter("p_InTte0",row["InTte0"]);
-			sqlParams[46]=new SqlParameter("p_InTte1",row["InTte1"]);
+			sqlParams[2]=new SqlParameter("p_MA_VT",row["MA_VT"]);
+			sqlParams[3]=new SqlParameter("p_TEN_VT",row["TEN_VT"]);
+			sqlParams[4]=new SqlParameter("p_TEN_VT2",row["TEN_VT2"]);
+			sqlParams[5]=new SqlParameter("p_DVT",row["DVT"]);
+			sqlParams[6]=new SqlParameter("p_DVT2",row["DVT2"]);
+			sqlParams[7]=new SqlParameter("p_SO_LUONG_MET_VUONG2",row["SO_LUONG_MET_VUONG2"]);
+			sqlParams[8]=new SqlParameter("p_SO_LUONG_MET_VUONG3",row["SO_LUONG_MET_VUONG3"]);
+			sqlParams[9]=new SqlParameter("p_DVT_LON",row["DVT_LON"]);
+			sqlParams[10]=new SqlParameter("p_SO_LUONG_DVT_LON",row["SO_LUONG_DVT_LON"]);
+			sqlParams[11]=new SqlParameter("p_SO_LUONG_DVT_LON2",row["SO_LUONG_DVT_LON2"]);
+			sqlParams[12]=new SqlParameter("p_SO_LUONG_DVT_LON3",row["SO_LUONG_DVT_LON3"]);
+			sqlParams[13]=new SqlParameter("p_DVT_LON2",row["DVT_LON2"]);
+			sqlParams[14]=new SqlParameter("p_HE_SO_DVT_LON2",row["HE_SO_DVT_LON2"]);
+			sqlParams[15]=new SqlParameter("p_GIA_DVT_LON2",row["GIA_DVT_LON2"]);
+			sqlParams[16]=new SqlParameter("p_GIA_NT_DVT_LON2",row["GIA_NT_DVT_LON2"]);
+			sqlParams[17]=new SqlParameter("p_DVT_LON3",row["DVT_LON3"]);
+			sqlParams[18]=new SqlParameter("p_GIA_NT3",row["GIA_NT3"]);
+			sqlParams[19]=new SqlParameter("p_GIA_NT2",row["GIA_NT2"]);
+			sqlParams[20]=new SqlParameter("p_GIA",row["GIA"]);
+			sqlParams[21]=new SqlParameter("p_PHU_KIEN",row["PHU_KIEN"]);
+			sqlParams[22]=new SqlParameter("p_HE_SO_PHU_KIEN",row["HE_SO_PHU_KIEN"]);
+			sqlParams[23]=new SqlParameter("p_GIA_PHU_KIEN",row["GIA_PHU_KIEN"]);
+			sqlParams[24]=new SqlParameter("p_GIA_NT_PHU_KIEN",row["GIA_NT_PHU_KIEN"]);
+			sqlParams[25]=new SqlParameter("p_TY_LE_TH_TP_TH",row["TY_LE_TH_TP_TH"]);
+			sqlParams[26]=new SqlParameter("p_GIA_NT1",row["GIA_NT1"]);
+			sqlParams[27]=new SqlParameter("p_KIEU_CK",row["KIEU_CK"]);
+			sqlParams[28]=new SqlParameter("p_TY_LE_CK",row["TY_LE_CK"]);
+			sqlParams[29]=new SqlParameter("p_DPM_TU_DONG",row["DPM_TU_DONG"]);
+			sqlParams[30]=new SqlParameter("p_SO_NGAY",row["SO_NGAY"]);
+			sqlParams[31]=new SqlParameter("p_THUE_SUAT",row["THUE_SUAT"]);
+			sqlParams[32]=new SqlParameter("p_E_GREEN_PACK",row["E_GREEN_PACK"]);
+			sqlParams[33]=new SqlParameter("p_MA_CP_HH",row["MA_CP_HH"]);
+			sqlParams[34]=new SqlParameter("p_TEN_CP_HH",row["TEN_CP_HH"]);
+			sqlParams[35]=new SqlParameter("p_MA_CP_HH_XK",row["MA_CP_HH_XK"]);
+			sqlParams[36]=new SqlParameter("p_TEN_CP_HH_XK",row["TEN_CP_HH_XK"]);
+			sqlParams[37]=new SqlParameter("p_MA_CP_HH_NPL",row["MA_CP_HH_NPL"]);
+			sqlParams[38]=new SqlParameter("p_TEN_CP_HH_NPL",row["TEN_CP_HH_NPL"]);
+			sqlParams[39]=new SqlParameter("p_MA_CP_HH_4",row["MA_CP_HH_4"]);
+			sqlParams[40]=new SqlParameter("p_TEN_CP_HH_4",row["TEN_CP_HH_4"]);
+			sqlParams[41]=new SqlParameter("p_MA_CP_HH_3",row["MA_CP_HH_3"]);
+			sqlParams[42]=new SqlParameter("p_TEN_CP_HH_3",row["TEN_CP_HH_3"]);
+			sqlParams[43]=new SqlParameter("p_MA_CP_HH_2",row["MA_CP_HH_2"]);
+			sqlParams[44]=new SqlParameter("p_Name_vn",row["Name_vn"]);
+			sqlParams[45]=new SqlParameter("p_VI_TRI",row["VI_TRI"]);
+			sqlParams[46]=new SqlParameter("p_MA_VI_TRI",row["MA_VI_TRI"]);
 			sqlParams[47]=new SqlParameter("p_UpdateUserName",row["UpdateUserName"]);
 			sqlParams[48]=new SqlParameter("p_Attach",row["Attach"]);
 			sqlParams[49]=new SqlParameter("p_Facts",row["Facts"]);
@@ -183,6 +182,11 @@ namespace NorvaVel
 			// Int overrides the BigInt given at construction, which matches the (int) cast when
 			// the value is read back.
 			sqlParams[50].SqlDbType = SqlDbType.Int;
+			sqlParams[51]=new SqlParameter("p_MA_PHAN_LOAI",row["MA_PHAN_LOAI"]);
+			sqlParams[52]=new SqlParameter("p_TEN_PHAN_LOAI",row["TEN_PHAN_LOAI"]);
+			sqlParams[53]=new SqlParameter("p_MA_LOAI1",row["MA_LOAI1"]);
+			sqlParams[54]=new SqlParameter("p_MA_LOAI2",row["MA_LOAI2"]);
+			sqlParams[55]=new SqlParameter("p_MA_LOAI3",row["MA_LOAI3"]);
 			
 
 			SqlConnection l_con;

@@ -159,5 +159,25 @@ namespace RALNOBEX.Tests
             Assert.Equal("Xuất bán hàng", (string)box(editor, "txtTDT_TK_NO_DisplayText").Value);
             editor.Close();
         }
+
+        [Fact]
+        public void ItemIsAddedShownAndDeleted()
+        {
+            string code = NewCode("VT");
+            var row = AddShowDelete(() => new FormDmVtLister(), "maql", code, f =>
+            {
+                Set(f, "txtMa_Vt", code);
+                Set(f, "txtTen_Vt", "Vật tư thử");
+                Set(f, "txtTen_Vt2", "Test item");
+                Set(f, "txtDvt", "Hộp");
+                Set(f, "txtMa_CP_Hh_2", "NH0101");
+                foreach (var box in new[] { "txtMa_CP_Hh_1", "txtMa_CP_Hh", "txtMa_CP_Hh_Xk", "txtMa_CP_Hh_Npl", "txtMa_CP_Hh_4", "txtMa_CP_Hh_3" })
+                    Set(f, box, "156");
+            });
+            Assert.Equal("Vật tư thử", row["vietnamese"]);
+            Assert.Equal("Test item", row["english"]);
+            Assert.Equal("Hộp", row["dg"]);
+            Assert.Equal("NH0101", row["Ma_nh"]);
+        }
     }
 }
