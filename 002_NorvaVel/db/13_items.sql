@@ -370,6 +370,91 @@ END $$
 
 DELIMITER ;
 
+-- The price changes FormPricesViewer logs (spdln_Log_Gia_Van_Tai): the item's key, each price tier before
+-- (_0) and after (_1), who changed it and when.
+CREATE TABLE IF NOT EXISTS Log_Gia_Van_Tai (
+    Stt            BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Id             BIGINT         NULL,
+    Gia_Mua_0      DECIMAL(19,4)  NULL,
+    Gia_Mua0_0     DECIMAL(19,4)  NULL,
+    Gia_Mua1_0     DECIMAL(19,4)  NULL,
+    Gia_Mua2_0     DECIMAL(19,4)  NULL,
+    Gia_Mua3_0     DECIMAL(19,4)  NULL,
+    Gia_Mua_1      DECIMAL(19,4)  NULL,
+    Gia_Mua0_1     DECIMAL(19,4)  NULL,
+    Gia_Mua1_1     DECIMAL(19,4)  NULL,
+    Gia_Mua2_1     DECIMAL(19,4)  NULL,
+    Gia_Mua3_1     DECIMAL(19,4)  NULL,
+    Gia_Ban_0      DECIMAL(19,4)  NULL,
+    Gia_Ban0_0     DECIMAL(19,4)  NULL,
+    Gia_Ban1_0     DECIMAL(19,4)  NULL,
+    Gia_Ban2_0     DECIMAL(19,4)  NULL,
+    Gia_Ban3_0     DECIMAL(19,4)  NULL,
+    Gia_Ban_1      DECIMAL(19,4)  NULL,
+    Gia_Ban0_1     DECIMAL(19,4)  NULL,
+    Gia_Ban1_1     DECIMAL(19,4)  NULL,
+    Gia_Ban2_1     DECIMAL(19,4)  NULL,
+    Gia_Ban3_1     DECIMAL(19,4)  NULL,
+    Gia_BanL_0     DECIMAL(19,4)  NULL,
+    Gia_BanL0_0    DECIMAL(19,4)  NULL,
+    Gia_BanL1_0    DECIMAL(19,4)  NULL,
+    Gia_BanL2_0    DECIMAL(19,4)  NULL,
+    Gia_BanL3_0    DECIMAL(19,4)  NULL,
+    Gia_BanL_1     DECIMAL(19,4)  NULL,
+    Gia_BanL0_1    DECIMAL(19,4)  NULL,
+    Gia_BanL1_1    DECIMAL(19,4)  NULL,
+    Gia_BanL2_1    DECIMAL(19,4)  NULL,
+    Gia_BanL3_1    DECIMAL(19,4)  NULL,
+    UserName       VARCHAR(64)    NULL,
+    Ngay           DATETIME       NOT NULL
+);
+
+DELIMITER $$
+
+-- DmVtDataAccess.Save_Log: one line of the price log; p_ReturnValue 1: kept.
+DROP PROCEDURE IF EXISTS spdln_Log_Gia_Van_Tai $$
+CREATE PROCEDURE spdln_Log_Gia_Van_Tai(
+    IN  p_Id           BIGINT,
+    IN  pi_Gia_Mua_0   DECIMAL(19,4),
+    IN  pi_Gia_Mua0_0  DECIMAL(19,4),
+    IN  pi_Gia_Mua1_0  DECIMAL(19,4),
+    IN  pi_Gia_Mua2_0  DECIMAL(19,4),
+    IN  pi_Gia_Mua3_0  DECIMAL(19,4),
+    IN  pi_Gia_Mua_1   DECIMAL(19,4),
+    IN  pi_Gia_Mua0_1  DECIMAL(19,4),
+    IN  pi_Gia_Mua1_1  DECIMAL(19,4),
+    IN  pi_Gia_Mua2_1  DECIMAL(19,4),
+    IN  pi_Gia_Mua3_1  DECIMAL(19,4),
+    IN  pi_Gia_Ban_0   DECIMAL(19,4),
+    IN  pi_Gia_Ban0_0  DECIMAL(19,4),
+    IN  pi_Gia_Ban1_0  DECIMAL(19,4),
+    IN  pi_Gia_Ban2_0  DECIMAL(19,4),
+    IN  pi_Gia_Ban3_0  DECIMAL(19,4),
+    IN  pi_Gia_Ban_1   DECIMAL(19,4),
+    IN  pi_Gia_Ban0_1  DECIMAL(19,4),
+    IN  pi_Gia_Ban1_1  DECIMAL(19,4),
+    IN  pi_Gia_Ban2_1  DECIMAL(19,4),
+    IN  pi_Gia_Ban3_1  DECIMAL(19,4),
+    IN  pi_Gia_BanL_0  DECIMAL(19,4),
+    IN  pi_Gia_BanL0_0 DECIMAL(19,4),
+    IN  pi_Gia_BanL1_0 DECIMAL(19,4),
+    IN  pi_Gia_BanL2_0 DECIMAL(19,4),
+    IN  pi_Gia_BanL3_0 DECIMAL(19,4),
+    IN  pi_Gia_BanL_1  DECIMAL(19,4),
+    IN  pi_Gia_BanL0_1 DECIMAL(19,4),
+    IN  pi_Gia_BanL1_1 DECIMAL(19,4),
+    IN  pi_Gia_BanL2_1 DECIMAL(19,4),
+    IN  pi_Gia_BanL3_1 DECIMAL(19,4),
+    IN  ps_UserName    VARCHAR(64),
+    OUT p_ReturnValue  INT)
+BEGIN
+    INSERT INTO Log_Gia_Van_Tai (Id, Gia_Mua_0, Gia_Mua0_0, Gia_Mua1_0, Gia_Mua2_0, Gia_Mua3_0, Gia_Mua_1, Gia_Mua0_1, Gia_Mua1_1, Gia_Mua2_1, Gia_Mua3_1, Gia_Ban_0, Gia_Ban0_0, Gia_Ban1_0, Gia_Ban2_0, Gia_Ban3_0, Gia_Ban_1, Gia_Ban0_1, Gia_Ban1_1, Gia_Ban2_1, Gia_Ban3_1, Gia_BanL_0, Gia_BanL0_0, Gia_BanL1_0, Gia_BanL2_0, Gia_BanL3_0, Gia_BanL_1, Gia_BanL0_1, Gia_BanL1_1, Gia_BanL2_1, Gia_BanL3_1, UserName, Ngay)
+    VALUES (p_Id, pi_Gia_Mua_0, pi_Gia_Mua0_0, pi_Gia_Mua1_0, pi_Gia_Mua2_0, pi_Gia_Mua3_0, pi_Gia_Mua_1, pi_Gia_Mua0_1, pi_Gia_Mua1_1, pi_Gia_Mua2_1, pi_Gia_Mua3_1, pi_Gia_Ban_0, pi_Gia_Ban0_0, pi_Gia_Ban1_0, pi_Gia_Ban2_0, pi_Gia_Ban3_0, pi_Gia_Ban_1, pi_Gia_Ban0_1, pi_Gia_Ban1_1, pi_Gia_Ban2_1, pi_Gia_Ban3_1, pi_Gia_BanL_0, pi_Gia_BanL0_0, pi_Gia_BanL1_0, pi_Gia_BanL2_0, pi_Gia_BanL3_0, pi_Gia_BanL_1, pi_Gia_BanL0_1, pi_Gia_BanL1_1, pi_Gia_BanL2_1, pi_Gia_BanL3_1, ps_UserName, NOW());
+    SET p_ReturnValue = 1;
+END $$
+
+DELIMITER ;
+
 -- A few rows to start with.
 INSERT IGNORE INTO DmNhVt (Ma_nh, Ten_nh, Ten_nh_dtl, Ma_nh_me, Nh_co_ton, Nh_ngan_dung, Loai1) VALUES
     ('NH01', 'Hàng hóa',       'Hàng hóa',                 '',     'Y', 'C', 1),

@@ -51,6 +51,95 @@ BEGIN
     ORDER BY d.SubsidiaryReference;
 END $$
 
+-- DmDayOffDataAccess.Save (FormTimeSheet's save): first Selrabex_DayOff_Save_Delete clears the marks of the
+-- branch in the month of @Ng_Gio_Ng (the month's first day), then Selrabex_DayOff_Save_Update stores one
+-- employee's row of the sheet: a mark for each day whose cell is not empty.
+DROP PROCEDURE IF EXISTS Selrabex_DayOff_Save_Delete $$
+CREATE PROCEDURE Selrabex_DayOff_Save_Delete(
+    IN Subsidiary  VARCHAR(32),
+    IN Ng_Gio_Ng   DATETIME)
+BEGIN
+    DELETE FROM DmDayOff
+    WHERE SubsidiaryCode = Subsidiary
+      AND Ngay BETWEEN DATE(Ng_Gio_Ng) AND LAST_DAY(Ng_Gio_Ng);
+END $$
+
+DROP PROCEDURE IF EXISTS Selrabex_DayOff_Save_Update $$
+CREATE PROCEDURE Selrabex_DayOff_Save_Update(
+    IN Subsidiary           VARCHAR(32),
+    IN Ng_Gio_Ng            DATETIME,
+    IN SubsidiaryReference  VARCHAR(32),
+    IN EmployeeName         VARCHAR(254),
+    IN Day01  VARCHAR(8),
+    IN Day02  VARCHAR(8),
+    IN Day03  VARCHAR(8),
+    IN Day04  VARCHAR(8),
+    IN Day05  VARCHAR(8),
+    IN Day06  VARCHAR(8),
+    IN Day07  VARCHAR(8),
+    IN Day08  VARCHAR(8),
+    IN Day09  VARCHAR(8),
+    IN Day10  VARCHAR(8),
+    IN Day11  VARCHAR(8),
+    IN Day12  VARCHAR(8),
+    IN Day13  VARCHAR(8),
+    IN Day14  VARCHAR(8),
+    IN Day15  VARCHAR(8),
+    IN Day16  VARCHAR(8),
+    IN Day17  VARCHAR(8),
+    IN Day18  VARCHAR(8),
+    IN Day19  VARCHAR(8),
+    IN Day20  VARCHAR(8),
+    IN Day21  VARCHAR(8),
+    IN Day22  VARCHAR(8),
+    IN Day23  VARCHAR(8),
+    IN Day24  VARCHAR(8),
+    IN Day25  VARCHAR(8),
+    IN Day26  VARCHAR(8),
+    IN Day27  VARCHAR(8),
+    IN Day28  VARCHAR(8),
+    IN Day29  VARCHAR(8),
+    IN Day30  VARCHAR(8),
+    IN Day31  VARCHAR(8))
+BEGIN
+    INSERT INTO DmDayOff (SubsidiaryCode, SubsidiaryReference, EmployeeName, Ngay, Mark)
+    SELECT Subsidiary, SubsidiaryReference, COALESCE(EmployeeName, ''),
+           DATE(Ng_Gio_Ng) + INTERVAL (m.d - 1) DAY, m.mark
+    FROM (SELECT 0 AS d, '' AS mark UNION ALL VALUES
+        (1, Day01),
+        (2, Day02),
+        (3, Day03),
+        (4, Day04),
+        (5, Day05),
+        (6, Day06),
+        (7, Day07),
+        (8, Day08),
+        (9, Day09),
+        (10, Day10),
+        (11, Day11),
+        (12, Day12),
+        (13, Day13),
+        (14, Day14),
+        (15, Day15),
+        (16, Day16),
+        (17, Day17),
+        (18, Day18),
+        (19, Day19),
+        (20, Day20),
+        (21, Day21),
+        (22, Day22),
+        (23, Day23),
+        (24, Day24),
+        (25, Day25),
+        (26, Day26),
+        (27, Day27),
+        (28, Day28),
+        (29, Day29),
+        (30, Day30),
+        (31, Day31)) m
+    WHERE m.mark IS NOT NULL AND m.mark <> '' AND m.d <= DAY(LAST_DAY(Ng_Gio_Ng));
+END $$
+
 DELIMITER ;
 
 INSERT IGNORE INTO DmDayOff (SubsidiaryCode, SubsidiaryReference, EmployeeName, Ngay, Mark) VALUES

@@ -89,42 +89,43 @@ namespace NorvaVel
 		/// </summary>
 		private void SaveDayOffDetail(SqlConnection po_Connection, SqlTransaction po_Transaction, string ps_Subsidiary, object pd_Won_NgayCT, DataRow po_DataRow)
 		{
-			SqlParameter[] arrParam = new SqlParameter[34];
+			SqlParameter[] arrParam = new SqlParameter[35];
 
 			arrParam[0] = new SqlParameter("Subsidiary", ps_Subsidiary);
 			arrParam[1] = new SqlParameter("Ng_Gio_Ng", pd_Won_NgayCT);
-			arrParam[2] = new SqlParameter("Col_WON", po_DataRow["Col_WON"]);
-			arrParam[3] = new SqlParameter("Col_OTF", po_DataRow["Col_OTF"]);
-			arrParam[4] = new SqlParameter("Col_OTN", po_DataRow["Col_OTN"]);
-			arrParam[5] = new SqlParameter("Col_OTS", po_DataRow["Col_OTS"]);
-			arrParam[6] = new SqlParameter("Col_OTM", po_DataRow["Col_OTM"]);
-			arrParam[7] = new SqlParameter("Col_WOF", po_DataRow["Col_WOF"]);
-			arrParam[8] = new SqlParameter("Col_WON2", po_DataRow["Col_WON2"]);
-			arrParam[9] = new SqlParameter("Col_OTF2", po_DataRow["Col_OTF2"]);
-			arrParam[10] = new SqlParameter("Col_WOF2", po_DataRow["Col_WOF2"]);
-			arrParam[11] = new SqlParameter("Col_JOB_HR", po_DataRow["Col_JOB_HR"]);
-			arrParam[12] = new SqlParameter("Col_HR_LEAVE", po_DataRow["Col_HR_LEAVE"]);
-			arrParam[13] = new SqlParameter("Col_DTDM", po_DataRow["Col_DTDM"]);
-			arrParam[14] = new SqlParameter("Col_DTTR", po_DataRow["Col_DTTR"]);
-			arrParam[15] = new SqlParameter("Col_DTM2", po_DataRow["Col_DTM2"]);
-			arrParam[16] = new SqlParameter("Col_DTCN", po_DataRow["Col_DTCN"]);
-			arrParam[17] = new SqlParameter("Col_WON_SU", po_DataRow["Col_WON_SU"]);
-			arrParam[18] = new SqlParameter("Col_WOT_SU", po_DataRow["Col_WOT_SU"]);
-			arrParam[19] = new SqlParameter("Col_LEAVE_SU", po_DataRow["Col_LEAVE_SU"]);
-			arrParam[20] = new SqlParameter("Col_SPARE_SU", po_DataRow["Col_SPARE_SU"]);
-			arrParam[21] = new SqlParameter("bu_nd_phep_nghi", po_DataRow["bu_nd_phep_nghi"]);
-			arrParam[22] = new SqlParameter("bu_nd_gio_cong", po_DataRow["bu_nd_gio_cong"]);
-			arrParam[23] = new SqlParameter("bu_nd_bu_phep", po_DataRow["bu_nd_bu_phep"]);
-			arrParam[24] = new SqlParameter("bu_nd_ngay_thuong", po_DataRow["bu_nd_ngay_thuong"]);
-			arrParam[25] = new SqlParameter("bu_nd_ngay_nghi", po_DataRow["bu_nd_ngay_nghi"]);
-			arrParam[26] = new SqlParameter("bu_nd_le", po_DataRow["bu_nd_le"]);
-			arrParam[27] = new SqlParameter("bu_nd_bu_phep2", po_DataRow["bu_nd_bu_phep2"]);
-			arrParam[28] = new SqlParameter("bu_nd_bu_cong", po_DataRow["bu_nd_bu_cong"]);
-			arrParam[29] = new SqlParameter("bu_nd_bu_cong_tra", po_DataRow["bu_nd_bu_cong_tra"]);
-			arrParam[30] = new SqlParameter("bu_nd_hr_time", po_DataRow["bu_nd_hr_time"]);
-			arrParam[31] = new SqlParameter("bu_nd_hr_time2", po_DataRow["bu_nd_hr_time2"]);
-			arrParam[32] = new SqlParameter("Col_NGAY_THUONG", po_DataRow["Col_NGAY_THUONG"]);
-			arrParam[33] = new SqlParameter("Col_NGHI", po_DataRow["Col_NGHI"]);
+			arrParam[2] = new SqlParameter("SubsidiaryReference", po_DataRow["SubsidiaryReference"]);
+			arrParam[3] = new SqlParameter("EmployeeName", po_DataRow["EmployeeName"]);
+			arrParam[4] = new SqlParameter("Day01", po_DataRow["Day01"]);
+			arrParam[5] = new SqlParameter("Day02", po_DataRow["Day02"]);
+			arrParam[6] = new SqlParameter("Day03", po_DataRow["Day03"]);
+			arrParam[7] = new SqlParameter("Day04", po_DataRow["Day04"]);
+			arrParam[8] = new SqlParameter("Day05", po_DataRow["Day05"]);
+			arrParam[9] = new SqlParameter("Day06", po_DataRow["Day06"]);
+			arrParam[10] = new SqlParameter("Day07", po_DataRow["Day07"]);
+			arrParam[11] = new SqlParameter("Day08", po_DataRow["Day08"]);
+			arrParam[12] = new SqlParameter("Day09", po_DataRow["Day09"]);
+			arrParam[13] = new SqlParameter("Day10", po_DataRow["Day10"]);
+			arrParam[14] = new SqlParameter("Day11", po_DataRow["Day11"]);
+			arrParam[15] = new SqlParameter("Day12", po_DataRow["Day12"]);
+			arrParam[16] = new SqlParameter("Day13", po_DataRow["Day13"]);
+			arrParam[17] = new SqlParameter("Day14", po_DataRow["Day14"]);
+			arrParam[18] = new SqlParameter("Day15", po_DataRow["Day15"]);
+			arrParam[19] = new SqlParameter("Day16", po_DataRow["Day16"]);
+			arrParam[20] = new SqlParameter("Day17", po_DataRow["Day17"]);
+			arrParam[21] = new SqlParameter("Day18", po_DataRow["Day18"]);
+			arrParam[22] = new SqlParameter("Day19", po_DataRow["Day19"]);
+			arrParam[23] = new SqlParameter("Day20", po_DataRow["Day20"]);
+			arrParam[24] = new SqlParameter("Day21", po_DataRow["Day21"]);
+			arrParam[25] = new SqlParameter("Day22", po_DataRow["Day22"]);
+			arrParam[26] = new SqlParameter("Day23", po_DataRow["Day23"]);
+			arrParam[27] = new SqlParameter("Day24", po_DataRow["Day24"]);
+			arrParam[28] = new SqlParameter("Day25", po_DataRow["Day25"]);
+			arrParam[29] = new SqlParameter("Day26", po_DataRow["Day26"]);
+			arrParam[30] = new SqlParameter("Day27", po_DataRow["Day27"]);
+			arrParam[31] = new SqlParameter("Day28", po_DataRow["Day28"]);
+			arrParam[32] = new SqlParameter("Day29", po_DataRow["Day29"]);
+			arrParam[33] = new SqlParameter("Day30", po_DataRow["Day30"]);
+			arrParam[34] = new SqlParameter("Day31", po_DataRow["Day31"]);
 
 			SqlCommand myCommand = new SqlCommand();
 			try 

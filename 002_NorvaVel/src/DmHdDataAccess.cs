@@ -68,32 +68,34 @@ namespace NorvaVel
         // — SaveRow
         public int SaveRow(bool pb_NewChecked, DataRow row)
         {
-            SqlParameter[] parSQL = new SqlParameter[21];
+            SqlParameter[] parSQL = new SqlParameter[23];
             parSQL[0] = new SqlParameter("@pb_AddNew", pb_NewChecked);
-            parSQL[1] = new SqlParameter("@Stt", row["Code"]);
-            parSQL[2] = new SqlParameter("@pd_Date", row["CreatedDate"]);
-            parSQL[3] = new SqlParameter("@InspMaster", row["UserDetail_MasterKey"]);
-            parSQL[4] = new SqlParameter("@InspectedBy", row["InspectedBy_Name"]);
-            parSQL[5] = new SqlParameter("@Shift", row["Shift"]);
-            parSQL[6] = new SqlParameter("@Machine", row["Equipment_MasterKey"]);
-            parSQL[7] = new SqlParameter("@MachineProc", row["Equipment_Name"]);
-            parSQL[8] = new SqlParameter("@Process", row["Process_Name"]);
-            parSQL[9] = new SqlParameter("@Tooling", row["Mould_MasterKey"]);
-            parSQL[10] = new SqlParameter("@Mold", row["Mould_Name"]);
-            parSQL[11] = new SqlParameter("@QC", row["InspectQuantity"]);
-            parSQL[12] = new SqlParameter("@ProInspQty", row["InspectComplete"]);
-            parSQL[13] = new SqlParameter("@ng_prod_insp_qty", row["BadComplete"]);
-            parSQL[14] = new SqlParameter("@Good_prod_insp_qty", row["GoodComplete"]);
-            parSQL[15] = new SqlParameter("@ng_incoming_qty", row["BadIncom"]);
-            parSQL[16] = new SqlParameter("@incoming_insp_qty", row["InspectIncom"]);
-            parSQL[17] = new SqlParameter("@Good_Qty", row["GoodQuantity"]);
-            parSQL[18] = new SqlParameter("@ng_qty", row["BadQuantity"]);
-            parSQL[19] = new SqlParameter("@Good_incoming_qty", row["GoodIncom"]);
+            parSQL[1] = new SqlParameter("@Stt_Rec", row["Stt_Rec"]);
+            parSQL[2] = new SqlParameter("@Ma_Hd_NT", row["Ma_Hd_NT"]);
+            parSQL[3] = new SqlParameter("@Ten_Hd", row["Ten_Hd"]);
+            parSQL[4] = new SqlParameter("@Ten_Hd2", row["Ten_Hd2"]);
+            parSQL[5] = new SqlParameter("@Hinh_Thuc_Dieu_Dong", row["Hinh_Thuc_Dieu_Dong"]);
+            parSQL[6] = new SqlParameter("@Ma_Dt", row["Ma_Dt"]);
+            parSQL[7] = new SqlParameter("@Ten_Dt", row["Ten_Dt"]);
+            parSQL[8] = new SqlParameter("@Ma_Nv", row["Ma_Nv"]);
+            parSQL[9] = new SqlParameter("@Ten_Nv", row["Ten_Nv"]);
+            parSQL[10] = new SqlParameter("@Ngay_Hd", row["Ngay_Hd"]);
+            parSQL[11] = new SqlParameter("@SL_Ds_Dk", row["SL_Ds_Dk"]);
+            parSQL[12] = new SqlParameter("@SL_Hd", row["SL_Hd"]);
+            parSQL[13] = new SqlParameter("@SL_Ds_Tb", row["SL_Ds_Tb"]);
+            parSQL[14] = new SqlParameter("@SL_Tb", row["SL_Tb"]);
+            parSQL[15] = new SqlParameter("@SL_Ds", row["SL_Ds"]);
+            parSQL[16] = new SqlParameter("@SL_Sua", row["SL_Sua"]);
+            parSQL[17] = new SqlParameter("@Ngay_Bg_Ds", row["Ngay_Bg_Ds"]);
+            parSQL[18] = new SqlParameter("@Ngay_Hh", row["Ngay_Hh"]);
+            parSQL[19] = new SqlParameter("@Ma_Loai1", row["Ma_Loai1"]);
             // Declared BigInt, then changed to Int below, so the value comes back as an int and
             // the cast on return holds; a null output would throw on the cast.
             parSQL[20] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
             parSQL[20].Direction = ParameterDirection.Output;
             parSQL[20].SqlDbType = SqlDbType.Int;
+            parSQL[21] = new SqlParameter("@Ma_Loai2", row["Ma_Loai2"]);
+            parSQL[22] = new SqlParameter("@Ma_Loai3", row["Ma_Loai3"]);
             SqlConnection cnn = NorvaVel.EZConnection;
             SqlCommand cmd = new SqlCommand();
             try

@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
+using RALNOBEX.Invoices;
 using RALNOBEX.Lists;
 using Xunit;
 using static RALNOBEX.Tests.ListEditorTests;
@@ -143,7 +145,14 @@ namespace RALNOBEX.Tests
                 .GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
             Session.LogOnAsAdmin();
             string voucher = NewCode("G");
-            var editor = new FormDmTsGEditor { MasterKey = 3L };
+            long asset;
+            using (var cmd = new SqlCommand("INSERT INTO DmTs (Ma_Ts, Ten_Ts) VALUES (@code, 'Write-down test'); SELECT LAST_INSERT_ID()",
+                                            NorvaVel.NorvaVel.EZConnection))
+            {
+                cmd.Parameters.AddWithValue("@code", voucher);
+                asset = Convert.ToInt64(cmd.ExecuteScalar());
+            }
+            var editor = new FormDmTsGEditor { MasterKey = asset };
             editor.Show();
             Application.DoEvents();
             box(editor, "txtNgayNH").Value = new DateTime(2026, 12, 5);
@@ -151,13 +160,14 @@ namespace RALNOBEX.Tests
             box(editor, "txtTDT_TK_NO").Value = "NX02";
             Assert.Empty(Dialogs.Answering(() => ((Button)box(editor, "btnSave")).PerformClick()));
 
-            editor = new FormDmTsGEditor { MasterKey = 3L };
+            editor = new FormDmTsGEditor { MasterKey = asset };
             editor.Show();
             Application.DoEvents();
             Assert.Equal(new DateTime(2026, 12, 5), (DateTime)box(editor, "txtNgayNH").Value);
             Assert.Equal(voucher, (string)box(editor, "txtDvt").Value);
             Assert.Equal("Xuất bán hàng", (string)box(editor, "txtTDT_TK_NO_DisplayText").Value);
             editor.Close();
+            NorvaVel.NorvaVel.Delete("DmTs", asset);
         }
 
         [Fact]
@@ -178,6 +188,57 @@ namespace RALNOBEX.Tests
             Assert.Equal("Test item", row["english"]);
             Assert.Equal("Hộp", row["dg"]);
             Assert.Equal("NH0101", row["Ma_nh"]);
+        }
+
+        /// <summary>Opens the timesheet on December 2026 as the existing timesheet test does, runs <paramref name="work"/> on NV002's row and saves.</summary>
+        private static string TimesheetDay20(Func<DataRow, bool> work)
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.EndWorkingDate = new DateTime(2026, 12, 31);
+            var sheet = new FormTimeSheet();
+            try
+            {
+                sheet.Show();
+                Application.DoEvents();
+                ((Button)sheet.Controls.Find("ButtonControl_Save", true)[0]).PerformClick();
+                Application.DoEvents();
+                var grid = (DataGridView)sheet.Controls.Find("GridControl", true)[0];
+                DataRow row = ((DataView)((BindingSource)grid.DataSource).List).Table.Rows.Cast<DataRow>()
+                    .First(r => r["SubsidiaryReference"].ToString() == "NV002");
+                string day20 = row["Day20"].ToString();
+                if (work(row))
+                    Dialogs.Answering(() => ((Button)sheet.Controls.Find("ButtonControl_Close", true)[0]).PerformClick());
+                return day20;
+            }
+            finally
+            {
+                sheet.Close();
+            }
+        }
+
+        [Fact]
+        public void DayOffIsSavedFromTheTimesheetAndCleared()
+        {
+            TimesheetDay20(r => { r["Day20"] = "P"; return true; });
+            Assert.Equal("P", TimesheetDay20(r => { r["Day20"] = ""; return true; }));
+            Assert.Equal("", TimesheetDay20(r => false));
+        }
+
+        [Fact]
+        public void ProjectIsAddedShownAndDeleted()
+        {
+            string code = NewCode("HD");
+            var row = AddShowDelete(() => new FormDmHdLister(), "DmHdBrKom", code, f =>
+            {
+                Set(f, "m_Ma_Hd_NT", code);
+                Set(f, "m_Ten_Hd", "Hợp đồng thử");
+                Set(f, "m_Ma_Nv", "NV001");
+                Set(f, "m_Ma_Dt", "KH001");
+                ((TextDate)f.Controls.Find("m_Ngay_Hd", true)[0]).Value = new DateTime(2026, 12, 1);
+            });
+            Assert.Equal("Hợp đồng thử", row["DmHdBrDok"]);
+            Assert.Equal("KH001", row["DmHdId"]);
+            Assert.Equal("NV001", row["Ma_Nv"]);
         }
     }
 }
