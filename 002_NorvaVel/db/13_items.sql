@@ -465,3 +465,14 @@ INSERT IGNORE INTO dmql (maql, vietnamese, english, dg, sl1, tvat, tgnt_nk, tgnt
     ('VT001', 'Bóng đèn LED 9W', 'LED bulb 9W',   'Cái',  1, 10, 1.20, 1.80, 1.70, 'NH0101'),
     ('VT002', 'Ổ cắm điện',      'Power socket',  'Cái',  1, 10, 2.50, 3.40, 3.20, 'NH0101'),
     ('VT003', 'Giấy A4',         'A4 paper',      'Ream', 1, 10, 3.00, 4.10, 3.90, 'NH0102');
+
+-- Currencies: the list the currency boxes look up (TableName DmNt, e.g. FormDmHdLdEditor's; code Ma_Nt, name
+-- Ten_Nt), with its lookup settings.
+CREATE TABLE IF NOT EXISTS DmNt (
+    Ma_Nt        VARCHAR(16)   NOT NULL PRIMARY KEY,
+    Ten_Nt       VARCHAR(254)  NOT NULL DEFAULT '',
+    CREATE_DATE  DATETIME      NULL
+);
+INSERT IGNORE INTO DmNt (Ma_Nt, Ten_Nt) VALUES ('VND', 'Đồng Việt Nam'), ('USD', 'Đô la Mỹ'), ('EUR', 'Euro');
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord)
+VALUES ('DmNt', 'Ma_Nt, Ten_Nt', 'Ma_Nt', 'Ma_Nt', '', 0, 0, 1, 10, 0);

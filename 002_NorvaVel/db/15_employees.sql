@@ -65,9 +65,40 @@ CREATE TABLE IF NOT EXISTS DM_HDLD (
     DmhdldLdValuta           VARCHAR(16)    NOT NULL DEFAULT ''
 );
 
+-- What FormDmHdLdEditor fills besides the lister's columns (its contract number, name and address are
+-- DmHdLdId, DmhdldGgId and DmHdLdGg); MA_Sp is the editor's own key of a contract.
+ALTER TABLE DM_HDLD
+    ADD COLUMN IF NOT EXISTS MA_Sp           VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS Ngay_hl         DATETIME NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Nt           VARCHAR(16) NULL,
+    ADD COLUMN IF NOT EXISTS Ten_Nt          VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Nt_Search    VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ten_Nt_Search   VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ten_Kh_Search   VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Dia_Chi_Search  VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Nh_Search    VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Loai_Hd         VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS Ngay_Ct         DATETIME NULL,
+    ADD COLUMN IF NOT EXISTS Ngay_KyHd       DATETIME NULL,
+    ADD COLUMN IF NOT EXISTS Ngay_Hd         DATETIME NULL,
+    ADD COLUMN IF NOT EXISTS Ngay_Tb         DATETIME NULL,
+    ADD COLUMN IF NOT EXISTS Thue_Gtgt       DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS Bf1             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Bf2             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Bf3             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Bf6             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Bf7             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Bf8             VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ghi_Chu         VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Loai1        VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Loai2        VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Loai3        VARCHAR(32) NULL;
+
 -- The listers' LocalTableName (search by code reads these; V_DM_NV is made in 18_staff_asset_editing.sql,
 -- once DM_NV has all its columns).
 CREATE OR REPLACE VIEW DmHdLdView AS SELECT * FROM DM_HDLD;
+-- The table FormDmHdLdEditor's new number is counted in (NorvaVel.NewDictionaryCode("DmHdLD", "Ma_Kh")).
+CREATE OR REPLACE VIEW DmHdLD AS SELECT DmHdLdId AS Ma_Kh FROM DM_HDLD;
 
 DELIMITER $$
 
@@ -91,11 +122,13 @@ BEGIN
     FROM DM_NV ORDER BY KYS_NGUNG, Ma_Nv;
 END $$
 
--- DmHdLdDataAccess.GetDataSet: all labour contracts; ItemID is the key the lister deletes by.
+-- DmHdLdDataAccess.GetDataSet: all labour contracts; ItemID is the key the lister deletes by; the number,
+-- name and address also under FormDmHdLdEditor's names.
 DROP PROCEDURE IF EXISTS sp_DmHdLd $$
 CREATE PROCEDURE sp_DmHdLd()
 BEGIN
-    SELECT *, DmHdLdId AS ItemID FROM DM_HDLD ORDER BY DmHdLdId;
+    SELECT *, DmHdLdId AS ItemID, DmHdLdId AS Ma_Kh, DmhdldGgId AS Ten_Kh, DmHdLdGg AS Dia_Chi
+    FROM DM_HDLD ORDER BY DmHdLdId;
 END $$
 
 -- NorvaVel.Delete("V_DM_NV", key) from FormDmNvLister.OnDelete: removes the employee whose code
@@ -106,6 +139,73 @@ CREATE PROCEDURE V_DM_NV_Delete(
 BEGIN
     DELETE FROM DM_NV WHERE Ma_Nv = po_KeyCode;
     SET @return_value = 1;   -- RETURN 1: done
+END $$
+
+-- DmHdLdDataAccess.SaveRow (FormDmHdLdEditor.OnSave): adds (@p_NewChecked = 1) or changes the contract whose
+-- editor key is @p_MA_Sp (a contract seeded without one is found by its number). @RETURN_VALUE: 0 saved,
+-- -2 the number is already there, -3 the contract to change is not there (FormListEditor.ShowMessage).
+DROP PROCEDURE IF EXISTS sp_DmHdLdSave $$
+CREATE PROCEDURE sp_DmHdLdSave(
+    IN  p_NewChecked      BOOLEAN,
+    IN  p_MA_Sp            VARCHAR(32),
+    IN  p_Ngay_hl          DATETIME,
+    IN  p_Ma_Kh            VARCHAR(32),
+    IN  p_Ma_Nt            VARCHAR(16),
+    IN  p_Ten_Nt           VARCHAR(254),
+    IN  p_Ma_Nt_Search     VARCHAR(254),
+    IN  p_Ten_Nt_Search    VARCHAR(254),
+    IN  p_Ten_Kh_Search    VARCHAR(254),
+    IN  p_Dia_Chi_Search   VARCHAR(254),
+    IN  p_Ma_Nh_Search     VARCHAR(254),
+    IN  p_Loai_Hd          VARCHAR(32),
+    IN  p_Ngay_Ct          DATETIME,
+    IN  p_Ngay_KyHd        DATETIME,
+    IN  p_Ngay_Hd          DATETIME,
+    IN  p_Ngay_Tb          DATETIME,
+    IN  p_Ten_Kh           VARCHAR(254),
+    IN  p_Dia_Chi          VARCHAR(254),
+    IN  p_Thue_Gtgt        DECIMAL(19,4),
+    IN  p_Bf6              VARCHAR(254),
+    IN  p_Bf1              VARCHAR(254),
+    IN  p_Ghi_Chu          VARCHAR(254),
+    IN  p_Bf7              VARCHAR(254),
+    OUT RETURN_VALUE      INT,
+    IN  p_Bf3              VARCHAR(254),
+    IN  p_Bf8              VARCHAR(254),
+    IN  p_Bf2              VARCHAR(254),
+    IN  p_Ma_Loai1         VARCHAR(32),
+    IN  p_Ma_Loai2         VARCHAR(32),
+    IN  p_Ma_Loai3         VARCHAR(32))
+BEGIN
+    DECLARE k VARCHAR(32) DEFAULT (SELECT c.DmHdLdId FROM DM_HDLD c WHERE c.MA_Sp = p_MA_Sp
+                                   OR (COALESCE(c.MA_Sp, '') = '' AND c.DmHdLdId = p_Ma_Kh) LIMIT 1);
+    IF p_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DM_HDLD c WHERE c.DmHdLdId = p_Ma_Kh) THEN
+            SET RETURN_VALUE = -2;
+        ELSE
+            INSERT INTO DM_HDLD (DmHdLdId) VALUES (p_Ma_Kh);
+            SET k = p_Ma_Kh;
+            SET RETURN_VALUE = 0;
+        END IF;
+    ELSEIF k IS NULL THEN
+        SET RETURN_VALUE = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DM_HDLD c WHERE c.DmHdLdId = p_Ma_Kh AND c.DmHdLdId <> k) THEN
+        SET RETURN_VALUE = -2;
+    ELSE
+        SET RETURN_VALUE = 0;
+    END IF;
+    IF RETURN_VALUE = 0 THEN
+        UPDATE DM_HDLD c
+        SET c.DmHdLdId = p_Ma_Kh, c.DmhdldGgId = COALESCE(p_Ten_Kh, ''), c.DmHdLdGg = COALESCE(p_Dia_Chi, ''),
+            c.MA_Sp = COALESCE(p_MA_Sp, c.MA_Sp), c.Ngay_hl = p_Ngay_hl, c.Ma_Nt = p_Ma_Nt, c.Ten_Nt = p_Ten_Nt,
+            c.Ma_Nt_Search = p_Ma_Nt_Search, c.Ten_Nt_Search = p_Ten_Nt_Search, c.Ten_Kh_Search = p_Ten_Kh_Search,
+            c.Dia_Chi_Search = p_Dia_Chi_Search, c.Ma_Nh_Search = p_Ma_Nh_Search, c.Loai_Hd = p_Loai_Hd,
+            c.Ngay_Ct = p_Ngay_Ct, c.Ngay_KyHd = p_Ngay_KyHd, c.Ngay_Hd = p_Ngay_Hd, c.Ngay_Tb = p_Ngay_Tb,
+            c.Thue_Gtgt = p_Thue_Gtgt, c.Bf1 = p_Bf1, c.Bf2 = p_Bf2, c.Bf3 = p_Bf3, c.Bf6 = p_Bf6, c.Bf7 = p_Bf7,
+            c.Bf8 = p_Bf8, c.Ghi_Chu = p_Ghi_Chu, c.Ma_Loai1 = p_Ma_Loai1, c.Ma_Loai2 = p_Ma_Loai2,
+            c.Ma_Loai3 = p_Ma_Loai3
+        WHERE c.DmHdLdId = k;
+    END IF;
 END $$
 
 -- NorvaVel.Delete("DmHdLdView", key) from FormDmHdLdLister.OnDelete: removes the labour contract

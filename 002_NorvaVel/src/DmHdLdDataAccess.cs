@@ -69,32 +69,32 @@ namespace NorvaVel
 		{			
 			// The array size must equal the number of parameters filled in, because AddRange
 			// throws on a null element.
-			SqlParameter[] myParams = new SqlParameter[ 24 ]; 		
+			SqlParameter[] myParams = new SqlParameter[ 30 ]; 		
 			myParams[0] = new SqlParameter( "@p_NewChecked", pb_NewChecked );
 			// Each row[...] lookup throws ArgumentException if the DataRow lacks that column, and
 			// that happens before the try, so it is not wrapped.
-			myParams[1] = new SqlParameter( "@p_Ma_CT", row["Ma_CT"] );
-			myParams[2] = new SqlParameter( "@p_Ngay_CT", row["Ngay_CT"] );
-			myParams[3] = new SqlParameter( "@p_Ma_KM", row["Ma_KM"] );
-			myParams[4] = new SqlParameter( "@p_So_CT", row["So_CT"] );
-			myParams[5] = new SqlParameter( "@p_Ong_Ba", row["Ong_Ba"] );
-			myParams[6] = new SqlParameter( "@p_Ma_Kho_i", row["Ma_Kho_i"] );
-			myParams[7] = new SqlParameter( "@p_Ma_Kho_X", row["Ma_Kho_X"] );
-			myParams[8] = new SqlParameter( "@p_Ong_BaX", row["Ong_BaX"] );
-			myParams[9] = new SqlParameter( "@p_Ty_giaF", row["Ty_giaF"] );
-			myParams[10] = new SqlParameter( "@p_Ma_NT", row["Ma_NT"] );
-			myParams[11] = new SqlParameter( "@p_DVCS", row["DVCS"] );
-			myParams[12] = new SqlParameter( "@p_StockCode_I", row["StockCode_I"] );
-			myParams[13] = new SqlParameter( "@p_StockCode_X", row["StockCode_X"] );
-			myParams[14] = new SqlParameter( "@p_BillTo", row["BillTo"] );
-			myParams[15] = new SqlParameter( "@p_BillTo_Adr", row["BillTo_Adr"] );
-			myParams[16] = new SqlParameter( "@p_Ma_Thue", row["Ma_Thue"] );
-			myParams[17] = new SqlParameter( "@p_ShipTo", row["ShipTo"] );
-			myParams[18] = new SqlParameter( "@p_ShipTo_Adr", row["ShipTo_Adr"] );
-			myParams[19] = new SqlParameter( "@p_Terms", row["Terms"] );
-			myParams[20] = new SqlParameter( "@p_PoNo", row["PoNo"] );
-			myParams[21] = new SqlParameter( "@p_NeedDate", row["NeedDate"] );
-			myParams[22] = new SqlParameter( "@p_TypeOfCode", row["TypeOfCode"] );
+			myParams[1] = new SqlParameter( "@p_MA_Sp", row["MA_Sp"] );
+			myParams[2] = new SqlParameter( "@p_Ngay_hl", row["Ngay_hl"] );
+			myParams[3] = new SqlParameter( "@p_Ma_Kh", row["Ma_Kh"] );
+			myParams[4] = new SqlParameter( "@p_Ma_Nt", row["Ma_Nt"] );
+			myParams[5] = new SqlParameter( "@p_Ten_Nt", row["Ten_Nt"] );
+			myParams[6] = new SqlParameter( "@p_Ma_Nt_Search", row["Ma_Nt_Search"] );
+			myParams[7] = new SqlParameter( "@p_Ten_Nt_Search", row["Ten_Nt_Search"] );
+			myParams[8] = new SqlParameter( "@p_Ten_Kh_Search", row["Ten_Kh_Search"] );
+			myParams[9] = new SqlParameter( "@p_Dia_Chi_Search", row["Dia_Chi_Search"] );
+			myParams[10] = new SqlParameter( "@p_Ma_Nh_Search", row["Ma_Nh_Search"] );
+			myParams[11] = new SqlParameter( "@p_Loai_Hd", row["Loai_Hd"] );
+			myParams[12] = new SqlParameter( "@p_Ngay_Ct", row["Ngay_Ct"] );
+			myParams[13] = new SqlParameter( "@p_Ngay_KyHd", row["Ngay_KyHd"] );
+			myParams[14] = new SqlParameter( "@p_Ngay_Hd", row["Ngay_Hd"] );
+			myParams[15] = new SqlParameter( "@p_Ngay_Tb", row["Ngay_Tb"] );
+			myParams[16] = new SqlParameter( "@p_Ten_Kh", row["Ten_Kh"] );
+			myParams[17] = new SqlParameter( "@p_Dia_Chi", row["Dia_Chi"] );
+			myParams[18] = new SqlParameter( "@p_Thue_Gtgt", row["Thue_Gtgt"] );
+			myParams[19] = new SqlParameter( "@p_Bf6", row["Bf6"] );
+			myParams[20] = new SqlParameter( "@p_Bf1", row["Bf1"] );
+			myParams[21] = new SqlParameter( "@p_Ghi_Chu", row["Ghi_Chu"] );
+			myParams[22] = new SqlParameter( "@p_Bf7", row["Bf7"] );
 			
 			// Although named @RETURN_VALUE, this is bound as an ordinary OUTPUT parameter, so the
 			// procedure must declare a parameter of that name.
@@ -103,6 +103,12 @@ namespace NorvaVel
 			// The type is switched to Int after construction; the cast in the return below depends
 			// on the value coming back as Int32.
 			myParams[23].SqlDbType	= SqlDbType.Int;			
+			myParams[24] = new SqlParameter( "@p_Bf3", row["Bf3"] );
+			myParams[25] = new SqlParameter( "@p_Bf8", row["Bf8"] );
+			myParams[26] = new SqlParameter( "@p_Bf2", row["Bf2"] );
+			myParams[27] = new SqlParameter( "@p_Ma_Loai1", row["Ma_Loai1"] );
+			myParams[28] = new SqlParameter( "@p_Ma_Loai2", row["Ma_Loai2"] );
+			myParams[29] = new SqlParameter( "@p_Ma_Loai3", row["Ma_Loai3"] );
 
 			// Intial Connection Object
 			SqlConnection EZConn = NorvaVel.EZConnection;			

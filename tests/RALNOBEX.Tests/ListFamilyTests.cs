@@ -240,5 +240,21 @@ namespace RALNOBEX.Tests
             Assert.Equal("KH001", row["DmHdId"]);
             Assert.Equal("NV001", row["Ma_Nv"]);
         }
+
+        [Fact]
+        public void LabourContractIsAddedShownAndDeleted()
+        {
+            string code = NewCode("HL");
+            var row = AddShowDelete(() => new FormDmHdLdLister(), "DmHdLdId", code, f =>
+            {
+                Set(f, "txtMa_Kh", code);
+                Set(f, "txtTen_Kh", "Hợp đồng lao động thử");
+                Set(f, "txtMa_Nt", "VND");
+                ((TextDate)f.Controls.Find("txtNgay_Hh", true)[0]).Value = new DateTime(2027, 12, 31);
+            });
+            Assert.Equal("Hợp đồng lao động thử", row["DmhdldGgId"]);
+            Assert.Equal("VND", row["Ma_Nt"]);
+            Assert.Equal(new DateTime(2027, 12, 31), row["Ngay_hl"]);
+        }
     }
 }
