@@ -94,6 +94,23 @@ ALTER TABLE DM_HDLD
     ADD COLUMN IF NOT EXISTS Ma_Loai2        VARCHAR(32) NULL,
     ADD COLUMN IF NOT EXISTS Ma_Loai3        VARCHAR(32) NULL;
 
+-- The lines of a labour contract (FormDmHdLd0Editor's names; Fact_Number the line's own number, Ma_CT the
+-- contract's number).
+CREATE TABLE IF NOT EXISTS DmHdLdLine (
+    Fact_Number   VARCHAR(32)    NOT NULL PRIMARY KEY,
+    Ma_CT         VARCHAR(32)    NOT NULL,
+    Fact_Date     DATETIME       NULL,
+    Supp_Code     VARCHAR(32)    NULL,
+    Expenses      VARCHAR(254)   NULL,
+    Gross_Weight  DECIMAL(19,4)  NULL,
+    Net_Weight    DECIMAL(19,4)  NULL,
+    Actual_Tare   DECIMAL(19,4)  NULL,
+    Discount      DECIMAL(19,4)  NULL,
+    Multiplier    DECIMAL(19,4)  NULL,
+    Trans_Code    VARCHAR(32)    NULL,
+    KEY IX_DmHdLdLine_Ma_CT (Ma_CT)
+);
+
 -- The listers' LocalTableName (search by code reads these; V_DM_NV is made in 18_staff_asset_editing.sql,
 -- once DM_NV has all its columns).
 CREATE OR REPLACE VIEW DmHdLdView AS SELECT * FROM DM_HDLD;
@@ -123,11 +140,12 @@ BEGIN
 END $$
 
 -- DmHdLdDataAccess.GetDataSet: all labour contracts; ItemID is the key the lister deletes by; the number,
--- name and address also under FormDmHdLdEditor's names.
+-- name and address also under FormDmHdLdEditor's names, and the heading FormDmHdLd0Editor shows.
 DROP PROCEDURE IF EXISTS sp_DmHdLd $$
 CREATE PROCEDURE sp_DmHdLd()
 BEGIN
-    SELECT *, DmHdLdId AS ItemID, DmHdLdId AS Ma_Kh, DmhdldGgId AS Ten_Kh, DmHdLdGg AS Dia_Chi
+    SELECT *, DmHdLdId AS ItemID, DmHdLdId AS Ma_Kh, DmhdldGgId AS Ten_Kh, DmHdLdGg AS Dia_Chi,
+           DmHdLdId AS Fact_Number, DmhdldGgId AS Ref_Name, Ngay_KyHd AS Fact_Date, UserViewUserId AS Fact_By
     FROM DM_HDLD ORDER BY DmHdLdId;
 END $$
 
@@ -206,6 +224,47 @@ BEGIN
             c.Ma_Loai3 = p_Ma_Loai3
         WHERE c.DmHdLdId = k;
     END IF;
+END $$
+
+-- DmHdLdDataAccess.GetDetailTable / SaveRowDetail / DeleteRowDetail (FormDmHdLd0Editor): the lines of
+-- contract @p_Ma_CT; a line is added (@p_NewChecked = 1) or changed by its number @p_Fact_Number (1: saved),
+-- or removed by it (@p_Stt; RETURN 1).
+DROP PROCEDURE IF EXISTS sp_DmHdLdDetail $$
+CREATE PROCEDURE sp_DmHdLdDetail(IN p_Ma_CT VARCHAR(32))
+BEGIN
+    SELECT l.Fact_Number, l.Ma_CT, l.Fact_Date, l.Supp_Code, l.Expenses, l.Gross_Weight, l.Net_Weight,
+           l.Actual_Tare, l.Discount, l.Multiplier, l.Trans_Code
+    FROM DmHdLdLine l WHERE l.Ma_CT = p_Ma_CT ORDER BY l.Fact_Date, l.Fact_Number;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_DmHdLdDetailSave $$
+CREATE PROCEDURE sp_DmHdLdDetailSave(
+    IN  p_NewChecked    BOOLEAN,
+    IN  p_Ma_CT         VARCHAR(32),
+    IN  p_Fact_Number   VARCHAR(32),
+    IN  p_Fact_Date     DATETIME,
+    IN  p_Supp_Code     VARCHAR(32),
+    IN  p_Expenses      VARCHAR(254),
+    IN  p_Gross_Weight  DECIMAL(19,4),
+    IN  p_Net_Weight    DECIMAL(19,4),
+    IN  p_Actual_Tare   DECIMAL(19,4),
+    IN  p_Discount      DECIMAL(19,4),
+    IN  p_Multiplier    DECIMAL(19,4),
+    IN  p_Trans_Code    VARCHAR(32),
+    OUT RETURN_VALUE    INT)
+BEGIN
+    REPLACE INTO DmHdLdLine (Fact_Number, Ma_CT, Fact_Date, Supp_Code, Expenses, Gross_Weight, Net_Weight,
+                             Actual_Tare, Discount, Multiplier, Trans_Code)
+    VALUES (p_Fact_Number, p_Ma_CT, p_Fact_Date, p_Supp_Code, p_Expenses, p_Gross_Weight, p_Net_Weight,
+            p_Actual_Tare, p_Discount, p_Multiplier, p_Trans_Code);
+    SET RETURN_VALUE = 1;
+END $$
+
+DROP PROCEDURE IF EXISTS sp_DmHdLdDetailDelete $$
+CREATE PROCEDURE sp_DmHdLdDetailDelete(IN p_Stt VARCHAR(32))
+BEGIN
+    DELETE FROM DmHdLdLine WHERE Fact_Number = p_Stt;
+    SET @return_value = 1;   -- RETURN 1: done
 END $$
 
 -- NorvaVel.Delete("DmHdLdView", key) from FormDmHdLdLister.OnDelete: removes the labour contract

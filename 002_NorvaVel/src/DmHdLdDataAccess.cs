@@ -179,16 +179,16 @@ namespace NorvaVel
 			// The header key comes from the argument, not from the row, so a line can be saved
 			// under any header the caller names.
 			myParams[1] = new SqlParameter( "@p_Ma_CT", ps_KeyCode );
-			myParams[2] = new SqlParameter( "@p_Stt", row["Stt"] );
-			myParams[3] = new SqlParameter( "@p_Ma_Vt", row["Ma_Vt" ] );
-			myParams[4] = new SqlParameter( "@p_Ten_Vt", row["Ten_Vt"] );
-			myParams[5] = new SqlParameter( "@p_So_Luong", row["So_Luong"] );
-			myParams[6] = new SqlParameter( "@p_Ma_DVT", row["Ma_DVT"] );
-			myParams[7] = new SqlParameter( "@p_DonGia", row["DonGia"] );
-			myParams[8] = new SqlParameter( "@p_PriceListCode", row["PriceListCode"] );
-			myParams[9] = new SqlParameter( "@p_BatchCode", row["BatchCode"] );
-			myParams[10] = new SqlParameter( "@p_TypeOfCode", row["TypeOfCode"] );
-			myParams[11] = new SqlParameter( "@p_Specification", row["Specification"] );
+			myParams[2] = new SqlParameter( "@p_Fact_Number", row["Fact_Number"] );
+			myParams[3] = new SqlParameter( "@p_Fact_Date", row["Fact_Date"] );
+			myParams[4] = new SqlParameter( "@p_Supp_Code", row["Supp_Code"] );
+			myParams[5] = new SqlParameter( "@p_Expenses", row["Expenses"] );
+			myParams[6] = new SqlParameter( "@p_Gross_Weight", row["Gross_Weight"] );
+			myParams[7] = new SqlParameter( "@p_Net_Weight", row["Net_Weight"] );
+			myParams[8] = new SqlParameter( "@p_Actual_Tare", row["Actual_Tare"] );
+			myParams[9] = new SqlParameter( "@p_Discount", row["Discount"] );
+			myParams[10] = new SqlParameter( "@p_Multiplier", row["Multiplier"] );
+			myParams[11] = new SqlParameter( "@p_Trans_Code", row["Trans_Code"] );
 			myParams[12] = new SqlParameter("@RETURN_VALUE", SqlDbType.BigInt);
 			myParams[12].Direction = ParameterDirection.Output;
 			myParams[12].SqlDbType	= SqlDbType.Int;			
