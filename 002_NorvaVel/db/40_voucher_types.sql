@@ -169,13 +169,17 @@ END $$
 
 -- EZInvoiceLibDataAccess.GetInvoiceRow (EZInvoiceLib.InvoiceCode, set by every voucher lister and
 -- editor): the settings row of one voucher code. No row for an unknown code (the caller throws).
+-- EZInvoiceLibDataAccess.GetInvoices (FormHistoryFilter, with no code): every code, by code, with
+-- InvoiceCode / Code / Name for its list.
 DROP PROCEDURE IF EXISTS ubsp_Inv_Invoice_Get $$
 CREATE PROCEDURE ubsp_Inv_Invoice_Get(
     IN ps_InvoiceCode VARCHAR(32))
 BEGIN
-    SELECT c.*, c.Ten_Ct AS Ten_Ch, c.Ten_Ct_E AS Ten_ChE
+    SELECT c.*, c.Ten_Ct AS Ten_Ch, c.Ten_Ct_E AS Ten_ChE,
+           c.Ma_Ct AS InvoiceCode, c.Ma_Ct AS Code, c.Ten_Ct AS Name
     FROM dm_ct c
-    WHERE c.Ma_Ct = ps_InvoiceCode;
+    WHERE c.Ma_Ct = ps_InvoiceCode OR NULLIF(ps_InvoiceCode, '') IS NULL
+    ORDER BY c.Ma_Ct;
 END $$
 
 DELIMITER ;

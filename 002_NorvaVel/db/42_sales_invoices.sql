@@ -147,12 +147,14 @@ DELIMITER $$
 -- as the e-mail and VAT screens take it), Tax_Rate (address, the
 -- grid's address column), Amount2 / Total_Amount (total), Amount (goods), Tax_Amount2 (VAT),
 -- Discount_Amount2, Exchange_Rate, Invoice_Serial, Original_Tax_Rate (VAT %), Electronic_Status,
--- System_Stt_Rec0 / InvDocCount (the lister's attached-documents menu and its count);
+-- System_Stt_Rec0 / InvDocCount (1 when documents are attached: the lister's documents menu and
+-- row icon);
 -- and, for CTBHDataAccess.Save, which reads the row it is handed by the parameter names, ps_* /
 -- pd_* / pf_* / pi_* / pnb_* copies of the stored columns.
 CREATE OR REPLACE VIEW CTBH_View AS
-    SELECT b.*, b.InvoiceOrder AS Stt, b.InvoiceOrder AS Invoice_Order, b.InvoiceOrder AS System_Stt_Rec0,
-           (SELECT COUNT(*) FROM VACIDC v WHERE v.VACICI = b.InvoiceOrder) AS InvDocCount,
+    SELECT b.*, b.InvoiceOrder AS Stt, b.InvoiceOrder AS Invoice_Order,
+           CASE WHEN EXISTS (SELECT 1 FROM VACIDC v WHERE v.VACICI = b.InvoiceOrder) THEN 1 ELSE 0 END AS System_Stt_Rec0,
+           CASE WHEN EXISTS (SELECT 1 FROM VACIDC v WHERE v.VACICI = b.InvoiceOrder) THEN 1 ELSE 0 END AS InvDocCount,
            b.Posted AS Invoice_Status, COALESCE(b.Ma_Dt, '') AS Customer_Supplier,
            COALESCE(b.Ma_So_Thue, '') AS Tax_Code, COALESCE(p.Ten_Dt, b.Ten_Dvcs, '') AS Ten_Dt,
            COALESCE(b.Dia_Chi, '') AS Tax_Rate,

@@ -1,6 +1,6 @@
 -- NorvaVel database, MariaDB form: what every voucher editor checks (currency and rate, price)
--- and the voucher history (FormHistoryLister and the history viewers, through
--- EZInvoiceLibDataAccess). Loaded after 40-45. Every statement can run again on a loaded database.
+-- and the history viewers' entries (through EZInvoiceLibDataAccess; the
+-- history lists are in 58_). Loaded after 40-45. Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 
 -- The rates of the foreign currencies, one row a currency and the date it holds from. Loai 'M':
@@ -56,63 +56,6 @@ BEGIN
      ORDER BY (b.Ma_Dt = ps_Ma_Dt) DESC, b.Ngay_Ct DESC, d.Stt_Nv DESC LIMIT 1;
 END $$
 
--- Every saved change of every voucher family, one row an entry: HistoryID (the entry in its
--- family's log), MasterKey (the voucher's key, as its lister holds it), Ma_Ct (voucher code),
--- Subsidiary, Ngay_Ct / So_Ct (the voucher's date and number as logged where the log keeps
--- them), UserName, Ngay_Ps (when), Action (1 changed, 2 cancelled, 3 deleted).
-CREATE OR REPLACE VIEW voucher_history_view AS
-    SELECT l.LogId AS HistoryID, l.InvoiceOrder AS MasterKey, e.InvoiceCode AS Ma_Ct, e.Subsidiary,
-           l.Ngay_Ct, l.So_Ct, l.UserName, l.LoggedAt AS Ngay_Ps, 1 AS Action
-      FROM ETransaction_Log l JOIN ETransaction e ON e.InvoiceOrder = l.InvoiceOrder
-    UNION ALL
-    SELECT l.LogId, l.InvoiceOrder, b.InvoiceCode, b.Subsidiary, l.Ngay_Ct, l.So_Ct, l.UserName,
-           l.LoggedAt, COALESCE(l.ActionType, 1)
-      FROM CTBH_Log l JOIN CTBH b ON b.InvoiceOrder = l.InvoiceOrder
-    UNION ALL
-    SELECT h.Id, h.Stt_Rec, m.Ma_Ct, m.Ma_Dvcs, m.Ngay_Ct, m.So_Ct, h.UserName, h.Stamp, h.Action
-      FROM ct_nx_history h JOIN ct_nx m ON m.Stt_Rec = h.Stt_Rec
-    UNION ALL
-    SELECT h.Id, h.InvoiceOrder, m.InvoiceCode, m.Subsidiary, m.InvoiceDate, m.InvoiceNumber, h.UserName, h.Stamp, h.ModifyMode
-      FROM ct_kho_history h JOIN ct_kho m ON m.InvoiceOrder = h.InvoiceOrder
-    UNION ALL
-    SELECT h.Id, h.RowKey, m.InvoiceCode, m.Subsidiary, m.InvoiceDate, m.InvoiceOrder, h.Users, h.Stamp, h.Action
-      FROM ct_sx_history h JOIN ct_sx m ON m.RowKey = h.RowKey
-    UNION ALL
-    SELECT h.Id, h.InvoiceOrder, m.InvoiceCode, m.Subsidiary, m.Ngay_Ct, m.So_Ct, h.UserName, h.Stamp, h.InvoiceType
-      FROM ct_nb_history h JOIN ct_nb m ON m.InvoiceOrder = h.InvoiceOrder
-    UNION ALL
-    SELECT h.Id, h.Ma_Ct_Pt, m.Ma_Ct, m.DvCs, m.Ngay_Ct, m.So_Ct, h.Username, h.Stamp, h.Lan_Sua
-      FROM ct_ycm_history h JOIN ct_ycm m ON m.Ma_Ct_Pt = h.Ma_Ct_Pt
-    UNION ALL
-    SELECT h.Id, h.Order_Id, m.Invoice_Code, m.Subsidiary, m.Ngay_Ct, m.So_Ct, h.Modified_UserId, h.Stamp, h.PrePost
-      FROM ct_tp_history h JOIN ct_tp m ON m.Order_Id = h.Order_Id $$
-
--- EZInvoiceLibDataAccess.GetHistoryTable (FormHistoryLister opened from a lister): the entries of
--- one voucher, latest first.
-DROP PROCEDURE IF EXISTS ubsp_Inv_History_Get1 $$
-CREATE PROCEDURE ubsp_Inv_History_Get1(IN ps_MasterKey VARCHAR(40))
-BEGIN
-    SELECT * FROM voucher_history_view WHERE MasterKey = ps_MasterKey ORDER BY Ngay_Ps DESC, HistoryID DESC;
-END $$
-
--- EZInvoiceLibDataAccess.GetHistoryTable (FormHistoryFilter -> FormHistoryLister): the entries of
--- the company's vouchers of one code (every code when none is sent) dated within the range (an
--- end left open when not sent), by code, date and number.
-DROP PROCEDURE IF EXISTS ubsp_Inv_History_Get2 $$
-CREATE PROCEDURE ubsp_Inv_History_Get2(
-    IN ps_Subsidiary  VARCHAR(8),
-    IN ps_InvoiceCode VARCHAR(32),
-    IN pd_Ngay_Ct1    DATETIME,
-    IN pd_Ngay_Ct2    DATETIME)
-BEGIN
-    SELECT * FROM voucher_history_view
-     WHERE (NULLIF(ps_InvoiceCode, '') IS NULL OR Ma_Ct = ps_InvoiceCode)
-       AND (NULLIF(ps_Subsidiary, '') IS NULL OR COALESCE(Subsidiary, ps_Subsidiary) = ps_Subsidiary)
-       AND (pd_Ngay_Ct1 IS NULL OR Ngay_Ct >= pd_Ngay_Ct1)
-       AND (pd_Ngay_Ct2 IS NULL OR Ngay_Ct < DATE_ADD(DATE(pd_Ngay_Ct2), INTERVAL 1 DAY))
-     ORDER BY Ma_Ct, Ngay_Ct, So_Ct, HistoryID;
-END $$
-
 -- EZInvoiceLibDataAccess.GetMasterHistoryDataRow, history type SA (FormCTBHViewer): the sales
 -- invoice of the entry, with the date, number, total and state the entry kept, under the names
 -- FormHistoryViewer and FormCTBHViewer read.
@@ -122,13 +65,13 @@ BEGIN
     SELECT l.LogId AS HistoryID, l.InvoiceOrder, l.LoggedAt AS Ngay_Ps, l.Ngay_Ct, l.So_Ct,
            l.UserName, l.Posted AS Status, COALESCE(l.ActionType, 1) AS Loai_Phieu,
            b.Ma_Loai1, b.Ma_Loai2, b.Ma_Loai3, b.So_Seri, b.Ty_Gia AS Tien_Nt0, b.Ma_Tb AS A_Status,
-           b.Locked AS Status_A, b.Ma_Bp, COALESCE(bp.Ten_Bp, '') AS Ten_Bp,
+           CAST(b.Locked AS INT) AS Status_A, b.Ma_Bp, COALESCE(bp.Ten_Bp, '') AS Ten_Bp,
            b.Tk_No AS Tk, COALESCE(t1.Ten_Tk, '') AS Ten_Tk, b.Tk_Co AS Tk_Du, COALESCE(t2.Ten_Tk, '') AS Ten_Tk_Du,
            b.So_HD AS Ma_Hd_Vv, '' AS Ten_Hd_Vv, b.Ma_NVBH AS Ma_Nvien, '' AS Ten_Nv,
            b.Dia_Chi, COALESCE(p.Ten_Dt, b.Ten_Dvcs, '') AS Ten_Kh, b.Dien_Giai AS Dien_Giaii, b.Notes AS Dien_Giaii2,
            '' AS Ma_Kho, '' AS Ten_Vt, b.Ma_NVGH AS Ma_Nk, '' AS Ten_Nk,
            b.Thue_GTGT AS Thue_Nt, b.Thue_GTGT_P AS Thue_Suat, l.Tong_Tien AS Tong_Tt_Nt, b.Ngay_HD AS Han_Tt,
-           b.Ma_Dvcs AS C_So, '' AS Ma_Gia, b.Ma_So_Thue AS Ma_Thue, '' AS Tk2, '' AS Status_1,
+           0 AS C_So, 0 AS Ma_Gia, b.Ma_So_Thue AS Ma_Thue, 0 AS Tk2, 0 AS Status_1,
            b.Tien_Hang AS Tien_Nt2, b.Tien_Chiet_Khau AS Tien_Ck_Nt, l.Tong_Tien AS Tong_Tien,
            b.Ma_Tb AS Sign, b.Thue_GTGT AS Thue_Nt2
       FROM CTBH_Log l JOIN CTBH b ON b.InvoiceOrder = l.InvoiceOrder
@@ -230,6 +173,6 @@ INSERT IGNORE INTO ExchangeRates (Ma_Tte, Ngay_Hl, Ty_Gia, Loai) VALUES
     ('USD', '2026-02-01', 25400, 'M'),
     ('EUR', '2026-01-01', 27000, 'M');
 
--- The first invoice as it stood before its last change (its earlier total and state).
+-- The second invoice as it stood before its last change (its earlier total).
 INSERT IGNORE INTO CTBH_Log (LogId, InvoiceOrder, ActionType, NewInvoice, UserName, LoggedAt, Ngay_Ct, So_Ct, Tong_Tien, Posted) VALUES
-    (1, 'BH-HDBH-0001', 1, FALSE, 'ADMIN', '2026-01-06 10:15:00', '2026-01-06', 'HDBH00001', 990000, 0);
+    (1, 'BH-HDBH-0002', 1, FALSE, 'ADMIN', '2026-01-15 09:40:00', '2026-01-15', 'HDBH00002', 300000, 0);

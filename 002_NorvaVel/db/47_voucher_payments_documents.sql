@@ -65,13 +65,16 @@ DELIMITER $$
 -- (voucher number), FundingOrderLineNumber (the line's key), ContractNo (partner), ContractID
 -- (side), TaskID / Account (account), TaskNo / DefaultCurrencyCode (currency), Description,
 -- InvoiceAmount (the line's amount), PaidAmount (what it pays already); and the ps_* / pd_*
--- names EZInvoiceLibDataAccess.Save reads.
+-- names EZInvoiceLibDataAccess.Save reads. (Through a typed table: the form unboxes int and bool.)
 DROP PROCEDURE IF EXISTS ubsp_Inv_GaranteeDepositMaster_Get $$
 CREATE PROCEDURE ubsp_Inv_GaranteeDepositMaster_Get(IN ps_MasterKey VARCHAR(40))
 BEGIN
-    SELECT CAST(ROW_NUMBER() OVER (ORDER BY d.Stt_Nv) AS INT) AS MasterInvoiceOrder,
-           CAST(ROW_NUMBER() OVER (ORDER BY d.Stt_Nv) AS INT) AS pi_DetailID,
-           CAST(ROW_NUMBER() OVER (ORDER BY d.Stt_Nv) AS INT) AS LineNumber,
+    DROP TEMPORARY TABLE IF EXISTS tmp_payment_lines;
+    CREATE TEMPORARY TABLE tmp_payment_lines (MasterInvoiceOrder INT, pi_DetailID INT, LineNumber INT,
+        IsNotLine BOOLEAN, IsCheck BOOLEAN, IsChecked BOOLEAN)
+    SELECT ROW_NUMBER() OVER (ORDER BY d.Stt_Nv) AS MasterInvoiceOrder,
+           ROW_NUMBER() OVER (ORDER BY d.Stt_Nv) AS pi_DetailID,
+           ROW_NUMBER() OVER (ORDER BY d.Stt_Nv) AS LineNumber,
            FALSE AS IsNotLine, FALSE AS IsCheck, FALSE AS IsChecked,
            e.So_Ct AS FundingOrderNumber, d.IDetailOrder AS FundingOrderLineNumber,
            COALESCE(NULLIF(d.Ma_Dt, ''), e.Ma_Dt) AS ContractNo, d.No_Co AS ContractID,
@@ -86,6 +89,8 @@ BEGIN
       FROM ETransaction e JOIN ETransaction_Detail d ON d.InvoiceOrder = e.InvoiceOrder
      WHERE e.InvoiceOrder = ps_MasterKey AND COALESCE(NULLIF(d.Ma_Dt, ''), e.Ma_Dt) <> ''
        AND (d.Tk LIKE '13%' OR d.Tk LIKE '33%');
+    SELECT * FROM tmp_payment_lines ORDER BY MasterInvoiceOrder;
+    DROP TEMPORARY TABLE tmp_payment_lines;
 END $$
 
 -- EZInvoiceLibDataAccess.GetPaymentDetailTable (FormPaymentDetail, a line of the voucher): the
@@ -110,9 +115,12 @@ CREATE PROCEDURE ubsp_Inv_GaranteeDepositDetail_Get(
     IN pd_Han_Tt     VARCHAR(254),
     IN pd_Ngay_Ct    VARCHAR(254))
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_payment_invoices;
+    CREATE TEMPORARY TABLE tmp_payment_invoices (MasterInvoiceOrder INT, pi_DetailID INT, ContractSequenceNumber INT,
+        LineNumber INT, IsCheck BOOLEAN, IsChecked BOOLEAN)
     SELECT 0 AS MasterInvoiceOrder, 0 AS pi_DetailID,
-           CAST(ROW_NUMBER() OVER (ORDER BY b.Ngay_Ct, b.So_Ct) AS INT) AS ContractSequenceNumber,
-           CAST(ROW_NUMBER() OVER (ORDER BY b.Ngay_Ct, b.So_Ct) AS INT) AS LineNumber,
+           ROW_NUMBER() OVER (ORDER BY b.Ngay_Ct, b.So_Ct) AS ContractSequenceNumber,
+           ROW_NUMBER() OVER (ORDER BY b.Ngay_Ct, b.So_Ct) AS LineNumber,
            b.So_Ct AS FundingOrderNumber, b.Tk_No AS Account, b.Dien_Giai AS Description,
            b.Ma_Tte AS CurrencyCode, b.Ty_Gia AS ExchangeRate, b.Tong_Tien AS InvoiceAmount,
            b.Tong_Tien - COALESCE(o.Paid, 0) AS OriginalAmount,
@@ -132,6 +140,8 @@ BEGIN
      WHERE b.Ma_Dt = ps_Ma_Dt AND b.Tk_No = ps_Tk AND b.Ngay_Ct <= e.Ngay_Ct
        AND (NULLIF(ps_Subsidiary, '') IS NULL OR COALESCE(b.Subsidiary, ps_Subsidiary) = ps_Subsidiary)
        AND (m.Paid IS NOT NULL OR b.Tong_Tien - COALESCE(o.Paid, 0) > 0);
+    SELECT * FROM tmp_payment_invoices ORDER BY LineNumber;
+    DROP TEMPORARY TABLE tmp_payment_invoices;
 END $$
 
 -- EZInvoiceLibDataAccess.DeletePayment (Save, a line of the voucher): drops what the line paid.
@@ -230,7 +240,7 @@ BEGIN
 END $$
 
 -- EZInvoiceLibDataAccess.SoCaiCL_Get (FormExchangeRate): with @pb_Calculated, the voucher lines on
--- account @ps_Tk in currency @ps_Ma_Tte dated up to @pd_Ngay_Ct, revalued at the typed rate
+-- account @ps_Tk in currency @ps_Ma_Tte of vouchers dated up to @pd_Ngay_Ct, revalued at the typed rate
 -- (@pn_ExchangeRate; the book rate @pn_Ty_Gia_Ht when none is typed): pn_Chenh_Lech is the change
 -- of the local amount, positive for a debit line that gains; without it, the differences stored
 -- for that date. The columns are the ones SoCaiCL_Save reads.
@@ -246,16 +256,16 @@ CREATE PROCEDURE ubsp_CurrencyDifferenceList(
 BEGIN
     IF COALESCE(pb_Calculated, TRUE) THEN
         SELECT d.IDetailOrder AS ps_MasterKey, d.Ma_Bp AS ps_Ma_Bp, d.H_Dong AS ps_Ma_Hd,
-               COALESCE(NULLIF(d.Ma_Dt, ''), e.Ma_Dt) AS ps_Ma_Dt, d.Ma_Tte AS ps_Ma_Tte, d.Ngay_Ct AS pd_Ngay_Nt,
+               COALESCE(NULLIF(d.Ma_Dt, ''), e.Ma_Dt) AS ps_Ma_Dt, d.Ma_Tte AS ps_Ma_Tte, e.Ngay_Ct AS pd_Ngay_Nt,
                d.Ti_Gia AS pn_Ty_Gia_Nt, CAST(COALESCE(NULLIF(pn_ExchangeRate, 0), pn_Ty_Gia_Ht) AS DECIMAL(19,4)) AS pn_Ty_Gia_Htoan,
                d.So_Ct AS ps_So_Hd, d.No_Co AS ps_No_Co, d.Tk AS ps_Tk, d.Tien_NT AS pi_Tien_Nt,
                CAST(d.Tien_NT * (COALESCE(NULLIF(pn_ExchangeRate, 0), pn_Ty_Gia_Ht) - d.Ti_Gia)
                     * CASE WHEN d.No_Co = 'C' THEN -1 ELSE 1 END AS DECIMAL(19,4)) AS pn_Chenh_Lech,
                CAST(NULL AS DATETIME) AS pd_Han_Tt
           FROM ETransaction_Detail d JOIN ETransaction e ON e.InvoiceOrder = d.InvoiceOrder
-         WHERE d.Tk = ps_Tk AND d.Ma_Tte = ps_Ma_Tte AND d.Ngay_Ct <= pd_Ngay_Ct
+         WHERE d.Tk = ps_Tk AND d.Ma_Tte = ps_Ma_Tte AND e.Ngay_Ct <= pd_Ngay_Ct
            AND (NULLIF(ps_Subsidiary, '') IS NULL OR COALESCE(e.Subsidiary, ps_Subsidiary) = ps_Subsidiary)
-         ORDER BY d.Ngay_Ct, d.So_Ct, d.Stt_Nv;
+         ORDER BY e.Ngay_Ct, e.So_Ct, d.Stt_Nv;
     ELSE
         SELECT MasterKey AS ps_MasterKey, Ma_Bp AS ps_Ma_Bp, Ma_Hd AS ps_Ma_Hd, Ma_Dt AS ps_Ma_Dt,
                Ma_Tte AS ps_Ma_Tte, Ngay_Nt AS pd_Ngay_Nt, Ty_Gia_Nt AS pn_Ty_Gia_Nt,
