@@ -50,25 +50,26 @@ namespace NorvaVel
         {
             SqlParameter[] lsqlParameters = new SqlParameter[] {
 				 new SqlParameter("@NewChecked", pb_NewChecked)
-				,new SqlParameter("@OtherKey", row["OtherKey"])
+				,new SqlParameter("@RID", row["RID"])
 				,new SqlParameter("@Subsidiary", row["Subsidiary"])
-				,new SqlParameter("@InvDate", row["InvDate"])
-				,new SqlParameter("@CompleteMode", row["CompleteMode"])
-				,new SqlParameter("@CompleteName", row["CompleteName"])
-				,new SqlParameter("@OtherType", row["OtherType"])
-				,new SqlParameter("@OtherTypeName", row["OtherTypeName"])
-				,new SqlParameter("@CompleteTime", row["CompleteTime"])
-				,new SqlParameter("@CompleteCost", row["CompleteCost"])
-                ,new SqlParameter("@Description", row["Description"])
+				,new SqlParameter("@InvoiceDate", row["InvoiceDate"])
+				,new SqlParameter("@AssetDisplayCode", row["AssetDisplayCode"])
+				,new SqlParameter("@InvoiceNumber", row["InvoiceNumber"])
+				,new SqlParameter("@MaterialCode", row["MaterialCode"])
+				,new SqlParameter("@MaterialName", row["MaterialName"])
+				,new SqlParameter("@IncomeAccount", row["IncomeAccount"])
+				,new SqlParameter("@ExpenseAccount", row["ExpenseAccount"])
+				,new SqlParameter("@InventoryAccount", row["InventoryAccount"])
+                ,new SqlParameter("@IncomeAmount", row["IncomeAmount"])
                 ,new SqlParameter("@Result", null)
 			};
-            // Indexes 1 and 11 point at @OtherKey and @Result, so the array order above must stay
+            // Indexes 1 and 12 point at @RID and @Result, so the array order above must stay
             // in step with them. The key goes both ways: it is sent in, and the procedure's key is
             // read back as a BigInt.
             lsqlParameters[1].Direction = ParameterDirection.InputOutput;
             lsqlParameters[1].SqlDbType = SqlDbType.BigInt;
-            lsqlParameters[11].Direction = ParameterDirection.Output;
-            lsqlParameters[11].SqlDbType = SqlDbType.Int;
+            lsqlParameters[12].Direction = ParameterDirection.Output;
+            lsqlParameters[12].SqlDbType = SqlDbType.Int;
 
             SqlConnection lqlConnection = NorvaVel.EZConnection;
             SqlCommand lcmd = new SqlCommand();
@@ -86,10 +87,10 @@ namespace NorvaVel
 
                 // Copies the key from the procedure back into the caller's row, so a new row gets
                 // its generated key.
-                row["OtherKey"] = lsqlParameters[1].Value;
+                row["RID"] = lsqlParameters[1].Value;
                 // The cast throws if the procedure leaves @Result unset (DBNull), and the catch
                 // then wraps that error.
-                return (int)lsqlParameters[11].Value;
+                return (int)lsqlParameters[12].Value;
             }
             catch (Exception ex)
             {
