@@ -185,13 +185,13 @@ namespace RALNOBEX.Tests
             var lister = new FormCTBHLister("HD_BH");
             string file = Path.Combine(Path.GetTempPath(), "voucher-doc-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
             File.WriteAllText(file, "delivery note");
+            string key = null;
             try
             {
                 lister.Show();
                 DataRow master = lister.LocalMasterTable.Rows.Cast<DataRow>().First(r => (string)r["Stt"] == "BH-HDBH-0002");
                 Assert.True(master.Table.Columns.Contains("System_Stt_Rec0"));
                 var menu = new DocumentEditor(master["Stt"], master);
-                string key = null;
                 Dialogs.Answering(() => menu.Items[0].PerformClick(), f =>
                 {
                     var documents = (FormInvoiceDocuments)f;
@@ -218,6 +218,7 @@ namespace RALNOBEX.Tests
             {
                 lister.Close();
                 File.Delete(file);
+                new EZInvoiceLibDataAccess().CTDocuments_Delete(key);
             }
         }
 
