@@ -42,7 +42,7 @@ CREATE VIEW v_stock_rows AS
 -- RowStatus), VCD01TK (unit Ten_Kho, SL_Dau_Ky, SL_Nhap, SL_Xuat, SL_Cuoi_Ky), VCT01T (VDT01_WORKER, _DEPARTMENT,
 -- _CONTRACTOR, unit _CLOTHSIZE, JUMPER-, BREECHES-, SAFEJUMPER-, OFFICERDELQTY/-DELAMT; Deleted N: no row is
 -- deleted), VCT01GALBETIA (ItemCode, SubsidiaryCode, SubsidiaryCode1, unit Link, BaseDate, BuyQuantity,
--- SellQuantity).
+-- SellQuantity; Status 2: an item row, which prints and opens its detail; Italic 0: no row is a total).
 DROP PROCEDURE IF EXISTS V_CD01 $$
 CREATE PROCEDURE V_CD01(
     IN Subsidiaries  VARCHAR(254),
@@ -55,6 +55,8 @@ CREATE PROCEDURE V_CD01(
     IN UserName      VARCHAR(32),
     IN English       INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_vcd01;
+    CREATE TEMPORARY TABLE tmp_vcd01 (Italic BIT(1) NOT NULL DEFAULT 0)
     SELECT t.Ma_Vt AS Ma_kh, t.Ma_Vt AS Ma_Vt, i.vietnamese AS ten_vt, i.english AS ten_vt2, i.dg AS ten_dvt,
            t.Sl1 AS T_so_luong1, CASE WHEN t.Sl1 <> 0 THEN t.Tien1 / t.Sl1 ELSE 0 END AS Gia_nt1, t.Tien1 AS Tien_nt1,
            t.SlN AS T_so_luong, CASE WHEN t.SlN <> 0 THEN t.TienN / t.SlN ELSE 0 END AS Gia_nt, t.TienN AS Tien_nt,
@@ -75,7 +77,7 @@ BEGIN
            t.TienN AS VDT01_BREECHESDELAMT, t.SlX AS VDT01_SAFEJUMPERDELQTY, t.TienX AS VDT01_SAFEJUMPERDELAMT,
            t.Sl1 + t.SlN - t.SlX AS VDT01_OFFICERDELQTY, t.Tien1 + t.TienN - t.TienX AS VDT01_OFFICERDELAMT, 'N' AS Deleted,
            t.Ma_Vt AS ItemCode, i.vietnamese AS SubsidiaryCode, i.english AS SubsidiaryCode1, i.dg AS Link,
-           t.Sl1 AS BaseDate, t.SlN AS BuyQuantity, t.SlX AS SellQuantity
+           t.Sl1 AS BaseDate, t.SlN AS BuyQuantity, t.SlX AS SellQuantity, '2' AS Status
     FROM (SELECT r.Ma_Vt,
                  SUM(CASE WHEN r.Is_Opening = 1 OR r.Ngay_Ct < Ngay_Ct1 THEN r.Sl_Nhap - r.Sl_Xuat ELSE 0 END) AS Sl1,
                  SUM(CASE WHEN r.Is_Opening = 1 OR r.Ngay_Ct < Ngay_Ct1 THEN r.Tien_Nhap - r.Tien_Xuat ELSE 0 END) AS Tien1,
@@ -90,8 +92,8 @@ BEGIN
             AND (COALESCE(Ma_Vt, '') = '' OR r.Ma_Vt = Ma_Vt)
           GROUP BY r.Ma_Vt) t
     JOIN dmql i ON i.maql = t.Ma_Vt
-    WHERE (COALESCE(Ma_Nh_Vt, '') = '' OR i.Ma_nh = Ma_Nh_Vt)
-    ORDER BY t.Ma_Vt;
+    WHERE (COALESCE(Ma_Nh_Vt, '') = '' OR i.Ma_nh = Ma_Nh_Vt);
+    SELECT t.* FROM tmp_vcd01 t ORDER BY t.Ma_Vt;
 END $$
 
 -- ReportDataAccess.WCD02_Get (FormWCD02Viewer): the quantity on hand per item and warehouse at @Ngay_Ct1

@@ -172,13 +172,15 @@ END $$
 -- Ton_Cuoi; N: Voucher_No, Item_Name, Item_Name2, Voucher_Date, VC_VNDBalanceInputOUT, VC_StartQuantityInput,
 -- VC_StartQuantityOutput, VC_EndQuantityInput, VC_EndQuantityOutput, VC_VNDBalanceOUTInput). A department
 -- (@ps_Ma_Bp) or contract (@ps_Ma_Hd) filter takes the posted lines only; @ps_No_Co 'N' or 'C' keeps that side's
--- movement, any other value both.
+-- movement, any other value both. Bold 0: no row is a total.
 DROP PROCEDURE IF EXISTS VCD06 $$
 CREATE PROCEDURE VCD06(
     IN ps_Subsidiaries VARCHAR(254), IN pd_Ngay_Ct1 DATETIME, IN pd_Ngay_Ct2 DATETIME, IN ps_No_Co VARCHAR(32),
     IN ps_Tk VARCHAR(32), IN ps_Ma_Bp VARCHAR(32), IN ps_Ma_Hd VARCHAR(32), IN ps_Ma_Nh_Dt VARCHAR(32),
     IN ps_Ma_Dt VARCHAR(32), IN pi_English INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_vcd06;
+    CREATE TEMPORARY TABLE tmp_vcd06 (Bold BIT(1) NOT NULL DEFAULT 0)
     SELECT t.*, t.Ma_Bp_H AS Voucher_No, t.Ten_Hd AS Item_Name, t.Ten_Hd_Pi AS Item_Name2, t.Ten_Bp AS Voucher_Date,
            t.Ton_Dau AS VC_VNDBalanceInputOUT, t.So_Luong AS VC_StartQuantityInput, t.So_Luong_Nhap AS VC_StartQuantityOutput,
            t.So_Luong_Xuat AS VC_EndQuantityInput, t.So_Luong_Ton AS VC_EndQuantityOutput, t.Ton_Cuoi AS VC_VNDBalanceOUTInput
@@ -207,8 +209,8 @@ BEGIN
           LEFT JOIN dm_dt p ON p.ma_dt = x.Ma_Dt
           WHERE (COALESCE(ps_Ma_Dt, '') = '' OR x.Ma_Dt = ps_Ma_Dt)
             AND (COALESCE(ps_Ma_Nh_Dt, '') = '' OR p.khu_vuc = ps_Ma_Nh_Dt)
-          GROUP BY x.Ma_Dt, p.ten_dt, p.alias, p.khu_vuc) t
-    ORDER BY t.Ma_Bp_H;
+          GROUP BY x.Ma_Dt, p.ten_dt, p.alias, p.khu_vuc) t;
+    SELECT t.* FROM tmp_vcd06 t ORDER BY t.Ma_Bp_H;
 END $$
 
 -- ReportDataAccess.VCD07_Get (FormVCD07TViewer): per item group (CUSTOMERGROUP_ID, names CUSTOMERGROUP_NMLC and

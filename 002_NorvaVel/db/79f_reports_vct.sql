@@ -102,7 +102,8 @@ END $$
 -- (Ma_Dmct, names Ten_Ct, Ten_Ct_E), description (Dien_Giai, Desc_VN), item (Ma_Ct_List, Ma_Ct_List_E; names
 -- Ten_Ct_List, Ten_Ct_List_E), quantity (Ten_Nh_Vt, Ten_Nh_Vt_E), price and amount (Gia_Nt, Tien_Nt local;
 -- Gia_Nt_Nt, Tien_Nt_Nt invoice currency), rate, VAT (So_Luong), line number (Ky_Tu), posted (Status, StatusError
--- empty), warehouse (Ma_Nx_Vt, Ma_Nx, Ten_Nx), debit, credit and item accounts. TL: company (MA_DVCS), partner
+-- empty, Result OK: no row is in error), warehouse (Ma_Nx_Vt, Ma_Nx, Ten_Nx), debit, credit and item accounts.
+-- TL: company (MA_DVCS), partner
 -- (MA_KH_I; names TEN_CTY, TEN_DVQHNS; address TEN_KH; tax code MA_KH_I2; group NH_KhachHang), quantity (LOAI_KH,
 -- LOAI_KH2), VAT rate and amount (THUE_SUAT, TIEN_THUE), price and amount (THUE_SUAT_QK, TIEN_QK), total (TONG_HDO),
 -- discount (CHIET_KHAU), line number (TING_RATING), description (GHI_CHU), date (NGSINH), posted (TRANG_THAI_KH...),
@@ -124,7 +125,7 @@ BEGIN
            s.Ma_Dt AS Ma_Dmct, s.Dien_Giai, s.Dien_Giai AS Desc_VN, s.Ma_Vt AS Ma_Ct_List, s.Ten_Vt AS Ten_Ct_List,
            s.Ma_Vt AS Ma_Ct_List_E, s.Ten_Vt2 AS Ten_Ct_List_E, s.So_Luong AS Ten_Nh_Vt, s.So_Luong AS Ten_Nh_Vt_E,
            s.Gia AS Gia_Nt, s.Tien AS Tien_Nt, s.Gia_Nt AS Gia_Nt_Nt, s.Tien_Nt AS Tien_Nt_Nt, s.Ty_Gia, s.Thue AS So_Luong,
-           s.Stt_Nv AS Ky_Tu, s.Posted AS Status, '' AS StatusError, COALESCE(k.category_name, '') AS Ten_Nx, s.Ma_Kho AS Ma_Nx_Vt,
+           s.Stt_Nv AS Ky_Tu, s.Posted AS Status, '' AS StatusError, 'OK' AS Result, COALESCE(k.category_name, '') AS Ten_Nx, s.Ma_Kho AS Ma_Nx_Vt,
            s.Ma_Kho AS Ma_Nx, s.Tk_No, s.Tk_Dt AS Tk_Co, s.Tk_Gv AS Tk_Vt,
            s.Ma_Dvcs AS MA_DVCS, s.Ten_Dt AS TEN_CTY, s.Ten_Dt2 AS TEN_DVQHNS, s.Dia_Chi AS TEN_KH, s.Ma_Dt AS MA_KH_I,
            s.Ma_So_Thue AS MA_KH_I2, s.Ma_Nh_Dt AS NH_KhachHang, '' AS TEN_HUYEN, '' AS TEN_TINH, '' AS TEN_PHUONG_XA,
@@ -202,17 +203,29 @@ BEGIN
 END $$
 
 -- ReportDataAccess.VCT01NB_Get (FormVCT01NBViewer): per item (STT row number, MA_VT, names TEN_VT, TEN_VT2) the
--- closing average price (GIA_N), the opening (SL_DK, TIEN_DK), receipts (SL_N, TIEN_N) and issues (SL_X, TIEN_X).
+-- closing average price (GIA_N), the opening (SL_DK, TIEN_DK), receipts (SL_N, TIEN_N) and issues (SL_X, TIEN_X);
+-- DaGhi: none of the item's stock vouchers of the period is unposted (ct_nx Status, ct_kho Posted 0); DR_CR_DU: the
+-- side of the closing amount, C when below zero, else D.
 DROP PROCEDURE IF EXISTS V_CT01NB $$
 CREATE PROCEDURE V_CT01NB(
     IN Subsidiaries VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME, IN Ma_Kho VARCHAR(32),
     IN Ma_Vt VARCHAR(32), IN English INT)
 BEGIN
     CALL VCD_Stock_Fill(Subsidiaries, Ngay_Ct1, Ngay_Ct2, Ma_Kho, NULL, Ma_Vt, NULL, NULL, NULL);
-    SELECT ROW_NUMBER() OVER (ORDER BY s.Ma_Vt) AS STT, s.Ma_Vt AS MA_VT, MAX(s.Ten_Vt) AS TEN_VT, MAX(s.Ten_Vt2) AS TEN_VT2,
+    DROP TEMPORARY TABLE IF EXISTS tmp_vct01nb;
+    CREATE TEMPORARY TABLE tmp_vct01nb (DaGhi BIT(1) NOT NULL)
+    SELECT NOT EXISTS (SELECT 1 FROM v_stock_rows r LEFT JOIN ct_nx m ON m.Stt_Rec = r.Stt_Rec
+                       LEFT JOIN ct_kho k ON k.InvoiceOrder = r.Stt_Rec
+                       WHERE r.Is_Opening = 0 AND r.Ma_Vt = s.Ma_Vt AND fn_InSubsidiaries(Subsidiaries, r.Ma_Dvcs)
+                         AND (COALESCE(Ma_Kho, '') = '' OR r.Ma_Kho = Ma_Kho) AND COALESCE(m.Status, k.Posted) = 0
+                         AND (Ngay_Ct1 IS NULL OR r.Ngay_Ct >= Ngay_Ct1)
+                         AND (Ngay_Ct2 IS NULL OR r.Ngay_Ct < Ngay_Ct2 + INTERVAL 1 DAY)) AS DaGhi,
+           CASE WHEN SUM(s.Tien2) < 0 THEN 'C' ELSE 'D' END AS DR_CR_DU,
+           ROW_NUMBER() OVER (ORDER BY s.Ma_Vt) AS STT, s.Ma_Vt AS MA_VT, MAX(s.Ten_Vt) AS TEN_VT, MAX(s.Ten_Vt2) AS TEN_VT2,
            fn_Vcd_Price(SUM(s.Tien2), SUM(s.Sl2)) AS GIA_N, SUM(s.Sl1) AS SL_DK, SUM(s.Tien1) AS TIEN_DK,
            SUM(s.SlN) AS SL_N, SUM(s.TienN) AS TIEN_N, SUM(s.SlX) AS SL_X, SUM(s.TienX) AS TIEN_X
-    FROM tmp_vcd_stock s GROUP BY s.Ma_Vt ORDER BY s.Ma_Vt;
+    FROM tmp_vcd_stock s GROUP BY s.Ma_Vt;
+    SELECT t.* FROM tmp_vct01nb t ORDER BY t.STT;
 END $$
 
 -- ReportDataAccess.VCT01N_Get (FormVCT01NViewer, FormCTBHPriceViewer): the sales invoice lines of the period:
@@ -265,7 +278,7 @@ END $$
 -- invoice currency and local (Gia_Nt, Gia; list price Gia_Goc_Nt, Gia_Goc), amount before discount (Thanh_Tien2),
 -- discount rate and amount (Phan_Tram_Ck, Ck), amount after discount (Thanh_Tien) and in the invoice currency (Tt_Nt),
 -- the item's stock on the last day (Ton_Kho), revenue and debit accounts (Ten_Tk, Ten_Tk2), description.
--- @Ma_Dt takes the partner; @Kieu_BC names no invoice field.
+-- Is_Huy: the invoice is cancelled (Posted 2). @Ma_Dt takes the partner; @Kieu_BC names no invoice field.
 DROP PROCEDURE IF EXISTS VCT02HD_Get $$
 CREATE PROCEDURE VCT02HD_Get(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -280,7 +293,9 @@ BEGIN
     CREATE TEMPORARY TABLE tmp_vct02hd AS SELECT s.Ma_Vt, SUM(s.Sl2) AS Ton FROM tmp_vcd_stock s GROUP BY s.Ma_Vt;
     CALL VCT_Sales_Fill(Subsidiaries, Ma_Ct_List, Ngay_Ct1, Ngay_Ct2, So_Ct1, So_Ct2, Tien1, Tien2, Ma_Nh_Dt, Ma_Dt,
          Dien_Giai, Ma_Nh_Vt, Ma_Kho, Ma_Vt, Ma_Bp, Ma_NVBH, Ma_NVGH, NULL, Ma_Hd, Tk_No, Tk_Co, Ong_Ba);
-    SELECT s.Ma_Dt, s.Ten_Dt, s.Dia_Chi, s.Ma_Tte AS Ma_Tt, s.Ma_NVBH AS Ma_Nvbh, s.Ten_Vt AS Ten_Tt, s.Ten_Vt2 AS Ten_Tt2,
+    ALTER TABLE tmp_sales ADD Is_Huy BIT(1);
+    UPDATE tmp_sales s SET s.Is_Huy = s.Posted = 2;
+    SELECT s.Is_Huy, s.Ma_Dt, s.Ten_Dt, s.Dia_Chi, s.Ma_Tte AS Ma_Tt, s.Ma_NVBH AS Ma_Nvbh, s.Ten_Vt AS Ten_Tt, s.Ten_Vt2 AS Ten_Tt2,
            s.Ngay_Ct AS Ngay_Lct, s.So_Ct, s.So_Seri, s.Dvt AS Ma_Higia, s.Dvt AS Ma_Higia2, s.So_Luong, s.So_Luong1 AS So_Luong2,
            s.Gia_Nt, s.Gia, s.Gia_Nt AS Gia_Goc_Nt, s.Gia AS Gia_Goc, s.Tien AS Thanh_Tien2, s.Ti_Le_CK AS Phan_Tram_Ck, s.Ck,
            s.Tien - s.Ck AS Thanh_Tien, s.Tien_Nt - s.Ck_Nt AS Tt_Nt, COALESCE(t.Ton, 0) AS Ton_Kho, s.Ma_Vt AS Ma_Kh,

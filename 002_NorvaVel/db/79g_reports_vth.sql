@@ -81,7 +81,8 @@ BEGIN
 END $$
 
 -- ReportDataAccess.VTH03A_Get (FormVTH03AViewer): sales per item (H; names C, E; unit G): quantity (K), goods
--- amount (L), VAT (M), total (N), discount (O) and cost (P).
+-- amount (L), VAT (M), total (N), discount (O) and cost (P). Tp '' (not S) and D09H '' (no partner): the detail
+-- (FormVCT01HDViewer) takes H as its item.
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h03a $$
 CREATE PROCEDURE xztong_hop_vt_h03a(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -94,13 +95,14 @@ BEGIN
          NULL, Ma_Nh_Vt, Ma_Kho, Ma_Vt, Ma_Bp, Ma_NVBH, Ma_NVGH, NULL, Ma_Hd, NULL, NULL, NULL);
     CALL VTH_Sales_Sum('VT');
     SELECT v.Ma AS H, v.Ten AS C, v.Ten2 AS E, v.Dvt AS G, v.So_Luong AS K, v.Tien AS L, v.Thue AS M, v.Tong AS N,
-           v.Ck AS O, v.Von AS P
+           v.Ck AS O, v.Von AS P, '' AS Tp, '' AS D09H
     FROM tmp_vth v ORDER BY v.Ma;
 END $$
 
 -- ReportDataAccess.VTH03B_Get (FormVTH03BViewer): the margin per item (Ngay; names c_Ngay, c_Ngay_Nt; unit SumBy):
 -- quantity, goods amount (T_Tien_Nt), cost (Gia_Von_Nt), margin (Loi_Nhuan_Nt), discount (Ck_Dt_Nt) and margin in
--- percent of the goods amount (Ty_Le_Loi_Nhuan); the item's group (Nhom_1).
+-- percent of the goods amount (Ty_Le_Loi_Nhuan); the item's group (Nhom_1); the item again as Ma_Sp, which the detail
+-- takes as its item.
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h03b $$
 CREATE PROCEDURE xztong_hop_vt_h03b(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -114,13 +116,15 @@ BEGIN
     CALL VTH_Sales_Sum('VT');
     SELECT v.Ma AS Ngay, v.Ten AS c_Ngay, v.Ten2 AS c_Ngay_Nt, v.Dvt AS SumBy, v.So_Luong, v.Tien AS T_Tien_Nt,
            v.Von AS Gia_Von_Nt, v.Lai AS Loi_Nhuan_Nt, v.Ck AS Ck_Dt_Nt,
-           CASE WHEN v.Tien <> 0 THEN ROUND(v.Lai * 100 / v.Tien, 2) ELSE 0 END AS Ty_Le_Loi_Nhuan, v.Nhom AS Nhom_1
+           CASE WHEN v.Tien <> 0 THEN ROUND(v.Lai * 100 / v.Tien, 2) ELSE 0 END AS Ty_Le_Loi_Nhuan, v.Nhom AS Nhom_1,
+           v.Ma AS Ma_Sp
     FROM tmp_vth v ORDER BY v.Ma;
 END $$
 
 -- ReportDataAccess.VTH03C_Get (FormVTH03CViewer): sales per item (Col1; names MA_CT, MA_CT_EN; unit SO_CT):
 -- quantity (MA_VT), goods amount (TTIEN), VAT (TTIEN_NT), total (DEV_PARTNO), discount (ORDER_NUMBER) and cost
--- (ATTRIBUTE10).
+-- (ATTRIBUTE10). MA_LANG 1, ATTRIBUTE13 and ATTRIBUTE4 '': the detail (FormVCT01HDViewer) takes Col1 as its item and
+-- no department.
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h03c $$
 CREATE PROCEDURE xztong_hop_vt_h03c(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
@@ -133,7 +137,8 @@ BEGIN
          NULL, Ma_Nh_Vt, Ma_Kho, Ma_Vt, Ma_Bp, Ma_NVBH, Ma_NVGH, NULL, Ma_Hd, NULL, NULL, NULL);
     CALL VTH_Sales_Sum('VT');
     SELECT v.Ma AS Col1, v.Ten AS MA_CT, v.Ten2 AS MA_CT_EN, v.Dvt AS SO_CT, v.So_Luong AS MA_VT, v.Tien AS TTIEN,
-           v.Thue AS TTIEN_NT, v.Tong AS DEV_PARTNO, v.Ck AS ORDER_NUMBER, v.Von AS ATTRIBUTE10
+           v.Thue AS TTIEN_NT, v.Tong AS DEV_PARTNO, v.Ck AS ORDER_NUMBER, v.Von AS ATTRIBUTE10, '1' AS MA_LANG,
+           '' AS ATTRIBUTE13, '' AS ATTRIBUTE4
     FROM tmp_vth v ORDER BY v.Ma;
 END $$
 

@@ -478,7 +478,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             DynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             DynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            DynamicFontColorClass1.DynamicFontColorCondition = "master.RowState = 0";
+            DynamicFontColorClass1.DynamicFontColorCondition = "false";
             DynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(DynamicFontColorClass1);
             this.Name = "FormVTH04DViewer";
