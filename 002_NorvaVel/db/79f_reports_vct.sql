@@ -3,6 +3,14 @@
 -- partner group (dm_dt, DM_NHDT, 11) and item (dmql, 13); stock from the stock rows view v_stock_rows (76) through
 -- VCD_Stock_Fill (79e). Filters left empty (NULL or '') are not applied; @Subsidiaries empty means every subsidiary.
 
+-- The item and warehouse boxes of FormVCT01TKViewer read the items and warehouses under the list names VT1020 and
+-- KHO1010.
+CREATE OR REPLACE VIEW VT1020 AS SELECT i.*, i.maql AS Ma_Vt, i.vietnamese AS Ten_Vt FROM dmql i;
+CREATE OR REPLACE VIEW KHO1010 AS SELECT k.* FROM DmKho k;
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord)
+VALUES ('VT1020', 'Ma_Vt, Ten_Vt', 'Ma_Vt', 'Ma_Vt', '', 0, 0, 1, 10, 0),
+       ('KHO1010', 'Ma_Kho, Ten_Kho', 'Ma_Kho', 'Ma_Kho', '', 0, 0, 1, 10, 0);
+
 DELIMITER $$
 
 -- The sales invoice lines every VCT and VTH report reads, into the temporary table tmp_sales: the invoice (key
