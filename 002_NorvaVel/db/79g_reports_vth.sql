@@ -102,7 +102,7 @@ END $$
 -- ReportDataAccess.VTH03B_Get (FormVTH03BViewer): the margin per item (Ngay; names c_Ngay, c_Ngay_Nt; unit SumBy):
 -- quantity, goods amount (T_Tien_Nt), cost (Gia_Von_Nt), margin (Loi_Nhuan_Nt), discount (Ck_Dt_Nt) and margin in
 -- percent of the goods amount (Ty_Le_Loi_Nhuan); the item's group (Nhom_1); the item again as Ma_Sp, which the detail
--- takes as its item.
+-- takes as its item (it takes Ngay as its partner unless SumBy is Tbdvcs, so it finds no lines).
 DROP PROCEDURE IF EXISTS xztong_hop_vt_h03b $$
 CREATE PROCEDURE xztong_hop_vt_h03b(
     IN Subsidiaries VARCHAR(254), IN Ma_Ct_List VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME,
