@@ -15,9 +15,8 @@ CREATE TABLE IF NOT EXISTS DmPBCHSP (
     Ma_Yt_Cha   VARCHAR(32)    NOT NULL DEFAULT '',                 -- parent cost element
     Ten_Yt_Cha  VARCHAR(254)   NOT NULL DEFAULT ''
 );
-ALTER TABLE DmPBCHSP ADD COLUMN IF NOT EXISTS UserName VARCHAR(32) NULL,
-    ADD COLUMN IF NOT EXISTS Created_DateTime DATETIME NULL, ADD COLUMN IF NOT EXISTS Created_By VARCHAR(32) NULL,
-    ADD COLUMN IF NOT EXISTS Modified_DateTime DATETIME NULL;
+ALTER TABLE DmPBCHSP ADD COLUMN IF NOT EXISTS Tien_Nt VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS Ma_Loai VARCHAR(254) NULL, ADD COLUMN IF NOT EXISTS Tien_Nt_PhanBo DECIMAL(19,4) NOT NULL DEFAULT 0;
 
 -- Allocation rules of the product listers, one kind a lister (Loai_PB: the lister's fourth value).
 -- Columns as the four grids read them: TTSP (Ma_CV …), HSSP (NoteKey and its three captions),
@@ -96,9 +95,10 @@ ALTER TABLE DmPBCT ADD COLUMN IF NOT EXISTS ExpenseCodeID VARCHAR(32) NOT NULL D
 DELIMITER $$
 
 -- DmPBSPDataAccess.GetDataSetC(ps_Subsidiary, pd_Ngay_Ct1, pd_Ngay_ct2): the product cost-element rules
--- of the subsidiary dated within the range. DmPBSPDataAccess.SaveMasterRowC (FormDmPBCHSPEditor's save)
--- calls it too, with @pb_NewChecked set: the rule @pi_ZMa_CT (new when NULL, its key given back) of
--- company @ps_Subsidiary dated @pd_NgayTT is written, @pdReturnValue 1.
+-- of the subsidiary dated within the range, under the lister's names and FormDmPBCHSPEditor's (Ma_Mhang the
+-- product, Ma_CtChiPhi the parent element, Ma_Loai and Tien_Nt the texts, Tien_Nt_PhanBo the amount spread).
+-- DmPBSPDataAccess.SaveMasterRowC (the editor's save) calls it too, with @pb_NewChecked set: the rule
+-- @pi_ZMa_CT (new when NULL, its key given back), dated @pd_Ngay_ct2 when new, is written, @pdReturnValue 1.
 DROP PROCEDURE IF EXISTS gsp_PhanBo_CONGSP $$
 CREATE PROCEDURE gsp_PhanBo_CONGSP(
     IN    ps_Subsidiary         VARCHAR(32),
@@ -106,31 +106,33 @@ CREATE PROCEDURE gsp_PhanBo_CONGSP(
     IN    pd_Ngay_ct2           DATETIME,
     IN    pb_NewChecked         BOOLEAN,
     INOUT pi_ZMa_CT             BIGINT,
-    IN    pd_NgayTT             DATETIME,
-    IN    ps_UserName           VARCHAR(32),
-    IN    ps_Created_DateTime   DATETIME,
-    IN    ps_Created_By         VARCHAR(32),
-    IN    ps_Modified_DateTime  DATETIME,
+    IN    ps_Ma_Mhang           VARCHAR(32),
+    IN    ps_Ten_Mhang          VARCHAR(254),
+    IN    ps_Ma_CtChiPhi        VARCHAR(32),
+    IN    ps_Dien_Giai          VARCHAR(254),
+    IN    ps_Tien_Nt            VARCHAR(254),
+    IN    ps_Ma_Loai            VARCHAR(254),
+    IN    pd_Tien_Nt_PhanBo     DECIMAL(19,4),
     OUT   pdReturnValue         INT
 )
 BEGIN
     IF pb_NewChecked IS NULL THEN
-        SELECT c.idKey AS ItemID, c.idKey AS ZMa_CT, c.idKey, c.Subsidiary, c.Ngay_TT, c.Ma_Sp, c.Ten_Sp, c.Ma_Yt,
-               c.Ma_Yt_Cha, c.Ten_Yt_Cha, c.UserName, c.Created_DateTime, c.Created_By, c.Modified_DateTime
+        SELECT c.idKey AS ItemID, c.idKey AS ZMa_CT, c.idKey, c.Subsidiary, c.Subsidiary AS Ma_Ctac, c.Ngay_TT,
+               c.Ma_Sp, c.Ten_Sp, c.Ma_Yt, c.Ma_Yt_Cha, c.Ten_Yt_Cha, c.Ma_Sp AS Ma_Mhang, c.Ten_Sp AS Ten_Mhang,
+               c.Ma_Yt_Cha AS Ma_CtChiPhi, c.Ten_Yt_Cha AS Dien_Giai, c.Tien_Nt, c.Ma_Loai, c.Tien_Nt_PhanBo
         FROM DmPBCHSP c
         WHERE c.Subsidiary = ps_Subsidiary
           AND c.Ngay_TT BETWEEN pd_Ngay_Ct1 AND pd_Ngay_ct2
         ORDER BY c.Ma_Sp, c.Ma_Yt;
     ELSE
         IF pb_NewChecked OR pi_ZMa_CT IS NULL THEN
-            INSERT INTO DmPBCHSP (Ngay_TT, Ma_Sp) VALUES (COALESCE(pd_NgayTT, pd_Ngay_ct2, CURDATE()), '');
+            INSERT INTO DmPBCHSP (Ngay_TT, Ma_Sp) VALUES (COALESCE(pd_Ngay_ct2, CURDATE()), '');
             SET pi_ZMa_CT = LAST_INSERT_ID();
         END IF;
         UPDATE DmPBCHSP c SET c.Subsidiary = COALESCE(ps_Subsidiary, c.Subsidiary),
-            c.Ngay_TT = COALESCE(pd_NgayTT, c.Ngay_TT), c.UserName = ps_UserName,
-            c.Created_DateTime = COALESCE(ps_Created_DateTime, c.Created_DateTime, NOW()),
-            c.Created_By = COALESCE(ps_Created_By, c.Created_By, ps_UserName),
-            c.Modified_DateTime = COALESCE(ps_Modified_DateTime, NOW())
+            c.Ma_Sp = COALESCE(ps_Ma_Mhang, ''), c.Ten_Sp = COALESCE(ps_Ten_Mhang, ''),
+            c.Ma_Yt_Cha = COALESCE(ps_Ma_CtChiPhi, ''), c.Ten_Yt_Cha = COALESCE(ps_Dien_Giai, ''),
+            c.Tien_Nt = ps_Tien_Nt, c.Ma_Loai = ps_Ma_Loai, c.Tien_Nt_PhanBo = COALESCE(pd_Tien_Nt_PhanBo, 0)
         WHERE c.idKey = pi_ZMa_CT;
         SET pdReturnValue = 1;
     END IF;

@@ -127,16 +127,16 @@ namespace NorvaVel
             {
                 new SqlParameter("@pb_NewChecked", pb_NewChecked),
                 new SqlParameter("@pi_ZMa_CT", row["ZMa_CT"]),
-                new SqlParameter("@ps_Subsidiary", row["Subsidiary"]),
+                new SqlParameter("@ps_Subsidiary", row["Ma_Ctac"]),
                 new SqlParameter("@pd_Ngay_Ct1", pd_Ngay_Ct1),
                 new SqlParameter("@pd_Ngay_ct2", pd_Ngay_Ct2),
-                new SqlParameter("@pd_NgayTT", row["Ngay_TT"]),
-
-                new SqlParameter("@ps_UserName", row["UserName"]),
-                new SqlParameter("@ps_Created_DateTime", row["Created_DateTime"]),
-                new SqlParameter("@ps_Created_By", row["Created_By"]),
-
-                new SqlParameter("@ps_Modified_DateTime", row["Modified_DateTime"]),
+                new SqlParameter("@ps_Ma_Mhang", row["Ma_Mhang"]),
+                new SqlParameter("@ps_Ten_Mhang", row["Ten_Mhang"]),
+                new SqlParameter("@ps_Ma_CtChiPhi", row["Ma_CtChiPhi"]),
+                new SqlParameter("@ps_Dien_Giai", row["Dien_Giai"]),
+                new SqlParameter("@ps_Tien_Nt", row["Tien_Nt"]),
+                new SqlParameter("@ps_Ma_Loai", row["Ma_Loai"]),
+                new SqlParameter("@pd_Tien_Nt_PhanBo", row["Tien_Nt_PhanBo"]),
                 new SqlParameter("@pdReturnValue", SqlDbType.BigInt)
             };
             // @pi_ZMa_CT is both input and output. When the header is new, the procedure sends
@@ -144,11 +144,11 @@ namespace NorvaVel
             // saved afterwards depend on the key being in place first.
             param[1].Direction = ParameterDirection.InputOutput;
             param[1].SqlDbType = SqlDbType.BigInt;
-            // Index 10 is @pdReturnValue. It is built with BigInt but read as Int, and the (int)
+            // Index 12 is @pdReturnValue. It is built with BigInt but read as Int, and the (int)
             // cast below needs the procedure to set it. If the value comes back as DBNull, the
             // cast throws.
-            param[10].Direction = ParameterDirection.Output;
-            param[10].SqlDbType = SqlDbType.Int;
+            param[12].Direction = ParameterDirection.Output;
+            param[12].SqlDbType = SqlDbType.Int;
             #endregion Parameters
 
             SqlCommand cmd = new SqlCommand();
@@ -164,7 +164,7 @@ namespace NorvaVel
                 // The new key is written into the DataRow before the transaction commits. If
                 // SaveRowC later rolls back, the row still holds a key the database no longer has.
                 row["ZMa_CT"] = param[1].Value;
-                return (int)param[10].Value;
+                return (int)param[12].Value;
             }
             catch (Exception ex)
             {
@@ -224,13 +224,14 @@ namespace NorvaVel
             {
                new SqlParameter("@pi_ZMa_CTD", row["ZMa_CTD"]),
                 new SqlParameter("@pi_ZMa_CT", po_MasterKeyCode),
-                new SqlParameter("@pdTK", row["Tk"]),
-                new SqlParameter("@pdTien_PB", row["Tien_PB"]),
-                new SqlParameter("@pi_Line_ID", row["Line_ID"]),
+                new SqlParameter("@ps_Ma_CtChiPhi", row["Ma_CtChiPhi"]),
+                new SqlParameter("@ps_Dien_Giai", row["Dien_Giai"]),
+                new SqlParameter("@pd_A_Phd", row["A_Phd"]),
+                new SqlParameter("@pd_Tien_Nt2", row["Tien_Nt2"]),
                 new SqlParameter("@pdReturnValue", SqlDbType.BigInt)
             };
-            param[5].Direction = ParameterDirection.Output;
-            param[5].SqlDbType = SqlDbType.Int;
+            param[6].Direction = ParameterDirection.Output;
+            param[6].SqlDbType = SqlDbType.Int;
             #endregion Parameters
 
             SqlCommand cmd = new SqlCommand();
@@ -243,7 +244,7 @@ namespace NorvaVel
                 cmd.Transaction = po_Transaction;
                 cmd.Parameters.AddRange(param);
                 cmd.ExecuteNonQuery();
-                return (int)param[5].Value;
+                return (int)param[6].Value;
             }
             catch (Exception ex)
             {
@@ -298,7 +299,7 @@ namespace NorvaVel
 
         /// <summary>
         /// Saves a header and its detail lines as one unit. A line counts only if it is not deleted
-        /// and has a nonzero Line_ID or Tien_PB. If no line counts, the header is removed through
+        /// and has a nonzero A_Phd or Tien_Nt2. If no line counts, the header is removed through
         /// gsp_TF99927 outside any transaction, and the method returns false. Otherwise the header
         /// and lines are written in one transaction. The method returns true only when the header
         /// and every saved line report 1.
@@ -310,10 +311,10 @@ namespace NorvaVel
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    // The (decimal) casts need Line_ID and Tien_PB to be non-null decimal columns.
+                    // The (decimal) casts need A_Phd and Tien_Nt2 to be non-null decimal columns.
                     // A DBNull or a column of another type throws InvalidCastException here. That
                     // happens before any connection is opened.
-                    if ((decimal)row["Line_ID"] != new decimal(0) || (decimal)row["Tien_PB"] != new decimal(0))
+                    if ((decimal)row["A_Phd"] != new decimal(0) || (decimal)row["Tien_Nt2"] != new decimal(0))
                     {
                         anyChange = true;
                         break;
@@ -324,7 +325,7 @@ namespace NorvaVel
             {
                 // This branch never touches the database transaction. It also skips AcceptChanges,
                 // so the DataTable keeps its pending row states.
-                NorvaVel.Delete("[dbo].[gsp_TF99927]", po_MasterDataRow["ZMa_CT"]);
+                NorvaVel.Delete("[dbo].gsp_TF99927", po_MasterDataRow["ZMa_CT"]);
                 return false;
             }
             SqlConnection conn = NorvaVel.EZConnection;
@@ -344,7 +345,7 @@ namespace NorvaVel
                         // Rows that are kept and still carry data are saved only when they are
                         // Added or Modified. Unchanged rows are skipped. Control then continues,
                         // so these rows never reach the delete below.
-                        if ((decimal)row["Line_ID"] != new decimal(0) || (decimal)row["Tien_PB"] != new decimal(0))
+                        if ((decimal)row["A_Phd"] != new decimal(0) || (decimal)row["Tien_Nt2"] != new decimal(0))
                         {
                             if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                             {
@@ -357,8 +358,8 @@ namespace NorvaVel
                             continue;
                         }
                     }
-                    // This point is reached by deleted rows, and by live rows whose Line_ID and
-                    // Tien_PB are both 0. Both kinds are removed from the database. A deleted row
+                    // This point is reached by deleted rows, and by live rows whose A_Phd and
+                    // Tien_Nt2 are both 0. Both kinds are removed from the database. A deleted row
                     // can only be read through its Original version. Reading the current version
                     // would throw DeletedRowInaccessibleException.
                     if (row.RowState == DataRowState.Deleted)
@@ -676,7 +677,7 @@ namespace NorvaVel
             }
             if (!anyChange)
             {
-                NorvaVel.Delete("[dbo].[gsp_TF99927]", po_MasterDataRow["ZMa_CT"]);
+                NorvaVel.Delete("[dbo].gsp_TF99927", po_MasterDataRow["ZMa_CT"]);
                 return false;
             }
             SqlConnection conn = NorvaVel.EZConnection;

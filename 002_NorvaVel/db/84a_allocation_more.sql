@@ -1,0 +1,98 @@
+-- NorvaVel database, MariaDB form: the cost-element split rules of FormDmPBCHSPLister/FormDmPBCHSPEditor
+-- (DmPBSPDataAccess: rules in DmPBCHSP, 36): a rule takes the period's posted cost of a product on a parent
+-- element (its account and sub-accounts, V_GL_Lines of 72) and spreads it over its lines (child elements)
+-- by their ratios. Loaded after 36 and 72. Every statement can run again on a loaded database.
+SET NAMES utf8mb4;
+
+-- The lines of a rule: a child element, its ratio (A_Phd) and its share (Tien_Nt2).
+CREATE TABLE IF NOT EXISTS DmPBCHSP_CT (
+    ZMa_CTD      BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ZMa_CT       BIGINT         NOT NULL,                           -- the rule (DmPBCHSP.idKey)
+    Ma_CtChiPhi  VARCHAR(32)    NOT NULL DEFAULT '',
+    Dien_Giai    VARCHAR(254)   NOT NULL DEFAULT '',
+    A_Phd        DECIMAL(19,4)  NOT NULL DEFAULT 0,
+    Tien_Nt2     DECIMAL(19,4)  NOT NULL DEFAULT 0,
+    KEY IX_DmPBCHSP_CT (ZMa_CT)
+);
+
+DELIMITER $$
+
+-- DmPBSPDataAccess.GetDetailTableC: the editor asks by the rule's parent element (Ma_CtChiPhi; -1 for a
+-- new rule), so the lines of the rules of that element.
+DROP PROCEDURE IF EXISTS gsp_HH00194 $$
+CREATE PROCEDURE gsp_HH00194(IN pi_ZMa_CT VARCHAR(32))
+BEGIN
+    SELECT d.ZMa_CTD, d.ZMa_CT, d.Ma_CtChiPhi, d.Dien_Giai, d.A_Phd, d.Tien_Nt2
+    FROM DmPBCHSP_CT d
+    JOIN DmPBCHSP c ON c.idKey = d.ZMa_CT
+    WHERE c.Ma_Yt_Cha = pi_ZMa_CT
+    ORDER BY d.ZMa_CTD;
+END $$
+
+-- DmPBSPDataAccess.SaveDetailRowC: line @pi_ZMa_CTD (new when NULL) of rule @pi_ZMa_CT.
+DROP PROCEDURE IF EXISTS gsp_HH00195 $$
+CREATE PROCEDURE gsp_HH00195(
+    IN  pi_ZMa_CTD      BIGINT,
+    IN  pi_ZMa_CT       BIGINT,
+    IN  ps_Ma_CtChiPhi  VARCHAR(32),
+    IN  ps_Dien_Giai    VARCHAR(254),
+    IN  pd_A_Phd        DECIMAL(19,4),
+    IN  pd_Tien_Nt2     DECIMAL(19,4),
+    OUT pdReturnValue   INT
+)
+BEGIN
+    IF pi_ZMa_CTD IS NULL OR NOT EXISTS (SELECT 1 FROM DmPBCHSP_CT WHERE ZMa_CTD = pi_ZMa_CTD) THEN
+        INSERT INTO DmPBCHSP_CT (ZMa_CT) VALUES (pi_ZMa_CT);
+        SET pi_ZMa_CTD = LAST_INSERT_ID();
+    END IF;
+    UPDATE DmPBCHSP_CT SET ZMa_CT = pi_ZMa_CT, Ma_CtChiPhi = COALESCE(ps_Ma_CtChiPhi, ''),
+        Dien_Giai = COALESCE(ps_Dien_Giai, ''), A_Phd = COALESCE(pd_A_Phd, 0), Tien_Nt2 = COALESCE(pd_Tien_Nt2, 0)
+    WHERE ZMa_CTD = pi_ZMa_CTD;
+    SET pdReturnValue = 1;
+END $$
+
+-- DmPBSPDataAccess.DeleteDetailRowC: one line.
+DROP PROCEDURE IF EXISTS gsp_HH00196 $$
+CREATE PROCEDURE gsp_HH00196(IN pi_ZMa_CTD BIGINT)
+BEGIN
+    DELETE FROM DmPBCHSP_CT WHERE ZMa_CTD = pi_ZMa_CTD;
+    SET @return_value = 1;
+END $$
+
+-- SaveRowC, when no line has a ratio or a share: the rule and its lines go.
+DROP PROCEDURE IF EXISTS gsp_TF99927_Delete $$
+CREATE PROCEDURE gsp_TF99927_Delete(IN po_KeyCode BIGINT)
+BEGIN
+    DELETE FROM DmPBCHSP_CT WHERE ZMa_CT = po_KeyCode;
+    DELETE FROM DmPBCHSP WHERE idKey = po_KeyCode;
+    SET @return_value = 1;
+END $$
+
+-- DmPBSPDataAccess.PhanBo_CHSP (the editor's "create" button): the posted cost (debit less credit) of
+-- company @ps_Subsidiary dated @pd_Ngay_Ct1..@pd_Ngay_ct2 on the element @ps_Ma_Sp_Me (the editor's
+-- Ma_CtChiPhi) and its sub-accounts that carries product @ps_Package (the editor's Ma_Mhang): one row an
+-- account (Ma_Ct), its total in @pi_TTien.
+DROP PROCEDURE IF EXISTS gsp_PhanBo_CHSP2 $$
+CREATE PROCEDURE gsp_PhanBo_CHSP2(
+    IN  ps_Subsidiary  VARCHAR(32),
+    IN  pd_Ngay_Ct1    DATETIME,
+    IN  pd_Ngay_ct2    DATETIME,
+    IN  ps_Ma_Sp_Me    VARCHAR(32),
+    IN  ps_Package     VARCHAR(32),
+    OUT pi_TTien       DECIMAL(19,4)
+)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_chsp;
+    CREATE TEMPORARY TABLE tmp_chsp AS
+    SELECT g.Tk AS Ma_Ct, SUM(IF(g.No_Co = 'N', g.Tien_Ps, -g.Tien_Ps)) AS Tien
+    FROM V_GL_Lines g
+    WHERE g.Subsidiary = ps_Subsidiary AND g.Tk LIKE CONCAT(ps_Ma_Sp_Me, '%') AND g.Ma_Sp = ps_Package
+      AND g.Ngay_Ct >= DATE(pd_Ngay_Ct1) AND g.Ngay_Ct < DATE(pd_Ngay_ct2) + INTERVAL 1 DAY
+    GROUP BY g.Tk
+    HAVING SUM(IF(g.No_Co = 'N', g.Tien_Ps, -g.Tien_Ps)) <> 0;
+    SELECT COALESCE(SUM(Tien), 0) INTO pi_TTien FROM tmp_chsp;
+    SELECT Ma_Ct, Tien FROM tmp_chsp ORDER BY Ma_Ct;
+    DROP TEMPORARY TABLE tmp_chsp;
+END $$
+
+DELIMITER ;

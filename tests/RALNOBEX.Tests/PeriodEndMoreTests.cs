@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RALNOBEX.Lists;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The cost-element split rules (FormDmPBCHSPLister and its editor, as FormProductMain, which stops on its
+    /// hidden strings, opens them with the period and the product). Runs against the SQL Server stand-in.
+    /// </summary>
+    [Collection("Database")]
+    public class PeriodEndMoreTests
+    {
+        private const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private static readonly DateTime April1 = new DateTime(2030, 4, 1), April30 = new DateTime(2030, 4, 30);
+
+        private static object Field(object form, string name) => form.GetType().GetField(name, Own).GetValue(form);
+
+        private static System.Collections.Generic.List<string> Click(object form, string handler) =>
+            Dialogs.Answering(() => form.GetType().GetMethod(handler, Own, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new object[] { null, EventArgs.Empty }));
+
+        private static object Sql(string sql)
+        {
+            SqlConnection c = NorvaVel.NorvaVel.EZConnection;
+            try { return new SqlCommand(sql, c).ExecuteScalar(); }
+            finally { NorvaVel.NorvaVel.CloseConnection(c); }
+        }
+
+        // April 2030: 900,000 of overhead (627) posted on the shirts (SP001).
+        private static void AprilOverhead()
+        {
+            Drop();
+            Sql("INSERT INTO ETransaction (InvoiceOrder, Subsidiary, InvoiceCode, Ngay_Ct, So_Ct, Posted) VALUES ('T-CH-1', 'C001', 'PK', '2030-04-10', 'T-CH-1', 1)");
+            Sql("INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, No_Co, Tk, Tien_Ps, Ma_Sp) VALUES " +
+                "('T-CH-1-1', 'T-CH-1', 'N', '627', 900000, 'SP001'), ('T-CH-1-2', 'T-CH-1', 'C', '111', 900000, '')");
+            Sql("CALL ETransaction_WriteLedger('T-CH-1')");
+        }
+
+        private static void Drop()
+        {
+            foreach (string table in new[] { "ETransaction_Ledger", "ETransaction_Detail", "ETransaction" })
+                Sql($"DELETE FROM {table} WHERE InvoiceOrder = 'T-CH-1'");
+            Sql("DELETE FROM DmPBCHSP_CT WHERE ZMa_CT IN (SELECT idKey FROM DmPBCHSP WHERE Ma_Yt_Cha = '627')");
+            Sql("DELETE FROM DmPBCHSP WHERE Ma_Yt_Cha = '627'");
+        }
+
+        // A new rule for the shirts' overhead (627) in the editor: "create" reads the cost to spread.
+        private static Controls.FormListEditor NewRule(FormDmPBCHSPLister lister)
+        {
+            Dialogs.Answering(() => lister.OnAdd());
+            var editor = lister.LocalFormEditor;
+            foreach (var box in new[] { ("txtMa_MhangChiPhi", "SP001"), ("txtMa_Mhang", "Áo sơ mi"), ("txtMa_CtChiPhi", "627"),
+                                        ("txtDien_Giai_CtChiPhi", "Chi phí sản xuất chung"), ("txtTien_Nt", "Tách 627"), ("txtMa_Loai", "Split 627") })
+                ((Controls.TextControl)editor.Controls.Find(box.Item1, true)[0]).Value = box.Item2;
+            Click(editor, "btnCreateCtChiPhi_Click");
+            return editor;
+        }
+
+        private static DataTable Lines(Form editor) => (DataTable)Field(editor, "dtDetailKC");
+
+        private static decimal ToSpread(Form editor) => ((Controls.TextNumeric)Field(editor, "txtTien_Nt_Phan_Bo")).NumericValue;
+
+        private static FormDmPBCHSPLister Rules()
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+            EZInstance.EndingDateOfEnterprise = new DateTime(2031, 12, 31);
+            var lister = new FormDmPBCHSPLister(April1, April30, "SP001");
+            lister.Show();
+            Application.DoEvents();
+            return lister;
+        }
+
+        // The shirts' 900,000 of overhead split 1 : 2 over 6271 and 6272 gives 300,000 and 600,000; the rule
+        // and its lines are saved and come back in the lister and the editor.
+        [Fact]
+        public void SplitRuleSpreadsTheProductsCostByTheLinesRatios()
+        {
+            try
+            {
+                var lister = Rules();
+                AprilOverhead();
+                try
+                {
+                    var rule = NewRule(lister);
+                    Assert.Equal(900000m, ToSpread(rule));
+                    DataRow first = Lines(rule).Rows[0];
+                    first["Ma_CtChiPhi"] = "6271";
+                    first["A_Phd"] = 1m;
+                    DataRow second = Lines(rule).NewRow();
+                    second["Ma_CtChiPhi"] = "6272";
+                    second["A_Phd"] = 2m;
+                    Lines(rule).Rows.Add(second);
+                    Assert.Empty(Click(rule, "btnCreateChiPhi_Click"));
+                    Assert.Equal(new[] { 300000m, 600000m }, Lines(rule).Rows.Cast<DataRow>().Select(r => (decimal)r["Tien_Nt2"]));
+                    Assert.Empty(Dialogs.Answering(() => Assert.True(rule.OnSave())));
+                    rule.Close();
+                }
+                finally { lister.Close(); }
+
+                lister = Rules();
+                try
+                {
+                    DataRow saved = lister.LocalTable.Rows.Cast<DataRow>().Single(r => (string)r["Ma_CtChiPhi"] == "627");
+                    Assert.Equal("SP001", saved["Ma_Sp"]);
+                    Assert.Equal(900000m, saved["Tien_Nt_PhanBo"]);
+                    lister.LocalGridBrowser.CurrentCell = lister.LocalGridBrowser.Rows.Cast<DataGridViewRow>()
+                        .First(r => ((DataRowView)r.DataBoundItem).Row["Ma_CtChiPhi"].ToString() == "627").Cells[0];
+                    Dialogs.Answering(() => lister.OnEdit());
+                    DataTable lines = Lines(lister.LocalFormEditor);
+                    Assert.Equal(new[] { "6271:300000", "6272:600000" },
+                                 lines.Rows.Cast<DataRow>().Select(r => r["Ma_CtChiPhi"] + ":" + ((decimal)r["Tien_Nt2"]).ToString("0")));
+                    lister.LocalFormEditor.Close();
+                }
+                finally { lister.Close(); }
+            }
+            finally { Drop(); }
+        }
+
+        // A period in which the product has no cost on the element: nothing to spread (message 95), and a
+        // rule whose lines have no ratio is not kept.
+        [Fact]
+        public void SplitRuleWithoutCostsIsRefused()
+        {
+            try
+            {
+                var lister = Rules();
+                try
+                {
+                    var rule = NewRule(lister);
+                    Assert.Equal(0m, ToSpread(rule));
+                    Lines(rule).Rows[0]["A_Phd"] = 1m;
+                    Assert.Contains("MessageBoxForm", Click(rule, "btnCreateChiPhi_Click"));
+                    Lines(rule).Rows[0]["A_Phd"] = 0m;
+                    Assert.NotEmpty(Dialogs.Answering(() => Assert.False(rule.OnSave())));
+                    rule.Close();
+                }
+                finally { lister.Close(); }
+                Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM DmPBCHSP WHERE Ma_Yt_Cha = '627'")));
+            }
+            finally { Drop(); }
+        }
+    }
+}
