@@ -1,7 +1,7 @@
 -- NorvaVel database, MariaDB form: the cost-element split rules of FormDmPBCHSPLister/FormDmPBCHSPEditor
 -- (DmPBSPDataAccess: rules in DmPBCHSP, 36): a rule takes the period's posted cost of a product on a parent
 -- element (its account and sub-accounts, V_GL_Lines of 72) and spreads it over its lines (child elements)
--- by their ratios. Loaded after 36 and 72. Every statement can run again on a loaded database.
+-- by their ratios, and can post it to the product's work in progress (41). Loaded after 36, 41 and 72. Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 
 -- The lines of a rule: a child element, its ratio (A_Phd) and its share (Tien_Nt2).
@@ -93,6 +93,90 @@ BEGIN
     SELECT COALESCE(SUM(Tien), 0) INTO pi_TTien FROM tmp_chsp;
     SELECT Ma_Ct, Tien FROM tmp_chsp ORDER BY Ma_Ct;
     DROP TEMPORARY TABLE tmp_chsp;
+END $$
+
+-- DmPBSPDataAccess.CreateInvoice (the editor's save when costs make a voucher, OLDCOSTV): line @pi_IDCT of
+-- voucher @ps_Subsidiary (the voucher's key, a Cong_So_Tt number). CHUYEN_KHO takes the cost off account
+-- @pi_ZMa_CT (credit), DA_TAOTP puts it on the work in progress (154) of product @pi_ZMa_CT (debit).
+DROP PROCEDURE IF EXISTS gsp_HH00051 $$
+CREATE PROCEDURE gsp_HH00051(
+    IN  pb_NewChecked  BOOLEAN,
+    IN  pi_ZMa_CT      VARCHAR(32),
+    IN  ps_Subsidiary  VARCHAR(40),
+    IN  pi_IDCT        INT,
+    IN  ps_Ma_GD       VARCHAR(32),
+    IN  pd_NgayTT      DATETIME,
+    IN  ps_Ma_Tte      VARCHAR(8),
+    IN  pd_Ty_Gia_Ht   DECIMAL(19,4),
+    IN  pd_Ty_Gia_Nt   DECIMAL(19,4),
+    IN  pd_Tien        DECIMAL(19,4),
+    IN  pd_Tien_Nt     DECIMAL(19,4),
+    IN  ps_MA_KH       VARCHAR(32),
+    IN  ps_Ma_NCC      VARCHAR(32),
+    IN  ps_Ma_NT       VARCHAR(32),
+    IN  ps_Tk_NH       VARCHAR(32),
+    IN  ps_TTSoat      VARCHAR(32),
+    IN  ps_Ma_NVThu    VARCHAR(32),
+    IN  ps_Dien_Giai   VARCHAR(254),
+    IN  ps_Desc_EN     VARCHAR(254),
+    OUT pdReturnValue  INT
+)
+BEGIN
+    DECLARE v_Product BOOLEAN DEFAULT ps_Ma_GD = 'DA_TAOTP';
+    REPLACE INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, Ngay_Ct, No_Co, Tk, Ma_Tte, Ti_Gia, Tien_NT, Tien_Ps,
+                                      Ma_Sp, Dien_Giai, Dien_GiaiC)
+    VALUES (CONCAT(ps_Subsidiary, '-', pi_IDCT), ps_Subsidiary, pd_NgayTT, IF(v_Product, 'N', 'C'),
+            IF(v_Product, '154', pi_ZMa_CT), ps_Ma_Tte, pd_Ty_Gia_Ht, COALESCE(pd_Tien_Nt, 0), COALESCE(pd_Tien, 0),
+            IF(v_Product, pi_ZMa_CT, NULL), ps_Dien_Giai, ps_Desc_EN);
+    SET pdReturnValue = 1;
+END $$
+
+-- DmPBSPDataAccess.CreateInvoice: the voucher @pi_Z_So_Cat of its lines, numbered @pi_ZPBID in the series
+-- @ps_Ma_GD (TFPHANBOSP, the series Cong_So_Ct numbered), posted as @pi_Posted says.
+DROP PROCEDURE IF EXISTS gsp_HH00266 $$
+CREATE PROCEDURE gsp_HH00266(
+    IN  pb_NewChecked  BOOLEAN,
+    IN  pi_Z_So_Cat    VARCHAR(40),
+    IN  ps_Subsidiary  VARCHAR(8),
+    IN  ps_Ma_CT       VARCHAR(32),
+    IN  ps_Ma_GD       VARCHAR(32),
+    IN  pd_Ngay_Ct     DATETIME,
+    IN  pd_NgayTT      DATETIME,
+    IN  ps_doi_tuong   VARCHAR(32),
+    IN  pi_ZPBID       VARCHAR(32),
+    IN  ps_Ma_Kho_X    VARCHAR(32),
+    IN  ps_Ma_Kho_N    VARCHAR(32),
+    IN  ps_Ma_NT       VARCHAR(32),
+    IN  ps_Ma_Kho      VARCHAR(32),
+    IN  pd_TS_LAI      DECIMAL(19,4),
+    IN  ps_Dien_Giai   VARCHAR(254),
+    IN  ps_Desc_EN     VARCHAR(254),
+    IN  ps_Ma_Tte      VARCHAR(8),
+    IN  pd_Ty_Gia_Ht   DECIMAL(19,4),
+    IN  pd_Ty_Gia_Nt   DECIMAL(19,4),
+    IN  pd_Tien        DECIMAL(19,4),
+    IN  pd_Tien_Nt     DECIMAL(19,4),
+    IN  pd_Tien_2      DECIMAL(19,4),
+    IN  pi_So_Luong    DECIMAL(19,4),
+    IN  ps_Ma_ty       VARCHAR(32),
+    IN  ps_Ma_Phi      VARCHAR(32),
+    IN  ps_Ma_HDong    VARCHAR(32),
+    IN  ps_Ma_NVien    VARCHAR(32),
+    IN  ps_o_duong     VARCHAR(32),
+    IN  ps_o_to        VARCHAR(32),
+    IN  ps_UserName    VARCHAR(32),
+    IN  pi_Posted      INT,
+    IN  pb_Locked      BOOLEAN,
+    OUT pdReturnValue  INT
+)
+BEGIN
+    REPLACE INTO ETransaction (InvoiceOrder, Subsidiary, AccDate, InvoiceCode, Ngay_Ct, So_Ct, Dien_Giai, Dien_GiaiC,
+                               Ma_Tte, Ti_Gia, Ma_Dvcs, Tien_Ps, UserName, Posted, Locked)
+    VALUES (pi_Z_So_Cat, ps_Subsidiary, pd_NgayTT, ps_Ma_GD, pd_Ngay_Ct, pi_ZPBID, ps_Dien_Giai, ps_Desc_EN,
+            ps_Ma_Tte, pd_Ty_Gia_Ht, ps_Subsidiary, COALESCE(pd_Tien, 0), ps_UserName, COALESCE(pi_Posted, 0),
+            COALESCE(pb_Locked, FALSE));
+    UPDATE ETransaction_Detail SET Ma_Dvcs = ps_Subsidiary, So_Ct = pi_ZPBID WHERE InvoiceOrder = pi_Z_So_Cat;
+    SET pdReturnValue = 1;
 END $$
 
 DELIMITER ;

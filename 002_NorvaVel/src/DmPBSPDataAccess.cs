@@ -733,9 +733,9 @@ namespace NorvaVel
 
         /// <summary>
         /// Creates the vouchers for a product allocation and posts them to the ledger in one
-        /// transaction. Each poDetail row adds two lines: a CHUYEN_KHO line for ZMa_SP and a
-        /// DA_TAOTP line for ZMa_TP, both with the row's SoTien. Next comes one TTKHO voucher for
-        /// the sum of all SoTien values, and then PostSoCai. A null or empty poDetail does nothing.
+        /// transaction. Each poDetail row adds two lines: a CHUYEN_KHO line for its account (Ma_Ctt) and a
+        /// DA_TAOTP line for its product (Ma_Ct), both with the row's Tien. Next comes one TTKHO voucher for
+        /// the sum of all Tien values, and then PostSoCai. A null or empty poDetail does nothing.
         /// </summary>
         public void CreateInvoice(string ps_Subsidiary, object pd_Ngay_Ct, object ps_Dien_Giai, object ps_Desc_EN, object ps_Ma_Tte, object ps_UserName, 
             object pi_Posted, object pb_Locked, DataTable poDetail)
@@ -769,25 +769,25 @@ namespace NorvaVel
                 // The total grows by each row's amount, which goes out on both lines of that row.
                 // Example: rows of 100 and 250 give a voucher total of 350, and four lines
                 // numbered @pi_IDCT 1 to 4.
-                SoTien += (decimal)row["SoTien"];
+                SoTien += (decimal)row["Tien"];
                 // The iterator goes up before each of the two calls per row. Row n gets line
                 // numbers 2n-1 and 2n. If either increment is removed, the lines get duplicate
                 // numbers.
                 iterator++;
                 param[0] = new SqlParameter("@pb_NewChecked", true);
-                param[1] = new SqlParameter("@pi_ZMa_CT", row["ZMa_SP"]);
+                param[1] = new SqlParameter("@pi_ZMa_CT", row["Ma_Ctt"]);
                 param[2] = new SqlParameter("@ps_Subsidiary", ps_Ma_CT);
                 param[3] = new SqlParameter("@pi_IDCT", iterator);
                 param[4] = new SqlParameter("@ps_Ma_GD", "CHUYEN_KHO");
-                param[5] = new SqlParameter("@pd_NgayTT", row["Ngay_CT"]);
+                param[5] = new SqlParameter("@pd_NgayTT", pd_Ngay_Ct);
                 param[6] = new SqlParameter("@ps_Ma_Tte", ps_Ma_Tte);
                 // The exchange rates are fixed at 1. With a rate of 1 the base-currency and
-                // foreign-currency amounts stay equal, so the same SoTien is sent to both @pd_Tien
+                // foreign-currency amounts stay equal, so the same Tien is sent to both @pd_Tien
                 // and @pd_Tien_Nt.
                 param[7] = new SqlParameter("@pd_Ty_Gia_Ht", 1);
                 param[8] = new SqlParameter("@pd_Ty_Gia_Nt", 1);
-                param[9] = new SqlParameter("@pd_Tien", row["SoTien"]);
-                param[10] = new SqlParameter("@pd_Tien_Nt", row["SoTien"]);
+                param[9] = new SqlParameter("@pd_Tien", row["Tien"]);
+                param[10] = new SqlParameter("@pd_Tien_Nt", row["Tien"]);
                 param[11] = new SqlParameter("@ps_MA_KH", DBNull.Value);
                 param[12] = new SqlParameter("@ps_Ma_NCC", DBNull.Value);
                 param[13] = new SqlParameter("@ps_Ma_NT", DBNull.Value);
@@ -818,16 +818,16 @@ namespace NorvaVel
                 iterator++;
 
                 param[0] = new SqlParameter("@pb_NewChecked", true);
-                param[1] = new SqlParameter("@pi_ZMa_CT", row["ZMa_TP"]);
+                param[1] = new SqlParameter("@pi_ZMa_CT", row["Ma_Ct"]);
                 param[2] = new SqlParameter("@ps_Subsidiary", ps_Ma_CT);
                 param[3] = new SqlParameter("@pi_IDCT", iterator);
                 param[4] = new SqlParameter("@ps_Ma_GD", "DA_TAOTP");
-                param[5] = new SqlParameter("@pd_NgayTT", row["Ngay_TP"]);
+                param[5] = new SqlParameter("@pd_NgayTT", pd_Ngay_Ct);
                 param[6] = new SqlParameter("@ps_Ma_Tte", ps_Ma_Tte);
                 param[7] = new SqlParameter("@pd_Ty_Gia_Ht", 1);
                 param[8] = new SqlParameter("@pd_Ty_Gia_Nt", 1);
-                param[9] = new SqlParameter("@pd_Tien", row["SoTien"]);
-                param[10] = new SqlParameter("@pd_Tien_Nt", row["SoTien"]);
+                param[9] = new SqlParameter("@pd_Tien", row["Tien"]);
+                param[10] = new SqlParameter("@pd_Tien_Nt", row["Tien"]);
                 param[11] = new SqlParameter("@ps_MA_KH", DBNull.Value);
                 param[12] = new SqlParameter("@ps_Ma_NCC", DBNull.Value);
                 param[13] = new SqlParameter("@ps_Ma_NT", DBNull.Value);

@@ -44,7 +44,8 @@ namespace RALNOBEX.Tests
         private static void Drop()
         {
             foreach (string table in new[] { "ETransaction_Ledger", "ETransaction_Detail", "ETransaction" })
-                Sql($"DELETE FROM {table} WHERE InvoiceOrder = 'T-CH-1'");
+                Sql($"DELETE FROM {table} WHERE InvoiceOrder IN (SELECT InvoiceOrder FROM (SELECT InvoiceOrder FROM ETransaction " +
+                    "WHERE InvoiceOrder = 'T-CH-1' OR (InvoiceCode = 'TFPHANBOSP' AND Ngay_Ct = '2030-04-30')) k)");
             Sql("DELETE FROM DmPBCHSP_CT WHERE ZMa_CT IN (SELECT idKey FROM DmPBCHSP WHERE Ma_Yt_Cha = '627')");
             Sql("DELETE FROM DmPBCHSP WHERE Ma_Yt_Cha = '627'");
         }
@@ -76,8 +77,13 @@ namespace RALNOBEX.Tests
             return lister;
         }
 
+        private static decimal Posted(string account, string side) => Convert.ToDecimal(Sql(
+            "SELECT COALESCE(SUM(Tien_Ps), 0) FROM V_GL_Lines WHERE InvoiceCode = 'TFPHANBOSP' AND Ngay_Ct = '2030-04-30' " +
+            $"AND Tk = '{account}' AND No_Co = '{side}'" + (account == "154" ? " AND Ma_Sp = 'SP001'" : "")));
+
         // The shirts' 900,000 of overhead split 1 : 2 over 6271 and 6272 gives 300,000 and 600,000; the rule
-        // and its lines are saved and come back in the lister and the editor.
+        // and its lines are saved and come back in the lister and the editor. With costing vouchers on, the
+        // save posts the 900,000 from 627 to the shirts' work in progress.
         [Fact]
         public void SplitRuleSpreadsTheProductsCostByTheLinesRatios()
         {
@@ -85,6 +91,8 @@ namespace RALNOBEX.Tests
             {
                 var lister = Rules();
                 AprilOverhead();
+                EZInstance.CostingInvoice = true;
+                EZInstance.PostDefault = true;
                 try
                 {
                     var rule = NewRule(lister);
@@ -101,7 +109,14 @@ namespace RALNOBEX.Tests
                     Assert.Empty(Dialogs.Answering(() => Assert.True(rule.OnSave())));
                     rule.Close();
                 }
-                finally { lister.Close(); }
+                finally
+                {
+                    EZInstance.CostingInvoice = false;
+                    EZInstance.PostDefault = false;
+                    lister.Close();
+                }
+                Assert.Equal(900000m, Posted("154", "N"));
+                Assert.Equal(900000m, Posted("627", "C"));
 
                 lister = Rules();
                 try
