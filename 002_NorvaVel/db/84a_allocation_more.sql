@@ -1,7 +1,9 @@
 -- NorvaVel database, MariaDB form: the cost-element split rules of FormDmPBCHSPLister/FormDmPBCHSPEditor
 -- (DmPBSPDataAccess: rules in DmPBCHSP, 36): a rule takes the period's posted cost of a product on a parent
 -- element (its account and sub-accounts, V_GL_Lines of 72) and spreads it over its lines (child elements)
--- by their ratios, and can post it to the product's work in progress (41). Loaded after 36, 41 and 72. Every statement can run again on a loaded database.
+-- by their ratios, and can post it to the product's work in progress (41); and the ratio rule of the
+-- project allocation (FormDmPBTLCTLister through DmPBCTDataAccess, rules in DmPBCT, 36). Loaded after 36, 41,
+-- 72 and 83. Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 
 -- The lines of a rule: a child element, its ratio (A_Phd) and its share (Tien_Nt2).
@@ -177,6 +179,67 @@ BEGIN
             COALESCE(pb_Locked, FALSE));
     UPDATE ETransaction_Detail SET Ma_Dvcs = ps_Subsidiary, So_Ct = pi_ZPBID WHERE InvoiceOrder = pi_Z_So_Cat;
     SET pdReturnValue = 1;
+END $$
+
+DELIMITER ;
+
+-- The ratio rule TL01 spreads the overhead (627), which its seed (36) does not name.
+UPDATE DmPBCT SET Ma_Cp = '627' WHERE Ma_Dvcs = 'C001' AND Loai_PB = 'PBTLCT_441' AND Ma_Ct = 'TL01' AND Ma_Cp = '';
+
+DELIMITER $$
+
+-- DmPBCTDataAccess.PhanBo_TLCT (FormDmPBTLCTLister's Done): the ratio rule @SPBID (DmPBCT.Ma_Ct, kind
+-- PBTLCT_441) spreads the period's posted cost of its account Ma_Cp that carries no project over the
+-- projects in proportion to their direct material (621) of the period, rounded to whole units (the last
+-- project takes what rounding leaves): one posted journal voucher (PK) keyed PB-yyyymmdd-rule, debit 154
+-- of each project, credit the account; a run for the same period replaces it. @ReturnValue 0 when
+-- posted, 3 when there is no cost or no project to take it.
+DROP PROCEDURE IF EXISTS dmpbct_sp_PhanBoCP_TLCT $$
+CREATE PROCEDURE dmpbct_sp_PhanBoCP_TLCT(
+    IN  Ma_Dvcs      VARCHAR(8),
+    IN  Ngay_Ct1     DATETIME,
+    IN  Ngay_Ct2     DATETIME,
+    IN  SPBID        VARCHAR(32),
+    IN  UserName     VARCHAR(32),
+    OUT ReturnValue  INT)
+BEGIN
+    DECLARE v_Tk, v_Last VARCHAR(32);
+    DECLARE v_Text VARCHAR(254);
+    DECLARE v_Cost, v_Base, v_Sum DECIMAL(19,4);
+    DECLARE v_Key VARCHAR(40) DEFAULT CONCAT('PB-', DATE_FORMAT(Ngay_Ct2, '%Y%m%d'), '-', SPBID);
+    SELECT MAX(NULLIF(r.Ma_Cp, '')), MAX(r.Ten_Ct) INTO v_Tk, v_Text
+    FROM DmPBCT r WHERE r.Ma_Dvcs = Ma_Dvcs AND r.Loai_PB = 'PBTLCT_441' AND r.Ma_Ct = SPBID;
+    DELETE FROM ETransaction_Ledger WHERE InvoiceOrder = v_Key;
+    DELETE FROM ETransaction_Detail WHERE InvoiceOrder = v_Key;
+    DELETE FROM ETransaction WHERE InvoiceOrder = v_Key;
+    SELECT SUM(IF(g.No_Co = 'N', g.Tien_Ps, -g.Tien_Ps)) INTO v_Cost
+    FROM V_GL_Lines g
+    WHERE g.Subsidiary = Ma_Dvcs AND g.Tk LIKE CONCAT(v_Tk, '%') AND COALESCE(g.Ma_Hd, '') = ''
+      AND g.Ngay_Ct >= DATE(Ngay_Ct1) AND g.Ngay_Ct < DATE(Ngay_Ct2) + INTERVAL 1 DAY;
+    CALL dmpbct_project_costs(Ma_Dvcs, Ngay_Ct1, Ngay_Ct2, '621');
+    DELETE FROM tmp_cost_ct WHERE Cost <= 0;
+    SELECT SUM(c.Cost) INTO v_Base FROM tmp_cost_ct c;
+    IF COALESCE(v_Cost, 0) = 0 OR v_Base IS NULL THEN
+        SET ReturnValue = 3;
+    ELSE
+        INSERT INTO ETransaction (InvoiceOrder, Subsidiary, AccDate, InvoiceCode, Ngay_Ct, So_Ct, Dien_Giai, Ma_Tte, Ti_Gia,
+                                  Ma_Dvcs, Tien_Ps, UserName, Posted)
+        VALUES (v_Key, Ma_Dvcs, DATE(Ngay_Ct2), 'PK', DATE(Ngay_Ct2), v_Key, v_Text, 'VND', 1, Ma_Dvcs, ABS(v_Cost), UserName, 1);
+        INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, Ngay_Ct, No_Co, Tk, Ma_Tte, Ti_Gia, Ma_Dvcs, So_Ct,
+                                         Tien_NT, Tien_Ps, H_Dong, Dien_Giai)
+        SELECT CONCAT(v_Key, '-', c.Ma_Dt), v_Key, DATE(Ngay_Ct2), 'N', '154', 'VND', 1, Ma_Dvcs, v_Key,
+               ROUND(v_Cost * c.Cost / v_Base, 0), ROUND(v_Cost * c.Cost / v_Base, 0), c.Ma_Dt, v_Text
+        FROM tmp_cost_ct c;
+        SELECT MAX(d.H_Dong), SUM(d.Tien_Ps) INTO v_Last, v_Sum FROM ETransaction_Detail d WHERE d.InvoiceOrder = v_Key;
+        UPDATE ETransaction_Detail d SET d.Tien_NT = d.Tien_NT + v_Cost - v_Sum, d.Tien_Ps = d.Tien_Ps + v_Cost - v_Sum
+        WHERE d.InvoiceOrder = v_Key AND d.H_Dong = v_Last;
+        INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, Ngay_Ct, No_Co, Tk, Ma_Tte, Ti_Gia, Ma_Dvcs, So_Ct,
+                                         Tien_NT, Tien_Ps, Dien_Giai)
+        VALUES (CONCAT(v_Key, '-0'), v_Key, DATE(Ngay_Ct2), 'C', v_Tk, 'VND', 1, Ma_Dvcs, v_Key, v_Cost, v_Cost, v_Text);
+        CALL ETransaction_WriteLedger(v_Key);
+        SET ReturnValue = 0;
+    END IF;
+    DROP TEMPORARY TABLE tmp_cost_ct;
 END $$
 
 DELIMITER ;

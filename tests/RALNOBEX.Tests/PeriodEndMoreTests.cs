@@ -31,21 +31,28 @@ namespace RALNOBEX.Tests
             finally { NorvaVel.NorvaVel.CloseConnection(c); }
         }
 
+        // A posted voucher: (account, side, amount, product, project) a line.
+        private static void Voucher(string key, string day, params string[][] lines)
+        {
+            Sql($"INSERT INTO ETransaction (InvoiceOrder, Subsidiary, InvoiceCode, Ngay_Ct, So_Ct, Posted) VALUES ('{key}', 'C001', 'PK', '{day}', '{key}', 1)");
+            int n = 0;
+            foreach (string[] l in lines)
+                Sql($"INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, No_Co, Tk, Tien_Ps, Ma_Sp, H_Dong) VALUES ('{key}-{++n}', '{key}', '{l[1]}', '{l[0]}', {l[2]}, '{l[3]}', '{l[4]}')");
+            Sql($"CALL ETransaction_WriteLedger('{key}')");
+        }
+
         // April 2030: 900,000 of overhead (627) posted on the shirts (SP001).
         private static void AprilOverhead()
         {
             Drop();
-            Sql("INSERT INTO ETransaction (InvoiceOrder, Subsidiary, InvoiceCode, Ngay_Ct, So_Ct, Posted) VALUES ('T-CH-1', 'C001', 'PK', '2030-04-10', 'T-CH-1', 1)");
-            Sql("INSERT INTO ETransaction_Detail (IDetailOrder, InvoiceOrder, No_Co, Tk, Tien_Ps, Ma_Sp) VALUES " +
-                "('T-CH-1-1', 'T-CH-1', 'N', '627', 900000, 'SP001'), ('T-CH-1-2', 'T-CH-1', 'C', '111', 900000, '')");
-            Sql("CALL ETransaction_WriteLedger('T-CH-1')");
+            Voucher("T-CH-1", "2030-04-10", new[] { "627", "N", "900000", "SP001", "" }, new[] { "111", "C", "900000", "", "" });
         }
 
         private static void Drop()
         {
             foreach (string table in new[] { "ETransaction_Ledger", "ETransaction_Detail", "ETransaction" })
                 Sql($"DELETE FROM {table} WHERE InvoiceOrder IN (SELECT InvoiceOrder FROM (SELECT InvoiceOrder FROM ETransaction " +
-                    "WHERE InvoiceOrder = 'T-CH-1' OR (InvoiceCode = 'TFPHANBOSP' AND Ngay_Ct = '2030-04-30')) k)");
+                    "WHERE InvoiceOrder IN ('T-CH-1', 'T-TL-1', 'PB-20300531-TL01') OR (InvoiceCode = 'TFPHANBOSP' AND Ngay_Ct = '2030-04-30')) k)");
             Sql("DELETE FROM DmPBCHSP_CT WHERE ZMa_CT IN (SELECT idKey FROM DmPBCHSP WHERE Ma_Yt_Cha = '627')");
             Sql("DELETE FROM DmPBCHSP WHERE Ma_Yt_Cha = '627'");
         }
@@ -157,6 +164,47 @@ namespace RALNOBEX.Tests
                 }
                 finally { lister.Close(); }
                 Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM DmPBCHSP WHERE Ma_Yt_Cha = '627'")));
+            }
+            finally { Drop(); }
+        }
+    
+        // FormMain's ratio rule TL01 (FormDmPBTLCTLister, PBTLCT_441): May 2030's 900,000 of overhead without a
+        // project goes to HD001 and HD002 by their material, 6 : 3, on 154 of each project.
+        [Fact]
+        public void RatioRuleSpreadsTheOverheadOverTheProjectsByTheirMaterial()
+        {
+            try
+            {
+                Session.LogOnAsAdmin();
+                Drop();
+                Voucher("T-TL-1", "2030-05-10", new[] { "621", "N", "6000000", "", "HD001" }, new[] { "621", "N", "3000000", "", "HD002" },
+                        new[] { "627", "N", "900000", "", "" }, new[] { "111", "C", "9900000", "", "" });
+                EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+                EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+                var lister = new FormDmPBTLCTLister(null, null, "PBTLCT_441");
+                try
+                {
+                    lister.Show();
+                    Application.DoEvents();
+                    lister.LocalGridBrowser.CurrentCell = lister.LocalGridBrowser.Rows.Cast<DataGridViewRow>()
+                        .First(r => ((DataRowView)r.DataBoundItem).Row["MA_CT"].ToString() == "TL01").Cells[0];
+                    lister.LocalGridBrowser.ClearSelection();
+                    Dialogs.Answering(() => lister.OnDone(), dialog =>
+                    {
+                        var filter = (FormPBGTCTFilter)dialog;
+                        filter.Ngay_Ct1 = new DateTime(2030, 5, 1);
+                        filter.Ngay_Ct2 = new DateTime(2030, 5, 31);
+                        filter.CheckAccepted = true;
+                        filter.Close();
+                    });
+                }
+                finally { lister.Close(); }
+                Func<string, string, string, decimal> posted = (tk, side, project) => Convert.ToDecimal(Sql(
+                    "SELECT COALESCE(SUM(Tien_Ps), 0) FROM V_GL_Lines WHERE InvoiceOrder = 'PB-20300531-TL01' " +
+                    $"AND Tk = '{tk}' AND No_Co = '{side}' AND COALESCE(Ma_Hd, '') = '{project}'"));
+                Assert.Equal(600000m, posted("154", "N", "HD001"));
+                Assert.Equal(300000m, posted("154", "N", "HD002"));
+                Assert.Equal(900000m, posted("627", "C", ""));
             }
             finally { Drop(); }
         }
