@@ -65,6 +65,33 @@ BEGIN
     ORDER BY f.Stt;
 END $$
 
+-- DmHdDataAccess.SaveRowDetail / DeleteRowDetail (FormDmHdVtEditor): a goods line @STT_REC0 of the contract
+-- keyed @Stt is kept (@KeyDetailCode 1: saved) or removed (@KeyCode; RETURN 1).
+DROP PROCEDURE IF EXISTS DM_DetailINS2017 $$
+CREATE PROCEDURE DM_DetailINS2017(
+    IN  STT_REC0       VARCHAR(32),
+    IN  Stt            VARCHAR(32),
+    IN  MA_VT          VARCHAR(32),
+    IN  TEN_VT         VARCHAR(254),
+    IN  DVT_VT         VARCHAR(16),
+    IN  SO_LUONG       DECIMAL(19,4),
+    OUT KeyDetailCode  INT,
+    IN  GIA_NT2        DECIMAL(19,4),
+    IN  TT_NT2         DECIMAL(19,4))
+BEGIN
+    REPLACE INTO DmHdVt (STT_REC0, MA_HD, MA_VT, TEN_VT, DVT_VT, SO_LUONG, GIA_NT2, TT_NT2)
+    VALUES (STT_REC0, Stt, COALESCE(MA_VT, ''), COALESCE(TEN_VT, ''), COALESCE(DVT_VT, ''), COALESCE(SO_LUONG, 0),
+            COALESCE(GIA_NT2, 0), COALESCE(TT_NT2, 0));
+    SET KeyDetailCode = 1;
+END $$
+
+DROP PROCEDURE IF EXISTS DM_DetailDEL $$
+CREATE PROCEDURE DM_DetailDEL(IN KeyCode VARCHAR(32))
+BEGIN
+    DELETE FROM DmHdVt WHERE STT_REC0 = KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
 DELIMITER ;
 
 INSERT IGNORE INTO DmHdVt (STT_REC0, MA_HD, MA_VT, TEN_VT, DVT_VT, SO_LUONG, GIA_NT2, TT_NT2)

@@ -145,18 +145,20 @@ namespace NorvaVel
 
         public int SaveRowDetail(SqlConnection po_Connection, SqlTransaction po_Transaction, Object po_MasterKey, DataRow row)
         {
-            SqlParameter[] parSQL = new SqlParameter[7];
-            parSQL[0] = new SqlParameter("@KeyCode", row["MasterKey"]);
+            SqlParameter[] parSQL = new SqlParameter[9];
+            parSQL[0] = new SqlParameter("@STT_REC0", row["STT_REC0"]);
             parSQL[1] = new SqlParameter("@Stt", po_MasterKey);
-            parSQL[2] = new SqlParameter("@pn_Seq", row["LotCode_Detail_LotId"]);
-            parSQL[3] = new SqlParameter("@incoming_insp_date", row["BadIncom"]);
-            parSQL[4] = new SqlParameter("@ng_incoming_qty", row["BadIncom"]);
-            parSQL[5] = new SqlParameter("@Good_incoming_qty", row["GoodIncom"]);
+            parSQL[2] = new SqlParameter("@MA_VT", row["MA_VT"]);
+            parSQL[3] = new SqlParameter("@TEN_VT", row["TEN_VT"]);
+            parSQL[4] = new SqlParameter("@DVT_VT", row["DVT_VT"]);
+            parSQL[5] = new SqlParameter("@SO_LUONG", row["SO_LUONG"]);
             parSQL[6] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
             parSQL[6].Direction = ParameterDirection.Output;
             // Setting SqlDbType to Int after the BigInt constructor makes Int the type actually
             // sent, which the int cast on return relies on.
             parSQL[6].SqlDbType = SqlDbType.Int;
+            parSQL[7] = new SqlParameter("@GIA_NT2", row["GIA_NT2"]);
+            parSQL[8] = new SqlParameter("@TT_NT2", row["TT_NT2"]);
             SqlCommand cmd = new SqlCommand();
             try
             {
@@ -228,7 +230,7 @@ namespace NorvaVel
                     // The casts assume both quantity columns hold decimals; a DBNull or another
                     // numeric type throws InvalidCastException here, outside any transaction
                     // handling.
-                    if (((decimal)row["BadIncom"] != 0) || ((decimal)row["GoodIncom"] != 0))
+                    if (((decimal)row["SO_LUONG"] != 0) || ((decimal)row["TT_NT2"] != 0))
                     {
                         if ((row.RowState == DataRowState.Added) || (row.RowState == DataRowState.Modified))
                             if (SaveRowDetail(cnn, tran, ps_KeyCode, row) != 1)
@@ -240,16 +242,16 @@ namespace NorvaVel
                     else
                         if (row.RowState == DataRowState.Deleted)
                     {
-                        DeleteRowDetail(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                        DeleteRowDetail(cnn, tran, row["STT_REC0", DataRowVersion.Original]);
                     }
                     else
-                        DeleteRowDetail(cnn, tran, row["MasterKey"]);
+                        DeleteRowDetail(cnn, tran, row["STT_REC0"]);
                 }
                 else
                 {
                     // A deleted row's current values are inaccessible, so the key must be read
                     // from the Original version.
-                    DeleteRowDetail(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                    DeleteRowDetail(cnn, tran, row["STT_REC0", DataRowVersion.Original]);
                 }
             }
             // Only a failed save clears the flag; an exception from a save or delete leaves this

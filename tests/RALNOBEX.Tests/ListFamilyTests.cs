@@ -256,5 +256,60 @@ namespace RALNOBEX.Tests
             Assert.Equal("VND", row["Ma_Nt"]);
             Assert.Equal(new DateTime(2027, 12, 31), row["Ngay_hl"]);
         }
+
+        /// <summary>Opens the goods lines of project HD001 as the lister's Ctrl+F3 edit does and runs <paramref name="work"/> on them.</summary>
+        private static void ProjectGoods(Action<FormListEditor, DataTable> work)
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmHdLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("DmHdBrKom", "HD001");
+            typeof(FormDmHdLister).GetField("__bDocumentsAttached", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(lister, true);
+            Dialogs.Answering(() => lister.OnEdit());
+            var editor = (FormListEditor)lister.LocalFormEditor;
+            Assert.IsType<FormDmHdVtEditor>(editor);
+            var grid = (DataGridView)editor.Controls.Find("jmj", true)[0];   // the grid's designer name
+            work(editor, ((DataView)((BindingSource)grid.DataSource).List).Table);
+            editor.Close();
+            lister.Close();
+        }
+
+        [Fact]
+        public void ProjectGoodsLineIsSavedShownAndRemoved()
+        {
+            string code = NewCode("L");
+            ProjectGoods((editor, lines) =>
+            {
+                DataRow line = lines.Rows[lines.Rows.Count - 1];
+                if (line["MA_VT"].ToString() != "")
+                {
+                    line = lines.NewRow();
+                    line["STT_REC0"] = code;
+                    lines.Rows.Add(line);
+                }
+                line["MA_VT"] = "VT002";
+                line["TEN_VT"] = code;
+                line["SO_LUONG"] = 3m;
+                line["GIA_NT2"] = 2m;
+                line["TT_NT2"] = 6m;
+                Assert.Empty(Dialogs.Answering(() => editor.OnSave()));
+            });
+            DataRow saved = null;
+            ProjectGoods((editor, lines) =>
+            {
+                saved = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r["TEN_VT"].ToString() == code);
+                if (saved == null) return;
+                saved = lines.Clone().Rows.Add(saved.ItemArray);
+                lines.Rows.Cast<DataRow>().First(r => r["TEN_VT"].ToString() == code).Delete();
+                Dialogs.Answering(() => editor.OnSave());
+            });
+            Assert.NotNull(saved);
+            Assert.Equal(6m, saved["TT_NT2"]);
+            bool left = true;
+            ProjectGoods((editor, lines) => left = lines.Rows.Cast<DataRow>().Any(r => r["TEN_VT"].ToString() == code));
+            Assert.False(left);
+        }
     }
 }
