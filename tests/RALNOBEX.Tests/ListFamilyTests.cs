@@ -311,5 +311,17 @@ namespace RALNOBEX.Tests
             ProjectGoods((editor, lines) => left = lines.Rows.Cast<DataRow>().Any(r => r["TEN_VT"].ToString() == code));
             Assert.False(left);
         }
+
+        [Fact]
+        public void ProductIsAddedShownAndDeleted()
+        {
+            string code = NewCode("SP");
+            var row = AddShowDelete(() => new FormDmSpLister { IsParentForm = true }, "Code", code, f =>
+            {
+                Set(f, "txtMa_Sp", code);
+                Set(f, "txtTen_Sp", "Sản phẩm thử");
+            });
+            Assert.Equal("Sản phẩm thử", row["NameFieldL"]);
+        }
     }
 }
