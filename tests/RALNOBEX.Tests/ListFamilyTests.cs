@@ -323,5 +323,36 @@ namespace RALNOBEX.Tests
             });
             Assert.Equal("Sản phẩm thử", row["NameFieldL"]);
         }
+
+        [Fact]
+        public void UnitConversionIsDeletedFromTheUnitsListAndTheItemStays()
+        {
+            Session.LogOnAsAdmin();
+            string code = NewCode("VT");
+            using (var cmd = new SqlCommand("INSERT INTO dmql (maql, vietnamese, dg, dg1, sl1) VALUES (@code, 'Nước', 'Chai', 'Thùng', 24)",
+                                            NorvaVel.NorvaVel.EZConnection))
+            {
+                cmd.Parameters.AddWithValue("@code", code);
+                cmd.ExecuteNonQuery();
+            }
+            var units = new FormDmUtLister();
+            units.Show();
+            Application.DoEvents();
+            DataRow unit = Find(units, "maql", code);
+            Assert.Equal("Thùng", unit["DM_UT_ID_PEQ"]);
+            units.OnSetPosition("maql", code);
+            units.LocalGridBrowser.ClearSelection();
+            Assert.DoesNotContain("FormCheckDeleted", Dialogs.Answering(() => Assert.True(units.OnDelete())));
+            units.Close();
+
+            var items = new FormDmVtLister();
+            items.Show();
+            Application.DoEvents();
+            DataRow item = Find(items, "maql", code);
+            Assert.Equal("", item["dg1"]);
+            Assert.Equal("Chai", item["dg"]);
+            items.Close();
+            NorvaVel.NorvaVel.Delete("dmql", item["ItemID"]);
+        }
     }
 }
