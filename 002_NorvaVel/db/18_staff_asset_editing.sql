@@ -371,4 +371,14 @@ BEGIN
     FROM DmTs t WHERE t.DmTsID = Ma_Ts;
 END $$
 
+-- NorvaVel.Delete("FAF10444", code) from DmTsDataAccess.Save (FormDmTsEditor.OnSave) when no line of the
+-- asset has a quantity: the asset with code @po_KeyCode is removed, with its lines; RETURN 1.
+DROP PROCEDURE IF EXISTS FAF10444_Delete $$
+CREATE PROCEDURE FAF10444_Delete(IN po_KeyCode VARCHAR(32))
+BEGIN
+    DELETE FROM DmTsLine WHERE Ma_Ts = po_KeyCode;
+    DELETE FROM DmTs WHERE Ma_Ts = po_KeyCode;
+    SET @return_value = 1;   -- RETURN 1: done
+END $$
+
 DELIMITER ;
