@@ -47,6 +47,34 @@ CREATE TABLE IF NOT EXISTS DmDmSp (
     UNIQUE KEY UK_DmDmSp (CS_WorkingYear, CS_Code, CODE)
 );
 
+-- What FormDmDmSpEditor fills besides the lister's columns (its year, product, code and name are
+-- CS_WorkingYear, CS_Code, CODE and NAME).
+ALTER TABLE DmDmSp
+    ADD COLUMN IF NOT EXISTS SL_CO              VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS SL_KHAC            VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS DV_DO              VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS DO_DV_MAU          DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS SO_LAN_RUA         DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS SPOT_RUA           DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS NHIET_DO_RUA       DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DO_PH              DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS RE_WETTING         DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS CDPHANG            DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DD_BAM_KIM         DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS RE_WETTING1        DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DD_WICK            DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DAM_NUOC           DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DD_SPOT_NUOC       DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS TG_DI_SPOT_NUOC    DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DD_KHOI_LUONG_DOC  DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DD_CDF_DAJ         DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DO_CHUAN           DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS DD_CDF             DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS KL_NGANG           DECIMAL(19,4) NULL,
+    ADD COLUMN IF NOT EXISTS MA_LOAI1           VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_LOAI2           VARCHAR(254) NULL,
+    ADD COLUMN IF NOT EXISTS MA_LOAI3           VARCHAR(254) NULL;
+
 DELIMITER $$
 
 -- DmSpDataAccess.GetDataSet(), GetDataSet(pc_Code) and GetDataSetByType(pc_Type, pc_Detail): all
@@ -65,7 +93,7 @@ BEGIN
            CAST(NULL AS CHAR(32)) AS MA_VACH, CAST(NULL AS CHAR(32)) AS DVT, CAST(NULL AS DECIMAL(19,4)) AS SO_LUU,
            CAST(NULL AS CHAR(32)) AS MA_LOAI1, CAST(NULL AS CHAR(32)) AS MA_LOAI2, CAST(NULL AS CHAR(32)) AS MA_LOAI3,
            CAST(NULL AS CHAR(254)) AS SP_INDEX,
-           s.Code AS pc_CodeOld, s.NameFieldL AS pc_CaptionOld,
+           s.Code AS pc_CodeOld, s.NameFieldL AS pc_CaptionOld, s.NameFieldL AS TEN_MAU_HANG, CAST(NULL AS CHAR(32)) AS DV_DO,
            CAST(NULL AS CHAR(254)) AS pc_Description, CAST(NULL AS CHAR(32)) AS pc_DataType, CAST(NULL AS CHAR(32)) AS pc_Share,
            s.pc_Type, s.pc_Detail, CAST(NULL AS CHAR(254)) AS pc_DescriptionOld,
            CAST(NULL AS CHAR(32)) AS pc_DataTypeOld, CAST(NULL AS CHAR(32)) AS pc_ShareOld, CAST(NULL AS CHAR(64)) AS pc_UserName
@@ -126,13 +154,90 @@ CREATE PROCEDURE up_DmDmSp_Q01G(
     IN CS_Code         VARCHAR(32)
 )
 BEGIN
-    SELECT n.IN_ID, n.IN_ID AS ItemID, n.IN_ID AS PERSONID, n.CS_WorkingYear, n.CS_Code, n.CODE, n.NAME, n.DM, n.SP, n.COST, n.MINLAYOUT,
+    SELECT n.IN_ID, n.IN_ID AS ItemID, n.IN_ID AS PERSONID, n.CS_WorkingYear AS SSX_YEAR, n.CS_Code AS MAU_HANG,
+           n.CODE AS MA_MAU, n.NAME AS TEN_MAU, n.SL_CO, n.SL_KHAC, n.DV_DO, n.DO_DV_MAU, n.SO_LAN_RUA, n.SPOT_RUA, n.NHIET_DO_RUA, n.DO_PH, n.RE_WETTING, n.CDPHANG, n.DD_BAM_KIM, n.RE_WETTING1, n.DD_WICK, n.DAM_NUOC, n.DD_SPOT_NUOC, n.TG_DI_SPOT_NUOC, n.DD_KHOI_LUONG_DOC, n.DD_CDF_DAJ, n.DO_CHUAN, n.DD_CDF, n.KL_NGANG, n.MA_LOAI1, n.MA_LOAI2, n.MA_LOAI3,
+           n.CS_WorkingYear, n.CS_Code, n.CODE, n.NAME, n.DM, n.SP, n.COST, n.MINLAYOUT,
            n.STAT_jan, n.STAT_feb, n.STAT_mar, n.STAT_apr, n.STAT_may, n.STAT_jun,
            n.STAT_jul, n.STAT_aug, n.STAT_sep, n.STAT_oct, n.STAT_nov, n.STAT_dec
     FROM DmDmSp n
     WHERE n.CS_WorkingYear = CS_WorkingYear
       AND (CS_Code IS NULL OR n.CS_Code = CS_Code)
     ORDER BY n.CODE;
+END $$
+
+-- DmDmSpDataAccess.SaveRow (FormDmDmSpEditor.OnSave): adds (@CB_NewChecked = 1) or changes the norm whose key
+-- is @IN_ID, and hands the key back in it. @OUT_iID: 0 saved, -2 the code is already there for the product
+-- and year, -3 the norm to change is not there (FormListEditor.ShowMessage).
+DROP PROCEDURE IF EXISTS up_DmDmSp_A01 $$
+CREATE PROCEDURE up_DmDmSp_A01(
+    IN    CB_NewChecked      BOOLEAN,
+    INOUT IN_ID              BIGINT,
+    IN    SSX_YEAR           INT,
+    IN    SL_CO              VARCHAR(254),
+    IN    SL_KHAC            VARCHAR(254),
+    IN    MAU_HANG           VARCHAR(254),
+    IN    MA_MAU             VARCHAR(254),
+    IN    TEN_MAU            VARCHAR(254),
+    IN    DV_DO              VARCHAR(254),
+    IN    DO_DV_MAU          DECIMAL(19,4),
+    IN    SO_LAN_RUA         DECIMAL(19,4),
+    IN    SPOT_RUA           DECIMAL(19,4),
+    IN    NHIET_DO_RUA       DECIMAL(19,4),
+    IN    DO_PH              DECIMAL(19,4),
+    IN    RE_WETTING         DECIMAL(19,4),
+    IN    CDPHANG            DECIMAL(19,4),
+    IN    DD_BAM_KIM         DECIMAL(19,4),
+    IN    RE_WETTING1        DECIMAL(19,4),
+    IN    DD_WICK            DECIMAL(19,4),
+    IN    DAM_NUOC           DECIMAL(19,4),
+    IN    DD_SPOT_NUOC       DECIMAL(19,4),
+    IN    TG_DI_SPOT_NUOC    DECIMAL(19,4),
+    IN    DD_KHOI_LUONG_DOC  DECIMAL(19,4),
+    IN    DD_CDF_DAJ         DECIMAL(19,4),
+    IN    DO_CHUAN           DECIMAL(19,4),
+    IN    DD_CDF             DECIMAL(19,4),
+    IN    KL_NGANG           DECIMAL(19,4),
+    IN    MA_LOAI1           VARCHAR(254),
+    IN    MA_LOAI2           VARCHAR(254),
+    IN    MA_LOAI3           VARCHAR(254),
+    OUT   OUT_iID            INT)
+BEGIN
+    IF CB_NewChecked THEN
+        IF EXISTS (SELECT 1 FROM DmDmSp n WHERE n.CS_WorkingYear = SSX_YEAR AND n.CS_Code = MAU_HANG AND n.CODE = MA_MAU) THEN
+            SET OUT_iID = -2;
+        ELSE
+            INSERT INTO DmDmSp (CS_WorkingYear, CS_Code, CODE, NAME, SL_CO, SL_KHAC, DV_DO, DO_DV_MAU, SO_LAN_RUA,
+                                SPOT_RUA, NHIET_DO_RUA, DO_PH, RE_WETTING, CDPHANG, DD_BAM_KIM,
+                                RE_WETTING1, DD_WICK, DAM_NUOC, DD_SPOT_NUOC, TG_DI_SPOT_NUOC,
+                                DD_KHOI_LUONG_DOC, DD_CDF_DAJ, DO_CHUAN, DD_CDF, KL_NGANG, MA_LOAI1,
+                                MA_LOAI2, MA_LOAI3)
+            VALUES (SSX_YEAR, MAU_HANG, COALESCE(MA_MAU, ''), COALESCE(TEN_MAU, ''), SL_CO, SL_KHAC, DV_DO,
+                    DO_DV_MAU, SO_LAN_RUA, SPOT_RUA, NHIET_DO_RUA, DO_PH, RE_WETTING, CDPHANG,
+                    DD_BAM_KIM, RE_WETTING1, DD_WICK, DAM_NUOC, DD_SPOT_NUOC, TG_DI_SPOT_NUOC,
+                    DD_KHOI_LUONG_DOC, DD_CDF_DAJ, DO_CHUAN, DD_CDF, KL_NGANG, MA_LOAI1, MA_LOAI2,
+                    MA_LOAI3);
+            SET IN_ID = LAST_INSERT_ID();
+            SET OUT_iID = 0;
+        END IF;
+    ELSEIF NOT EXISTS (SELECT 1 FROM DmDmSp n WHERE n.IN_ID = IN_ID) THEN
+        SET OUT_iID = -3;
+    ELSEIF EXISTS (SELECT 1 FROM DmDmSp n WHERE n.CS_WorkingYear = SSX_YEAR AND n.CS_Code = MAU_HANG
+                                             AND n.CODE = MA_MAU AND n.IN_ID <> IN_ID) THEN
+        SET OUT_iID = -2;
+    ELSE
+        UPDATE DmDmSp n
+        SET n.CS_WorkingYear = SSX_YEAR, n.CS_Code = MAU_HANG, n.CODE = COALESCE(MA_MAU, ''), n.NAME =
+            COALESCE(TEN_MAU, ''), n.SL_CO = SL_CO, n.SL_KHAC = SL_KHAC, n.DV_DO = DV_DO,
+            n.DO_DV_MAU = DO_DV_MAU, n.SO_LAN_RUA = SO_LAN_RUA, n.SPOT_RUA = SPOT_RUA,
+            n.NHIET_DO_RUA = NHIET_DO_RUA, n.DO_PH = DO_PH, n.RE_WETTING = RE_WETTING, n.CDPHANG =
+            CDPHANG, n.DD_BAM_KIM = DD_BAM_KIM, n.RE_WETTING1 = RE_WETTING1, n.DD_WICK = DD_WICK,
+            n.DAM_NUOC = DAM_NUOC, n.DD_SPOT_NUOC = DD_SPOT_NUOC, n.TG_DI_SPOT_NUOC =
+            TG_DI_SPOT_NUOC, n.DD_KHOI_LUONG_DOC = DD_KHOI_LUONG_DOC, n.DD_CDF_DAJ = DD_CDF_DAJ,
+            n.DO_CHUAN = DO_CHUAN, n.DD_CDF = DD_CDF, n.KL_NGANG = KL_NGANG, n.MA_LOAI1 = MA_LOAI1,
+            n.MA_LOAI2 = MA_LOAI2, n.MA_LOAI3 = MA_LOAI3
+        WHERE n.IN_ID = IN_ID;
+        SET OUT_iID = 0;
+    END IF;
 END $$
 
 -- DmDmSpDataAccess.Copy (FormDmDmSpCopy): the norms of product @CS_Ma_Sp_Me1 in year @CI_FromYear go to
