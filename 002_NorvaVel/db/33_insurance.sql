@@ -76,11 +76,12 @@ ALTER TABLE DmTGBH
 
 DELIMITER $$
 
--- DmBHYTDataAccess.GetDataTable(ps_Subsidiary): the hospitals of the subsidiary.
+-- DmBHYTDataAccess.GetDataTable(ps_Subsidiary): the hospitals of the subsidiary (MasterOrder: the key the
+-- editor's save finds the row by, FormOpenningEditor.OnSave).
 DROP PROCEDURE IF EXISTS spmr_DMBHYT $$
 CREATE PROCEDURE spmr_DMBHYT(IN ps_Subsidiary VARCHAR(32))
 BEGIN
-    SELECT b.ID, b.Subsidiary, b.Subsidiary AS TAIKHOAN, b.MA_BV, b.TEN_BV, b.DIA_CHI, b.NGAYLAP, b.SO_HIEU, b.NGAY_CAP, b.HSD, b.GHICHU
+    SELECT b.ID, b.ID AS MasterOrder, b.Subsidiary, b.Subsidiary AS TAIKHOAN, b.MA_BV, b.TEN_BV, b.DIA_CHI, b.NGAYLAP, b.SO_HIEU, b.NGAY_CAP, b.HSD, b.GHICHU
     FROM DmBHYT b
     WHERE b.Subsidiary = ps_Subsidiary
     ORDER BY b.NGAYLAP, b.MA_BV;
@@ -99,7 +100,7 @@ END $$
 DROP PROCEDURE IF EXISTS spmr_DMBHXH $$
 CREATE PROCEDURE spmr_DMBHXH(IN ps_Subsidiary VARCHAR(32), IN ps_Loai_Ps VARCHAR(32))
 BEGIN
-    SELECT b.ID, b.ID AS rec_order, b.Subsidiary, b.Loai_Ps, b.Subsidiary AS ma_donvi, b.Loai_Ps AS table_name,
+    SELECT b.ID, b.ID AS rec_order, b.ID AS MasterOrder, b.Subsidiary, b.Loai_Ps, b.Subsidiary AS ma_donvi, b.Loai_Ps AS table_name,
            b.Tu_ngay, b.Ma_bh, b.Loai_VT, b.Loai_CT, b.Kieu, b.Ma_tke, b.Dien_giai,
            b.ngay_hasotailieu_hc, b.ma_hasotailieu_hc, b.ma_donvi_hc, b.ten_donvi_hc, b.ten_donvi_hc_en,
            b.ma_diadanh, b.chu,
@@ -284,3 +285,12 @@ INSERT IGNORE INTO DmBHXH (ID, Subsidiary, Loai_Ps, NGAYLAP, MA_BV, TEN_BV, DIA_
 INSERT IGNORE INTO DmTGBH (ID, Ma_dvcs, Ma_Kh, Ten_Kh, Ngay_Cap, So_Tien, Dtdd, Fax, EMail, Website, Ghi_Chu, Tinh_Trang, Ngay_Dao_Han) VALUES
     (1, 'C001', 'KH001', 'Customer one', '2026-03-01', 50000000, '0901000001', '', 'one@example.com', '', '', '1', '2026-09-01'),
     (2, 'C001', 'KH002', 'Customer two', '2026-04-01', 80000000, '0901000002', '', 'two@example.com', '', '', '2', '2026-10-01');
+
+-- Lookups of the insurance editors (Parameter_Search rows in 19a_detail_tabs.sql).
+CREATE OR REPLACE VIEW v_cmsde AS
+    SELECT b.MA_BV, MAX(b.TEN_BV) AS TEN_BV, MAX(b.DIA_CHI) AS DIA_CHI, MAX(b.NGAYLAP) AS CREATE_DATE
+    FROM DmBHYT b WHERE b.MA_BV <> '' GROUP BY b.MA_BV;
+CREATE OR REPLACE VIEW v_dm_sohieu_donvi AS
+    SELECT b.ma_donvi_hc, MAX(b.ten_donvi_hc) AS ten_donvi_hc, MAX(b.ten_donvi_hc_en) AS ten_donvi_hc_en,
+           MAX(b.ma_diadanh) AS ma_diadanh, MAX(b.ngay_hasotailieu_hc) AS CREATE_DATE
+    FROM DmBHXH b WHERE b.ma_donvi_hc <> '' GROUP BY b.ma_donvi_hc;

@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RALNOBEX.Controls;
+using RALNOBEX.Lists;
+using Xunit;
+using static RALNOBEX.Tests.ListEditorTests;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// The insurance editors and the detail tabs of 19a_detail_tabs.sql, opened as FormMain's handlers open them.
+    /// </summary>
+    [Collection("Database")]
+    public class ListFamilyMoreTests
+    {
+        private static void Run(Form form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+        }
+
+        [Fact]
+        public void HealthInsuranceIsSavedThroughItsEditorAndShown()
+        {
+            Session.LogOnAsAdmin();
+            string number = NewCode("BH");
+            var lister = new FormDmBHYTLister();
+            lister.Show();
+            Application.DoEvents();
+            Dialogs.Answering(() => Run(lister, "OnAdd"));
+            var editor = lister.LocalFormEditor;
+            ((TextDate)editor.Controls.Find("txtNGAYLAP0", true)[0]).Value = EZInstance.EndingDateOfEnterprise.AddDays(5);
+            Set(editor, "txtSO_HIEU", number);
+            Set(editor, "txtMABV", "BV002");
+            Set(editor, "txtTENBV", "Bệnh viện thử");
+            Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
+            editor.Close();
+            lister.Close();
+
+            lister = new FormDmBHYTLister();
+            lister.Show();
+            Application.DoEvents();
+            var row = lister.LocalTable.Rows.Cast<DataRow>().FirstOrDefault(r => r["SO_HIEU"].ToString() == number);
+            Assert.NotNull(row);
+            Assert.Equal("Bệnh viện thử", row["TEN_BV"]);
+            lister.Close();
+        }
+    }
+}
