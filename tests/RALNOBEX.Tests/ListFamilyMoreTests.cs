@@ -47,5 +47,32 @@ namespace RALNOBEX.Tests
             Assert.Equal("Bệnh viện thử", row["TEN_BV"]);
             lister.Close();
         }
+
+        [Fact]
+        public void SocialInsuranceOfficeIsSavedThroughItsEditorAndShown()
+        {
+            Session.LogOnAsAdmin();
+            string number = NewCode("HS");
+            var lister = new FormDmBHXH2Lister();
+            lister.Show();
+            Application.DoEvents();
+            Dialogs.Answering(() => Run(lister, "OnAdd"));
+            var editor = lister.LocalFormEditor;
+            ((TextDate)editor.Controls.Find("txtAccountDate", true)[0]).Value = EZInstance.EndingDateOfEnterprise.AddDays(5);
+            Set(editor, "txtAccountNameDetail", number);
+            Set(editor, "txtAccountCode", "DV001");
+            Set(editor, "txtOrganizationName", "BHXH thử");
+            Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
+            editor.Close();
+            lister.Close();
+
+            lister = new FormDmBHXH2Lister();
+            lister.Show();
+            Application.DoEvents();
+            var row = lister.LocalTable.Rows.Cast<DataRow>().FirstOrDefault(r => r["ma_hasotailieu_hc"].ToString() == number);
+            Assert.NotNull(row);
+            Assert.Equal("Ba Dinh social insurance", row["ten_donvi_hc_en"]);
+            lister.Close();
+        }
     }
 }
