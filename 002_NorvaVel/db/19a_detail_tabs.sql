@@ -9,3 +9,38 @@ SET NAMES utf8mb4;
 INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord) VALUES
     ('v_cmsde',           'MA_BV, TEN_BV',              'MA_BV',       'MA_BV',       '', 0, 0, 1, 10, 0),
     ('v_dm_sohieu_donvi', 'ma_donvi_hc, ten_donvi_hc',  'ma_donvi_hc', 'ma_donvi_hc', '', 0, 0, 1, 10, 0);
+
+-- Employee tab 3 (FormDmNv3Editor, FormDmNvLister's children list): lines of employee Ma_Nv under the grid's
+-- names (Ma_Nv, NNghi), keyed by Cong_So_Tt (Sp_3T_Cong_So_Tt), as DmNvDataAccess.SaveDetailTable3 sends them.
+CREATE TABLE IF NOT EXISTS NhanVien_SYLL (
+    Cong_So_Tt  VARCHAR(32)   NOT NULL PRIMARY KEY,
+    Ma_Nv       VARCHAR(32)   NOT NULL,
+    NNghi       DATETIME      NULL
+);
+
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS NhanVien_SYLL_Select $$
+CREATE PROCEDURE NhanVien_SYLL_Select(IN Ma_Nv VARCHAR(32))
+BEGIN
+    SELECT s.Cong_So_Tt, s.Ma_Nv, s.NNghi FROM NhanVien_SYLL s WHERE s.Ma_Nv = Ma_Nv ORDER BY s.NNghi, s.Cong_So_Tt;
+END $$
+
+-- @ReturnValue 1: saved (added or changed).
+DROP PROCEDURE IF EXISTS NhanVien_SYLL_Save $$
+CREATE PROCEDURE NhanVien_SYLL_Save(IN Cong_So_Tt VARCHAR(32), IN Ma_Nv VARCHAR(32), IN NNghi DATETIME, OUT ReturnValue INT)
+BEGIN
+    INSERT INTO NhanVien_SYLL (Cong_So_Tt, Ma_Nv, NNghi) VALUES (Cong_So_Tt, Ma_Nv, NNghi)
+    ON DUPLICATE KEY UPDATE NNghi = VALUES(NNghi);
+    SET ReturnValue = 1;
+END $$
+
+-- RETURN 1: done (a line never saved: nothing to remove).
+DROP PROCEDURE IF EXISTS NhanVien_SYLL_Delete $$
+CREATE PROCEDURE NhanVien_SYLL_Delete(IN Cong_So_Tt VARCHAR(32))
+BEGIN
+    DELETE FROM NhanVien_SYLL WHERE NhanVien_SYLL.Cong_So_Tt = Cong_So_Tt;
+    SET @return_value = 1;
+END $$
+
+DELIMITER ;

@@ -775,15 +775,14 @@ namespace NorvaVel
 
         public Int32 SaveRowDetail3(SqlConnection po_Connection, SqlTransaction po_Transaction, object po_MasterKey, DataRow row)
         {
-            SqlParameter[] loParameters = new SqlParameter[5];
+            SqlParameter[] loParameters = new SqlParameter[4];
 
-            loParameters[0] = new SqlParameter("@Stt", row["Stt"]);
+            loParameters[0] = new SqlParameter("@Cong_So_Tt", row["Cong_So_Tt"]);
             loParameters[1] = new SqlParameter("@Ma_Nv", po_MasterKey);
-            loParameters[2] = new SqlParameter("@So_Hd", row["So_Hd"]);
-            loParameters[3] = new SqlParameter("@Ten_Hd", row["Ten_Hd"]);
-            loParameters[4] = new SqlParameter("@ReturnValue", SqlDbType.BigInt);
-            loParameters[4].Direction = ParameterDirection.Output;
-            loParameters[4].SqlDbType = SqlDbType.Int;
+            loParameters[2] = new SqlParameter("@NNghi", row["NNghi"]);
+            loParameters[3] = new SqlParameter("@ReturnValue", SqlDbType.BigInt);
+            loParameters[3].Direction = ParameterDirection.Output;
+            loParameters[3].SqlDbType = SqlDbType.Int;
 
             SqlCommand loSQLCommand = new SqlCommand();
 
@@ -797,7 +796,7 @@ namespace NorvaVel
                 loSQLCommand.Parameters.AddRange(loParameters);
                 loSQLCommand.ExecuteNonQuery();
 
-                return (int)loParameters[4].Value;
+                return (int)loParameters[3].Value;
             }
             catch (Exception ex)
             {
@@ -806,13 +805,13 @@ namespace NorvaVel
         }
 
         /// <summary>
-        /// Deletes one résumé entry by Stt in the caller's transaction; true only when RETURN is 1.
+        /// Deletes one résumé entry by Cong_So_Tt in the caller's transaction; true only when RETURN is 1.
         /// </summary>
         public bool DeleteRowDetail3(SqlConnection po_Connection, SqlTransaction po_Transaction, object po_KeyCode)
         {
             SqlParameter[] loParameters = new SqlParameter[2];
 
-            loParameters[0] = new SqlParameter("@Stt", po_KeyCode);
+            loParameters[0] = new SqlParameter("@Cong_So_Tt", po_KeyCode);
             loParameters[1] = new SqlParameter();
             loParameters[1].Direction = ParameterDirection.ReturnValue;
             loParameters[1].SqlDbType = SqlDbType.Int;
@@ -851,9 +850,9 @@ namespace NorvaVel
             {
                 row.EndEdit();
 
-                // This list also keys its save-or-delete choice on So_Hd. A blank So_Hd makes the
+                // This list keys its save-or-delete choice on NNghi. A blank NNghi makes the
                 // row a delete, even if other columns are filled.
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["So_Hd"].ToString()))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["NNghi"].ToString()))
                 {
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {
@@ -870,11 +869,11 @@ namespace NorvaVel
                 else
                 {
                     // The Original version is required for Deleted rows; for blank rows the
-                    // current Stt is used.
+                    // current Cong_So_Tt is used.
                     if (row.RowState == DataRowState.Deleted)
-                        DeleteRowDetail3(loCon, loTrans, row["Stt", DataRowVersion.Original]);
+                        DeleteRowDetail3(loCon, loTrans, row["Cong_So_Tt", DataRowVersion.Original]);
                     else
-                        DeleteRowDetail3(loCon, loTrans, row["Stt"]);
+                        DeleteRowDetail3(loCon, loTrans, row["Cong_So_Tt"]);
                 }
             }
 

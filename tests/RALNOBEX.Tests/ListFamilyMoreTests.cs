@@ -74,5 +74,46 @@ namespace RALNOBEX.Tests
             Assert.Equal("Ba Dinh social insurance", row["ten_donvi_hc_en"]);
             lister.Close();
         }
+
+        /// <summary>Opens employee NV002's tab 3 as the lister's children-list button does and runs <paramref name="work"/> on its table.</summary>
+        private static void EmployeeTab3(Action<FormDmNv3Editor, DataTable> work)
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmNvLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("Ma_Nv", "NV002");
+            Dialogs.Answering(() => lister.OnPMChildrenList(), f =>
+            {
+                var editor = f as FormDmNv3Editor;
+                if (editor == null || editor.DialogResult == DialogResult.OK) return;
+                var grid = (DataGridView)editor.Controls.Find("gridEducation", true)[0];
+                work(editor, ((DataView)((BindingSource)grid.DataSource).List).Table);
+                editor.DialogResult = DialogResult.OK;
+            });
+            lister.Close();
+        }
+
+        [Fact]
+        public void EmployeeTab3LineIsSavedShownAndRemoved()
+        {
+            var day = new DateTime(2027, 1, 1).AddDays(DateTime.Now.Ticks % 3000);
+            Func<DataTable, DataRow> line = t => t.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r["NNghi"] is DateTime d && d == day);
+            EmployeeTab3((editor, table) =>
+            {
+                table.Rows[table.Rows.Count - 1]["NNghi"] = day;
+                Assert.True(editor.OnSave());
+            });
+            bool shown = false;
+            EmployeeTab3((editor, table) =>
+            {
+                shown = line(table) != null;
+                if (shown) line(table)["NNghi"] = DBNull.Value;
+                editor.OnSave();
+            });
+            Assert.True(shown);
+            EmployeeTab3((editor, table) => Assert.Null(line(table)));
+            Assert.Empty(new NorvaVel.DmNvDataAccess().GetDetailTable3("NV002").Select("NNghi = '" + day.ToString("yyyy-MM-dd") + "'"));
+        }
     }
 }
