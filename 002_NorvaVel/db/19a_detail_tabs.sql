@@ -44,3 +44,32 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Project rate tab (FormDmHdLsEditor, the project lister's Ctrl+F3 edit of a 'V' project):
+-- DmHdDataAccess.SaveRowDetail3 keeps rate line @KeyCode (the grid's STT_REC0) of the contract keyed @Stt
+-- (@KeyDetailCode 1: saved); DeleteRowDetail3 removes it (RETURN 1). Lines are read by DMListDetail3Select
+-- (31_contract_lines.sql, table DmHdLs).
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS DM_Detail3INS $$
+CREATE PROCEDURE DM_Detail3INS(
+    IN  KeyCode        VARCHAR(32),
+    IN  Stt            VARCHAR(32),
+    IN  NG             DATETIME,
+    IN  TL_CK          DECIMAL(19,4),
+    IN  TL_CK_TK       DECIMAL(19,4),
+    OUT KeyDetailCode  INT)
+BEGIN
+    REPLACE INTO DmHdLs (STT_REC0, MA_HD, NG, TL_CK, TL_CK_TK)
+    VALUES (KeyCode, Stt, NG, COALESCE(TL_CK, 0), COALESCE(TL_CK_TK, 0));
+    SET KeyDetailCode = 1;
+END $$
+
+DROP PROCEDURE IF EXISTS DM_Detail3DEL $$
+CREATE PROCEDURE DM_Detail3DEL(IN KeyCode VARCHAR(32))
+BEGIN
+    DELETE FROM DmHdLs WHERE STT_REC0 = KeyCode;
+    SET @return_value = 1;
+END $$
+
+DELIMITER ;

@@ -300,11 +300,11 @@ namespace NorvaVel
         public int SaveRowDetail3(SqlConnection po_Connection, SqlTransaction po_Transaction, Object po_MasterKey, DataRow row)
         {
             SqlParameter[] parSQL = new SqlParameter[6];
-            parSQL[0] = new SqlParameter("@KeyCode", row["MasterKey"]);
+            parSQL[0] = new SqlParameter("@KeyCode", row["STT_REC0"]);
             parSQL[1] = new SqlParameter("@Stt", po_MasterKey);
-            parSQL[2] = new SqlParameter("@pn_Seq", row["DefectReasonCode_Name"]);
-            parSQL[3] = new SqlParameter("@ng_prod_insp_qty", row["BadComplete"]);
-            parSQL[4] = new SqlParameter("@Good_prod_insp_qty", row["GoodComplete"]);
+            parSQL[2] = new SqlParameter("@NG", row["NG"]);
+            parSQL[3] = new SqlParameter("@TL_CK", row["TL_CK"]);
+            parSQL[4] = new SqlParameter("@TL_CK_TK", row["TL_CK_TK"]);
             parSQL[5] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
             parSQL[5].Direction = ParameterDirection.Output;
             parSQL[5].SqlDbType = SqlDbType.Int;
@@ -371,7 +371,7 @@ namespace NorvaVel
                 if (row.RowState != DataRowState.Deleted)
                 {
                     // Both columns must hold decimals or the cast throws.
-                    if (((decimal)row["BadComplete"] != 0) || ((decimal)row["GoodComplete"] != 0))
+                    if (((decimal)row["TL_CK"] != 0) || ((decimal)row["TL_CK_TK"] != 0))
                     {
                         if ((row.RowState == DataRowState.Added) || (row.RowState == DataRowState.Modified))
                             if (SaveRowDetail3(cnn, tran, ps_KeyCode, row) != 1)
@@ -383,14 +383,14 @@ namespace NorvaVel
                     else
                         if (row.RowState == DataRowState.Deleted)
                     {
-                        DeleteRowDetail3(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                        DeleteRowDetail3(cnn, tran, row["STT_REC0", DataRowVersion.Original]);
                     }
                     else
-                        DeleteRowDetail3(cnn, tran, row["MasterKey"]);
+                        DeleteRowDetail3(cnn, tran, row["STT_REC0"]);
                 }
                 else
                 {
-                    DeleteRowDetail3(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                    DeleteRowDetail3(cnn, tran, row["STT_REC0", DataRowVersion.Original]);
                 }
             }
             if (mb_Result)

@@ -115,5 +115,48 @@ namespace RALNOBEX.Tests
             EmployeeTab3((editor, table) => Assert.Null(line(table)));
             Assert.Empty(new NorvaVel.DmNvDataAccess().GetDetailTable3("NV002").Select("NNghi = '" + day.ToString("yyyy-MM-dd") + "'"));
         }
+
+        /// <summary>Opens the rate lines of project HD002 (kind 'V') as the lister's Ctrl+F3 edit does and runs <paramref name="work"/> on them.</summary>
+        private static void ProjectRates(Action<FormListEditor, DataTable> work)
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmHdLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("DmHdBrKom", "HD002");
+            typeof(FormDmHdLister).GetField("__bDocumentsAttached", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(lister, true);
+            Dialogs.Answering(() => lister.OnEdit());
+            var editor = (FormListEditor)lister.LocalFormEditor;
+            Assert.IsType<FormDmHdLsEditor>(editor);
+            var grid = (DataGridView)editor.Controls.Find("jlv", true)[0];   // the grid's designer name
+            work(editor, ((DataView)((BindingSource)grid.DataSource).List).Table);
+            editor.Close();
+            lister.Close();
+        }
+
+        [Fact]
+        public void ProjectRateLineIsSavedShownAndRemoved()
+        {
+            string code = NewCode("R");
+            ProjectRates((editor, lines) =>
+            {
+                DataRow line = lines.NewRow();
+                line["STT_REC0"] = code;
+                line["NG"] = new DateTime(2027, 2, 1);
+                line["TL_CK"] = 7.5m;
+                line["TL_CK_TK"] = 0m;
+                lines.Rows.Add(line);
+                Assert.Empty(Dialogs.Answering(() => editor.OnSave()));
+            });
+            ProjectRates((editor, lines) =>
+            {
+                DataRow line = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r["STT_REC0"].ToString() == code);
+                Assert.NotNull(line);
+                Assert.Equal(7.5m, line["TL_CK"]);
+                line["TL_CK"] = 0m;
+                Assert.Empty(Dialogs.Answering(() => editor.OnSave()));
+            });
+            ProjectRates((editor, lines) => Assert.DoesNotContain(lines.Rows.Cast<DataRow>(), r => r["STT_REC0"].ToString() == code));
+        }
     }
 }
