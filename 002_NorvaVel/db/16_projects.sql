@@ -52,7 +52,8 @@ DROP PROCEDURE IF EXISTS DM_ListSELECT $$
 CREATE PROCEDURE DM_ListSELECT(IN Code VARCHAR(32))
 BEGIN
     SELECT *, DmHdKey AS ItemID, DmHdBrKom AS Ma_Hd_NT, DmHdBrDok AS Ten_Hd, DmHdId AS Ma_Dt,
-           DmHdGg AS Ten_Dt,
+           DmHdGg AS Ten_Dt, DmHdId AS maKH, DmHdBr AS SoHopDong,   -- FormDmHd2Editor's title and the key its
+           DmHdKey AS DOCUMENT_ID,                                  -- OnShow reads before it is given LocalKeyField
            -- the latest rate line (DmHdLs, 31_), which FormDmHdLsEditor shows above its grid
            (SELECT l.NG FROM DmHdLs l WHERE l.MA_HD = DmHd.DmHdKey ORDER BY l.NG DESC LIMIT 1) AS NG,
            COALESCE((SELECT l.TL_CK FROM DmHdLs l WHERE l.MA_HD = DmHd.DmHdKey ORDER BY l.NG DESC LIMIT 1), 0) AS TL_CK,

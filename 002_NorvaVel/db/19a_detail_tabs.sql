@@ -73,3 +73,25 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Project files tab (FormDmHd2Editor, the project lister's attached documents): DmHdDataAccess.SaveRowDetail2
+-- keeps file line @KeyCode (the grid's Stt) named @filename of the contract keyed @Stt (@KeyDetailCode 1: saved;
+-- the file itself is then put in DmHdFile.document_stream by NorvaVel.SetFileToDB); DeleteRowDetail2 removes it.
+DELIMITER $$
+
+DROP PROCEDURE IF EXISTS DM_Detail2INS $$
+CREATE PROCEDURE DM_Detail2INS(IN KeyCode VARCHAR(32), IN Stt VARCHAR(32), IN filename VARCHAR(254), OUT KeyDetailCode INT)
+BEGIN
+    INSERT INTO DmHdFile (Stt, Stt_Rec, filename) VALUES (KeyCode, Stt, COALESCE(filename, ''))
+    ON DUPLICATE KEY UPDATE filename = COALESCE(VALUES(filename), '');
+    SET KeyDetailCode = 1;
+END $$
+
+DROP PROCEDURE IF EXISTS DM_Detail2DEL $$
+CREATE PROCEDURE DM_Detail2DEL(IN KeyCode VARCHAR(32))
+BEGIN
+    DELETE FROM DmHdFile WHERE DmHdFile.Stt = KeyCode;
+    SET @return_value = 1;
+END $$
+
+DELIMITER ;

@@ -59,7 +59,8 @@ END $$
 DROP PROCEDURE IF EXISTS DMListDetail2Select $$
 CREATE PROCEDURE DMListDetail2Select(IN Stt VARCHAR(32))
 BEGIN
-    SELECT f.Stt_Rec, f.Stt, f.filename, f.document_stream
+    -- document_stream: where FormDmHd2Editor puts the path of a file it adds (the file itself stays in the table)
+    SELECT f.Stt_Rec, f.Stt, f.filename, CAST('' AS CHAR(254)) AS document_stream
     FROM DmHdFile f
     WHERE f.Stt_Rec = Stt
     ORDER BY f.Stt;

@@ -436,9 +436,9 @@ namespace NorvaVel
         public int SaveRowDetail2(SqlConnection po_Connection, SqlTransaction po_Transaction, Object po_MasterKey, DataRow row)
         {
             SqlParameter[] parSQL = new SqlParameter[4];
-            parSQL[0] = new SqlParameter("@KeyCode", row["MasterKey"]);
+            parSQL[0] = new SqlParameter("@KeyCode", row["Stt"]);
             parSQL[1] = new SqlParameter("@Stt", po_MasterKey);
-            parSQL[2] = new SqlParameter("@pn_Seq", row["FilePath"]);
+            parSQL[2] = new SqlParameter("@filename", row["filename"]);
             parSQL[3] = new SqlParameter("@KeyDetailCode", SqlDbType.BigInt);
             parSQL[3].Direction = ParameterDirection.Output;
             parSQL[3].SqlDbType = SqlDbType.Int;
@@ -504,30 +504,30 @@ namespace NorvaVel
 
                 // DBNull.ToString() gives an empty string, so a null index counts as empty and
                 // leads to a delete.
-                if (row.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(row["PictureFileIndex"].ToString()))
+                if (row.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(row["filename"].ToString()))
                 {
                     if ((row.RowState == DataRowState.Added) || (row.RowState == DataRowState.Modified))
                     {
                         // The detail row is written before the file so the file record can be
-                        // matched by the row's MasterKey.
+                        // matched by the row's Stt.
                         if (SaveRowDetail2(cnn, tran, ps_KeyCode, row) != 1)
                         {
                             mb_Result = false;
                             break;
                         }
-                        // Stores the file at FilePath into DM_FileDetail on the same connection
+                        // Stores the file at document_stream into DmHdFile on the same connection
                         // and transaction, so a later rollback removes it along with the row.
-                        NorvaVel.SetFileToDB(cnn, tran, "DM_FileDetail", "MasterKey", row["MasterKey"], "PictureFileIndex", "OriginFileName", row["FilePath"].ToString());
+                        NorvaVel.SetFileToDB(cnn, tran, "DmHdFile", "Stt", row["Stt"], "filename", "document_stream", row["document_stream"].ToString());
                     }
 
                 }
                 else
                     if (row.RowState == DataRowState.Deleted)
                 {
-                    DeleteRowDetail2(cnn, tran, row["MasterKey", DataRowVersion.Original]);
+                    DeleteRowDetail2(cnn, tran, row["Stt", DataRowVersion.Original]);
                 }
                 else
-                    DeleteRowDetail2(cnn, tran, row["MasterKey"]);
+                    DeleteRowDetail2(cnn, tran, row["Stt"]);
             }
             if (mb_Result)
             {

@@ -158,5 +158,51 @@ namespace RALNOBEX.Tests
             });
             ProjectRates((editor, lines) => Assert.DoesNotContain(lines.Rows.Cast<DataRow>(), r => r["STT_REC0"].ToString() == code));
         }
+
+        /// <summary>Opens the files of project HD001 as the lister's attached-documents button does, runs
+        /// <paramref name="work"/> on their table and saves as the form's save button does.</summary>
+        private static void ProjectFiles(Action<DataTable> work)
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmHdLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("DmHdBrKom", "HD001");
+            Dialogs.Answering(() => lister.OnDocumentsAttached(), f =>
+            {
+                var editor = f as FormDmHd2Editor;
+                if (editor == null || editor.DialogResult == DialogResult.OK) return;
+                work(editor.DocumentTable);
+                Run(editor, "OnSave");
+                editor.DialogResult = DialogResult.OK;
+            });
+            lister.Close();
+        }
+
+        [Fact]
+        public void ProjectFileIsSavedShownAndRemoved()
+        {
+            string name = NewCode("F") + ".txt";
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name);
+            System.IO.File.WriteAllText(path, "tệp thử");
+            ProjectFiles(files =>
+            {
+                DataRow file = files.NewRow();
+                file["Stt_Rec"] = "1";
+                file["Stt"] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
+                file["document_stream"] = path;
+                file["filename"] = name;
+                files.Rows.Add(file);
+            });
+            bool shown = false;
+            ProjectFiles(files =>
+            {
+                DataRow file = files.Rows.Cast<DataRow>().FirstOrDefault(r => r["filename"].ToString() == name);
+                shown = file != null;
+                file?.Delete();
+            });
+            Assert.True(shown);
+            Assert.Empty(new NorvaVel.DmHdDataAccess().GetDetailTable2("1").Select("filename = '" + name + "'"));
+        }
     }
 }
