@@ -46,6 +46,7 @@ namespace RALNOBEX.Tests
             Assert.NotNull(row);
             Assert.Equal("Bệnh viện thử", row["TEN_BV"]);
             lister.Close();
+            Assert.True(new NorvaVel.DmBHYTDataAccess().Delete(row["ID"]));   // the seeded list stays as other tests read it
         }
 
         [Fact]
@@ -73,6 +74,7 @@ namespace RALNOBEX.Tests
             Assert.NotNull(row);
             Assert.Equal("Ba Dinh social insurance", row["ten_donvi_hc_en"]);
             lister.Close();
+            Assert.True(new NorvaVel.DmBHXHDataAccess().Delete(row["ID"]));
         }
 
         /// <summary>Opens employee NV002's tab 3 as the lister's children-list button does and runs <paramref name="work"/> on its table.</summary>
