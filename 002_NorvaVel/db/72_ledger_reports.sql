@@ -253,6 +253,8 @@ END $$
 -- FormKTH02TUViewer reads (Ma_Dt, Ten_Dt/Ten_Dt2, No/Co_Dau_Ky01 at the start, No/Co_Dau_Ky02 at the end,
 -- No_Lk01/No_Lk02 the debit and credit movement, _Nt in foreign currency). @s_Ma_Dt narrows to a partner;
 -- @s_Ma_Bp and @s_Ma_Hd to the lines' department and contract. Partners are not grouped in this database, so @s_Ma_Nh_Dt does not narrow.
+-- FormKCT04BTViewer reads them as AccountNo (the partner code its print passes to p_KCT04B as @Ma_Dt), Text_L/Text_F,
+-- CurrStartDbB/CrB, CurrDbTotal/CrTotal, CurrEndDbB/CrB (Eng* in foreign currency) and FLAG '1' (a partner row: bold, prints).
 DROP PROCEDURE IF EXISTS p_KTH02 $$
 CREATE PROCEDURE p_KTH02(
     IN s_Subsidiaries VARCHAR(1000),
@@ -272,7 +274,11 @@ BEGIN
            k.Reftype_Desc AS Ma_Dt, k.Ma_Nh_Dt AS Ten_Dt, k.Ma_Nh_Dt_FC AS Ten_Dt2, k.DuNoDauNam AS No_Dau_Ky01,
            k.DuCoDauNam AS Co_Dau_Ky01, k.No_PS AS No_Dau_Ky02, k.Co_PS AS Co_Dau_Ky02, k.No_Quy AS No_Lk01, k.Co_Quy AS No_Lk02,
            k.DuNoDauNam_FC AS No_Dau_Ky01_Nt, k.DuCoDauNam_FC AS Co_Dau_Ky01_Nt, k.No_PS_FC AS No_Dau_Ky02_Nt,
-           k.Co_PS_FC AS Co_Dau_Ky02_Nt, k.No_Quy_FC AS No_Lk01_Nt, k.Co_Quy_FC AS No_Lk02_Nt
+           k.Co_PS_FC AS Co_Dau_Ky02_Nt, k.No_Quy_FC AS No_Lk01_Nt, k.Co_Quy_FC AS No_Lk02_Nt,
+           '1' AS FLAG, k.Reftype_Desc AS AccountNo, k.Ma_Nh_Dt AS Text_L, k.Ma_Nh_Dt_FC AS Text_F,
+           k.DuNoDauNam AS CurrStartDbB, k.DuCoDauNam AS CurrStartCrB, k.No_Quy AS CurrDbTotal, k.Co_Quy AS CurrCrTotal,
+           k.No_PS AS CurrEndDbB, k.Co_PS AS CurrEndCrB, k.DuNoDauNam_FC AS EngStartDbB, k.DuCoDauNam_FC AS EngStartCrB,
+           k.No_Quy_FC AS EngDbTotal, k.Co_Quy_FC AS EngCrTotal, k.No_PS_FC AS EngEndDbB, k.Co_PS_FC AS EngEndCrB
     FROM (
         SELECT 1 AS TYPE, 0 AS UNDERLINE, m.Ma_Dt AS Reftype_Desc, p.ten_dt AS Ma_Nh_Dt, p.alias AS Ma_Nh_Dt_FC,
                IF(SUM(m.Dk) >= 0, SUM(m.Dk), 0) AS DuNoDauNam, IF(SUM(m.Dk) < 0, -SUM(m.Dk), 0) AS DuCoDauNam,
