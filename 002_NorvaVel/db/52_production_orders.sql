@@ -51,6 +51,23 @@ CREATE TABLE IF NOT EXISTS ct_sx_ps (
     KEY IX_ct_sx_ps_parent (ParentRowKey)
 );
 
+-- The fields FormCTSXEditor fills: on the header the transaction type, entry and transfer dates,
+-- debit and credit accounts; on a line its order, customer (dm_dt) and currency, rate (below 0:
+-- divide by it), amount and cost code.
+ALTER TABLE ct_sx
+    ADD COLUMN IF NOT EXISTS Tran_Type INT         NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Ngay_Ps   DATETIME    NULL,
+    ADD COLUMN IF NOT EXISTS Ngay_KC   DATETIME    NULL,
+    ADD COLUMN IF NOT EXISTS Tk_No     VARCHAR(32) NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Tk_Co     VARCHAR(32) NOT NULL DEFAULT '';
+ALTER TABLE ct_sx_ps
+    ADD COLUMN IF NOT EXISTS Ma_Ngv INT           NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Ma_Kh  VARCHAR(32)   NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Ma_Nt  VARCHAR(8)    NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Tk_Ps  DECIMAL(19,6) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS Sotien DECIMAL(19,4) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS MaCP   VARCHAR(32)   NOT NULL DEFAULT '';
+
 -- The materials an order needs: its products' norms (DmDmSp of the order's year) times the
 -- quantities ordered, written by spCTSX_SaveDetailMaterial.
 CREATE TABLE IF NOT EXISTS ct_sx_vt (
@@ -84,8 +101,16 @@ CREATE VIEW v_ct_sx AS
            m.RowKey AS OrderInvoice, m.InvoiceDate AS OrderDate, m.InvoiceOrder AS OrderNumber,
            'VND' AS CurrencyId, m.ExplainDetail AS OrderExplanation, m.Notes AS OrderInCharge,
            m.Ma_NN AS ObjectName, m.Completed, m.Ngay_Huy AS OrderReviewDate,
-           m.Ma_YCSX AS ToAddress, m.InvoiceDate AS Ngay_Ct, m.InvoiceOrder AS So_Ct, m.ExplainDetail AS Dien_Giai
-    FROM ct_sx m $$
+           m.Ma_YCSX AS ToAddress, m.InvoiceDate AS Ngay_Ct, m.InvoiceOrder AS So_Ct, m.ExplainDetail AS Dien_Giai,
+           m.Tran_Type, m.Ngay_Ps, m.Ngay_KC, m.Tk_No, COALESCE(t1.Ten_Tk, '') AS Ten_Tk_No, m.Tk_Co,
+           COALESCE(t2.Ten_Tk, '') AS Ten_Tk_Co, COALESCE(b.Ten_Bp, '') AS Ten_PB, COALESCE(h.DmHdBrDok, '') AS Ten_HD,
+           COALESCE(c.ten_dvcs, '') AS Ten_Dvcs, '' AS Ten_DVCS2
+    FROM ct_sx m
+    LEFT JOIN DM_TK t1 ON t1.COD_TK = m.Tk_No
+    LEFT JOIN DM_TK t2 ON t2.COD_TK = m.Tk_Co
+    LEFT JOIN DmBp b ON b.Ma_Bp = m.Ma_Bp
+    LEFT JOIN DmHd h ON h.DmHdBrKom = m.Ma_Hd
+    LEFT JOIN company c ON c.subsidiary = m.Subsidiary $$
 
 -- CTSXDataAccess.GetMasterTable: the orders of code @ps_ID that pass the lister's filter. A NULL
 -- filter is not applied; @pi_Posted 3 and @pi_Locked 2 mean either state; @pi_DaysFilter > 0
@@ -160,12 +185,16 @@ BEGIN
            d.ItemCode, d.Ma_Xuong, d.Ma_Bp, d.Ma_Hd, d.So_luong, d.Ngay_bd, d.Ngay_kt, d.Ton_can_xuat, d.ItemIdDetail,
            d.Ma_Bp AS ObjectId, d.Ma_Hd AS TaxId, d.ItemCode AS PersonalId,
            COALESCE(s.NameFieldL, q.vietnamese, '') AS PersonalIdDate, d.Ma_Xuong AS PersonalIdPlace,
-           d.So_luong AS Amount0
+           d.So_luong AS Amount0, d.Ma_Ngv, d.Ma_Kh, COALESCE(k.ten_dt, '') AS Ten_Kh, d.Ma_Nt, d.Tk_Ps, d.Sotien,
+           d.MaCP, COALESCE(b.Ten_Bp, '') AS Ten_PB, COALESCE(h.DmHdBrDok, '') AS Ten_HD
     FROM ct_sx_ps d
     LEFT JOIN DmSp s ON s.Code = d.ItemCode
     LEFT JOIN dmql q ON q.maql = d.ItemCode
+    LEFT JOIN dm_dt k ON k.ma_dt = d.Ma_Kh
+    LEFT JOIN DmBp b ON b.Ma_Bp = d.Ma_Bp
+    LEFT JOIN DmHd h ON h.DmHdBrKom = d.Ma_Hd
     WHERE d.ParentRowKey = ps_ParentRowKey
-    ORDER BY d.LineKey;
+    ORDER BY d.Ma_Ngv, d.LineKey;
     SELECT m.Id, m.ParentRowKey, m.Ma_Vt, COALESCE(q.vietnamese, '') AS Ten_Vt, m.So_Luong
     FROM ct_sx_vt m
     LEFT JOIN dmql q ON q.maql = m.Ma_Vt
@@ -223,7 +252,12 @@ CREATE PROCEDURE spCTSX_Save(
     IN    ps_Users          VARCHAR(32),
     INOUT pi_Posted         INT,
     INOUT pi_Locked         BOOLEAN,
-    OUT   pi_RowID          INT)
+    OUT   pi_RowID          INT,
+    IN    pi_Tran_Type      INT,
+    IN    pd_Ngay_Ps        DATETIME,
+    IN    pd_Ngay_KC        DATETIME,
+    IN    ps_Tk_No          VARCHAR(32),
+    IN    ps_Tk_Co          VARCHAR(32))
 BEGIN
     DECLARE v_Key VARCHAR(32) DEFAULT ps_RowKey;
     IF pb_NewChecked OR NULLIF(ps_RowKey, '') IS NULL THEN
@@ -241,7 +275,9 @@ BEGIN
         m.ItemId = COALESCE(ps_ItemId, ''), m.Ma_Loai = COALESCE(ps_Ma_Loai, ''), m.Ma_Loai1 = COALESCE(ps_Classify1, ''),
         m.Ma_Loai2 = COALESCE(ps_Classify2, ''), m.Ma_Loai3 = COALESCE(ps_Factory, ''), m.Notes = COALESCE(ps_Notes, ''),
         m.LastModifiedByUserId = COALESCE(ps_Users, ''),
-        m.Posted = COALESCE(pi_Posted, m.Posted), m.Locked = COALESCE(pi_Locked, m.Locked)
+        m.Posted = COALESCE(pi_Posted, m.Posted), m.Locked = COALESCE(pi_Locked, m.Locked),
+        m.Tran_Type = COALESCE(pi_Tran_Type, 0), m.Ngay_Ps = pd_Ngay_Ps, m.Ngay_KC = pd_Ngay_KC,
+        m.Tk_No = COALESCE(ps_Tk_No, ''), m.Tk_Co = COALESCE(ps_Tk_Co, '')
     WHERE m.RowKey = v_Key;
     SET @ctsx_saved_key = v_Key;
     SET pi_RowID = EXISTS (SELECT 1 FROM ct_sx m WHERE m.RowKey = v_Key);
@@ -284,7 +320,13 @@ CREATE PROCEDURE spCTSX_SaveDetail(
     IN  ps_Ton_can_xuat  DECIMAL(19,4),
     IN  ps_Users         VARCHAR(32),
     IN  ps_ItemIdDetail  VARCHAR(32),
-    OUT pi_RowID         INT)
+    OUT pi_RowID         INT,
+    IN  pi_Ma_Ngv        INT,
+    IN  ps_Ma_Kh         VARCHAR(32),
+    IN  ps_Ma_Nt         VARCHAR(8),
+    IN  pn_Tk_Ps         DECIMAL(19,6),
+    IN  pn_Sotien        DECIMAL(19,4),
+    IN  ps_MaCP          VARCHAR(32))
 BEGIN
     DECLARE v_Id BIGINT DEFAULT ps_RowKey;
     IF pb_NewChecked OR v_Id IS NULL THEN
@@ -294,7 +336,9 @@ BEGIN
     UPDATE ct_sx_ps d SET
         d.ItemCode = COALESCE(ps_Mat_hang, ''), d.Ma_Xuong = COALESCE(ps_Xuong, ''), d.Ma_Bp = COALESCE(ps_Bophan, ''),
         d.Ma_Hd = COALESCE(ps_Hop_dong, ''), d.So_luong = COALESCE(ps_So_luong, 0), d.Ngay_bd = ps_Ngay_bd,
-        d.Ngay_kt = ps_Ngay_kt, d.Ton_can_xuat = COALESCE(ps_Ton_can_xuat, 0), d.ItemIdDetail = COALESCE(ps_ItemIdDetail, '')
+        d.Ngay_kt = ps_Ngay_kt, d.Ton_can_xuat = COALESCE(ps_Ton_can_xuat, 0), d.ItemIdDetail = COALESCE(ps_ItemIdDetail, ''),
+        d.Ma_Ngv = COALESCE(pi_Ma_Ngv, 0), d.Ma_Kh = COALESCE(ps_Ma_Kh, ''), d.Ma_Nt = COALESCE(ps_Ma_Nt, ''),
+        d.Tk_Ps = COALESCE(pn_Tk_Ps, 1), d.Sotien = COALESCE(pn_Sotien, 0), d.MaCP = COALESCE(ps_MaCP, '')
     WHERE d.LineKey = v_Id;
     SET pi_RowID = EXISTS (SELECT 1 FROM ct_sx_ps d WHERE d.LineKey = v_Id);
 END $$

@@ -206,7 +206,7 @@ namespace NorvaVel
 									new SqlParameter ("@ps_ID",row["InvoiceCode"]),
 									new SqlParameter("@ps_LoaiCT",row["InvoiceType"]),
 									new SqlParameter ("@pd_Chung_tu_date",row["InvoiceDate"]),
-									new SqlParameter ("@ps_Chung_tu_no",row["InvoiceOrder"]),									new SqlParameter ("@ps_Ref_No",row["RefNo"]),new SqlParameter ("@ps_Yeu_cau_sx",row["Ma_YCSX"]),
+									new SqlParameter ("@ps_Chung_tu_no",row["So_Ct"]),									new SqlParameter ("@ps_Ref_No",row["RefNo"]),new SqlParameter ("@ps_Yeu_cau_sx",row["Ma_YCSX"]),
 									new SqlParameter ("@ps_Nhan_ngu",row["Ma_NN"]),
 									new SqlParameter ("@ps_Bophan",row["Ma_Bp"]),
 									new SqlParameter ("@ps_Hop_dong",row["Ma_Hd"]),
@@ -220,7 +220,12 @@ namespace NorvaVel
 									new SqlParameter ("@ps_Users",row["LastModifiedByUserId"]),
 									new SqlParameter ("@pi_Posted",row["Posted"]),
 									new SqlParameter ("@pi_Locked",row["Locked"]),
-									new SqlParameter ("@pi_RowID",SqlDbType.BigInt)
+									new SqlParameter ("@pi_RowID",SqlDbType.BigInt),
+									new SqlParameter ("@pi_Tran_Type",row["Tran_Type"]),
+									new SqlParameter ("@pd_Ngay_Ps",row["Ngay_Ps"]),
+									new SqlParameter ("@pd_Ngay_KC",row["Ngay_KC"]),
+									new SqlParameter ("@ps_Tk_No",row["Tk_No"]),
+									new SqlParameter ("@ps_Tk_Co",row["Tk_Co"])
 								};
 			// Indexes 20, 21 and 22 are @pi_Posted, @pi_Locked and @pi_RowID in the array above.
 			// Inserting a parameter earlier in the list shifts these indexes.
@@ -374,7 +379,13 @@ namespace NorvaVel
 									new SqlParameter ("@ps_Ton_can_xuat",row["Ton_can_xuat"]),
 									new SqlParameter ("@ps_Users",ps_UserName),
 									new SqlParameter ("@ps_ItemIdDetail",row["ItemIdDetail"]),
-									new SqlParameter ("@pi_RowID",SqlDbType.BigInt)
+									new SqlParameter ("@pi_RowID",SqlDbType.BigInt),
+									new SqlParameter ("@pi_Ma_Ngv",row["Ma_Ngv"]),
+									new SqlParameter ("@ps_Ma_Kh",row["Ma_Kh"]),
+									new SqlParameter ("@ps_Ma_Nt",row["Ma_Nt"]),
+									new SqlParameter ("@pn_Tk_Ps",row["Tk_Ps"]),
+									new SqlParameter ("@pn_Sotien",row["Sotien"]),
+									new SqlParameter ("@ps_MaCP",row["MaCP"])
 								};
 			Params[13].Direction = ParameterDirection.Output;
 			Params [13].SqlDbType = SqlDbType.Int;
@@ -551,7 +562,7 @@ namespace NorvaVel
 		}
 		/// <summary>
 		/// Saves an order and its lines in one transaction and returns true only after commit. If
-		/// no line has an item code and a non-zero So_luong or Ton_can_xuat, the order is deleted
+		/// no line has a customer and a non-zero So_luong or Sotien, the order is deleted
 		/// instead and false is returned. Any exception inside the transaction is rolled back and
 		/// reported as false, not rethrown.
 		/// </summary>
@@ -566,14 +577,14 @@ namespace NorvaVel
 		{
 			bool ToTalResult = false;
 			// Pre-scan only: one qualifying line is enough to go on. A line qualifies when it is
-			// not deleted, has an ItemCode, and has a non-zero So_luong or Ton_can_xuat.
+			// not deleted, has a Ma_Kh, and has a non-zero So_luong or Sotien.
 			foreach (DataRow ChkRow in po_DetailTable.Rows)
 			{
-				if (!(ChkRow.RowState == DataRowState.Deleted) && !String.IsNullOrEmpty(ChkRow["ItemCode"].ToString()))
+				if (!(ChkRow.RowState == DataRowState.Deleted) && !String.IsNullOrEmpty(ChkRow["Ma_Kh"].ToString()))
 				{
 					// The decimal casts throw if either column holds DBNull or a non-decimal
 					// value.
-					if ((decimal)ChkRow["So_luong"] != 0 || (decimal)ChkRow["Ton_can_xuat"] != 0)
+					if ((decimal)ChkRow["So_luong"] != 0 || (decimal)ChkRow["Sotien"] != 0)
 					{
 						ToTalResult = true;
 						break;
@@ -607,9 +618,9 @@ namespace NorvaVel
 					// Commits pending edits so RowState reflects them before the checks below. For
 					// example, a row still being edited would otherwise not yet read as Modified.
 					Row.EndEdit();
-					if (!(Row.RowState == DataRowState.Deleted) && !String.IsNullOrEmpty(Row["ItemCode"].ToString()))
+					if (!(Row.RowState == DataRowState.Deleted) && !String.IsNullOrEmpty(Row["Ma_Kh"].ToString()))
 					{
-						if ((decimal)Row["So_luong"] != 0 || (decimal)Row["Ton_can_xuat"] != 0)
+						if ((decimal)Row["So_luong"] != 0 || (decimal)Row["Sotien"] != 0)
 						{
 							// Unchanged rows are skipped here and fall through to continue, so
 							// they are not rewritten. The first save that does not return 1 stops
@@ -630,7 +641,7 @@ namespace NorvaVel
 							continue;
 						}
 					}
-					// Reached for deleted rows, rows without an item code, and zero-quantity rows.
+					// Reached for deleted rows, rows without a customer, and zero-quantity rows.
 					// On an existing order these are removed from the database. On a new order
 					// they were never stored, so nothing is sent.
 					if (!pb_NewChecked)

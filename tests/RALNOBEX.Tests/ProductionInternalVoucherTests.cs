@@ -61,7 +61,7 @@ namespace RALNOBEX.Tests
             DataRow master = dao.GetMasterDataRow("none");
             master["InvoiceCode"] = "CTSX_326";
             master["InvoiceDate"] = new DateTime(2026, 1, 15);
-            master["InvoiceOrder"] = number;
+            master["So_Ct"] = number;
             master["LastModifiedByUserId"] = "ADMIN";
             master["Posted"] = 0;
             master["Locked"] = false;
@@ -69,6 +69,8 @@ namespace RALNOBEX.Tests
             lines.Rows.Add(lines.NewRow());
             lines.Rows[0]["ItemCode"] = "SP001";
             lines.Rows[0]["So_luong"] = 10m;
+            lines.Rows[0]["Ma_Kh"] = "KH001";
+            lines.Rows[0]["Sotien"] = 0m;
             Assert.True(dao.Save(false, true, "C001", "ADMIN", master, lines));
 
             string key = (string)dao.GetMasterTable("C001", 0, DBNull.Value, DBNull.Value, number, number, "CTSX_326",

@@ -3,14 +3,14 @@ namespace RALNOBEX.Invoices
     /// <summary>
     /// Column names of the production voucher (CTSX) rows that FormCTSXEditor reads and writes,
     /// and the lookup settings of its customer column. Where CTSXDataAccess names the same
-    /// column, its name is used.
+    /// column, its name is used; the number is FormEditor's So_Ct, which its number box shows.
     /// </summary>
     public static class CTSXData
     {
         public static class ColumnNames
         {
             public const string Ngay_Ct = "InvoiceDate";
-            public const string So_Ct = "InvoiceOrder";
+            public const string So_Ct = "So_Ct";
             public const string Dien_giai = "ExplainDetail";
             public const string UserID = "LastModifiedByUserId";
             public const string Ma_PB = "Ma_Bp";

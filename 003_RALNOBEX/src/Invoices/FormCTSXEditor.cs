@@ -609,6 +609,7 @@ namespace RALNOBEX.Invoices
             this.LocalMasterRow[CTSXData.ColumnNames.Ma_Loai2] = this.txtMa_Loai2.Value;
             this.LocalMasterRow[CTSXData.ColumnNames.Ma_Loai3] = this.txtMa_Loai3.Value;
             this.LocalMasterRow[CTSXData.ColumnNames.UserID] = EZInstance.UserName;
+            this.LocalMasterRow["InvoiceCode"] = this.InvoiceCode;
             
             if (mo_DataAccess.Save(EZInvoiceParameters.InvoiceHistory, CheckNewRow,
                 EZInstance.Subsidiary, EZInstance.UserName,
