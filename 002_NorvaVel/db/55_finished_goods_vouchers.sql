@@ -62,6 +62,27 @@ CREATE TABLE IF NOT EXISTS ct_tp_history (
     Stamp            DATETIME     NOT NULL
 );
 
+-- The fields FormCTTPEditor fills beyond those above: on the header the debit and credit
+-- accounts (Ten_Nk, O_cp4), supplier (Ten_Bk), its other codes (O_Cp2, L_tho), the description
+-- in the second language and the total; on a line its order, rate, second quantity and price,
+-- tax rate, discount and cost rates.
+ALTER TABLE ct_tp
+    ADD COLUMN IF NOT EXISTS Ten_Nk        VARCHAR(32)   NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS O_cp4         VARCHAR(32)   NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Ten_Bk        VARCHAR(32)   NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS O_Cp2         VARCHAR(32)   NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS L_tho         VARCHAR(32)   NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Lhd_Mua_Ban1  VARCHAR(254)  NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS Tien_Ck       DECIMAL(19,4) NOT NULL DEFAULT 0;
+ALTER TABLE ct_tp_ps
+    ADD COLUMN IF NOT EXISTS Ma_Dong    INT           NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Tg_Nx      DECIMAL(19,6) NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS So_Luong1  DECIMAL(19,4) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Gia_Nt     DECIMAL(19,4) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Thue_Suat  DECIMAL(19,4) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS Ts_Ck      DECIMAL(19,4) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS TS_Cp      DECIMAL(19,4) NOT NULL DEFAULT 0;
+
 DELIMITER $$
 
 -- The header columns, with Stt (the key FormLister uses).
@@ -69,8 +90,14 @@ DROP VIEW IF EXISTS v_ct_tp $$
 CREATE VIEW v_ct_tp AS
     SELECT m.Locked, m.Posted, m.Order_Id AS Stt, m.Order_Id, m.Invoice_Code, m.Subsidiary, m.Invoice_Type,
            m.Ngay_Ct, m.So_Ct, m.Ma_Yc, m.Ma_Nx, m.Ma_Bp, m.Ma_Hd, m.Dien_Giai, m.Ma_Ct, m.Ma_Yt,
-           m.Ma_Fil1, m.Ma_Fil2, m.Ma_Fil3, m.Modified_UserId
-    FROM ct_tp m $$
+           m.Ma_Fil1, m.Ma_Fil2, m.Ma_Fil3, m.Modified_UserId,
+           m.Ngay_Ct AS Ngay_Ps, m.Ngay_Ct AS Ngay_Vao_Sua_Cuoi, m.Ma_Bp AS Ma_Cp1, COALESCE(b.Ten_Bp, '') AS Ma_Kho_X,
+           m.Ma_Hd AS Ma_Cp2, COALESCE(h.DmHdBrDok, '') AS Ma_SP, m.Dien_Giai AS LHD_Mua_Ban, m.Lhd_Mua_Ban1,
+           m.Ma_Fil1 AS U_M_I_1, m.Ma_Fil2 AS U_M_I_2, m.Ma_Fil3 AS U_M_I_3, m.Modified_UserId AS MaKH,
+           m.Ten_Nk, m.O_cp4, m.Ten_Bk, m.O_Cp2, m.L_tho, m.Tien_Ck
+    FROM ct_tp m
+    LEFT JOIN DmBp b ON b.Ma_Bp = m.Ma_Bp
+    LEFT JOIN DmHd h ON h.DmHdBrKom = m.Ma_Hd $$
 
 -- CTTPDataAccess.GetMasterTable: the vouchers of code @Invoice_Code that pass the lister's
 -- filter. A NULL filter is not applied; @Posted 3 and @Locked 2 mean either state;
@@ -143,13 +170,17 @@ END $$
 DROP PROCEDURE IF EXISTS spd_FAInvoice_SelectDetail $$
 CREATE PROCEDURE spd_FAInvoice_SelectDetail(IN Order_Id VARCHAR(32))
 BEGIN
-    SELECT d.Detail_Key AS Stt0, d.Detail_Key AS Stt_Nv, d.Order_Id AS Stt, d.*,
+    SELECT d.Detail_Key AS Stt0, d.Detail_Key AS Stt_Nv, d.Order_Id AS Stt, d.Detail_Key, d.Order_Id,
+           d.Ma_Yt, d.Debit_Account, d.Credit_Account, d.Projectid, d.Projectid_Sp, d.Transactionid,
            d.Inventory_Id AS Ma_Hang, COALESCE(q.vietnamese, '') AS Ten_Hang, COALESCE(q.dg, '') AS Ma_Dvt,
-           d.Quantity AS So_Luong, d.Unit_Price AS Gia_Nt2, d.Cost AS Tien_Hang2
+           d.Quantity AS So_Luong, d.Unit_Price AS Gia_Nt2, d.Cost AS Tien_Hang2, d.Warehouse_Id AS Ma_Kho_I,
+           d.Serial_number AS Ma_Lo, d.Duedate AS Ngay_Het_Hsd, d.Ma_Bp AS Ma_Cp1, COALESCE(b.Ten_Bp, '') AS Ma_Kho_X,
+           d.Ma_Hd AS Ma_Cp2, d.Ma_Sp AS Ma_SP, d.Ma_Dong, d.Tg_Nx, d.So_Luong1, d.Gia_Nt, d.Thue_Suat, d.Ts_Ck, d.TS_Cp
     FROM ct_tp_ps d
     LEFT JOIN dmql q ON q.maql = d.Inventory_Id
+    LEFT JOIN DmBp b ON b.Ma_Bp = d.Ma_Bp
     WHERE d.Order_Id = Order_Id
-    ORDER BY d.Detail_Key;
+    ORDER BY d.Ma_Dong, d.Detail_Key;
 END $$
 
 -- CTTPDataAccess.Cong_So_Ct: the next number of the code after the greatest one used, or after
@@ -199,7 +230,14 @@ CREATE PROCEDURE spd_FAInvoice_SaveMasterDataRow(
     IN    Modified_UserId  VARCHAR(32),
     INOUT Posted           INT,
     INOUT Locked           BOOLEAN,
-    OUT   ReturnValue      INT)
+    OUT   ReturnValue      INT,
+    IN    Lhd_Mua_Ban1     VARCHAR(254),
+    IN    Ten_Nk           VARCHAR(32),
+    IN    O_cp4            VARCHAR(32),
+    IN    Ten_Bk           VARCHAR(32),
+    IN    O_Cp2            VARCHAR(32),
+    IN    L_tho            VARCHAR(32),
+    IN    Tien_Ck          DECIMAL(19,4))
 BEGIN
     DECLARE v_Key VARCHAR(32) DEFAULT Order_Id;
     IF New_Checked OR NULLIF(Order_Id, '') IS NULL THEN
@@ -214,7 +252,10 @@ BEGIN
         m.Dien_Giai = COALESCE(Dien_Giai, ''), m.Ma_Ct = COALESCE(Ma_Ct, ''), m.Ma_Yt = COALESCE(Ma_Yt, ''),
         m.Ma_Fil1 = COALESCE(Ma_Fil1, ''), m.Ma_Fil2 = COALESCE(Ma_Fil2, ''), m.Ma_Fil3 = COALESCE(Ma_Fil3, ''),
         m.Modified_UserId = COALESCE(Modified_UserId, ''),
-        m.Posted = COALESCE(Posted, m.Posted), m.Locked = COALESCE(Locked, m.Locked)
+        m.Posted = COALESCE(Posted, m.Posted), m.Locked = COALESCE(Locked, m.Locked),
+        m.Lhd_Mua_Ban1 = COALESCE(Lhd_Mua_Ban1, ''), m.Ten_Nk = COALESCE(Ten_Nk, ''), m.O_cp4 = COALESCE(O_cp4, ''),
+        m.Ten_Bk = COALESCE(Ten_Bk, ''), m.O_Cp2 = COALESCE(O_Cp2, ''), m.L_tho = COALESCE(L_tho, ''),
+        m.Tien_Ck = COALESCE(Tien_Ck, 0)
     WHERE m.Order_Id = v_Key;
     SET ReturnValue = EXISTS (SELECT 1 FROM ct_tp m WHERE m.Order_Id = v_Key);
     SELECT m.Posted, m.Locked INTO Posted, Locked FROM ct_tp m WHERE m.Order_Id = v_Key;
@@ -244,7 +285,14 @@ CREATE PROCEDURE spd_FAInvoice_SaveDetailDataRow(
     IN  Projectid_Sp     VARCHAR(32),
     IN  Transactionid    VARCHAR(32),
     IN  Modified_UserId  VARCHAR(32),
-    OUT ReturnValue      INT)
+    OUT ReturnValue      INT,
+    IN  Ma_Dong          INT,
+    IN  Tg_Nx            DECIMAL(19,6),
+    IN  So_Luong1        DECIMAL(19,4),
+    IN  Gia_Nt           DECIMAL(19,4),
+    IN  Thue_Suat        DECIMAL(19,4),
+    IN  Ts_Ck            DECIMAL(19,4),
+    IN  TS_Cp            DECIMAL(19,4))
 BEGIN
     DECLARE v_Id BIGINT DEFAULT Detail_Key;
     IF New_Checked OR v_Id IS NULL THEN
@@ -257,7 +305,10 @@ BEGIN
         d.Serial_number = COALESCE(Serial_number, ''), d.Duedate = Duedate, d.Quantity = COALESCE(Quantity, 0),
         d.Unit_Price = COALESCE(Unit_Price, 0), d.Cost = COALESCE(Cost, 0), d.Debit_Account = COALESCE(Debit_Account, ''),
         d.Credit_Account = COALESCE(Credit_Account, ''), d.Projectid = COALESCE(Projectid, ''),
-        d.Projectid_Sp = COALESCE(Projectid_Sp, ''), d.Transactionid = COALESCE(Transactionid, '')
+        d.Projectid_Sp = COALESCE(Projectid_Sp, ''), d.Transactionid = COALESCE(Transactionid, ''),
+        d.Ma_Dong = COALESCE(Ma_Dong, 0), d.Tg_Nx = COALESCE(Tg_Nx, 1), d.So_Luong1 = COALESCE(So_Luong1, 0),
+        d.Gia_Nt = COALESCE(Gia_Nt, 0), d.Thue_Suat = COALESCE(Thue_Suat, 0), d.Ts_Ck = COALESCE(Ts_Ck, 0),
+        d.TS_Cp = COALESCE(TS_Cp, 0)
     WHERE d.Detail_Key = v_Id;
     SET ReturnValue = EXISTS (SELECT 1 FROM ct_tp_ps d WHERE d.Detail_Key = v_Id);
 END $$

@@ -245,19 +245,19 @@ namespace NorvaVel
         public bool Save(bool pb_InvoiceHistory, bool pb_NewChecked, string ps_Subsidiary, string ps_UserName, DataRow po_MasterDataRow, DataTable po_DetailTable, ref bool pb_CheckOverFlow)
         {
             // First pass, before any transaction exists. It only asks whether at least one live
-            // line holds an Inventory_Id and a non-zero Quantity, Unit_Price or Cost. The second
+            // line holds a Ma_Hang and a non-zero So_Luong, Gia_Nt2 or Tien_Hang2. The second
             // pass applies the same test again, so the two conditions must stay identical.
             bool flag2 = false;
             foreach (DataRow row1 in po_DetailTable.Rows)
             {
                 // Deleted rows are skipped here. Reading their current values would throw, because
                 // a deleted row has no current version.
-                if ((row1.RowState != DataRowState.Deleted) && !string.IsNullOrEmpty(row1["Inventory_Id"].ToString()))
+                if ((row1.RowState != DataRowState.Deleted) && !string.IsNullOrEmpty(row1["Ma_Hang"].ToString()))
                 {
                     // The direct decimal casts assume these columns are typed decimal and never
                     // DBNull. A DBNull value throws InvalidCastException, and this pass runs
                     // outside the try.
-                    if (((((decimal) row1["Quantity"]) != 0M) || (((decimal) row1["Unit_Price"]) != 0M)) || (((decimal) row1["Cost"]) != 0M))
+                    if (((((decimal) row1["So_Luong"]) != 0M) || (((decimal) row1["Gia_Nt2"]) != 0M)) || (((decimal) row1["Tien_Hang2"]) != 0M))
                     {
                         flag2 = true;
                         break;
@@ -292,9 +292,9 @@ namespace NorvaVel
                     // EndEdit commits any pending edit so that RowState and the column values
                     // reflect what the user actually typed.
                     row2.EndEdit();
-                    if ((row2.RowState != DataRowState.Deleted) && !string.IsNullOrEmpty(row2["Inventory_Id"].ToString()))
+                    if ((row2.RowState != DataRowState.Deleted) && !string.IsNullOrEmpty(row2["Ma_Hang"].ToString()))
                     {
-                        if (((((decimal) row2["Quantity"]) != 0M) || (((decimal) row2["Unit_Price"]) != 0M)) || (((decimal) row2["Cost"]) != 0M))
+                        if (((((decimal) row2["So_Luong"]) != 0M) || (((decimal) row2["Gia_Nt2"]) != 0M)) || (((decimal) row2["Tien_Hang2"]) != 0M))
                         {
                             // Unchanged rows that qualify are skipped entirely. The continue after
                             // this block makes sure they never reach the delete branch.
@@ -312,7 +312,7 @@ namespace NorvaVel
                         }
                     }
                     // Rows that reach this point either are deleted or no longer qualify, for
-                    // example a cleared Inventory_Id or all three amounts at zero. On an existing
+                    // example a cleared Ma_Hang or all three amounts at zero. On an existing
                     // invoice their stored counterparts are removed. On a new invoice nothing is
                     // stored yet, so there is nothing to delete.
                     if (!pb_NewChecked)
@@ -393,9 +393,10 @@ namespace NorvaVel
         public int SaveDetailDataRow(SqlConnection po_Connection, SqlTransaction po_Transaction, string ps_UserName, bool pb_NewChecked, object po_MasterKey, DataRow row)
         {
             SqlParameter[] parameterArray1 = new SqlParameter[] { 
-                new SqlParameter("@New_Checked", pb_NewChecked), new SqlParameter("@Detail_Key", row["Detail_Key"]), new SqlParameter("@Order_Id", po_MasterKey), new SqlParameter("@Warehouse_Id", row["Warehouse_Id"]), new SqlParameter("@Ma_Vt", row["Inventory_Id"]), new SqlParameter("@Ma_Bp", row["Ma_Bp"]), new SqlParameter("@Ma_Hd", row["Ma_Hd"]), new SqlParameter("@Ma_Sp", row["Ma_Sp"]), new SqlParameter("@Ma_Yt", row["Ma_Yt"]), new SqlParameter("@Serial_number", row["Serial_number"]), 
-                new SqlParameter("@Duedate", row["Duedate"]), new SqlParameter("@Quantity", row["Quantity"]), new SqlParameter("@Unit_Price", row["Unit_Price"]), new SqlParameter("@Cost", row["Cost"]), new SqlParameter("@Debit_Account", row["Debit_Account"]), new SqlParameter("@Credit_Account", row["Credit_Account"]), new SqlParameter("@Projectid", row["Projectid"]), new SqlParameter("@Projectid_Sp", row["Projectid_Sp"]), new SqlParameter("@Transactionid", row["Transactionid"]), new SqlParameter("@Modified_UserId", ps_UserName), 
-                new SqlParameter("@ReturnValue", SqlDbType.BigInt)
+                new SqlParameter("@New_Checked", pb_NewChecked), new SqlParameter("@Detail_Key", row["Detail_Key"]), new SqlParameter("@Order_Id", po_MasterKey), new SqlParameter("@Warehouse_Id", row["Ma_Kho_I"]), new SqlParameter("@Ma_Vt", row["Ma_Hang"]), new SqlParameter("@Ma_Bp", row["Ma_Cp1"]), new SqlParameter("@Ma_Hd", row["Ma_Cp2"]), new SqlParameter("@Ma_Sp", row["Ma_Sp"]), new SqlParameter("@Ma_Yt", row["Ma_Yt"]), new SqlParameter("@Serial_number", row["Ma_Lo"]), 
+                new SqlParameter("@Duedate", row["Ngay_Het_Hsd"]), new SqlParameter("@Quantity", row["So_Luong"]), new SqlParameter("@Unit_Price", row["Gia_Nt2"]), new SqlParameter("@Cost", row["Tien_Hang2"]), new SqlParameter("@Debit_Account", row["Debit_Account"]), new SqlParameter("@Credit_Account", row["Credit_Account"]), new SqlParameter("@Projectid", row["Projectid"]), new SqlParameter("@Projectid_Sp", row["Projectid_Sp"]), new SqlParameter("@Transactionid", row["Transactionid"]), new SqlParameter("@Modified_UserId", ps_UserName), 
+                new SqlParameter("@ReturnValue", SqlDbType.BigInt),
+                new SqlParameter("@Ma_Dong", row["Ma_Dong"]), new SqlParameter("@Tg_Nx", row["Tg_Nx"]), new SqlParameter("@So_Luong1", row["So_Luong1"]), new SqlParameter("@Gia_Nt", row["Gia_Nt"]), new SqlParameter("@Thue_Suat", row["Thue_Suat"]), new SqlParameter("@Ts_Ck", row["Ts_Ck"]), new SqlParameter("@TS_Cp", row["TS_Cp"])
              };
             // @ReturnValue is declared BigInt and then retyped to Int. The unboxing cast to int
             // below requires it to be Int.
@@ -427,9 +428,10 @@ namespace NorvaVel
         public int SaveMasterDataRow(SqlConnection po_Connection, SqlTransaction po_Transaction, bool pb_NewChecked, string ps_Subsidiary, DataRow row)
         {
             SqlParameter[] parameterArray1 = new SqlParameter[] { 
-                new SqlParameter("@New_Checked", pb_NewChecked), new SqlParameter("@Order_Id", row["Order_Id"]), new SqlParameter("@Subsidiary", ps_Subsidiary), new SqlParameter("@Invoice_Code", row["Invoice_Code"]), new SqlParameter("@Invoice_Type", row["Invoice_Type"]), new SqlParameter("@Ngay_Ct", row["Ngay_Ct"]), new SqlParameter("@So_Ct", row["So_Ct"]), new SqlParameter("@Ma_Yc", row["Ma_Yc"]), new SqlParameter("@Ma_Nx", row["Ma_Nx"]), new SqlParameter("@Ma_Bp", row["Ma_Bp"]), 
-                new SqlParameter("@Ma_Hd", row["Ma_Hd"]), new SqlParameter("@Dien_Giai", row["Dien_Giai"]), new SqlParameter("@Ma_Ct", row["Ma_Ct"]), new SqlParameter("@Ma_Yt", row["Ma_Yt"]), new SqlParameter("@Ma_Fil1", row["Ma_Fil1"]), new SqlParameter("@Ma_Fil2", row["Ma_Fil2"]), new SqlParameter("@Ma_Fil3", row["Ma_Fil3"]), new SqlParameter("@Modified_UserId", row["Modified_UserId"]), new SqlParameter("@Posted", row["Posted"]), new SqlParameter("@Locked", row["Locked"]), 
-                new SqlParameter("@ReturnValue", SqlDbType.BigInt)
+                new SqlParameter("@New_Checked", pb_NewChecked), new SqlParameter("@Order_Id", row["Order_Id"]), new SqlParameter("@Subsidiary", ps_Subsidiary), new SqlParameter("@Invoice_Code", row["Invoice_Code"]), new SqlParameter("@Invoice_Type", row["Invoice_Type"]), new SqlParameter("@Ngay_Ct", row["Ngay_Ps"]), new SqlParameter("@So_Ct", row["So_Ct"]), new SqlParameter("@Ma_Yc", row["Ma_Yc"]), new SqlParameter("@Ma_Nx", row["Ma_Nx"]), new SqlParameter("@Ma_Bp", row["Ma_Cp1"]), 
+                new SqlParameter("@Ma_Hd", row["Ma_Cp2"]), new SqlParameter("@Dien_Giai", row["LHD_Mua_Ban"]), new SqlParameter("@Ma_Ct", row["Ma_Ct"]), new SqlParameter("@Ma_Yt", row["Ma_Yt"]), new SqlParameter("@Ma_Fil1", row["U_M_I_1"]), new SqlParameter("@Ma_Fil2", row["U_M_I_2"]), new SqlParameter("@Ma_Fil3", row["U_M_I_3"]), new SqlParameter("@Modified_UserId", row["MaKH"]), new SqlParameter("@Posted", row["Posted"]), new SqlParameter("@Locked", row["Locked"]), 
+                new SqlParameter("@ReturnValue", SqlDbType.BigInt),
+                new SqlParameter("@Lhd_Mua_Ban1", row["Lhd_Mua_Ban1"]), new SqlParameter("@Ten_Nk", row["Ten_Nk"]), new SqlParameter("@O_cp4", row["O_cp4"]), new SqlParameter("@Ten_Bk", row["Ten_Bk"]), new SqlParameter("@O_Cp2", row["O_Cp2"]), new SqlParameter("@L_tho", row["L_tho"]), new SqlParameter("@Tien_Ck", row["Tien_Ck"])
              };
             parameterArray1[18].Direction = ParameterDirection.InputOutput;
             parameterArray1[18].SqlDbType = SqlDbType.Int;

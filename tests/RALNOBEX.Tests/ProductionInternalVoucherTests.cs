@@ -199,9 +199,11 @@ namespace RALNOBEX.Tests
             master["Locked"] = false;
             DataTable lines = dao.GetDetailDataSet("none").Tables[0].Clone();
             lines.Rows.Add(lines.NewRow());
-            lines.Rows[0]["Inventory_Id"] = "VT001";
-            lines.Rows[0]["Warehouse_Id"] = "K01";
-            lines.Rows[0]["Quantity"] = 6m;
+            lines.Rows[0]["Ma_Hang"] = "VT001";
+            lines.Rows[0]["Ma_Kho_I"] = "K01";
+            lines.Rows[0]["So_Luong"] = 6m;
+            lines.Rows[0]["Gia_Nt2"] = 0m;
+            lines.Rows[0]["Tien_Hang2"] = 0m;
             bool overflow = true;
             Assert.True(dao.Save(false, true, "C001", "ADMIN", master, lines, ref overflow));
 

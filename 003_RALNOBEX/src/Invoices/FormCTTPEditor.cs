@@ -1301,6 +1301,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["U_M_I_2"] = txtMa_Loai2.Value;
             LocalMasterRow["U_M_I_3"] = txtMa_Loai3.Value;
             LocalMasterRow["MaKH"] = EZInstance.UserName;        
+            LocalMasterRow["Invoice_Code"] = InvoiceCode;
 
             // Save reports through pb_Update_Limit. On failure, false selects the first message
             // below and true the second.
