@@ -1,0 +1,27 @@
+using System;
+using System.Data;
+using System.Linq;
+using Xunit;
+
+namespace RALNOBEX.Tests
+{
+    /// <summary>
+    /// Columns a viewer reads that its procedure gave only under other names: KCT04BT's partner balances from
+    /// p_KTH02 (72_ledger_reports.sql) with the posted voucher PT00001 of 41_accounting_vouchers.sql (5,000,000 on
+    /// 2026-01-05: debit 111, credit 131 of KH001). Runs against the SQL Server stand-in.
+    /// </summary>
+    [Collection("Database")]
+    public class ReportMoreColumnsTests
+    {
+        [Fact]
+        public void PartnerBalanceSummaryGivesItsRowsTheirFlagAndFigures()
+        {
+            DataTable table = Reports.Make("PMAccountDetail", "KCT04BT", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+            DataRow partner = table.Rows.Cast<DataRow>().Single(r => (string)r["AccountNo"] == "KH001");
+            Assert.Equal("1", partner["FLAG"].ToString());
+            Assert.Equal(5000000m, Convert.ToDecimal(partner["CurrDbTotal"]));
+            Assert.Equal(5000000m, Convert.ToDecimal(partner["CurrCrTotal"]));
+            Assert.Equal(0m, Convert.ToDecimal(partner["CurrEndDbB"]));
+        }
+    }
+}
