@@ -330,13 +330,14 @@ BEGIN
     DELETE FROM ct_tp_ps WHERE ct_tp_ps.Detail_Key = Detail_Key;
 END $$
 
--- CTTPDataAccess.Delete: removes the voucher and its lines.
+-- CTTPDataAccess.Delete: removes the voucher and its lines (RETURN 1: done).
 DROP PROCEDURE IF EXISTS spd_FAInvoice_Delete $$
 CREATE PROCEDURE spd_FAInvoice_Delete(IN Order_Id VARCHAR(32), IN Modified_UserId VARCHAR(32))
 BEGIN
     DELETE FROM ct_tp_ps WHERE ct_tp_ps.Order_Id = Order_Id;
     DELETE FROM ct_tp WHERE ct_tp.Order_Id = Order_Id;
     INSERT INTO ct_tp_history (Order_Id, PrePost, Modified_UserId, Stamp) VALUES (Order_Id, 3, COALESCE(Modified_UserId, ''), NOW());
+    SET @return_value = 1;
 END $$
 
 -- CTTPDataAccess.CopyHistory (Save of a changed voucher with history on): notes the change.
