@@ -523,7 +523,7 @@ namespace RALNOBEX.Controls
         {
             get
             {
-                if (Text.Equals(string.Empty) || TableName.Equals(string.Empty))
+                if (Text.Equals(string.Empty))
                 {
                     _currentRow = null;
                 }
