@@ -26,6 +26,9 @@ CREATE TABLE IF NOT EXISTS DmSpFile (
     pk_STT          CHAR(36)       NOT NULL,                              -- DmSp.Id
     pdc_FileCode    VARCHAR(254)   NOT NULL DEFAULT ''
 );
+-- The name and the file FormDmSp2Editor keeps (19d_product_docs.sql; the file put by NorvaVel.SetFileToDB).
+ALTER TABLE DmSpFile ADD COLUMN IF NOT EXISTS Ten_TaiLieu VARCHAR(254) NOT NULL DEFAULT '',
+    ADD COLUMN IF NOT EXISTS pdc_FileData LONGBLOB NULL;
 
 -- Norms of a product for a working year (up_DmDmSp_Q01G; columns as FormDmDmSpLister's grid reads them).
 CREATE TABLE IF NOT EXISTS DmDmSp (
@@ -82,10 +85,11 @@ DELIMITER $$
 -- product editor (FormDmSp.ListEditor.cs) shows and fills: MA_SP, TEN_SP and TEN_SP_E are the code
 -- and the two names; its other boxes have no column here and come empty. SaveRow reads pk_STT, the
 -- code and name as loaded (pc_CodeOld, pc_CaptionOld), and the pc_ fields no editor box fills (NULL).
+-- FormDmSp2Editor (documents) reads its title from Ma_VV, Ten_VV and the product's key from DOCUMENT_ID.
 DROP PROCEDURE IF EXISTS DmSp_GetDataSet $$
 CREATE PROCEDURE DmSp_GetDataSet(IN pc_Code VARCHAR(32), IN pc_Type VARCHAR(32), IN pc_Detail VARCHAR(32))
 BEGIN
-    SELECT s.Id, s.Id AS ItemID, s.Code, s.NameFieldL, s.NameFieldF, s.AddedValue, s.`Rank`, s.Childs,
+    SELECT s.Id, s.Id AS ItemID, s.Id AS DOCUMENT_ID, s.Code AS Ma_VV, s.NameFieldL AS Ten_VV, s.Code, s.NameFieldL, s.NameFieldF, s.AddedValue, s.`Rank`, s.Childs,
            (SELECT COUNT(*) FROM DmSpFile f WHERE f.pk_STT = s.Id) AS DocumentsCount,
            s.pk_STT, s.Code AS MA_SP, s.NameFieldL AS TEN_SP, s.NameFieldF AS TEN_SP_E,
            CAST(NULL AS CHAR(32)) AS MA_SP_P, CAST(NULL AS CHAR(8)) AS LOAI_NH_SP, CAST(NULL AS CHAR(8)) AS LOAI_HANG,
@@ -154,7 +158,7 @@ CREATE PROCEDURE up_DmDmSp_Q01G(
     IN CS_Code         VARCHAR(32)
 )
 BEGIN
-    SELECT n.IN_ID, n.IN_ID AS ItemID, n.IN_ID AS PERSONID, n.CS_WorkingYear AS SSX_YEAR, n.CS_Code AS MAU_HANG,
+    SELECT n.IN_ID, n.IN_ID AS ItemID, CAST(n.IN_ID AS CHAR(20)) AS PERSONID, n.CS_WorkingYear AS SSX_YEAR, n.CS_Code AS MAU_HANG,
            n.CODE AS MA_MAU, n.NAME AS TEN_MAU, n.SL_CO, n.SL_KHAC, n.DV_DO, n.DO_DV_MAU, n.SO_LAN_RUA, n.SPOT_RUA, n.NHIET_DO_RUA, n.DO_PH, n.RE_WETTING, n.CDPHANG, n.DD_BAM_KIM, n.RE_WETTING1, n.DD_WICK, n.DAM_NUOC, n.DD_SPOT_NUOC, n.TG_DI_SPOT_NUOC, n.DD_KHOI_LUONG_DOC, n.DD_CDF_DAJ, n.DO_CHUAN, n.DD_CDF, n.KL_NGANG, n.MA_LOAI1, n.MA_LOAI2, n.MA_LOAI3,
            n.CS_WorkingYear, n.CS_Code, n.CODE, n.NAME, n.DM, n.SP, n.COST, n.MINLAYOUT,
            n.STAT_jan, n.STAT_feb, n.STAT_mar, n.STAT_apr, n.STAT_may, n.STAT_jun,

@@ -241,7 +241,7 @@ namespace NorvaVel
             // The master key comes from the caller rather than the row, so every detail row is
             // saved under the same master.
             paramArrayDetail[1] = new SqlParameter("pk_STT", po_MasterKey);
-            paramArrayDetail[2] = new SqlParameter("pdc_FileCode", row["pdc_FileCode"]);
+            paramArrayDetail[2] = new SqlParameter("Ten_TaiLieu", row["Ten_TaiLieu"]);
             paramArrayDetail[3] = new SqlParameter("OutPut", SqlDbType.BigInt);
             // pdk_STT is both input and output, so an added row receives its generated key here,
             // which is written back at line 246.
@@ -328,11 +328,11 @@ namespace NorvaVel
                 // EndEdit commits any pending edit first, so RowState reflects it before the
                 // checks below read it.
                 row.EndEdit();
-                // Rows that are not deleted and have a FileID are saved. Deleted rows are removed
-                // by their original key. Rows that are not deleted but have an empty FileID fall
+                // Rows that are not deleted and have a file name are saved. Deleted rows are removed
+                // by their original key. Rows that are not deleted but have an empty name fall
                 // to the last branch and are removed from the database by their current pdk_STT.
-                // Unchanged rows that have a FileID are left alone.
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[("pdc_FileID")].ToString()))
+                // Unchanged rows that have a name are left alone.
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["Ten_TaiLieu"].ToString()))
                 {
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {
@@ -347,10 +347,10 @@ namespace NorvaVel
                         // This runs after SaveRowDetail2 so that row["pdk_STT"] already holds the
                         // key returned by the procedure, including a newly assigned one for an
                         // added row.
-                        NorvaVel.SetFileToDB(conn, sqlTranSaction, "DmSp_SaveFileDetail2"
+                        NorvaVel.SetFileToDB(conn, sqlTranSaction, "DmSpFile"
                             , "pdk_STT", row["pdk_STT"]
-                            , "pdc_FileID", NorvaVel.NAME_FILENAME_OF_DATATABLE
-                            , row["pdc_FileCode"].ToString());
+                            , "Ten_TaiLieu", NorvaVel.NAME_FILENAME_OF_DATATABLE
+                            , row["File_TaiLieu"].ToString());
                     }
                 }
                 else if (row.RowState == DataRowState.Deleted)
