@@ -40,3 +40,14 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Lookups of the norm editor (FormDmDmSpEditor, the product list's children list): txtMau_Hang picks a product of
+-- BANTHU.V_DM_MAU; txtMa_Mau a material of BANTHU.V_DM_MAU_CO, V_DM_MAU_CO_YC or V_DM_MAU_KHAC (by the editor's
+-- SL_CO and SL_KHAC boxes), each with the name column the editor shows and the unit (DV_DO) it reads. The
+-- schema BANTHU is a database of views (at the end of 30_products.sql, after the products) over this one's
+-- products and items; their search settings name each list's key column.
+INSERT IGNORE INTO Parameter_Search (File_Code, FieldList, FieldName, FieldOrder, FilterFieldList, FilterType, MatchCase, StartPos, MaxRows, EachWord) VALUES
+    ('BANTHU.V_DM_MAU',        'MA_MAU, TEN_MAU_HANG', 'MA_MAU', 'MA_MAU', '', 0, 0, 1, 10, 0),
+    ('BANTHU.V_DM_MAU_CO',     'MA_MAU, TEN_MAU',      'MA_MAU', 'MA_MAU', '', 0, 0, 1, 10, 0),
+    ('BANTHU.V_DM_MAU_CO_YC',  'MA_MAU, TEN_MAU_KHAC', 'MA_MAU', 'MA_MAU', '', 0, 0, 1, 10, 0),
+    ('BANTHU.V_DM_MAU_KHAC',   'MA_MAU, TEN_MAU_CO',   'MA_MAU', 'MA_MAU', '', 0, 0, 1, 10, 0);

@@ -300,3 +300,21 @@ INSERT IGNORE INTO DmSp (Id, Code, NameFieldL, NameFieldF, AddedValue, `Rank`, C
 INSERT IGNORE INTO DmDmSp (CS_WorkingYear, CS_Code, CODE, NAME, DM, SP, COST, MINLAYOUT, STAT_jan) VALUES
     (2026, 'SP001', 'VT001', 'Vải cotton', 'M', 'Áo sơ mi', '', 1.2, 1.2),
     (2026, 'SP001', 'VT002', 'Nút áo', 'C', 'Áo sơ mi', '', 8, 8);
+
+-- The norm editor's lookups (FormDmDmSpEditor; their search settings in 19d_product_docs.sql): the schema BANTHU
+-- is a database of views over this one's products (DmSp) and items (dmql), readable by those who read this one.
+CREATE DATABASE IF NOT EXISTS BANTHU CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+SET @db = DATABASE();
+SET @v = CONCAT('CREATE OR REPLACE VIEW BANTHU.V_DM_MAU AS SELECT s.Code AS MA_MAU, s.NameFieldL AS TEN_MAU_HANG, ',
+                'CAST(NULL AS CHAR(16)) AS DV_DO FROM `', @db, '`.DmSp s');
+PREPARE st FROM @v; EXECUTE st;
+SET @v = CONCAT('CREATE OR REPLACE VIEW BANTHU.V_DM_MAU_CO AS SELECT q.maql AS MA_MAU, q.vietnamese AS TEN_MAU, q.dg AS DV_DO FROM `', @db, '`.dmql q');
+PREPARE st FROM @v; EXECUTE st;
+SET @v = CONCAT('CREATE OR REPLACE VIEW BANTHU.V_DM_MAU_CO_YC AS SELECT q.maql AS MA_MAU, q.vietnamese AS TEN_MAU_KHAC, q.dg AS DV_DO FROM `', @db, '`.dmql q');
+PREPARE st FROM @v; EXECUTE st;
+SET @v = CONCAT('CREATE OR REPLACE VIEW BANTHU.V_DM_MAU_KHAC AS SELECT q.maql AS MA_MAU, q.vietnamese AS TEN_MAU_CO, q.dg AS DV_DO FROM `', @db, '`.dmql q');
+PREPARE st FROM @v; EXECUTE st;
+SET @v = (SELECT CONCAT('GRANT SELECT ON BANTHU.* TO ', GROUP_CONCAT(CONCAT('''', User, '''@''', Host, '''')))
+          FROM mysql.db WHERE LOWER(Db) = LOWER(@db) AND Select_priv = 'Y');
+PREPARE st FROM COALESCE(@v, 'DO 0'); EXECUTE st;
+DEALLOCATE PREPARE st;

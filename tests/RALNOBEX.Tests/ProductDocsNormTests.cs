@@ -18,6 +18,49 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class ProductDocsNormTests
     {
+        /// <summary>The product list on SP001 and its norms list, opened as Return on the row opens it.</summary>
+        private static FormListLister Norms(out FormDmSpLister products)
+        {
+            Session.LogOnAsAdmin();
+            products = new FormDmSpLister { IsParentForm = true };
+            products.Show();
+            Application.DoEvents();
+            products.OnSetPosition("Code", "SP001");
+            typeof(FormListLister).GetMethod("OnShowChildForm", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
+                .Invoke(products, null);
+            Application.DoEvents();
+            return products.ChildFormLister;
+        }
+
+        [Fact]
+        public void NormIsSavedShownAndDeleted()
+        {
+            var norms = Norms(out var products);
+            Dialogs.Answering(() => norms.OnAdd());
+            var editor = norms.LocalFormEditor;
+            // As a user tabs through: the product box takes the list's product, the material box its list.
+            editor.Controls.Find("txtMau_Hang", true)[0].Focus();
+            editor.Controls.Find("txtMa_Mau", true)[0].Focus();
+            Set(editor, "txtMa_Mau", "VT003");
+            ((TextNumeric)editor.Controls.Find("txtSo_Lan_Rua", true)[0]).Value = 3m;
+            Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
+            editor.Close();
+            norms.Close();
+            products.Close();
+
+            norms = Norms(out products);
+            DataRow saved = Find(norms, "CODE", "VT003");
+            Assert.NotNull(saved);
+            Assert.Equal(3m, saved["SO_LAN_RUA"]);
+            norms.OnSetPosition("CODE", "VT003");
+            norms.LocalGridBrowser.ClearSelection();
+            Assert.DoesNotContain("FormCheckDeleted", Dialogs.Answering(() => Assert.True(norms.OnDelete())));
+            norms.Close();
+            products.Close();
+            Assert.Null(Find(Norms(out products), "CODE", "VT003"));
+            products.Close();
+        }
+
         /// <summary>Opens the documents of product SP001 as the product list's attached-documents command does, runs
         /// <paramref name="work"/> on their table and saves as the form's save button does.</summary>
         private static void ProductFiles(Action<DataTable> work)
