@@ -55,7 +55,7 @@ ALTER TABLE DM_NHTS
     ADD COLUMN IF NOT EXISTS MODUSERID   BIGINT    NULL;   -- last changed by
 
 -- An asset's department lines (FormDmTsBpEditor's grid names, and the fields DmTsDataAccess.SaveDetailRow2
--- passes), and the net depreciable value FormDmTs5Editor saves.
+-- passes).
 CREATE TABLE IF NOT EXISTS DmTsBp (
     KeyCode     VARCHAR(32)    NOT NULL PRIMARY KEY,
     Ma_Ts       VARCHAR(32)    NOT NULL,
@@ -70,7 +70,6 @@ CREATE TABLE IF NOT EXISTS DmTsBp (
     Ma_Loai_Bc  VARCHAR(32)    NULL,
     Ma_Bc_45    VARCHAR(32)    NULL
 );
-ALTER TABLE DmTs ADD COLUMN IF NOT EXISTS Gt_Thuan_Khau_Hao DECIMAL(19,4) NULL;
 
 DELIMITER $$
 
@@ -88,10 +87,11 @@ END $$
 
 -- DmTsDataAccess.GetDataSet(unit) / GetDataSetByParent(unit, type, group): the assets of unit
 -- @Ma_Dvcs (and those kept for every unit), narrowed to type @Loai_Ts and group @ParentCode when
--- given. PriceRemaining is the original price less what is depreciated.
+-- given. PriceRemaining is the original price less what is depreciated; Ma_Ct (column 7, FormDmTs0Editor's
+-- key), Ten_Ct and DOCUMENT_ID are what FormDmTs5Editor shows and reads (19c_asset_tabs.sql).
 -- The same name serves two more callers, told apart by what they send: GetDetailTable2 (@Ma_Ts alone:
--- the department lines of asset @Ma_Ts, FormDmTsBpEditor) and SaveRowDetail5 (@Gt_Thuan_Khau_Hao: the
--- asset's net depreciable value, FormDmTs5Editor; @KeyCodeOut gives back @KeyCode).
+-- the department lines of asset @Ma_Ts, FormDmTsBpEditor) and SaveRowDetail5 (@KeyCode: document line
+-- @KeyCode named @File_Name of asset @Ma_Ts, FormDmTs5Editor; @KeyCodeOut 1: saved).
 DROP PROCEDURE IF EXISTS FAF10440 $$
 CREATE PROCEDURE FAF10440(
     IN  Ma_Dvcs            VARCHAR(32),
@@ -99,19 +99,20 @@ CREATE PROCEDURE FAF10440(
     IN  ParentCode         VARCHAR(32),
     IN  Ma_Ts              VARCHAR(32),
     IN  KeyCode            VARCHAR(32),
-    IN  Gt_Thuan_Khau_Hao  DECIMAL(19,4),
-    OUT KeyCodeOut         VARCHAR(32))
+    IN  File_Name          VARCHAR(254),
+    OUT KeyCodeOut         INT)
 BEGIN
-    IF Gt_Thuan_Khau_Hao IS NOT NULL OR KeyCode IS NOT NULL THEN
-        UPDATE DmTs t SET t.Gt_Thuan_Khau_Hao = Gt_Thuan_Khau_Hao WHERE t.Ma_Ts = Ma_Ts;
-        SET KeyCodeOut = KeyCode;
+    IF KeyCode IS NOT NULL THEN
+        INSERT INTO Document (STT_Rec0, Ma_Ct, File_Name) VALUES (KeyCode, Ma_Ts, File_Name)
+        ON DUPLICATE KEY UPDATE File_Name = VALUES(File_Name);
+        SET KeyCodeOut = 1;
     ELSEIF Ma_Ts IS NOT NULL THEN
         SELECT b.KeyCode, b.Ma_Ts, b.Ngay_Ps, b.diengt, b.ma_nv, b.ma_phi, b.TT_PB, b.so_tien,
                b.Ma_Dvcs, b.Ten_Dvcs, b.Ma_Loai_Bc, b.Ma_Bc_45
         FROM DmTsBp b WHERE b.Ma_Ts = Ma_Ts ORDER BY b.KeyCode;
     ELSE
         SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ma_Ts AS Ma_Tai_San, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
-               t.Sl_Kh AS SoLuongQD, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
+               t.Sl_Kh AS SoLuongQD, t.Ma_Ts AS Ma_Ct, t.Ten_Ts AS Ten_Ct, t.DmTsID AS DOCUMENT_ID, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
                t.Ngay_Ct_Tg AS DatePurchased, t.Ngay_Su_Dung AS DateStartUsed, t.Ngay_Kh_Tt AS DateAccountingEntries,
                t.Sl_Kh AS GM_DD, t.Status AS StatusIncrement_ReducedName,
                t.Nguyen_Gia AS OriginalPrice, t.Nguyen_Gia - t.Gia_Tri_Kh AS PriceRemaining,

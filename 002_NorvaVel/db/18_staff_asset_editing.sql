@@ -333,7 +333,8 @@ BEGIN
     SET LineKeyCodeOut = 1;
 END $$
 
--- DmTsDataAccess.DeleteDetailRow (@KeyCode: removes that line; RETURN 1), Save after its commit
+-- DmTsDataAccess.DeleteDetailRow and DeleteDetailRow3 (@KeyCode: removes that line, of FormDmTsEditor or of
+-- tab 3 (DmTsCt, 19c_asset_tabs.sql); RETURN 1), Save, SaveDetailRow0 and DeleteDetailRow0 after their work
 -- (@Ma_Ts alone: the asset's figures are stored as FAF10540 saved them, nothing is derived from its
 -- lines here) and TaiSanG_Save (FormDmTsGEditor: @Ngay_Giam given: asset @Ma_Ts, its DmTsID, is
 -- written down on that day by voucher @So_Ct_G for reason @Ma_Giam_Ts; @AssetID 1: saved).
@@ -348,6 +349,7 @@ CREATE PROCEDURE FAF10741(
 BEGIN
     IF KeyCode IS NOT NULL THEN
         DELETE FROM DmTsLine WHERE DmTsLine.KeyCode = KeyCode;
+        DELETE FROM DmTsCt WHERE DmTsCt.KeyCode = KeyCode;
     ELSEIF Ngay_Giam IS NOT NULL THEN
         UPDATE DmTs t SET t.Ngay_Giam = Ngay_Giam, t.So_Ct_G = So_Ct_G, t.Ma_Giam_Ts = Ma_Giam_Ts, t.Da_Ghi_Giam = '1'
         WHERE t.DmTsID = Ma_Ts;

@@ -34,14 +34,20 @@ DELIMITER $$
 -- realvalue = original price); the save's (Gt_Khau_Hao, Gt_Khau_Hao_Bs, Sl_Su_Dung, Sl_Kh_Km,
 -- Button and the TSVT fields); the posting voucher's (FormCTKTEditor: Nguoi = debit account,
 -- Phong = credit account, Day/DayNgang/Dot = asset/department/month, KhoanThu1..4 = amounts).
--- @Key_Code (one asset's code) narrows the list when given.
+-- @Key_Code (one asset's code) narrows the list when given. DmTsDataAccess.DeleteRowDetail5 sends @KeyCode
+-- alone: FormDmTs5Editor's document line @KeyCode is removed (Document, 19c_asset_tabs.sql; RETURN 1).
 DROP PROCEDURE IF EXISTS FAF10641 $$
 CREATE PROCEDURE FAF10641(
     IN Ma_Dvcs    VARCHAR(32),
     IN Ngay_Ct_1  DATE,
     IN Ngay_Ct_2  DATE,
-    IN Key_Code   VARCHAR(32))
+    IN Key_Code   VARCHAR(32),
+    IN KeyCode    VARCHAR(32))
 BEGIN
+    IF KeyCode IS NOT NULL THEN
+        DELETE FROM Document WHERE STT_Rec0 = KeyCode;
+        SET @return_value = 1;
+    ELSE
     SELECT d.*,
            d.fpr_remainvalue + d.fpr_alloc + d.fpr_decline + d.fpr_dba AS fpr_propagation,
            d.fpr_alloc AS Gt_Khau_Hao, d.fpr_alloc AS TS_Cpkh, d.fpr_alloc AS KhoanThu1,
@@ -75,6 +81,7 @@ BEGIN
     ) d
     WHERE d.realvalue - d.fpr_remainvalue > 0
     ORDER BY d.ID;
+    END IF;
 END $$
 
 -- DmTsDataAccess.GetDepreciation (FormFACalculate's view): the lines saved for the month

@@ -392,25 +392,24 @@ namespace NorvaVel
 		}
 		
 		/// <summary>
-		/// Writes one TH_VT line on the caller's transaction. The key comes from LineKeyCode, not
-		/// KeyCode.
+		/// Writes one TH_VT line on the caller's transaction, keyed by the grid's STT_Rec.
 		/// </summary>
 		private int SaveDetailRow3(SqlConnection	po_Connection, SqlTransaction	po_Transaction, object po_MasterKey, 
 							DataRow row)
 		{
 			SqlParameter[] laParameters = new SqlParameter[9];
 			
-			laParameters[0] = new SqlParameter("@KeyCode",			row["LineKeyCode"]	);
+			laParameters[0] = new SqlParameter("@KeyCode",			row["STT_Rec"]	);
 			laParameters[1] = new SqlParameter("@Ma_Ts",			po_MasterKey		);
 			
-			laParameters[2] = new SqlParameter("@Post_Gl",			row[TSVT_TH.Post_Gl]	);
-			laParameters[3] = new SqlParameter("@Tk_No",			row[TSVT_TH.Tk_no]		);
-			laParameters[4] = new SqlParameter("@Tk_Co",			row[TSVT_TH.Tk_Co]		);
+			laParameters[2] = new SqlParameter("@Ma_Tro",			row["Ma_Tro"]	);
+			laParameters[3] = new SqlParameter("@Dien_Giai",		row["Dien_Giai"]	);
+			laParameters[4] = new SqlParameter("@Kihieu_DViTinh",	row["Kihieu_DViTinh"]	);
 
-			laParameters[5] = new SqlParameter("@Ma_Dt_No",			row[TSVT_TH.Ma_Dt_No]	);
+			laParameters[5] = new SqlParameter("@So_Luong",			row["So_Luong"]	);
 			
-			laParameters[6] = new SqlParameter("@Co_Nhieu_Nguon",	row[TSVT_TH.Co_Nhieu_Nguon]	);
-			laParameters[7] = new SqlParameter("@Nguon_Cp_Xml",		row[TSVT_TH.Nguon_Cp_Xml]	);
+			laParameters[6] = new SqlParameter("@Don_Gia_NT",		row["Don_Gia_NT"]	);
+			laParameters[7] = new SqlParameter("@Thanh_Tien",		row["Thanh_Tien"]	);
 
 			laParameters[8] = new SqlParameter("@LineKeyCodeOut",	System.Data.SqlDbType.BigInt);
 			laParameters[8].Direction	= System.Data.ParameterDirection.Output;
@@ -517,24 +516,26 @@ namespace NorvaVel
 		{
 			if (row==null) return 0;
 
-			SqlParameter[] laParameters = new SqlParameter[11];
+			SqlParameter[] laParameters = new SqlParameter[13];
 			
-			laParameters[0] = new SqlParameter("@KeyCode",			row["KeyCode"]		);
+			laParameters[0] = new SqlParameter("@KeyCode",			row["Stt"]		);
 			laParameters[1] = new SqlParameter("@Ma_Ts",			po_MasterKey		);
 			
-			laParameters[2] = new SqlParameter("@Post_Gl",			row["Post_Gl"]		);
-			laParameters[3] = new SqlParameter("@Tk_No",			row["Tk_No"]		);
-			laParameters[4] = new SqlParameter("@Tk_Co",			row["Tk_Co"]		);
+			laParameters[2] = new SqlParameter("@Ngay_Ps",			row["Ngay_Ps"]		);
+			laParameters[3] = new SqlParameter("@So_Ct0",			row["So_Ct0"]		);
+			laParameters[4] = new SqlParameter("@Ma_KH",			row["Ma_KH"]		);
 
-			laParameters[5] = new SqlParameter("@Ma_NV",			row["Ma_NV"]	);
-			laParameters[6] = new SqlParameter("@Bo_phan",			row["Bo_phan"]	);
+			laParameters[5] = new SqlParameter("@Ten_KH",			row["Ten_KH"]	);
+			laParameters[6] = new SqlParameter("@Ma_Ts0",			row["Ma_Ts"]	);
 			
-			laParameters[7] = new SqlParameter("@Ty_le",			row["Ty_le"]	);
-			laParameters[8] = new SqlParameter("@Ngay_ct",			row["Ngay_ct"]	);
-			laParameters[9] = new SqlParameter("@So_ct_pb",			row["So_ct_pb"]	);
-			laParameters[10] = new SqlParameter("@KeyCodeOut",	System.Data.SqlDbType.BigInt);
-			laParameters[10].Direction	= System.Data.ParameterDirection.Output;
-			laParameters[10].SqlDbType	= System.Data.SqlDbType.Int;
+			laParameters[7] = new SqlParameter("@Ten_Ts",			row["Ten_Ts"]	);
+			laParameters[8] = new SqlParameter("@Tien_PS",			row["Tien_PS"]	);
+			laParameters[9] = new SqlParameter("@Dien_Giai0",		row["Dien_Giai0"]	);
+			laParameters[10] = new SqlParameter("@Nguyen_Te",		row["Nguyen_Te"]	);
+			laParameters[11] = new SqlParameter("@Ty_Gia",			row["Ty_Gia"]	);
+			laParameters[12] = new SqlParameter("@KeyCodeOut",	System.Data.SqlDbType.BigInt);
+			laParameters[12].Direction	= System.Data.ParameterDirection.Output;
+			laParameters[12].SqlDbType	= System.Data.SqlDbType.Int;
 						
 			SqlParameter[] lasReCalParameters = new SqlParameter[1];
 			lasReCalParameters[0] = new SqlParameter("@Ma_Ts", po_MasterKey);
@@ -554,7 +555,7 @@ namespace NorvaVel
 				processCommand.ExecuteNonQuery();
 
 				// The same command object is reused for FAF10741. Parameters.Clear is needed
-				// because otherwise the first call's eleven parameters would be sent along with
+				// because otherwise the first call's thirteen parameters would be sent along with
 				// @Ma_Ts.
 				processCommand.CommandText	= "FAF10741";
 				processCommand.Parameters.Clear();
@@ -566,7 +567,7 @@ namespace NorvaVel
 
 				// laParameters keeps the output from the first call even after the collection is
 				// cleared, so this is the FAF10342 result, not the FAF10741 result.
-				return (int)laParameters[10].Value;
+				return (int)laParameters[12].Value;
 			}
 			catch(Exception e)
 			{
@@ -887,7 +888,7 @@ namespace NorvaVel
 
 		/// <summary>
 		/// Saves the TH_VT lines of one asset in a single transaction. A line is kept when either
-		/// SL_Ton_Kho_TG or SL_Ton_Kho_NT is nonzero, and both columns must be decimal. A line
+		/// So_Luong or Thanh_Tien is nonzero, and both columns must be decimal. A line
 		/// where both are zero is deleted, as is a removed line.
 		/// </summary>
 		public bool Save3(object ps_KeyCode, System.Data.DataTable po_DetailDataTable)
@@ -903,7 +904,7 @@ namespace NorvaVel
 				row.EndEdit();
 				
 				if (row.RowState!=System.Data.DataRowState.Deleted && 
-					(((decimal)row["SL_Ton_Kho_TG"])!=0 || ((decimal)row["SL_Ton_Kho_NT"])!=0))
+					(((decimal)row["So_Luong"])!=0 || ((decimal)row["Thanh_Tien"])!=0))
 				{
 					if (row.RowState==System.Data.DataRowState.Added || 
 						row.RowState==System.Data.DataRowState.Modified)
@@ -915,12 +916,12 @@ namespace NorvaVel
 				}
 				else
 				{
-					// Deleted rows are addressed by the Original Ma_Vt, because their current
-					// values cannot be read. Here the key sent for deletion is Ma_Vt, not KeyCode.
+					// Deleted rows are addressed by the Original STT_Rec, because their current
+					// values cannot be read.
 					if (row.RowState==System.Data.DataRowState.Deleted)
-						this.DeleteDetailRow3(lo_Connection, lo_Transaction, row[TSVT_TH.Ma_Vt, System.Data.DataRowVersion.Original]);
+						this.DeleteDetailRow3(lo_Connection, lo_Transaction, row["STT_Rec", System.Data.DataRowVersion.Original]);
 					else
-						this.DeleteDetailRow3(lo_Connection, lo_Transaction, row[TSVT_TH.Ma_Vt]);
+						this.DeleteDetailRow3(lo_Connection, lo_Transaction, row["STT_Rec"]);
 				}
 			}
 			
@@ -1439,7 +1440,7 @@ namespace NorvaVel
 		}
 			
 		/// <summary>
-		/// Writes one net-decrease line on the caller's transaction. SaveDetailTable5 requires the
+		/// Writes one document line on the caller's transaction. SaveDetailTable5 requires the
 		/// Int output to be 1.
 		/// </summary>
 		public int SaveRowDetail5(	SqlConnection	po_Connection,	SqlTransaction	po_Transaction, 
@@ -1447,10 +1448,10 @@ namespace NorvaVel
 		{
 			SqlParameter[] laParameters = new SqlParameter[4];
 			
-			laParameters[0] = new SqlParameter("@KeyCode",			row["KeyCode"]				);
+			laParameters[0] = new SqlParameter("@KeyCode",			row["STT_Rec0"]				);
 			laParameters[1] = new SqlParameter("@Ma_Ts",			po_MasterKey				);
 			
-			laParameters[2] = new SqlParameter("@Gt_Thuan_Khau_Hao",row["Gt_Thuan_Khau_Hao"]	);
+			laParameters[2] = new SqlParameter("@File_Name",		row["File_Name"]	);
 			
 			// Declared as BigInt and then switched to Int, so the (int) unbox below does not
 			// throw.
@@ -1480,7 +1481,7 @@ namespace NorvaVel
 		}
 
 		/// <summary>
-		/// Deletes one net-decrease line on the caller's transaction. Returns true only for a
+		/// Deletes one document line on the caller's transaction. Returns true only for a
 		/// return value of exactly 1.
 		/// </summary>
 		public bool DeleteRowDetail5(	SqlConnection po_Connection,	
@@ -1517,8 +1518,8 @@ namespace NorvaVel
 		}
 
 		/// <summary>
-		/// Saves the net-decrease lines of one asset in a single transaction. An empty
-		/// Gt_Thuan_Khau_Hao, including DBNull whose ToString is "", makes the line a deletion.
+		/// Saves the document lines of one asset in a single transaction. An empty
+		/// File_Name, including DBNull whose ToString is "", makes the line a deletion.
 		/// </summary>
 		public bool SaveDetailTable5(object ps_KeyCode, System.Data.DataTable po_DetailDataTable)
 		{
@@ -1532,7 +1533,7 @@ namespace NorvaVel
 			{
 				row.EndEdit();
 				
-				if (row.RowState!=DataRowState.Deleted && row["Gt_Thuan_Khau_Hao"].ToString()!="")
+				if (row.RowState!=DataRowState.Deleted && row["File_Name"].ToString()!="")
 				{
 					if (row.RowState==DataRowState.Added || row.RowState==DataRowState.Modified)
 					{
@@ -1544,12 +1545,12 @@ namespace NorvaVel
 							break;	
 						}
 						
-						// The text value is also stored through SetFileToDB, inside the same
-						// transaction and keyed by KeyCode. It only runs after the row save
+						// The file at File_Path is also stored through SetFileToDB, inside the same
+						// transaction and keyed by STT_Rec0. It only runs after the row save
 						// reports 1.
-						NorvaVel.SetFileToDB(lo_Connection,lo_Transaction,"FAF10441",
-							TSVT_TH.KeyCode, row[TSVT_TH.KeyCode], 
-							"Gt_Thuan_Khau_Hao", "Gt_Thuan_Khau_Hao_Image", row["Gt_Thuan_Khau_Hao"].ToString());
+						NorvaVel.SetFileToDB(lo_Connection,lo_Transaction,"Document",
+							"STT_Rec0", row["STT_Rec0"], 
+							"File_Name", "File_Path", row["File_Path"].ToString());
 					}
 				}
 				else
@@ -1557,9 +1558,9 @@ namespace NorvaVel
 					// The Original KeyCode is used for removed rows, because their current version
 					// cannot be read.
 					if (row.RowState==DataRowState.Deleted)
-						this.DeleteRowDetail5(lo_Connection, lo_Transaction, row[TSVT_TH.KeyCode, DataRowVersion.Original]);
+						this.DeleteRowDetail5(lo_Connection, lo_Transaction, row["STT_Rec0", DataRowVersion.Original]);
 					else
-						this.DeleteRowDetail5(lo_Connection, lo_Transaction, row[TSVT_TH.KeyCode]);
+						this.DeleteRowDetail5(lo_Connection, lo_Transaction, row["STT_Rec0"]);
 				}
 			}
 			
