@@ -65,6 +65,7 @@ namespace RALNOBEX.Tests
             {
                 Assert.Equal(1500000m, line(lines)["Tien_PS"]);
                 Assert.Equal("KH001", line(lines)["Ma_KH"]);
+                Assert.NotNull(line(new NorvaVel.DmTsDataAccess().GetDetailTable0("TS002")));   // keyed by the list's Ma_Ct
                 var grid = (DataGridView)editor.Controls.Find("GridDetail", true)[0];
                 grid.CurrentCell = grid.Rows[lines.Rows.IndexOf(line(lines))].Cells[0];
                 Dialogs.Answering(() => Run(editor, "OnDelete"));
