@@ -237,6 +237,6 @@ INSERT IGNORE INTO DM_NHTS (MA_NH, TEN_NH, TEN_NH2, TK_NH, LOAI_NH) VALUES
 
 INSERT IGNORE INTO DmTs (Ma_Ts, Ten_Ts, Ten_Nv, Loai_Ts, Ma_Bp, Dien_Giai, ParentCode, Nguyen_Gia, Gia_Tri_Kh,
                          Tk_Tscd, Ngay_Ct_Tg, Ngay_Su_Dung, Ngay_Kh_Tt, Sl_Kh, Status) VALUES
-    ('TS001', 'Nhà văn phòng', 'Nguyễn Văn An', 'N', 'BP01', 'Trụ sở chính', 'NHA', 1200000000, 240000000, '2111', '2024-01-05', '2024-01-15', '2024-01-31', 240, 'Tăng'),
-    ('TS002', 'Máy phát điện', 'Trần Thị Bình', 'N', 'BP02', 'Máy dự phòng', 'MMTB', 150000000, 50000000, '2112', '2024-03-10', '2024-03-20', '2024-03-31', 60, 'Tăng'),
-    ('TS003', 'Máy tiện CNC', 'Lê Văn Cát', 'N', 'BP02', 'Phân xưởng 1', 'MMTB', 320000000, 80000000, '2112', '2024-06-01', '2024-06-10', '2024-06-30', 96, 'Tăng');
+    ('TS001', 'Nhà văn phòng', 'Nguyễn Văn An', 'A', 'BP01', 'Trụ sở chính', 'NHA', 1200000000, 240000000, '2111', '2024-01-05', '2024-01-15', '2024-01-31', 240, 'Tăng'),
+    ('TS002', 'Máy phát điện', 'Trần Thị Bình', 'A', 'BP02', 'Máy dự phòng', 'MMTB', 150000000, 50000000, '2112', '2024-03-10', '2024-03-20', '2024-03-31', 60, 'Tăng'),
+    ('TS003', 'Máy tiện CNC', 'Lê Văn Cát', 'A', 'BP02', 'Phân xưởng 1', 'MMTB', 320000000, 80000000, '2112', '2024-06-01', '2024-06-10', '2024-06-30', 96, 'Tăng');
