@@ -140,12 +140,14 @@ BEGIN
 END $$
 
 -- DmHdLdDataAccess.GetDataSet: all labour contracts; ItemID is the key the lister deletes by; the number,
--- name and address also under FormDmHdLdEditor's names, and the heading FormDmHdLd0Editor shows.
+-- name and address also under FormDmHdLdEditor's names, the heading FormDmHdLd0Editor shows, and the amount
+-- under the name the lister's print reads.
 DROP PROCEDURE IF EXISTS sp_DmHdLd $$
 CREATE PROCEDURE sp_DmHdLd()
 BEGIN
     SELECT *, DmHdLdId AS ItemID, DmHdLdId AS Ma_Kh, DmhdldGgId AS Ten_Kh, DmHdLdGg AS Dia_Chi,
-           DmHdLdId AS Fact_Number, DmhdldGgId AS Ref_Name, Ngay_KyHd AS Fact_Date, UserViewUserId AS Fact_By
+           DmHdLdId AS Fact_Number, DmhdldGgId AS Ref_Name, Ngay_KyHd AS Fact_Date, UserViewUserId AS Fact_By,
+           DmHdLdBrDokCal AS DmhdldLdBrDokCal
     FROM DM_HDLD ORDER BY DmHdLdId;
 END $$
 
