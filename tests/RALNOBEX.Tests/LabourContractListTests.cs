@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using RALNOBEX.Lists;
@@ -27,14 +26,11 @@ namespace RALNOBEX.Tests
                     Application.DoEvents();
                     lister.OnSetPosition("DmHdLdId", "HD002");
                     Assert.Equal("HD002", lister.LocalCurrentRow["DmHdLdId"]);
-                    var preview = (ToolStripButton)typeof(FormListLister).GetField("toolBarPrintPreview", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lister);
-                    Dialogs.Answering(() => { preview.PerformClick(); Application.DoEvents(); });
+                    PrintTests.Press<FormListLister>(lister, "toolBarPrintPreview");
 
-                    Form window = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
+                    Form window = PrintTests.StandInWindow();
                     Assert.EndsWith("DMHDLD (ja)", window.Text);
-                    TabPage page = window.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Single(p => p.Text == "Variables");
-                    var shown = ((DataTable)page.Controls.OfType<DataGridView>().Single().DataSource).Rows.Cast<DataRow>()
-                        .ToDictionary(r => (string)r["Name"], r => r["Value"]);
+                    var shown = PrintTests.Shown(window, "Variables").Rows.Cast<DataRow>().ToDictionary(r => (string)r["Name"], r => r["Value"]);
                     window.Close();
                     Assert.Equal("NV002", shown["p.IDTitle"]);
                     Assert.Equal("Tran Thi Binh", shown["p.Title"]);

@@ -42,19 +42,19 @@ namespace RALNOBEX.Tests
             }
         }
 
-        private static Form StandInWindow()
+        internal static Form StandInWindow()
         {
             return Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
         }
 
-        private static DataTable Shown(Form window, string data)
+        internal static DataTable Shown(Form window, string data)
         {
             TabPage page = window.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Single(p => p.Text == data);
             return (DataTable)page.Controls.OfType<DataGridView>().Single().DataSource;
         }
 
         /// <summary>Presses a tool button of a lister or viewer (a field of the base class) and lists the windows it showed.</summary>
-        private static string Press<T>(T form, string button)
+        internal static string Press<T>(T form, string button)
         {
             var toolButton = (ToolStripButton)typeof(T).GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             return string.Join(" ", Dialogs.Answering(() => { toolButton.PerformClick(); Application.DoEvents(); }));
