@@ -91,6 +91,12 @@ ALTER TABLE DmPBCT ADD COLUMN IF NOT EXISTS ExpenseCodeID VARCHAR(32) NOT NULL D
     ADD COLUMN IF NOT EXISTS ExpenseObjects_ID VARCHAR(32) NOT NULL DEFAULT '',
     ADD COLUMN IF NOT EXISTS Ngay_Hoach_Toan VARCHAR(254) NOT NULL DEFAULT '',
     ADD COLUMN IF NOT EXISTS Ngay_Ct VARCHAR(254) NOT NULL DEFAULT '';
+-- What DmPBCTDataAccess.SaveRow reads of a rule beside FormDmPBTTCTEditor's fields (Dien_Giai2, Ma_NX the kind).
+ALTER TABLE DmPBCT ADD COLUMN IF NOT EXISTS Tu_Ngay DATETIME NULL, ADD COLUMN IF NOT EXISTS Den_Ngay DATETIME NULL,
+    ADD COLUMN IF NOT EXISTS Desc_EN VARCHAR(254) NULL, ADD COLUMN IF NOT EXISTS PThuc VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS CPPBNext VARCHAR(32) NULL, ADD COLUMN IF NOT EXISTS PhanBCP_TK VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS PhanBCP_TK_DU VARCHAR(32) NULL, ADD COLUMN IF NOT EXISTS Ma_Pb VARCHAR(32) NULL,
+    ADD COLUMN IF NOT EXISTS Dien_Giai2 VARCHAR(254) NULL, ADD COLUMN IF NOT EXISTS Ma_NX VARCHAR(32) NULL;
 
 DELIMITER $$
 
@@ -162,6 +168,31 @@ BEGIN
     FROM DmPBCT c
     WHERE c.Ma_Dvcs = Ma_Dvcs AND c.Loai_PB = Loai_PB
     ORDER BY c.Ma_Ct;
+END $$
+
+-- DmPBCTDataAccess.SaveRow (FormDmPBTTCTEditor): adds (inew) or changes rule @KeyID, gives the key back. A new
+-- rule takes the editor's kind (Ma_NX) and its key as its code (Ma_Ct). @ReturnValue 1 when saved.
+DROP PROCEDURE IF EXISTS dmpbct_sp_ExecOneRow $$
+CREATE PROCEDURE dmpbct_sp_ExecOneRow(
+    IN inew BOOLEAN, INOUT KeyID BIGINT, IN Ma_Dvcs VARCHAR(32), IN Loai_PB VARCHAR(32), IN Tu_Ngay DATETIME,
+    IN Ma_Dt VARCHAR(32), IN Dien_Giai VARCHAR(254), IN Desc_EN VARCHAR(254), IN Den_Ngay DATETIME,
+    IN PThuc VARCHAR(32), IN CPPBNext VARCHAR(32), IN PhanBCP_TK VARCHAR(32), IN PhanBCP_TK_DU VARCHAR(32),
+    IN Ma_Pb VARCHAR(32), OUT ReturnValue INT, IN Ten_Dt VARCHAR(254), IN Ma_Cp VARCHAR(32),
+    IN Dien_Giai2 VARCHAR(254), IN Ma_Hd VARCHAR(32), IN Ma_NX VARCHAR(32)
+)
+BEGIN
+    IF inew THEN
+        INSERT INTO DmPBCT (Ma_Dvcs, Loai_PB, Ma_Ct) VALUES (COALESCE(Ma_Dvcs, ''), COALESCE(Loai_PB, Ma_NX, ''), '');
+        SET KeyID = LAST_INSERT_ID();
+        UPDATE DmPBCT c SET c.Ma_Ct = KeyID WHERE c.KeyID = KeyID;
+    END IF;
+    UPDATE DmPBCT c SET c.Loai_PB = COALESCE(Loai_PB, c.Loai_PB), c.Tu_Ngay = Tu_Ngay, c.Ma_Dt = COALESCE(Ma_Dt, ''),
+        c.Dien_Giai = COALESCE(Dien_Giai, ''), c.Desc_EN = Desc_EN, c.Den_Ngay = Den_Ngay, c.PThuc = PThuc,
+        c.CPPBNext = CPPBNext, c.PhanBCP_TK = PhanBCP_TK, c.PhanBCP_TK_DU = PhanBCP_TK_DU, c.Ma_Pb = Ma_Pb,
+        c.Ten_Dt = COALESCE(Ten_Dt, ''), c.Ma_Cp = COALESCE(Ma_Cp, ''), c.Dien_Giai2 = Dien_Giai2,
+        c.Ma_Hd = COALESCE(Ma_Hd, ''), c.Ma_NX = Ma_NX
+    WHERE c.KeyID = KeyID;
+    SET ReturnValue = 1;
 END $$
 
 DELIMITER ;

@@ -63,7 +63,12 @@ namespace NorvaVel
 					new SqlParameter("@PhanBCP_TK",			row["PhanBCP_TK"]),
 					new SqlParameter("@PhanBCP_TK_DU",		row["PhanBCP_TK_DU"]),
 					new SqlParameter("@Ma_Pb",				row["Ma_Pb"]),
-					new SqlParameter("@ReturnValue",		SqlDbType.BigInt)
+					new SqlParameter("@ReturnValue",		SqlDbType.BigInt),
+					new SqlParameter("@Ten_Dt",				row["Ten_Dt"]),
+					new SqlParameter("@Ma_Cp",				row["Ma_Cp"]),
+					new SqlParameter("@Dien_Giai2",			row["Dien_Giai2"]),
+					new SqlParameter("@Ma_Hd",				row["Ma_Hd"]),
+					new SqlParameter("@Ma_NX",				row["Ma_NX"])
 				};
 
 			poParameter[1].Direction		= ParameterDirection.InputOutput;
