@@ -120,7 +120,9 @@ CREATE OR REPLACE VIEW DmHdLD AS SELECT DmHdLdId AS Ma_Kh FROM DM_HDLD;
 DELIMITER $$
 
 -- DmNvDataAccess.GetDataSet: all employees, working ones first; ItemID is the key the lister deletes by.
--- The columns after ItemID are the ones FormDmNvEditor (and FormDmNv0Editor's title, Ma_Cn1) reads besides the stored ones; DmNv_Save
+-- The columns after ItemID are the ones FormDmNvEditor (and FormDmNv0Editor's title, Ma_Cn1; FormDmNv1Editor's title,
+-- key and new-line defaults, MA_DM ...; the key FormDmNv2Editor's OnShow reads before it is given LocalKeyField,
+-- DOCUMENT_ID) reads besides the stored ones; DmNv_Save
 -- (18_staff_asset_editing.sql) is not given them, so they come empty.
 DROP PROCEDURE IF EXISTS DmNv_Select $$
 CREATE PROCEDURE DmNv_Select()
@@ -135,7 +137,11 @@ BEGIN
            CAST(NULL AS CHAR(32)) AS Tk_No, CAST(NULL AS CHAR(32)) AS Tk_Cong_No, CAST(NULL AS CHAR(254)) AS Note,
            CAST(NULL AS CHAR(32)) AS Ma_Bp_So_Cap, CAST(NULL AS CHAR(254)) AS Ten_Bp_So_Cap,
            CAST(NULL AS CHAR(32)) AS Tk_No_Dau_Ky, CAST(NULL AS CHAR(254)) AS `Tên bộ phận`,
-           CAST(NULL AS CHAR(32)) AS Selection, 0 AS Str_Deleted, CAST(NULL AS CHAR(64)) AS Ma_Cn1
+           CAST(NULL AS CHAR(32)) AS Selection, 0 AS Str_Deleted, CAST(NULL AS CHAR(64)) AS Ma_Cn1,
+           Ma_Nv AS MA_DM, Ma_Nv AS Tk, Ten_Nv AS Ten_Tk, CAST(NULL AS CHAR(32)) AS Ma_nt, CAST(NULL AS CHAR(128)) AS MaDV,
+           CAST(NULL AS CHAR(32)) AS SoCT, CAST(NULL AS CHAR(128)) AS TienThue, CAST(NULL AS CHAR(20)) AS Ma_Gd,
+           CAST(NULL AS CHAR(128)) AS Tkno_tt, CAST(NULL AS CHAR(128)) AS Tkco_tt, CAST(NULL AS DATETIME) AS Ltc_KHTsCd,
+           Ma_Nv AS DOCUMENT_ID
     FROM DM_NV ORDER BY KYS_NGUNG, Ma_Nv;
 END $$
 

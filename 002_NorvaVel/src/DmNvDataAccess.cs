@@ -228,11 +228,11 @@ namespace NorvaVel
         {
             SqlParameter[] loParameters = new SqlParameter[4];
 
-            loParameters[0] = new SqlParameter("@Stt", row["Stt"]);
+            loParameters[0] = new SqlParameter("@Cong_So_Tt", row["Cong_So_Tt"]);
             // The employee key comes from the master record, not from the row, so a detail row
             // cannot be moved to another employee through its own Ma_Nv column.
             loParameters[1] = new SqlParameter("@Ma_Nv", po_MasterKey);
-            loParameters[2] = new SqlParameter("Ghi_Chu", row["Ghi_Chu"]);
+            loParameters[2] = new SqlParameter("@File_Name", row["File_Name"]);
             loParameters[3] = new SqlParameter("@ReturnValue", SqlDbType.BigInt);
             loParameters[3].Direction = ParameterDirection.Output;
             loParameters[3].SqlDbType = SqlDbType.Int;
@@ -259,7 +259,7 @@ namespace NorvaVel
         }
 
         /// <summary>
-        /// Deletes one social-insurance row by Stt within the caller's transaction. It returns true
+        /// Deletes one file row by its Cong_So_Tt (sent as @Stt) within the caller's transaction. It returns true
         /// only when the procedure's RETURN status is exactly 1.
         /// </summary>
         public bool DeleteRowDetail2(SqlConnection po_Connection, SqlTransaction po_Transaction, object po_KeyCode)
@@ -307,7 +307,7 @@ namespace NorvaVel
             bool lb_Error = true;
 
             // A detail row falls into one of three cases: it is saved, it is deleted, or it is
-            // skipped because it is Unchanged. A row that is not deleted but has an empty Ten_File
+            // skipped because it is Unchanged. A row that is not deleted but has an empty File_Name
             // is deleted rather than saved, so clearing the file name removes the entry.
             foreach (DataRow row in po_DetailDataTable.Rows)
             {
@@ -315,9 +315,9 @@ namespace NorvaVel
                 // mode leaves the row Unchanged, and the row would be skipped.
                 row.EndEdit();
 
-                // ToString on DBNull gives an empty string, so a NULL Ten_File counts as empty
+                // ToString on DBNull gives an empty string, so a NULL File_Name counts as empty
                 // here and takes the delete branch.
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["Ten_File"].ToString()))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["File_Name"].ToString()))
                 {
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {
@@ -333,20 +333,20 @@ namespace NorvaVel
                         }
 
                         // The file upload runs after the row save, inside the same transaction,
-                        // and keys on row["Stt"]. It must follow the save so the row exists for
-                        // that Stt. If the transaction rolls back, the file goes with it.
-                        NorvaVel.SetFileToDB(loCon, loTrans, "[NhanVien_BHXH_UpdateFile]", "Stt", row["Stt"], "Ten_File", "@File", row["Ghi_Chu"].ToString());
+                        // and keys on row["Cong_So_Tt"]. It must follow the save so the row exists for
+                        // that key. If the transaction rolls back, the file goes with it.
+                        NorvaVel.SetFileToDB(loCon, loTrans, "DmNv2", "Cong_So_Tt", row["Cong_So_Tt"], "File_Name", "File_Data", row["File_Data"].ToString());
                     }
                 }
                 else
                 {
                     // A Deleted row's current values throw DeletedRowInaccessibleException, so its
                     // key must be read from the Original version. A row that is only blank still
-                    // has a current Stt.
+                    // has a current Cong_So_Tt.
                     if (row.RowState == DataRowState.Deleted)
-                        DeleteRowDetail2(loCon, loTrans, row["Stt", DataRowVersion.Original]);
+                        DeleteRowDetail2(loCon, loTrans, row["Cong_So_Tt", DataRowVersion.Original]);
                     else
-                        DeleteRowDetail2(loCon, loTrans, row["Stt"]);
+                        DeleteRowDetail2(loCon, loTrans, row["Cong_So_Tt"]);
                 }
             }
 
@@ -932,54 +932,63 @@ namespace NorvaVel
 
         public bool SaveRowDetail1(bool pb_NewChecked, object ps_KeyCode, DataRow row, DataRow parentRow)
         {
-            SqlParameter[] loParameters = new SqlParameter[16];
+            SqlParameter[] loParameters = new SqlParameter[25];
 
             loParameters[0] = new SqlParameter("@NewChecked",pb_NewChecked);
             loParameters[1] = new SqlParameter("@Ma_Nv", ps_KeyCode);
-            loParameters[2] = new SqlParameter("@Stt", row["Stt"]);
-            loParameters[3] = new SqlParameter("@TenAlias", row["TenAlias"]);
-            loParameters[4] = new SqlParameter("@Ngay_Bd_Uq", row["Ngay_Bd_Uq"]);
-            // These parameters are InputOutput, unlike the same fields in SaveRow. The row's
-            // values are sent in, and the procedure's versions come back out for the employee row.
+            loParameters[2] = new SqlParameter("@So_Tt", row["So_Tt"]);
+            loParameters[3] = new SqlParameter("@Ngay", row["Ngay"]);
+            loParameters[16] = new SqlParameter("@Ma_nt", row["Ma_nt"]);
+            loParameters[17] = new SqlParameter("@MaDV", row["MaDV"]);
+            loParameters[18] = new SqlParameter("@Dien_Giai", row["Dien_Giai"]);
+            loParameters[19] = new SqlParameter("@SoCT", row["SoCT"]);
+            loParameters[20] = new SqlParameter("@TienThue", row["TienThue"]);
+            loParameters[21] = new SqlParameter("@Ma_Gd", row["Ma_Gd"]);
+            loParameters[22] = new SqlParameter("@Tkno_tt", row["Tkno_tt"]);
+            loParameters[23] = new SqlParameter("@Tkco_tt", row["Tkco_tt"]);
+            loParameters[24] = new SqlParameter("@Ltc_KHTsCd", row["Ltc_KHTsCd"]);
+            loParameters[4] = new SqlParameter("@Ngay_Bd_Uq", parentRow["Ngay_Bd_Uq"]);
+            // These parameters are InputOutput, unlike the same fields in SaveRow. The employee
+            // row's values are sent in, and the stored ones come back out for it.
             loParameters[4].Direction = ParameterDirection.InputOutput;
             loParameters[4].SqlDbType = SqlDbType.NVarChar;
             loParameters[4].Size = 32;
-            loParameters[5] = new SqlParameter("@Ma_Nv_Uq", row["Ma_Nv_Uq"]);
+            loParameters[5] = new SqlParameter("@Ma_Nv_Uq", parentRow["Ma_Nv_Uq"]);
             loParameters[5].Direction = ParameterDirection.InputOutput;
             loParameters[5].SqlDbType = SqlDbType.NVarChar;
             loParameters[5].Size = 128;
-            loParameters[6] = new SqlParameter("@Ma_Nv_Qhuy", row["Ma_Nv_Qhuy"]);
+            loParameters[6] = new SqlParameter("@Ma_Nv_Qhuy", parentRow["Ma_Nv_Qhuy"]);
             loParameters[6].Direction = ParameterDirection.InputOutput;
             loParameters[6].SqlDbType = SqlDbType.NVarChar;
             loParameters[6].Size = 128;
-            loParameters[7] = new SqlParameter("@So_Cc", row["So_Cc"]);
+            loParameters[7] = new SqlParameter("@So_Cc", parentRow["So_Cc"]);
             loParameters[7].Direction = ParameterDirection.InputOutput;
             loParameters[7].SqlDbType = SqlDbType.NVarChar;
             loParameters[7].Size = 20;
-            loParameters[8] = new SqlParameter("@Ngay_Hl", row["Ngay_Hl"]);
+            loParameters[8] = new SqlParameter("@Ngay_Hl", parentRow["Ngay_Hl"]);
             loParameters[8].Direction = ParameterDirection.InputOutput;
             loParameters[8].SqlDbType = SqlDbType.DateTime;
-            loParameters[9] = new SqlParameter("@Ky_Hieu_Ho_So", row["Ky_Hieu_Ho_So"]);
+            loParameters[9] = new SqlParameter("@Ky_Hieu_Ho_So", parentRow["Ky_Hieu_Ho_So"]);
             loParameters[9].Direction = ParameterDirection.InputOutput;
             loParameters[9].SqlDbType = SqlDbType.NVarChar;
             loParameters[9].Size = 32;
-            loParameters[10] = new SqlParameter("@Noicap_Cc", row["Noicap_Cc"]);
+            loParameters[10] = new SqlParameter("@Noicap_Cc", parentRow["Noicap_Cc"]);
             loParameters[10].Direction = ParameterDirection.InputOutput;
             loParameters[10].SqlDbType = SqlDbType.NVarChar;
             loParameters[10].Size = 128;
-            loParameters[11] = new SqlParameter("@Nguoi_Bc", row["Nguoi_Bc"]);
+            loParameters[11] = new SqlParameter("@Nguoi_Bc", parentRow["Nguoi_Bc"]);
             loParameters[11].Direction = ParameterDirection.InputOutput;
             loParameters[11].SqlDbType = SqlDbType.NVarChar;
             loParameters[11].Size = 128;
-            loParameters[12] = new SqlParameter("@Nguoi_Duoc_Bc", row["Nguoi_Duoc_Bc"]);
+            loParameters[12] = new SqlParameter("@Nguoi_Duoc_Bc", parentRow["Nguoi_Duoc_Bc"]);
             loParameters[12].Direction = ParameterDirection.InputOutput;
             loParameters[12].SqlDbType = SqlDbType.NVarChar;
             loParameters[12].Size = 128;
-            loParameters[13] = new SqlParameter("@Email_Nguoi_Bc", row["Email_Nguoi_Bc"]);
+            loParameters[13] = new SqlParameter("@Email_Nguoi_Bc", parentRow["Email_Nguoi_Bc"]);
             loParameters[13].Direction = ParameterDirection.InputOutput;
             loParameters[13].SqlDbType = SqlDbType.NVarChar;
             loParameters[13].Size = 128;
-            loParameters[14] = new SqlParameter("@Email_Nguoi_Dbc", row["Email_Nguoi_Dbc"]);
+            loParameters[14] = new SqlParameter("@Email_Nguoi_Dbc", parentRow["Email_Nguoi_Dbc"]);
             loParameters[14].Direction = ParameterDirection.InputOutput;
             loParameters[14].SqlDbType = SqlDbType.NVarChar;
             loParameters[14].Size = 128;
