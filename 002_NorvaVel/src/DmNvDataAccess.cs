@@ -293,7 +293,7 @@ namespace NorvaVel
         }
 
         /// <summary>
-        /// Saves the whole social-insurance list for one employee in a single transaction. It
+        /// Saves the whole attached-file list for one employee in a single transaction. It
         /// returns true when committed and false when a row save did not return 1. Rows that are
         /// Unchanged are skipped.
         /// </summary>
@@ -681,7 +681,7 @@ namespace NorvaVel
 
         /// <summary>
         /// Saves the contract list for one employee in one transaction, using the same rules as the
-        /// social-insurance list but without file uploads.
+        /// attached-file list but without file uploads.
         /// </summary>
         public bool SaveDetailTable0(object ps_KeyCode, DataTable po_DetailDataTable)
         {
@@ -894,7 +894,7 @@ namespace NorvaVel
         }
 
         /// <summary>
-        /// Loads the delegated-authority entries for one employee.
+        /// Loads the tab 1 lines for one employee.
         /// </summary>
         public DataTable GetDetailTable1(object ps_KeyCode)
         {
@@ -1040,9 +1040,9 @@ namespace NorvaVel
         }
 
         /// <summary>
-        /// Deletes one delegated-authority entry, again on its own connection and outside a
+        /// Deletes one tab 1 line, again on its own connection and outside a
         /// transaction. The employee key comes from parentRow["Ma_Nv"]. Here the summary fields are
-        /// pure outputs: the procedure recomputes them after the delete, and they are copied back
+        /// pure outputs: the procedure gives back the stored ones, and they are copied back
         /// onto parentRow.
         /// </summary>
         public bool DeleteRowDetail1(object ps_Stt, DataRow parentRow)
