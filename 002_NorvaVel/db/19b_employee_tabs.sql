@@ -19,6 +19,9 @@ CREATE TABLE IF NOT EXISTS NhanVien_NdtUq (
     Ltc_KHTsCd  DATETIME      NULL
 );
 
+-- One line of NV001's (under Mono a grid's first added line leaves it without a current cell; see the README).
+INSERT IGNORE INTO NhanVien_NdtUq (So_Tt, Ma_Nv, Ngay, Dien_Giai, SoCT) VALUES ('NV001-1', 'NV001', '2026-01-05', 'Dòng có sẵn', 'CT0001');
+
 -- Tab 2 (FormDmNv2Editor, the lister's attached documents): files of employee Ma_Nv keyed by Cong_So_Tt; the
 -- file itself is put in File_Data by NorvaVel.SetFileToDB and read back by NorvaVel.GetFileFromDB("DmNv2", ...).
 CREATE TABLE IF NOT EXISTS DmNv2 (

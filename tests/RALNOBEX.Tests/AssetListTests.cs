@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using RALNOBEX;
 using RALNOBEX.Lists;
@@ -51,6 +53,28 @@ namespace RALNOBEX.Tests
 
             Assert.Contains("NHA", codes);
             Assert.Contains("MMTB", codes);
+        }
+
+        [Fact]
+        public void AssetGroupOpensItsAssetsAsFormMainHandsItsType()
+        {
+            Session.LogOnAsAdmin();
+            var groups = new FormDmNhTsLister { FixedAssetType = "A" };   // menu 166's fixed-asset groups
+            groups.Show();
+            Application.DoEvents();
+            groups.OnSetPosition("MA_NH", "MMTB");
+            var codes = new List<string>();
+            Dialogs.Answering(() => groups.GetType().GetMethod("OnShowChildForm", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(groups, null), f =>
+            {
+                if (!(f is FormDmTsLister assets) || codes.Count > 0) return;
+                foreach (DataGridViewRow row in assets.LocalGridBrowser.Rows)
+                    codes.Add(((System.Data.DataRowView)row.DataBoundItem).Row["DmTs"].ToString());
+                f.DialogResult = DialogResult.Cancel;
+            });
+            groups.Close();
+
+            Assert.Contains("TS002", codes);
+            Assert.DoesNotContain("TS001", codes);
         }
     }
 }
