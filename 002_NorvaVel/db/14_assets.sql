@@ -18,7 +18,7 @@ CREATE TABLE IF NOT EXISTS DM_NHTS (
     UNIQUE KEY UK_DM_NHTS_MA_NH (MA_NH)
 );
 
--- Fixed assets (FAF10440). Columns under DmTsDataAccess's (TSVT) names; the procedure hands them
+-- Fixed assets (FAF10440; DmTsID, the lister's LocalFieldName, as text: a group's child list positions on its empty code). Columns under DmTsDataAccess's (TSVT) names; the procedure hands them
 -- back under the names FormDmTsLister's grid shows (Ma_Tai_San: the code FormDmTsEditor opens the asset by).
 CREATE TABLE IF NOT EXISTS DmTs (
     DmTsID         BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,   -- the lister's key
@@ -111,7 +111,7 @@ BEGIN
                b.Ma_Dvcs, b.Ten_Dvcs, b.Ma_Loai_Bc, b.Ma_Bc_45
         FROM DmTsBp b WHERE b.Ma_Ts = Ma_Ts ORDER BY b.KeyCode;
     ELSE
-        SELECT t.DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ma_Ts AS Ma_Tai_San, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
+        SELECT CAST(t.DmTsID AS CHAR(20)) AS DmTsID, t.DmTsID AS ItemID, t.Ma_Ts AS DmTs, t.Ma_Ts AS Ma_Tai_San, t.Ten_Ts AS MCT_TK, t.Ten_Nv AS TenDmTs,
                t.Sl_Kh AS SoLuongQD, t.Ma_Ts AS Ma_Ct, t.Ten_Ts AS Ten_Ct, t.DmTsID AS DOCUMENT_ID, t.Sl_Kh AS SoLuongDG, t.Nguyen_Gia AS NGTien,
                t.Ngay_Ct_Tg AS DatePurchased, t.Ngay_Su_Dung AS DateStartUsed, t.Ngay_Kh_Tt AS DateAccountingEntries,
                t.Sl_Kh AS GM_DD, t.Status AS StatusIncrement_ReducedName,
