@@ -19,11 +19,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class AssetTabsTests
     {
-        private static object Run(Form form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
         private static FormDmTsLister OpenAsset(bool checkEdited)
         {
             Session.LogOnAsAdmin();

@@ -16,11 +16,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class EmployeeTabsTests
     {
-        private static void Run(Form form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-        }
-
         /// <summary>Opens <paramref name="open"/> on employee NV001's row of the lister and runs <paramref name="work"/> once on the form it shows.</summary>
         private static void EmployeeForm<T>(Action<FormDmNvLister> open, Action<T> work) where T : Form
         {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RALNOBEX.Controls;
 using RALNOBEX.Lists;
@@ -21,6 +22,12 @@ namespace RALNOBEX.Tests
         internal static void Set(Form form, string box, object value)
         {
             ((TextControl)form.Controls.Find(box, true)[0]).Value = value;
+        }
+
+        /// <summary>Runs a form's own (non-public) method as its button or key would.</summary>
+        internal static object Run(Form form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         }
 
         internal static DataRow Find(FormListLister lister, string field, string code)

@@ -16,11 +16,6 @@ namespace RALNOBEX.Tests
     [Collection("Database")]
     public class ListFamilyMoreTests
     {
-        private static void Run(Form form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-        }
-
         [Fact]
         public void HealthInsuranceIsSavedThroughItsEditorAndShown()
         {

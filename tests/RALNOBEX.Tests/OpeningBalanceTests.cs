@@ -8,6 +8,7 @@ using RALNOBEX;
 using RALNOBEX.Controls;
 using RALNOBEX.Opening;
 using Xunit;
+using static RALNOBEX.Tests.ListEditorTests;
 
 namespace RALNOBEX.Tests
 {
@@ -33,11 +34,6 @@ namespace RALNOBEX.Tests
             Application.DoEvents();
             return lister.DataGridBrowser.Rows.Cast<DataGridViewRow>()
                 .Select(r => Convert.ToString(((DataRowView)r.DataBoundItem).Row[name])).ToArray();
-        }
-
-        private static void Run(FormOpenningLister lister, string method)
-        {
-            lister.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lister, null);
         }
 
         // Answers the message box the lister asks (Yes to a question, OK to a notice).

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using RALNOBEX.Controls;
 using RALNOBEX.Lists;
 using Xunit;
+using static RALNOBEX.Tests.ListEditorTests;
 
 namespace RALNOBEX.Tests
 {
@@ -68,11 +69,6 @@ namespace RALNOBEX.Tests
             lister = OpenProducts();
             Assert.Equal("Sản phẩm đã sửa", Product(lister, code)["NameFieldL"]);
             lister.Close();
-        }
-
-        private static void Run(Form form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
         }
 
         [Fact]
