@@ -1047,7 +1047,7 @@ namespace RALNOBEX.Lists
                 // Add before moving the cell. The new row is the last grid row only once it is in
                 // the table. For example, with 3 lines the new row sits at index 3.
                 this.DetailTable.Rows.Add(newRow);
-                this.grdDetail.CurrentCell = this.grdDetail[this.grdDetail.CurrentCell.ColumnIndex, this.grdDetail.Rows.Count - 1];
+                this.grdDetail.CurrentCell = this.grdDetail[this.grdDetail.CurrentCell?.ColumnIndex ?? 0, this.grdDetail.Rows.Count - 1];
             }
             this.NewRow = false;
         }

@@ -307,7 +307,7 @@ namespace RALNOBEX.Lists
             {
                 this.CurrentTable.Rows.Add(dataRow);
                 // Moves the selection to the last grid row so the line just added is shown.
-                this.gcNhanVien.CurrentCell = this.gcNhanVien[this.gcNhanVien.CurrentCell.ColumnIndex, this.gcNhanVien.Rows.Count - 1];
+                this.gcNhanVien.CurrentCell = this.gcNhanVien[this.gcNhanVien.CurrentCell?.ColumnIndex ?? 0, this.gcNhanVien.Rows.Count - 1];
             }
             this.AddMode = false;
         }
