@@ -58,7 +58,6 @@ namespace RALNOBEX.ReportForms
 		{
 			ComponentResourceManager manager = new ComponentResourceManager(typeof(FormKCT03TMViewer));
 			PublicClass.DynamicFontColorClass boldFontColor  = new PublicClass.DynamicFontColorClass();
-			PublicClass.DynamicFontColorClass redFontColor  = new PublicClass.DynamicFontColorClass();
 			this.txtTenTk = new TextControl();
 			this.txtTk = new TextSearch();
 			this.lblTk = new LabelControl();
@@ -191,14 +190,9 @@ namespace RALNOBEX.ReportForms
 			base.ClientSize = new Size(0x3ee, 0x2b0);
 			boldFontColor.DynamicBackColor = Color.White;
 			boldFontColor.DynamicFontColor = Color.Black;
-			boldFontColor.DynamicFontColorCondition = "row[7] != 0";
+			boldFontColor.DynamicFontColorCondition = "BEGIN_TYP <> '0'";
 			boldFontColor.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold);
-			redFontColor.DynamicBackColor = Color.White;
-			redFontColor.DynamicFontColor = Color.Red;
-			redFontColor.DynamicFontColorCondition = "row[8] != 0 and row[9] = 'B'";
-			redFontColor.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f);
 			base.DynamicFontColors.Add(boldFontColor);
-			base.DynamicFontColors.Add(redFontColor);
 			this.Name = "FormKCT03TM";
 			base.ReportContainer.Panel1.ResumeLayout(false);
 			base.ReportContainer.Panel1.PerformLayout();

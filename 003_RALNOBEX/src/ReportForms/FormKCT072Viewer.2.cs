@@ -66,7 +66,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof (FormKCT072Viewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             PublicClass.DynamicFontColorClass dynamicFontColorClass2 = new PublicClass.DynamicFontColorClass();
             this.labelPrintOptionName = new LabelControl();
             this.textPrintOption = new TextOption();
@@ -201,15 +200,10 @@ namespace RALNOBEX.ReportForms
             this.labelFromDate.TextStringID = 273;
             this.CheckDetailMost = true;
             this.ClientSize = new Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = Color.White;
-            dynamicFontColorClass1.DynamicFontColor = Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "(iif(isnull(ItemOrderNumber,\"\")=\"\",0, convert(ItemOrderNumber, \"System.Int32\")) >= @tong start order by RefDate, VoucherCodeOrderBy,SortOrder Asc";
-            dynamicFontColorClass1.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold);
             dynamicFontColorClass2.DynamicBackColor = Color.White;
             dynamicFontColorClass2.DynamicFontColor = Color.Red;
             dynamicFontColorClass2.DynamicFontColorCondition = "ItemOrderNumber = ''";
             dynamicFontColorClass2.DynamicFontStyle = new Font("Microsoft Sans Serif", 8.25f);
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.DynamicFontColors.Add(dynamicFontColorClass2);
             this.Name = "FormKCT073Viewer";
             this.ShowEditVATButton = true;

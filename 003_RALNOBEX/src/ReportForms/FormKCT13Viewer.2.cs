@@ -360,7 +360,7 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			dynamicFontColorClass2.DynamicBackColor = System.Drawing.Color.White;
 			dynamicFontColorClass2.DynamicFontColor = System.Drawing.Color.Black;
-			dynamicFontColorClass2.DynamicFontColorCondition = "CurrencyPair = ";
+			dynamicFontColorClass2.DynamicFontColorCondition = "CurrencyPair = ''";
 			dynamicFontColorClass2.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(dynamicFontColorClass2);
 			this.Name = "FormRP302TR9_S";

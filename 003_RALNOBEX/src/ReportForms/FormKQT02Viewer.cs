@@ -54,7 +54,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKQT02Viewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             this.FromDate = new RALNOBEX.Controls.TextDate();
             this.FromDateLabel = new RALNOBEX.Controls.LabelControl();
             this.ToDate = new RALNOBEX.Controls.TextDate();
@@ -149,11 +148,6 @@ namespace RALNOBEX.ReportForms
             // FormKQT02Viewer
             // 
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "?";
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKQT02Viewer";
             this.UserLastKey = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.ShiftKey) 
                         | System.Windows.Forms.Keys.Alt)));

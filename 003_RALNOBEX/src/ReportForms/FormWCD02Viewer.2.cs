@@ -46,7 +46,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormWCD02Viewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             this.txtToItemNameLeft = new RALNOBEX.Controls.TextControl();
             this.txtToItemCode = new RALNOBEX.Controls.TextSearch();
             this.lblTo = new RALNOBEX.Controls.LabelControl();
@@ -255,11 +254,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "=99";
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormWCD02Viewer";
             ReportContainer.Panel1.ResumeLayout(false);
             ReportContainer.Panel1.PerformLayout();
