@@ -355,7 +355,8 @@ END $$
 
 -- ReportDataAccess.KTH09_Get (FormKTH09AViewer, FormKTH09BViewer: the movement of each account): KT1 its class
 -- (first digit), KT2 its three digits, KT3/SO_TK the account, TEN_TK its name; PS_TKVND/PS_TKNT the debit of the
--- period (the credit when @Revenue is 1) in local and foreign currency, PS_NVVND the balance at the end.
+-- period (the credit when @Revenue is 1) in local and foreign currency, PS_NVVND the balance at the end; the
+-- last row, TEN_TK 'Tổng cộng' (the viewers show it in bold), their totals.
 DROP PROCEDURE IF EXISTS K_kth09 $$
 CREATE PROCEDURE K_kth09(
     IN Subsidiaries VARCHAR(1000),
@@ -368,7 +369,11 @@ BEGIN
     SELECT LEFT(t.Ma, 1) AS KT1, LEFT(t.Ma, 3) AS KT2, t.Ma AS KT3, t.Ma AS SO_TK, IF(English = 1, t.Ten2, t.Ten) AS TEN_TK,
            IF(IFNULL(Revenue, 0) = 1, t.Ps_Co, t.Ps_No) AS PS_TKVND, IF(IFNULL(Revenue, 0) = 1, t.Co_NT, t.No_NT) AS PS_TKNT,
            t.Ck AS PS_NVVND
-    FROM tmp_KTH t ORDER BY t.Ma;
+    FROM tmp_KTH t
+    UNION ALL
+    SELECT '', '', '', '', 'Tổng cộng', SUM(IF(IFNULL(Revenue, 0) = 1, t.Ps_Co, t.Ps_No)),
+           SUM(IF(IFNULL(Revenue, 0) = 1, t.Co_NT, t.No_NT)), SUM(t.Ck)
+    FROM tmp_KTH t ORDER BY KT1 = '', KT3;
 END $$
 
 -- ReportDataAccess.KTH10_Get (FormKTH10Viewer, the costs by department): V_CODE the department, LOCAL_CURRENCY_ID
@@ -449,7 +454,8 @@ END $$
 -- accounts Ky_hieu_cp, ma_bp_hd_ng, MA_TK): the balance at the start (DAUKY*, DU_NO_DA), the debit and credit of
 -- the period (Ps_no/Ps_co, NO_KY/CO_KY, PS_NO_DA/PS_CO_DA, GIA_VON the credit) and from the start of the year
 -- (NO_LK/CO_LK, PS_NO_DA1/PS_CO_DA1), the balance at the end split debit/credit (Du_no_ck/Du_co_ck) and as one
--- figure (CUOIKY*, DUCUOI*, Luy_ke, DU_NO_DA1); the foreign-currency columns alike. @ps_Ma_Bp, @ps_Ma_Hd and
+-- figure (CUOIKY*, DUCUOI*, Luy_ke, DU_NO_DA1) and its side (SIDE 'C' credit, FormKTH11NViewer's bold rows, or
+-- 'N'); the foreign-currency columns alike. @ps_Ma_Bp, @ps_Ma_Hd and
 -- @ps_Ma_Dt narrow the lines; partners are not grouped, so @ps_Ma_Nh_Dt does not, and @ps_No_Co chooses nothing.
 DROP PROCEDURE IF EXISTS KTH11 $$
 CREATE PROCEDURE KTH11(
@@ -476,7 +482,8 @@ BEGIN
            t.Ma AS MA_HD, t.Ten AS TEN_HD, t.Ten2 AS TEN_HD2, IFNULL(h.DmHdId, '') AS MA_DT, IFNULL(h.DmHdGg, '') AS TEN_DT,
            IFNULL(ps_Tk, '') AS MA_TK, t.Ps_No AS PS_NO_DA, t.Ps_Co AS PS_CO_DA, t.Dk AS DU_NO_DA, t.Ps_Co AS GIA_VON,
            t.Lk_No AS PS_NO_DA1, t.Lk_Co AS PS_CO_DA1, t.Ck AS DU_NO_DA1, t.No_NT AS PS_NO_NT, t.Co_NT AS PS_CO_NT,
-           t.Dk_NT AS DU_NO_NT, t.Co_NT AS GIA_VON_NT, t.No_NT AS PS_NO_NT1, t.Co_NT AS PS_CO_NT1, t.Ck_NT AS DU_NO_NT1
+           t.Dk_NT AS DU_NO_NT, t.Co_NT AS GIA_VON_NT, t.No_NT AS PS_NO_NT1, t.Co_NT AS PS_CO_NT1, t.Ck_NT AS DU_NO_NT1,
+           IF(t.Ck < 0, 'C', 'N') AS SIDE
     FROM tmp_KTH t LEFT JOIN DmHd h ON h.DmHdBrKom = t.Ma
     ORDER BY t.Ma;
 END $$

@@ -313,7 +313,6 @@ namespace RALNOBEX.ReportForms
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(
                 typeof (FormKTH02TUViewer));
-            var lDynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             this.TxtTk_Display = new RALNOBEX.Controls.TextControl();
             this.TxtTk = new RALNOBEX.Controls.TextSearch();
             this.LblTk = new RALNOBEX.Controls.LabelControl();
@@ -665,11 +664,6 @@ namespace RALNOBEX.ReportForms
             // FormKTH02TUViewer
             // 
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            lDynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            lDynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            lDynamicFontColorClass1.DynamicFontColorCondition = "{0} == \"BT_TT_TK_V2\"";
-            lDynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(lDynamicFontColorClass1);
             this.Name = "FormKTH02TU";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();

@@ -114,7 +114,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTH03CViewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             this.tbBRANCH_NAME = new RALNOBEX.Controls.TextControl();
             this.tbBRANCH_ID = new RALNOBEX.Controls.TextSearch();
             this.labelControl4 = new RALNOBEX.Controls.LabelControl();
@@ -298,11 +297,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "해당없음";
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKTH03CViewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();

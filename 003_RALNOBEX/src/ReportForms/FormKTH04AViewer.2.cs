@@ -289,7 +289,6 @@ namespace RALNOBEX.ReportForms
 		private void InitializeComponent()
 		{
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(FormKTH04AViewer));
-			PublicClass.DynamicFontColorClass dynamicFontColorClass = new PublicClass.DynamicFontColorClass();
 			this.textDateEnd = new TextDate();
 			this.labelControlEnd = new LabelControl();
 			this.textDateStart = new TextDate();
@@ -397,11 +396,6 @@ namespace RALNOBEX.ReportForms
 			this.labelControlInvoiceDescription.TextStringID = 416;
 			base.CheckDetailMost = true;
 			base.ClientSize = new Size(1006, 688);
-			dynamicFontColorClass.DynamicBackColor = Color.White;
-			dynamicFontColorClass.DynamicFontColor = Color.Black;
-			dynamicFontColorClass.DynamicFontColorCondition = "-999";
-			dynamicFontColorClass.DynamicFontStyle = new Font("Arial", 8.25f, FontStyle.Bold);
-			base.DynamicFontColors.Add(dynamicFontColorClass);
 			base.Name = "FormKTH04AViewer";
 			base.ReportContainer.Panel1.ResumeLayout(false);
 			base.ReportContainer.Panel1.PerformLayout();

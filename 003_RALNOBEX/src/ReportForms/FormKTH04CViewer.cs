@@ -46,7 +46,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTH04CViewer));
-            RALNOBEX.PublicClass.DynamicFontColorClass dynamicFontColorClass = new RALNOBEX.PublicClass.DynamicFontColorClass();
             this.textDate1 = new RALNOBEX.Controls.TextDate();
             this.labelControl5 = new RALNOBEX.Controls.LabelControl();
             this.textDate2 = new RALNOBEX.Controls.TextDate();
@@ -187,11 +186,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass.DynamicFontColorCondition = ";Loale;PL;0.00";
-            dynamicFontColorClass.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass);
             this.Name = "FormKTH04CViewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();

@@ -70,11 +70,7 @@ namespace RALNOBEX.ReportForms
 		/// </summary>
         private void InitializeComponent()
         {
-            //
-            // DynamicFontColorClass control variable declaration
-            //
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTH05AViewer));
-            PublicClass.DynamicFontColorClass ДFontKTH05AViewer = new PublicClass.DynamicFontColorClass();
 
             //
             // Required control variable declaration
@@ -317,15 +313,6 @@ namespace RALNOBEX.ReportForms
             //
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-
-            //
-            // PublicClass.DynamicFontColorClass
-            //
-            ДFontKTH05AViewer.DynamicBackColor = System.Drawing.Color.White;
-            ДFontKTH05AViewer.DynamicFontColor = System.Drawing.Color.Black;
-            ДFontKTH05AViewer.DynamicFontColorCondition = "[1] > [4]";
-            ДFontKTH05AViewer.DynamicFontStyle = new System.Drawing.Font("ＭＳ Ｐゴシック", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(ДFontKTH05AViewer);
 
             this.Name = "FormKTH05AViewer";
 

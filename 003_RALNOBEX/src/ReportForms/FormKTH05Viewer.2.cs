@@ -56,7 +56,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTH05Viewer));
-            PublicClass.DynamicFontColorClass dynamicFontColor1 = new PublicClass.DynamicFontColorClass();
             this.txtDepartmentName = new RALNOBEX.Controls.TextControl();
             this.tsDepartment = new RALNOBEX.Controls.TextSearch();
             this.labelControl1 = new RALNOBEX.Controls.LabelControl();
@@ -398,11 +397,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColor1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColor1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColor1.DynamicFontColorCondition = "\"[SequenceFieldName]\" = \'-15\' or \"[SequenceFieldName]\" = \'-14\'";
-            dynamicFontColor1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColor1);
             this.Name = "FormKTH05Viewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();

@@ -124,7 +124,7 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			dynamicFontColorClass.DynamicBackColor = System.Drawing.Color.White;
 			dynamicFontColorClass.DynamicFontColor = System.Drawing.Color.Black;
-			dynamicFontColorClass.DynamicFontColorCondition = "=\'Tổng cộng\'";
+			dynamicFontColorClass.DynamicFontColorCondition = "TEN_TK='Tổng cộng'";
 			dynamicFontColorClass.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(dynamicFontColorClass);
 			this.Name = "FormKTH09BViewer";

@@ -619,7 +619,7 @@ namespace RALNOBEX.ReportForms
 
             dynamicFontColorClass1.DynamicBackColor = ColorTranslator.FromHtml("White");
             dynamicFontColorClass1.DynamicFontColor = ColorTranslator.FromHtml("Black");
-            dynamicFontColorClass1.DynamicFontColorCondition = "{SIDE} == 'C'";
+            dynamicFontColorClass1.DynamicFontColorCondition = "SIDE='C'";
             dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
 

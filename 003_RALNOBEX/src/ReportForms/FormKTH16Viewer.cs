@@ -111,7 +111,6 @@ namespace RALNOBEX.ReportForms
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTH16Viewer));
-			PublicClass.DynamicFontColorClass d1 = new PublicClass.DynamicFontColorClass();
 			this.textEndDate = new TextDate();
 			this.labelEndDate = new LabelControl();
 			this.textStartDate = new TextDate();
@@ -434,11 +433,6 @@ namespace RALNOBEX.ReportForms
 			//FormKTH16Viewer
 			//
 			this.ClientSize = new System.Drawing.Size(1006, 688);
-			d1.DynamicBackColor = Color.White;
-			d1.DynamicFontColor = Color.Black;
-			d1.DynamicFontColorCondition = ":k1";
-			d1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-			this.DynamicFontColors.Add(d1);
 			this.Name = "FormKTH16Viewer";
 			this.ReportContainer.Panel1.ResumeLayout(false);
 			this.ReportContainer.Panel1.PerformLayout();

@@ -70,7 +70,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTH22CViewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             this.ps_Ten_Tk = new RALNOBEX.Controls.TextControl();
             this.ps_Tk = new RALNOBEX.Controls.TextSearch();
             this.lb_Tk = new RALNOBEX.Controls.LabelControl();
@@ -427,12 +426,6 @@ namespace RALNOBEX.ReportForms
             // FormKTH22CViewer
             // 
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "this[\"SO_TK\"].Value.ToString()==dgcClass.DefaultCompanyString||this[\"SO_TK\"].Valu" +
-                "e.ToString()==dgcClass.TotalColumnString";
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormKTH22CViewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
