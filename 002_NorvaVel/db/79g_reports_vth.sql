@@ -256,7 +256,8 @@ END $$
 
 -- ReportDataAccess.VTH04C_Get (FormVTH04CViewer): the stock movement per item (Invi_real_Qty; unit
 -- Invi_unit_price): opening (Qty, Amt), receipts (discount_Qty, discount_Amt), issues (VAT_Qty, VAT_Amt) and
--- closing (PUR_Qty, PUR_Amt). @Ma_Sp and @Tong_Hop name nothing a stock row holds.
+-- closing (PUR_Qty, PUR_Amt); RES004_T '': no row is a total ('T'). @Ma_Sp and @Tong_Hop name nothing a stock row
+-- holds.
 DROP PROCEDURE IF EXISTS V_TH04C $$
 CREATE PROCEDURE V_TH04C(
     IN Subsidiaries VARCHAR(254), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME, IN Ma_Nh_Vt VARCHAR(32),
@@ -265,7 +266,7 @@ BEGIN
     CALL VCD_Stock_Fill(Subsidiaries, Ngay_Ct1, Ngay_Ct2, Ma_Kho, Ma_Nh_Vt, Ma_Vt, NULL, NULL, NULL);
     SELECT s.Ma_Vt AS Invi_real_Qty, MAX(s.Ten_Vt) AS Ten_Vt, MAX(s.Ten_Vt2) AS Ten_Vt2, MAX(s.Dvt) AS Invi_unit_price,
            SUM(s.Sl1) AS Qty, SUM(s.Tien1) AS Amt, SUM(s.SlN) AS discount_Qty, SUM(s.TienN) AS discount_Amt,
-           SUM(s.SlX) AS VAT_Qty, SUM(s.TienX) AS VAT_Amt, SUM(s.Sl2) AS PUR_Qty, SUM(s.Tien2) AS PUR_Amt
+           SUM(s.SlX) AS VAT_Qty, SUM(s.TienX) AS VAT_Amt, SUM(s.Sl2) AS PUR_Qty, SUM(s.Tien2) AS PUR_Amt, '' AS RES004_T
     FROM tmp_vcd_stock s GROUP BY s.Ma_Vt ORDER BY s.Ma_Vt;
 END $$
 
@@ -287,14 +288,16 @@ END $$
 
 -- ReportDataAccess.VTH04E_Get (FormVTH04EViewer): the stock on @Ngay_Ct2 per item (UnitCost; names Cur, FTCur):
 -- quantity (Quantity) and amount (ConvertedAmount). The viewer sends its partner box as @Ma_Nh_Vt (item group), its
--- group box as @Ma_Vt; @Ma_Sp and @Tong_Hop name nothing a stock row holds.
+-- group box as @Ma_Vt; @Ma_Sp and @Tong_Hop name nothing a stock row holds: D3 the report's domestic or export
+-- choice (@Tong_Hop, '*' both).
 DROP PROCEDURE IF EXISTS V_TH04E $$
 CREATE PROCEDURE V_TH04E(
     IN Subsidiaries VARCHAR(254), IN Ngay_Ct2 DATETIME, IN Ma_Nh_Vt VARCHAR(32), IN Ma_Vt VARCHAR(32),
     IN Ma_Sp VARCHAR(32), IN Tong_Hop VARCHAR(32), IN English INT)
 BEGIN
     CALL VCD_Stock_Fill(Subsidiaries, NULL, Ngay_Ct2, NULL, Ma_Nh_Vt, Ma_Vt, NULL, NULL, NULL);
-    SELECT s.Ma_Vt AS UnitCost, MAX(s.Ten_Vt) AS Cur, MAX(s.Ten_Vt2) AS FTCur, SUM(s.Sl2) AS Quantity, SUM(s.Tien2) AS ConvertedAmount
+    SELECT s.Ma_Vt AS UnitCost, MAX(s.Ten_Vt) AS Cur, MAX(s.Ten_Vt2) AS FTCur, SUM(s.Sl2) AS Quantity, SUM(s.Tien2) AS ConvertedAmount,
+           Tong_Hop AS D3
     FROM tmp_vcd_stock s GROUP BY s.Ma_Vt HAVING SUM(s.Sl2) <> 0 OR SUM(s.Tien2) <> 0 ORDER BY s.Ma_Vt;
 END $$
 

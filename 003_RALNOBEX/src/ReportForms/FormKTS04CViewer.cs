@@ -52,7 +52,6 @@ namespace RALNOBEX.ReportForms
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(FormKTS04CViewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass2 = new PublicClass.DynamicFontColorClass();
             this.txtEndDate = new RALNOBEX.Controls.TextDate();
             this.RC1_rc_DATEBOX = new RALNOBEX.Controls.LabelControl();
             this.RC1_rc_KOLONBOX = new RALNOBEX.Controls.LabelControl();
@@ -307,11 +306,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass2.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass2.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass2.DynamicFontColorCondition = "{0}=\"{1}\"";
-            dynamicFontColorClass2.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass2);
             this.Name = "FormMatchJournalViewer";
 
             this.ReportContainer.Panel1.ResumeLayout(false);

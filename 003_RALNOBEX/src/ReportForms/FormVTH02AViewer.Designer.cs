@@ -103,7 +103,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVTH02AViewer));
-			PublicClass.DynamicFontColorClass DynamicFontColorsElement1 = new PublicClass.DynamicFontColorClass();
             BName = new RALNOBEX.Controls.TextControl();
             BNo = new RALNOBEX.Controls.TextSearch();
             BNoLabel = new RALNOBEX.Controls.LabelControl();
@@ -510,11 +509,6 @@ namespace RALNOBEX.ReportForms
             // FormVTH02AViewer
             // 
             ClientSize = new System.Drawing.Size(1006, 688);
-            DynamicFontColorsElement1.DynamicBackColor = System.Drawing.Color.White;
-            DynamicFontColorsElement1.DynamicFontColor = System.Drawing.Color.Black;
-            DynamicFontColorsElement1.DynamicFontColorCondition = "ID___";
-            DynamicFontColorsElement1.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            DynamicFontColors.Add(DynamicFontColorsElement1);
             Name = "FormVTH02AViewer";
             ReportContainer.Panel1.ResumeLayout(false);
             ReportContainer.Panel1.PerformLayout();

@@ -61,7 +61,6 @@ namespace RALNOBEX.ReportForms
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVTH02BViewer));
-      PublicClass.DynamicFontColorClass InsertedFontColorA = new PublicClass.DynamicFontColorClass();
       this.ToSaleAgentDescriptionControl = new RALNOBEX.Controls.TextControl();
       this.ToSaleAgentIDControl = new RALNOBEX.Controls.TextSearch();
       this.ToSaleAgentIDLabel = new RALNOBEX.Controls.LabelControl();
@@ -472,11 +471,6 @@ namespace RALNOBEX.ReportForms
       // FormVTH02BViewer
       // 
       this.ClientSize = new System.Drawing.Size(1006, 688);
-      InsertedFontColorA.DynamicBackColor = System.Drawing.Color.White;
-      InsertedFontColorA.DynamicFontColor = System.Drawing.Color.Black;
-      InsertedFontColorA.DynamicFontColorCondition = "30";
-      InsertedFontColorA.DynamicFontStyle = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
-      this.DynamicFontColors.Add(InsertedFontColorA);
       this.Name = "FormVTH02BViewer";
       this.ReportContainer.Panel1.ResumeLayout(false);
       this.ReportContainer.Panel1.PerformLayout();

@@ -394,7 +394,7 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 			dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
 			dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-			dynamicFontColorClass1.DynamicFontColorCondition = "= -1";
+			dynamicFontColorClass1.DynamicFontColorCondition = "Ten_ncc = -1";
 			dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(dynamicFontColorClass1);
 			this.Name = "FormVTH04BViewer";
