@@ -94,7 +94,6 @@ namespace RALNOBEX.ReportForms
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVTH04BViewer));
-			PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
 			this.DescriptionText_TK_No = new RALNOBEX.Controls.TextControl();
 			this.txt_TK_No = new RALNOBEX.Controls.TextSearch();
 			this.lab_TK_No = new RALNOBEX.Controls.LabelControl();
@@ -392,11 +391,6 @@ namespace RALNOBEX.ReportForms
 			// 
 			this.CheckDetailMost = true;
 			this.ClientSize = new System.Drawing.Size(1006, 688);
-			dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-			dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-			dynamicFontColorClass1.DynamicFontColorCondition = "Ten_ncc = -1";
-			dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-			this.DynamicFontColors.Add(dynamicFontColorClass1);
 			this.Name = "FormVTH04BViewer";
 			this.ReportContainer.Panel1.ResumeLayout(false);
 			this.ReportContainer.Panel1.PerformLayout();
