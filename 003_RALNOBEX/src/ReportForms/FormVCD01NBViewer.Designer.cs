@@ -272,7 +272,7 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColor1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColor1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColor1.DynamicFontColorCondition = "[未請款金額(原幣)] <> 0";
+            dynamicFontColor1.DynamicFontColorCondition = "[ND-BalancePrePayMoney]<>0";
             dynamicFontColor1.DynamicFontStyle = new System.Drawing.Font("PMingLiU", 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColor1);
             this.Name = "FormVCD01NBViewer";

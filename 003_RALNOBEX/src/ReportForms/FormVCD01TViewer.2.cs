@@ -206,7 +206,6 @@ namespace RALNOBEX.ReportForms
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVCD01TViewer));
-      PublicClass.DynamicFontColorClass labStatus = new PublicClass.DynamicFontColorClass();
       this.txtComIDText = new RALNOBEX.Controls.TextControl();
       this.txtComID = new RALNOBEX.Controls.TextSearch();
       this.labComID = new RALNOBEX.Controls.LabelControl();
@@ -551,11 +550,6 @@ namespace RALNOBEX.ReportForms
       // FormVCD01TViewer
       // 
       this.ClientSize = new System.Drawing.Size(1006, 688);
-      labStatus.DynamicBackColor = System.Drawing.Color.White;
-      labStatus.DynamicFontColor = System.Drawing.Color.Black;
-      labStatus.DynamicFontColorCondition = "Stylable = false";
-      labStatus.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-      this.DynamicFontColors.Add(labStatus);
       this.Name = "FormVCD01TViewer";
       this.ReportContainer.Panel1.ResumeLayout(false);
       this.ReportContainer.Panel1.PerformLayout();

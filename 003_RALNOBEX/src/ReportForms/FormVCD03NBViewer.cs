@@ -109,7 +109,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVCD03NBViewer));
-            PublicClass.DynamicFontColorClass Fnt1 = new PublicClass.DynamicFontColorClass();
             this.TxtAcctItemValue = new RALNOBEX.Controls.TextControl();
             this.TxtAcctItem = new RALNOBEX.Controls.TextSearch();
             this.LblAcctItem = new RALNOBEX.Controls.LabelControl();
@@ -358,11 +357,6 @@ namespace RALNOBEX.ReportForms
             // FormVCD03NBViewer
             // 
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            Fnt1.DynamicBackColor = System.Drawing.Color.White;
-            Fnt1.DynamicFontColor = System.Drawing.Color.Black;
-            Fnt1.DynamicFontColorCondition = "[재무승인] LIKE '%승인%'";
-            Fnt1.DynamicFontStyle = new Font("Gulim", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(Fnt1);
             this.Name = "FormVCD03NBViewer";
             this.Controls.SetChildIndex(this.ReportContainer, 0);
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);

@@ -140,7 +140,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVCD06NViewer));
-            var Dynamic2 = new PublicClass.DynamicFontColorClass();
             vBranchCode_TextControl = new Controls.TextControl();
             vBranchCode_TextSearch = new Controls.TextSearch();
             vBranchCode_Label = new Controls.LabelControl();
@@ -485,11 +484,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            Dynamic2.DynamicBackColor = System.Drawing.Color.White;
-            Dynamic2.DynamicFontColor = System.Drawing.Color.Black;
-            Dynamic2.DynamicFontColorCondition = "Dynamic2.DynamicFontColorCondition";
-            Dynamic2.DynamicFontStyle = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            base.DynamicFontColors.Add(Dynamic2);
             this.Name = "FormVCD06EViewer";
             ReportContainer.Panel1.ResumeLayout(false);
             ReportContainer.Panel1.PerformLayout();

@@ -92,7 +92,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVCD11Viewer));
-            PublicClass.DynamicFontColorClass itemFontColor = new PublicClass.DynamicFontColorClass();
             this.Text_CustomerName = new Controls.TextControl();
             this.Text_CustomerCode = new Controls.TextSearch();
             this.Label_CustomerCode = new Controls.LabelControl();
@@ -435,11 +434,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            itemFontColor.DynamicBackColor = System.Drawing.Color.White;
-            itemFontColor.DynamicFontColor = System.Drawing.Color.Black;
-            itemFontColor.DynamicFontColorCondition = "[FactorInput] = 1";
-            itemFontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(itemFontColor);
             this.Name = "FormVCD11Viewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();

@@ -29,7 +29,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormVCD13Viewer));
-            PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new PublicClass.DynamicFontColorClass();
             this.TextDocumentName = new RALNOBEX.Controls.TextControl();
             this.TextDocumentCode = new RALNOBEX.Controls.TextSearch();
             this.LabelDocumentName = new RALNOBEX.Controls.LabelControl();
@@ -313,11 +312,6 @@ namespace RALNOBEX.ReportForms
             // FormVCD13Viewer
             // 
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "NED<>0";
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormVCD13Viewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();

@@ -338,7 +338,6 @@ namespace RALNOBEX.ReportForms
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormVCT01HDViewer));
-            RALNOBEX.PublicClass.DynamicFontColorClass dynamicFontColorClass1 = new RALNOBEX.PublicClass.DynamicFontColorClass();
             this.txtTen_Nh_Vt = new RALNOBEX.Controls.TextControl();
             this.txtMa_Nh_Vt = new RALNOBEX.Controls.TextSearch();
             this.lblMa_Nh_Vt = new RALNOBEX.Controls.LabelControl();
@@ -636,11 +635,6 @@ namespace RALNOBEX.ReportForms
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
-            dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = "Column1";
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.DynamicFontColors.Add(dynamicFontColorClass1);
             this.Name = "FormVCT01HDViewer";
  
             this.ReportContainer.Panel1.ResumeLayout(false);
