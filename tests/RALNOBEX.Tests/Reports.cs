@@ -17,6 +17,12 @@ namespace RALNOBEX.Tests
     {
         internal static DataTable Make(string group, string form, DateTime from, DateTime to, params object[] boxes)
         {
+            return Make(group, form, from, to, viewer => { }, boxes);
+        }
+
+        /// <summary>As above; <paramref name="look"/> is run on the viewer after Make, before it closes.</summary>
+        internal static DataTable Make(string group, string form, DateTime from, DateTime to, Action<FormReportViewer> look, params object[] boxes)
+        {
             Session.LogOnAsAdmin();
             PublicClass.SetCurrentCulture();
             EZInstance.StartWorkingDate = from;
@@ -45,6 +51,7 @@ namespace RALNOBEX.Tests
                 viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
                 Application.DoEvents();
                 Assert.Equal(viewer.LocalTable.Rows.Count, viewer.DataGridBrowser.Rows.Count);
+                look(viewer);
                 return viewer.LocalTable;
             }
             finally
