@@ -291,6 +291,7 @@ namespace RALNOBEX.ReportForms {
             this.txtTK_TK.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTK_TK.CheckTextSearched = false;
             this.txtTK_TK.DisabledForeColor = System.Drawing.Color.Empty;
+            this.txtTK_TK.EmptyIsValid = true;
             this.txtTK_TK.FieldDisplay = "Ten";
             this.txtTK_TK.FieldName = "";
             this.txtTK_TK.Font = new System.Drawing.Font("Arial", 8.25F);
