@@ -311,7 +311,7 @@ namespace RALNOBEX.ReportForms
             this.TextToAccount.CheckTextSearched = false;
             this.TextToAccount.DisabledForeColor = System.Drawing.Color.Empty;
             this.TextToAccount.EmptyIsValid = true;
-            this.TextToAccount.FieldDisplay = "_MA_TK";
+            this.TextToAccount.FieldDisplay = "Ten_Tk";
             this.TextToAccount.FieldName = "";
             this.TextToAccount.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.TextToAccount.FoundIsValid = true;
@@ -332,7 +332,7 @@ namespace RALNOBEX.ReportForms
             this.TextFromAccount.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TextFromAccount.CheckTextSearched = false;
             this.TextFromAccount.DisabledForeColor = System.Drawing.Color.Empty;
-            this.TextFromAccount.FieldDisplay = "_MA_TK";
+            this.TextFromAccount.FieldDisplay = "Ten_Tk";
             this.TextFromAccount.FieldName = "";
             this.TextFromAccount.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.TextFromAccount.FoundIsValid = true;

@@ -270,7 +270,7 @@ namespace RALNOBEX.ReportForms {
             this.txtTK_TKe1.CheckTextSearched = false;
             this.txtTK_TKe1.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtTK_TKe1.EmptyIsValid = true;
-            this.txtTK_TKe1.FieldDisplay = "Ten";
+            this.txtTK_TKe1.FieldDisplay = "Ten_Tk";
             this.txtTK_TKe1.FieldName = "";
             this.txtTK_TKe1.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtTK_TKe1.FoundIsValid = true;
@@ -292,7 +292,7 @@ namespace RALNOBEX.ReportForms {
             this.txtTK_TK.CheckTextSearched = false;
             this.txtTK_TK.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtTK_TK.EmptyIsValid = true;
-            this.txtTK_TK.FieldDisplay = "Ten";
+            this.txtTK_TK.FieldDisplay = "Ten_Tk";
             this.txtTK_TK.FieldName = "";
             this.txtTK_TK.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtTK_TK.FoundIsValid = true;
@@ -413,7 +413,7 @@ namespace RALNOBEX.ReportForms {
             this.txtTK_TKe2.CheckTextSearched = false;
             this.txtTK_TKe2.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtTK_TKe2.EmptyIsValid = true;
-            this.txtTK_TKe2.FieldDisplay = "Ten";
+            this.txtTK_TKe2.FieldDisplay = "Ten_Tk";
             this.txtTK_TKe2.FieldName = "";
             this.txtTK_TKe2.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtTK_TKe2.FoundIsValid = true;
@@ -464,7 +464,7 @@ namespace RALNOBEX.ReportForms {
             this.txtTK_TKe3.CheckTextSearched = false;
             this.txtTK_TKe3.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtTK_TKe3.EmptyIsValid = true;
-            this.txtTK_TKe3.FieldDisplay = "Ten";
+            this.txtTK_TKe3.FieldDisplay = "Ten_Tk";
             this.txtTK_TKe3.FieldName = "";
             this.txtTK_TKe3.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtTK_TKe3.FoundIsValid = true;
