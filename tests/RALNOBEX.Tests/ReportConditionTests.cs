@@ -58,5 +58,18 @@ namespace RALNOBEX.Tests
 
             Assert.NotEmpty(table.Rows);
         }
+
+        // KCT14 with its filter boxes empty: every posted line of 2026 split by counter account, and its grid shows
+        // them all. Under Mono closing the viewer checks every box: the empty account box, which wants an account,
+        // opens the chart of accounts and the first close is refused.
+        [Fact]
+        public void CounterAccountJournalMakesItsReportWithEmptyFilters()
+        {
+            DataTable table = Reports.Make("PMAccountDetail", "KCT14", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+
+            Assert.NotEmpty(table.Rows);
+            DataRow sale = table.Rows.Cast<DataRow>().First(r => (string)r["Ten"] == "PT00001");
+            Assert.Equal(5000000m, (decimal)sale["Ma_Tk_Du"]);
+        }
     }
 }

@@ -11,7 +11,8 @@ namespace RALNOBEX.Tests
     /// <summary>
     /// A report as the report menus run it: FormReportLister over the group, the report's row opens its viewer,
     /// the given filter boxes (field name, value pairs) are filled and Make is pressed. The program sets its
-    /// culture at start (Program.Main); message boxes some viewers show while they open are closed.
+    /// culture at start (Program.Main); message boxes some viewers show while they open are closed, other dialogs
+    /// cancelled.
     /// </summary>
     internal static class Reports
     {
@@ -31,6 +32,7 @@ namespace RALNOBEX.Tests
             timer.Tick += (sender, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) dialog.DialogResult = DialogResult.Cancel;
             };
             var lister = new RALNOBEX.ReportForms.FormReportLister("Reports", group);
             FormReportViewer viewer = null;
@@ -56,9 +58,12 @@ namespace RALNOBEX.Tests
             }
             finally
             {
-                timer.Dispose();
+                // Under Mono closing checks every box: a box that refuses its code opens its list (closed by the timer)
+                // and the close is refused once, as for a user.
                 if (viewer != null) viewer.Close();
+                if (viewer != null && !viewer.IsDisposed) viewer.Close();
                 lister.Close();
+                timer.Dispose();
             }
         }
     }

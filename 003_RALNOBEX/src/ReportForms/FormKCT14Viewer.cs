@@ -291,7 +291,6 @@ namespace RALNOBEX.ReportForms {
             this.txtTK_TK.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTK_TK.CheckTextSearched = false;
             this.txtTK_TK.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtTK_TK.EmptyIsValid = true;
             this.txtTK_TK.FieldDisplay = "Ten_Tk";
             this.txtTK_TK.FieldName = "";
             this.txtTK_TK.Font = new System.Drawing.Font("Arial", 8.25F);
