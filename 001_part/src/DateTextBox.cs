@@ -41,8 +41,8 @@ public sealed class DateTextBox : MaskedTextBox
         // For a pattern with a two-letter first part, a two-letter second part and a four-letter
         // year, this gives widths 2, 2 and 4. The pattern is assumed to hold at least two date
         // separators.
-        Mask = Repeat(FormatString.IndexOf(DateSeparator), digit) + DateSeparator +
-            Repeat(FormatString.LastIndexOf(DateSeparator) - FormatString.IndexOf(DateSeparator) - 1, digit) + DateSeparator +
+        Mask = Repeat(FormatString.IndexOf(DateSeparator), digit) + MaskDateSeparator +
+            Repeat(FormatString.LastIndexOf(DateSeparator) - FormatString.IndexOf(DateSeparator) - 1, digit) + MaskDateSeparator +
             Repeat(FormatString.Length - FormatString.LastIndexOf(DateSeparator) - 1, digit);
 
         // Overwrite mode keeps every character at a fixed index, which the segment start and end
@@ -65,6 +65,14 @@ public sealed class DateTextBox : MaskedTextBox
         get
         {
             return System.Globalization.DateTimeFormatInfo.CurrentInfo.DateSeparator;
+        }
+    }
+
+    private string MaskDateSeparator
+    {
+        get
+        {
+            return "/";
         }
     }
 
@@ -92,8 +100,8 @@ public sealed class DateTextBox : MaskedTextBox
         mode = value;
 
         string digit = StringResolver.GetString(428559027);
-        string dateMask = Repeat(FormatString.IndexOf(DateSeparator), digit) + DateSeparator +
-            Repeat(FormatString.LastIndexOf(DateSeparator) - FormatString.IndexOf(DateSeparator) - 1, digit) + DateSeparator +
+        string dateMask = Repeat(FormatString.IndexOf(DateSeparator), digit) + MaskDateSeparator +
+            Repeat(FormatString.LastIndexOf(DateSeparator) - FormatString.IndexOf(DateSeparator) - 1, digit) + MaskDateSeparator +
             Repeat(FormatString.Length - FormatString.LastIndexOf(DateSeparator) - 1, digit);
 
         if (mode == DateMode.Date)
@@ -203,7 +211,7 @@ public sealed class DateTextBox : MaskedTextBox
 
     private int GetFirstEnd()
     {
-        return Mask.IndexOf(DateSeparator) - 1;
+        return Mask.IndexOf(MaskDateSeparator) - 1;
     }
 
     private int GetSecondLength()
@@ -213,12 +221,12 @@ public sealed class DateTextBox : MaskedTextBox
 
     private int GetSecondStart()
     {
-        return Mask.IndexOf(DateSeparator) + 1;
+        return Mask.IndexOf(MaskDateSeparator) + 1;
     }
 
     private int GetSecondEnd()
     {
-        return Mask.LastIndexOf(DateSeparator) - 1;
+        return Mask.LastIndexOf(MaskDateSeparator) - 1;
     }
 
     private int GetThirdLength()
@@ -228,7 +236,7 @@ public sealed class DateTextBox : MaskedTextBox
 
     private int GetThirdStart()
     {
-        return Mask.LastIndexOf(DateSeparator) + 1;
+        return Mask.LastIndexOf(MaskDateSeparator) + 1;
     }
 
     private int GetThirdEnd()
@@ -302,9 +310,9 @@ public sealed class DateTextBox : MaskedTextBox
 
         if (GetMode() == DateMode.Date)
         {
-            if (before.Contains(DateSeparator) && after.Contains(DateSeparator))
+            if (before.Contains(MaskDateSeparator) && after.Contains(MaskDateSeparator))
                 return DateSegment.Second;
-            if (before.Contains(DateSeparator) && !after.Contains(DateSeparator))
+            if (before.Contains(MaskDateSeparator) && !after.Contains(MaskDateSeparator))
                 return DateSegment.Third;
             return DateSegment.First;
         }
@@ -320,9 +328,9 @@ public sealed class DateTextBox : MaskedTextBox
             }
 
             after = Mask.Substring(position, Mask.IndexOf(GetYearMask()) - position);
-            if (before.Contains(DateSeparator) && after.Contains(DateSeparator))
+            if (before.Contains(MaskDateSeparator) && after.Contains(MaskDateSeparator))
                 return DateSegment.Second;
-            if (before.Contains(DateSeparator) && !after.Contains(DateSeparator))
+            if (before.Contains(MaskDateSeparator) && !after.Contains(MaskDateSeparator))
                 return DateSegment.Third;
             return DateSegment.First;
         }
