@@ -117,9 +117,9 @@ public sealed class FileSelectionForm : BaseForm {
 
         // Reached only when every check passed; cancelling closes without setting accepted.
         SetAccepted(true);
-        SetSelectedSource(nameTextBox.Text);
-        SetSelectedOutput(sourceTextBox.Text);
-        SetSelectedName(outputTextBox.Text);
+        SetSelectedSource(sourceTextBox.Text);
+        SetSelectedOutput(outputTextBox.Text);
+        SetSelectedName(nameTextBox.Text);
         Close();
     }
 
