@@ -446,8 +446,8 @@ public sealed class FilterDialog : BaseForm
   }
 
   /// <summary>
-  /// Must run at most once per dialog. Each call for kinds 0 and 1 removes the last two operators
-  /// from both lists, so a second call would remove valid ones.
+  /// Kinds 0 and 1 keep the first six operators in both lists and kind 2 keeps all eight, so the
+  /// lists match the latest kind on every call.
   /// </summary>
   private void ColumnType(int value)
   {
@@ -461,13 +461,20 @@ public sealed class FilterDialog : BaseForm
     replaceWithChar.Visible = (value == 1);
     replaceWithText.Visible = (value == 2);
 
-    if (value != 2)
+    if (value != 2 && cmb.Items.Count == 8)
     {
       // Both lists start with eight operators; the last two apply to kind 2 only, leaving six.
       cmb.Items.RemoveAt(cmb.Items.Count - 1);
       cmb.Items.RemoveAt(cmb.Items.Count - 1);
       cmbForReplace.Items.RemoveAt(cmbForReplace.Items.Count - 1);
       cmbForReplace.Items.RemoveAt(cmbForReplace.Items.Count - 1);
+    }
+    else if (value == 2 && cmb.Items.Count == 6)
+    {
+      cmb.Items.Add(StringResolver.GetString(428559946));
+      cmb.Items.Add(StringResolver.GetString(428559955));
+      cmbForReplace.Items.Add(StringResolver.GetString(428559946));
+      cmbForReplace.Items.Add(StringResolver.GetString(428559955));
     }
     cmb.SelectedIndex = 0;
     cmbForReplace.SelectedIndex = 0;
