@@ -290,6 +290,8 @@ namespace NorvaVel
 
             // The result of the delete is ignored. Only an exception, or an insert that fails,
             // prevents the commit.
+            try
+            {
             Delete(loConnection, loSqlTransaction, ps_Subsidiary, pi_Year);
 
             foreach (DataRow row in po_DetailDataTable.Rows)
@@ -312,9 +314,22 @@ namespace NorvaVel
                 }
             }
 
-            // An exception thrown in Delete or SaveRow leaves this method before either branch
-            // runs, so the transaction is neither committed nor rolled back here and the
-            // connection stays open.
+            }
+            catch
+            {
+                try
+                {
+                    loSqlTransaction.Rollback();
+                }
+                finally
+                {
+                    NorvaVel.CloseConnection(loConnection);
+                }
+                throw;
+            }
+
+            // An exception thrown in Delete or SaveRow rolls back the transaction and closes the
+            // connection before it is rethrown, so neither branch below runs for it.
             if (lb_Rollback)
             {
                 loSqlTransaction.Commit();
