@@ -159,6 +159,8 @@ namespace NorvaVel
 				SqlConnection lo_Conn = NorvaVel.EZConnection;
 				SqlTransaction lo_Transaction;
 				lo_Transaction = lo_Conn.BeginTransaction();
+				try
+					{
 
 				// Unchanged rows are skipped entirely, so a freshly loaded DataSet causes no
 				// database calls.
@@ -195,6 +197,13 @@ namespace NorvaVel
 							}
 					}
 				lo_Transaction.Commit();
+					}
+				catch
+					{
+						try { lo_Transaction.Rollback(); } catch { }
+						NorvaVel.CloseConnection(lo_Conn);
+						throw;
+					}
 
 				NorvaVel.CloseConnection(lo_Conn);
 				return true;
