@@ -677,7 +677,7 @@ namespace NorvaVel
 
         /// <summary>
         /// Returns true whenever the procedure runs without an exception; the connection it opens
-        /// is not closed here.
+        /// is closed before it returns.
         /// </summary>
         public bool Post(string ps_UserName, object ps_InvoiceOrder, object pi_Posted)
         {
@@ -695,6 +695,7 @@ namespace NorvaVel
                 sqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 sqlCommand.Parameters.AddRange(parameter);
                 sqlCommand.ExecuteNonQuery();
+                NorvaVel.CloseConnection(conn);
                 return true;
             }
             catch (Exception ex)
