@@ -1429,6 +1429,8 @@ namespace NorvaVel
             }
             catch (Exception ex)
             {
+                try { l_Transaction.Rollback(); } catch { }
+                NorvaVel.CloseConnection(l_Connection);
                 throw new NotSupportedException("Lỗi lấy dữ liệu.", ex);
             }
         }
