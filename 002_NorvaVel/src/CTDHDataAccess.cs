@@ -882,6 +882,8 @@ namespace NorvaVel
                 }
                 catch (Exception objE)
                 {
+                    try { objTran.Rollback(); } catch { }
+                    NorvaVel.CloseConnection(EZConnect);
                     throw new NotSupportedException("Lỗi ghi sổ hóa đơn.", objE);
                 }
             }
