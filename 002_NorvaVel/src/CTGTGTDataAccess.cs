@@ -880,9 +880,10 @@ namespace NorvaVel
 			}
 			catch (Exception ex)
 			{
-				// On an exception the transaction is neither rolled back nor the connection closed
-				// here. What happens then depends on disposal by the caller or the connection
-				// helper.
+				// On an exception the transaction is rolled back and the connection closed here
+				// before the error is passed on.
+				try { transaction.Rollback(); } catch { }
+				NorvaVel.CloseConnection(connection);
 				throw new NotSupportedException("Error: During saving database ...", ex);
 			}
 		}
