@@ -872,6 +872,7 @@ namespace NorvaVel
 				sqlCommand.Parameters.AddRange(arrSqlParameter);
 				sqlCommand.ExecuteNonQuery();
 				
+				NorvaVel.CloseConnection(sqlConnection);
 				return true;
 			}
 			// Do not change this code without permission
