@@ -960,6 +960,8 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
+                try { trn.Rollback(); } catch { }
+                NorvaVel.CloseConnection(cnn);
                 throw new NotSupportedException(b.ad(-1827128056), ex);
             }
         }
