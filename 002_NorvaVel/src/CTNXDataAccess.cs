@@ -866,7 +866,7 @@ namespace NorvaVel
                 bool result = OverPay(po_Connection, po_Reader, false, ps_InvoiceOrder, pi_Posted);
 
                 // pi_Posted must hold a boxed int. Any other boxed numeric type makes this cast
-                // throw, and the catch block does not roll back.
+                // throw, and the catch block then rolls back.
                 if ((int)pi_Posted != 0 && !result)
                 {
                     po_Reader.Rollback();
@@ -883,6 +883,11 @@ namespace NorvaVel
             }
             catch (System.Exception exc)
             {
+                if (po_Reader.Connection != null)
+                {
+                    po_Reader.Rollback();
+                }
+                NorvaVel.CloseConnection(po_Connection);
                 throw new System.NotSupportedException("Unexpected application error.", exc);
             }
         }
