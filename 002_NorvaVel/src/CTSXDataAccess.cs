@@ -845,6 +845,7 @@ namespace NorvaVel
 				Command.Parameters.AddRange(Params);
 
 				Command.ExecuteNonQuery();
+				NorvaVel.CloseConnection(Connection);
 				return true;
 			}
 			catch(Exception e) { throw new NotSupportedException("Có lỗi xảy ra trong quá trình truy xuất dữ liệu",e); }
