@@ -212,8 +212,8 @@ namespace NorvaVel
         }
 
         /// <summary>
-        /// Always returns true when no exception occurs, whatever the procedure did. Note that the
-        /// connection is not passed to CloseConnection here.
+        /// Always returns true when no exception occurs, whatever the procedure did. The
+        /// connection is passed to CloseConnection after the procedure runs.
         /// </summary>
         public bool Post(string ps_UserName, object ps_InvoiceOrder, object pi_Posted)
         {
@@ -228,6 +228,7 @@ namespace NorvaVel
                 command1.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 command1.Parameters.AddRange(parameterArray1);
                 command1.ExecuteNonQuery();
+                NorvaVel.CloseConnection(oConnection);
                 return true;
             }
             catch (Exception exception1)
