@@ -264,16 +264,16 @@ namespace NorvaVel {
             // and the saved entry commit or roll back together. BeginTransaction needs the
             // connection from EZConnection to be open already.
             SqlTransaction lk_Transaction = lk_connection.BeginTransaction();
-            // History is written only when editing an existing entry (pb_NewChecked false) and
-            // pb_InvoiceHistory is set. New entries have no earlier state to record.
-            if (!pb_NewChecked) {
-                if (pb_InvoiceHistory) {
-                    /////// InvoiceHistory
-                    this.InvoiceHistorySave(lk_connection, lk_Transaction, ps_UserName, po_Row["InvoiceOrder"]);
-                }
-            }            
-
             try {
+                // History is written only when editing an existing entry (pb_NewChecked false) and
+                // pb_InvoiceHistory is set. New entries have no earlier state to record.
+                if (!pb_NewChecked) {
+                    if (pb_InvoiceHistory) {
+                        /////// InvoiceHistory
+                        this.InvoiceHistorySave(lk_connection, lk_Transaction, ps_UserName, po_Row["InvoiceOrder"]);
+                    }
+                }
+
                 command.CommandText = "aspk_CTVAT_Save";
                 command.CommandType = CommandType.StoredProcedure;
                 command.Connection = lk_connection;
