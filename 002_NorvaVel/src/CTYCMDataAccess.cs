@@ -792,8 +792,8 @@ namespace NorvaVel
                 loCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 loCommand.Parameters.AddRange(loParameters);
                 loCommand.ExecuteNonQuery();
-                // Always true when no exception is thrown. Unlike the other non-transactional
-                // methods, this one never calls CloseConnection.
+                NorvaVel.CloseConnection(loConn);
+                // Always true when no exception is thrown.
                 return true;
             }
             catch (Exception Ex)
