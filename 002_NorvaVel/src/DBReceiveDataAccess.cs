@@ -147,7 +147,7 @@ namespace NorvaVel
 			if (String.IsNullOrEmpty(ps_UserName) && String.IsNullOrEmpty(ps_Password))
 				str_connection = "Server=" + ps_Server + ";" + "Connection  Timeout=60;" + "initial catalog= "+ps_DBName+";Trusted_Connection=True";
 			else
-				str_connection = "Server=" + ps_Server + ";" + "Connection  Timeout=60;" + "initial catalog= " + ps_DBName + ";Trusted_Connection=True; User Id=" + ps_UserName + "; Password=" + ps_Password + "";
+				str_connection = "Server=" + ps_Server + ";" + "Connection  Timeout=60;" + "initial catalog= " + ps_DBName + "; User Id=" + ps_UserName + "; Password=" + ps_Password + "";
 
 			try
 			{
@@ -284,8 +284,8 @@ namespace NorvaVel
 					"	Deallocate csrSQLCot'   ";
 			ps_SQLCommand = ps_SQLCommand + "   " +
 					"	  Select   ";
-			ps_SQLCommand = ps_SQLCommand + "  		@pcSQLCreateProcedure = 'Create procedure [dbo].[rpt_Timage] ']   " +
-					"  		+ @pcActualName + ' ' + Type_Name + '(' + convert(char(3),precision)) + '),'   " +
+			ps_SQLCommand = ps_SQLCommand + "  		@pcSQLCreateProcedure = 'Create procedure [dbo].[rpt_Timage] '   " +
+					"  		+ @pcActualName + ' ' + Type_Name + '(' + convert(char(3),precision) + '),'   " +
 					"  		From #tmpBC;     " +
 					"	Set @pcSQLCreateProcedure = substring(Rtrim(@pcSQLCreateProcedure),1, (len(Rtrim(@pcSQLCreateProcedure)) - 1) )+ ' AS ' + @pcStatement    ";
 			ps_SQLCommand = ps_SQLCommand + "			    " +
