@@ -292,6 +292,8 @@ namespace NorvaVel
 
 			System.Data.SqlClient.SqlConnection conn = NorvaVel.EZConnection;
 			System.Data.SqlClient.SqlTransaction myTransaction = conn.BeginTransaction();
+			try
+			{
 			// The flag is reused from here on to mean that every detail save returned 1.
 			lb_HaveDetailRecord = true;
 			foreach (System.Data.DataRow row in po_DetailTable.Rows) 
@@ -339,6 +341,20 @@ namespace NorvaVel
 				myTransaction.Rollback();
 				NorvaVel.CloseConnection(conn);
 				return false;
+			}
+			}
+			catch
+			{
+				try
+				{
+					if (myTransaction.Connection != null)
+						myTransaction.Rollback();
+				}
+				finally
+				{
+					NorvaVel.CloseConnection(conn);
+				}
+				throw;
 			}
 
 		}
