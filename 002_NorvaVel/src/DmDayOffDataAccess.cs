@@ -155,6 +155,8 @@ namespace NorvaVel
 		{
 			System.Data.SqlClient.SqlConnection conn = NorvaVel.EZConnection;
 			System.Data.SqlClient.SqlTransaction myTransaction = conn.BeginTransaction();
+			try
+			{
 
 			//Phải xóa chi tiết đi, rồi mới update (Thêm mới cũng được nữa)
 			SaveDayOffDetail(conn, myTransaction, ps_Subsidiary, pd_Ngay_Ct1);
@@ -169,10 +171,16 @@ namespace NorvaVel
 					SaveDayOffDetail(conn, myTransaction, ps_Subsidiary, pd_Ngay_Ct1, row);
 				}
 			}
-			// It always returns true. A failing call throws before Commit, the transaction is
-			// never rolled back here, and the connection is left open. AcceptChanges is not called
-			// on the table.
+			// It always returns true. A failing call rolls back the transaction, closes the
+			// connection and rethrows. AcceptChanges is not called on the table.
 			myTransaction.Commit();
+			}
+			catch
+			{
+				myTransaction.Rollback();
+				NorvaVel.CloseConnection(conn);
+				throw;
+			}
 			NorvaVel.CloseConnection(conn);
 			return true;
 		}
