@@ -40,6 +40,7 @@ namespace NorvaVel
 			catch(Exception err)
 			{
 				// Errors surface as NotSupportedException, with the cause as InnerException.
+				NorvaVel.CloseConnection(mConn);
 				throw new NotSupportedException(NorvaVel.ERROR_SYSTEM_MSG, err);
 			}
 		}
@@ -76,6 +77,7 @@ namespace NorvaVel
 			}
 			catch(Exception err)
 			{
+				NorvaVel.CloseConnection(mConn);
 				throw new NotSupportedException(NorvaVel.ERROR_SYSTEM_MSG, err);
 			}
 		}
@@ -122,6 +124,7 @@ namespace NorvaVel
 			}
 			catch(Exception err)
 			{
+				NorvaVel.CloseConnection(mConn);
 				throw new NotSupportedException(NorvaVel.ERROR_SYSTEM_MSG, err);
 			}
 		}
