@@ -39,6 +39,7 @@ namespace NorvaVel
 			{
 				// Callers only ever see NotSupportedException here; the real cause is in
 				// InnerException.
+				NorvaVel.CloseConnection(sqlCon);
 				throw new NotSupportedException("Unexpected error occured", ex);
 			}
 		}
@@ -69,6 +70,7 @@ namespace NorvaVel
 			}
 			catch(Exception ex)
 			{
+				NorvaVel.CloseConnection(sqlCon);
 				throw new NotSupportedException("Unexpected error occured", ex);
 			}
 		}
@@ -130,6 +132,7 @@ namespace NorvaVel
 			}
 			catch(Exception ex)
 			{
+				NorvaVel.CloseConnection(sqlCon);
 				throw new NotSupportedException("Unexpected error occured", ex);
 			}
 		}
