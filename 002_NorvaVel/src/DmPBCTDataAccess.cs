@@ -267,6 +267,8 @@ namespace NorvaVel
 			SqlConnection connection = NorvaVel.EZConnection;
 			SqlTransaction transaction = connection.BeginTransaction();
 			bool lb_check = true;
+			try
+			{
 			if (SaveMasterRowHS(connection, transaction, pb_NewChecked, po_MasterDataRow) == 1)
 			{
 				foreach (DataRow row in po_DetailDataTable.Rows)
@@ -303,6 +305,13 @@ namespace NorvaVel
 					NorvaVel.CloseConnection(connection);
 					return true;
 				}
+			}
+			}
+			catch
+			{
+				transaction.Rollback();
+				NorvaVel.CloseConnection(connection);
+				throw;
 			}
 
 			// exec fail with lb_check = false
@@ -518,6 +527,8 @@ namespace NorvaVel
 			SqlConnection connection = NorvaVel.EZConnection;
 			SqlTransaction transaction = connection.BeginTransaction();
 			
+			try
+			{
 			foreach (DataRow row in po_DetailTable.Rows)
 			{
 				row.EndEdit();
@@ -546,6 +557,14 @@ namespace NorvaVel
 				{
 					DeleteRowPB(connection, transaction, row["KeyD"]);
 				}
+			}
+
+			}
+			catch
+			{
+				transaction.Rollback();
+				NorvaVel.CloseConnection(connection);
+				throw;
 			}
 
 			if (lb_check)
@@ -650,6 +669,8 @@ namespace NorvaVel
             // DetailMaster
             SqlConnection po_Connection = NorvaVel.EZConnection;
             SqlTransaction po_Transaction = po_Connection.BeginTransaction();
+			try
+			{
 			SqlCommand command = new SqlCommand();
 			command.CommandType = System.Data.CommandType.StoredProcedure;
 			command.Connection = po_Connection;
@@ -790,6 +811,13 @@ namespace NorvaVel
 				throw new NotSupportedException("ERR0002: Cannot Load Data!!", er);
 			}
 			oCtktDataAccess.PostSoCai(po_Connection, po_Transaction, true, ls_KeyID, pi_Posted);
+			}
+			catch
+			{
+				po_Transaction.Rollback();
+				NorvaVel.CloseConnection(po_Connection);
+				throw;
+			}
 			po_Transaction.Commit();
             NorvaVel.CloseConnection(po_Connection);
 		}
