@@ -323,6 +323,8 @@ namespace NorvaVel
             // below share this one transaction, so they commit or roll back together.
             SqlTransaction sqlTranSaction = conn.BeginTransaction();
             bool flag = true;
+            try
+            {
             foreach (DataRow row in po_DetailDataTable.Rows)
             {
                 // EndEdit commits any pending edit first, so RowState reflects it before the
@@ -337,8 +339,8 @@ namespace NorvaVel
                     if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                     {
                         // Any result other than 1 stops the loop and leads to a rollback. An
-                        // exception thrown inside SaveRowDetail2 leaves this method without commit
-                        // or rollback.
+                        // exception thrown inside SaveRowDetail2 also leads to a rollback and is
+                        // rethrown.
                         if (this.SaveRowDetail2(conn, sqlTranSaction, ps_KeyCode, row) != 1)
                         {
                             flag = false;
@@ -364,6 +366,19 @@ namespace NorvaVel
                     this.DeleteRowDetail2(conn, sqlTranSaction, row["pdk_STT"]);
 
                 }
+            }
+            }
+            catch
+            {
+                try
+                {
+                    sqlTranSaction.Rollback();
+                }
+                finally
+                {
+                    NorvaVel.CloseConnection(conn);
+                }
+                throw;
             }
 
             // The commit happens only when every saved row returned 1. The results of
