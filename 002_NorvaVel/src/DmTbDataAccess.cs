@@ -390,6 +390,8 @@ namespace NorvaVel
 			}
 			var con = NorvaVel.EZConnection;
 			var tran = con.BeginTransaction();
+			try
+			{
 			b = true;
 			foreach (DataRow row in po_DetailTable0.Rows)
 			{
@@ -467,6 +469,20 @@ namespace NorvaVel
 			tran.Rollback();
 			NorvaVel.CloseConnection(con);
 			return false;
+			}
+			catch
+			{
+				try
+				{
+					if (tran.Connection != null)
+						tran.Rollback();
+				}
+				finally
+				{
+					NorvaVel.CloseConnection(con);
+				}
+				throw;
+			}
 		}
 
 		/// <summary>
