@@ -37,15 +37,18 @@ namespace NorvaVel
                 sqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 sqlDataAdapter.SelectCommand = sqlCommand;
                 sqlDataAdapter.Fill(dataSet);
-                // The connection is closed only when Fill succeeds; if Fill throws, this line is
-                // skipped and the exception is wrapped below.
-                NorvaVel.CloseConnection(conn);
+                // The connection is closed in the finally block whether Fill succeeds or throws;
+                // an exception is wrapped below.
 
                 return dataSet;
             }
             catch (Exception errExc)
             {
                 throw new NotSupportedException("DmTkDataAccess - GetDataSet: ", errExc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(conn);
             }
         }
         /// <summary>
@@ -73,13 +76,16 @@ namespace NorvaVel
                 sqlCommand.Parameters.AddRange(prams);
                 sqlDataAdapter.SelectCommand = sqlCommand;
                 sqlDataAdapter.Fill(dataSet);
-                NorvaVel.CloseConnection(conn);
 
                 return dataSet;
             }
             catch (Exception errExc)
             {
                 throw new NotSupportedException("DmTkDataAccess - GetDataSet: ", errExc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(conn);
             }
         }
         /// <summary>
@@ -109,13 +115,16 @@ namespace NorvaVel
                 sqlCommand.Parameters.AddRange(prams);
                 sqlDataAdapter.SelectCommand = sqlCommand;
                 sqlDataAdapter.Fill(dataSet);
-                NorvaVel.CloseConnection(conn);
 
                 return dataSet;
             }
             catch (Exception errExc)
             {
                 throw new NotSupportedException("DmTkDataAccess - GetDataSet: ", errExc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(conn);
             }
         }
 
@@ -185,7 +194,6 @@ namespace NorvaVel
                 // use LocalCommandTimeout.
                 sqlCommand.CommandTimeout = 0;
                 sqlCommand.ExecuteNonQuery();
-                NorvaVel.CloseConnection(conn);
 
                 // Copying the key back lets the caller's row keep the key assigned by DMTK_SAVE,
                 // so a later save of the same row can refer to that key.
@@ -200,6 +208,10 @@ namespace NorvaVel
                 // Every failure, including a failed save, is rethrown as NotSupportedException
                 // with the original error as the inner exception.
                 throw new NotSupportedException("DmTkDataAccess - GetDataSet: ", errExc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(conn);
             }
         }
     }
