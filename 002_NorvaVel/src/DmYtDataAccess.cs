@@ -37,6 +37,7 @@ namespace NorvaVel
 			}
 			catch (Exception ex)
 			{
+				NorvaVel.CloseConnection(l_con);
 				throw new NotSupportedException("DmYtDataAccess::GetDataSet:" ,ex);
 			}
 		}
@@ -74,6 +75,7 @@ namespace NorvaVel
 			}
 			catch (Exception ex)
 			{
+				NorvaVel.CloseConnection(l_con);
 				throw new NotSupportedException("DmYtDataAccess::GetDataSet:" ,ex);
 			}
 		}
@@ -139,6 +141,7 @@ namespace NorvaVel
 			{
 				// The message prefix says EtDataAccess, so logs of failures from this class will
 				// show that text.
+				NorvaVel.CloseConnection(l_con);
 				throw new NotSupportedException("EtDataAccess.SaveRow:" ,ex);
 			}
 		}
