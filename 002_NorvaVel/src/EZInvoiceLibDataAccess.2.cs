@@ -892,6 +892,8 @@ namespace NorvaVel
 		{
 			SqlConnection ezconnection = NorvaVel.EZConnection;
 			SqlTransaction sqlTransaction = ezconnection.BeginTransaction();
+			try
+			{
 			foreach (object masterObj in po_MasterDataTable.Rows)
 			{
 				DataRow dataRow = (DataRow)masterObj;
@@ -956,6 +958,13 @@ namespace NorvaVel
 				{
 					throw new NotSupportedException(StringTable.Get(-1827127442), inner);
 				}
+			}
+			}
+			catch
+			{
+				sqlTransaction.Rollback();
+				NorvaVel.CloseConnection(ezconnection);
+				throw;
 			}
 			sqlTransaction.Commit();
 			NorvaVel.CloseConnection(ezconnection);
@@ -2339,6 +2348,8 @@ namespace NorvaVel
 			}
 			catch (Exception inner)
 			{
+				sqlTransaction.Rollback();
+				NorvaVel.CloseConnection(ezconnection);
 				throw new NotSupportedException(StringTable.Get(-1827128056), inner);
 			}
 			return result;
@@ -2593,6 +2604,8 @@ namespace NorvaVel
 			SqlTransaction sqlTransaction = ezconnection.BeginTransaction();
 			bool result = true;
 			bool saved = false;
+			try
+			{
 			foreach (object obj in detailDataTable.Rows)
 			{
 				DataRow dataRow = (DataRow)obj;
@@ -2634,8 +2647,15 @@ namespace NorvaVel
 					this.CTDocuments_Delete(ezconnection, sqlTransaction, dataRow[StringTable.Get(-1827127496)]);
 				}
 			}
+			}
+			catch
+			{
+				sqlTransaction.Rollback();
+				NorvaVel.CloseConnection(ezconnection);
+				throw;
+			}
 			// Delete calls do not set result, so their outcome never causes a rollback. Their
-			// exceptions still propagate out of the loop without Commit.
+			// exceptions roll back the transaction and propagate without Commit.
 			if (!result)
 			{
 				sqlTransaction.Rollback();
