@@ -1053,6 +1053,8 @@ namespace NorvaVel
             SqlConnection sqlConn = NorvaVel.EZConnection;
             SqlTransaction sqlTrans = sqlConn.BeginTransaction();
 
+            try
+            {
             foreach (DataRow drTableRow in po_MasterDataTable.Rows)
             {
                 // Each master row clears the schedule stored under its own key and due date before
@@ -1158,6 +1160,13 @@ namespace NorvaVel
             }
             // The payment rewrite and the cost calculation are committed together here.
             sqlTrans.Commit();
+            }
+            catch
+            {
+                sqlTrans.Rollback();
+                NorvaVel.CloseConnection(sqlConn);
+                throw;
+            }
             NorvaVel.CloseConnection(sqlConn);
             return true;
         }
@@ -2582,6 +2591,9 @@ namespace NorvaVel
             }
             catch (Exception ex)
             {
+                if (sqlTrans.Connection != null)
+                    sqlTrans.Rollback();
+                NorvaVel.CloseConnection(sqlConn);
                 throw new NotSupportedException("1A1082", ex);
             }
         }
@@ -2829,6 +2841,8 @@ namespace NorvaVel
             bool blReturn = true;
             bool blContinued = false;
 
+            try
+            {
             foreach (DataRow dr in detailDataTable.Rows)
             {
                 dr.EndEdit();
@@ -2886,6 +2900,13 @@ namespace NorvaVel
                     // result is ignored here as well.
                     CTDocuments_Delete(sqlConn, sqlTrans, dr["VACIKY"]);
                 }
+            }
+            }
+            catch
+            {
+                sqlTrans.Rollback();
+                NorvaVel.CloseConnection(sqlConn);
+                throw;
             }
 
             // The return value mixes two cases. On commit it returns true only if at least one row
