@@ -30,12 +30,15 @@ namespace NorvaVel
                 v_EZCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 da.SelectCommand = v_EZCommand;
                 da.Fill(ds);
-                NorvaVel.CloseConnection(v_EZConnection);
                 return ds;
             }
             catch (System.Exception exc)
             {
                 throw new NotSupportedException("LoadFill1: có lỗi trong khi tải dữ liệu các nhóm.", exc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(v_EZConnection);
             }
         }
         #endregion
@@ -61,12 +64,15 @@ namespace NorvaVel
                 v_EZCommand.Parameters.AddRange(v_EZParameters);
                 da.SelectCommand = v_EZCommand;
                 da.Fill(dt);
-                NorvaVel.CloseConnection(v_EZConnection);
                 return dt;
             }
             catch (System.Exception exc)
             {
                 throw new NotSupportedException("LoadFill1: có lỗi trong khi tải dữ liệu nhóm", exc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(v_EZConnection);
             }
         }
         #endregion
@@ -93,12 +99,15 @@ namespace NorvaVel
                 v_EZCommand.Parameters.AddRange(v_EZParameters);
                 da.SelectCommand = v_EZCommand;
                 da.Fill(dt);
-                NorvaVel.CloseConnection(v_EZConnection);
                 return dt;
             }
             catch (System.Exception exc)
             {
                 throw new NotSupportedException("LoadFill1: có lỗi trong khi tải dữ liệu nhóm", exc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(v_EZConnection);
             }
         }
         #endregion
@@ -133,7 +142,6 @@ namespace NorvaVel
                 v_EZCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 v_EZCommand.Parameters.AddRange(v_EZParameters);
                 v_EZCommand.ExecuteNonQuery();
-                NorvaVel.CloseConnection(v_EZConnection);
                 row["Id"] = v_EZParameters[1].Value;
                 // The procedure must set the status. A NULL here makes the cast throw after the
                 // save has already run.
@@ -142,6 +150,10 @@ namespace NorvaVel
             catch (System.Exception exc)
             {
                 throw new NotSupportedException("LoadFill1: có lỗi trong khi lưu nhóm.", exc);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(v_EZConnection);
             }
         }
         #endregion
