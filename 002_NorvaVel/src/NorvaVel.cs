@@ -262,8 +262,8 @@ namespace NorvaVel
             strSQL = strSQL + "WHERE" + "\t";
             strSQL = strSQL + "   DB_NAME = '" + (ps_DB_Name == null ? null : ps_DB_Name.Replace("'", "''")) + "'" + "\t";
             strSQL = strSQL + "SELECT" + "\t";
-            strSQL = strSQL + "   @cDB_Version AS Version" + "\t";
-            strSQL = strSQL + "  ,@cDB_Collation AS Collation" + "\t";
+            strSQL = strSQL + "   @ps_DB_Version = @cDB_Version" + "\t";
+            strSQL = strSQL + "  ,@ps_DB_Collation = @cDB_Collation" + "\t";
             try
             {
                 loSqlCommand.CommandText = strSQL;
@@ -418,7 +418,7 @@ namespace NorvaVel
 
                 ps_DB_Version = laDataTable.Rows[0]["SoftwareVersionMajor"].ToString() + "." + laDataTable.Rows[0]["SoftwareVersionMinor"].ToString() + "." + laDataTable.Rows[0]["SoftwareVersionBuild"].ToString();
                 ps_DB_Name = laDataTable.Rows[0]["DatabaseName"].ToString();
-                ps_DB_Collation = laDataTable.Rows[0]["UserName"].ToString();
+                ps_DB_Collation = laDataTable.Rows[0]["Collation"].ToString();
 
                 return true;
             }
@@ -565,7 +565,7 @@ namespace NorvaVel
                 {
                     if (ps_FirstFilter != null && !ps_FirstFilter.Equals(string.Empty))
                     {
-                        ls_SQLCommand = "SELECT * FROM " + ps_TableName + " WHERE " + ps_FieldName + " = '" + ps_FieldValue.Replace("'", "''") + "' OR  " + ps_FieldName + " = '" + ps_FieldValue.Replace("'", "''") + " ' AND " + ps_FirstFilter + " ORDER BY CREATE_DATE";
+                        ls_SQLCommand = "SELECT * FROM " + ps_TableName + " WHERE (" + ps_FieldName + " = '" + ps_FieldValue.Replace("'", "''") + "' OR  " + ps_FieldName + " = '" + ps_FieldValue.Replace("'", "''") + " ') AND (" + ps_FirstFilter + ") ORDER BY CREATE_DATE";
                     }
                     else
                     {
@@ -1142,6 +1142,7 @@ namespace NorvaVel
                 byte[] image = (byte[])Table.Rows[0][ps_FieldPictData];
                 MemoryStream ms = new MemoryStream();
                 ms.Write(image, 0, image.Length);
+                ms.Position = 0;
                 Bitmap b = new Bitmap(ms);
                 return b;
             }
@@ -1778,7 +1779,7 @@ namespace NorvaVel
             try
             {
                 loSqlCommand.CommandText = "sp_rtl_get_warehouseid";
-                loSqlCommand.CommandType = CommandType.Text;
+                loSqlCommand.CommandType = CommandType.StoredProcedure;
                 loSqlCommand.Connection = data_conn;
                 loSqlCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 loSqlCommand.Parameters.AddRange(loSqlParameters);
