@@ -334,7 +334,7 @@ namespace NorvaVel
             try
             {
                 objCommand.CommandText = Constants.Sp_Report_KNS06;
-                objCommand.CommandType = CommandType.Text;
+                objCommand.CommandType = CommandType.StoredProcedure;
                 objCommand.Connection = cn;
                 objCommand.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 objCommand.Parameters.AddRange(parameters);
