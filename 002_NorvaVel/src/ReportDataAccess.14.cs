@@ -38,8 +38,8 @@ namespace NorvaVel
 				// Fill adds rows and columns to the fresh table. An empty result gives a table
 				// with no rows, not null.
 				mySqlDataAdapter.Fill(myDataTable);
-				// The connection is closed only on the success path. Execution reaches the catch
-				// without passing this line.
+				// The connection is closed here on the success path. The catch closes it when an
+				// error skips this line.
 				NorvaVel.CloseConnection(myConnection);
 				return myDataTable;
 			}
@@ -48,6 +48,7 @@ namespace NorvaVel
 				// Every failure, whether from the connection, a timeout or SQL, is rethrown as
 				// NotSupportedException with the original kept as InnerException. Callers that
 				// need the real cause must inspect InnerException.
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -96,6 +97,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -126,6 +128,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -157,6 +160,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -189,6 +193,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -215,6 +220,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -244,6 +250,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -274,6 +281,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -300,6 +308,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
@@ -325,6 +334,7 @@ namespace NorvaVel
 			}
 			catch (System.Exception ex)
 			{
+				NorvaVel.CloseConnection(myConnection);
 				throw new NotSupportedException(Native.M("15FUT5?5DC13>9?C3=4A3_15FUT8<5;8742385B9D286;ADC13>9?D;39+96_3;"), ex);
 			}
 		}
