@@ -279,9 +279,9 @@ namespace RALNOBEX
                     voucherNode.AppendChild(dataNode);
                     //add the value for the InvoiceDate element
                     dataNode = doc.CreateElement("nil", "InvoiceDate", inNamespace);
-                    // When the configured column exists, each row must hold a DateTime in
-                    // "VoucherDate"; otherwise today's date is sent.
-                    dataNode.AppendChild(doc.CreateTextNode(table.Columns.Contains(EZInstance.EMSTColumnName) ? ((DateTime)row["VoucherDate"]).ToString("yyyy-MM-dd") : DateTime.Today.ToString("yyyy-MM-dd")));
+                    // When the configured column exists and "VoucherDate" is not empty, its
+                    // DateTime is sent; otherwise today's date is sent.
+                    dataNode.AppendChild(doc.CreateTextNode(table.Columns.Contains(EZInstance.EMSTColumnName) && row["VoucherDate"] != DBNull.Value ? ((DateTime)row["VoucherDate"]).ToString("yyyy-MM-dd") : DateTime.Today.ToString("yyyy-MM-dd")));
                     voucherNode.AppendChild(dataNode);
                 }
             }
@@ -305,6 +305,8 @@ namespace RALNOBEX
                 {
                     // The column is rebuilt on the UI thread before any value is written into it.
                     AddColumnToGridMST(grid, table);
+                    grid.FindForm().Invoke((MethodInvoker)delegate
+                    {
                     for (int i = 0; i < nodeList.Count; i++)
                     {
                         XmlNode node = nodeList.Item(i);
@@ -316,6 +318,7 @@ namespace RALNOBEX
                         // Modified state.
                         dictMST[node.SelectSingleNode("InvoiceNumber").InnerText].AcceptChanges();
                     }
+                    });
                 }
                 else
                 {
