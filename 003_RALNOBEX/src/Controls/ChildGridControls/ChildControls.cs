@@ -395,8 +395,9 @@ namespace RALNOBEX.Controls.ChildGridControls{
 
 			var editingControl = DataGridView.EditingControl as SearchEditing;
 			// The row must match, because the single editing control may belong to another row in
-			// the same column.
-			return editingControl != null && val == editingControl.EditingControlRowIndex;
+			// the same column. The column must match too, because another column may be editing.
+			return editingControl != null && val == editingControl.EditingControlRowIndex
+				&& DataGridView.CurrentCellAddress.X == this.ColumnIndex;
 		}
 	}
 
@@ -1305,8 +1306,9 @@ namespace RALNOBEX.Controls.ChildGridControls{
 
 								var editingControl = DataGridView.EditingControl as SearchCustomEditing;
 								// The editing control is shared across the grid. A match on the
-								// row index is what ties it to this cell.
-								return editingControl != null && val == editingControl.EditingControlRowIndex;
+								// row index and the current column is what ties it to this cell.
+								return editingControl != null && val == editingControl.EditingControlRowIndex
+									&& DataGridView.CurrentCellAddress.X == this.ColumnIndex;
 							}
 						}
 #endregion
