@@ -84,7 +84,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                 // in the current format, with the time part at midnight.
                 if (formattedtime == null)
                 {
-                    text.Text = (text.DateTimeFormat == DateTimeFormatType.Date ? DateTime.Today.ToShortDateString() : DateTime.Today.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + text.DateTimeSeparator + "hh" + text.TimeSeparator + "mm" + text.TimeSeparator + "ss"));
+                    text.Text = (text.DateTimeFormat == DateTimeFormatType.Date ? DateTime.Today.ToShortDateString() : DateTime.Today.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + text.DateTimeSeparator + "HH" + text.TimeSeparator + "mm" + text.TimeSeparator + "ss"));
                 }
                 else
                 {
@@ -120,7 +120,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                 {
                     if (valueDateTime.ToString()!=string.Empty)
                         if (this.DateTimeFormat != DateTimeFormatType.Date)
-                            return formatedDateTime.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + ' ' + "hh" + ":" + "mm" + ":" + "ss");
+                            return formatedDateTime.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + ' ' + "HH" + ":" + "mm" + ":" + "ss");
                         else
                             return formatedDateTime.ToShortDateString();
                     else
