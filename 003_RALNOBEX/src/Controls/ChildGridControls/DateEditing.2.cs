@@ -53,7 +53,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                     DateTime date1 = (DateTime)this.Value;
                     // Uses the control's own separators, so the result matches what the user typed
                     // into the TextDate box.
-                    return date1.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + DateTimeSeparator + "hh" + TimeSeparator + "mm" + TimeSeparator + "ss");
+                    return date1.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + DateTimeSeparator + "HH" + TimeSeparator + "mm" + TimeSeparator + "ss");
                 }
                 return ((DateTime)this.Value).ToShortDateString();
             }
