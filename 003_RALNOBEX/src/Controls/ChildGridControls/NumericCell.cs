@@ -239,8 +239,8 @@ namespace RALNOBEX.Controls.ChildGridControls
 
         /// <summary>
         /// The copy gets its settings through the public setters. A cloned cell has no
-        /// DataGridView, so ApplyChanges and the editor push do nothing there. IsAutoTotal is not
-        /// among the values copied.
+        /// DataGridView, so ApplyChanges and the editor push do nothing there. IsAutoTotal is
+        /// copied as well.
         /// </summary>
         public override object Clone()
         {
@@ -255,6 +255,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                 cell.UserTextNumericFormat = UserTextNumericFormat;
                 cell.ZeroIsShown = ZeroIsShown;
                 cell.CheckMovable = CheckMovable;
+                cell.IsAutoTotal = IsAutoTotal;
             }
 
             return cell;
@@ -276,9 +277,9 @@ namespace RALNOBEX.Controls.ChildGridControls
             if (!string.IsNullOrEmpty(formattedValue) && value != null)
             {
                 decimal dValue = Convert.ToDecimal(value);
-                decimal dFormattedValue = Convert.ToDecimal(formattedValue);
+                decimal dFormattedValue;
 
-                if (dValue == dFormattedValue)
+                if (decimal.TryParse(formattedValue, out dFormattedValue) && dValue == dFormattedValue)
                 {
                     if (this.ZeroIsShown || dValue != 0)
                     {
