@@ -124,7 +124,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                     throw new InvalidOperationException("This column has no template");
                 }
                 OptionTemplate().InputMask = value;
-                if (this.DataGridView != null && this.DataGridView.CurrentCell != null && this.DataGridView.CurrentCell is OptionCell)
+                if (this.DataGridView != null && this.DataGridView.CurrentCell != null && this.DataGridView.CurrentCell is OptionCell && this.DataGridView.CurrentCell.ColumnIndex == this.Index)
                 {
                     (this.DataGridView.CurrentCell as OptionCell).SetInputMask(this.DataGridView.CurrentCell.RowIndex, value); ;
                 }
