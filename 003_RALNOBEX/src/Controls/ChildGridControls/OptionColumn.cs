@@ -138,7 +138,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                     if (this.DataGridView.CurrentCell != null)
                     {
                         var cell = this.DataGridView.CurrentCell;
-                        if (cell is OptionCell)
+                        if (cell is OptionCell && cell.ColumnIndex == this.Index)
                         {
                             (cell as OptionCell).SetInputMaskRowValue(this.DataGridView.CurrentCell.RowIndex, value);
                         }
