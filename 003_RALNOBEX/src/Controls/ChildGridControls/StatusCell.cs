@@ -21,8 +21,8 @@ namespace RALNOBEX.Controls.ChildGridControls
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
             Object fmtValue = null;
-            // Only a null reference gives no image; DBNull goes on to the casts below.
-            if (value == null)
+            // A null reference or DBNull gives no image.
+            if (value == null || value == DBNull.Value)
                 return fmtValue;
             // StatusField 0 and 2 expect a bool, and 1 expects an int of 0, 1 or 2. Any other int
             // or StatusField gives no image. A value of another type throws InvalidCastException.
