@@ -19,10 +19,11 @@ namespace RALNOBEX.Controls.ChildGridControls
         {
             get
             {
-                // The row must be bound through a DataRowView. Level falls back to 1 when the
-                // table has no Level column or the value is DBNull. A Level column that holds
-                // anything other than int throws on the cast.
-                DataRow row = ((DataRowView)OwningRow.DataBoundItem).Row;
+                // A bound row must be bound through a DataRowView. Level falls back to 1 when the
+                // row has no bound item, the table has no Level column or the value is DBNull. A
+                // Level column that holds anything other than int throws on the cast.
+                object item = OwningRow.DataBoundItem;
+                DataRow row = item != null ? ((DataRowView)item).Row : null;
                 if (row != null && row.Table.Columns.Contains("Level") && row["Level"] != DBNull.Value)
                     return (int)row["Level"];
                 else
