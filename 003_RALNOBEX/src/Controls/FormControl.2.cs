@@ -166,8 +166,8 @@ namespace RALNOBEX.Controls
             // or a button, so those controls keep their own Enter behaviour.
             if (msg.Msg == 0x100 && keyData == Keys.Enter && !(GetUserActiveControl() is DataGridView))
             {
-                if (!(GetUserActiveControl() is Button) ||
-                   GetUserActiveControl() is TextBox && !(GetUserActiveControl() as TextBox).Multiline)
+                if (!(GetUserActiveControl() is Button) &&
+                   !(GetUserActiveControl() is TextBox && (GetUserActiveControl() as TextBox).Multiline))
                 {
                     SelectNextControl(GetUserActiveControl(), true, true, true, true);
                     return true;
@@ -189,7 +189,7 @@ namespace RALNOBEX.Controls
                     // Otherwise the grid moves the row itself.
                     if ((GetUserActiveControl() as DataGridView).Rows.Count == 0 || (GetUserActiveControl() as DataGridView).CurrentRow.Index == (GetUserActiveControl() as DataGridView).Rows.Count - 1)
                     {
-                        SendKeys.Send("+{TAB}");
+                        SendKeys.Send("{TAB}");
                         return true;
                     }
                 }
@@ -218,7 +218,7 @@ namespace RALNOBEX.Controls
                         keyData == Keys.Right && (GetUserActiveControl() is TextBox && (GetUserActiveControl() as TextBox).SelectionStart == (GetUserActiveControl() as TextBox).Text.Length || 
                         GetUserActiveControl() is MaskedTextBox && (GetUserActiveControl() as MaskedTextBox).SelectionStart == (GetUserActiveControl() as MaskedTextBox).Text.Length || GetUserActiveControl() is TextOption))
                     {
-                        SendKeys.Send("+{TAB}");
+                        SendKeys.Send("{TAB}");
                         return true;
                     }
                 }
