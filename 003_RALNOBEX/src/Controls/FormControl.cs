@@ -132,7 +132,7 @@ namespace RALNOBEX.Controls
                 {
                     // Right only leaves a text box when the caret is at the end of the text, so it
                     // can still move the caret inside the text. A TextOption always leaves.
-                    if (keyData == Keys.Down || (keyData == Keys.Right && (GetUserActiveControl() is TextBox && (GetUserActiveControl() as TextBox).SelectionStart == (GetUserActiveControl() as TextBox).Text.Length) || (GetUserActiveControl() is MaskedTextBox && (GetUserActiveControl() as MaskedTextBox).SelectionStart == (GetUserActiveControl() as MaskedTextBox).Text.Length) || GetUserActiveControl() is TextOption))
+                    if (keyData == Keys.Down || (keyData == Keys.Right && ((GetUserActiveControl() is TextBox && (GetUserActiveControl() as TextBox).SelectionStart == (GetUserActiveControl() as TextBox).Text.Length) || (GetUserActiveControl() is MaskedTextBox && (GetUserActiveControl() as MaskedTextBox).SelectionStart == (GetUserActiveControl() as MaskedTextBox).Text.Length) || GetUserActiveControl() is TextOption)))
                     {
                         SendKeys.Send("{TAB}");
                         return true;
@@ -142,7 +142,7 @@ namespace RALNOBEX.Controls
                 if (msg.Msg == WM_KEYDOWN && !GridSearchBrowser.Visible && !(GetUserActiveControl() is DataGridView) && !(GetUserActiveControl() is ListView))
                 {
                     // Left only leaves when the caret is at position 0.
-                    if (keyData == Keys.Up || (keyData == Keys.Left && (GetUserActiveControl() is TextBox && (GetUserActiveControl() as TextBox).SelectionStart == 0) || (GetUserActiveControl() is MaskedTextBox && (GetUserActiveControl() as MaskedTextBox).SelectionStart == 0) || GetUserActiveControl() is TextOption))
+                    if (keyData == Keys.Up || (keyData == Keys.Left && ((GetUserActiveControl() is TextBox && (GetUserActiveControl() as TextBox).SelectionStart == 0) || (GetUserActiveControl() is MaskedTextBox && (GetUserActiveControl() as MaskedTextBox).SelectionStart == 0) || GetUserActiveControl() is TextOption)))
                     {
                         SendKeys.Send("+{TAB}");
                         return true;
