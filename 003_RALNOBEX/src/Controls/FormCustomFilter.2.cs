@@ -41,16 +41,22 @@ namespace RALNOBEX.Controls
       cboCondition1.Items[3] = EZInstance.GetTextString(1609) + " (>=)";
       cboCondition1.Items[4] = EZInstance.GetTextString(1610) + " (<)";
       cboCondition1.Items[5] = EZInstance.GetTextString(1611) + " (<=)";
-      cboCondition1.Items[6] = EZInstance.GetTextString(1612) + " (like ...%)";
-      cboCondition1.Items[7] = EZInstance.GetTextString(1613) + " (like %...%)";
+      if (cboCondition1.Items.Count > 6)
+      {
+        cboCondition1.Items[6] = EZInstance.GetTextString(1612) + " (like ...%)";
+        cboCondition1.Items[7] = EZInstance.GetTextString(1613) + " (like %...%)";
+      }
       cboCondition2.Items[0] = EZInstance.GetTextString(1607) + " (=)";
       cboCondition2.Items[1] = EZInstance.GetTextString(424) + " (<>)";
       cboCondition2.Items[2] = EZInstance.GetTextString(1608) + " (>)";
       cboCondition2.Items[3] = EZInstance.GetTextString(1609) + " (>=)";
       cboCondition2.Items[4] = EZInstance.GetTextString(1610) + " (<)";
       cboCondition2.Items[5] = EZInstance.GetTextString(1611) + " (<=)";
-      cboCondition2.Items[6] = EZInstance.GetTextString(1612) + " (like ...%)";
-      cboCondition2.Items[7] = EZInstance.GetTextString(1613) + " (like %...%)";
+      if (cboCondition2.Items.Count > 6)
+      {
+        cboCondition2.Items[6] = EZInstance.GetTextString(1612) + " (like ...%)";
+        cboCondition2.Items[7] = EZInstance.GetTextString(1613) + " (like %...%)";
+      }
 
       // Set Local grid view
       if (this.gridView != LocalGridView)
@@ -279,10 +285,29 @@ namespace RALNOBEX.Controls
         // Numeric and date columns drop the last two entries, "like ...%" and "like %...%". Each
         // list keeps six items and indexes 0 to 5 still map to the same operators in
         // GetConditionOperator.
-        cboCondition1.Items.RemoveAt(cboCondition1.Items.Count - 1);
-        cboCondition1.Items.RemoveAt(cboCondition1.Items.Count - 1);
-        cboCondition2.Items.RemoveAt(cboCondition2.Items.Count - 1);
-        cboCondition2.Items.RemoveAt(cboCondition2.Items.Count - 1);
+        if (cboCondition1.Items.Count > 6)
+        {
+          cboCondition1.Items.RemoveAt(cboCondition1.Items.Count - 1);
+          cboCondition1.Items.RemoveAt(cboCondition1.Items.Count - 1);
+        }
+        if (cboCondition2.Items.Count > 6)
+        {
+          cboCondition2.Items.RemoveAt(cboCondition2.Items.Count - 1);
+          cboCondition2.Items.RemoveAt(cboCondition2.Items.Count - 1);
+        }
+      }
+      else
+      {
+        if (cboCondition1.Items.Count == 6)
+        {
+          cboCondition1.Items.Add(EZInstance.GetTextString(1612) + " (like ...%)");
+          cboCondition1.Items.Add(EZInstance.GetTextString(1613) + " (like %...%)");
+        }
+        if (cboCondition2.Items.Count == 6)
+        {
+          cboCondition2.Items.Add(EZInstance.GetTextString(1612) + " (like ...%)");
+          cboCondition2.Items.Add(EZInstance.GetTextString(1613) + " (like %...%)");
+        }
       }
 
       cboCondition1.SelectedIndex = 0;
