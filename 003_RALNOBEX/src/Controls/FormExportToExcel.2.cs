@@ -236,7 +236,9 @@ namespace RALNOBEX.Controls
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = ".";
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = ",";
 
-            Microsoft.Office.Interop.Excel.Application xla;
+            Microsoft.Office.Interop.Excel.Application xla = null;
+            try
+            {
             try
             {
                 // Reuse a running Excel instance when there is one. If none is running,
@@ -399,7 +401,7 @@ namespace RALNOBEX.Controls
                         if (GetDataTable().Columns[GetDataGridView().Columns[gridcol].DataPropertyName].DataType == typeof(DateTime))
                             sourceSheet.Columns[dtui, Type.Missing].HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
                         for (int rowui = 0; rowui < GetDataGridView().Rows.Count; rowui++)
-                            dataTable[rowui, GetDataGridView().Columns[gridcol].DisplayIndex] = FormatValue(GetDataGridView()[gridcol, rowui].Value);
+                            dataTable[rowui, IsGrid ? GetDataGridView().Columns[gridcol].DisplayIndex : dtui - 1] = FormatValue(GetDataGridView()[gridcol, rowui].Value);
                     }
                 }
                 Microsoft.Office.Interop.Excel.Range c1 = (Microsoft.Office.Interop.Excel.Range)sourceSheet.Cells[crow + 1, 1];
@@ -483,8 +485,11 @@ namespace RALNOBEX.Controls
             // closes it.
             sourceWorkbook.Saved = true;
 
-
-            xla.DisplayAlerts = true;
+            }
+            finally
+            {
+            if (xla != null)
+                xla.DisplayAlerts = true;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = _numberDecimalSeparator;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = _numberGroupSeparator;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = _numberNegativeSign;
@@ -492,6 +497,7 @@ namespace RALNOBEX.Controls
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = _currencyDecimalSeparator;
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = _currencyGroupSeparator;
             Thread.CurrentThread.CurrentCulture = oldCI;
+            }
             // Excel is shown with the new workbook open and is left running for the user.
             xla.Visible = true;
         }
