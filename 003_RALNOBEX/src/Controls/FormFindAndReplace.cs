@@ -295,8 +295,8 @@ namespace RALNOBEX.Controls
             while ((xCheckCells != xOriginalCells) || (yCheckCells != yOriginalCells))
             {
                 DataGridViewCell ret = null;
-                // Cells in hidden columns are never matched.
-                if (cellProvider.Columns[yCheckCells].Visible)
+                // Cells in hidden columns or hidden rows are never matched.
+                if (cellProvider.Columns[yCheckCells].Visible && cellProvider.Rows[xCheckCells].Visible)
                 {
                     if (StringContainToString(cellProvider[yCheckCells, xCheckCells].FormattedValue.ToString(), strFind, casesens))
                     {
