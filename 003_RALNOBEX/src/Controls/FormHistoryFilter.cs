@@ -197,9 +197,9 @@ namespace RALNOBEX.Controls
         {
             get
             {
-                // Returns an empty string when the list has no items. The value comes from the
+                // Returns an empty string when the list has no items or no selection. The value comes from the
                 // "InvoiceCode" column set as ValueMember.
-                if ((comboxHisfilter1 != null) && (comboxHisfilter1.Items.Count > 0))
+                if ((comboxHisfilter1 != null) && (comboxHisfilter1.Items.Count > 0) && (comboxHisfilter1.SelectedValue != null))
                 {
                     return comboxHisfilter1.SelectedValue.ToString();
                 }
