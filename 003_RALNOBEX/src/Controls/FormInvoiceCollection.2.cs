@@ -854,6 +854,7 @@ namespace RALNOBEX.Controls
             // BtnCancel
             // 
             this.BtnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtnCancel.CausesValidation = false;
             this.BtnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.BtnCancel.Font = new System.Drawing.Font(resources.GetString("BtnCancel.Font"), 8.25F);
             this.BtnCancel.Location = new System.Drawing.Point(662, 587);
