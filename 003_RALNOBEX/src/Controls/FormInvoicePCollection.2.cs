@@ -53,10 +53,10 @@ namespace RALNOBEX.Controls
             this.txtReportSerial.Value = ((DataRowView) this.cboReportCollect.SelectedItem).Row[EZApp.StringResource.GetResource("CollectReportSerial")];
             this.txtReportTitle.Value = ((DataRowView) this.cboReportCollect.SelectedItem).Row[EZApp.StringResource.GetResource("CollectReportTitle")];
             this.txtReportTitle_E.Value = ((DataRowView) this.cboReportCollect.SelectedItem).Row[EZApp.StringResource.GetResource("CollectReportTitle_e")];
-            // The check reads the last two characters of the serial, so a serial shorter than two
-            // characters makes Substring throw. Comparing the upper-cased ending means a lowercase
+            // The check reads the last two characters of the serial; a serial shorter than two
+            // characters leaves prices enabled. Comparing the upper-cased ending means a lowercase
             // suffix in the data still matches.
-            if (this.txtReportSerial.Text.Substring(this.txtReportSerial.Text.Length - 2).ToUpper() == EZApp.StringResource.GetResource("CollectReportPrice_AfterTax"))
+            if (this.txtReportSerial.Text.Length >= 2 && this.txtReportSerial.Text.Substring(this.txtReportSerial.Text.Length - 2).ToUpper() == EZApp.StringResource.GetResource("CollectReportPrice_AfterTax"))
             {
                 this.txtreportprice.Value = EZApp.StringResource.GetResource("OptionDISABLE");
             }
