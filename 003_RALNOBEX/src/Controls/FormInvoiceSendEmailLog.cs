@@ -66,7 +66,7 @@ namespace RALNOBEX.Controls
         {
             // The table is bound through a BindingSource, so each grid row's DataBoundItem is a
             // DataRowView over the matching DataRow.
-            dgvEmailLog.DataSource = new BindingSource(emailLog, emailLog.TableName);
+            dgvEmailLog.DataSource = new BindingSource(emailLog, string.Empty);
         }
 
         private void dgvEmailLog_CellEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
@@ -79,7 +79,14 @@ namespace RALNOBEX.Controls
                 
                 // LoadXml throws if the stored EmailData text is not well-formed XML, so the
                 // details are not refreshed for such a row.
-                doc.LoadXml(((DataRowView)dgvEmailLog.CurrentRow.DataBoundItem).Row["EmailData"].ToString());
+                try
+                {
+                    doc.LoadXml(((DataRowView)dgvEmailLog.CurrentRow.DataBoundItem).Row["EmailData"].ToString());
+                }
+                catch (XmlException)
+                {
+                    return;
+                }
 
                 if (doc != null)
                 {
