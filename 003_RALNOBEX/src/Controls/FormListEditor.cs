@@ -887,8 +887,18 @@ namespace RALNOBEX.Controls
 				}
 				OnSave();
 			}
-			else if (!ShowEditButton && ValidateLastControl() && OnSave())
-				Close();
+			else if (!ShowEditButton)
+			{
+				if (this.ActiveControl is System.Windows.Forms.IDataGridViewEditingControl
+					&& this.ActiveControl.Parent != null
+					&& this.ActiveControl.Parent.Parent != null
+					&& this.ActiveControl.Parent.Parent is DataGridView)
+				{
+					(this.ActiveControl.Parent.Parent as DataGridView).EndEdit();
+				}
+				if (ValidateLastControl() && OnSave())
+					Close();
+			}
 		}
 
 		private void OnClick_btnAdd(object sender, EventArgs e)
