@@ -1555,10 +1555,10 @@ namespace RALNOBEX.Controls
                     {
                         try
                         {
-                            // Unboxing must match the boxed type exactly. A boxed decimal is added
-                            // directly, and any other type falls through to the int unboxing
-                            // below.
-                            sum = sum + (decimal)cell.Value;
+                            // The value is converted rather than unboxed, so any boxed numeric
+                            // type such as Double or Int16 is added without an exact type
+                            // match.
+                            sum = sum + Convert.ToDecimal(cell.Value);
                         }
                         catch
                         {
@@ -1583,7 +1583,7 @@ namespace RALNOBEX.Controls
                         {
                             try
                             {
-                                sum = sum + (decimal)cell.Value;
+                                sum = sum + Convert.ToDecimal(cell.Value);
                             }
                             catch
                             {
@@ -1657,7 +1657,7 @@ namespace RALNOBEX.Controls
                     ((DataSet)source.DataSource).Tables[0],
                     (FirstFilter.Equals(string.Empty) ? string.Empty : (FirstFilter + " AND "))
                     + ps_FieldName + " " + NorvaVel.EZConstant.cLikeOrder + " '"
-                    + ps_SearchedText.ToString().Replace(NorvaVel.EZConstant.cSQLWildCharValue, NorvaVel.EZConstant.cWildCharValue) + NorvaVel.EZConstant.cSQLWildCharValue + "'",
+                    + ps_SearchedText.ToString().Replace("'", "''").Replace(NorvaVel.EZConstant.cSQLWildCharValue, NorvaVel.EZConstant.cWildCharValue) + NorvaVel.EZConstant.cSQLWildCharValue + "'",
                     string.Empty,
                     DataViewRowState.OriginalRows);
 
@@ -1825,7 +1825,7 @@ namespace RALNOBEX.Controls
                 //Tìm column mã hàng và set giá trị cho nó
                 foreach (DataGridViewColumn column in LocalGridBrowser.Columns)
                 {
-                    if (column.DataPropertyName.ToUpper() == localFieldName.ToUpper())
+                    if (LocalGridBrowser.CurrentRow != null && column.DataPropertyName.ToUpper() == localFieldName.ToUpper())
                     {
                         this.LocalGridBrowser.CurrentCell = LocalGridBrowser[column.Index, LocalGridBrowser.CurrentRow.Index];
                         break;
@@ -2332,7 +2332,7 @@ namespace RALNOBEX.Controls
             this.toolStripMenuStopDate.Name = "toolStripMenuStopDate";
             this.toolStripMenuStopDate.Size = new System.Drawing.Size(233, 22);
             this.toolStripMenuStopDate.Text = "Stop date";
-            this.toolStripMenuStopDate.Click += new System.EventHandler(this.toolStripMenuStatus_Click);
+            this.toolStripMenuStopDate.Click += new System.EventHandler(this.toolStripMenuStopDate_Click);
             // 
             // toolStripSeparator11
             // 
@@ -2344,7 +2344,7 @@ namespace RALNOBEX.Controls
             this.toolStripMenuStatus.Name = "toolStripMenuStatus";
             this.toolStripMenuStatus.Size = new System.Drawing.Size(233, 22);
             this.toolStripMenuStatus.Text = "Status";
-            this.toolStripMenuStatus.Click += new System.EventHandler(this.toolStripMenuStopDate_Click);
+            this.toolStripMenuStatus.Click += new System.EventHandler(this.toolStripMenuStatus_Click);
             // 
             // toolStripSeparator22
             // 
