@@ -1996,13 +1996,13 @@ namespace RALNOBEX.Controls
                     {
                         try
                         {
-                            // Boxed values are unboxed as decimal first; a cell holding an int
-                            // falls through to the int cast.
+                            // Boxed values are unboxed as decimal first; a cell holding any other
+                            // numeric type falls through to a conversion.
                             num += (decimal)cell2.Value;
                         }
                         catch
                         {
-                            num += (int)cell2.Value;
+                            num += Convert.ToDecimal(cell2.Value);
                         }
                     }
                 }
@@ -2019,7 +2019,7 @@ namespace RALNOBEX.Controls
                         }
                         catch
                         {
-                            num += (int)cell3.Value;
+                            num += Convert.ToDecimal(cell3.Value);
                         }
                     }
                 }
@@ -2374,7 +2374,7 @@ namespace RALNOBEX.Controls
             {
                 foreach (DataGridViewColumn column in this.gridBrowser.Columns)
                 {
-                    if (column.DataPropertyName.ToUpper() == this.LocalFieldName.ToUpper())
+                    if ((this.gridBrowser.CurrentRow != null) && (column.DataPropertyName.ToUpper() == this.LocalFieldName.ToUpper()))
                     {
                         this.gridBrowser.CurrentCell = this.gridBrowser[column.Index, this.gridBrowser.CurrentRow.Index];
                         break;
