@@ -210,9 +210,9 @@ namespace RALNOBEX.Controls
 					numcitem.HeaderText = (string)ColNames[i][1];
 					numcitem.ZeroIsShown = false;
 
-					// Index 3 is optional; when it is null the numeric column falls back to
+					// Index 3 is optional; when it is absent or null the numeric column falls back to
 					// precision 10 and 2 decimals both on and off focus.
-					if(ColNames[i][3] != null)
+					if(ColNames[i].Length > 3 && ColNames[i][3] != null)
 						numcitem.UserTextNumericFormat = (EZInstance.TextNumericFormat)ColNames[i][3];
 					else
 					{
