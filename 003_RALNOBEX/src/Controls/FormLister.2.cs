@@ -290,9 +290,9 @@ namespace RALNOBEX.Controls
                     // is still attached to its table then gets the master-row hook.
                     if (MasterOrDetail == false)
                     {
-                        // LocalMasterRow's getter itself assigns "-1" to this property when no row
-                        // is set.
-                        if (LocalMasterRow.RowState != DataRowState.Detached)
+                        // A missing master row is skipped, so this property is not re-entered
+                        // from LocalMasterRow's getter.
+                        if (_masterRow != null && _masterRow.RowState != DataRowState.Detached)
                         {
                             OnUpdateMasterRow();
                         }
@@ -863,14 +863,14 @@ namespace RALNOBEX.Controls
                     {
                         try
                         {
-                            // Unboxing needs the exact boxed type. A boxed Int32 throws
-                            // InvalidCastException on the decimal cast and is added through the
-                            // Int32 cast instead.
+                            // Unboxing needs the exact boxed type. Other numeric types throw
+                            // InvalidCastException on the decimal cast and are converted
+                            // instead.
                             iSum += (decimal)currCell.Value;
                         }
                         catch (Exception)
                         {
-                            iSum += (Int32)currCell.Value;
+                            iSum += Convert.ToDecimal(currCell.Value);
                         }
                     }
                 }
@@ -892,12 +892,12 @@ namespace RALNOBEX.Controls
                             try
                             {
                                 // Same unboxing fallback as the single-column case: decimal first,
-                                // then Int32.
+                                // then conversion.
                                 iSum += (decimal)currCell.Value;
                             }
                             catch
                             {
-                                iSum += (Int32)currCell.Value;
+                                iSum += Convert.ToDecimal(currCell.Value);
                             }
                         }
                     }
