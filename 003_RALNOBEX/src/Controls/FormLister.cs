@@ -1237,10 +1237,8 @@ namespace RALNOBEX.Controls
                         localMasterInvoiceOrder = value;
                         this.OnViewDetail();
                     }
-                    // Reading LocalMasterRow here also resets MasterInvoiceOrder to "0" when no
-                    // row is stored, which re-enters this setter once. That inner call skips the
-                    // detail refresh for "0" only if "0" is already the current order.
-                    if (!MasterOrDetail && LocalMasterRow.RowState != DataRowState.Detached)
+                    // The editor refreshes only when a master row is stored and still attached.
+                    if (!MasterOrDetail && localMasterRow != null && LocalMasterRow.RowState != DataRowState.Detached)
                     {
                         this.OnViewFormEditor();
                     }
@@ -2055,14 +2053,14 @@ namespace RALNOBEX.Controls
                     if (!gridcell.Value.Equals(System.DBNull.Value))
                     {
                         // A boxed value unboxes only to its exact type. Decimal is tried first,
-                        // then int. Int16 or Int64 values still throw from the fallback cast.
+                        // then other integer types are converted to decimal.
                         try
                         {
                             totalSum += (decimal)gridcell.Value;
                         }
                         catch
                         {
-                            totalSum += (int)gridcell.Value;
+                            totalSum += Convert.ToDecimal(gridcell.Value);
                         }
                     }
                 }
@@ -2090,7 +2088,7 @@ namespace RALNOBEX.Controls
                         }
                         catch
                         {
-                            totalSum += (int)gridcell.Value;
+                            totalSum += Convert.ToDecimal(gridcell.Value);
                         }
                     }
                 }
