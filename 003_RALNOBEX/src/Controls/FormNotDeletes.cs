@@ -8,7 +8,7 @@ namespace RALNOBEX.Controls
 		private DataTable LocalNotDeleteDataTable;
 
 		/// <summary>
-		/// The table must not be null, because the setter reads its TableName to bind the grid.
+		/// The table must not be null, because the setter binds the grid to it.
 		/// </summary>
 		public FormNotDeletes(string ps_WarningMessage, DataTable po_NotDeleteDataTable)
 		{
@@ -42,7 +42,7 @@ namespace RALNOBEX.Controls
 				// Columns come only from the designer, bound to TableName, PaymentNO and
 				// ClaimType, so the table must supply those names. Rows are shown sorted by
 				// TableName.
-				browser.DataSource =  new BindingSource(LocalNotDeleteDataTable, LocalNotDeleteDataTable.TableName);
+				browser.DataSource =  new BindingSource(LocalNotDeleteDataTable, string.Empty);
 				(browser.DataSource as BindingSource).Sort = "TableName";
 			}
 		}
