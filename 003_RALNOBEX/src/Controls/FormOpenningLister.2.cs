@@ -700,7 +700,7 @@ namespace RALNOBEX.Controls
 					DataGridViewCell dataGridViewCell = base.ActiveGridBrowser[base.ActiveGridBrowser.CurrentCell.ColumnIndex, i];
 					if (!dataGridViewCell.Value.Equals(DBNull.Value))
 					{
-						num += (decimal)dataGridViewCell.Value;
+						num += Convert.ToDecimal(dataGridViewCell.Value);
 					}
 				}
 			}
@@ -710,7 +710,7 @@ namespace RALNOBEX.Controls
 				{
 					if (!current.Value.Equals(DBNull.Value) && (current.ValueType.ToString() == d.dv(-2038284683) || current.ValueType.ToString() == d.dv(-2038296921) || current.ValueType.ToString() == d.dv(-2038284722) || current.ValueType.ToString() == d.dv(-2038284623) || current.ValueType.ToString() == d.dv(-2038284636) || current.ValueType.ToString() == d.dv(-2038284722)))
 					{
-						num += (decimal)current.Value;
+						num += Convert.ToDecimal(current.Value);
 					}
 				}
 			}
