@@ -244,9 +244,9 @@ namespace RALNOBEX.Controls
                 if (LocalTableField != value)
                 {
                     LocalTableField = value;
-                    // The grid binds through a BindingSource that uses the table name as
+                    // The grid binds through a BindingSource over the table itself, with no
                     // DataMember. Assigning the same table again does not rebind.
-                    this.DataGridBrowser.DataSource = new BindingSource(LocalTable, LocalTable.TableName);
+                    this.DataGridBrowser.DataSource = new BindingSource(LocalTable, string.Empty);
                 }
             }
         }
