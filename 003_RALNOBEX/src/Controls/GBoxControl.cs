@@ -108,9 +108,9 @@ namespace RALNOBEX.Controls
                 {
                     RadioButton button = null;
                     int num = 0;
-                    // Starts from the first child's TabIndex, so the first loop finds the radio
-                    // button with the lowest TabIndex only if it is not above that of Controls[0].
-                    int num2 = this.Controls[0].TabIndex;
+                    // Starts above every TabIndex, so the first loop finds the radio button with
+                    // the lowest TabIndex whatever the type of Controls[0].
+                    int num2 = int.MaxValue;
                     int num3 = 0;
                     foreach (Control control in this.Controls)
                     {
