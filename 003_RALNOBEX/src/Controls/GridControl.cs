@@ -90,7 +90,7 @@ namespace RALNOBEX.Controls
             // exact key combination.
             if (((msg.Msg != 0x100) && (keyData == (Keys.Back | Keys.Space | Keys.Alt))) && ((this.CurrentCell != null) && (base.Columns[this.CurrentCell.ColumnIndex].HeaderCell is ChildGridControls.HeaderControl)))
             {
-                (base.Columns[this.CurrentCell.ColumnIndex].HeaderCell as ChildGridControls.HeaderControl).ShowDropDownList(this.CurrentCell.Value.ToString());
+                (base.Columns[this.CurrentCell.ColumnIndex].HeaderCell as ChildGridControls.HeaderControl).ShowDropDownList(Convert.ToString(this.CurrentCell.Value));
                 return true;
             }
             // This branch covers every case except the non key-down combination that clears the
@@ -115,7 +115,11 @@ namespace RALNOBEX.Controls
                 {
                     columnIndex = this.CurrentCell.ColumnIndex;
                 }
-                (base.DataSource as IBindingListView).Filter = null;
+                IBindingListView view = base.DataSource as IBindingListView;
+                if (view != null)
+                {
+                    view.Filter = null;
+                }
                 if (columnIndex >= 0)
                 {
                     base.CurrentCell = base[columnIndex, this.CurrentCell.RowIndex];
@@ -136,7 +140,7 @@ namespace RALNOBEX.Controls
                     this.findAndReplaceForm.BringToFront();
                 }
             }
-            else if ((keyData == (Keys.E | Keys.Control)) && (this.CurrentCell != null))
+            else if ((keyData == (Keys.E | Keys.Control)) && (this.CurrentCell != null) && (base.Columns[this.CurrentCell.ColumnIndex].HeaderCell is ChildGridControls.HeaderControl))
             {
                 (base.Columns[this.CurrentCell.ColumnIndex].HeaderCell as ChildGridControls.HeaderControl).ShowDropDownList();
             }
@@ -163,7 +167,7 @@ namespace RALNOBEX.Controls
                         this.BeginEdit(false);
                     }
                 }
-                else if ((!(this.CurrentCell is DataGridViewCheckBoxCell) && !(this.CurrentCell is OptionCell)) && !string.IsNullOrEmpty(Clipboard.GetText()))
+                else if ((!(this.CurrentCell is DataGridViewCheckBoxCell) && !(this.CurrentCell is OptionCell) && !(this.CurrentCell is DataGridViewComboBoxCell)) && !string.IsNullOrEmpty(Clipboard.GetText()))
                 {
                     // The caret position is taken before any edit starts. Outside edit mode the
                     // whole text is replaced and the caret goes to the end of the pasted text.
@@ -240,7 +244,7 @@ namespace RALNOBEX.Controls
                 NumericCell numericCell = this.CurrentCell as NumericCell;
                 // A numeric cell blocks leaving when it is empty, DBNull or zero and zero is not
                 // allowed, or when CheckMovable fails, as long as the cell is editable.
-                if (!numericCell.ReadOnly && (((((numericCell.Value.ToString().Equals(string.Empty) || numericCell.Value.Equals(DBNull.Value)) || Convert.ToDecimal(numericCell.Value).Equals(Convert.ToDecimal(0))) && !numericCell.ZeroIsValid) || !numericCell.CheckMovable)))
+                if (!numericCell.ReadOnly && (((((Convert.ToString(numericCell.Value).Equals(string.Empty) || numericCell.Value.Equals(DBNull.Value)) || Convert.ToDecimal(numericCell.Value).Equals(Convert.ToDecimal(0))) && !numericCell.ZeroIsValid) || !numericCell.CheckMovable)))
                 {
                     e.Cancel = true;
                 }
