@@ -354,7 +354,7 @@ namespace RALNOBEX.Controls
                 
                 // Insert needs a row below the current one, so it does nothing on the last row or
                 // when there is a single row.
-                if (CurrentCell.IsInEditMode == false && Rows.Count > 1 && CurrentCell.RowIndex < (Rows.Count -1))
+                if (CurrentCell != null && CurrentCell.IsInEditMode == false && Rows.Count > 1 && CurrentCell.RowIndex < (Rows.Count -1))
                 {
 
                     OnValidating(new CancelEventArgs());
@@ -376,14 +376,14 @@ namespace RALNOBEX.Controls
             else if (keyData == Keys.Delete)
             { 
                 //校验单元格是否处于编辑状态,可读状态
-                if (CurrentCell.IsInEditMode == false && CurrentCell.ReadOnly == false)
+                if (CurrentCell != null && CurrentCell.IsInEditMode == false && CurrentCell.ReadOnly == false)
                 {
                     if (CurrentRow != null && CurrentRow.DataBoundItem != null)
                     {
                         // The grid is expected to be bound to a DataView or DataTable; the cast
                         // fails for any other kind of item.
                         DataRow rowSel = ((DataRowView)CurrentRow.DataBoundItem).Row;
-                        if (rowSel != null && Columns[CurrentCell.ColumnIndex].DataPropertyName != null)
+                        if (rowSel != null && !string.IsNullOrEmpty(Columns[CurrentCell.ColumnIndex].DataPropertyName))
                         { 
                             //单元格类型判断
 
@@ -426,7 +426,7 @@ namespace RALNOBEX.Controls
             else if (keyData == (Keys.Space | Keys.Control))
             {
                 //校验单元格是否处于编辑状态,可读状态
-                if (CurrentCell.IsInEditMode == false && CurrentCell.ReadOnly == false)
+                if (CurrentCell != null && CurrentCell.IsInEditMode == false && CurrentCell.ReadOnly == false)
                 {
                     // BeginEdit(false) opens the editor without selecting the cell's contents.
                     BeginEdit(false);
