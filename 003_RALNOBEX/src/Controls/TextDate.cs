@@ -50,7 +50,16 @@ namespace RALNOBEX.Controls
         {
             get
             {
-                return DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
+                // Single-letter day or month fields are widened to two letters.
+                string[] fields = DateTimeFormatInfo.CurrentInfo.ShortDatePattern.Split(new string[] { DateSeparator }, StringSplitOptions.None);
+                for (int i = 0; i < fields.Length; i++)
+                {
+                    if (fields[i] == "d" || fields[i] == "M")
+                    {
+                        fields[i] = fields[i] + fields[i];
+                    }
+                }
+                return string.Join(DateSeparator, fields);
             }
         }
 
@@ -729,10 +738,12 @@ namespace RALNOBEX.Controls
                 else
                 {
                     // DateTime mode formats with the short date pattern plus " HH:mm", matching
-                    // the mask layout. Time mode uses the same string.
+                    // the mask layout. Time mode uses "HH:mm" alone.
                     Text = DateTimeFormat == DateTimeFormatType.Date
-                        ? ((DateTime)value).ToShortDateString()
-                        : ((DateTime)value).ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + DateTimeSeparator + "HH:mm");
+                        ? ((DateTime)value).ToString(ShortDatePattern)
+                        : DateTimeFormat == DateTimeFormatType.Time
+                            ? ((DateTime)value).ToString("HH:mm")
+                            : ((DateTime)value).ToString(ShortDatePattern + DateTimeSeparator + "HH:mm");
                     SelectionStart = 0;
                     SelectCurrentPart();
                 }
@@ -936,7 +947,7 @@ namespace RALNOBEX.Controls
                     }
                     break;
                 case DateTimePart.Year:
-                    if (YearLastIndex >= 0)
+                    if (YearLastIndex >= 0 && DateTimeFormat != DateTimeFormatType.Time)
                     {
                         s = CurrentMask.Substring(YearStartIndex, YearLastIndex - YearStartIndex + 1).Trim();
                     }
