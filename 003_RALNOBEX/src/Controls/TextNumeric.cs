@@ -327,6 +327,7 @@ namespace RALNOBEX.Controls
 						// The guard keeps FormatNumeric from turning the empty text back into "0".
 						this.ib_disableTextChange = true;
 						this.Text = string.Empty;
+						this.ib_disableTextChange = false;
 					}
 					this.id_Number = Convert.ToDecimal(0);
 					this.id_Scale = Convert.ToDecimal(0);
@@ -366,8 +367,10 @@ namespace RALNOBEX.Controls
 					{
 						this.ib_disableTextChange = true;
 						this.Text = string.Empty;
+						this.ib_disableTextChange = false;
 					}
 					this.id_Number = Convert.ToDecimal(0);
+					this.id_Scale = Convert.ToDecimal(0);
 					this.OnNumericValueChanged(new System.EventArgs());
 				}
 				else if (!value.Equals(this.id_Number))
@@ -392,7 +395,7 @@ namespace RALNOBEX.Controls
 			get
 			{
 				// Compares with the value captured on Enter; a zero reads as DBNull on both sides.
-				return (!(this.OldValue.Equals(this.Value)));
+				return (!object.Equals(this.OldValue, this.Value));
 			}
 		}
 
@@ -424,6 +427,7 @@ namespace RALNOBEX.Controls
 			if (!ZeroIsShown && (id_Scale == 0))
 			{
 				this.Text = string.Empty;
+				ib_disableTextChange = false;
 				return;
 			}
 			// display all decimal places regardless of whether the decimal field has Zeroes
@@ -611,6 +615,7 @@ namespace RALNOBEX.Controls
 				bDecimalChunk = (this.SelectionStart == Text.IndexOf(DecimalSymbol()));
 			}
 			Keys key = e.KeyCode;
+			double selectedNumber;
 			if (key == Keys.Delete)
 			{
 				if (bDecimalChunk)
@@ -646,7 +651,7 @@ namespace RALNOBEX.Controls
 						e.Handled = true;
 						return;
 					}
-					else if (this.SelectionLength > 0 && this.SelectedText != "-" && System.Convert.ToDouble(this.SelectedText) == Math.Abs(Convert.ToDouble(Text))) // If selected parts of text
+					else if (this.SelectionLength > 0 && this.SelectedText != "-" && double.TryParse(this.SelectedText, out selectedNumber) && selectedNumber == Math.Abs(Convert.ToDouble(Text))) // If selected parts of text
 					{
 						Text = "0";
 						SelectionStart = 1;
@@ -695,10 +700,10 @@ namespace RALNOBEX.Controls
 					if (selLength == 0)
 					{
 						cursorPos = SelectionStart;
-						Text = System.Convert.ToString(Convert.ToDouble(Text)*-1);
+						Text = System.Convert.ToString(Convert.ToDecimal(Text)*-1);
 						// Negating drops the minus sign; FormatNumeric reformats the result, and
 						// the caret moves one left for the removed sign.
-						SelectionStart = cursorPos-1;
+						SelectionStart = Math.Max(0, cursorPos-1);
 					}
 					else
 					{
@@ -721,8 +726,8 @@ namespace RALNOBEX.Controls
 					if (selLength == 0)
 					{
 						int cursorPos = SelectionStart;
-						Text = System.Convert.ToString(Convert.ToDouble(Text)*-1);
-						SelectionStart = cursorPos-1;
+						Text = System.Convert.ToString(Convert.ToDecimal(Text)*-1);
+						SelectionStart = Math.Max(0, cursorPos-1);
 						e.Handled = true;
 					}
 					else if (this.TextLength == this.SelectionLength)
