@@ -15,7 +15,7 @@ namespace RALNOBEX.Controls
 		protected int ii_KeyOrder;
 		/// <summary>
 		/// Both tables are keyed by list position from 0. FirstTable holds each entry's uppercased
-		/// first character and KeyTable the entry itself.
+		/// first character (empty for an empty entry) and KeyTable the entry itself.
 		/// </summary>
 		protected Hashtable FirstTable = new Hashtable();
 		protected Hashtable KeyTable = new Hashtable();
@@ -71,11 +71,11 @@ namespace RALNOBEX.Controls
 						{
 							ls_ReturnMask = ls_KeyString;
 						}
-						FirstTable.Add(liIndex, ls_KeyString.Substring(0, 1).ToUpper());
+						FirstTable.Add(liIndex, ls_KeyString.Length > 0 ? ls_KeyString.Substring(0, 1).ToUpper() : string.Empty);
 						KeyTable.Add(liIndex, ls_KeyString);
 						liIndex++;
 					}
-					FirstTable.Add(liIndex, ls_ShowMask.Substring(0, 1).ToUpper());
+					FirstTable.Add(liIndex, ls_ShowMask.Length > 0 ? ls_ShowMask.Substring(0, 1).ToUpper() : string.Empty);
 					KeyTable.Add(liIndex, ls_ShowMask);
 
 					// Text already in the list is kept and KeyOrder follows it; anything else is
