@@ -700,12 +700,13 @@ namespace RALNOBEX.Controls
             if (!_checkTextCancelled)
             {
                 if (_maximumRows == 0)
-                    searchCommandOrder = "SELECT DISTINCT TOP " + TextSearchedContents + " FROM " + TableName + " WHERE ";
+                    searchCommandOrder = "SELECT DISTINCT " + TextSearchedContents + " FROM " + TableName + " WHERE ";
                 else
                     searchCommandOrder = "SELECT DISTINCT TOP " + _maximumRows + " " + TextSearchedContents + " FROM " + TableName + " WHERE ";
                 if (_searchByWords && content.Contains(" "))
                 {
                     beginWith = false;
+                    searchCommandOrder = searchCommandOrder + "(";
                     var strArray = content.Split(' ');
                     foreach (var t in strArray)
                     {
@@ -939,7 +940,7 @@ namespace RALNOBEX.Controls
                 return;
             }
 
-            searchCommandOrder = "SELECT DISTINCT TOP " + TextSearchedContents + " FROM " + TableName + " WHERE " +
+            searchCommandOrder = "SELECT DISTINCT " + TextSearchedContents + " FROM " + TableName + " WHERE " +
                                  FieldName + " = '" +
                                  Text.Replace("'", "''") + "'";
             _tableSource = NorvaVel.NorvaVel.SelectTable(searchCommandOrder);
