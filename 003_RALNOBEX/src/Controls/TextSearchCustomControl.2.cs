@@ -166,6 +166,7 @@ namespace RALNOBEX.Controls
       {
         case Keys.Back:
           m_IsKeyUp = true;
+          m_IsNavigating = false;
           break;
         case Keys.Next:
           VM_KeyUP(34);
@@ -657,12 +658,12 @@ namespace RALNOBEX.Controls
               {
                 if (MatchCase)
                 {
-                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "(" : FirstFilter + " AND (");
+                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "((" : FirstFilter + " AND (((");
                   loo_Temp += "LEFT(" + Field + ", " + Convert.ToString(Word.Length) + ") LIKE N'%" + Word + "%')";
                 }
                 else
                 {
-                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "(" : FirstFilter + " AND (");
+                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "((" : FirstFilter + " AND (((");
                   loo_Temp += "UPPER(LEFT(" + Field + ", " + Convert.ToString(Word.Length) + ")) LIKE N'%" + Word.ToUpper() + "%')";
                 }
               }
@@ -670,12 +671,12 @@ namespace RALNOBEX.Controls
               {
                 if (MatchCase)
                 {
-                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "" : FirstFilter + " AND ");
+                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "(" : FirstFilter + " AND ((");
                   loo_Temp += Field + " = N'" + Word + "'";
                 }
                 else
                 {
-                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "" : FirstFilter + " AND ");
+                  loo_Temp += (FirstFilter.Equals(string.Empty) ? "(" : FirstFilter + " AND ((");
                   loo_Temp += "UPPER(" + Field + ") = N'" + Word.ToUpper() + "'";
                 }
 
@@ -691,22 +692,22 @@ namespace RALNOBEX.Controls
                 {
                   if (MatchCase)
                   {
-                    loo_Temp += " AND (LEFT(" + Field + ", " + Convert.ToString(Word.Length) + ") LIKE N'%" + Word + "%')";
+                    loo_Temp += ") AND ((LEFT(" + Field + ", " + Convert.ToString(Word.Length) + ") LIKE N'%" + Word + "%')";
                   }
                   else
                   {
-                    loo_Temp += " AND (UPPER(LEFT(" + Field + ", " + Convert.ToString(Word.Length) + ")) LIKE N'%" + Word.ToUpper() + "%')";
+                    loo_Temp += ") AND ((UPPER(LEFT(" + Field + ", " + Convert.ToString(Word.Length) + ")) LIKE N'%" + Word.ToUpper() + "%')";
                   }
                 }
                 else
                 {
                   if (MatchCase)
                   {
-                    loo_Temp += " AND " + Field + " = N'" + Word + "'";
+                    loo_Temp += ") AND (" + Field + " = N'" + Word + "'";
                   }
                   else
                   {
-                    loo_Temp += " AND UPPER(" + Field + ") = N'" + Word.ToUpper() + "'";
+                    loo_Temp += ") AND (UPPER(" + Field + ") = N'" + Word.ToUpper() + "'";
                   }
                 }
               }
@@ -751,12 +752,12 @@ namespace RALNOBEX.Controls
             {
               if (MatchCase)
               {
-                loo_Temp += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + " AND (");
+                loo_Temp += (FirstFilter.Equals(string.Empty) ? "(" : FirstFilter + " AND ((");
                 loo_Temp += "LEFT(" + Field + ", " + loo_TextLength + ") LIKE N'%" + loo_SearchText + "%')";
               }
               else
               {
-                loo_Temp += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + " AND (");
+                loo_Temp += (FirstFilter.Equals(string.Empty) ? "(" : FirstFilter + " AND ((");
                 loo_Temp += "UPPER(LEFT(" + Field + ", " + loo_TextLength + ")) LIKE N'%" + loo_SearchText.ToUpper() + "%')";
               }
             }
@@ -764,12 +765,12 @@ namespace RALNOBEX.Controls
             {
               if (MatchCase)
               {
-                loo_Temp += (FirstFilter.Equals(string.Empty) ? "" : FirstFilter + " AND ");
+                loo_Temp += (FirstFilter.Equals(string.Empty) ? "" : FirstFilter + " AND (");
                 loo_Temp += Field + " = N'" + loo_SearchText + "'";
               }
               else
               {
-                loo_Temp += (FirstFilter.Equals(string.Empty) ? "" : FirstFilter + " AND ");
+                loo_Temp += (FirstFilter.Equals(string.Empty) ? "" : FirstFilter + " AND (");
                 loo_Temp += "UPPER(" + Field + ") = N'" + loo_SearchText.ToUpper() + "'";
               }
             }
