@@ -1198,7 +1198,7 @@ namespace RALNOBEX.Controls
         /// 
         private void a_ClearDataDestination()
         {
-            if (DestinationFields.Equals(string.Empty))
+            if (DestinationFields.Equals(string.Empty) || !(Parent?.Parent is DataGridView))
             {
                 return;
             }
