@@ -118,11 +118,10 @@ namespace RALNOBEX.Controls
             if (this.ReadOnly || this.ilbEsc) 
                 return;
 
-            // Without a search table there is nothing to check against, so focus stays in the
-            // field.
+            // Without a search table there is nothing to check against, so the entry is accepted
+            // as it is.
             if (this.TableName.Equals(string.Empty)) 
             { 
-                e.Cancel = true; 
                 return; 
             }
 
@@ -501,7 +500,7 @@ namespace RALNOBEX.Controls
         /// Indicates if the value found in the list is valid.
         /// </summary>
         [Category("Searched properties")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         [RefreshProperties(RefreshProperties.All)]
         [Description("Indicates if the value found in the list is valid.")]
         public bool FoundIsValid 
