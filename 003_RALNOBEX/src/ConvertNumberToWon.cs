@@ -142,11 +142,11 @@ namespace RALNOBEX
                 }
                 else
                 {
-                    if (iCnt % 4 == 0)
+                    if ((iCnt - 1) % 4 == 0)
                     {
                         if (bNB)
                         {
-                            strResult += strArrNum4[iCnt / 4];
+                            strResult += strArrNum4[(iCnt - 1) / 4];
                             bNB = false;
                         }
                     }
