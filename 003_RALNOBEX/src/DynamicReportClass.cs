@@ -535,8 +535,8 @@ namespace RALNOBEX
                     StiReportPage.Orientation = (reportPaperSize == ReportPaperSizeEnum.A5Portrait) ? StiPageOrientation.Portrait : StiPageOrientation.Landscape;
 
                     // A5 is 14.85 x 21 cm. Landscape swaps width and height.
-                    StiReportPage.Width = (reportPaperSize == ReportPaperSizeEnum.A5Portrait) ? 14.85 : 21;
-                    StiReportPage.Height = (reportPaperSize == ReportPaperSizeEnum.A5Portrait) ? 21 : 14.85;
+                    StiReportPage.Width = (reportPaperSize == ReportPaperSizeEnum.A5Portrait) ? 14.85 - StiReportPage.Margins.Left - StiReportPage.Margins.Right : 21 - StiReportPage.Margins.Left - StiReportPage.Margins.Right;
+                    StiReportPage.Height = (reportPaperSize == ReportPaperSizeEnum.A5Portrait) ? 21 - StiReportPage.Margins.Top - StiReportPage.Margins.Bottom : 14.85 - StiReportPage.Margins.Top - StiReportPage.Margins.Bottom;
                 }
                 else if ((reportPaperSize == ReportPaperSizeEnum.A4Portrait) || (reportPaperSize == ReportPaperSizeEnum.A4Landscape))
                 {
@@ -586,7 +586,7 @@ namespace RALNOBEX
                                     // Serials starting with STAK skip the three explanation rows.
                                     // Their title then moves up and the band is shorter, as
                                     // handled below.
-                                    if (ReportSerial.Trim().ToUpper().Substring(0, 4) != "STAK")
+                                    if (!ReportSerial.Trim().ToUpper().StartsWith("STAK", StringComparison.Ordinal))
                                     {
                                         TitleBand.Components.Add(
                                             CreateTextbox(EZInstance.FirstRowReport, ReportDecisionFont,
@@ -620,7 +620,7 @@ namespace RALNOBEX
                                 // FIRST REPORT EXPLANATION
                                 if (String.IsNullOrEmpty(ReportSerial) == false)
                                 {
-                                    if (ReportSerial.Trim().ToUpper().Substring(0, 4) != "STAK")
+                                    if (!ReportSerial.Trim().ToUpper().StartsWith("STAK", StringComparison.Ordinal))
                                     {
                                         TitleBand.Components.Add(
                                             CreateTextbox(EZInstance.FirstRowReport, ReportDecisionFont,
@@ -652,7 +652,7 @@ namespace RALNOBEX
                                 {
                                     // The three explanation rows are stacked 0.4 cm apart, at y =
                                     // 0.4, 0.8 and 1.2, directly under the serial line.
-                                    if (ReportSerial.Trim().ToUpper().Substring(0, 4) != "STAK")
+                                    if (!ReportSerial.Trim().ToUpper().StartsWith("STAK", StringComparison.Ordinal))
                                      {
 
                                         TitleBand.Components.Add(
@@ -674,7 +674,7 @@ namespace RALNOBEX
 
                     // report title
                     if (String.IsNullOrEmpty(ReportSerial) == false &&
-                        ReportSerial.Trim().ToUpper().Substring(0, 4) != "STAK")
+                        !ReportSerial.Trim().ToUpper().StartsWith("STAK", StringComparison.Ordinal))
                     {
                         // With explanation rows, which end at y = 1.6, the title goes at y = 1.8
                         // and is 0.8 high. The band is 3 cm high, leaving 0.4 cm below the title.
