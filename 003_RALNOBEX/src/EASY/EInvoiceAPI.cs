@@ -140,6 +140,7 @@ namespace RALNOBEX
         private static string _eInvoiceSystemCode;
         private static string _eInvoiceAuthorization;
         private static string _accessToken;
+        private static DateTime _accessTokenExpiry = DateTime.MaxValue;
 
         /// <summary>
         /// The three settings getters each compare their cached copy against EZInstance. When a
@@ -186,15 +187,15 @@ namespace RALNOBEX
         }
 
         /// <summary>
-        /// The token is fetched lazily and cached. It is discarded only when one of the three
-        /// settings changes or someone sets it to null; expire_in_seconds is never read. While
-        /// login keeps failing, every read makes a new login request.
+        /// The token is fetched lazily and cached. It is discarded when one of the three settings
+        /// changes, someone sets it to null, or the expire_in_seconds lifetime reported at login
+        /// has passed. While login keeps failing, every read makes a new login request.
         /// </summary>
         private static string AccessToken
         {
             get
             {
-                if (string.IsNullOrEmpty(_accessToken))
+                if (string.IsNullOrEmpty(_accessToken) || DateTime.UtcNow >= _accessTokenExpiry)
                 {
                     _accessToken = GetAccessToken();
                 }
@@ -213,12 +214,18 @@ namespace RALNOBEX
         private static string GetAccessToken()
         {
             var err = string.Empty;
+            var requestedAt = DateTime.UtcNow;
             var res = GetRequestResponse(EInvoiceServiceUrl + EZInvoiceRepository.rt.go(405558410), GetTokenRequestContent(), out err);
             if (res != null)
             {
                 var getToken = Newtonsoft.Json.JsonConvert.DeserializeObject<GetTokenResponse>(res["data"].ToString());
                 if (getToken != null && !string.IsNullOrEmpty(getToken.access_token))
                 {
+                    var data = res["data"] as Newtonsoft.Json.Linq.JObject;
+                    var expireIn = data != null ? data["expire_in_seconds"] : null;
+                    _accessTokenExpiry = expireIn != null && (expireIn.Type == Newtonsoft.Json.Linq.JTokenType.Integer || expireIn.Type == Newtonsoft.Json.Linq.JTokenType.Float)
+                        ? requestedAt.AddSeconds((double)expireIn)
+                        : DateTime.MaxValue;
                     return getToken.access_token;
                 }
             }
