@@ -55,7 +55,18 @@ namespace EASY
             {
                 // An error body is expected to parse as EInvoiceOutput. If the message is empty, a
                 // fixed support text is returned with the status appended in brackets.
-                EInvoiceOutput ret = Newtonsoft.Json.JsonConvert.DeserializeObject<EInvoiceOutput>(response.Content);
+                EInvoiceOutput ret = null;
+                try
+                {
+                    ret = Newtonsoft.Json.JsonConvert.DeserializeObject<EInvoiceOutput>(response.Content);
+                }
+                catch (JsonException)
+                {
+                }
+                if (ret == null)
+                {
+                    return "请联系网上发票技术支持工程师(" + response.StatusCode.ToString() + ")";
+                }
                 if (!string.IsNullOrEmpty(ret.Message))
                 {
                     return ret.Message + "(" + ret.Status.ToString() + ")";
