@@ -55,7 +55,19 @@ namespace EASY
             // down the error path, and the body is read as an EInvoiceOutput to build the message.
             if (response.StatusCode != System.Net.HttpStatusCode.OK)
             {
-                EInvoiceOutput reg = Newtonsoft.Json.JsonConvert.DeserializeObject<EInvoiceOutput>(response.Content);
+                EInvoiceOutput reg = null;
+                try
+                {
+                    reg = Newtonsoft.Json.JsonConvert.DeserializeObject<EInvoiceOutput>(response.Content);
+                }
+                catch (Newtonsoft.Json.JsonException)
+                {
+                }
+
+                if (reg == null)
+                {
+                    return "HTTP CODE " + ((int)response.StatusCode).ToString() + ". ";
+                }
 
                 if (!string.IsNullOrEmpty(reg.Message))
                 {
