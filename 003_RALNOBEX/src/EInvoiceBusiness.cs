@@ -77,9 +77,11 @@ namespace RALNOBEX
         {
             msg = string.Empty;
 
-            // Errors while building the invoice are caught inside Login, which then sets msg. The
-            // later send can overwrite that msg with its own.
+            // Errors while building the invoice are caught inside Login, which then sets msg.
+            // Nothing is sent in that case and msg is returned as is.
             OInvoice _OInvoice = Login(_Lib, masterRow, detailTable, out msg);
+            if (_OInvoice == null)
+                return false;
 
             //Lưu json tạm
             if (!string.IsNullOrEmpty(EZInstance.XmlInvoicePath))
@@ -272,6 +274,7 @@ namespace RALNOBEX
                 // The total is net of the invoice-level discount and sent as a positive number.
                 // Payment is also sent as an absolute value.
                 _OInvoice.totalAmount = Math.Abs((decimal)m["total_amount"] - (decimal)m["invoice_discount_amount"]);
+                _OInvoice.invoiceDiscountAmount = Math.Abs((decimal)m["invoice_discount_amount"]);
                 _OInvoice.totalPaymentAmount = Math.Abs((decimal)m["payment_amount"]);
                 return _OInvoice;
             }
