@@ -64,7 +64,7 @@ namespace RALNOBEX
             _DefLanguage = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796325207)).ToString());
             _AutoPayment = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325031)).ToString());
             _FontName = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325054)).ToString();
-            _FontSize = long.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325001)).ToString());
+            _FontSize = float.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325001)).ToString());
             _DefaultKey = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325017)).ToString());
             _KeySaveAs = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325097)).ToString());
             _NotValidChars = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325115)).ToString();
@@ -518,10 +518,10 @@ namespace RALNOBEX
             if (!IsBusinessCodeValidated(taxCode))
                 return false;
             int total = 0;
-            // The pattern check above guarantees at least ten leading digits, so chars[0] to
-            // chars[9] parse. The cast needs taxCode to be a string, not just any object whose
-            // ToString matches.
-            char[] chars = ((string)taxCode).ToCharArray();
+            // The pattern check above guarantees at least ten digits once dashes are removed, so
+            // chars[0] to chars[9] parse. The cast needs taxCode to be a string, not just any
+            // object whose ToString matches.
+            char[] chars = ((string)taxCode).Replace("-", string.Empty).ToCharArray();
             int last_value = short.Parse(chars[9].ToString());
             total += short.Parse(chars[0].ToString()) * 31;
             total += short.Parse(chars[1].ToString()) * 29;
@@ -699,7 +699,7 @@ namespace RALNOBEX
             {
                 sPhanNguyen = sRet.Substring(0, sRet.IndexOf(sDecimalSymbol));
                 // Only the first two decimal characters are kept, so 1.239 is read as 1.23.
-                sPhanThapPhan = sRet.Substring(sRet.IndexOf(sDecimalSymbol) + 1, pi_DecimalDigits); //45
+                sPhanThapPhan = sRet.Substring(sRet.IndexOf(sDecimalSymbol) + 1).PadRight(pi_DecimalDigits, '0').Substring(0, pi_DecimalDigits); //45
 
                 if (pi_DecimalDigits < 2)
                     nNum = pi_MaxLength - sPhanNguyen.Length - 3;
