@@ -35,8 +35,8 @@ namespace RALNOBEX
             // The balance sheet is queried without v_Ngay_Ct0, and it also uses the enterprise
             // opening date.
             System.Data.DataTable dt = KQT01.KQT01_Get(EZInstance.Subsidiaries, v_Ngay_Ct1, v_Ngay_Ct2, EZInstance.OpeningDateOfEnterprise, EZInstance.DefLanguage);
-            // Each section opens with an element but never closes it, so only the nested TTinChung
-            // is closed. Every TTinTKhaiThue/TKhaiThue block is prefixed with a lone "\r" or "\n"
+            // Each section closes both the root HSoThue and the nested TTinChung at its end.
+            // Every TTinTKhaiThue/TKhaiThue block is prefixed with a lone "\r" or "\n"
             // and ends with "\r\n".
             String S = "<HSoThue>" + BR;
             S = S + "<TTinChung>" + BR;
@@ -201,6 +201,7 @@ namespace RALNOBEX
             S = S + BR2 + "</TKhaiThue>" + BR;
             S = S + BR1 + "</TTinTKhaiThue>" + BR;
             S = S + "</TTinChung>" + BR;
+            S = S + "</HSoThue>" + BR;
             /*Bao cao ket qua hoat dong kinh doanh*/
             System.Data.DataTable dt0 = KQT01.KQT02_Get(EZInstance.Subsidiaries, v_Ngay_Ct1, v_Ngay_Ct2, v_Ngay_Ct0, 0, EZInstance.DefLanguage);
             String S02 = "<HSoThue>" + BR;
@@ -234,6 +235,7 @@ namespace RALNOBEX
             S02 = S02 + BR2 + "</TKhaiThue>" + BR;
             S02 = S02 + BR1 + "</TTinTKhaiThue>" + BR;
             S02 = S02 + "</TTinChung>" + BR;
+            S02 = S02 + "</HSoThue>" + BR;
             /*Bao cao luu chuyen tien te theo nghung nghiep*/
             System.Data.DataTable dt32 = KQT01.KQT032_Get(EZInstance.Subsidiaries, v_Ngay_Ct1, v_Ngay_Ct2, v_Ngay_Ct0, v_Tk_List0, v_Tk_List1,EZInstance.DefLanguage);
             // S31 is filled from dt32 and written as the "luuchuyentiente32" file, while S32 is
@@ -280,6 +282,7 @@ namespace RALNOBEX
             S31 = S31 + BR2 + "</TKhaiThue>" + BR;
             S31 = S31 + BR1 + "</TTinTKhaiThue>" + BR;
             S31 = S31 + "</TTinChung>" + BR;
+            S31 = S31 + "</HSoThue>" + BR;
             /*Bao cao luu chuyen tien te theo phuong phap truc tiep*/
             System.Data.DataTable dt31 = KQT01.KQT031_Get(EZInstance.Subsidiaries, v_Ngay_Ct1, v_Ngay_Ct2, v_Ngay_Ct0, v_Tk_List1,EZInstance.DefLanguage);
             String S32 = "<HSoThue>" + BR;
@@ -333,6 +336,7 @@ namespace RALNOBEX
             S32 = S32 + BR2 + "</TKhaiThue>" + BR;
             S32 = S32 + BR1 + "</TTinTKhaiThue>" + BR;
             S32 = S32 + "</TTinChung>" + BR;
+            S32 = S32 + "</HSoThue>" + BR;
             // File names combine the folder, tax code, report type, the year of v_Ngay_Ct2, the
             // start and end dates as ddMMyyyy and the currency. Example: tax code 0101 with a
             // period from 01/01/2023 to 31/12/2023 in VND gives
