@@ -109,7 +109,7 @@ namespace RALNOBEX
                 xmlNode_1 = xmlDoc.CreateElement("KyTinhThue");
                 // A shorter filing is identified by a two-digit month followed by a four-digit
                 // year, both taken from the end date.
-                xmlNode_1.AppendChild(xmlDoc.CreateTextNode((v_Ngay_Ct2.Month + 1).ToString().PadLeft(2, '0') + v_Ngay_Ct2.Year.ToString().PadLeft(4, '0')));
+                xmlNode_1.AppendChild(xmlDoc.CreateTextNode(v_Ngay_Ct2.Month.ToString().PadLeft(2, '0') + v_Ngay_Ct2.Year.ToString().PadLeft(4, '0')));
                 xmlNode_2.AppendChild(xmlNode_1);
             }
             xmlNode_1 = xmlDoc.CreateElement("TuNgay");
