@@ -105,7 +105,7 @@ namespace GoogleTranslator
                             index = HTML.IndexOf("<div", index + 1);
                         }
 
-                        targetText += HTML.Substring(HTML.IndexOf("metadata=\"") + 2, HTML.IndexOf("\">") - HTML.IndexOf("metadata=\"") - 2);
+                        targetText += HTML.Substring(HTML.IndexOf("metadata=\"") + "metadata=\"".Length, HTML.IndexOf("\">", HTML.IndexOf("metadata=\"")) - HTML.IndexOf("metadata=\"") - "metadata=\"".Length);
                         HTML = HTML.Substring(HTML.IndexOf("<div", index + 1) + 1);
                     }
                     // The replacements run top to bottom on each other's output; for example,
