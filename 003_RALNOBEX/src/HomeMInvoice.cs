@@ -60,11 +60,13 @@ namespace RALNOBEX
             thirdPartyCode = masterRow["ObjectID"].ToString();
 
             Dictionary<object, HomeSInvoice> dicTaxRate = new Dictionary<object, HomeSInvoice>();
+            DataRow firstRow = null;
 
             foreach (DataRow dataRow in detailTable.Rows)
             {
                 if (dataRow.RowState != DataRowState.Deleted)
                 {
+                    if (firstRow == null) firstRow = dataRow;
                     // TaxKind on the master overrides every row: KCT and KKK map to fixed codes,
                     // and only other kinds use the row's own VATPercent.
                     var taxRateReal = masterRow["TaxKind"].ToString() == "KCT" ? "KCT" :
@@ -90,16 +92,16 @@ namespace RALNOBEX
                 }
             }
 
-            // The discount line needs both a description and a nonzero master discount. It reads
-            // detailTable.Rows[0] directly, so that row is used even if it is deleted, and an
-            // empty detail table throws here.
+            // The discount line needs both a description and a nonzero master discount. It takes
+            // the VAT percent from the first detail row that is not deleted, and keeps the default
+            // rate when there is none.
             if (!string.IsNullOrEmpty(_Lib.CustomerDiscountContent.ToString()) && (decimal)masterRow["DiscountAmount"] != 0)
             {
                 HomeDInvoice itemAdd = new HomeDInvoice();
                 itemAdd.description = _Lib.CustomerDiscountContent.ToString();
                 //Theo yêu cầu lấy phần trăm thuế đầu tiên
                 itemAdd.taxRate = masterRow["TaxKind"].ToString() == "KCT" ? "KCT" :
-                    masterRow["TaxKind"].ToString() == "KKK" ? "KHAC" : PublicClass.ConvertHTKKTNumber((decimal)detailTable.Rows[0]["VATPercent"], EZInstance.PercentDecimals);
+                    masterRow["TaxKind"].ToString() == "KKK" ? "KHAC" : firstRow == null ? itemAdd.taxRate : PublicClass.ConvertHTKKTNumber((decimal)firstRow["VATPercent"], EZInstance.PercentDecimals);
 
                 // Stored as positive values, like the per-rate totals above.
                 itemAdd.taxAmount = Math.Abs((decimal)masterRow["DiscountVATAmount"]);
