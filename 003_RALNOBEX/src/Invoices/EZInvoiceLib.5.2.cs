@@ -303,14 +303,14 @@ namespace RALNOBEX.Invoices
 				s_WarningMessage += " SET @ContractTodate = NULL" + EZConstant.LineEnd;
 				s_WarningMessage += " select @MaKho = " + EZConstant.NegativeSign + EZConstant.WarehouseFromIDName + ", @Ma_VT = " + EZConstant.ValueOpenHint + ps_Ma_Vt.ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint) + EZConstant.ValueCloseHint + EZConstant.LineEnd;
 				s_WarningMessage += " IF NOT EXISTS ( SELECT TOP 1 ContractID FROM dbo.AT1004 (NOLOCK) WHERE MaterialID = @Ma_Vt" + EZConstant.LineEnd;
-				s_WarningMessage += " AND MaterialID = " + EZConstant.ValueOpenHint + ps_Ma_Vt.ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint) + EZConstant.ValueOpenHint;
+				s_WarningMessage += " AND MaterialID = " + EZConstant.ValueOpenHint + ps_Ma_Vt.ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint) + EZConstant.ValueCloseHint + ")" + EZConstant.LineEnd;
 				s_WarningMessage += " select @LimitQty = Quantity, @ContractFromDate = CurrencyFromDate, @ContractTodate = CurrencyToDate from " + (ps_Nh_Ct.ToString() == EZConstant.Warehouse ? EZConstant.All : EZConstant.Quantity) + "1004 where MaterialID = " + EZConstant.ValueOpenHint + ps_Ma_Vt.ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint) + EZConstant.ValueCloseHint + EZConstant.LineEnd;
 				s_WarningMessage += "select @dInventory = convert(decimal,a.QuantityBegin + isnull(b.prd,0) - isnull(c.rqd,0)) - isnull(d.qty,0) from(" + EZConstant.LineEnd;
-				s_WarningMessage += " IF NOT EXISTS ( SELECT TOP 1 ContractID FROM dbo.AT1004 (NOLOCK) WHERE MaterialID = @Ma_Vt" + EZConstant.LineEnd;
+				s_WarningMessage += " --IF NOT EXISTS ( SELECT TOP 1 ContractID FROM dbo.AT1004 (NOLOCK) WHERE MaterialID = @Ma_Vt" + EZConstant.LineEnd;
 				s_WarningMessage += "	select SUM(InventoryOriginalBalance)QuantityBegin from AV3013 where trantypeid = 'D' AND InventoryID = " + EZConstant.ValueOpenHint + ps_Ma_Vt.ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint) + EZConstant.ValueCloseHint + EZConstant.LineEnd;
 				s_WarningMessage += ")" + EZConstant.LineEnd;
 				s_WarningMessage += "	select sum(InventoryConvertedQuantity)prd from AV3013 where TrantypeID = 'R'" + EZConstant.LineEnd;
-				s_WarningMessage += " IF NOT EXISTS ( SELECT TOP 1 ContractID FROM dbo.AT1004 (NOLOCK) WHERE MaterialID = @Ma_Vt" + EZConstant.LineEnd;
+				s_WarningMessage += " --IF NOT EXISTS ( SELECT TOP 1 ContractID FROM dbo.AT1004 (NOLOCK) WHERE MaterialID = @Ma_Vt" + EZConstant.LineEnd;
 				s_WarningMessage += "	AND InventoryID = " + EZConstant.ValueOpenHint + ps_Ma_Vt.ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint) + EZConstant.ValueCloseHint + EZConstant.LineEnd;
 				s_WarningMessage += ")" + EZConstant.LineEnd;
 				s_WarningMessage += ")" + EZConstant.LineEnd;
@@ -321,10 +321,10 @@ namespace RALNOBEX.Invoices
 			if ((int)pi_Posted == 1)
 				s_WarningMessage += "	SET @msg = @MaKho + '" + EZConstant.ValueCloseHint + ", " + EZConstant.ValueOpenHint + "'+@Ma_Vt+'" + EZConstant.ValueCloseHint + ", '" + EZConstant.ValueOpenHint + "' + convert(nvarchar,@dInventory - 2 * @Quantity) + '" + EZConstant.ValueCloseHint + ", " + EZConstant.ValueOpenHint + "+convert(nvarchar,+@Quantity)" +  "+" + EZConstant.ValueCloseHint + "+ N' Less'" + EZConstant.LineEnd;
 			else
-				s_WarningMessage += " SET @msg = @MaKho + '" + EZConstant.ValueCloseHint + ", " + EZConstant.ValueOpenHint + "'+@Ma_Vt+'" + EZConstant.ValueCloseHint + ", '" + EZConstant.ValueOpenHint + "' + convert(nvarchar,@dInventory - @Quantity) + '" + EZConstant.ValueCloseHint + ", '" + EZConstant.ValueOpenHint + "'+convert(nvarchar,+@dInventory)+'" + EZConstant.ValueCloseHint + "' - N' , Was Less'" + EZConstant.LineEnd;
+				s_WarningMessage += " SET @msg = @MaKho + '" + EZConstant.ValueCloseHint + ", " + EZConstant.ValueOpenHint + "'+@Ma_Vt+'" + EZConstant.ValueCloseHint + ", '" + EZConstant.ValueOpenHint + "' + convert(nvarchar,@dInventory - @Quantity) + '" + EZConstant.ValueCloseHint + ", '" + EZConstant.ValueOpenHint + "'+convert(nvarchar,+@dInventory)+'" + EZConstant.ValueCloseHint + "' + N' , Was Less'" + EZConstant.LineEnd;
 			
 			s_WarningMessage +=   " --+ N', It would be left'"  + EZConstant.LineEnd;
-			s_WarningMessage += " select 'K','" + EZConstant.LineEnd;
+			s_WarningMessage += " select 'K', @msg" + EZConstant.LineEnd;
 			#endregion
 
 			System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = s_ShortDatePattern;
