@@ -323,7 +323,7 @@ namespace RALNOBEX.Invoices
             poParameter += "<pStockPara><Tag>pbIsOutput</Tag><Value>" + (pb_IsOutput ? "1" : String.Empty);
             poParameter += "</Value></pStockPara>";
             poParameter += "<pStockPara>";
-            poParameter += "<Tag>pnMaxRows</Tag><Value>" + FormatDecimal((decimal)pi_Max_Rows, 0) + psDeadLine + "</Value>";
+            poParameter += "<Tag>pnMaxRows</Tag><Value>" + FormatDecimal((decimal)pi_Max_Rows, 0) + "</Value>";
             poParameter += "</pStockPara>";
             // The price check flag is always sent off for lot lookup.
             poParameter += "<pStockPara><Tag>pbCheckPricePBan</Tag><Value>0</Value></pStockPara>";
