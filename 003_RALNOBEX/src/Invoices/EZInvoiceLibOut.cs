@@ -234,7 +234,7 @@ namespace RALNOBEX.Invoices
                     mlas["DoAm"] = (mlas["DoAm"] == DBNull.Value) ? (object)0 : mlas["DoAm"];
                     mlas["Do_mla_ip30"] = (mlas["Do_mla_ip30"] == DBNull.Value) ? (object)0 : mlas["Do_mla_ip30"];
                     mlas["tyle_muoi"] = (mlas["tyle_muoi"] == DBNull.Value) ? (object)0 : mlas["tyle_muoi"];
-                    lib_Check_Chonkho = lib_Check_Chonkho + "UNION ALL SELECT " + "N'" + mlas["Lo_Hang"].ToString().Replace("'", "''") + "',";
+                    lib_Check_Chonkho = lib_Check_Chonkho + " UNION ALL SELECT " + "N'" + mlas["Ma_Kho"].ToString().Replace("'", "''") + "'," + "N'" + mlas["Ma_Vt"].ToString().Replace("'", "''") + "'," + "N'" + mlas["Lo_Hang"].ToString().Replace("'", "''") + "',";
                     lib_Check_Chonkho += (mlas["NgayHetHan"] == DBNull.Value) ? "NULL" : "'" + ((DateTime)mlas["NgayHetHan"]).ToShortDateString() + "'";
                     lib_Check_Chonkho += ",";
                     lib_Check_Chonkho += "" + makemla_check_chonkho_mlas(mlas["DoAm"], EZInstance.PercentDecimals) + "";
@@ -242,7 +242,7 @@ namespace RALNOBEX.Invoices
                     lib_Check_Chonkho += "" + makemla_check_chonkho_mlas(mlas["Do_mla_ip30"], EZInstance.PercentDecimals) + "";
 
                     lib_Check_Chonkho += "," + makemla_check_chonkho_mlas(mlas["tyle_muoi"], EZInstance.PercentDecimals) + "";
-                    lib_Check_Chonkho += "," + makemla_check_chonkho_mlas(mlas["So_Luong"], EZInstance.QuantityDecimals) + ")";
+                    lib_Check_Chonkho += "," + makemla_check_chonkho_mlas(mlas["So_Luong"], EZInstance.QuantityDecimals) + "";
                 }
             }
 
@@ -405,7 +405,7 @@ namespace RALNOBEX.Invoices
                     mlas["DoAm"] = (mlas["DoAm"] == DBNull.Value) ? (object)0 : mlas["DoAm"];
                     mlas["Do_mla_ip30"] = (mlas["Do_mla_ip30"] == DBNull.Value) ? (object)0 : mlas["Do_mla_ip30"];
                     mlas["tyle_muoi"] = (mlas["tyle_muoi"] == DBNull.Value) ? (object)0 : mlas["tyle_muoi"];
-                    lib_Check_Chonkho = lib_Check_Chonkho + "UNION ALL SELECT N'" + mlas["Lo_Hang"].ToString().Replace("'", "''") + "',";
+                    lib_Check_Chonkho = lib_Check_Chonkho + " UNION ALL SELECT N'" + mlas["Ma_Kho"].ToString().Replace("'", "''") + "',N'" + mlas["Ma_Vt"].ToString().Replace("'", "''") + "',N'" + mlas["Lo_Hang"].ToString().Replace("'", "''") + "',";
                     lib_Check_Chonkho += (mlas["NgayHetHan"] == DBNull.Value) ? "NULL" : "'" + ((DateTime)mlas["NgayHetHan"]).ToShortDateString() + "'";
                     lib_Check_Chonkho += ",";
                     lib_Check_Chonkho += "" + makemla_check_chonkho_mlas(mlas["DoAm"], EZInstance.PercentDecimals) + "";
@@ -414,7 +414,7 @@ namespace RALNOBEX.Invoices
 
                     lib_Check_Chonkho += ",";
                     lib_Check_Chonkho += "" + makemla_check_chonkho_mlas(mlas["tyle_muoi"], EZInstance.PercentDecimals) + "";
-                    lib_Check_Chonkho += "," + makemla_check_chonkho_mlas(mlas["So_Luong"], EZInstance.QuantityDecimals) + ")";
+                    lib_Check_Chonkho += "," + makemla_check_chonkho_mlas(mlas["So_Luong"], EZInstance.QuantityDecimals) + "";
                 }
             }
 
