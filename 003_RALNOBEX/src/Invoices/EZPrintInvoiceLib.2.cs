@@ -988,7 +988,7 @@ namespace RALNOBEX.Invoices
 							//save the original amount before closing
 							ConvertedAmount = (decimal)_DetailTableBK.DefaultView[_StartingIndex].Row["ConvertedAmount"];
 							//enumerating products in the closed entries block
-							for (int j = _FirstEmptyIndex; j <= _FirstNotEmptyIndex; j++) {
+							for (int j = _FirstEmptyIndex; j < _FirstNotEmptyIndex; j++) {
 								if (_DetailTableBK.DefaultView[j].Row.RowState != DataRowState.Deleted && !(_DetailTableBK.DefaultView[j].Row["CommodityType"].ToString() == po_InvoiceLib.DefaultActivate) && !((decimal)_DetailTableBK.DefaultView[j].Row["ConvertedAmount"] == 0)) {
 									// A row larger than the amount left is trimmed to that amount,
 									// and its tax is scaled by the same ratio. Example: 40 left,
@@ -1000,13 +1000,12 @@ namespace RALNOBEX.Invoices
 										// table, so a later starting row that reaches this row
 										// sees the reduced figures.
 										DataRow _DR = _DetailTableBK.DefaultView[j].Row;
-										_DR["ConvertedAmount"] = ConvertedAmount;
-										// The new ConvertedAmount was already stored on the row
-										// before this line, so the ratio reads the trimmed amount
-										// over itself and equals 1. The new tax is then the row's
-										// old tax, rounded to FCAmountDecimals with halves away
-										// from zero.
+										// The tax is scaled before the new ConvertedAmount is
+										// stored, so the ratio reads the row's old tax over its
+										// old amount. The new tax is rounded to FCAmountDecimals
+										// with halves away from zero.
 										_DR["TaxConvertedAmount"] = decimal.Round(ConvertedAmount * ((decimal)_DR["TaxConvertedAmount"] / (decimal)_DR["ConvertedAmount"]), EZInstance.FCAmountDecimals, MidpointRounding.AwayFromZero);
+										_DR["ConvertedAmount"] = ConvertedAmount;
 										//save the clamped amount
 										po_DetailTable.Rows.Add(_DR.ItemArray);
 										ConvertedAmount = 0;
@@ -1052,8 +1051,8 @@ namespace RALNOBEX.Invoices
 								if (_DetailTableBK.DefaultView[j].Row.RowState != DataRowState.Deleted && !(_DetailTableBK.DefaultView[j].Row["CommodityType"].ToString() == po_InvoiceLib.DefaultActivate) && !((decimal)_DetailTableBK.DefaultView[j].Row["ConvertedAmount"] == 0)) {
 									if ((decimal)_DetailTableBK.DefaultView[j].Row["ConvertedAmount"] > ConvertedAmount) {
 										DataRow _DR = _DetailTableBK.DefaultView[j].Row;
-										_DR["ConvertedAmount"] = ConvertedAmount;
 										_DR["TaxConvertedAmount"] = decimal.Round(ConvertedAmount * ((decimal)_DR["TaxConvertedAmount"] / (decimal)_DR["ConvertedAmount"]), EZInstance.FCAmountDecimals, MidpointRounding.AwayFromZero);
+										_DR["ConvertedAmount"] = ConvertedAmount;
 										//save the clamped amount
 										po_DetailTable.Rows.Add(_DR.ItemArray);
 										ConvertedAmount = 0;
@@ -1250,7 +1249,7 @@ namespace RALNOBEX.Invoices
 			Report["TextAmountOC"] = EZInstance.MergeReportString(true, EZInstance.NumToWordVN(((decimal)po_MasterRow["OriginalAmount"] - (decimal)po_MasterRow["DiscountAmt"] + (decimal)po_MasterRow["VATAmt"] + (decimal)po_MasterRow["PTVATAmt"] - (decimal)po_MasterRow["TTDFAmt"]), EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals), EZInstance.NumToWordEN(((decimal)po_MasterRow["OriginalAmount"] - (decimal)po_MasterRow["DiscountAmt"] + (decimal)po_MasterRow["VATAmt"] + (decimal)po_MasterRow["PTVATAmt"] - (decimal)po_MasterRow["TTDFAmt"]), EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals));
 			Report["ListOf13.0listof13.0%"] = po_InvoiceLib.EZInvoiceMethod.CtVAT_So_Ct0_List(po_MasterRow["InvoiceNumber"]);
 			if (Report.Dictionary.Variables.Contains("TextAmountFC")) {
-				Report["TextAmountFC"] = EZInstance.MergeReportString(true, EZInstance.NumToWordVN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"] + (decimal)po_MasterRow["PTTaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals), EZInstance.NumToWordEN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals));
+				Report["TextAmountFC"] = EZInstance.MergeReportString(true, EZInstance.NumToWordVN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"] + (decimal)po_MasterRow["PTTaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals), EZInstance.NumToWordEN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"] + (decimal)po_MasterRow["PTTaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals));
 			}
 			if (Report.Dictionary.Variables.Contains("EnglishVietnameseOriginalAmount")) {
 				Report["EnglishVietnameseOriginalAmount"] = EZInstance.NumToWordEN(((decimal)po_MasterRow["OriginalAmount"] - (decimal)po_MasterRow["DiscountAmt"] + (decimal)po_MasterRow["VATAmt"] + (decimal)po_MasterRow["PTVATAmt"] - (decimal)po_MasterRow["TTDFAmt"]), EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals);
@@ -1317,7 +1316,7 @@ namespace RALNOBEX.Invoices
 			Report["TextAmountOC"] = EZInstance.MergeReportString(true, EZInstance.NumToWordVN(((decimal)po_MasterRow["OriginalAmount"] - (decimal)po_MasterRow["DiscountAmt"] + (decimal)po_MasterRow["VATAmt"] + (decimal)po_MasterRow["PTVATAmt"] - (decimal)po_MasterRow["TTDFAmt"]), EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals), EZInstance.NumToWordEN(((decimal)po_MasterRow["OriginalAmount"] - (decimal)po_MasterRow["DiscountAmt"] + (decimal)po_MasterRow["VATAmt"] + (decimal)po_MasterRow["PTVATAmt"] - (decimal)po_MasterRow["TTDFAmt"]), EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals));
 			Report["ListOf13.0listof13.0%"] = po_InvoiceLib.EZInvoiceMethod.CtVAT_So_Ct0_List(po_MasterRow["InvoiceNumber"]);
 			if (Report.Dictionary.Variables.Contains("TextAmountFC")) {
-				Report["TextAmountFC"] = EZInstance.MergeReportString(true, EZInstance.NumToWordVN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"] + (decimal)po_MasterRow["PTTaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals), EZInstance.NumToWordEN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals));
+				Report["TextAmountFC"] = EZInstance.MergeReportString(true, EZInstance.NumToWordVN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"] + (decimal)po_MasterRow["PTTaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals), EZInstance.NumToWordEN(((decimal)po_MasterRow["ConvertedAmount"] - (decimal)po_MasterRow["CashDiscAmount"] + (decimal)po_MasterRow["TaxConvertedAmount"] + (decimal)po_MasterRow["PTTaxConvertedAmount"]), po_MasterRow["CurrencyCode"], EZInstance.FCAmountDecimals));
 			}
 			if (Report.Dictionary.Variables.Contains("EnglishVietnameseOriginalAmount")) {
 				Report["EnglishVietnameseOriginalAmount"] = EZInstance.NumToWordEN(((decimal)po_MasterRow["OriginalAmount"] - (decimal)po_MasterRow["DiscountAmt"] + (decimal)po_MasterRow["VATAmt"] + (decimal)po_MasterRow["PTVATAmt"] - (decimal)po_MasterRow["TTDFAmt"]), EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals);
