@@ -1158,7 +1158,7 @@ namespace RALNOBEX.Invoices
                         // becomes Credit 40 and CreditVND 40 × 1,600,000 / 80 = 800,000. The loop
                         // then stops.
                         aOutOf = (decimal)pv_ClonedTable.DefaultView[a_Begin].Row["Credit"];
-                        for (int id = a_Continue; id <= a_End; id++)
+                        for (int id = a_Continue; id < a_End; id++)
                         {
                             if (pv_ClonedTable.DefaultView[id].Row.RowState == DataRowState.Deleted || pv_ClonedTable.DefaultView[id].Row["AccountDebit"].ToString() == po_InvoiceLib.DefaultActivate || (decimal)pv_ClonedTable.DefaultView[id].Row["Credit"] == 0) continue;
 
@@ -1471,7 +1471,7 @@ namespace RALNOBEX.Invoices
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWord3"))
                 GetStiReport()["pv_FCAmountOfWord3"] = EZInstance.MergeReportString(true,
                                                        EZInstance.NumToWordVN((decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"], po_MasterRow["CurrencyID"], EZInstance.FCAmountDecimals), // ngoai te viet   
-                                                       EZInstance.NumToWordEN((decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"], po_MasterRow["CurrencyID"], EZInstance.FCAmountDecimals)); // ngoai te anh
+                                                       EZInstance.NumToWordEN((decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"], po_MasterRow["CurrencyID"], EZInstance.FCAmountDecimals)); // ngoai te anh
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWord"))
                 GetStiReport()["pv_FCAmountOfWord"] = EZInstance.NumToWordEN((decimal)po_MasterRow["LCAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"], EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals); // Tien anh
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWord2"))
@@ -1480,13 +1480,13 @@ namespace RALNOBEX.Invoices
             // FCAmountOfWordVN
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordVN"))
                 GetStiReport()["pv_FCAmountOfWordVN"] = EZInstance.NumToWordVN(
-                                                        (decimal)po_MasterRow["LCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
+                                                        (decimal)po_MasterRow["LCAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
                                                         EZInstance.DefaultCurrency,
                                                         EZInstance.FCAmountDecimals
                                                         );
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordVN2"))
                 GetStiReport()["pv_FCAmountOfWordVN2"] = EZInstance.NumToWordVN(
-                                                        (decimal)po_MasterRow["FCAmount3"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
+                                                        (decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
                                                         po_MasterRow["CurrencyID"],
                                                         EZInstance.FCAmountDecimals
                                                         );
@@ -1494,13 +1494,13 @@ namespace RALNOBEX.Invoices
             // Use custom region of this document are number styles Viet Nam or Eng(US)
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordEN"))
                 GetStiReport()["pv_FCAmountOfWordEN"] = EZInstance.NumToWordEN(
-                                                        (decimal)po_MasterRow["LCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
+                                                        (decimal)po_MasterRow["LCAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
                                                         EZInstance.DefaultCurrency,
                                                         EZInstance.LCAmountDecimals
                                                         );
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordEN2"))
                 GetStiReport()["pv_FCAmountOfWordEN2"] = EZInstance.NumToWordEN(
-                                                        (decimal)po_MasterRow["FCAmount3"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
+                                                        (decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
                                                         po_MasterRow["CurrencyID"],
                                                         EZInstance.FCAmountDecimals
                                                         );
@@ -1556,7 +1556,7 @@ namespace RALNOBEX.Invoices
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWord3"))
                 GetStiReport()["pv_FCAmountOfWord3"] = EZInstance.MergeReportString(true,
                                                        EZInstance.NumToWordVN((decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"], po_MasterRow["CurrencyID"], EZInstance.FCAmountDecimals), // ngoai te viet   
-                                                       EZInstance.NumToWordEN((decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"], po_MasterRow["CurrencyID"], EZInstance.FCAmountDecimals)); // ngoai te anh
+                                                       EZInstance.NumToWordEN((decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"], po_MasterRow["CurrencyID"], EZInstance.FCAmountDecimals)); // ngoai te anh
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWord"))
                 GetStiReport()["pv_FCAmountOfWord"] = EZInstance.NumToWordEN((decimal)po_MasterRow["LCAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"], EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals); // Tien anh
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWord2"))
@@ -1565,13 +1565,13 @@ namespace RALNOBEX.Invoices
             // FCAmountOfWordVN
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordVN"))
                 GetStiReport()["pv_FCAmountOfWordVN"] = EZInstance.NumToWordVN(
-                                                        (decimal)po_MasterRow["LCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
+                                                        (decimal)po_MasterRow["LCAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
                                                         EZInstance.DefaultCurrency,
                                                         EZInstance.FCAmountDecimals
                                                         );
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordVN2"))
                 GetStiReport()["pv_FCAmountOfWordVN2"] = EZInstance.NumToWordVN(
-                                                        (decimal)po_MasterRow["FCAmount3"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
+                                                        (decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
                                                         po_MasterRow["CurrencyID"],
                                                         EZInstance.FCAmountDecimals
                                                         );
@@ -1579,13 +1579,13 @@ namespace RALNOBEX.Invoices
             // Use custom region of this document are number styles Viet Nam or Eng(US)
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordEN"))
                 GetStiReport()["pv_FCAmountOfWordEN"] = EZInstance.NumToWordEN(
-                                                        (decimal)po_MasterRow["LCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
+                                                        (decimal)po_MasterRow["LCAmount"] - (decimal)po_MasterRow["DiscountLCAmount"] + (decimal)po_MasterRow["InvoicePrintLCServiceAmount"] + (decimal)po_MasterRow["LCCostAmount"] - (decimal)po_MasterRow["DiscountLCCostAmount"],
                                                         EZInstance.DefaultCurrency,
                                                         EZInstance.LCAmountDecimals
                                                         );
             if (GetStiReport().Dictionary.Variables.Contains("pv_FCAmountOfWordEN2"))
                 GetStiReport()["pv_FCAmountOfWordEN2"] = EZInstance.NumToWordEN(
-                                                        (decimal)po_MasterRow["FCAmount3"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
+                                                        (decimal)po_MasterRow["FCAmount3"] - (decimal)po_MasterRow["DiscountFCAmount"] + (decimal)po_MasterRow["InvoicePrintFCServiceAmount"] + (decimal)po_MasterRow["FCCostAmount"],
                                                         po_MasterRow["CurrencyID"],
                                                         EZInstance.FCAmountDecimals
                                                         );
@@ -2350,6 +2350,8 @@ namespace RALNOBEX.Invoices
         {
             if (string.IsNullOrEmpty(po_InvoiceLib.ReportFileName) || !po_InvoiceLib.AllowViewInvoice || !System.IO.File.Exists(EZInstance.UserReportPath + po_InvoiceLib.ReportFileName + ".mrt"))
                 return;
+
+            LoadStiReport(po_InvoiceLib.ReportFileName, EZInstance.MergeReportString(po_InvoiceLib.InvoiceTitle, po_InvoiceLib.EnglishInvoiceTitle), po_InvoiceLib.InvoiceSerial);
 
             GetStiReport()["pv_AmountOfWord"] = EZInstance.MergeReportString(true,
                                                 EZInstance.NumToWordVN((decimal)po_MasterRow["TotalTaxCurAmount"] + (decimal)po_MasterRow["TotalTaxCur"], EZInstance.DefaultCurrency, EZInstance.LCAmountDecimals), // tien viet
