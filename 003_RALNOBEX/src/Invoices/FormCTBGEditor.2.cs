@@ -1194,6 +1194,7 @@ namespace RALNOBEX.Invoices
                     My_Row["LC_PRICE"] = decimal.Round((decimal)My_Row["INVENTORY_COMP_ID"] > 0 ? (decimal)My_Row["PRICE"] / (decimal)My_Row["INVENTORY_COMP_ID"] : (decimal)My_Row["PRICE"] * Math.Abs((decimal)My_Row["INVENTORY_COMP_ID"]), this.FCPriceDecimals, MidpointRounding.AwayFromZero);
                     My_Row["CCY_PRICE"] = decimal.Round((decimal)My_Row["LC_PRICE"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
+                My_Row["LC_TAX"] = decimal.Round((decimal)My_Row["FC_TAX"] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -1621,9 +1622,9 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object OldInvoiceNum = this.txtSo_Ct.Value;
-                            // The new number is derived from the date held in the row, which is
-                            // copied from txtNgay_Ct only further down.
-                            this.txtSo_Ct.Value = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow["NGAY_CT"], OldInvoiceNum);
+                            // The new number is derived from the date entered in txtNgay_Ct,
+                            // which is copied to the row only further down.
+                            this.txtSo_Ct.Value = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.txtNgay_Ct.Value, OldInvoiceNum);
                         }
                         else
                         {
@@ -1636,7 +1637,7 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object OldInvoiceNum = this.txtSo_Ct.Value;
-                        this.txtSo_Ct.Value = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow["NGAY_CT"], OldInvoiceNum);
+                        this.txtSo_Ct.Value = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.txtNgay_Ct.Value, OldInvoiceNum);
                     }
                     else
                     {
@@ -1646,7 +1647,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object OldInvoiceNum = this.txtSo_Ct.Value;
-                    this.txtSo_Ct.Value = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow["NGAY_CT"], OldInvoiceNum);
+                    this.txtSo_Ct.Value = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.txtNgay_Ct.Value, OldInvoiceNum);
                 }
             }
 
