@@ -578,8 +578,8 @@ namespace RALNOBEX.Invoices
 			// Column indexes follow the AddRange order in InitializeComponent. Inserting or
 			// reordering a designer column changes which column each setting hides.
 			if (EZInvoiceParameters.BilingualUsed == false) dgrdInvoice_C.Columns[5].Visible = false;
-			if (EZInvoiceParameters.AllowDepartmentControl != 2) dgrdInvoice_D.Columns[3].Visible = false;
-			if (EZInvoiceParameters.AllowContractControl != 2) dgrdInvoice_D.Columns[4].Visible = false;
+			if (EZInvoiceParameters.AllowDepartmentControl != 2) dgrdInvoice_D.Columns[4].Visible = false;
+			if (EZInvoiceParameters.AllowContractControl != 2) dgrdInvoice_D.Columns[5].Visible = false;
 			if (EZInvoiceParameters.AllowQuantityControl == false)
 			{
 				dgrdInvoice_C.Columns[7].Visible = false;
