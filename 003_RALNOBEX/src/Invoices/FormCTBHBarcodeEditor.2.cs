@@ -1181,6 +1181,10 @@ namespace RALNOBEX.Invoices
 			dataTable.Columns.Add(dataColumn);
 			if (dataTable == null || dataTable.Rows.Count == 0)
 			{
+				if (p_So_Luong > new decimal(0))
+				{
+					MessageBox.Show(EZInstance.GetTextString(44), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
 				return;
 			}
 			BindingSource bindingSource = DetailGridBrowser.DataSource as BindingSource;
@@ -1399,6 +1403,10 @@ namespace RALNOBEX.Invoices
 
 		private void UpdateTotalVatAmountDetail(int pm_ComputingType)
 		{
+			if (gridDetail.CurrentRow == null || gridDetail.CurrentRow.DataBoundItem == null)
+			{
+				return;
+			}
 			DataRow currentMasterRow = ((DataRowView)gridDetail.CurrentRow.DataBoundItem).Row;
 			UpdateTotalVatAmountDetail(currentMasterRow, pm_ComputingType);
 		}
