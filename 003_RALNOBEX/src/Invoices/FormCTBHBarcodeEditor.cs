@@ -1739,7 +1739,7 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void OnThu_TK_Validated(object sender, EventArgs e)
         {
-            OnDiscountChange(2);
+            if (grdDetail.CurrentRow != null) OnDiscountChange(2);
             HCM_Compute_Totals();
         }
         #endregion
