@@ -218,7 +218,7 @@ namespace RALNOBEX.Invoices
 					{
 						// The target row is found again by its TA_VTHH value. The loop stops at
 						// the first match, so only one row absorbs the remainder.
-						if (ldr_Row.RowState != DataRowState.Deleted && ldr_Row["TA_VTHH"] == lb_max)
+						if (ldr_Row.RowState != DataRowState.Deleted && Equals(ldr_Row["TA_VTHH"], lb_max))
 						{
 							ldr_Row["GTBL_REF"] = decimal.Round((decimal)ldr_Row["GTBL_REF"] + ld_Tong - ld_total, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							break;
@@ -255,7 +255,7 @@ namespace RALNOBEX.Invoices
 				{
 					foreach (DataRow ldr_Row in this.dtDetail.Rows)
 					{
-						if (ldr_Row.RowState != DataRowState.Deleted && ldr_Row["TA_VTHH"] == lb_max)
+						if (ldr_Row.RowState != DataRowState.Deleted && Equals(ldr_Row["TA_VTHH"], lb_max))
 						{
 							ldr_Row["TXA2_REF"] = decimal.Round((decimal)ldr_Row["TXA2_REF"] + ld_Tong - ld_total, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							break;
@@ -292,7 +292,7 @@ namespace RALNOBEX.Invoices
 				{
 					foreach (DataRow ldr_Row in this.dtDetail.Rows)
 					{
-						if (ldr_Row.RowState != DataRowState.Deleted && ldr_Row["TA_VTHH"] == lb_max)
+						if (ldr_Row.RowState != DataRowState.Deleted && Equals(ldr_Row["TA_VTHH"], lb_max))
 						{
 							ldr_Row["TXA_REF"] = decimal.Round((decimal)ldr_Row["TXA_REF"] + ld_Tong - ld_total, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							break;
@@ -329,7 +329,7 @@ namespace RALNOBEX.Invoices
 				{
 					foreach (DataRow ldr_Row in this.dtDetail.Rows)
 					{
-						if (ldr_Row.RowState != DataRowState.Deleted && ldr_Row["TA_VTHH"] == lb_max)
+						if (ldr_Row.RowState != DataRowState.Deleted && Equals(ldr_Row["TA_VTHH"], lb_max))
 						{
 							ldr_Row["GTGT_REF"] = decimal.Round((decimal)ldr_Row["GTGT_REF"] + ld_Tong - ld_total, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							break;
@@ -370,7 +370,7 @@ namespace RALNOBEX.Invoices
 				{
 					foreach (DataRow ldr_Row in this.dtDetail.Rows)
 					{
-						if (ldr_Row.RowState != DataRowState.Deleted && ldr_Row["TA_VTHH"] == lb_max)
+						if (ldr_Row.RowState != DataRowState.Deleted && Equals(ldr_Row["TA_VTHH"], lb_max))
 						{
 							ldr_Row["GTTTT_REF"] = decimal.Round((decimal)ldr_Row["GTTTT_REF"] + ld_Tong - ld_total, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							break;
@@ -407,7 +407,7 @@ namespace RALNOBEX.Invoices
 				{
 					foreach (DataRow ldr_Row in this.dtDetail.Rows)
 					{
-						if (ldr_Row.RowState != DataRowState.Deleted && ldr_Row["TA_VTHH"] == lb_max)
+						if (ldr_Row.RowState != DataRowState.Deleted && Equals(ldr_Row["TA_VTHH"], lb_max))
 						{
 							ldr_Row["TXN_REF"] = decimal.Round((decimal)ldr_Row["TXN_REF"] + ld_Tong - ld_total, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 							break;
