@@ -463,7 +463,7 @@ namespace RALNOBEX.Invoices
 								// Tinh lai thue tren chi tiet
 								foreach ( DataRow ddr in LocalDetailTable.Rows )
 								{
-									if ( ddr.RowState != DataRowState.Deleted )
+									if ( iTax != 0 && ddr.RowState != DataRowState.Deleted )
 									{
 										// The user declined the recalculation, so each line's tax
 										// is scaled by master over detail total so the lines
