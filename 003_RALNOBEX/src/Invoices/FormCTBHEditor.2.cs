@@ -112,7 +112,7 @@ namespace RALNOBEX.Invoices
 				}
 				else
 				{
-					if (allPercentsZero)
+					if (allPercentsZero && baseTotal != 0M)
 					{
 						lcTotal = 0M;
 						foreach (DataRow row in this.LocalDetailTable.Rows)
@@ -120,8 +120,8 @@ namespace RALNOBEX.Invoices
 							if (row.RowState != DataRowState.Deleted)
 							{
 								// Proportional to base: 300 of a 1000 base with a target of 500
-								// gives 150. A zero baseTotal here would throw
-								// DivideByZeroException.
+								// gives 150. This branch only runs with a nonzero
+								// baseTotal.
 								row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * targetLcTotal) / baseTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 								row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 								lcTotal += (decimal)row[ae.gp(-1796316181)];
@@ -167,7 +167,7 @@ namespace RALNOBEX.Invoices
 								}
 							}
 						}
-						else
+						else if (lcTotal != 0M)
 						{
 							foreach (DataRow row in this.LocalDetailTable.Rows)
 							{
@@ -175,7 +175,7 @@ namespace RALNOBEX.Invoices
 								{
 									// Scales each line by target over current total. For example,
 									// 200 with a target of 990 over a total of 1000 gives 198.
-									// This divides by lcTotal, which is zero when every share
+									// This divides by lcTotal, so it is skipped when every share
 									// rounds to zero.
 									row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
