@@ -423,7 +423,7 @@ namespace RALNOBEX.Invoices
                                     // This scaling has no check on the type column. A line that
                                     // holds nonzero VAT is scaled even if its type does not carry
                                     // VAT, while zero lines stay zero.
-                                    row[this.d.dv(-2038266085)] = (object) Decimal.Round(num2 / num1 * (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[this.d.dv(-2038266085)] = (object) (num1 == new Decimal(0) ? (Decimal) row[this.d.dv(-2038266085)] : Decimal.Round(num2 / num1 * (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero));
                                     row[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     // The net pair must follow every change to the VAT, or gross
                                     // would no longer equal net plus VAT.
