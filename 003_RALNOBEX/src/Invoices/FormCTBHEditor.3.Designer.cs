@@ -1223,7 +1223,7 @@ namespace RALNOBEX.Invoices
 			this.tk_dt.DataPropertyName = "tk_dt";
 			dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.tk_dt.DefaultCellStyle = dataGridViewCellStyle7;
-			this.tk_dt.DestinationFields = "tk_vt";
+			this.tk_dt.DestinationFields = "tk_dt";
 			this.tk_dt.DisabledForeColor = System.Drawing.Color.Blue;
 			this.tk_dt.EmptyIsValid = true;
 			this.tk_dt.HeaderText = "Tk doanh thu";
