@@ -39,6 +39,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(conn);
                 throw new System.NotSupportedException("DataAccess_ErrorMessage", e);
             }
         }
@@ -73,6 +74,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(conn);
                 throw new System.NotSupportedException("DataAccess_ErrorMessage", e);
             }
         }
@@ -118,6 +120,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(conn);
                 throw new System.NotSupportedException("DataAccess_ErrorMessage", e);
             }
         }
