@@ -36,6 +36,7 @@ namespace NorvaVel
             {
                 // Reads and saves share the "SaveRow error!" message. Check InnerException for the
                 // real error.
+                NorvaVel.CloseConnection(lo_SqlConnection);
                 throw new System.NotSupportedException("SaveRow error!", ex);
             }
         }
@@ -69,6 +70,7 @@ namespace NorvaVel
             }
             catch (Exception ex)
             {
+                NorvaVel.CloseConnection(lo_SqlConnection);
                 throw new System.NotSupportedException("SaveRow error!", ex);
             }
         }
@@ -126,6 +128,7 @@ namespace NorvaVel
             }
             catch (Exception ex)
             {
+                NorvaVel.CloseConnection(lo_SqlConnection);
                 throw new System.NotSupportedException("SaveRow error!", ex);
             }
         }
