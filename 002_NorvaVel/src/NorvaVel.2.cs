@@ -35,6 +35,7 @@ namespace NorvaVel
 			{
 				// Every failure is rewrapped as NotSupportedException with the same message text,
 				// so callers must read InnerException to learn the real cause.
+				NorvaVel.CloseConnection(ls001);
 				throw new NotSupportedException("Lỗi [Data Access: GroupDataAccess.GetDataSet; sp_SrtItem]", ex);
 			}
 		}
@@ -62,6 +63,7 @@ namespace NorvaVel
 			}
 			catch (Exception ex)
 			{
+				NorvaVel.CloseConnection(ls001);
 				throw new NotSupportedException("Lỗi [Data Access: GroupDataAccess.GetDataSet; sp_SrtItem]", ex);
 			}
 		}
@@ -94,6 +96,7 @@ namespace NorvaVel
 			}
 			catch (Exception ex)
 			{
+				NorvaVel.CloseConnection(ls001);
 				throw new NotSupportedException("Lỗi [Data Access: GroupDataAccess.GetDataSet; sp_SrtItem]", ex);
 			}
 		}
@@ -136,6 +139,7 @@ namespace NorvaVel
             }
             catch (Exception ex)
             {
+                NorvaVel.CloseConnection(ls001);
                 throw new NotSupportedException("Lỗi [Data Access: GroupDataAccess.GetDataSet; sp_SrtItem]", ex);
             }
         }
