@@ -53,6 +53,7 @@ namespace NorvaVel
                 // Every failure, including SQL errors and timeouts, is rethrown as
                 // NotSupportedException with the shared message. The original exception is kept
                 // only as InnerException, so callers that need the SQL error must read it there.
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -117,6 +118,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -175,6 +177,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -232,6 +235,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -292,6 +296,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -346,6 +351,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -385,6 +391,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -425,6 +432,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -463,6 +471,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
@@ -504,6 +513,7 @@ namespace NorvaVel
             }
             catch (Exception e)
             {
+                NorvaVel.CloseConnection(sqlConnection);
                 throw (new System.NotSupportedException((NorvaVel.MsgNotSupportCommand), e));
             }
         }
