@@ -58,6 +58,13 @@ namespace RALNOBEX.Tests
             Assert.Equal("C001", Convert.ToString(NorvaVel.NorvaVel.GetUservar("ADMIN", "subsidiary")).Trim());
         }
 
+        // Company C001 is the first of the seeded companies (sp_rtl_get_warehouseid).
+        [Fact]
+        public void SiteNumberOfTheCompanyComesFromItsProcedure()
+        {
+            Assert.Equal("01", NorvaVel.NorvaVel.W_ID("C001"));
+        }
+
         [Fact]
         public void AWrongServerPasswordLeavesTheProgramUnconnected()
         {
