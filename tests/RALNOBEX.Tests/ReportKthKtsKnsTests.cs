@@ -49,5 +49,15 @@ namespace RALNOBEX.Tests
             Assert.Equal(0m, Convert.ToDecimal(socket["MainCrdAmount"]));
             Assert.Equal(200m, Convert.ToDecimal(socket["MainCurrAmount"]));
         }
+
+        // The stock statistics of the same month for the same sockets.
+        [Fact]
+        public void StockStatisticsReportShowsEachItemsMovement()
+        {
+            DataRow socket = Row(Reports.Make("PMStockLedger", "KNS06", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)), "SubsidiaryCode", "VT002");
+            Assert.Equal(125m, Convert.ToDecimal(socket["FinalPrevAmount"]));
+            Assert.Equal(75m, Convert.ToDecimal(socket["FinalDbtAmount"]));
+            Assert.Equal(200m, Convert.ToDecimal(socket["FinalCurrAmount"]));
+        }
     }
 }
