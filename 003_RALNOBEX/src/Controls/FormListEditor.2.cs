@@ -555,7 +555,11 @@ namespace RALNOBEX.Controls
                 if (this.ActiveControl is IDataGridViewEditingControl && this.ActiveControl.Parent != null && this.ActiveControl.Parent.Parent != null && this.ActiveControl.Parent.Parent is DataGridView) (this.ActiveControl.Parent.Parent as DataGridView).EndEdit();
                 OnSave();
             }
-            else if (!ShowEditButton && ValidateLastControl() && OnSave()) Close();
+            else if (!ShowEditButton)
+            {
+                if (this.ActiveControl is IDataGridViewEditingControl && this.ActiveControl.Parent != null && this.ActiveControl.Parent.Parent != null && this.ActiveControl.Parent.Parent is DataGridView) (this.ActiveControl.Parent.Parent as DataGridView).EndEdit();
+                if (ValidateLastControl() && OnSave()) Close();
+            }
         }
 
         private void cmdAddOnClick(object sender, EventArgs e)
