@@ -465,10 +465,9 @@ namespace RALNOBEX.Controls
 				if (this.chLocalTable != value)
 				{
 					this.chLocalTable = value;
-					// The table is bound through a BindingSource, using its TableName as the data
-					// member. This means the value must be a non-null table. Assigning the same
-					// instance again does not rebind.
-					this.DataGridBrowser.DataSource = new BindingSource(this.LocalTable, this.LocalTable.TableName);
+					// The table is bound through a BindingSource over the table itself, with no
+					// data member. Assigning the same instance again does not rebind.
+					this.DataGridBrowser.DataSource = new BindingSource(this.LocalTable, string.Empty);
 				}
 			}
 		}
