@@ -106,7 +106,7 @@ namespace RALNOBEX.Controls
         [Description("Indicates if the value found in the list is valid.")]
         [RefreshProperties(RefreshProperties.All)]
         [Category("Searched properties")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool FoundIsValid
         {
             get => sm_foundIsValid;
@@ -380,8 +380,7 @@ namespace RALNOBEX.Controls
 
             if (TableName.Equals(string.Empty))
             {
-                // No table means no lookup rules, so focus is held in the box.
-                e.Cancel = true;
+                // No table means no lookup rules, so the entry is accepted as it is.
                 return;
             }
             if (sm_hasChangeValue && !sm_b_isKeyPress)
