@@ -67,6 +67,26 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
+        public void StatusMenuOpensTab1()
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmNvLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("Ma_Nv", "NV001");
+            var status = (ToolStripMenuItem)typeof(FormListLister)
+                .GetField("toolStripMenuStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(lister);
+            try
+            {
+                Assert.Equal(new[] { "FormDmNv1Editor" }, Dialogs.Answering(() => status.PerformClick()).Distinct());
+            }
+            finally
+            {
+                lister.Close();
+            }
+        }
+
+        [Fact]
         public void EmployeeTab2FileIsSavedShownAndRemoved()
         {
             string name = NewCode("F") + ".txt";
