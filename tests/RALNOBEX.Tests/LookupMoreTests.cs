@@ -34,6 +34,35 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
+        public void CustomLookupWithAFirstFilterFindsTheTypedCode()
+        {
+            Session.LogOnAsAdmin();
+            // Set as FormPaymentCollection's bank account box is: a first filter and a whole-text search.
+            var box = new TextSearchCustomControl
+            {
+                SQLSelectCommand = "SELECT COD_TK, Ten_Tk FROM DM_TK",
+                FieldName = "COD_TK",
+                FilterFieldList = "COD_TK",
+                FirstFilter = "Ten_Tk <> ''"
+            };
+            var form = new FormControl();
+            form.Controls.Add(box);
+            try
+            {
+                typeof(TextSearchCustomControl).GetField("m_IsTyping", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(box, false);
+                box.Text = "131";
+                box.SelectionStart = box.Text.Length;
+                Run(box, "GetDataSourceTextSearch");
+                var found = (BindingSource)form.GridSearchBrowser.DataSource;
+                Assert.Equal(new object[] { "131" }, found.Cast<DataRowView>().Select(r => r["COD_TK"]));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void OpeningStockEditorShowsTheTypedWarehouseAndItem()
         {
             Session.LogOnAsAdmin();
