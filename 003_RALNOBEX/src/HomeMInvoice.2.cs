@@ -57,9 +57,11 @@ namespace RALNOBEX
             // Groups lines by formatted tax rate so there is one tax total per rate. The amounts
             // are always net of line discount, whichever discount mode is used for the lines.
             Dictionary<Object, HomeSInvoice> dicTaxTotalPayments = new Dictionary<Object, HomeSInvoice>();
+            DataRow firstRow = null;
             foreach (DataRow rData in detailTable.Rows)
             {
                 if (rData.RowState == DataRowState.Deleted) continue;
+                if (firstRow == null) firstRow = rData;
                 // xử lý bảng Thuế và lệ phí
                 string taxRate = masterRow["loaihoadon"].ToString() == "4" ? "KCT" : masterRow["loaihoadon"].ToString() == "3" ? "KKKNT" : PublicClass.ConvertHTKKTNumber((decimal)rData["thuesuat"], EZInstance.PercentDecimals);
                 // For example, two 10% rows of 100/10 and 50/5 give one entry with 150 excluding
@@ -77,13 +79,13 @@ namespace RALNOBEX
             }
 
             // A separate discount line is added only when discount text exists and the master
-            // discount is nonzero. It takes the tax rate of the first detail row, so it assumes
-            // that row exists and is not deleted.
+            // discount is nonzero. It takes the tax rate of the first detail row that is not
+            // deleted, and keeps the default rate when there is none.
             if (!string.IsNullOrEmpty(_Lib.CustomerDiscountContent.ToString()) && (decimal)masterRow["tongchietkhau"] != 0)
             {//chiết khấu
                 HomeDInvoice discountItem = new HomeDInvoice();
                 discountItem.description = _Lib.CustomerDiscountContent.ToString();
-                discountItem.taxRate = masterRow["loaihoadon"].ToString() == "4" ? "KCT" : masterRow["loaihoadon"].ToString() == "3" ? "KKKNT" : PublicClass.ConvertHTKKTNumber((decimal)detailTable.Rows[0]["thuesuat"], EZInstance.PercentDecimals);
+                discountItem.taxRate = masterRow["loaihoadon"].ToString() == "4" ? "KCT" : masterRow["loaihoadon"].ToString() == "3" ? "KKKNT" : firstRow == null ? discountItem.taxRate : PublicClass.ConvertHTKKTNumber((decimal)firstRow["thuesuat"], EZInstance.PercentDecimals);
                 discountItem.taxAmount = Math.Abs((decimal)masterRow["thuevat"]);
                 discountItem.amountTotal = Math.Abs((decimal)masterRow["tongchietkhau"]);
                 productItems.Add(discountItem);
