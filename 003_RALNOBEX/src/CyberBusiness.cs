@@ -24,6 +24,7 @@ namespace RALNOBEX
         private static string _systemCode;
         private static string _authenInfo;
         private static string _bearerToken;
+        private static DateTime _bearerTokenExpiry = DateTime.MaxValue;
 
         private static string AuthenUrl
         {
@@ -74,7 +75,7 @@ namespace RALNOBEX
         {
             get
             {
-                if (string.IsNullOrEmpty(_bearerToken))
+                if (string.IsNullOrEmpty(_bearerToken) || DateTime.UtcNow >= _bearerTokenExpiry)
                 {
                     _bearerToken = CyberTokenInfo();
                 }
@@ -95,6 +96,7 @@ namespace RALNOBEX
         private static string CyberTokenInfo()
         {
             string msg = string.Empty;
+            var requestedAt = DateTime.UtcNow;
 
             var strInput = CybLoginInput();
 
@@ -105,6 +107,7 @@ namespace RALNOBEX
                 GetTokenResponse res = JsonConvert.DeserializeObject<GetTokenResponse>(response["data"].ToString());
                 if (res != null && !string.IsNullOrEmpty(res.access_token))
                 {
+                    _bearerTokenExpiry = res.expire_in_seconds > 0 ? requestedAt.AddSeconds(res.expire_in_seconds) : DateTime.MaxValue;
                     return res.access_token;
                 }
             }
