@@ -71,9 +71,11 @@ namespace RALNOBEX
         {
             msg = string.Empty;
 
-            // On failure this returns null and fills msg, but execution continues. The later post
-            // then throws inside the try, and msg is overwritten with the general error.
+            // On failure this returns null and fills msg. Nothing is sent in that case and msg is
+            // returned as is.
             OInvoice hin = GetInvoiceInfo(_Lib, masterRow, detailTable, out msg);
+            if (hin == null)
+                return false;
 
             // The JSON copy is written only when the folder setting is set and the folder exists.
             // The file name is the issue date plus the invoice number, for example "2024-03-05 -
