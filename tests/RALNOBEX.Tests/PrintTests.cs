@@ -164,5 +164,16 @@ namespace RALNOBEX.Tests
                 }
             });
         }
+
+        // A report built at run time (DynamicReportClass) takes a serial shorter than four characters, and its
+        // A5 landscape page is A5's 21 x 14.85 cm: the printable width and height are less the 1 cm margins.
+        [Fact]
+        public void RuntimeReportTakesAShortSerialOnAnA5Page()
+        {
+            Session.LogOnAsAdmin();
+            var report = new DynamicReportClass(DynamicReportClass.ReportPaperSizeEnum.A5Landscape, "T", "AB", new DataSet());
+            Assert.Equal(21, report.StiReportPage.PageWidth, 2);
+            Assert.Equal(14.85, report.StiReportPage.PageHeight, 2);
+        }
     }
 }
