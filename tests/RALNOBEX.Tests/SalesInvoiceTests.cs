@@ -136,5 +136,24 @@ namespace RALNOBEX.Tests
                 lister.Close();
             }
         }
+
+        // Publishing or cancelling through the EASY e-invoice service while it is out of reach: the post gives
+        // back an error text for the lister to show (no status, no body), not an exception.
+        [Fact]
+        public void EInvoicePostToAServiceOutOfReachGivesAnErrorText()
+        {
+            LogOnToCompany();
+            string url = EZInstance.EInvoiceServiceUrl;
+            EZInstance.EInvoiceServiceUrl = "http://127.0.0.1:9";
+            try
+            {
+                string result;
+                Assert.Equal("HTTP CODE 0. ", EASY.EasyBusiness.PostApi("/sea/einvoice-cancellations", "{}", out result));
+            }
+            finally
+            {
+                EZInstance.EInvoiceServiceUrl = url;
+            }
+        }
     }
 }
