@@ -313,6 +313,7 @@ namespace RALNOBEX.Invoices
                         : Convert.ToDecimal(dataRow["Gia2"]) * (decimal)Math.Abs((decimal)dataRow["He_So1"]), FCPriceDecimals, MidpointRounding.AwayFromZero);
                         dataRow["Gia_G"] = Math.Round(Convert.ToDecimal(dataRow["Gia_Nt2_G"]) * ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
+                    dataRow["Tien_G"] = Math.Round(Convert.ToDecimal(dataRow["Tien_NT2_G"]) * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
                     break;
             }
         }
