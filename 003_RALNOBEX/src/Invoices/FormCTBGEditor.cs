@@ -775,7 +775,7 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object objPart_OldTmp = txtSo_Ct.Value;
-                            txtSo_Ct.Value = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow["Loai_Ps"], objPart_OldTmp);
+                            txtSo_Ct.Value = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, txtNgay_Ct.Value, objPart_OldTmp);
                         }
                         else
                         {
@@ -788,7 +788,7 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object objPart_OldTmp = txtSo_Ct.Value;
-                        txtSo_Ct.Value = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow["Loai_Ps"], objPart_OldTmp);
+                        txtSo_Ct.Value = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, txtNgay_Ct.Value, objPart_OldTmp);
                     }
                     else
                     {
@@ -798,7 +798,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object objPart_OldTmp = this.txtSo_Ct.Value;
-                    this.txtSo_Ct.Value = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow["Loai_Ps"], objPart_OldTmp);
+                    this.txtSo_Ct.Value = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.txtNgay_Ct.Value, objPart_OldTmp);
                 }
             }
 
