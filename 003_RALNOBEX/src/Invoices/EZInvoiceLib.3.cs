@@ -50,9 +50,9 @@ namespace RALNOBEX.Invoices
                 + (Decimal)odr["GiaTriTienGdNt"]
                 + (dtSource.Columns.Contains("GiaTriDieuChinhGdNt") && (Decimal)odr["GiaTriDieuChinhGdNt"] != 0 ? (Decimal)odr["GiaTriDieuChinhGdNt"] : 0)
                 - (dtSource.Columns.Contains("GiaTriGiamGdNt") && (Decimal)odr["GiaTriGiamGdNt"] != 0 ? (Decimal)odr["GiaTriGiamGdNt"] : 0)
-                - (dtSource.Columns.Contains("TLThueGTGT") && (Decimal)odr["TienThueGtgtNt"] != 0 ? (Decimal)odr["TienThueGtgtNt"] : 0);
+                - (dtSource.Columns.Contains("TienThueGtgtNt") && (Decimal)odr["TienThueGtgtNt"] != 0 ? (Decimal)odr["TienThueGtgtNt"] : 0);
             // The foreign sum above nets the adjustment and the reduction, and subtracts
-            // TienThueGtgtNt when TLThueGTGT exists. For example, 1000 + 50 - 100 - 90 = 860. The
+            // TienThueGtgtNt when that column exists. For example, 1000 + 50 - 100 - 90 = 860. The
             // local sum here nets only the adjustment and the reduction, with no tax taken off.
             oRow["GiaTriTienQd"] = (Decimal)oRow["GiaTriTienQd"]
                 + (Decimal)odr["GiaTriTienQd"]
@@ -86,7 +86,7 @@ namespace RALNOBEX.Invoices
                 + (Decimal)odr["GiaTriTienGdNt"]
                 + (dtSource.Columns.Contains("GiaTriDieuChinhGdNt") && (Decimal)odr["GiaTriDieuChinhGdNt"] != 0 ? (Decimal)odr["GiaTriDieuChinhGdNt"] : 0)
                 - (dtSource.Columns.Contains("GiaTriGiamGdNt") && (Decimal)odr["GiaTriGiamGdNt"] != 0 ? (Decimal)odr["GiaTriGiamGdNt"] : 0)
-                - (dtSource.Columns.Contains("TLThueGTGT") && (Decimal)odr["TienThueGtgtNt"] != 0 ? (Decimal)odr["TienThueGtgtNt"] : 0);
+                - (dtSource.Columns.Contains("TienThueGtgtNt") && (Decimal)odr["TienThueGtgtNt"] != 0 ? (Decimal)odr["TienThueGtgtNt"] : 0);
             // The credit account receives the same net amount as the debit account, so every line
             // adds equally to both sides.
             oRow["GiaTriTienQd"] = (Decimal)oRow["GiaTriTienQd"]
