@@ -1086,7 +1086,11 @@ namespace RALNOBEX.Invoices
             desTable.PrimaryKey = new DataColumn[] { dt_Temp.Columns["Ma_Lo"] };
             DataColumn emptyCol = new DataColumn("Ton_Real", typeof(System.Decimal));
             dt_Temp.Columns.Add(emptyCol);
-            if (dt_Temp == null || dt_Temp.Rows.Count == 0) return;
+            if (dt_Temp == null || dt_Temp.Rows.Count == 0)
+            {
+                if (dc_Quantity > 0) MessageBox.Show(EZInstance.GetTextString(44), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             BindingSource thisBindingSource = DetailGridBrowser.DataSource as BindingSource;
             foreach (DataRow existRow in LocalDetailTable.Rows)
             {
