@@ -447,7 +447,7 @@ namespace RALNOBEX.Invoices
                                 {
                                     // This scaling applies to every line without the flag test, so
                                     // a line's stored tax is scaled whatever its flag.
-                                    detailRow[StringResolver.gp(-1796317070)] = Math.Round((masterInclusiveVatLC / detailInclusiveVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringResolver.gp(-1796317070)] = detailInclusiveVatLC == 0m ? (decimal)detailRow[StringResolver.gp(-1796317070)] : Math.Round((masterInclusiveVatLC / detailInclusiveVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     // The net pair is rebuilt after every tax change, so that net
                                     // + tax = gross holds on each line.
