@@ -375,7 +375,7 @@ namespace RALNOBEX.Invoices
 					// When every line has a zero rate, the master tax is spread by each line's
 					// share of the amount total. For example, a master tax of 100.00 over three
 					// equal lines gives 33.33 each, which sums to 99.99.
-					if ( isZeroRate ) // Neu thue suat toan bo la 0
+					if ( isZeroRate && iTotalLC != 0 ) // Neu thue suat toan bo la 0
 					{
 						// Tinh tax theo rate
 						iTax = 0;
