@@ -54,11 +54,11 @@ namespace RALNOBEX.Controls.ChildGridControls
                 }
 
                 // Any format other than Date gives the short date, DateTimeSeparator, then a
-                // 12-hour time without an AM/PM marker, so 14:05:09 shows as 02:05:09.
+                // 24-hour time, so 14:05:09 shows as 14:05:09.
                 if (DateTimeFormat != DateTimeFormatType.Date)
                 {
                     DateTime dateTimeValue = (DateTime)this.Value;
-                    return dateTimeValue.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + DateTimeSeparator + "hh:mm:ss");
+                    return dateTimeValue.ToString(DateTimeFormatInfo.CurrentInfo.ShortDatePattern + DateTimeSeparator + "HH:mm:ss");
                 }
                 else
                 {
