@@ -416,8 +416,8 @@ namespace RALNOBEX.Controls.ChildGridControls
         }
 
         /// <summary>
-        /// True only when a SearchEditing is active on the given row. Row -1 (template or shared
-        /// cell) and a cell outside a grid are never treated as editing.
+        /// True only when a SearchEditing is active on the given row in this cell's column. Row -1
+        /// (template or shared cell) and a cell outside a grid are never treated as editing.
         /// </summary>
         private bool IsEditingRow(int rowIndex)
         {
@@ -428,7 +428,8 @@ namespace RALNOBEX.Controls.ChildGridControls
 
             SearchEditing editingControl = DataGridView.EditingControl as SearchEditing;
 
-            return editingControl != null && rowIndex == ((IDataGridViewEditingControl)editingControl).EditingControlRowIndex;
+            return editingControl != null && rowIndex == ((IDataGridViewEditingControl)editingControl).EditingControlRowIndex
+                && DataGridView.CurrentCellAddress.X == this.ColumnIndex;
         }
     }
 
