@@ -640,8 +640,8 @@ namespace RALNOBEX.Controls.ChildGridControls
         }
 
         /// <summary>
-        /// True only when a SearchCustomEditing is active on the given row. Row -1 and a cell
-        /// outside a grid never count as editing.
+        /// True only when a SearchCustomEditing is active on the given row in this cell's column.
+        /// Row -1 and a cell outside a grid never count as editing.
         /// </summary>
         private bool IsEditingRow(int rowIndex)
         {
@@ -652,7 +652,8 @@ namespace RALNOBEX.Controls.ChildGridControls
 
             SearchCustomEditing editingControl = DataGridView.EditingControl as SearchCustomEditing;
 
-            return editingControl != null && rowIndex == ((IDataGridViewEditingControl)editingControl).EditingControlRowIndex;
+            return editingControl != null && rowIndex == ((IDataGridViewEditingControl)editingControl).EditingControlRowIndex
+                && DataGridView.CurrentCellAddress.X == this.ColumnIndex;
         }
     }
 }
