@@ -14,9 +14,11 @@ namespace RALNOBEX.Controls.ChildGridControls {
 
         public int Level {
             get {
-                // The cell must be bound to a DataRowView, or this cast fails. A missing or null
-                // RowLevel counts as level 1, and the value must be a boxed int.
-                DataRow row = ((DataRowView)this.OwningRow.DataBoundItem).Row;
+                // A bound cell must be bound to a DataRowView, or this cast fails. No bound item
+                // (the new row) or a missing or null RowLevel counts as level 1, and the value must
+                // be a boxed int.
+                object item = this.OwningRow.DataBoundItem;
+                DataRow row = item != null ? ((DataRowView)item).Row : null;
                 if (row != null && 
                     row.Table.Columns.Contains("RowLevel") &&
                     row["RowLevel"] != DBNull.Value) {
