@@ -18,7 +18,7 @@ namespace RALNOBEX.Controls.ChildGridControls {
             DataGridViewDataErrorContexts context) {
                 object img = null;
 
-            if (value == null) { 
+            if (value == null || value == System.DBNull.Value) { 
                 return img;
             }
             
