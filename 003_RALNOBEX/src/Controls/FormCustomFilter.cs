@@ -389,16 +389,18 @@ namespace RALNOBEX.Controls
         {
             //initialize translatable items
             locCBoxControlRel.Items[0] = EZInstance.GetTextString(1607) + " (=)";
-            // Items are replaced by index, so each list must still hold the eight designer
-            // entries. This must run before SetColumnType removes the last two, or the index
-            // assignments throw.
+            // Items are replaced by index. Items 6 and 7 are there only while SetColumnType has
+            // not removed them for a numeric or date column.
             locCBoxControlRel.Items[1] = EZInstance.GetTextString(424) + " (>)";
             locCBoxControlRel.Items[2] = EZInstance.GetTextString(1608) + " (>=)";
             locCBoxControlRel.Items[3] = EZInstance.GetTextString(1609) + " (<)";
             locCBoxControlRel.Items[4] = EZInstance.GetTextString(1610) + " (<=)";
             locCBoxControlRel.Items[5] = EZInstance.GetTextString(1611) + " (<>)";
-            locCBoxControlRel.Items[6] = EZInstance.GetTextString(1612) + " (Like)";
-            locCBoxControlRel.Items[7] = EZInstance.GetTextString(1613) + " (Like %%)";
+            if (locCBoxControlRel.Items.Count > 6)
+            {
+                locCBoxControlRel.Items[6] = EZInstance.GetTextString(1612) + " (Like)";
+                locCBoxControlRel.Items[7] = EZInstance.GetTextString(1613) + " (Like %%)";
+            }
 
             locCBoxControlRel2.Items[0] = EZInstance.GetTextString(1607) + " (=)";
             locCBoxControlRel2.Items[1] = EZInstance.GetTextString(424) + " (>)";
@@ -406,8 +408,11 @@ namespace RALNOBEX.Controls
             locCBoxControlRel2.Items[3] = EZInstance.GetTextString(1609) + " (<)";
             locCBoxControlRel2.Items[4] = EZInstance.GetTextString(1610) + " (<=)";
             locCBoxControlRel2.Items[5] = EZInstance.GetTextString(1611) + " (<>)";
-            locCBoxControlRel2.Items[6] = EZInstance.GetTextString(1612) + " (Like)";
-            locCBoxControlRel2.Items[7] = EZInstance.GetTextString(1613) + " (Like %%)";
+            if (locCBoxControlRel2.Items.Count > 6)
+            {
+                locCBoxControlRel2.Items[6] = EZInstance.GetTextString(1612) + " (Like)";
+                locCBoxControlRel2.Items[7] = EZInstance.GetTextString(1613) + " (Like %%)";
+            }
 
             //initialize parameter dependent components
             if (sGridView != LocalGridView) sGridView = LocalGridView;
@@ -581,14 +586,33 @@ namespace RALNOBEX.Controls
             locTextDateLocSrchString2.Visible = ColumnType == 1;
             locTextControlLocSrchString2.Visible = ColumnType == 2;
 
-            // Non-text columns lose the last two entries, "Like" and "Like %%". Each call removes
-            // two more, so this must run only once per form.
+            // Non-text columns lose the last two entries, "Like" and "Like %%"; a text column
+            // gets them back.
             if (ColumnType != 2)
             {
-                locCBoxControlRel.Items.RemoveAt(locCBoxControlRel.Items.Count - 1);
-                locCBoxControlRel.Items.RemoveAt(locCBoxControlRel.Items.Count - 1);
-                locCBoxControlRel2.Items.RemoveAt(locCBoxControlRel2.Items.Count - 1);
-                locCBoxControlRel2.Items.RemoveAt(locCBoxControlRel2.Items.Count - 1);
+                if (locCBoxControlRel.Items.Count > 6)
+                {
+                    locCBoxControlRel.Items.RemoveAt(locCBoxControlRel.Items.Count - 1);
+                    locCBoxControlRel.Items.RemoveAt(locCBoxControlRel.Items.Count - 1);
+                }
+                if (locCBoxControlRel2.Items.Count > 6)
+                {
+                    locCBoxControlRel2.Items.RemoveAt(locCBoxControlRel2.Items.Count - 1);
+                    locCBoxControlRel2.Items.RemoveAt(locCBoxControlRel2.Items.Count - 1);
+                }
+            }
+            else
+            {
+                if (locCBoxControlRel.Items.Count == 6)
+                {
+                    locCBoxControlRel.Items.Add(EZInstance.GetTextString(1612) + " (Like)");
+                    locCBoxControlRel.Items.Add(EZInstance.GetTextString(1613) + " (Like %%)");
+                }
+                if (locCBoxControlRel2.Items.Count == 6)
+                {
+                    locCBoxControlRel2.Items.Add(EZInstance.GetTextString(1612) + " (Like)");
+                    locCBoxControlRel2.Items.Add(EZInstance.GetTextString(1613) + " (Like %%)");
+                }
             }
 
             // Numeric and date columns start on "=". Text columns switch to index 6, the prefix
