@@ -312,8 +312,10 @@ namespace RALNOBEX.Controls
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = ",";
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = ".";
 
-            Excel.Application excelApplication;
+            Excel.Application excelApplication = null;
             
+            try
+            {
             try
             {
                 // An Excel instance that is already running is reused. A new one is started only
@@ -538,10 +540,10 @@ namespace RALNOBEX.Controls
                         int rowIndex1;
                         for (rowIndex1 = 0; rowIndex1 < this.DataGridView.Rows.Count; rowIndex1++)
                         {
-                            // Values are placed by DisplayIndex, not by the column's collection
-                            // index, so the sheet shows the columns in the order the user sees
-                            // them in the grid.
-                            values[rowIndex1, this.DataGridView.Columns[copyColumnIndex1].DisplayIndex] = this.SelectValue(this.DataGridView[copyColumnIndex1, rowIndex1].Value);
+                            // Values go in the same sheet column as this column's heading: a
+                            // GridControl's headings are placed by DisplayIndex, a plain grid's by
+                            // numberOfCopiedColumn.
+                            values[rowIndex1, chkTypeGridControl ? this.DataGridView.Columns[copyColumnIndex1].DisplayIndex : numberOfCopiedColumn - 1] = this.SelectValue(this.DataGridView[copyColumnIndex1, rowIndex1].Value);
                         }
                     }
                 }
@@ -649,7 +651,11 @@ namespace RALNOBEX.Controls
             excelBook.SaveAs(filePath, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Excel.XlSaveAsAccessMode.xlExclusive, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
             excelBook.Saved = true;
 
-            excelApplication.DisplayAlerts = true;
+            }
+            finally
+            {
+            if (excelApplication != null)
+                excelApplication.DisplayAlerts = true;
 
             // set CurrentCulture for export excel files
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = numberDecimalSeparator;
@@ -664,6 +670,7 @@ namespace RALNOBEX.Controls
             // This must come after the separators are restored, so that the caller's culture is
             // back in place before Excel is shown.
             System.Threading.Thread.CurrentThread.CurrentCulture = currentCulture;
+            }
 
             // The workbook is left open in a visible Excel window for the user to look at.
             excelApplication.Visible = true;
