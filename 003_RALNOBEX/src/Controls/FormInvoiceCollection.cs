@@ -663,6 +663,7 @@ namespace RALNOBEX.Controls
             // ButCancel
             // 
             this.ButCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.ButCancel.CausesValidation = false;
             this.ButCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.ButCancel.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.ButCancel.Location = new System.Drawing.Point(662, 587);
