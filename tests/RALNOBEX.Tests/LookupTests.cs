@@ -78,5 +78,32 @@ namespace RALNOBEX.Tests
             Assert.True(lookup);
             Assert.Equal("131", positioned);
         }
+
+        // A digit typed into a date box (TextDate, a MaskedTextBox) with the caret at its start stays there:
+        // the form leaves the box only for Left or Up.
+        [Fact]
+        public void DigitTypedAtTheStartOfADateBoxStaysInIt()
+        {
+            Session.LogOnAsAdmin();
+            var viewer = new FormKTH02MHViewer();
+            try
+            {
+                viewer.Show();
+                Application.DoEvents();
+                TextDate date = viewer.Controls.Find("pnlFromCtDate", true).OfType<TextDate>().Single();
+                date.Focus();
+                date.SelectionStart = 0;
+                object[] args = { Message.Create(date.Handle, 0x100, (System.IntPtr)Keys.D1, System.IntPtr.Zero), Keys.D1 };
+                Assert.False((bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, args));
+                Application.DoEvents();
+                Assert.Same(date, viewer.GetUserActiveControl());
+            }
+            finally
+            {
+                // Under Mono closing checks every box: the empty account box opens its list (answered) and the
+                // close is refused once.
+                Dialogs.Answering(() => { viewer.Close(); if (!viewer.IsDisposed) viewer.Close(); });
+            }
+        }
     }
 }
