@@ -239,9 +239,8 @@ namespace RALNOBEX
                     data.AppendChild(hotenNNT);
 
                     XmlNode indate = doc.CreateElement("", "NgayLapHDon", inNamespace);
-                    // For tables without dly_ma, today's date is sent. With dly_ma, ngaylap must
-                    // be a non-null DateTime or the cast throws.
-                    indate.AppendChild(doc.CreateTextNode(myData.Columns.Contains("dly_ma") == false ? System.DateTime.Today.ToString("dd/MM/yyyy") : ((DateTime)myrow["ngaylap"]).ToString("dd/MM/yyyy")));
+                    // For tables without dly_ma, or a row without ngaylap, today's date is sent.
+                    indate.AppendChild(doc.CreateTextNode(myData.Columns.Contains("dly_ma") == false || myrow["ngaylap"] == DBNull.Value ? System.DateTime.Today.ToString("dd/MM/yyyy") : ((DateTime)myrow["ngaylap"]).ToString("dd/MM/yyyy")));
                     data.AppendChild(indate);
                 }
 
@@ -265,6 +264,8 @@ namespace RALNOBEX
                         // can find it.
                         AddColumnToGridMST(myGridView, myData);
 
+                        myGridView.FindForm().Invoke((MethodInvoker)delegate
+                        {
                         for (int i = 0; i < invoices.Count; i++)
                         {
                             XmlNode invoice = invoices.Item(i);
@@ -276,6 +277,7 @@ namespace RALNOBEX
                             // modified.
                             keyValues[invoice.SelectSingleNode("MST").InnerText].AcceptChanges();
                         }
+                        });
                     }
                     else
                     {
