@@ -90,6 +90,8 @@ namespace RALNOBEX.Invoices
                 }
             }
 
+            DetailGridBrowser.EndEdit();
+
             // Clearing inventory_code on "GN" rows must run before the warehouse check below, so
             // those rows never trip the missing-warehouse error. Deleted rows are skipped because
             // reading their current values throws.
@@ -179,9 +181,9 @@ namespace RALNOBEX.Invoices
                             object vTemp = txtSo_Ct.Value;
                             // LocalMasterRow["invoice_date"] still holds the previously stored
                             // date here, because the master row is only filled from the controls
-                            // further down, so the next number is computed against that stored
-                            // date rather than the edited one.
-                            txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["invoice_date"], vTemp);
+                            // further down, so the next number is computed against the edited
+                            // date in txtNgay_Ct.
+                            txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, vTemp);
                         }
                         else
                             return false;
@@ -193,7 +195,7 @@ namespace RALNOBEX.Invoices
                     MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object vTemp = txtSo_Ct.Value;
-                        txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["invoice_date"], vTemp);
+                        txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, vTemp);
                     }
                     else
                         return false;
@@ -201,7 +203,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object vTemp = txtSo_Ct.Value;
-                    txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["invoice_date"], vTemp);
+                    txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, vTemp);
                 }
             }
 
