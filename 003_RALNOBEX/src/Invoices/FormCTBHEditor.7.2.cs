@@ -338,7 +338,7 @@ namespace RALNOBEX.Invoices
                         // The price converts in the opposite direction to the quantity, so the
                         // line amount keeps its value: 5 per unit with factor 4 becomes 20, and
                         // with factor -4 becomes 1.25.
-                        object convertedLocalPrice = Decimal.Round((Decimal)row1[d.dv(-2038221411)] > new Decimal(0) ? (Decimal)localPrice * (Decimal)row1[d.dv(-2038221411)] : (Decimal)localPrice / Math.Abs((Decimal)row1[d.dv(-2038221411)]), this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        object convertedLocalPrice = Decimal.Round((Decimal)row1[d.dv(-2038221411)] < new Decimal(0) ? (Decimal)localPrice / Math.Abs((Decimal)row1[d.dv(-2038221411)]) : (Decimal)localPrice * (Decimal)row1[d.dv(-2038221411)], this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                         convertedForeignPrice = Decimal.Round((Decimal)convertedLocalPrice / this.ExchangeRate, this.FCPriceDecimals, MidpointRounding.AwayFromZero);
                         row2[d.dv(-2038220679)] = row1[d.dv(-2038220679)];
                         row2[d.dv(-2038261148)] = lineNumber;
