@@ -359,11 +359,10 @@ namespace RALNOBEX.Invoices
             decimal Ori_Qty;
             decimal Price;
             decimal Convert_Unit;
-            // Accepting first makes every remaining row Unchanged, so Delete only marks rows
-            // instead of removing Added rows from the collection in the middle of the foreach, and
-            // no row is already Deleted when Delete is called.
-            LocalDetailTable.AcceptChanges();
-            foreach (DataRow row in LocalDetailTable.Rows)
+            // The loop runs over a snapshot of the current rows, so Delete may remove Added rows
+            // from the collection and mark stored rows without disturbing the foreach, and pending
+            // deletions are kept.
+            foreach (DataRow row in LocalDetailTable.Select())
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
