@@ -238,7 +238,7 @@ namespace RALNOBEX.Invoices
                         // The price conversion runs opposite to the quantity one in line 209, so
                         // that quantity times price is kept. With He_So 12 and price 5,000 the
                         // result is 60,000.
-                        wGiaTons1 = decimal.Round((decimal)dr["He_So"] > 0 ? (decimal)wGiaXuats * (decimal)dr["He_So"] : (decimal)wGiaXuats / Math.Abs((decimal)dr["He_So"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        wGiaTons1 = decimal.Round((decimal)dr["He_So"] >= 0 ? (decimal)wGiaXuats * (decimal)dr["He_So"] : (decimal)wGiaXuats / Math.Abs((decimal)dr["He_So"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                         wGiaTons1_FC = decimal.Round(wGiaTons1 / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                         wPsXuat_Aj = dr["TSo_Luong"].Equals(dr["So_Luong1"]) ? dr["PsXuat_Aj"] : (object)decimal.Round((decimal)dr["PsXuat_Aj"] * wSo_Luong / (decimal)dr["TSo_Luong"], LCAmountDecimals, MidpointRounding.AwayFromZero);
                         wPsXuat_Aj_FC = decimal.Round((decimal)wPsXuat_Aj / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
