@@ -271,6 +271,8 @@ namespace RALNOBEX.Invoices
                             // scaled by chosen/original and rounded to LCAmountDecimals. Example:
                             // amount 1000, original 4, chosen 3 gives 750. Keeping the unscaled
                             // value avoids a rounding drift on untouched lines.
+                            if (v_DataRow[ae.gp(-1796224773)].Equals(DBNull.Value) || (Decimal)v_DataRow[ae.gp(-1796224773)] == 0)
+                                v_DataRow[ae.gp(-1796224773)] = v_DataRow[ae.gp(-1796292594)];
                             tt = v_DataRow[ae.gp(-1796224773)].Equals(v_DataRow[ae.gp(-1796292594)]) ? v_DataRow[ae.gp(-1796316391)] : (object)Decimal.Round((Decimal)v_DataRow[ae.gp(-1796316391)] * ton / (Decimal)v_DataRow[ae.gp(-1796224773)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                             // Every foreign-currency value is the local value divided by
                             // ExchangeRate and rounded to the foreign decimals; a zero
@@ -295,8 +297,8 @@ namespace RALNOBEX.Invoices
                             // The converted price uses the inverse of the quantity rule so that
                             // converted quantity times converted price stays close to the chosen
                             // amount. Example: price 10 with factor 6 gives 60; with factor -6
-                            // gives about 1.67. A zero factor here divides by zero.
-                            gia_quy_doi = Decimal.Round((Decimal)v_DataRow[ae.gp(-1796331186)] > 0 ? (Decimal)gia * (Decimal)v_DataRow[ae.gp(-1796331186)] : (Decimal)gia / Math.Abs((Decimal)v_DataRow[ae.gp(-1796331186)]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                            // gives about 1.67. A zero factor falls into the multiply branch and yields 0.
+                            gia_quy_doi = Decimal.Round((Decimal)v_DataRow[ae.gp(-1796331186)] >= 0 ? (Decimal)gia * (Decimal)v_DataRow[ae.gp(-1796331186)] : (Decimal)gia / Math.Abs((Decimal)v_DataRow[ae.gp(-1796331186)]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                             gia_quy_doi_nt = Decimal.Round(gia_quy_doi / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                             tien2 = v_DataRow[ae.gp(-1796224773)].Equals(v_DataRow[ae.gp(-1796292594)]) ? v_DataRow[ae.gp(-1796317070)] : (object)Decimal.Round((Decimal)v_DataRow[ae.gp(-1796317070)] * ton / (Decimal)v_DataRow[ae.gp(-1796224773)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                             tien2_nt = Decimal.Round((Decimal)tien2 / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
