@@ -442,7 +442,7 @@ namespace RALNOBEX.Invoices
             }
             else if (pQty == 2) //gia
             {
-                pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 pRow[StringResolver.GetString(-1796316391)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292594)] * (decimal)pRow[StringResolver.GetString(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                 pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             }
@@ -463,7 +463,7 @@ namespace RALNOBEX.Invoices
                 {
                     pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     pRow[StringResolver.GetString(-1796331148)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / (decimal)pRow[StringResolver.GetString(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
@@ -479,7 +479,7 @@ namespace RALNOBEX.Invoices
                     {
                         pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         pRow[StringResolver.GetString(-1796331148)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / (decimal)pRow[StringResolver.GetString(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
