@@ -1619,14 +1619,18 @@ namespace RALNOBEX.Invoices
         }
 
         /// <summary>
-        /// The value is kept as text in txt_EInvoice and read back with short.Parse. The box must
-        /// hold digits within the short range when this is read, or the parse throws. Setting it
-        /// first guarantees that.
+        /// The value is kept as text in txt_EInvoice and read back with short.TryParse. Text that
+        /// is not a number within the short range reads as 0. Setting it first guarantees a parsed
+        /// value.
         /// </summary>
         public int InvoicePosted
         {
             set { txt_EInvoice.Value = value.ToString(); }
-            get { return short.Parse(txt_EInvoice.Value.ToString()); }
+            get
+            {
+                short parsed;
+                return short.TryParse(txt_EInvoice.Value.ToString(), out parsed) ? parsed : 0;
+            }
         }
 
         public int Posted
