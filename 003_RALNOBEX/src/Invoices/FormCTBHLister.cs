@@ -222,7 +222,7 @@ namespace RALNOBEX.Invoices
 			// num counts separators as well as items. After the first four items, a separator
 			// therefore falls after every third item. With 9 rows the array holds 4 items, a
 			// separator, 3 items, a separator and 2 items, which is 11 slots, equal to 9 + 9/4.
-			ToolStripItem[] array = new ToolStripItem[dataTable.Rows.Count + dataTable.Rows.Count / 4];
+			ToolStripItem[] array = new ToolStripItem[dataTable.Rows.Count * 2];
 			ToolStripMenuItem toolStripMenuItem;
 			foreach (DataRow row in dataTable.Rows)
 			{
@@ -241,7 +241,7 @@ namespace RALNOBEX.Invoices
 				// The prefix length and the widths of Document_Code, Branches_Code and
 				// Invoice_Order must keep matching those offsets. The name must also be at least
 				// 37 characters long, or Substring throws ArgumentOutOfRangeException.
-				toolStripMenuItem.Name = "Muaxuatgtgt" + row["Document_Code"] + "_" + row["Branches_Code"] + "_" + row["Invoice_Order"];
+				toolStripMenuItem.Name = "Muaxuatgtg" + row["Document_Code"] + "_" + row["Branches_Code"] + "_" + row["Invoice_Order"];
 				toolStripMenuItem.AutoSize = true;
 				toolStripMenuItem.Click += ReferenceMenuItem_Click;
 				array[num] = toolStripMenuItem;
@@ -252,6 +252,7 @@ namespace RALNOBEX.Invoices
 					num++;
 				}
 			}
+			Array.Resize(ref array, num);
 			base.ToolStripFunctions = array;
 		}
 
@@ -2680,10 +2681,10 @@ namespace RALNOBEX.Invoices
 								break;
 							}
 							EZInvoiceParameters.InvoiceCertifiedId = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:THDCCQTCap", xmlNamespaceManager2).InnerText;
-							EZInvoiceParameters.InvoiceQRCodeData = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:SecurityCharacters", xmlNamespaceManager2);
-							EZInvoiceParameters.InvoiceSecurityCharacters = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:KHMSHDon", xmlNamespaceManager2);
-							EZInvoiceParameters.SignedPersonName = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:SPerson", xmlNamespaceManager2);
-							EZInvoiceParameters.InvoiceSignedDate = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:TLHDCQTCap", xmlNamespaceManager2);
+							EZInvoiceParameters.InvoiceQRCodeData = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:MHDCCQTCap", xmlNamespaceManager2).InnerText;
+							EZInvoiceParameters.InvoiceSecurityCharacters = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:KHMSHDon", xmlNamespaceManager2).InnerText;
+							EZInvoiceParameters.SignedPersonName = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:NMSTKy", xmlNamespaceManager2).InnerText;
+							EZInvoiceParameters.InvoiceSignedDate = xmlDocumentFromDb2.SelectSingleNode("tn:DLHDon/tn:TTChung/tn:THDon/tn:TLHDCQTCap", xmlNamespaceManager2).InnerText;
 						}
 					}
 					// Each invoice gets the same extra lines as in the single path, added to a
