@@ -60,7 +60,7 @@ namespace RALNOBEX.Invoices
             this.textWareHouseName.Value = this.searchWareHouseID.GetFieldData("WareHouseLongName");
 
             // Assigning the result of calling the main query of the item ID control to the item name control.
-            this.textBranchName.Value = this.searchItemID.GetFieldData("CustomerName");
+            this.textBranchName.Value = this.searchItemID.GetFieldData("ItemName");
 
             // Generating the report.
             this.OnMakeReport();
@@ -292,7 +292,7 @@ namespace RALNOBEX.Invoices
             this.searchItemID.CheckTextSearched = false;
             this.searchItemID.DisabledForeColor = System.Drawing.Color.Empty;
             this.searchItemID.EmptyIsValid = true;
-            this.searchItemID.FieldDisplay = "CustomerName";
+            this.searchItemID.FieldDisplay = "ItemName";
             this.searchItemID.FieldName = "";
             this.searchItemID.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.searchItemID.FoundIsValid = true;
