@@ -448,8 +448,20 @@ namespace RALNOBEX.Invoices
         #region Generate data table.
         protected override void OnMakeReport()
         {
-            // Both date boxes must hold a DateTime. An empty box makes this cast throw before any
+            // Both date boxes must hold a DateTime. An empty box stops the report before any
             // query runs.
+            if (!(txtFromDate.Value is DateTime))
+            {
+                MessageBox.Show(lblFromDate.Text, Text);
+                txtFromDate.Focus();
+                return;
+            }
+            if (!(txtToDate.Value is DateTime))
+            {
+                MessageBox.Show(lblToDate.Text, Text);
+                txtToDate.Focus();
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)txtFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
             
