@@ -419,6 +419,8 @@ namespace RALNOBEX.Invoices
                 txtTT_Nt.Top = txtTT_Nt.Top + tmpMoveTop;
                 lblHan_Tt.Top = lblHan_Tt.Top + tmpMoveTop;
                 txtHan_Tt.Top = txtHan_Tt.Top + tmpMoveTop;
+                lblFK4.Top = lblFK4.Top + tmpMoveTop;
+                txtFK4.Top = txtFK4.Top + tmpMoveTop;
                 lblOthCost.Top = lblOthCost.Top + tmpMoveTop;
                 txtOthCost_Nt.Top = txtOthCost_Nt.Top + tmpMoveTop;
                 lblTT_Nt.Top = lblTT_Nt.Top + tmpMoveTop;
