@@ -2268,8 +2268,8 @@ namespace RALNOBEX.Invoices
             this.txtContractName.Value = this.LocalMasterRow["ten_hd_vv"];
             this.txtEmployeeCode.Value = this.LocalMasterRow["ma_nvien"];
             this.txtEmployeeName.Value = this.LocalMasterRow["ten_nv"];
-            this.txtAddress0.Value = this.LocalMasterRow["dia_chi"];
-            this.txtAddress.Value = this.LocalMasterRow["ten_kh"];
+            this.txtAddress0.Value = this.LocalMasterRow["ten_kh"];
+            this.txtAddress.Value = this.LocalMasterRow["dia_chi"];
             this.txtDescrip.Value = this.LocalMasterRow["dien_giaii"];
             this.txtDescrip2.Value = this.LocalMasterRow["dien_giaii2"];
             this.txtWarehouseCode.Value = this.LocalMasterRow["ma_kho"];
