@@ -311,7 +311,7 @@ namespace RALNOBEX.Invoices
 
         private void SelectAllRows_OnCheckBoxClicked(bool bChecked)
         {
-            UpdateGrid(bChecked);
+            UpdateGrid(!bChecked);
         }
 
         private void grdMaster_CellContentClick(object sender, DataGridViewCellEventArgs e)
