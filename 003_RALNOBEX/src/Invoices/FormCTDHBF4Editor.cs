@@ -435,7 +435,7 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void _CGridMasterCheck_HeaderChanged(bool pb_CheckAll)
         {
-            this.LockedMaster(pb_CheckAll);
+            this.LockedMaster(!pb_CheckAll);
         }
 
         /// <summary>
