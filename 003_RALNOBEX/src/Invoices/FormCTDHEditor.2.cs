@@ -1160,8 +1160,8 @@ namespace RALNOBEX.Invoices {
 					// ExchangeRate 23000, 46000 gives 2. The rate sign rule is then applied: at
 					// rate 12, 2 becomes 24 for the line's unit.
 					lnConverted_Price = decimal.Round((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.AppExchangeRate_Price] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
-					lnOriginal_Price = decimal.Round((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? lnConverted_Price * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : lnConverted_Price / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate]), LCPriceDecimals, MidpointRounding.AwayFromZero);
-					lnTran_Price = decimal.Round(((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? lnConverted_Price * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : lnConverted_Price / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate])) / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
+					lnOriginal_Price = decimal.Round((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.AppExchangeRate_Price] * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.AppExchangeRate_Price] / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+					lnTran_Price = decimal.Round((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? lnConverted_Price * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : lnConverted_Price / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate]), FCPriceDecimals, MidpointRounding.AwayFromZero);
 					lnTran_Amount = decimal.Round((decimal)loQuantity * lnTran_Price, FCAmountDecimals, MidpointRounding.AwayFromZero);
 					lnOriginal_Amount = decimal.Round(lnTran_Amount * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 					// The tax is kept in local currency and divided back to the transaction
@@ -1227,7 +1227,7 @@ namespace RALNOBEX.Invoices {
 					    } else {
 							lnConverted_Price = decimal.Round(lnPrice / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
 							lnOriginal_Price = decimal.Round((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? lnPrice * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : lnPrice / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate]), LCPriceDecimals, MidpointRounding.AwayFromZero);
-							lnTran_Price = decimal.Round(lnPrice * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
+							lnTran_Price = decimal.Round(((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? lnPrice * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : lnPrice / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate])) / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
 						}
 						dr[INVI.EZInventoryInvoiceDetail.ColumnName.Purchase_Order] = loRetValue;
 						dr[INVI.EZInventoryInvoiceDetail.ColumnName.Converted_Quantity] = decimal.Round((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] > 0 ? (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.Quantity] * (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate] : (decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.Quantity] / Math.Abs((decimal)dr[INVI.EZInventoryInvoiceDetail.ColumnName.ConvertedRate]), QuantityDecimals, MidpointRounding.AwayFromZero);
