@@ -1240,6 +1240,7 @@ namespace RALNOBEX.Invoices
                         (decimal)oRow["NFA046"] * Math.Abs((decimal)oRow[StringResolver.gp(-1796331186)]), this.FCPriceDecimals, MidpointRounding.AwayFromZero);
                     oRow[StringResolver.gp(-1796331148)] = Math.Round((decimal)oRow[StringResolver.gp(-1796331197)] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
+                oRow[StringResolver.gp(-1796324346)] = Math.Round((decimal)oRow["FA048"] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -1284,8 +1285,8 @@ namespace RALNOBEX.Invoices
                 return;
             }
 
-            // The factor is chosen by matching the line unit against the base unit and the first
-            // three alternatives. A unit matching none of them keeps the factor already on the
+            // The factor is chosen by matching the line unit against the base unit and the four
+            // alternatives. A unit matching none of them keeps the factor already on the
             // line.
             if (ETRow["FA003"].Equals(dr["FA003"]))
             {
@@ -1302,6 +1303,10 @@ namespace RALNOBEX.Invoices
             else if (ETRow["FA003"].Equals(dr["Phan_Hoi3"]))
             {
                 ETRow[StringResolver.gp(-1796331186)] = dr["Mask3"];
+            }
+            else if (ETRow["FA003"].Equals(dr["Phan_Hoi4"]))
+            {
+                ETRow[StringResolver.gp(-1796331186)] = dr["Mask4"];
             }
             // Same conversion as scope 1 of ReBaseCurrency: a positive factor multiplies, a
             // negative one divides.
