@@ -193,7 +193,7 @@ namespace RALNOBEX.Invoices
         {
             // Index 13 is IsAcceptedColumn, the last column added in InitializeComponent;
             // reordering the grid's columns silently changes which click toggles acceptance.
-            if (e.ColumnIndex == 13)
+            if (e.ColumnIndex == 13 && e.RowIndex >= 0)
             {
                 DataRow row = ((DataRowView)GrdEXDHSource.CurrentRow.DataBoundItem).Row;
                 // The bound row still holds the value from before the click, because a checkbox
