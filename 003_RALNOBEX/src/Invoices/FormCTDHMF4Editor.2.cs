@@ -801,7 +801,7 @@ namespace RALNOBEX.Invoices
             this.btnOK.Text = "OK";
             this.btnOK.TextStringID = 339;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.Click += new System.EventHandler(this.rbtnAll_CheckedChanged);
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // btnSelectAll
             // 
