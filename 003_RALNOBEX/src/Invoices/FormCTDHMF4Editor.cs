@@ -342,11 +342,11 @@ namespace RALNOBEX.Invoices
             // Only the setting value 2 keeps this column visible. Any other value hides it.
             if (Get_CTDH_Lib().AllowDepartmentControl != 2)
             {
-                _grd_Detail.Columns[3].Visible = false;
+                _grd_Detail.Columns[2].Visible = false;
             }
             if (Get_CTDH_Lib().AllowContractControl != 2)
             {
-                _grd_Detail.Columns[4].Visible = false;
+                _grd_Detail.Columns[3].Visible = false;
             }
         }
 
@@ -928,7 +928,7 @@ namespace RALNOBEX.Invoices
             this._btn_Delete.Text = "&Chọn";
             this._btn_Delete.TextStringID = 339;
             this._btn_Delete.UseVisualStyleBackColor = true;
-            this._btn_Delete.Click += new System.EventHandler(this.grdLeave);
+            this._btn_Delete.Click += new System.EventHandler(this.btnFoundClick);
             // 
             // _btn_Refresh
             // 
@@ -941,7 +941,7 @@ namespace RALNOBEX.Invoices
             this._btn_Refresh.Text = "&Lọc hóa đơn gốc";
             this._btn_Refresh.TextStringID = 275;
             this._btn_Refresh.UseVisualStyleBackColor = true;
-            this._btn_Refresh.Click += new System.EventHandler(this.btnFoundClick);
+            this._btn_Refresh.Click += new System.EventHandler(this.grdLeave);
             // 
             // _btn_Cancel
             // 
