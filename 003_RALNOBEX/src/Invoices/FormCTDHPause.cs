@@ -121,7 +121,7 @@ namespace RALNOBEX.Invoices
             okButton.TextDoubleRows = true;
             okButton.TextStringID = 516;
             okButton.UseVisualStyleBackColor = true;
-            okButton.Click += new System.EventHandler(OnDeleteClick);
+            okButton.Click += new System.EventHandler(OnSaveClick);
             // 
             // pauseGroupBox
             // 
@@ -147,7 +147,7 @@ namespace RALNOBEX.Invoices
             deleteButton.TextDoubleRows = true;
             deleteButton.TextStringID = 515;
             deleteButton.UseVisualStyleBackColor = true;
-            deleteButton.Click += new System.EventHandler(this.OnSaveClick);
+            deleteButton.Click += new System.EventHandler(this.OnDeleteClick);
             // 
             // FormCTDHPause
             // 
