@@ -269,7 +269,7 @@ namespace RALNOBEX.Invoices
       {
         Close();
       }
-      else if(keyData == (Keys.Control | Keys.Enter))
+      else if(keyData == (Keys.Control | Keys.Enter) && iBtnAccept.Enabled)
       {
         AcceptAdditionalReference();
       }
