@@ -65,8 +65,8 @@ namespace RALNOBEX.Invoices
         }
 
         /// <summary>
-        /// Shared by the OK button and Ctrl+Enter. Ctrl+Enter calls this even when btnOk is
-        /// disabled.
+        /// Shared by the OK button and Ctrl+Enter. Ctrl+Enter calls this only when btnOk is
+        /// enabled.
         /// </summary>
         private void btnOk_Clicked()
         {
@@ -109,7 +109,7 @@ namespace RALNOBEX.Invoices
             {
                 Close();
             }
-            else if (keyData == (Keys.Control | Keys.Enter))
+            else if (keyData == (Keys.Control | Keys.Enter) && btnOk.Enabled)
             {
                 btnOk_Clicked();
             }
