@@ -251,6 +251,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
+                textNumericDiscountBeforeTax.Value = textNumericDiscountRateValueBeforeTax.NumericValue;
             }
 
             // The sum, maximum and chosen key are shared by all six blocks, so they must be reset
@@ -290,6 +291,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
+                textNumericExpenses.Value = textNumericExpensesRateValue.NumericValue;
             }
 
             ldcSum = 0;
@@ -327,6 +329,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
+                textNumericCommission.Value = textNumericCommissionRateValue.NumericValue;
             }
 
             ldcSum = 0;
@@ -364,6 +367,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
+                textNumericImportTax.Value = textNumericImportTaxValue.NumericValue;
             }
 
             ldcSum = 0;
@@ -403,6 +407,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
+                textNumericTotalValue.Value = textNumericTongTienNT2.NumericValue;
             }
 
             ldcSum = 0;
@@ -440,6 +445,7 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
+                textNumericSpecialTax.Value = textNumericSpecialTaxValue.NumericValue;
             }
         }
 
