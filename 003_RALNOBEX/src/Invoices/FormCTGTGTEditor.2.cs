@@ -388,7 +388,7 @@ namespace RALNOBEX.Invoices
             }
             else if (RefreshAmount == 2)
             {
-                drCur[StringResolver.gp(-1796331197)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796331148)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                drCur[StringResolver.gp(-1796331197)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 drCur[StringResolver.gp(-1796316391)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796292594)] * (decimal)drCur[StringResolver.gp(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                 drCur[StringResolver.gp(-1796315293)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             }
@@ -409,7 +409,7 @@ namespace RALNOBEX.Invoices
                 {
                     drCur[StringResolver.gp(-1796315293)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     drCur[StringResolver.gp(-1796331148)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796316391)] / (decimal)drCur[StringResolver.gp(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                    drCur[StringResolver.gp(-1796331197)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796331148)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    drCur[StringResolver.gp(-1796331197)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
@@ -424,7 +424,7 @@ namespace RALNOBEX.Invoices
                     {
                         drCur[StringResolver.gp(-1796315293)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         drCur[StringResolver.gp(-1796331148)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796316391)] / (decimal)drCur[StringResolver.gp(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                        drCur[StringResolver.gp(-1796331197)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796331148)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        drCur[StringResolver.gp(-1796331197)] = decimal.Round((decimal)drCur[StringResolver.gp(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
