@@ -185,6 +185,7 @@ namespace RALNOBEX.Invoices
             {
                 return false;
             }
+            DetailGridBrowser.EndEdit();
             DataRow currentRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             // A line whose six listed numeric columns are all zero counts as blank, so no new line
             // is added after it. Each of these casts throws if the column holds DBNull, so the
