@@ -129,8 +129,9 @@ namespace RALNOBEX.Invoices
                                 // line's amount. Example: a total of 100 over lines of 300 and 700
                                 // gives 30 and 70. This branch is only reached when no line has a
                                 // non-zero rate and the total is non-zero. totalAmt is zero if
-                                // every line amount is zero, and the division then throws.
-                                dr[fdStrLCOriginDiscountAmount] = decimal.Round((decimal)dr[fdStrLCOriginAmount] * lcDiscountTotal / totalAmt, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                // every line amount is zero, and the lines then get zero here,
+                                // leaving the whole total to the leftover step below.
+                                dr[fdStrLCOriginDiscountAmount] = totalAmt != 0 ? decimal.Round((decimal)dr[fdStrLCOriginAmount] * lcDiscountTotal / totalAmt, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                                 dr[fdStrLCOriginTotalAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 lcDiscount += (decimal)dr[fdStrLCOriginDiscountAmount];
                                 if ((decimal)dr[fdStrLCOriginDiscountAmount] > lcDiscount_max)
@@ -186,7 +187,8 @@ namespace RALNOBEX.Invoices
                                     // sum so the lines follow the entered total. lcDiscount here
                                     // is the rate-based sum from the first loop, not the sum of
                                     // the current line values.
-                                    dr[fdStrLCOriginDiscountAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] * lcDiscountTotal / lcDiscount, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    if (lcDiscount != 0)
+                                        dr[fdStrLCOriginDiscountAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] * lcDiscountTotal / lcDiscount, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     dr[fdStrLCOriginTotalAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     CalculateRowAmounts(dr, 1, false);
                                 }
