@@ -161,7 +161,7 @@ namespace RALNOBEX.Invoices
 								{
 									// Scaling by total over computed sum keeps each line's share;
 									// computedTotal must be nonzero or this throws.
-									detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[d.dv(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									ConvertQuantityAmounts(detailRow, 1, false);
 								}
@@ -201,7 +201,7 @@ namespace RALNOBEX.Invoices
 						{
 							if (detailRow.RowState != DataRowState.Deleted)
 							{
-								detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								detailRow[d.dv(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 								detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 								ConvertQuantityAmounts(detailRow, 1, false);
 							}
