@@ -294,7 +294,7 @@ namespace RALNOBEX.Invoices
                                     if (dr1.RowState != DataRowState.Deleted)
                                     {
                                         dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round(ckMasterAmount / totalAmount * (decimal)dr1[StringResolver.gp(-1796317070)],
+                                            ? Math.Round((totalAmount != 0 ? ckMasterAmount / totalAmount : 1) * (decimal)dr1[StringResolver.gp(-1796317070)],
                                                          LCAmountDecimals,
                                                          MidpointRounding.AwayFromZero)
                                             : 0;
@@ -705,7 +705,7 @@ namespace RALNOBEX.Invoices
                                     {
                                         // Same factor as the matching-status case. Example: header
                                         // 1,000 against a computed 990 turns 660 into 666.67.
-                                        dr1[StringResolver.gp(-1796317070)] = Math.Round(ckMasterAmount / totalAmount * (decimal)dr1[StringResolver.gp(-1796317070)],
+                                        dr1[StringResolver.gp(-1796317070)] = Math.Round((totalAmount != 0 ? ckMasterAmount / totalAmount : 1) * (decimal)dr1[StringResolver.gp(-1796317070)],
                                                          LCAmountDecimals,
                                                          MidpointRounding.AwayFromZero);
                                         dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
