@@ -138,9 +138,9 @@ namespace RALNOBEX.Invoices
                                     // Scales each row's current tax in proportion so that the
                                     // lines add up to the invoice total tol. For example, with tol
                                     // 21.00 and CurAmt 20.00, a row holding 10.00 becomes 10.50.
-                                    // This divides by CurAmt, and nothing in this branch checks
-                                    // that CurAmt is nonzero.
-                                    r[d.dv(-2038266085)] = (string)r[d.dv(-2038261516)] == d.dv(-2038289322) ? Decimal.Round((tol / CurAmt) * (decimal)r[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                                    // This divides by CurAmt, so a row keeps its current tax
+                                    // when CurAmt is zero.
+                                    r[d.dv(-2038266085)] = (string)r[d.dv(-2038261516)] == d.dv(-2038289322) ? (CurAmt != 0 ? Decimal.Round((tol / CurAmt) * (decimal)r[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal)r[d.dv(-2038266085)]) : 0;
                                     r[d.dv(-2038260827)] = (string)r[d.dv(-2038261516)] == d.dv(-2038289322) ? Decimal.Round((decimal)r[d.dv(-2038266085)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                                 }
                             CurAmt = 0;
@@ -345,7 +345,7 @@ namespace RALNOBEX.Invoices
                                     // Unlike the tax-exclusive branch, this rescale has no type
                                     // check. Every non-deleted row is scaled, which leaves rows
                                     // that already hold 0 at 0.
-                                    r[d.dv(-2038266085)] = Decimal.Round((tol / CurAmt) * (decimal)r[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    r[d.dv(-2038266085)] = CurAmt != 0 ? Decimal.Round((tol / CurAmt) * (decimal)r[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal)r[d.dv(-2038266085)];
                                     r[d.dv(-2038260827)] = Decimal.Round((decimal)r[d.dv(-2038266085)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     r[d.dv(-2038266644)] = Decimal.Round((decimal)r[d.dv(-2038250876)] - (decimal)r[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     r[d.dv(-2038266664)] = Decimal.Round((decimal)r[d.dv(-2038266644)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
