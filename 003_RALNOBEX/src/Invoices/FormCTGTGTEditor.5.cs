@@ -630,8 +630,9 @@ namespace RALNOBEX.Invoices {
                 object TaxBookDate = DBNull.Value;
                 LoadInvoiceCodes(LocalMasterRow["Seri0"], ref VatDate, ref TaxBookDate);
 				LocalMasterRow[StringResolver.gp(-1796286994)] = LocalMasterRow["Ngay_Ct"] = DateTime.Today;
-				LocalMasterRow["Ngay_HD"] = VatDate;
-				LocalMasterRow["Ngay_Nhan_HD"] = TaxBookDate;
+				// The invoice number and serial go where LoadMasterValues reads them, not into dates.
+				LocalMasterRow[StringResolver.gp(-1796307839)] = VatDate;
+				LocalMasterRow[StringResolver.gp(-1796290682)] = TaxBookDate;
 			}
 			#endregion
 
@@ -753,7 +754,8 @@ namespace RALNOBEX.Invoices {
             DataAccess.Cong_So_Ct0(EZInstance.Subsidiary, InvoiceCode, series, ref So_Ct, ref Ngay_Ct, ref CurrentSoId, ref So_Ct_Id);
 
 			// With InvoiceTypePrinted 3, VatDate is left empty. Otherwise it takes the So_Ct value
-			// returned by Cong_So_Ct0.
+			// returned by Cong_So_Ct0: the first ref is the invoice number, the second the serial
+			// (Cong_So_Ct0 returns it in Ngay_Ct), as RefreshInvoiceNumber and OnSave read them.
 			VatDate = (EZInstance.InvoiceTypePrinted == 3 ? DBNull.Value : So_Ct);
 			TaxBookDate = Ngay_Ct;
             SetInvoiceRowLimit(CurrentSoId);
