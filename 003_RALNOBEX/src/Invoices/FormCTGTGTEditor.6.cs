@@ -197,6 +197,7 @@ namespace RALNOBEX.Invoices
                 }
             }
 
+            DetailGridBrowser.EndEdit();
             // Detail rows carrying the marker value lose this column first. The check below also
             // skips marker rows, so they never block the save.
             foreach (DataRow row in LocalDetailTable.Rows)
