@@ -68,7 +68,8 @@ namespace RALNOBEX.Invoices
                 // columns 24 and 25 are locked. This is the reverse of the CK rule for column 4.
                 if (dr["CK"].ToString() == "1")
                 {
-                    dr["PRICE"] = 0m;
+                    dr["ORIGINAL_PRICE"] = 0m;
+                    dr["LOCAL_PRICE"] = 0m;
                     dr["DISCOUNT_AMOUNT"] = 0m;
                     dr["LOCAL_DISCOUNT_AMOUNT"] = 0m;
                     dr["ORIGINAL_AMOUNT"] = 0m;
