@@ -207,9 +207,10 @@ namespace RALNOBEX.Invoices
                     (l_lst[l_int_I] as ToolStripMenuItem).Click += new EventHandler(this.__OnClickSubmit);
                     l_int_I++;
 
-                    if (l_int_I % 4 == 0)
+                    if ((l_int_I + 1) % 5 == 0)
                     {
                         l_lst[l_int_I] = new ToolStripSeparator();
+                        l_int_I++;
                     }
                 }
 
@@ -547,7 +548,7 @@ namespace RALNOBEX.Invoices
                     }
                     else
                     {
-                        this.__ptdUndeletedData(l_rw["So_Ctu"], l_rw["Ten_Kh"], l_w_strMessage);
+                        this.__ptdUndeletedData(l_rw["Ngay_Ct"], l_rw["So_Ctu"], l_w_strMessage);
                     }
                 }
 
@@ -723,7 +724,7 @@ namespace RALNOBEX.Invoices
                     }
                     else
                     {
-                        this.__ptdUndeletedData(l_rw["So_Ctu"], l_rw["Ten_Kh"], l_w_strMessage);
+                        this.__ptdUndeletedData(l_rw["Ngay_Ct"], l_rw["So_Ctu"], l_w_strMessage);
                     }
                 }
                 if ((this.UndeletedDataTable != null) && (this.UndeletedDataTable.Rows.Count > 0))
@@ -999,7 +1000,7 @@ namespace RALNOBEX.Invoices
                             if ((int)this.EZInvoiceParameters.MasterInvoicePosted == 0)
                             {
                                 List<string> _refList = new List<string>();
-                                _refList.Add(LocalMasterRow["Dien_Giai"].ToString());
+                                _refList.Add(l_rowMaster["Dien_Giai"].ToString());
                                 if (LANDABEXBusiness.CancelInv(this.EZInvoiceParameters, l_row["Ma_Ct"].ToString(), this.EZInvoiceParameters.RedInvoiceForm.ToString(), l_row["So_Ctu"].ToString(), _refList, out l_w_strMessage))
                                 {
                                     // Grid rows are located by Ma_Ct through
@@ -1457,10 +1458,10 @@ namespace RALNOBEX.Invoices
                                 break;
                         }
                         this.EZInvoiceParameters.InvoiceCertifiedId = l_xmlDocument.SelectSingleNode("//hddt/@Ma", l_xmlNamespace).InnerText;
-                        this.EZInvoiceParameters.InvoiceQRCodeData = l_xmlDocument.SelectSingleNode("//hddt/@QRCode", l_xmlNamespace);
-                        this.EZInvoiceParameters.InvoiceSecurityCharacters = l_xmlDocument.SelectSingleNode("//hddt/@MaBaoMat", l_xmlNamespace);
-                        this.EZInvoiceParameters.SignedPersonName = l_xmlDocument.SelectSingleNode("//hddt/@NguoiKy", l_xmlNamespace);
-                        this.EZInvoiceParameters.InvoiceSignedDate = l_xmlDocument.SelectSingleNode("//hddt/@NgayKy", l_xmlNamespace);
+                        this.EZInvoiceParameters.InvoiceQRCodeData = l_xmlDocument.SelectSingleNode("//hddt/@QRCode", l_xmlNamespace).InnerText;
+                        this.EZInvoiceParameters.InvoiceSecurityCharacters = l_xmlDocument.SelectSingleNode("//hddt/@MaBaoMat", l_xmlNamespace).InnerText;
+                        this.EZInvoiceParameters.SignedPersonName = l_xmlDocument.SelectSingleNode("//hddt/@NguoiKy", l_xmlNamespace).InnerText;
+                        this.EZInvoiceParameters.InvoiceSignedDate = l_xmlDocument.SelectSingleNode("//hddt/@NgayKy", l_xmlNamespace).InnerText;
                     }
                     #endregion Get Xml
 
