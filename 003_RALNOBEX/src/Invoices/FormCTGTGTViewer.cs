@@ -2545,24 +2545,24 @@ namespace RALNOBEX.Invoices
 			{
 				grdMasterDetail.Columns[17].Visible = false;
 				grdMasterDetail.Columns[18].Visible = false;
-				grdSubDetail.Columns[5].Visible = false;
 				grdSubDetail.Columns[6].Visible = false;
+				grdSubDetail.Columns[7].Visible = false;
 			}
 
 			if (!EZInvoiceParameters.AllowSpecialTax)
 			{
 				grdMasterDetail.Columns[19].Visible = false;
 				grdMasterDetail.Columns[20].Visible = false;
-				grdSubDetail.Columns[7].Visible = false;
 				grdSubDetail.Columns[8].Visible = false;
+				grdSubDetail.Columns[9].Visible = false;
 			}
 
 			if (!EZInvoiceParameters.AllowDiscountAndCommission)
 			{
 				grdMasterDetail.Columns[21].Visible = false;
 				grdMasterDetail.Columns[22].Visible = false;
-				grdSubDetail.Columns[9].Visible = false;
 				grdSubDetail.Columns[10].Visible = false;
+				grdSubDetail.Columns[11].Visible = false;
 				label11.Visible = false;
 				txtPhan_Loai.Visible = false;
 			}
@@ -2570,8 +2570,8 @@ namespace RALNOBEX.Invoices
 			if (!EZInvoiceParameters.AllowExpensesControl)
 			{
 				grdMasterDetail.Columns[23].Visible = false;
-				grdSubDetail.Columns[11].Visible = false;
 				grdSubDetail.Columns[12].Visible = false;
+				grdSubDetail.Columns[13].Visible = false;
 			}
 
 			if (!EZInvoiceParameters.AllowMultiVAT)
@@ -2620,15 +2620,15 @@ namespace RALNOBEX.Invoices
                 grdSubDetail.Height = grdSubDetail.Height + top;
 			}
 
-			// Only UserType 0 is checked against right 276; other user types keep columns 13 to 17
+			// Only UserType 0 is checked against right 276; other user types keep columns 14 to 18
 			// of the sub grid.
 			if (EZInstance.UserType == 0 && ! NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796284066), 276L, 1))
 			{
-				grdSubDetail.Columns[13].Visible = false;
 				grdSubDetail.Columns[14].Visible = false;
 				grdSubDetail.Columns[15].Visible = false;
 				grdSubDetail.Columns[16].Visible = false;
 				grdSubDetail.Columns[17].Visible = false;
+				grdSubDetail.Columns[18].Visible = false;
 			}
 
 			if (!EZInvoiceParameters.AllowViewPrice)
@@ -2644,9 +2644,9 @@ namespace RALNOBEX.Invoices
 				grdMasterDetail.Columns[23].Visible = false;
 				grdMasterDetail.Columns[24].Visible = false;
 				grdMasterDetail.Columns[25].Visible = false;
-				grdSubDetail.Columns[13].Visible = false;
 				grdSubDetail.Columns[14].Visible = false;
 				grdSubDetail.Columns[15].Visible = false;
+				grdSubDetail.Columns[16].Visible = false;
 				label21.Visible = false;
 				txtTong_Tien10_Nt.Visible = false;
 				label31.Visible = false;
