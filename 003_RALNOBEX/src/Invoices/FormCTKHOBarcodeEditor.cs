@@ -823,7 +823,11 @@ namespace RALNOBEX.Invoices
             dtbStocklot.PrimaryKey = new DataColumn[] { dtbStocklot.Columns[StringResolver.Get(-1796292422)] };
             dtbStocklot.Columns.Add(dclOptionOrderBack);
             if (dtbStocklot == null || dtbStocklot.Rows.Count == 0)
+            {
+                if (dQty > 0)
+                    MessageBox.Show(EZInstance.GetTextString(44), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
+            }
 
             //Dò dòng trùng ->Gán thêm số lượng
             int iMaxOrder = 0;
