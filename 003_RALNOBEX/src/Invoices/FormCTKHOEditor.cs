@@ -1213,7 +1213,7 @@ namespace RALNOBEX.Invoices
                 txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType,
                 lo_DetailRow[Ma_Kho_i.DataPropertyName], lo_DetailRow[So_Hieu_Ngan_Hang.DataPropertyName],
                 lo_DetailRow[lotNumberColumn.DataPropertyName], lo_DetailRow[Ma_Vat_Tu.DataPropertyName],
-                LocalMasterRow["Ma_Nso"], lo_DetailRow[Ma_Vi_Tri.DataPropertyName],
+                txtDien_Giai.Value, lo_DetailRow[Ma_Vi_Tri.DataPropertyName],
                 LocalDetailTable, ref WarningString);
             WarningMessage = WarningString;
 
@@ -1270,7 +1270,7 @@ namespace RALNOBEX.Invoices
                     txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType,
                     lo_DetailRow[Ma_Kho_i.DataPropertyName], lo_DetailRow[So_Hieu_Ngan_Hang.DataPropertyName],
                     lo_DetailRow[lotNumberColumn.DataPropertyName], lo_DetailRow[Ma_Vat_Tu.DataPropertyName],
-                    LocalMasterRow["Ma_Nso"], lo_DetailRow[Ma_Vi_Tri.DataPropertyName],
+                    txtDien_Giai.Value, lo_DetailRow[Ma_Vi_Tri.DataPropertyName],
                     LocalDetailTable, ref WarningString)) {
                     if (EZInstance.StockWarning == 2) {
                         e.Cancel = true;
