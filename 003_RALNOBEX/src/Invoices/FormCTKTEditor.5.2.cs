@@ -438,8 +438,8 @@ namespace RALNOBEX.Invoices
             // The header totals are written only after all lines are built, from the sums gathered
             // in the loop. For rows of 10/2 and 100/20, lTotalQty is 12, lTotalAmount is 120 and
             // amt is 20.
-            LocalMasterRow["T_AMOUNT"] = lTotalQty;
-            LocalMasterRow["ORG_AMOUNT"] = lTotalQty;
+            LocalMasterRow["T_AMOUNT"] = lTotalAmount;
+            LocalMasterRow["ORG_AMOUNT"] = lTotalAmount;
             LocalMasterRow["DOC_AMOUNT"] = lTotalAmount;
             LocalMasterRow["TOTAL_QTY"] = amt;
         }
