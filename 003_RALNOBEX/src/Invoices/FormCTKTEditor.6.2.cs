@@ -395,7 +395,7 @@ namespace RALNOBEX.Invoices
             // 
             // colMa_Kh
             // 
-            colMa_Kh.DataPropertyName = "Ngay_Nh0";
+            colMa_Kh.DataPropertyName = "Ma_Kh";
             dataGridViewCellStyle11.Alignment = DataGridViewContentAlignment.MiddleLeft;
             colMa_Kh.DefaultCellStyle = dataGridViewCellStyle11;
             colMa_Kh.DestinationFields = "Ma_Kh";
