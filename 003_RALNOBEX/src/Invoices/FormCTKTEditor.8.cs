@@ -334,7 +334,7 @@ namespace RALNOBEX.Invoices
 
         private void SetExchangeRateValue(Decimal e)
         {
-            if (this.md_ExchangeRate != e)
+            if (this.md_ExchangeRate != e || e == new Decimal(0))
             {
                 // A zero rate becomes 1, so GetConversionRate never divides by zero with a rate
                 // set through this method.
