@@ -81,7 +81,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// No/Có
         /// </summary>
-        private object No_Co = EZInstance.LocalCurrency;
+        private object No_Co = DBNull.Value;
 
         /// <summary>
         /// TK đối ứng
