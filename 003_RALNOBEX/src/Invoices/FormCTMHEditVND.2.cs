@@ -697,6 +697,8 @@ namespace RALNOBEX.Invoices
 			{
 				this.grdDetails.Columns[3].Visible = false;
 				this.txtDiscountLocal.ReadOnly = true;
+				this.grdDetails.Columns[4].Visible = false;
+				this.txtCommissionLocal.ReadOnly = true;
 			}
 		
 			if (!po_EZInvoiceParameters.AllowSpecialTax)
