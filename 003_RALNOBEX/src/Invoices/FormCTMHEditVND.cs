@@ -72,7 +72,7 @@ namespace RALNOBEX.Invoices
             //
             txt_TotalForeign.Value = po_MasterRow["T_Amt"];
             // Each pair of boxes starts from the same master field. The read-only box keeps the
-            // old total as the base, and the editable box takes the new total. Until the user
+            // total last applied as the base, and the editable box takes the new total. Until the user
             // changes the editable one, refresh leaves that column alone.
             txt_TotalLocal.Value = po_MasterRow["T_Sck"];
             txt_SubTotalLocal.Value = po_MasterRow["T_Sck"];
@@ -756,6 +756,7 @@ namespace RALNOBEX.Invoices
             // case leaves the column as it is.
             if (ld_DocumentAmount != 0 && ld_DocumentAmount != ld_TotalAmount)
             {
+                txt_TotalLocal.NumericValue = ld_TotalAmount;
                 foreach (DataRow lo_Row in DT_DetailRows.Rows)
                 {
                     // Deleted rows are skipped because reading their current values throws, and
@@ -804,6 +805,7 @@ namespace RALNOBEX.Invoices
 
             if (ld_DocumentAmount != 0 && ld_DocumentAmount != ld_TotalAmount)
             {
+                txt_ServicesForeign.NumericValue = ld_TotalAmount;
                 foreach (DataRow lo_Row in DT_DetailRows.Rows)
                 {
                     if (lo_Row.RowState != DataRowState.Deleted)
@@ -839,6 +841,7 @@ namespace RALNOBEX.Invoices
 
             if (ld_DocumentAmount != 0 && ld_DocumentAmount != ld_TotalAmount)
             {
+                txt_TurnoverTaxLocal.NumericValue = ld_TotalAmount;
                 foreach (DataRow lo_Row in DT_DetailRows.Rows)
                 {
                     if (lo_Row.RowState != DataRowState.Deleted)
@@ -874,6 +877,7 @@ namespace RALNOBEX.Invoices
 
             if (ld_DocumentAmount != 0 && ld_DocumentAmount != ld_TotalAmount)
             {
+                txt_VatLocal.NumericValue = ld_TotalAmount;
                 foreach (DataRow lo_Row in DT_DetailRows.Rows)
                 {
                     if (lo_Row.RowState != DataRowState.Deleted)
@@ -909,6 +913,7 @@ namespace RALNOBEX.Invoices
 
             if (ld_DocumentAmount != 0 && ld_DocumentAmount != ld_TotalAmount)
             {
+                txt_TurnoverTaxForeign.NumericValue = ld_TotalAmount;
                 foreach (DataRow lo_Row in DT_DetailRows.Rows)
                 {
                     if (lo_Row.RowState != DataRowState.Deleted)
