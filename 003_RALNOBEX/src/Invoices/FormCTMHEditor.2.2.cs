@@ -113,9 +113,9 @@ namespace RALNOBEX.Invoices
 		}
 		private void UpdateAmounts_HeaderDiscountFC(DataRow dr)
 		{
-			// The local header-discount share is authoritative, and the foreign value is derived
-			// from it by dividing by ExchangeRate.
-			dr[FC.GODiscAmountFCLine] = Math.Round((decimal) dr[FC.GODiscAmountHCLine] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+			// The foreign header-discount share typed on the line is authoritative, and the local
+			// value is derived from it by multiplying by ExchangeRate.
+			dr[FC.GODiscAmountHCLine] = Math.Round((decimal) dr[FC.GODiscAmountFCLine] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 			UpdateAmounts_TaxLine(dr, 1);
 			UpdateAmounts_WhTaxLine(dr, 1);
 			dr.EndEdit();
@@ -270,7 +270,7 @@ namespace RALNOBEX.Invoices
 								// header total over percentage total, keeping the lines' relative
 								// shares. Example: lines 30 and 70 against a 200 header become 60
 								// and 140.
-								drLine[FC.ManagementDiscAmountLcLine] = Math.Round((decimal) drLine[FC.ManagementDiscAmountLcLine] * dDiscountPercTotal / dDiscountAmountTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								drLine[FC.ManagementDiscAmountLcLine] = dDiscountAmountTotal != 0 ? Math.Round((decimal) drLine[FC.ManagementDiscAmountLcLine] * dDiscountPercTotal / dDiscountAmountTotal, LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) drLine[FC.ManagementDiscAmountLcLine];
 								drLine[FC.ManagementPostDiscAmountFCLine] = Math.Round((decimal) drLine[FC.ManagementDiscAmountLcLine] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 							}
 						}
