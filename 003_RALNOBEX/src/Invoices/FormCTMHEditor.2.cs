@@ -104,6 +104,7 @@ namespace RALNOBEX.Invoices
                             row4["FC_TaxAmount"] = ((string)row4["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round(((decimal)row4["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                         }
                     }
+                    flag = true;
                 }
                 else if ((enteredTotalTax < (num2 - EZInstance.VATRange)) || (enteredTotalTax > (num2 + EZInstance.VATRange)))
                 {
@@ -205,7 +206,8 @@ namespace RALNOBEX.Invoices
                         }
                     }
                 }
-                // This runs unless Yes was chosen above. It makes the FC column sum exactly to
+                // This runs unless the lines were rebuilt from their base above. It makes the FC
+                // column sum exactly to
                 // ForeignAmountInput, because converting each line on its own can drift from the
                 // typed total. Here fcVatTotal holds the largest single FC amount and vatTotal
                 // holds the FC sum. Since fcVatTotal starts at zero, maxTaxID is replaced only
