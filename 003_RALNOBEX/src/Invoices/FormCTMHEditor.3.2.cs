@@ -149,8 +149,8 @@ namespace RALNOBEX.Invoices
                                 // the rows become 599.76 and 400.24 after rounding to 2 decimals.
                                 // This branch runs only when the totals differ by more than
                                 // VATRange; tongTien_CT can still be zero here if the header is
-                                // nonzero, and the division then throws.
-                                R[d.dv(-2038266085)] = Math.Round(tongTien_Hang_Master/tongTien_CT*(decimal) R[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                // nonzero, and the row's tax is then kept as it is.
+                                R[d.dv(-2038266085)] = tongTien_CT != 0 ? Math.Round(tongTien_Hang_Master/tongTien_CT*(decimal) R[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) R[d.dv(-2038266085)];
                                 R[d.dv(-2038260827)] = Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
@@ -526,7 +526,7 @@ namespace RALNOBEX.Invoices
                 // negative divides by the absolute value.
                 R[d.dv(-2038239213)] = Math.Round((decimal) R[d.dv(-2038221411)] > 0
                                                      ? (decimal) R[d.dv(-2038260921)]*(decimal) R[d.dv(-2038221411)]
-                                                     : (decimal) R[d.dv(-2038260921)]/(Math.Abs((decimal) R[d.dv(-2038221411)])), QuantityDecimals, MidpointRounding.AwayFromZero);
+                                                     : (decimal) R[d.dv(-2038221411)] == 0 ? (decimal) 0 : (decimal) R[d.dv(-2038260921)]/(Math.Abs((decimal) R[d.dv(-2038221411)])), QuantityDecimals, MidpointRounding.AwayFromZero);
             }
 
 
