@@ -658,6 +658,7 @@ namespace RALNOBEX.Invoices {
 									// charge by a rounding unit.
 									dCurrentRow[StMethods.dv(-2038266720)] = (decimal)dCurrentRow[StMethods.dv(-2038266720)] + tax - totalValue;
 									dCurrentRow[StMethods.dv(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									this.fdx(dCurrentRow, 1);
 								}
 								this.fdz(3);
 								this.wov();
