@@ -608,7 +608,8 @@ namespace RALNOBEX.Invoices
 
 			// tempCopy is the same table as tempOriPO, so the primary key on Ma_Vt applies to
 			// tempOriPO. Two detail lines with the same Ma_Vt make Rows.Add throw
-			// ConstraintException.
+			// ConstraintException. The key stays: FormCTDHMF4Editor looks rows up in this table
+			// with Rows.Find, which throws on a table without a primary key.
 			DataTable tempCopy = tempOriPO;
 			DataRow tempRow;
 			DataColumn[] keyColumns = new DataColumn[1];
@@ -651,11 +652,10 @@ namespace RALNOBEX.Invoices
 			object tgv_ma_kho = string.Empty;
 			object tgn_so_luong = 0, donGia = 0, donGiaSauCK = 0,sotientruocthue=0,sotienvat=0,tgn_tien=0;
 
-			// AcceptChanges first makes the rows Unchanged, so Delete marks them Deleted and keeps
-			// them for saving the removal instead of dropping them from the collection while it is
-			// being enumerated. This only runs after the order dialog is accepted.
-			LocalDetailTable.AcceptChanges();
-			foreach(DataRow drow in LocalDetailTable.Rows )
+			// The rows are enumerated from a snapshot, so Delete marks saved rows Deleted and keeps
+			// them for saving the removal, while unsaved rows are dropped without changing the
+			// collection being enumerated. This only runs after the order dialog is accepted.
+			foreach(DataRow drow in LocalDetailTable.Select())
 			{
 				if (drow.RowState != DataRowState.Deleted)
 				{
@@ -690,10 +690,9 @@ namespace RALNOBEX.Invoices
 					// for -5, and 0 for 0.
 					sotienvat = decimal.Round((decimal)row["Thue_VAT"] > 0 ? (decimal)tgn_so_luong / (decimal)row["Thue_VAT"] : (decimal)tgn_so_luong * System.Math.Abs((decimal)row["Thue_VAT"]), QuantityDecimals, MidpointRounding.AwayFromZero);
 
-					// Gia20 = Gia * Thue_VAT when Thue_VAT is positive, and Gia / |Thue_VAT|
-					// otherwise. This branch needs a nonzero Thue_VAT, because decimal division by
-					// zero throws.
-					tgn_tien = decimal.Round((decimal)row["Thue_VAT"] > 0 ? (decimal)donGia * (decimal)row["Thue_VAT"] : (decimal)donGia / System.Math.Abs((decimal)row["Thue_VAT"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+					// Gia20 = Gia * Thue_VAT when Thue_VAT is zero or positive, and Gia / |Thue_VAT|
+					// otherwise, so a zero Thue_VAT gives 0.
+					tgn_tien = decimal.Round((decimal)row["Thue_VAT"] >= 0 ? (decimal)donGia * (decimal)row["Thue_VAT"] : (decimal)donGia / System.Math.Abs((decimal)row["Thue_VAT"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
 					decimal datk1=decimal.Round((decimal)tgn_tien / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
 
 
