@@ -534,10 +534,9 @@ namespace RALNOBEX.Invoices
             decimal originalQuantity, originalPrice, originalAmount, convertedPrice, convertedAmount;
             decimal vatPercent, vatOH, vatOP;
 
-            // AcceptChanges runs first so that Delete removes rows added since the last save
-            // outright and only marks saved rows as deleted for the database update.
-            LocalDetailTable.AcceptChanges();
-            foreach (DataRow dr in LocalDetailTable.Rows)
+            // Delete removes rows added since the last save outright and only marks saved rows
+            // as deleted for the database update. The loop runs over a snapshot of the rows.
+            foreach (DataRow dr in LocalDetailTable.Select())
             {
                 if (dr.RowState != DataRowState.Deleted)
                     dr.Delete();
