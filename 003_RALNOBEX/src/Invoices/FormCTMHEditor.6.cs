@@ -234,7 +234,7 @@ namespace RALNOBEX.Invoices
                             // price1 stays close to quantity * price. Example: price 5 with factor
                             // 12 gives 60, and with factor -12 gives 5 / 12, rounded to
                             // LCPriceDecimals.
-                            xUnitPrice1 = decimal.Round((decimal)r[EZInvariables.StringResource[587]] > 0 ? (decimal)xUnitPrice * (decimal)r[EZInvariables.StringResource[587]] : (decimal)xUnitPrice / Math.Abs((decimal)r[EZInvariables.StringResource[587]]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                            xUnitPrice1 = decimal.Round((decimal)r[EZInvariables.StringResource[587]] >= 0 ? (decimal)xUnitPrice * (decimal)r[EZInvariables.StringResource[587]] : (decimal)xUnitPrice / Math.Abs((decimal)r[EZInvariables.StringResource[587]]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                             xFCUnitPrice1 = decimal.Round((decimal)xUnitPrice1 / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                             xLCAmount2 = r[EZInvariables.StringResource[645]].Equals(r[EZInvariables.StringResource[791]]) ? r[EZInvariables.StringResource[588]] : (object)decimal.Round((decimal)r[EZInvariables.StringResource[588]] * (decimal)xQuantity / (decimal)r[EZInvariables.StringResource[645]], LCAmountDecimals, MidpointRounding.AwayFromZero);
                             xFCAmount2 = decimal.Round((decimal)xLCAmount2 / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
