@@ -72,6 +72,8 @@ namespace RALNOBEX.Invoices
 
             // Ma_Vt is the key of the working copy, so each item code can appear only once. A
             // second valid line with the same code makes Rows.Add throw a ConstraintException.
+            // The key stays: FormCTMHF4Editor looks rows up in this table with Rows.Find, which
+            // throws on a table without a primary key.
             localTable.PrimaryKey = new DataColumn[] { localTable.Columns["Ma_Vt"] };
             // Builds the working copy from the live detail lines. Only this copy comes back after
             // the dialog, because every current line is deleted on accept.
@@ -190,15 +192,16 @@ namespace RALNOBEX.Invoices
                                                                                                 // Starts at 0, so if no row is kept, or every rate
                                                                                                 // is zero or negative, the master rate becomes 0.
                                                                                                 var maxThueSuat = new decimal(0);
-                                                                                                // Without AcceptChanges, rows added since the last
-                                                                                                // load are in the Added state. Delete on such a row
-                                                                                                // removes it from Rows, which would change the
-                                                                                                // collection during the foreach and throw. After
-                                                                                                // AcceptChanges every row is Unchanged, so Delete
-                                                                                                // only marks it Deleted and it stays in the
-                                                                                                // collection, ready to be saved as a delete.
-                                                                                                LocalDetailTable.AcceptChanges();
-                                                                                                foreach (DataRow dataRow in LocalDetailTable.Rows)
+                                                                                                // The live lines are first copied to an array. Rows
+                                                                                                // added since the last load are in the Added state,
+                                                                                                // and Delete on such a row removes it from Rows,
+                                                                                                // which would change the collection during the
+                                                                                                // foreach. Other rows are only marked Deleted and
+                                                                                                // stay in the collection, ready to be saved as a
+                                                                                                // delete.
+                                                                                                var currentRows = new DataRow[LocalDetailTable.Rows.Count];
+                                                                                                LocalDetailTable.Rows.CopyTo(currentRows, 0);
+                                                                                                foreach (DataRow dataRow in currentRows)
                                                                                                 {
                                                                                                     if (dataRow.RowState != DataRowState.Deleted)
                                                                                                     {
