@@ -240,7 +240,7 @@ namespace RALNOBEX.Invoices
         /// <remarks></remarks>
         private void BuildToolStripFunctions()
         {
-            if (this.InvoiceCode == "CTPBA" || this.EZInvoiceParameters.InvoiceType == "B")
+            if (this.InvoiceCode == "CTPBA")
             {
                 this.ToolStripFunctions = null;
                 return;
