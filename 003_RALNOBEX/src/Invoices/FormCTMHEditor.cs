@@ -28,10 +28,13 @@ namespace RALNOBEX.Invoices
                     // LLastBalance acts as a conversion factor between the two quantity columns. A
                     // positive value multiplies and a negative one divides by its absolute value.
                     // For example, 10 with 12 gives 120, and 10 with -4 gives 2.5.
-                    row["OriginalQuantity"] = (((decimal)row["LLastBalance"] > 0)
-                        ? _quantity * (decimal)row["LLastBalance"]
-                        : _quantity / Math.Abs((decimal)row["LLastBalance"]));
-                    row["OriginalQuantity"] = decimal.Round((decimal)row["OriginalQuantity"], QuantityDecimals, MidpointRounding.AwayFromZero);
+                    if (!string.IsNullOrEmpty(row["LLastBalance"].ToString()) && (decimal)row["LLastBalance"] != 0)
+                    {
+                        row["OriginalQuantity"] = (((decimal)row["LLastBalance"] > 0)
+                            ? _quantity * (decimal)row["LLastBalance"]
+                            : _quantity / Math.Abs((decimal)row["LLastBalance"]));
+                        row["OriginalQuantity"] = decimal.Round((decimal)row["OriginalQuantity"], QuantityDecimals, MidpointRounding.AwayFromZero);
+                    }
                 }
                 else if (!string.IsNullOrEmpty(row["LLastBalance"].ToString()))
                 {
@@ -54,7 +57,11 @@ namespace RALNOBEX.Invoices
 
                     // Unit cost is always per OriginalQuantity, whichever column drives the price.
                     // The local figure is then derived from the rounded foreign one.
-                    row["FUnitCost"] = decimal.Round((decimal)row["TFAmount"] / (decimal)row["OriginalQuantity"], FCPriceDecimals, MidpointRounding.AwayFromZero);
+                    // With a zero or blank factor OriginalQuantity keeps its old value, which can be
+                    // 0, so unit cost then falls back to 0 as in the price branch below.
+                    row["FUnitCost"] = ((decimal)row["OriginalQuantity"] != 0)
+                        ? decimal.Round((decimal)row["TFAmount"] / (decimal)row["OriginalQuantity"], FCPriceDecimals, MidpointRounding.AwayFromZero)
+                        : 0;
                     row["LUnitCost"] = decimal.Round((decimal)row["FUnitCost"] * ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
             }
@@ -280,7 +287,9 @@ namespace RALNOBEX.Invoices
                                     // 100 over lines of 300 and 700 gives 30 and 70. Each share is
                                     // rounded, so the sum can miss the header by a few units; that
                                     // gap is handled below.
-                                    detail["TFDiscountAmount"] = decimal.Round((decimal)detail["TLAmount"] * masterDiscountAmount / totalCost, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detail["TFDiscountAmount"] = (totalCost != 0)
+                                        ? decimal.Round((decimal)detail["TLAmount"] * masterDiscountAmount / totalCost, LCAmountDecimals, MidpointRounding.AwayFromZero)
+                                        : 0;
                                     detail["DIFAMOUNT"] = decimal.Round((decimal)detail["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     cost += (decimal)detail["TFDiscountAmount"];
                                     if ((decimal)detail["TFDiscountAmount"] > maxCost)
@@ -347,7 +356,9 @@ namespace RALNOBEX.Invoices
                                             // masterDiscountAmount / cost, so the shares keep
                                             // their proportions. For example, line amounts of 40
                                             // and 60 with a header of 150 become 60 and 90.
-                                            detail["TFDiscountAmount"] = decimal.Round((decimal)detail["TFDiscountAmount"] * masterDiscountAmount / cost, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                            detail["TFDiscountAmount"] = (cost != 0)
+                                                ? decimal.Round((decimal)detail["TFDiscountAmount"] * masterDiscountAmount / cost, LCAmountDecimals, MidpointRounding.AwayFromZero)
+                                                : (decimal)detail["TFDiscountAmount"];
                                             detail["DIFAMOUNT"] = decimal.Round((decimal)detail["TFDiscountAmount"] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                         }
                                     }
