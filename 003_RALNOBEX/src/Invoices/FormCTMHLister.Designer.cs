@@ -669,6 +669,7 @@ namespace RALNOBEX.Invoices
             : base(ps_InvoiceCode, ps_MasterInvoiceOrder)
         {
             this.InitializeComponent();
+            this.SetColumnHeaders();
             this.MasterGridBrowser = this.grdMaster;
             this.DetailGridBrowser = this.grdDetail;
 
