@@ -374,7 +374,7 @@ namespace RALNOBEX.Invoices
 			// 
 			// colObjectCode
 			// 
-			this.colObjectCode.DataPropertyName = "ObjectName";
+			this.colObjectCode.DataPropertyName = "ObjectCode";
 			this.colObjectCode.HeaderText = EZInstance.GetTextString(345) + "\r¿\nCode";
 			this.colObjectCode.Name = "colObjectCode";
 			this.colObjectCode.ReadOnly = true;
