@@ -1055,6 +1055,7 @@ namespace RALNOBEX.Invoices
             this.grdSubDetail.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.grdSubDetail.CheckAutoSize = true;
             this.grdSubDetail.CheckColor = false;
+            this.grdSubDetail.ColumnHeadersHeight = 68;
             this.grdSubDetail.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.grdSubDetail.Columns.AddRange(new DataGridViewColumn[] { this.colDescription, this.colGoodsDebit, this.colGoodsCredit, this.colVatDebit, this.colVatCredit, this.colImportTaxDebit, this.colImportTaxCredit, this.colSpecialTaxDebit, this.colSpecialTaxCredit });
             this.grdSubDetail.FirstColumnIndex = -1;
