@@ -197,16 +197,16 @@ namespace RALNOBEX.Invoices
 
         private void SetExchangeRate(decimal e)
         {
+            // A zero rate is replaced by 1, so later local amounts are not all zeroed and the
+            // inversion in GetLocalExchangeRate never divides by zero.
+            if (e == 0 || e.Equals(DBNull.Value))
+            {
+                e = 1;
+            }
             // The rate is written only when it differs from the stored one. Setting the same value
             // twice is a no-op.
             if (LocalExchangeRate != e)
             {
-                // A zero rate is replaced by 1, so later local amounts are not all zeroed and the
-                // inversion in GetLocalExchangeRate never divides by zero.
-                if (e == 0 || e.Equals(DBNull.Value))
-                {
-                    e = 1;
-                }
                 LocalExchangeRate = e;
             }
         }
@@ -604,7 +604,7 @@ namespace RALNOBEX.Invoices
                 // hidden second one.
                 txtDien_Giai.Width = txtDien_Giai_Nt.Left + txtDien_Giai_Nt.Width - txtDien_Giai.Left;
                 txtDien_Giai.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                DetailGridBrowser.Columns[Dien_Giai.Index].Visible = false;
+                DetailGridBrowser.Columns[Dien_Giai_Nt.Index].Visible = false;
             }
             // Mode 2 keeps department and contract per line, so their grid columns are shown only
             // then.
