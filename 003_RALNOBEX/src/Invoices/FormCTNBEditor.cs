@@ -4,6 +4,7 @@ using NorvaVel;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace RALNOBEX.Invoices
@@ -933,11 +934,14 @@ namespace RALNOBEX.Invoices
             this.ExchangeRateOfBook = (decimal)txtExchange_Rate.Value;
 
             //Apply to Detail
+            this.detailCurrency = TranCurrencyCode;
+            this.SetMultiplyRate(this.ExchangeType);
+            this.SetDetailExchangeRate(this.ExchangeRateOfBook);
             foreach (DataRow lr_Detail in LocalDetailTable.Rows)
             {
                 if (lr_Detail.RowState != DataRowState.Deleted)
                 {
-                    if (txtCurrency.Value.Equals(lr_Detail[StringResolver.gp(-1796290592)]) || txtCurrency.OldValue.ToString() == lr_Detail[StringResolver.gp(-1796290592)].ToString())
+                    if (txtCurrency.Value.Equals(lr_Detail[StringResolver.gp(-1796290592)]) || txtCurrency.Value.ToString() == lr_Detail[StringResolver.gp(-1796290592)].ToString())
                     {
                         lr_Detail[StringResolver.gp(-1796290667)] = this.ExchangeRateOfBook;
                         lr_Detail[StringResolver.gp(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
@@ -1041,7 +1045,7 @@ namespace RALNOBEX.Invoices
                 List<DataRow> lt_Delete = new List<DataRow>();
 
                 //DELETE
-                foreach (DataRow lr_Detail in this.LocalDetailTable.Rows)
+                foreach (DataRow lr_Detail in this.LocalDetailTable.Rows.Cast<DataRow>().ToList())
                 {
                     if (lr_Detail.RowState != DataRowState.Deleted)
                     {
@@ -1057,6 +1061,7 @@ namespace RALNOBEX.Invoices
                             {
                                 lr_Delete.Delete();
                             }
+                            lt_Delete.Clear();
                         }
                     }
                 }
