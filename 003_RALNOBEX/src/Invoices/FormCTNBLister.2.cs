@@ -26,7 +26,7 @@ namespace RALNOBEX.Invoices
         private object _EndOrder = DBNull.Value;
         private object _CurrencyCode = EZInstance.RecordCurrency;
         private object _Account = DBNull.Value;
-        private object _DebitCredit = EZInstance.RecordCurrency;
+        private object _DebitCredit = DBNull.Value;
         private object _ObjectCode = DBNull.Value;
         private object _BeginAmount = DBNull.Value;
         private object _EndAmount = DBNull.Value;
