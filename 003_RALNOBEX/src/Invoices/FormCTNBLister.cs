@@ -755,7 +755,7 @@ namespace RALNOBEX.Invoices
             {
                 MasterGridBrowser.Columns[5].Visible = false;
 
-                DetailGridBrowser.Columns[17].Visible = false;
+                DetailGridBrowser.Columns[18].Visible = false;
 
             }
 
