@@ -171,7 +171,7 @@ namespace RALNOBEX.Invoices
                 txtDien_Giai.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
                 // Column indexes follow the order of Columns.AddRange in InitializeComponent.
                 // Reordering or inserting columns there shifts every index used in this method.
-                DetailGridBrowser.Columns[17].Visible = false;
+                DetailGridBrowser.Columns[18].Visible = false;
             }
 
             // Department and contract columns appear only in mode 2. Mode 1 shows them as header
