@@ -987,7 +987,7 @@ namespace RALNOBEX.Invoices
 				// stretched on resize.
 				txtYKien_Kh.Width						= txtYKien_Kh_E.Left + txtYKien_Kh_E.Width - txtYKien_Kh.Left;
 				txtYKien_Kh.Anchor						= ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-				DetailGridBrowser.Columns[17].Visible	= false;
+				DetailGridBrowser.Columns[18].Visible	= false;
 			}
 			if (EZInvoiceParameters.AllowDepartmentControl != 2)
 			{
