@@ -94,6 +94,7 @@ namespace RALNOBEX.Invoices
         return;
       }
       this.DescriptionText.Value = this.itemcode.GetFieldData(EZInstance.ItemListingTemplateFieldSpace1Name);
+      this.UserLimitQuantity();
     }
 
     /// <summary>
@@ -218,8 +219,8 @@ namespace RALNOBEX.Invoices
     /// </summary>
     private void UserLimitQuantity()
     {
-      // Stays 0 when the chosen unit matches none of the item's units; the zero branch then
-      // divides by zero.
+      // Stays 0 when the chosen unit matches none of the item's units; the converted quantity
+      // then becomes zero.
       decimal dConverRate = 0;
       // The base unit (the field named by ItemListingTemplateFieldSpace1Name) always converts at
       // rate 1 and is tested before XUNIT..TUNIT, so a unit name repeated in those fields resolves
@@ -247,7 +248,7 @@ namespace RALNOBEX.Invoices
       // Ratio sign picks the direction: a positive ratio multiplies, a negative one divides by its
       // magnitude (ratio 12 with 3 entered gives 36; ratio -12 with 36 entered gives 3). The
       // result is rounded half away from zero to QuantityDecimals.
-      this.quantityNumeric.Value = Math.Round((dConverRate > 0) ? this.exchangedQuantity.NumericValue * dConverRate : this.exchangedQuantity.NumericValue / Math.Abs(dConverRate), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
+      this.quantityNumeric.Value = Math.Round((dConverRate >= 0) ? this.exchangedQuantity.NumericValue * dConverRate : this.exchangedQuantity.NumericValue / Math.Abs(dConverRate), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
     }
     #endregion
     
