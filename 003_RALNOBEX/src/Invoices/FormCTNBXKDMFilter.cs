@@ -493,6 +493,7 @@ namespace RALNOBEX.Invoices
 			if (!searchWarehouse.ValueChanged)
 				return;
 			textItemCode.Value = searchWarehouse.GetFieldData("ItemCode");
+			ItemEnter();
 		}
 		
 		private void ItemEnter(object sender, EventArgs e)
@@ -598,8 +599,12 @@ namespace RALNOBEX.Invoices
 		{
 			decimal num = 0;
 			// The first matching unit wins, so the ItemCode field always takes factor 1 even if
-			// another unit field holds the same value.
-			if (exUnit.Value.Equals(searchWarehouse.GetFieldData("ItemCode")))
+			// another unit field holds the same value. An empty unit matches no unit.
+			if (exUnit.Value.Equals(DBNull.Value))
+			{
+				num = 0;
+			}
+			else if (exUnit.Value.Equals(searchWarehouse.GetFieldData("ItemCode")))
 			{
 				num = 1;
 			}
@@ -618,6 +623,11 @@ namespace RALNOBEX.Invoices
 			else if (exUnit.Value.Equals(searchWarehouse.GetFieldData("StockUnit")))
 			{
 				num = (decimal)searchWarehouse.GetFieldData("StockTarget");
+			}
+			if (num == 0)
+			{
+				exeTarget.Value = (object)decimal.Zero;
+				return;
 			}
 			// Positive factors multiply and negative ones divide by their magnitude, e.g. 3
 			// entered with factor 12 gives 36, and 36 with factor -12 gives 3. The result is
