@@ -41,6 +41,9 @@ namespace RALNOBEX.Invoices
 			}
 			// Shows the item's base unit beside the total, which is always expressed in that unit.
 			text_DisplayQuantityCodeConversion.Value = search_Itemcode.GetFieldData("unitcode");
+			// The previous unit belongs to the previous item, so restart from the new item's base unit.
+			text_QuantityCodeConversion.Value = search_Itemcode.GetFieldData("unitcode");
+			UpdateQuantity();
 		}
 
 		private void Text_QuantityCodeConversion_Enter(object sender, EventArgs e)
