@@ -322,6 +322,7 @@ namespace RALNOBEX.Invoices {
         private void txtItemNumber_Validated(object sender, EventArgs e) {
             if (!txtItemNumber.ValueChanged) return;
             txtWarehouseDescription.Value = txtItemNumber.GetFieldData("itemnumber");
+            ResetQuantity();
         }
 
         /// <summary>
@@ -352,7 +353,7 @@ namespace RALNOBEX.Invoices {
         }
 
         /// <summary>
-        /// Only the first missing input is reported. nmQuantity stays zero until a unit code or
+        /// Only the first missing input is reported. nmQuantity stays zero until an item, unit code or
         /// count change runs ResetQuantity. CheckAccepted is set only on success and never cleared
         /// here.
         /// </summary>
@@ -397,10 +398,12 @@ namespace RALNOBEX.Invoices {
         /// </summary>
         void ResetQuantity() {
             decimal numofinner;
-            if (txtControlCode.Value.Equals(txtItemNumber.GetFieldData("itemnumber"))) {
+            if (txtControlCode.Value.Equals(DBNull.Value)) {
+                numofinner = 0;
+            } else if (txtControlCode.Value.Equals(txtItemNumber.GetFieldData("itemnumber"))) {
                 numofinner = 1;
             } else if (txtControlCode.Value.Equals(txtItemNumber.GetFieldData("warehousecode"))) {
-                numofinner = (decimal)txtItemNumber.GetFieldData("warehousenum;");
+                numofinner = (decimal)txtItemNumber.GetFieldData("warehousenum");
             } else if (txtControlCode.Value.Equals(txtItemNumber.GetFieldData("itemgarea"))) {
                 numofinner = (decimal)txtItemNumber.GetFieldData("itemganum");
             } else if (txtControlCode.Value.Equals(txtItemNumber.GetFieldData("itemgcode"))) {
@@ -410,7 +413,7 @@ namespace RALNOBEX.Invoices {
             } else {
                 numofinner = 0;
             }
-            nmQuantity.Value = Math.Round((numofinner > 0 ? nmCheckQuantity.NumericValue * numofinner : nmCheckQuantity.NumericValue / Math.Abs(numofinner)), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
+            nmQuantity.Value = numofinner == 0 ? 0m : Math.Round((numofinner > 0 ? nmCheckQuantity.NumericValue * numofinner : nmCheckQuantity.NumericValue / Math.Abs(numofinner)), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
         }
     }
 }
