@@ -1044,12 +1044,12 @@ namespace RALNOBEX.Invoices
                             if (!dr_Row["InvoiceCode"].Equals(dr_Selected["ParentKey"]) &&
                                  dr_Row["SubsidiaryCode"].Equals(dr_Selected["SubsidiaryCode"]))
                             {
-                                // In this branch the amount subtracted is the line's own running
-                                // InvoiceQuantity, not the matched row's quantity.
+                                // In this branch the amount subtracted is the matched row's
+                                // InvoiceQuantity.
                                 dr_Row["BalanceOrder"] = (decimal)dr_Row["BalanceOrder"] -
-                                    (decimal)dr_Row["InvoiceQuantity"];
+                                    (decimal)dr_Selected["InvoiceQuantity"];
                                 dr_Row["BalanceInvoice"] = (decimal)dr_Row["BalanceInvoice"] -
-                                    (decimal)dr_Row["InvoiceQuantity"];
+                                    (decimal)dr_Selected["InvoiceQuantity"];
                             }
                         }
                     }
