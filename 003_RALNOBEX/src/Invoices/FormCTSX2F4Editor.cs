@@ -520,13 +520,13 @@ namespace RALNOBEX.Invoices
             return dtBindingMaster;
         }
         /// <summary>
-        /// The grid binds through a BindingSource that uses the table's own name as DataMember.
+        /// The grid binds through a BindingSource over the table itself, with an empty DataMember.
         /// </summary>
         private void PropertyDataTable_Master(DataTable value)
         {
             dtBindingMaster = value;
             pGridControl_MasterKey()
-                .DataSource = new BindingSource(dtBindingMaster, dtBindingMaster.TableName);
+                .DataSource = new BindingSource(dtBindingMaster, string.Empty);
         }
         private DataTable pDataTable_Detail()
         {
@@ -540,7 +540,7 @@ namespace RALNOBEX.Invoices
             // compared and copied as numbers.
             dtBindingDetail.Columns.Add(new DataColumn("Qty", typeof(decimal)));
             pGridControl_DetailKey()
-                .DataSource = new BindingSource(dtBindingDetail, dtBindingDetail.TableName);
+                .DataSource = new BindingSource(dtBindingDetail, string.Empty);
         }
         private DataTable SelectedTable()
         {
