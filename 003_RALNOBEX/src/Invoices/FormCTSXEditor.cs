@@ -564,7 +564,7 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object gObject_InvoiceNumber = txtSo_Ct.Value;
-                            this.txtSo_Ct.Value = this.mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[CTSXData.ColumnNames.Ngay_Ct], gObject_InvoiceNumber);
+                            this.txtSo_Ct.Value = this.mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, txtNgay_Ct.Value, gObject_InvoiceNumber);
                         }
                         else return false;
                     }
@@ -574,14 +574,14 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object gObject_InvoiceNumber = txtSo_Ct.Value;
-                        this.txtSo_Ct.Value = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[CTSXData.ColumnNames.Ngay_Ct], gObject_InvoiceNumber);
+                        this.txtSo_Ct.Value = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, txtNgay_Ct.Value, gObject_InvoiceNumber);
                     }
                     else return false;
                 }
                 else
                 {
                     object gObject_InvoiceNumber = txtSo_Ct.Value;
-                    this.txtSo_Ct.Value = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[CTSXData.ColumnNames.Ngay_Ct], gObject_InvoiceNumber);
+                    this.txtSo_Ct.Value = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, txtNgay_Ct.Value, gObject_InvoiceNumber);
                 }
             }
 
