@@ -491,6 +491,7 @@ namespace RALNOBEX.Invoices
             // btnDongY close without setting CheckAccepted.
             if (keyData == (Keys.Control | Keys.Enter))
             {
+                GrdDetail.EndEdit();
                 ColumnChanged();
 
                 CheckAccepted = true;
