@@ -896,7 +896,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Loai2.DisabledForeColor = Color.Empty;
             this.txtMa_Loai2.EmptyIsValid = true;
             this.txtMa_Loai2.FieldName = string.Empty;
-            this.txtMa_Loai2.FirstFilter = "2 = 1";
+            this.txtMa_Loai2.FirstFilter = "1 = 1";
             this.txtMa_Loai2.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Loai2.FoundIsValid = true;
             this.txtMa_Loai2.Location = new System.Drawing.Point(296, 307);
@@ -917,7 +917,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Loai3.DisabledForeColor = Color.Empty;
             this.txtMa_Loai3.EmptyIsValid = true;
             this.txtMa_Loai3.FieldName = string.Empty;
-            this.txtMa_Loai3.FirstFilter = "3 = 1";
+            this.txtMa_Loai3.FirstFilter = "1 = 1";
             this.txtMa_Loai3.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Loai3.FoundIsValid = true;
             this.txtMa_Loai3.Location = new System.Drawing.Point(485, 307);
