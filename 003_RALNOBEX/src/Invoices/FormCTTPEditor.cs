@@ -936,12 +936,12 @@ namespace RALNOBEX.Invoices
                 // is 36; with So_Luong 24 and Tg_Nx -12 it is 2.
                 pdr_Row["So_Luong1"] =Math.Round((decimal)pdr_Row["Tg_Nx"] > 0 ? (decimal)pdr_Row["So_Luong"] * (decimal)pdr_Row["Tg_Nx"] : (decimal)pdr_Row["So_Luong"] / Math.Abs((decimal)pdr_Row["Tg_Nx"]), QuantityDecimals, MidpointRounding.AwayFromZero); 
                 pdr_Row["Tien_Hang2"] =Math.Round((decimal)pdr_Row["So_Luong"] * (decimal)pdr_Row["Gia_Nt2"], LCAmountDecimals, MidpointRounding.AwayFromZero); 
-                pdr_Row["Gia_Nt"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
+                pdr_Row["Gia_Nt"] = (decimal)pdr_Row["So_Luong1"] == 0 ? (decimal)0 : Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
             } 
             else if (pi_FX_Include_Number == 2 && (decimal)pdr_Row["So_Luong"] != 0)
             {
                 pdr_Row["Tien_Hang2"] =Math.Round((decimal)pdr_Row["So_Luong"] * (decimal)pdr_Row["Gia_Nt2"], LCAmountDecimals, MidpointRounding.AwayFromZero); 
-                pdr_Row["Gia_Nt"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
+                pdr_Row["Gia_Nt"] = (decimal)pdr_Row["So_Luong1"] == 0 ? (decimal)0 : Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
             } 
             else if (pi_FX_Include_Number == 3 && !((decimal)pdr_Row["So_Luong"] == 0))
             {
@@ -950,12 +950,12 @@ namespace RALNOBEX.Invoices
                 if ((decimal)pdr_Row["Tien_Hang2"] == 0)
                 {
                     pdr_Row["Tien_Hang2"] =Math.Round((decimal)pdr_Row["So_Luong"] * (decimal)pdr_Row["Gia_Nt2"], LCAmountDecimals, MidpointRounding.AwayFromZero); 
-                    pdr_Row["Gia_Nt"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pdr_Row["Gia_Nt"] = (decimal)pdr_Row["So_Luong1"] == 0 ? (decimal)0 : Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero);
                 } 
                 else if ((decimal)pdr_Row["Gia_Nt2"] == 0)
                 {
                     pdr_Row["Gia_Nt2"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
-                    pdr_Row["Gia_Nt"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
+                    pdr_Row["Gia_Nt"] = (decimal)pdr_Row["So_Luong1"] == 0 ? (decimal)0 : Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
                 } 
                 else
                 {
@@ -967,11 +967,11 @@ namespace RALNOBEX.Invoices
                     if ((decimal)pdr_Row["Tien_Hang2"] < ldc_Amount - DiffAmountRange || (decimal)pdr_Row["Tien_Hang2"] > ldc_Amount + DiffAmountRange)
                     {
                         pdr_Row["Gia_Nt2"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
-                        pdr_Row["Gia_Nt"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pdr_Row["Gia_Nt"] = (decimal)pdr_Row["So_Luong1"] == 0 ? (decimal)0 : Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero);
                     } 
                     else
                     {
-                        pdr_Row["Gia_Nt"] =Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
+                        pdr_Row["Gia_Nt"] = (decimal)pdr_Row["So_Luong1"] == 0 ? (decimal)0 : Math.Round((decimal)pdr_Row["Tien_Hang2"] / (decimal)pdr_Row["So_Luong1"], LCPriceDecimals, MidpointRounding.AwayFromZero); 
                     }
                 }
             }
