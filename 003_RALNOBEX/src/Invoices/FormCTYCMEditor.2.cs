@@ -784,10 +784,9 @@ namespace RALNOBEX.Invoices
                 return;
 
             // Looks up the conversion factor for the unit chosen on the line. The base unit
-            // (Unit_Msr on the PSOE02 row) always gets factor 1, and the second to fourth
-            // alternate units take TL_QD2 to TL_QD4. Ten_Vt5 is offered in the unit list built in
-            // dgrdChiTiet_CellRightLeaved but has no branch here, so picking it leaves the factor
-            // unchanged.
+            // (Unit_Msr on the PSOE02 row) always gets factor 1, and the second to fifth
+            // alternate units take TL_QD2 to TL_QD5, matching the unit list built in
+            // dgrdChiTiet_CellRightLeaved.
             if (oRow["Unit_Msr"].Equals(odmNvRow["Unit_Msr"]))
             {
                 oRow["ngay_LAP_CT"] = 1;
@@ -802,6 +801,9 @@ namespace RALNOBEX.Invoices
                     else
                         if (oRow["Unit_Msr"].Equals(odmNvRow["Ten_Vt4"]))
                             oRow["ngay_LAP_CT"] = odmNvRow["TL_QD4"];
+                        else
+                            if (oRow["Unit_Msr"].Equals(odmNvRow["Ten_Vt5"]))
+                                oRow["ngay_LAP_CT"] = odmNvRow["TL_QD5"];
 
             }
             // Same formula as SetAmounts, applied straight after the factor changes so that
