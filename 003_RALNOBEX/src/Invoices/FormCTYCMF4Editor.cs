@@ -257,7 +257,7 @@ namespace RALNOBEX.Invoices
         {
             //Appear grid document
             if (!GetInvoice().BilingualUsed)
-                GetGridDocument().Columns[3].Visible = false;
+                GetGridDocument().Columns[0].Visible = false;
 
             //Appear grid order
             //record column visible depart
