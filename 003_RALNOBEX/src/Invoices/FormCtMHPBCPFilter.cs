@@ -915,6 +915,10 @@ namespace RALNOBEX.Invoices
 			{
 				Stt_CTMH_Reference = DBNull.Value;
 			}
+			if (LocalTable == null)
+			{
+				return false;
+			}
 
 			// Tính tổng tiền hàng để dồn chênh lệch làm tròn vào cột tiền bán
 			Decimal ln_TotalAmount_LC = 0;
@@ -932,6 +936,10 @@ namespace RALNOBEX.Invoices
 				{
 					ln_TotalAmount_LC += (Decimal)ldr_Data["Remain_Amtlc"];
 				}
+			}
+			if (ln_TotalAmount_LC == 0 && LocalTable.Rows.Count != 0)
+			{
+				return false;
 			}
 			foreach (DataRow ldr_Data in LocalTable.Rows)
 			{
