@@ -56,6 +56,7 @@ namespace RALNOBEX.Invoices
                 if (DataGridBrowser.SelectedRows != null && DataGridBrowser.SelectedRows.Count > 0)
                 {
                     String str_list = ",";
+                    So_CtMH_List = "";
                     foreach (DataGridViewRow row in DataGridBrowser.SelectedRows)
                     {
                         // Each id is followed by a comma and the list starts with one, so three
@@ -63,8 +64,8 @@ namespace RALNOBEX.Invoices
                         // caller match with a plain substring test that cannot hit part of a
                         // longer id.
                         str_list = str_list + ((DataRowView)row.DataBoundItem).Row["stt_rec"].ToString() + ",";
-                        // So_CtMH_List is never cleared here, so each read of Stt_CtMH_List
-                        // appends the selected numbers again after what is already stored.
+                        // So_CtMH_List is cleared above, so each read of Stt_CtMH_List
+                        // holds only the currently selected numbers.
                         So_CtMH_List = So_CtMH_List + ((DataRowView)row.DataBoundItem).Row["so_ctu"].ToString() + ",";
                     }
 
