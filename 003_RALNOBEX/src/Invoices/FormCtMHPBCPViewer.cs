@@ -58,6 +58,7 @@ namespace RALNOBEX.Invoices
                     // Each value is followed by "','" after a leading "','", so rows A and B give
                     // "','A','B','".
                     string Stt_List = "','";
+                    So_CtMH_List = String.Empty;
                     foreach (DataGridViewRow MRow in this.DataGridBrowser.SelectedRows)
                     {
                         // Assumes the grid is bound to a DataTable whose rows carry a Stt_CtMH
