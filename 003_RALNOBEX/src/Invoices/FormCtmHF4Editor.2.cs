@@ -405,9 +405,9 @@ namespace RALNOBEX.Invoices
 
         private void _Hc_OnCheckBoxClicked(bool bCheck)
         {
-            // bCheck goes straight to CheckDetailRow, so a true header state sets every detail
-            // quantity to 0 and a false one fills every requested quantity.
-            CheckAllDetailRows(bCheck);
+            // bCheck is the new header state, so its negation is passed as the old state: a true
+            // header state fills every requested quantity and a false one sets every quantity to 0.
+            CheckAllDetailRows(!bCheck);
         }
         private void gridControl1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
