@@ -69,7 +69,7 @@ namespace RALNOBEX.Invoices
 				return;
 			}
             dayOffTable = dataAccess.GetDataTable(EZInstance.Subsidiary, left, right, System.DBNull.Value, System.DBNull.Value, 1, 1, EZInstance.UserName);
-            gridDayOff.DataSource = new System.Windows.Forms.BindingSource(dayOffTable, dayOffTable.TableName);
+            gridDayOff.DataSource = new System.Windows.Forms.BindingSource(dayOffTable, string.Empty);
         }
 
 		private void btnSave_Click(object e, EventArgs m)
