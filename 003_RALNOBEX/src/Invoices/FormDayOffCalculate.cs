@@ -59,6 +59,11 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private System.Data.DataTable dayOffTable;
 
+        /// <summary>
+        /// Year the last calculated table was loaded for.
+        /// </summary>
+        private decimal dayOffYear;
+
         #endregion Properties
 
         /// <summary>
@@ -626,9 +631,10 @@ namespace RALNOBEX.Invoices
                               1,
                               1,
                               EZInstance.UserName);
-            // Binding through the table name rebinds the grid to the new table, replacing rows
+            dayOffYear = textYear.NumericValue;
+            // Binding to the table itself rebinds the grid to the new table, replacing rows
             // from any earlier year.
-            gridControl.DataSource = new System.Windows.Forms.BindingSource(dayOffTable, dayOffTable.TableName);
+            gridControl.DataSource = new System.Windows.Forms.BindingSource(dayOffTable, string.Empty);
         }
 
         /// <summary>
@@ -636,6 +642,10 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void SaveButtonOnClick(object sender, EventArgs eventArgs)
         {
+            if (dayOffTable == null)
+            {
+                return;
+            }
             new DateTime((int)textYear.NumericValue, 1, 1);
             DateTime end = new DateTime((int)textYear.NumericValue, 12, 31);
             // Same year check as Calculate, so a refused year can't be saved even if a table is
@@ -647,8 +657,8 @@ namespace RALNOBEX.Invoices
             }
 
             // Writes the table from the last Calculate for the current branch, paired with the
-            // year now in the box.
-            dataAccess.SaveTable(EZInstance.Subsidiary, textYear.NumericValue, dayOffTable);
+            // year it was calculated for.
+            dataAccess.SaveTable(EZInstance.Subsidiary, dayOffYear, dayOffTable);
             MessageBox.Show(
                 EZInstance.EndMessage,
                 EZInstance.SoftwareName,
