@@ -292,8 +292,14 @@ namespace RALNOBEX.Invoices
       if (invoiceDataAccess.CTDocuments_Save(InvoiceMasterKey, DocumentTable))
         InvoiceMasterRow["InvDocCount"] = 1;
       else
+      {
         InvoiceMasterRow["InvDocCount"] = 0;
-      // Returns true even when saving failed; the outcome is only reflected in InvDocCount.
+        // False also comes back when only deletions (or nothing) were written; only a file that
+        // was to be written and was not keeps the form open.
+        foreach (DataRow row in DocumentTable.Rows)
+          if ((row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified) && !string.IsNullOrEmpty(row["Filepath"].ToString()))
+            return false;
+      }
       return true;
 
     }
