@@ -33,7 +33,7 @@ namespace RALNOBEX.Invoices
         // The table must have a "Used" column, because the view is sorted by it.
         notDeleteDataTable = value;
         gridControl1.AutoGenerateColumns = false;
-        gridControl1.DataSource = new BindingSource(notDeleteDataTable, notDeleteDataTable.TableName);
+        gridControl1.DataSource = new BindingSource(notDeleteDataTable, String.Empty);
         ((BindingSource)gridControl1.DataSource).Sort = "Used";
       }
     }
