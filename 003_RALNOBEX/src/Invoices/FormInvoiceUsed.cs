@@ -25,9 +25,9 @@ namespace RALNOBEX.Invoices
             {
                 this.notDeleteDataTable = value;
                 this.gridBrowser.AutoGenerateColumns = false;
-                // Binds through the table's own TableName as DataMember and sorts by VAIEUT.
+                // Binds directly to the table with no DataMember and sorts by VAIEUT.
                 // Setting the property again rebinds to the new table.
-                this.gridBrowser.DataSource = new BindingSource(this.notDeleteDataTable, this.notDeleteDataTable.TableName);
+                this.gridBrowser.DataSource = new BindingSource(this.notDeleteDataTable, string.Empty);
                 ((BindingSource)this.gridBrowser.DataSource).Sort = DKConstant.VAIEUT;
             }
         }
