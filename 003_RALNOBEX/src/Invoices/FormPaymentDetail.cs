@@ -270,7 +270,7 @@ namespace RALNOBEX.Invoices
         //將DataTable裡的某些Rows寫回暫存檔，整批寫回
         private void WriteBackMemoryTable()
         {
-            if (oBackupTable == null && oDetailDataTable == null)
+            if (oDetailDataTable == null)
             {
                 return;
             }
@@ -341,6 +341,7 @@ namespace RALNOBEX.Invoices
                 }
             }
             dgvBodyAssetInfo.DataSource = new BindingSource(oDetailDataTable, oDetailDataTable.TableName);
+            (dgvBodyAssetInfo.DataSource as BindingSource).Sort = "LineNumber";
         }
         #endregion
 
