@@ -148,6 +148,7 @@ namespace RALNOBEX.Invoices
         private void BtnLoad_Click(object sender, EventArgs e)
         {
             DataTable oDtb = DmPBSP.GetMasterTable(EZInstance.Subsidiaries, UserDefined1, UserDefined2, UserDefined3, TextItem.Value);
+            _RowIndex = -1;
             GridMaster.DataSource = new BindingSource(oDtb, oDtb.TableName);
         }
 
@@ -353,7 +354,7 @@ namespace RALNOBEX.Invoices
             this.BtnCostingAverage.Text = "Tính giá xuât BQ";
             this.BtnCostingAverage.TextStringID = 543;
             this.BtnCostingAverage.UseVisualStyleBackColor = true;
-            this.BtnCostingAverage.Click += new System.EventHandler(this.BtnAllocation_Click);
+            this.BtnCostingAverage.Click += new System.EventHandler(this.BtnCostingAverage_Click);
             // 
             // BtnAllocation
             // 
@@ -366,7 +367,7 @@ namespace RALNOBEX.Invoices
             this.BtnAllocation.Text = "Xoá phân bổ";
             this.BtnAllocation.TextStringID = 542;
             this.BtnAllocation.UseVisualStyleBackColor = true;
-            this.BtnAllocation.Click += new System.EventHandler(this.BtnCostingAverage_Click);
+            this.BtnAllocation.Click += new System.EventHandler(this.BtnAllocation_Click);
             // 
             // BtnCostingLastPrice
             // 
