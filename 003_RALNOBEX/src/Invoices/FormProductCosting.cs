@@ -156,7 +156,14 @@ namespace RALNOBEX.Invoices
         void LoadData_Click(object sender, EventArgs e) 
         {
             DataTable dtD = _dataAccess.GetMasterTable(EZInstance.Subsidiaries, UserDefined1, UserDefined2, UserDefined3, ItemCode.Value);
+            _currentRowIndex = -1;
             GridTable.DataSource = new BindingSource(dtD, dtD.TableName);
+        }
+
+        private void GridTable_Sorted(object sender, EventArgs e)
+        {
+            _currentRowIndex = -1;
+            if (GridTable.CurrentRow != null) ShowDetail(GridTable.CurrentRow.Index);
         }
 
         void UpdateCosting_Click(object sender, EventArgs e) 
@@ -343,7 +350,8 @@ namespace RALNOBEX.Invoices
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;            
             this.label1.TextStringID = 540;
 
-            // btnLoad.
+            // btnLoad. The buttons are wired by their texts, as the plain copy FormProductCosting.2.cs
+            // shows them: 543 the average costing, 542 the allocations' delete, 541 the load.
             this.btnLoad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnLoad.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
             this.btnLoad.Location = new System.Drawing.Point(864, 19);
@@ -353,7 +361,7 @@ namespace RALNOBEX.Invoices
             this.btnLoad.Text = StringResolver.gp(-1796235006);
             this.btnLoad.TextStringID = 543;
             this.btnLoad.UseVisualStyleBackColor = true;
-            this.btnLoad.Click += new System.EventHandler(this.btnReversal_Click);
+            this.btnLoad.Click += new System.EventHandler(this.UpdateCosting_Click);
             
             // btnUpdate.
             this.btnUpdate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
@@ -365,7 +373,7 @@ namespace RALNOBEX.Invoices
             this.btnUpdate.Text = StringResolver.gp(-1796234797);
             this.btnUpdate.TextStringID = 542;
             this.btnUpdate.UseVisualStyleBackColor = true;
-            this.btnUpdate.Click += new System.EventHandler(this.UpdateCosting_Click);
+            this.btnUpdate.Click += new System.EventHandler(this.btnReversal_Click);
 
             // btnReversal.
             this.btnReversal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
@@ -437,6 +445,7 @@ namespace RALNOBEX.Invoices
             this.GridTable.Size = new System.Drawing.Size(1016, 394);
             this.GridTable.TabIndex = 0;
             this.GridTable.RowEnter += new DataGridViewCellEventHandler(this.GridTable_RowEnter);
+            this.GridTable.Sorted += new System.EventHandler(this.GridTable_Sorted);
             
             // colItemCode.
             this.colItemCode.DataPropertyName = StringResolver.gp(-1796216060);
