@@ -64,7 +64,7 @@ namespace RALNOBEX.Invoices
             this.btnAccept.Text = "Save";
             this.btnAccept.TextStringID = 274;
             this.btnAccept.UseVisualStyleBackColor = true;
-            this.btnAccept.Click += new System.EventHandler(this.btnCancel_Click);
+            this.btnAccept.Click += new System.EventHandler(this.btnAccept_Click);
             // 
             // btnCancel
             // 
@@ -77,7 +77,7 @@ namespace RALNOBEX.Invoices
             this.btnCancel.Text = "Cancel";
             this.btnCancel.TextStringID = 275;
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.btnAccept_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // dteEndDate
             // 
@@ -192,7 +192,7 @@ namespace RALNOBEX.Invoices
             // 
             // FormResetInvoiceOrder
             // 
-            this.CancelButton = this.btnAccept;
+            this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(440, 206);
             this.Controls.Add(this.numStartNumber);
             this.Controls.Add(this.lblStartNumber);
