@@ -98,7 +98,9 @@ namespace RALNOBEX.Invoices
             if (string.IsNullOrEmpty(lo_Row["TaxCodeUrlOfficerTraCuu"].ToString()) == false)
             {
                 string ls_Command;
-                ls_Command = @"http://" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + "/";
+                // The tax code's page, built as the other copy FormTaxCodeList.2.cs builds it: the
+                // code's tails from index 6 and 3 as folders, e.g. 6789/3456789/0123456789.html.
+                ls_Command = "https://dichvucong.gdt.gov.vn/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + ".html";
                 // On .NET Framework, Process.Start uses the shell, so an http address opens in the
                 // default browser.
                 Process.Start(ls_Command);
@@ -117,7 +119,7 @@ namespace RALNOBEX.Invoices
             if (string.IsNullOrEmpty(lo_Row["TaxCodeUrlOfficerTraCuu"].ToString()) == false)
             {
                 string ls_Command;
-                ls_Command = @"http://" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + "/";
+                ls_Command = "https://dichvucong.gdt.gov.vn/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + ".html";
                 Process.Start(ls_Command);
             }
         }
@@ -142,7 +144,7 @@ namespace RALNOBEX.Invoices
             if (string.IsNullOrEmpty(lo_Row["TaxCodeUrlOfficerTraCuu"].ToString()) == false)
             {
                 string ls_Command;
-                ls_Command = @"http://" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + "/";
+                ls_Command = "https://dichvucong.gdt.gov.vn/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + ".html";
                 Process.Start(ls_Command);
             }
         }
@@ -165,7 +167,7 @@ namespace RALNOBEX.Invoices
             if (string.IsNullOrEmpty(lo_Row["TaxCodeUrlOfficerTraCuu"].ToString()) == false)
             {
                 string ls_Command;
-                ls_Command = @"http://" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "." + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + "/";
+                ls_Command = "https://dichvucong.gdt.gov.vn/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(6) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString().Substring(3) + "/" + lo_Row["TaxCodeUrlOfficerTraCuu"].ToString() + ".html";
                 Process.Start(ls_Command);
             }
         }
