@@ -1053,8 +1053,13 @@ namespace RALNOBEX.Invoices
 
         private void NewData()
         {
-            // Throws ArgumentOutOfRangeException when the month box holds 0 or more than 12, or
-            // the year box is 0, because the DateTime constructor rejects them.
+            // The month box must hold 1 to 12 and the year box a non-zero value, because the
+            // DateTime constructor rejects anything else.
+            if (TextNumeric_Month.NumericValue < 1 || TextNumeric_Month.NumericValue > 12 || TextNumeric_Year.NumericValue < 1)
+            {
+                MessageBox.Show(EZInstance.GetTextString(26), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             DateTime plus_1Month = new DateTime((int)TextNumeric_Year.NumericValue, (int)TextNumeric_Month.NumericValue, 1);
             // First day of the next month minus one day gives the last day of this month, e.g.
             // February 2024: 1 March - 1 day = 29 February, so last.Day is 29.
