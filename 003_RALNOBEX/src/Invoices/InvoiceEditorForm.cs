@@ -274,7 +274,7 @@ if(GetMasterGrid().CurrentRow == null || GetMasterGrid().CurrentRow.DataBoundIte
 return;
 }
 DataRow row = ((DataRowView)GetMasterGrid().CurrentRow.DataBoundItem).Row;
-SetCurrentMasterKey(row["CTPXP0F3_ID"].ToString());
+SetCurrentMasterKey(row["CTPXP0F2_ID"].ToString());
 }
 private void HeaderCheck_CheckBoxClicked(bool e) {
 SetAllTied(e);
