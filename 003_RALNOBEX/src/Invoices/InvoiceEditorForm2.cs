@@ -783,9 +783,9 @@ namespace RALNOBEX.Invoices {
                             if (!drMaster["ObjectCode"].Equals(dr["ObjectCode"]))
                                 if (drMaster["ProductCode"].Equals(dr["ProductCode"])) {
                                     drMaster["QuantityVoucher"] = (decimal) drMaster["QuantityVoucher"] -
-                                        (decimal) drMaster["SettledQuantity"];
+                                        (decimal) dr["SettledQuantity"];
                                     drMaster["DampedQuantityVoucher"] = (decimal) drMaster["DampedQuantityVoucher"] -
-                                        (decimal) drMaster["SettledQuantity"];
+                                        (decimal) dr["SettledQuantity"];
                                 }
                         }
                     }
