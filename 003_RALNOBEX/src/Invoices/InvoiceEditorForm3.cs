@@ -709,7 +709,7 @@ namespace RALNOBEX.Invoices
         /// <param name="isSelectAll"></param>
         private void SelectRow(bool isSelectAll)
         {
-            this.SelectMasterRow(isSelectAll);
+            this.SelectMasterRow(!isSelectAll);
         }
 
         #endregion
