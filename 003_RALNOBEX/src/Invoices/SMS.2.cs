@@ -33,7 +33,7 @@ namespace RALNOBEX.Invoices
                 if (EZInstance.EZSmsOneByOne) 
                     SendSMS("\"" + phone.Trim() + "\"", smsMessage);
                 else
-                    senderString += "\"" + phone.Trim() + "\"";
+                    senderString += (senderString.Length > 0 ? "," : string.Empty) + "\"" + phone.Trim() + "\"";
             }
 
             if (!EZInstance.EZSmsOneByOne)
@@ -45,8 +45,8 @@ namespace RALNOBEX.Invoices
         }
 
         /// <summary>
-        /// Builds the JSON body by concatenation, so quotes or backslashes in the message or
-        /// settings reach the gateway unescaped. Returns true once any reply is read, whatever the
+        /// Builds the JSON body by concatenation; the message is escaped, but quotes or backslashes in
+        /// the settings reach the gateway unescaped. Returns true once any reply is read, whatever the
         /// reply says.
         /// </summary>
         private bool SendSMS(string senderString, string SMSString)
@@ -58,7 +58,7 @@ namespace RALNOBEX.Invoices
                             (!string.IsNullOrEmpty(EZInstance.EZSmsBrandName) ? "\"Brandname\":\"" + EZInstance.EZSmsBrandName + "\"," : string.Empty) +
                             "\"SmsType\":\"" + EZInstance.EZSmsType + "\"," +
                             "\"Sandbox\": \"0\", " +
-                            "\"Content\":\"" + SMSString + "\"," +
+                            "\"Content\":\"" + SMSString.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"," +
                             "\"Phone\":[" + senderString + "]}";
 
             try
