@@ -30,7 +30,7 @@ namespace RALNOBEX.Invoices
             foreach (string onephone in phone.Split(','))
             {
                 if (EZInstance.EZSmsOneByOne) SendSMSOneByOne(("\"" + onephone.Trim() + "\""), smsMessage);
-                else sendstr += "\"" + onephone.Trim() + "\"";
+                else sendstr += (string.IsNullOrEmpty(sendstr) ? string.Empty : ",") + "\"" + onephone.Trim() + "\"";
             }
             // In batched mode every number goes into one request, and that request's result is
             // returned.
@@ -54,7 +54,7 @@ namespace RALNOBEX.Invoices
                         + ",\"SmsType\":\""
                         + EZInstance.EZSmsType
                         + "\",\"Content\":\""
-                        + smsMessage
+                        + smsMessage.Replace("\\", "\\\\").Replace("\"", "\\\"")
                         + "\",\"Phone\":["
                         + sendstr
                         + "]}";
