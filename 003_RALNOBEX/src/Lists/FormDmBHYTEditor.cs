@@ -356,6 +356,8 @@ namespace RALNOBEX.Lists
 			// -1 means the save failed and -2 means a duplicate card number. A new row is not
 			// added to LocalTable before success, so a failure leaves no stray row.
 			int errcode = BHYTdt.Save(NewChecked , row);
+			if ((errcode == -1 || errcode == -2) && !NewChecked)
+				row.RejectChanges();
 			if (errcode == -1)
 			{
 				MessageBox.Show(EZInstance.GetTextString((int) SpecialTextID.KhongLuuDuocBangBienBan), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
