@@ -45,7 +45,7 @@ namespace RALNOBEX.Lists
 			txtUsercode.Value = LocalCurrentRow[("Usercode")];
 			txtMa_Loai1.Value = LocalCurrentRow[("Ma_Loai1")];
 			txtMa_Loai2.Value = LocalCurrentRow[("Ma_Loai2")];
-			txtMa_Loai2.Value = LocalCurrentRow[("Ma_Loai2")];
+			txtMa_Loai3.Value = LocalCurrentRow[("Ma_Loai3")];
 
 			base.OnShow();
 		}
@@ -100,7 +100,7 @@ namespace RALNOBEX.Lists
 			item["Usercode"] = txtUsercode.Value;
 			item["Ma_Loai1"] = txtMa_Loai1.Value;
 			item["Ma_Loai2"] = txtMa_Loai2.Value;
-			item["Ma_Loai2"] = txtMa_Loai2.Value;
+			item["Ma_Loai3"] = txtMa_Loai3.Value;
 
 			DmBpDataAccess dataAccess = new DmBpDataAccess();
 			// A true result means the save failed and was reported, so the editor stays open with
