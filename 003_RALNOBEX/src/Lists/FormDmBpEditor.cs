@@ -42,7 +42,7 @@ namespace RALNOBEX.Lists
             txtMa_So_Thue.Value = LocalCurrentRow["Ma_So_Thue"]; 
             txtMa_Loai1.Value = LocalCurrentRow["Ma_Loai1"];  
             txtMa_Loai2.Value = LocalCurrentRow["Ma_Loai2"]; 
-            txtMa_Loai2.Value = LocalCurrentRow["Ma_Loai2"];
+            txtMa_Loai3.Value = LocalCurrentRow["Ma_Loai3"];
             base.OnShow();
         }
 
@@ -96,7 +96,7 @@ namespace RALNOBEX.Lists
             drv["Ma_So_Thue"] = txtMa_So_Thue.Value;
             drv["Ma_Loai1"] = txtMa_Loai1.Value; 
             drv["Ma_Loai2"] = txtMa_Loai2.Value;
-            drv["Ma_Loai2"] = txtMa_Loai2.Value;
+            drv["Ma_Loai3"] = txtMa_Loai3.Value;
              
             DmBpDataAccess Da = new DmBpDataAccess();
             // A true result from ShowMessage stops the save before a new row is added to
