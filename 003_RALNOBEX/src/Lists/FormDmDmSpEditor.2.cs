@@ -1644,7 +1644,7 @@ namespace RALNOBEX.Lists
         /// </summary>
         private void txtTen_LostFocus(object sender, System.EventArgs e)
         {
-            this.txtTen_Dvt.Text = this.txtTen.GetFieldData("Ten_Loai7").ToString();
+            this.txtTen_Dvt.Text = this.txtTen.GetFieldData("Ten_Loai7") != null ? this.txtTen.GetFieldData("Ten_Loai7").ToString() : string.Empty;
         }
 
         /// <summary>
