@@ -1097,6 +1097,7 @@ namespace RALNOBEX.Lists
 			// therefore has its key before SetPicture runs.
 			if (blnImageDataChanged)
 				NorvaVel.NorvaVel.SetPicture(LocalFormLister.LocalTableName, LocalFormLister.LocalKeyField, LocalCurrentRow[LocalFormLister.LocalKeyField], "ICON", "Picture", imgeName);
+			blnImageDataChanged = false;
 			
 			txtMa_Dt.Focus();
 			
