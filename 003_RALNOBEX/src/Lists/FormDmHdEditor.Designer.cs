@@ -97,7 +97,7 @@ namespace RALNOBEX.Lists
             // 
             // txtMa_Loai3
             // 
-            this.txtMa_Loai3.FirstFilter = "DATA_TYPE='M1'";
+            this.txtMa_Loai3.FirstFilter = "DATA_TYPE='M3'";
             this.txtMa_Loai3.Location = new System.Drawing.Point(502, 387);
             this.txtMa_Loai3.Size = new System.Drawing.Size(188, 20);
             this.txtMa_Loai3.TabIndex = 17;
