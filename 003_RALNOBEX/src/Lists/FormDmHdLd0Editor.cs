@@ -541,9 +541,9 @@ namespace RALNOBEX.Lists
 
             // Ngày tháng năm của phụ lục.
             StimulReport[EZKeyWord.EZDateTimeString]
-                = EZInstance.GetReportString(284) + ": " + string.Format("{0:dd/MM/yyyy}", drCurrent[EZKeyDmHdLd1.Ngay_Cap1]) + ": "
-                + EZInstance.GetReportString(1362).ToLower() + ": " + string.Format("{0:dd/MM/yyyy}", drCurrent[EZKeyDmHdLd1.Ngay_Cap1]) + ": "
-                + EZInstance.GetReportString(1363) + ": " + string.Format("{0:dd/MM/yyyy}", drCurrent[EZKeyDmHdLd1.Ngay_Cap1]);
+                = EZInstance.GetReportString(284) + ": " + string.Format("{0:dd}", drCurrent[EZKeyDmHdLd1.Ngay_Cap1]) + ": "
+                + EZInstance.GetReportString(1362).ToLower() + ": " + string.Format("{0:MM}", drCurrent[EZKeyDmHdLd1.Ngay_Cap1]) + ": "
+                + EZInstance.GetReportString(1363) + ": " + string.Format("{0:yyyy}", drCurrent[EZKeyDmHdLd1.Ngay_Cap1]);
 
             // Hiển thị hoặc xuất ra máy in.
             Prints(v_IsPrint, null);
