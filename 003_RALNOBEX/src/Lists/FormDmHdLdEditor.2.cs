@@ -109,9 +109,8 @@ namespace RALNOBEX.Lists
             saveDataRow["Ten_Nt"] = txtTen_NT.Value;
             saveDataRow["Ma_Nt_Search"] = txtMa_Nt.GetFieldData("Ma_Nt_Search");
             saveDataRow["Ten_Nt_Search"] = txtMa_Nt.GetFieldData("Ten_Nt_Search");
-            saveDataRow["Ten_Kh_Search"] = txtMa_Nt.GetFieldData("Ten_Kh_Search");
-            saveDataRow["Dia_Chi_Search"] = txtMa_Nt.GetFieldData("Dia_Chi_Search");
-            saveDataRow["Ma_Nh_Search"] = txtMa_Nt.GetFieldData("Ma_Nh_Search");
+            // The form has no customer lookup (txtMa_Kh is the contract's own number), so the
+            // customer search columns keep the row's values; the currency lookup has none of them.
             saveDataRow["Loai_Hd"] = txtLoai_HD.Value;
             saveDataRow["Ngay_hl"] = txtNgay_Hh.Value;
             saveDataRow["Ngay_Ct"] = txtNgay_Kc.Value;
