@@ -860,7 +860,11 @@ namespace RALNOBEX.Lists
             bool Refresh = dataAccess.SaveRow(NewChecked, newRow);
             // When ShowMessage returns true the save is reported as failed, and a new row is never
             // added to LocalTable.
-            if (ShowMessage(newRow, Refresh)) return false;
+            if (ShowMessage(newRow, Refresh))
+            {
+                if (!NewChecked) newRow.RejectChanges();
+                return false;
+            }
             // The row is added only after SaveRow, so LocalTable holds new rows only after they
             // have been passed to the data access layer.
             if (NewChecked) LocalTable.Rows.Add(newRow);
