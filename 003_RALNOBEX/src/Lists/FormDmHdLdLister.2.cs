@@ -150,11 +150,11 @@ namespace RALNOBEX.Lists
                 {
                     PrinterSettings ps = pd.PrinterSettings;
                     // Each selected row is printed as its own report, with the parameters refilled
-                    // per row. The chosen PrinterSettings are read but null is what gets passed
-                    // on, so every row is sent with null settings.
+                    // per row. The chosen PrinterSettings are passed on, so every row is sent to
+                    // the selected printer.
                     foreach (DataRowView drv in LocalSelectedRows)
                     {
-                        PrintForm(pb_Printed, null, drv.Row);
+                        PrintForm(pb_Printed, ps, drv.Row);
                     }
                 }
             }
@@ -178,7 +178,7 @@ namespace RALNOBEX.Lists
             // Null-valued date columns become an empty string, and any other value is cast to
             // DateTime. A non-date value in these columns throws InvalidCastException at print
             // time.
-            StimulReport["p.AccountTitle"]				    = ( CustomerInfo["CustomerBankAccount"] == System.DBNull.Value ) ? string.Empty : ((DateTime)CustomerInfo["CustomerBankAccount"]).ToShortDateString();
+            StimulReport["p.AccountTitle"]				    = ( CustomerInfo["CustomerBankAccount"] == System.DBNull.Value ) ? string.Empty : CustomerInfo["CustomerBankAccount"].ToString();
             StimulReport["p.OpenAccount"]					= CustomerInfo["CustomerBankName"].ToString();
             StimulReport["p.CloseAccount"]					= CustomerInfo["CustomerBankAddress"].ToString();
             StimulReport["p.OpenDate"]						= CustomerInfo["CustomerPib"].ToString();
@@ -189,7 +189,7 @@ namespace RALNOBEX.Lists
 
 
             StimulReport["p.DraveBexJir"]					= CustomerInfo["CustomerSecondPhone"].ToString();
-            StimulReport["p.ZIRadresaShortName"]			= ( CustomerInfo["CustomerEmail"] == System.DBNull.Value ) ? string.Empty : ((DateTime)CustomerInfo["CustomerEmail"]).ToShortDateString();
+            StimulReport["p.ZIRadresaShortName"]			= ( CustomerInfo["CustomerEmail"] == System.DBNull.Value ) ? string.Empty : CustomerInfo["CustomerEmail"].ToString();
             StimulReport["p.draveBexPib"]					= CustomerInfo["CustomerTax"].ToString();
 
             StimulReport["p.ZIRNazivBanke"]					= drwCurrentRow["DmhdldLdTitle"].ToString();
