@@ -155,7 +155,7 @@ namespace RALNOBEX.Lists
             // previous row.
             foreach (DataRowView ldr_DataRowView in ldr_DataView)
             {
-                this.XPrint(pb_Printed, null, ldr_DataRowView.Row);
+                this.XPrint(pb_Printed, ls_PrinterSettings, ldr_DataRowView.Row);
             }
         }
 
