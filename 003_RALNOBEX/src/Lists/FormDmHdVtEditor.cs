@@ -254,7 +254,7 @@ namespace RALNOBEX.Lists {
 
 			DataRow m_Row = ((DataRowView)gridDetail.CurrentRow.DataBoundItem).Row;
 			// A zero quantity counts as an unfilled line, and new lines start at quantity 0.
-			if ((decimal)m_Row["SO_LUONG"] == 0)
+			if (m_Row["SO_LUONG"] == System.DBNull.Value || (decimal)m_Row["SO_LUONG"] == 0)
 				return false;
 
 			if (gridDetail.CurrentRow.Index != gridDetail.Rows.Count - 1)
