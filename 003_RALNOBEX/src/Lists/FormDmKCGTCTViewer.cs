@@ -321,7 +321,7 @@ namespace RALNOBEX.Lists
             {
                 // Money becomes a percentage. For example, 250,000 of a 1,000,000 base gives 25.
                 // With no MidpointRounding argument, decimal.Round rounds halves to even.
-                drCurrent["Amount"] = decimal.Round(((decimal)drCurrent["AmountTotal"]) / ((decimal)drCurrent["Percent"]) * 100, EZInstance.PercentDecimals);
+                drCurrent["Amount"] = ((decimal)drCurrent["Percent"]) == 0 ? 0m : decimal.Round(((decimal)drCurrent["AmountTotal"]) / ((decimal)drCurrent["Percent"]) * 100, EZInstance.PercentDecimals);
             }
             //cap nhat lai cho tinh tong cac cot
             ChangeValues();
@@ -374,6 +374,11 @@ namespace RALNOBEX.Lists
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
+                if (!Grid.EndEdit())
+                    return false;
+                var bs = Grid.DataSource as BindingSource;
+                if (bs != null)
+                    bs.EndEdit();
                 Save();
                 Close();
             }
