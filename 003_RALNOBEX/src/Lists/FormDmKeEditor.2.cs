@@ -39,7 +39,7 @@ namespace RALNOBEX.Lists
             txtTen_Ke2.Value = this.LocalCurrentRow["Ten_Ke2"];
             this.txtMa_Loai1.Value = this.LocalCurrentRow["Ma_Loai1"];
             this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
-            this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
+            this.txtMa_Loai3.Value = this.LocalCurrentRow["Ma_Loai3"];
             base.OnShow();
         }
         protected override void OnReset()
@@ -92,7 +92,7 @@ namespace RALNOBEX.Lists
             tmpRow["Ten_Ke2"] = txtTen_Ke2.Value;
             tmpRow["Ma_Loai1"] = txtMa_Loai1.Value;
             tmpRow["Ma_Loai2"] = txtMa_Loai2.Value;
-            tmpRow["Ma_Loai2"] = txtMa_Loai2.Value;
+            tmpRow["Ma_Loai3"] = txtMa_Loai3.Value;
 
             DmKeDataAccess tmpDataAccess = new DmKeDataAccess();
             // When ShowMessage returns true the save stops here, so the row is not added and the
