@@ -184,14 +184,14 @@ namespace RALNOBEX.Lists {
         }
         #endregion
         public override void OnShow() {
-            // Ma_Loai3 is neither loaded here nor written back in OnSave, so the third
-            // classification box is not filled from the row.
+            // Ma_Loai3 is loaded here and written back in OnSave, so the third
+            // classification box is filled from the row.
             this.txtMa_Kho.Value = this.LocalCurrentRow["So_CT"];
             this.txtTen_Kho.Value = this.LocalCurrentRow["Dien_Giai"];
             this.txtBa_Kho.Value = this.LocalCurrentRow["Tai_Khoan"];
             this.txtMa_Loai1.Value = this.LocalCurrentRow["Ma_Loai1"];
             this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
-            this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
+            this.txtMa_Loai3.Value = this.LocalCurrentRow["Ma_Loai3"];
             base.OnShow();
         }
         protected override void OnReset() {
@@ -228,7 +228,7 @@ namespace RALNOBEX.Lists {
             currentRow["Tai_Khoan"] = this.txtBa_Kho.Value;
             currentRow["Ma_Loai1"] = this.txtMa_Loai1.Value;
             currentRow["Ma_Loai2"] = this.txtMa_Loai2.Value;
-            currentRow["Ma_Loai2"] = this.txtMa_Loai2.Value;
+            currentRow["Ma_Loai3"] = this.txtMa_Loai3.Value;
             DmKmDataAccess dmKhDataAccess = new DmKmDataAccess();
             // ShowMessage returning true means the save failed and a message was shown. The edited
             // row keeps its unsaved values.
