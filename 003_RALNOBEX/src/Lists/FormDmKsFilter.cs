@@ -7,7 +7,7 @@ namespace RALNOBEX.Lists
     /// <summary>
     /// Summary description for FormDmKsFilter.
     /// </summary>
-    public class FormDmKsFilter : FormControl
+    public partial class FormDmKsFilter : FormControl
     {
         readonly System.ComponentModel.IContainer components = null;
         private TextDate txtNgay_Ct2;
