@@ -212,7 +212,7 @@ namespace RALNOBEX.Lists
             ENdmmdsd.Value = LocalCurrentRow["ENdmmdsd"];
             txtMa_Loai1.Value = LocalCurrentRow["MaLoai1"];
             txtMa_Loai2.Value = LocalCurrentRow["MaLoai2"];
-            txtMa_Loai2.Value = LocalCurrentRow["MaLoai2"];
+            txtMa_Loai3.Value = LocalCurrentRow["MaLoai3"];
 
             base.OnShow();
         }
@@ -262,7 +262,7 @@ namespace RALNOBEX.Lists
             currentRow["ENdmmdsd"] = ENdmmdsd.Value;
             currentRow["MaLoai1"] = txtMa_Loai1.Value;
             currentRow["MaLoai2"] = txtMa_Loai2.Value;
-            currentRow["MaLoai2"] = txtMa_Loai2.Value;
+            currentRow["MaLoai3"] = txtMa_Loai3.Value;
 
             var instance = new DmMDSDDataAccess();
             // ShowMessage returning true means the save failed, so the new row is never added to
