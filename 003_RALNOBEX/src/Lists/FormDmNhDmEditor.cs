@@ -286,7 +286,7 @@ namespace RALNOBEX.Lists
             SBTK.Value = LocalCurrentRow["SBTK"];
             txtMa_Loai1.Value = LocalCurrentRow["MaLoai1"];
             txtMa_Loai2.Value = LocalCurrentRow["MaLoai2"];
-            txtMa_Loai2.Value = LocalCurrentRow["MaLoai2"];
+            txtMa_Loai3.Value = LocalCurrentRow["MaLoai3"];
 
             base.OnShow();
         }
@@ -336,7 +336,7 @@ namespace RALNOBEX.Lists
             currentRow["SBTK"] = SBTK.Value;
             currentRow["MaLoai1"] = txtMa_Loai1.Value;
             currentRow["MaLoai2"] = txtMa_Loai2.Value;
-            currentRow["MaLoai2"] = txtMa_Loai2.Value;
+            currentRow["MaLoai3"] = txtMa_Loai3.Value;
 
             var instance = new DmNhDmDataAccess();
             // ShowMessage returning true means the save failed, so the new row is never added to
