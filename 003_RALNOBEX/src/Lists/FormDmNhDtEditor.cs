@@ -302,7 +302,6 @@ namespace RALNOBEX.Lists
             this.txtGroup_Cha_Name.Value = this.LocalCurrentRow["Group_Cha_Name"];
             this.txtMa_Loai1.Value = this.LocalCurrentRow["Ma_Loai1"];
             this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
-            this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
             base.OnShow();
         }
 
@@ -343,7 +342,6 @@ namespace RALNOBEX.Lists
             currentRow["Group_Cha"] = this.txtGroup_Cha.Value;
             currentRow["Group_Cha_Name"] = this.txtGroup_Cha_Name.Value;
             currentRow["Ma_Loai1"] = this.txtMa_Loai1.Value;
-            currentRow["Ma_Loai2"] = this.txtMa_Loai2.Value;
             currentRow["Ma_Loai2"] = this.txtMa_Loai2.Value;
             DmNhDtDataAccess cmd = new DmNhDtDataAccess();
             // When ShowMessage returns true the save failed, so the table is left without the new
