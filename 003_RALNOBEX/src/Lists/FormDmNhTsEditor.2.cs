@@ -59,7 +59,7 @@ namespace RALNOBEX.Lists
 
             this.txtMa_Loai1.Value = LocalCurrentRow[AD_LOAI.MA_LOAI1];
             this.txtMa_Loai2.Value = LocalCurrentRow[AD_LOAI.MA_LOAI2];
-            this.txtMa_Loai2.Value = LocalCurrentRow[AD_LOAI.MA_LOAI2];
+            this.txtMa_Loai3.Value = LocalCurrentRow[AD_LOAI.MA_LOAI3];
             base.OnShow();
         }
 
@@ -120,7 +120,7 @@ namespace RALNOBEX.Lists
 
             LocalEditRow[AD_LOAI.MA_LOAI1] = txtMa_Loai1.Value;
             LocalEditRow[AD_LOAI.MA_LOAI2] = txtMa_Loai2.Value;
-            LocalEditRow[AD_LOAI.MA_LOAI2] = txtMa_Loai2.Value;
+            LocalEditRow[AD_LOAI.MA_LOAI3] = txtMa_Loai3.Value;
 
             //Database method: Save 1 Row
             DmNhTsDataAccess LocalAccess = new DmNhTsDataAccess();
