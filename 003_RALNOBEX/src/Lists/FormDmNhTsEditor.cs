@@ -47,7 +47,6 @@ namespace RALNOBEX.Lists
 
             txtMa_Loai2.Value = LocalCurrentRow[DmNhTsDefinition.MA_LOAI2];
 
-            txtMa_Loai2.Value = LocalCurrentRow[DmNhTsDefinition.MA_LOAI2];
             base.OnShow();
         }
         protected override void OnReset()
@@ -96,7 +95,6 @@ namespace RALNOBEX.Lists
             row[DmNhTsDefinition.TEN_NH_LIENTAC] = this.txtTen_TK.Value;
 
             row[DmNhTsDefinition.MA_LOAI1] = txtMa_Loai1.Value;
-            row[DmNhTsDefinition.MA_LOAI2] = txtMa_Loai2.Value;
             row[DmNhTsDefinition.MA_LOAI2] = txtMa_Loai2.Value;
 
             DmNhTsDataAccess _systemData = new DmNhTsDataAccess();
