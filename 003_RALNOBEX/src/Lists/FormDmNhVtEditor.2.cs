@@ -92,7 +92,6 @@ namespace RALNOBEX.Lists
             ldr_Row[ListField.Ten_Nhom2] = textControl3.Value;
             ldr_Row[ListField.Tinh_Trang] = yTinhTrang.Value;
             ldr_Row[ListField.Ma_Nhom_Cha_Cua] = sMa_Loai1.Value;
-            ldr_Row[ListField.Ma_Loai_Vat_Tu] = tMa_Loai1.Value;
             ldr_Row[ListField.Ma_Loai1] = txtMa_Loai1.Value;
             ldr_Row[ListField.Ma_Loai2] = txtMa_Loai2.Value;
             ldr_Row[ListField.Ma_Loai3] = txtMa_Loai3.Value;
