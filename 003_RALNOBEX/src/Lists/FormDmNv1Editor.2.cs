@@ -49,7 +49,7 @@ namespace RALNOBEX.Lists
             // BindingSource, so rows added to or removed from this table show up in the grid
             // directly.
             DetailTable = DmNvDataAccess.GetDetailTable1(DataRow["ID"]);
-            GridNguyenPhuLieu.DataSource = new BindingSource(InternalDetailTable1, InternalDetailTable1.TableName);
+            GridNguyenPhuLieu.DataSource = new BindingSource(InternalDetailTable1, string.Empty);
             // These handlers are attached after the data source is set.
             GridNguyenPhuLieu.CellEnter += new DataGridViewCellEventHandler(GridNguyenPhuLieu_CellEnter);
             GridNguyenPhuLieu.CellDoubleClick += new DataGridViewCellEventHandler(GridNguyenPhuLieu_CellDoubleClick);
