@@ -79,7 +79,7 @@ namespace RALNOBEX.Lists
             base.Text = EZInstance.GetTextString(0x7d4) + " " + this.CurrentRow["Tk"].ToString() + " - " + this.CurrentRow["Ten_Tk"].ToString();
 
             this.currentTable = this.EmpAccess.GetDetailTable1(this.CurrentRow["MA_DM"]);
-            this.gcNhanVien.DataSource = new BindingSource(this.CurrentTable, this.CurrentTable.TableName);
+            this.gcNhanVien.DataSource = new BindingSource(this.CurrentTable, string.Empty);
             this.gcNhanVien.CellEnter += new DataGridViewCellEventHandler(this.Grid_CurrentCellChanged);
             this.gcNhanVien.CellDoubleClick += new DataGridViewCellEventHandler(this.Grid_CurrentCellDoubleClick);
         }
