@@ -33,6 +33,12 @@ namespace RALNOBEX.Lists
         // The bound row is taken from CurrentRow, which the click has already moved to the clicked
         // row.
         var currRow = ((DataRowView)gridDocument.CurrentRow.DataBoundItem).Row;
+        // A row not yet saved still holds the local path in File_Data, so that file is opened directly.
+        if (currRow.RowState == DataRowState.Added)
+        {
+          Process.Start(currRow["File_Data"].ToString());
+          return;
+        }
         // The stored file is first written out under the common app data folder, so Process.Start
         // below has something to open.
         NorvaVel.NorvaVel.GetFileFromDB("DmNv2", "Cong_So_Tt", currRow["Cong_So_Tt"], "File_Name", "File_Data", Application.CommonAppDataPath);
