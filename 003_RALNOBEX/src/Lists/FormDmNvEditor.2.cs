@@ -1076,10 +1076,11 @@ namespace RALNOBEX.Lists
 			if (!this._strFilePath.Equals(string.Empty))
 			{
 				// Bitmap keeps the file open while the image is alive.
-				this.picHinh.BackgroundImage = new System.Drawing.Bitmap(this._strFilePath);
+				this.picHinh.Image = new System.Drawing.Bitmap(this._strFilePath);
 			}
 			else
 			{
+				this.picHinh.Image = null;
 				this.picHinh.BackgroundImage = Resources.nguoi;
 			}
 		}
