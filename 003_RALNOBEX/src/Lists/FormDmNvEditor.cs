@@ -75,7 +75,7 @@ namespace RALNOBEX.Lists
             {
                 // A code is suggested only when adding with a current row present, and that row's
                 // IT_ID is passed in. The 32 matches txtIt_ID.MaxLength.
-                txtIt_ID.Value = NorvaVel.NorvaVel.NewDictionaryCode("DM_Hang_Hoa", "IT_ID", 32, LocalCurrentRow["IT_ID"]);
+                txtIt_ID.Value = NorvaVel.NorvaVel.NewDictionaryCode(LocalFormLister.LocalTableName, "IT_ID", 32, LocalCurrentRow["IT_ID"]);
             }
 
             base.OnReset();
