@@ -40,7 +40,7 @@ namespace RALNOBEX.Lists
             this.cboKes.Value = this.LocalCurrentRow["KieuSo"];
             this.txtMa_Loai1.Value = this.LocalCurrentRow["Ma_Loai1"];
             this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
-            this.txtMa_Loai2.Value = this.LocalCurrentRow["Ma_Loai2"];
+            this.txtMa_Loai3.Value = this.LocalCurrentRow["Ma_Loai3"];
             base.OnShow();
         }
 
@@ -75,7 +75,7 @@ namespace RALNOBEX.Lists
             row["KieuSo"] = this.cboKes.Value;
             row["Ma_Loai1"] = this.txtMa_Loai1.Value;
             row["Ma_Loai2"] = this.txtMa_Loai2.Value;
-            row["Ma_Loai2"] = this.txtMa_Loai2.Value;
+            row["Ma_Loai3"] = this.txtMa_Loai3.Value;
             // A true result from ShowMessage stops the save. A new row is then never added and the
             // current row is left unchanged.
             if (this.ShowMessage(row, new DmNvonDataAccess().SaveRow(this.NewChecked, row)))
