@@ -121,6 +121,7 @@ namespace RALNOBEX.Lists
 			rowUpdate[StringLookup.gp(-1796213380)] = this.txtMa_Tk_BH.Value;
 			rowUpdate[StringLookup.gp(-1796264029)] = this.txtTen_Tk_BH.Value;
 			rowUpdate[StringLookup.gp(-1796224089)] = this.txtMa_Tk_NV.Value;
+			rowUpdate[StringLookup.gp(-1796281552)] = this.txtTen_Tk_NV.Value;
 			rowUpdate[StringLookup.gp(-1796284275)] = this.txtMa_Loai1.Value;
 			rowUpdate[StringLookup.gp(-1796284228)] = this.txtMa_Loai2.Value;
 			rowUpdate[StringLookup.gp(-1796284241)] = this.txtMa_Loai3.Value;
