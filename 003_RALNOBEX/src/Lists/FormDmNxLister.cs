@@ -7,7 +7,7 @@ namespace RALNOBEX.Lists
     /// <summary>
     /// 字典名详纵格式列表器纵格式化
     /// </summary>
-    public class FormDmNxLister : FormListLister
+    public partial class FormDmNxLister : FormListLister
     {
         private System.ComponentModel.IContainer components;
 
