@@ -165,7 +165,7 @@ namespace RALNOBEX.Lists {
             // lblMoTa
             // 
             lblMoTa.Font = new Font("Tahoma", 8.25F);
-            lblMoTa.Location = new Point(9, 127);
+            lblMoTa.Location = new Point(9, 95);
             lblMoTa.Name = "lblMoTa";
             lblMoTa.Size = new Size(80, 28);
             lblMoTa.TabIndex = 89;
@@ -176,7 +176,7 @@ namespace RALNOBEX.Lists {
             // lblMoTaEnglish
             // 
             lblMoTaEnglish.Font = new Font("Tahoma", 8.25F);
-            lblMoTaEnglish.Location = new Point(9, 95);
+            lblMoTaEnglish.Location = new Point(9, 127);
             lblMoTaEnglish.Name = "lblMoTaEnglish";
             lblMoTaEnglish.Size = new Size(80, 28);
             lblMoTaEnglish.TabIndex = 90;
