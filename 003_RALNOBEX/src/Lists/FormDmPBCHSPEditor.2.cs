@@ -48,6 +48,7 @@ namespace RALNOBEX.Lists
 
         protected override void OnReset()
         {
+            _dtblTmp = null;
             if (NewChecked)
             {
                 txtTien.Value = DBNull.Value;
@@ -125,8 +126,10 @@ namespace RALNOBEX.Lists
             // CostingInvoice is on.
             if (EZInstance.CostingInvoice)
             {
-                da.CreateInvoice(EZInstance.Subsidiary, UserDefined2, txtMoTa.Value, txtMoTaEnglish.Value, EZInstance.DefaultCurrency, EZInstance.UserName,
-                                 EZInstance.PostDefault ? 1 : 0, EZInstance.LockDefault, CreateInvoiceTemp());
+                var _dtblInvoice = CreateInvoiceTemp();
+                if (_dtblInvoice != null)
+                    da.CreateInvoice(EZInstance.Subsidiary, UserDefined2, txtMoTa.Value, txtMoTaEnglish.Value, EZInstance.DefaultCurrency, EZInstance.UserName,
+                                     EZInstance.PostDefault ? 1 : 0, EZInstance.LockDefault, _dtblInvoice);
             }
             if (NewChecked) LocalTable.Rows.Add(_CurrentRow);
             LocalCurrentRow = _CurrentRow;
