@@ -121,10 +121,10 @@ namespace RALNOBEX.Lists
         public override void OnDone()
         {
             // UserDefined2 must hold a DateTime, or this cast throws. The run goes ahead only when
-            // that date is not before OpeningDateOfEnterprise and lies strictly after
+            // that date is not before OpeningDateOfEnterprise and not after
             // EndingDateOfEnterprise. Otherwise message 26 is shown and nothing is posted.
             DateTime DateFrom = (DateTime)UserDefined2;
-            if (DateFrom < EZInstance.OpeningDateOfEnterprise || DateFrom <= EZInstance.EndingDateOfEnterprise)
+            if (DateFrom < EZInstance.OpeningDateOfEnterprise || DateFrom > EZInstance.EndingDateOfEnterprise)
             {
                 MessageBox.Show(EZInstance.GetTextString(26), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
