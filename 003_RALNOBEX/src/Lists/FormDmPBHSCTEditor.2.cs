@@ -450,7 +450,7 @@ namespace RALNOBEX.Lists
             txtMa_Doi_Tuong_PB.Value = LocalCurrentRow["Ma_Quy_Trinh"];
             // The Contract A name is looked up again from its search box rather than read from the
             // stored row.
-            txtTen_Doi_Tuong_PB.Value = txtMa_Doi_Tuong_PB.GetFieldData("Ma_Quy_Trinh");
+            txtTen_Doi_Tuong_PB.Value = txtMa_Doi_Tuong_PB.GetFieldData("Ten_Doi_Tuong");
 
             txtTen_Quy_Trinh.Value = LocalCurrentRow["Mo_Ta"];
             txtMo_Ta.Value = LocalCurrentRow["Cau_Hoi_Khao_Sat"];
