@@ -69,7 +69,7 @@ namespace RALNOBEX.Lists
             txtTen_HangSX.Value = LocalCurrentRow["Ten_PhanBo"];
             txtMa_PhanBo.Value = LocalCurrentRow["ma_ct"];
             // The name is taken from the lookup on the code control, not from the row.
-            txtTen_PhanBo.Value = txtMa_PhanBo.GetFieldData("ma_ct");
+            txtTen_PhanBo.Value = txtMa_PhanBo.GetFieldData("ten_ct");
             txtMa_Loai4.Value = LocalCurrentRow["Ma_Loai4"];
             txtTen_Loai4.Value = LocalCurrentRow["Ten_Loai4"];
             txtMa_CongDoan.Value = LocalCurrentRow["Ma_HangSX"];
