@@ -286,7 +286,7 @@ namespace RALNOBEX.Lists
             this.ma_phuong_tien.DestinationFields = "ten_client";
             this.ma_phuong_tien.DisabledForeColor = System.Drawing.Color.Blue;
             this.ma_phuong_tien.EmptyIsValid = true;
-            this.ma_phuong_tien.FirstFilter = "ma_phuong_tien like '@1@'";
+            this.ma_phuong_tien.FirstFilter = "ma_client like '@1@'";
             this.ma_phuong_tien.HeaderText = "Mu m";
             this.ma_phuong_tien.Name = "ma_phuong_tien";
             this.ma_phuong_tien.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -664,6 +664,8 @@ namespace RALNOBEX.Lists
                 Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = LocalOldCurrencyDecimalSeparator;
                 Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = LocalOldCurrencyGroupSeparator;
                 Thread.CurrentThread.CurrentCulture = LocalOldCurrentCulture;
+                LocalExcel.Workbooks.Close();
+                LocalExcel.Quit();
                 MessageBox.Show(EZInstance.GetTextString(230) + ", dng: " + LocalRowStart.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;
             }
@@ -681,7 +683,7 @@ namespace RALNOBEX.Lists
             MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Close File
             LocalExcel.Workbooks.Close();
-            // Excel is closed only on the success path.
+            // Excel is closed on both the success and the failure path.
             LocalExcel.Quit();
             return true;
 
