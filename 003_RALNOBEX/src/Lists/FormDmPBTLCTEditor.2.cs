@@ -70,9 +70,9 @@ namespace RALNOBEX.Lists
             txtMa_Dvcs.Value = LocalCurrentRow["ma_nv"];
             txtTen_Nhom_Label.Value = LocalCurrentRow["ten_nv"];
             txtMa_Nhom.Value = LocalCurrentRow["ma_nhom"];
-            // The group name is looked up with the field name "ma_nhom", while every other lookup
-            // here reads "TEN_NV".
-            txtTen_Nhom.Value = txtMa_Nhom.GetFieldData("ma_nhom");
+            // The group name is looked up with the field name "TEN_NV", like every other lookup
+            // here.
+            txtTen_Nhom.Value = txtMa_Nhom.GetFieldData("TEN_NV");
             txtHan_Muc.Value = LocalCurrentRow["han_muc"];
             txtDien_Giai.Value = LocalCurrentRow["dien_giai"];
             txtMa_Bo_Phan.Value = LocalCurrentRow["ma_bo_phan"];
