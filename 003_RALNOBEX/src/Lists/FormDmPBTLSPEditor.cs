@@ -89,6 +89,7 @@ namespace RALNOBEX.Lists
             else
             {
                 loCurrentRow = this.LocalCurrentRow;
+                loCurrentRow.BeginEdit();
             }
 
             loCurrentRow["Ma_DVSDNS"] = EZInstance.Subsidiary;
@@ -117,6 +118,10 @@ namespace RALNOBEX.Lists
             // Any result other than exactly one affected row counts as a failure.
             if (this.m_da.SaveRow(this.NewChecked, loCurrentRow) != 1)
             {
+                if (!this.NewChecked)
+                {
+                    loCurrentRow.CancelEdit();
+                }
                 MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
