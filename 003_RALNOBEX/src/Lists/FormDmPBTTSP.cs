@@ -102,10 +102,13 @@ namespace RALNOBEX.Lists
 
             //Language options
             loNewDataRow[EZTEXT.Ma_NgonNgu] = UserDefined4;
-            // Both user columns are always set to the fixed value "SYSTEM", not to the logged-in
-            // user.
-            loNewDataRow[EZTEXT.NSD] = "SYSTEM";
-            loNewDataRow[EZTEXT.CreatedUser] = "SYSTEM";
+            // The last-user column is set to the logged-in user; the creator is set only on a new
+            // record.
+            loNewDataRow[EZTEXT.NSD] = EZInstance.UserName;
+            if (NewChecked == true)
+            {
+                loNewDataRow[EZTEXT.CreatedUser] = EZInstance.UserName;
+            }
             
 
             //Save to Database
