@@ -372,6 +372,8 @@ namespace RALNOBEX.Lists
 			// open with its edits.
 			if (moDB.SaveRow(NewChecked, loRow) != 1)
 			{
+				if (!NewChecked)
+					loRow.RejectChanges();
 				MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return false;
 			}
