@@ -129,7 +129,7 @@ namespace RALNOBEX.Lists
             // Documents are reloaded from the database for the current key every time the form is
             // shown.
             DocumentTable = mpoDmSpDataAccess.GetDetailTable2(LocalCurrentRow[LocalKeyField].ToString());
-            grbList.DataSource = new BindingSource((DataTable)DocumentTable, DocumentTable.TableName);
+            grbList.DataSource = new BindingSource((DataTable)DocumentTable, string.Empty);
         }
         protected override void OnAdd()
         {
