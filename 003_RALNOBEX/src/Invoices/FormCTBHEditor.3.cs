@@ -189,7 +189,7 @@ namespace RALNOBEX.Invoices
                                 {
                                     // The factor is master ÷ formula sum, applied to each line's
                                     // stored tax, not to its formula value.
-                                    detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((masterVatLC / detailVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                    detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? (detailVatLC != 0m ? Math.Round((masterVatLC / detailVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal)detailRow[StringResolver.gp(-1796317070)]) : 0m;
                                     detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                                 }
                             }
@@ -214,7 +214,7 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow detailRow in LocalDetailTable.Rows)
                                 {
-                                    if (detailRow.RowState != DataRowState.Deleted && detailRow[StringResolver.gp(-1796308187)] == largestTaxId)
+                                    if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestTaxId))
                                     {
                                         // The whole leftover goes to one line, so the lines sum
                                         // exactly to the master total.
@@ -261,7 +261,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && detailRow[StringResolver.gp(-1796308187)] == largestTaxId)
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestTaxId))
                                 {
                                     detailRow[StringResolver.gp(-1796317070)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] + masterVatLC - detailVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -296,7 +296,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && detailRow[StringResolver.gp(-1796308187)] == largestTaxId)
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestTaxId))
                                 {
                                     // The leftover is added without rounding, and only the foreign
                                     // column changes; the local tax of that line stays as it was.
@@ -474,7 +474,7 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow detailRow in LocalDetailTable.Rows)
                                 {
-                                    if (detailRow.RowState != DataRowState.Deleted && detailRow[StringResolver.gp(-1796308187)] == largestInclusiveTaxId)
+                                    if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestInclusiveTaxId))
                                     {
                                         // The leftover goes to one line, and that line's net pair
                                         // is then rebuilt to keep net + tax = gross.
@@ -519,7 +519,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && detailRow[StringResolver.gp(-1796308187)] == largestInclusiveTaxId)
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestInclusiveTaxId))
                                 {
                                     detailRow[StringResolver.gp(-1796317070)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] + masterInclusiveVatLC - detailInclusiveVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -551,7 +551,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && detailRow[StringResolver.gp(-1796308187)] == largestInclusiveTaxId)
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestInclusiveTaxId))
                                 {
                                     detailRow[StringResolver.gp(-1796292360)] = (decimal)detailRow[StringResolver.gp(-1796292360)] + masterInclusiveVatFC - detailInclusiveVatFC;
                                     // The net pair is rebuilt from the gross and the local tax;
