@@ -173,7 +173,7 @@ namespace RALNOBEX.Invoices
                                     // Scales each line's current VAT by header/computed. Example:
                                     // lines of 10 and 20 with computed 30 and header 31 give 10.33
                                     // and 20.67.
-                                    row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(num2 / num1 * (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                    row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? (num1 == new Decimal(0) ? (Decimal) row[this.d.dv(-2038266085)] : Decimal.Round(num2 / num1 * (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero)) : new Decimal(0));
                                     row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                                 }
                             }
@@ -200,7 +200,7 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                                 {
-                                    if (row2.RowState != DataRowState.Deleted && row2[this.d.dv(-2038298800)] == obj)
+                                    if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
                                     {
                                         // The line is found by the value in its key column, and
                                         // the loop stops at the first match. The foreign VAT is
@@ -240,7 +240,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row2.RowState != DataRowState.Deleted && row2[this.d.dv(-2038298800)] == obj)
+                                if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
                                 {
                                     row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -275,7 +275,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row.RowState != DataRowState.Deleted && row[this.d.dv(-2038298800)] == obj)
+                                if (row.RowState != DataRowState.Deleted && object.Equals(row[this.d.dv(-2038298800)], obj))
                                 {
                                     // The correction is added without rounding. The result can
                                     // therefore carry more decimals than FCAmountDecimals when the
@@ -448,7 +448,7 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                                 {
-                                    if (row2.RowState != DataRowState.Deleted && row2[this.d.dv(-2038298800)] == obj)
+                                    if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
                                     {
                                         row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                                         row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -491,7 +491,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row2.RowState != DataRowState.Deleted && row2[this.d.dv(-2038298800)] == obj)
+                                if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
                                 {
                                     row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -521,7 +521,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row.RowState != DataRowState.Deleted && row[this.d.dv(-2038298800)] == obj)
+                                if (row.RowState != DataRowState.Deleted && object.Equals(row[this.d.dv(-2038298800)], obj))
                                 {
                                     // Only the foreign VAT is corrected. The net recomputed below
                                     // still uses the unchanged local VAT.
