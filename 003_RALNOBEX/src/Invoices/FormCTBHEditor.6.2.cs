@@ -93,6 +93,8 @@ namespace RALNOBEX.Invoices
                 }
             }
 
+            DetailGridBrowser.EndEdit();
+
             // Clear gia tri mat hang trong dong tong thue
             foreach (DataRow row in LocalDetailTable.Rows)
             {
@@ -182,10 +184,9 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object tmpObj = txtSo_Ct.Value;
-                            // Cong_So_Ct is passed the stored order date from the master row, not
-                            // the date now in txtNgay_Ct, which is only copied to the master row
-                            // further down.
-                            txtSo_Ct.Value = InvoiceData.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[PublicConstant.Field_OrderDate], tmpObj);
+                            // Cong_So_Ct is passed the date now in txtNgay_Ct, which is only
+                            // copied to the master row further down.
+                            txtSo_Ct.Value = InvoiceData.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, tmpObj);
                         }
                         else
                         {
@@ -199,7 +200,7 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object tmpObj = txtSo_Ct.Value;
-                        txtSo_Ct.Value = InvoiceData.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[PublicConstant.Field_OrderDate], tmpObj);
+                        txtSo_Ct.Value = InvoiceData.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, tmpObj);
                     }
                     else
                     {
@@ -209,7 +210,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object tmpObj = txtSo_Ct.Value;
-                    txtSo_Ct.Value = InvoiceData.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[PublicConstant.Field_OrderDate], tmpObj);
+                    txtSo_Ct.Value = InvoiceData.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, tmpObj);
                 }
             }
 
