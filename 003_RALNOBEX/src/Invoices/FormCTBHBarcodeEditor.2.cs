@@ -1712,7 +1712,7 @@ namespace RALNOBEX.Invoices
 			if (objCTBHDataAccess.NumberExisted(EZInstance.Subsidiary, CheckNewRow, SavedMasterOrder, InvoiceCode, txtNgay_Ct.Value, txtSo_Ct.Value))
 			{
 				object value = txtSo_Ct.Value;
-				txtSo_Ct.Value = objCTBHDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ct"], value);
+				txtSo_Ct.Value = objCTBHDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, value);
 			}
 			DetailGridBrowser.EndEdit();
 			LocalMasterRow["Ngay_Ps"] = txtNgay_Ct.Value;
