@@ -1631,7 +1631,7 @@ namespace RALNOBEX.Invoices
             if (LocalDataAccess.NumberExisted(EZInstance.Subsidiary, CheckNewRow, SavedMasterOrder, InvoiceCode, txtNgay_Ct.Value, txtSo_Ct.Value))
             {
                 oldVoucherNo = txtSo_Ct.Value;
-                txtSo_Ct.Value = LocalDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Voucher_Order"], oldVoucherNo);
+                txtSo_Ct.Value = LocalDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, txtNgay_Ct.Value, oldVoucherNo);
             }
             // Pending grid edits are committed before the master and detail rows are written.
             DetailGridBrowser.EndEdit();
