@@ -394,12 +394,12 @@ namespace RALNOBEX.Invoices
                     Convert = decimal.Round((decimal)Amount_Lc / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     // A positive txtQtyItm_1 divides the quantity and a negative one multiplies it
                     // by its absolute value. Example: quantity 24 with factor 12 gives 2, and with
-                    // factor -12 gives 288. A factor of zero gives 0 here but makes the price line
-                    // below divide by zero and throw.
+                    // factor -12 gives 288. A factor of zero gives 0 here, and the price line
+                    // below takes the multiply branch for it too.
                     Ori_Qty = decimal.Round((decimal)currRow["txtQtyItm_1"] > (decimal)0 ? (decimal)Quantity / (decimal)currRow["txtQtyItm_1"] : (decimal)Quantity * Math.Abs((decimal)currRow["txtQtyItm_1"]), QuantityDecimals, MidpointRounding.AwayFromZero);
                     // The unit price runs the other way from the quantity. Example: Price_Lc 1000
                     // with factor 12 gives 12000, and with factor -4 gives 250.
-                    Price = decimal.Round((decimal)currRow["txtQtyItm_1"] > (decimal)0 ? (decimal)Price_Lc * (decimal)currRow["txtQtyItm_1"] : (decimal)Price_Lc / Math.Abs((decimal)currRow["txtQtyItm_1"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    Price = decimal.Round((decimal)currRow["txtQtyItm_1"] >= (decimal)0 ? (decimal)Price_Lc * (decimal)currRow["txtQtyItm_1"] : (decimal)Price_Lc / Math.Abs((decimal)currRow["txtQtyItm_1"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                     Convert_Unit = decimal.Round((decimal)Price / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
 
                     Row["txtCode"] = currRow["txtCode"];
