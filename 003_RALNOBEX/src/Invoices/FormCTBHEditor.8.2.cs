@@ -219,6 +219,8 @@ namespace RALNOBEX.Invoices
                         // keeps its amount unchanged, so no rounding drift enters. Otherwise the
                         // amount is scaled by the chosen share, e.g. PsXuats 1,000,000 over
                         // TSo_Luong 3 with So_Luong1 1 gives 333,333 at zero amount decimals.
+                        if (dr["TSo_Luong"].Equals(DBNull.Value) || (decimal)dr["TSo_Luong"] == 0)
+                            dr["TSo_Luong"] = dr["So_Luong1"];
                         wPsXuats = dr["TSo_Luong"].Equals(dr["So_Luong1"]) ? dr["PsXuats"] : (object)decimal.Round((decimal)dr["PsXuats"] * wSo_Luong / (decimal)dr["TSo_Luong"], LCAmountDecimals, MidpointRounding.AwayFromZero);
                         // Each foreign currency figure is the local amount divided by ExchangeRate
                         // and rounded to the foreign decimals. For example, 333,333 at a rate of
