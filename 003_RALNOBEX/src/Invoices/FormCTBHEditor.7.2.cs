@@ -297,13 +297,10 @@ namespace RALNOBEX.Invoices
                 object localAmount = 0;
                 object foreignAmount = 0;
                 object convertedForeignPrice = 0;
-                // Accepting changes first makes every existing line Unchanged, so Delete below
-                // marks each one Deleted and keeps it for the save instead of removing rows that
-                // were only added.
-                this.LocalDetailTable.AcceptChanges();
-                // Delete on an Unchanged row only changes its state, so the collection keeps its
-                // size while it is being enumerated.
-                foreach (DataRow row1 in this.LocalDetailTable.Rows)
+                // The loop runs over a snapshot of the current rows, so Delete may remove Added
+                // rows from the collection and mark stored rows without disturbing the foreach,
+                // and pending deletions are kept.
+                foreach (DataRow row1 in this.LocalDetailTable.Select())
                 {
                     if (row1.RowState != DataRowState.Deleted)
                         row1.Delete();
