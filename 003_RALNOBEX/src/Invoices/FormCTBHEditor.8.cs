@@ -232,13 +232,10 @@ namespace RALNOBEX.Invoices
             object tien7 = 0;
             Decimal tien7_nt = 0;
             Decimal maxdongia = 0;
-            // AcceptChanges runs before Delete so that rows added since the last load are
-            // committed first; deleting a row still in the Added state would remove it from the
-            // collection while the loop enumerates it.
-            LocalDetailTable.AcceptChanges();
             // Every current detail line is deleted and the list is rebuilt from the dialog result;
-            // lines not chosen there are lost from the invoice.
-            foreach (DataRow x in LocalDetailTable.Rows)
+            // lines not chosen there are lost from the invoice. The loop runs over a snapshot, so
+            // Delete may remove Added rows, and pending deletions are kept.
+            foreach (DataRow x in LocalDetailTable.Select())
             {
                 if (x.RowState != DataRowState.Deleted)
                 {
