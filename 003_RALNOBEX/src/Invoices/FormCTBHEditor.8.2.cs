@@ -194,13 +194,10 @@ namespace RALNOBEX.Invoices
                 decimal wPsXuats_FC, wPsXuat_FC, wPsXuat_Aj_FC, wPsTons_FC, wPsTon_FC, wPsTon_Aj_FC, wPs_Tx1_FC, wPs_Cpnk_FC;
                 decimal wPsXuats1, wGiaXuats1, wGiaXuats1_FC, wGiaXuats_FC, wGiaTons1, wGiaTons1_FC;
                 decimal wSo_Hd = 0;
-                // AcceptChanges comes before the deletes, so rows added since the last save are
-                // only marked Deleted and stay in the collection. Without it, Delete would detach
-                // those Added rows while the foreach below is still walking Rows.
-                LocalDetailTable.AcceptChanges();
                 // Every live detail line is removed; the rows picked in the dialog fully rebuild
-                // the detail table in the loop that follows.
-                foreach (DataRow dr in LocalDetailTable.Rows) {
+                // the detail table in the loop that follows. The loop runs over a snapshot, so
+                // Delete may remove Added rows, and pending deletions are kept.
+                foreach (DataRow dr in LocalDetailTable.Select()) {
                     if (dr.RowState != DataRowState.Deleted) dr.Delete();
                 }
                 foreach (DataRow dr in dtChuyen.Rows) {
