@@ -517,8 +517,8 @@ namespace RALNOBEX.Invoices
                         // The entered quantity drives the second one through the unit factor. A
                         // positive factor multiplies and a negative one divides by its absolute
                         // value. Example: factor 12 turns 2 into 24, and factor -12 turns 24 into
-                        // 2. A factor of zero throws DivideByZeroException.
-                        pRow[StringResolver.GetString(-1796292594)] = Decimal.Round(((decimal)pRow[StringResolver.GetString(-1796331186)] > 0) ?
+                        // 2. A factor of zero takes the multiply branch and yields 0.
+                        pRow[StringResolver.GetString(-1796292594)] = Decimal.Round(((decimal)pRow[StringResolver.GetString(-1796331186)] >= 0) ?
                                                                                 quantityconverter * (decimal)pRow[StringResolver.GetString(-1796331186)] :
                                                                                 quantityconverter / Math.Abs((decimal)pRow[StringResolver.GetString(-1796331186)]),
                                                                                 QuantityDecimals, MidpointRounding.AwayFromZero);
