@@ -572,9 +572,8 @@ namespace RALNOBEX.Invoices
                 // The sign of he_so picks the direction. A positive factor multiplies the entered
                 // quantity; a negative one divides by its magnitude. With so_luong1 2 and he_so
                 // 12, so_luong is 24; with so_luong1 24 and he_so -12, it is 2. A zero factor
-                // reaches the division and throws DivideByZeroException, so the matched factor
-                // must be nonzero here.
-                drCurrent["so_luong"] = Math.Round((decimal)(drCurrent["he_so"]) > 0 ?
+                // takes the multiply branch and yields 0.
+                drCurrent["so_luong"] = Math.Round((decimal)(drCurrent["he_so"]) >= 0 ?
                     (decimal)(drCurrent["so_luong1"]) * (decimal)(drCurrent["he_so"]) :
                     (decimal)(drCurrent["so_luong1"]) / Math.Abs((decimal)(drCurrent["he_so"])), QuantityDecimals, MidpointRounding.AwayFromZero);
 			}
