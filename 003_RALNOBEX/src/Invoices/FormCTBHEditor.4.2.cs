@@ -246,9 +246,9 @@ namespace RALNOBEX.Invoices
                 }
                 // The inverse of the two-column formula: SO_LUONG is derived from SO_LUONG_VT. For
                 // example, 10 boxes at rate 12 gives 120, and at rate -4 gives 2.5. A zero rate
-                // reaches the division and throws DivideByZeroException. The quantities are cast
-                // to decimal, so a null in these columns throws as well.
-                detailRow[Columns.SO_LUONG] = Math.Round((decimal)detailRow[Columns.TY_GIA_RA] > 0 ? (decimal)detailRow[Columns.SO_LUONG_VT] * (decimal)detailRow[Columns.TY_GIA_RA] : (decimal)detailRow[Columns.SO_LUONG_VT] / Math.Abs((decimal)detailRow[Columns.TY_GIA_RA]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                // takes the multiply branch and yields 0. The quantities are cast to decimal, so a
+                // null in these columns throws.
+                detailRow[Columns.SO_LUONG] = Math.Round((decimal)detailRow[Columns.TY_GIA_RA] >= 0 ? (decimal)detailRow[Columns.SO_LUONG_VT] * (decimal)detailRow[Columns.TY_GIA_RA] : (decimal)detailRow[Columns.SO_LUONG_VT] / Math.Abs((decimal)detailRow[Columns.TY_GIA_RA]), QuantityDecimals, MidpointRounding.AwayFromZero);
             }
             if (EZInvoiceParameters.InvoiceType == EZGenerals.EZInvoiceTypes.Sale && EZInvoiceParameters.AllowDiscountAndCommission)
             {
