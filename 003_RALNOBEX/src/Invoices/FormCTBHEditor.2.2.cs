@@ -113,7 +113,7 @@ namespace RALNOBEX.Invoices
 						// A positive conversion factor multiplies and a negative one divides by
 						// its absolute value. For example, quantity 3 with factor 12 gives 36, and
 						// with factor -12 gives 0.25.
-						row[YTXJ] = decimal.Round ( ( decimal ) row[YTXK] > 0 ? quantity * ( decimal ) row[YTXK] : quantity / Math.Abs ( ( decimal ) row[YTXK] ), 
+						row[YTXJ] = decimal.Round ( ( decimal ) row[YTXK] >= 0 ? quantity * ( decimal ) row[YTXK] : quantity / Math.Abs ( ( decimal ) row[YTXK] ), 
 							QuantityDecimals, MidpointRounding.AwayFromZero );
 					} else if ( !string.IsNullOrEmpty ( row[YTXQ_].ToString () ) )
 					{
