@@ -2127,6 +2127,8 @@ namespace RALNOBEX.Invoices
                 this.txtFinalAmount.Top = this.txtFinalAmount.Top + num;
                 this.lblDuedate.Top = this.lblDuedate.Top + num;
                 this.txtHan_Tt.Top = this.txtHan_Tt.Top + num;
+                this.lblLoaiD_C.Top = this.lblLoaiD_C.Top + num;
+                this.txtLoaiD_C.Top = this.txtLoaiD_C.Top + num;
                 this.lblC_so.Top = this.lblC_so.Top + num;
                 this.txtC_so.Top = this.txtC_so.Top + num;
                 this.lblPriceGroupCode.Top = this.lblPriceGroupCode.Top + num;
