@@ -116,6 +116,31 @@ namespace RALNOBEX.Tests
             }
         }
 
+        // The sales history viewer shows the customer under the receiver label (left) and the
+        // invoice's address (Hải Phòng) under the address label (right).
+        [Fact]
+        public void SalesHistoryViewerShowsTheCustomerAndTheAddressUnderTheirLabels()
+        {
+            LogOnToCompany();
+            FormCTBHViewer viewer = null;
+            Dialogs.Answering(() =>
+            {
+                viewer = new FormCTBHViewer();
+                viewer.EZInvoiceParameters = new EZInvoiceLib { InvoiceCode = "HD_BH" };
+                viewer.InvoiceLogOrder = 1L;
+                Call(viewer, "LoadHistory");
+            });
+            try
+            {
+                Assert.Equal(viewer.LocalMasterRow["Ten_Kh"], Field<TextControl>(viewer, "txtAddress0").Value);
+                Assert.Equal("Hải Phòng", Field<TextControl>(viewer, "txtAddress").Value);
+            }
+            finally
+            {
+                viewer.Dispose();
+            }
+        }
+
         // History, a lister's button: FormCTBHLister's history of the current invoice (the latest).
         [Fact]
         public void HistoryFromTheSalesListerShowsTheCurrentInvoicesEntries()
