@@ -186,7 +186,7 @@ namespace RALNOBEX.Invoices
 
         private void HeaderCheck_CheckBoxClicked(bool isAccepted)
         {
-            SetItemCheckAccept(isAccepted);
+            SetItemCheckAccept(!isAccepted);
         }
 
         private void GrdDetailSource_CellContentClick(object sender, DataGridViewCellEventArgs e)
