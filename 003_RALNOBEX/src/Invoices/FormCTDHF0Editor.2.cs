@@ -518,9 +518,9 @@ using NorvaVel;
         
         private void headercheck_OnCheckBoxClicked(bool chk)
         {
-            // The header state is passed through as the before-click state of SetCheck, so every
-            // row takes the same state and quantity.
-            this.SetCheckAll(chk);
+            // The header passes its new state; SetCheck takes the before-click state, so it is
+            // negated and every row takes the header's state.
+            this.SetCheckAll(!chk);
         }
         
         private void dgv_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
