@@ -527,7 +527,7 @@ using NorvaVel;
         {
             // Index 13 is the chk column, the 14th in the designer AddRange. Reordering or
             // inserting columns breaks this check.
-            if ((e.ColumnIndex == 13))
+            if ((e.ColumnIndex == 13) && (e.RowIndex >= 0))
             {
                 // Uses CurrentRow, which the click has already moved to the clicked row.
                 System.Data.DataRow drw_item = ((System.Data.DataRowView)(this.DataGrid().CurrentRow.DataBoundItem)).Row;
