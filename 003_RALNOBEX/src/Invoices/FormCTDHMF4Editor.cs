@@ -511,7 +511,7 @@ namespace RALNOBEX.Invoices
         /// <param name="AllItemsChecked"></param>
         private void grdHeaderCheckClicked(bool AllItemsChecked)
         {
-            IniData_Details_Change(AllItemsChecked);
+            IniData_Details_Change(!AllItemsChecked);
         }
 
         /// <summary>
