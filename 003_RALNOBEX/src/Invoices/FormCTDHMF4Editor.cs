@@ -542,7 +542,7 @@ namespace RALNOBEX.Invoices
         {
             // Index 10 is Choose_v in the AddRange order. The value passed is the row's stored
             // Choose, so the helper toggles from the state before this click.
-            if (e.ColumnIndex == 10)
+            if (e.ColumnIndex == 10 && e.RowIndex >= 0)
             {
                 DataRow drGridRow = ((DataRowView)_grd_Detail.CurrentRow.DataBoundItem).Row;
                 IniData_Detail_Change(drGridRow, (bool)drGridRow["Choose"]);
