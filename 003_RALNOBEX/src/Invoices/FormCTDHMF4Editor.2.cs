@@ -416,7 +416,7 @@ namespace RALNOBEX.Invoices
 
         private void HeaderCheck_AllCheckBoxClicked(bool bi_Checked)
         {
-            _SelectAllLines(bi_Checked);
+            _SelectAllLines(!bi_Checked);
         }
 
         
