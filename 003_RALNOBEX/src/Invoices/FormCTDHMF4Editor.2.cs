@@ -438,7 +438,7 @@ namespace RALNOBEX.Invoices
         private void grdDetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Index 10 is colChkCheckLine, the last column added to grdDetail.
-            if (e.ColumnIndex == 10) // colChkCheckLine
+            if (e.ColumnIndex == 10 && e.RowIndex >= 0) // colChkCheckLine
             {
                 DataRow rRow = ((DataRowView)this.DetailGridControl.CurrentRow.DataBoundItem).Row;
                 // CellContentClick fires before the check box edit is committed, so Select_Line
