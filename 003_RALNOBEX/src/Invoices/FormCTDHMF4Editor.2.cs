@@ -814,7 +814,7 @@ namespace RALNOBEX.Invoices
             this.btnSelectAll.Text = "Thực nhận Tất Cả";
             this.btnSelectAll.TextStringID = 275;
             this.btnSelectAll.UseVisualStyleBackColor = true;
-            this.btnSelectAll.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnSelectAll.Click += new System.EventHandler(this.rbtnAll_CheckedChanged);
             // 
             // bntCancel
             // 
