@@ -326,7 +326,7 @@ namespace RALNOBEX.Invoices
 
         private void grdDetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex != grdDetail.Columns["pr_chon"].Index) return;
+            if (e.ColumnIndex != grdDetail.Columns["pr_chon"].Index || e.RowIndex < 0) return;
             var row = ((DataRowView)grdDetail.CurrentRow.DataBoundItem).Row;
             SetRowChecked(row, (bool)(row["kt_dongy"]));
         }
