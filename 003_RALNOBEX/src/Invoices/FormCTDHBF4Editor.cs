@@ -460,7 +460,7 @@ namespace RALNOBEX.Invoices
         private void _CGridMaster2_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Index 10 is colCheckBox_BF4, the last detail column.
-            if (e.ColumnIndex == 10)
+            if (e.ColumnIndex == 10 && e.RowIndex >= 0)
             {
                 // When column checkbox has change to True(Check) or False(UnCheck), the row must changed its too.
                 // Exactly the Row must has Check.
