@@ -395,8 +395,16 @@ namespace RALNOBEX.Invoices
 
             table.Columns.Add(columnSelectedQty);
 
-            // An empty lot table leaves the scan unrecorded and shows no message.
-            if (table == null || table.Rows.Count == 0) return;
+            // An empty lot table leaves the scan unrecorded; the shortfall is reported as below.
+            if (table == null || table.Rows.Count == 0)
+            {
+                if (ps_ItemQty > new decimal(0))
+                    System.Windows.Forms.MessageBox.Show(EZInstance.GetTextString(44),
+                                                         EZInstance.SoftwareName,
+                                                         System.Windows.Forms.MessageBoxButtons.OK,
+                                                         System.Windows.Forms.MessageBoxIcon.Warning);
+                return;
+            }
 
             System.Windows.Forms.BindingSource bindingSource = DetailGridBrowser.DataSource as BindingSource;
 
