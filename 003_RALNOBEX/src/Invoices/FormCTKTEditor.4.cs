@@ -71,6 +71,7 @@ namespace RALNOBEX.Invoices
 
 
             BindingSource source;
+            DetailGridBrowser.EndEdit();
             // Deleted rows are skipped because reading their current values throws
             // DeletedRowInaccessibleException. On the first failing line the grid moves to that
             // row through its order number, so the user lands on it.
