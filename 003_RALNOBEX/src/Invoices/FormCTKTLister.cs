@@ -50,7 +50,7 @@ namespace RALNOBEX.Invoices
         object ps_InvoiceEnd = DBNull.Value;
         object ps_CurrencyCode = EZInstance.DefaultCurrency;
         object ps_AccountStart = DBNull.Value;
-        object ps_EndAccountStart = EZInstance.DefaultCurrency;
+        object ps_EndAccountStart = DBNull.Value;
         object ps_ContraAccountStart = DBNull.Value;
         object ps_DepartmentStart = DBNull.Value;
         object ps_FeeType = DBNull.Value;
