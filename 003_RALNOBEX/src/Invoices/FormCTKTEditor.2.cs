@@ -110,7 +110,7 @@ namespace RALNOBEX.Invoices
 
 		private void SetExchangeRate(decimal e)
 		{
-			if (ExchangeRateOfBook != e)
+			if (ExchangeRateOfBook != e || e == 0)
 			{
 				// A zero rate becomes 1, so 1 / rate in GetBookRate and the amount divisions
 				// cannot divide by zero.
