@@ -1025,6 +1025,7 @@ namespace RALNOBEX.Invoices
 							}
 						}
 					}
+					this.txtResultTOTAL_OP_NT.Value = this.txtResultTOTAL_OP.NumericValue;
 				}
 			}
 
@@ -1065,6 +1066,7 @@ namespace RALNOBEX.Invoices
 							}
 						}
 					}
+					this.txtResultTOTAL_TH_NT.Value = this.txtResultTOTAL_CK_NT.NumericValue;
 				}
 			}
 
@@ -1105,6 +1107,7 @@ namespace RALNOBEX.Invoices
 							}
 						}
 					}
+					this.txtResultTOTAL_TTDB.Value = this.txtResultTOTAL_TGTGT_NEW.NumericValue;
 				}
 			}
 
@@ -1144,6 +1147,7 @@ namespace RALNOBEX.Invoices
 							}
 						}
 					}
+					this.txtResultTOTAL_TUE.Value = this.txtResultTOTAL_TUE_NT.NumericValue;
 				}
 			}
 
@@ -1186,6 +1190,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.txtResultTOTAL_TGTGT.Value = this.txtResultTOTAL_TTDB_NT.NumericValue;
 			}
 
 			// Special tax
@@ -1221,6 +1226,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.txtResultTOTAL_TGTGT_NEW_NT.Value = this.txtResultTHANH_TIEN.NumericValue;
 			}
 		}
 		
