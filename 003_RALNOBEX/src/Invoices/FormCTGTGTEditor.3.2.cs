@@ -473,7 +473,7 @@ namespace RALNOBEX.Invoices
             }
             else if (mode == 2)
             {
-                row[d.dv(-2038221430)] = (object)decimal.Round((decimal)row[d.dv(-2038221433)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                row[d.dv(-2038221430)] = (object)decimal.Round((decimal)row[d.dv(-2038221433)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 row[d.dv(-2038266823)] = (object)decimal.Round((decimal)row[d.dv(-2038239213)] * (decimal)row[d.dv(-2038221433)], LCAmountDecimals, MidpointRounding.AwayFromZero);
                 row[d.dv(-2038266828)] = (object)decimal.Round((decimal)row[d.dv(-2038266823)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             }
@@ -494,7 +494,7 @@ namespace RALNOBEX.Invoices
                 {
                     row[d.dv(-2038266828)] = (object)decimal.Round((decimal)row[d.dv(-2038266823)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     row[d.dv(-2038221433)] = (object)decimal.Round((decimal)row[d.dv(-2038266823)] / (decimal)row[d.dv(-2038239213)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                    row[d.dv(-2038221430)] = (object)decimal.Round((decimal)row[d.dv(-2038221433)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    row[d.dv(-2038221430)] = (object)decimal.Round((decimal)row[d.dv(-2038221433)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
@@ -508,7 +508,7 @@ namespace RALNOBEX.Invoices
                     {
                         row[d.dv(-2038266828)] = (object)decimal.Round((decimal)row[d.dv(-2038266823)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         row[d.dv(-2038221433)] = (object)decimal.Round((decimal)row[d.dv(-2038266823)] / (decimal)row[d.dv(-2038239213)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                        row[d.dv(-2038221430)] = (object)decimal.Round((decimal)row[d.dv(-2038221433)] / ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        row[d.dv(-2038221430)] = (object)decimal.Round((decimal)row[d.dv(-2038221433)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
