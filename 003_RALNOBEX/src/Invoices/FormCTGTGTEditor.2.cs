@@ -100,6 +100,7 @@ namespace RALNOBEX.Invoices
                 return false;
             }
 
+            DetailGridBrowser.EndEdit();
             DataRow drCur = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 
             // A current line whose six listed quantity and amount fields are all zero counts as
