@@ -188,6 +188,7 @@ namespace RALNOBEX.Invoices
                 }
             }
 
+            DetailGridBrowser.EndEdit();
             // Lines whose type field equals the compared code lose their warehouse before the
             // empty-warehouse check below, so they never trip that check.
             foreach (DataRow whForm in LocalDetailTable.Rows)
