@@ -111,8 +111,9 @@ namespace RALNOBEX.Invoices
 						{
 							if (detailRow.RowState != DataRowState.Deleted)
 							{
-								// If all live bases sum to zero this divides by zero and throws.
-								detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * masterAmount / baseTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								// If all live bases sum to zero the lines get zero here and the leftover step below
+								// gives the whole total to one line.
+								detailRow[d.dv(-2038266811)] = baseTotal != 0 ? Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * masterAmount / baseTotal, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
 								detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 								computedTotal += (decimal)detailRow[d.dv(-2038266811)];
 								if ((decimal)detailRow[d.dv(-2038266811)] > maxAmount)
@@ -160,8 +161,9 @@ namespace RALNOBEX.Invoices
 								if (detailRow.RowState != DataRowState.Deleted)
 								{
 									// Scaling by total over computed sum keeps each line's share;
-									// computedTotal must be nonzero or this throws.
-									detailRow[d.dv(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									// with a zero computed sum the lines keep their amounts.
+									if (computedTotal != 0)
+										detailRow[d.dv(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									ConvertQuantityAmounts(detailRow, 1, false);
 								}
