@@ -183,12 +183,12 @@ namespace RALNOBEX.Invoices
                             {
                                 if (dr.RowState != DataRowState.Deleted)
                                 {
-                                    // Rescale each line's current discount by total / rate-based
+                                    // Rescale each line's rate-based discount by total / rate-based
                                     // sum so the lines follow the entered total. lcDiscount here
                                     // is the rate-based sum from the first loop, not the sum of
                                     // the current line values.
                                     if (lcDiscount != 0)
-                                        dr[fdStrLCOriginDiscountAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] * lcDiscountTotal / lcDiscount, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        dr[fdStrLCOriginDiscountAmount] = decimal.Round(decimal.Round((decimal)dr[fdStrLCOriginAmount] * (decimal)dr[fdOriginDiscountRate] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * lcDiscountTotal / lcDiscount, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     dr[fdStrLCOriginTotalAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     CalculateRowAmounts(dr, 1, false);
                                 }
@@ -231,7 +231,7 @@ namespace RALNOBEX.Invoices
                         {
                             if (dr.RowState != DataRowState.Deleted)
                             {
-                                dr[fdStrLCOriginDiscountAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] * lcDiscountTotal / lcDiscount, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                dr[fdStrLCOriginDiscountAmount] = decimal.Round(decimal.Round((decimal)dr[fdStrLCOriginAmount] * (decimal)dr[fdOriginDiscountRate] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * lcDiscountTotal / lcDiscount, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                 dr[fdStrLCOriginTotalAmount] = decimal.Round((decimal)dr[fdStrLCOriginDiscountAmount] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 CalculateRowAmounts(dr, 1, false);
                             }
