@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorvaVel;
 using RALNOBEX.Invoices;
@@ -133,6 +134,52 @@ namespace RALNOBEX.Tests
             finally
             {
                 Assert.True(dao.Delete("ADMIN", key));
+            }
+        }
+
+        // The foreign-currency dialog of a VAT invoice (FormCTGTGTEditVND, opened by the editor's
+        // EditForeignCurrency): a new total spread over the lines, then Split pressed again, leaves the
+        // lines at the new total; it does not spread the same ratio a second time.
+        [Fact]
+        public void ForeignCurrencySplitPressedTwiceSpreadsTheNewTotalOnce()
+        {
+            Session.LogOnAsAdmin();
+            var masters = new DataTable();
+            foreach (string name in new[] { "MA_NGTE", "TONG_TIEN", "T_TIEN2", "TONG_TIEN_TE", "TIEN_CK", "THUE_BVMT", "THUE_GTGT", "T_TIEN_NH",
+                "TONG_TIEN_TT", "THUE_TSUAT", "TT_THANH_TOAN", "THUE_TSUAT_NT", "THANH_TIEN", "T_CL_TIEN_NH" })
+            {
+                masters.Columns.Add(name, typeof(decimal)).DefaultValue = 0m;
+            }
+            DataRow master = masters.NewRow();
+            master["MA_NGTE"] = 25000m;
+            master["TONG_TIEN"] = 300m;
+            masters.Rows.Add(master);
+            var lines = new DataTable();
+            lines.Columns.Add("LINE_NBR", typeof(int));
+            lines.Columns.Add("MA_PHI", typeof(string));
+            foreach (string name in new[] { "TT_PHI", "TT_PHINT", "CHIET_KHAU", "TU_DV", "TT_BANT", "TT_THUE" })
+            {
+                lines.Columns.Add(name, typeof(decimal)).DefaultValue = 0m;
+            }
+            lines.Rows.Add(1, "5111", 100m);
+            lines.Rows.Add(2, "5112", 200m);
+
+            var form = new FormCTGTGTEditVND(new EZInvoiceLib(), master, lines, "USD");
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((RALNOBEX.Controls.TextNumeric)form.GetType().GetField("txtResultTOTAL_OP", own).GetValue(form)).Value = 600m;
+                var split = (Button)form.GetType().GetField("btnSplit", own).GetValue(form);
+                split.PerformClick();
+                split.PerformClick();
+
+                Assert.Equal(new[] { 200m, 400m }, lines.Rows.Cast<DataRow>().Select(r => (decimal)r["TT_PHI"]).ToArray());
+            }
+            finally
+            {
+                form.Close();
             }
         }
     }
