@@ -137,6 +137,29 @@ namespace RALNOBEX.Tests
             }
         }
 
+        // The register's cancel dialog (FormCTGTGTDeleteInvoice, opened by FormCTGTGTLister with the
+        // invoice's status): a status that disables OK (5) is not confirmed by Ctrl+Enter either.
+        [Fact]
+        public void VatCancelDialogOnABlockedStatusIsNotConfirmedByCtrlEnter()
+        {
+            LogOnToCompany();
+            var dialog = new FormCTGTGTDeleteInvoice(new DateTime(2026, 1, 20), "test", DBNull.Value, DBNull.Value, 5);
+            try
+            {
+                dialog.Show();
+                Application.DoEvents();
+                var msg = new Message();
+                dialog.GetType().GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(dialog, new object[] { msg, Keys.Control | Keys.Enter });
+
+                Assert.False(dialog.CheckAccepted);
+            }
+            finally
+            {
+                dialog.Close();
+            }
+        }
+
         // Publishing or cancelling through the EASY e-invoice service while it is out of reach: the post gives
         // back an error text for the lister to show (no status, no body), not an exception.
         [Fact]
