@@ -115,12 +115,15 @@ namespace RALNOBEX.Invoices
                 txt_TaxExemptLocal.ReadOnly = true;
             }
 
-            // Column 3 is the column of the pass whose target is txt_DiscountLocal, so hiding it
-            // and locking the box go together.
+            // Column 3 is the column of the pass whose target is txt_DiscountLocal, and column 4
+            // (commission) that of txt_SpecialTaxLocal, so hiding each and locking its box go
+            // together.
             if (!po_EZInvoiceParameters.AllowDiscountAndCommission)
             {
                 GridData.Columns[3].Visible = false;
                 txt_DiscountLocal.ReadOnly = true;
+                GridData.Columns[4].Visible = false;
+                txt_SpecialTaxLocal.ReadOnly = true;
             }
 
             // Column 5 is the column of the pass whose target is txt_VatForeign.
