@@ -816,6 +816,14 @@ namespace RALNOBEX.Invoices
 
 			//special tax
 			this.ProrateLocalAmounts(d.dv(-2038265956), this.txtSpecialTaxOriginalLocal.NumericValue, this.txtSpecialTaxLocal.NumericValue);
+
+			// The totals just applied become the base, so a second Recalculate does not scale the
+			// rescaled rows again. A zero base was not applied and stays.
+			if (this.txtAmountOriginalLocal.NumericValue != 0) this.txtAmountOriginalLocal.NumericValue = this.txtAmountLocal.NumericValue;
+			if (this.txtExpensesOriginalLocal.NumericValue != 0) this.txtExpensesOriginalLocal.NumericValue = this.txtExpensesLocal.NumericValue;
+			if (this.txtDiscountOriginalLocal.NumericValue != 0) this.txtDiscountOriginalLocal.NumericValue = this.txtDiscountLocal.NumericValue;
+			if (this.txtCommissionOriginalLocal.NumericValue != 0) this.txtCommissionOriginalLocal.NumericValue = this.txtCommissionLocal.NumericValue;
+			if (this.txtSpecialTaxOriginalLocal.NumericValue != 0) this.txtSpecialTaxOriginalLocal.NumericValue = this.txtSpecialTaxLocal.NumericValue;
 		}
 
 		private void ProrateLocalAmounts(string ps_ColumnName, decimal ldc_Expected, decimal ldc_Actual)
