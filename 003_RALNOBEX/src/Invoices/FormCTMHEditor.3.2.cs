@@ -118,6 +118,7 @@ namespace RALNOBEX.Invoices
                             R[d.dv(-2038260827)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
                         }
                     }
+                    isUpdated = true;
                 }
                 else if (tongTien_Hang_Master < (tongTien_CT - EZInstance.VATRange) || tongTien_Hang_Master > (tongTien_CT + EZInstance.VATRange))
                 {
