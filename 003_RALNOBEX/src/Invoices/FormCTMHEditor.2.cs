@@ -435,8 +435,8 @@ namespace RALNOBEX.Invoices
                 }
                 // This is the inverse of the double-quantity case: a positive factor multiplies
                 // and a negative one divides by its absolute value. Example: factor 12 turns 3
-                // into 36. A zero factor throws DivideByZeroException.
-                detailRow[StringResolver.gp(-1796292594)] = decimal.Round((((decimal)detailRow[StringResolver.gp(-1796331186)]) > 0M) ? (((decimal)detailRow[StringResolver.gp(-1796292578)]) * ((decimal)detailRow[StringResolver.gp(-1796331186)])) : (((decimal)detailRow[StringResolver.gp(-1796292578)]) / Math.Abs((decimal)detailRow[StringResolver.gp(-1796331186)])), this.QuantityDecimals, MidpointRounding.AwayFromZero);
+                // into 36. A zero factor gives 0, as in the double-quantity case.
+                detailRow[StringResolver.gp(-1796292594)] = decimal.Round((((decimal)detailRow[StringResolver.gp(-1796331186)]) > 0M) ? (((decimal)detailRow[StringResolver.gp(-1796292578)]) * ((decimal)detailRow[StringResolver.gp(-1796331186)])) : (((decimal)detailRow[StringResolver.gp(-1796331186)]) == 0M) ? 0M : (((decimal)detailRow[StringResolver.gp(-1796292578)]) / Math.Abs((decimal)detailRow[StringResolver.gp(-1796331186)])), this.QuantityDecimals, MidpointRounding.AwayFromZero);
             }
             object priceDetail = null;
             detailRow[StringResolver.gp(-1796292553)] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, this.InvoiceCode, this.txtNgay_Ct.Value, this.customerSearch.Value, detailRow[StringResolver.gp(-1796292487)], detailRow[StringResolver.gp(-1796292607)], ref priceDetail);
