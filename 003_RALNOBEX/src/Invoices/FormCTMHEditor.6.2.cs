@@ -572,9 +572,9 @@ namespace RALNOBEX.Invoices
                     // A positive factor divides the quantity and multiplies the price. A negative
                     // one does the reverse using its absolute value. With factor 12, quantity 24
                     // and price 5000 become 2 and 60000. With factor -12, quantity 2 and price
-                    // 60000 become 24 and 5000. A zero factor throws.
+                    // 60000 become 24 and 5000. A zero factor gives 0 for both.
                     vatOP = Math.Round((decimal)CopyDR[d.dv(-2038221411)] > 0 ? originalQuantity / (decimal)CopyDR[d.dv(-2038221411)] : originalQuantity * Math.Abs((decimal)CopyDR[d.dv(-2038221411)]), QuantityDecimals, MidpointRounding.AwayFromZero);
-                    vatOH = Math.Round((decimal)CopyDR[d.dv(-2038221411)] > 0 ? originalPrice * (decimal)CopyDR[d.dv(-2038221411)] : originalPrice / Math.Abs((decimal)CopyDR[d.dv(-2038221411)]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    vatOH = Math.Round((decimal)CopyDR[d.dv(-2038221411)] >= 0 ? originalPrice * (decimal)CopyDR[d.dv(-2038221411)] : originalPrice / Math.Abs((decimal)CopyDR[d.dv(-2038221411)]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                     vatPercent = Math.Round(vatOH / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
 
                     newDR[d.dv(-2038220679)] = CopyDR[d.dv(-2038220679)];
