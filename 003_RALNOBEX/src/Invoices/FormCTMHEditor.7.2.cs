@@ -247,7 +247,7 @@ namespace RALNOBEX.Invoices
                                                                                                         // so quantity times price stays about the same. For
                                                                                                         // example, factor 12 with Gia_Nt 5 gives Gia0 60,
                                                                                                         // and factor -12 with Gia_Nt 60 gives Gia0 5.
-                                                                                                        gia0 = decimal.Round((decimal)dataRow["Sl_Hs(So_Luong/So_Luong1)"] > new decimal(0) ? (decimal)giaNt * (decimal)dataRow["Sl_Hs(So_Luong/So_Luong1)"] : (decimal)giaNt / Math.Abs((decimal)dataRow["Sl_Hs(So_Luong/So_Luong1)"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                                                                                                        gia0 = decimal.Round((decimal)dataRow["Sl_Hs(So_Luong/So_Luong1)"] >= new decimal(0) ? (decimal)giaNt * (decimal)dataRow["Sl_Hs(So_Luong/So_Luong1)"] : (decimal)giaNt / Math.Abs((decimal)dataRow["Sl_Hs(So_Luong/So_Luong1)"]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                                                                                                         // Gia_Nt0 is derived from the rounded Gia0, not from
                                                                                                         // Gia_Nt, so both unit prices refer to the same
                                                                                                         // converted unit.
