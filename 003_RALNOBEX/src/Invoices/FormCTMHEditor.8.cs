@@ -228,7 +228,7 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void ConfigInversedisount()
         {
-            if (InvoiceCode == HD.Bl || EZInvoiceParameters.InvoiceType == HD.Bl_Type)
+            if (InvoiceCode == HD.Bl)
             {
                 ToolStripFunctions = null;
                 return;
