@@ -1199,6 +1199,7 @@ namespace RALNOBEX.Invoices
                                 | System.Windows.Forms.AnchorStyles.Right)));
             this.grdSubDetail.CheckAutoSize = true;
             this.grdSubDetail.CheckColor = false;
+            this.grdSubDetail.ColumnHeadersHeight = 68;
             this.grdSubDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.grdSubDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                                 this.dien_GiaiDataGridViewTextBoxColumn,
