@@ -965,7 +965,9 @@ namespace RALNOBEX.Invoices
         /// <param name="pbCF_Ok">If true [b CF_ok].</param>
         private void HeaderCheck_CheckBoxClicked(bool pbCF_Ok)
         {
-            this.YesToAllConfirm(pbCF_Ok);
+            // pbCF_Ok is the new header state, so its negation is passed as the old state that
+            // ConfirmRow expects: a ticked header confirms every line at full quantity.
+            this.YesToAllConfirm(!pbCF_Ok);
         }
 
         /// <summary>
