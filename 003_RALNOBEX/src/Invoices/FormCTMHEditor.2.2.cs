@@ -18,8 +18,9 @@ namespace RALNOBEX.Invoices
 				{
 					// A positive MultFactor multiplies and a negative one divides by its absolute
 					// value. Example: a quantity of 10 with factor -4 gives a standard quantity of
-					// 2.5.
-					dr[FC.QuantityStd] = Math.Round((decimal) dr[FC.MultFactor] > 0 ? dAmountFC * (decimal) dr[FC.MultFactor] : dAmountFC / Math.Abs((decimal) dr[FC.MultFactor]), QuantityDecimals, MidpointRounding.AwayFromZero);
+					// 2.5. A zero or blank factor leaves the standard quantity as it is.
+					if (!string.IsNullOrEmpty(dr[FC.MultFactor].ToString()) && (decimal) dr[FC.MultFactor] != 0)
+						dr[FC.QuantityStd] = Math.Round((decimal) dr[FC.MultFactor] > 0 ? dAmountFC * (decimal) dr[FC.MultFactor] : dAmountFC / Math.Abs((decimal) dr[FC.MultFactor]), QuantityDecimals, MidpointRounding.AwayFromZero);
 				}
 				else if (!string.IsNullOrEmpty(dr[FC.MultRate].ToString()))
 				{
@@ -33,7 +34,7 @@ namespace RALNOBEX.Invoices
 					dr[FC.AmountHCLine] = Math.Round((decimal) dr[FC.AmountLine] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 					dr[FC.GOAmountFCLine] = dr[FC.AmountLine];
 					dr[FC.GOAmountHCLine] = dr[FC.AmountHCLine];
-					dr[FC.PriceStd] = Math.Round((decimal) dr[FC.GOAmountFCLine] / (decimal) dr[FC.QuantityStd], FCPriceDecimals, MidpointRounding.AwayFromZero);
+					dr[FC.PriceStd] = (decimal) dr[FC.QuantityStd] != 0 ? Math.Round((decimal) dr[FC.GOAmountFCLine] / (decimal) dr[FC.QuantityStd], FCPriceDecimals, MidpointRounding.AwayFromZero) : 0;
 					dr[FC.PriceStdHC] = Math.Round((decimal) dr[FC.PriceStd] * ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
 				}
 			}
@@ -221,7 +222,7 @@ namespace RALNOBEX.Invoices
 							// Every line has a zero percentage here, so the header amount is split
 							// in proportion to each line's local gross amount. dMaxQuantity holds
 							// the sum of those gross amounts, not a quantity.
-							drLine[FC.ManagementDiscAmountLcLine] = Math.Round((decimal) drLine[FC.GOAmountHCLine] * dDiscountPercTotal / dMaxQuantity, LCAmountDecimals, MidpointRounding.AwayFromZero);
+							drLine[FC.ManagementDiscAmountLcLine] = dMaxQuantity != 0 ? Math.Round((decimal) drLine[FC.GOAmountHCLine] * dDiscountPercTotal / dMaxQuantity, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
 							drLine[FC.ManagementPostDiscAmountFCLine] = Math.Round((decimal) drLine[FC.ManagementDiscAmountLcLine] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 							dDiscountAmountTotal += (decimal) drLine[FC.ManagementDiscAmountLcLine];
 							if ((decimal) drLine[FC.ManagementDiscAmountLcLine] > dMaxDiscount) dMaxDiscount = (decimal) drLine[FC.ManagementDiscAmountLcLine];
