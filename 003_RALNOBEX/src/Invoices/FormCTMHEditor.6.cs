@@ -186,12 +186,10 @@ namespace RALNOBEX.Invoices
                     object xFCAmount6 = 0;
 
                     decimal largestOrder = new decimal(0);
-                    // AcceptChanges comes before Delete so that every existing detail row is
-                    // marked Deleted rather than sitting in an Added state. An Added row that is
-                    // deleted is removed from the collection at once, which would change Rows
-                    // while the loop below is still enumerating it.
-                    LocalDetailTable.AcceptChanges();
-                    foreach (DataRow dRow in LocalDetailTable.Rows)
+                    // The loop runs over a snapshot of the rows: Delete removes rows added since
+                    // the last save outright and only marks saved rows Deleted for the database
+                    // update, while pending deletions are kept.
+                    foreach (DataRow dRow in LocalDetailTable.Select())
                     {
                         if (dRow.RowState != DataRowState.Deleted)
                             dRow.Delete();
