@@ -865,6 +865,7 @@ private void SetNgayCt(object o) {
         // The voucher list from the first returned row is kept, so it is passed back on the next
         // load. With no rows the list is cleared to DBNull.
         if (_p_Table != null && _p_Table.Rows.Count > 0) Stt_CTMH_Reference = _p_Table.Rows[0]["Stt_CT_List"]; else Stt_CTMH_Reference = DBNull.Value;
+        if (_p_Table == null) return false;
         decimal sum_tg = 0;
         decimal sum_pbcp_tg = 0;
         decimal sum_pbcp_nt = 0;
@@ -882,6 +883,7 @@ private void SetNgayCt(object o) {
             }
 
         }
+        if (sum_tg == 0 && _p_Table.Rows.Count != 0) return false;
         foreach (DataRow dr in _p_Table.Rows) {
             if (tnObjectCode.Text == "MS03") {
                 // Each share is amount × basis / total basis. The local share is rounded to local
