@@ -158,14 +158,14 @@ namespace RALNOBEX.Invoices
         }
 
         /// <summary>
-        /// Only a value different from the stored one is applied; a zero from that path becomes 1
-        /// so that GetDetailRateFactor does not divide by zero.
+        /// A zero becomes 1 so that GetDetailRateFactor does not divide by zero; only a value
+        /// different from the stored one is applied.
         /// </summary>
         private void SetDetailExchangeRate(decimal e)
         {
+            if (e == 0 || e.Equals(DBNull.Value)) { e = 1; }
             if (detailExchangeRate != e)
             {
-                if (e == 0 || e.Equals(DBNull.Value)) { e = 1; }
                 detailExchangeRate = e;
             }
         }
@@ -554,7 +554,7 @@ namespace RALNOBEX.Invoices
                 // hidden second one.
                 txtDien_Giai.Width = txtDien_Giai_2.Left + txtDien_Giai_2.Width - txtDien_Giai.Left;
                 txtDien_Giai.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                this.DetailGridBrowser.Columns[17].Visible = false;
+                this.DetailGridBrowser.Columns[18].Visible = false;
             }
 
             // A control value of 1 shows the field in the header and 2 shows it as a grid column;
