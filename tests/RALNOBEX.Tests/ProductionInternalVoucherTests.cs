@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorvaVel;
 using RALNOBEX.Controls;
@@ -138,6 +139,41 @@ namespace RALNOBEX.Tests
             Assert.Equal(6, dao.CheckInvoicePost("C001", "ADMIN", key, 0));
             dao.Delete("ADMIN", key);
             Assert.Equal(DBNull.Value, dao.GetMasterDataRow(key)["SCTU"]);
+        }
+
+        // C12, F6 of the import voucher (FormCTNBXKDMFilter): a quantity typed before a unit is
+        // chosen converts to nothing (the filter then asks for a quantity) instead of stopping
+        // the dialog; the product's box unit then converts 3 boxes of 12 into 36.
+        [Fact]
+        public void ImportFilterConvertsOnlyAChosenUnit()
+        {
+            LogOnToCompany();
+            const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var filter = new FormCTNBXKDMFilter())
+            {
+                var units = new DataTable();
+                foreach (string c in new[] { "ItemCode", "SaleUnit", "Unit1", "BaseUnit", "StockUnit" })
+                {
+                    units.Columns.Add(c, typeof(string));
+                }
+                foreach (string c in new[] { "SaleTarget", "UnitTarget1", "BaseTarget", "StockTarget" })
+                {
+                    units.Columns.Add(c, typeof(decimal));
+                }
+                units.Rows.Add("PC", "BOX", null, null, null, 12m, null, null, null);
+                var product = (TextSearch)typeof(FormCTNBXKDMFilter).GetField("searchWarehouse", own).GetValue(filter);
+                product.Text = "VT001";
+                typeof(TextSearch).GetProperty("TextSearchedRow", own).SetValue(product, units.Rows[0]);
+                ((TextNumeric)typeof(FormCTNBXKDMFilter).GetField("exeBase", own).GetValue(filter)).NumericValue = 3m;
+                var convert = typeof(FormCTNBXKDMFilter).GetMethod("ItemEnter", own, null, Type.EmptyTypes, null);
+
+                convert.Invoke(filter, null);
+                Assert.Equal(0m, filter.LocalQuantity);
+
+                ((TextOption)typeof(FormCTNBXKDMFilter).GetField("exUnit", own).GetValue(filter)).Value = "BOX";
+                convert.Invoke(filter, null);
+                Assert.Equal(36m, filter.LocalQuantity);
+            }
         }
 
         // C13: purchase requests go through the procedures CTNBDataAccess also calls by name
