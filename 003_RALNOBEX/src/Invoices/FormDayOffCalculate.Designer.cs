@@ -11,6 +11,7 @@ namespace RALNOBEX.Invoices
     public class FormDayOffCalculate : FormControl
 	{
         private DataTable dayOffTable;
+        private decimal dayOffYear;
 		private CDNPDataAccess dataAccess = new CDNPDataAccess();
 
 		public FormDayOffCalculate()
@@ -69,11 +70,16 @@ namespace RALNOBEX.Invoices
 				return;
 			}
             dayOffTable = dataAccess.GetDataTable(EZInstance.Subsidiary, left, right, System.DBNull.Value, System.DBNull.Value, 1, 1, EZInstance.UserName);
+            dayOffYear = txtYear.NumericValue;
             gridDayOff.DataSource = new System.Windows.Forms.BindingSource(dayOffTable, string.Empty);
         }
 
 		private void btnSave_Click(object e, EventArgs m)
 		{
+			if (dayOffTable == null)
+			{
+				return;
+			}
 			DateTime left = new DateTime((int)txtYear.NumericValue, 1, 1);
 			DateTime right = new DateTime((int)txtYear.NumericValue, 12, 31);
 			if (right < EZInstance.OpeningDateOfEnterprise || right <= EZInstance.EndingDateOfEnterprise)
@@ -81,7 +87,7 @@ namespace RALNOBEX.Invoices
                 MessageBox.Show(EZInstance.GetTextString(26), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			dataAccess.SaveTable(EZInstance.Subsidiary, txtYear.NumericValue, dayOffTable);
+			dataAccess.SaveTable(EZInstance.Subsidiary, dayOffYear, dayOffTable);
             MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
