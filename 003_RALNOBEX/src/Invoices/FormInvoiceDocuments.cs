@@ -180,11 +180,17 @@ namespace RALNOBEX.Invoices
         protected override bool OnSave()
         {
             // The master row's DKDD flag records the save outcome, 1 on success and 0 otherwise.
-            // OnSave returns true in both cases.
+            // False also comes back when only deletions (or nothing) were written; only a file
+            // that was to be written and was not keeps the form open.
             if (this.dataAccess.CTDocuments_Save(this.DocumentMasterKey, this.DocumentTable))
                 this.DocumentMasterRow[DKConstant.DKDD] = 1;
             else
+            {
                 this.DocumentMasterRow[DKConstant.DKDD] = 0;
+                foreach (DataRow row in this.DocumentTable.Rows)
+                    if ((row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified) && !string.IsNullOrEmpty(row["VACIJP"].ToString()))
+                        return false;
+            }
             return true;
         }
 
