@@ -190,6 +190,12 @@ namespace RALNOBEX.Invoices
             RowIndex(e.RowIndex);
         }
 
+        private void GridMaster_Sorted(object sender, EventArgs e)
+        {
+            _RowIndex = -1;
+            if (GridMaster.CurrentRow != null) RowIndex(GridMaster.CurrentRow.Index);
+        }
+
         private void GridDetail_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             OldValue = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row["Costing"];
@@ -449,6 +455,7 @@ namespace RALNOBEX.Invoices
             this.GridMaster.Size = new System.Drawing.Size(1016, 394);
             this.GridMaster.TabIndex = 0;
             this.GridMaster.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMaster_RowEnter);
+            this.GridMaster.Sorted += new System.EventHandler(this.GridMaster_Sorted);
             // 
             // ItemTypeCode
             // 
