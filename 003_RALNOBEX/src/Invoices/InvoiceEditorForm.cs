@@ -277,7 +277,8 @@ DataRow row = ((DataRowView)GetMasterGrid().CurrentRow.DataBoundItem).Row;
 SetCurrentMasterKey(row["CTPXP0F2_ID"].ToString());
 }
 private void HeaderCheck_CheckBoxClicked(bool e) {
-SetAllTied(e);
+// The header passes its new state; SetAllTied takes the state before the click.
+SetAllTied(!e);
 }
 private void MasterGrid_CellContentClick(object e, DataGridViewCellEventArgs m) {
 // Column 6 is colMasterSelected. The flag is flipped first, and the old value is then passed, so
