@@ -851,7 +851,8 @@ namespace RALNOBEX.Invoices {
             SetVoucherObjectCode(drMaster["ObjectCode"].ToString());
         }
 
-        void headerCheck_OnCheckBoxClicked(bool obj) => CheckAllDetailRows(obj);
+        // The header passes its new state; CheckAllDetailRows takes the state before the click.
+        void headerCheck_OnCheckBoxClicked(bool obj) => CheckAllDetailRows(!obj);
 
         void gridDetail_CellContentClick(object sender, DataGridViewCellEventArgs e) {
             // Index 11 is colDetailLocked, the twelfth column in the AddRange order, so reordering
