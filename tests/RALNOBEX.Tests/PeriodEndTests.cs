@@ -175,5 +175,33 @@ namespace RALNOBEX.Tests
                 Scalar("DELETE FROM CDK_TNB_NP WHERE ContractDate = @d", new SqlParameter("@d", new DateTime(2030, 12, 31)));
             }
         }
+
+        // The leave is saved for the year it was calculated for: 2030 calculated and saved, then the
+        // year box changed to 2031 and saved again, replaces 2030's balances (one row for NV001) and
+        // leaves 2031 alone.
+        [Fact]
+        public void YearlyLeaveIsSavedForTheYearItWasCalculatedFor()
+        {
+            Session.LogOnAsAdmin();
+            EZInstance.OpeningDateOfEnterprise = new DateTime(2025, 12, 31);
+            EZInstance.EndingDateOfEnterprise = new DateTime(2029, 12, 31);
+            var form = new FormDayOffCalculate();
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                SetValue(form, "txtYear", 2030m);
+                Click(form, "btnCreate_Click");
+                Click(form, "btnSave_Click");
+                SetValue(form, "txtYear", 2031m);
+                Click(form, "btnSave_Click");
+                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM CDK_TNB_NP WHERE Ma_Nv = 'NV001' AND ContractDate = @d", new SqlParameter("@d", new DateTime(2030, 12, 31)))));
+            }
+            finally
+            {
+                form.Close();
+                Scalar("DELETE FROM CDK_TNB_NP WHERE ContractDate = @d", new SqlParameter("@d", new DateTime(2030, 12, 31)));
+            }
+        }
     }
 }
