@@ -293,7 +293,7 @@ namespace RALNOBEX.Tests
 
         // The lister's refresh after renumbering stops on a hidden string (EZInvoiceLib.MakeAmountWarningMessage,
         // as after a save), so what the procedure stored is read back from the data access.
-        private static void Renumber(FormCTKTLister lister, DateTime start, string format, int first, out System.Collections.Generic.List<string> shown)
+        private static void Renumber(FormCTKTLister lister, DateTime start, string format, int first, out System.Collections.Generic.List<string> shown, bool cancel = false)
         {
             shown = Dialogs.Answering(() =>
             {
@@ -315,7 +315,7 @@ namespace RALNOBEX.Tests
                 Field<TextDate>(f, "dteEndDate").Value = new DateTime(2026, 1, 31);
                 Field<TextControl>(f, "txtFormat").Text = format;
                 Field<TextNumeric>(f, "numStartNumber").Value = first;
-                f.BeginInvoke((Action)(() => { Call(f, "btnAccept_Click", null, EventArgs.Empty); if (f.Visible) f.Close(); }));
+                f.BeginInvoke((Action)(() => { if (cancel) Field<Button>(f, "btnCancel").PerformClick(); else Call(f, "btnAccept_Click", null, EventArgs.Empty); if (f.Visible) f.Close(); }));
             });
         }
 
@@ -340,6 +340,32 @@ namespace RALNOBEX.Tests
                 EZInstance.EndingDateOfEnterprise = new DateTime(2026, 1, 31);
                 Renumber(lister, new DateTime(2026, 1, 1), "PBC{1:00000}", 1, out shown);
                 Assert.Contains("MessageBoxForm", shown.SkipWhile(n => n != "FormResetInvoiceOrder"));
+                Assert.Equal("PBC-2026-005", kt.GetMasterDataRow("KT-PBC-0001")["So_Ct"]);
+            }
+            finally
+            {
+                new EZInvoiceLibDataAccess().ResetInvoiceNumber("FE_CTKT_BROWSER", "C001", "PBC", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "PBC{1:00000}", 1);
+                lister.Close();
+            }
+        }
+
+        // Renumbering cancelled: the dialog filled in as for a renumbering and left with its Cancel
+        // button renumbers nothing.
+        [Fact]
+        public void RenumberingCancelledKeepsTheNumbers()
+        {
+            LogOnToCompany();
+            var lister = new FormCTKTLister("PBC");
+            var kt = new CTKTDataAccess();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                Renumber(lister, new DateTime(2026, 1, 1), "PBC-{0}-{1:000}", 5, out var shown);
+                Assert.Equal("PBC-2026-005", kt.GetMasterDataRow("KT-PBC-0001")["So_Ct"]);
+
+                Renumber(lister, new DateTime(2026, 1, 1), "PBC{1:00000}", 1, out shown, cancel: true);
+                Assert.Contains("FormResetInvoiceOrder", shown);
                 Assert.Equal("PBC-2026-005", kt.GetMasterDataRow("KT-PBC-0001")["So_Ct"]);
             }
             finally
