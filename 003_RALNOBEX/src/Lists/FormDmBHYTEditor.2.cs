@@ -95,6 +95,8 @@ namespace RALNOBEX.Lists
 			// A status of -1 or -2 is a failure with its own message, and the dialog stays open.
 			// Any other value is treated as saved.
 			int status=dmbhyt.Save(NewChecked,LD_NewRow);
+			if((status == -1 || status == -2) && !NewChecked)
+				LD_NewRow.RejectChanges();
 			if(status == -1)
 			{
 				MessageBox.Show(EZInstance.GetTextString(2202), EZInstance.SoftwareName,MessageBoxButtons.OK,MessageBoxIcon.Error);
