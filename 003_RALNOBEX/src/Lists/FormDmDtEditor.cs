@@ -277,6 +277,7 @@ namespace RALNOBEX.Lists
 			// field value. For a new record that value exists only once the row holds it.
 			if(this.pictureChanged)
 				ez.SetPicture(this.LocalFormLister.LocalTableName, this.LocalFormLister.LocalKeyField, this.LocalCurrentRow[this.LocalFormLister.LocalKeyField], ae.gp(-1796322936), ae.gp(-1796322887), this.pictureFileName);
+			this.pictureChanged = false;
 			
 			this.txtCode.Focus();
 			
