@@ -270,7 +270,7 @@ namespace RALNOBEX.Lists
             if (gridDetail1.CurrentRow == null || gridDetail1.CurrentRow.DataBoundItem == null) return false;
             DataRow dRow = ((DataRowView)gridDetail1.CurrentRow.DataBoundItem).Row;
 
-            if ((decimal)dRow[CnConst.So_Luong] == 0)return false;
+            if (dRow[CnConst.So_Luong] == System.DBNull.Value || (decimal)dRow[CnConst.So_Luong] == 0)return false;
 
             if (gridDetail1.CurrentRow.Index != gridDetail1.Rows.Count - 1) return false;
 
