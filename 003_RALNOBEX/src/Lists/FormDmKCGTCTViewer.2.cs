@@ -322,6 +322,11 @@ namespace RALNOBEX.Lists
 					MessageBox.Show(EZInstance.GetTextString(26), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
+				if (!gdvData.EndEdit())
+					return false;
+				var bs = gdvData.DataSource as BindingSource;
+				if (bs != null)
+					bs.EndEdit();
 				SaveData();
 				Close();
 			}
