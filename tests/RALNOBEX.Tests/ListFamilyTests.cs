@@ -312,6 +312,21 @@ namespace RALNOBEX.Tests
             Assert.False(left);
         }
 
+        // A cleared quantity on the last goods line is DBNull: leaving the line adds no new one.
+        [Fact]
+        public void ProjectGoodsLineWithAClearedQuantityAddsNoLine()
+        {
+            ProjectGoods((editor, lines) =>
+            {
+                var grid = (DataGridView)editor.Controls.Find("jmj", true)[0];
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                ((DataRowView)grid.CurrentRow.DataBoundItem).Row["SO_LUONG"] = DBNull.Value;
+                int count = lines.Rows.Count;
+                Assert.False((bool)Run(editor, "AddNewDetailRow"));
+                Assert.Equal(count, lines.Rows.Count);
+            });
+        }
+
         [Fact]
         public void ProductIsAddedShownAndDeleted()
         {
