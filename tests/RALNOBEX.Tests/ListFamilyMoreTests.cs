@@ -44,6 +44,28 @@ namespace RALNOBEX.Tests
             Assert.True(new NorvaVel.DmBHYTDataAccess().Delete(row["ID"]));   // the seeded list stays as other tests read it
         }
 
+        // Changing HD-BHYT-01's number to HD-BHYT-02's is refused (-2); the list keeps the stored number.
+        [Fact]
+        public void HealthInsuranceEditRefusedForATakenNumberLeavesTheListRow()
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmBHYTLister();
+            lister.Show();
+            Application.DoEvents();
+            var grid = lister.DataGridBrowser;
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>()
+                .First(r => ((DataRowView)r.DataBoundItem).Row["SO_HIEU"].ToString() == "HD-BHYT-01")
+                .Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Dialogs.Answering(() => Run(lister, "OnEdit"));
+            var editor = lister.LocalFormEditor;
+            ((TextDate)editor.Controls.Find("txtNGAYLAP0", true)[0]).Value = EZInstance.EndingDateOfEnterprise.AddDays(5);
+            Set(editor, "txtSO_HIEU", "HD-BHYT-02");
+            Assert.Contains("MessageBoxForm", Dialogs.Answering(() => Assert.False(editor.OnSave())));
+            Assert.Equal("HD-BHYT-01", lister.LocalCurrentRow["SO_HIEU"]);
+            editor.Close();
+            lister.Close();
+        }
+
         [Fact]
         public void SocialInsuranceOfficeIsSavedThroughItsEditorAndShown()
         {
