@@ -55,6 +55,7 @@ namespace RALNOBEX.Lists
 
         protected override void OnReset()
         {
+            dtDetail = null;
             if (NewChecked)
             {
                 txtTien_Nt_Phan_Bo.Value = DBNull.Value;
