@@ -365,8 +365,9 @@ namespace RALNOBEX.Lists
 			loRow["Mo_Ta"] = txtMo_Ta.Value;
 			loRow["NAM"] = txtNam.Value;
 			loRow["ID"] = UserDefined4;
-			loRow["NguoiTao"] = "";
-			loRow["NguoiSua"] = "";
+			if (NewChecked)
+				loRow["NguoiTao"] = EZInstance.UserName;
+			loRow["NguoiSua"] = EZInstance.UserName;
 
 			// Anything other than exactly one affected row counts as failure, and the form stays
 			// open with its edits.
