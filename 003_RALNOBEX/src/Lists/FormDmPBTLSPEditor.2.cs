@@ -149,9 +149,10 @@ namespace RALNOBEX.Lists
             loCurrentRow["MaDonViThu"] = "UNIT2";
 
             // Only a result of exactly 1 counts as success; any other count shows message 72 and
-            // leaves the local table untouched, so an edited row keeps its pending changes.
+            // leaves the local table untouched; an edited row goes back to its last accepted values.
             if (_dmPBSPDataAccess.SaveRow(NewChecked, loCurrentRow) != 1)
             {
+                if (!NewChecked) loCurrentRow.RejectChanges();
                 MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName,
                                MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false; // Can't save row.
