@@ -506,6 +506,7 @@ namespace RALNOBEX.Lists {
             // SaveRow must report exactly one affected row. Otherwise nothing is added to the
             // local table, and the editor stays open with its values.
             if (LocalDmPBSPDataAccess.SaveRow(NewChecked, Row) != 1) {
+                if (!NewChecked) Row.RejectChanges();
                 MessageBox.Show(
                     EZInstance.GetTextString(72),
                     EZInstance.SoftwareName,
