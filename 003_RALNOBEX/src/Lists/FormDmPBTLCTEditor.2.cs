@@ -143,6 +143,7 @@ namespace RALNOBEX.Lists
             // keeps the dialog open.
             if (da.SaveRow(NewChecked, rowData) != 1)
             {
+                if (!NewChecked) rowData.RejectChanges();
                 EZInstance.ShowMessageBoxStop(EZInstance.GetTextString(72));
                 return false;
             }
