@@ -125,6 +125,7 @@ namespace RALNOBEX.Lists
             // The voucher below is created only after the allocation has been saved.
             if (!pDmDataAccess.SaveRowC(NewChecked, UserDefined1, UserDefined2, mRow, dtDetailKC))
             {
+                if (!NewChecked) mRow.RejectChanges();
                 MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
