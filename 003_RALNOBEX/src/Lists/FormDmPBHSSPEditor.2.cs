@@ -541,6 +541,7 @@ namespace RALNOBEX.Lists
             // data stays unchanged.
             if (this.poDmPBSPDataAccess.SaveRowHS(NewChecked, loOrgRow, this.poSubTable) == false)
             {
+                if (!this.NewChecked) loOrgRow.RejectChanges();
                 if (MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
                 {
                     return false;
