@@ -141,6 +141,7 @@ namespace RALNOBEX.Lists
             // added to LocalTable.
             if(!mcOther.SaveRowHS(NewChecked, poRow, mtDetailTable))
             {
+                if (!NewChecked) poRow.RejectChanges();
                 MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
