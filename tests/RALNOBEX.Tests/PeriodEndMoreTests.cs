@@ -167,6 +167,42 @@ namespace RALNOBEX.Tests
             }
             finally { Drop(); }
         }
+
+        // After a rule is saved the editor starts the next one; a next rule saved without "create" has no
+        // costs to post (message 95): the first rule's 900,000 is not posted a second time.
+        [Fact]
+        public void NextRuleDoesNotPostThePreviousRulesCosts()
+        {
+            try
+            {
+                var lister = Rules();
+                AprilOverhead();
+                EZInstance.CostingInvoice = true;
+                EZInstance.PostDefault = true;
+                try
+                {
+                    var rule = NewRule(lister);
+                    Lines(rule).Rows[0]["Ma_CtChiPhi"] = "6271";
+                    Lines(rule).Rows[0]["A_Phd"] = 1m;
+                    Assert.Empty(Click(rule, "btnCreateChiPhi_Click"));
+                    Assert.Empty(Dialogs.Answering(() => Assert.True(rule.OnSave())));
+                    foreach (var box in new[] { ("txtMa_MhangChiPhi", "SP001"), ("txtMa_CtChiPhi", "627"), ("txtTien_Nt", "Tách 627 lần hai") })
+                        ((Controls.TextControl)rule.Controls.Find(box.Item1, true)[0]).Value = box.Item2;
+                    Lines(rule).Rows[0]["Ma_CtChiPhi"] = "6272";
+                    Lines(rule).Rows[0]["A_Phd"] = 1m;
+                    Assert.Contains("MessageBoxForm", Dialogs.Answering(() => Assert.True(rule.OnSave())));
+                    rule.Close();
+                }
+                finally
+                {
+                    EZInstance.CostingInvoice = false;
+                    EZInstance.PostDefault = false;
+                    lister.Close();
+                }
+                Assert.Equal(900000m, Posted("154", "N"));
+            }
+            finally { Drop(); }
+        }
     
         // FormMain's ratio rule TL01 (FormDmPBTLCTLister, PBTLCT_441): May 2030's 900,000 of overhead without a
         // project goes to HD001 and HD002 by their material, 6 : 3, on 154 of each project.
