@@ -359,6 +359,41 @@ namespace RALNOBEX.Tests
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM DmPBSP WHERE Ma_CV = 'CV-T1'")));
         }
 
+        // A direct product rule removed from the database while it is being changed: the save is refused
+        // (message 72) and the lister's row keeps the saved note, not the refused one.
+        [Fact]
+        public void RefusedChangeOfADirectProductRuleLeavesTheListersRow()
+        {
+            Session.LogOnAsAdmin();
+            var lister = DirectRules();
+            try
+            {
+                Dialogs.Answering(() => lister.OnAdd());
+                var editor = lister.LocalFormEditor;
+                foreach (var box in new[] { ("txtMa_CV", "CV-T2"), ("txtTen_CV", "May"), ("txtGhi_Chu", "Thử") })
+                    ((Controls.TextControl)editor.Controls.Find(box.Item1, true)[0]).Value = box.Item2;
+                Assert.Empty(Dialogs.Answering(() => Assert.True(editor.OnSave())));
+                editor.Close();
+                lister.Close();
+
+                lister = DirectRules();
+                lister.LocalGridBrowser.CurrentCell = lister.LocalGridBrowser.Rows.Cast<DataGridViewRow>()
+                    .First(r => ((DataRowView)r.DataBoundItem).Row["Ma_CV"].ToString() == "CV-T2").Cells[0];
+                Dialogs.Answering(() => lister.OnEdit());
+                editor = lister.LocalFormEditor;
+                Sql("DELETE FROM DmPBSP WHERE Ma_CV = 'CV-T2'");
+                ((Controls.TextControl)editor.Controls.Find("txtGhi_Chu", true)[0]).Value = "Đã sửa";
+                Assert.Contains("MessageBoxForm", Dialogs.Answering(() => Assert.False(editor.OnSave())));
+                editor.Close();
+                Assert.Equal("Thử", lister.LocalTable.Rows.Cast<DataRow>().Single(r => (string)r["Ma_CV"] == "CV-T2")["Ghi_Chu"]);
+            }
+            finally
+            {
+                lister.Close();
+                Sql("DELETE FROM DmPBSP WHERE Ma_CV = 'CV-T2'");
+            }
+        }
+
         // The norm rules of group NVL-T (FormDmPBDMSPLister, as FormProductMain opens it with its list
         // type): 200 m of cotton (VT001) issued for 2,400,000 go to the 100 shirts at 1.2 m and the 50
         // trousers at 1.6 m a piece, 120 : 80, so 1,440,000 and 960,000.
