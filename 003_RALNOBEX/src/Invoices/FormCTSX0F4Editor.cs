@@ -414,7 +414,7 @@ namespace RALNOBEX.Invoices
 
         private void grid_Detail_HeaderCheckBox_Clicked(bool checkValue)
         {
-            Grid_Detail_CheckBox(checkValue);
+            Grid_Detail_CheckBox(!checkValue);
         }
 
         private void grid_Master_CellContentClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
