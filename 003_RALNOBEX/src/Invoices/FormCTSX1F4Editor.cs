@@ -1146,7 +1146,7 @@ namespace RALNOBEX.Invoices
 
         private void chb_OnCheckBoxClicked(bool state)
         {
-            this.SelectAllRows(state);
+            this.SelectAllRows(!state);
         }
 
         private void gridInvoiceSubDetails_CellContentClick(object sender, DataGridViewCellEventArgs e)
