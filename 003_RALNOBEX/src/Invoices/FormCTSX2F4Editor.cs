@@ -713,7 +713,7 @@ namespace RALNOBEX.Invoices
         }
         private void AllRowHeaderClickCheck_OnCheckBoxClicked(bool state)
         {
-            UpdateTableChild(state);
+            UpdateTableChild(!state);
         }
         private void GridControl_PhieuXuat_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
