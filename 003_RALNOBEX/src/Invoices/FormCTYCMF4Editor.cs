@@ -394,9 +394,9 @@ namespace RALNOBEX.Invoices
         //Gọi thay đổi trạng thái nhập điều chỉnh chứng từ
         private void _headerCheck_OnCheckBoxClicked(bool state)
         {
-            // Ticking the header applies one state to every line of the current order table, using
-            // the same old-state convention as the per-row method.
-            ChangeSelectedQuantity(state);
+            // The header passes its new state; the per-row method takes the state being left, so
+            // it is negated and ticking the header selects every line of the current order table.
+            ChangeSelectedQuantity(!state);
         }
 
         //Thay đổi trạng thái checkbox chọn
