@@ -675,7 +675,7 @@ namespace RALNOBEX.Invoices
         }
         private void hader_OnCheckBoxClicked(bool p_FlagCheckAll)
         {
-            Select(p_FlagCheckAll);
+            Select(!p_FlagCheckAll);
         }
         private void gridMaster_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
