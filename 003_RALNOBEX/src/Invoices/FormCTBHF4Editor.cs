@@ -400,7 +400,7 @@ namespace RALNOBEX.Invoices
 
         private void _headerCheckBoxClick(bool ab_State)
         {
-            CheckAll(ab_State);
+            CheckAll(!ab_State);
         }
 
         private void _masterGridControl1_CellContentClick(object sender, DataGridViewCellEventArgs e)
