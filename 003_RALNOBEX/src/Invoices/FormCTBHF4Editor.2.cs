@@ -352,7 +352,7 @@ namespace RALNOBEX.Invoices
 
         void headerCheck_OnCheckBoxClicked(Boolean state)
         {
-            SumIvalues(state);
+            SumIvalues(!state);
         }
 
         void dgvMaster_CellContentClick(Object sender, DataGridViewCellEventArgs e)
