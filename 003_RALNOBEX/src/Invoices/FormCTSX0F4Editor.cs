@@ -434,7 +434,7 @@ namespace RALNOBEX.Invoices
         {
             // Column 9 is the detail tick column "clmnUsed". The row still holds the value from
             // before the click.
-            if (e.ColumnIndex == 9)
+            if (e.ColumnIndex == 9 && e.RowIndex >= 0)
             {
                 DataRow iReader = ((DataRowView)Var_Grid_Detail().CurrentRow.DataBoundItem).Row; 
                 Grid_Detail_CheckBoxRow(iReader, ((bool)iReader["Column10"]));
