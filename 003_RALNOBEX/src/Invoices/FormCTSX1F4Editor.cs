@@ -1154,7 +1154,7 @@ namespace RALNOBEX.Invoices
             // Column 11 is Col_SelectLot. During CellContentClick the checkbox edit has not yet
             // been committed to the row, so __SelectSinDetSUM still holds the state before the
             // click, which is what SelectRow expects.
-            if (e.ColumnIndex == 11)
+            if (e.ColumnIndex == 11 && e.RowIndex >= 0)
             {
                 DataRow dr_Row = ((DataRowView)this.SubDetailGridView().CurrentRow.DataBoundItem).Row;
                 this.SelectRow(dr_Row, (bool)dr_Row["__SelectSinDetSUM"]);
