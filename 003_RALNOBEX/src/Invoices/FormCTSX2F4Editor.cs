@@ -733,7 +733,7 @@ namespace RALNOBEX.Invoices
         {
             // Index 9 is DataGridViewCheckBoxColumn2, following the AddRange order of the goods
             // grid.
-            if (e.ColumnIndex == 9)
+            if (e.ColumnIndex == 9 && e.RowIndex >= 0)
             {
                 DataRow dr = ((DataRowView)pGridControl_DetailKey().CurrentRow.DataBoundItem).Row;
                 // CellContentClick is raised before the clicked checkbox value is pushed to the
