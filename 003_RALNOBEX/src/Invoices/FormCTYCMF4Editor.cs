@@ -419,7 +419,7 @@ namespace RALNOBEX.Invoices
             // Index 10 is colSelect, the last column added to dgridOrder. CellContentClick fires
             // before the checkbox value is committed, so dr["Select"] still holds the old state
             // that ChangeSelectedQuantity expects.
-            if (e.ColumnIndex == 10)
+            if (e.ColumnIndex == 10 && e.RowIndex >= 0)
             {
                 DataRow dr = ((DataRowView)GetGridOrder().CurrentRow.DataBoundItem).Row;
                 ChangeSelectedQuantity(dr, (bool)dr["Select"]);
