@@ -688,7 +688,7 @@ namespace RALNOBEX.Invoices
         }
         private void gridDetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 10)
+            if (e.ColumnIndex == 10 && e.RowIndex >= 0)
             {
                 DataRow DR = ((DataRowView)gridDetail.CurrentRow.DataBoundItem).Row;
                 Select(DR, (bool)DR["Sel"]);
