@@ -419,7 +419,7 @@ namespace RALNOBEX.Invoices
         private void _detailGridControl1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 9 is the detail checkbox column.
-            if (e.ColumnIndex == 9)
+            if (e.ColumnIndex == 9 && e.RowIndex >= 0)
             {
                 DataRow selectedRow = ((DataRowView)_detailGridControl.CurrentRow.DataBoundItem).Row;
                 // The row still holds the value from before the click, because the grid edit is
