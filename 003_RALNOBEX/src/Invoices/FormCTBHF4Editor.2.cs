@@ -375,7 +375,7 @@ namespace RALNOBEX.Invoices
         {
             // Index 9 is XK2's position in the designer order. Reordering gridDetail's columns
             // breaks this check.
-            if (e.ColumnIndex == 9)
+            if (e.ColumnIndex == 9 && e.RowIndex >= 0)
             {
                 DataRow dr = ((DataRowView)dgvDetail.CurrentRow.DataBoundItem).Row;
                 // The cell value is read as the state before the click, matching the inverted
