@@ -151,8 +151,7 @@ namespace RALNOBEX.Invoices
                                     // This pass must come after the rescale, because the largest
                                     // row and the new sum both depend on the rescaled amounts. The
                                     // variable vn holds the key of that row, so the next loop can
-                                    // find it again. It is compared with ==, which is reference
-                                    // equality on object.
+                                    // find it again.
                                     if ((decimal)r[d.dv(-2038266085)] > big)
                                     {
                                         big = (decimal)r[d.dv(-2038266085)];
@@ -168,7 +167,7 @@ namespace RALNOBEX.Invoices
                             if (CurAmt != tol)
                                 foreach (DataRow r in LocalDetailTable.Rows)
                                     if (r.RowState != DataRowState.Deleted)
-                                        if (r[d.dv(-2038298800)] == vn)
+                                        if (object.Equals(r[d.dv(-2038298800)], vn))
                                         {
                                             r[d.dv(-2038266085)] = Decimal.Round((decimal)r[d.dv(-2038266085)] + tol - CurAmt, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                             r[d.dv(-2038260827)] = Decimal.Round((decimal)r[d.dv(-2038266085)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -198,7 +197,7 @@ namespace RALNOBEX.Invoices
                         if (CurAmt != tol)
                             foreach (DataRow r in LocalDetailTable.Rows)
                                 if (r.RowState != DataRowState.Deleted)
-                                    if (r[d.dv(-2038298800)] == vn)
+                                    if (object.Equals(r[d.dv(-2038298800)], vn))
                                     {
                                         r[d.dv(-2038266085)] = Decimal.Round((decimal)r[d.dv(-2038266085)] + tol - CurAmt, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                         r[d.dv(-2038260827)] = Decimal.Round((decimal)r[d.dv(-2038266085)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -227,7 +226,7 @@ namespace RALNOBEX.Invoices
                         if (LCbal != FCbal)
                             foreach (DataRow r in LocalDetailTable.Rows)
                                 if (r.RowState != DataRowState.Deleted)
-                                    if (r[d.dv(-2038298800)] == vn)
+                                    if (object.Equals(r[d.dv(-2038298800)], vn))
                                     {
                                         r[d.dv(-2038260827)] = (decimal)r[d.dv(-2038260827)] + LCbal - FCbal;
                                         break;
@@ -364,7 +363,7 @@ namespace RALNOBEX.Invoices
                             if (CurAmt != tol)
                                 foreach (DataRow r in LocalDetailTable.Rows)
                                     if (r.RowState != DataRowState.Deleted)
-                                        if (r[d.dv(-2038298800)] == vn)
+                                        if (object.Equals(r[d.dv(-2038298800)], vn))
                                         {
                                             // Puts the rounding difference on the largest row and
                                             // rebuilds that row's net amounts from its adjusted
@@ -401,7 +400,7 @@ namespace RALNOBEX.Invoices
                         if (CurAmt != tol)
                             foreach (DataRow r in LocalDetailTable.Rows)
                                 if (r.RowState != DataRowState.Deleted)
-                                    if (r[d.dv(-2038298800)] == vn)
+                                    if (object.Equals(r[d.dv(-2038298800)], vn))
                                     {
                                         r[d.dv(-2038266085)] = Decimal.Round((decimal)r[d.dv(-2038266085)] + tol - CurAmt, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                         r[d.dv(-2038260827)] = Decimal.Round((decimal)r[d.dv(-2038266085)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -428,7 +427,7 @@ namespace RALNOBEX.Invoices
                         if (LCbal != FCbal)
                             foreach (DataRow r in LocalDetailTable.Rows)
                                 if (r.RowState != DataRowState.Deleted)
-                                    if (r[d.dv(-2038298800)] == vn)
+                                    if (object.Equals(r[d.dv(-2038298800)], vn))
                                     {
                                         r[d.dv(-2038260827)] = (decimal)r[d.dv(-2038260827)] + LCbal - FCbal;
                                         r[d.dv(-2038266644)] = Decimal.Round((decimal)r[d.dv(-2038250876)] - (decimal)r[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero);
