@@ -332,7 +332,7 @@ namespace RALNOBEX.Invoices
                                         // The break stops at the first row whose key matches
                                         // maxAmountKey, so only one line absorbs the difference.
                                         if (dr1.RowState != DataRowState.Deleted &&
-                                            dr1[StringResolver.gp(-1796308187)] == maxAmountKey)
+                                            object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
                                         {
                                             // The foreign amount is reconverted from the corrected
                                             // local amount so that both columns move together.
@@ -391,7 +391,7 @@ namespace RALNOBEX.Invoices
                                 foreach (DataRow dr1 in LocalDetailTable.Rows)
                                 {
                                     if (dr1.RowState != DataRowState.Deleted &&
-                                        dr1[StringResolver.gp(-1796308187)] == maxAmountKey)
+                                        object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
                                     {
                                         dr1[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] +
                                                                          ckMasterAmount - totalAmount,
@@ -433,7 +433,7 @@ namespace RALNOBEX.Invoices
                             foreach (DataRow dr1 in LocalDetailTable.Rows)
                             {
                                 if (dr1.RowState != DataRowState.Deleted &&
-                                    dr1[StringResolver.gp(-1796308187)] == maxAmountKey)
+                                    object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
                                 {
                                     // The whole foreign difference goes onto that one line and is
                                     // not rounded again. Example: three lines converting to 13.33
@@ -738,7 +738,7 @@ namespace RALNOBEX.Invoices
                                     foreach (DataRow dr1 in LocalDetailTable.Rows)
                                     {
                                         if (dr1.RowState != DataRowState.Deleted &&
-                                            dr1[StringResolver.gp(-1796308187)] == maxAmountKey)
+                                            object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
                                         {
                                             // The derived columns that follow are recomputed from
                                             // this corrected amount, so the line stays consistent.
@@ -801,7 +801,7 @@ namespace RALNOBEX.Invoices
                                 foreach (DataRow dr1 in LocalDetailTable.Rows)
                                 {
                                     if (dr1.RowState != DataRowState.Deleted &&
-                                        dr1[StringResolver.gp(-1796308187)] == maxAmountKey)
+                                        object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
                                     {
                                         dr1[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] +
                                                                          ckMasterAmount - totalAmount,
@@ -846,7 +846,7 @@ namespace RALNOBEX.Invoices
                             foreach (DataRow dr1 in LocalDetailTable.Rows)
                             {
                                 if (dr1.RowState != DataRowState.Deleted &&
-                                    dr1[StringResolver.gp(-1796308187)] == maxAmountKey)
+                                    object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
                                 {
                                     dr1[StringResolver.gp(-1796292360)] = (decimal)dr1[StringResolver.gp(-1796292360)] + fcAmountTemp - totalChietKhau;
                                     // Derived from the local amount, which the foreign balancing
