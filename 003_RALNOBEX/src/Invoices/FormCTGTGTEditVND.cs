@@ -242,7 +242,7 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && row1[StringResolver.gp(-1796308187)] == lobjMax)
+                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
                         {
                             // Rounding again keeps the adjusted amount at the same number of
                             // decimals as the other rows.
@@ -284,7 +284,7 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && row1[StringResolver.gp(-1796308187)] == lobjMax)
+                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
                         {
                             row1[StringResolver.gp(-1796316169)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316169)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
@@ -322,7 +322,7 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && row1[StringResolver.gp(-1796308187)] == lobjMax)
+                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
                         {
                             row1[StringResolver.gp(-1796316181)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316181)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
@@ -360,7 +360,7 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && row1[StringResolver.gp(-1796308187)] == lobjMax)
+                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
                         {
                             row1[StringResolver.gp(-1796317184)] = decimal.Round((decimal)row1[StringResolver.gp(-1796317184)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
@@ -400,7 +400,7 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && row1[StringResolver.gp(-1796308187)] == lobjMax)
+                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
                         {
                             row1[StringResolver.gp(-1796317070)] = decimal.Round((decimal)row1[StringResolver.gp(-1796317070)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
@@ -438,7 +438,7 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && row1[StringResolver.gp(-1796308187)] == lobjMax)
+                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
                         {
                             row1[StringResolver.gp(-1796316941)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316941)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
