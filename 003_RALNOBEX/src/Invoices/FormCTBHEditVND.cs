@@ -225,6 +225,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.tn_ThanhTien_TT.Value = this.tn_ThanhTien_QD.NumericValue;
 			}
 
 			ld_total = 0;
@@ -262,6 +263,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.tn_ChiPhiBien_TT.Value = this.tn_ChiPhiBien_QD.NumericValue;
 			}
 
 			ld_total = 0;
@@ -299,6 +301,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.tn_ChietKhau_TT.Value = this.tn_ChietKhau_QD.NumericValue;
 			}
 
 			ld_total = 0;
@@ -336,6 +339,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.tn_ThueGTGT_TT.Value = this.tn_ThueGTGT_QD.NumericValue;
 			}
 
 			ld_total = 0;
@@ -377,6 +381,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.tn_TongThanhToan_TT.Value = this.tn_TongThanhToan_QD.NumericValue;
 			}
 
 			ld_total = 0;
@@ -414,6 +419,7 @@ namespace RALNOBEX.Invoices
 						}
 					}
 				}
+				this.txt_THUDo_TT.Value = this.txt_THUDo_QD.NumericValue;
 			}
 		}
 
