@@ -178,5 +178,49 @@ namespace RALNOBEX.Tests
                 EZInstance.EInvoiceServiceUrl = url;
             }
         }
+
+        // FormCTBHEditor's VND dialog: Calc spreads the new local total over the lines and takes it as the
+        // current total, so a second press finds nothing left to spread.
+        [Fact]
+        public void VndDialogCalcPressedTwiceSpreadsTheNewTotalOnce()
+        {
+            Session.LogOnAsAdmin();
+            var masters = new DataTable();
+            foreach (string name in new[] { "GTBL", "GTBL_REF", "TXA2", "TXA2_REF", "TXA", "TXA_REF", "GTGT", "GTGT_REF",
+                "TGTTT", "GTTTT", "TGTTT_REF", "GTTTT_REF", "TXN", "TXN_REF" })
+            {
+                masters.Columns.Add(name, typeof(decimal)).DefaultValue = 0m;
+            }
+            DataRow master = masters.NewRow();
+            master["GTBL_REF"] = 300m;
+            masters.Rows.Add(master);
+            var lines = new DataTable();
+            lines.Columns.Add("TA_VTHH", typeof(string));
+            lines.Columns.Add("TA_VTHH_Ten", typeof(string));
+            foreach (string name in new[] { "GTBL_REF", "TXA2_REF", "TXA_REF", "GTGT_REF", "GTTTT_REF", "TXN_REF" })
+            {
+                lines.Columns.Add(name, typeof(decimal)).DefaultValue = 0m;
+            }
+            lines.Rows.Add("VT1", "Item 1", 100m);
+            lines.Rows.Add("VT2", "Item 2", 200m);
+
+            var form = new FormCTBHEditVND(new EZInvoiceLib(), master, lines, "USD");
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((TextNumeric)form.GetType().GetField("tn_ThanhTien_QD", own).GetValue(form)).Value = 600m;
+                var calc = (Button)form.GetType().GetField("btn_Calc", own).GetValue(form);
+                calc.PerformClick();
+                calc.PerformClick();
+
+                Assert.Equal(new[] { 200m, 400m }, lines.Rows.Cast<DataRow>().Select(r => (decimal)r["GTBL_REF"]).ToArray());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
     }
 }
