@@ -176,10 +176,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow R in LocalDetailTable.Rows)
                             {
-                                // columnHasMax holds a boxed column value, so == compares
-                                // references here, not values; a row matches only if it returns
-                                // the same object instance that was captured in the scan above.
-                                if (R.RowState != DataRowState.Deleted && R[d.dv(-2038298800)] == columnHasMax)
+                                if (R.RowState != DataRowState.Deleted && object.Equals(R[d.dv(-2038298800)], columnHasMax))
                                 {
                                     // Push the whole rounding remainder onto one row so the
                                     // per-row tax sums exactly to the header total after
@@ -229,7 +226,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow R in LocalDetailTable.Rows)
                             {
-                                if (R.RowState != DataRowState.Deleted && R[d.dv(-2038298800)] == columnHasMax)
+                                if (R.RowState != DataRowState.Deleted && object.Equals(R[d.dv(-2038298800)], columnHasMax))
                                 {
                                     R[d.dv(-2038266085)] = Math.Round((decimal) R[d.dv(-2038266085)] + tongTien_Hang_Master - tongTien_CT, LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     R[d.dv(-2038260827)] = Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -267,7 +264,7 @@ namespace RALNOBEX.Invoices
                     {
                         foreach (DataRow R in LocalDetailTable.Rows)
                         {
-                            if (R.RowState != DataRowState.Deleted && R[d.dv(-2038298800)] == columnHasMax)
+                            if (R.RowState != DataRowState.Deleted && object.Equals(R[d.dv(-2038298800)], columnHasMax))
                             {
                                 // Added without Math.Round, since the difference of two already
                                 // rounded sums needs no further rounding.
