@@ -159,7 +159,7 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row8 in this.LocalDetailTable.Rows)
                             {
-                                if ((row8.RowState != DataRowState.Deleted) && row8["WH_ID"] == maxTaxID)
+                                if ((row8.RowState != DataRowState.Deleted) && object.Equals(row8["WH_ID"], maxTaxID))
                                 {
                                     row8["LC_TaxAmount"] = decimal.Round((((decimal)row8["LC_TaxAmount"]) + enteredTotalTax) - num2, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                                     row8["FC_TaxAmount"] = decimal.Round(((decimal)row8["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -197,7 +197,7 @@ namespace RALNOBEX.Invoices
                     {
                         foreach (DataRow row11 in this.LocalDetailTable.Rows)
                         {
-                            if ((row11.RowState != DataRowState.Deleted) && row11["WH_ID"] == maxTaxID)
+                            if ((row11.RowState != DataRowState.Deleted) && object.Equals(row11["WH_ID"], maxTaxID))
                             {
                                 row11["LC_TaxAmount"] = decimal.Round((((decimal)row11["LC_TaxAmount"]) + enteredTotalTax) - num2, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                                 row11["FC_TaxAmount"] = decimal.Round(((decimal)row11["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
@@ -232,7 +232,7 @@ namespace RALNOBEX.Invoices
                     {
                         foreach (DataRow row13 in this.LocalDetailTable.Rows)
                         {
-                            if ((row13.RowState != DataRowState.Deleted) && row13["WH_ID"] == maxTaxID)
+                            if ((row13.RowState != DataRowState.Deleted) && object.Equals(row13["WH_ID"], maxTaxID))
                             {
                                 // The difference is added without rounding, so this line carries
                                 // whatever decimals the difference has.
