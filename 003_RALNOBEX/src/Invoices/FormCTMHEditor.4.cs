@@ -122,10 +122,10 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object TempSo_Ct = txtSo_Ct.Value;
-                            // The date passed here is the stored Ngay_ct. The date typed in
-                            // txtNgay_Ct is only written to the master row further down.
+                            // The date typed in txtNgay_Ct is passed, because it is only
+                            // written to the master row further down.
                             txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode,
-                                LocalMasterRow["Ngay_ct"], TempSo_Ct);
+                                txtNgay_Ct.Value, TempSo_Ct);
                         }
                         else
                         {
@@ -139,7 +139,7 @@ namespace RALNOBEX.Invoices
                     {
                         object TempSo_Ct = txtSo_Ct.Value;
                         txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode,
-                            LocalMasterRow["Ngay_ct"], TempSo_Ct);
+                            txtNgay_Ct.Value, TempSo_Ct);
                     }
                     else
                     {
@@ -150,7 +150,7 @@ namespace RALNOBEX.Invoices
                 {
                     object TempSo_Ct = txtSo_Ct.Value;
                     txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode,
-                        LocalMasterRow["Ngay_ct"], TempSo_Ct);
+                        txtNgay_Ct.Value, TempSo_Ct);
                 }
             }
 
