@@ -984,10 +984,9 @@ namespace RALNOBEX.Invoices {
 			object loDepartment_Code = string.Empty;
 			object loContract_Code = string.Empty;
 			decimal lnQuantity = 0;
-			// AcceptChanges turns added rows into unchanged ones, so Delete marks them as deleted
-			// instead of removing them. Rows deleted this way stay in the table for the save.
-			LocalDetailTable.AcceptChanges();
-			foreach (DataRow dr in LocalDetailTable.Rows) {
+			// The rows are walked from a snapshot, so Delete marks saved rows deleted for the save
+			// and drops unsaved ones, and rows deleted earlier stay deleted.
+			foreach (DataRow dr in LocalDetailTable.Select()) {
 				if (dr.RowState != DataRowState.Deleted) {
 					dr.Delete();
 				}
@@ -1138,8 +1137,7 @@ namespace RALNOBEX.Invoices {
 			decimal lnTran_Amount = 0;
 			decimal lnOriginal_Amount = 0;
 			decimal lnTran_Tax_Amount = 0;
-			LocalDetailTable.AcceptChanges();
-			foreach (DataRow dr in LocalDetailTable.Rows) {
+			foreach (DataRow dr in LocalDetailTable.Select()) {
 				if (dr.RowState != DataRowState.Deleted) {
 					dr.Delete();
 				}
