@@ -1484,12 +1484,10 @@ namespace RALNOBEX.Invoices
             object lo_Ma_Cp2 = string.Empty;
             object lo_So_Luong = 0;
             object lo_So_Luong1 = 0;
-            // AcceptChanges turns added rows into unchanged ones. The Delete calls below then only
-            // mark each row Deleted instead of removing it from Rows, which would change the
-            // collection while the foreach walks it.
-            LocalDetailTable.AcceptChanges();
+            // The Delete calls below walk a snapshot of the rows: saved rows are marked Deleted
+            // for the save, unsaved ones are dropped, and rows deleted earlier stay deleted.
             //  Xoa cac dong cu.
-            foreach (DataRow dr in LocalDetailTable.Rows)
+            foreach (DataRow dr in LocalDetailTable.Select())
             {
                 if (dr.RowState != DataRowState.Deleted) dr.Delete();
             }
