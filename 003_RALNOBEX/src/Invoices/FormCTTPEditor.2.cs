@@ -919,11 +919,9 @@ namespace RALNOBEX.Invoices
             object lx_ContractCode = string.Empty;
             object lx_Quantity1 = 0;
             object lx_Quantity = 0;
-            // Accepting changes first turns every row Unchanged, so Delete only marks them and
-            // leaves the collection intact while it is being enumerated. Rows that were Added
-            // would instead be removed during the loop.
-            this.LocalDetailTable.AcceptChanges();
-            foreach (DataRow row in LocalDetailTable.Rows)
+            // The rows are walked from a snapshot: Delete marks saved rows for the save, removes
+            // rows that were Added, and rows deleted earlier stay deleted.
+            foreach (DataRow row in LocalDetailTable.Select())
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
