@@ -41,7 +41,7 @@ namespace RALNOBEX.ReportForms
 
         /// <summary>
         /// Returns the Ma_Ct of every selected row, each framed by \x1c. For example, codes A and B
-        /// give "\x1cA\x1cB\x1c". Reading it also appends the rows' So_Ct to So_CtMH_List, so read
+        /// give "\x1cA\x1cB\x1c". Reading it also refills So_CtMH_List with the rows' So_Ct, so read
         /// So_CtMH_List after this property.
         /// </summary>
         public string Stt_CtMH_List
@@ -51,12 +51,11 @@ namespace RALNOBEX.ReportForms
                 if (DataGridBrowser.SelectedRows != null && DataGridBrowser.SelectedRows.Count > 0)
                 {
                     string str1 = "\x1c";
+                    So_CtMH_List = string.Empty;
 
                     foreach (DataGridViewRow row in DataGridBrowser.SelectedRows)
                     {
                         str1 += ((DataRowView)row.DataBoundItem).Row["Ma_Ct"] + "\x1c";
-                        // So_CtMH_List is not cleared here, so each read of the property appends
-                        // to its current contents.
                         So_CtMH_List += ((DataRowView)row.DataBoundItem).Row["So_Ct"] + "\x1c";
                     }
 
