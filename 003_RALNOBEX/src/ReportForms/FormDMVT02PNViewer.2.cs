@@ -235,13 +235,14 @@ namespace RALNOBEX.ReportForms
                     // Each id is wrapped in quote-comma separators for a quoted list. For selected
                     // ids 5 and 7 the result is "','5','7','".
                     string lst_Id = "','";                  
+                    So_CtMH_List = string.Empty;
                     foreach (DataGridViewRow irow in DataGridBrowser.SelectedRows)
                     {
                         lst_Id += ((DataRowView)irow.DataBoundItem).Row["Id"].ToString() + 
                             "','";
 
-                        // Reading this property also appends the selected voucher numbers to
-                        // So_CtMH_List. Nothing here clears that field first.
+                        // Reading this property also refills So_CtMH_List with the selected
+                        // voucher numbers.
                         So_CtMH_List += ((DataRowView)irow.DataBoundItem).Row["So_Ct"].ToString() + "','";
 
                     }
