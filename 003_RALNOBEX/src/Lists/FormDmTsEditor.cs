@@ -1659,6 +1659,7 @@ namespace RALNOBEX.Lists
             {
                 NorvaVel.NorvaVel.SetPicture(LocalFormLister.LocalTableName, LocalFormLister.LocalKeyField, masterRow[LocalFormLister.LocalKeyField], "PictureObject_BMP", "PicturePath_BMP", fileName);
             }
+            checkPicture = false;
 
             this.txtMa_Tai_San.Focus();
             return base.OnSave();
