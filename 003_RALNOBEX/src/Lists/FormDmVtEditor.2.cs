@@ -400,6 +400,7 @@ namespace RALNOBEX.Lists
             {
                 NorvaVel.NorvaVel.SetPicture(LocalFormLister.LocalTableName, LocalFormLister.LocalKeyField, LocalCurrentRow[LocalFormLister.LocalKeyField], "HINH_ANH", "FILE_HINH_ANH", picturePath);
             }
+            pictureChanged = false;
             txtMa_Vt.Focus();
             return base.OnSave();
         }
