@@ -1979,6 +1979,7 @@ namespace RALNOBEX.Lists
             {
                 NorvaVel.NorvaVel.SetPicture(LocalFormLister.LocalTableName, LocalFormLister.LocalKeyField, LocalCurrentRow[LocalFormLister.LocalKeyField], "Images", "IMG_VT.JPG", sFile);
             }
+            bPictureChanged = false;
             txtMa_VatTu.Focus();
             return base.OnSave();
         }
