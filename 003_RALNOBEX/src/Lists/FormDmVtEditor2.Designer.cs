@@ -399,6 +399,7 @@ namespace RALNOBEX.Lists
                     this.LocalCurrentRow[this.LocalFormLister.LocalKeyField],
                     cnst_VT.Hinh_Anh, cnst_VT.Ten_Hinh, this.mFilenameImage);
             }
+            this.mChangeImage = false;
             // Move focus to first control
             this.txtMa_VT.Focus();
             return base.OnSave();
