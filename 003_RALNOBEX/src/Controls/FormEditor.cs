@@ -426,7 +426,7 @@ namespace RALNOBEX.Controls
                         bool lb_IsAmount = true;
                         decimal ld_Rate = new EZInvoiceLibDataAccess().ExchangeRate(value, ref lb_IsAmount, DBNull.Value);
                         this.ExchangeType = lb_IsAmount;
-                        this.ExchangeRateOfBook = ld_Rate;
+                        this.ExchangeRateOfBook = ld_Rate == 0m ? 1m : ld_Rate;
                     }
                 }
             }
