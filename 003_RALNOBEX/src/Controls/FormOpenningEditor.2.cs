@@ -287,7 +287,7 @@ namespace RALNOBEX.Controls
                             // together with the rate.
                             decimal TheExchangeRate = odtaccess.ExchangeRate(this.TranCurrencyCode, ref exchType, System.DBNull.Value);
                             this.ExchangeType = exchType;
-                            this.ExchangeRateOfBook = TheExchangeRate;
+                            this.ExchangeRateOfBook = TheExchangeRate == 0m ? 1m : TheExchangeRate;
                         }
                 }
             }
