@@ -337,7 +337,7 @@ namespace RALNOBEX.Controls
                         decimal decExc = eidLibAccess.ExchangeRate(this.TranCurrencyCode as string, ref boolIsAmount, DBNull.Value);
 
                         ExchangeType = boolIsAmount;
-                        ExchangeRateOfBook = decExc;
+                        ExchangeRateOfBook = decExc == 0m ? 1m : decExc;
                     }
                 }
             }
