@@ -113,6 +113,7 @@ namespace RALNOBEX.Lists
         {
             // InsertType decides which argument of the copy form gets the code. Left-of-item rows
             // pass it first, and all other rows pass it second.
+            if (LocalCurrentRow == null) return;
             if (LocalCurrentRow["InsertType"].ToString() == EZApp.EZManager.InsertTypeLeftOfItem)
             {
                 FormDmDmSpCopy spCopy = new FormDmDmSpCopy(LocalCurrentRow["SpCode"], string.Empty);
