@@ -127,6 +127,10 @@ namespace RALNOBEX.Lists
         {
             // A row whose Id is the empty Guid passes its Code as the first argument. Every other
             // row passes it as the second, with an empty string in the other slot.
+            if (LocalCurrentRow == null)
+            {
+                return;
+            }
             if (LocalCurrentRow["Id"].ToString() == Guid.Empty.ToString())
             {
                 FormDmDmSpCopy copyForm = new FormDmDmSpCopy(LocalCurrentRow["Code"], string.Empty);
