@@ -58,7 +58,6 @@ namespace RALNOBEX.Lists
             txtThuTu.Value = LocalCurrentRow["Thu_Tu"];
             txtMa_Loai1.Value = LocalCurrentRow["Ma_Loai1"];
             txtMa_Loai2.Value = LocalCurrentRow["Ma_Loai2"];
-            txtMa_Loai2.Value = LocalCurrentRow["Ma_Loai2"];
             base.OnShow();
         }
 
@@ -108,7 +107,6 @@ namespace RALNOBEX.Lists
             objDR["Ten_Loai_TSE"] = txtTen_Loai_TSE.Value;
             objDR["Thu_Tu"] = txtThuTu.Value;
             objDR["Ma_Loai1"] = txtMa_Loai1.Value;
-            objDR["Ma_Loai2"] = txtMa_Loai2.Value;
             objDR["Ma_Loai2"] = txtMa_Loai2.Value;
             NorvaVel.DmTGTSDataAccess _objDmTGTSDataAccess = new NorvaVel.DmTGTSDataAccess();
             // A true result from ShowMessage stops here and keeps the editor open.
