@@ -38,7 +38,6 @@ namespace RALNOBEX.Lists {
 			txtHach_Toan.Value = LocalCurrentRow["Hach_Toan"];
 			txtMa_Loai1.Value = LocalCurrentRow["Ma_Loai1"];
 			txtMa_Loai2.Value = LocalCurrentRow["Ma_Loai2"];
-			txtMa_Loai2.Value = LocalCurrentRow["Ma_Loai2"];
 
 			base.OnShow ();
 		}
@@ -80,7 +79,6 @@ namespace RALNOBEX.Lists {
 			L_LocalSaveRow["Ten_TSCD2"] = txtTen_TSCD2.Value;
 			L_LocalSaveRow["Hach_Toan"] = txtHach_Toan.Value;
 			L_LocalSaveRow["Ma_Loai1"] = txtMa_Loai1.Value;
-			L_LocalSaveRow["Ma_Loai2"] = txtMa_Loai2.Value;
 			L_LocalSaveRow["Ma_Loai2"] = txtMa_Loai2.Value;
 
 			//Xử lý khi LƯU
