@@ -515,6 +515,7 @@ namespace RALNOBEX.Lists
             // Reloads the detail table for the master row's MA_CT and rebinds the grid before the
             // base reset runs.
             LocalTable = _DmTsDataAccess.GetDetailTable0(LocalCurrentRow["MA_CT"]);
+            _CurrentDetailRowIndex = -1;
             grdDetails.DataSource = new BindingSource(LocalTable, LocalTable.TableName);
             base.OnReset();
         }
