@@ -505,6 +505,11 @@ namespace RALNOBEX.Lists
 		{
 			LocalTable = LocalDataAccess.GetDetailTable0(LocalCurrentRow[7]);
 
+			// The new table starts with no tracked row, so the next CellEnter reloads the fields.
+			LocalIndexRowDetail = -1;
+			LocalCurrentRowDetail = null;
+			this.OnMovedCurrentRowDetail();
+
 			// The grid goes through a BindingSource so that OnSave can call Find and set Position.
 			GridDetail.DataSource = new BindingSource(LocalTable, LocalTable.TableName);
 
