@@ -71,7 +71,7 @@ namespace RALNOBEX.Lists
 
             DataRow curr = ((DataRowView)gridDetail.CurrentRow.DataBoundItem).Row;
             // A zero quantity counts as an unfinished row, so no new row is added after it.
-            if ((decimal)curr["So_Luong"] == 0)
+            if (curr["So_Luong"] == DBNull.Value || (decimal)curr["So_Luong"] == 0)
                 return false;
             if (gridDetail.CurrentRow.Index != gridDetail.Rows.Count - 1)
                 return false;
