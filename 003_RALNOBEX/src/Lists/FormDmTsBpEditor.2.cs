@@ -63,6 +63,8 @@ namespace RALNOBEX.Lists
             // The detail lines are reloaded for the parent's key on every reset. Any unsaved local
             // changes are dropped.
             LocalTable = dataAccess.GetDetailTable2(LocalCurrentRow[EZCONST.LocalCurrentKeyIndexColumnName]);
+            currentRowIndex = -1;
+            currentRow = null;
             // The BindingSource wraps the table so that OnSave can reposition the grid with Find.
             grdDetail.DataSource = new BindingSource(LocalTable, LocalTable.TableName);
             base.OnReset();
