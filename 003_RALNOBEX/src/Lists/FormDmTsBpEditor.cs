@@ -69,6 +69,8 @@ namespace RALNOBEX.Lists
             // The entries are reloaded for the current asset's Ma_TS, and the grid is bound again
             // on every reset.
             this.LocalTable = dmTsDataAccess.GetDetailTable2(LocalCurrentRow["Ma_TS"]);
+            currenIndex = -1;
+            dataRow = null;
 
             gridControl1.DataSource = new BindingSource(this.LocalTable, this.LocalTable.TableName);
 
