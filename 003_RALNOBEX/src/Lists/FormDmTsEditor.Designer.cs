@@ -309,6 +309,7 @@ namespace RALNOBEX.Lists
             LocalTable.AcceptChanges();
             if (isValidImage)
                 NorvaVel.NorvaVel.SetPicture(LocalFormLister.LocalTableName, LocalFormLister.LocalKeyField, masterRow[LocalFormLister.LocalKeyField], "Anh", "B", pictureFileName);
+            isValidImage = false;
             txtAssetCode.Focus();
             return base.OnSave();
         }
@@ -410,7 +411,7 @@ namespace RALNOBEX.Lists
             if (numericPeriods.NumericValue != new decimal(0))
             {
                 num5 = System.Math.Round(num4 / numericPeriods.NumericValue, EZInstance.LCAmountDecimals, System.MidpointRounding.AwayFromZero);
-                for (; num5 * numericPeriods.NumericValue < num4; ++num5)
+                for (; num5 * numericPeriods.NumericValue < num4; num5 += new decimal(1, 0, 0, false, (byte) EZInstance.LCAmountDecimals))
                     ;
             }
             numericPeriodAmount.Value = num5;
