@@ -1764,13 +1764,16 @@ namespace RALNOBEX.Lists
         /// </summary>
         private bool HandleRowTotals()
         {
-            DataRow row = ((DataRowView)grdGridDetail.CurrentRow.DataBoundItem).Row;
+            DataRow row = (grdGridDetail.CurrentRow?.DataBoundItem as DataRowView)?.Row;
 
-            // GIA_TRI is always KH_KY minus GIA_VON for the edited row. For example, 500 - 200
-            // gives 300.
-            row["GIA_TRI"] = (decimal)row["KH_KY"] - (decimal)row["GIA_VON"];
-            // A zero KHAU_HAO is filled from KH_KY. A nonzero KHAU_HAO the user entered is kept.
-            row["KHAU_HAO"] = (decimal)row["KHAU_HAO"] == 0 ? row["KH_KY"] : row["KHAU_HAO"];
+            if (row != null)
+            {
+                // GIA_TRI is always KH_KY minus GIA_VON for the edited row. For example, 500 - 200
+                // gives 300.
+                row["GIA_TRI"] = (decimal)row["KH_KY"] - (decimal)row["GIA_VON"];
+                // A zero KHAU_HAO is filled from KH_KY. A nonzero KHAU_HAO the user entered is kept.
+                row["KHAU_HAO"] = (decimal)row["KHAU_HAO"] == 0 ? row["KH_KY"] : row["KHAU_HAO"];
+            }
 
             // The totals follow the columns, not the variable names. t_vat_rate sums KH_KY,
             // t_vat_amount sums GIA_VON, t_total_amount sums GIA_TRI, and t_total_amount_vnd sums
