@@ -271,7 +271,7 @@ namespace RALNOBEX.Lists
             picturePath = dialog.FileName;
             if (!picturePath.Equals(string.Empty))
             {
-                pctHinh_Anh.BackgroundImage = new Bitmap(picturePath);
+                pctHinh_Anh.Image = new Bitmap(picturePath);
             }
             else
             {
