@@ -273,7 +273,7 @@ namespace RALNOBEX.Lists
             this.mFilenameImage = openFileDialog.FileName;
             if (!this.mFilenameImage.Equals(string.Empty))
             {
-                this.picHinh_Anh.BackgroundImage = new Bitmap(this.mFilenameImage);
+                this.picHinh_Anh.Image = new Bitmap(this.mFilenameImage);
             }
             else
             {
