@@ -808,9 +808,13 @@ namespace RALNOBEX.Lists
         private void btnSave_Action()
         {
 
-            // Only a change to the first-tier local or foreign price triggers the log, and then
+            // A change to any tier's local or foreign price triggers the log, and then
             // every tier is passed, old and new, with the current user name.
-            if (txtSPVND.NumericValue != txtSPVNDNew.NumericValue || txtForeignPrice.NumericValue != txtForeignPriceNew.NumericValue)
+            if (txtSPVND.NumericValue != txtSPVNDNew.NumericValue || txtForeignPrice.NumericValue != txtForeignPriceNew.NumericValue
+                || txtSPVND3.NumericValue != txtSPVND3New.NumericValue || txtForeignPrice3.NumericValue != txtForeignPrice3New.NumericValue
+                || txtSPVND4.NumericValue != txtSPVND4New.NumericValue || txtForeignPrice4.NumericValue != txtForeignPrice4New.NumericValue
+                || txtSPVND5.NumericValue != txtSPVND5New.NumericValue || txtForeignPrice5.NumericValue != txtForeignPrice5New.NumericValue
+                || txtSPVNDDisc.NumericValue != txtSPVNDDiscNew.NumericValue || txtForeignPriceDisc.NumericValue != txtForeignPriceDiscNew.NumericValue)
             {
                 new DmVtDataAccess().Save_Log(VMs,
                 txtSPVND.Value, txtSPVND3.Value, txtSPVND4.Value, txtSPVND5.Value, txtSPVNDDisc.Value,
