@@ -1088,12 +1088,23 @@ namespace RALNOBEX.Lists
 
         private void Save_Data()
         {
-            // Only the first column (the base-currency price of each of the three levels) decides
-            // whether a log entry is written; edits to foreign-currency columns alone close the
-            // dialog without calling Save_Log.
+            // Any column of any of the three levels, base-currency or foreign, that differs from
+            // its old value causes a log entry to be written.
             if (this.txtOldPrice1_0.NumericValue != this.txtNewPrice1_0.NumericValue
                         || this.txtOldPrice3_0.NumericValue != this.txtNewPrice3_0.NumericValue
                         || this.txtOldPrice2_0.NumericValue != this.txtNewPrice2_0.NumericValue
+                        || this.txtOldPrice1_1.NumericValue != this.txtNewPrice1_1.NumericValue
+                        || this.txtOldPrice1_2.NumericValue != this.txtNewPrice1_2.NumericValue
+                        || this.txtOldPrice1_3.NumericValue != this.txtNewPrice1_3.NumericValue
+                        || this.txtOldPrice1_4.NumericValue != this.txtNewPrice1_4.NumericValue
+                        || this.txtOldPrice2_1.NumericValue != this.txtNewPrice2_1.NumericValue
+                        || this.txtOldPrice2_2.NumericValue != this.txtNewPrice2_2.NumericValue
+                        || this.txtOldPrice2_3.NumericValue != this.txtNewPrice2_3.NumericValue
+                        || this.txtOldPrice2_4.NumericValue != this.txtNewPrice2_4.NumericValue
+                        || this.txtOldPrice3_1.NumericValue != this.txtNewPrice3_1.NumericValue
+                        || this.txtOldPrice3_2.NumericValue != this.txtNewPrice3_2.NumericValue
+                        || this.txtOldPrice3_3.NumericValue != this.txtNewPrice3_3.NumericValue
+                        || this.txtOldPrice3_4.NumericValue != this.txtNewPrice3_4.NumericValue
                 )
             {
                 NorvaVel.DmVtDataAccess NguE = new NorvaVel.DmVtDataAccess();
