@@ -293,10 +293,10 @@ namespace RALNOBEX.Opening
                     mQuantityConversion = (decimal)txtItemCode.GetFieldData("Factor4");
                 else if (txtQuantityUnitText.Value.Equals(txtItemCode.GetFieldData("StdUnit5")))
                     mQuantityConversion = (decimal)txtItemCode.GetFieldData("Factor5");
-                // Single-column mode: a positive factor multiplies and a zero or negative one
+                // Single-column mode: a positive or zero factor multiplies and a negative one
                 // divides by its absolute value. With a total of 3, factor 12 gives 36 and factor
                 // -12 gives 0.25, rounded to QuantityDecimals with midpoints away from zero.
-                txtOriginalQuantity.Value = decimal.Round(mQuantityConversion > 0 ? txtTotalQuantityItem.NumericValue * mQuantityConversion : txtTotalQuantityItem.NumericValue / Math.Abs(mQuantityConversion), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
+                txtOriginalQuantity.Value = decimal.Round(mQuantityConversion >= 0 ? txtTotalQuantityItem.NumericValue * mQuantityConversion : txtTotalQuantityItem.NumericValue / Math.Abs(mQuantityConversion), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
             }
             else if (!string.IsNullOrEmpty(txtItemCode.GetFieldData("StdUnit2").ToString()))
             {
