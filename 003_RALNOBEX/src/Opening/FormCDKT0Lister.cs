@@ -54,7 +54,7 @@ namespace RALNOBEX.Opening
 					new object[] { "NO_NT", EZInstance.GetTextString(1974, false) + "." + EZInstance.GetTextString(638, true), NoneID, EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
 					new object[] { "CO_NT", EZInstance.GetTextString(1974, false) + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
 					new object[] { "CLN", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(638, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 },						
-					new object[] { "CLN", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 }						
+					new object[] { "CLC", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 }						
 				};
 
                 LocalColNames = cvn;
@@ -77,7 +77,7 @@ namespace RALNOBEX.Opening
 					    new object[] { "NO_NT", EZInstance.GetTextString(1974, false) + "." + EZInstance.GetTextString(638, true), NoneID, EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
 					    new object[] { "CO_NT", EZInstance.GetTextString(1974, false) + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
 					    new object[] { "CLN", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(638, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 },						
-					    new object[] { "CLN", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 }						
+					    new object[] { "CLC", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 }						
 				    };
 
                     LocalColNames = cvn;
@@ -99,7 +99,7 @@ namespace RALNOBEX.Opening
 		                new object[] { "NO_NT", EZInstance.GetTextString(1974, false) + "." + EZInstance.GetTextString(638, true), NoneID, EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
 		                new object[] { "CO_NT", EZInstance.GetTextString(1974, false) + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
 		                new object[] { "CLN", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(638, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 },						
-		                new object[] { "CLN", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 }						
+		                new object[] { "CLC", EZInstance.GetTextString(947, false) + "_" + EZInstance.OpeningDateOfEnterprise.Year.ToString() + "." + EZInstance.GetTextString(639, true), NoneID, EZInstance.TextNumericFormat.LocalAmount, false, 110 }						
 					};
 
                     LocalColNames = cvn;
