@@ -206,7 +206,7 @@ namespace RALNOBEX.Opening
 				//
 				// Import dữ liệu từ máy tính lên DataGridBrowser
 				//
-				ImportToGrid(loOpenFileDialog.FileName);
+				bool lbImported = ImportToGrid(loOpenFileDialog.FileName);
 				//
 				// Khôi phục lại định dạng cũ
 				//
@@ -221,7 +221,7 @@ namespace RALNOBEX.Opening
 				// restore the local CurrentCulture from loCultureInfo
 				//
 				System.Threading.Thread.CurrentThread.CurrentCulture = loCultureInfo;
-				MessageBox.Show(EZInstance.GetTextString(1732), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				if (lbImported) MessageBox.Show(EZInstance.GetTextString(1732), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 			//
 			// Display active row after importing from excel file
@@ -298,6 +298,8 @@ namespace RALNOBEX.Opening
 					MessageBox.Show(EZInstance.GetTextString(230) + gp(-1796285374) + liRowIndex.ToString() + gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
+				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
 			}
 			loExcelApplication.Workbooks.Close();
 			loExcelApplication.Quit();
