@@ -86,7 +86,7 @@ namespace RALNOBEX.Opening
             // quality, moisture, alcohol.
             this.LocalColNames = new object[][]
                             {
-                                new object[] {"VatTuID", EZInstance.GetTextString(284,true), Type_Lib.TYPE_DATETIME, null,false,62},
+                                new object[] {"VatTuID", EZInstance.GetTextString(284,true), Type_Lib.TYPE_STRING, null,false,62},
                                 new object[] {"VatTuName",  EZInstance.GetTextString(340,false) + " / "  + EZInstance.GetTextString(644,true), Type_Lib.TYPE_STRING, null,false,80},
                                 new object[] {"GhiChu",  EZInstance.GetTextString(340,false) + " / "  + EZInstance.GetTextString(1184,true), Type_Lib.TYPE_STRING, null,false,300},
                                 new object[] {"DVTID",  EZInstance.GetTextString(340,false) + " / "  + EZInstance.GetTextString(334,true), Type_Lib.TYPE_STRING, null,false,40},
