@@ -310,7 +310,7 @@ namespace RALNOBEX.Opening
                     ArrayData[9] = LC_Amount;
                     ArrayData[10] = ",";
                     ArrayData[11] = ACC_LC_DISTINCT;
-                    ArrayData[12] = "'0'";
+                    ArrayData[12] = ",'0'";
                     rows = String.Concat(ArrayData);
                     // Every 1000 data rows the batch is sent and rows is reset to the header text,
                     // so no single statement grows past 1000 rows.
