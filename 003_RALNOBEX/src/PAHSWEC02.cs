@@ -142,7 +142,7 @@ namespace RALNOBEX
                         // through the *Pos flags.
                         item.itemTotalAmountWithoutTax = Math.Abs((decimal)dr[EZInstance.CN_Lib_OriginalAmount] - (decimal)dr[EZInstance.CN_Lib_DiscAmount_Body]);
                         item.taxAmount = Math.Abs((decimal)dr[EZInstance.CN_Lib_VatAmount] - (decimal)dr[EZInstance.CN_Lib_VatAmount_CK]);
-                        item.itemTotalAmountWithTax = Math.Abs((decimal)dr[EZInstance.CN_Lib_OriginalAmount] + (decimal)dr[EZInstance.CN_Lib_VatAmount] - (decimal)dr[EZInstance.CN_Lib_VatAmount_CK]);
+                        item.itemTotalAmountWithTax = Math.Abs((decimal)dr[EZInstance.CN_Lib_OriginalAmount] - (decimal)dr[EZInstance.CN_Lib_DiscAmount_Body] + (decimal)dr[EZInstance.CN_Lib_VatAmount] - (decimal)dr[EZInstance.CN_Lib_VatAmount_CK]);
                     }
                     item.itemNote = string.Empty;
 
