@@ -912,8 +912,17 @@ namespace RALNOBEX
             XmlNodeList xmlNodeList = xmlDocument.GetElementsByTagName("Signature");
             signedXml.LoadXml((XmlElement)xmlNodeList[0]);
 
-            // Check the signature and return the result.
-            return signedXml.CheckSignature();
+            // Check the signature against the embedded certificate, validating the certificate as well, and return the result.
+            foreach (KeyInfoClause clause in signedXml.KeyInfo)
+            {
+                KeyInfoX509Data x509Data = clause as KeyInfoX509Data;
+                if (x509Data != null && x509Data.Certificates != null && x509Data.Certificates.Count > 0)
+                {
+                    return signedXml.CheckSignature((X509Certificate2)x509Data.Certificates[0], false);
+                }
+            }
+
+            return false;
         }
 
         public static bool downloadFromWeb(string URL, string file, string targetFolder)
