@@ -170,6 +170,11 @@ namespace RALNOBEX
             return true;
         }
 
+        private static string FailureJson(string error)
+        {
+            return new JObject(new JProperty("success", false), new JProperty("error", error)).ToString();
+        }
+
         public static string PostApi(string action, string data, string username, string password)
         {
             string loginResponse = string.Empty;
@@ -177,17 +182,24 @@ namespace RALNOBEX
             // username and password parameters are not used for it.
             loginResponse = MakeAuthentication(_EInvoiceServiceUrl, _EInvoiceSystemCode, _EInvoiceAuthorization);
             // MakeAuthentication returns "Exception" on a 401; any login response containing that
-            // word is passed back to the caller unparsed as the result.
+            // word is passed back to the caller as a failure result.
             if(loginResponse.Contains("Exception"))
             {
-                return loginResponse;
+                return FailureJson(loginResponse);
             }
-            JObject loginObj = JObject.Parse(loginResponse);
+            JObject loginObj;
+            try
+            {
+                loginObj = JObject.Parse(loginResponse);
+            }
+            catch (JsonException)
+            {
+                return FailureJson("Lỗi đăng nhập hệ thống: " + loginResponse + @" Vui lòng thử lại");
+            }
             if (!(bool)loginObj["success"])
             {
-                // A failed login comes back as a plain sentence, not JSON, so callers that parse
-                // the result will throw on this text.
-                return "Lỗi đăng nhập hệ thống: " + loginObj["error"].ToString() + @" Vui lòng thử lại";
+                // A failed login comes back as a failure result carrying the error text.
+                return FailureJson("Lỗi đăng nhập hệ thống: " + loginObj["error"].ToString() + @" Vui lòng thử lại");
             }
 
             var client = new RestClient(_EInvoiceServiceUrl);
@@ -202,11 +214,11 @@ namespace RALNOBEX
             IRestResponse response = client.Execute(request);
 
             loginResponse = response.Content;
-            // Any status other than 200 replaces the body with "Exception", so callers see
-            // non-JSON text instead of the server's error body.
+            // Any status other than 200 replaces the body with a failure result carrying the
+            // status and the server's body.
             if (response.StatusCode != HttpStatusCode.OK)
             {
-                loginResponse = "Exception";
+                loginResponse = FailureJson("Exception: " + response.StatusCode.ToString() + " " + response.Content);
             }
             
             return loginResponse;
@@ -418,9 +430,8 @@ namespace RALNOBEX
             this.note = master["NOTE"].ToString();
             this.templateNo = _Lib.RedInvoiceForm.ToString();
             this.serialNo = master["RefInvoiceSignSerial"].ToString();
-            // The cast to int drops any fractional part of the exchange rate before it is stored
-            // in the double field.
-            this.exchangeRate = (int)((decimal)master["ExchangeRate"]);
+            // The exchange rate is stored in the double field with its fractional part kept.
+            this.exchangeRate = (double)((decimal)master["ExchangeRate"]);
             this.paymentMethod = _Lib.CustomerPaymentMethod.ToString();
             this.paymentDate = ((DateTime)master["InvoiceDate"]).ToString("yyyy-MM-dd");
             // Total before tax is turnover less the order discount. Example: 5000 - 500 = 4500.
