@@ -520,9 +520,9 @@ namespace RALNOBEX
             }
             if (po_Value.GetType() == typeof(int))
             {
-                return ((int)po_Value).ToString("################0." + decimals.ToString("N0")).Trim().Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator, string.Empty).Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
+                return ((int)po_Value).ToString("################0." + new string('0', decimals)).Trim().Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator, string.Empty).Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
             }
-            return ((decimal)po_Value).ToString("################0." + decimals.ToString("N0")).Trim().Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator, string.Empty).Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
+            return ((decimal)po_Value).ToString("################0." + new string('0', decimals)).Trim().Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberGroupSeparator, string.Empty).Replace(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
         }
         public static string ConvertHTKKTTaxcode(string taxCode)
         {
@@ -617,7 +617,7 @@ namespace RALNOBEX
         {
             xmlDocument.PreserveWhitespace = true;
             System.Security.Cryptography.Xml.SignedXml signedXml = new System.Security.Cryptography.Xml.SignedXml(xmlDocument);
-            XmlNodeList nodeList = xmlDocument.GetElementsByTagName(System.Security.Cryptography.Xml.SignedXml.XmlDsigNamespaceUrl);
+            XmlNodeList nodeList = xmlDocument.GetElementsByTagName("Signature", System.Security.Cryptography.Xml.SignedXml.XmlDsigNamespaceUrl);
             signedXml.LoadXml((XmlElement)nodeList[0]);
             return signedXml.CheckSignature();
         }
