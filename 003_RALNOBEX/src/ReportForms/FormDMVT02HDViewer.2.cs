@@ -48,14 +48,15 @@ namespace RALNOBEX.ReportForms
                 if(DataGridBrowser.SelectedRows != null && DataGridBrowser.SelectedRows.Count > 0)
                 {
                     string ps_Stt_CtHD_List = "|";
+                    So_CtHD_List = string.Empty;
                     foreach (DataGridViewRow Row in DataGridBrowser.SelectedRows)
                     {
                         // The Stt list starts and ends with "|", e.g. keys 7 and 9 give "|7|9|",
                         // so every key can be matched as "|key|". Rows come in SelectedRows order,
                         // which need not match grid order.
                         ps_Stt_CtHD_List = ps_Stt_CtHD_List + (((DataRowView)Row.DataBoundItem).Row["Stt_HD"]).ToString() + "|" ;
-                        // So_CtHD_List is a field and is never reset here, so each read of
-                        // Stt_CtHD_List appends the selected numbers again.
+                        // So_CtHD_List is a field; it is cleared above, so each read of
+                        // Stt_CtHD_List rebuilds it from the current selection.
                         So_CtHD_List = So_CtHD_List + (((DataRowView)Row.DataBoundItem).Row["So_Ct"]).ToString() + "|";
                     }
                     // So_CtHD_List loses only its trailing "|", e.g. "A1|B2"; unlike the key list
