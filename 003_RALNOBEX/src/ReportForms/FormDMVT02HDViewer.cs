@@ -28,8 +28,9 @@ namespace RALNOBEX.ReportForms
                     // The list starts and ends with a comma; two selected rows with quantities 5
                     // and 3 give ",5,3,".
                     String re = ",";
-                    // Reading this property also appends each selected row's So_CtHD to
-                    // So_CtHD_List, then drops that field's last comma.
+                    // Reading this property also rebuilds So_CtHD_List from each selected row's
+                    // So_CtHD, then drops that field's last comma.
+                    So_CtHD_List = String.Empty;
                     foreach (DataGridViewRow tempr in DataGridBrowser.SelectedRows)
                     {
                         // Each selected row must be bound to a DataRowView whose row has So_Luong
