@@ -96,8 +96,8 @@ namespace RALNOBEX.ReportForms
             this.txmMa_Dt_Name.Value = this.txmMa_Dt.GetFieldData("Ma_Dt_Name");
             this.txmMa_Nh_Dt_Name.Value = this.txmMa_Nh_Dt.GetFieldData("Ma_Nh_Dt_Name");
             // This constructor opens with the report already built from the passed filters. The
-            // bucket period is not passed in, so it keeps whatever value InitializeComponent
-            // loaded.
+            // bucket period is not passed in, so it takes the same default of 7 as a fresh screen.
+            this.numSoNamThuHien.Value = 7;
             this.OnMakeReport();
         }
         #endregion
