@@ -36,6 +36,7 @@ namespace RALNOBEX.ReportForms
             // CurrencyIndex is set before the OnMakeReport call at the end of this constructor, so
             // the header prefix choice and the data query both use the caller's mode.
             this.CurrencyIndex = pi_Loai_Tte;
+            txt_So_Bt.Value = 7;
             dtp_Ngay_Ct1.Value = pd_Ngay_Ct1;
             dtp_Ngay_Ct2.Value = pd_Ngay_Ct2;
             txt_Tk.Value = ps_Tk;
