@@ -627,7 +627,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch3.OldValue = (object)null;
             this.textSearch3.Size = new Size(100, 20);
             this.textSearch3.TabIndex = 13;
-            this.textSearch3.TableName = "StcGrp3";
+            this.textSearch3.TableName = "Ar1CstMst";
             this.textSearch3.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.textSearch3.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.textSearch3.Value = componentResourceManager.GetObject("textSearch3.Value");
