@@ -441,7 +441,7 @@ namespace RALNOBEX.ReportForms
         {
             DataRow SelectedRow = ((DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
             object ItemCode = SelectedRow["ITM_CODE"];
-            if (ItemCode == null)
+            if (ItemCode == null || ItemCode == DBNull.Value)
                 return;
 
             // Type 2 opens the sales detail screen with this form's title, report file and serial.
