@@ -27,6 +27,7 @@ namespace RALNOBEX.ReportForms
 	public class FormKCT01SCViewer : RALNOBEX.Controls.FormReportViewer
 	{
 		IContainer components;
+        private object m_Ma_Ct = string.Empty;
         private LabelControl lbl_Loai_Tte;
         private TextOption txt_Loai_Tte;
         private TextControl v_Ma_Tk_Def;
@@ -64,6 +65,7 @@ namespace RALNOBEX.ReportForms
             InitializeComponent();
 
             CurrencyIndex = pi_Loai_Tte;
+            m_Ma_Ct = ps_Ma_Ct;
             txt_Ngay_Ct1.Value = pd_Ngay_Ct1;
             txt_Ngay_Ct2.Value = pd_Ngay_Ct2;
             txt_Ma_Tk.Value = ps_Tk;
@@ -159,11 +161,11 @@ namespace RALNOBEX.ReportForms
             NorvaVel.ReportDataAccess obj = new NorvaVel.ReportDataAccess();
 
             // LocalTable must be set before base.OnMakeReport runs. The slot after the two dates
-            // is passed as an empty string.
+            // holds the voucher type, empty unless one was given to the constructor.
             LocalTable = obj.KCT01SC_Get(this.EZInstance.Subsidiaries,
                                        txt_Ngay_Ct1.Value,
                                        txt_Ngay_Ct2.Value,
-                                       string.Empty,
+                                       m_Ma_Ct,
                                        txt_Ma_Tk.Value,
                                        txt_Ma_Tk_Du.Value,
                                        txt_Loai_Tte.Value,
