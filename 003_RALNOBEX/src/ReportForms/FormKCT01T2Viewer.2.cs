@@ -367,9 +367,9 @@ namespace RALNOBEX.ReportForms
                         Result += ((DataRowView)Selected.DataBoundItem).Row["@ROWSERNO"] + ", ";
 
                 // Strips the trailing ", " left by the loop, so three selected rows give "1, 2,
-                // 3". If every selected row has an empty @ROWSERNO, Result is still empty and
-                // Substring throws because the length would be -2.
-                Result = Result.Substring(0, Result.Length - 2);
+                // 3". If every selected row has an empty @ROWSERNO, Result stays empty.
+                if (Result.Length > 0)
+                    Result = Result.Substring(0, Result.Length - 2);
             }
 
             return Result;
