@@ -443,7 +443,7 @@ namespace RALNOBEX.ReportForms
                 // Multi-select joins the codes with "','" and cuts the last two characters, so
                 // codes A and B give "A','B','" and then "A','B'". A single selection returns a
                 // bare code with no quotes.
-                Code = Code.Substring(0, Code.Length - 2);
+                Code = Code.Length > 0 ? Code.Substring(0, Code.Length - 2) : Code;
             }
 
             return Code;
