@@ -450,7 +450,7 @@ namespace RALNOBEX.ReportForms
 		{
 			DataRow lb_Row = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row;
 			object lb_ItemCode = lb_Row["SUB_CODE"];
-			if (lb_ItemCode == null)
+			if (lb_ItemCode == null || string.IsNullOrEmpty(lb_ItemCode.ToString()))
 			{ return; }
 			// VAT_DIV 2 opens FormKCT01Viewer with this form's title, file and serial. VAT_DIV 6
 			// opens FormKCT01NBViewer with its own title and the "KCT01-NB" file. Any other value
