@@ -76,8 +76,8 @@ namespace RALNOBEX.ReportForms
         }
  
         /// <summary>
-        /// Opens already filtered and runs the report at once. ps_Ma_Ct is accepted but never
-        /// stored, so the voucher-type list stays DBNull.Value. The name boxes are filled from the
+        /// Opens already filtered and runs the report at once. ps_Ma_Ct is stored as the
+        /// voucher-type list. The name boxes are filled from the
         /// code boxes, which means the codes must be set before the GetFieldData calls.
         /// CurrencyIndex is set before OnMakeReport because the query receives it.
         /// </summary>
@@ -92,6 +92,7 @@ namespace RALNOBEX.ReportForms
             this.txtNoCo.Value = ps_No_Co;
             this.txtMaDt.Value = ps_Ma_Dt;
             this.txtMaDtDu.Value = ps_Ma_Dt_Du;
+            this.maCtList = ps_Ma_Ct;
             this.txtTenTk.Value = this.txtTk.GetFieldData("tk");
             this.txtTenTkDu.Value = this.txtTkDu.GetFieldData("tk");
             this.txtTenMaDt.Value = this.txtMaDt.GetFieldData("ma_dt");
@@ -119,6 +120,7 @@ namespace RALNOBEX.ReportForms
             this.maHd = ps_Ma_Hd;
             this.maKm = ps_Ma_Km;
             this.maSp = ps_Ma_Sp;
+            this.maCtList = ps_Ma_Ct;
             this.txtTenTk.Value = this.txtTk.GetFieldData("tk");
             this.txtTenTkDu.Value = this.txtTkDu.GetFieldData("tk");
             this.txtTenMaDt.Value = this.txtMaDt.GetFieldData("ma_dt");
