@@ -75,6 +75,7 @@ namespace RALNOBEX.ReportForms
             txtDbCr.Value = ps_No_Co;
             txtCustID.Value = ps_Ma_Dt;
             txtCustIDSearch.Value = ps_Ma_Dt_Du;
+            userMa_Ct_List = ps_Ma_Ct;
 
             // Runs after the codes are assigned, because each lookup reads from the control whose
             // value was just set.
@@ -118,6 +119,7 @@ namespace RALNOBEX.ReportForms
 
             // These go into the same fields the dialog edits, so the dialog opens with them. Their
             // names stay DBNull until the dialog returns them.
+            userMa_Ct_List = ps_Ma_Ct;
             userMa_Bp = ps_Ma_Bp;
             userMa_Hd = ps_Ma_Hd;
             userMa_Km = ps_Ma_Km;
