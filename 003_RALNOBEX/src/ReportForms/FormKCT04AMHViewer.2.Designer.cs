@@ -35,7 +35,7 @@ namespace RALNOBEX.ReportForms
         public FormKCT04AMHViewer()
         {
             InitializeComponent();
-            tsch_Dpt_Cd.Value = "DEFAULT_CODE";
+            tsch_Dpt_Cd.Value = string.Empty;
             tctl_Dpt_Nm.Value = tsch_Dpt_Cd.GetFieldData("Pdp_Cd");
             tdtm_Paper_Dt1.Value = EZInstance.StartWorkingDate;
             tdtm_Paper_Dt2.Value = EZInstance.EndWorkingDate;
