@@ -277,7 +277,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		lblNgayCt2.Name = "lblD_NGAY_CT2";
 		lblNgayCt2.Size = new System.Drawing.Size(100, 28);
 		lblNgayCt2.TabIndex = 97;
-		lblNgayCt2.Text = "LBL_TU_NGAY";
+		lblNgayCt2.Text = "LBL_DEN_NGAY";
 		lblNgayCt2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 		lblNgayCt2.TextStringID = 272;
 		txtNgayCt1.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
@@ -295,7 +295,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		lblNgayCt1.Name = "lblD_NGAY_CT1";
 		lblNgayCt1.Size = new System.Drawing.Size(100, 28);
 		lblNgayCt1.TabIndex = 98;
-		lblNgayCt1.Text = "LBL_DEN_NGAY";
+		lblNgayCt1.Text = "LBL_TU_NGAY";
 		lblNgayCt1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 		lblNgayCt1.TextStringID = 273;
 		txtTenBp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
