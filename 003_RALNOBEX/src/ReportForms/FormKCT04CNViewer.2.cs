@@ -417,7 +417,7 @@ namespace RALNOBEX.ReportForms
             this.txtEmployGr3.OldValue = null;
             this.txtEmployGr3.Size = new Size(100, 20);
             this.txtEmployGr3.TabIndex = 6;
-            this.txtEmployGr3.TableName = "App11_Employ_Gr1_t";
+            this.txtEmployGr3.TableName = "App11_Employ_Gr3_t";
             this.txtEmployGr3.TextDisplay = this.txtEmployGr3_Desc;
             this.txtEmployGr3.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.txtEmployGr3.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
