@@ -72,6 +72,7 @@ namespace RALNOBEX.ReportForms
 
             // Set before OnMakeReport below, because CurrencyIndex is passed to KCT04_Get.
             CurrencyIndex = pi_Loai_Tte;
+            this.ps_Loai_Tte.Value = pi_Loai_Tte.ToString();
 
             // "this." is required here: the parameters share the field names, so without it the
             // value would be assigned back to the parameter.
