@@ -627,11 +627,11 @@ namespace RALNOBEX.ReportForms
             if (string.IsNullOrEmpty(txt_MA_BP_DAU.Value.ToString()))
                 StimulReport["ContractCodeFrom"] = string.Empty;
             else
-                StimulReport["ContractCodeFrom"] = EZInstance.GetReportString(324) + ": " + EZInstance.MergeReportString(txt_TEN_HD_CUOI.Value, txt_MA_BP_DAU.GetFieldData("TEN_HD")) + ", " + txt_MA_BP_DAU.Value + ";";
+                StimulReport["ContractCodeFrom"] = EZInstance.GetReportString(324) + ": " + EZInstance.MergeReportString(txt_TEN_HD_CUOI.Value, txt_MA_BP_DAU.GetFieldData("TEN_BP")) + ", " + txt_MA_BP_DAU.Value + ";";
             if (string.IsNullOrEmpty(txt_MA_HD_DAU.Value.ToString()))
                 StimulReport["OrganUnitTo"] = string.Empty;
             else
-                StimulReport["OrganUnitTo"] = EZInstance.GetReportString(1040) + ": " + EZInstance.MergeReportString(txt_TEN_HD_DAU.Value, txt_MA_HD_DAU.GetFieldData("TEN_BP")) + ", " + txt_MA_HD_DAU.Value + ";";
+                StimulReport["OrganUnitTo"] = EZInstance.GetReportString(1040) + ": " + EZInstance.MergeReportString(txt_TEN_HD_DAU.Value, txt_MA_HD_DAU.GetFieldData("TEN_HD")) + ", " + txt_MA_HD_DAU.Value + ";";
             if (string.IsNullOrEmpty(txt_MA_HD_CUOI.Value.ToString()))
                 StimulReport["ContractCodeTo"] = string.Empty;
             else
