@@ -52,6 +52,9 @@ namespace RALNOBEX.ReportForms
             this.CurrencyIndex = pi_Loai_Tte;
             this.txtStartDate.Value = pd_Ngay_Ct1;
             this.txtEndDate.Value = pd_Ngay_Ct2;
+            this.txtRefCode.Value = ps_Ma_Ct;
+            this.txtRefNo1.Value = ps_So_Ct1;
+            this.txtRefNo2.Value = ps_So_Ct2;
             // The account name is looked up from this code on the next line, so the code has to be
             // assigned first.
             this.txtAccountCode.Value = ps_Tk;
