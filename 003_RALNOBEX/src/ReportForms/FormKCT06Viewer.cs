@@ -31,6 +31,10 @@ namespace RALNOBEX.ReportForms
             dtpNgayCt2.Value = pd_Ngay_Ct1;
             dtpNgayCt1.Value = pd_Ngay_Ct2;
 
+            txtMa_Ct.Value = ps_Ma_Ct;
+            txtSo_Ct1.Value = ps_So_Ct1;
+            txtSo_Ct2.Value = ps_So_Ct2;
+
             txtTk.Value = ps_Tk ;
 
             // The account name is filled in before OnMakeReport runs, so the report gets the name
