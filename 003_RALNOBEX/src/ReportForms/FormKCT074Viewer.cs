@@ -30,9 +30,9 @@ namespace RALNOBEX.ReportForms {
             base.OnGenerateColumns();
         }
         protected override void OnMakeReport() {
-            // Saved for the next screen. The casts throw if a date box holds no DateTime.
-            EZInstance.StartWorkingDate = (DateTime)StartDate.Value;
-            EZInstance.EndWorkingDate = (DateTime)EndDate.Value;
+            // Saved for the next screen. A date box holding no DateTime keeps the saved value.
+            EZInstance.StartWorkingDate = StartDate.Value as DateTime? ?? EZInstance.StartWorkingDate;
+            EZInstance.EndWorkingDate = EndDate.Value as DateTime? ?? EZInstance.EndWorkingDate;
             DateTimeString = EZInstance.GetReportString(273) + ": " + String.Format("{0:dd/MM/yyyy}", StartDate.Value)
                 + ": " + EZInstance.GetReportString(1322) + ": " + String.Format("{0:dd/MM/yyyy}", EndDate.Value);
             var data_access = new ReportDataAccess();
