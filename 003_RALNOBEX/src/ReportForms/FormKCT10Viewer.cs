@@ -19,7 +19,8 @@ namespace RALNOBEX.ReportForms
         private object mo_Ma_Ct_List = DBNull.Value;
         /// <summary>
         /// These criteria start as DBNull.Value, and KCT10_Get receives DBNull.Value for any
-        /// criterion the user has not set. Only the dialog in OnExpression changes them. The
+        /// criterion the user has not set. Only the parameterized constructor and the dialog in
+        /// OnExpression change them. The
         /// mo_Ten_ fields are never sent to the query; they only travel to and from the dialog.
         /// </summary>
         private object mo_So_Ct1 = DBNull.Value;
@@ -80,6 +81,18 @@ namespace RALNOBEX.ReportForms
             txtTkDu.Value = ps_Tk_Du;
             txtNoCo.Value = ps_No_Co;
             txtMaDt.Value = ps_Ma_Dt;
+            mo_Ma_Ct_List = ps_Ma_Ct;
+            mo_So_Ct1 = ps_So_Ct1;
+            mo_So_Ct2 = ps_So_Ct2;
+            mo_TTien_Nt1 = pn_So_Tien1;
+            mo_TTien_Nt2 = pn_So_Tien2;
+            mo_Ma_Hd = ps_Ma_Hd;
+            mo_Ma_Bp = ps_Ma_Bp;
+            mo_Ma_Km = ps_Ma_Km;
+            mo_Ma_Sp = ps_Ma_Sp;
+            mo_Dien_Giai = ps_Dien_Giai;
+            mo_Desc_EN = ps_Desc_EN;
+            mo_Ong_Ba = ps_Ong_Ba;
 
             //Lấy ra tên, Diễn giải
             txtTenTk.Value = txtTk.GetFieldData("Ten_Tk");
