@@ -406,10 +406,10 @@ namespace RALNOBEX.ReportForms
 			// The name boxes are filled by hand here because the codes were set in code rather
 			// than typed. Each reads the lookup row found for the code just assigned, so these
 			// lines must follow the Value assignments above.
-			this.txtCustomerSupplierName.Value = this.txtCustomerSupplier.GetFieldData( "Ma_Tk" );
-			this.txtItemName.Value = this.txtItem.GetFieldData( "Ma_Sp" );
-			this.txtVendorCode.Value = this.txtVendor.GetFieldData( "Ma_Nh_Dt" );
-			this.txtDescription.Value = this.txtBank.GetFieldData( "Ma_Dt" );
+			this.txtCustomerSupplierName.Value = this.txtCustomerSupplier.GetFieldData( "Ten_Tk" );
+			this.txtItemName.Value = this.txtItem.GetFieldData( "Ten_Sp" );
+			this.txtVendorCode.Value = this.txtVendor.GetFieldData( "Ten_Nh_Dt" );
+			this.txtDescription.Value = this.txtBank.GetFieldData( "Ten_Dt" );
 			// Runs last so that every filter and the currency mode are in place before the query.
 			this.OnMakeReport();
 		}
