@@ -21,7 +21,7 @@ namespace RALNOBEX.ReportForms
 				new object[] { "CustomerName",EZInstance.GetTextString(322,false) + " " + EZInstance.GetTextString(323, true),"Description", null},
 				new object[] { "TransactionType",EZInstance.GetTextString(322,false) + " " + EZInstance.GetTextString(2090, true),"Description", null},
 				new object[] { "VoucherNoS",EZInstance.GetTextString(2098, true)  , "Description", null},
-				new object[] { "FCurAmount",EZInstance.GetTextString(2099, true)  , "Name", EZInstance.TextNumericFormat.Quantity},
+				new object[] { "FCurAmount",EZInstance.GetTextString(2099, true)  , "Name", EZInstance.TextNumericFormat.ForeignAmount},
 			};
             base.OnGenerateColumns();
         }
