@@ -51,8 +51,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writes the chosen date back to the shared end working date, so the next report
-            // screen opens on it. The cast throws if the date box has no DateTime value.
-            EZInstance.EndWorkingDate = (DateTime)txtWorkingDate.Value;
+            // screen opens on it. Nothing is written back if the date box has no DateTime value.
+            if (txtWorkingDate.Value is DateTime)
+                EZInstance.EndWorkingDate = (DateTime)txtWorkingDate.Value;
             DateTimeString = EZInstance.GetReportString(272) + @"  -  " + string.Format(@"{0:dd/MM/yyyy}", txtWorkingDate.Value);
 
             NorvaVel.ReportDataAccess UpdateDataAccess = new NorvaVel.ReportDataAccess();
