@@ -45,7 +45,7 @@ namespace RALNOBEX.ReportForms
                 new object[] { "N_RECEIVING_QUANTITY", EZInstance.GetTextString(2101, false) + " - " + EZInstance.GetTextString(2119, true), "char", null },
                 new object[] { "N_RECEIVING_AMOUNT", EZInstance.GetTextString(2101, false) + " - " + EZInstance.GetTextString(2120, true), "char", null },
                 new object[] { "N_ISSUING_QUANTITY", EZInstance.GetTextString(2101, false) + " - " + EZInstance.GetTextString(2039, true), "char", null },
-                new object[] { "N_BALANCE_QUANTITY", EZInstance.GetTextString(2102, true), "date", null }
+                new object[] { "N_BALANCE_QUANTITY", EZInstance.GetTextString(2102, true), "char", null }
             };
             base.OnGenerateColumns();
         }
