@@ -196,7 +196,7 @@ namespace RALNOBEX.ReportForms
                 {
                     // A column taking the else-branch fills from dOffset to the paper edge, so
                     // rounding of the scaled widths leaves no gap at the right margin.
-                    if (nSubCol != (LocalFieldTable.Rows.Count - 1) && (LocalFieldTable.Rows.Count <= 2 || nSubCol != 1) && (LocalFieldTable.Rows.Count <= 2 || nSubCol != 5))
+                    if (nSubCol != (LocalFieldTable.Rows.Count - 1) && (LocalFieldTable.Rows.Count > 2 || nSubCol != 1) && (LocalFieldTable.Rows.Count <= 2 || nSubCol != 5))
                         dWidth = Math.Round(ColWidth * dRatio, 2);
                     else
                         dWidth = (dPaperMaxX - dOffset);
