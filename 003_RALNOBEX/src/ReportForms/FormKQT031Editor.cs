@@ -132,14 +132,14 @@ namespace RALNOBEX.ReportForms
 			// 
 			// txtMa_Loai2
 			// 
-			this.txtMa_Loai2.FirstFilter = "Ma_Loai = 3";
+			this.txtMa_Loai2.FirstFilter = "Ma_Loai = 2";
 			this.txtMa_Loai2.Location = new System.Drawing.Point(259, 405);
 			this.txtMa_Loai2.Size = new System.Drawing.Size(134, 20);
 			this.txtMa_Loai2.TabIndex = 18;
 			// 
 			// txtMa_Loai1
 			// 
-			this.txtMa_Loai1.FirstFilter = "Ma_Loai = 3";
+			this.txtMa_Loai1.FirstFilter = "Ma_Loai = 1";
 			this.txtMa_Loai1.Location = new System.Drawing.Point(123, 405);
 			this.txtMa_Loai1.Size = new System.Drawing.Size(133, 20);
 			this.txtMa_Loai1.TabIndex = 17;
