@@ -599,22 +599,22 @@ namespace RALNOBEX.ReportForms
                 StimulReport["TaxCode"] = string.Empty;
             else
                 StimulReport["TaxCode"] = this.textControl4.Value;
-            if(string.IsNullOrEmpty(this.textControl5.Value.ToString()))
+            if(string.IsNullOrEmpty(this.textControl2.Value.ToString()))
                 StimulReport["Contact"] = string.Empty;
             else
-                StimulReport["Contact"] = this.textControl5.Value;
-            if(string.IsNullOrEmpty(this.textControl2.Value.ToString()))
+                StimulReport["Contact"] = this.textControl2.Value;
+            if(string.IsNullOrEmpty(this.textControl6.Value.ToString()))
                 StimulReport["email"] = string.Empty;
             else
-                StimulReport["email"] = this.textControl2.Value;
-            if(string.IsNullOrEmpty(this.textControl3.Value.ToString()))
+                StimulReport["email"] = this.textControl6.Value;
+            if(string.IsNullOrEmpty(this.textControl5.Value.ToString()))
                 StimulReport["tel"] = string.Empty;
             else
-                StimulReport["tel"] = this.textControl3.Value;
-            if(string.IsNullOrEmpty(this.textControl6.Value.ToString()))
+                StimulReport["tel"] = this.textControl5.Value;
+            if(string.IsNullOrEmpty(this.textControl3.Value.ToString()))
                 StimulReport["Signer"] = string.Empty;
             else
-                StimulReport["Signer"] = this.textControl6.Value;
+                StimulReport["Signer"] = this.textControl3.Value;
         }
     }
 }
