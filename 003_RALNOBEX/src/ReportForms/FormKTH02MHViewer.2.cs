@@ -420,9 +420,9 @@ namespace RALNOBEX.ReportForms
         {
             InitializeComponent();
 
-            // This preselects the sort account and fills its name label, so the first report is
-            // scoped to that account until the user changes it.
-            this.TxtSortSearch.Value = "DEFAULT_ACCOUNT";
+            // The sort account starts empty, so the first report covers every account until one
+            // is picked.
+            this.TxtSortSearch.Value = string.Empty;
             this.pnlSortControl.Value = this.TxtSortSearch.GetFieldData("TEN_TK");
 
             // The range starts from the shared working dates, which OnMakeReport overwrites each
