@@ -146,11 +146,11 @@ namespace RALNOBEX.ReportForms
             double TempRightLocAdj = 0;
             double TempSubLoc = 2.5;        //여백란 넓이
             double TempFieldAdj = 1;
-            // With fewer than seven shift columns, all widths are scaled to fill the 27.7 page
-            // width; otherwise the factor stays 1. The 10.2 is 2.5 + 6.5 + 1.2 for the first three
+            // All widths are scaled to fill the 27.7 page width, counting at most the six shift
+            // columns placed on the first page. The 10.2 is 2.5 + 6.5 + 1.2 for the first three
             // columns, and the +3 covers the three numeric columns at 2.5 each. For example, two
             // shift columns give 27.7 / (10.2 + 12.5) ≈ 1.22.
-            if (FieldCount < 7) TempFieldAdj = 27.7 / (10.2 + TempSubLoc * (FieldCount + 3));
+            TempFieldAdj = 27.7 / (10.2 + TempSubLoc * (Math.Min(FieldCount, 6) + 3));
 
             DynamicReport.HeaderBand.Height = 2;
 
@@ -200,7 +200,7 @@ namespace RALNOBEX.ReportForms
                 if (i < 6)
                 {
                     //보고서 여백란 적용(상단타이틀)
-                    TempRightLocAdj = i == FieldCount - 1 ? 27.7 - TempRightLoc : Math.Round(TempSubLoc * TempFieldAdj, 2);
+                    TempRightLocAdj = (i == FieldCount - 1 || i == 5) ? 27.7 - TempRightLoc : Math.Round(TempSubLoc * TempFieldAdj, 2);
                     // The data field is the SlipTime key wrapped in underscores, and the column
                     // name is the row index offset by 4.
                     DynamicReport.CreateColumn(EZInstance.MergeReportString(LocalFieldTable.Rows[i]["PrintingDate"].ToString(), LocalFieldTable.Rows[i]["WarehouseInUserName"].ToString()), (i + 4).ToString(), "_" + LocalFieldTable.Rows[i]["SlipTime"].ToString() + "_", TempRightLoc, 0.5, TempRightLocAdj, 1, StiTextHorAlignment.Right, DynamicReport.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
