@@ -137,6 +137,8 @@ namespace RALNOBEX.ReportForms
             // 1.22, none gives ≈ 1.56, and six give ≈ 0.85.
             if (MaxRow < 7)
                 CommonRowScaling = 27.7 / (10.2 + FirstColHeight * (MaxRow + 3));
+            else
+                CommonRowScaling = 27.7 / (10.2 + FirstColHeight * (6 + 3));
 
             DynamicReport1.HeaderBand.Height = 2.0;
 
@@ -197,9 +199,9 @@ namespace RALNOBEX.ReportForms
                 // the current page.
                 if (i < 6)
                 {
-                    // The last column takes the remaining width up to 27.7 so rounding leaves no
-                    // gap; this happens only when there are at most six.
-                    FirstColPosition = (i == MaxRow - 1) ? 27.7 - FirstColTop : Math.Round(2.5 * CommonRowScaling, 2);
+                    // The last column on the first page takes the remaining width up to 27.7 so
+                    // rounding leaves no gap.
+                    FirstColPosition = (i == MaxRow - 1 || i == 5) ? 27.7 - FirstColTop : Math.Round(2.5 * CommonRowScaling, 2);
                     DynamicReport1.CreateColumn(EZInstance.MergeReportString(LocalFieldTable.Rows[i]["FieldNameShort"].ToString(), LocalFieldTable.Rows[i]["FormulaShortKey"].ToString()), (i + 4).ToString(), "V" + LocalFieldTable.Rows[i]["TableID"].ToString() + "VALUE", FirstColTop, 0.5, FirstColPosition, 1, StiTextHorAlignment.Right, DynamicReport1.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
                     FirstColTop += FirstColPosition;
                 }
