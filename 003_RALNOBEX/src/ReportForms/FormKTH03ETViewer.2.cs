@@ -126,7 +126,7 @@ namespace RALNOBEX.ReportForms
 			// the next period's first day. For example, with start 01/01 and 1 month, period 1
 			// ends 31/01 and period 2 starts 01/02. The loop ends once a period ends on or after
 			// the end date.
-			for(; LocalCurrentDate < (DateTime)(TextDateEnd.Value); LocalCurrentDate = LocalCurrentDate.AddDays(1))
+			for(; LocalCurrentDate < (DateTime)(TextDateEnd.Value) && (int)TextNumericPeriod.NumericValue > 0; LocalCurrentDate = LocalCurrentDate.AddDays(1))
 			{
 				LocalPeriodIndex += 1;
 				LocalPeriodString = LocalPeriodIndex.ToString();
@@ -208,7 +208,7 @@ namespace RALNOBEX.ReportForms
 
 			// The periods are stepped exactly as in OnMakeReport, so the printed fields line up
 			// with the generated column names.
-			for(; LocalCurrentDate < (DateTime)(TextDateEnd.Value); LocalCurrentDate = LocalCurrentDate.AddDays(1))
+			for(; LocalCurrentDate < (DateTime)(TextDateEnd.Value) && (int)TextNumericPeriod.NumericValue > 0; LocalCurrentDate = LocalCurrentDate.AddDays(1))
 			{
 				LocalPeriodIndex += 1;
 				LocalPeriodString = LocalPeriodIndex.ToString();
