@@ -232,7 +232,7 @@ namespace RALNOBEX.ReportForms
 
             // Each pass adds one period of four columns. OnPrint repeats this walk with the same
             // dates and month count, so both produce the same period numbers and keys.
-            while (dTmp < (DateTime)textDate1.Value)
+            while (dTmp < (DateTime)textDate1.Value && (int)textNumericData1.NumericValue > 0)
             {
                 iRowTemp++;
                 sRowTemp = iRowTemp.ToString();
@@ -371,7 +371,7 @@ namespace RALNOBEX.ReportForms
             string sRowTemp = string.Empty;
             // This must walk the periods exactly as OnMakeReport does, or the bound keys will not
             // exist in the grid layout.
-            while (dTmp2 < (DateTime)textDate1.Value)
+            while (dTmp2 < (DateTime)textDate1.Value && (int)textNumericData1.NumericValue > 0)
             {
                 iRowTemp++;
                 sRowTemp = iRowTemp.ToString();
