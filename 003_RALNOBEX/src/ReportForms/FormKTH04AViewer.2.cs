@@ -249,7 +249,7 @@ namespace RALNOBEX.ReportForms
 			{
 				if (i < 6)
 				{
-					dynamicReportClass.CreateColumn(EZInstance.MergeReportString(base.LocalFieldTable.Rows[i]["NGOAI_TE_F"].ToString(), base.LocalFieldTable.Rows[i]["MA_NGOAI_TE_F"].ToString()), (i + 2).ToString(), "MĐ_THƯỜNG_" + base.LocalFieldTable.Rows[i]["MA_HH"].ToString() + "", 11.08 + (double)i * 2.77, 0.5, 2.77, 1, StiTextHorAlignment.Right, dynamicReportClass.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
+					dynamicReportClass.CreateColumn(EZInstance.MergeReportString(base.LocalFieldTable.Rows[i]["NGOAI_TE_F"].ToString(), base.LocalFieldTable.Rows[i]["MA_NGOAI_TE_F"].ToString()), (i + 3).ToString(), "MĐ_THƯỜNG_" + base.LocalFieldTable.Rows[i]["MA_HH"].ToString() + "", 11.08 + (double)i * 2.77, 0.5, 2.77, 1, StiTextHorAlignment.Right, dynamicReportClass.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
 				}
 				else
 				{
@@ -263,7 +263,7 @@ namespace RALNOBEX.ReportForms
 					num++;
 					// On extra pages num counts columns from 0, so item i lands at num * 2.77. For
 					// example, with 8 items, items 6 and 7 sit at 0 and 2.77 on page two.
-					dynamicReportClass.CreateColumn(EZInstance.MergeReportString(base.LocalFieldTable.Rows[i]["NGOAI_TE_F"].ToString(), base.LocalFieldTable.Rows[i]["MA_NGOAI_TE_F"].ToString()), (i + 2).ToString(), "MĐ_THƯỜNG_" + base.LocalFieldTable.Rows[i]["MA_HH"].ToString() + "", (double)num * 2.77, 0.5, 2.77, 1, StiTextHorAlignment.Right, dynamicReportClass.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
+					dynamicReportClass.CreateColumn(EZInstance.MergeReportString(base.LocalFieldTable.Rows[i]["NGOAI_TE_F"].ToString(), base.LocalFieldTable.Rows[i]["MA_NGOAI_TE_F"].ToString()), (i + 3).ToString(), "MĐ_THƯỜNG_" + base.LocalFieldTable.Rows[i]["MA_HH"].ToString() + "", (double)num * 2.77, 0.5, 2.77, 1, StiTextHorAlignment.Right, dynamicReportClass.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
 					// An extra page closes after its tenth column (num 9, 27.7 wide) or at the
 					// last item. Its header spans only the columns used, (num + 1) * 2.77: two
 					// columns give 5.54. Resetting num makes the next item open a new page.
