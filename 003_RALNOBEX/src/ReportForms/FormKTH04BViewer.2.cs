@@ -301,7 +301,7 @@ namespace RALNOBEX.ReportForms
             function.CreateColumn(EZInstance.GetReportString(313/*コード*/), "GROUP_CODE", "Left", 0, 0.5, 1.2, 1, StiTextHorAlignment.Left, null);
             // Code (0 to 1.2) plus name (1.2 to 8.31) fill the width of the 416 caption above
             // them.
-            function.CreateColumn(EZInstance.GetReportString(1184/*名称*/), "GROUP_NAME", EZInstance.MergeReportString(true, "LOCAL_NAME", "FEIGN_NAME"), 1.2, 0.5, 7.11, 1, StiTextHorAlignment.Left, null);
+            function.CreateColumn(EZInstance.GetReportString(1184/*名称*/), "GROUP_NAME", EZInstance.MergeReportString(true, "LOCAL_GROUP_NAME", "FEIGN_GROUP_NAME"), 1.2, 0.5, 7.11, 1, StiTextHorAlignment.Left, null);
             
             // The quantity column is 1.5 high from the top, so it spans both header rows. It
             // starts where the caption from 416 ends.
