@@ -179,10 +179,9 @@ namespace RALNOBEX.ReportForms
             this.tsPersonnel.CheckTextSearched = false;
             this.tsPersonnel.DisabledForeColor = System.Drawing.Color.Empty;
             this.tsPersonnel.EmptyIsValid = true;
-            this.tsPersonnel.FieldDisplay = "DepartmentName";
+            this.tsPersonnel.FieldDisplay = "PersonelID";
             this.tsPersonnel.FieldName = "";
-            this.tsPersonnel.FirstFilter = "Select DepartmentCode, DepartmentName From Department Where DepartmentCode <> ''Un" +
-    "Known''";
+            this.tsPersonnel.FirstFilter = "";
             this.tsPersonnel.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.tsPersonnel.FoundIsValid = true;
             this.tsPersonnel.Location = new System.Drawing.Point(123, 106);
@@ -191,7 +190,7 @@ namespace RALNOBEX.ReportForms
             this.tsPersonnel.OldValue = null;
             this.tsPersonnel.Size = new System.Drawing.Size(100, 20);
             this.tsPersonnel.TabIndex = 3;
-            this.tsPersonnel.TableName = "Department";
+            this.tsPersonnel.TableName = "Personel";
             this.tsPersonnel.TextDisplay = this.txtPersonnelName;
             this.tsPersonnel.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.tsPersonnel.UserTrimMode = EZInstance.TextControlTrimMode.All;
