@@ -140,6 +140,7 @@ namespace RALNOBEX.ReportForms {
             this.TextSearchToItemType.EmptyIsValid = true;
             this.TextSearchToItemType.FieldDisplay = "Language_1";
             this.TextSearchToItemType.FieldName = "";
+            this.TextSearchToItemType.FirstFilter = "SearchType = \'ITEMTYPE\'";
             this.TextSearchToItemType.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.TextSearchToItemType.FoundIsValid = true;
             this.TextSearchToItemType.Location = new System.Drawing.Point(123, 10);
