@@ -393,7 +393,7 @@ namespace RALNOBEX.ReportForms
             this.txbAccSubNoW.OldValue = null;
             this.txbAccSubNoW.Size = new System.Drawing.Size(100, 20);
             this.txbAccSubNoW.TabIndex = 1;
-            this.txbAccSubNoW.TableName = "dbo.Products";
+            this.txbAccSubNoW.TableName = "dbo.SubData";
             this.txbAccSubNoW.TextDisplay = this.txbAccSubFullName;
             this.txbAccSubNoW.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txbAccSubNoW.UserTrimMode = EZInstance.TextControlTrimMode.All;
