@@ -471,7 +471,12 @@ namespace RALNOBEX.ReportForms
 			NorvaVel.NorvaVel.SetBuffer(this.GetType().FullName, TextInvoiceDescription.Text);
 			NorvaVel.NorvaVel.SetBuffer(this.GetType().FullName + ".Description", TextTransactionCode.Text);
 
-			// The casts assume both date controls hold a DateTime. An empty date would throw here.
+			// Both date controls must hold a DateTime. An empty date stops the report with a message.
+			if (!(TextPerioBeg.Value is DateTime) || !(TextPerioEnd.Value is DateTime))
+			{
+				MessageBox.Show(this, "Please enter both " + LabelControl17.Text + " and " + LabelControl18.Text + ".", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)TextPerioBeg.Value;
 			EZInstance.EndWorkingDate = (DateTime)TextPerioEnd.Value;
 
