@@ -48,7 +48,7 @@ namespace RALNOBEX.ReportForms
 			CallForm_Initial();
 
 			// Get default input values
-			txtItemCode.Value = "SELLER_NAME";
+			txtItemCode.Value = string.Empty;
 			// The name is read only after the code is set, because GetFieldData looks it up from
 			// the code box's current value.
 			txtItemName.Value = txtItemCode.GetFieldData("SELLER_NAME_LOCAL");
