@@ -128,7 +128,7 @@ namespace RALNOBEX.ReportForms
             // unset, so the report keeps its own value for it.
             if (!string.IsNullOrEmpty(TextWorkingGroup.Value.ToString()))
             {
-                StimulReport["LItemCode"] = EZInstance.GetReportString(323) + ": " + EZInstance.MergeReportString(TextWorkingGroupName.Value, TextWorkingGroup.GetFieldData("ItemName")) + " (" + TextWorkingGroup.Value + ")";
+                StimulReport["LWorkingGroup"] = EZInstance.GetReportString(1397) + ": " + EZInstance.MergeReportString(TextWorkingGroupName.Value, TextWorkingGroup.GetFieldData("WorkingGroupName")) + " (" + TextWorkingGroup.Value + ")";
             }
             if (!string.IsNullOrEmpty(TextWhNo.Value.ToString()))
             {
@@ -136,7 +136,7 @@ namespace RALNOBEX.ReportForms
             }
             if (!string.IsNullOrEmpty(TextItemCode.Value.ToString()))
             {
-                StimulReport["LWorkingGroup"] = EZInstance.GetReportString(1397) + ": " + EZInstance.MergeReportString(TextItemCodeName.Value, TextItemCode.GetFieldData("WorkingGroupName")) + " (" + TextItemCode.Value + ")";
+                StimulReport["LItemCode"] = EZInstance.GetReportString(323) + ": " + EZInstance.MergeReportString(TextItemCodeName.Value, TextItemCode.GetFieldData("ItemName")) + " (" + TextItemCode.Value + ")";
             }
 		}
 	}
