@@ -232,7 +232,7 @@ namespace RALNOBEX.ReportForms
             this.textWarehouseCode.CheckTextSearched = false;
             this.textWarehouseCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.textWarehouseCode.EmptyIsValid = true;
-            this.textWarehouseCode.FieldDisplay = "customer_name";
+            this.textWarehouseCode.FieldDisplay = "in_out_name";
             this.textWarehouseCode.FieldName = "";
             this.textWarehouseCode.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.textWarehouseCode.FoundIsValid = true;
@@ -242,7 +242,7 @@ namespace RALNOBEX.ReportForms
             this.textWarehouseCode.OldValue = null;
             this.textWarehouseCode.Size = new System.Drawing.Size(100, 20);
             this.textWarehouseCode.TabIndex = 1;
-            this.textWarehouseCode.TableName = "stock_customer_info";
+            this.textWarehouseCode.TableName = "stock_warehouse";
             this.textWarehouseCode.TextDisplay = this.textWarehouseName;
             this.textWarehouseCode.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.textWarehouseCode.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
@@ -321,7 +321,7 @@ namespace RALNOBEX.ReportForms
             this.textCustomerCode.CheckTextSearched = false;
             this.textCustomerCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.textCustomerCode.EmptyIsValid = true;
-            this.textCustomerCode.FieldDisplay = "in_out_name";
+            this.textCustomerCode.FieldDisplay = "customer_name";
             this.textCustomerCode.FieldName = "";
             this.textCustomerCode.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.textCustomerCode.FoundIsValid = true;
@@ -331,7 +331,7 @@ namespace RALNOBEX.ReportForms
             this.textCustomerCode.OldValue = null;
             this.textCustomerCode.Size = new System.Drawing.Size(100, 20);
             this.textCustomerCode.TabIndex = 7;
-            this.textCustomerCode.TableName = "stock_warehouse";
+            this.textCustomerCode.TableName = "stock_customer_info";
             this.textCustomerCode.TextDisplay = this.textCustomerName;
             this.textCustomerCode.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.textCustomerCode.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
