@@ -281,7 +281,7 @@ namespace RALNOBEX.ReportForms
             this.txtClass.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtClass.CheckTextSearched = false;
             this.txtClass.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.txtClass.InputMask = "[0-1]";
+            this.txtClass.InputMask = "0, 1, 2, 3";
             this.txtClass.Location = new System.Drawing.Point(351, 106);
             this.txtClass.Name = "txtClass";
             this.txtClass.OldValue = null;
@@ -359,8 +359,8 @@ namespace RALNOBEX.ReportForms
 				{
 						"ExpDesc", 
 						EZInstance.GetTextString(335, true),
-                        "Numeric",
-                        EZInstance.TextNumericFormat.Quantity
+                        "String",
+                        null
 				},
 				new object[]
 				{
@@ -421,7 +421,7 @@ namespace RALNOBEX.ReportForms
             this.DateTimeString = this.txtEndDate.Text;
             NorvaVel.ReportDataAccess rc = new NorvaVel.ReportDataAccess();
             // Empty codes pass through unchanged, since the search boxes accept empty input. The
-            // class is limited to 0 or 1 by its input mask and defaults to "0".
+            // class is limited to 0 through 3 by its input mask and defaults to "0".
             this.LocalTable = rc.KTS01_Get(EZInstance.Subsidiaries, beginDate, this.txtEndDate.Value, this.txtAccCode.Value, this.txtExpCode.Value, this.txtCorAccCode.Value, this.txtClass.Value, "04C", EZInstance.DefLanguage);
             base.OnMakeReport();
         }
