@@ -450,10 +450,10 @@ namespace RALNOBEX.ReportForms
 
 			foreach (string headerField in headerFields)
 			{
-				// A null field leaves that report parameter as it was, which may be the value from
-				// the previous row in a batch.
+				// A null field clears that report parameter so it holds nothing for this row.
 				if (detailRow[headerField].Equals(DBNull.Value))
 				{
+					StimulReport[headerField] = null;
 					continue;
 				}
 
