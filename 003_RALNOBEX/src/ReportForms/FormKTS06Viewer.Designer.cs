@@ -138,7 +138,7 @@ namespace RALNOBEX.ReportForms {
             this.textBusiness.OldValue = null;
             this.textBusiness.Size = new System.Drawing.Size(100, 20);
             this.textBusiness.TabIndex = 1;
-            this.textBusiness.TableName = "TBMWARE02";
+            this.textBusiness.TableName = "TBMBUSINESSINFO2";
             this.textBusiness.TextDisplay = this.textBusinessName;
             this.textBusiness.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.textBusiness.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -160,7 +160,7 @@ namespace RALNOBEX.ReportForms {
             this.textWare.OldValue = null;
             this.textWare.Size = new System.Drawing.Size(100, 20);
             this.textWare.TabIndex = 4;
-            this.textWare.TableName = "TBMBUSINESSINFO2";
+            this.textWare.TableName = "TBMWARE02";
             this.textWare.TextDisplay = this.textWareName;
             this.textWare.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.textWare.UserTrimMode = EZInstance.TextControlTrimMode.All;
