@@ -473,9 +473,10 @@ namespace RALNOBEX.ReportForms
             base.OnGenerateColumns();
 
             // Saves the chosen range into the shared EZInstance dates so the next report form
-            // opens with the same range, since the constructor reads them back. The cast assumes
-            // both date boxes hold a DateTime. An empty box would make the cast throw before any
-            // data is fetched.
+            // opens with the same range, since the constructor reads them back. If either date box
+            // does not hold a DateTime, no data is fetched and no report is made.
+            if (!(TextStartWorkingDate.Value is DateTime) || !(TextEndWorkingDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextStartWorkingDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TextEndWorkingDate.Value;
 
