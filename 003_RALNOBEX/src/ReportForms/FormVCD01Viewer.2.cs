@@ -418,7 +418,7 @@ namespace RALNOBEX.ReportForms
             colNames[2] = new object[4];
             colNames[2][0] = "INV_ID2";
             colNames[2][1] = EZInstance.GetTextString(340, false) + " " + EZInstance.GetTextString(1184, false) + " " + EZInstance.GetTextString(623, true);
-            colNames[2][2] = "INV_ID";
+            colNames[2][2] = "TEN_VT";
 
             colNames[3] = new object[4];
             colNames[3][0] = "MA_KH";
