@@ -142,7 +142,7 @@ namespace RALNOBEX.ReportForms
             this.TextMa_Kho2.OldValue = null;
             this.TextMa_Kho2.Size = new Size(100, 20);
             this.TextMa_Kho2.TabIndex = 7;
-            this.TextMa_Kho2.TableName = "RV_D_Kho";
+            this.TextMa_Kho2.TableName = "RV_D_Vt";
             this.TextMa_Kho2.TextDisplay = this.TextMa_Kho;
             this.TextMa_Kho2.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TextMa_Kho2.UserTrimMode = EZInstance.TextControlTrimMode.All;
