@@ -243,7 +243,7 @@ namespace RALNOBEX.ReportForms
                 }
                 else
                 {
-                    // ADD NEW PAGE EVERY 10 LBUs
+                    // ADD NEW PAGE EVERY 5 LBUs
                     
                     if (dynamicSpace == -1)
                     {
@@ -255,7 +255,7 @@ namespace RALNOBEX.ReportForms
                         rptd.HeaderBand.Height = 1.5d;
                     }
 
-                    // dynamicSpace runs from 0 to 9 on each extra page and sets each unit's
+                    // dynamicSpace runs from 0 to 4 on each extra page and sets each unit's
                     // horizontal offset in steps of 5.54.
                     dynamicSpace++;
 
@@ -285,10 +285,10 @@ namespace RALNOBEX.ReportForms
                     Stimulsoft.Base.Drawing.StiTextHorAlignment.Right,
                     rptd.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
 
-                    // The page closes after the tenth unit (dynamicSpace 9, right edge 10 * 5.54 =
-                    // 55.4) or at the last row. Resetting to -1 makes the next unit open a new
+                    // The page closes after the fifth unit (dynamicSpace 4, right edge 5 * 5.54 =
+                    // 27.7) or at the last row. Resetting to -1 makes the next unit open a new
                     // page and start again from position 0.
-                    if (dynamicSpace == 9 || i == LocalFieldTable.Rows.Count - 1)
+                    if (dynamicSpace == 4 || i == LocalFieldTable.Rows.Count - 1)
                         dynamicSpace = -1;
                 }
             }
