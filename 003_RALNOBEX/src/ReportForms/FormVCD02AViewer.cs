@@ -223,11 +223,11 @@ namespace RALNOBEX.ReportForms
                         "'{_dt" + LocalFieldTable.Rows[i]["LedgerName"].ToString() + "}'",
                         ln_Band * 5.54 + 2.77, 0.50, 2.77, 0.5, StiTextHorAlignment.Right,
                         lReports.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
-                    // An extra page takes at most ten groups. After the tenth group (ln_Band 9),
-                    // or after the last group, ln_Band goes back to -1 so the next group opens a
-                    // new page. For example, with 15 groups, i 3 to 12 fill one extra page and i
-                    // 13 to 14 start another.
-                    if (ln_Band == (10 - 1) || i == (LocalFieldTable.Rows.Count-1))  //한 Page에 최대 10개의 합계란 가능... 11번째는 한줄 내림.
+                    // An extra page takes at most five groups (5 * 5.54 = 27.70). After the fifth
+                    // group (ln_Band 4), or after the last group, ln_Band goes back to -1 so the
+                    // next group opens a new page. For example, with 15 groups, i 3 to 7 fill one
+                    // extra page, i 8 to 12 fill another, and i 13 to 14 start a third.
+                    if (ln_Band == (5 - 1) || i == (LocalFieldTable.Rows.Count-1))  //한 Page에 최대 5개의 합계란 가능... 6번째는 한줄 내림.
                     {
                         ln_Band = -1 ;
                     }
