@@ -178,7 +178,7 @@ namespace RALNOBEX.ReportForms
             this.txtAccountCode.CheckTextSearched = false;
             this.txtAccountCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtAccountCode.EmptyIsValid = true;
-            this.txtAccountCode.FieldDisplay = "SubsidiaryName";
+            this.txtAccountCode.FieldDisplay = "AccountName";
             this.txtAccountCode.FieldName = "";
             this.txtAccountCode.Font = new System.Drawing.Font("MS PGothic", 8.25F);
             this.txtAccountCode.FoundIsValid = true;
@@ -228,7 +228,7 @@ namespace RALNOBEX.ReportForms
             this.txtSubsidiaryCode.CheckTextSearched = false;
             this.txtSubsidiaryCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtSubsidiaryCode.EmptyIsValid = true;
-            this.txtSubsidiaryCode.FieldDisplay = "CustomerName";
+            this.txtSubsidiaryCode.FieldDisplay = "SubsidiaryName";
             this.txtSubsidiaryCode.FieldName = "";
             this.txtSubsidiaryCode.Font = new System.Drawing.Font("MS PGothic", 8.25F);
             this.txtSubsidiaryCode.FoundIsValid = true;
@@ -238,7 +238,7 @@ namespace RALNOBEX.ReportForms
             this.txtSubsidiaryCode.OldValue = null;
             this.txtSubsidiaryCode.Size = new System.Drawing.Size(100, 20);
             this.txtSubsidiaryCode.TabIndex = 0;
-            this.txtSubsidiaryCode.TableName = "VCustomer";
+            this.txtSubsidiaryCode.TableName = "Subsidiary";
             this.txtSubsidiaryCode.TextDisplay = this.txtSubsidiaryName;
             this.txtSubsidiaryCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtSubsidiaryCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
