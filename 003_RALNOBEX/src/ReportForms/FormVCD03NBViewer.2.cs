@@ -364,8 +364,8 @@ namespace RALNOBEX.ReportForms
             EZInstance.EndWorkingDate = (DateTime)this.textEndVouchedDate.Value;
 
             // 產生查詢條件字串
-            this.DateTimeString = string.Concat(EZInstance.GetReportString(273), @"\n", string.Format(@"{0:%y/%m/%d}", this.textStartVouchedDate.Value)) +
-                " " + string.Concat(EZInstance.GetReportString(1322), @"\n", string.Format(@"{0:%y/%m/%d}", this.textEndVouchedDate.Value));
+            this.DateTimeString = string.Concat(EZInstance.GetReportString(273), @"\n", string.Format(@"{0:%y/%M/%d}", this.textStartVouchedDate.Value)) +
+                " " + string.Concat(EZInstance.GetReportString(1322), @"\n", string.Format(@"{0:%y/%M/%d}", this.textEndVouchedDate.Value));
             // 讀取本地資料
             NorvaVel.ReportDataAccess ObjReport = new NorvaVel.ReportDataAccess();
             // Filter values go through unchanged. Empty currency, company or item boxes are passed
