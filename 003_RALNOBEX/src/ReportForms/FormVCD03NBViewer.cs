@@ -82,7 +82,7 @@ namespace RALNOBEX.ReportForms
             }
             else
             {
-                StimulReport["zBranch"] = EZInstance.GetReportString(365) + " : " + EZInstance.MergeReportString(TxtBranchValue.Value, TxtBranch.GetFieldData(nameof(RALNOBEX.Controls.TextSearch.FieldDisplay))) + " (" + TxtBranch.Value + ")";
+                StimulReport["zBranch"] = EZInstance.GetReportString(365) + " : " + EZInstance.MergeReportString(TxtBranchValue.Value, TxtBranch.GetFieldData(TxtBranch.FieldDisplay)) + " (" + TxtBranch.Value + ")";
             }
             if (string.IsNullOrEmpty(TxtAcctItem.Value.ToString()))
             {
