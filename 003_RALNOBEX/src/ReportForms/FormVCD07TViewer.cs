@@ -185,7 +185,7 @@ namespace RALNOBEX.ReportForms
             
             form.TitleText = EZInstance.GetTextString(1414);
             form.ReportTitle = EZInstance.GetReportString(1414);
-            form.ReportFile = "VCD07T";
+            form.ReportFile = "VCT02T";
 
             form.Show();
 
