@@ -86,12 +86,12 @@ namespace RALNOBEX.ReportForms
             // parameter is left as it was. Value.ToString() throws if Value is null.
             if (!string.IsNullOrEmpty(textSearch_toProjectCode.Value.ToString()))
                 StimulReport["BusinessString1"] = EZInstance.GetReportString(365) + ": " +
-                    EZInstance.MergeReportString(textControl_toProjectCode.Value, textSearch_toProjectCode.GetFieldData(@"TableName")) + "(" +
+                    EZInstance.MergeReportString(textControl_toProjectCode.Value, textSearch_toProjectCode.GetFieldData(@"ProjectName")) + "(" +
                     textSearch_toProjectCode.Value + ")";
 
             if (!string.IsNullOrEmpty(textSearch_fromTableCode.Value.ToString()))
                 StimulReport["BusinessString2"] = EZInstance.GetReportString(426) + ": " +
-                    EZInstance.MergeReportString(textControl_fromTableCode.Value, textSearch_fromTableCode.GetFieldData(@"ProjectName")) + "(" +
+                    EZInstance.MergeReportString(textControl_fromTableCode.Value, textSearch_fromTableCode.GetFieldData(@"TableName")) + "(" +
                     textSearch_fromTableCode.Value + ")";
 
             if (!string.IsNullOrEmpty(textSearch_toTableCode.Value.ToString()))
