@@ -504,7 +504,7 @@ namespace RALNOBEX.ReportForms
 			// add no parameter line to the report. The line then stays at whatever the report
 			// layout defines.
 			if (!string.IsNullOrEmpty(TextBox_ITEM_ID.Value.ToString()))
-				StimulReport["I_Ma_Nh_Vt_1"] = EZInstance.GetReportString(365) + "=" + EZInstance.MergeReportString(TextBox_ITEM_DescE.Value, TextBox_ITEM_ID.GetFieldData(""))
+				StimulReport["I_Ma_Nh_Vt_1"] = EZInstance.GetReportString(325) + "=" + EZInstance.MergeReportString(TextBox_ITEM_DescE.Value, TextBox_ITEM_ID.GetFieldData(""))
 					+ ";Ten_Nh_Vt.Code=" + TextBox_ITEM_ID.Value + ";";
 			// Ma_Nh_Vt comes from the criteria dialog, not a screen box, and carries its local and
 			// foreign names, which are merged into one caption.
@@ -512,7 +512,7 @@ namespace RALNOBEX.ReportForms
 				StimulReport["I_Ma_Nh_Vt"] = EZInstance.GetReportString(426) + "=" + EZInstance.MergeReportString(Ten_Nh_Vt, Ten_Nh_Vt_E)
 					+ ";Ten_Nh_Vt.Code=" + Ma_Nh_Vt + ";";
 			if (!string.IsNullOrEmpty(TextBox_EMP_ID.Value.ToString()))
-				StimulReport["I_Ma_NVBH_1"] = EZInstance.GetReportString(325) + "=" + EZInstance.MergeReportString(TextBox_EMP_DescE.Value, TextBox_EMP_ID.GetFieldData(""))
+				StimulReport["I_Ma_NVBH_1"] = EZInstance.GetReportString(365) + "=" + EZInstance.MergeReportString(TextBox_EMP_DescE.Value, TextBox_EMP_ID.GetFieldData(""))
 					+ ";Ten_Nh_Vt.Code=" + TextBox_EMP_ID.Value + ";";
 			if (!string.IsNullOrEmpty(TextBox_CUSTOMER_ID.Value.ToString()))
 				StimulReport["I_Ma_Kh_1"] = EZInstance.GetReportString(340) + "=" + EZInstance.MergeReportString(TextBox_CUSTOMER_DescE.Value, TextBox_CUSTOMER_ID.GetFieldData(""))
