@@ -261,11 +261,12 @@ namespace RALNOBEX.ReportForms
 
 		/// <summary>
 		/// The entries are stored before Close, so the caller can read the properties once the
-		/// dialog returns. The button sets no DialogResult here.
+		/// dialog returns. The button sets DialogResult to OK before closing.
 		/// </summary>
 		void BtnOkClick(object sender, EventArgs e)
 		{
 			FormOk();
+			DialogResult = DialogResult.OK;
 			Close();
 		}
 
@@ -280,14 +281,16 @@ namespace RALNOBEX.ReportForms
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// Ctrl+Enter stores and closes the same way the OK button does. The key still goes on
-			// to the base handler after Close.
+			// Ctrl+Enter stores and closes the same way the OK button does. The key is marked
+			// handled after Close.
 			if (keyData == (Keys.Control | Keys.Return))
 			{
 				FormOk();
+				DialogResult = DialogResult.OK;
 				Close();
+				return true;
 			}
-			// This is reached for every key, so the base class keeps its own shortcuts.
+			// This is reached for every other key, so the base class keeps its own shortcuts.
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 		# endregion
