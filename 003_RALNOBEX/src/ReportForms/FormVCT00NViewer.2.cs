@@ -210,7 +210,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch4.CheckTextSearched = false;
             this.textSearch4.DisabledForeColor = System.Drawing.Color.Empty;
             this.textSearch4.EmptyIsValid = true;
-            this.textSearch4.FieldDisplay = "Ma_Hd";
+            this.textSearch4.FieldDisplay = "Ten_Vt";
             this.textSearch4.FieldName = "";
             this.textSearch4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.textSearch4.FoundIsValid = true;
