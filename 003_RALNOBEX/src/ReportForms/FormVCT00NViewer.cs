@@ -501,7 +501,7 @@ namespace RALNOBEX.ReportForms {
             new object[]{"TTIEN_NT3" ,EZInstance.GetTextString(291, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.Numeric),EZInstance.TextNumericFormat.LocalAmount},
             new object[]{"SO_THE" ,EZInstance.GetTextString(1698, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.Numeric),EZInstance.TextNumericFormat.IntNumber},
             new object[]{"MA_BP" ,EZInstance.GetTextString(359, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.String), null},
-            new object[]{"MA_HD" ,EZInstance.GetTextString(360, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.Date), null},
+            new object[]{"MA_HD" ,EZInstance.GetTextString(360, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.String), null},
             new object[]{"CT_SH" ,EZInstance.GetTextString(1920 ,false) + EZInstance.TabColumn + EZInstance.GetTextString(562, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.String), null},
             new object[]{"CT_SH1" ,EZInstance.GetTextString(1920 ,false) + EZInstance.TabColumn + EZInstance.GetTextString(284, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.Date), null},
             new object[]{"CT_SH2" ,EZInstance.GetTextString(1920 ,false) + EZInstance.TabColumn + EZInstance.GetTextString(270, true) ,TextNumericKind.gf_GetNumericKind(TextNumericKind.TextNumericType.String), null},
