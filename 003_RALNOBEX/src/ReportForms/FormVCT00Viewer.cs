@@ -222,7 +222,7 @@ namespace RALNOBEX.ReportForms
             this.tboMa_Ph.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.tboMa_Ph.DisabledForeColor = System.Drawing.Color.Empty;
             this.tboMa_Ph.EmptyIsValid = true;
-            this.tboMa_Ph.FieldDisplay = "Ma_Nh_Vt,Ten_Nh_Vt_L,Ten_Nh_Vt_E";
+            this.tboMa_Ph.FieldDisplay = "Ma_Ph,Ten_Ph_L,Ten_Ph_E";
             this.tboMa_Ph.FieldName = string.Empty;
             this.tboMa_Ph.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.tboMa_Ph.FoundIsValid = true;
