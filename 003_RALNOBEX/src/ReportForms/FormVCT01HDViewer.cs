@@ -138,7 +138,7 @@ namespace RALNOBEX.ReportForms
 			this.Ma_Nh_VT.DisabledForeColor = System.Drawing.Color.Empty;
 			// An empty code is accepted; OnSendParameters then prints no line for this filter.
 			this.Ma_Nh_VT.EmptyIsValid = true;
-			this.Ma_Nh_VT.FieldDisplay = "Ma_Nh_Dt";
+			this.Ma_Nh_VT.FieldDisplay = "Ma_Nh_Vt";
 			this.Ma_Nh_VT.FieldName = "";
 			this.Ma_Nh_VT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.Ma_Nh_VT.FoundIsValid = true;
@@ -148,7 +148,7 @@ namespace RALNOBEX.ReportForms
 			this.Ma_Nh_VT.OldValue = null;
 			this.Ma_Nh_VT.Size = new System.Drawing.Size(100, 20);
 			this.Ma_Nh_VT.TabIndex = 3;
-			this.Ma_Nh_VT.TableName = "S_NH_DOITUONG";
+			this.Ma_Nh_VT.TableName = "VT_NHOM_VT";
 			// Ten_Nh_VT is the linked display box; it is disabled, so the name in it cannot be
 			// typed over.
 			this.Ma_Nh_VT.TextDisplay = this.Ten_Nh_VT;
@@ -354,7 +354,7 @@ namespace RALNOBEX.ReportForms
 			this.Ma_Vt.OldValue = null;
 			this.Ma_Vt.Size = new System.Drawing.Size(100, 20);
 			this.Ma_Vt.TabIndex = 4;
-			this.Ma_Vt.TableName = "VT_NHOM_VT";
+			this.Ma_Vt.TableName = "VT_VATTU";
 			this.Ma_Vt.TextDisplay = this.Ten_Vt;
 			this.Ma_Vt.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.Ma_Vt.UserTrimMode = EZInstance.TextControlTrimMode.All;
