@@ -1162,13 +1162,13 @@ namespace RALNOBEX.ReportForms
             Ong_Ba = txtDescEn.Value;
         }
         /// <summary>
-        /// Nothing in this file sets DialogResult for OK. The only difference this file makes
-        /// between OK and Cancel is that OK copies the box values into the properties before
-        /// closing.
+        /// OK copies the box values into the properties and sets DialogResult to OK before
+        /// closing, so the caller can tell it apart from Cancel.
         /// </summary>
         private void btnOk_Click(object sender, System.EventArgs e)
         {
             GanGiaTriBien();
+            DialogResult = DialogResult.OK;
             Close();
         }
         /// <summary>
@@ -1190,6 +1190,7 @@ namespace RALNOBEX.ReportForms
             if (keyData == (Keys.Enter | Keys.Control))
             {
                 GanGiaTriBien();
+                DialogResult = DialogResult.OK;
                 Close();
             }
             // Runs even after Close, so the base form still sees the key after the dialog has
