@@ -384,9 +384,8 @@ namespace RALNOBEX.ReportForms
             EZInstance.StartWorkingDate = (DateTime)this.textStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)this.textEndDate.Value;
 
-            // The {0:####/##/##} pattern applies only to numeric values, so how these dates appear
-            // depends on the type Value returns.
-            this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:####/##/##}", this.textStartDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:####/##/##}", this.textEndDate.Value);
+            // The dates are shown with a year/month/day date pattern.
+            this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:yyyy/MM/dd}", this.textStartDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:yyyy/MM/dd}", this.textEndDate.Value);
 
             NorvaVel.ReportDataAccess DA = new NorvaVel.ReportDataAccess();
             this.LocalTable = DA.VCD01_Get(EZInstance.Subsidiaries, this.textStartDate.Value, this.textEndDate.Value, this.textWorker.Value, this.textContractor.Value, this.textDepartment.Value, this.textOption.Value, EZInstance.UserName, EZInstance.DefLanguage);
