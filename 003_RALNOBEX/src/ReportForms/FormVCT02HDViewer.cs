@@ -655,14 +655,15 @@ namespace RALNOBEX.ReportForms
         protected override void OnSendParameters()
         {
             this.StimulReport["DateTimeString"] = this.DateTimeString;
-            // Each branch below assigns the same "ExceptParameters" key, so when several filters
-            // are set the report receives only the last non-empty one in this order. Each value
+            // Each branch below appends to one string that is sent as the "ExceptParameters" key,
+            // so when several filters are set the report receives all of them in this order. Each value
             // has the form label + ": " + name + tab + code + "|", for example "label:
             // Name\tK01|". DBNull.Value.ToString() returns an empty string, so dialog filters
             // still at DBNull.Value add nothing here.
+            string exceptParameters = string.Empty;
             if (!string.IsNullOrEmpty(this.TextWarehouseCode.Value.ToString()))
             {
-                StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(365)
+                exceptParameters += (EZInstance.GetReportString(365)
                     + ": " + EZInstance.MergeReportString(this.TextWarehouseName.Value, TextWarehouseCode.GetFieldData("Ten_Hd"))
                     + (char)9
                     + this.TextWarehouseCode.Value
@@ -670,7 +671,7 @@ namespace RALNOBEX.ReportForms
             }
             if (!string.IsNullOrEmpty(this.itemGroupCode.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(426)
+                exceptParameters += (EZInstance.GetReportString(426)
                     + ": " + EZInstance.MergeReportString(this.itemGroupName, this.itemGroupNameForeign)
                     + (char)9
                     + this.itemGroupCode
@@ -678,7 +679,7 @@ namespace RALNOBEX.ReportForms
             }
             if (!string.IsNullOrEmpty(this.TextStaffCode.Value.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(325)
+                exceptParameters += (EZInstance.GetReportString(325)
                     + ": " + EZInstance.MergeReportString(this.TextStaffName.Value, this.TextStaffCode.GetFieldData("So_Dt2"))
                     + (char)9
                     + this.TextStaffCode.Value
@@ -686,7 +687,7 @@ namespace RALNOBEX.ReportForms
             }
             if (!string.IsNullOrEmpty(this.TextProgramCode.Value.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(340)
+                exceptParameters += (EZInstance.GetReportString(340)
                     + ": " + EZInstance.MergeReportString(this.TextProgramName.Value, this.TextProgramCode.GetFieldData("Ten_Ctkm"))
                     + (char)9
                     + this.TextProgramCode.Value
@@ -694,28 +695,30 @@ namespace RALNOBEX.ReportForms
             }
             if (!string.IsNullOrEmpty(this.departmentCode.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(323)
+                exceptParameters += (EZInstance.GetReportString(323)
                     + ": " + this.departmentName + (char)9
                     + this.departmentCode + "|");
             }
             if (!string.IsNullOrEmpty(this.contractCode.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(324)
+                exceptParameters += (EZInstance.GetReportString(324)
                     + ": " + this.contractName + (char)9
                     + this.contractCode + "|");
             }
             if (!string.IsNullOrEmpty(this.salesStaffCode.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(2079)
+                exceptParameters += (EZInstance.GetReportString(2079)
                     + ": " + this.salesStaffName + (char)9
                     + this.salesStaffCode + "|");
             }
             if (!string.IsNullOrEmpty(this.deliveryStaffCode.ToString()))
             {
-                this.StimulReport["ExceptParameters"] = (object)(EZInstance.GetReportString(2080)
+                exceptParameters += (EZInstance.GetReportString(2080)
                     + ": " + this.deliveryStaffName + (char)9
                     + this.deliveryStaffCode + "|");
             }
+            if (exceptParameters.Length > 0)
+                this.StimulReport["ExceptParameters"] = (object)exceptParameters;
         }
 
         protected override void OnExpression()
