@@ -1063,6 +1063,7 @@ namespace RALNOBEX.ReportForms
         private void btnOK_Click(object sender, EventArgs e)
         {
             GetSelectedData();
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
 
@@ -1086,6 +1087,7 @@ namespace RALNOBEX.ReportForms
                             Keys.Control))
             {
                 GetSelectedData();
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
             }
             return base.ProcessCmdKey(ref msg, keyData);
