@@ -435,7 +435,7 @@ public class FormVTH01HDATViewer : FormReportViewer
         // before the next one begins. With 01/01 to 15/03 and 1 month, the periods are
         // 01/01–31/01, 01/02–28/02 (non-leap year) and 01/03–15/03, so three periods. A range
         // whose start is not before its end gives no period columns.
-        while (Temp < (System.DateTime) txtEndDate.Value)
+        while (Temp < (System.DateTime) txtEndDate.Value && (int)this.txtMonths.NumericValue > 0)
         {
             IntPhase += 1;
             StrPhase = IntPhase.ToString();
@@ -553,7 +553,7 @@ public class FormVTH01HDATViewer : FormReportViewer
         // This loop must step through the dates exactly as the one in OnMakeReport does, or the
         // period numbers and field suffixes printed here will not line up with the grid's period
         // columns.
-        while (Temp < (System.DateTime) txtEndDate.Value)
+        while (Temp < (System.DateTime) txtEndDate.Value && (int)this.txtMonths.NumericValue > 0)
         {
             IntPhase += 1;
             StrPhase = IntPhase.ToString();
