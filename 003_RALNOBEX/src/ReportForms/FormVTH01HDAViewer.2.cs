@@ -401,7 +401,7 @@ namespace RALNOBEX.ReportForms
 			    new object[]{"Ten_Ct", EZInstance.GetTextString(340, false) + "|" + EZInstance.GetTextString(1184, false) + "|" + EZInstance.GetTextString(622, true), "System.String", null, false, 250},
 			    new object[]{"Ghi_Chu_NT", EZInstance.GetTextString(340, false) + "|" + EZInstance.GetTextString(1184, false) + "|" + EZInstance.GetTextString(623, true), "System.String", null, false, 250},
 			    new object[]{"So_Ct", EZInstance.GetTextString(340, false) + "|" + EZInstance.GetTextString(334, true), "System.String", null, false, 40},
-			    new object[]{"Ngay_Ct", EZInstance.GetTextString(335, true), "System.Double", EZInstance.TextNumericFormat.Quantity, false, 90},
+			    new object[]{"Ngay_Ct", EZInstance.GetTextString(335, true), "System.DateTime", null, false, 90},
 			    new object[]{"Tong_TT_Nt", EZInstance.GetTextString(1371, true), "System.Double", EZInstance.TextNumericFormat.LocalAmount, false, 110},
 			    new object[]{"Tong_TT", EZInstance.GetTextString(570, true), "System.Double", EZInstance.TextNumericFormat.LocalAmount, false, 110},
 			    new object[]{"Thue_NT", EZInstance.GetTextString(354, true), "System.Double", EZInstance.TextNumericFormat.LocalAmount, false, 110},
