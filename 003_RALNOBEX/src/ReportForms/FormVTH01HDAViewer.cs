@@ -77,7 +77,7 @@ namespace RALNOBEX.ReportForms
 				new object[]{"Ma_Nx", EZInstance.GetTextString(340,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(622,true), "System.String", null, false, 250},
 				new object[]{"Ma_Nx_t", EZInstance.GetTextString(340,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(623,true), "System.String", null, false, 250},
 				new object[]{"So_Ct", EZInstance.GetTextString(340,false) + "/" + EZInstance.GetTextString(334,true), "System.String", null, false, 40},
-				new object[]{"Ngay_Ct", EZInstance.GetTextString(335,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity, false, 90},
+				new object[]{"Ngay_Ct", EZInstance.GetTextString(335,true), StringLookup.gp(-1796284839), null, false, 90},
 				new object[]{"Tien_Nt", EZInstance.GetTextString(1371,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
 				new object[]{"Tien_Ts_Nt", EZInstance.GetTextString(570,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
 				new object[]{"Tien_Hang", EZInstance.GetTextString(354,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
