@@ -457,7 +457,7 @@ namespace RALNOBEX.ReportForms
 
             // The detail form receives the same range and filters by position, so its constructor
             // order must match this list.
-            FormVCT01HDViewer frmVCT01HD = new FormVCT01HDViewer(txtNgay_Ct1.Value, txtNgay_Ct2.Value, strSo_Ct1, strSo_Ct2, strTTien_Nt1, strTTien_Nt2, strMa_Nh_Dt, strTen_Nh_Dt, txtMa_Km.Value, txtMa_Nx_IO.Value, txtMa_Nh_Dt.Value, txtMa_Nh_Dt_IO.Value, txtMa_Nx.Value, txtSo_Ct2.Value, txtMa_Nh_Dt.Value, txtMa_Nh_Dt_IO.Value, id, doc_type.ToString().Trim(), strMa_NVBH, strTen_NVBH, strMa_NVGH, strTen_NVGH, strMa_Hd, strTen_Hd, strMa_Km, strTen_Km, strMa_Nx, strTen_Nx, CurrencyIndex);
+            FormVCT01HDViewer frmVCT01HD = new FormVCT01HDViewer(txtNgay_Ct1.Value, txtNgay_Ct2.Value, strSo_Ct1, strSo_Ct2, strTTien_Nt1, strTTien_Nt2, strMa_Nh_Dt, strTen_Nh_Dt, txtMa_Km.Value, txtMa_Nx_IO.Value, txtMa_Km2.Value, txtMa_Km2_IO.Value, txtMa_Nx.Value, txtSo_Ct2.Value, txtMa_Nh_Dt.Value, txtMa_Nh_Dt_IO.Value, id, doc_type.ToString().Trim(), strMa_NVBH, strTen_NVBH, strMa_NVGH, strTen_NVGH, strMa_Hd, strTen_Hd, strMa_Km, strTen_Km, strMa_Nx, strTen_Nx, CurrencyIndex);
             frmVCT01HD.TitleText = EZInstance.GetTextString(1423);
             frmVCT01HD.ReportTitle = EZInstance.GetReportString(1423);
             // The detail layout is chosen by file name and must exist in the report folder.
