@@ -69,22 +69,22 @@ namespace RALNOBEX.ReportForms
 		/// <summary>
 		/// Bộ phận
 		/// </summary>
-		public object Ma_Bp { get { return _Ma_Bp; } set { _Ma_Bp = value; txtMa_Hd.Value = value; } }
+		public object Ma_Bp { get { return _Ma_Bp; } set { _Ma_Bp = value; txtMa_Bp.Value = value; } }
 
 		/// <summary>
 		/// Tên bộ phận
 		/// </summary>
-		public object Ten_Bp { get { return _Ten_Bp; } set { _Ten_Bp = value; txtTen_Hd.Value = value; } }
+		public object Ten_Bp { get { return _Ten_Bp; } set { _Ten_Bp = value; txtTen_Bp.Value = value; } }
 
 		/// <summary>
 		/// Hợp đồng
 		/// </summary>
-		public object Ma_Hd { get { return _Ma_Hd; } set { _Ma_Hd = value; txtMa_Bp.Value = value; } }
+		public object Ma_Hd { get { return _Ma_Hd; } set { _Ma_Hd = value; txtMa_Hd.Value = value; } }
 
 		/// <summary>
 		/// Tên Hợp đồng
 		/// </summary>
-		public object Ten_Hd { get { return _Ten_Hd; } set { _Ten_Hd = value; txtTen_Bp.Value = value; } }
+		public object Ten_Hd { get { return _Ten_Hd; } set { _Ten_Hd = value; txtTen_Hd.Value = value; } }
 
 		/// <summary>
 		/// Nhãn của đối tượng
@@ -154,12 +154,12 @@ namespace RALNOBEX.ReportForms
 			So_Ct2 = txtSo_Ct2.Value;
 			TTien_Nt1 = nmbTTien_Nt1.Value;
 			TTien_Nt2 = nmbTTien_Nt2.Value;
-			// Ma_Bp and Ten_Bp use txtMa_Hd/txtTen_Hd, and Ma_Hd and Ten_Hd use
-			// txtMa_Bp/txtTen_Bp. The setters use the same pairing, so keep both sides in step.
-			Ma_Bp = txtMa_Hd.Value;
-			Ten_Bp = txtTen_Hd.Value;
-			Ma_Hd = txtMa_Bp.Value;
-			Ten_Hd = txtTen_Bp.Value;
+			// Ma_Bp and Ten_Bp use txtMa_Bp/txtTen_Bp, and Ma_Hd and Ten_Hd use
+			// txtMa_Hd/txtTen_Hd. The setters use the same pairing, so keep both sides in step.
+			Ma_Bp = txtMa_Bp.Value;
+			Ten_Bp = txtTen_Bp.Value;
+			Ma_Hd = txtMa_Hd.Value;
+			Ten_Hd = txtTen_Hd.Value;
 			Ma_Nh_Dt = txtMa_Nh_Dt.Value;
 			Ten_Nh_Dt = txtTen_Nh_Dt.Value;
 			Ma_Sp = txtMa_Sp.Value;
