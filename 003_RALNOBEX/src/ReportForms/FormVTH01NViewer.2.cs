@@ -241,7 +241,7 @@ namespace RALNOBEX.ReportForms {
             this.txtCurrCode.CheckTextSearched = false;
             this.txtCurrCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtCurrCode.EmptyIsValid = true;
-            this.txtCurrCode.FieldDisplay = "Ten_Nh_Vt";
+            this.txtCurrCode.FieldDisplay = "Ten_Nh_Dt";
             this.txtCurrCode.FieldName = "";
             this.txtCurrCode.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtCurrCode.FoundIsValid = true;
