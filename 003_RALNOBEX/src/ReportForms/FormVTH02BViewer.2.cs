@@ -548,7 +548,7 @@ namespace RALNOBEX.ReportForms
       if (!string.IsNullOrEmpty(ToWarehouseIDControl.Value.ToString()))
         StimulReport["ToSaleAgent"] = EZInstance.GetReportString(1040) + ": " + EZInstance.MergeReportString(ToWarehouseDescriptionControl.Value, ToWarehouseIDControl.GetFieldData("WAHS_DESCH")) + " " + ToWarehouseIDControl.Value + "\r\n";
       if (!string.IsNullOrEmpty(ToBrandIDControl.Value.ToString()))
-        StimulReport["FromSaleAgent"] = EZInstance.GetReportString(325) + ": " + EZInstance.MergeReportString(ToBrandDescriptionControl.Value, ToBrandIDControl.GetFieldData("WAHSH")) + " " + ToBrandIDControl.Value + "\r\n";
+        StimulReport["FromSaleAgent"] = EZInstance.GetReportString(325) + ": " + EZInstance.MergeReportString(ToBrandDescriptionControl.Value, ToBrandIDControl.GetFieldData("BRND_DESCH")) + " " + ToBrandIDControl.Value + "\r\n";
       if (!string.IsNullOrEmpty(FromWarehouseIDControl.Value.ToString()))
         StimulReport["ToBrand"] = EZInstance.GetReportString(426) + ": " + EZInstance.MergeReportString(FromWarehouseDescriptionControl.Value, FromWarehouseIDControl.GetFieldData("WAHS_DESCH")) + " " + FromWarehouseIDControl.Value + "\r\n";
       if (!string.IsNullOrEmpty(ToSaleAgentIDControl.Value.ToString()))
