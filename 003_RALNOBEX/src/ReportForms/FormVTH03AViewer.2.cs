@@ -357,7 +357,7 @@ namespace RALNOBEX.ReportForms
             this.txtMa_NVBH.CheckTextSearched = false;
             this.txtMa_NVBH.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_NVBH.EmptyIsValid = true;
-            this.txtMa_NVBH.FieldDisplay = "Loai_Bo_Mon";
+            this.txtMa_NVBH.FieldDisplay = "LTrim(RTrim(Ten_Nvbh))";
             this.txtMa_NVBH.FieldName = "";
             this.txtMa_NVBH.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_NVBH.FoundIsValid = true;
