@@ -454,10 +454,10 @@ namespace RALNOBEX.ReportForms
       EZInstance.StartWorkingDate = (DateTime)TextDateStartWorkingDate.Value;
       EZInstance.EndWorkingDate = (DateTime)TextDateEndWorkingDate.Value;
 
-      // With a start value of 20240101, the {0:####-##-##} pattern formats it as 2024-01-01; the
+      // With a start date of 1 January 2024, the {0:yyyy-MM-dd} pattern formats it as 2024-01-01; the
       // label text and dashes are spaced with ten blanks on each side.
-      DateTimeString = EZInstance.GetReportString(273) + "          " + string.Format("{0:####-##-##}", TextDateStartWorkingDate.Value) +
-        "          " + EZInstance.GetReportString(1322) + "          " + string.Format("{0:####-##-##}", TextDateEndWorkingDate.Value);
+      DateTimeString = EZInstance.GetReportString(273) + "          " + string.Format("{0:yyyy-MM-dd}", TextDateStartWorkingDate.Value) +
+        "          " + EZInstance.GetReportString(1322) + "          " + string.Format("{0:yyyy-MM-dd}", TextDateEndWorkingDate.Value);
 
       ReportDataAccess AccessDAC = new ReportDataAccess();
       // The office, item and company search values are passed as they stand, so an empty box is
