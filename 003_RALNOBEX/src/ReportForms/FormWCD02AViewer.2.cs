@@ -170,8 +170,8 @@ namespace RALNOBEX.ReportForms
             int li_Count = -1;
             for (int li_Loop = 0; li_Loop < this.LocalFieldTable.Rows.Count; li_Loop++)
             {
-                // The first 6 field columns use the LocalAmount format, and the columns on later
-                // pages use the Quantity format.
+                // The first 6 field columns and the columns on later pages use the Quantity
+                // format, as the grid does.
                 if (li_Loop < 6)
                 {
                     aDynamicReport.CreateColumn(
@@ -180,7 +180,7 @@ namespace RALNOBEX.ReportForms
                             this.LocalFieldTable.Rows[li_Loop]["FLDCPTLL3"].ToString()),
                         (li_Loop + 1).ToString(), "TNOMINALSIGN(" + "{DataSource." + this.LocalFieldTable.Rows[li_Loop]["FLDREMCD"].ToString() + "}" + ")",
                         (11.08 + (((double)li_Loop) * 2.77)), 0.0, 2.77, 1.0, Stimulsoft.Base.Drawing.StiTextHorAlignment.Right,
-                        aDynamicReport.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
+                        aDynamicReport.CreateNumberFormat(EZInstance.TextNumericFormat.Quantity));
                 }
                 else
                 {
