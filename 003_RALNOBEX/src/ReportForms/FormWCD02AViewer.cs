@@ -125,7 +125,7 @@ namespace RALNOBEX.ReportForms
 			{
 				if( i1 < 6 )
 				{
-					cp_DynamicReport.CreateColumn( EZInstance.MergeReportString( LocalFieldTable.Rows[i1][StringLookup.gp( -1796330003 )].ToString(), LocalFieldTable.Rows[i1][StringLookup.gp( -1796244658 )].ToString() ), (i1 + 1).ToString(), StringLookup.gp( -1796455543 ) + LocalFieldTable.Rows[i1][StringLookup.gp( -1796317186 )].ToString() + StringLookup.gp( -1796296240 ), 11.08 + i1 * 2.77, 0, 2.77, 1, StiTextHorAlignment.Right, cp_DynamicReport.CreateNumberFormat( EZInstance.TextNumericFormat.LocalAmount ) );
+					cp_DynamicReport.CreateColumn( EZInstance.MergeReportString( LocalFieldTable.Rows[i1][StringLookup.gp( -1796330003 )].ToString(), LocalFieldTable.Rows[i1][StringLookup.gp( -1796244658 )].ToString() ), (i1 + 1).ToString(), StringLookup.gp( -1796455543 ) + LocalFieldTable.Rows[i1][StringLookup.gp( -1796317186 )].ToString() + StringLookup.gp( -1796296240 ), 11.08 + i1 * 2.77, 0, 2.77, 1, StiTextHorAlignment.Right, cp_DynamicReport.CreateNumberFormat( EZInstance.TextNumericFormat.Quantity ) );
 				}
 				else
 				{
