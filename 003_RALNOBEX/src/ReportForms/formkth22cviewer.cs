@@ -581,7 +581,7 @@ namespace RALNOBEX.ReportForms {
             // label. Its value replaces this screen's customer filter in the detail view.
             object lv_Ma_KH = lr_Data["XL1"];
 
-            if(lv_Ma_KH == null)
+            if(lv_Ma_KH == null || String.IsNullOrEmpty(lv_Ma_KH.ToString()))
                 return;
 
             // The detail view receives the same dates, item group, goods, warehouse, area and
