@@ -64,6 +64,8 @@ namespace RALNOBEX.SystemForms
             // field numbers. A path that no longer exists shows its own message and returns at
             // once. Imports that already ran in this call stay done, and every later one is
             // skipped.
+            try
+            {
             if (!string.IsNullOrEmpty(FilePathText.Text))
             {
                 if (!File.Exists(FilePathText.Text))
@@ -327,6 +329,9 @@ namespace RALNOBEX.SystemForms
                 }
                 ImportSecondaryWorkbook2();
             }
+            }
+            finally
+            {
             // The saved settings are written back first. Then the saved culture object is
             // reinstated, so formatting after the import matches what it was on entry.
             Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = shortDatePattern;
@@ -337,6 +342,7 @@ namespace RALNOBEX.SystemForms
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = currencyDecimalSeparator;
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = currencyGroupSeparator;
             Thread.CurrentThread.CurrentCulture = currentCulture;
+            }
             // This is reached only when every named file existed and its import returned, so the
             // success message means all requested imports ran.
             MessageBox.Show(EZInstance.GetTextString(1732), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
