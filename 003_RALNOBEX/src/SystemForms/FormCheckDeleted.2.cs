@@ -27,8 +27,8 @@ namespace RALNOBEX.SystemForms
             set
             {
                 localTable = value;
-                // Throws if value is null, because TableName is read from it.
-                gridControl1.DataSource = new BindingSource(localTable, localTable.TableName);
+                // Binds to the table itself, with no data member.
+                gridControl1.DataSource = new BindingSource(localTable, string.Empty);
                 // Set after binding. AutoGenerateColumns is off, so this single column is the only
                 // one shown, and it displays ItemCode.
                 gridControl1.Columns[0].DataPropertyName = "ItemCode";
