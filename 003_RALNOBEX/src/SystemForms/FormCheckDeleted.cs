@@ -25,11 +25,11 @@ namespace RALNOBEX.SystemForms
 		{
 			set
 			{
-				// Setting null throws, because localTable.TableName is read on the next line. The
+				// Setting null leaves the grid empty. The
 				// table must have a "StringID" column for the only grid column to show anything.
 				localTable = value;
-				// The BindingSource uses the table's own name as its DataMember.
-				gridControl1.DataSource = new BindingSource(localTable, localTable.TableName);
+				// The BindingSource binds to the table itself, with no DataMember.
+				gridControl1.DataSource = new BindingSource(localTable, string.Empty);
 				gridControl1.Columns[0].DataPropertyName = "StringID";
 			}
 		}
