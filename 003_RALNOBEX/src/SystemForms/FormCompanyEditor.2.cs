@@ -86,8 +86,14 @@ namespace RALNOBEX.SystemForms
                 this._newChecked = value;
                 // The code and its option box are editable only when a new company is being
                 // created. For an existing record the code is the lookup key and stays fixed.
+                // A new company also needs its required name, city, address, phone and tax code.
                 this.textBoxCompany20.ReadOnly = !value;
                 this.textBoxCompany20Option.ReadOnly = !value;
+                this.textBoxCompany01.ReadOnly = !value;
+                this.textBoxCompany02.ReadOnly = !value;
+                this.textBoxCompany03.ReadOnly = !value;
+                this.textBoxCompany04.ReadOnly = !value;
+                this.textBoxCompany12.ReadOnly = !value;
             }
         }
 
@@ -336,9 +342,6 @@ namespace RALNOBEX.SystemForms
                 return;
             }
 
-            // Всё правильно - сообщаем, что проверки пройдены
-            this.CheckAccepted = true;
-
             // Передаём данные
             this.tblData.Rows[0]["cpCode"] = textBoxCompany20.Value;
             this.tblData.Rows[0]["cpOpt"] = textBoxCompany20Option.Value;
@@ -443,6 +446,9 @@ namespace RALNOBEX.SystemForms
                     break;
 
                 default:
+                    // Всё правильно - сообщаем, что проверки пройдены
+                    this.CheckAccepted = true;
+
                     // Записываем новый логотип предприятия
                     if (_changedCompanyLogo)
                     {
