@@ -85,8 +85,8 @@ namespace RALNOBEX.SystemForms
         private void Load_Dam_Table()
         {
             LocalTable = V_DmFileDataAccess.GetTable();
-            // The table name is used as the DataMember of the binding source.
-            dataGridViewCtrl.DataSource = new BindingSource(LocalTable, LocalTable.TableName);
+            // The table itself is the list of the binding source, with no DataMember.
+            dataGridViewCtrl.DataSource = new BindingSource(LocalTable, null);
         }
 
         public override void OnShow()
