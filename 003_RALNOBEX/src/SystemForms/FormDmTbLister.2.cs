@@ -1923,14 +1923,16 @@ namespace RALNOBEX.SystemForms {
             if (this.SaveMode()) {
                 // A new row is added to the bound table only after both the publish and the
                 // database save have succeeded. A failure therefore leaves no orphan row in the
-                // grid.
+                // grid. Save mode is cleared before the add, because moving the selection reloads
+                // the details through the masterKeyID setter.
+                this.SaveMode(false);
                 this.masterDataTable.Rows.Add(newRow);
                 // Moves the selection to the last row, which is where the new record appears. The
                 // current column is kept.
                 this.grdMaster.CurrentCell = this.grdMaster[this.grdMaster.CurrentCell.ColumnIndex, this.grdMaster.Rows.Count - 1];
             }
-            // Save mode is cleared last, because the steps above branch on it between insert and
-            // update.
+            // For an update, save mode is cleared last, because the steps above branch on it
+            // between insert and update.
             this.SaveMode(false);
         }
         #endregion
@@ -2156,7 +2158,7 @@ namespace RALNOBEX.SystemForms {
             }
             // Toggles the posted state. The local row changes only when masterDa.Posted returns
             // true, so the grid and the database stay in step when the call fails.
-            if ((bool)((System.Data.DataRowView)this.grdMaster.CurrentRow.DataBoundItem).Row[EZInstance.FlagColumnName2]) {
+            if (((System.Data.DataRowView)this.grdMaster.CurrentRow.DataBoundItem).Row[EZInstance.FlagColumnName2].Equals(true)) {
                 if (masterDa.Posted(masterKeyID, false)) {
                     ((System.Data.DataRowView)this.grdMaster.CurrentRow.DataBoundItem).Row[EZInstance.FlagColumnName2] = false;
                 }
