@@ -2504,6 +2504,8 @@ namespace RALNOBEX.SystemForms
 			
 			AddModeMaster(false);
 			
+			AddModeDetail0(false);
+			
 			if ((dgvMaster.Rows.Count == 0) || (dgvMaster.CurrentRow == null) || (dgvMaster.CurrentRow.DataBoundItem == null)) return;
 			
 			// The field is written directly, not through ItemKey(Object), so OnItemChanged runs
@@ -3118,7 +3120,7 @@ namespace RALNOBEX.SystemForms
 
             // This toggles Input. The local row changes only when the data layer confirms the new
             // state.
-            if ((Boolean)((DataRowView)dgvMaster.CurrentRow.DataBoundItem).Row["Input"])
+            if (((DataRowView)dgvMaster.CurrentRow.DataBoundItem).Row["Input"].Equals(true))
             {
                 if (DmTbDataAccessObject.Posted(ItemKey(), false))
                 {
