@@ -114,6 +114,8 @@ namespace RALNOBEX.SystemForms
 			string currencyDecimalSeparator = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
 			string currencyGroupSeparator = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator;
 			System.Globalization.CultureInfo currentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			try
+			{
 			// Excel interop can misparse numbers and dates when the thread culture differs from
 			// en-US, so the thread is switched to en-US with "." decimals, "," grouping and "-"
 			// sign for the whole export. Every path from here to the restore below must run, or
@@ -143,6 +145,9 @@ namespace RALNOBEX.SystemForms
 			while(System.Runtime.InteropServices.Marshal.ReleaseComObject(application) > 0)
 			{
 			}
+			}
+			finally
+			{
 			// The separators are written back onto the en-US instance first and the saved culture
 			// object is reattached afterwards, so the thread ends with exactly the culture it had
 			// before the export.
@@ -152,6 +157,7 @@ namespace RALNOBEX.SystemForms
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = currencyDecimalSeparator;
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = currencyGroupSeparator;
 			System.Threading.Thread.CurrentThread.CurrentCulture = currentCulture;
+			}
 			return true;
 		}
 
@@ -168,7 +174,7 @@ namespace RALNOBEX.SystemForms
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["M", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["P", Type.Missing]).Locked = true;
-			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Return Invoice and/or Adjustment Note/Storno", Type.Missing]).Locked = false;
+			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).Locked = false;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["R", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["E", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["G", Type.Missing]).Locked = true;
@@ -178,7 +184,7 @@ namespace RALNOBEX.SystemForms
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).ColumnWidth = 10;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["P", Type.Missing]).ColumnWidth = 9.86;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).ColumnWidth = 40.57;
-			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Return Invoice and/or Adjustment Note/Storno", Type.Missing]).ColumnWidth = 40.57;
+			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).ColumnWidth = 40.57;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["R", Type.Missing]).ColumnWidth = 9.86;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["E", Type.Missing]).ColumnWidth = 4.71;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["G", Type.Missing]).ColumnWidth = 18;
@@ -190,7 +196,7 @@ namespace RALNOBEX.SystemForms
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).NumberFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["P", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).NumberFormat = "@";
-			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Return Invoice and/or Adjustment Note/Storno", Type.Missing]).NumberFormat = "@";
+			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["R", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["E", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["G", Type.Missing]).NumberFormat = GetNumberDigitFormat(EZInstance.NumberDigits, EZInstance.FCAmountDecimals);
@@ -270,7 +276,10 @@ namespace RALNOBEX.SystemForms
 			Microsoft.Office.Interop.Excel.Range range2 = (Microsoft.Office.Interop.Excel.Range)workSheet.Cells[num + 1, 1];
 			range = (Microsoft.Office.Interop.Excel.Range)workSheet.Cells[num + dataTable.Rows.Count, 11];
 			Microsoft.Office.Interop.Excel.Range range3 = workSheet.get_Range(range2, range);
-			range3.Value2 = arrValues;
+			if(dataTable.Rows.Count > 0)
+			{
+				range3.Value2 = arrValues;
+			}
 			// The bordered block runs from the header row 4 down to the total row, with double
 			// lines on its outer edge and single lines inside.
 			range2 = (Microsoft.Office.Interop.Excel.Range)workSheet.Cells[num - 1, 3];
@@ -313,7 +322,7 @@ namespace RALNOBEX.SystemForms
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["L", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["M", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["P", Type.Missing]).Locked = false;
-			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Threshold Invoice and/or Adjustment Note", Type.Missing]).Locked = true;
+			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).Locked = true;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["R", Type.Missing]).Locked = true;
 			workSheet.get_Range("C1", "C5").Locked = true;
@@ -321,7 +330,7 @@ namespace RALNOBEX.SystemForms
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["M", Type.Missing]).ColumnWidth = 10;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["N", Type.Missing]).ColumnWidth = 9.86;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).ColumnWidth = 40.57;
-			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Threshold Invoice and/or Adjustment Note", Type.Missing]).ColumnWidth = 40.57;
+			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).ColumnWidth = 40.57;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["P", Type.Missing]).ColumnWidth = 4.71;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).ColumnWidth = 18;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["U", Type.Missing]).ColumnWidth = 18;
@@ -332,7 +341,7 @@ namespace RALNOBEX.SystemForms
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["M", Type.Missing]).NumberFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["N", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).NumberFormat = "@";
-			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Threshold Invoice and/or Adjustment Note", Type.Missing]).NumberFormat = "@";
+			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["O", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["P", Type.Missing]).NumberFormat = "@";
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["Q", Type.Missing]).NumberFormat = GetNumberDigitFormat(EZInstance.NumberDigits, EZInstance.FCAmountDecimals);
 			((Microsoft.Office.Interop.Excel.Range)workSheet.Columns["U", Type.Missing]).NumberFormat = GetNumberDigitFormat(EZInstance.NumberDigits, EZInstance.LCAmountDecimals);
