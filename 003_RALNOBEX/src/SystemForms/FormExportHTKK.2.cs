@@ -689,6 +689,8 @@ namespace RALNOBEX.SystemForms
             // the culture is not set first, the output would depend on the user's regional
             // settings.
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(d.dv(-2038289355));
+            try
+            {
 
             System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = d.dv(-2038287134);
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = d.dv(-2038289375);
@@ -710,9 +712,12 @@ namespace RALNOBEX.SystemForms
                                              EzGroupBox3.Value, TextCompanyName.Text, TextCompanyTaxCode2.Text, TextFolder.Text);
             }
 
+            }
+            finally
+            {
             // Every culture field saved above is written back, and then the original culture
-            // object is restored. No try/finally surrounds this, so an exception thrown during the
-            // export leaves the thread on the export culture.
+            // object is restored. This runs in a finally block, so an exception thrown during the
+            // export still restores the original culture.
             System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = strDateChange;
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = strCommar;
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = strDecimal;
@@ -721,6 +726,7 @@ namespace RALNOBEX.SystemForms
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = strCommar1;
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = strDecimal1;
             System.Threading.Thread.CurrentThread.CurrentCulture = FCI;
+            }
 
             // The folder is remembered only after a successful pass through both exports; an early
             // return or an exception skips this step.
