@@ -1816,11 +1816,10 @@ namespace RALNOBEX.Lists
             if (ntbTS_KHCB.NumericValue != 0)
             {
                 soLuong = decimal.Round((t_total_amount_vnd / (ntbTS_KHCB.NumericValue)), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                // The loop adds whole units, not the smallest decimal step. With decimals above 0
-                // the result can overshoot the exact amount by up to one unit.
+                // The loop adds the smallest decimal step, so the periods just cover the total.
                 while (soLuong * ntbTS_KHCB.NumericValue < t_total_amount_vnd)
                 {
-                    soLuong += 1;
+                    soLuong += new decimal(1, 0, 0, false, (byte)EZInstance.LCAmountDecimals);
                 }
             }
 
