@@ -76,5 +76,23 @@ namespace RALNOBEX.Tests
             Assert.Contains("TS002", codes);
             Assert.DoesNotContain("TS001", codes);
         }
+
+        [Fact]
+        public void AssetWithoutLinesTakesAPeriodCount()
+        {
+            Session.LogOnAsAdmin();
+            var lister = new FormDmTsLister();
+            lister.Show();
+            Application.DoEvents();
+            lister.OnSetPosition("DmTs", "TS001");   // a seeded asset without lines
+            Dialogs.Answering(() => lister.OnEdit());
+            var editor = (FormDmTsEditor)lister.LocalFormEditor;
+            Assert.Equal(0, ((DataGridView)editor.Controls.Find("grdGridDetail", true)[0]).Rows.Count);
+            // Leaving the period count box recalculates the totals; with no lines the grid has no current row.
+            typeof(FormDmTsEditor).GetMethod("ntbTS_KHCB_Validated", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(editor, new object[] { editor, EventArgs.Empty });
+            editor.Close();
+            lister.Close();
+        }
     }
 }
