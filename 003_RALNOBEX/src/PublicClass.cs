@@ -619,7 +619,14 @@ namespace RALNOBEX
             System.Security.Cryptography.Xml.SignedXml signedXml = new System.Security.Cryptography.Xml.SignedXml(xmlDocument);
             XmlNodeList nodeList = xmlDocument.GetElementsByTagName("Signature", System.Security.Cryptography.Xml.SignedXml.XmlDsigNamespaceUrl);
             signedXml.LoadXml((XmlElement)nodeList[0]);
-            return signedXml.CheckSignature();
+            // The signature is checked against the embedded certificate, which must be trusted too.
+            foreach (System.Security.Cryptography.Xml.KeyInfoClause clause in signedXml.KeyInfo)
+            {
+                System.Security.Cryptography.Xml.KeyInfoX509Data x509Data = clause as System.Security.Cryptography.Xml.KeyInfoX509Data;
+                if (x509Data != null && x509Data.Certificates != null && x509Data.Certificates.Count > 0)
+                    return signedXml.CheckSignature((System.Security.Cryptography.X509Certificates.X509Certificate2)x509Data.Certificates[0], false);
+            }
+            return false;
         }
         public static XmlDocument downloadFromWeb(string URL)
         {
