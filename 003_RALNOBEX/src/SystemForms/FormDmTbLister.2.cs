@@ -1775,6 +1775,7 @@ namespace RALNOBEX.SystemForms {
             DesignControl_Edit_opt_2(false);
             DesignControl_EditMaster(false);
             this.SaveMode(false);
+            this.SaveDetailMode_1(false);
 
             if (this.grdMaster.Rows.Count == 0 || this.grdMaster.CurrentRow == null || this.grdMaster.CurrentRow.DataBoundItem == null) {
                 return;
