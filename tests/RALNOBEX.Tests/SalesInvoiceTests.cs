@@ -179,6 +179,14 @@ namespace RALNOBEX.Tests
             }
         }
 
+        // The amounts the e-invoices and the HTKK export write (PublicClass.ConvertHTKKTNumber) keep the
+        // decimals asked for.
+        [Fact]
+        public void EInvoiceAmountIsWrittenWithTheDecimalsAskedFor()
+        {
+            Assert.Equal("1234.56", PublicClass.ConvertHTKKTNumber(1234.56m, 2));
+        }
+
         // FormCTBHEditor's VND dialog: Calc spreads the new local total over the lines and takes it as the
         // current total, so a second press finds nothing left to spread.
         [Fact]
