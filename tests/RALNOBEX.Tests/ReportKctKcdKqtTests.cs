@@ -39,6 +39,14 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
+        public void PartnerBalancesOpenWithNoAccountPreset()
+        {
+            DataTable table = Reports.Make("PMAccountDetail", "KCT04AMH", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+            DataRow customer = table.Rows.Cast<DataRow>().Single(r => (string)r["Column1"] == "KH001" && (string)r["Column3"] == "131");
+            Assert.Equal(5000000m, Convert.ToDecimal(customer["Column7"]));
+        }
+
+        [Fact]
         public void PeriodWithoutVouchersGivesAnEmptyReport()
         {
             Assert.Equal(0, Reports.Make("PMAccountDetail", "KCT02A", new DateTime(2025, 6, 1), new DateTime(2025, 6, 30)).Rows.Count);
