@@ -53,8 +53,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writes the chosen date back to the shared instance, so later viewers start on it.
-            // The unboxing cast throws if the date field holds no DateTime.
-            this.EZInstance.EndWorkingDate = (DateTime)this.EndDateTextDate.Value;
+            // Nothing is written back if the date field holds no DateTime.
+            if (this.EndDateTextDate.Value is DateTime)
+                this.EZInstance.EndWorkingDate = (DateTime)this.EndDateTextDate.Value;
             this.DateTimeString = this.EZInstance.GetReportString(272) + "  :  " + string.Format("{0:d}", (object)this.EndDateTextDate.Value);
             NorvaVel.ReportDataAccess dataAccess = new NorvaVel.ReportDataAccess();
             this.LocalTable = dataAccess.KNS05_Get((object)this.EZInstance.Subsidiaries, this.EndDateTextDate.Value, this.ItemCodeSearch.Value, this.CurrencyIndex, (object)this.EZInstance.DefLanguage, (object)this.EZInstance.UserName);
