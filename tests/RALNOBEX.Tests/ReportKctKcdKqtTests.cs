@@ -51,5 +51,12 @@ namespace RALNOBEX.Tests
         {
             Assert.Equal(0, Reports.Make("PMAccountDetail", "KCT02A", new DateTime(2025, 6, 1), new DateTime(2025, 6, 30)).Rows.Count);
         }
+
+        // A cleared date box (no date) makes an empty list of declaration periods instead of stopping.
+        [Fact]
+        public void DeclarationPeriodsWithTheStartDateClearedAreEmpty()
+        {
+            Assert.Equal(0, Reports.Make("PMAccountDetail", "KCT074", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "StartDate", DBNull.Value).Rows.Count);
+        }
     }
 }
