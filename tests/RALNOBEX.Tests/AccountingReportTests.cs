@@ -37,6 +37,14 @@ namespace RALNOBEX.Tests
             Assert.Equal(0m, Convert.ToDecimal(partner["No_PS"]) + Convert.ToDecimal(partner["Co_PS"]));
         }
 
+        // KTH02MH opens with its account box empty (no placeholder code), so its first report covers every account.
+        [Fact]
+        public void PartnerBalancesByAccountFirstCoverEveryAccount()
+        {
+            DataRow partner = Reports.Make("PMStockInRepo", "KTH02MH", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31)).Rows.Cast<DataRow>().Single(r => (string)r["SO_TK"] == "KH001");
+            Assert.Equal(5000000m, Convert.ToDecimal(partner["CC"]));
+        }
+
         [Fact]
         public void PartnerLedgerWhoseDesignerMasksItsDateBoxOtherwiseOpens()
         {
