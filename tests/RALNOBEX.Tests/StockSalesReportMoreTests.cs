@@ -41,5 +41,15 @@ namespace RALNOBEX.Tests
             Assert.Equal(1100000m, D(first, "Tong_TT"));
             Assert.Equal(100000m, D(first, "Thue"));
         }
+
+        // A month count of 0 gives no period columns, as the procedure gives none, and the report is made.
+        [Fact]
+        public void SalesPerPeriodWithNoMonthCountShowsItsInvoices()
+        {
+            DataTable table = Reports.Make("PMAccountingRepo", "VTH01HDAT", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "txtMonths", 0);
+
+            Assert.Contains(table.Rows.Cast<DataRow>(), r => (string)r["So_Ct"] == "HDBH00001");
+            Assert.False(table.Columns.Contains("So_Luong001"));
+        }
     }
 }
