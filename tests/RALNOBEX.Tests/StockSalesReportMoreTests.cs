@@ -51,5 +51,19 @@ namespace RALNOBEX.Tests
             Assert.Contains(table.Rows.Cast<DataRow>(), r => (string)r["So_Ct"] == "HDBH00001");
             Assert.False(table.Columns.Contains("So_Luong001"));
         }
+
+        [Fact]
+        public void SalesInvoiceListShowsEachInvoiceDate()
+        {
+            string expected = null, shown = null;
+            Reports.Make("PMAccountingRepo", "VTH01HDA", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), viewer =>
+            {
+                DataGridViewCell date = viewer.DataGridBrowser.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["So_Ct"].Value == "HDBH00001").Cells["Ngay_Ct"];
+                expected = ((DateTime)date.Value).ToString("d");
+                shown = (string)date.FormattedValue;
+            });
+
+            Assert.Equal(expected, shown);
+        }
     }
 }
