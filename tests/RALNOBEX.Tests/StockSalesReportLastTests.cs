@@ -34,6 +34,16 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
+        public void StockOnHandHeadsItsReportWithTheChosenDates()
+        {
+            string heading = null;
+            Reports.Make("PMCalculatorRepo", "WCD01D", new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), viewer => heading = viewer.DateTimeString);
+
+            Assert.Contains("2026-01-01", heading);
+            Assert.Contains("2026-01-31", heading);
+        }
+
+        [Fact]
         public void LotCardRunsTheStockLineByLine()
         {
             var card = Reports.Make("PMCalculatorRepo", "WCT02T", DateTime.Today.AddDays(-30), DateTime.Today).Rows.Cast<DataRow>().Where(r => (string)r["Ma_Vt"] == "VT001").ToList();
