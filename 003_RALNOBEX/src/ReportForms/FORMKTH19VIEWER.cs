@@ -163,9 +163,10 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnMakeReport()
 		{
-			// These casts need both date boxes to hold a DateTime: unboxing null or another type
-			// throws. Writing the range back to EZInstance means the next viewer opened with the
-			// parameterless constructor starts from this range.
+			// An empty date box makes no report. Writing the range back to EZInstance means the next
+			// viewer opened with the parameterless constructor starts from this range.
+			if (!(txtTransDate1.Value is DateTime) || !(txtTransDate2.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)txtTransDate1.Value;
 			EZInstance.EndWorkingDate = (DateTime)txtTransDate2.Value;
 
