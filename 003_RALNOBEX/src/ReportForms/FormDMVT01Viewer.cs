@@ -258,8 +258,12 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writing the chosen range back to the shared working dates means the constructor of
-            // this or any other form reading them starts from this range next time. The casts
-            // require both date boxes to hold a DateTime.
+            // this or any other form reading them starts from this range next time. An empty date
+            // box makes no report.
+            if (!(this.textStartDate.Value is DateTime) || !(this.textEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)this.textStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)this.textEndDate.Value;
             // The caption is label 273, the start date, label 1322, then the end date, each date
