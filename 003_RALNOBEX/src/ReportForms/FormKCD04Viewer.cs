@@ -117,8 +117,12 @@ namespace RALNOBEX.ReportForms
         }
         protected override void OnMakeReport()
         {
-            // The range is written back to EZInstance, so the next viewer opens with it. Both date
-            // controls must hold a DateTime here, because the casts throw on an empty value.
+            // The range is written back to EZInstance, so the next viewer opens with it. An empty
+            // date box makes no report.
+            if (!(m_txtStartDate.Value is DateTime) || !(m_txtEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)m_txtStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)m_txtEndDate.Value;
             // The choices are saved before the data fetch, so they are kept even if the query
