@@ -338,6 +338,8 @@ namespace RALNOBEX.ReportForms
         {
             // The chosen dates are written back to the shared working period, which the
             // constructor reads for the next viewer, so the dates carry over between reports.
+            if (!(textDateStart.Value is DateTime) || !(textDateEnd.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)textDateStart.Value;
             EZInstance.EndWorkingDate = (DateTime)textDateEnd.Value;
 
