@@ -368,6 +368,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(txt_Ngay_Ct2.Value is DateTime) || !(txt_Ngay_Ct1.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txt_Ngay_Ct2.Value;
             EZInstance.EndWorkingDate = (DateTime)txt_Ngay_Ct1.Value;
 
