@@ -544,6 +544,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(this.tdate1.Value is DateTime) || !(this.tdate4.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.tdate1.Value;
             EZInstance.EndWorkingDate = (DateTime)this.tdate4.Value;
 
