@@ -274,6 +274,8 @@ namespace RALNOBEX.ReportForms
         {
             // Writes the chosen dates back to the shared instance. The next viewer constructed
             // then starts from the same period, since the constructor reads these values.
+            if (!(TextBookDateBeg.Value is DateTime) || !(TextBookDateEnd.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextBookDateBeg.Value;
             EZInstance.EndWorkingDate = (DateTime)TextBookDateEnd.Value;
 
