@@ -44,7 +44,9 @@ namespace RALNOBEX.ReportForms
         {
             // Written back to the shared working dates that the constructor reads, so this screen
             // reopens with the same range. This runs before the query, so the dates are kept even
-            // if loading fails. Both casts need the boxes to hold a DateTime.
+            // if loading fails. An empty date box makes no report.
+            if (!(textStartDate.Value is DateTime) || !(textEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)textStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)textEndDate.Value;
 
