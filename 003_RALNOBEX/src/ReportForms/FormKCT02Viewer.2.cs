@@ -48,8 +48,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // Both date boxes must hold a DateTime, or these casts throw. Writing the range back
-            // to EZInstance makes the constructor of the next viewer open with the same range.
+            // An empty date box makes no report. Writing the range back to EZInstance makes the
+            // constructor of the next viewer open with the same range.
+            if (!(this.ctlBUDG_RELDAT.Value is DateTime) || !(this.ctlBUDG_USEDAT.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.ctlBUDG_RELDAT.Value;
             EZInstance.EndWorkingDate = (DateTime)this.ctlBUDG_USEDAT.Value;
 
