@@ -348,8 +348,10 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
             // The chosen range is written back to the shared working dates, so the next form
-            // opened with the default constructor starts from this range. The casts assume both
-            // date boxes hold a DateTime.
+            // opened with the default constructor starts from this range. An empty date box makes
+            // no report.
+            if (!(txtNgay_Ct1.Value is DateTime) || !(txtNgay_Ct2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate     = (DateTime)txtNgay_Ct1.Value;
             EZInstance.EndWorkingDate       = (DateTime)txtNgay_Ct2.Value;
 
