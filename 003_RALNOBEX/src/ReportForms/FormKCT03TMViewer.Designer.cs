@@ -253,6 +253,10 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnMakeReport()
 		{
+			if (!(this.txtTu_Ngay.Value is DateTime) || !(this.txtDen_Ngay.Value is DateTime))
+			{
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)this.txtTu_Ngay.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.txtDen_Ngay.Value;
 			this.DateTimeString = EZInstance.GetReportString(273) + "\n" + string.Format("{0:dd/MM/yyyy}", this.txtTu_Ngay.Value) + "\n" + EZInstance.GetReportString(1322) + "\n" + string.Format("{0:dd/MM/yyyy}", this.txtDen_Ngay.Value);
