@@ -112,6 +112,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(tdtm_Paper_Dt1.Value is DateTime) || !(tdtm_Paper_Dt2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)tdtm_Paper_Dt1.Value;
             EZInstance.EndWorkingDate = (DateTime)tdtm_Paper_Dt2.Value;
             DateTimeString = string.Concat(
