@@ -99,8 +99,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working dates, so the next report
-            // opened with the parameterless constructor starts from this range. Both casts throw
-            // if a date box holds no DateTime value.
+            // opened with the parameterless constructor starts from this range. An empty date box
+            // makes no report.
+            if (!(TextBeginDate.Value is DateTime) || !(TextEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextBeginDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TextEndDate.Value;
             // The date line is built as label:begin:label:end with colons as separators; the
