@@ -681,7 +681,11 @@ namespace RALNOBEX.ReportForms
 		{
 			// Storing the chosen range back into the shared working dates means the next form
 			// opened with the default constructor starts from this range, since lines 67-68 read
-			// these values. The casts throw if either date field does not hold a DateTime.
+			// these values. An empty date field makes no report.
+			if (!(this.FieldsStartDate.Value is DateTime) || !(this.FieldsEndDate.Value is DateTime))
+			{
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)this.FieldsStartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.FieldsEndDate.Value;
 			// The header reads "<from label>: dd/MM/yyyy: <to label>: dd/MM/yyyy", using the two
