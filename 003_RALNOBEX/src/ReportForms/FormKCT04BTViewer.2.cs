@@ -128,8 +128,9 @@ namespace RALNOBEX.ReportForms
 			// The title code and both dates are stored before the query runs. The next opening of
 			// this or another report then starts from the same values.
 			NorvaVel.NorvaVel.SetBuffer(ReportFile + "_" + ReportIndex + "90", txt_ReportTitle.Text);
-			// The cast requires both date boxes to hold a value. An empty date box throws here
-			// before any data is fetched.
+			// An empty date box makes no report, and no data is fetched.
+			if (!(txt_StartDate.Value is DateTime) || !(txt_EndDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)txt_StartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)txt_EndDate.Value;
 
