@@ -586,8 +586,10 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
 			// The chosen dates are written back to the shared working dates, so the next screen
-			// opened with the default constructor starts with them. Both casts throw if a date box
-			// holds null or a non-DateTime value.
+			// opened with the default constructor starts with them. An empty date box makes no
+			// report.
+			if (!(txtNgay_Ct1.Value is DateTime) || !(txtNgay_Ct2.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)txtNgay_Ct1.Value;
 			EZInstance.EndWorkingDate = (DateTime)txtNgay_Ct2.Value;
 			// The header text is built here and not in OnSendParameters, so OnMakeReport must run
