@@ -148,8 +148,9 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
             // Storing the range back into the shared working dates makes the next viewer opened
-            // with the default constructor start from it. The casts throw if either date box does
-            // not hold a DateTime.
+            // with the default constructor start from it. An empty date box makes no report.
+            if (!(TxbToDate.Value is DateTime) || !(TxbFromDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TxbToDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TxbFromDate.Value;
 
