@@ -114,8 +114,8 @@ namespace RALNOBEX.ReportForms
             TextRegionName.Value = TextRegion.GetFieldData(StringLookup.gp(-1796255593));
             TextProjectName.Value = TextProjectNo.GetFieldData(StringLookup.gp(-1796308065));
             // This builds the report at once, so a form created with filter values shows data
-            // without a separate run. pd_Ngay_Ct1 and pd_Ngay_Ct2 must hold DateTime values, or
-            // the casts in OnMakeReport throw here inside the constructor.
+            // without a separate run. If pd_Ngay_Ct1 or pd_Ngay_Ct2 is not a date, no report is
+            // made.
             OnMakeReport();
             #endregion
         }
@@ -718,9 +718,10 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
-            // These are unboxing casts: if either date box holds null or a non-DateTime value,
-            // this throws before any query runs. Both working dates are stored before the query,
-            // so they change even if KCT04_Get then fails.
+            // An empty date box makes no report, and no query runs. Both working dates are stored
+            // before the query, so they change even if KCT04_Get then fails.
+            if (!(TextDateValue1.Value is DateTime) || !(TextDateValue2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextDateValue1.Value;
             EZInstance.EndWorkingDate = (DateTime)TextDateValue2.Value;
             // The heading is caption 273, then the start date, caption 1322, then the end date.
