@@ -580,13 +580,14 @@ namespace RALNOBEX.ReportForms
         }
 
         /// <summary>
-        /// Loads LocalTable for the current filters. Both date boxes must hold a DateTime, because
-        /// the casts below throw on anything else, null included.
+        /// Loads LocalTable for the current filters. An empty date box makes no report.
         /// </summary>
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared instance, so the next viewer opened
             // with the default constructor starts on the same dates.
+            if (!(txtNGAY_CT1.Value is DateTime) || !(txtNGAY_CT2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtNGAY_CT1.Value;
             EZInstance.EndWorkingDate = (DateTime)txtNGAY_CT2.Value;
 
