@@ -538,8 +538,9 @@ namespace RALNOBEX.ReportForms
 			// index) restores the chosen account set even if the query fails.
 			NorvaVel.NorvaVel.SetBuffer(ReportFile + "_" + ReportIndex + "_Account_Set_Code", AccountSetCode.Text);
 			// Writes the range back to the shared instance, which the constructor reads, so later
-			// viewers open with the last range used. Both date fields must hold a DateTime here or
-			// the cast throws.
+			// viewers open with the last range used. An empty date box makes no report.
+			if (!(StartWorkingDate.Value is DateTime) || !(EndWorkingDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)this.StartWorkingDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.EndWorkingDate.Value;
 			DateTimeString = EZInstance.GetReportString(273) + " " + string.Format ("{0:dd/MM/yyyy}", StartWorkingDate.Value) + " " + EZInstance.GetReportString(1322) + " " + string.Format ("{0:dd/MM/yyyy}", EndWorkingDate.Value);
