@@ -83,6 +83,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
 
+            if (!(dtpNgayCt2.Value is DateTime) || !(dtpNgayCt1.Value is DateTime))
+            {
+                return;
+            }
             // Writes the range back to the shared working period, so the next viewer opened with
             // the default constructor starts from these dates.
             EZInstance.StartWorkingDate = (DateTime)dtpNgayCt2.Value;
