@@ -167,7 +167,10 @@ namespace RALNOBEX.ReportForms {
 
 		protected override void OnMakeReport() {
 			// Writes the chosen range back to the shared working dates, so later forms open with
-			// this period; the casts throw if either date box holds no DateTime.
+			// this period. An empty date box makes no report.
+			if (!(textDateFrom.Value is DateTime) || !(textDateTo.Value is DateTime)) {
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)this.textDateFrom.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.textDateTo.Value;
 			// Fields are joined with the \x001b escape character, which the report side splits on:
