@@ -294,6 +294,10 @@ namespace RALNOBEX.ReportForms
 		/// </summary>
 		protected override void OnMakeReport()
          {
+             if (!(txtStartPeriod.Value is DateTime) || !(txtEndPeriod.Value is DateTime))
+             {
+                 return;
+             }
              EZInstance.StartWorkingDate = (DateTime)txtStartPeriod.Value;
              EZInstance.EndWorkingDate = (DateTime)txtEndPeriod.Value;
 
