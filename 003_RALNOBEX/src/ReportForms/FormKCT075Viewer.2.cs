@@ -312,8 +312,12 @@ namespace RALNOBEX.ReportForms
         // KCT075
         protected override void OnMakeReport()
         {
-            // The cast throws if a date box holds no DateTime. The chosen range is stored
-            // globally, so the next report screen opens with it.
+            // An empty date box makes no report. The chosen range is stored globally, so the
+            // next report screen opens with it.
+            if (!(textDate2.Value is DateTime) || !(textDate1.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)textDate2.Value;
             EZInstance.EndWorkingDate = (DateTime)textDate1.Value;
 
