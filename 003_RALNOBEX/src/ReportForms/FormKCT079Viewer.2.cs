@@ -160,8 +160,12 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // The cast throws if a date box holds no DateTime. The chosen range is stored globally
-            // and shared with the other report screens.
+            // An empty date box makes no report. The chosen range is stored globally and shared
+            // with the other report screens.
+            if (!(textDate2.Value is DateTime) || !(textDate1.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)textDate2.Value;
             EZInstance.EndWorkingDate = (DateTime)textDate1.Value;
 
