@@ -130,6 +130,10 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("KCT11_TK_No_List", Text_Ky_Hieu.Text);
             NorvaVel.NorvaVel.SetBuffer("KCT11_TK_Co_List", Text_Ma_Ct.Text);
 
+            if (!(Text_Ngay_Ct1.Value is DateTime) || !(Text_Ngay_Ct2.Value is DateTime))
+            {
+                return;
+            }
             // Cap nhat lai ngay thang lam viec
             EZInstance.StartWorkingDate = (DateTime)Text_Ngay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)Text_Ngay_Ct2.Value;
