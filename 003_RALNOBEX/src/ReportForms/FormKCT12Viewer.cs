@@ -662,9 +662,12 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnMakeReport()
 		{
-			// The casts throw unless both date boxes hold a DateTime. Writing back the global
-			// working dates makes the next screen opened with the default constructor start with
-			// the same range.
+			// An empty date box makes no report. Writing back the global working dates makes the
+			// next screen opened with the default constructor start with the same range.
+			if (!(dp_Start_Date.Value is DateTime) || !(dp_End_Date.Value is DateTime))
+			{
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)dp_Start_Date.Value;
 			EZInstance.EndWorkingDate = (DateTime)dp_End_Date.Value;
 
