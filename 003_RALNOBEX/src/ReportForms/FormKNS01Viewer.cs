@@ -50,6 +50,8 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnMakeReport()
 		{
+			if (!(txtDTF.Value is DateTime))
+				return;
 			//
 			// Keep user date on controls
 			//
