@@ -59,11 +59,12 @@ namespace RALNOBEX.ReportForms
 
 		/// <summary>
 		/// Both dates go back to EZInstance before any data is read, so the next screen opened
-		/// starts from this range. If the end date's cast throws, the start date has already been
-		/// stored.
+		/// starts from this range. An empty date box makes no report.
 		/// </summary>
 		protected override void OnMakeReport()
 		{
+			if (!(txtDTI.Value is DateTime) || !(txtDTF.Value is DateTime))
+				return;
 			//
 			// Keep user date on controls
 			//
