@@ -269,8 +269,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // Both casts throw if either date box has no DateTime value. Nothing here checks that
-            // the start date is on or before the end date.
+            // An empty date box makes no report. Nothing here checks that the start date is on or
+            // before the end date.
+            if (!(txtStartDate.Value is DateTime) || !(txtEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtEndDate.Value;
 
