@@ -181,6 +181,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(textFromDate.Value is DateTime) || !(textToDate.Value is DateTime))
+            {
+                return;
+            }
             // Writes the chosen range back to the shared working dates, so the next screen that
             // reads them opens with this range.
             EZInstance.StartWorkingDate = (DateTime)textFromDate.Value;
