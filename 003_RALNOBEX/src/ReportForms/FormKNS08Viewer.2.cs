@@ -61,6 +61,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(textToDate.Value is DateTime))
+            {
+                return;
+            }
             // Only the end working date is shared back; the start working date is left unchanged
             // by this screen.
             EZInstance.EndWorkingDate = (DateTime)textToDate.Value;
