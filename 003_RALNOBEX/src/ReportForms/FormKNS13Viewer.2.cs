@@ -262,7 +262,9 @@ namespace RALNOBEX.ReportForms
     protected override void OnMakeReport()
     {
       // The chosen dates are written back to the shared working period before the query, so later
-      // screens open on them. The casts throw if either date control holds no DateTime.
+      // screens open on them. An empty date box makes no report.
+      if (!(StartPeriod.Value is DateTime) || !(EndPeriod.Value is DateTime))
+        return;
       EZInstance.StartWorkingDate = (DateTime)StartPeriod.Value;
       EZInstance.EndWorkingDate = (DateTime)EndPeriod.Value;
 
