@@ -149,6 +149,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(_dStartDate.Value is DateTime) || !(_dEndDate.Value is DateTime))
+            {
+                return;
+            }
             // Writing the chosen dates back makes them the default period for the next
             // FormKNS16Viewer opened.
             EZInstance.StartWorkingDate = (DateTime)this._dStartDate.Value;
