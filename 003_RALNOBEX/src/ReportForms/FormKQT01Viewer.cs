@@ -49,6 +49,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(EndDate.Value is DateTime) || !(StartDate.Value is DateTime))
+                return;
             // Writing the period back to the global working dates makes the next viewer open on
             // the same end date.
             EZInstance.StartWorkingDate = (DateTime)this.EndDate.Value;
