@@ -48,6 +48,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             //Kiểm tra điều kiện lập báo cáo
+            if (!(textDate3.Value is DateTime) || !(textDate1.Value is DateTime) || !(textDate2.Value is DateTime))
+            {
+                return;
+            }
             if ((DateTime) textDate3.Value > (DateTime) textDate1.Value)
             {
                 textDate3.Value = textDate1.Value;
