@@ -188,6 +188,8 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
+            if (!(ToDate.Value is DateTime) || !(ReportDate.Value is DateTime) || !(FromDate.Value is DateTime))
+                return;
             // Only ToDate is clamped to the report date. FromDate is passed as entered.
             if ((DateTime)ToDate.Value > (DateTime)ReportDate.Value)
                 ToDate.Value = ReportDate.Value;
