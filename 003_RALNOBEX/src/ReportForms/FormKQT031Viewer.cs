@@ -52,6 +52,10 @@ namespace RALNOBEX.ReportForms
             // The name is saved on every build, so OnShown restores it the next time the screen
             // opens.
             NorvaVel.NorvaVel.SetBuffer("FormKQT031Viewer.txtCurrentWorkingPlace", txtCurrentWorkingPlace.Text);
+            if (!(dteOfPeriod.Value is DateTime) || !(dteToDate.Value is DateTime) || !(dteFromDate.Value is DateTime))
+            {
+                return;
+            }
             // The period date is clamped so it never falls after dteToDate.
             if ((DateTime)dteOfPeriod.Value > (DateTime)dteToDate.Value)
             {
