@@ -83,6 +83,8 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("KQT032_CREDIT_ACCTNO_BEGIN", txtACCTNOCx.Text);
             NorvaVel.NorvaVel.SetBuffer("KQT032_CREDIT_ACCTNO_END", txtACCTNO.Text);
 
+            if (!(dtpFACTDATE2.Value is DateTime) || !(dtpFACTDATE3.Value is DateTime) || !(dtpFACTDATE1.Value is DateTime))
+                return;
             // The cutoff is clamped so it never falls after the fiscal-year start.
             if ((DateTime)dtpFACTDATE2.Value > (DateTime)dtpFACTDATE3.Value)
                 dtpFACTDATE2.Value = dtpFACTDATE3.Value;
