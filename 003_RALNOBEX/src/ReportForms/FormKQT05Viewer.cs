@@ -67,8 +67,10 @@ namespace RALNOBEX.ReportForms
 			// a value when the report is made.
 			NorvaVel.NorvaVel.SetBuffer("KQT05_ECC", TextECC.Value.ToString());
 			NorvaVel.NorvaVel.SetBuffer("KQT05_LASTECC", TextToAmt.Value.ToString());
-	        // These casts need both date boxes to hold a DateTime. Writing them back makes the
-	        // next report screen open with the same range.
+	        // An empty date box makes no report. Writing the dates back makes the next report
+	        // screen open with the same range.
+	        if (!(TextFromDate.Value is DateTime) || !(TextToDate.Value is DateTime))
+	            return;
 	        EZInstance.StartWorkingDate = (DateTime)TextFromDate.Value;
 	        EZInstance.EndWorkingDate = (DateTime)TextToDate.Value;
             // The caption has three forms. The first is for a range across months in one year that
