@@ -592,8 +592,10 @@ namespace RALNOBEX.ReportForms
 			NorvaVel.NorvaVel.SetBuffer("KQT06$sKey4",this.txtKey4.Value.ToString());
 			NorvaVel.NorvaVel.SetBuffer("KQT06$sKey6",this.txtKey6.Value.ToString());
 			
-			// Both date boxes must hold a DateTime, or these casts throw. The working dates are
-			// stored before the query runs, so they keep the new range even if KQT06_Get fails.
+			// An empty date box makes no report. The working dates are stored before the query
+			// runs, so they keep the new range even if KQT06_Get fails.
+			if (!(this.txtStartDate.Value is DateTime) || !(this.txtEndDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)this.txtStartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.txtEndDate.Value;
 			NorvaVel.ReportDataAccess reportDataAccess;
