@@ -135,7 +135,11 @@ namespace RALNOBEX.ReportForms
         {
             // The entered dates are written back to the shared working dates before the query
             // runs, so later screens and the no-argument constructor of this form start from this
-            // range. The casts throw if either date box holds a value that is not a DateTime.
+            // range. If either date box holds no DateTime, no data is fetched.
+            if (!(this.tb_Ngay_Ct1.Value is DateTime) || !(this.tb_Ngay_Ct2.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)this.tb_Ngay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)this.tb_Ngay_Ct2.Value;
             this.DateTimeString = EZInstance.GetReportString(273) + " | " + string.Format("{0:dd/MM/yyyy}", this.tb_Ngay_Ct1.Value) + " | " +
