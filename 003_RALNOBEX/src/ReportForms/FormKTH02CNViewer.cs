@@ -569,9 +569,11 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnMakeReport()
 		{
-			// These casts throw if either date control holds no DateTime. The values are written
+			// If either date control holds no DateTime, no report is made. The values are written
 			// back to the shared working dates, so the next report opened through the
 			// parameterless constructor starts with them.
+			if (!(objToDate.Value is DateTime) || !(objFromDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)objToDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)objFromDate.Value;
 			
