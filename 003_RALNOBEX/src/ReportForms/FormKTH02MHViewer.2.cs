@@ -572,11 +572,12 @@ namespace RALNOBEX.ReportForms
         {
             // || Calculate Date condition string
 
+            if (!(this.pnlFromCtDate.Value is DateTime) || !(this.pnlToCtDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.pnlFromCtDate.Value;
 
-            // Both casts throw if a date box holds something other than a DateTime. They also
-            // overwrite the shared working dates, so later forms built with the parameterless
-            // constructor start from this range.
+            // The casts overwrite the shared working dates, so later forms built with the
+            // parameterless constructor start from this range.
             EZInstance.EndWorkingDate = (DateTime)this.pnlToCtDate.Value;
 
             // This is built after the dates are stored and before the query runs. OnSendParameters
