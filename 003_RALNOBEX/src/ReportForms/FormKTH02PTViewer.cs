@@ -162,8 +162,10 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
 			// The chosen dates are written back to the shared working dates, which the
-			// parameterless constructor reads, so later screens open with this period. Both boxes
-			// must hold a DateTime, because the unboxing cast throws on an empty value.
+			// parameterless constructor reads, so later screens open with this period. An empty
+			// date box makes no report.
+			if (!(textNGAY_CT1.Value is DateTime) || !(textNGAY_CT2.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate	= (DateTime)textNGAY_CT1.Value;
 			EZInstance.EndWorkingDate	= (DateTime)textNGAY_CT2.Value;
 
