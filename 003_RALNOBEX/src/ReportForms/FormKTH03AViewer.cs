@@ -406,8 +406,9 @@ namespace RALNOBEX.ReportForms
         }
         protected override void OnMakeReport()
         {
-            // Casts assume both date boxes hold a DateTime; an empty box would make the cast throw
-            // before anything is saved.
+            // An empty date box makes no report, and nothing is saved.
+            if (!(dtStartWorkingDate.Value is DateTime) || !(dtEndWorkingDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)dtStartWorkingDate.Value;
             EZInstance.EndWorkingDate = (DateTime)dtEndWorkingDate.Value;
             // The typed text is stored, not Value, and OnShown restores it on the next opening; an
