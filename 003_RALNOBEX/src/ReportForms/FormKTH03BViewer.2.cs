@@ -53,6 +53,10 @@ namespace RALNOBEX.ReportForms
         {
             // The chosen range becomes the shared working dates, which the constructor reads, so
             // the next viewer opens with the same dates.
+            if (!(tdbSlipDateFrom.Value is DateTime) || !(tdbSlipDateTo.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)tdbSlipDateFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)tdbSlipDateTo.Value;
 
