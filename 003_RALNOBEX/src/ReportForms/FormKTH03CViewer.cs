@@ -62,7 +62,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Stores the chosen period in the shared working dates, so the next form constructed
-            // starts with it. The cast throws if a date box holds null.
+            // starts with it. An empty date box makes no report.
+            if (!(tbStartDate.Value is DateTime) || !(tbEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)tbStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)tbEndDate.Value;
 
