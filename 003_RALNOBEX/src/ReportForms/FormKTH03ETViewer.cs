@@ -161,6 +161,8 @@ namespace RALNOBEX.ReportForms
 
             // Writes the chosen range back to the shared working dates, which the constructor
             // reads, so the next viewer opens with the last range used.
+            if (!(textDate.Value is DateTime) || !(textDate1.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)textDate.Value;
             EZInstance.EndWorkingDate = (DateTime)textDate1.Value;
 
