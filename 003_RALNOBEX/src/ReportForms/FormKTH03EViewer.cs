@@ -411,8 +411,12 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // The cast throws if either date box holds no DateTime. Saving the range here makes it
-            // the working period that the constructor loads the next time this screen opens.
+            // An empty date box makes no report. Saving the range here makes it the working period
+            // that the constructor loads the next time this screen opens.
+            if (!(textDateFrom.Value is DateTime) || !(textDateEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)textDateFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)textDateEndDate.Value;
 
