@@ -385,10 +385,11 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
 		{
+			if (!(TxtStartWorkingDate.Value is DateTime) || !(TxtEndWorkingDate.Value is DateTime))
+				return;
 			// Lưu lại vùng dữ liệu người sử dụng đã nhập vào để lần sau không phải nhập lại, cái nào không cân thì bỏ qua
 			EZInstance.StartWorkingDate = (DateTime)TxtStartWorkingDate.Value;
-			// These casts assume both date controls hold a DateTime. The saved range is what the
-			// next instance of this form opens with.
+			// The saved range is what the next instance of this form opens with.
 			EZInstance.EndWorkingDate = (DateTime)TxtEndWorkingDate.Value;
 
 			// DateTimeString is set here and read in OnSendParameters, so the printed range is the
