@@ -151,6 +151,10 @@ namespace RALNOBEX.ReportForms
 			// The dates are written back to the shared working range, so they change that range
 			// for the rest of the application.
 			NorvaVel.NorvaVel.SetBuffer("KTH04AViewer_Ndhd", this.textControlInvoiceDescription.Text);
+			if (!(this.textDateStart.Value is DateTime) || !(this.textDateEnd.Value is DateTime))
+			{
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)this.textDateStart.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.textDateEnd.Value;
 			// The date caption goes into DateTimeString, and OnPrint passes it to the printed
