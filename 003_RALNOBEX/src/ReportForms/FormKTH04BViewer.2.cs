@@ -240,6 +240,10 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("KTH04", TxtReportMst.Text);
             // The period is written back to the shared working dates, so the constructor of the
             // next viewer starts from it.
+            if (!(TxtStartDate.Value is DateTime) || !(TxtEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)TxtStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TxtEndDate.Value;
 
