@@ -233,7 +233,9 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("KTH04C_Description", textControl1.Text);
 
             // The chosen range is written back to the shared working dates, so other screens open
-            // with it. Both Value properties must hold a DateTime for these casts.
+            // with it. An empty date box makes no report.
+            if (!(textDate2.Value is DateTime) || !(textDate1.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)textDate2.Value;
             EZInstance.EndWorkingDate = (DateTime)textDate1.Value;
 
