@@ -369,8 +369,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Stores the chosen range back in the shared working dates that the constructor reads,
-            // so the next viewer opens with the same range. The cast throws if a date box holds
-            // null or a non-DateTime value.
+            // so the next viewer opens with the same range. An empty date box makes no report.
+            if (!(txtStartDate.Value is DateTime) || !(txtEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)txtStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtEndDate.Value;
 
