@@ -453,8 +453,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // These direct casts throw if a date box does not hold a DateTime. Storing the dates
-            // first makes them the default for later report screens.
+            // An empty date box makes no report. Storing the dates first makes them the default
+            // for later report screens.
+            if (!(txtStartDate.Value is DateTime) || !(txtEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtEndDate.Value;
             DateTimeString =
