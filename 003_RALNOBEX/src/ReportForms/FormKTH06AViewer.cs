@@ -167,10 +167,11 @@ namespace RALNOBEX.ReportForms
             //当前开始工作日期和结束工作日期设定 ...
             //------------------------------------------------------------
 
+            if (!(this.txbDateB.Value is DateTime) || !(this.txbDateE.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)this.txbDateB.Value;
-            // Both casts require the boxes to hold a date, or they throw. The start date is stored
-            // first, so if the end cast throws, only the start date has been remembered and no
-            // data is fetched.
             EZInstance.EndWorkingDate = (DateTime)this.txbDateE.Value;
 
             //------------------------------------------------------------
