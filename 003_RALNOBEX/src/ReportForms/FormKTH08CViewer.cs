@@ -109,6 +109,10 @@ namespace RALNOBEX.ReportForms
 		
 		protected override void OnMakeReport()
 		{
+			if (!(this.textStartDate.Value is DateTime) || !(this.textEndDate.Value is DateTime))
+			{
+				return;
+			}
 			//** เก็บค่าการใช้งานล่าสุด
 			EZInstance.StartWorkingDate = (DateTime)this.textStartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.textEndDate.Value;
