@@ -165,8 +165,12 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
 		{
-			// Value must hold a DateTime or the unboxing cast throws. The stored range becomes the
-			// default for screens opened later.
+			// An empty date box makes no report. The stored range becomes the default for screens
+			// opened later.
+			if (!(txtSeatsDate.Value is DateTime) || !(txtFromDate.Value is DateTime))
+			{
+				return;
+			}
 			EZInstance.StartWorkingDate = (DateTime)txtSeatsDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)txtFromDate.Value;
 
