@@ -473,6 +473,10 @@ namespace RALNOBEX.ReportForms
 
             // Writes the chosen range back to the shared working dates, which the constructor
             // reads for the next form's defaults.
+            if (!(tdeStartDate.Value is DateTime) || !(tdeEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)tdeStartDate.Value;
             EZInstance.EndWorkingDate   = (DateTime)tdeEndDate.Value;
 
