@@ -467,8 +467,9 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("KTH10CompanyDescription", txt_CompanyDescription.Text);
             NorvaVel.NorvaVel.SetBuffer("KTH10ClientCompanyDescription", txt_ClientCompanyDescription.Text);
             // The chosen range becomes the shared working dates, which the constructor reads as
-            // defaults for the next report screen that opens. Both casts throw if a date box holds
-            // no DateTime.
+            // defaults for the next report screen that opens. An empty date box makes no report.
+            if (!(txt_StartDate.Value is DateTime) || !(txt_EndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txt_StartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txt_EndDate.Value;
             // The header reads "<label> :  yyyy/MM/dd : <label> :  yyyy/MM/dd". The space inside
