@@ -216,6 +216,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(TextPD_Ngay_Ct1.Value is DateTime) || !(TextPD_Ngay_Ct2.Value is DateTime))
+                return;
             // DATE TIME STRING
             EZInstance.StartWorkingDate = (DateTime)TextPD_Ngay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)TextPD_Ngay_Ct2.Value;
