@@ -166,11 +166,12 @@ namespace RALNOBEX.ReportForms
         /// <summary>
         /// Runs one query with the current filters. The two dates are written back into
         /// EZInstance.StartWorkingDate and EndWorkingDate, so later screens that open with the
-        /// working period start from this range. Both casts throw if a date box does not hold a
-        /// DateTime.
+        /// working period start from this range. An empty date box makes no report.
         /// </summary>
         protected override void OnMakeReport()
         {
+            if (!(txtNgayCt1.Value is DateTime) || !(txtNgayCt2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtNgayCt1.Value;
             EZInstance.EndWorkingDate = (DateTime)txtNgayCt2.Value;
             // Builds the period line for the report header, e.g. "<from text> 01/01/2024 <to text>
