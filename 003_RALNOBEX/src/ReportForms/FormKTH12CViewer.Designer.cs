@@ -515,6 +515,8 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
+            if (!(TextDate1.Value is DateTime) || !(TextDate2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextDate1.Value;
             EZInstance.EndWorkingDate  = (DateTime)TextDate2.Value;
 
