@@ -68,8 +68,8 @@ namespace RALNOBEX.ReportForms
             this.TextJobDisplay.Value = this.TextJobSearch.GetFieldData("TEN_HD");
             this.TextPartnerDisplay.Value = this.TextPartnerSearch.GetFieldData("TEN_NH_DT");
             this.TextContractDisplay.Value = this.TextContractSearch.GetFieldData("TEN_DT");
-            // OnMakeReport casts both date values to DateTime, so the dates passed in must come
-            // back from the date boxes as DateTime values.
+            // OnMakeReport makes no report unless both dates passed in come back from the date
+            // boxes as DateTime values.
             this.OnMakeReport();
         }
 
@@ -532,6 +532,8 @@ namespace RALNOBEX.ReportForms
         {
             // Writing the range back to the session makes it the default for later forms. The
             // parameterless constructor above reads these same two values.
+            if (!(this.TextStartDate.Value is DateTime) || !(this.TextEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.TextStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)this.TextEndDate.Value;
 
