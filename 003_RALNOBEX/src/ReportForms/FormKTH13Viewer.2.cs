@@ -124,7 +124,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen dates are written back to the shared working dates, so the next report
-            // opened starts from the same range; the casts assume both date fields hold a value.
+            // opened starts from the same range; an empty date field makes no report.
+            if (!(oTextStartDate.Value is DateTime) || !(oTextEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)oTextStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)oTextEndDate.Value;
 
