@@ -443,6 +443,10 @@ namespace RALNOBEX.ReportForms
         }
         protected override void OnMakeReport()
         {
+            if (!(txtFromDate.Value is DateTime) || !(txtToDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)txtFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
             global::NorvaVel.NorvaVel.SetBuffer("KTH15_FromDepartment", txtFromDepartment.Text);
