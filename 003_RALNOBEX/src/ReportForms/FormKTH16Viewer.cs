@@ -76,6 +76,10 @@ namespace RALNOBEX.ReportForms
 		}
 		protected override void OnMakeReport()
 		{
+			if (!(textStartDate.Value is DateTime) || !(textEndDate.Value is DateTime))
+			{
+				return;
+			}
 			// Choices are stored before the data call, so they are kept for the next opening even
 			// if loading fails.
 			EZInstance.StartWorkingDate = (DateTime)textStartDate.Value;
