@@ -55,6 +55,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(TbxDateTimeStart.Value is DateTime) || !(TbxDateTimeEnd.Value is DateTime))
+                return;
             // Writes the chosen dates back to EZInstance, so the constructor of the next viewer
             // opened starts from this range.
             EZInstance.StartWorkingDate = (DateTime)TbxDateTimeStart.Value;
