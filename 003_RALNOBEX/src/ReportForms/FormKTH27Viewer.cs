@@ -144,9 +144,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writes the chosen range back into the shared working dates, so the next viewer
-            // opened through the parameterless constructor starts from the range used here. The
-            // cast throws if either date box holds no DateTime, and it runs before anything is
-            // fetched.
+            // opened through the parameterless constructor starts from the range used here. An
+            // empty date box makes no report.
+            if (!(textFromDate.Value is DateTime) || !(textToDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)textFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)textToDate.Value;
 
