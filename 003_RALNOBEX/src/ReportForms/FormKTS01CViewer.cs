@@ -104,8 +104,11 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
             // Writing the chosen dates back to the shared working dates means the next screen
-            // opened starts from the same range. The casts throw if either date box does not hold
-            // a DateTime.
+            // opened starts from the same range. An empty date box makes no report.
+            if (!(TextFromDate.Value is DateTime) || !(TextToDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)TextFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TextToDate.Value;
 
