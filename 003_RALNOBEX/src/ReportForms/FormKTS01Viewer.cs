@@ -67,6 +67,8 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
+            if (!(odtpDataReferenceStartDate.Value is DateTime) || !(odtpDataReferenceEndDate.Value is DateTime))
+                return;
             // The chosen range is written back to the shared working dates. The constructor reads
             // those dates, so the next screen opened starts with this range.
             EZInstance.StartWorkingDate = (DateTime)odtpDataReferenceStartDate.Value;
