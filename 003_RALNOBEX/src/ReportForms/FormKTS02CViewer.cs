@@ -68,8 +68,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Saving the range into the shared working dates makes the next viewer open with it,
-            // because the constructor reads these values back. The casts throw if a date box holds
-            // no DateTime.
+            // because the constructor reads these values back. An empty date box makes no report.
+            if (!(textStartDate.Value is DateTime) || !(textEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)textStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)textEndDate.Value;
 
