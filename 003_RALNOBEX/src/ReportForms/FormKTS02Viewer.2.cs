@@ -421,6 +421,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(textDateStart.Value is DateTime) || !(textDateEnd.Value is DateTime))
+                return;
             // Writing the chosen range back to the shared working dates means the next viewer
             // opened starts with the same range, because constructors seed their date boxes from
             // these values.
