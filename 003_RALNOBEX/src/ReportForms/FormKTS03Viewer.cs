@@ -392,9 +392,12 @@ namespace RALNOBEX.ReportForms
         //報表データを作成する
         protected override void OnMakeReport()
         {
-            // Value must hold a DateTime here, or the unboxing cast throws. Writing the range back
-            // to EZInstance makes it the default range the constructor loads next time a viewer
-            // opens.
+            // An empty date box makes no report. Writing the range back to EZInstance makes it the
+            // default range the constructor loads next time a viewer opens.
+            if (!(Text_NAME663.Value is DateTime) || !(Text_NAME664.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)Text_NAME663.Value;
             EZInstance.EndWorkingDate = (DateTime)Text_NAME664.Value;
             // Stored so OnSendParameters can send it to the report as KMS9999.
