@@ -411,8 +411,12 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // The cast requires the date box to hold a DateTime. Writing it back means the next
-            // form opened starts on this date.
+            // An empty date box makes no report. Writing the date back means the next form opened
+            // starts on this date.
+            if (!(this.txtEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.EndWorkingDate = (DateTime)this.txtEndDate.Value;
             // The range starts on 1 January of the end date's year, so an end date in March covers
             // January through March.
