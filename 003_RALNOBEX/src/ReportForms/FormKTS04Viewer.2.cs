@@ -44,7 +44,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writing the date back to the shared EndWorkingDate makes it the default the next
-            // time a viewer is built. The cast throws if the date box holds no DateTime.
+            // time a viewer is built. An empty date box makes no report.
+            if (!(pnlDate.Value is DateTime))
+                return;
             EZInstance.EndWorkingDate = (DateTime)pnlDate.Value;
 
             // The inquiry period always starts on January 1 of the chosen date's year, so a date
