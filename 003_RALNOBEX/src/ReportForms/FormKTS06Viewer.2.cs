@@ -340,7 +340,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working dates, so the next viewer
-            // opens with the same From and To. The casts assume both date boxes hold a DateTime.
+            // opens with the same From and To. An empty date box makes no report.
+            if (!(this.m_txtFrom.Value is DateTime) || !(this.m_txtTo.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)this.m_txtFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)this.m_txtTo.Value;
 
