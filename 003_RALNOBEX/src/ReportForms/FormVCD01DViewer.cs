@@ -447,8 +447,9 @@ namespace RALNOBEX.ReportForms
             // 1406 followed by " BOX".
             base.OnGenerateColumns();
             // Saving the dates here lets the next opened report start with them, since the
-            // constructor reads them back. Both date controls must hold a DateTime, or the
-            // unboxing throws.
+            // constructor reads them back. An empty date box makes no report.
+            if (!(tdpStartWorkingDate.Value is DateTime) || !(tdpEndWorkingDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)tdpStartWorkingDate.Value;
             EZInstance.EndWorkingDate = (DateTime)tdpEndWorkingDate.Value;
 
