@@ -53,8 +53,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         { // 取得報表資料
             // Writes the chosen range back to the shared working dates, so the next form that
-            // reads them in its constructor starts with this range. Both casts need the date boxes
-            // to hold DateTime values.
+            // reads them in its constructor starts with this range. If either date box does not
+            // hold a DateTime, no report is made.
+            if (!(textStartDate.Value is DateTime) || !(textEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)textStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)textEndDate.Value;
             // Dates are formatted as yyyy/MM/dd, with each label followed by a full-width colon.
