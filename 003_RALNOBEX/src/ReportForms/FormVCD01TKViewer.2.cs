@@ -81,8 +81,10 @@ namespace RALNOBEX.ReportForms
 		}
 		protected override void OnMakeReport()
 		{
-			// Both casts throw if a date box holds no DateTime. Writing the dates back to
+			// If a date box holds no DateTime, no report is made. Writing the dates back to
 			// EZInstance means the next report opened without arguments starts on this same range.
+			if (!(ptxtNgay_Ct1.Value is DateTime) || !(ptxtNgay_Ct2.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)ptxtNgay_Ct1.Value;
 			EZInstance.EndWorkingDate = (DateTime)ptxtNgay_Ct2.Value;
 
