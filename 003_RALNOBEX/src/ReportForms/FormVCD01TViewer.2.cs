@@ -112,6 +112,8 @@ namespace RALNOBEX.ReportForms
       base.OnGenerateColumns();
 
       // LocalDate สำหรับวันที่ในเมนู
+      if (!(txtBillDate.Value is DateTime) || !(txtDueDate.Value is DateTime))
+        return;
       EZInstance.StartWorkingDate = (DateTime)txtBillDate.Value;
       EZInstance.EndWorkingDate = (DateTime)txtDueDate.Value;
 
