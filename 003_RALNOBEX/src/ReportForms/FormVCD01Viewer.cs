@@ -386,9 +386,12 @@ namespace RALNOBEX.ReportForms
         }
         protected override void OnMakeReport()
         {
-            // Both date boxes must hold DateTime values, because the unboxing cast throws on
-            // anything else, including null. Storing them here makes them the defaults for the
-            // next form built with the parameterless constructor.
+            // If either date box does not hold a DateTime, no report is made. Storing them here
+            // makes them the defaults for the next form built with the parameterless constructor.
+            if (!(this.TextNgay_Ct12.Value is DateTime) || !(this.TextNgay_Ct22.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)this.TextNgay_Ct12.Value;
             EZInstance.EndWorkingDate = (DateTime)this.TextNgay_Ct22.Value;
             // Reads "<from caption>  dd/MM/yyyy  <to caption>  dd/MM/yyyy". OnSendParameters
