@@ -66,6 +66,8 @@ namespace RALNOBEX.ReportForms
         {
             // The chosen date is written back to the shared working date, so other windows that
             // read it will see this value.
+            if (!(tdReportDateTo.Value is DateTime))
+                return;
             EZInstance.EndWorkingDate = (DateTime)tdReportDateTo.Value;
 
             DateTimeString = EZInstance.GetReportString(272) +
