@@ -299,8 +299,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen date is written back to the shared end working date, so it becomes the
-            // default for the next viewer opened. The cast throws if the date field holds no
-            // DateTime.
+            // default for the next viewer opened. If the date field holds no DateTime, no report
+            // is made.
+            if (!(txtEndWorkingDate.Value is DateTime))
+                return;
             EZInstance.EndWorkingDate = (DateTime)txtEndWorkingDate.Value;
             this.DateTimeString = EZInstance.GetReportString(272) + "：" + string.Format("{0:yyyy-MM-dd}", txtEndWorkingDate.Value);
             var dataAccess = new ReportDataAccess();
