@@ -54,8 +54,12 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // These write the chosen period back to the shared start and end dates, so the
-            // constructor pre-fills the next viewer opened with this period. The cast requires
-            // each date box to hold a DateTime.
+            // constructor pre-fills the next viewer opened with this period. If either date box
+            // holds no DateTime, no report is made.
+            if (!(TxtStartDate.Value is DateTime) || !(TxtEndDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)TxtStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TxtEndDate.Value;
 
