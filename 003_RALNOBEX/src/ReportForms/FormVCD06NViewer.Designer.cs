@@ -75,6 +75,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(vBeginDate_TextDate.Value is DateTime) || !(vEndDate_TextDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)vBeginDate_TextDate.Value;
             EZInstance.EndWorkingDate = (DateTime)vEndDate_TextDate.Value;
             DateTimeString = EZInstance.GetReportString(273) + " " + string.Format("{0:dd/MM/yyyy}", vBeginDate_TextDate.Value) + " " + EZInstance.GetReportString(1322) + " " + string.Format("{0:dd/MM/yyyy}", vEndDate_TextDate.Value);
