@@ -53,6 +53,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(Text_TaxMonth.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.EndWorkingDate = (DateTime)Text_TaxMonth.Value;
 
             DateTimeString = EZInstance.GetReportString(272) + ":" + string.Format("{0:MM/yyyy}", Text_TaxMonth.Value);
