@@ -365,7 +365,9 @@ namespace RALNOBEX.ReportForms
 			NorvaVel.NorvaVel.SetBuffer("EZAPPVCD12Days4", So_Ngay4.ToString());
 
 			// The chosen cut-off date becomes the shared end working date, which later screens
-			// will use as their default. This cast expects the date box to hold a DateTime value.
+			// will use as their default. If the date box holds no DateTime, no report is made.
+			if (!(txtNGAY.Value is DateTime))
+				return;
 			EZInstance.EndWorkingDate = (DateTime)txtNGAY.Value;
 			DateTimeString = EZInstance.GetReportString(272) + ": " + string.Format("{0:dd/MM/yyyy}", txtNGAY.Value);
 
