@@ -44,8 +44,12 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writes the chosen dates back into the shared working dates, which are also what the
-            // constructor uses to fill the date boxes. The casts throw if either date box does not
-            // hold a DateTime.
+            // constructor uses to fill the date boxes. If either date box does not hold a DateTime,
+            // no report is made.
+            if (!(TextDateFrom.Value is DateTime) || !(TextDateTo.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)TextDateFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)TextDateTo.Value;
             DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:dd.MM.yyyy}", TextDateFrom.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd.MM.yyyy}", TextDateTo.Value);
