@@ -478,7 +478,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working period, so the next viewer
-            // opens on the same dates. The casts throw if either box does not hold a DateTime.
+            // opens on the same dates. If either box does not hold a DateTime, no report is made.
+            if (!(Value_Tu_Ngay.Value is DateTime) || !(Value_Den_Ngay.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)Value_Tu_Ngay.Value;
             EZInstance.EndWorkingDate = (DateTime)Value_Den_Ngay.Value;
             
