@@ -123,8 +123,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working dates, so the next screen
-            // that reads them opens with this range. The casts throw if either date box holds no
-            // DateTime, so both dates must be filled before the report is made.
+            // that reads them opens with this range. If either date box holds no DateTime, no
+            // report is made.
+            if (!(txtDateFrom.Value is DateTime) || !(txtDateTo.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtDateFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)txtDateTo.Value;
             // The header reads "<from label> : <from date> : <to label> : <to date>", with both
