@@ -92,8 +92,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working dates, so the next screen
-            // that opens starts from it. The casts throw if either date box holds something other
-            // than a DateTime.
+            // that opens starts from it. If either date box holds something other than a DateTime,
+            // no report is made.
+            if (!(TextStartDate.Value is DateTime) || !(TextEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TextEndDate.Value;
 
