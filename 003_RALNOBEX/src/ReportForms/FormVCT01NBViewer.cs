@@ -105,8 +105,10 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
 			// Writing the range back to EZInstance makes the next screen opened with the default
-			// constructor start from this same period. Both casts throw unless the date boxes hold
-			// DateTime values.
+			// constructor start from this same period. No report is made unless both date boxes
+			// hold DateTime values.
+			if (!(this.txtStartDate.Value is DateTime) || !(this.txtEndDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)this.txtStartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.txtEndDate.Value;
 
