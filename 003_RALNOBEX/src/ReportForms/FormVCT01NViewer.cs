@@ -114,8 +114,9 @@ namespace RALNOBEX.ReportForms
         }
         protected override void OnMakeReport()
         {
-            // Both date boxes must hold a DateTime here. Any other value makes the cast throw
-            // before any data is fetched.
+            // If either date box does not hold a DateTime, no data is fetched.
+            if (!(tcNgay_Ct1.Value is DateTime) || !(tcNgay_Ct2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)tcNgay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)tcNgay_Ct2.Value;
             // The '/' in the format is replaced by the current culture's date separator, so the
