@@ -522,7 +522,11 @@ namespace RALNOBEX.ReportForms
             // chosen above.
             base.OnGenerateColumns();
 
-            // The casts require both date boxes to hold DateTime values.
+            // If either date box does not hold a DateTime, no report is made.
+            if (!(txtNgay_Ct1.Value is DateTime) || !(txtNgay_Ct2.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)txtNgay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)txtNgay_Ct2.Value;
 
