@@ -381,6 +381,8 @@ namespace RALNOBEX.ReportForms
         {
             // The chosen dates are written back to the shared working dates, which is also where
             // the constructor takes its initial range from.
+            if (!(this.textStartDate.Value is DateTime) || !(this.textEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.textStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)this.textEndDate.Value;
 
