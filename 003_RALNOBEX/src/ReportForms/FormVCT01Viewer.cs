@@ -513,8 +513,12 @@ namespace RALNOBEX.ReportForms
             base.OnGenerateColumns();
             #region Generate DateTimeString
             // The chosen dates are written back to the global working dates, so the next viewer
-            // opened with the default constructor starts from them. Both casts require the date
-            // boxes to hold a DateTime.
+            // opened with the default constructor starts from them. If either date box does not
+            // hold a DateTime, no report is made.
+            if (!(dt2.Value is DateTime) || !(dt3.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)dt2.Value;
             EZInstance.EndWorkingDate = (DateTime)dt3.Value;
             // The {0:d} format gives the short date pattern of the current culture.
