@@ -637,7 +637,9 @@ namespace RALNOBEX.ReportForms
         {
             // These assignments write the chosen range back into the shared EZInstance working
             // period, which the constructor reads. Screens opened later therefore start from this
-            // range. The casts require both date boxes to hold a DateTime.
+            // range. If either date box does not hold a DateTime, no report is made.
+            if (!(this.TextFromDate.Value is DateTime) || !(this.TextToDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.TextFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)this.TextToDate.Value;
             // In a .NET custom format, "y" is the year without century and without a leading zero,
