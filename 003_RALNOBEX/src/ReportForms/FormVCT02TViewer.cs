@@ -40,7 +40,7 @@ namespace RALNOBEX.ReportForms
 
 		/// <summary>
 		/// Builds the report immediately with the given filters. Both date arguments must be
-		/// DateTime values, because OnMakeReport casts them.
+		/// DateTime values, or OnMakeReport makes no report.
 		/// </summary>
 		public FormVCT02TViewer(object pd_Ngay_Ct1, object pd_Ngay_Ct2, object ps_Ma_Kho, object ps_Ma_Vt, object ps_Lo_Hang, int pi_Loai_Tte)
 		{
@@ -366,11 +366,13 @@ namespace RALNOBEX.ReportForms
 		/// </summary>
 		protected override void OnMakeReport()
 		{
+			if( !(this.textNgay_Ct1.Value is DateTime) || !(this.textNgay_Ct2.Value is DateTime) )
+				return;
 			// Pass date values.
 			EZInstance.StartWorkingDate = (DateTime)this.textNgay_Ct1.Value;
 			// This writes the chosen range back to the shared working dates. The parameterless
-			// constructor reads them, so the next viewer opens with this period. The cast throws
-			// if either date control is empty.
+			// constructor reads them, so the next viewer opens with this period. An empty date
+			// control makes no report.
 			EZInstance.EndWorkingDate = (DateTime)this.textNgay_Ct2.Value;
 			// Both dates are formatted as dd/MM/yyyy, with a tab between the start and end parts.
 			this.DateTimeString = EZInstance.GetReportString(273)+": " + String.Format("{0:dd/MM/yyyy}", textNgay_Ct1.Value) + "\t" +
