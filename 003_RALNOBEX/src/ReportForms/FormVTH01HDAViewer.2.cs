@@ -414,8 +414,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working dates, so the next screen
-            // opened starts from this range. Both casts assume the date boxes hold a DateTime when
-            // the report runs.
+            // opened starts from this range. An empty date box makes no report.
+            if (!(DateFrom.Value is DateTime) || !(DateTo.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)DateFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)DateTo.Value;
 
