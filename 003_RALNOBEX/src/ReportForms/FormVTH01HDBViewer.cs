@@ -111,6 +111,8 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             //Setting Parameters
+            if (!(TextDate_Tu_Ngay.Value is DateTime) || !(TextDate_Den_Ngay.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextDate_Tu_Ngay.Value;
             EZInstance.EndWorkingDate = (DateTime)TextDate_Den_Ngay.Value;
             // The caption is four "|"-separated parts: from-label, start date, to-label, end date,
