@@ -431,8 +431,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // The casts assume both date boxes hold a DateTime. These two lines also move the
-            // shared working dates to this range for later reports.
+            // An empty date box makes no report. Otherwise the shared working dates move to this
+            // range for later reports.
+            if (!(txtNgay_Ct1.Value is DateTime) || !(txtNgay_Ct2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtNgay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)txtNgay_Ct2.Value;
             // Builds the "from date to date" heading in dd/MM/yyyy, as in "01/03/2024 …
