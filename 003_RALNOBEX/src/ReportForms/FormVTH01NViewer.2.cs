@@ -422,8 +422,9 @@ namespace RALNOBEX.ReportForms {
         #region Make Report
         protected override void OnMakeReport() {
             // Writing the chosen dates back to the shared working dates makes them the defaults
-            // for the next form whose constructor reads them. The casts throw if either date box
-            // holds no DateTime.
+            // for the next form whose constructor reads them. An empty date box makes no report.
+            if (!(txtFromDate.Value is DateTime) || !(txtToDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
 
