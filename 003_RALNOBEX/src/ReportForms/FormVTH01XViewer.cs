@@ -112,6 +112,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(txtFromDate.Value is DateTime) || !(txtToDate.Value is DateTime))
+            {
+                return;
+            }
             // set buffer account before query data
             NorvaVel.NorvaVel.SetBuffer("Account_621", account621.ToString());
             // account621 to account642 must not be null here, since ToString is called on each.
