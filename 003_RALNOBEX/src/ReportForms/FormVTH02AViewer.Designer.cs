@@ -60,6 +60,8 @@ namespace RALNOBEX.ReportForms
 		}
 		protected override void OnMakeReport()
         {
+			if (!(fromDate.Value is DateTime) || !(toDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)fromDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)toDate.Value;
 			NorvaVel.NorvaVel.SetBuffer("VTH02A_BusinessCode", XU.Text);
