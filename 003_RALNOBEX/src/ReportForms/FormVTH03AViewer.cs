@@ -414,8 +414,9 @@ namespace RALNOBEX.ReportForms
         }
         protected override void OnMakeReport()
         {
-            // The casts require both boxes to hold a DateTime; any other value throws
-            // InvalidCastException before the report runs.
+            // An empty date box makes no report.
+            if (!(dtpStartDate.Value is DateTime) || !(dtpEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)dtpStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)dtpEndDate.Value;
 
