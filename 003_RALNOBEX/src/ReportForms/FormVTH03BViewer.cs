@@ -409,8 +409,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // The Value of both date boxes must hold a DateTime or these casts throw. Saving them
-            // here makes the next report screen open with this range.
+            // An empty date box makes no report. Saving the dates here makes the next report screen
+            // open with this range.
+            if (!(txtTu_Ngay.Value is DateTime) || !(txtDen_Ngay.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtTu_Ngay.Value;
             EZInstance.EndWorkingDate = (DateTime)txtDen_Ngay.Value;
             // OnSendParameters reads this text, so OnMakeReport must run first.
