@@ -77,8 +77,10 @@ namespace RALNOBEX.ReportForms
         //==================================================================
         protected override void OnMakeReport()
 		{
-			// The chosen range becomes the shared working range for later screens. These unboxing
-			// casts throw if a date box holds anything other than a DateTime.
+			// The chosen range becomes the shared working range for later screens. An empty date
+			// box makes no report.
+			if (!(TxtTuNgay.Value is DateTime) || !(TxtDenNgay.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)TxtTuNgay.Value;
 			EZInstance.EndWorkingDate = (DateTime)TxtDenNgay.Value;
             
