@@ -74,6 +74,8 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(dtpStart_Date.Value is DateTime) || !(dtpEnd_Date.Value is DateTime))
+                return;
             // Dinh dang ngay chung tu
             EZInstance.StartWorkingDate = (DateTime)dtpStart_Date.Value;
             // The chosen range is stored back into the shared working period before the query
