@@ -432,8 +432,9 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
 			// Writes the chosen range back to EZInstance, so it becomes the default range that the
-			// constructor loads the next time this viewer opens. The casts assume both date boxes
-			// hold a DateTime.
+			// constructor loads the next time this viewer opens. An empty date box makes no report.
+			if (!(this.StartDate.Value is DateTime) || !(this.EndDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)this.StartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.EndDate.Value;
 
