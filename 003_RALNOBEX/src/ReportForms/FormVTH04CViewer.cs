@@ -47,8 +47,9 @@ namespace RALNOBEX.ReportForms {
 
         protected override void OnMakeReport() {
             // The chosen range is written back to the shared working dates, so the next viewer
-            // opens with the same range (see the constructor). The casts assume both date boxes
-            // hold DateTime values.
+            // opens with the same range (see the constructor). An empty date box makes no report.
+            if (!(this.txtFrom_Voucher_Date.Value is DateTime) || !(this.txtTo_Voucher_Date.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.txtFrom_Voucher_Date.Value;
             EZInstance.EndWorkingDate = (DateTime)this.txtTo_Voucher_Date.Value;
             // Both dates are shown as day/month/four-digit year, whatever the machine's culture.
