@@ -58,6 +58,8 @@ namespace RALNOBEX.ReportForms
         {
             // The range is stored in EZInstance so that the next time this form opens it shows the
             // same dates.
+            if (!(txtTo.Value is DateTime) || !(txtFrom.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtTo.Value;
             EZInstance.EndWorkingDate = (DateTime)txtFrom.Value;
 
