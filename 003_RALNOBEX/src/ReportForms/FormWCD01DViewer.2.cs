@@ -450,7 +450,9 @@ namespace RALNOBEX.ReportForms
       base.OnGenerateColumns();
 
       // The chosen dates are written back to the shared instance, so the next viewer opened starts
-      // from this range; the cast throws if either date box holds no DateTime.
+      // from this range. An empty date box makes no report.
+      if (!(TextDateStartWorkingDate.Value is DateTime) || !(TextDateEndWorkingDate.Value is DateTime))
+        return;
       EZInstance.StartWorkingDate = (DateTime)TextDateStartWorkingDate.Value;
       EZInstance.EndWorkingDate = (DateTime)TextDateEndWorkingDate.Value;
 
