@@ -376,9 +376,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // Unboxing throws if either date box holds no DateTime, including null. Writing the
-            // values back to the shared working dates makes the next viewer that reads them at
-            // construction open with this range.
+            // An empty date box makes no report. Writing the values back to the shared working
+            // dates makes the next viewer that reads them at construction open with this range.
+            if (!(_FilterDateFrom.Value is DateTime) || !(_FilterDateTo.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)_FilterDateFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)_FilterDateTo.Value;
             // Title line reads as the start label, the from date, the end label and the to date,
