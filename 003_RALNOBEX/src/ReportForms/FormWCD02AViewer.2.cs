@@ -68,6 +68,10 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
+            if (!(this.cControlDate.Value is DateTime))
+            {
+                return;
+            }
             this.DateTimeString = EZInstance.GetReportString(272) + " : " + string.Format(@"{0:dd-MM-yyyy}", this.cControlDate.Value);
             // Writing the date back to EndWorkingDate makes the next viewer opened through the
             // constructor default to this date.
