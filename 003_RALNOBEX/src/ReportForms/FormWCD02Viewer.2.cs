@@ -301,6 +301,8 @@ namespace RALNOBEX.ReportForms
             // The as-of date is written back to the shared end working date, so the next form that
             // reads it opens on the date last reported here; the constructor reads it the same
             // way.
+            if (!(txtAsOfDate.Value is DateTime))
+                return;
             EZInstance.EndWorkingDate = (DateTime)txtAsOfDate.Value;
             DateTimeString = EZInstance.GetReportString(272) + ": " + string.Format("{0:f}", txtAsOfDate.Value);
 
