@@ -60,7 +60,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Saves the chosen date as the shared working date, so the next time this form opens
-            // the constructor starts from it. The cast requires the date box to hold a DateTime.
+            // the constructor starts from it. An empty date box makes no report.
+            if (!(this.txtDate.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.EndWorkingDate = (DateTime)this.txtDate.Value;
 
             // OnSendParameters reads this caption, so it is built here and needs OnMakeReport to
