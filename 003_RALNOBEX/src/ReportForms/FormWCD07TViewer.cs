@@ -336,10 +336,11 @@ namespace RALNOBEX.ReportForms
         // Make Report Data
         protected override void OnMakeReport()
         {
+            if (!(this.TextStartWorkingDate.Value is DateTime) || !(this.TextEndWorkingDate.Value is DateTime))
+                return;
             // Save parameter
             EZInstance.StartWorkingDate = (DateTime)this.TextStartWorkingDate.Value;
-            // The casts require both date controls to hold DateTime values. Saving the dates here
-            // keeps them for the next time the report opens.
+            // Saving the dates here keeps them for the next time the report opens.
             EZInstance.EndWorkingDate = (DateTime)this.TextEndWorkingDate.Value;
 
             // Append parameter
