@@ -409,8 +409,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
-            // The casts throw unless both date boxes hold a DateTime. The shared working dates are
-            // updated before the data is loaded.
+            // An empty date box makes no report. The shared working dates are updated before the
+            // data is loaded.
+            if (!(txtFromDate.Value is DateTime) || !(txtToDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)txtFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
             // The heading has four lines: label 273, from-date, label 1322 and to-date. The dates
