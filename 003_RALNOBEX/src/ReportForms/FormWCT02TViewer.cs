@@ -94,8 +94,12 @@ namespace RALNOBEX.ReportForms
         {
 
             // The chosen dates are written back to the shared working period, so the next screen
-            // that reads StartWorkingDate/EndWorkingDate opens with this range. The casts throw if
-            // either date control holds a non-DateTime value.
+            // that reads StartWorkingDate/EndWorkingDate opens with this range. An empty date box
+            // makes no report.
+            if (!(Start_Date.Value is DateTime) || !(End_Date.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)Start_Date.Value;
             EZInstance.EndWorkingDate = (DateTime)End_Date.Value;
             DateTimeString = "Tá»« ngÃ y " + String.Format("{0:dd/MM/yyyy}", Start_Date.Value) + " Ä‘áº¿n ngÃ y " + String.Format("{0:dd/MM/yyyy}", End_Date.Value);
