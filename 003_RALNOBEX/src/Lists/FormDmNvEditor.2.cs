@@ -1176,6 +1176,7 @@ namespace RALNOBEX.Lists
 			{
 				NorvaVel.NorvaVel.SetPicture(this.LocalFormLister.LocalTableName, this.LocalFormLister.LocalKeyField, dataRow[this.LocalFormLister.LocalKeyField], "Hinh_Nv", "DataHinh", this._strFilePath);
 			}
+			_IsSetPicture = false;
 			this.LocalCurrentRow = dataRow;
 			// AcceptChanges runs after the row is added and the photo stored. It marks the whole
 			// table unchanged, so the lister does not treat this edit as pending.
