@@ -201,6 +201,7 @@ namespace RALNOBEX.Lists
                 // key exists only after the fields above have been copied in.
                 NorvaVel.NorvaVel.SetPicture(LocalFormLister.LocalTableName, LocalFormLister.LocalKeyField, local[LocalFormLister.LocalKeyField], "IT_Picture", "IT_Logo", LocalLogoFileName);
             }
+            LocalLogoChanged = false;
                 
             LocalCurrentRow = local;
             // AcceptChanges marks every row in LocalTable as unchanged, including the one just
