@@ -1000,7 +1000,7 @@ namespace RALNOBEX.Lists
             imgeName = theDialog.FileName;
             if (!imgeName.Equals(String.Empty))
             {
-                picImage.BackgroundImage = new Bitmap(imgeName);
+                picImage.Image = new Bitmap(imgeName);
             }
             else
             {
