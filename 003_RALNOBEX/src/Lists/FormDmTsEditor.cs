@@ -1500,7 +1500,7 @@ namespace RALNOBEX.Lists
             // A cancelled dialog leaves FileName empty, and the box shows the no-picture image.
             if (!fileName.Equals(string.Empty))
             {
-                picPicture.BackgroundImage = new Bitmap(fileName);
+                picPicture.Image = new Bitmap(fileName);
             }
             else
             {
