@@ -223,11 +223,11 @@ namespace RALNOBEX.Opening
                     ConversionFactorNum = (decimal)ctrlItemCode.GetFieldData("He_So_Qd3");
                 else if (ctrlQuantityConversionFactor.Value.Equals(ctrlItemCode.GetFieldData("Id_Dvt5")))
                     ConversionFactorNum = (decimal)ctrlItemCode.GetFieldData("HS_Qd4");
-                // A positive factor multiplies and a negative one divides by its magnitude, so the
-                // sign picks the direction. For example, quantity 3 with factor 12 gives 36, and
+                // A positive or zero factor multiplies and a negative one divides by its magnitude,
+                // so the sign picks the direction. For example, quantity 3 with factor 12 gives 36, and
                 // quantity 36 with factor -12 gives 3. The result is rounded away from zero to
                 // QuantityDecimals places.
-                ctrlQuantityConversionFactor1Num.Value = decimal.Round(ConversionFactorNum > 0 ? ctrlQuantityNum.NumericValue * ConversionFactorNum : ctrlQuantityNum.NumericValue / Math.Abs(ConversionFactorNum), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
+                ctrlQuantityConversionFactor1Num.Value = decimal.Round(ConversionFactorNum >= 0 ? ctrlQuantityNum.NumericValue * ConversionFactorNum : ctrlQuantityNum.NumericValue / Math.Abs(ConversionFactorNum), EZInstance.QuantityDecimals, MidpointRounding.AwayFromZero);
             }
             else
             {
