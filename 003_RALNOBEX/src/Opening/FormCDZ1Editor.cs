@@ -84,11 +84,11 @@ namespace RALNOBEX.Opening
         public override Boolean OnSave()
         {
             // Gia tri 1 ngày phải nằm trong năm tài chính
-            if ((DateTime)UserDefined1 != EZInstance.OpeningDateOfEnterprise || (DateTime)UserDefined2 < EZInstance.OpeningDateOfEnterprise || (DateTime)UserDefined2 > EZInstance.EndingDateOfEnterprise)
+            if ((DateTime)UserDefined1 != EZInstance.OpeningDateOfEnterprise || (DateTime)UserDefined2 < EZInstance.OpeningDateOfEnterprise || (DateTime)UserDefined2 <= EZInstance.EndingDateOfEnterprise)
             {
                 // Reached when UserDefined1 is not exactly the enterprise opening date, or when
-                // UserDefined2 falls outside the opening to ending dates, both ends inclusive. The
-                // casts throw if either value is not a DateTime.
+                // UserDefined2 is before the opening date or on or before the ending date, as the
+                // lister checks. The casts throw if either value is not a DateTime.
                 System.Windows.Forms.MessageBox.Show(EZInstance.GetTextString(162), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
