@@ -474,8 +474,11 @@ namespace RALNOBEX.SystemForms
 			System.Globalization.CultureInfo currentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
 			// Both exports run under en-US with "." decimals, "," grouping and a leading "-" sign.
 			// Date and number text written into the files then does not depend on the machine's
-			// regional settings. The user's culture is restored only after both exports return.
+			// regional settings. The user's culture is restored in a finally block after both
+			// exports, so an export that throws still restores it.
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+			try
+			{
 			System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = "MM/dd/yyyy";
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = ".";
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = ",";
@@ -495,6 +498,9 @@ namespace RALNOBEX.SystemForms
 				ExportHTKKReport objReport = new ExportHTKKReport();
 				objReport.BCQTExport((DateTime)this.txtDateOrDateTo_02.Value, (DateTime)this.txtDailyDateFrom.Value, (DateTime)this.txtDailyDateTo.Value, txtYear.Text, this.txtPeriodIndex.Text, this.txtExportPath.Text);
 			}
+			}
+			finally
+			{
 			System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = currentShortDatePattern;
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = currentDecimalSeparator;
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = currentNumberGroupSeparator;
@@ -503,6 +509,7 @@ namespace RALNOBEX.SystemForms
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = currentCurrencyDecimalSeparator;
 			System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = currentCurrencyGroupSeparator;
 			System.Threading.Thread.CurrentThread.CurrentCulture = currentCulture;
+			}
 			// The folder is remembered only after the exports have run, so it is stored only when
 			// this line is reached.
 			NorvaVel.NorvaVel.SetBuffer("HTKK-PATH", this.txtExportPath.Text);
