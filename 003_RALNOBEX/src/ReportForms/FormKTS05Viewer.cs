@@ -107,7 +107,9 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
 			// The chosen date is written back to the shared EndWorkingDate, so the constructor
-			// opens the next viewer on it. The cast requires the date box to hold a DateTime.
+			// opens the next viewer on it. An empty date box makes no report.
+			if (!(txtEndWorkingDate.Value is DateTime))
+				return;
 			EZInstance.EndWorkingDate = (DateTime)txtEndWorkingDate.Value;
 			DateTimeString = txtEndWorkingDate.Text;
 
@@ -207,64 +209,101 @@ namespace RALNOBEX.ReportForms
             UpdateParameters();
             OnSendParameters();
 
-            // A DBNull column is skipped and leaves the parameter with whatever value it already
-            // held.
+            // A DBNull column clears that parameter so it holds nothing for this row.
             if (!DesignDr["GroupCode"].Equals(System.DBNull.Value))
                 StimulReport["GroupCode"] = DesignDr["GroupCode"];
+            else
+                StimulReport["GroupCode"] = null;
 
             if (!DesignDr["CustomerName"].Equals(System.DBNull.Value))
                 StimulReport["CustomerName"] = DesignDr["CustomerName"].ToString().Trim();
+            else
+                StimulReport["CustomerName"] = null;
 
             if (!DesignDr["CustomerFName"].Equals(System.DBNull.Value))
                 StimulReport["CustomerFName"] = DesignDr["CustomerFName"].ToString().Trim();
+            else
+                StimulReport["CustomerFName"] = null;
 
             if (!DesignDr["GroupName"].Equals(System.DBNull.Value))
                 StimulReport["GroupName"] = DesignDr["GroupName"];
+            else
+                StimulReport["GroupName"] = null;
 
             if (!DesignDr["Subtitle2"].Equals(System.DBNull.Value))
                 StimulReport["Subtitle2"] = DesignDr["Subtitle2"];
+            else
+                StimulReport["Subtitle2"] = null;
 
             if (!DesignDr["DataText1"].Equals(System.DBNull.Value))
                 StimulReport["DataText1"] = DesignDr["DataText1"];
+            else
+                StimulReport["DataText1"] = null;
 
             if (!DesignDr["DataText2"].Equals(System.DBNull.Value))
                 StimulReport["DataText2"] = DesignDr["DataText2"];
+            else
+                StimulReport["DataText2"] = null;
 
             if (!DesignDr["Amount"].Equals(System.DBNull.Value))
                 StimulReport["Amount"] = DesignDr["Amount"];
+            else
+                StimulReport["Amount"] = null;
 
             if (!DesignDr["SalesReturnLocalAmount"].Equals(System.DBNull.Value))
                 StimulReport["SalesReturnLocalAmount"] = DesignDr["SalesReturnLocalAmount"];
+            else
+                StimulReport["SalesReturnLocalAmount"] = null;
 
             if (!DesignDr["DataText5"].Equals(System.DBNull.Value))
                 StimulReport["DataText5"] = DesignDr["DataText5"];
+            else
+                StimulReport["DataText5"] = null;
 
             if (!DesignDr["DataText6"].Equals(System.DBNull.Value))
                 StimulReport["DataText6"] = DesignDr["DataText6"];
+            else
+                StimulReport["DataText6"] = null;
 
             if (!DesignDr["SalesLocalAmount"].Equals(System.DBNull.Value))
                 StimulReport["SalesLocalAmount"] = DesignDr["SalesLocalAmount"];
+            else
+                StimulReport["SalesLocalAmount"] = null;
 
             if (!DesignDr["OtherInfo1"].Equals(System.DBNull.Value))
                 StimulReport["OtherInfo1"] = DesignDr["OtherInfo1"];
+            else
+                StimulReport["OtherInfo1"] = null;
 
             if (!DesignDr["HPageCaption1"].Equals(System.DBNull.Value))
                 StimulReport["HPageCaption1"] = DesignDr["HPageCaption1"];
+            else
+                StimulReport["HPageCaption1"] = null;
 
             if (!DesignDr["DetailCaption1"].Equals(System.DBNull.Value))
                 StimulReport["DetailCaption1"] = DesignDr["DetailCaption1"];
+            else
+                StimulReport["DetailCaption1"] = null;
 
             if (!DesignDr["Balance"].Equals(System.DBNull.Value))
                 StimulReport["Balance"] = DesignDr["Balance"];
+            else
+                StimulReport["Balance"] = null;
 
             if (!DesignDr["DetailCaption3"].Equals(System.DBNull.Value))
                 StimulReport["DetailCaption3"] = DesignDr["DetailCaption3"];
+            else
+                StimulReport["DetailCaption3"] = null;
 
             if (!DesignDr["DetailCaption4"].Equals(System.DBNull.Value))
                 StimulReport["DetailCaption4"] = DesignDr["DetailCaption4"];
+            else
+                StimulReport["DetailCaption4"] = null;
 
             if (!DesignDr["DetailCaption5"].Equals(System.DBNull.Value))
                 StimulReport["DetailCaption5"] = DesignDr["DetailCaption5"];
+            else
+                StimulReport["DetailCaption5"] = null;
 
             if (pb_Printed)
             {
