@@ -448,7 +448,7 @@ namespace RALNOBEX.ReportForms
             // null.
             if (!string.IsNullOrEmpty(PTextSearchSalesEmployee.Value.ToString()))
             {
-                StimulReport["PCustomer"] = EZInstance.GetReportString(323) + " : </b>" + EZInstance.MergeReportString(PTextControlSalesEmployee.Value, PTextSearchSalesEmployee.GetFieldData("DEPT_NAME")) + " " + PTextSearchSalesEmployee.Value + "</br>";
+                StimulReport["PSalesEmployee"] = EZInstance.GetReportString(1397) + " : </b>" + EZInstance.MergeReportString(PTextControlSalesEmployee.Value, PTextSearchSalesEmployee.GetFieldData("DEPT_NAME")) + " " + PTextSearchSalesEmployee.Value + "</br>";
             }
             if (!string.IsNullOrEmpty(PTextSearchDepartment.Value.ToString()))
             {
@@ -456,7 +456,7 @@ namespace RALNOBEX.ReportForms
             }
             if (!string.IsNullOrEmpty(PTextSearchCustomer.Value.ToString()))
             {
-                StimulReport["PSalesEmployee"] = EZInstance.GetReportString(1397) + " : </b>" + EZInstance.MergeReportString(PTextControlDepartment.Value, PTextSearchCustomer.GetFieldData(FieldName.CUST_NAME_1)) + " " + PTextSearchCustomer.Value + "</br>";
+                StimulReport["PCustomer"] = EZInstance.GetReportString(323) + " : </b>" + EZInstance.MergeReportString(PTextControlDepartment.Value, PTextSearchCustomer.GetFieldData(FieldName.CUST_NAME_1)) + " " + PTextSearchCustomer.Value + "</br>";
             }
         }
 
