@@ -84,6 +84,7 @@ namespace RALNOBEX.ReportForms
         private void OkButton_Click(object sender, EventArgs e)
         {
             AssignValues();
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -141,7 +142,9 @@ namespace RALNOBEX.ReportForms
             if (keyData == (Keys.LButton | Keys.MButton | Keys.Back | Keys.Control))
             {
                 AssignValues();
+                DialogResult = DialogResult.OK;
                 Close();
+                return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
