@@ -1342,12 +1342,13 @@ namespace RALNOBEX.ReportForms
         }
 
         /// <summary>
-        /// Save does not set DialogResult, so a caller must not rely on DialogResult.OK to tell
-        /// saving from cancelling. btn_Exit alone is marked Cancel.
+        /// Save sets DialogResult to OK before closing, so the caller can tell saving from
+        /// cancelling. btn_Exit is marked Cancel.
         /// </summary>
         private void btnProcess_Click(object sender, EventArgs e)
         {
             OKButton_Process();
+            DialogResult = DialogResult.OK;
             Close();
         }
 
@@ -1371,6 +1372,7 @@ namespace RALNOBEX.ReportForms
             if (keyData == (Keys.Control | Keys.Enter))
             {
                 OKButton_Process();
+                DialogResult = DialogResult.OK;
                 Close();
             }
 
