@@ -906,6 +906,7 @@ namespace RALNOBEX.ReportForms
 			// user typed. Closing any other way leaves the fields holding the values they had
 			// before.
 			InitializeValue();
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Close();
 		}
 
@@ -927,6 +928,7 @@ namespace RALNOBEX.ReportForms
 			if (keyData == (Keys.Control | Keys.Enter))
 			{
 				InitializeValue();
+				this.DialogResult = System.Windows.Forms.DialogResult.OK;
 				this.Close();
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
