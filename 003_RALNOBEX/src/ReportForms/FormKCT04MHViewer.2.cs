@@ -45,7 +45,7 @@ namespace RALNOBEX.ReportForms
             //* Initialize Component:
             this.InitializeComponent();
             //* Set Value:
-            this.TxtSearchTk.Value          = "OBJECTNULL";  //* Code design not convert value null
+            this.TxtSearchTk.Value          = string.Empty;  //* Empty: the report covers every account
             // The description is read only after the account code is set, so it shows the name
             // that matches the code.
             this.TxtRptTk.Value             = this.TxtSearchTk.GetFieldData("Ten_Tk");
@@ -66,6 +66,7 @@ namespace RALNOBEX.ReportForms
             // Set this before OnMakeReport at the end of this constructor, because it is passed to
             // KCT04_Get. Setting it later would load the data with the old currency index.
             this.CurrencyIndex              = pi_Loai_Tte;
+            this.TxtNhom_NT.Value           = pi_Loai_Tte.ToString();
             //* Set Value:
             this.TxtNgay_Ct1.Value          = pd_Ngay_Ct1;
             // The constructor casts both date values to DateTime in OnMakeReport, so they must
@@ -163,10 +164,12 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             //* Report variables:
+            if (!(this.TxtNgay_Ct1.Value is DateTime) || !(this.TxtNgay_Ct2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate    = (DateTime)this.TxtNgay_Ct1.Value;
             // This assignment changes the shared working dates for the whole application, not just
-            // this report. Any form opened later starts from the range picked here. The cast
-            // throws if the control holds no DateTime. For example, a range from 01/01/2008 to
+            // this report. Any form opened later starts from the range picked here. An empty date
+            // box makes no report. For example, a range from 01/01/2008 to
             // 31/01/2008 gives DateTimeString as "<text 273>   01/01/2008   <text 1322>
             // 31/01/2008", with three spaces between each part.
             EZInstance.EndWorkingDate      = (DateTime)this.TxtNgay_Ct2.Value;
