@@ -11,8 +11,9 @@ namespace RALNOBEX.ReportForms
 
         private IContainer components;
         /// <summary>
-        /// Extra criteria set only through the expression dialog. DBNull is the starting state and
-        /// is what the data access receives when a criterion is not set.
+        /// Extra criteria set through the parameterized constructor or the expression dialog.
+        /// DBNull is the starting state and is what the data access receives when a criterion is
+        /// not set.
         /// </summary>
         private object Ma_Ct_List = Convert.DBNull;
         private object So_Ct1 = Convert.DBNull;
@@ -60,10 +61,9 @@ namespace RALNOBEX.ReportForms
         }
 
         /// <summary>
-        /// Opens the viewer already filtered, as a drill-down. Only dates, account, contra account,
-        /// the Loai_Tien option and partner are used; ps_Ma_Ct, ps_So_Ct1/2, pn_So_Tien1/2,
-        /// ps_Ma_Hd, ps_Ma_Bp, ps_Ma_Km, ps_Ma_Sp, ps_Dien_Giai, ps_Desc_EN and ps_Ong_Ba are
-        /// accepted but never read.
+        /// Opens the viewer already filtered, as a drill-down. ps_Ma_Ct, ps_So_Ct1/2,
+        /// pn_So_Tien1/2, ps_Ma_Hd, ps_Ma_Bp, ps_Ma_Km, ps_Ma_Sp, ps_Dien_Giai, ps_Desc_EN and
+        /// ps_Ong_Ba are stored as the extra criteria, as the expression dialog stores them.
         /// </summary>
         public FormKCT10Viewer(object pd_Ngay_Ct1,
                               object pd_Ngay_Ct2,
@@ -102,8 +102,20 @@ namespace RALNOBEX.ReportForms
             this.txt_Ten_Tk_Du.Value = txt_Ma_Tk.GetFieldData("Ten_Tk");
             this.txt_Ten_Tk.Value = txt_Ma_Tk_Du.GetFieldData("Ten_Tk");
             this.txt_Ten_Dt.Value = txt_Ma_Dt.GetFieldData("Ten_Dt");
+            Ma_Ct_List = ps_Ma_Ct;
+            So_Ct1 = ps_So_Ct1;
+            So_Ct2 = ps_So_Ct2;
+            TTien_Nt1 = pn_So_Tien1;
+            TTien_Nt2 = pn_So_Tien2;
+            Ma_Hd = ps_Ma_Hd;
+            Ma_Bp = ps_Ma_Bp;
+            Ma_Km = ps_Ma_Km;
+            Ma_Sp = ps_Ma_Sp;
+            Dien_Giai = ps_Dien_Giai;
+            Desc_EN = ps_Desc_EN;
+            Ong_Ba = ps_Ong_Ba;
             // The report loads straight away, so every field it reads must be set above; the
-            // dialog fields keep their DBNull defaults and Posted stays 1.
+            // dialog-only fields keep their DBNull defaults and Posted stays 1.
             OnMakeReport();
         }
 
