@@ -47,12 +47,12 @@ namespace RALNOBEX.ReportForms
             //
             this.edDateFrom.Font = new System.Drawing.Font("MS Sans Serif", 8.25F);
             this.edDateFrom.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
-            this.edDateFrom.Location = new System.Drawing.Point(123, 10);
+            this.edDateFrom.Location = new System.Drawing.Point(123, 42);
             this.edDateFrom.Mask = "##/##/####";
             this.edDateFrom.Name = "edDateFrom";
             this.edDateFrom.OldValue = null;
             this.edDateFrom.Size = new System.Drawing.Size(100, 20);
-            this.edDateFrom.TabIndex = 0;
+            this.edDateFrom.TabIndex = 1;
             this.edDateFrom.Value = ((object)(resources.GetObject("edDateFrom.Value")));
             //
             // Date From
@@ -70,12 +70,12 @@ namespace RALNOBEX.ReportForms
             //
             this.edDateTo.Font = new System.Drawing.Font("MS Sans Serif", 8.25F);
             this.edDateTo.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
-            this.edDateTo.Location = new System.Drawing.Point(123, 42);
+            this.edDateTo.Location = new System.Drawing.Point(123, 10);
             this.edDateTo.Mask = "##/##/####";
             this.edDateTo.Name = "edDateTo";
             this.edDateTo.OldValue = null;
             this.edDateTo.Size = new System.Drawing.Size(100, 20);
-            this.edDateTo.TabIndex = 1;
+            this.edDateTo.TabIndex = 0;
             this.edDateTo.Value = ((object)(resources.GetObject("edDateTo.Value")));
             //
             // Date To
