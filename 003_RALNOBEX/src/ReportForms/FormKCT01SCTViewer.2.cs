@@ -300,8 +300,9 @@ namespace RALNOBEX.ReportForms
 		// Hàm lấy dữ liệu vào Data Store (DataTable) của StimulsoftReport
 		protected override void OnMakeReport()
 		{
-			// The casts assume both date boxes hold a DateTime. An empty or invalid date would
-			// throw here before any data is loaded.
+			// An empty date box makes no report.
+			if (!(me_StartDate.Value is DateTime) || !(me_EndDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)me_StartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)me_EndDate.Value;
 
@@ -449,9 +450,9 @@ namespace RALNOBEX.ReportForms
 			System.Data.DataRow l_Row = ((System.Data.DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
 			object l_CoaID = l_Row["C01"];
 			
-			// A value read from a DataRow is DBNull, not null, when the column is empty. This
-			// check therefore does not catch an empty C01.
-			if (l_CoaID == null)
+			// A value read from a DataRow is DBNull, not null, when the column is empty, so both
+			// are checked.
+			if (l_CoaID == null || l_CoaID == DBNull.Value)
 				return;
 			
 			// CK01 chooses the detail form. Type 2 opens FormKCT01SCViewer, type 6 opens
