@@ -358,6 +358,11 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
+            // An empty date box makes no report.
+            if (!(m_dteStartsPeriod.Value is DateTime) || !(m_dteEndsPeriod.Value is DateTime))
+            {
+                return;
+            }
             // Assign the member variables with the current date.
             EZInstance.StartWorkingDate = (DateTime)m_dteStartsPeriod.Value;
             // The chosen range is written back to the shared working dates. The constructor of the
@@ -555,7 +560,7 @@ namespace RALNOBEX.ReportForms
 
             // The TransactionCode value is sent unchanged to the detail viewer constructors.
             object TransCode = drow_Row["TransactionCode"];
-            if (TransCode == null) return;
+            if (TransCode == null || string.IsNullOrEmpty(TransCode.ToString())) return;
             // RecordType decides which detail window opens. Type 2 opens FormKCT01Viewer and type
             // 6 opens FormKCT01NBViewer. Any other value opens nothing.
             int intType = (int)drow_Row["RecordType"];
