@@ -492,7 +492,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen range is written back to the shared working dates, so the next screen
-            // opened starts with the same period. The casts need both values to be DateTime.
+            // opened starts with the same period. An empty date box makes no report.
+            if (!(pt_Ngay_Ct1.Value is DateTime) || !(pt_Ngay_Ct2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)pt_Ngay_Ct1.Value;
             EZInstance.EndWorkingDate = (DateTime)pt_Ngay_Ct2.Value;
 
@@ -514,7 +516,7 @@ namespace RALNOBEX.ReportForms
             // CurrentRow is null and this line throws.
             DataRow dr = ((DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
             object sMa_KH = dr["MA_KH"];
-            if (sMa_KH == null)
+            if (sMa_KH == null || String.IsNullOrEmpty(sMa_KH.ToString()))
                 return;
             // The detail screen gets the same dates, account, filters and currency choice as this
             // screen, plus the selected row's MA_KH.
