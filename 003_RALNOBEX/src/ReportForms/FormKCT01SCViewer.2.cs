@@ -8,6 +8,7 @@ namespace RALNOBEX.ReportForms
     {
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
+        private object m_Ma_Ct = string.Empty;
 
         #region MY PUBLIC FUNCTIONS GENERATED AUTOMATICALLY
 
@@ -41,6 +42,7 @@ namespace RALNOBEX.ReportForms
             // layer and the base viewer presumably uses it to choose among the local, foreign and
             // both-currency column sets.
             CurrencyIndex = pi_Loai_Tte;
+            m_Ma_Ct = ps_Ma_Ct;
 
             TextFromDate.Value = pd_Ngay_Ct1;
             TextToDate.Value = pd_Ngay_Ct2;
@@ -122,8 +124,10 @@ namespace RALNOBEX.ReportForms
         {
 
             // The chosen range is written back to the shared working dates before the fetch, so
-            // the next default-constructed viewer opens on this range. The casts throw if either
-            // date control holds no DateTime.
+            // the next default-constructed viewer opens on this range. An empty date box makes no
+            // report.
+            if (!(TextFromDate.Value is DateTime) || !(TextToDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextFromDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TextToDate.Value;
 
@@ -134,11 +138,11 @@ namespace RALNOBEX.ReportForms
 
             NorvaVel.ReportDataAccess data = new NorvaVel.ReportDataAccess();
 
-            // The empty string fills the voucher-type slot, so every voucher type is fetched; the
-            // constructor's ps_Ma_Ct argument is never passed on. Argument order must match
+            // The voucher-type slot holds the constructor's ps_Ma_Ct, empty (every voucher type)
+            // unless one was given. Argument order must match
             // KCT01SC_Get: subsidiaries, date range, voucher type, account, contra account, side,
             // customer range, language, currency index.
-            LocalTable = data.KCT01SC_Get(EZInstance.Subsidiaries, TextFromDate.Value, TextToDate.Value, string.Empty
+            LocalTable = data.KCT01SC_Get(EZInstance.Subsidiaries, TextFromDate.Value, TextToDate.Value, m_Ma_Ct
                             , TextFromAccount.Value, TextToAccount.Value, TextDebitCredit.Value, TextFromCustomer.Value, TextToCustomer.Value
                             , EZInstance.DefLanguage, CurrencyIndex);
 
