@@ -16,7 +16,7 @@ namespace RALNOBEX.ReportForms
             //This call is required by the Windows Form Designer.
             InitializeComponent();
 
-            Ma_Tk.Value = "DEFAULT_ACCOUNT";
+            Ma_Tk.Value = string.Empty;
             Tk.Value = Ma_Tk.GetFieldData("Ten_Tk");
             Ma_Bp1.Value = EZInstance.StartWorkingDate;
             Ma_Nx.Value = EZInstance.EndWorkingDate;
@@ -479,6 +479,10 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnMakeReport()
         {
+            if (!(Ma_Bp1.Value is DateTime) || !(Ma_Nx.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)Ma_Bp1.Value;
             EZInstance.EndWorkingDate = (DateTime)Ma_Nx.Value;
             DateTimeString = EZInstance.GetReportString(273) + " " + string.Format("{0:dd/MM/yyyy}", Ma_Bp1.Value) + " " + EZInstance.GetReportString(1322) + " " + string.Format("{0:dd/MM/yyyy}", Ma_Nx.Value);
