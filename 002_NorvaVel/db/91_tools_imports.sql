@@ -87,20 +87,24 @@ END $$
 
 -- ReportDataAccess.Export_Excel01_Get (FormExportBKCT): the VAT invoices of company @Subsidiaries dated
 -- @Ngay_Ct1..@Ngay_Ct2, one row an invoice and rate: first the sales invoices (GTKH, 43), then the purchase
--- invoices (CTVAT, 44). IsAdjustmentTax is 0: the register holds no adjustment notes.
+-- invoices (CTVAT, 44). IsAdjustmentTax is false (a flag, as the export reads it): the register holds no
+-- adjustment notes. The sales rows have no method code.
 DROP PROCEDURE IF EXISTS sp_Export_Excel01 $$
 CREATE PROCEDURE sp_Export_Excel01(
     IN Subsidiaries VARCHAR(8), IN Ngay_Ct1 DATETIME, IN Ngay_Ct2 DATETIME, IN Ma_Ct VARCHAR(32),
     IN So_Ct1 VARCHAR(20), IN So_Ct2 VARCHAR(20), IN Tk VARCHAR(32), IN English INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_export_sales, tmp_export_purchases;
+    CREATE TEMPORARY TABLE tmp_export_sales (IsAdjustmentTax BOOLEAN)
     SELECT FALSE AS IsAdjustmentTax, CONCAT(g.InvoiceSeri, ' ', g.So_Ct) AS InvoiceDescription,
            g.InvoiceSeri AS SerialNo, g.Ngay_Ct AS InvoiceDate2, g.Ngay_Ct AS VoucherDate2, g.So_Ct AS VoucherNo2,
            g.Object_Name AS `LongText`, g.Ma_So_Thue_DN AS TaxCode, c.VAT_Rate AS TaxRate1, c.VAT_Rate AS TaxRate2,
-           SUM(c.Tien_Nt) AS Amount, SUM(c.Tien_Vat) AS Tax
+           '' AS MethodCode, SUM(c.Tien_Nt) AS Amount, SUM(c.Tien_Vat) AS Tax
     FROM GTKH g JOIN GTKH_Ct c ON c.InvoiceOrder = g.InvoiceOrder
     WHERE (IFNULL(Subsidiaries, '') = '' OR g.Subsidiary = Subsidiaries) AND g.Ngay_Ct BETWEEN Ngay_Ct1 AND Ngay_Ct2
     GROUP BY g.InvoiceOrder, c.VAT_Rate
     ORDER BY g.Ngay_Ct, g.So_Ct;
+    CREATE TEMPORARY TABLE tmp_export_purchases (IsAdjustmentTax BOOLEAN)
     SELECT FALSE AS IsAdjustmentTax, CONCAT(v.Serial, ' ', v.Number) AS InvoiceDescription,
            v.InvoiceDate AS InvoiceDate2, v.InvoiceDate AS VoucherDate2, v.Number AS VoucherNo2,
            v.FullName1 AS `LongText`, v.ObjectID1 AS TaxCode, v.InvoiceType AS MethodCode,
@@ -108,6 +112,8 @@ BEGIN
     FROM CTVAT v
     WHERE (IFNULL(Subsidiaries, '') = '' OR v.Subsidiary = Subsidiaries) AND v.InvoiceDate BETWEEN Ngay_Ct1 AND Ngay_Ct2
     ORDER BY v.InvoiceDate, v.Number;
+    SELECT * FROM tmp_export_sales;
+    SELECT * FROM tmp_export_purchases;
 END $$
 
 DELIMITER ;
