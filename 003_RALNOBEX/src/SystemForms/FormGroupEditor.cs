@@ -328,7 +328,7 @@ namespace RALNOBEX.SystemForms
 						if (toolStripButton1.Enabled)
 						{
 							NewChecked = true;
-							OnReset();
+							LocalCurrentRow = LocalTable.NewRow();
 						}
 					}
 					return true;
@@ -390,7 +390,7 @@ namespace RALNOBEX.SystemForms
 			if(OnSave())
 			{
 				NewChecked = true;
-				OnReset();
+				LocalCurrentRow = LocalTable.NewRow();
 			}
 		}
 		#region Windows Form Designer generated code
@@ -481,7 +481,7 @@ namespace RALNOBEX.SystemForms
 			// lblGroupCode
 			// 
 			this.lblGroupCode.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.lblGroupCode.Location = new System.Drawing.Point(12, 73);
+			this.lblGroupCode.Location = new System.Drawing.Point(12, 41);
 			this.lblGroupCode.Name = "lblGroupCode";
 			this.lblGroupCode.Size = new System.Drawing.Size(105, 28);
 			this.lblGroupCode.TabIndex = 2;
@@ -492,7 +492,7 @@ namespace RALNOBEX.SystemForms
 			// lblGroupName
 			// 
 			this.lblGroupName.Font = new System.Drawing.Font("Tahoma", 8.25F);
-			this.lblGroupName.Location = new System.Drawing.Point(12, 41);
+			this.lblGroupName.Location = new System.Drawing.Point(12, 73);
 			this.lblGroupName.Name = "lblGroupName";
 			this.lblGroupName.Size = new System.Drawing.Size(105, 28);
 			this.lblGroupName.TabIndex = 0;
