@@ -238,7 +238,7 @@ namespace RALNOBEX.SystemForms
 				{
 					num++;
 					object range_value = "A" + num.ToString();
-					object range_value2 = "B" + num.ToString();
+					object range_value2 = "G" + num.ToString();
 					c = worksheet.get_Range(range_value, range_value2);
 					array = (Array)c.Cells.get_Value(Type.Missing);
 					if (((array.GetValue(1, 1) == null) || string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim())) || (((array.GetValue(1, 6) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim())) && ((array.GetValue(1, 7) != null) && !string.IsNullOrEmpty(array.GetValue(1, 7).ToString().Trim()))))
@@ -275,6 +275,11 @@ namespace RALNOBEX.SystemForms
 					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
+				app.Workbooks.Close();
+				app.Quit();
+				Thread.CurrentThread.CurrentCulture = current;
+				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return false;
 			}
 			app.Workbooks.Close();
 			app.Quit();
@@ -381,6 +386,11 @@ namespace RALNOBEX.SystemForms
 					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
+				app.Workbooks.Close();
+				app.Quit();
+				Thread.CurrentThread.CurrentCulture = current;
+				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return false;
 			}
 			app.Workbooks.Close();
 			app.Quit();
@@ -423,10 +433,13 @@ namespace RALNOBEX.SystemForms
 			}
 			else
 			{
-				this.ImportBKCT_Import_ByType_XNK();
-				this.ImportBKCT_Import_ByType_XK();
-				MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				base.Close();
+				bool flag = this.ImportBKCT_Import_ByType_XNK();
+				flag = this.ImportBKCT_Import_ByType_XK() && flag;
+				if (flag)
+				{
+					MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					base.Close();
+				}
 			}
 		}
 
