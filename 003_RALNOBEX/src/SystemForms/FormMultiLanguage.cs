@@ -122,8 +122,8 @@ namespace RALNOBEX.SystemForms
         {
             int lastcode = 0;
             foreach (DataRow row in this.Table.Rows)
-                if ((int)row["langid"] > lastcode)
-                    lastcode = (int)row["langid"];
+                if (Convert.ToInt32(row["langid"]) > lastcode)
+                    lastcode = Convert.ToInt32(row["langid"]);
 
             // The new code is the highest existing code plus one. Codes 1, 5 and 3 give 6, and an
             // empty table gives 1.
@@ -161,7 +161,7 @@ namespace RALNOBEX.SystemForms
             {
                 foreach (DataRow row1 in this.Table.Rows)
                 {
-                    if ((int)row1["langid"] == int.Parse(this.txtcode.Text))
+                    if (Convert.ToInt32(row1["langid"]) == int.Parse(this.txtcode.Text))
                     {
                         row1["vietnamese"] = this.txtVietnamese.Value;
                         row1["english"] = this.txtEnglish.Value;
