@@ -1194,6 +1194,8 @@ namespace RALNOBEX.SystemForms
 			this.txtRate7.ReadOnly = !value;
 			this.txtRate8.ReadOnly = !value;
 			this.txtUserName.ReadOnly = !value;
+			this.SetBracketEditMode(false);
+			this.SetIsNewBracket(false);
 			// Entering master edit mode turns on all three bracket buttons at once, including Save
 			// before any bracket is chosen.
 			this.btnBracketNew.Enabled = value;
@@ -1365,9 +1367,10 @@ namespace RALNOBEX.SystemForms
 			}
 			else
 			{
-				// Editing writes straight into the bound row, so the grid shows the edited values
-				// even when the save below fails.
+				// Editing writes into the bound row inside an edit, so a failed save below can
+				// restore the stored values.
 				dataRow = (this.grdMaster.CurrentRow.DataBoundItem as DataRowView).Row;
+				dataRow.BeginEdit();
 			}
 			dataRow[d.dv(-2038291543)] = this.txtNgay_Ps.Value;
 			dataRow[d.dv(-2038328691)] = this.txtNgay_Ad.Value;
@@ -1389,16 +1392,18 @@ namespace RALNOBEX.SystemForms
 			// handed over in the same save as the master row.
 			if (!this.dataAccess.Save(this.GetIsNew(), dataRow, this.GetBracketTable()))
 			{
+				dataRow.CancelEdit();
 				System.Windows.Forms.MessageBox.Show(((string)d.dv(-2038325860)), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				return;
 			}
+			dataRow.EndEdit();
 			this.SetEditMode(false);
 			if (this.GetIsNew())
 			{
 				this.GetMasterTable().Rows.Add(dataRow);
-				// Moves the selection to the new last row; this reads CurrentCell.ColumnIndex, so
-				// it expects the grid already to have a current cell.
-				this.grdMaster.CurrentCell = this.grdMaster[this.grdMaster.CurrentCell.ColumnIndex, this.grdMaster.Rows.Count - 1];
+				// Moves the selection to the new last row, keeping the current column or using the
+				// first one when the grid has no current cell.
+				this.grdMaster.CurrentCell = this.grdMaster[this.grdMaster.CurrentCell == null ? 0 : this.grdMaster.CurrentCell.ColumnIndex, this.grdMaster.Rows.Count - 1];
 			}
 			this.SetIsNew(false);
 		}
@@ -1429,7 +1434,7 @@ namespace RALNOBEX.SystemForms
 			{
 				this.SetIsNewBracket(false);
 				this.GetBracketTable().Rows.Add(dataRow);
-				this.grdBrackets.CurrentCell = this.grdBrackets[this.grdBrackets.CurrentCell.ColumnIndex, this.grdBrackets.Rows.Count - 1];
+				this.grdBrackets.CurrentCell = this.grdBrackets[this.grdBrackets.CurrentCell == null ? 0 : this.grdBrackets.CurrentCell.ColumnIndex, this.grdBrackets.Rows.Count - 1];
 			}
 			this.SetBracketEditMode(false);
 		}
