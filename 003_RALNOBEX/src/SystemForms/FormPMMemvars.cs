@@ -241,6 +241,8 @@ namespace RALNOBEX.SystemForms
         private void CancelMaster()
         {
             Set_blnAdding(false);
+            Set_blnAddingDetails(false);
+            ConfigDetails(false);
             ConfigMaster(false);
             if (grdMaster.Rows.Count == 0 || grdMaster.CurrentRow == null || grdMaster.CurrentRow.DataBoundItem == null) return;
             // The field is set directly, skipping Set_Season's change check, so the details always
@@ -330,16 +332,17 @@ namespace RALNOBEX.SystemForms
 
                 #region Nap du lieu xuong Grid
                 ConfigMaster(false);
-                // This is read before the flag is cleared below, so only a new row is appended and
+                // The flag is read before it is cleared, so only a new row is appended and
                 // selected.
-                if (Get_blnAdding())
+                bool blnWasAdding = Get_blnAdding();
+                Set_blnAdding(false);
+                if (blnWasAdding)
                 {
                     MasterTable.Rows.Add(drwCurrent);
                     // Moving the current cell fires CellEnter, which sets the season from the new
                     // row.
                     grdMaster.CurrentCell = grdMaster[grdMaster.CurrentCell.ColumnIndex, grdMaster.Rows.Count - 1];
                 }
-                Set_blnAdding(false);
 
                 #endregion
 
