@@ -77,10 +77,12 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // The start and end dates are cast straight to DateTime here, so these lines assume
-            // both fields hold a date when the form closes.
-            EZInstance.StartWorkingDate = (DateTime)this.textStartDate.Value;
-            EZInstance.EndWorkingDate = (DateTime)this.textEndDate.Value;
+            // The start and end dates are stored only when the field holds a date; an empty field
+            // keeps the previously shared date.
+            if (this.textStartDate.Value is DateTime)
+                EZInstance.StartWorkingDate = (DateTime)this.textStartDate.Value;
+            if (this.textEndDate.Value is DateTime)
+                EZInstance.EndWorkingDate = (DateTime)this.textEndDate.Value;
 
             // Stores the selected costing method, which is the Value of the option group holding
             // radioMethodA and radioMethodB.
