@@ -810,7 +810,7 @@ namespace RALNOBEX.SystemForms
 			// Only the first row of the file information is checked. Its company code must equal
 			// the current subsidiary, otherwise the unpacked files are removed and nothing is
 			// imported.
-			if (dataTable.Rows[0]["COMPANY_CODE"].ToString() != EZInstance.Subsidiary)
+			if (dataTable.Rows.Count == 0 || dataTable.Rows[0]["COMPANY_CODE"].ToString() != EZInstance.Subsidiary)
 			{
 				MessageBox.Show(EZInstance.GetTextString(UIMessage.FILE_NOT_COMPANY), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				File.Delete(Application.CommonAppDataPath + "\\DM_SHTT.xml");
@@ -889,7 +889,6 @@ namespace RALNOBEX.SystemForms
 			{
 				Close();
 			}
-			Close();
 		}
 		/// <summary>
 		/// Process Key
@@ -938,9 +937,9 @@ namespace RALNOBEX.SystemForms
 			{
 				if (listItem.Checked)
 				{
-					// Checked items are routed by the text of their third column. An item whose
+					// Checked items are routed by the text of their first column. An item whose
 					// value has no case here is left out of every list.
-					switch (listItem.SubItems[2].Text.ToUpper())
+					switch (listItem.SubItems[0].Text.ToUpper())
 					{
 						case "VT": categorySizeString = categorySizeString + listItem.SubItems[1].Text + ";"; break;
 						case "BOM": costCenterString = costCenterString + listItem.SubItems[1].Text + ";"; break;
