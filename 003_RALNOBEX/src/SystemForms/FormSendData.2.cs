@@ -424,7 +424,7 @@ EXEC wCollectDataSndToSrv '" + replacePoint + @"'
 ";
 
             string resultSQLString3;
-            foreach (ListViewItem item in lViewInv.Items)
+            foreach (ListViewItem item in lViewExcel.Items)
             {
                 if (item.Checked)
                 {
@@ -437,11 +437,11 @@ EXEC wCollectDataSndToSrv '" + replacePoint + @"'
                     }
                     else if (resultSQLString3 == "PKK")
                     {
-                        // classActionCondition is empty in this method, so the first argument in
-                        // the text is blank.
+                        // classActionCondition is empty in this method, so no leading argument is
+                        // written.
                         ReturnString +=
-                        "\nEXEC wCollectDbf_Invnum " + classActionCondition + ", '" + item.SubItems[1].Text + "', '" + replacePoint + "'" +
-                        "\nEXEC wCollectDbf_InvnumItem " + classActionCondition + ", '" + item.SubItems[1].Text + "', '" + replacePoint + "'";
+                        "\nEXEC wCollectDbf_Invnum " + (string.IsNullOrEmpty(classActionCondition) ? string.Empty : classActionCondition + ", ") + "'" + item.SubItems[1].Text + "', '" + replacePoint + "'" +
+                        "\nEXEC wCollectDbf_InvnumItem " + (string.IsNullOrEmpty(classActionCondition) ? string.Empty : classActionCondition + ", ") + "'" + item.SubItems[1].Text + "', '" + replacePoint + "'";
                     }
                     else if (resultSQLString3 == "PN" || resultSQLString3 == "PX")
                     {
@@ -535,7 +535,7 @@ EXEC wCollectDataSndToSrv '" + replacePoint + @"'
             string tableString = "DMVT, DMNCC, DMNVNC, DMKH, DMBP, DMDTTT, DMNGUOIMH, DMSOC, DMMADT, DMMAVV, DMKENHBH, " +
             "DMKMH, DMKMCP, DMKHOH, DMLOAIVT, DMNHANHANG, DMNHOMKH";
 
-            foreach (ListViewItem item in lViewExcel.Items)
+            foreach (ListViewItem item in lViewInv.Items)
             {
                 if (item.Checked)
                 {
@@ -567,6 +567,7 @@ EXEC wCollectDataSndToSrv '" + replacePoint + @"'
 
                     if (dictionary.TryGetValue(tableKey, out result))
                     {
+                        if (!tableString.EndsWith(";")) tableString += ";";
                         switch (result)
                         {
                             case 0:
