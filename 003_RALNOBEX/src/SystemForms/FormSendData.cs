@@ -869,7 +869,7 @@ namespace RALNOBEX.SystemForms
                                 // row can yield two rows. mau_bc=1 swaps which account goes into
                                 // ACCOUNTDR and which into ACCOUNTCR.
                                 _Script += "SELECT 'EMINHOUSE',mota_agu, ngay_ct1, ngay_ct, SO_CTU, (IF(mau_bc=1, (IF(MAUBCCL=2,TK_CO,TK)), TK_NO)), (IF(mau_bc=1, TK_NO, (IF(MAUBCCL=2,TK_CO,TK)))), ";
-                                _Script += " (IF(mau_bc=1, (IF(MAUBCCL=2,MA_KH_CO,MA_KH)), MA_KH_NO)), MA_SP, ma_vv,' ',' ' ,' ' ,MA_VT,so_luong,";
+                                _Script += " (IF(mau_bc=1, (IF(MAUBCCL=2,MA_KH_CO,MA_KH)), MA_KH_NO)), MA_SP, ma_vv,' ',' ' ,' ' ,' ',MA_VT,so_luong,";
                                 _Script += "ps_no_nt,ps_no,ps_no_nt,vat_nt,MA_NT, NG_NHAP, UPDATED_BY, 1 " + _Enter;
                                 _Script += "FROM " + EZInstance.TemporaryDatabaseName + "." + EZInstance.TemporaryPrefix + "emvoucher AS TR" + _Enter;
                                 _Script += "WHERE MA_CT = '" + _Lv.SubItems[0].Text + "' " + _UserLimitationWhere + ";" + _Enter;
@@ -893,7 +893,7 @@ namespace RALNOBEX.SystemForms
                                 // columns, for example 10 + 0 + 5 + 1 = 16. The second carries
                                 // ps_nt with tk_cn and tk_np swapped.
                                 _Script += "SELECT 'TAXWITHVOUCHER', dien_giai_agu,ngay_ct,ngay_ct,so_ctu,tk_np,tk_cn,ma_doi_tuong,' ',tt_ddhc,' ',' ',' ',' ','',' ',";
-                                _Script += "(thue_nk+thue_ttdb+thue_gtgt+thue_mt),(thue_nk+thue_ttdb+thue_gtgt+thue_mt),0,'VND',ng_nhap,UPDATED_BY, 1 " + _Enter;
+                                _Script += "(thue_nk+thue_ttdb+thue_gtgt+thue_mt),(thue_nk+thue_ttdb+thue_gtgt+thue_mt),(thue_nk+thue_ttdb+thue_gtgt+thue_mt),0,'VND',ng_nhap,UPDATED_BY, 1 " + _Enter;
                                 _Script += "FROM " + EZInstance.TemporaryDatabaseName + "." + EZInstance.TemporaryPrefix + "emtaxvoucher AS TR" + _Enter;
                                 _Script += "WHERE MA_CT = '" + _Lv.SubItems[0].Text + "' " + _UserLimitationWhere + ";" + _Enter;
 
@@ -1003,7 +1003,7 @@ namespace RALNOBEX.SystemForms
                                 // every copy below.
                                 _Script += "WHERE CASE WHEN 'A'='" + EZInstance.Subsidiary + "' THEN MA_DVCS='" + EZInstance.Subsidiary + "' ELSE 1=1 END " + _UserLimitation + ";" + _Enter;
 
-                                _Script += "SELECT * FROM `" + EZInstance.DatabaseName + "`.`" + _Lv.SubItems[1].Text + "` " + _Enter;
+                                _Script += "SELECT * FROM (SELECT * FROM `" + EZInstance.DatabaseName + "`.`" + _Lv.SubItems[1].Text + "` " + _Enter;
                                 _Script += "WHERE CASE WHEN 'A'='" + EZInstance.Subsidiary + "' THEN MA_DVCS='" + EZInstance.Subsidiary + "' ELSE 1=1 END " + _UserLimitation + ") TR;" + _Enter;
                                 break;
                             }
@@ -1014,7 +1014,7 @@ namespace RALNOBEX.SystemForms
                                 _Script += "SELECT * FROM `" + EZInstance.DatabaseName + "`.`" + _Lv.SubItems[1].Text + "`" + _Enter;
                                 _Script += "WHERE CASE WHEN 'A'='" + EZInstance.Subsidiary + "' THEN MA_DVCS='" + EZInstance.Subsidiary + "' ELSE 1=1 END " + _UserLimitation + ";" + _Enter;
 
-                                _Script += "SELECT * FROM `" + EZInstance.DatabaseName + "`.`" + _Lv.SubItems[1].Text + "` " + _Enter;
+                                _Script += "SELECT * FROM (SELECT * FROM `" + EZInstance.DatabaseName + "`.`" + _Lv.SubItems[1].Text + "` " + _Enter;
                                 _Script += "WHERE CASE WHEN 'A'='" + EZInstance.Subsidiary + "' THEN MA_DVCS='" + EZInstance.Subsidiary + "' ELSE 1=1 END " + _UserLimitation + ") TR;" + _Enter;
                                 break;
                             }
