@@ -17,9 +17,9 @@ namespace RALNOBEX.SystemForms
             sql = sql + "  if object_id('fentied0', 'P') is not null" + "  " + " drop procedure fentied0" + "  ";
             sql = sql + "  if object_id('fentied0', 'P') is null" + "  " + " exec('create procedure fentied0 as select 0 ')" + "  ";
             sql = sql + "  exec('alter procedure fentied0 as  " + "  " + "set nocount on " + "  ";
-            sql = sql + "exec dbo.SetSubsidiary '" + EZInstance.Subsidiary + "'";
-            sql = sql + "exec dbo.spSetGlobalContextAndDateFormatAndUser ';" + EZInstance.UserName + "'";
-            sql = sql + "exec dbo.SetDefaultCurrency '" + EZInstance.DefaultCurrency + "'";
+            sql = sql + "exec dbo.SetSubsidiary ''" + EZInstance.Subsidiary + "''";
+            sql = sql + "exec dbo.spSetGlobalContextAndDateFormatAndUser '';" + EZInstance.UserName + "''";
+            sql = sql + "exec dbo.SetDefaultCurrency ''" + EZInstance.DefaultCurrency + "''";
             sql = sql + "end')" + "  ";
             sql = sql + "  if object_id('fentied1', 'P') is not null" + "  " + " drop procedure fentied1" + "  " + "  ";
             sql = sql + "  if object_id('fentied1', 'P') is null" + "  " + " exec('create procedure fentied1 as select 0 ')" + "  ";
@@ -74,7 +74,7 @@ namespace RALNOBEX.SystemForms
             sql = sql + "BankAccountVendor ,";
             sql = sql + "Taxable ,";
             sql = sql + "DefaultCurrency ,";
-            sql = sql + "901SubID";
+            sql = sql + "[901SubID]";
             sql = sql + " , zipcode2 " + "  ";
             sql = sql + ") values ( " + "  ";
             sql = sql + "@entityID ," + "  ";
@@ -222,9 +222,9 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    string typeValue = (val_array.GetValue(1, 1) != null && 
-                        !string.IsNullOrEmpty(val_array.GetValue(1, 1).ToString().Trim())) ? "'" + 
-                        Convert.ToDateTime(val_array.GetValue(1, 1).ToString()).ToShortDateString() + "'" : "null";
+                    string typeValue = (val_array.GetValue(1, 1) == null || 
+                        string.IsNullOrEmpty(val_array.GetValue(1, 1).ToString().Trim())) ? "null" : 
+                        "'" + val_array.GetValue(1, 1).ToString().Trim().Replace("'", "''") + "'";
                     string groupValue = (val_array.GetValue(1, 2) == null || 
                     string.IsNullOrEmpty(val_array.GetValue(1, 2).ToString().Trim())) ? "null" : 
                     "'" + val_array.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";
@@ -240,20 +240,20 @@ namespace RALNOBEX.SystemForms
                     countrycode = (val_array.GetValue(1, 10) == null || string.IsNullOrEmpty(val_array.GetValue(1, 10).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 10).ToString().Trim().Replace("'", "''") + "'";
                     name = (val_array.GetValue(1, 11) == null || string.IsNullOrEmpty(val_array.GetValue(1, 11).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 11).ToString().Trim().Replace("'", "''") + "'";
                     fname = (val_array.GetValue(1, 12) == null || string.IsNullOrEmpty(val_array.GetValue(1, 12).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 12).ToString().Trim().Replace("'", "''") + "'";
-                    mname = (val_array.GetValue(1, 13) == null || string.IsNullOrEmpty(val_array.GetValue(1, 13).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 13).ToString().Trim().Replace("'", "''") + "'";
-                    lname = (val_array.GetValue(1, 14) == null || string.IsNullOrEmpty(val_array.GetValue(1, 14).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 14).ToString().Trim().Replace("'", "''") + "'";
-                    initials = (val_array.GetValue(1, 15) == null || string.IsNullOrEmpty(val_array.GetValue(1, 15).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 15).ToString().Trim().Replace("'", "''") + "'";
-                    saludo = (val_array.GetValue(1, 16) == null || string.IsNullOrEmpty(val_array.GetValue(1, 16).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 16).ToString().Trim().Replace("'", "''") + "'";
-                    position = (val_array.GetValue(1, 17) == null || string.IsNullOrEmpty(val_array.GetValue(1, 17).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 17).ToString().Trim().Replace("'", "''") + "'";
-                    phone1 = (val_array.GetValue(1, 18) == null || string.IsNullOrEmpty(val_array.GetValue(1, 18).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 18).ToString().Trim().Replace("'", "''") + "'";
-                    phone1type = (val_array.GetValue(1, 19) == null || string.IsNullOrEmpty(val_array.GetValue(1, 19).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 19).ToString().Trim().Replace("'", "''") + "'";
-                    phone1ext = (val_array.GetValue(1, 20) == null || string.IsNullOrEmpty(val_array.GetValue(1, 20).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 20).ToString().Trim().Replace("'", "''") + "'";
-                    phone2 = (val_array.GetValue(1, 21) == null || string.IsNullOrEmpty(val_array.GetValue(1, 21).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 21).ToString().Trim().Replace("'", "''") + "'";
-                    phone2type = (val_array.GetValue(1, 22) == null || string.IsNullOrEmpty(val_array.GetValue(1, 22).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 22).ToString().Trim().Replace("'", "''") + "'";
-                    phone2ext = (val_array.GetValue(1, 23) == null || string.IsNullOrEmpty(val_array.GetValue(1, 23).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 23).ToString().Trim().Replace("'", "''") + "'";
+                    mname = (val_array.GetValue(1, 13) == null || string.IsNullOrEmpty(val_array.GetValue(1, 13).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 13).ToString().Trim().Replace("'", "''") + "'";
+                    lname = (val_array.GetValue(1, 14) == null || string.IsNullOrEmpty(val_array.GetValue(1, 14).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 14).ToString().Trim().Replace("'", "''") + "'";
+                    initials = (val_array.GetValue(1, 15) == null || string.IsNullOrEmpty(val_array.GetValue(1, 15).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 15).ToString().Trim().Replace("'", "''") + "'";
+                    saludo = (val_array.GetValue(1, 16) == null || string.IsNullOrEmpty(val_array.GetValue(1, 16).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 16).ToString().Trim().Replace("'", "''") + "'";
+                    position = (val_array.GetValue(1, 17) == null || string.IsNullOrEmpty(val_array.GetValue(1, 17).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 17).ToString().Trim().Replace("'", "''") + "'";
+                    phone1 = (val_array.GetValue(1, 18) == null || string.IsNullOrEmpty(val_array.GetValue(1, 18).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 18).ToString().Trim().Replace("'", "''") + "'";
+                    phone1type = (val_array.GetValue(1, 19) == null || string.IsNullOrEmpty(val_array.GetValue(1, 19).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 19).ToString().Trim().Replace("'", "''") + "'";
+                    phone1ext = (val_array.GetValue(1, 20) == null || string.IsNullOrEmpty(val_array.GetValue(1, 20).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 20).ToString().Trim().Replace("'", "''") + "'";
+                    phone2 = (val_array.GetValue(1, 21) == null || string.IsNullOrEmpty(val_array.GetValue(1, 21).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 21).ToString().Trim().Replace("'", "''") + "'";
+                    phone2type = (val_array.GetValue(1, 22) == null || string.IsNullOrEmpty(val_array.GetValue(1, 22).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 22).ToString().Trim().Replace("'", "''") + "'";
+                    phone2ext = (val_array.GetValue(1, 23) == null || string.IsNullOrEmpty(val_array.GetValue(1, 23).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 23).ToString().Trim().Replace("'", "''") + "'";
                     fax = (val_array.GetValue(1, 24) == null || string.IsNullOrEmpty(val_array.GetValue(1, 24).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 24).ToString().Trim().Replace("'", "''") + "'";
-                    telex = (val_array.GetValue(1, 25) == null || string.IsNullOrEmpty(val_array.GetValue(1, 25).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 25).ToString().Trim().Replace("'", "''") + "'";
-                    email = (val_array.GetValue(1, 26) == null || string.IsNullOrEmpty(val_array.GetValue(1, 26).ToString().Trim())) ? string.Empty : "'" + val_array.GetValue(1, 26).ToString().Trim().Replace("'", "''") + "'";
+                    telex = (val_array.GetValue(1, 25) == null || string.IsNullOrEmpty(val_array.GetValue(1, 25).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 25).ToString().Trim().Replace("'", "''") + "'";
+                    email = (val_array.GetValue(1, 26) == null || string.IsNullOrEmpty(val_array.GetValue(1, 26).ToString().Trim())) ? "null" : "'" + val_array.GetValue(1, 26).ToString().Trim().Replace("'", "''") + "'";
                     sql += "exec fentied2 ";
                     sql = sql + 
                         type + "," + 
@@ -282,7 +282,7 @@ namespace RALNOBEX.SystemForms
                         fax + "," + 
                         telex + "," + 
                         email + 
-                        "go" + "  " + "  ";
+                        ";" + "  " + "  ";
                     if (passes >= this.vvv)
                     {
                         idnext = row + 1;
@@ -314,6 +314,9 @@ namespace RALNOBEX.SystemForms
                     app.Quit();
                     return false;
                 }
+                app.Workbooks.Close();
+                app.Quit();
+                return false;
             }
             app.Workbooks.Close();
             app.Quit();
