@@ -139,11 +139,13 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
                 if (!string.IsNullOrEmpty(str2.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + index1.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return false;
                 }
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
@@ -274,11 +276,13 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
                 if (!string.IsNullOrEmpty(str2.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + index1.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return false;
                 }
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
