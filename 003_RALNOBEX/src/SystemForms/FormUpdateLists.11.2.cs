@@ -159,8 +159,10 @@ namespace RALNOBEX.SystemForms
                                     EZInstance.SoftwareName,
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                Application.Workbooks.Close();
+                Application.Quit();
+                return false;
             }
             Application.Workbooks.Close();
             Application.Quit();
@@ -280,9 +282,9 @@ namespace RALNOBEX.SystemForms
                     vargTelefon = (saryAccount1.GetValue(1, 9) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 9).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 9).ToString().Trim().Replace("'", "''"), "'"));
                     vargTelefax = (saryAccount1.GetValue(1, 10) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 10).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 10).ToString().Trim().Replace("'", "''"), "'"));
                     vargKontaktNavn = (saryAccount1.GetValue(1, 11) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 11).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 11).ToString().Trim().Replace("'", "''"), "'"));
-                    vargMobilnr = (saryAccount1.GetValue(1, 12) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 12).ToString().Trim())) ? "0" : SqlNumber(saryAccount1.GetValue(1, 12).ToString().Trim());
-                    vargEpost = (saryAccount1.GetValue(1, 13) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 13).ToString().Trim())) ? "0" : SqlNumber(saryAccount1.GetValue(1, 13).ToString().Trim());
-                    vargWebAdr = (saryAccount1.GetValue(1, 14) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 14).ToString().Trim())) ? "0" : SqlNumber(saryAccount1.GetValue(1, 14).ToString().Trim());
+                    vargMobilnr = (saryAccount1.GetValue(1, 12) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 12).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 12).ToString().Trim().Replace("'", "''"), "'"));
+                    vargEpost = (saryAccount1.GetValue(1, 13) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 13).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 13).ToString().Trim().Replace("'", "''"), "'"));
+                    vargWebAdr = (saryAccount1.GetValue(1, 14) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 14).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 14).ToString().Trim().Replace("'", "''"), "'"));
 
                     sqlComm += " insert into Customer (Customerkode,CustomerNavn,Kunde1,Kunde2,Adresse1,Adresse2,PostNr,PostSted,Telefon,Telefax,KontaktNavn,Mobilnr,Epost,WebAdr) values(";
                     sqlComm = sqlComm + vargCustomerkode + "";
@@ -328,8 +330,10 @@ namespace RALNOBEX.SystemForms
                                     EZInstance.SoftwareName,
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                Application.Workbooks.Close();
+                Application.Quit();
+                return false;
             }
             Application.Workbooks.Close();
             Application.Quit();
@@ -353,11 +357,11 @@ namespace RALNOBEX.SystemForms
             e += " VALUES";
             e += " ('06'";
             e += " ,'BIZDMS_CUSTOMER_详细备份.xlsx'";
+            e = e + " ,'" + EscapeSql(EZInstance.Account33311) + "'";
             e += " ,'上传账号记录出错(修改令零,导致相邻行出现重复)'";
             e += " ,GetDate()";
             e = e + " ,'" + EscapeSql(EZInstance.Subsidiary) + "'";
             e = e + " ,'" + EscapeSql(EZInstance.UserName) + "'";
-            e = e + " ,'" + EscapeSql(EZInstance.DefaultCurrency) + "'";
             e += ")";
             e += " end catch";
             e += " INSERT INTO [dbo].[mtcfh]";
