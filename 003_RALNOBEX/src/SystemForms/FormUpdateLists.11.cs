@@ -97,7 +97,15 @@ namespace RALNOBEX.SystemForms
 
 		private bool ImportExcelRows()
 		{
-			Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.ApplicationClass();
+			Microsoft.Office.Interop.Excel.Application application = null;
+			try
+			{
+				application = new Microsoft.Office.Interop.Excel.ApplicationClass();
+			}
+			catch
+			{
+				application = null;
+			}
 			if (application == null)
 			{
 				MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -275,9 +283,11 @@ namespace RALNOBEX.SystemForms
 				if (!string.IsNullOrEmpty(column1.ToString()))
 				{
 					MessageBox.Show(EZInstance.GetTextString(230) + StringLookup.gp(-1796285374) + rowIndex.ToString() + StringLookup.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					bool result = false;
-					return result;
 				}
+				application.Workbooks.Close();
+				application.Quit();
+				bool result = false;
+				return result;
 			}
 			application.Workbooks.Close();
 			application.Quit();
