@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -109,9 +110,9 @@ namespace RALNOBEX.SystemForms
                     }
 
                     // Column A must convert to a date. A value Convert.ToDateTime cannot parse
-                    // throws and lands in the catch below. The date is written back in the current
-                    // culture's short format.
-                    sPostingDate = oValues.GetValue(1, 1) == null || string.IsNullOrEmpty(oValues.GetValue(1, 1).ToString().Trim()) ? "NULL" : "'" + Convert.ToDateTime(oValues.GetValue(1, 1).ToString()).ToShortDateString() + "'";
+                    // throws and lands in the catch below. The date is written back month-first,
+                    // to match SET DATEFORMAT mdy.
+                    sPostingDate = oValues.GetValue(1, 1) == null || string.IsNullOrEmpty(oValues.GetValue(1, 1).ToString().Trim()) ? "NULL" : "'" + Convert.ToDateTime(oValues.GetValue(1, 1).ToString()).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
                     // Every text column follows the same rule: trimmed, quotes doubled, wrapped in
                     // quotes, or the bare word NULL when empty. Example: O'Neil becomes 'O''Neil'.
                     sParentAccount = oValues.GetValue(1, 2) == null || string.IsNullOrEmpty(oValues.GetValue(1, 2).ToString().Trim()) ? "NULL" : "'" + oValues.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";
@@ -220,6 +221,8 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private string UploadModel(string sSQL)
         {
+            // Drops the comma left after the last row tuple.
+            sSQL = sSQL.TrimEnd(',') + ";";
             sSQL += " DECLARE @CompanyName nvarchar(15) = NULL;";
             sSQL += " DECLARE @UpdatedByUser nvarchar(15) = NULL;";
             sSQL += " DECLARE @CurrencyType nvarchar(3) = NULL;";
@@ -239,12 +242,13 @@ namespace RALNOBEX.SystemForms
             sSQL += " DECLARE @ItemNote nvarchar(512) = NULL;";
             sSQL += " DECLARE @DepartmentAccount nvarchar(15) = NULL;";
             sSQL += " DECLARE @ProjectAccount nvarchar(15) = NULL;";
-            // The cursor fetches SELECT *, so the FETCH lists must match FormData's column order
-            // exactly. The last column goes into @Rocord.
+            // The cursor selects its columns by name, in the order of the FETCH lists. The last
+            // column goes into @Rocord.
             sSQL += " DECLARE @Rocord INT;";
 
             sSQL += " DECLARE db_cursor CURSOR FOR ";
-            sSQL += " SELECT * FROM FormData ";
+            sSQL += " SELECT [CompanyName],[UpdatedByUser],[CurrencyType],[PostingDate],[VendorAccount],[PolicyAccount],[Reference],[TransactionDescription],";
+            sSQL += " [CustomerAccount],[ItemName],[UnitName],[UnitConvert],[Quantity],[PriceSpecial],[InvoiceNumber],[ItemNote],[DepartmentAccount],[ProjectAccount],[Record] FROM FormData ";
             // Only rows staged by the current user for the current subsidiary are processed. User
             // and company text is escaped because it is spliced into the script.
             sSQL += " WHERE UpdatedByUser = '" + EscapeSql(EZInstance.UserName) + "' ";
@@ -265,9 +269,8 @@ namespace RALNOBEX.SystemForms
             sSQL += " WHILE @@FETCH_STATUS = 0 ";
             sSQL += " BEGIN ";
 
-            // @Rocord is replaced here by SCOPE_IDENTITY(), the last identity value inserted in
-            // this scope. The UPDATE statements below use it as the row key.
-            sSQL += " SELECT @Rocord= SCOPE_IDENTITY(); ";
+            // @Rocord holds the key fetched for this row. The UPDATE statements below use it as
+            // the row key.
             //IF EXIST TRY TO CREATE ELSE NOTE
 
             sSQL += " IF (SELECT COUNT(*) FROM [dbo].[FormData] WHERE ";
@@ -401,12 +404,6 @@ namespace RALNOBEX.SystemForms
             sSQL += " @DepartmentAccount" ;
             sSQL += " ); ";
 
-            // After a new header is inserted, the following list, tax and transaction steps for
-            // this row look up by the policy account in place of the vendor. @PolicyAccount is
-            // cleared before it is written to Tran.
-            sSQL += " SET @VendorAccount = @PolicyAccount;";
-            sSQL += " SET @PolicyAccount = NULL;";
-
             sSQL += " END ";
 
             // The item must appear exactly once as a retail item. Zero or duplicate matches fall
@@ -524,25 +521,25 @@ namespace RALNOBEX.SystemForms
             sSQL += " );";
             sSQL += " END";
 
-            // Status 261 marks a processed row. This UPDATE, and those for 259 and 260, take the
-            // WHERE clause that follows the closing END.
+            // Status 261 marks a processed row. This UPDATE, and those for 259 and 260, are
+            // limited to the current row.
             sSQL += " UPDATE[FormData] SET Error = '" + EZInstance.GetTextString(261) + "'";
+            sSQL += " WHERE Record = @Rocord";
 
             sSQL += " END ";
             sSQL += " ELSE ";
             sSQL += " BEGIN ";
             sSQL += " UPDATE[FormData] SET Error = '" + EZInstance.GetTextString(259) + "'";
+            sSQL += " WHERE Record = @Rocord";
             sSQL += " END ";
 
             sSQL += " END ";
             sSQL += " ELSE ";
             sSQL += " BEGIN ";
             sSQL += " UPDATE[FormData] SET Error = '" + EZInstance.GetTextString(260) + "'";
-            sSQL += " END ";
-            sSQL += " END ";
-
-            // Limits the status UPDATE to the current row.
             sSQL += " WHERE Record = @Rocord";
+            sSQL += " END ";
+            sSQL += " END ";
             sSQL += " FETCH NEXT FROM db_cursor INTO ";
             sSQL += " @CompanyName,@UpdatedByUser,@CurrencyType,@PostingDate,@VendorAccount,@PolicyAccount,@Reference,@TransactionDescription, ";
             sSQL += " @CustomerAccount,@ItemName,@UnitName,@UnitConvert,@Quantity,@PriceSpecial,@InvoiceNumber,@ItemNote,@DepartmentAccount,@ProjectAccount, @Rocord ";
@@ -754,6 +751,8 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private string UploadModel2(string sSQL)
         {
+            // Drops the comma left after the last row tuple.
+            sSQL = sSQL.TrimEnd(',') + ";";
             sSQL += " DECLARE @CompanyName nvarchar(15) = NULL;";
             sSQL += " DECLARE @UpdatedByUser nvarchar(15) = NULL;";
             sSQL += " DECLARE @CurrencyType nvarchar(3) = NULL;";
@@ -800,8 +799,6 @@ namespace RALNOBEX.SystemForms
 
             sSQL += " WHILE @@FETCH_STATUS = 0 ";
             sSQL += " BEGIN ";
-
-            sSQL += " SELECT @Rocord= SCOPE_IDENTITY(); ";
             //IF EXIST TRY TO CREATE ELSE NOTE
             sSQL += " IF (SELECT COUNT(*) FROM [dbo].[FormData] WHERE ";
             sSQL += " [CompanyName]=@CompanyName AND ";
@@ -1032,21 +1029,22 @@ namespace RALNOBEX.SystemForms
             sSQL += " END";
 
             sSQL += " UPDATE[FormData] SET Error = '" + EZInstance.GetTextString(261) + "'";
+            sSQL += " WHERE Record = @Rocord";
 
             sSQL += " END ";
             sSQL += " ELSE ";
             sSQL += " BEGIN ";
             sSQL += " UPDATE[FormData] SET Error = '" + EZInstance.GetTextString(259) + "'";
+            sSQL += " WHERE Record = @Rocord";
             sSQL += " END ";
 
             sSQL += " END ";
             sSQL += " ELSE ";
             sSQL += " BEGIN ";
             sSQL += " UPDATE[FormData] SET Error = '" + EZInstance.GetTextString(260) + "'";
-            sSQL += " END ";
-            sSQL += " END ";
-
             sSQL += " WHERE Record = @Rocord";
+            sSQL += " END ";
+            sSQL += " END ";
 
             // The serial procedure runs for every pending row that has a serial number, whatever
             // status the row received above.
