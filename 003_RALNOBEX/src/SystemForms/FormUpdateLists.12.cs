@@ -232,6 +232,8 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
+                Xl.Workbooks.Close();
+                Xl.Quit();
                 // xcol1 becomes non-empty once any row's column A has been converted, so the
                 // message with the row number appears only after that.
                 if (!String.IsNullOrEmpty(xcol1.ToString()))
@@ -240,6 +242,7 @@ namespace RALNOBEX.SystemForms
                     MessageBox.Show(EZInstance.GetTextString(230) + Environment.NewLine + ". Error in line number: " + z.ToString() + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
+                return false;
             }
             Xl.Workbooks.Close();
             Xl.Quit();
@@ -259,7 +262,7 @@ namespace RALNOBEX.SystemForms
             strSql += "CodeID, GoodCode, GoodsGroup, GoodsSubGroup, Ratio,";
             strSql += "CurrencyCode, CurrencyName, UnitRate, Per, UnitName,";
             strSql += "VND, DiscountAmount, DiscountType, CreatedUserId, CreatedDate)";
-            strSql += " VALUES (";
+            strSql += " SELECT ";
             // DiscountCode is Program.PreviousMonths and Program.PreviousMonthsR joined by one
             // space. The UPDATE that stamps [Version] below builds the same text and must stay in
             // step with it.
@@ -487,11 +490,14 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
+                Xl.Workbooks.Close();
+                Xl.Quit();
                 if (!String.IsNullOrEmpty(xcol1.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + Environment.NewLine + ". Error in line number: " + z.ToString() + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
+                return false;
             }
             Xl.Workbooks.Close();
             Xl.Quit();
@@ -508,12 +514,12 @@ namespace RALNOBEX.SystemForms
             strSql += "ProductCode, ProductName, ProductOnWeb, Quantity1, Quantity2,";
             strSql += "PriceRate, UnitRate, Per, UnitName, DiscountAmount,";
             strSql += "CreatedUserId, CreatedDate)";
-            strSql += " VALUES (";
+            strSql += " SELECT ";
             strSql += "N'" + EscapeSqlText(Program.PreviousMonths) + " " + EscapeSqlText(Program.PreviousMonthsR) + "', ";
             strSql += "'" + DateTime.Now.ToString("yyyy-MM-dd") + "', ";
             strSql += "N'" + EscapeSqlText(EZInstance.Account33311) + "', N'" + EscapeSqlText(EZInstance.Subsidiary) + "', ";
             strSql += "N'" + EscapeSqlText(EZInstance.DefaultCurrency) + "', ";
-            strSql += "a.FieldData1, a.FieldData2, a.FieldData3, a.FieldData5, a.FieldData6, ";
+            strSql += "a.FieldData2, a.FieldData3, a.FieldData5, a.FieldData6, ";
             strSql += "a.FieldData7,";
             // The rate is looked up in T3010Z05 by the code C53 and a text key built from
             // FieldData1 as '0' + day + '/' + month + '/' + year. Day 9 and month 3 give '09/3/'
@@ -537,12 +543,12 @@ namespace RALNOBEX.SystemForms
             strSql += "ProductCode, ProductName, ProductOnWeb, Quantity1, Quantity2,";
             strSql += "PriceRate, UnitRate, Per, UnitName, DiscountAmount,";
             strSql += "[Version], Documentary, [Date], DiscountMoney, CreatedUserId, CreatedDate)";
-            strSql += " VALUES (";
+            strSql += " SELECT ";
             strSql += "N'" + EscapeSqlText(Program.PreviousMonths) + " " + EscapeSqlText(Program.PreviousMonthsR) + "', ";
             strSql += "'" + DateTime.Now.ToString("yyyy-MM-dd") + "', ";
             strSql += "N'" + EscapeSqlText(EZInstance.Account33311) + "', N'" + EscapeSqlText(EZInstance.Subsidiary) + "', ";
             strSql += "N'" + EscapeSqlText(EZInstance.DefaultCurrency) + "', ";
-            strSql += "a.FieldData1, a.FieldData2, a.FieldData3, a.FieldData5, a.FieldData6, ";
+            strSql += "a.FieldData2, a.FieldData3, a.FieldData5, a.FieldData6, ";
             strSql += "a.FieldData7,";
             strSql += "(SELECT b.max_rate FROM T3010Z05 b WHERE b.exrt_cd = N'C53' AND b.std_exp = '0' +";
             strSql += " Convert(Nvarchar(Max), DAY(a.FieldData1)) + '/' + Convert(Nvarchar(Max), MONTH(a.FieldData1)) + '/' + Convert(Nvarchar(Max), YEAR(a.FieldData1))),";
