@@ -81,7 +81,7 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    value1 = (rowValues.GetValue(1, 1) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 1).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(rowValues.GetValue(1, 1).ToString()).ToShortDateString() + d.dv(-2038287408);
+                    value1 = (rowValues.GetValue(1, 1) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 1).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(rowValues.GetValue(1, 1).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + d.dv(-2038287408);
                     value2 = (rowValues.GetValue(1, 2) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 2).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 2).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
                     value3 = (rowValues.GetValue(1, 3) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 3).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 3).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
                     value4 = (rowValues.GetValue(1, 4) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 4).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 4).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
@@ -122,9 +122,12 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(value1.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038029577) + EZInstance.GetTextString(231) + d.dv(-2038285090) + rowValues.GetValue(1, 1).ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-                    return false;
                 }
+
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+
+                return false;
             }
 
             excelApp.Workbooks.Close();
