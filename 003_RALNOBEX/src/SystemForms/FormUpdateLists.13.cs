@@ -66,9 +66,8 @@ namespace RALNOBEX.SystemForms
                 Microsoft.Office.Interop.Excel.Worksheet w = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1);
 
                 sql_queries += "BEGIN TRANSACTION" + Environment.NewLine;
-                // The server reads date literals as day-month-year, so the current culture's short
-                // date pattern must put the day first for the dates written below to land on the
-                // right day.
+                // The server reads date literals as day-month-year, so the dates written below are
+                // formatted with the day first to land on the right day.
                 sql_queries += " SET DATEFORMAT dmy" + Environment.NewLine;
                 while (continue_read)
                 {
@@ -97,7 +96,7 @@ namespace RALNOBEX.SystemForms
                     // Convert.ToDateTime parses the cell's text under the current culture. Text
                     // that is not a date throws, and the catch below reports the row.
                     item_dates = cell_values.GetValue(1, 1) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 1).ToString().Trim()) ?
-                        "NULL" : "'" + Convert.ToDateTime(cell_values.GetValue(1, 1).ToString()).ToShortDateString() + "'";
+                        "NULL" : "'" + Convert.ToDateTime(cell_values.GetValue(1, 1).ToString()).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "'";
 
                     num = cell_values.GetValue(1, 2) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 2).ToString().Trim()) ?
                         "NULL" : "N'" + cell_values.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";
@@ -162,7 +161,7 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(item_dates.ToString()))
                 {
@@ -177,6 +176,10 @@ namespace RALNOBEX.SystemForms
                     app.Quit();
                     return false;
                 }
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                app.Workbooks.Close();
+                app.Quit();
+                return false;
             }
             app.Workbooks.Close();
             app.Quit();
@@ -269,7 +272,7 @@ namespace RALNOBEX.SystemForms
                     }
 
                     item_dates = cell_values.GetValue(1, 1) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 1).ToString().Trim()) ?
-                        "NULL" : "'" + Convert.ToDateTime(cell_values.GetValue(1, 1).ToString()).ToShortDateString() + "'";
+                        "NULL" : "'" + Convert.ToDateTime(cell_values.GetValue(1, 1).ToString()).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "'";
 
                     // Cột 10 và các cột 14-16 là giá trị số, các cột còn lại là chuỗi
                     row_values = item_dates;
@@ -307,7 +310,7 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(item_dates.ToString()))
                 {
@@ -318,6 +321,10 @@ namespace RALNOBEX.SystemForms
                     app.Quit();
                     return false;
                 }
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                app.Workbooks.Close();
+                app.Quit();
+                return false;
             }
             app.Workbooks.Close();
             app.Quit();
