@@ -157,6 +157,8 @@ namespace RALNOBEX.SystemForms
                     // rows is the sheet row being handled when the exception was thrown. This
                     // includes a failure while flushing the batch that this row completed.
                     MessageBox.Show(d.dv(-2038312813) + rows.ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    _xlExcel.Workbooks.Close();
+                    _xlExcel.Quit();
                     return false;
                 }
             }
@@ -324,8 +326,8 @@ namespace RALNOBEX.SystemForms
                         gottoend = false;
                         break;
                     }
-                    // The date is in the first cell here. If it fails to convert on the first row,
-                    // column1 is still empty, so the catch shows no message.
+                    // The date is in the first cell here. If it fails to convert, the catch reports
+                    // the row number.
                     column1 = xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(xlListItem.GetValue(1, 1).ToString()).ToShortDateString() + d.dv(-2038287408);
                     column2 = xlListItem.GetValue(1, 2) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 2).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 2).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
                     column3 = xlListItem.GetValue(1, 3) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 3).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 3).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
@@ -367,11 +369,13 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
-                // Only a failure after the first parsed row is reported, and only that case
+                // Only a failure once row reading has begun is reported, and only that case
                 // returns false.
-                if (!string.IsNullOrEmpty(column1))
+                if (rows > 2)
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + d.dv(-2038285090) + rows.ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    _xlExcel.Workbooks.Close();
+                    _xlExcel.Quit();
                     return false;
                 }
             }
