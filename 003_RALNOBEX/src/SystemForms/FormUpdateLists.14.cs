@@ -52,6 +52,7 @@ namespace RALNOBEX.SystemForms
             string strPrice = "";
             string strCurrency = "";
             string strColumn16 = "";
+            string strCreatedDate = "'" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
             //Se crear la referencia a la clase donde se va a procesar el archivo Excel
             Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
@@ -76,9 +77,9 @@ namespace RALNOBEX.SystemForms
 
                 //SQL Command - Build for To Insert 
                 sqlCommand += "BEGIN TRANSACTION";
-                // Every transaction begins by deleting all lines except InventoryCode '999999'.
-                // After each commit, the lines table holds only those rows plus the batch just
-                // committed. SaveOrderBatch reopens the next batch with the same statement.
+                // The first transaction begins by deleting all lines except InventoryCode '999999'.
+                // Each later batch adds to the lines already committed. SaveOrderBatch reopens the
+                // next batch without this statement.
                 sqlCommand += " DELETE FROM [ALROLIA_PriceListInventoryLines] WHERE [InventoryCode]<>'999999'";
 
 
@@ -160,7 +161,7 @@ namespace RALNOBEX.SystemForms
                     sqlCommand += "   VALUES (" + strPriceListDate + ", " + strCustomerCode + ", " + strCustomerName;
                     sqlCommand += ", " + strCustomerState + ", " + strCustomerCountry + ", " + strCodeProduct + ", " + strDescProduct + ", " + strModelProduct;
                     sqlCommand += ", " + strUM1 + ", " + strQty1 + ", " + strUM2 + ", " + strEquivalnce;
-                    sqlCommand += ", " + strQty2 + ", " + strPrice + ", " + strCurrency + ", " + strColumn16 + ")";
+                    sqlCommand += ", " + strQty2 + ", " + strPrice + ", " + strCurrency + ", " + strColumn16 + ", " + strCreatedDate + ", NULL, NULL)";
 
 
 
@@ -196,16 +197,20 @@ namespace RALNOBEX.SystemForms
 
 
             }
-            catch
+            catch (Exception ex)
             {
-                // The message appears only once some row's date has been read. A failure before
-                // that, such as when opening the workbook, falls through to close Excel and return
-                // true. Batches sent before the failure already carried their own COMMIT.
+                // The line message appears only once some row's date has been read. A failure before
+                // that, such as when opening the workbook, shows the exception text and returns
+                // false. Batches sent before the failure already carried their own COMMIT.
                 if (!string.IsNullOrEmpty(strPriceListDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) /*"Error al leer la linea = "*/ + " [" + positionRow.ToString() + "] " + EZInstance.GetTextString(231) + " [" + myValuesList.GetValue(1, 1).ToString() + "]. ¡Favor revisar!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
+                oXL.Workbooks.Close();
+                oXL.Quit();
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
 
 
@@ -224,7 +229,7 @@ namespace RALNOBEX.SystemForms
         {
             //Estos datos se estan enviando a titulo de bitacora en campos de control, no se hace uso de funciones de control de bitacora, ya que
             // la sentencia SQL, no que está dentro de un procedimiento. 
-            sqlCommand += "  INSERT [ALROLIA_UpdatesOfPriceListsLog] ([UserCode], [UserName], [Subsidiary], [CurrencyCode], [ExceptionDescription], [CreationDate])";
+            sqlCommand += "  INSERT [ALROLIA_UpdatesOfPriceListsLog] ([Subsidiary], [UserName], [CurrencyCode], [UserCode], [ExceptionDescription], [CreationDate])";
             sqlCommand = sqlCommand + "  VALUES ('" + SqlText(EZInstance.Subsidiary) + "'";
             sqlCommand = sqlCommand + ", '" + SqlText(EZInstance.UserName) + "'";
             sqlCommand = sqlCommand + ", '" + SqlText(EZInstance.DefaultCurrency) + "'";
@@ -243,10 +248,9 @@ namespace RALNOBEX.SystemForms
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sqlCommand);
 
             // The returned text opens the next batch, so callers must keep it. The one exception
-            // is the final flush, when nothing follows. Keep this opening identical to the one
-            // built in ImportOrderFile.
+            // is the final flush, when nothing follows. This opening leaves out the DELETE that
+            // ImportOrderFile sends once in the first batch.
             sqlCommand = "BEGIN TRANSACTION";
-            sqlCommand += " DELETE FROM [ALROLIA_PriceListInventoryLines] WHERE [InventoryCode]<>'999999'";
 
             return sqlCommand;
         }
@@ -284,6 +288,7 @@ namespace RALNOBEX.SystemForms
 
             Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
             string errorMessages = string.Empty;
+            string strCreatedDate = "'" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
             //Se valida que se haya creado la instancia
             if (oXL == null)
@@ -366,7 +371,7 @@ namespace RALNOBEX.SystemForms
                     errorMessages += "   VALUES (" + strPriceListDate + ", " + strCustomerCode + ", " + strCustomerName;
                     errorMessages += ", " + strCustomerState + ", " + strCustomerCountry + ", " + strCodeProduct + ", " + strDescProduct + ", " + strModelProduct;
                     errorMessages += ", " + strUM1 + ", " + strQty1 + ", " + strUM2 + ", " + strEquivalnce;
-                    errorMessages += ", " + strQty2 + ", " + strPrice + ")";
+                    errorMessages += ", " + strQty2 + ", " + strPrice + ", NULL, NULL, " + strCreatedDate + ", NULL, NULL)";
                     
 
 
@@ -388,15 +393,19 @@ namespace RALNOBEX.SystemForms
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-                // As in the order import, a failure before any date was read shows no message, and
-                // the method goes on to close Excel and return true.
+                // As in the order import, a failure before any date was read shows the exception
+                // text, and the method returns false.
                 if (!string.IsNullOrEmpty(strPriceListDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) /*"Error al leer la linea = "*/ + " [" + positionRow.ToString() + "]. ¡Favor revisar!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
+                oXL.Workbooks.Close();
+                oXL.Quit();
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
 
 
@@ -426,7 +435,7 @@ namespace RALNOBEX.SystemForms
             errorMessages += "                 FROM [ALROLIA_PriceListInventoryLinesTemporal]" + "\n";
             errorMessages += "                GROUP BY [DateBase], [CustomerCode], [CustomerName], [CustomerState], [CustomerCountry], [CreatedDate]) T ON T.[CustomerCode] = I.[CustomerCode]" + "\n";
             errorMessages += "   WHERE I.[CustomerCode] = T.[CustomerCode]" + "\n";
-            errorMessages += "   DELETE FROM [ALROLIA_PriceListInventory]" + "\n";
+            errorMessages += "   DELETE FROM [ALROLIA_PriceListInventory] WHERE [CustomerCode] IN (SELECT [CustomerCode] FROM [ALROLIA_PriceListInventoryLinesTemporal])" + "\n";
             errorMessages += "   INSERT [ALROLIA_PriceListInventory]" + "\n";
             errorMessages += "   SELECT [DateBase], [CustomerCode], [CustomerName], [CustomerState], [CustomerCountry]" + "\n";
             errorMessages += "    FROM [ALROLIA_PriceListInventoryLinesTemporal]" + "\n";
