@@ -90,11 +90,11 @@ namespace RALNOBEX.SystemForms
 
                     Remarks = (ay.GetValue(1, 9) == null || string.IsNullOrEmpty(ay.GetValue(1, 9).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 9).ToString().Trim().Replace("'", "''") + "'";
 
-                    SpecialRemarks = (ay.GetValue(1, 10) == null || string.IsNullOrEmpty(ay.GetValue(1, 10).ToString().Trim())) ? "NULL" : ay.GetValue(1, 10).ToString().Trim();
+                    SpecialRemarks = (ay.GetValue(1, 10) == null || string.IsNullOrEmpty(ay.GetValue(1, 10).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 10).ToString().Trim().Replace("'", "''") + "'";
 
-                    ProgramName = (ay.GetValue(1, 11) == null || string.IsNullOrEmpty(ay.GetValue(1, 11).ToString().Trim())) ? "NULL" : ay.GetValue(1, 11).ToString().Trim();
+                    ProgramName = (ay.GetValue(1, 11) == null || string.IsNullOrEmpty(ay.GetValue(1, 11).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 11).ToString().Trim().Replace("'", "''") + "'";
 
-                    ProgramHelp = (ay.GetValue(1, 12) == null || string.IsNullOrEmpty(ay.GetValue(1, 12).ToString().Trim())) ? "NULL" : ay.GetValue(1, 12).ToString().Trim();
+                    ProgramHelp = (ay.GetValue(1, 12) == null || string.IsNullOrEmpty(ay.GetValue(1, 12).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 12).ToString().Trim().Replace("'", "''") + "'";
 
                     sql += "(";
                     sql += SortRank + ",";
@@ -134,11 +134,14 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
+                appExcel.Workbooks.Close();
+                appExcel.Quit();
                 if (!string.IsNullOrEmpty(SortRank.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r\n" + no.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return false;
                 }
+                return false;
             }
 
             appExcel.Workbooks.Close();
@@ -296,11 +299,14 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
+                appExcel.Workbooks.Close();
+                appExcel.Quit();
                 if (!string.IsNullOrEmpty(SortRank.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r\n" + no.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return false;
                 }
+                return false;
             }
 
             appExcel.Workbooks.Close();
