@@ -220,7 +220,7 @@ namespace RALNOBEX.SystemForms
                                "NULL, " +
                                "NULL, " +
                                "N'Credit/Debit/2Decimal', " +
-                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', -1, " +
+                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', " +
                                "N'-1 = Reverse sign, 1 = Non-Reverse sign', " +
                                "'-1', " +
                                "N'Sales', " +
@@ -266,7 +266,7 @@ namespace RALNOBEX.SystemForms
                                "NULL, " +
                                "NULL, " +
                                "N'Credit/Debit/2Decimal', " +
-                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', -1, " +
+                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', " +
                                "N'-1 = Reverse sign, 1 = Non-Reverse sign', " +
                                "'-1', " +
                                "N'Sales'," +
@@ -311,7 +311,7 @@ namespace RALNOBEX.SystemForms
                                "NULL, " +
                                "NULL, " +
                                "N'Credit/Debit/2Decimal', " +
-                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', -1, " +
+                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', " +
                                "N'-1 = Reverse sign, 1 = Non-Reverse sign', " +
                                "'-1', " +
                                "N'Sales'," +
@@ -541,7 +541,7 @@ namespace RALNOBEX.SystemForms
                                "NULL, " +
                                "NULL, " +
                                "N'Credit/Debit/2Decimal', " +
-                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', -1, " +
+                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', " +
                                "N'-1 = Reverse sign, 1 = Non-Reverse sign', " +
                                "'-1', " +
                                "N'Sales', " +
@@ -587,7 +587,7 @@ namespace RALNOBEX.SystemForms
                                "NULL, " +
                                "NULL, " +
                                "N'Credit/Debit/2Decimal', " +
-                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', -1, " +
+                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', " +
                                "N'-1 = Reverse sign, 1 = Non-Reverse sign', " +
                                "'-1', " +
                                "N'Sales'," +
@@ -633,7 +633,7 @@ namespace RALNOBEX.SystemForms
                                "NULL, " +
                                "NULL, " +
                                "N'Credit/Debit/2Decimal', " +
-                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', -1, " +
+                               "N'**↓←→↑→↓→ Credit ccc DEBIT  # 0.00 ', " +
                                "N'-1 = Reverse sign, 1 = Non-Reverse sign', " +
                                "'-1', " +
                                "N'Sales'," +
