@@ -159,13 +159,19 @@ namespace RALNOBEX.SystemForms
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(goods_code.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + rowIndex + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
@@ -303,13 +309,19 @@ namespace RALNOBEX.SystemForms
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(goods_code.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + rowIndex + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
