@@ -110,8 +110,10 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(ls_LIST_ID.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_ROW) + "= " + li_RowNumber.ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_HASERROR) + "= " + objArray.GetValue(1, 1).ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_PLEASECHECK), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return false;
                 }
+                oExcel.Workbooks.Close();
+                oExcel.Quit();
+                return false;
             }
             oExcel.Workbooks.Close();
             oExcel.Quit();
@@ -232,8 +234,10 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(ls_PARTNER_ID.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_ROW) + "= " + li_RowNumber.ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_HASERROR) + "= " + objArray.GetValue(1, 1).ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_PLEASECHECK), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return false;
                 }
+                oExcel.Workbooks.Close();
+                oExcel.Quit();
+                return false;
             }
             oExcel.Workbooks.Close();
             oExcel.Quit();
