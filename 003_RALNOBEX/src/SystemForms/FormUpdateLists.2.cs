@@ -134,9 +134,9 @@ namespace RALNOBEX.SystemForms
 
                     column23 = values.GetValue(1, 23) == null || string.IsNullOrEmpty(values.GetValue(1, 23).ToString().Trim()) ? "NULL" : SqlValue((values.GetValue(1, 23)).ToString().Trim());
 
-                    column24 = values.GetValue(1, 24) == null || string.IsNullOrEmpty(values.GetValue(1, 24).ToString().Trim()) ? "EMPTY" : "'" + (values.GetValue(1, 24)).ToString().Trim().Replace("'", "''") + "'";
+                    column24 = values.GetValue(1, 24) == null || string.IsNullOrEmpty(values.GetValue(1, 24).ToString().Trim()) ? "'EMPTY'" : "'" + (values.GetValue(1, 24)).ToString().Trim().Replace("'", "''") + "'";
 
-                    column25 = values.GetValue(1, 25) == null || string.IsNullOrEmpty(values.GetValue(1, 25).ToString().Trim()) ? "AB" : "'" + (values.GetValue(1, 25)).ToString().Trim().Replace("'", "''") + "'";
+                    column25 = values.GetValue(1, 25) == null || string.IsNullOrEmpty(values.GetValue(1, 25).ToString().Trim()) ? "'AB'" : "'" + (values.GetValue(1, 25)).ToString().Trim().Replace("'", "''") + "'";
 
                     column26 = values.GetValue(1, 26) == null || string.IsNullOrEmpty(values.GetValue(1, 26).ToString().Trim()) ? "NULL" : SqlValue((values.GetValue(1, 26)).ToString().Trim());
 
@@ -211,7 +211,10 @@ namespace RALNOBEX.SystemForms
             catch
             {
                 if (!string.IsNullOrEmpty(column1.ToString()))
-                { MessageBox.Show(EZInstance.GetTextString(230) + " " + rowIndex.ToString() + "; " + EZInstance.GetTextString(232) + " " + (values.GetValue(1, 1)).ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand); return false; }
+                { MessageBox.Show(EZInstance.GetTextString(230) + " " + rowIndex.ToString() + "; " + EZInstance.GetTextString(232) + " " + Convert.ToString(values.GetValue(1, 1)) + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand); }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
@@ -299,7 +302,7 @@ namespace RALNOBEX.SystemForms
                 {
                     rowIndex++;
                     pending++;
-                    range = xlWorkSheet.get_Range("A" + rowIndex.ToString(), "K" + rowIndex.ToString());
+                    range = xlWorkSheet.get_Range("A" + rowIndex.ToString(), "O" + rowIndex.ToString());
                     values = (System.Array)range.Cells.Value;
                     if (values.GetValue(1, 1) == null || string.IsNullOrEmpty(values.GetValue(1, 1).ToString().Trim()) || values.GetValue(1, 2) == null || string.IsNullOrEmpty(values.GetValue(1, 2).ToString().Trim()))
                     { if (pending != 1) { FlushSecondBatch(sql); }reading = false; break; }
@@ -361,7 +364,10 @@ namespace RALNOBEX.SystemForms
             catch
             {
                 if (!string.IsNullOrEmpty(column1.ToString()))
-                { MessageBox.Show(EZInstance.GetTextString(230) + " " + rowIndex.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand); return false; }
+                { MessageBox.Show(EZInstance.GetTextString(230) + " " + rowIndex.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand); }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
