@@ -147,18 +147,17 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
-                // The error message and the false result only occur once at least one item code
-                // has been read. An exception before that falls through and the method returns
-                // true.
+                // The error message only occurs once at least one item code has been read. An
+                // exception before that returns false without a message.
                 if (!String.IsNullOrEmpty(sItemCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r" + row.ToString() + "\t\t\t", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return false;
                 }
+                return false;
             }
-            // This runs after the catch as well, so the workbook is closed and Excel quits on both
-            // the success and the handled-error paths. It does not run after the early return
-            // inside the catch.
+            // This runs on the success path, so the workbook is closed and Excel quits there. It
+            // does not run after the returns inside the catch.
             xlApp.Workbooks.Close();
             xlApp.Quit();
 
@@ -175,6 +174,7 @@ namespace RALNOBEX.SystemForms
             // Rows of the current subsidiary are deleted when their ExpireDate is below the fixed
             // literal and their ItemCode is present in TXDrugList or equals the fixed code in the
             // second SELECT.
+            sQuery = sQuery.TrimEnd(',') + "; ";
             sQuery += "DELETE V FROM TXDrugList V ";
             sQuery += "INNER JOIN ( ";
             sQuery += "SELECT ItemCode,'20200101' AS ExpireDate,'" + EZInstance.Subsidiary + "'" + " AS Subsidiary FROM TXDrugList ";
@@ -381,13 +381,14 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
-                // Same rule as the other importer: a failure before any item code is read still
-                // returns true.
+                // Same rule as the other importer: a failure before any item code is read
+                // returns false without a message.
                 if (!String.IsNullOrEmpty(sItemCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r" + row.ToString() + "\t\t\t", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return false;
                 }
+                return false;
             }
             xlApp.Workbooks.Close();
             xlApp.Quit();
@@ -421,6 +422,7 @@ namespace RALNOBEX.SystemForms
         private string FlushDrugListBatch(string eIDType, string sQuery)
         {
             // Same supersede delete as in vvy, limited to the current subsidiary.
+            sQuery = sQuery.TrimEnd(',') + "; ";
             sQuery += "DELETE V FROM TXDrugList V ";
             sQuery += "INNER JOIN ( ";
             sQuery += "SELECT ItemCode,'20200101' AS ExpireDate,'" + EZInstance.Subsidiary + "'" + " AS Subsidiary FROM TXDrugList ";
