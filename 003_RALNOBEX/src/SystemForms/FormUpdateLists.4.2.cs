@@ -106,10 +106,12 @@ namespace RALNOBEX.SystemForms
                 if (!System.String.IsNullOrEmpty(column1.ToString()))
                 {
                     System.Windows.Forms.MessageBox.Show(RALNOBEX.EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038272105), RALNOBEX.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                excel.Workbooks.Close();
+                excel.Quit();
+                return false;
             }
-            // Excel is closed only on the paths that reach this point.
+            // Excel is closed here on the success path.
             excel.Workbooks.Close();
             excel.Quit();
             return true;
@@ -255,8 +257,10 @@ namespace RALNOBEX.SystemForms
                 if (!System.String.IsNullOrEmpty(column1.ToString()))
                 {
                     System.Windows.Forms.MessageBox.Show(RALNOBEX.EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038272105), RALNOBEX.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                excel.Workbooks.Close();
+                excel.Quit();
+                return false;
             }
             excel.Workbooks.Close();
             excel.Quit();
@@ -410,8 +414,10 @@ namespace RALNOBEX.SystemForms
                 if (!System.String.IsNullOrEmpty(column10.ToString()))
                 {
                     System.Windows.Forms.MessageBox.Show(RALNOBEX.EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038029577) + RALNOBEX.EZInstance.GetTextString(233) + d.dv(-2038285090) + System.Convert.ToString(values.GetValue(1, 10)) + d.dv(-2038272105), RALNOBEX.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                excel.Workbooks.Close();
+                excel.Quit();
+                return false;
             }
             excel.Workbooks.Close();
             excel.Quit();
