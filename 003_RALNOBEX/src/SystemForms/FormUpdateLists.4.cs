@@ -50,7 +50,7 @@ namespace RALNOBEX.SystemForms
                     Continue = false;
                     break;
                 }
-                Field[0] = Values.GetValue(1, 1).ToString().Trim();
+                Field[0] = SqlNumber(Values.GetValue(1, 1).ToString().Trim());
                 Field[1] = StringTable.gp(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
                 Field[2] = StringTable.gp(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
                 Field[3] = StringTable.gp(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
@@ -71,6 +71,7 @@ namespace RALNOBEX.SystemForms
                 Field[18] = (Values.GetValue(1, 19) == null || string.IsNullOrEmpty(Values.GetValue(1, 19).ToString().Trim())) ? "NULL" : Values.GetValue(1, 19).ToString().Trim();
                 Field[19] = (Values.GetValue(1, 20) == null || string.IsNullOrEmpty(Values.GetValue(1, 20).ToString().Trim())) ? "NULL" : Values.GetValue(1, 20).ToString().Trim();
                
+                for (int i = 5; i < 20; i++) { if (Field[i] != "NULL") Field[i] = SqlNumber(Field[i]); }
                 SqlString = SqlString + StringTable.gp(-1796565504);
                 SqlString = SqlString + Field[0] + "," + Field[1] + "," + Field[2] + "," + Field[3] +
                                     "," + Field[4] + "," + Field[5] + "," + Field[6] + "," + Field[7] +
@@ -84,8 +85,8 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(Field[0])){
                     MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                return false;
             }
             
             ExcelApp.Workbooks.Close();//關閉Excel
@@ -179,6 +180,7 @@ namespace RALNOBEX.SystemForms
                 Field[17] = (Values.GetValue(1, 18) == null || string.IsNullOrEmpty(Values.GetValue(1, 18).ToString().Trim())) ? "NULL" : Values.GetValue(1, 18).ToString().Trim();
                 Field[18] = (Values.GetValue(1, 19) == null || string.IsNullOrEmpty(Values.GetValue(1, 19).ToString().Trim())) ? "NULL" : Values.GetValue(1, 19).ToString().Trim();
                 
+                foreach (int i in new int[] { 8, 10, 11, 12, 13, 15, 16, 17, 18 }) { if (Field[i] != "NULL") Field[i] = SqlNumber(Field[i]); }
                 SqlString = SqlString + StringTable.gp(-1796566870) + EZInstance.Subsidiary + StringTable.gp(-1796462409);
                 SqlString = SqlString + StringTable.gp(-1796566717) + EZInstance.Subsidiary + StringTable.gp(-1796313212);
                 SqlString = SqlString + Field[0] + "," + Field[1] + "," + Field[2] + "," + Field[3] +
@@ -193,9 +195,9 @@ namespace RALNOBEX.SystemForms
             catch
             {
                 if (!string.IsNullOrEmpty(Field[9])){
-                    MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + StringTable.gp(-1796541880) + EZInstance.GetTextString(233) + "[" + Values.GetValue(1, 10).ToString() + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
+                    MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + StringTable.gp(-1796541880) + EZInstance.GetTextString(233) + "[" + Convert.ToString(Values.GetValue(1, 10)) + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                return false;
             }
             
             ExcelApp.Workbooks.Close();//關閉Excel
