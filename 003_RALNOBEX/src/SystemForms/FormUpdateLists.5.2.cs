@@ -21,9 +21,9 @@ namespace RALNOBEX.SystemForms
         #region 仓库
         /// <summary>
         /// Reads stock detail rows from the first worksheet of the workbook named in vut and sends
-        /// them to DALVENIA_STOCK_DETAIL in batches of vvv rows. It returns false only when the
-        /// catch branch shows a message. A failure before any item code has been set skips the
-        /// message, so control continues to the Excel shutdown and returns true.
+        /// them to DALVENIA_STOCK_DETAIL in batches of vvv rows. It returns false whenever the
+        /// catch branch runs. A failure before any item code has been set skips the message but
+        /// still returns false.
         /// </summary>
         private bool EnterStockDetail()
         {
@@ -95,7 +95,7 @@ namespace RALNOBEX.SystemForms
                 // header built in InwardCounting, so rows flushed earlier are kept.
                 dataSQL += "delete from DALVENIA_STOCK_DETAIL\n";
                 dataSQL += " insert DALVENIA_STOCK_DETAIL(FBillDate, FBillNO, FOrder, FItemCode, FItemEnglish, FItemFrench, FDescription, FBigCustomerCode, FCustomerEnglish, FCustomerFrench, FCustomerSpacificCode, FWHPosition, FQuantity, FUnit, FPlanedPrice, FPlanedAmount, FPrice, FAmount, FPlanedExtCost, FExtCost, FRemark, FDeptCode, FSrcBillTypeID, FSrcBillNo,FSourceSheetEntry, FSalesManCode, FExpirationDate, FVerificationDate, FOutBillID, FOutEntry, FOutBillNo, FWorkNo, FBatchNo, FConvertRate, FConvertUnit, FConvertQuantity,FSeckillCode)\n values\n";
-                dataSQL += "('" + EZInstance.Subsidiary + "',";
+                dataSQL += "(";
                 while (isRead)
                 {
                     m++;
@@ -169,7 +169,7 @@ namespace RALNOBEX.SystemForms
                     FConvertQuantity = MyArray.GetValue(1, 36) == null || string.IsNullOrEmpty(MyArray.GetValue(1, 36).ToString().Trim()) ? "0" : SqlNumber(MyArray.GetValue(1, 36).ToString().Trim());
                     // Each row is appended as one values group ending in a newline. The last
                     // column, FSeckillCode, is always null.
-                    dataSQL += "," + FBillDate + "," + FBillNO + "," + FOrder + "," + FItemCode + "," + FItemEnglish + "," + FItemFrench + "," + FDescription + "," + FBigCustomerCode + "," + FCustomerEnglish + "," + FCustomerFrench + "," + FCustomerSpacificCode + "," + FWHPosition + "," + FQuantity + "," + FUnit + "," + FPlanedPrice + "," + FPlanedAmount + "," + FPrice + "," + FAmount + "," + FPlanedExtCost + "," + FExtCost + "," + FRemark + "," + FDeptCode + "," + FSrcBillTypeID + "," + FSrcBillNo + "," + FSourceSheetEntry + "," + FSalesManCode + "," + FExpirationDate + "," + FVerificationDate + "," + FOutBillID + "," + FOutEntry + "," + FOutBillNo + "," + FWorkNo + "," + FBatchNo + "," + FConvertRate + "," + FConvertUnit + "," + FConvertQuantity + ", null )\n";
+                    dataSQL += (n == 1 ? "" : ",(") + FBillDate + "," + FBillNO + "," + FOrder + "," + FItemCode + "," + FItemEnglish + "," + FItemFrench + "," + FDescription + "," + FBigCustomerCode + "," + FCustomerEnglish + "," + FCustomerFrench + "," + FCustomerSpacificCode + "," + FWHPosition + "," + FQuantity + "," + FUnit + "," + FPlanedPrice + "," + FPlanedAmount + "," + FPrice + "," + FAmount + "," + FPlanedExtCost + "," + FExtCost + "," + FRemark + "," + FDeptCode + "," + FSrcBillTypeID + "," + FSrcBillNo + "," + FSourceSheetEntry + "," + FSalesManCode + "," + FExpirationDate + "," + FVerificationDate + "," + FOutBillID + "," + FOutEntry + "," + FOutBillNo + "," + FWorkNo + "," + FBatchNo + "," + FConvertRate + "," + FConvertUnit + "," + FConvertQuantity + ", null )\n";
                     // When the batch reaches vvv rows, it is sent and replaced by a fresh header.
                     // Resetting n to 0 keeps the count in step with the new buffer.
                     if (n == vvv)
@@ -186,13 +186,16 @@ namespace RALNOBEX.SystemForms
                 // item shown can belong to a later row than FItemCode.
                 if (!string.IsNullOrEmpty(FItemCode.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + MyArray.GetValue(1, 4).ToString() + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 4)) + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                     return false;
                 }
+                myxls.Workbooks.Close();
+                myxls.Quit();
+                return false;
             }
 
-            // Excel is closed only on the path that reaches these lines. The return inside the
-            // catch leaves the Excel process running.
+            // Excel is closed only on the path that reaches these lines. The returns inside the
+            // catch leave the Excel process running.
             myxls.Workbooks.Close();
             myxls.Quit();
 
@@ -204,20 +207,20 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private string InwardCounting(string dataSQL)
         {
-            // Drops the last two characters of the buffer before it is wrapped as a derived table.
-            dataSQL = dataSQL.Substring(0, dataSQL.Length - 2);
-            string customSQL = "insert DALVENIA_STOCK_DETAIL(FBillDate, FBillNO, FOrder, FItemCode, FItemEnglish, FItemFrench, FDescription, FBigCustomerCode, FCustomerEnglish, FCustomerFrench, FCustomerSpacificCode, FWHPosition, FQuantity, FUnit, FPlanedPrice, FPlanedAmount, FPrice, FAmount, FPlanedExtCost, FExtCost, FRemark, FDeptCode, FSrcBillTypeID, FSrcBillNo,FSourceSheetEntry, FSalesManCode, FExpirationDate, FVerificationDate, FOutBillID, FOutEntry, FOutBillNo, FWorkNo, FBatchNo, FConvertRate, FConvertUnit, FConvertQuantity,FSeckillCode)\n";
-            customSQL += "select * from (";
-            customSQL += dataSQL;
+            // Drops the trailing newline of the buffer before its rows are wrapped as a derived table.
+            dataSQL = dataSQL.Substring(0, dataSQL.Length - 1);
+            string customSQL = dataSQL.Substring(0, dataSQL.IndexOf("insert")) + "insert DALVENIA_STOCK_DETAIL(FBillDate, FBillNO, FOrder, FItemCode, FItemEnglish, FItemFrench, FDescription, FBigCustomerCode, FCustomerEnglish, FCustomerFrench, FCustomerSpacificCode, FWHPosition, FQuantity, FUnit, FPlanedPrice, FPlanedAmount, FPrice, FAmount, FPlanedExtCost, FExtCost, FRemark, FDeptCode, FSrcBillTypeID, FSrcBillNo,FSourceSheetEntry, FSalesManCode, FExpirationDate, FVerificationDate, FOutBillID, FOutEntry, FOutBillNo, FWorkNo, FBatchNo, FConvertRate, FConvertUnit, FConvertQuantity,FSeckillCode)\n";
+            customSQL += "select * from (values ";
+            customSQL += dataSQL.Substring(dataSQL.IndexOf("values\n") + 7);
             // Skips any row whose FOutBillID, FOutEntry and FOutBillNo together already exist in
             // the table. Under SQL comparison rules, NULL never equals NULL, so a row with any of
             // these three empty is always inserted.
-            customSQL += ") as a where not exists(select 1 from DALVENIA_STOCK_DETAIL where DALVENIA_STOCK_DETAIL.FOutBillID = a.FOutBillID and DALVENIA_STOCK_DETAIL.FOutEntry = a.FOutEntry and DALVENIA_STOCK_DETAIL.FOutBillNo = a.FOutBillNo)";
+            customSQL += ") as a(FBillDate, FBillNO, FOrder, FItemCode, FItemEnglish, FItemFrench, FDescription, FBigCustomerCode, FCustomerEnglish, FCustomerFrench, FCustomerSpacificCode, FWHPosition, FQuantity, FUnit, FPlanedPrice, FPlanedAmount, FPrice, FAmount, FPlanedExtCost, FExtCost, FRemark, FDeptCode, FSrcBillTypeID, FSrcBillNo, FSourceSheetEntry, FSalesManCode, FExpirationDate, FVerificationDate, FOutBillID, FOutEntry, FOutBillNo, FWorkNo, FBatchNo, FConvertRate, FConvertUnit, FConvertQuantity, FSeckillCode) where not exists(select 1 from DALVENIA_STOCK_DETAIL where DALVENIA_STOCK_DETAIL.FOutBillID = a.FOutBillID and DALVENIA_STOCK_DETAIL.FOutEntry = a.FOutEntry and DALVENIA_STOCK_DETAIL.FOutBillNo = a.FOutBillNo)";
             NorvaVel.NorvaVel.RunSQLCommand(customSQL);
 
             // The new buffer carries no delete, so only the first batch of a run clears the table.
             dataSQL = "insert DALVENIA_STOCK_DETAIL(FBillDate, FBillNO, FOrder, FItemCode, FItemEnglish, FItemFrench, FDescription, FBigCustomerCode, FCustomerEnglish, FCustomerFrench, FCustomerSpacificCode, FWHPosition, FQuantity, FUnit, FPlanedPrice, FPlanedAmount, FPrice, FAmount, FPlanedExtCost, FExtCost, FRemark, FDeptCode, FSrcBillTypeID, FSrcBillNo,FSourceSheetEntry, FSalesManCode, FExpirationDate, FVerificationDate, FOutBillID, FOutEntry, FOutBillNo, FWorkNo, FBatchNo, FConvertRate, FConvertUnit, FConvertQuantity,FSeckillCode)\n values\n";
-            dataSQL += "('" + EZInstance.Subsidiary + "',";
+            dataSQL += "(";
 
             return dataSQL;
         }
@@ -299,7 +302,7 @@ namespace RALNOBEX.SystemForms
                     FSubItemGroupCode = MyArray.GetValue(1, 4) == null || string.IsNullOrEmpty(MyArray.GetValue(1, 4).ToString().Trim()) ? "0" : SqlNumber(MyArray.GetValue(1, 4).ToString().Trim());
                     FUnit = MyArray.GetValue(1, 5) == null || string.IsNullOrEmpty(MyArray.GetValue(1, 5).ToString().Trim()) ? "0" : SqlNumber(MyArray.GetValue(1, 5).ToString().Trim());
                     FFilestate = MyArray.GetValue(1, 6) == null || string.IsNullOrEmpty(MyArray.GetValue(1, 6).ToString().Trim()) ? "0" : SqlNumber(MyArray.GetValue(1, 6).ToString().Trim());
-                    dataSQL += "," + FItemCode + "," + FItemEnglish + "," + FItemFrench + "," + FSubItemGroupCode + "," + FUnit + "," + FFilestate + ")\n";
+                    dataSQL += (n == 1 ? "" : ",('" + EZInstance.Subsidiary + "',") + FItemCode + "," + FItemEnglish + "," + FItemFrench + "," + FSubItemGroupCode + "," + FUnit + "," + FFilestate + ")\n";
                     if (n == vvv)
                     {
                         n = 0;
@@ -312,8 +315,8 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(FItemCode.ToString()))
                 {
                     // Reports the failing row with columns B and C of that row. If either cell is
-                    // empty, GetValue returns null, and ToString throws inside the catch.
-                    MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + MyArray.GetValue(1, 2).ToString() + GlobalResource.QuotationMarks + EZInstance.GetTextString(GlobalResource.MatchEnglish) + GlobalResource.Colon + MyArray.GetValue(1, 3).ToString() + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    // empty, GetValue returns null, which is shown as empty text.
+                    MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 2)) + GlobalResource.QuotationMarks + EZInstance.GetTextString(GlobalResource.MatchEnglish) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 3)) + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                     return false;
                 }
             }
@@ -325,7 +328,7 @@ namespace RALNOBEX.SystemForms
         }
         /// <summary>
         /// Sends the pending product batch and then adds missing group codes to
-        /// Dalvenia_UDF_GoodsClass. It returns a fresh buffer that begins with a delete.
+        /// Dalvenia_UDF_GoodsClass. It returns a fresh buffer that begins with the insert header.
         /// </summary>
         private string Product(string dataSQL)
         {
@@ -339,10 +342,9 @@ namespace RALNOBEX.SystemForms
             dataSQL += "as Source on Target.F_713 = Source.FSubItemGroupCode when not matched then insert(F_713) values(Source.FSubItemGroupCode);";
             NorvaVel.NorvaVel.RunSQLCommand(dataSQL);
 
-            // Each later batch deletes the master table first, so after a multi-batch run the
-            // table holds only the final batch. The merge has already copied earlier group codes
-            // into GoodsClass.
-            dataSQL = "delete from DALVENIA_ITEM_MASTER";
+            // Later batches carry no delete, so after a multi-batch run the table holds every
+            // batch. The merge has already copied earlier group codes into GoodsClass.
+            dataSQL = "";
             dataSQL += "\n insert DALVENIA_ITEM_MASTER(FSUBSIDIARY_CODE, FItemCode, FItemEnglish, FItemFrench, FSubItemGroupCode, FUnit, FFilestate)\n";
             dataSQL += "values('" + EZInstance.Subsidiary + "',";
 
