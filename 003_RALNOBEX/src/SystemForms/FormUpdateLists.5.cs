@@ -135,13 +135,19 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(count.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + " " + numberOfRow.ToString() + " " + EZInstance.GetTextString(233) + " " + range1.GetValue(1, 10).ToString() + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
+                    MessageBox.Show(EZInstance.GetTextString(230) + " " + numberOfRow.ToString() + " " + EZInstance.GetTextString(233) + " " + Convert.ToString(range1.GetValue(1, 10)) + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
@@ -264,13 +270,19 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(objectCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " " + numberOfRow.ToString() + " " + EZInstance.GetTextString(234) + " " + range1.GetValue(1, 1).ToString() + "-" + range1.GetValue(1, 2).ToString() + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
