@@ -57,7 +57,7 @@ namespace RALNOBEX.SystemForms
                 {
                     row_number++;
                     break_number++;
-                    rang_cell = msWorksheet.get_Range("A" + row_number.ToString(), "H" + row_number.ToString());
+                    rang_cell = msWorksheet.get_Range("A" + row_number.ToString(), "M" + row_number.ToString());
                     arr_value = (System.Array)rang_cell.Cells.get_Value(Type.Missing);
                     if (((arr_value.GetValue(1, 1) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 1).ToString().Trim()))) || ((arr_value.GetValue(1, 3) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 3).ToString().Trim()))))
                     {
@@ -80,9 +80,9 @@ namespace RALNOBEX.SystemForms
                     strValueExchangeRateSign = ((arr_value.GetValue(1, 12) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 12).ToString().Trim()))) ? "'1231'" : "'" + arr_value.GetValue(1, 12).ToString().Trim().Replace("'", "''") + "'";  //汇率符号
                     strValueExchangeRateBClaims = ((arr_value.GetValue(1, 13) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 13).ToString().Trim()))) ? "'1231'" : "'" + arr_value.GetValue(1, 13).ToString().Trim().Replace("'", "''") + "'";  //汇率收敛
 
-                    strsql += "\r\n" + "          " + "(N";
-                    strsql += EZInstance.Subsidiary + ",";
-                    strsql += "N" + EZInstance.Subsidiary + ",";
+                    strsql += "\r\n" + "          " + "(N'";
+                    strsql += EZInstance.Subsidiary + "',";
+                    strsql += "N'" + EZInstance.Subsidiary + "',";
                     strsql += strValues + ",";   //账期
                     strsql += strValueDescription + ",";    //摘要
                     strsql += strValueBalanceType + ",";   //余额类型
@@ -108,8 +108,10 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strValues.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "【"+row_number.ToString() +"】"+ EZInstance.GetTextString(234) + "【"+arr_value.GetValue(1, 1).ToString() +"】"+"【"+arr_value.GetValue(1, 3).ToString()+"】", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                msExcel.Workbooks.Close();
+                msExcel.Quit();
+                return false;
             }
             msExcel.Workbooks.Close();
             msExcel.Quit();
@@ -123,6 +125,7 @@ namespace RALNOBEX.SystemForms
         /// <returns>执行状态</returns>
         private string InsertToMetalocDatabase(string strsql)
         {
+            strsql = strsql.TrimEnd(',');
             strsql += "\r\n";
             strsql += "Update COD_CodeRule";
             strsql += "\r\n";
@@ -183,7 +186,7 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
                     strValues = "N'" + arr_value.GetValue(1, 1).ToString().Trim().Replace("'", "''") + "'";   //账期
-                    strValueDescription = "N'" + arr_value.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";       //摘要
+                    strValueDescription = ((arr_value.GetValue(1, 2) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 2).ToString().Trim()))) ? "''" : "N'" + arr_value.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";       //摘要
                     strValueBalanceType = ((arr_value.GetValue(1, 3) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 3).ToString().Trim()))) ? "Null" : "N'" + arr_value.GetValue(1, 3).ToString().Trim().Replace("'", "''") + "'";   //余额类型
                     strValueSignForPeriod = ((arr_value.GetValue(1, 4) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 4).ToString().Trim()))) ? "Null" : "N'" + arr_value.GetValue(1, 4).ToString().Trim().Replace("'", "''") + "'";   //期间标识
                     strValueStartDatePeriod = ((arr_value.GetValue(1, 5) == null) || (string.IsNullOrEmpty(arr_value.GetValue(1, 5).ToString().Trim()))) ? "'1231'" : "'" + arr_value.GetValue(1, 5).ToString().Trim().Replace("'", "''") + "'";                       //期间起始日期    
@@ -209,8 +212,10 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strValues.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "【" + row_number.ToString() + "】" + EZInstance.GetTextString(231) + "【" + arr_value.GetValue(1, 1).ToString() + "】", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                msExcel.Workbooks.Close();
+                msExcel.Quit();
+                return false;
             }
             msExcel.Workbooks.Close();
             msExcel.Quit();
@@ -225,6 +230,7 @@ namespace RALNOBEX.SystemForms
 
         private string InsertToMetalocDatabase1(string strsql)
         {
+            strsql = strsql.TrimEnd(',');
             strsql += "\r\nUpdate COD_CodeRule\r\nSet COD_Number=\r\n(\r\nSelect Max(Convert(Int, PER_Period))+1 ";
             strsql = strsql + "From TPeriodRule(Nolock) Where COD_SubsidiaryCode=N'" + EZInstance.Subsidiary + "'";
             strsql += ")";
