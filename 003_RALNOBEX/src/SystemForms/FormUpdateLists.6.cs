@@ -127,7 +127,7 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(strValue1))
                 {
@@ -139,6 +139,10 @@ namespace RALNOBEX.SystemForms
                     xlApp.Quit();
                     return false;
                 }
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                xlApp.Workbooks.Close();
+                xlApp.Quit();
+                return false;
             }
 
             xlApp.Workbooks.Close();
