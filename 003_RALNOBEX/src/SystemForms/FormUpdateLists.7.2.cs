@@ -146,7 +146,7 @@ namespace RALNOBEX.SystemForms
                         if (objArrComp.GetValue(1, 1) == null || string.IsNullOrEmpty(objArrComp.GetValue(1, 1).ToString().Trim())
                             || objArr.GetValue(1, 1).ToString().Trim() != objArrComp.GetValue(1, 1).ToString().Trim()
                             || objArrComp.GetValue(1, 2) == null || string.IsNullOrEmpty(objArrComp.GetValue(1, 2).ToString().Trim())
-                            || objArr.GetValue(1, 2).ToString().Trim() != objArrComp.GetValue(1, 2).ToString().Trim())
+                            || Convert.ToString(objArr.GetValue(1, 2)).Trim() != objArrComp.GetValue(1, 2).ToString().Trim())
                         {
                             intBatchRow = 0;
                             strSQL = AddBlackListedCustomers(strSQL);
@@ -163,8 +163,10 @@ namespace RALNOBEX.SystemForms
                     EZInstance.GetTextString(230) + "'" + intRow + "'"
                     + EZInstance.GetTextString(231) + "'" + objArr.GetValue(1, 1).ToString() + "'" + @"）"
                     , EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                ObjectExcel.Workbooks.Close();
+                ObjectExcel.Quit();
+                return false;
             }
             ObjectExcel.Workbooks.Close();
             ObjectExcel.Quit();
@@ -173,7 +175,7 @@ namespace RALNOBEX.SystemForms
 
         private string AddBlackListedCustomers(string strSQL)
         {
-            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(strSQL);
+            NorvaVel.NorvaVel.RunSQLCommandWithTransaction(strSQL.TrimEnd(','));
             strSQL = "INSERT INTO #BlackLists(";
             strSQL += "ListDate,";
             strSQL += "ListName,";
