@@ -46,7 +46,7 @@ namespace RALNOBEX.SystemForms
                 // The command starts with a DELETE so the table is cleared in the same transaction
                 // that inserts the first batch.
                 SQLCommand = SQLCommand + @"DELETE FROM tbListsAndSetup;";
-                SQLCommand = SQLCommand + @"INSERT INTO tbListsAndSetup (p00,p11,p12,p13,p14,p15,p16,p17,p18,p19,p20,p21,p22,p23,p24,p25,p26,p27,p28,p29,p30,p31,p32,p33,p34,p35,p36,p37,p38,p39,p40)";
+                SQLCommand = SQLCommand + @"INSERT INTO tbListsAndSetup (p00,p01,p02,p03,p04,p05,p06,p07,p08,p09,p10,p11,p12,p13,p14,p15,p16,p17,p18,p19,p20,p21,p22,p23,p24,p25)";
                 while (hasMoreRows)
                 {
                     iRowNumber++;
@@ -70,14 +70,13 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    // Columns A and C are dates. They are written as short dates in the current
-                    // culture, so the text that reaches SQL depends on the machine's regional
-                    // settings.
-                    p0 = array.GetValue(1, 1) != null && !string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim()) ? "'" + Convert.ToDateTime(array.GetValue(1, 1).ToString()).ToShortDateString() + "'" : "NULL";
+                    // Columns A and C are dates. They are written as yyyyMMdd, which the server
+                    // reads the same way under any regional or date settings.
+                    p0 = array.GetValue(1, 1) != null && !string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim()) ? "'" + Convert.ToDateTime(array.GetValue(1, 1).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'" : "NULL";
                     // Single quotes are doubled so the text stays one SQL string literal. For
                     // example, O'Brien becomes 'O''Brien'.
                     p1 = array.GetValue(1, 2) != null && !string.IsNullOrEmpty(array.GetValue(1, 2).ToString().Trim()) ? "'" + array.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'" : "NULL";
-                    p2 = array.GetValue(1, 3) != null && !string.IsNullOrEmpty(array.GetValue(1, 3).ToString().Trim()) ? "'" + Convert.ToDateTime(array.GetValue(1, 3).ToString()).ToShortDateString() + "'" : "NULL";
+                    p2 = array.GetValue(1, 3) != null && !string.IsNullOrEmpty(array.GetValue(1, 3).ToString().Trim()) ? "'" + Convert.ToDateTime(array.GetValue(1, 3).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'" : "NULL";
                     p3 = array.GetValue(1, 4) != null && !string.IsNullOrEmpty(array.GetValue(1, 4).ToString().Trim()) ? "'" + array.GetValue(1, 4).ToString().Trim().Replace("'", "''") + "'" : "NULL";
                     p4 = array.GetValue(1, 5) != null && !string.IsNullOrEmpty(array.GetValue(1, 5).ToString().Trim()) ? "'" + array.GetValue(1, 5).ToString().Trim().Replace("'", "''") + "'" : "NULL";
                     p5 = array.GetValue(1, 6) != null && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? "'" + array.GetValue(1, 6).ToString().Trim().Replace("'", "''") + "'" : "NULL";
@@ -104,7 +103,8 @@ namespace RALNOBEX.SystemForms
                     p24 = array.GetValue(1, 25) != null && !string.IsNullOrEmpty(array.GetValue(1, 25).ToString().Trim()) ? ToSqlNumber(array.GetValue(1, 25)) : "NULL";
                     p25 = array.GetValue(1, 26) != null && !string.IsNullOrEmpty(array.GetValue(1, 26).ToString().Trim()) ? ToSqlNumber(array.GetValue(1, 26)) : "NULL";
 
-                    SQLCommand = SQLCommand + @"
+                    SQLCommand = SQLCommand + (rowsInBatch > 1 ? @"
+                    UNION ALL" : "") + @"
                     SELECT " + p0 + ","
                     + p1 + ","
                     + p2 + ","
@@ -130,7 +130,7 @@ namespace RALNOBEX.SystemForms
                     + p22 + ","
                     + p23 + ","
                     + p24 + ","
-                    + p25 + ";";
+                    + p25;
 
                     // Reaching the batch size does not save at once. The batch is saved only when
                     // the next row differs in column A or column B, or is blank. Rows that share
@@ -155,9 +155,8 @@ namespace RALNOBEX.SystemForms
             }
             catch
             {
-                // The message and the early false return happen only when p0 was set. If the
-                // failure comes before that, the workbook is closed below and the method returns
-                // true.
+                // The message shows the row number only when p0 was set. If the failure comes
+                // before that, the message is shown without a row. Both paths return false.
                 if (!string.IsNullOrEmpty(p0.ToString()))
                 {
                     // The row shown is the one being read when the error was thrown, counted from
@@ -167,6 +166,10 @@ namespace RALNOBEX.SystemForms
                     xlApp.Quit();
                     return false;
                 }
+                MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                xlApp.Workbooks.Close();
+                xlApp.Quit();
+                return false;
             }
 
             // Excel is closed on the normal path and in the reported-error path, so no workbook
@@ -196,7 +199,7 @@ namespace RALNOBEX.SystemForms
         {
             // Row 101 holds ExchangeFormat and FCAmountDecimals as numbers without quotes. They
             // are added to every batch, so they are present after each save.
-            SQLCommand = SQLCommand + @"
+            SQLCommand = SQLCommand + @";
             INSERT INTO tbListsAndSetup
             (ID, p00, p01, p02, p03, p04, p05, p06, p07, p08, p09,
                 p10, p11, p12, p13, p14, p15, p16, p17, p18, p19,
@@ -206,9 +209,9 @@ namespace RALNOBEX.SystemForms
                 VALUES
                 (101, " + (EZInstance.ExchangeFormat).ToString() + @", NULL, NULL, NULL,
                 " + (EZInstance.FCAmountDecimals).ToString() + @", NULL, NULL, NULL, NULL, NULL,
-                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
-                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
-                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
+                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
+                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
+                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
                 NULL);";
 
             // Row 102 holds text settings. A null is written as an empty string rather than NULL,
@@ -225,15 +228,15 @@ namespace RALNOBEX.SystemForms
                 NULL, '" + (EZInstance.Account1331 ?? "").Replace("'", "''") + @"', NULL, NULL, NULL, NULL, '" + (EZInstance.Account33332 ?? "").Replace("'", "''") + @"', NULL, 
                 NULL, NULL, '" + (EZInstance.Subsidiary ?? "").Replace("'", "''") + @"', NULL, '" + (EZInstance.UserName ?? "").Replace("'", "''") + @"', NULL, NULL, NULL, NULL,
                 NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL,
-                NULL, NULL, NULL, NULL, NULL, NULL, NULL); ";
+                NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL); ";
 
             // The data rows and both settings rows commit or fail together.
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(SQLCommand);
 
-            // Every batch begins with a DELETE of the whole table, inside that batch's own
-            // transaction.
-            SQLCommand = @"DELETE FROM tbListsAndSetup;";
-            SQLCommand = SQLCommand + @"INSERT INTO tbListsAndSetup (p00,p11,p12,p13,p14,p15,p16,p17,p18,p19,p20,p21,p22,p23,p24,p25,p26,p27,p28,p29,p30,p31,p32,p33,p34,p35,p36,p37,p38,p39,p40)";
+            // Later batches begin with a DELETE of only the two settings rows, inside that
+            // batch's own transaction, since each batch inserts them again.
+            SQLCommand = @"DELETE FROM tbListsAndSetup WHERE ID IN (101, 102);";
+            SQLCommand = SQLCommand + @"INSERT INTO tbListsAndSetup (p00,p01,p02,p03,p04,p05,p06,p07,p08,p09,p10,p11,p12,p13,p14,p15,p16,p17,p18,p19,p20,p21,p22,p23,p24,p25)";
 
             return SQLCommand;
         }
