@@ -16,7 +16,14 @@ namespace RALNOBEX.SystemForms
         private bool UpdateGL()   //更新科目表
         {
             //创建Excel对象
-            Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application excel = null;
+            try
+            {
+                excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             // If Excel could not be started, the user is told and nothing is imported.
             if (excel == null)
             {
@@ -184,8 +191,7 @@ namespace RALNOBEX.SystemForms
             catch
             {
                 // The message is shown only once at least one row has been parsed. An exception
-                // before that skips this block and falls through to the normal close, which
-                // returns true.
+                // before that skips this block, closes Excel and returns false.
                 if (!String.IsNullOrEmpty(VoucherDate))
                 {
                     // RowCount is the sheet row being processed when the exception was thrown.
@@ -197,6 +203,11 @@ namespace RALNOBEX.SystemForms
 
                     return false;
                 }
+
+                excel.Workbooks.Close();
+                excel.Quit();
+
+                return false;
             }
 
             // The workbook is closed before Excel quits, on both the success path and the
@@ -236,14 +247,14 @@ namespace RALNOBEX.SystemForms
 
             // Every row must match: the count of matching rows is compared with the total row
             // count, so a single miss raises the error.
-            SQLString += " IF ((SELECT COUNT(1) FROM [dbo].[#TT] WHERE [VARChar3] IN " +
+            SQLString += " IF ((SELECT COUNT(1) FROM [dbo].[#TT] WHERE [VARChar4] IN " +
                             "(SELECT [ACCTNBR] FROM [dbo].[ACCT] WHERE [ACTIVE] = 'Y' AND [RecordTYPE] = '1'))!=(SELECT COUNT(1) FROM [dbo].[#TT] WHERE 1=1))" + (char)13 + (char)10;
             SQLString += "BEGIN" + (char)13 + (char)10;
             SQLString += "RAISERROR('" + EZInstance.GetTextString(0x003F) + "', 50, 0)" + (char)13 + (char)10;   //科目代码不正确或未找到
             SQLString += "END" + (char)13 + (char)10;
 
             //借方科目编号在批次的不存在时
-            SQLString += " IF ((SELECT COUNT(1) FROM [dbo].[#TT] WHERE [VARChar3] IN " +
+            SQLString += " IF ((SELECT COUNT(1) FROM [dbo].[#TT] WHERE [VARChar4] IN " +
                               "(SELECT [ACCTNBR] FROM [dbo].[ACCT] WHERE [ACTIVE] = 'Y' AND [RecordTYPE] = '1' AND ([ACCTNBR] IN (SELECT [ACCTNBR] FROM [dbo].[DepositAcct])))) = " +
                          "(SELECT COUNT(1) FROM [dbo].[#TT] WHERE 1=1))" + (char)13 + (char)10;
             SQLString += "BEGIN" + (char)13 + (char)10;
@@ -553,7 +564,7 @@ namespace RALNOBEX.SystemForms
             catch
             {
                 // As in UpdateGL, a failure before any row is parsed skips the message and returns
-                // true.
+                // false.
                 if (!String.IsNullOrEmpty(Number))
                 {
                     // RowCount is the sheet row being processed when the failure happened.
@@ -564,6 +575,11 @@ namespace RALNOBEX.SystemForms
 
                     return false;
                 }
+
+                excel.Workbooks.Close();
+                excel.Quit();
+
+                return false;
             }
 
             excel.Workbooks.Close();
