@@ -112,14 +112,14 @@ namespace RALNOBEX.SystemForms
                     }
 
                     //Header
-                    strArr0 = (arr.GetValue(1, 1) != null && !string.IsNullOrEmpty(arr.GetValue(1, 1).ToString().Trim())) ? ("'" + Convert.ToDateTime(arr.GetValue(1, 1).ToString()).ToShortDateString() + "'") : "null";
+                    strArr0 = (arr.GetValue(1, 1) != null && !string.IsNullOrEmpty(arr.GetValue(1, 1).ToString().Trim())) ? ("'" + Convert.ToDateTime(arr.GetValue(1, 1).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'") : "null";
                     // Text cells become Unicode literals with single quotes doubled, and empty
                     // cells become SQL null.
                     strArr1 = arr.GetValue(1, 2) != null && !string.IsNullOrEmpty(arr.GetValue(1, 2).ToString().Trim()) ? ("N'" + arr.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'") : "null";
-                    // Columns A and C go through ToShortDateString, so the literal follows the
-                    // current culture's short date pattern. A cell that is not a date throws and
+                    // Columns A and C are written as yyyyMMdd literals, which SQL Server reads the
+                    // same under any date setting. A cell that is not a date throws and
                     // ends the import through the catch below.
-                    strArr2 = (arr.GetValue(1, 3) != null && !string.IsNullOrEmpty(arr.GetValue(1, 3).ToString().Trim())) ? ("'" + Convert.ToDateTime(arr.GetValue(1, 3).ToString()).ToShortDateString() + "'") : "null";
+                    strArr2 = (arr.GetValue(1, 3) != null && !string.IsNullOrEmpty(arr.GetValue(1, 3).ToString().Trim())) ? ("'" + Convert.ToDateTime(arr.GetValue(1, 3).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'") : "null";
                     strArr3 = arr.GetValue(1, 4) != null && !string.IsNullOrEmpty(arr.GetValue(1, 4).ToString().Trim()) ? ("N'" + arr.GetValue(1, 4).ToString().Trim().Replace("'", "''") + "'") : "null";
                     strArr4 = arr.GetValue(1, 5) != null && !string.IsNullOrEmpty(arr.GetValue(1, 5).ToString().Trim()) ? ("N'" + arr.GetValue(1, 5).ToString().Trim().Replace("'", "''") + "'") : "null";
                     strArr5 = arr.GetValue(1, 6) != null && !string.IsNullOrEmpty(arr.GetValue(1, 6).ToString().Trim()) ? ("N'" + arr.GetValue(1, 6).ToString().Trim().Replace("'", "''") + "'") : "null";
@@ -180,14 +180,20 @@ namespace RALNOBEX.SystemForms
             catch (Exception)
             {
                 // strArr0 is set only after a row's column A has been converted. An error before
-                // that, such as opening the workbook or a bad date in the first data row, shows no
-                // message and falls through to close Excel and return true. iRowNo is the sheet
-                // row being read when the error occurred.
+                // that, such as opening the workbook or a bad date in the first data row, shows the
+                // message without a row number. Excel is closed and false is returned either way.
+                // iRowNo is the sheet row being read when the error occurred.
                 if (!string.IsNullOrEmpty(strArr0.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " (" + iRowNo.ToString() + ")", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                else
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                oXl.Workbooks.Close();
+                oXl.Quit();
+                return false;
             }
 
             oXl.Workbooks.Close();
@@ -236,7 +242,7 @@ namespace RALNOBEX.SystemForms
             // Objects and Documents rows built from the same Legacys rows carry the same Guid.
             // This join copies the document's date and reference onto the object.
             sql +=
-                " UPDATE A SET LegacyDate = B.LegacyDate, LegacyReference = B.LegacyReference, Collector = AddUser, CollectDate = AddDate FROM Objects A INNER JOIN Documents B ON A.Guid = B.Guid ";
+                " UPDATE A SET LegacyDate = B.LegacyDate, LegacyReference = B.LegacyReference, Collector = B.AddUser, CollectDate = AddDate FROM Objects A INNER JOIN Documents B ON A.Guid = B.Guid ";
             #endregion
 
             // Everything from the staging copy to the update above runs in one transaction per
