@@ -88,7 +88,14 @@ namespace RALNOBEX.SystemForms
         private bool ImportWorkbook()
         {
             Excel._Application xlapp;
-            xlapp = new Excel.Application();
+            try
+            {
+                xlapp = new Excel.Application();
+            }
+            catch
+            {
+                xlapp = null;
+            }
 
             if (xlapp == null)
             {
@@ -175,16 +182,16 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(Code.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230)+StringTable.gp(-1796285374)+Index+StringTable.gp(-1796541880)+EZInstance.GetTextString(231)+StringTable.gp(-1796285374)+myvalues.GetValue(1,1)+StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    try
-                    {
-                        xlapp.Workbooks.Close();
-                        xlapp.Quit();
-                    }
-                    catch
-                    {
-                    }
-                    return false;
                 }
+                try
+                {
+                    xlapp.Workbooks.Close();
+                    xlapp.Quit();
+                }
+                catch
+                {
+                }
+                return false;
             }
 
             xlapp.Workbooks.Close();
