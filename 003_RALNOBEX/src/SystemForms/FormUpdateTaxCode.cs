@@ -165,12 +165,11 @@ namespace RALNOBEX.SystemForms
                     _sqlExcuteCommandString += " select ";
                     _sqlExcuteCommandString += " " + NorvaVel.NorvaVel.EZHostName;
                     _sqlExcuteCommandString += ", '" + EscapeSqlText(_custCode) + "'";
-                    _sqlExcuteCommandString += ", " + (_insCode != DBNull.Value ? "N'" + EscapeSqlText(_insCode) + "'" : "null");
-                    _sqlExcuteCommandString += ", " + (_branchCode != DBNull.Value ? "N'" + EscapeSqlText(_branchCode) + "'" : "null");
+                    _sqlExcuteCommandString += ", " + (_insCode != null && _insCode != DBNull.Value ? "N'" + EscapeSqlText(_insCode) + "'" : "null");
+                    _sqlExcuteCommandString += ", " + (_branchCode != null && _branchCode != DBNull.Value ? "N'" + EscapeSqlText(_branchCode) + "'" : "null");
+                    _sqlExcuteCommandString += ", " + (_key != null && _key != DBNull.Value ? "N'" + EscapeSqlText(_key) + "'" : "null");
+                    _sqlExcuteCommandString += ", '" + EscapeSqlText(_taxCode) + "','" + ((DateTime)_taxCodeDate).ToShortDateString() + "'";
                     _sqlExcuteCommandString += ", " + (_date != DBNull.Value ? "'" + ((DateTime)_date).ToShortDateString() + "'" : "null");
-                    _sqlExcuteCommandString += ", " + (_key != DBNull.Value ? "N'" + EscapeSqlText(_key) + "'" : "null");
-                    _sqlExcuteCommandString += ", " + (_refNum != DBNull.Value ? "'" + EscapeSqlText(_refNum) + "'" : "null");
-                    _sqlExcuteCommandString += ", '" + ((DateTime)_taxCodeDate).ToShortDateString() + "','" + EscapeSqlText(_taxCode) + "'";
                     _sqlExcuteCommandString += ", '" + _today.ToShortDateString() + "'";
                     _sqlExcuteCommandString += " UNION ALL ";
                     
@@ -186,7 +185,6 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(_custCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " " + row.ToString() + ". "+ EZInstance.GetTextString(244) + " " + _custCode.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
                 }
             }
             _excelApp.Workbooks.Close();
@@ -203,7 +201,7 @@ namespace RALNOBEX.SystemForms
         }
         private string FinishUpdateTaxCode(string query)
         {
-            query += " select '',0,'',null,null,null,null,null ";
+            query += " select '',0,'',null,null,null,null,null,null ";
 
             NorvaVel.NorvaVel.RunSQLCommand(" BEGIN TRANSACTION ");
             
@@ -345,8 +343,8 @@ namespace RALNOBEX.SystemForms
                     _sqlExcuteCommandString += ", '" + EscapeSqlText(_refNum) + "'";
                     _sqlExcuteCommandString += ", N'" + EscapeSqlText(_insCode) + "'";
                     _sqlExcuteCommandString += ", '" + EscapeSqlText(_branchCode) + "'";
-                    _sqlExcuteCommandString += ", '" + ((DateTime)_invDate).ToShortDateString() + "'";
                     _sqlExcuteCommandString += ", '" + EscapeSqlText(_invNumber) + "'";
+                    _sqlExcuteCommandString += ", '" + ((DateTime)_invDate).ToShortDateString() + "'";
                     _sqlExcuteCommandString += " UNION ALL ";
                     
                     if (totalUpdatedRow == 1000)
@@ -361,7 +359,6 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(_refNum.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " " + row.ToString() + ". " + EZInstance.GetTextString(246) + " " + _branchCode.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
                 }
             }
             _excelApp.Workbooks.Close();
