@@ -589,6 +589,9 @@ namespace RALNOBEX.SystemForms
             string curDec = Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
             string curSep = Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator;
             var culInfo = Thread.CurrentThread.CurrentCulture;
+            _Application excel = null;
+            try
+            {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = ".";
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = ",";
@@ -598,7 +601,7 @@ namespace RALNOBEX.SystemForms
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = ",";
 
             // Create excel file
-            _Application excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
             _Workbook workbook = excel.Workbooks.Add(Type.Missing);
             _Worksheet worksheet;
 
@@ -709,11 +712,10 @@ namespace RALNOBEX.SystemForms
 
             Marshal.ReleaseComObject(worksheet);
             workbook.SaveAs(txtDMTSFilePath.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, XlSaveAsAccessMode.xlShared, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            excel.Workbooks.Close();
-            excel.Quit();
             Marshal.ReleaseComObject(workbook);
-            while (true)
-                if (Marshal.ReleaseComObject(excel) <= 0) break;
+            }
+            finally
+            {
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = decSep;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = grpSep;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = negSign;
@@ -721,6 +723,15 @@ namespace RALNOBEX.SystemForms
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = curDec;
             Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = curSep;
             Thread.CurrentThread.CurrentCulture = culInfo;
+            if (excel != null)
+            {
+                excel.DisplayAlerts = false;
+                excel.Workbooks.Close();
+                excel.Quit();
+                while (true)
+                    if (Marshal.ReleaseComObject(excel) <= 0) break;
+            }
+            }
 
             MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -821,7 +832,7 @@ namespace RALNOBEX.SystemForms
 							values[col - 1] = "NULL";
 						else if (col == 9 || col == 25)
 							values[col - 1] = "\"" + Convert.ToDateTime(cell.ToString()).ToShortDateString() + "\"";
-						else if (col == 7 || col == 11 || (col >= 20 && col <= 23) || col == 26 || col == 27)
+						else if (col == 7 || (col >= 20 && col <= 23) || col == 26 || col == 27)
 							values[col - 1] = Convert.ToDecimal(cell is string ? ((string)cell).Trim() : cell, CultureInfo.CurrentCulture).ToString(CultureInfo.InvariantCulture);
 						else
 							values[col - 1] = EZInstance.UseDoubleQuote + cell.ToString().Trim().Replace("\"", "\"\"") + "\"";
@@ -838,6 +849,8 @@ namespace RALNOBEX.SystemForms
 					MessageBox.Show("Invalid number format on row: " + rowIndex.ToString() + ". Please check cell: " + oArray.GetValue(1, 1).ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					return;
 				}
+				MessageBox.Show("Invalid file. Please download new file to use.", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
 			}
 			finally
 			{
