@@ -130,6 +130,7 @@ namespace RALNOBEX.SystemForms
             GroupDataAccess groupDataAccess = new GroupDataAccess();
             UserDataAccess userDataAccess = new UserDataAccess();
 
+            m_LoginUser = false;
             //操作者本身
             if (!this.NewChecked && this.LocalCurrentRow[cUser.UserCode].ToString().Equals(EZInstance.UserName))
             {
@@ -162,6 +163,7 @@ namespace RALNOBEX.SystemForms
             if (!this.NewChecked)    //不是新窗口
                 return;
 
+            m_LoginUser = false;
             this.txt用户代码.Text = string.Empty;
             this.txt用户名称.Text = string.Empty;
             this.txt用户口令.Text = string.Empty;
