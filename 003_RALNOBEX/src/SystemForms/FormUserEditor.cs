@@ -380,6 +380,7 @@ namespace RALNOBEX.SystemForms
 			}
 			else
 			{
+				this.isCurrentUser = false;
 				dataSource = groupDataAccess.GetTable(this.LocalCurrentRow[StringTable.gp(-1796369500)].ToString(), false, EZInstance.UserType);
 			}
 			this.cboGroup.DataSource = dataSource;
@@ -400,6 +401,7 @@ namespace RALNOBEX.SystemForms
 			{
 				return;
 			}
+			this.isCurrentUser = false;
 			this.txtUserName.Text = string.Empty;
 			this.txtFullName.Text = string.Empty;
 			this.txtPassword.Text = string.Empty;
