@@ -303,6 +303,10 @@ namespace RALNOBEX.SystemForms
 			foreach(DataGridViewRow CurrGridRow in LocalGridBrowser.SelectedRows)
 			{
 				CurrRow = ((System.Data.DataRowView) CurrGridRow.DataBoundItem).Row;
+				if((bool) CurrRow["User_System"] 
+					|| (EZInstance.UserType == 1
+						&& LocalDataAccess.GetUserType(CurrRow["User_Name"].ToString()) == 1))
+					continue;
                 if (NorvaVel.NorvaVel.Delete(this.LocalTableName, CurrRow[this.LocalKeyField]))
 					this.LocalTable.Rows.Remove(CurrRow);
 			}
@@ -328,7 +332,7 @@ namespace RALNOBEX.SystemForms
 		//--------
 		if(pn_Position < 0)
 		{
-			DataView LocalDataView = new DataView( (DataTable) LocalBindingSource.DataSource, 
+			DataView LocalDataView = new DataView( this.LocalTable, 
 				ps_FieldName + " LIKE '" 
 				+ ps_SearchedText.ToString().Replace("'", "''") 
 				+ "%'", string.Empty, 
@@ -606,7 +610,7 @@ namespace RALNOBEX.SystemForms
 				this.toolStripButtonRIGHTS.Size = new System.Drawing.Size(23, 22);
 				this.toolStripButtonRIGHTS.Text = "&User Rights";
 				this.toolStripButtonRIGHTS.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-				this.toolStripButtonRIGHTS.Click += new System.EventHandler(this.toolStripButtonSETPASSWORD_Click);
+				this.toolStripButtonRIGHTS.Click += new System.EventHandler(this.toolStripButtonRIGHTS_Click);
 				// 
 				// toolStripSeparator2
 				// 
@@ -623,7 +627,7 @@ namespace RALNOBEX.SystemForms
 				this.toolStripButtonSETPASSWORD.Text = "SetPassword";
 				this.toolStripButtonSETPASSWORD.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 				this.toolStripButtonSETPASSWORD.ToolTipText = "SetPassword";
-				this.toolStripButtonSETPASSWORD.Click += new System.EventHandler(this.toolStripButtonRIGHTS_Click);
+				this.toolStripButtonSETPASSWORD.Click += new System.EventHandler(this.toolStripButtonSETPASSWORD_Click);
 				// 
 				// toolStripSeparator4
 				// 
