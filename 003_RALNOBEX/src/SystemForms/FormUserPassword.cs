@@ -267,7 +267,8 @@ namespace RALNOBEX.SystemForms
 			// still holding the old password.
 			DAUsers.ChangePassword(
 				CurrentUserName , textNewPassword.Text );
-			EZInstance.Password = textNewPassword.Text;
+			if( CheckOldPassword )
+				EZInstance.Password = textNewPassword.Text;
 			MessageBox.Show( EZInstance.GetTextString( 1773 ) , EZInstance.SoftwareName , MessageBoxButtons.OK );
 			Close();
 		}
