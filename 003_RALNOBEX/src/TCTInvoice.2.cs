@@ -243,11 +243,11 @@ namespace RALNOBEX
                 tempEle2.AppendChild(tempEle3);
 
                 tempEle3 = doc.CreateElement("xsi", "SDTNBan", TCTInvoice.inNamespace);
-                tempEle3.AppendChild(doc.CreateTextNode(EZInstance.FullName));
+                tempEle3.AppendChild(doc.CreateTextNode(EZInstance.PhoneNumbers));
                 tempEle2.AppendChild(tempEle3);
 
                 tempEle3 = doc.CreateElement("xsi", "Email", TCTInvoice.inNamespace);
-                tempEle3.AppendChild(doc.CreateTextNode(EZInstance.FullName));
+                tempEle3.AppendChild(doc.CreateTextNode(EZInstance.EmailAddress));
                 tempEle2.AppendChild(tempEle3);
 
                 tempEle3 = doc.CreateElement("xsi", "NguoiMua", TCTInvoice.inNamespace);
@@ -340,9 +340,6 @@ namespace RALNOBEX
                         tempEle3 = doc.CreateElement("xsi", "SLuong", TCTInvoice.inNamespace);
                         tempEle3.AppendChild(doc.CreateTextNode(iRow["OLLineGoodsQuantity"].ToString()));
                         tempEle7.AppendChild(tempEle3);
-                        tempEle3 = doc.CreateElement("xsi", "SLuong", TCTInvoice.inNamespace);
-                        tempEle3.AppendChild(doc.CreateTextNode(iRow["OLLineGoodsQuantity"].ToString()));
-                        tempEle7.AppendChild(tempEle3);
 
                         // The unit price is omitted for zero-priced lines.
                         if ((decimal)iRow["OLLinePrice"] != 0)
@@ -352,7 +349,7 @@ namespace RALNOBEX
                             tempEle7.AppendChild(tempEle3);
                         }
                         // TLCKhau is written only when the line has a discount.
-                        if ((decimal)iRow["OLLineDiscountAmount"] != 0)
+                        if (iRow.Table.Columns.Contains("OLLineDiscountAmount") && (decimal)iRow["OLLineDiscountAmount"] != 0)
                         {
                             tempEle3 = doc.CreateElement("xsi", "TLCKhau", TCTInvoice.inNamespace);
                             tempEle3.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(iRow["OLLineDiscountAmount"], 2)));
@@ -376,7 +373,7 @@ namespace RALNOBEX
                         }
 
                         tempEle3 = doc.CreateElement("xsi", "ThTien", TCTInvoice.inNamespace);
-                        tempEle3.AppendChild(doc.CreateTextNode(iRow["OLLineGoodTotal"].ToString()));
+                        tempEle3.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(iRow["OLLineGoodTotal"], 2)));
                         tempEle7.AppendChild(tempEle3);  //Thành tiền (đã trừ CK)
 
                         if (eZInvoiceLib.InvoiceAdjustmentType.ToString() != "2")
@@ -431,10 +428,10 @@ namespace RALNOBEX
                         }
                     }
                 }
-                // Net of tax equals ITaxableAmount minus ITaxAmount minus the total discount (when
-                // that column exists). For example, 1100 − 100 − 0 = 1000.
+                // Net of tax equals ITaxableAmount minus the total discount (when that column
+                // exists). For example, 1100 − 0 = 1100.
                 tempEle3 = doc.CreateElement("xsi", "TgTCThue", TCTInvoice.inNamespace);
-                tempEle3.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((decimal)masterRow["ITaxableAmount"] - (decimal)masterRow["ITaxAmount"] - (masterRow.Table.Columns.Contains("ITotalDiscountAmount") ? (decimal)masterRow["ITotalDiscountAmount"] : 0), 2)));  //Tổng tiền chưa thuế
+                tempEle3.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((decimal)masterRow["ITaxableAmount"] - (masterRow.Table.Columns.Contains("ITotalDiscountAmount") ? (decimal)masterRow["ITotalDiscountAmount"] : 0), 2)));  //Tổng tiền chưa thuế
                 tempEle2.AppendChild(tempEle3);
                 // Tax total is ITotalPayment − ITaxableAmount. For example, 1210 − 1100 = 110.
                 tempEle3 = doc.CreateElement("xsi", "TgTThue", TCTInvoice.inNamespace);
@@ -477,7 +474,7 @@ namespace RALNOBEX
                 if (masterRow["TotalOtherCharge"] != DBNull.Value && (decimal)masterRow["TotalOtherCharge"] != 0)
                 {
                     tempEle3 = doc.CreateElement("xsi", "TenThe", TCTInvoice.inNamespace);
-                    tempEle3.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(masterRow["ITaxAmount"], 2)));
+                    tempEle3.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(masterRow["TotalOtherCharge"], 2)));
                     tempEle2.AppendChild(tempEle3);
                 }
                 // The licence key is appended only when one is configured.
