@@ -366,9 +366,6 @@ namespace RALNOBEX
                         newNode1 = doc.CreateElement("searchNamespace", "DVTinh", inNamespace);
                         newNode1.AppendChild(doc.CreateTextNode(curdr["UnitName"].ToString()));
                         tblChitietDa.AppendChild(newNode1);
-                        newNode1 = doc.CreateElement("searchNamespace", "DVTinh", inNamespace);
-                        newNode1.AppendChild(doc.CreateTextNode(curdr["UnitName"].ToString()));
-                        tblChitietDa.AppendChild(newNode1);
 
 
                         // AdjustQuantity and Quantity are written only when they are non-zero.
@@ -415,7 +412,7 @@ namespace RALNOBEX
                         if ("Điều chỉnh,Điều chỉnh tiền".Contains(eZInvoiceLib.InvoiceAdjustmentType.ToString()))
                         {
                             newNode1 = doc.CreateElement("searchNamespace", "TCong", inNamespace);
-                            newNode1.AppendChild(doc.CreateTextNode("Điều chỉnh tiền,Điều chỉnh thông tin và tiền".Contains(eZInvoiceLib.InvoiceAdjustmentType.ToString()) ? "1" : "3"));
+                            newNode1.AppendChild(doc.CreateTextNode(Array.IndexOf(new string[] { "Điều chỉnh tiền", "Điều chỉnh thông tin và tiền" }, eZInvoiceLib.InvoiceAdjustmentType.ToString()) >= 0 ? "1" : "3"));
                             tblChitietDa.AppendChild(newNode1);
                         }
                     }
@@ -487,23 +484,22 @@ namespace RALNOBEX
                 if ("Điều chỉnh,Điều chỉnh tiền".Contains(eZInvoiceLib.InvoiceAdjustmentType.ToString()))
                 {
                     newNode1 = doc.CreateElement("searchNamespace", "TgTCKhauChu", inNamespace);
-                    newNode1.AppendChild(doc.CreateTextNode("Điều chỉnh tiền,Điều chỉnh thông tin và tiền".Contains(eZInvoiceLib.InvoiceAdjustmentType.ToString()) ? "1" : "3"));
+                    newNode1.AppendChild(doc.CreateTextNode(Array.IndexOf(new string[] { "Điều chỉnh tiền", "Điều chỉnh thông tin và tiền" }, eZInvoiceLib.InvoiceAdjustmentType.ToString()) >= 0 ? "1" : "3"));
                     newNode.AppendChild(newNode1);
                     newNode1 = doc.CreateElement("searchNamespace", "TgTTThueChu", inNamespace);
-                    newNode1.AppendChild(doc.CreateTextNode("Điều chỉnh tiền,Điều chỉnh thông tin và tiền".Contains(eZInvoiceLib.InvoiceAdjustmentType.ToString()) ? "1" : "3"));
+                    newNode1.AppendChild(doc.CreateTextNode(Array.IndexOf(new string[] { "Điều chỉnh tiền", "Điều chỉnh thông tin và tiền" }, eZInvoiceLib.InvoiceAdjustmentType.ToString()) >= 0 ? "1" : "3"));
                     newNode.AppendChild(newNode1);
                     newNode1 = doc.CreateElement("searchNamespace", "TTCKTMaiChu", inNamespace);
-                    newNode1.AppendChild(doc.CreateTextNode("Điều chỉnh tiền,Điều chỉnh thông tin và tiền".Contains(eZInvoiceLib.InvoiceAdjustmentType.ToString()) ? "1" : "3"));
+                    newNode1.AppendChild(doc.CreateTextNode(Array.IndexOf(new string[] { "Điều chỉnh tiền", "Điều chỉnh thông tin và tiền" }, eZInvoiceLib.InvoiceAdjustmentType.ToString()) >= 0 ? "1" : "3"));
                     newNode.AppendChild(newNode1);
                 }
 
                 // A DBNull addition amount is checked first, so the decimal cast never sees
-                // DBNull. Note that the value written comes from a different column than the one
-                // tested.
+                // DBNull. The value written comes from the same column as the one tested.
                 if (masterRow["TotalAdditionAmount"] != DBNull.Value && (decimal)masterRow["TotalAdditionAmount"] != 0)
                 {
                     newNode1 = doc.CreateElement("searchNamespace", "TgTTPhi", inNamespace);
-                    newNode1.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(masterRow["AdjustAmountAfterVAT"], 2)));
+                    newNode1.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber(masterRow["TotalAdditionAmount"], 2)));
                     newNode.AppendChild(newNode1);
                 }
 
