@@ -65,9 +65,18 @@ namespace RALNOBEX
                 return false;
             }
 
-            // An "Unauthorized" or non-JSON result from PostApi reaches this point, and parsing it
-            // throws instead of returning false.
-            JObject jo = JObject.Parse(result);
+            // An "Unauthorized" or non-JSON result from PostApi reaches this point and is returned
+            // as the message.
+            JObject jo;
+            try
+            {
+                jo = JObject.Parse(result);
+            }
+            catch (JsonReaderException)
+            {
+                msg = result;
+                return false;
+            }
 
             if (!(bool)jo["success"])
             {
@@ -106,7 +115,16 @@ namespace RALNOBEX
                 return false;
             }
 
-            JObject jo = JObject.Parse(result);
+            JObject jo;
+            try
+            {
+                jo = JObject.Parse(result);
+            }
+            catch (JsonReaderException)
+            {
+                msg = result;
+                return false;
+            }
 
             if (!(bool)jo["success"])
             {
@@ -145,7 +163,16 @@ namespace RALNOBEX
                 return false;
             }
 
-            JObject jo = JObject.Parse(result);
+            JObject jo;
+            try
+            {
+                jo = JObject.Parse(result);
+            }
+            catch (JsonReaderException)
+            {
+                msg = result;
+                return false;
+            }
 
             if (!(bool)jo["success"])
             {
@@ -186,7 +213,16 @@ namespace RALNOBEX
                 return false;
             }
 
-            JObject jo = JObject.Parse(result);
+            JObject jo;
+            try
+            {
+                jo = JObject.Parse(result);
+            }
+            catch (JsonReaderException)
+            {
+                msg = result;
+                return false;
+            }
 
             if (!(bool)jo["success"])
             {
@@ -214,7 +250,7 @@ namespace RALNOBEX
 
             // A rejected login returns the marker text "Unauthorized" instead of JSON, so it is
             // passed back before any parse.
-            if (result.Contains("Unauthorized"))
+            if (string.IsNullOrEmpty(result) || result.Contains("Unauthorized"))
             {
                 return result;
             }
@@ -223,8 +259,8 @@ namespace RALNOBEX
 
             if (!(bool)jo["success"])
             {
-                // A failed login returns a plain message instead of JSON, and callers that parse
-                // the result will throw on it.
+                // A failed login returns a plain message instead of JSON, and callers report it
+                // as the message.
                 return "Không xác nhận được quyền đăng nhập (" + jo["message"].ToString() + ")!";
             }
 
@@ -239,9 +275,9 @@ namespace RALNOBEX
             }
             var response = client.Execute(request);
             result = response.Content;
-            // Any non-200 status replaces the body with "Unauthorized", so the service's own error
-            // text is lost.
-            if (response.StatusCode != System.Net.HttpStatusCode.OK)
+            // A 401 status replaces the body with "Unauthorized"; other statuses keep the
+            // service's own body.
+            if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
             {
                 result = "Unauthorized";
             }
