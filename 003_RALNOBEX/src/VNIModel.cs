@@ -112,9 +112,9 @@ namespace RALNOBEX
             this.note = master["VMShowStatus"].ToString();
             this.templateNo = _Lib.RedInvoiceForm.ToString();
             this.serialNo = master["VMSerial"].ToString();
-            // The exchange rate is truncated to a whole number before being stored in a double, so
-            // 23.5 is sent as 23.
-            this.exchangeRate = (int)(decimal)master["VMExchangeRate"];
+            // The exchange rate is converted from decimal and stored in a double, so 23.5 is sent
+            // as 23.5.
+            this.exchangeRate = (double)(decimal)master["VMExchangeRate"];
             this.paymentMethod = _Lib.CustomerPaymentMethod.ToString();
             this.paymentDate = ((DateTime)master["VMInvoiceDate"]).ToString("yyyy-MM-dd");
             // Totals are sent net of discount and as absolute values, so return invoices produce
