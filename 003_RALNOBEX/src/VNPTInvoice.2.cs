@@ -126,7 +126,7 @@ namespace RALNOBEX
                 msg = string.Empty;
                 return true;
             }
-            return true;
+            return false;
         }
 
         public static bool CancelInvoiceWithToken(EZInvoiceLib eZInvoiceLib, DataRow masterRow, DataTable detailTable, out string msg)
@@ -158,7 +158,7 @@ namespace RALNOBEX
                 msg = string.Empty;
                 return true;
             }
-            return true;
+            return false;
         }
 
         #region GenerateEinvoiceXml
