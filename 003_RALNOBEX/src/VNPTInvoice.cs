@@ -113,7 +113,7 @@ namespace RALNOBEX
                 return true;
             }
 
-            return true;
+            return false;
         }
 
         public static bool CancelInvoiceWithToken(EZInvoiceLib eZInvoiceLib, DataRow masterRow, DataTable detailTable, out string msg)
@@ -141,7 +141,7 @@ namespace RALNOBEX
                 return true;
             }
 
-            return true;
+            return false;
         }
         #endregion
 
