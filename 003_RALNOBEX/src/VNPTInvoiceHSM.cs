@@ -12,7 +12,7 @@ namespace RALNOBEX {
             return EZInstance.EInvoiceServiceUrl + "/tracuuhoadondientu.asmx";
         }
         /// <summary>
-        /// Adjust, replace and cancel go to the invoice API endpoint.
+        /// Publish, adjust, replace and cancel go to the invoice API endpoint.
         /// </summary>
         private static string EInvoiceTracingUrlPublish() {
             return EZInstance.EInvoiceServiceUrl + "/InvoiceAPI/InvoiceWS.asmx";
@@ -39,7 +39,7 @@ namespace RALNOBEX {
         public static bool PublishInv(EZInvoiceLib eZInvoiceLib, DataRow masterRow, DataTable detailTable, out string msg) {
             msg = VNPTEInvoiceHSM.PublishInv(EZInstance.EInvoiceSystemCode, EZInstance.EInvoiceAuthorization, FillInvoicePublishFrom(eZInvoiceLib, masterRow, detailTable),
                 EZInstance.EWebserviceUsername, EZInstance.EWebservicePassword, eZInvoiceLib.RedInvoiceForm.ToString(),
-                masterRow["Pattern"].ToString(), EInvoiceTracingUrlUpdateCus());
+                masterRow["Pattern"].ToString(), EInvoiceTracingUrlPublish());
             // The checks run in a fixed order: exception, then error, then OK. A reply containing
             // more than one marker is decided by the first one found.
             if (msg.Contains("EXCEPTION")) return false;
@@ -87,7 +87,7 @@ namespace RALNOBEX {
                 msg = string.Empty;
                 return true;
             }
-            return true;
+            return false;
         }
         /// <summary>
         /// Replaces the invoice identified by OriginalInvoiceKey. Reply handling is the same as for
@@ -110,7 +110,7 @@ namespace RALNOBEX {
                 msg = string.Empty;
                 return true;
             }
-            return true;
+            return false;
         }
         /// <summary>
         /// Cancels by fkey. No XML is built for this call.
@@ -129,7 +129,7 @@ namespace RALNOBEX {
                 msg = string.Empty;
                 return true;
             }
-            return true;
+            return false;
         }
         /// <summary>
         /// Builds the publish XML with the Invoices/Invoice/Infor structure. Item lines are added
