@@ -67,9 +67,9 @@ namespace RALNOBEX
                     this.invoiceNote = row["Description"].ToString();
                 }
 
-                // This cast runs for every non-replacement invoice, so OriginalInvoiceDate must
-                // hold a DateTime even for new invoices.
-                this.originalInvoiceIssueDate = ((System.DateTime)_Lib.OriginalInvoiceDate).ToString("yyyy-MM-dd");
+                // This runs for every non-replacement invoice. When OriginalInvoiceDate holds no
+                // DateTime, as for new invoices, the date is left empty.
+                this.originalInvoiceIssueDate = _Lib.OriginalInvoiceDate is System.DateTime originalDate ? originalDate.ToString("yyyy-MM-dd") : string.Empty;
                 this.additionalReferenceDesc = _Lib.AdditionalReferenceDesc.ToString();
                 this.additionalReferenceDate = !string.IsNullOrEmpty(_Lib.AdditionalReferenceDate.ToString()) ? ((System.DateTime)_Lib.AdditionalReferenceDate).ToString("yyyy-MM-dd") : string.Empty;
             }
