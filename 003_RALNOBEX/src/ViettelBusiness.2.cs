@@ -285,9 +285,10 @@ namespace RALNOBEX
             // as "&" or "+" do not break the body.
             string requestStr = "supplierTaxCode=" + HttpUtility.UrlEncode(PublicClass.ConvertHTKKTTaxcode(EZInstance.TaxCodeOfEnterprise))
                                 + "&templateCode=" + HttpUtility.UrlEncode(masterRow["RedInvoiceForm"].ToString() + masterRow["RedInvoiceSerial"].ToString())
-                                + "&invoiceNo=" + HttpUtility.UrlEncode(((DateTime)masterRow["InvoiceDate"]).ToString("yyyyMMdd"))
-                                + "&strIssueDate=" + HttpUtility.UrlEncode(_Lib.AdditionalReferenceDesc.ToString())
-                                + "&additionalReferenceDesc=" + HttpUtility.UrlEncode(((DateTime)_Lib.AdditionalReferenceDate).ToString("yyyyMMdd"));
+                                + "&invoiceNo=" + HttpUtility.UrlEncode(masterRow["InvoiceNumber"].ToString())
+                                + "&strIssueDate=" + HttpUtility.UrlEncode(((DateTime)masterRow["InvoiceDate"]).ToString("yyyyMMdd"))
+                                + "&additionalReferenceDesc=" + HttpUtility.UrlEncode(_Lib.AdditionalReferenceDesc.ToString())
+                                + "&additionalReferenceDate=" + HttpUtility.UrlEncode(((DateTime)_Lib.AdditionalReferenceDate).ToString("yyyyMMdd"));
 
             string url = ServiceUrl() + (EZInstance.Invoice_UAT_32_78 == 32 ? string.Empty : "/services/einvoiceapplication/api") + "/InvoiceAPI/InvoiceUtilsWS/cancelTransactionInvoice/";
             string wsresult = string.Empty;
@@ -397,13 +398,13 @@ namespace RALNOBEX
                     item.taxPercentage = percent;
                     item.taxAmount = Math.Abs((decimal)row["VATAmount"] - (decimal)row["VATRefAmount"]);
                     item.itemTotalAmountWithoutTax = Math.Abs((decimal)row["Amount"]);
-                    item.itemTotalAmountWithTax = Math.Abs((decimal)row["Amount"]);
+                    item.itemTotalAmountWithTax = Math.Abs((decimal)row["Amount"]) + item.taxAmount;
                     item.itemNote = string.Empty;
                     item.batchNo = row["BatchID"].ToString();
                     item.expDate = row["ExpiryDate"] != DBNull.Value ? ((DateTime)row["ExpiryDate"]).ToString("yyyy-MM-dd") : string.Empty;
-                    // A substring check: "7", "9" and "11" match, but so do "1", " " and ",". Only
-                    // type 9 marks the item as an increase.
-                    if (@"7, 9, 11".Contains(_Lib.InvoiceAdjustmentType.ToString()))
+                    // An exact match on "7", "9" or "11". Only type 9 marks the item as an
+                    // increase.
+                    if (new[] { "7", "9", "11" }.Contains(_Lib.InvoiceAdjustmentType.ToString()))
                     {
                         item.isIncreaseItem = _Lib.InvoiceAdjustmentType.ToString() == "9";
                         item.adjustmentTaxAmount = 1;
