@@ -285,17 +285,17 @@ namespace RALNOBEX
             }
             else
             {
-                // This is a substring test, so an empty type or the value "," also matches.
-                if ("2,3".Contains(_Lib.InvoiceAdjustmentType.ToString()))
+                // Only the exact types "2" and "3" take this branch.
+                if (_Lib.InvoiceAdjustmentType.ToString() == "2" || _Lib.InvoiceAdjustmentType.ToString() == "3")
                 {
                     this.adjustmentType = "3".Contains(_Lib.InvoiceAdjustmentType.ToString()) ? "3" : "2".Contains(_Lib.InvoiceAdjustmentType.ToString()) ? "4" : _Lib.InvoiceAdjustmentType.ToString();
                     this.adjustmentInvoiceType = "2".Contains(_Lib.InvoiceAdjustmentType.ToString()) ? "1" : string.Empty;
                     this.originalInvoiceId = _Lib.OriginalInvoiceSeries.ToString() + _Lib.OriginalInvoiceNumber.ToString();
                     this.invoiceNote = row["InvoiceNote"].ToString();
                 }
-                // On this branch OriginalInvoiceDate is always cast, so it must hold a DateTime
-                // even for a plain new invoice.
-                this.originalInvoiceIssueDate = ((DateTime)_Lib.OriginalInvoiceDate).ToString("dd/MM/yyyy");
+                // An empty OriginalInvoiceDate gives an empty string. Any other value must be a
+                // DateTime.
+                this.originalInvoiceIssueDate = !string.IsNullOrEmpty(_Lib.OriginalInvoiceDate.ToString()) ? ((DateTime)_Lib.OriginalInvoiceDate).ToString("dd/MM/yyyy") : string.Empty;
                 this.additionalReferenceDesc = _Lib.AdditionalReferenceDesc.ToString();
                 this.additionalReferenceDate = !string.IsNullOrEmpty(_Lib.AdditionalReferenceDate.ToString()) ? ((DateTime)_Lib.AdditionalReferenceDate).ToString("dd/MM/yyyy") : string.Empty;
             }
