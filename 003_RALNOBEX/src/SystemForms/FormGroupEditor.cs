@@ -197,7 +197,8 @@ namespace RALNOBEX.SystemForms
 			
 			if (NewChecked)
 			{
-				LocalCurrentRow[Parameter.Default.System] = false;
+				if (LocalCurrentRow.RowState == DataRowState.Detached)
+					LocalCurrentRow[Parameter.Default.System] = false;
 				vchGroupActive.Checked = false;
 			}
 		}
