@@ -298,7 +298,11 @@ namespace RALNOBEX.SystemForms
                     drwCurrent[StringTable.gp(-1796291017)] = Get_Season();
                     drwCurrent[StringTable.gp(-1796284164)] = EZInstance.UserName;
                 }
-                else drwCurrent = (grdMaster.CurrentRow.DataBoundItem as DataRowView).Row;
+                else
+                {
+                    drwCurrent = (grdMaster.CurrentRow.DataBoundItem as DataRowView).Row;
+                    drwCurrent.BeginEdit();
+                }
 
                 drwCurrent[StringTable.gp(-1796284189)] = txtNgay_Ps.Value;
                 drwCurrent[StringTable.gp(-1796401774)] = txtNgay_Ad.Value;
@@ -325,12 +329,16 @@ namespace RALNOBEX.SystemForms
                 // in add/edit mode, and a new row is never added to the grid.
                 if (!objDmCdDataAccess.Save(Get_blnAdding(), drwCurrent, DetailsTable))
                 {
+                    drwCurrent.CancelEdit();
                     MessageBox.Show(StringTable.gp(-1796402459), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
                 #endregion
 
                 #region Nap du lieu xuong Grid
+                drwCurrent.EndEdit();
+                Set_blnAddingDetails(false);
+                ConfigDetails(false);
                 ConfigMaster(false);
                 // The flag is read before it is cleared, so only a new row is appended and
                 // selected.
@@ -341,7 +349,7 @@ namespace RALNOBEX.SystemForms
                     MasterTable.Rows.Add(drwCurrent);
                     // Moving the current cell fires CellEnter, which sets the season from the new
                     // row.
-                    grdMaster.CurrentCell = grdMaster[grdMaster.CurrentCell.ColumnIndex, grdMaster.Rows.Count - 1];
+                    grdMaster.CurrentCell = grdMaster[grdMaster.CurrentCell == null ? 0 : grdMaster.CurrentCell.ColumnIndex, grdMaster.Rows.Count - 1];
                 }
 
                 #endregion
@@ -380,7 +388,7 @@ namespace RALNOBEX.SystemForms
                 // move below sees a finished row.
                 Set_blnAddingDetails(false);
                 DetailsTable.Rows.Add(drwCurrent);
-                grdDetails.CurrentCell = grdDetails[grdDetails.CurrentCell.ColumnIndex, grdDetails.Rows.Count - 1];
+                grdDetails.CurrentCell = grdDetails[grdDetails.CurrentCell == null ? 0 : grdDetails.CurrentCell.ColumnIndex, grdDetails.Rows.Count - 1];
 
             }
             ConfigDetails(false);
