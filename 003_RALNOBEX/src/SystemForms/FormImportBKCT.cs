@@ -272,6 +272,9 @@ namespace RALNOBEX.SystemForms
 			{
 				if (!string.IsNullOrEmpty(str3.ToString()))
 				{
+					app.Workbooks.Close();
+					app.Quit();
+					Thread.CurrentThread.CurrentCulture = current;
 					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
@@ -383,6 +386,9 @@ namespace RALNOBEX.SystemForms
 			{
 				if (!string.IsNullOrEmpty(str.ToString()))
 				{
+					app.Workbooks.Close();
+					app.Quit();
+					Thread.CurrentThread.CurrentCulture = current;
 					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
