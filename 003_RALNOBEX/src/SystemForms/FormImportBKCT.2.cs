@@ -257,8 +257,7 @@ namespace RALNOBEX.SystemForms
 		#region " Methods "
 		/// <summary>
 		/// Reads item code (A), column B and columns F and G from each row, and sends the built SQL
-		/// every 300 rows. Returns false only when a row fails after at least one row has been
-		/// read.
+		/// every 300 rows. Returns false when the workbook or a row fails.
 		/// </summary>
 		private bool GetExcelData()
 		{
@@ -364,8 +363,8 @@ namespace RALNOBEX.SystemForms
 			}
 			catch
 			{
-                // If the failure happens before any row is read, detail1 is still empty. No
-                // message is shown, and the method goes on to close Excel and returns true.
+                // If the failure happens before any row is read, detail1 is still empty and the
+                // message names no row.
                 if (!string.IsNullOrEmpty(detail1.ToString()))
                 {
                     Thread.CurrentThread.CurrentCulture = oldInfo;
@@ -375,6 +374,12 @@ namespace RALNOBEX.SystemForms
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
+                oXL.Workbooks.Close();
+                oXL.Quit();
+                Thread.CurrentThread.CurrentCulture = oldInfo;
+                MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName
+                                              , MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
 			}
 
 			//Close Excel
@@ -518,6 +523,12 @@ namespace RALNOBEX.SystemForms
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
+                oXL.Workbooks.Close();
+                oXL.Quit();
+                Thread.CurrentThread.CurrentCulture = oldInfo;
+                MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName
+                                              , MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
 			}
 
 			//Close Excel
@@ -581,10 +592,11 @@ namespace RALNOBEX.SystemForms
 			}
 
             //Start Processing
-			GetExcelData();
-            // Runs whatever GetExcelData returned, and the final message below is shown in either
-            // case.
-            GetExcelData1();
+			bool imported = GetExcelData();
+            // Runs whatever GetExcelData returned; the final message below is shown only when
+            // both passes succeeded.
+            imported = GetExcelData1() && imported;
+            if (!imported) return;
 
             //Success
             MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName
