@@ -367,6 +367,8 @@ namespace RALNOBEX.SystemForms
                 // message names no row.
                 if (!string.IsNullOrEmpty(detail1.ToString()))
                 {
+                    oXL.Workbooks.Close();
+                    oXL.Quit();
                     Thread.CurrentThread.CurrentCulture = oldInfo;
                     // startRow is the sheet row being read when the failure happened, and it is
                     // shown to the user.
@@ -518,6 +520,8 @@ namespace RALNOBEX.SystemForms
 			{
                 if (!string.IsNullOrEmpty(detail1.ToString()))
                 {
+                    oXL.Workbooks.Close();
+                    oXL.Quit();
                     Thread.CurrentThread.CurrentCulture = oldInfo;
                     MessageBox.Show(EZInstance.GetTextString(230) + "   " + startRow.ToString(), EZInstance.SoftwareName
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
