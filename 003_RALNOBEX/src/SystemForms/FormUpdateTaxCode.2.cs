@@ -326,7 +326,6 @@ namespace RALNOBEX.SystemForms
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + Environment.NewLine + k.ToString() + "; " + EZInstance.GetTextString(244)
                         + Environment.NewLine + takenExcelValue.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
                 }
             }
 
@@ -495,7 +494,6 @@ namespace RALNOBEX.SystemForms
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + Environment.NewLine + k.ToString() + "; " + EZInstance.GetTextString(246)
                         + Environment.NewLine + takenExcelInvoiceTo.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
                 }
             }
 
