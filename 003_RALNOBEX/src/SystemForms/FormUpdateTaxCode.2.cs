@@ -297,11 +297,11 @@ namespace RALNOBEX.SystemForms
                     sql += "(";
                     sql += "'" + takenExcelValue.ToString().Replace("'", "''") + "'";
                     sql += ", ";
-                    sql += (takenExcelValue1 != DBNull.Value ? "'" + takenExcelValue1.ToString().Replace("'", "''") + "'" : "NULL") + ", ";
-                    sql += takenExcelValue2 != DBNull.Value ? "'" + takenExcelValue2.ToString().Replace("'", "''") + "', " : "NULL, ";
+                    sql += (takenExcelValue1 != null && takenExcelValue1 != DBNull.Value ? "'" + takenExcelValue1.ToString().Replace("'", "''") + "'" : "NULL") + ", ";
+                    sql += takenExcelValue2 != null && takenExcelValue2 != DBNull.Value ? "'" + takenExcelValue2.ToString().Replace("'", "''") + "', " : "NULL, ";
                     sql += takenExcelValue3 != DBNull.Value ? "'" + ((DateTime)takenExcelValue3).ToShortDateString() + "', " : "NULL, ";
-                    sql += takenExcelValue4 != DBNull.Value ? "'" + takenExcelValue4.ToString().Replace("'", "''") + "', " : "NULL, ";
-                    sql += takenExcelValue5 != DBNull.Value ? "'" + takenExcelValue5.ToString().Replace("'", "''") + "'" : "NULL";
+                    sql += takenExcelValue4 != null && takenExcelValue4 != DBNull.Value ? "'" + takenExcelValue4.ToString().Replace("'", "''") + "', " : "NULL, ";
+                    sql += takenExcelValue5 != null && takenExcelValue5 != DBNull.Value ? "'" + takenExcelValue5.ToString().Replace("'", "''") + "'" : "NULL";
                     // Column G must hold a date here; the checks above stop the loop before this
                     // line when it is empty.
                     sql += ", '" + ((DateTime)takenExcelValue6).ToShortDateString() + "', ";
