@@ -226,5 +226,55 @@ namespace RALNOBEX.Tests
             }
             finally { form.Close(); closer.Stop(); }
         }
+
+        // Save and new, after editing group ACCOUNTS, leaves its saved row unchanged; Add, opened on the system group
+        // ADMINS (60_users_groups.sql), leaves its row's flag as it is.
+        private static System.Data.DataRow SelectGroup(FormGroupLister lister, string code)
+        {
+            var row = lister.LocalGridBrowser.Rows.Cast<DataGridViewRow>()
+                .First(r => ((System.Data.DataRowView)r.DataBoundItem)["GroupCode"].ToString() == code);
+            lister.LocalGridBrowser.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return ((System.Data.DataRowView)row.DataBoundItem).Row;
+        }
+
+        [Fact]
+        public void GroupSaveAndNewAfterAnEditLeavesTheSavedRowUnchanged()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var lister = new FormGroupLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                var accounts = SelectGroup(lister, "ACCOUNTS");
+                lister.OnEdit();
+                var editor = lister.LocalFormEditor;
+                editor.GetType().GetMethod("ToolStripButton1Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(editor, new object[] { null, EventArgs.Empty });
+                Assert.Equal(System.Data.DataRowState.Unchanged, accounts.RowState);
+                editor.Close();
+            }
+            finally { lister.Close(); closer.Stop(); }
+        }
+
+        [Fact]
+        public void GroupAddOpenedOnASystemGroupKeepsItsFlag()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var lister = new FormGroupLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                var admins = SelectGroup(lister, "ADMINS");
+                lister.OnAdd();
+                Assert.True((bool)admins["IsSystemGroup"]);
+                Assert.Equal(System.Data.DataRowState.Unchanged, admins.RowState);
+                lister.LocalFormEditor.Close();
+            }
+            finally { lister.Close(); closer.Stop(); }
+        }
     }
 }
