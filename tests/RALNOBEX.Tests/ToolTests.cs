@@ -83,6 +83,18 @@ namespace RALNOBEX.Tests
             Assert.Equal(new[] { "", "", "" }, InvoiceNumbers());
         }
 
+        [Fact]
+        public void InvoiceNumberImportPutsTheCultureBackAfterABadRow()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                ImportInvoiceNumbers("AB/26E\t1\t9\tnot a date\tS2");
+                Assert.Same(culture, System.Threading.Thread.CurrentThread.CurrentCulture);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
         // The send clears its work table and has the server read its settings file (DELETE DTTEMP and EXEC
         // wGetDataRecFrmSrv, T-SQL the stand-in carries over); its next step opens a Windows-authenticated
         // connection of its own, which the stand-in has not (three tries, 20 s apart): no package is written.
