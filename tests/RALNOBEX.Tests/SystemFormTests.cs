@@ -276,5 +276,59 @@ namespace RALNOBEX.Tests
             }
             finally { lister.Close(); closer.Stop(); }
         }
+
+        // An administrator sets another user's password (no old-password check): the session keeps its own.
+        [Fact]
+        public void PasswordSetForAnotherUserLeavesTheSessionPassword()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var users = new NorvaVel.UserDataAccess();
+            var form = new FormUserPassword();
+            string before = EZInstance.Password;
+            try
+            {
+                form.CurrentUserName = "USER1";
+                form.CheckOldPassword = false;
+                form.Show();
+                ((TextBox)Field(form, "textNewPassword")).Text = "new-secret";
+                ((TextBox)Field(form, "textConfirmation")).Text = "new-secret";
+                Run(form, "ChangePassword");
+                Assert.Equal(before, EZInstance.Password);
+            }
+            finally
+            {
+                users.ChangePassword("USER1", "");
+                EZInstance.Password = before;
+                form.Dispose();
+                closer.Stop();
+            }
+        }
+
+        [Fact]
+        public void UserListerRightsButtonOpensTheRights()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var lister = new FormUserLister();
+            try
+            {
+                lister.Show();
+                Application.DoEvents();
+                lister.CurrentCode = "USER1";
+                ((ToolStripButton)Field(lister, "toolStripButtonRIGHTS")).PerformClick();
+                Application.DoEvents();
+                var open = Application.OpenForms.Cast<Form>().ToList();
+                Assert.Contains(open, f => f is FormUserRights);
+                Assert.DoesNotContain(open, f => f is FormUserPassword);
+            }
+            finally
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f is FormUserRights || f is FormUserPassword).ToList())
+                    open.Close();
+                lister.Close();
+                closer.Stop();
+            }
+        }
     }
 }

@@ -139,5 +139,28 @@ namespace RALNOBEX.Tests
             Assert.Empty(Backup(folder));
             Assert.False(Directory.Exists(folder));
         }
+
+        // A checked voucher type of the send's voucher list (alias PN) has its vouchers collected.
+        [Fact]
+        public void SendCollectsTheCheckedVoucherTypes()
+        {
+            Session.LogOnAsAdmin();
+            StandInTranslationTests.Query("INSERT INTO dm_ct (Ma_Ct, Alias_Ct, Ten_Ct) VALUES ('TEST_PN', 'PN', 'Test receipt')");
+            var form = new FormSendData();
+            try
+            {
+                form.Show();
+                var vouchers = (ListView)Field(form, "lViewExcel");
+                vouchers.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "PN").Checked = true;
+                string batch = (string)form.GetType().GetMethod("GetReceiveQueryString", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, null);
+                Assert.Contains("EXEC wCollectDbf_Invnum 'PN', ", batch);
+            }
+            finally
+            {
+                form.Close();
+                StandInTranslationTests.Query("DELETE FROM dm_ct WHERE Ma_Ct = 'TEST_PN'");
+            }
+        }
     }
 }
