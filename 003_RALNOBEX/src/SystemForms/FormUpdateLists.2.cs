@@ -12,7 +12,15 @@ namespace RALNOBEX.SystemForms
     {
         private Boolean ImportFirstSheet()
         {
-            Excel.Application excelApp = new Excel.ApplicationClass();
+            Excel.Application excelApp;
+            try
+            {
+                excelApp = new Excel.ApplicationClass();
+            }
+            catch
+            {
+                excelApp = null;
+            }
 
             if (excelApp == null)
             {
@@ -249,7 +257,15 @@ namespace RALNOBEX.SystemForms
 
         private Boolean ImportSecondSheet()
         {
-            Excel.Application excelApp = new Excel.ApplicationClass();
+            Excel.Application excelApp;
+            try
+            {
+                excelApp = new Excel.ApplicationClass();
+            }
+            catch
+            {
+                excelApp = null;
+            }
 
             if (excelApp == null)
             {
