@@ -10,7 +10,15 @@ namespace RALNOBEX.SystemForms
     {
         private bool fnUpdatePrice()
         {
-            Excel.Application oExcel = new Excel.ApplicationClass();
+            Excel.Application oExcel;
+            try
+            {
+                oExcel = new Excel.ApplicationClass();
+            }
+            catch
+            {
+                oExcel = null;
+            }
             if (oExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_EXCELNOTFOUND), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -143,7 +151,15 @@ namespace RALNOBEX.SystemForms
 
         private bool fnUpdateCustomer()
         {
-            Excel.Application oExcel = new Excel.ApplicationClass();
+            Excel.Application oExcel;
+            try
+            {
+                oExcel = new Excel.ApplicationClass();
+            }
+            catch
+            {
+                oExcel = null;
+            }
             if (oExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_EXCELNOTFOUND), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
