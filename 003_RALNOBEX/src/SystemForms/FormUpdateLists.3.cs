@@ -10,7 +10,15 @@ namespace RALNOBEX.SystemForms
     {
         private bool ImportWorkbook(string target, string filePath)
         {
-            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Application app;
+            try
+            {
+                app = new Microsoft.Office.Interop.Excel.Application();
+            }
+            catch
+            {
+                app = null;
+            }
             if (app == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -252,7 +260,15 @@ namespace RALNOBEX.SystemForms
         }
         private bool ImportSelectedWorkbook()
         {
-        Microsoft.Office.Interop.Excel.Application app1 = new Microsoft.Office.Interop.Excel.Application();
+        Microsoft.Office.Interop.Excel.Application app1;
+        try
+        {
+            app1 = new Microsoft.Office.Interop.Excel.Application();
+        }
+        catch
+        {
+            app1 = null;
+        }
         if (app1 == null)
         {
             MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
