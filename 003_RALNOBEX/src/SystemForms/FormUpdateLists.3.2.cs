@@ -15,9 +15,17 @@ namespace RALNOBEX.SystemForms
     {
         private bool vvy()
         {
-            // A failed Excel start throws a COM exception rather than returning null, so the null
-            // check only covers the documented contract.
-            Excel.Application xlApp = new Excel.Application();
+            // A failed Excel start throws a COM exception rather than returning null; it is caught
+            // and taken as null, so the null check shows the message.
+            Excel.Application xlApp;
+            try
+            {
+                xlApp = new Excel.Application();
+            }
+            catch
+            {
+                xlApp = null;
+            }
             if (xlApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -203,7 +211,15 @@ namespace RALNOBEX.SystemForms
         private bool vvw(string eIDType, string sPath)
         {
 
-            Excel.Application xlApp = new Excel.Application();
+            Excel.Application xlApp;
+            try
+            {
+                xlApp = new Excel.Application();
+            }
+            catch
+            {
+                xlApp = null;
+            }
             if (xlApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
