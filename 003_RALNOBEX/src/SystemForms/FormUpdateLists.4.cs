@@ -10,7 +10,15 @@ namespace RALNOBEX.SystemForms
     {
         Boolean ImportUpdateLists(){
             //取得EXCEL的工作簿
-            Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application ExcelApp;
+            try
+            {
+                ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                ExcelApp = null;
+            }
             if (ExcelApp == null)
             { 
                 //连接到Excel(如果Excel未安装，得到空)
@@ -110,7 +118,15 @@ namespace RALNOBEX.SystemForms
         
         Boolean ImportOpeningBalances(){
             //取得EXCEL的工作簿
-            Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application ExcelApp;
+            try
+            {
+                ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                ExcelApp = null;
+            }
             if (ExcelApp == null)
             { 
                 //连接到Excel(如果Excel未安装，得到空)
