@@ -13,7 +13,15 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool vvz()
         {
-            Microsoft.Office.Interop.Excel.ApplicationClass excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.ApplicationClass excel;
+            try
+            {
+                excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                excel = null;
+            }
             if (excel == null)
             {
                 System.Windows.Forms.MessageBox.Show(RALNOBEX.EZInstance.GetTextString(229), RALNOBEX.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -144,7 +152,15 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool vwa()
         {
-            Microsoft.Office.Interop.Excel.ApplicationClass excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.ApplicationClass excel;
+            try
+            {
+                excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                excel = null;
+            }
             if (excel == null)
             {
                 System.Windows.Forms.MessageBox.Show(RALNOBEX.EZInstance.GetTextString(229), RALNOBEX.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -303,7 +319,15 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool vwb()
         {
-            Microsoft.Office.Interop.Excel.ApplicationClass excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.ApplicationClass excel;
+            try
+            {
+                excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                excel = null;
+            }
             if (excel == null)
             {
                 System.Windows.Forms.MessageBox.Show(RALNOBEX.EZInstance.GetTextString(229), RALNOBEX.EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
