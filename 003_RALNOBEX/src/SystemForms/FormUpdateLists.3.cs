@@ -357,6 +357,7 @@ namespace RALNOBEX.SystemForms
                 MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + row.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
+            return false;
         }
 
         app1.Workbooks.Close();
