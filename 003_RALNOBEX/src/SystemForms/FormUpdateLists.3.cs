@@ -179,8 +179,9 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(ParMaNhaCungCap.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + row.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return false;
                 }
+                app.Workbooks.Close();
+                app.Quit();
                 return false;
             }
 
@@ -355,8 +356,9 @@ namespace RALNOBEX.SystemForms
             if (!string.IsNullOrEmpty(A.ToString()))
             {
                 MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + row.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return false;
             }
+            app1.Workbooks.Close();
+            app1.Quit();
             return false;
         }
 
