@@ -160,12 +160,12 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(sItemCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r" + row.ToString() + "\t\t\t", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                xlApp.Workbooks.Close();
+                xlApp.Quit();
                 return false;
             }
-            // This runs on the success path, so the workbook is closed and Excel quits there. It
-            // does not run after the returns inside the catch.
+            // This runs on the success path; the catch closes the workbook and quits Excel itself.
             xlApp.Workbooks.Close();
             xlApp.Quit();
 
@@ -402,8 +402,9 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(sItemCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r" + row.ToString() + "\t\t\t", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return false;
                 }
+                xlApp.Workbooks.Close();
+                xlApp.Quit();
                 return false;
             }
             xlApp.Workbooks.Close();
