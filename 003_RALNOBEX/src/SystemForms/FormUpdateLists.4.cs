@@ -94,6 +94,8 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(Field[0])){
                     MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                ExcelApp.Workbooks.Close();
+                ExcelApp.Quit();
                 return false;
             }
             
@@ -213,6 +215,8 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(Field[9])){
                     MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + StringTable.gp(-1796541880) + EZInstance.GetTextString(233) + "[" + Convert.ToString(Values.GetValue(1, 10)) + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                ExcelApp.Workbooks.Close();
+                ExcelApp.Quit();
                 return false;
             }
             
