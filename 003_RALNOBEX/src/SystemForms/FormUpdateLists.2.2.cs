@@ -117,7 +117,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(ls_LIST_ID.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_ROW) + "= " + li_RowNumber.ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_HASERROR) + "= " + objArray.GetValue(1, 1).ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_PLEASECHECK), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_ROW) + "= " + li_RowNumber.ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_HASERROR) + "= " + Convert.ToString(objArray.GetValue(1, 1)) + EZInstance.GetTextString((int)TEXT_ID.TEXT_PLEASECHECK), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 oExcel.Workbooks.Close();
                 oExcel.Quit();
@@ -249,7 +249,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(ls_PARTNER_ID.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_ROW) + "= " + li_RowNumber.ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_HASERROR) + "= " + objArray.GetValue(1, 1).ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_PLEASECHECK), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(EZInstance.GetTextString((int)TEXT_ID.TEXT_ROW) + "= " + li_RowNumber.ToString() + EZInstance.GetTextString((int)TEXT_ID.TEXT_HASERROR) + "= " + Convert.ToString(objArray.GetValue(1, 1)) + EZInstance.GetTextString((int)TEXT_ID.TEXT_PLEASECHECK), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 oExcel.Workbooks.Close();
                 oExcel.Quit();
