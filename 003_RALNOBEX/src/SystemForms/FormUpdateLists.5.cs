@@ -274,7 +274,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(objectCode.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + " " + numberOfRow.ToString() + " " + EZInstance.GetTextString(234) + " " + range1.GetValue(1, 1).ToString() + "-" + range1.GetValue(1, 2).ToString() + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + " " + numberOfRow.ToString() + " " + EZInstance.GetTextString(234) + " " + Convert.ToString(range1.GetValue(1, 1)) + "-" + Convert.ToString(range1.GetValue(1, 2)) + " !", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
