@@ -132,8 +132,8 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strValue1))
                 {
                     string strMessage = EZInstance.GetTextString(230) + StringLookup.Get(-1796285374) + iRowIndex.ToString() + StringLookup.Get(-1796541880);
-                    strMessage += EZInstance.GetTextString(234) + StringLookup.Get(-1796285374) + myvalues.GetValue(1, 1).ToString();
-                    strMessage += StringLookup.Get(-1796562853) + myvalues.GetValue(1, 3).ToString() + StringLookup.Get(-1796297751);
+                    strMessage += EZInstance.GetTextString(234) + StringLookup.Get(-1796285374) + Convert.ToString(myvalues.GetValue(1, 1));
+                    strMessage += StringLookup.Get(-1796562853) + Convert.ToString(myvalues.GetValue(1, 3)) + StringLookup.Get(-1796297751);
                     MessageBox.Show(strMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     xlApp.Workbooks.Close();
                     xlApp.Quit();
@@ -243,7 +243,7 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strValue1))
                 {
                     string strMessage = EZInstance.GetTextString(230) + StringLookup.Get(-1796285374) + iRowIndex.ToString() + StringLookup.Get(-1796541880);
-                    strMessage += EZInstance.GetTextString(231) + StringLookup.Get(-1796285374) + myvalues.GetValue(1, 1).ToString() + StringLookup.Get(-1796297751);
+                    strMessage += EZInstance.GetTextString(231) + StringLookup.Get(-1796285374) + Convert.ToString(myvalues.GetValue(1, 1)) + StringLookup.Get(-1796297751);
                     MessageBox.Show(strMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     xlApp.Workbooks.Close();
                     xlApp.Quit();
