@@ -238,7 +238,7 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(strValue1))
                 {
@@ -249,6 +249,10 @@ namespace RALNOBEX.SystemForms
                     xlApp.Quit();
                     return false;
                 }
+                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                xlApp.Workbooks.Close();
+                xlApp.Quit();
+                return false;
             }
 
             xlApp.Workbooks.Close();
