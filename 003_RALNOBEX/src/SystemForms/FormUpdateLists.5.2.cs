@@ -187,15 +187,13 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(FItemCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 4)) + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
-                    return false;
                 }
                 myxls.Workbooks.Close();
                 myxls.Quit();
                 return false;
             }
 
-            // Excel is closed only on the path that reaches these lines. The returns inside the
-            // catch leave the Excel process running.
+            // The catch closes Excel before it returns, so no Excel process is left running.
             myxls.Workbooks.Close();
             myxls.Quit();
 
@@ -317,6 +315,8 @@ namespace RALNOBEX.SystemForms
                     // Reports the failing row with columns B and C of that row. If either cell is
                     // empty, GetValue returns null, which is shown as empty text.
                     MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 2)) + GlobalResource.QuotationMarks + EZInstance.GetTextString(GlobalResource.MatchEnglish) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 3)) + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    myxls.Workbooks.Close();
+                    myxls.Quit();
                     return false;
                 }
             }
