@@ -319,6 +319,9 @@ namespace RALNOBEX.SystemForms
                     myxls.Quit();
                     return false;
                 }
+                myxls.Workbooks.Close();
+                myxls.Quit();
+                return false;
             }
 
             myxls.Workbooks.Close();
