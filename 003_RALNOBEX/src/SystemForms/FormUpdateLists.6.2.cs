@@ -107,7 +107,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(strValues.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + "【"+row_number.ToString() +"】"+ EZInstance.GetTextString(234) + "【"+arr_value.GetValue(1, 1).ToString() +"】"+"【"+arr_value.GetValue(1, 3).ToString()+"】", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(EZInstance.GetTextString(230) + "【"+row_number.ToString() +"】"+ EZInstance.GetTextString(234) + "【"+Convert.ToString(arr_value.GetValue(1, 1)) +"】"+"【"+Convert.ToString(arr_value.GetValue(1, 3))+"】", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 msExcel.Workbooks.Close();
                 msExcel.Quit();
@@ -211,7 +211,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(strValues.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + "【" + row_number.ToString() + "】" + EZInstance.GetTextString(231) + "【" + arr_value.GetValue(1, 1).ToString() + "】", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(EZInstance.GetTextString(230) + "【" + row_number.ToString() + "】" + EZInstance.GetTextString(231) + "【" + Convert.ToString(arr_value.GetValue(1, 1)) + "】", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 msExcel.Workbooks.Close();
                 msExcel.Quit();
