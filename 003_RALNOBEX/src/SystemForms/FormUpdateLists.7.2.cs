@@ -161,7 +161,7 @@ namespace RALNOBEX.SystemForms
                 {
                     MessageBox.Show(
                     EZInstance.GetTextString(230) + "'" + intRow + "'"
-                    + EZInstance.GetTextString(231) + "'" + objArr.GetValue(1, 1).ToString() + "'" + @"）"
+                    + EZInstance.GetTextString(231) + "'" + Convert.ToString(objArr.GetValue(1, 1)) + "'" + @"）"
                     , EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 ObjectExcel.Workbooks.Close();
