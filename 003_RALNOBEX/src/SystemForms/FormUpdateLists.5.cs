@@ -12,7 +12,14 @@ namespace RALNOBEX.SystemForms
     {
         private bool ImportPrimaryWorkbook()
         {
-            Excel.Application excelApp = new Excel.ApplicationClass();
+            Excel.Application excelApp = null;
+            try
+            {
+                excelApp = new Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -185,7 +192,14 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportSecondaryWorkbook()
         {
-            Excel.Application excelApp = new Excel.ApplicationClass();
+            Excel.Application excelApp = null;
+            try
+            {
+                excelApp = new Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
