@@ -20,7 +20,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool ImportEntries()
         {
-            Excel.Application xlApp = new Excel.Application();
+            Excel.Application xlApp = null;
+            try
+            {
+                xlApp = new Excel.Application();
+            }
+            catch
+            {
+            }
             if (xlApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -170,7 +177,14 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportSecondaryEntries()
         {
-            Excel.Application xlApp = new Excel.Application();
+            Excel.Application xlApp = null;
+            try
+            {
+                xlApp = new Excel.Application();
+            }
+            catch
+            {
+            }
             if (xlApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
