@@ -55,7 +55,14 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportFromExcel()
         {
-            Microsoft.Office.Interop.Excel.Application oXl = new ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application oXl = null;
+            try
+            {
+                oXl = new ApplicationClass();
+            }
+            catch
+            {
+            }
             if (oXl == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
