@@ -27,7 +27,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool EnterStockDetail()
         {
-            Microsoft.Office.Interop.Excel.Application myxls = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application myxls = null;
+            try
+            {
+                myxls = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (myxls == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(GlobalResource.ExcelNotInstalled), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
@@ -241,7 +248,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool Product()
         {
-            Microsoft.Office.Interop.Excel.Application myxls = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application myxls = null;
+            try
+            {
+                myxls = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (myxls == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(GlobalResource.ExcelNotInstalled), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
