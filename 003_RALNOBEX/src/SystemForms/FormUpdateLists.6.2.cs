@@ -18,7 +18,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool UpdateOtherInformation()
         {
-            Microsoft.Office.Interop.Excel.Application msExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application msExcel = null;
+            try
+            {
+                msExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (msExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK,  MessageBoxIcon.Asterisk);
@@ -146,7 +153,14 @@ namespace RALNOBEX.SystemForms
         /// <returns></returns>
         private bool UpdateOtherInformation1()
         {
-            Microsoft.Office.Interop.Excel.Application msExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application msExcel = null;
+            try
+            {
+                msExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (msExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK,  MessageBoxIcon.Asterisk);
