@@ -51,7 +51,14 @@ namespace RALNOBEX.SystemForms
             strSQL += "ListExitDate DateTime);";
             strSQL += System.Environment.NewLine;
 
-            Microsoft.Office.Interop.Excel.Application ObjectExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application ObjectExcel = null;
+            try
+            {
+                ObjectExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (ObjectExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName,
