@@ -11,7 +11,14 @@ namespace RALNOBEX.SystemForms
     {
         private bool ImportListsFromExcel()
         {
-            Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
+            try
+            {
+                xlApp = new Microsoft.Office.Interop.Excel.Application();
+            }
+            catch
+            {
+            }
             // Opens Excel through COM, and stops with a message if no application object is
             // returned.
             if (xlApp == null)
