@@ -406,7 +406,14 @@ namespace RALNOBEX.SystemForms
         private bool UpdateFC()   //更新常用凭证
         {
             //创建Excel对象
-            Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application excel = null;
+            try
+            {
+                excel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (excel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(0x00E5), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
