@@ -112,7 +112,7 @@ namespace RALNOBEX.SystemForms
                         xRow = false; break;
                     }
                     //Ensure that the element is not null before considering it empty
-                    strFromDate = objArr.GetValue(1, 1) == null || string.IsNullOrEmpty(objArr.GetValue(1, 1).ToString().Trim()) ? "NULL" : "'" + Convert.ToDateTime(objArr.GetValue(1, 1).ToString()).ToShortDateString() + "'";
+                    strFromDate = objArr.GetValue(1, 1) == null || string.IsNullOrEmpty(objArr.GetValue(1, 1).ToString().Trim()) ? "NULL" : "'" + Convert.ToDateTime(objArr.GetValue(1, 1).ToString()).ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                     strListPeople = objArr.GetValue(1, 2) == null || string.IsNullOrEmpty(objArr.GetValue(1, 2).ToString().Trim()) ? "NULL" : "N'" + objArr.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";
                     strBlackListCompany = objArr.GetValue(1, 3) == null || string.IsNullOrEmpty(objArr.GetValue(1, 3).ToString().Trim()) ? "NULL" : "N'" + objArr.GetValue(1, 3).ToString().Trim().Replace("'", "''") + "'";
                     strAuthority = objArr.GetValue(1, 4) == null || string.IsNullOrEmpty(objArr.GetValue(1, 4).ToString().Trim()) ? "NULL" : "N'" + objArr.GetValue(1, 4).ToString().Trim().Replace("'", "''") + "'";
