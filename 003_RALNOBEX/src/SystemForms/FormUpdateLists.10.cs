@@ -10,7 +10,15 @@ namespace RALNOBEX.SystemForms
     {
         private bool ImportFirstWorkbook2()
         {
-            Excel.Application excelApp = new Excel.Application();
+            Excel.Application excelApp;
+            try
+            {
+                excelApp = new Excel.Application();
+            }
+            catch
+            {
+                excelApp = null;
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -185,7 +193,15 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportSecondWorkbook2()
         {
-            Excel.Application excelApp = new Excel.Application();
+            Excel.Application excelApp;
+            try
+            {
+                excelApp = new Excel.Application();
+            }
+            catch
+            {
+                excelApp = null;
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
