@@ -21,7 +21,15 @@ namespace RALNOBEX.SystemForms
         }
         private bool ImportFirstWorkbook3()
         {
-            Microsoft.Office.Interop.Excel.Application Xl = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application Xl;
+            try
+            {
+                Xl = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                Xl = null;
+            }
             if (Xl == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -357,7 +365,15 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool ImportSecondWorkbook3()
         {
-            Microsoft.Office.Interop.Excel.Application Xl = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application Xl;
+            try
+            {
+                Xl = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                Xl = null;
+            }
             if (Xl == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
