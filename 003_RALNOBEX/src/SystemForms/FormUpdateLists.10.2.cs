@@ -131,8 +131,15 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportFromExcel()
         {
-            Microsoft.Office.Interop.Excel.Application app =
-                new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application app;
+            try
+            {
+                app = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+                app = null;
+            }
             if (app == null)
             {
                 MessageBox.Show(
