@@ -340,8 +340,8 @@ namespace RALNOBEX.SystemForms
             sql = sql + " select 1," + EZInstance.FCAmountDecimals + "," + EZInstance.LCAmountDecimals + " " + "  ";
             sql = sql + " insert into #DecimalAndSubsidiary " + "  ";
             sql = sql + " select " + EZInstance.Account33311 + "," + EZInstance.FCAmountDecimals + "," + EZInstance.LCAmountDecimals + " " + "  ";
-            sql = sql + "exec dbo.SetSubsidiary '" + EZInstance.Subsidiary + "'";
-            sql = sql + "exec dbo.spSetGlobalContextAndDateFormatAndUser ';" + EZInstance.UserName + "'";
+            sql = sql + "exec dbo.SetSubsidiary ''" + EZInstance.Subsidiary + "''";
+            sql = sql + "exec dbo.spSetGlobalContextAndDateFormatAndUser '';" + EZInstance.UserName + "''";
             sql = sql + "')" + "  ";
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
             sql = "exec fentied0 ";
