@@ -11,7 +11,15 @@ namespace RALNOBEX.SystemForms
     {
         bool ImportJobberList()
         {
-            var Application = new Excel.ApplicationClass();
+            Excel.ApplicationClass Application;
+            try
+            {
+                Application = new Excel.ApplicationClass();
+            }
+            catch
+            {
+                Application = null;
+            }
             if (Application == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229),
@@ -211,7 +219,15 @@ namespace RALNOBEX.SystemForms
 
         bool ImportCustomerList()
         {
-            var Application = new Excel.ApplicationClass();
+            Excel.ApplicationClass Application;
+            try
+            {
+                Application = new Excel.ApplicationClass();
+            }
+            catch
+            {
+                Application = null;
+            }
             if (Application == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229),
