@@ -85,7 +85,7 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    vargJobbergKode = (saryAccount1.GetValue(1, 1) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 1).ToString().Trim())) ? "Null" : (String.Concat("'", Convert.ToDateTime(saryAccount1.GetValue(1, 1).ToString()).ToShortDateString(), "'"));
+                    vargJobbergKode = (saryAccount1.GetValue(1, 1) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 1).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 1).ToString().Trim().Replace("'", "''"), "'"));
 
                     vargJobbergNavn = (saryAccount1.GetValue(1, 2) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 2).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 2).ToString().Trim().Replace("'", "''"), "'"));
                     vargJobber1 = (saryAccount1.GetValue(1, 3) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 3).ToString().Trim())) ? "Null" : (String.Concat("'", Convert.ToDateTime(saryAccount1.GetValue(1, 3).ToString()).ToShortDateString(), "'"));
@@ -286,7 +286,7 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    vargCustomerkode = (saryAccount1.GetValue(1, 1) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 1).ToString().Trim())) ? "Null" : (String.Concat("'", Convert.ToDateTime(saryAccount1.GetValue(1, 1).ToString()).ToShortDateString(), "'"));
+                    vargCustomerkode = (saryAccount1.GetValue(1, 1) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 1).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 1).ToString().Trim().Replace("'", "''"), "'"));
 
                     vargCustomerNavn = (saryAccount1.GetValue(1, 2) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 2).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 2).ToString().Trim().Replace("'", "''"), "'"));
                     vargKunde1 = (saryAccount1.GetValue(1, 3) == null || String.IsNullOrEmpty(saryAccount1.GetValue(1, 3).ToString().Trim())) ? "Null" : (String.Concat("'", saryAccount1.GetValue(1, 3).ToString().Trim().Replace("'", "''"), "'"));
