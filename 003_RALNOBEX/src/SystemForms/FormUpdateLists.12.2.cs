@@ -25,7 +25,15 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool UploadModel()
         {
-            Excel.Application oXL = new Excel.Application();
+            Excel.Application oXL;
+            try
+            {
+                oXL = new Excel.Application();
+            }
+            catch
+            {
+                oXL = null;
+            }
 
             if (oXL == null)
             {
@@ -565,7 +573,15 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool UploadModel2()
         {
-            Excel.Application oXL = new Excel.Application();
+            Excel.Application oXL;
+            try
+            {
+                oXL = new Excel.Application();
+            }
+            catch
+            {
+                oXL = null;
+            }
 
             if (oXL == null)
             {
