@@ -20,8 +20,8 @@ namespace RALNOBEX.SystemForms
 
         /// <summary>
         /// Reads the first worksheet of the workbook named in vvp.Text into FormData, one row at a
-        /// time. The rows are sent in batches through UploadModel(string). Returns false only when
-        /// a sheet error is reported to the user.
+        /// time. The rows are sent in batches through UploadModel(string). Returns false when
+        /// reading the sheet fails.
         /// </summary>
         private bool UploadModel()
         {
@@ -201,21 +201,20 @@ namespace RALNOBEX.SystemForms
             catch //Error reading the spread sheet
             {
                 // A message is shown only when a posting date was already built. It names the
-                // failing row number and its column A text. Otherwise execution falls through,
-                // closes Excel and returns true.
+                // failing row number and its column A text. Excel is closed and false is returned
+                // either way.
                 if (!string.IsNullOrEmpty(sPostingDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " : " +
                         iRow.ToString() + ". " + EZInstance.GetTextString(231) + " : '" +
                         oValues.GetValue(1, 1).ToString() + "'", EZInstance.SoftwareName, MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
-
-                    return false;
                 }
+                oXL.Workbooks.Close();
+                oXL.Quit();
+                return false;
             }
 
-            // Workbooks are closed and Excel quits only on this path. The error return above
-            // leaves the Excel process running.
             oXL.Workbooks.Close();
             oXL.Quit();
 
@@ -750,9 +749,10 @@ namespace RALNOBEX.SystemForms
                         iRow.ToString() + ". " + EZInstance.GetTextString(231) + " : '" +
                         oValues.GetValue(1, 1).ToString() + "'", EZInstance.SoftwareName, MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
-
-                    return false;
                 }
+                oXL.Workbooks.Close();
+                oXL.Quit();
+                return false;
             }
 
             oXL.Workbooks.Close();
