@@ -655,7 +655,7 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    sPostingDate = oValues.GetValue(1, 1) == null || string.IsNullOrEmpty(oValues.GetValue(1, 1).ToString().Trim()) ? "NULL" : "'" + Convert.ToDateTime(oValues.GetValue(1, 1).ToString()).ToShortDateString() + "'";
+                    sPostingDate = oValues.GetValue(1, 1) == null || string.IsNullOrEmpty(oValues.GetValue(1, 1).ToString().Trim()) ? "NULL" : "'" + Convert.ToDateTime(oValues.GetValue(1, 1).ToString()).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
                     sParentAccount = oValues.GetValue(1, 2) == null || string.IsNullOrEmpty(oValues.GetValue(1, 2).ToString().Trim()) ? "NULL" : "'" + oValues.GetValue(1, 2).ToString().Trim().Replace("'", "''") + "'";
                     sPolicyAccount = oValues.GetValue(1, 3) == null || string.IsNullOrEmpty(oValues.GetValue(1, 3).ToString().Trim()) ? "NULL" : "'" + oValues.GetValue(1, 3).ToString().Trim().Replace("'", "''") + "'";
                     sReferenceDocument = oValues.GetValue(1, 4) == null || string.IsNullOrEmpty(oValues.GetValue(1, 4).ToString().Trim()) ? "NULL" : "'" + oValues.GetValue(1, 4).ToString().Trim().Replace("'", "''") + "'";
@@ -688,7 +688,7 @@ namespace RALNOBEX.SystemForms
 
                             ItemSerialExpireDate = "'" + oValues.GetValue(1, 18).ToString().Trim().Replace("'", "''") + "'";
                         else
-                            ItemSerialExpireDate = "'" + Convert.ToDateTime(oValues.GetValue(1, 18).ToString()).ToShortDateString() + "'";
+                            ItemSerialExpireDate = "'" + Convert.ToDateTime(oValues.GetValue(1, 18).ToString()).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
                     }
 
                     ItemSerialNote = oValues.GetValue(1, 19) == null || string.IsNullOrEmpty(oValues.GetValue(1, 19).ToString().Trim()) ? " NULL" : "'" + oValues.GetValue(1, 19).ToString().Trim().Replace("'", "''") + "'";
@@ -798,7 +798,9 @@ namespace RALNOBEX.SystemForms
             sSQL += " DECLARE @ItemSerializedId nvarchar(25) = NULL;";
 
             sSQL += " DECLARE db_cursor CURSOR FOR ";
-            sSQL += " SELECT * FROM FormData ";
+            sSQL += " SELECT [CompanyName],[UpdatedByUser],[CurrencyType],[PostingDate],[VendorAccount],[PolicyAccount],[Reference],[TransactionDescription],";
+            sSQL += " [CustomerAccount],[ItemName],[UnitName],[UnitConvert],[Quantity],[PriceSpecial],[InvoiceNumber],[ItemNote],[DepartmentAccount],[ProjectAccount],";
+            sSQL += " [ItemSerialNumber],[ItemSerialExpireDate],[ItemSerialNote],[Record] FROM FormData ";
             sSQL += " WHERE UpdatedByUser = '" + EscapeSql(EZInstance.UserName) + "' ";
 
             sSQL += " AND CompanyName = '" + EscapeSql(EZInstance.Subsidiary) + "' ";
@@ -809,8 +811,8 @@ namespace RALNOBEX.SystemForms
             sSQL += " FETCH NEXT FROM db_cursor INTO ";
             sSQL += " @CompanyName,@UpdatedByUser,@CurrencyType,@PostingDate,@VendorAccount,@PolicyAccount,@Reference,@TransactionDescription, ";
             sSQL += " @CustomerAccount,@ItemName,@UnitName,@UnitConvert,@Quantity,@PriceSpecial,@InvoiceNumber,@ItemNote,@DepartmentAccount,@ProjectAccount,";
-            // The serial columns sit before the final column in the FETCH list, so FormData's
-            // column order must match this list.
+            // The serial columns sit before the final column in the FETCH list, in the order the
+            // cursor selects them.
             sSQL += " @ItemSerialNumber,@ItemSerialExpireDate,@ItemSerialNote,@Rocord ";
 
             sSQL += " WHILE @@FETCH_STATUS = 0 ";
@@ -938,9 +940,6 @@ namespace RALNOBEX.SystemForms
             sSQL += " @ProjectAccount," ;
             sSQL += " @DepartmentAccount" ;
             sSQL += " ); ";
-
-            sSQL += " SET @VendorAccount = @PolicyAccount;";
-            sSQL += " SET @PolicyAccount = NULL;";
 
             sSQL += " END ";
 
