@@ -205,6 +205,8 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strPriceListDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) /*"Error al leer la linea = "*/ + " [" + positionRow.ToString() + "] " + EZInstance.GetTextString(231) + " [" + myValuesList.GetValue(1, 1).ToString() + "]. ¡Favor revisar!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    oXL.Workbooks.Close();
+                    oXL.Quit();
                     return false;
                 }
                 oXL.Workbooks.Close();
@@ -400,6 +402,8 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strPriceListDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) /*"Error al leer la linea = "*/ + " [" + positionRow.ToString() + "]. ¡Favor revisar!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    oXL.Workbooks.Close();
+                    oXL.Quit();
                     return false;
                 }
                 oXL.Workbooks.Close();
