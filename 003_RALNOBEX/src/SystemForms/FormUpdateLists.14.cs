@@ -426,7 +426,7 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         string SaveInventoryBatch(string errorMessages)
         {
-            errorMessages += "  INSERT [ALROLIA_UpdatesOfPriceListsLog] ([UserCode], [UserName], [Subsidiary], [CurrencyCode], [ExceptionDescription], [CreationDate])" + "\n";
+            errorMessages += "  INSERT [ALROLIA_UpdatesOfPriceListsLog] ([Subsidiary], [UserName], [CurrencyCode], [UserCode], [ExceptionDescription], [CreationDate])" + "\n";
             errorMessages = errorMessages + "  VALUES ('" + SqlText(EZInstance.Subsidiary) + "'";
             errorMessages = errorMessages + ", '" + SqlText(EZInstance.UserName) + "'";
             errorMessages = errorMessages + ", '" + SqlText(EZInstance.DefaultCurrency) + "'";
