@@ -137,6 +137,8 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(xLabel.ToString()))
                 {
                     MessageBox.Show("Import Lists is not well structured at Row: " + xRowAdder.ToString() + ".\nPlease ensure it meets the required standard.", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    excelWorkbook.Close();
+                    excelApp.Quit();
                     return false;
                 }
             }
@@ -457,6 +459,8 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(xLabel.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\nPlease ensure it meets the required standard.", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    excelWorkbook.Close();
+                    excelApp.Quit();
                     return false;
                 }
             }
