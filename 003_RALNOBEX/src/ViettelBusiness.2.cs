@@ -442,7 +442,7 @@ namespace RALNOBEX
                 tb.taxPercentage = kvp.Value.Percentage;
                 tb.taxableAmount = kvp.Value.TaxableAmount;
                 tb.taxAmount = kvp.Value.TaxAmount;
-                if (@"7,9,11".Contains(_Lib.InvoiceAdjustmentType.ToString()))
+                if (new[] { "7", "9", "11" }.Contains(_Lib.InvoiceAdjustmentType.ToString()))
                 {
                     // "9".Contains is true for "9" and also for an empty string.
                     tb.taxableAmountPos = "9".Contains(_Lib.InvoiceAdjustmentType.ToString());
@@ -469,7 +469,7 @@ namespace RALNOBEX
             summarizeInfo.totalAmountWithTaxInWords = EZInstance.NumToWordVN(Math.Abs((decimal)masterRow["ConvertedAmount"]), masterRow["CurrencyID"], EZInstance.LCAmountDecimals);
             #endregion
             #region Chuẩn bị tổng hợp toàn bộ trước khi bắn
-            if (@"7,9,11".Contains(_Lib.InvoiceAdjustmentType.ToString()))
+            if (new[] { "7", "9", "11" }.Contains(_Lib.InvoiceAdjustmentType.ToString()))
             {
                 summarizeInfo.isTotalAmountPos = "9".Contains((_Lib.InvoiceAdjustmentType.ToString()));
                 summarizeInfo.isTotalTaxAmountPos = "9".Contains((_Lib.InvoiceAdjustmentType.ToString()));
