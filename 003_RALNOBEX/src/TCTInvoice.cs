@@ -452,10 +452,10 @@ namespace RALNOBEX
                         }
                     }
                 }
-                // For example, with TotalBeforeVAT 1,100, VAT 100 and AdjustAmountBeforeVat 0,
-                // this gives 1,000.
+                // For example, with TotalBeforeVAT 1,100 and AdjustAmountBeforeVat 0, this gives
+                // 1,100.
                 newNode1 = doc.CreateElement("searchNamespace", "TgTCThue", inNamespace);
-                newNode1.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((decimal)masterRow["TotalBeforeVAT"] - (decimal)masterRow["VAT"] - (masterRow.Table.Columns.Contains("AdjustAmountBeforeVat") ? (decimal)masterRow["AdjustAmountBeforeVat"] : 0), 2)));
+                newNode1.AppendChild(doc.CreateTextNode(PublicClass.ConvertHTKKTNumber((decimal)masterRow["TotalBeforeVAT"] - (masterRow.Table.Columns.Contains("AdjustAmountBeforeVat") ? (decimal)masterRow["AdjustAmountBeforeVat"] : 0), 2)));
                 newNode.AppendChild(newNode1);
                 newNode1 = doc.CreateElement("searchNamespace", "TgTThue", inNamespace);
                 // This is the difference between the after-VAT and before-VAT master totals. For
