@@ -1084,9 +1084,9 @@ namespace RALNOBEX
                 return true;
             }
 
-            // When the reply contains none of the three markers, this method returns true, while
-            // PublishInv and UpdateCus return false in the same case.
-            return true;
+            // When the reply contains none of the three markers, this method returns false, as
+            // PublishInv and UpdateCus do in the same case.
+            return false;
         }
 
         public static bool ReplaceInvoice(EZInvoiceLib eZInvoiceLib, DataRow masterRow, DataTable detailTable, out string msg)
@@ -1120,7 +1120,7 @@ namespace RALNOBEX
                 return true;
             }
 
-            return true;
+            return false;
         }
 
         public static bool CancelInvoice(EZInvoiceLib eZInvoiceLib, string fkey, out string msg)
@@ -1151,7 +1151,7 @@ namespace RALNOBEX
                 return true;
             }
 
-            return true;
+            return false;
         }
 
         #endregion
