@@ -187,6 +187,82 @@ namespace RALNOBEX.Tests
             Assert.Equal("1234.56", PublicClass.ConvertHTKKTNumber(1234.56m, 2));
         }
 
+        // Cancelling through the VNPT service (token and HSM clients) while it is out of reach: the
+        // connection-failure reply carries none of the service's markers, so the cancel is not done.
+        [Fact]
+        public void EInvoiceVnptCancelWithTheServiceOutOfReachIsNotDone()
+        {
+            LogOnToCompany();
+            string url = EZInstance.EInvoiceServiceUrl;
+            EZInstance.EInvoiceServiceUrl = "http://127.0.0.1:9";
+            try
+            {
+                var lib = new EZInvoiceLib();
+                lib.RedInvoiceForm = "01GTKT0/001";
+                var masters = new DataTable();
+                masters.Columns.Add("RedInvoiceSeries", typeof(string));
+                masters.Columns.Add("RedInvoiceNumber", typeof(string));
+                masters.Columns.Add("InvoiceNumber", typeof(string));
+                DataRow master = masters.Rows.Add("AA/26E", "0000001", "0000001");
+                string msg;
+
+                Assert.False(VNPTInvoice.CancelInvoiceWithToken(lib, master, new DataTable(), out msg));
+                Assert.False(VNPTInvoiceHSM.CancelInvoice(lib, "K0001", out msg));
+            }
+            finally
+            {
+                EZInstance.EInvoiceServiceUrl = url;
+            }
+        }
+
+        // The Viettel invoice JSON of a new invoice (no original invoice date): it is built, and a
+        // line's total with tax is its amount plus its VAT.
+        [Fact]
+        public void EInvoiceViettelNewInvoiceLineTotalWithTaxHoldsTheVat()
+        {
+            LogOnToCompany();
+            // HSM mode (the service signs), set past the setter, which stores it under a hidden name.
+            var mode = typeof(EZInstance).GetField("_InvoiceTokenOrHsm", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            object tokenOrHsm = mode.GetValue(null);
+            mode.SetValue(null, 1);
+            try
+            {
+                var lib = new EZInvoiceLib();
+                lib.InvoiceAdjustmentType = "ADD_NEW";
+                var masters = new DataTable();
+                foreach (string name in new[] { "InvoiceSeries", "TransactionUUID", "CurrencyCode", "CurrencyID", "Description", "ObjectCode", "InvoicePattern" })
+                {
+                    masters.Columns.Add(name, typeof(string));
+                }
+                masters.Columns.Add("InvoiceIssuedDate", typeof(DateTime));
+                foreach (string name in new[] { "ExchangeRate", "CustomerDiscountAmount", "OriginalAmount", "VATConvertedAmount", "VATRefAmount", "ConvertedAmount" })
+                {
+                    masters.Columns.Add(name, typeof(decimal));
+                }
+                // The total with tax is left 0: its amount in words (EZInstance.NumToWordVN) stops on hidden strings.
+                DataRow master = masters.Rows.Add("C26TAA", "T1", "VND", "VND", "", "KH001", "USD", new DateTime(2026, 1, 20), 1m, 0m, 100m, 10m, 0m, 0m);
+                var lines = new DataTable();
+                foreach (string name in new[] { "InventoryID", "Description", "UnitID", "BatchID" })
+                {
+                    lines.Columns.Add(name, typeof(string));
+                }
+                foreach (string name in new[] { "VATRate", "Amount", "DisRefAmount", "VATAmount", "VATRefAmount", "Quantity", "OriginalQuantity", "UnitPrice" })
+                {
+                    lines.Columns.Add(name, typeof(decimal));
+                }
+                lines.Columns.Add("ExpiryDate", typeof(DateTime));
+                lines.Rows.Add("VT001", "Item 1", "PCS", "", 10m, 100m, 0m, 10m, 0m, 2m, 2m, 50m, DBNull.Value);
+
+                var invoice = new ViettelInvoice(lib, master, lines);
+
+                Assert.Equal(110m, invoice.itemInfo[0].itemTotalAmountWithTax);
+            }
+            finally
+            {
+                mode.SetValue(null, tokenOrHsm);
+            }
+        }
+
         // FormCTBHEditor's VND dialog: Calc spreads the new local total over the lines and takes it as the
         // current total, so a second press finds nothing left to spread.
         [Fact]
