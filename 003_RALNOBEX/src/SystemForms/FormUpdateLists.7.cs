@@ -15,7 +15,14 @@ namespace RALNOBEX.SystemForms
     {
         bool ImportWorkbook2()
         {
-            Application excelApp = new Application();
+            Application excelApp = null;
+            try
+            {
+                excelApp = new Application();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 System.Windows.Forms.MessageBox.Show(StringLookup.gp(-1796551282), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
@@ -173,13 +180,19 @@ namespace RALNOBEX.SystemForms
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 if (!string.IsNullOrEmpty(value1.ToString()))
                 {
                     System.Windows.Forms.MessageBox.Show(StringLookup.gp(-1796552455) + rowIndex + StringLookup.gp(-1796556835) + values.GetValue(1, 1).ToString() + StringLookup.gp(-1796297751), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-                    return false;
                 }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.Message, EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                }
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+                return false;
             }
             excelApp.Workbooks.Close();
             excelApp.Quit();
