@@ -13,13 +13,19 @@ namespace RALNOBEX.SystemForms
         #region "Excel"
         /// <summary>
         /// Reads the workbook named in ColumnText5 from its first sheet and sends the rows to
-        /// vsp_InsertOrUpdatePatterns in batches. It returns false only after showing a row error.
-        /// A failure before any row's values are set shows no message and goes on to close Excel
-        /// and return true.
+        /// vsp_InsertOrUpdatePatterns in batches. Any failure shows a message, closes Excel and
+        /// returns false.
         /// </summary>
         private bool ImportFirstWorkbook()
         {
-            Microsoft.Office.Interop.Excel.Application xlObject = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application xlObject = null;
+            try
+            {
+                xlObject = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (xlObject == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -96,8 +102,9 @@ namespace RALNOBEX.SystemForms
                     lsFldRouteCode = (xlArray.GetValue(1, 1) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 1).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 1).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE); 
                     // Column 2 is the only date column here. Convert.ToDateTime reads it with the
                     // current culture, and text it cannot read throws into the row error. The
-                    // value is written back as that culture's short date.
-                    lsFldHeadShop = ((xlArray.GetValue(1, 2) != null && !string.IsNullOrEmpty(xlArray.GetValue(1, 2).ToString().Trim())) ? C__Sign.ccAPOSTRAPHE + Convert.ToDateTime(xlArray.GetValue(1, 2).ToString()).ToShortDateString() + C__Sign.ccAPOSTRAPHE : C__Sign.ccEMPTY_VALUE);
+                    // value is written back as yyyyMMdd, which SQL Server reads the same under any
+                    // date setting.
+                    lsFldHeadShop = ((xlArray.GetValue(1, 2) != null && !string.IsNullOrEmpty(xlArray.GetValue(1, 2).ToString().Trim())) ? C__Sign.ccAPOSTRAPHE + Convert.ToDateTime(xlArray.GetValue(1, 2).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + C__Sign.ccAPOSTRAPHE : C__Sign.ccEMPTY_VALUE);
                     lsFldTransferShop = (xlArray.GetValue(1, 3) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 3).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 3).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE);
                     lsFldFinalShop = (xlArray.GetValue(1, 4) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 4).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 4).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE);
                     lsFldFromToDate = (xlArray.GetValue(1, 5) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 5).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 5).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE);
@@ -162,7 +169,7 @@ namespace RALNOBEX.SystemForms
                     #endregion
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Once a row has passed the stop check, lsFldRouteCode is never empty, so any
                 // later failure shows the message. liRowIndex is then the row last read, even when
@@ -170,8 +177,14 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(lsFldRouteCode.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                xlObject.Workbooks.Close();
+                xlObject.Quit();
+                return false;
             }
             xlObject.Workbooks.Close();
             xlObject.Quit();
@@ -231,7 +244,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool ImportSecondWorkbook()
         {
-            Microsoft.Office.Interop.Excel.Application xlObject = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application xlObject = null;
+            try
+            {
+                xlObject = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (xlObject == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -294,7 +314,7 @@ namespace RALNOBEX.SystemForms
                     #region "Initialize Values"
                     // Column 1 is both the stop column and a date. A value Convert.ToDateTime
                     // cannot read throws into the row error.
-                    lsFldTransferDate = (((xlArray.GetValue(1, 1) != null && !string.IsNullOrEmpty(xlArray.GetValue(1, 1).ToString().Trim())) ? C__Sign.ccAPOSTRAPHE + Convert.ToDateTime(xlArray.GetValue(1, 1).ToString()).ToShortDateString() + C__Sign.ccAPOSTRAPHE : C__Sign.ccEMPTY_VALUE));
+                    lsFldTransferDate = (((xlArray.GetValue(1, 1) != null && !string.IsNullOrEmpty(xlArray.GetValue(1, 1).ToString().Trim())) ? C__Sign.ccAPOSTRAPHE + Convert.ToDateTime(xlArray.GetValue(1, 1).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + C__Sign.ccAPOSTRAPHE : C__Sign.ccEMPTY_VALUE));
                     lsFldTransferOrderNumber = (xlArray.GetValue(1, 2) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 2).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 2).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE);
                     lsFldHeadShop = (xlArray.GetValue(1, 3) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 3).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 3).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE);
                     lsFldTransferShop = (xlArray.GetValue(1, 4) == null || string.IsNullOrEmpty(xlArray.GetValue(1, 4).ToString().Trim()) ? C__Sign.ccEMPTY_VALUE : C__Sign.ccAPOSTRAPHE + xlArray.GetValue(1, 4).ToString().Trim().Replace(C__Sign.ccAPOSTRAPHE, C__Sign.ccAPOSTRAPHE_STRING) + C__Sign.ccAPOSTRAPHE);
@@ -350,17 +370,23 @@ namespace RALNOBEX.SystemForms
                     #endregion
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // This follows the same rule as the first import: a failure before any row's
-                // values are set shows no message.
+                // values are set shows the error text without a row number.
                 if (!string.IsNullOrEmpty(lsFldTransferDate.ToString()))
                 {
                     // Besides the row number, the message shows the raw column 1 value of the row
                     // last read.
                     MessageBox.Show(EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccAPOSTRAPHE_STRING + EZInstance.GetTextString(231) + C__Sign.ccSPACE + xlArray.GetValue(1, 1).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
                 }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                xlObject.Workbooks.Close();
+                xlObject.Quit();
+                return false;
             }
 
             xlObject.Workbooks.Close();
