@@ -23,7 +23,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool ImportUpdateFile()
         {
-            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application app = null;
+            try
+            {
+                app = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
 
             if (app == null)
             {
@@ -223,7 +230,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private bool ImportListFile()
         {
-            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application app = null;
+            try
+            {
+                app = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
 
             if (app == null)
             {
