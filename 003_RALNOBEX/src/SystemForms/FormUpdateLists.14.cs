@@ -55,7 +55,14 @@ namespace RALNOBEX.SystemForms
             string strCreatedDate = "'" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
             //Se crear la referencia a la clase donde se va a procesar el archivo Excel
-            Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application oXL = null;
+            try
+            {
+                oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
 
             //Se valida que se haya creado la instancia
             if (oXL == null)
@@ -288,7 +295,14 @@ namespace RALNOBEX.SystemForms
             string strPrice = "";
 
 
-            Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application oXL = null;
+            try
+            {
+                oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             string errorMessages = string.Empty;
             string strCreatedDate = "'" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
