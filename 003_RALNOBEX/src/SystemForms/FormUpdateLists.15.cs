@@ -12,7 +12,14 @@ namespace RALNOBEX.SystemForms
     {
         private bool ImportWorkbookRows()
         {
-            Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
+            try
+            {
+                excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 MessageBox.Show("Excel is not installed, hence Excel import is not available.", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -137,10 +144,10 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(xLabel.ToString()))
                 {
                     MessageBox.Show("Import Lists is not well structured at Row: " + xRowAdder.ToString() + ".\nPlease ensure it meets the required standard.", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    excelWorkbook.Close();
-                    excelApp.Quit();
-                    return false;
                 }
+                excelWorkbook.Close();
+                excelApp.Quit();
+                return false;
             }
 
             excelWorkbook.Close();
@@ -334,7 +341,14 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportSecondWorkbookRows()
         {
-            Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
+            try
+            {
+                excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -459,10 +473,10 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(xLabel.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + "\nPlease ensure it meets the required standard.", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    excelWorkbook.Close();
-                    excelApp.Quit();
-                    return false;
                 }
+                excelWorkbook.Close();
+                excelApp.Quit();
+                return false;
             }
 
             excelWorkbook.Close();
