@@ -68,7 +68,14 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportPrimaryWorkbook2()
         {
-            Excel.Application excelApp = new Excel.Application();
+            Excel.Application excelApp = null;
+            try
+            {
+                excelApp = new Excel.Application();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -203,7 +210,14 @@ namespace RALNOBEX.SystemForms
 
         private bool ImportSecondaryWorkbook2()
         {
-            Excel.Application excelApp = new Excel.Application();
+            Excel.Application excelApp = null;
+            try
+            {
+                excelApp = new Excel.Application();
+            }
+            catch
+            {
+            }
             if (excelApp == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
