@@ -27,8 +27,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         bool vwt()
         {
-            Microsoft.Office.Interop.Excel.Application _xlExcel =
-             new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application _xlExcel = null;
+            try
+            {
+                _xlExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (_xlExcel == null)
             {
                 MessageBox.Show(d.dv(-2038310932), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -263,8 +269,14 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         bool vwu()
         {
-            Microsoft.Office.Interop.Excel.Application _xlExcel =
-             new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application _xlExcel = null;
+            try
+            {
+                _xlExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (_xlExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
