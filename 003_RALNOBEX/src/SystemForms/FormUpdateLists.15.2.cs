@@ -12,7 +12,14 @@ namespace RALNOBEX.SystemForms
         // 导入Excel列表数据
         private bool UpdateLists()
         {
-            Microsoft.Office.Interop.Excel.Application appExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application appExcel = null;
+            try
+            {
+                appExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (appExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -153,7 +160,14 @@ namespace RALNOBEX.SystemForms
         // 导入Excel专用列表数据
         private bool UpdateSpecLists()
         {
-            Microsoft.Office.Interop.Excel.Application appExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            Microsoft.Office.Interop.Excel.Application appExcel = null;
+            try
+            {
+                appExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+            }
+            catch
+            {
+            }
             if (appExcel == null)
             {
                 MessageBox.Show(EZInstance.GetTextString(229), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
