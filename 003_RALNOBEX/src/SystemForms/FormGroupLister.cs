@@ -334,8 +334,8 @@ namespace RALNOBEX.SystemForms
 				return false;
 			}
             // Modified groups are never deletable, and system groups are protected only when
-            // UserType is 1. The check reads the current row, not the selection, so with several
-            // rows selected only the current one is tested.
+            // UserType is 1. The check reads the current row; with several rows selected, the
+            // loop below skips each protected one.
             if ((bool)this.LocalCurrentRow[@"IsModified"] || (EZInstance.UserType == 1 && (bool)this.LocalCurrentRow[@"IsSystemGroup"]))
             {
                 MessageBox.Show(EZInstance.GetTextString(197), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -345,14 +345,16 @@ namespace RALNOBEX.SystemForms
 			{
 				return false;
 			}
-			// With rows selected, each one is deleted in the database and removed from the table
-			// only when that delete succeeds. Otherwise only the current row is deleted.
+			// With rows selected, each unprotected one is deleted in the database and removed from
+			// the table only when that delete succeeds. Otherwise only the current row is deleted.
 			if(this.LocalGridBrowser.SelectedRows.Count>0)
 			{
 				DataRow currrRow;
 				foreach(DataGridViewRow GridCurrentRow in this.LocalGridBrowser.SelectedRows)
 				{
 					currrRow= ((DataRowView)GridCurrentRow.DataBoundItem).Row;
+					if((bool)currrRow[@"IsModified"] || (EZInstance.UserType == 1 && (bool)currrRow[@"IsSystemGroup"]))
+						continue;
 					if(NorvaVel.NorvaVel.Delete(LocalTableName,currrRow[LocalKeyField]))
 					{
 						this.LocalTable.Rows.Remove(currrRow);
@@ -389,7 +391,7 @@ namespace RALNOBEX.SystemForms
 			{
 				// Single quotes in the searched text are doubled so a value such as O'Brien stays
 				// inside the filter literal. The field name is inserted as given.
-				DataView objView = new DataView((DataTable)bindingSource.DataSource,ps_FieldName + @"='" + ps_SearchedText.ToString().Replace(@"'",@"''") + @"'",string.Empty,DataViewRowState.OriginalRows);
+				DataView objView = new DataView(this.LocalTable,ps_FieldName + @"='" + ps_SearchedText.ToString().Replace(@"'",@"''") + @"'",string.Empty,DataViewRowState.OriginalRows);
 
 				if(objView.Count > 0)
 				{
