@@ -760,10 +760,9 @@ namespace RALNOBEX.SystemForms
                         return false;
                     }
 
-                    // Only the first row is read, and an empty table makes Rows[0] throw outside
-                    // the try. A file from another branch is refused, and the four extracted files
-                    // are deleted.
-                    if (dt.Rows[0][StringTable.gp(-1796400651)].ToString() != EZInstance.Subsidiary)
+                    // Only the first row is read. An empty file or a file from another branch is
+                    // refused, and the four extracted files are deleted.
+                    if (dt.Rows.Count == 0 || dt.Rows[0][StringTable.gp(-1796400651)].ToString() != EZInstance.Subsidiary)
                     {
                         MessageBox.Show(EZInstance.GetTextString(219), EZInstance.SoftwareName, MessageBoxButtons.OK,
                             MessageBoxIcon.Hand);
@@ -847,10 +846,8 @@ namespace RALNOBEX.SystemForms
 
         private void btnAccept_Click(object sender, EventArgs e)
         {
-            // The form closes whether or not Accept returned true.
+            // The form closes only when Accept returned true.
             if (Accept()) this.Close();
-
-            this.Close();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
