@@ -327,6 +327,10 @@ namespace RALNOBEX.SystemForms
                     MessageBox.Show(EZInstance.GetTextString(230) + Environment.NewLine + k.ToString() + "; " + EZInstance.GetTextString(244)
                         + Environment.NewLine + takenExcelValue.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
+                else
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
             }
 
             ((_Application)xlApp).Workbooks.Close();
@@ -494,6 +498,10 @@ namespace RALNOBEX.SystemForms
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + Environment.NewLine + k.ToString() + "; " + EZInstance.GetTextString(246)
                         + Environment.NewLine + takenExcelInvoiceTo.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
 
