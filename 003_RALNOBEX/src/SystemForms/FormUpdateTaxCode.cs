@@ -186,6 +186,10 @@ namespace RALNOBEX.SystemForms
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " " + row.ToString() + ". "+ EZInstance.GetTextString(244) + " " + _custCode.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
+                else
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
             }
             _excelApp.Workbooks.Close();
             _excelApp.Quit();
@@ -359,6 +363,10 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(_refNum.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + " " + row.ToString() + ". " + EZInstance.GetTextString(246) + " " + _branchCode.ToString() + ".", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             _excelApp.Workbooks.Close();
