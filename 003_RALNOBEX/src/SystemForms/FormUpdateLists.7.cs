@@ -184,7 +184,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(value1.ToString()))
                 {
-                    System.Windows.Forms.MessageBox.Show(StringLookup.gp(-1796552455) + rowIndex + StringLookup.gp(-1796556835) + values.GetValue(1, 1).ToString() + StringLookup.gp(-1796297751), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                    System.Windows.Forms.MessageBox.Show(StringLookup.gp(-1796552455) + rowIndex + StringLookup.gp(-1796556835) + Convert.ToString(values.GetValue(1, 1)) + StringLookup.gp(-1796297751), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 }
                 else
                 {
