@@ -378,7 +378,7 @@ namespace RALNOBEX.SystemForms
                 {
                     // Besides the row number, the message shows the raw column 1 value of the row
                     // last read.
-                    MessageBox.Show(EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccAPOSTRAPHE_STRING + EZInstance.GetTextString(231) + C__Sign.ccSPACE + xlArray.GetValue(1, 1).ToString() + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + C__Sign.ccSPACE + (liRowIndex).ToString() + C__Sign.ccAPOSTRAPHE_STRING + EZInstance.GetTextString(231) + C__Sign.ccSPACE + Convert.ToString(xlArray.GetValue(1, 1)) + C__Sign.ccALERT_EXCEL_ROW_WITH_CELL, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
