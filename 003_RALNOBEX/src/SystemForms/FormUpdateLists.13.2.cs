@@ -344,9 +344,12 @@ namespace RALNOBEX.SystemForms
                 if (!String.IsNullOrEmpty(value1.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-                    return false;
                 }
+
+                excelApp.Workbooks.Close();
+                excelApp.Quit();
+
+                return false;
             }
 
             excelApp.Workbooks.Close();
