@@ -365,10 +365,10 @@ namespace RALNOBEX.SystemForms
 			{
                 // If the failure happens before any row is read, detail1 is still empty and the
                 // message names no row.
+                oXL.Workbooks.Close();
+                oXL.Quit();
                 if (!string.IsNullOrEmpty(detail1.ToString()))
                 {
-                    oXL.Workbooks.Close();
-                    oXL.Quit();
                     Thread.CurrentThread.CurrentCulture = oldInfo;
                     // startRow is the sheet row being read when the failure happened, and it is
                     // shown to the user.
@@ -376,8 +376,6 @@ namespace RALNOBEX.SystemForms
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
-                oXL.Workbooks.Close();
-                oXL.Quit();
                 Thread.CurrentThread.CurrentCulture = oldInfo;
                 MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName
                                               , MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -518,17 +516,15 @@ namespace RALNOBEX.SystemForms
 			}
 			catch
 			{
+                oXL.Workbooks.Close();
+                oXL.Quit();
                 if (!string.IsNullOrEmpty(detail1.ToString()))
                 {
-                    oXL.Workbooks.Close();
-                    oXL.Quit();
                     Thread.CurrentThread.CurrentCulture = oldInfo;
                     MessageBox.Show(EZInstance.GetTextString(230) + "   " + startRow.ToString(), EZInstance.SoftwareName
                                                   , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
                 }
-                oXL.Workbooks.Close();
-                oXL.Quit();
                 Thread.CurrentThread.CurrentCulture = oldInfo;
                 MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName
                                               , MessageBoxButtons.OK, MessageBoxIcon.Information);

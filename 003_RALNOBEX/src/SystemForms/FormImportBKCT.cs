@@ -270,17 +270,14 @@ namespace RALNOBEX.SystemForms
 			}
 			catch
 			{
-				if (!string.IsNullOrEmpty(str3.ToString()))
-				{
-					app.Workbooks.Close();
-					app.Quit();
-					Thread.CurrentThread.CurrentCulture = current;
-					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					return false;
-				}
 				app.Workbooks.Close();
 				app.Quit();
 				Thread.CurrentThread.CurrentCulture = current;
+				if (!string.IsNullOrEmpty(str3.ToString()))
+				{
+					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					return false;
+				}
 				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}
@@ -384,17 +381,14 @@ namespace RALNOBEX.SystemForms
 			}
 			catch
 			{
-				if (!string.IsNullOrEmpty(str.ToString()))
-				{
-					app.Workbooks.Close();
-					app.Quit();
-					Thread.CurrentThread.CurrentCulture = current;
-					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					return false;
-				}
 				app.Workbooks.Close();
 				app.Quit();
 				Thread.CurrentThread.CurrentCulture = current;
+				if (!string.IsNullOrEmpty(str.ToString()))
+				{
+					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					return false;
+				}
 				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}

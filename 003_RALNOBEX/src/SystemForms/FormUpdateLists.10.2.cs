@@ -317,9 +317,6 @@ namespace RALNOBEX.SystemForms
                         EZInstance.SoftwareName,
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
-                    app.Workbooks.Close();
-                    app.Quit();
-                    return false;
                 }
                 app.Workbooks.Close();
                 app.Quit();

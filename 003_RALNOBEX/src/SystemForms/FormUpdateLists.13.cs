@@ -178,12 +178,11 @@ namespace RALNOBEX.SystemForms
                     MessageBox.Show(EZInstance.GetTextString(230) + ": " + index_row + "_" + EZInstance.GetTextString(231) + ": " + cell_values.GetValue(1, 1) + StringTable.gp(-1796297751),
                         EZInstance.SoftwareName,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // Excel is closed on both exits so the interop process is ended.
-                    app.Workbooks.Close();
-                    app.Quit();
-                    return false;
                 }
-                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 app.Workbooks.Close();
                 app.Quit();
                 return false;
@@ -331,11 +330,11 @@ namespace RALNOBEX.SystemForms
                     MessageBox.Show(EZInstance.GetTextString(230) + ": " + index_row + "_" + EZInstance.GetTextString(231) + ": " + cell_values.GetValue(1, 1) + StringTable.gp(-1796297751),
                         EZInstance.SoftwareName,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    app.Workbooks.Close();
-                    app.Quit();
-                    return false;
                 }
-                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 app.Workbooks.Close();
                 app.Quit();
                 return false;

@@ -212,13 +212,13 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strPriceListDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) /*"Error al leer la linea = "*/ + " [" + positionRow.ToString() + "] " + EZInstance.GetTextString(231) + " [" + myValuesList.GetValue(1, 1).ToString() + "]. ¡Favor revisar!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    oXL.Workbooks.Close();
-                    oXL.Quit();
-                    return false;
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 oXL.Workbooks.Close();
                 oXL.Quit();
-                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
@@ -416,13 +416,13 @@ namespace RALNOBEX.SystemForms
                 if (!string.IsNullOrEmpty(strPriceListDate.ToString()))
                 {
                     MessageBox.Show(EZInstance.GetTextString(230) /*"Error al leer la linea = "*/ + " [" + positionRow.ToString() + "]. ¡Favor revisar!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    oXL.Workbooks.Close();
-                    oXL.Quit();
-                    return false;
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 oXL.Workbooks.Close();
                 oXL.Quit();
-                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 

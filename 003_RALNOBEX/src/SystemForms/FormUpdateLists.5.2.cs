@@ -329,9 +329,6 @@ namespace RALNOBEX.SystemForms
                     // Reports the failing row with columns B and C of that row. If either cell is
                     // empty, GetValue returns null, which is shown as empty text.
                     MessageBox.Show(EZInstance.GetTextString(GlobalResource.ImportDataFailure) + "：" + GlobalResource.Lines + m.ToString() + GlobalResource.Row + EZInstance.GetTextString(GlobalResource.MatchName) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 2)) + GlobalResource.QuotationMarks + EZInstance.GetTextString(GlobalResource.MatchEnglish) + GlobalResource.Colon + Convert.ToString(MyArray.GetValue(1, 3)) + GlobalResource.QuotationMarks, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
-                    myxls.Workbooks.Close();
-                    myxls.Quit();
-                    return false;
                 }
                 myxls.Workbooks.Close();
                 myxls.Quit();

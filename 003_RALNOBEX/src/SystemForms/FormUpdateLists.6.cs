@@ -142,11 +142,11 @@ namespace RALNOBEX.SystemForms
                     strMessage += EZInstance.GetTextString(234) + StringLookup.Get(-1796285374) + Convert.ToString(myvalues.GetValue(1, 1));
                     strMessage += StringLookup.Get(-1796562853) + Convert.ToString(myvalues.GetValue(1, 3)) + StringLookup.Get(-1796297751);
                     MessageBox.Show(strMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    xlApp.Workbooks.Close();
-                    xlApp.Quit();
-                    return false;
                 }
-                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 xlApp.Workbooks.Close();
                 xlApp.Quit();
                 return false;
@@ -259,11 +259,11 @@ namespace RALNOBEX.SystemForms
                     string strMessage = EZInstance.GetTextString(230) + StringLookup.Get(-1796285374) + iRowIndex.ToString() + StringLookup.Get(-1796541880);
                     strMessage += EZInstance.GetTextString(231) + StringLookup.Get(-1796285374) + Convert.ToString(myvalues.GetValue(1, 1)) + StringLookup.Get(-1796297751);
                     MessageBox.Show(strMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    xlApp.Workbooks.Close();
-                    xlApp.Quit();
-                    return false;
                 }
-                MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                {
+                    MessageBox.Show(ex.Message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 xlApp.Workbooks.Close();
                 xlApp.Quit();
                 return false;

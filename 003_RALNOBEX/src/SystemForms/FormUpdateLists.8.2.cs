@@ -169,11 +169,11 @@ namespace RALNOBEX.SystemForms
                     // The row shown is the one being read when the error was thrown, counted from
                     // the sheet's own row numbers.
                     MessageBox.Show(EZInstance.GetTextString(230) + "\r\r" + " Baris : " + iRowNumber.ToString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    xlApp.Workbooks.Close();
-                    xlApp.Quit();
-                    return false;
                 }
-                MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                else
+                {
+                    MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
                 xlApp.Workbooks.Close();
                 xlApp.Quit();
                 return false;

@@ -197,11 +197,6 @@ namespace RALNOBEX.SystemForms
                     // RowCount is the sheet row being processed when the exception was thrown.
                     // When a batch submit fails, this is the last row of that batch.
                     MessageBox.Show(EZInstance.GetTextString(0x00E6) + RowCount.ToString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                    excel.Workbooks.Close();
-                    excel.Quit();
-
-                    return false;
                 }
 
                 excel.Workbooks.Close();
@@ -576,11 +571,6 @@ namespace RALNOBEX.SystemForms
                 {
                     // RowCount is the sheet row being processed when the failure happened.
                     MessageBox.Show(EZInstance.GetTextString(0x00E6) + RowCount.ToString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                    excel.Workbooks.Close();
-                    excel.Quit();
-
-                    return false;
                 }
 
                 excel.Workbooks.Close();
