@@ -5,7 +5,7 @@ using static RALNOBEX.Tests.ListEditorTests;
 namespace RALNOBEX.Tests
 {
     /// <summary>
-    /// The lists mended by the audit of issue 14, opened as FormMain's handlers open them: a row is saved through
+    /// The lists whose saves and deletes were mended, opened as FormMain's handlers open them: a row is saved through
     /// the editor the lister opens, read back through a new lister, and deleted through the lister.
     /// </summary>
     [Collection("Database")]

@@ -322,7 +322,7 @@ namespace RALNOBEX.Tests
             return lister;
         }
 
-        // Issue 14: a direct product rule added through FormDmPBTTSPEditor comes back in its lister, and
+        // A direct product rule added through FormDmPBTTSPEditor comes back in its lister, and
         // the lister deletes it.
         [Fact]
         public void DirectProductRuleIsSavedThroughItsEditorAndDeleted()
