@@ -1256,10 +1256,10 @@ namespace RALNOBEX
         /// them: between texts, between a date's texts, before a name, around a code.
         /// </summary>
         public const string gcbs_space = " ";
-        public const string gcbs_wz = " ";
+        public const string gcbs_dateSpace = " ";
         public const string gcbs_sptr = " : ";
-        public const string gcbs_nnTBnn = " ( ";
-        public const string gcbs_Space = " ) ";
+        public const string gcbs_openParen = " ( ";
+        public const string gcbs_closeParen = " ) ";
 
         /// <summary>
         /// The date pattern dates are typed and shown in (the one SetCurrentCulture sets).

@@ -401,9 +401,9 @@ namespace RALNOBEX.ReportForms
             EZInstance.StartWorkingDate = (DateTime)Text_NAME663.Value;
             EZInstance.EndWorkingDate = (DateTime)Text_NAME664.Value;
             // Stored so OnSendParameters can send it to the report as KMS9999.
-            DateTimeString = EZInstance.GetReportString(273) + EZInstance.gcbs_wz
-                + string.Format(PublicClass.PublicStatic.gcbs_date, Text_NAME663.Value) + EZInstance.gcbs_wz
-                 + EZInstance.GetReportString(1322) + EZInstance.gcbs_wz
+            DateTimeString = EZInstance.GetReportString(273) + EZInstance.gcbs_dateSpace
+                + string.Format(PublicClass.PublicStatic.gcbs_date, Text_NAME663.Value) + EZInstance.gcbs_dateSpace
+                 + EZInstance.GetReportString(1322) + EZInstance.gcbs_dateSpace
                 + string.Format(PublicClass.PublicStatic.gcbs_date, Text_NAME664.Value);
             //KTS01_Getでデータ表を取り出す
             NorvaVel.ReportDataAccess da = new NorvaVel.ReportDataAccess();
@@ -429,24 +429,24 @@ namespace RALNOBEX.ReportForms
                 // The header line joins the shown name, the NAME001 field of the lookup row, and
                 // the code.
                 StimulReport["KJS9999"] = EZInstance.GetReportString(323) + EZInstance.gcbs_sptr
-                    + EZInstance.MergeReportString(Text_NAME652.Value, Text_NAME658.GetFieldData("NAME001")) + EZInstance.gcbs_nnTBnn
-                    + Text_NAME658.Value + EZInstance.gcbs_Space;
+                    + EZInstance.MergeReportString(Text_NAME652.Value, Text_NAME658.GetFieldData("NAME001")) + EZInstance.gcbs_openParen
+                    + Text_NAME658.Value + EZInstance.gcbs_closeParen;
             }
             //得意先に報表バー情報パラメータ入力が必要
             if (!string.IsNullOrEmpty(Text_NAME659.Value.ToString()))
             {
                 // Same pattern for the customer, under the KJS9998 report variable.
                 StimulReport["KJS9998"] = EZInstance.GetReportString(1238) + EZInstance.gcbs_sptr
-                    + EZInstance.MergeReportString(Text_NAME655.Value, Text_NAME659.GetFieldData("NAME001")) + EZInstance.gcbs_nnTBnn
-                    + Text_NAME659.Value + EZInstance.gcbs_Space;
+                    + EZInstance.MergeReportString(Text_NAME655.Value, Text_NAME659.GetFieldData("NAME001")) + EZInstance.gcbs_openParen
+                    + Text_NAME659.Value + EZInstance.gcbs_closeParen;
             }
             //製品に報表バー情報パラメータ入力が必要
             if (!string.IsNullOrEmpty(Text_NAME657.Value.ToString()))
             {
                 // Same pattern for the product, under the KJS9997 report variable.
                 StimulReport["KJS9997"] = EZInstance.GetReportString(1397) + EZInstance.gcbs_sptr
-                    + EZInstance.MergeReportString(Text_NAME656.Value, Text_NAME657.GetFieldData("NAME001")) + EZInstance.gcbs_nnTBnn
-                    + Text_NAME657.Value + EZInstance.gcbs_Space;
+                    + EZInstance.MergeReportString(Text_NAME656.Value, Text_NAME657.GetFieldData("NAME001")) + EZInstance.gcbs_openParen
+                    + Text_NAME657.Value + EZInstance.gcbs_closeParen;
             }
         }
     }
