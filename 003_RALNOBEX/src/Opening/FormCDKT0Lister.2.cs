@@ -118,7 +118,7 @@ namespace RALNOBEX.Opening
 			{			
 				// At top level the second key is an empty string, boxed to object so it matches
 				// the same GetDataTable overload as the detail call.
-				LocalTable = objCDKT.GetDataTable(EZInstance.Subsidiary, (object)string.Empty);			
+				LocalTable = objCDKT.GetDataTable(EZInstance.Subsidiary, string.Empty);			
 			}
 			else 
 			{

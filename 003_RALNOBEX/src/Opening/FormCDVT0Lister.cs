@@ -146,7 +146,7 @@ namespace RALNOBEX.Opening
             // The empty string is cast to object so that both branches call the same GetDataTable
             // overload.
             if (LocalParentRow == null)
-                LocalTable = CDVTAccess.GetDataTable(EZInstance.Subsidiary, (object)string.Empty);
+                LocalTable = CDVTAccess.GetDataTable(EZInstance.Subsidiary, string.Empty);
             else
                 LocalTable = CDVTAccess.GetDataTable(EZInstance.Subsidiary, LocalParentRow["CD_C1SN"]);
             base.OnRefresh();
