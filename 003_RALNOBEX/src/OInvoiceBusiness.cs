@@ -394,8 +394,7 @@ namespace RALNOBEX
             NameValueCollection data = GetNameValueInvoice(hin);
             // "impInvoice" selects issuing a new invoice on the service.
             data["methodName"] = "impInvoice";
-            XmlDocument doc = WebPush(data);
-            return doc;
+            return WebPush(data);
         }
         /// <summary>
         /// Same payload as a new invoice but with the "adjustInvoiceInc" method. Any failure
@@ -407,8 +406,7 @@ namespace RALNOBEX
             {
                 NameValueCollection data = GetNameValueInvoice(hin);
                 data["methodName"] = "adjustInvoiceInc";
-                XmlDocument doc = WebPush(data);
-                return doc;
+                return WebPush(data);
             }
             catch (Exception)
             {
