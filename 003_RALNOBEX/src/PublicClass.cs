@@ -73,8 +73,7 @@ namespace RALNOBEX
             {
                 byte[] l_btPlainBytes = new byte[ps_String.Length];
                 l_btPlainBytes = System.Text.Encoding.UTF8.GetBytes(ps_String);
-                string l_sMIMEEncodedString = Convert.ToBase64String(l_btPlainBytes);
-                return l_sMIMEEncodedString;
+                return Convert.ToBase64String(l_btPlainBytes);
             }
             catch (System.Exception l_oException)
             {
@@ -91,8 +90,7 @@ namespace RALNOBEX
                 int l_iCharCount = l_oUtf8Decode.GetCharCount(l_oDecoder, 0, l_oDecoder.Length);
                 char[] l_cDecodeChar = new char[l_iCharCount];
                 l_oUtf8Decode.GetChars(l_oDecoder, 0, l_oDecoder.Length, l_cDecodeChar, 0);
-                string l_sDecodeString = new String(l_cDecodeChar);
-                return l_sDecodeString;
+                return new String(l_cDecodeChar);
             }
             catch (System.Exception l_oException)
             {
