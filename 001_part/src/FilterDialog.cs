@@ -32,7 +32,7 @@ public sealed class FilterDialog : BaseForm
 
   private DataGridView dataGridView;
   private DataGridViewColumn column;
-  private bool m_replace;
+  private bool m_confirmed;
   private DataTable table;
   /// <summary>
   /// Cached kind of the selected column: 0, 1 or 2 as classified by ColumnType(DataGridViewColumn);
@@ -226,7 +226,7 @@ public sealed class FilterDialog : BaseForm
     btnConvert.TabIndex = 12;
     btnConvert.Text = StringResolver.GetString(428560254);
     btnConvert.UseVisualStyleBackColor = true;
-    btnConvert.Click += new EventHandler(ReplaceClick);
+    btnConvert.Click += new EventHandler(AcceptClick);
 
     rbAll.AutoSize = true;
     rbAll.Checked = true;
@@ -314,12 +314,12 @@ public sealed class FilterDialog : BaseForm
 
   public bool GetConfirmed()
   {
-    return m_replace;
+    return m_confirmed;
   }
 
-  public void SetConfirmed(bool replace)
+  public void SetConfirmed(bool confirmed)
   {
-    m_replace = replace;
+    m_confirmed = confirmed;
   }
 
   /// <summary>
@@ -331,12 +331,12 @@ public sealed class FilterDialog : BaseForm
   {
     string query = string.Empty;
     bool empty = true;
-    if (!string.IsNullOrEmpty(Search()))
+    if (!string.IsNullOrEmpty(FirstValue()))
     {
       query += StringResolver.GetString(428560364);
       if (rbColumn.Checked)
       {
-        query = query + String.Format(StringResolver.GetString(428560356), column.DataPropertyName, Replacement(cmb, Search()));
+        query = query + String.Format(StringResolver.GetString(428560356), column.DataPropertyName, ComparisonText(cmb, FirstValue()));
       }
       else
       {
@@ -346,21 +346,21 @@ public sealed class FilterDialog : BaseForm
           // fit every column compared.
           if (ColumnType() == ColumnType(dataGridView.Columns[i]))
           {
-            query = query + (empty ? string.Empty : StringResolver.GetString(428560373)) + String.Format(StringResolver.GetString(428560356), dataGridView.Columns[i].DataPropertyName, Replacement(cmb, Search()));
+            query = query + (empty ? string.Empty : StringResolver.GetString(428560373)) + String.Format(StringResolver.GetString(428560356), dataGridView.Columns[i].DataPropertyName, ComparisonText(cmb, FirstValue()));
             empty = false;
           }
         }
       }
       query += StringResolver.GetString(428560398);
       // An empty second value drops the second condition, even when AND or OR is chosen.
-      if (!rbAll.Checked && !string.IsNullOrEmpty(Replaceste()))
+      if (!rbAll.Checked && !string.IsNullOrEmpty(SecondValue()))
       {
         query += (rbAnd.Checked ? StringResolver.GetString(428560402) : StringResolver.GetString(428560390));
         // Reset so the second column list starts with no leading separator.
         empty = true;
         if (rbColumn.Checked)
         {
-          query = query + String.Format(StringResolver.GetString(428560356), column.DataPropertyName, Replacement(cmbForReplace, Replaceste()));
+          query = query + String.Format(StringResolver.GetString(428560356), column.DataPropertyName, ComparisonText(cmbForReplace, SecondValue()));
         }
         else
         {
@@ -368,7 +368,7 @@ public sealed class FilterDialog : BaseForm
           {
             if (ColumnType() == ColumnType(dataGridView.Columns[i]))
             {
-              query = query + (empty ? string.Empty : StringResolver.GetString(428560373)) + String.Format(StringResolver.GetString(428560356), dataGridView.Columns[i].DataPropertyName, Replacement(cmbForReplace, Replaceste()));
+              query = query + (empty ? string.Empty : StringResolver.GetString(428560373)) + String.Format(StringResolver.GetString(428560356), dataGridView.Columns[i].DataPropertyName, ComparisonText(cmbForReplace, SecondValue()));
               empty = false;
             }
           }
@@ -384,7 +384,7 @@ public sealed class FilterDialog : BaseForm
   /// their own closing text. Every value has the same substring replaced before it goes into the
   /// expression.
   /// </summary>
-  private string Replacement(ComboBox logic, string value)
+  private string ComparisonText(ComboBox logic, string value)
   {
     if (logic.SelectedIndex == 0)
     {
@@ -497,7 +497,7 @@ public sealed class FilterDialog : BaseForm
     }
   }
 
-  private string Search()
+  private string FirstValue()
   {
     if (ColumnType() == 0)
     {
@@ -510,7 +510,7 @@ public sealed class FilterDialog : BaseForm
     return tbText.Text;
   }
 
-  private string Replaceste()
+  private string SecondValue()
   {
     if (ColumnType() == 0)
     {
@@ -566,7 +566,7 @@ public sealed class FilterDialog : BaseForm
     Close();
   }
 
-  void ReplaceClick(object sender, EventArgs e)
+  void AcceptClick(object sender, EventArgs e)
   {
     // The result flag is set before closing because the accept button sets no DialogResult.
     SetConfirmed(true);
