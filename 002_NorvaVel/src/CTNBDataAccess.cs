@@ -35,7 +35,7 @@ namespace NorvaVel
                 // The connection is closed only on success. On failure the exception is wrapped
                 // and rethrown.
                 NorvaVel.CloseConnection(o_Database);
-                return (object)parameters[3].Value;
+                return parameters[3].Value;
             }
             catch (System.Exception p_Err)
             {

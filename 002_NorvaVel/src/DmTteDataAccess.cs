@@ -17,7 +17,7 @@ namespace NorvaVel
 
 			//********************************
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			// The adapter fills this new DataSet with whatever result sets spd_GetList returns.
 			// When the procedure returns no rows, the DataSet still comes back with an empty table
 			// rather than null.
@@ -72,7 +72,7 @@ namespace NorvaVel
 			
 
 			SqlConnection l_con;
-			l_con =(SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
     		
 			SqlCommand l_cmd = new SqlCommand();
 			//******************************************

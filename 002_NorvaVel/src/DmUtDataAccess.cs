@@ -17,7 +17,7 @@ namespace NorvaVel
 
 			//********************************
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			DataSet l =new DataSet();
 			SqlDataAdapter l_adapter = new SqlDataAdapter();
 			SqlCommand l_cmd = new SqlCommand();
@@ -75,7 +75,7 @@ namespace NorvaVel
 			
 
 			SqlConnection l_con;
-			l_con =(SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
     		
 			SqlCommand l_cmd = new SqlCommand();
 			//******************************************

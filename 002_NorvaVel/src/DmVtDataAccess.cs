@@ -20,7 +20,7 @@ namespace NorvaVel
 
 			//********************************
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			DataSet l =new DataSet();
 			SqlDataAdapter l_adapter = new SqlDataAdapter();
 			SqlCommand l_cmd = new SqlCommand();
@@ -54,7 +54,7 @@ namespace NorvaVel
 			sqlParams=new SqlParameter[1];
 			sqlParams[0]=new SqlParameter("p_Code",ps_Code);
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			DataSet l =new DataSet();
 			SqlDataAdapter l_adapter = new SqlDataAdapter();
 			SqlCommand l_cmd = new SqlCommand();
@@ -85,7 +85,7 @@ namespace NorvaVel
 			sqlParams[0]=new SqlParameter("p_ParentCode",ps_ParentCode);
 			//*******************************
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			DataSet l =new DataSet();
 			SqlDataAdapter l_adapter = new SqlDataAdapter();
 			SqlCommand l_cmd = new SqlCommand();
@@ -190,7 +190,7 @@ namespace NorvaVel
 			
 
 			SqlConnection l_con;
-			l_con =(SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
     		
 			SqlCommand l_cmd = new SqlCommand();
 			//******************************************
@@ -303,7 +303,7 @@ namespace NorvaVel
 			
 			
 			SqlConnection l_con;
-			l_con =(SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
     		
 			SqlCommand l_cmd = new SqlCommand();
     

@@ -19,7 +19,7 @@ namespace NorvaVel
 		{
 			//********************************
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			DataSet l =new DataSet();
 			SqlDataAdapter l_adapter = new SqlDataAdapter();
 			SqlCommand l_cmd = new SqlCommand();
@@ -56,7 +56,7 @@ namespace NorvaVel
 			sqlParams[0]=new SqlParameter("p_YtName",ps_Code);
 			//********************************
 			SqlConnection l_con;
-			l_con = (SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			DataSet l =new DataSet();
 			SqlDataAdapter l_adapter = new SqlDataAdapter();
 			SqlCommand l_cmd = new SqlCommand();
@@ -118,7 +118,7 @@ namespace NorvaVel
 			sqlParams[19]=new SqlParameter("p_Ma_Loai3",row["Ma_Loai3"]);
 			
 			SqlConnection l_con;
-			l_con =(SqlConnection) NorvaVel.EZConnection;
+			l_con = NorvaVel.EZConnection;
 			SqlCommand l_cmd = new SqlCommand();
 			//******************************************
             
