@@ -222,8 +222,6 @@ namespace NorvaVel
             SqlConnection lpConn = NorvaVel.EZConnection;
             SqlCommand lpComm = new SqlCommand();
 
-            int li_Idvcs;
-
             try
             {
                 /* To call an StoreProcedure, specify its name for the Command text*/
@@ -241,8 +239,7 @@ namespace NorvaVel
                 // Output values are only filled in after ExecuteNonQuery returns, so this read
                 // must stay after the call. The cast needs the procedure to assign the output; a
                 // DBNull result makes the cast throw, and the catch below wraps that as well.
-                li_Idvcs = (int)lpParam[50].Value;
-                return li_Idvcs;
+                return (int)lpParam[50].Value;
             }
             catch (Exception hE)
             {

@@ -1143,8 +1143,7 @@ namespace NorvaVel
                 MemoryStream ms = new MemoryStream();
                 ms.Write(image, 0, image.Length);
                 ms.Position = 0;
-                Bitmap b = new Bitmap(ms);
-                return b;
+                return new Bitmap(ms);
             }
             catch (Exception loException)
             {
