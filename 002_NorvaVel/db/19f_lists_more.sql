@@ -1,4 +1,4 @@
--- NorvaVel database, MariaDB form: what the lists left over by the audit of issue 14 need.
+-- NorvaVel database, MariaDB form: the lookup views the allocation-rule editor's cost-account and project boxes need.
 -- Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 
