@@ -329,7 +329,7 @@ public sealed class ItemPickerForm : BaseForm
     /// Confirmation requires a database to be chosen. When none is chosen, an error is shown and
     /// the dialog result is left untouched.
     /// </summary>
-    private bool OPEN()
+    private bool TryAccept()
     {
         if ( string.IsNullOrEmpty( cboDatabase.Text ) )
         {
@@ -350,7 +350,7 @@ public sealed class ItemPickerForm : BaseForm
     private void btn_Save_Click( object sender, EventArgs e )
     {
 
-        if ( this.OPEN() )
+        if ( this.TryAccept() )
         {
             this.Close();
         }
@@ -364,7 +364,7 @@ public sealed class ItemPickerForm : BaseForm
         // as handled even when validation fails, so it never reaches the focused control.
         if ( keyData == ( System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Enter ) )
         {
-            if ( this.OPEN() )
+            if ( this.TryAccept() )
             {
                 this.Close();
             }
