@@ -51,11 +51,11 @@ namespace RALNOBEX.Invoices
 			return CurrencyCode;
 		}
 
-		private void SetCurrency(object e)
+		private void SetCurrency(object value)
 		{
-			if (!CurrencyCode.Equals(e) || CurrencyCode.ToString() != e.ToString())
+			if (!CurrencyCode.Equals(value) || CurrencyCode.ToString() != value.ToString())
 			{
-				CurrencyCode = e;
+				CurrencyCode = value;
 
 				// The default currency always uses rate 1 with the flag set.
 				if (CurrencyCode.ToString() == EZInstance.DefaultCurrency)
@@ -95,11 +95,11 @@ namespace RALNOBEX.Invoices
 			return ExchangeType;
 		}
 
-		private void SetExchangeFlag(bool e)
+		private void SetExchangeFlag(bool value)
 		{
-			if (ExchangeType != e)
+			if (ExchangeType != value)
 			{
-				ExchangeType = e;
+				ExchangeType = value;
 			}
 		}
 
@@ -108,18 +108,18 @@ namespace RALNOBEX.Invoices
 			return ExchangeRateOfBook;
 		}
 
-		private void SetExchangeRate(decimal e)
+		private void SetExchangeRate(decimal value)
 		{
-			if (ExchangeRateOfBook != e || e == 0)
+			if (ExchangeRateOfBook != value || value == 0)
 			{
 				// A zero rate becomes 1, so 1 / rate in GetBookRate and the amount divisions
 				// cannot divide by zero.
-				if (e == 0 || e.Equals(DBNull.Value))
+				if (value == 0 || value.Equals(DBNull.Value))
 				{
-					e = 1;
+					value = 1;
 				}
 
-				ExchangeRateOfBook = e;
+				ExchangeRateOfBook = value;
 			}
 		}
 

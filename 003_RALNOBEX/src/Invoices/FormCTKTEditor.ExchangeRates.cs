@@ -9,125 +9,124 @@ namespace RALNOBEX.Invoices
 {
 	public partial class FormCTKTEditor : FormEditor {
 
-        private DataTable BuildSummaryTable(DataTable e) {
+        private DataTable BuildSummaryTable(DataTable sourceTable) {
             // When the input has this column, a suffix is appended to some source column names.
             // Otherwise the plain names are read.
-            string m = e.Columns.Contains(StringResolver.gp(-1796316222))
+            string columnSuffix = sourceTable.Columns.Contains(StringResolver.gp(-1796316222))
             ? StringResolver.gp(-1796289148) : string.Empty;
 
-            DataTable @as = new DataTable();
-            DataColumn by = new DataColumn(StringResolver.gp(-1796316198), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796316210), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796317108), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796317119), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796331174), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796309179), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796327200), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796216060), typeof(string));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796316391), typeof(decimal));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796315293), typeof(decimal));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796317070), typeof(decimal));
-            @as.Columns.Add(by);
-            by = new DataColumn(StringResolver.gp(-1796292360), typeof(decimal));
-            @as.Columns.Add(by);
+            DataTable summaryTable = new DataTable();
+            DataColumn column = new DataColumn(StringResolver.gp(-1796316198), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796316210), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796317108), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796317119), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796331174), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796309179), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796327200), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796216060), typeof(string));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796316391), typeof(decimal));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796315293), typeof(decimal));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796317070), typeof(decimal));
+            summaryTable.Columns.Add(column);
+            column = new DataColumn(StringResolver.gp(-1796292360), typeof(decimal));
+            summaryTable.Columns.Add(column);
 
-            DataTable key = @as;
             // The eight text columns form the primary key, so Rows.Find can locate a summary row
             // and detail lines sharing all eight values merge into one row.
-            key.PrimaryKey = new DataColumn[] { @as.Columns[0], @as.Columns[1], @as.Columns[2],
-            @as.Columns[3], @as.Columns[4], @as.Columns[5], @as.Columns[6], @as.Columns[7] };
+            summaryTable.PrimaryKey = new DataColumn[] { summaryTable.Columns[0], summaryTable.Columns[1], summaryTable.Columns[2],
+            summaryTable.Columns[3], summaryTable.Columns[4], summaryTable.Columns[5], summaryTable.Columns[6], summaryTable.Columns[7] };
 
             // These start empty, and the two optional key parts keep that value when the input
             // lacks their columns, so the key always has eight values.
-            object @do, id, @if, @in, @is, ma, on, @or;
-            @do = string.Empty; id = string.Empty; @if = string.Empty; @in = string.Empty;
-            @is = string.Empty; ma = string.Empty;
-            on = string.Empty; @or = string.Empty;
-            DataRow @add;
+            object accountA1, accountA2, accountB1, accountB2, departmentCode, contractCode, categoryCode, productCode;
+            accountA1 = string.Empty; accountA2 = string.Empty; accountB1 = string.Empty; accountB2 = string.Empty;
+            departmentCode = string.Empty; contractCode = string.Empty;
+            categoryCode = string.Empty; productCode = string.Empty;
+            DataRow summaryRow;
             object[] col;
-            foreach (DataRow @and in e.Rows) {
-                @do = @and[StringResolver.gp(-1796316198) + m]; id = @and[StringResolver.gp(-1796316210) + m];
-                @if = @and[StringResolver.gp(-1796317108)]; @in = @and[StringResolver.gp(-1796317119)];
+            foreach (DataRow sourceRow in sourceTable.Rows) {
+                accountA1 = sourceRow[StringResolver.gp(-1796316198) + columnSuffix]; accountA2 = sourceRow[StringResolver.gp(-1796316210) + columnSuffix];
+                accountB1 = sourceRow[StringResolver.gp(-1796317108)]; accountB2 = sourceRow[StringResolver.gp(-1796317119)];
                 // A line is skipped if any of the first four key parts is empty. DBNull also
                 // counts as empty, since its ToString gives an empty string.
-                if (!string.IsNullOrEmpty(@do.ToString())
-                    && !string.IsNullOrEmpty(id.ToString())
-                    && !string.IsNullOrEmpty(@if.ToString())
-                    && !string.IsNullOrEmpty(@in.ToString())) {
-                    @is = @and[StringResolver.gp(-1796331174)].ToString(); ma = @and[StringResolver.gp(-1796309179)].ToString();
-                    if (e.Columns.Contains(StringResolver.gp(-1796327200)))
-                        on = @and[StringResolver.gp(-1796327200)].ToString();
-                    if (e.Columns.Contains(StringResolver.gp(-1796216060)))
-                        @or = @and[StringResolver.gp(-1796216060)].ToString();
+                if (!string.IsNullOrEmpty(accountA1.ToString())
+                    && !string.IsNullOrEmpty(accountA2.ToString())
+                    && !string.IsNullOrEmpty(accountB1.ToString())
+                    && !string.IsNullOrEmpty(accountB2.ToString())) {
+                    departmentCode = sourceRow[StringResolver.gp(-1796331174)].ToString(); contractCode = sourceRow[StringResolver.gp(-1796309179)].ToString();
+                    if (sourceTable.Columns.Contains(StringResolver.gp(-1796327200)))
+                        categoryCode = sourceRow[StringResolver.gp(-1796327200)].ToString();
+                    if (sourceTable.Columns.Contains(StringResolver.gp(-1796216060)))
+                        productCode = sourceRow[StringResolver.gp(-1796216060)].ToString();
 
-                    col = new object[] { @do, id, @if, @in, @is, ma, on, @or };
-                    @add = @as.Rows.Find(col);
-                    if (@add != null) {
+                    col = new object[] { accountA1, accountA2, accountB1, accountB2, departmentCode, contractCode, categoryCode, productCode };
+                    summaryRow = summaryTable.Rows.Find(col);
+                    if (summaryRow != null) {
                         // Each decimal column adds the line's base amount, plus one column, minus
                         // another. For example, an existing 100 with a line of 50 + 10 - 5 becomes
                         // 155. The casts require non-null decimal values in the source columns.
-                        @add[StringResolver.gp(-1796316391)] = (decimal)@add[StringResolver.gp(-1796316391)] + (decimal)@and[StringResolver.gp(-1796316391) + m] + (decimal)@and[StringResolver.gp(-1796316169)] - (decimal)@and[StringResolver.gp(-1796316181)];
-                        @add[StringResolver.gp(-1796315293)] = (decimal)@add[StringResolver.gp(-1796315293)] + (decimal)@and[StringResolver.gp(-1796315293) + m] + (decimal)@and[StringResolver.gp(-1796316274)] - (decimal)@and[StringResolver.gp(-1796292469)];
+                        summaryRow[StringResolver.gp(-1796316391)] = (decimal)summaryRow[StringResolver.gp(-1796316391)] + (decimal)sourceRow[StringResolver.gp(-1796316391) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316169)] - (decimal)sourceRow[StringResolver.gp(-1796316181)];
+                        summaryRow[StringResolver.gp(-1796315293)] = (decimal)summaryRow[StringResolver.gp(-1796315293)] + (decimal)sourceRow[StringResolver.gp(-1796315293) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316274)] - (decimal)sourceRow[StringResolver.gp(-1796292469)];
                         // The deduction applies only when the input carries that column. Otherwise
                         // it subtracts 0.
-                        @add[StringResolver.gp(-1796317070)] = (decimal)@add[StringResolver.gp(-1796317070)] + (decimal)@and[StringResolver.gp(-1796317070)]
-                            - (e.Columns.Contains(StringResolver.gp(-1796317082)) ? (decimal)@and[StringResolver.gp(-1796317082)] : 0);
-                        @add[StringResolver.gp(-1796292360)] = (decimal)@add[StringResolver.gp(-1796292360)] + (decimal)@and[StringResolver.gp(-1796292360)]
-                            - (e.Columns.Contains(StringResolver.gp(-1796292373)) ? (decimal)@and[StringResolver.gp(-1796292373)] : 0);
+                        summaryRow[StringResolver.gp(-1796317070)] = (decimal)summaryRow[StringResolver.gp(-1796317070)] + (decimal)sourceRow[StringResolver.gp(-1796317070)]
+                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796317082)) ? (decimal)sourceRow[StringResolver.gp(-1796317082)] : 0);
+                        summaryRow[StringResolver.gp(-1796292360)] = (decimal)summaryRow[StringResolver.gp(-1796292360)] + (decimal)sourceRow[StringResolver.gp(-1796292360)]
+                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796292373)) ? (decimal)sourceRow[StringResolver.gp(-1796292373)] : 0);
                     }
 
                     else {
                         // The first line for a key seeds the row with the same formulas, without a
                         // prior amount.
-                        @add = @as.NewRow();
-                        @add[StringResolver.gp(-1796316198)] = @do; @add[StringResolver.gp(-1796316210)] = id;
-                        @add[StringResolver.gp(-1796317108)] = @if; @add[StringResolver.gp(-1796317119)] = @in;
-                        @add[StringResolver.gp(-1796331174)] = @is; @add[StringResolver.gp(-1796309179)] = ma;
-                        @add[StringResolver.gp(-1796327200)] = on; @add[StringResolver.gp(-1796216060)] = @or;
-                        @add[StringResolver.gp(-1796316391)] = (decimal)@and[StringResolver.gp(-1796316391) + m] + (decimal)@and[StringResolver.gp(-1796316169)] - (decimal)@and[StringResolver.gp(-1796316181)];
-                        @add[StringResolver.gp(-1796315293)] = (decimal)@and[StringResolver.gp(-1796315293) + m] + (decimal)@and[StringResolver.gp(-1796316274)] - (decimal)@and[StringResolver.gp(-1796292469)];
-                        @add[StringResolver.gp(-1796317070)] = (decimal)@and[StringResolver.gp(-1796317070)]
-                            - (e.Columns.Contains(StringResolver.gp(-1796317082)) ? (decimal)@and[StringResolver.gp(-1796317082)] : 0);
-                        @add[StringResolver.gp(-1796292360)] = (decimal)@and[StringResolver.gp(-1796292360)]
-                            - (e.Columns.Contains(StringResolver.gp(-1796292373)) ? (decimal)@and[StringResolver.gp(-1796292373)] : 0);
-                        @as.Rows.Add(@add);
+                        summaryRow = summaryTable.NewRow();
+                        summaryRow[StringResolver.gp(-1796316198)] = accountA1; summaryRow[StringResolver.gp(-1796316210)] = accountA2;
+                        summaryRow[StringResolver.gp(-1796317108)] = accountB1; summaryRow[StringResolver.gp(-1796317119)] = accountB2;
+                        summaryRow[StringResolver.gp(-1796331174)] = departmentCode; summaryRow[StringResolver.gp(-1796309179)] = contractCode;
+                        summaryRow[StringResolver.gp(-1796327200)] = categoryCode; summaryRow[StringResolver.gp(-1796216060)] = productCode;
+                        summaryRow[StringResolver.gp(-1796316391)] = (decimal)sourceRow[StringResolver.gp(-1796316391) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316169)] - (decimal)sourceRow[StringResolver.gp(-1796316181)];
+                        summaryRow[StringResolver.gp(-1796315293)] = (decimal)sourceRow[StringResolver.gp(-1796315293) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316274)] - (decimal)sourceRow[StringResolver.gp(-1796292469)];
+                        summaryRow[StringResolver.gp(-1796317070)] = (decimal)sourceRow[StringResolver.gp(-1796317070)]
+                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796317082)) ? (decimal)sourceRow[StringResolver.gp(-1796317082)] : 0);
+                        summaryRow[StringResolver.gp(-1796292360)] = (decimal)sourceRow[StringResolver.gp(-1796292360)]
+                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796292373)) ? (decimal)sourceRow[StringResolver.gp(-1796292373)] : 0);
+                        summaryTable.Rows.Add(summaryRow);
                     }
                 }
             }
-            return @as;
+            return summaryTable;
         }
 
         private DataTable GetRateTable() {
-            return detailTable;
+            return exchangeRateTable;
         }
 
-        private void SetRateTable(DataTable e) {
-            detailTable = e;
+        private void SetRateTable(DataTable value) {
+            exchangeRateTable = value;
         }
         private void LoadDefaultAccountRates() {
             // Only the first three characters of the default account code are used as the filter,
             // so "12345" becomes "123". Shorter codes pass whole.
-            string @do = EZInvoiceParameters.DefaultAccountCode.Length > 3
+            string accountPrefix = EZInvoiceParameters.DefaultAccountCode.Length > 3
                 ? EZInvoiceParameters.DefaultAccountCode.Substring(0, 3) : EZInvoiceParameters.DefaultAccountCode;
-            LoadExchangeRates(CurrencyOption.Value, @do);
+            LoadExchangeRates(CurrencyOption.Value, accountPrefix);
         }
 
-        private void LoadExchangeRates(object e, object m)
+        private void LoadExchangeRates(object currencyCode, object accountPrefix)
         {
             // The grid is cleared first, so a null or empty lookup returns with the grid hidden
             // and no rate table held.
             ClearRateGrid();
-            SetRateTable(EZInvoiceParameters.EZInvoiceMethod.ExchangeRate(EZInstance.Subsidiary, txtNgay_Ct.Value, e, SavedMasterOrder, m));
+            SetRateTable(EZInvoiceParameters.EZInvoiceMethod.ExchangeRate(EZInstance.Subsidiary, txtNgay_Ct.Value, currencyCode, SavedMasterOrder, accountPrefix));
             if (GetRateTable() == null || GetRateTable().Rows.Count == 0) {
                 return;
             }
@@ -204,18 +203,18 @@ namespace RALNOBEX.Invoices
             SetExchangeRate(ExchangeRateOfBook);
 
             // Deleted rows are skipped because reading their fields throws.
-            foreach (DataRow @as in LocalDetailTable.Rows) {
-                if (@as.RowState != DataRowState.Deleted) {
+            foreach (DataRow detailRow in LocalDetailTable.Rows) {
+                if (detailRow.RowState != DataRowState.Deleted) {
                     // A line matches on either Equals or text equality, so a boxed value of
                     // another type with the same text still matches.
-                    if (CurrencyOption.OldValue.Equals(@as[StringResolver.gp(-1796290592)])
-                        || CurrencyOption.OldValue.ToString() == @as[StringResolver.gp(-1796290592)].ToString()) {
-                        @as[StringResolver.gp(-1796290592)] = CurrencyOption.Value;
-                        @as[StringResolver.gp(-1796290667)] = ExchangeRateOfBook;
+                    if (CurrencyOption.OldValue.Equals(detailRow[StringResolver.gp(-1796290592)])
+                        || CurrencyOption.OldValue.ToString() == detailRow[StringResolver.gp(-1796290592)].ToString()) {
+                        detailRow[StringResolver.gp(-1796290592)] = CurrencyOption.Value;
+                        detailRow[StringResolver.gp(-1796290667)] = ExchangeRateOfBook;
                         // The rate is stored rounded to 9 decimals, away from zero, so
                         // 1.2345678905 becomes 1.234567891.
-                        @as[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
-                        RoundRowAmounts(@as);
+                        detailRow[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+                        RoundRowAmounts(detailRow);
                     }
                 }
             }

@@ -12,7 +12,7 @@ namespace RALNOBEX.Invoices
         /// Nguoi/Phong/Day/DayNgang/Dot group becomes one debit line on the payer and one credit
         /// line on the room, both for the group's summed amount.
         /// </summary>
-        private void LoadExchangeRates(DateTime ngay, DataTable tbl)
+        private void BuildVoucherFromCharges(DateTime ngay, DataTable tbl)
         {
             LocalMasterRow = dataAccess.GetMasterDataRow(StringResolver.Get(-1796304757));
             LocalDetailDataSet = dataAccess.GetDetailDataSet(StringResolver.Get(-1796304757));
@@ -130,7 +130,7 @@ namespace RALNOBEX.Invoices
         /// DotTU. Each group's net debit-minus-credit is balanced against EZInstance.Account413
         /// instead of against a second party account.
         /// </summary>
-        private void SetDefaultValue(DateTime ngay, DataTable tbl)
+        private void BuildVoucherFromAdvances(DateTime ngay, DataTable tbl)
         {
             LocalMasterRow = dataAccess.GetMasterDataRow(StringResolver.Get(-1796304757));
             LocalDetailDataSet = dataAccess.GetDetailDataSet(StringResolver.Get(-1796304757));

@@ -15,72 +15,72 @@ namespace RALNOBEX.Invoices
 
         /// <summary>
         /// Sets a detail row's flags from its account record, then clears or defaults each
-        /// dimension pair. When m is true, defaults come from LocalMasterRow; otherwise they come
+        /// dimension pair. When fromMaster is true, defaults come from LocalMasterRow; otherwise they come
         /// from the header controls. With an empty account, or no matching record, only pairs whose
         /// feature is switched off are cleared, and other values stay in the row.
         /// </summary>
-        private void LoadAccountDefaults(DataRow e, bool m)
+        private void LoadAccountDefaults(DataRow row, bool fromMaster)
         {
-            if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796315715)]) || string.IsNullOrEmpty(e[StringResolver.gp(-1796315715)].ToString()))
+            if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796315715)]) || string.IsNullOrEmpty(row[StringResolver.gp(-1796315715)].ToString()))
             {
                 if (EZInvoiceParameters.AllowDepartmentControl == 0)
                 {
-                    e[StringResolver.gp(-1796331174)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796331121)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331174)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331121)] = System.DBNull.Value;
                 }
 
                 if (EZInvoiceParameters.AllowContractControl == 0)
                 {
-                    e[StringResolver.gp(-1796309179)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796331136)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796309179)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331136)] = System.DBNull.Value;
                 }
 
                 if (!EZInvoiceParameters.AllowPaymentTerm)
-                    e[StringResolver.gp(-1796315332)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796315332)] = System.DBNull.Value;
 
                 if (EZInvoiceParameters.AllowCategoryControl == 0)
                 {
-                    e[StringResolver.gp(-1796327200)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796225528)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796327200)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796225528)] = System.DBNull.Value;
                 }
 
                 if (!EZInvoiceParameters.AllowProductControl)
                 {
-                    e[StringResolver.gp(-1796216060)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796216008)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796216060)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796216008)] = System.DBNull.Value;
                 }
 
                 return;
             }
 
-            DataRow lr = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298596), StringResolver.gp(-1796315715), e[StringResolver.gp(-1796315715)].ToString(), null);
-            if (lr == null)
+            DataRow accountRecord = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298596), StringResolver.gp(-1796315715), row[StringResolver.gp(-1796315715)].ToString(), null);
+            if (accountRecord == null)
             {
                 if (EZInvoiceParameters.AllowDepartmentControl == 0)
                 {
-                    e[StringResolver.gp(-1796331174)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796331121)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331174)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331121)] = System.DBNull.Value;
                 }
 
                 if (EZInvoiceParameters.AllowContractControl == 0)
                 {
-                    e[StringResolver.gp(-1796309179)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796331136)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796309179)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331136)] = System.DBNull.Value;
                 }
 
                 if (!EZInvoiceParameters.AllowPaymentTerm)
-                    e[StringResolver.gp(-1796315332)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796315332)] = System.DBNull.Value;
 
                 if (EZInvoiceParameters.AllowCategoryControl == 0)
                 {
-                    e[StringResolver.gp(-1796327200)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796225528)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796327200)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796225528)] = System.DBNull.Value;
                 }
 
                 if (!EZInvoiceParameters.AllowProductControl)
                 {
-                    e[StringResolver.gp(-1796216060)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796216008)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796216060)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796216008)] = System.DBNull.Value;
                 }
             }
             else
@@ -88,67 +88,67 @@ namespace RALNOBEX.Invoices
                 // The account's flags are copied onto the row before the checks below.
                 // LoadPaymentTermDate at the end reads two of these copies (-1796216523,
                 // -1796216551) from the row, not from the record.
-                e[StringResolver.gp(-1796216501)] = lr[StringResolver.gp(-1796216501)];
-                e[StringResolver.gp(-1796216451)] = lr[StringResolver.gp(-1796216451)];
-                e[StringResolver.gp(-1796216463)] = lr[StringResolver.gp(-1796216463)];
-                e[StringResolver.gp(-1796216475)] = lr[StringResolver.gp(-1796216475)];
-                e[StringResolver.gp(-1796216551)] = lr[StringResolver.gp(-1796216551)];
-                e[StringResolver.gp(-1796216563)] = lr[StringResolver.gp(-1796216563)];
-                e[StringResolver.gp(-1796216575)] = lr[StringResolver.gp(-1796216575)];
-                e[StringResolver.gp(-1796216523)] = lr[StringResolver.gp(-1796216523)];
-                e[StringResolver.gp(-1796224789)] = lr[StringResolver.gp(-1796224789)];
+                row[StringResolver.gp(-1796216501)] = accountRecord[StringResolver.gp(-1796216501)];
+                row[StringResolver.gp(-1796216451)] = accountRecord[StringResolver.gp(-1796216451)];
+                row[StringResolver.gp(-1796216463)] = accountRecord[StringResolver.gp(-1796216463)];
+                row[StringResolver.gp(-1796216475)] = accountRecord[StringResolver.gp(-1796216475)];
+                row[StringResolver.gp(-1796216551)] = accountRecord[StringResolver.gp(-1796216551)];
+                row[StringResolver.gp(-1796216563)] = accountRecord[StringResolver.gp(-1796216563)];
+                row[StringResolver.gp(-1796216575)] = accountRecord[StringResolver.gp(-1796216575)];
+                row[StringResolver.gp(-1796216523)] = accountRecord[StringResolver.gp(-1796216523)];
+                row[StringResolver.gp(-1796224789)] = accountRecord[StringResolver.gp(-1796224789)];
 
                 // A pair is kept only when the parameter is non-zero and the account flag equals
                 // gp(-1796289685). A kept pair is filled only when its key is empty, so a value
                 // already in the row is never replaced.
-                if (EZInvoiceParameters.AllowDepartmentControl == 0 || !lr[StringResolver.gp(-1796216463)].Equals(StringResolver.gp(-1796289685)))
+                if (EZInvoiceParameters.AllowDepartmentControl == 0 || !accountRecord[StringResolver.gp(-1796216463)].Equals(StringResolver.gp(-1796289685)))
                 {
-                    e[StringResolver.gp(-1796331174)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796331121)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331174)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331121)] = System.DBNull.Value;
                 }
-                else if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796331174)]) || string.IsNullOrEmpty(e[StringResolver.gp(-1796331174)].ToString()))
+                else if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796331174)]) || string.IsNullOrEmpty(row[StringResolver.gp(-1796331174)].ToString()))
                 {
-                    e[StringResolver.gp(-1796331174)] = m ? LocalMasterRow[StringResolver.gp(-1796331174)] : DepartmentSearch.Value;
-                    e[StringResolver.gp(-1796331121)] = m ? LocalMasterRow[StringResolver.gp(-1796331121)] : DepartmentCodeText.Value;
+                    row[StringResolver.gp(-1796331174)] = fromMaster ? LocalMasterRow[StringResolver.gp(-1796331174)] : DepartmentSearch.Value;
+                    row[StringResolver.gp(-1796331121)] = fromMaster ? LocalMasterRow[StringResolver.gp(-1796331121)] : DepartmentCodeText.Value;
                 }
 
-                if (EZInvoiceParameters.AllowContractControl == 0 || !lr[StringResolver.gp(-1796216475)].Equals(StringResolver.gp(-1796289685)))
+                if (EZInvoiceParameters.AllowContractControl == 0 || !accountRecord[StringResolver.gp(-1796216475)].Equals(StringResolver.gp(-1796289685)))
                 {
-                    e[StringResolver.gp(-1796309179)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796331136)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796309179)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796331136)] = System.DBNull.Value;
                 }
-                else if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796309179)]) || string.IsNullOrEmpty(e[StringResolver.gp(-1796309179)].ToString()))
+                else if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796309179)]) || string.IsNullOrEmpty(row[StringResolver.gp(-1796309179)].ToString()))
                 {
-                    e[StringResolver.gp(-1796309179)] = m ? LocalMasterRow[StringResolver.gp(-1796309179)] : ContractSearchCode.Value;
-                    e[StringResolver.gp(-1796331136)] = m ? LocalMasterRow[StringResolver.gp(-1796331136)] : ContractCodeText.Value;
+                    row[StringResolver.gp(-1796309179)] = fromMaster ? LocalMasterRow[StringResolver.gp(-1796309179)] : ContractSearchCode.Value;
+                    row[StringResolver.gp(-1796331136)] = fromMaster ? LocalMasterRow[StringResolver.gp(-1796331136)] : ContractCodeText.Value;
                 }
 
                 // This pair has no parameter switch and depends only on the account flag. Its key
                 // is what LoadPaymentTermDate looks up, so it must be settled before that call.
-                if (!lr[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)))
+                if (!accountRecord[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)))
                 {
-                    e[StringResolver.gp(-1796289932)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796308065)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796289932)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796308065)] = System.DBNull.Value;
                 }
-                else if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796289932)]) || string.IsNullOrEmpty(e[StringResolver.gp(-1796289932)].ToString()))
+                else if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796289932)]) || string.IsNullOrEmpty(row[StringResolver.gp(-1796289932)].ToString()))
                 {
-                    e[StringResolver.gp(-1796289932)] = m ? LocalMasterRow[StringResolver.gp(-1796289932)] : ContractSearch.Value;
-                    e[StringResolver.gp(-1796308065)] = m ? LocalMasterRow[StringResolver.gp(-1796308065)] : ContractNumberText.Value;
+                    row[StringResolver.gp(-1796289932)] = fromMaster ? LocalMasterRow[StringResolver.gp(-1796289932)] : ContractSearch.Value;
+                    row[StringResolver.gp(-1796308065)] = fromMaster ? LocalMasterRow[StringResolver.gp(-1796308065)] : ContractNumberText.Value;
                 }
 
-                LoadPaymentTermDate(e, m);
+                LoadPaymentTermDate(row, fromMaster);
 
                 // Category and product pairs are only ever cleared here, never defaulted.
-                if (EZInvoiceParameters.AllowCategoryControl == 0 || !lr[StringResolver.gp(-1796216563)].Equals(StringResolver.gp(-1796289685)))
+                if (EZInvoiceParameters.AllowCategoryControl == 0 || !accountRecord[StringResolver.gp(-1796216563)].Equals(StringResolver.gp(-1796289685)))
                 {
-                    e[StringResolver.gp(-1796327200)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796225528)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796327200)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796225528)] = System.DBNull.Value;
                 }
 
-                if (!EZInvoiceParameters.AllowProductControl || !lr[StringResolver.gp(-1796216575)].Equals(StringResolver.gp(-1796289685)))
+                if (!EZInvoiceParameters.AllowProductControl || !accountRecord[StringResolver.gp(-1796216575)].Equals(StringResolver.gp(-1796289685)))
                 {
-                    e[StringResolver.gp(-1796216060)] = System.DBNull.Value;
-                    e[StringResolver.gp(-1796216008)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796216060)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796216008)] = System.DBNull.Value;
                 }
             }
         }
@@ -158,40 +158,40 @@ namespace RALNOBEX.Invoices
         /// cleared when the feature is off or when neither row flag equals gp(-1796289685). If no
         /// record is found, the row is left unchanged.
         /// </summary>
-        private void LoadPaymentTermDate(DataRow e, bool m)
+        private void LoadPaymentTermDate(DataRow row, bool fromMaster)
         {
             if (!EZInvoiceParameters.AllowPaymentTerm ||
-                !e[StringResolver.gp(-1796216523)].Equals(StringResolver.gp(-1796289685)) && !e[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)))
+                !row[StringResolver.gp(-1796216523)].Equals(StringResolver.gp(-1796289685)) && !row[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)))
             {
-                e[StringResolver.gp(-1796315332)] = System.DBNull.Value;
+                row[StringResolver.gp(-1796315332)] = System.DBNull.Value;
                 return;
             }
 
-            DataRow lr = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796308008), StringResolver.gp(-1796289932), e[StringResolver.gp(-1796289932)].ToString(), null);
-            if (lr != null)
+            DataRow termRecord = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796308008), StringResolver.gp(-1796289932), row[StringResolver.gp(-1796289932)].ToString(), null);
+            if (termRecord != null)
             {
                 // The row's side value must agree with the record: a row marked gp(-1796284839)
                 // needs the record's value gp(-1796291065), and a row marked gp(-1796289685) needs
                 // gp(-1796289148). On a mismatch the due date is cleared. Rows with any other side
                 // value skip this check.
-                if ((e[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839) && lr[StringResolver.gp(-1796315767)].ToString() != StringResolver.gp(-1796291065)) ||
-                    (e[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796289685) && lr[StringResolver.gp(-1796315767)].ToString() != StringResolver.gp(-1796289148)))
+                if ((row[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839) && termRecord[StringResolver.gp(-1796315767)].ToString() != StringResolver.gp(-1796291065)) ||
+                    (row[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796289685) && termRecord[StringResolver.gp(-1796315767)].ToString() != StringResolver.gp(-1796289148)))
                 {
-                    e[StringResolver.gp(-1796315332)] = System.DBNull.Value;
+                    row[StringResolver.gp(-1796315332)] = System.DBNull.Value;
                     return;
                 }
 
                 // An existing due date is never overwritten. It is filled only when the row's date
                 // is DBNull and the record holds a day count.
-                if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796315332)]) && !System.DBNull.Value.Equals(lr[StringResolver.gp(-1796315332)]))
+                if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796315332)]) && !System.DBNull.Value.Equals(termRecord[StringResolver.gp(-1796315332)]))
                 {
                     // The record's value is unboxed with (int), so it must be stored as a boxed
                     // int; any other numeric type throws InvalidCastException. It is taken as a
                     // day count and added to the voucher date, which comes from LocalMasterRow
-                    // when m is true and from txtNgay_Ct otherwise. A count of 30 gives the
+                    // when fromMaster is true and from txtNgay_Ct otherwise. A count of 30 gives the
                     // voucher date plus 30 days.
-                    e[StringResolver.gp(-1796315332)] = ((m ? (DateTime)LocalMasterRow[StringResolver.gp(-1796290870)] : (DateTime)txtNgay_Ct.Value).Add(
-                        new TimeSpan((int)lr[StringResolver.gp(-1796315332)], 0, 0, 0)));
+                    row[StringResolver.gp(-1796315332)] = ((fromMaster ? (DateTime)LocalMasterRow[StringResolver.gp(-1796290870)] : (DateTime)txtNgay_Ct.Value).Add(
+                        new TimeSpan((int)termRecord[StringResolver.gp(-1796315332)], 0, 0, 0)));
                 }
             }
         }
@@ -202,78 +202,78 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private bool UpdateTotals()
         {
-            decimal ld = new decimal(0);
-            decimal le = new decimal(0);
-            decimal lf = new decimal(0);
-            decimal lg = new decimal(0);
-            decimal lh = new decimal(0);
-            decimal li = new decimal(0);
+            decimal debitTotal = new decimal(0);
+            decimal creditTotal = new decimal(0);
+            decimal debitTotalLocal = new decimal(0);
+            decimal creditTotalLocal = new decimal(0);
+            decimal flaggedDebitLocal = new decimal(0);
+            decimal flaggedCreditLocal = new decimal(0);
 
-            foreach (DataRow lr in LocalDetailTable.Rows)
+            foreach (DataRow row in LocalDetailTable.Rows)
             {
                 // RowState is tested first, because reading a field of a deleted row throws
                 // DeletedRowInaccessibleException. Rows with an empty key or a DBNull amount are
                 // left out of every total.
-                if (lr.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(lr[StringResolver.gp(-1796315715)].ToString()) && !System.DBNull.Value.Equals(lr[StringResolver.gp(-1796315293)]) && !System.DBNull.Value.Equals(lr[StringResolver.gp(-1796316391)]))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringResolver.gp(-1796315715)].ToString()) && !System.DBNull.Value.Equals(row[StringResolver.gp(-1796315293)]) && !System.DBNull.Value.Equals(row[StringResolver.gp(-1796316391)]))
                 {
-                    if (lr[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839))
+                    if (row[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839))
                     {
-                        ld += (decimal)lr[StringResolver.gp(-1796315293)];
-                        lf += (decimal)lr[StringResolver.gp(-1796316391)];
+                        debitTotal += (decimal)row[StringResolver.gp(-1796315293)];
+                        debitTotalLocal += (decimal)row[StringResolver.gp(-1796316391)];
                     }
                     else
                     {
-                        le += (decimal)lr[StringResolver.gp(-1796315293)];
-                        lg += (decimal)lr[StringResolver.gp(-1796316391)];
+                        creditTotal += (decimal)row[StringResolver.gp(-1796315293)];
+                        creditTotalLocal += (decimal)row[StringResolver.gp(-1796316391)];
                     }
 
                     // Rows whose copied flag equals gp(-1796289685) also feed a second pair of
                     // local sums. The master receives their absolute difference, so 500 against
                     // 200 and 200 against 500 both store 300.
-                    if (lr[StringResolver.gp(-1796224789)].ToString() == StringResolver.gp(-1796289685))
+                    if (row[StringResolver.gp(-1796224789)].ToString() == StringResolver.gp(-1796289685))
                     {
-                        if (lr[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839))
-                            lh += (decimal)lr[StringResolver.gp(-1796316391)];
+                        if (row[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839))
+                            flaggedDebitLocal += (decimal)row[StringResolver.gp(-1796316391)];
                         else
-                            li += (decimal)lr[StringResolver.gp(-1796316391)];
+                            flaggedCreditLocal += (decimal)row[StringResolver.gp(-1796316391)];
                     }
                 }
             }
 
-            LocalMasterRow[StringResolver.gp(-1796326949)] = Math.Abs(lh - li);
-            DebitTotal.Value = ld;
-            DebitTotalLocal.Value = lf;
-            CreditTotal.Value = le;
-            CreditTotalLocal.Value = lg;
-            return lf == lg;
+            LocalMasterRow[StringResolver.gp(-1796326949)] = Math.Abs(flaggedDebitLocal - flaggedCreditLocal);
+            DebitTotal.Value = debitTotal;
+            DebitTotalLocal.Value = debitTotalLocal;
+            CreditTotal.Value = creditTotal;
+            CreditTotalLocal.Value = creditTotalLocal;
+            return debitTotalLocal == creditTotalLocal;
         }
 
-        private void RoundRowAmounts(DataRow e)
+        private void RoundRowAmounts(DataRow row)
         {
             // DBNull amounts become 0 first, because the (decimal) casts below throw
             // InvalidCastException on DBNull.
-            if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796315293)]))
-                e[StringResolver.gp(-1796315293)] = 0;
+            if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796315293)]))
+                row[StringResolver.gp(-1796315293)] = 0;
 
-            if (System.DBNull.Value.Equals(e[StringResolver.gp(-1796316391)]))
-                e[StringResolver.gp(-1796316391)] = 0;
+            if (System.DBNull.Value.Equals(row[StringResolver.gp(-1796316391)]))
+                row[StringResolver.gp(-1796316391)] = 0;
 
             // For the default currency both amounts are rounded, and the local amount is always
             // rebuilt from amount × rate, replacing anything typed into it.
-            if (e[StringResolver.gp(-1796290592)].ToString() == EZInstance.DefaultCurrency)
+            if (row[StringResolver.gp(-1796290592)].ToString() == EZInstance.DefaultCurrency)
             {
-                e[StringResolver.gp(-1796315293)] = decimal.Round((decimal)e[StringResolver.gp(-1796315293)], EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                e[StringResolver.gp(-1796316391)] = decimal.Round((decimal)e[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                row[StringResolver.gp(-1796315293)] = decimal.Round((decimal)row[StringResolver.gp(-1796315293)], EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                row[StringResolver.gp(-1796316391)] = decimal.Round((decimal)row[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
-            else if ((decimal)e[StringResolver.gp(-1796316391)] == 0)
+            else if ((decimal)row[StringResolver.gp(-1796316391)] == 0)
             {
                 // A zero local amount is always recomputed. GetExchangeFlag chooses between
                 // multiplying and dividing by the rate: 100 at rate 25 gives 2500 or 4. A zero
                 // rate makes the division throw DivideByZeroException.
                 if (GetExchangeFlag())
-                    e[StringResolver.gp(-1796316391)] = decimal.Round((decimal)e[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringResolver.gp(-1796316391)] = decimal.Round((decimal)row[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                 else
-                    e[StringResolver.gp(-1796316391)] = decimal.Round((decimal)e[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringResolver.gp(-1796316391)] = decimal.Round((decimal)row[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             else if (GetExchangeFlag())
             {
@@ -281,21 +281,21 @@ namespace RALNOBEX.Invoices
                 // AmountRange is kept as typed. With a computed 2500 and a range of 1, values from
                 // 2499 to 2501 stay, and 2502 is replaced by 2500. The check is skipped when the
                 // amount is 0 or the row's rate column equals 1.
-                if ((decimal)e[StringResolver.gp(-1796315293)] != 0 && (decimal)e[StringResolver.gp(-1796290667)] != 1 &&
-                    ((decimal)e[StringResolver.gp(-1796316391)] < decimal.Round((decimal)e[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange || 
-                    (decimal)e[StringResolver.gp(-1796316391)] > decimal.Round((decimal)e[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange))
+                if ((decimal)row[StringResolver.gp(-1796315293)] != 0 && (decimal)row[StringResolver.gp(-1796290667)] != 1 &&
+                    ((decimal)row[StringResolver.gp(-1796316391)] < decimal.Round((decimal)row[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange || 
+                    (decimal)row[StringResolver.gp(-1796316391)] > decimal.Round((decimal)row[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange))
                 {
-                    e[StringResolver.gp(-1796316391)] = decimal.Round((decimal)e[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringResolver.gp(-1796316391)] = decimal.Round((decimal)row[StringResolver.gp(-1796315293)] * GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
             }
-            else if ((decimal)e[StringResolver.gp(-1796315293)] != 0 && (decimal)e[StringResolver.gp(-1796290667)] != 1 &&
-                     ((decimal)e[StringResolver.gp(-1796316391)] < decimal.Round((decimal)e[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange || 
-                     (decimal)e[StringResolver.gp(-1796316391)] > decimal.Round((decimal)e[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange))
+            else if ((decimal)row[StringResolver.gp(-1796315293)] != 0 && (decimal)row[StringResolver.gp(-1796290667)] != 1 &&
+                     ((decimal)row[StringResolver.gp(-1796316391)] < decimal.Round((decimal)row[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange || 
+                     (decimal)row[StringResolver.gp(-1796316391)] > decimal.Round((decimal)row[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange))
             {
-                e[StringResolver.gp(-1796316391)] = decimal.Round((decimal)e[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                row[StringResolver.gp(-1796316391)] = decimal.Round((decimal)row[StringResolver.gp(-1796315293)] / GetExchangeRate(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             // Commits the edits made above to the row.
-            e.EndEdit();
+            row.EndEdit();
         }
 
         #endregion
@@ -423,11 +423,11 @@ namespace RALNOBEX.Invoices
             // and 301.
             if (LeftNote != null)
             {
-                int li = ClientSize.Width - 203;
-                LeftNote.Width = li / 2;
+                int notesWidth = ClientSize.Width - 203;
+                LeftNote.Width = notesWidth / 2;
 
                 RightNote.Left = LeftNote.Left + LeftNote.Width + 92;
-                RightNote.Width = li - LeftNote.Width;
+                RightNote.Width = notesWidth - LeftNote.Width;
 
                 RightNoteLabel.Left = RightNote.Left - RightNoteLabel.Width - 6;
 
@@ -575,16 +575,16 @@ namespace RALNOBEX.Invoices
         {
             // Reads the grid's current row, so a row must be selected; a null CurrentRow throws
             // NullReferenceException.
-            DataRow lr = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
+            DataRow currentRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 
             string ls_Warning = string.Empty;
             EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder,
-                lr[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, lr[StringResolver.gp(-1796315715)], lr[StringResolver.gp(-1796289932)], LocalDetailTable, ref ls_Warning);
+                currentRow[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, currentRow[StringResolver.gp(-1796315715)], currentRow[StringResolver.gp(-1796289932)], LocalDetailTable, ref ls_Warning);
 
             // The warning and currency must be set before the base call.
             WarningMessage = ls_Warning;
 
-            SetCurrency(lr[StringResolver.gp(-1796290592)]);
+            SetCurrency(currentRow[StringResolver.gp(-1796290592)]);
 
             base.UpdateQtyWarning();
         }

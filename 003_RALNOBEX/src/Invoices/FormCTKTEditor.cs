@@ -138,7 +138,7 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private decimal ExchangeRateOfBook = 0;
 
-        private DataTable detailTable;
+        private DataTable exchangeRateTable;
 
         public FormCTKTEditor()
         {
@@ -225,7 +225,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.CellEndEdit += new DataGridViewCellEventHandler(this.RecalculateRowOnCellEnd);
             base.DetailGridBrowser.CellValidating += new DataGridViewCellValidatingEventHandler(this.ValidateDetailCell);
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
-            this.LoadExchangeRates(pd_Ngay_Ct, po_DepreciationTable);
+            this.BuildVoucherFromCharges(pd_Ngay_Ct, po_DepreciationTable);
             this.LoadMasterValues();
         }
 
@@ -291,7 +291,7 @@ namespace RALNOBEX.Invoices
             base.DetailGridBrowser.CellEndEdit += new DataGridViewCellEventHandler(this.RecalculateRowOnCellEnd);
             base.DetailGridBrowser.CellValidating += new DataGridViewCellValidatingEventHandler(this.ValidateDetailCell);
             base.DetailGridBrowser.KeyUp += new KeyEventHandler(this.HandleSaveShortcut);
-            this.SetDefaultValue(pd_Ngay_Ct, po_ExchangeRateTable);
+            this.BuildVoucherFromAdvances(pd_Ngay_Ct, po_ExchangeRateTable);
             this.LoadMasterValues();
         }
 
