@@ -13,14 +13,14 @@ namespace RALNOBEX.Invoices
     {
         #region Manual event inside
 
-        void HandleDetailCellClick(object e, DataGridViewCellEventArgs m)
+        void HandleDetailCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (m.ColumnIndex == 2)
+            if (e.ColumnIndex == 2)
             {
                 SetLotInputMask();
                 return;
             }
-            if (m.ColumnIndex == 4)
+            if (e.ColumnIndex == 4)
             {
                 DataRow dr = (DetailGridBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
                 // When CK is "0", the inventory code is cleared and its cell locked.
@@ -35,7 +35,7 @@ namespace RALNOBEX.Invoices
             }
             // The lot search cell gets the invoice context on click, before any editing of that
             // cell begins.
-            if (m.ColumnIndex == 8)
+            if (e.ColumnIndex == 8)
             {
                 DataRow dr = (DetailGridBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
                 (DetailGridBrowser.CurrentCell as SearchLotNumberCell).InvoicePosted = LocalMasterRow[EZConstants.InvoicePosted];
@@ -47,7 +47,7 @@ namespace RALNOBEX.Invoices
                 (DetailGridBrowser.CurrentCell as SearchLotNumberCell).LocalDetailTable = LocalDetailTable;
                 return;
             }
-            if (m.ColumnIndex == 14)
+            if (e.ColumnIndex == 14)
             {
                 DataRow dr = (DetailGridBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
                 // Without an export date, column 14 is forced to 0 and locked.
@@ -60,8 +60,8 @@ namespace RALNOBEX.Invoices
                 DetailGridBrowser.CurrentCell.ReadOnly = false;
                 return;
             }
-            if (m.ColumnIndex == 24 ||
-                m.ColumnIndex == 25)
+            if (e.ColumnIndex == 24 ||
+                e.ColumnIndex == 25)
             {
                 DataRow dr = (DetailGridBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
                 // When CK is "1", price, discount and amounts are zeroed in both currencies and
@@ -81,7 +81,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        void ValidateDetailCell(object e, DataGridViewCellValidatingEventArgs m)
+        void ValidateDetailCell(object sender, DataGridViewCellValidatingEventArgs e)
         {
             // StockWarning 0 returns before both the write-back of the edited quantity and the
             // warnings.
@@ -93,7 +93,7 @@ namespace RALNOBEX.Invoices
             {
                 return;
             }
-            if (m.ColumnIndex == 13)
+            if (e.ColumnIndex == 13)
             {
                 string message = string.Empty;
                 DataRow dr = (DetailGridBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
@@ -101,7 +101,7 @@ namespace RALNOBEX.Invoices
                 {
                     // The edited text is written into the row before the checks, so the warnings
                     // see the new quantity. Empty text counts as 0.
-                    dr[DetailGridBrowser.Columns[m.ColumnIndex].DataPropertyName] = Convert.ToDecimal(String.IsNullOrEmpty(m.FormattedValue.ToString()) ? "0" : m.FormattedValue);
+                    dr[DetailGridBrowser.Columns[e.ColumnIndex].DataPropertyName] = Convert.ToDecimal(String.IsNullOrEmpty(e.FormattedValue.ToString()) ? "0" : e.FormattedValue);
                     ConvertQuantityAmounts(dr, 1, true);
                     UpdateTotals();
                 }
@@ -114,14 +114,14 @@ namespace RALNOBEX.Invoices
                 {
                     // Cancelling keeps the cell in edit mode, and CheckMovable false stops the
                     // grid from moving on.
-                    m.Cancel = true;
+                    e.Cancel = true;
                     LastControlValidating = false;
                     (DetailGridBrowser.CurrentCell as NumericCell).CheckMovable = false;
                     MessageBox.Show(message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 // Clears a block left by an earlier failed attempt before the stock check runs.
-                m.Cancel = false;
+                e.Cancel = false;
                 (DetailGridBrowser.CurrentCell as NumericCell).CheckMovable = true;
                 if (!EZInvoiceParameters.MakeQtyWarningMessage(
                               false,
@@ -141,13 +141,13 @@ namespace RALNOBEX.Invoices
                     // only shows the message.
                     if (EZInstance.StockWarning == 2)
                     {
-                        m.Cancel = true;
+                        e.Cancel = true;
                         LastControlValidating = false;
                         (DetailGridBrowser.CurrentCell as NumericCell).CheckMovable = false;
                     }
                     else
                     {
-                        m.Cancel = false;
+                        e.Cancel = false;
                         (DetailGridBrowser.CurrentCell as NumericCell).CheckMovable = true;
                     }
                     MessageBox.Show(message, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -159,79 +159,79 @@ namespace RALNOBEX.Invoices
         /// Each column maps to one fixed recalculation mode. Totals are refreshed after every row
         /// recalculation except for columns 0 and 2.
         /// </summary>
-        void DispatchDetailCellClick(object e, DataGridViewCellEventArgs m)
+        void DispatchDetailCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (m.ColumnIndex == 0)
+            if (e.ColumnIndex == 0)
             {
                 FillRowFromMaster();
             }
-            else if (m.ColumnIndex == 2)
+            else if (e.ColumnIndex == 2)
             {
                 RecalculateRowAmounts();
             }
-            else if (m.ColumnIndex == 13)
+            else if (e.ColumnIndex == 13)
             {
                 RecalculateCurrentRow(1, true);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 15)
+            else if (e.ColumnIndex == 15)
             {
                 RecalculateCurrentRow(2, true);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 16)
+            else if (e.ColumnIndex == 16)
             {
                 RecalculateCurrentRow(3, true);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 17)
+            else if (e.ColumnIndex == 17)
             {
                 RecalculateTaxOnCurrentRow(1);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 18)
+            else if (e.ColumnIndex == 18)
             {
                 RecalculateTaxOnCurrentRow(2);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 19)
+            else if (e.ColumnIndex == 19)
             {
                 RecalculateTotalOnCurrentRow(1);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 20)
+            else if (e.ColumnIndex == 20)
             {
                 RecalculateTotalOnCurrentRow(2);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 21)
+            else if (e.ColumnIndex == 21)
             {
                 RecalculateLinkedOnCurrentRow(1);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 22)
+            else if (e.ColumnIndex == 22)
             {
                 RecalculateLinkedOnCurrentRow(2);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 23)
+            else if (e.ColumnIndex == 23)
             {
                 RefreshCurrentRow();
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 24)
+            else if (e.ColumnIndex == 24)
             {
                 RecalculateAllOnCurrentRow(1);
                 UpdateTotals();
             }
-            else if (m.ColumnIndex == 25)
+            else if (e.ColumnIndex == 25)
             {
                 RecalculateAllOnCurrentRow(2);
                 UpdateTotals();
             }
             // Columns 0 and 4 build the stock warning text (first argument true) and store it in
             // WarningMessage instead of showing it.
-            if (m.ColumnIndex == 0 || m.ColumnIndex == 4)
+            if (e.ColumnIndex == 0 || e.ColumnIndex == 4)
             {
                 DataRow dr = (DetailGridBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
                 string message = string.Empty;
@@ -245,7 +245,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Before moving to next cell
         /// </summary>
-        void OnDetailEnter(object e, EventArgs m)
+        void OnDetailEnter(object sender, EventArgs e)
         {
             // The row is kept if it is the only row, already has an item code, or the active
             // editor holds text. Otherwise focus leaves the grid and the empty row is deleted.
@@ -269,7 +269,7 @@ namespace RALNOBEX.Invoices
                 (DetailGridBrowser as GridDetail).UserMoveNextCell = GridDetail.MoveNextType.DeleteCurrentRow;
             }
         }
-        void OnDetailLeave(object e, EventArgs m)
+        void OnDetailLeave(object sender, EventArgs e)
         {
             // The move target depends on whether AddDetailRow added a row.
             if (AddDetailRow(false))
@@ -278,13 +278,13 @@ namespace RALNOBEX.Invoices
                 (DetailGridBrowser as GridDetail).UserMoveNextCell = GridDetail.MoveNextType.FirstCellNextRow;
         }
 
-        void OnQtyCellClick(object e, DataGridViewCellEventArgs m)
+        void OnQtyCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (m.ColumnIndex == 15)
+            if (e.ColumnIndex == 15)
             {
                 RecalculateSubDetailRow(2);
             }
-            else if (m.ColumnIndex == 16)
+            else if (e.ColumnIndex == 16)
             {
                 RecalculateSubDetailRow(3);
             }
@@ -292,16 +292,16 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Control edited when editing
         /// </summary>
-        void UpdateSubCellReadOnly(object e, DataGridViewCellEventArgs m)
+        void UpdateSubCellReadOnly(object sender, DataGridViewCellEventArgs e)
         {
             DataRow dr = (DetailSubBrowser.CurrentRow.DataBoundItem as DataRowView).Row;
-            if (m.ColumnIndex == 15)
+            if (e.ColumnIndex == 15)
             {
                 // Personal deduction rows lock columns 15 and 16 of the sub grid.
                 DetailSubBrowser.CurrentCell.ReadOnly = dr["KHAU_TRU"].ToString() == EZConstants.PERSONAL_DEDUCT;
                 return;
             }
-            if (m.ColumnIndex == 16)
+            if (e.ColumnIndex == 16)
             {
                 DetailSubBrowser.CurrentCell.ReadOnly = dr["KHAU_TRU"].ToString() == EZConstants.PERSONAL_DEDUCT;
                 return;
@@ -311,14 +311,14 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Moves next cell
         /// </summary>
-        void OnSubDetailEnter(object e, EventArgs m)
+        void OnSubDetailEnter(object sender, EventArgs e)
         {
             (DetailSubBrowser as GridDetail).UserMoveNextCell = GridDetail.MoveNextType.FirstCellNextRow;
         }
         /// <summary>
         /// Moves next cell
         /// </summary>
-        void OnSubDetailLeave(object e, EventArgs m)
+        void OnSubDetailLeave(object sender, EventArgs e)
         {
             (DetailSubBrowser as GridDetail).UserMoveNextCell = GridDetail.MoveNextType.NextCell;
         }
@@ -327,7 +327,7 @@ namespace RALNOBEX.Invoices
         /// <summary>
         /// Changes foreign currency
         /// </summary>
-        void EditForeignCurrency(object e, System.EventArgs m)
+        void EditForeignCurrency(object sender, System.EventArgs e)
         {
             // No dialog opens when the invoice currency is the default currency.
             if (EZInstance.DefaultCurrency == CurrencyCode.Text)
