@@ -12,7 +12,7 @@ namespace RALNOBEX.Invoices
 {
     public class FormCTDHF0Editor : FormControl
     {
-        private HeaderCheck hc;
+        private HeaderCheck headerCheck;
 
         private CTDHDataAccess ctdhDA = new CTDHDataAccess();
         private DataRow masterRow;
@@ -54,10 +54,10 @@ namespace RALNOBEX.Invoices
             // extra columns in the loaded table stay hidden.
             grdItems.AutoGenerateColumns = false;
 
-            hc = new HeaderCheck();
-            IsAcceptedColumn.HeaderCell = hc;
+            headerCheck = new HeaderCheck();
+            IsAcceptedColumn.HeaderCell = headerCheck;
             IsAcceptedColumn.HeaderText = string.Empty;
-            hc.OnCheckBoxClicked += HeaderCheck_CheckBoxClicked;
+            headerCheck.OnCheckBoxClicked += HeaderCheck_CheckBoxClicked;
             GetItemBalance();
         }
 
