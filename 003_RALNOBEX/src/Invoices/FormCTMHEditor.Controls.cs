@@ -25,7 +25,7 @@ namespace RALNOBEX.Invoices
         /// NullReferenceException. They must also already be children of this form, or the
         /// SetChildIndex calls at the end throw ArgumentException.
         /// </summary>
-        private void OnLookupFieldValidated()
+        private void InitializeControls()
         {
             // The resource manager is keyed on FormCTMHEditor, so every resources.GetObject below
             // reads this form's own resources. ResourceManager.GetObject returns null for a key

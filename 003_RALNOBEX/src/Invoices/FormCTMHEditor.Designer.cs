@@ -117,7 +117,7 @@ namespace RALNOBEX.Invoices
         public FormCTMHEditor()
         {
 
-            this.OnLookupFieldValidated();
+            this.InitializeControls();
             this.ApplyColumnHeaders();
             this.btnCurrency.Text = EZInstance.GetTextString(387) + " " + EZInstance.DefaultCurrency;
             this.currencyOption.InputMask = EZInstance.Currencies;
@@ -137,7 +137,7 @@ namespace RALNOBEX.Invoices
             : base(po_EZInvoiceLib)
         {
 
-            this.OnLookupFieldValidated();
+            this.InitializeControls();
             this.ApplyColumnHeaders();
             this.btnCurrency.Text = EZInstance.GetTextString(387) + " " + EZInstance.DefaultCurrency;
             this.InvoiceCode = po_EZInvoiceLib.InvoiceCode;
@@ -160,7 +160,7 @@ namespace RALNOBEX.Invoices
             : base(ps_InvoiceCode, ps_MasterInvoiceOrder)
         {         
 
-            this.OnLookupFieldValidated();
+            this.InitializeControls();
             this.ApplyColumnHeaders();
             this.btnCurrency.Text = EZInstance.GetTextString(387) + " " + EZInstance.DefaultCurrency;
             this.InvoiceCode = ps_InvoiceCode;
@@ -246,21 +246,20 @@ namespace RALNOBEX.Invoices
                 return;
             }
 
-            System.Windows.Forms.ToolStripMenuItem fsm9;
-            fsm9 = new System.Windows.Forms.ToolStripMenuItem();
-            fsm9.AutoSize = true;
+            System.Windows.Forms.ToolStripMenuItem functionMenuItem;
+            functionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            functionMenuItem.AutoSize = true;
             if (this.EZInvoiceParameters.InvoiceType == "B")
             {
-                fsm9.Text = EZInstance.GetTextString(388);
-                fsm9.Click += new System.EventHandler(GenerateLotAllocation);
+                functionMenuItem.Text = EZInstance.GetTextString(388);
+                functionMenuItem.Click += new System.EventHandler(GenerateLotAllocation);
             }
             else
             {
-                fsm9.Text = EZInstance.GetTextString(482);
-                fsm9.Click += new System.EventHandler(ImportFromReference);
+                functionMenuItem.Text = EZInstance.GetTextString(482);
+                functionMenuItem.Click += new System.EventHandler(ImportFromReference);
             }
-            System.Windows.Forms.ToolStripItem[] ff = new System.Windows.Forms.ToolStripItem[] { fsm9 };
-            ToolStripFunctions = ff;
+            ToolStripFunctions = new System.Windows.Forms.ToolStripItem[] { functionMenuItem };
         }
 
         #region "Chức năng thêm mới, xóa dòng chi tiết"

@@ -506,19 +506,19 @@ namespace RALNOBEX.Invoices
                 MessageBox.Show(EZInstance.GetTextString(51), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            FormCtMHPBCPFilter f69 = new FormCtMHPBCPFilter(txtNgay_Ct.Value);
-            f69.ShowDialog();
-            if (f69.CheckAccepted)
+            FormCtMHPBCPFilter referenceFilter = new FormCtMHPBCPFilter(txtNgay_Ct.Value);
+            referenceFilter.ShowDialog();
+            if (referenceFilter.CheckAccepted)
             {
                 // get temporary saved order
-                SetPendingValue(((f69.Stt_CTMH_Reference.ToString()).Replace("V146B4668", string.Empty).Length > 20)
-                    ? (f69.Stt_CTMH_Reference.ToString()).Replace("V146B4668", string.Empty).Substring(0, 20)
-                    : (f69.Stt_CTMH_Reference.ToString()).Replace("V146B4668", string.Empty));
+                SetPendingValue(((referenceFilter.Stt_CTMH_Reference.ToString()).Replace("V146B4668", string.Empty).Length > 20)
+                    ? (referenceFilter.Stt_CTMH_Reference.ToString()).Replace("V146B4668", string.Empty).Substring(0, 20)
+                    : (referenceFilter.Stt_CTMH_Reference.ToString()).Replace("V146B4668", string.Empty));
 
-                DataTable dt69 = f69.LocalTable;
-                currencyOption.Value = f69.LocalCurrency;
-                TranCurrencyCode = f69.LocalCurrency.ToString();
-                numExchangeRate.Value = f69.LocalExchangeRate;
+                DataTable referenceLines = referenceFilter.LocalTable;
+                currencyOption.Value = referenceFilter.LocalCurrency;
+                TranCurrencyCode = referenceFilter.LocalCurrency.ToString();
+                numExchangeRate.Value = referenceFilter.LocalExchangeRate;
                 ExchangeRateOfBook = (decimal)numExchangeRate.Value;
 
                 // Imported lines start with a VAT rate of 0.
@@ -528,9 +528,9 @@ namespace RALNOBEX.Invoices
                 NorvaVel.NorvaVel.DataTableDeleteAllRows(LocalDetailTable);
 
                 // second, insert new items into detail
-                for (int i = 0; i < dt69.Rows.Count; i++)
+                for (int i = 0; i < referenceLines.Rows.Count; i++)
                 {
-                    DataRow fromRow = dt69.Rows[i];
+                    DataRow fromRow = referenceLines.Rows[i];
                     DataRow toRow = LocalDetailTable.NewRow();
 
                     toRow["Stt"] = i + 1;
