@@ -13,14 +13,14 @@ namespace RALNOBEX.Invoices
     public partial class FormCTBHEditor : FormEditor
     {
         /// <summary>
-        /// Recalculates line amounts by mode x: 1 derives this row from its share, 2 keeps this
+        /// Recalculates line amounts by mode: 1 derives this row from its share, 2 keeps this
         /// row's entered foreign amount, 3 rederives every live row, anything else spreads the
         /// header total over the lines. Deleted rows are always skipped, because reading a deleted
         /// DataRow's current values throws.
         /// </summary>
-        private void RecalculateRowBase(DataRow Detail_Row, int x)
+        private void RecalculateRowBase(DataRow Detail_Row, int mode)
 		{
-			if (x == 1)
+			if (mode == 1)
 			{
 				// Local amount is base times percent over 100, rounded half away from zero. For
 				// example, 1234.50 at 12.5 percent with 2 decimals gives 154.3125, which rounds to
@@ -31,7 +31,7 @@ namespace RALNOBEX.Invoices
 				Detail_Row[ae.gp(-1796292469)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 				this.SyncRowQuantities(Detail_Row, 1, false);
 			}
-			else if (x == 2)
+			else if (mode == 2)
 			{
 				decimal calculatedTotal = 0M;
 				decimal enteredTotal = 0M;
@@ -56,7 +56,7 @@ namespace RALNOBEX.Invoices
 				}
 				this.SyncRowQuantities(Detail_Row, 1, false);
 			}
-			else if (x == 3)
+			else if (mode == 3)
 			{
 				foreach (DataRow row in this.LocalDetailTable.Rows)
 				{
@@ -285,13 +285,13 @@ namespace RALNOBEX.Invoices
 			Detail_Row.EndEdit();
 		}
 
-		private void RecalculateRow(DataRow e)
+		private void RecalculateRow(DataRow row)
 		{
 			// Derives the local value of this column from its foreign counterpart at the current
 			// exchange rate before RecalculateAmounts runs, so it sees the updated amount.
-			e[ae.gp(-1796316169)] = decimal.Round((decimal)e[ae.gp(-1796316274)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-			this.RecalculateAmounts(e, 1);
-			e.EndEdit();
+			row[ae.gp(-1796316169)] = decimal.Round((decimal)row[ae.gp(-1796316274)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+			this.RecalculateAmounts(row, 1);
+			row.EndEdit();
 		}
     }
 }
