@@ -8,24 +8,24 @@ namespace RALNOBEX.Invoices
 {
     public partial class EZInvoiceLib
     {
-        private string FormatAmount(object o, int n)
+        private string FormatAmount(object amount, int decimals)
         {
             try
             {
-                o = (decimal)o;
+                amount = (decimal)amount;
             }
             catch
             {
                 try
                 {
-                    o = Convert.ToDecimal(o);
+                    amount = Convert.ToDecimal(amount);
                 }
                 catch
                 {
-                    o = new decimal(0);
+                    amount = new decimal(0);
                 }
             }
-            string text = FormatAmount((decimal)o, n);
+            string text = FormatAmount((decimal)amount, decimals);
             if (!string.IsNullOrEmpty(NumberFormatInfo.CurrentInfo.NumberGroupSeparator))
             {
                 text = text.Replace(NumberFormatInfo.CurrentInfo.NumberGroupSeparator, string.Empty);
