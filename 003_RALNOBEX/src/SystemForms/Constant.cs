@@ -2,7 +2,7 @@ namespace RALNOBEX.SystemForms
 {
     /// <summary>
     /// The first statement of each command that FormUpdateLists's legacy import sends: the date
-    /// order of the short dates it writes (day first, as FormUpdateLists.13.cs sets it).
+    /// order of the short dates it writes (day first, as FormUpdateLists.CostAndContactLists.cs sets it).
     /// </summary>
     internal static class Constant
     {
