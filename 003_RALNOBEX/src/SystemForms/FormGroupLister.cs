@@ -10,16 +10,16 @@ namespace RALNOBEX.SystemForms
 	public class  FormGroupLister : FormControl
 	{
         #region Global Variable Declaration...
-		private string uli = @"GroupCode";
-		private string ulj = string.Empty;
-		private string ulk = @"Group";
-		private string ull = @"GroupCode";
-		private string ulm = @"GroupCode";
-		private DataSet uln = null;
-		private DataRow ulo = null;
-		private FormGroupEditor ulp = null;
+		private string localKeyField = @"GroupCode";
+		private string currentCode = string.Empty;
+		private string localTableName = @"Group";
+		private string orderFieldNames = @"GroupCode";
+		private string localFieldName = @"GroupCode";
+		private DataSet localDataSet = null;
+		private DataRow localCurrentRow = null;
+		private FormGroupEditor localFormEditor = null;
         //creating Array as [ColDataPropertyName,ColHeaderName,Type,UserTextNumbericFormat]
-		private object[][] ulq = new object[][]{
+		private object[][] colNames = new object[][]{
 				new object[]{@"GroupCode",EZInstance.GetTextString(673,true),@"Object",null},
 				new object[]{@"GroupName",EZInstance.GetTextString(674,true),@"Object",null},
 				new object[]{@"GroupNature",EZInstance.GetTextString(748,true),@"Char",null},
@@ -80,36 +80,36 @@ namespace RALNOBEX.SystemForms
 		[Category("Browser properties")]
 		public string LocalKeyField
 		{
-			get { return uli;}
-			set { uli = value;}
+			get { return localKeyField;}
+			set { localKeyField = value;}
 		}
 		
 		[Category("Browser properties"), Browsable(false)]
 		public string CurrentCode
 		{
-			get{return ulj;}
+			get{return currentCode;}
 			set
 			{
-				// Null is stored as an empty string so that ulj is never null. Setting the value
+				// Null is stored as an empty string so that currentCode is never null. Setting the value
 				// also moves the grid to the matching row.
 				if(value==null)
 				{
 					value = string.Empty;
 				}
-				ulj = value;
-				SetPosition(LocalFieldName,ulj);
+				currentCode = value;
+				SetPosition(LocalFieldName,currentCode);
 			}
 		}
 
 		[Category("Browser properties")]
 		public string LocalTableName
 		{
-			get {return ulk;}
+			get {return localTableName;}
 			set 
 			{
-				if ( ulk != value ) 
+				if ( localTableName != value ) 
 				{
-					ulk = value;
+					localTableName = value;
 				}
 			}
 		}
@@ -117,29 +117,29 @@ namespace RALNOBEX.SystemForms
 		[Category("Browser properties")]
 		public string OrderFieldNames
 		{
-			get {return ull;}
+			get {return orderFieldNames;}
 			set 
 			{
 				if (value.Equals(string.Empty))
 				{
 					value = string.Empty;
 				}
-				ull = value;
+				orderFieldNames = value;
 			}
 		}
 
 		[Category("Browser properties")]
 		public string LocalFieldName
 		{
-			get {return ulm;}
-			set { ulm = value;}
+			get {return localFieldName;}
+			set { localFieldName = value;}
 		}
 
 		[Category("Browser properties"), Browsable(false)]
 		public DataSet LocalDataSet
 		{
-			get {return uln;}
-			set {uln = value;}
+			get {return localDataSet;}
+			set {localDataSet = value;}
 		}
 
         [Category("Browser properties"),Browsable(false)]
@@ -161,20 +161,20 @@ namespace RALNOBEX.SystemForms
                 {
                     if (LocalGridBrowser.CurrentRow == null || LocalGridBrowser.CurrentRow.DataBoundItem == null)
                     {
-                        ulo = null;
+                        localCurrentRow = null;
                     }
                     else
                     {
-                        ulo = ((DataRowView)this.LocalGridBrowser.CurrentRow.DataBoundItem).Row;
+                        localCurrentRow = ((DataRowView)this.LocalGridBrowser.CurrentRow.DataBoundItem).Row;
                     }
                 }
                 catch
                 {
-                    ulo = null;
+                    localCurrentRow = null;
                 }
-                return ulo;
+                return localCurrentRow;
             }
-			set {ulo = value;}
+			set {localCurrentRow = value;}
 		}
 
         [Category("Browser properties"), Browsable(false)]
@@ -186,8 +186,8 @@ namespace RALNOBEX.SystemForms
         [Category("Browser properties"), Browsable(false)]
 		public FormGroupEditor LocalFormEditor
 		{
-			get { return ulp; }
-			set {ulp = value; }
+			get { return localFormEditor; }
+			set {localFormEditor = value; }
 		}
 
         [Category("Browser properties"), Browsable(false)]
@@ -199,8 +199,8 @@ namespace RALNOBEX.SystemForms
 			// This array holds the text for the grid columns which will appear on load
 			// Setting {DataPropertyName} is necessary
 			// Setting {HeaderName} is necessary
-			get {return ulq;}
-			set {ulq = value;}
+			get {return colNames;}
+			set {colNames = value;}
 		}
         #endregion
 
