@@ -213,9 +213,9 @@ namespace RALNOBEX.SystemForms
             {
                 // The label is rebuilt only when the value actually changes, so setting the same
                 // language twice does nothing.
-                if (mScrollWidthStep != value)
+                if (formLanguage != value)
                 {
-                    mScrollWidthStep = value;
+                    formLanguage = value;
                     EZInstance.LocalFormLanguage = value;
                     // 0 and 1 pick their own label texts. Any other value, including out-of-range
                     // ones, uses the third text.
@@ -255,9 +255,9 @@ namespace RALNOBEX.SystemForms
             {
                 // Same rule as the screen language: this runs only on change, and any value other
                 // than 0 or 1 falls to the third text.
-                if (mScrollHeightStep != value)
+                if (reportLanguage != value)
                 {
-                    mScrollHeightStep = value;
+                    reportLanguage = value;
                     EZInstance.LocalReportLanguage = value;
                     if (EZInstance.LocalReportLanguage == 0)
                     {

@@ -302,26 +302,26 @@ namespace RALNOBEX.SystemForms
 		}
 		private int GetModulIndex()
 		{
-			return this.mScrollWidth;
+			return this.currentModulIndex;
 		}
 		private void SetModulIndex(int modulIndex)
 		{
 			// Storing happens only on change. This index is what lets ShowModulButtons skip a
 			// module that is already shown.
-			if (this.mScrollWidth != modulIndex)
+			if (this.currentModulIndex != modulIndex)
 			{
-				this.mScrollWidth = modulIndex;
+				this.currentModulIndex = modulIndex;
 			}
 		}
 		private int GetSubModulIndex()
 		{
-			return this.mScrollHeight;
+			return this.currentSubModulIndex;
 		}
 		private void SetSubModulIndex(int subModulIndex)
 		{
-			if (this.mScrollHeight != subModulIndex)
+			if (this.currentSubModulIndex != subModulIndex)
 			{
-				this.mScrollHeight = subModulIndex;
+				this.currentSubModulIndex = subModulIndex;
 			}
 		}
 		/// <summary>

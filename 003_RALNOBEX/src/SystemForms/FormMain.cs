@@ -16,7 +16,7 @@ namespace RALNOBEX.SystemForms
 {
     public partial class FormMain : Form
     {
-        private bool __fwcount;
+        private bool restoredBeforeClose;
 
         /// <summary>
         /// These fields hold the last-pressed module button, the previously pressed one, and the
@@ -28,9 +28,9 @@ namespace RALNOBEX.SystemForms
 
         private Control pControl = null;
 
-        private int mScrollWidth;
+        private int currentModulIndex;
 
-        private int mScrollHeight;
+        private int currentSubModulIndex;
 
         private IContainer components;
         private MenuStrip menuStrip1;
@@ -218,11 +218,11 @@ namespace RALNOBEX.SystemForms
         private ToolStripSeparator toolStripSeparator36;
 
         /// <summary>
-        /// The scroll steps start at -1.
+        /// The last form and report languages set here start at -1, so the first set always updates the labels.
         /// </summary>
-        private int mScrollWidthStep = -1;
+        private int formLanguage = -1;
 
-        private int mScrollHeightStep = -1;
+        private int reportLanguage = -1;
 
         public FormMain()
         {
@@ -366,14 +366,14 @@ namespace RALNOBEX.SystemForms
         /// <summary>
         /// Get and set pair for the flag raised after a successful restore.
         /// </summary>
-        private bool AccountFormCount()
+        private bool RestoredBeforeClose()
         {
-            return __fwcount;
+            return restoredBeforeClose;
         }
 
-        private void AccountFormCount(bool e)
+        private void RestoredBeforeClose(bool value)
         {
-            __fwcount = e;
+            restoredBeforeClose = value;
         }
 
         protected override void OnResize(EventArgs e)
@@ -693,11 +693,11 @@ namespace RALNOBEX.SystemForms
             FormRestoreDatabase formRestore = new FormRestoreDatabase();
             formRestore.ShowDialog();
             // After a successful restore, the flag is set before closing, so code reading
-            // AccountFormCount can tell that the close followed a restore. The form stays open if
+            // RestoredBeforeClose can tell that the close followed a restore. The form stays open if
             // the restore did not succeed.
             if (formRestore.CheckSucceed)
             {
-                AccountFormCount(true);
+                RestoredBeforeClose(true);
                 Close();
             }
         }
