@@ -175,7 +175,7 @@ namespace RALNOBEX.SystemForms
 
    foreach (DataRow row in Companies.Rows)
    {
-    if ((string)row["COMPANY_CODE"] == (string)EZInstance.Subsidiary)
+    if ((string)row["COMPANY_CODE"] == EZInstance.Subsidiary)
     {
      this.lvCompanies.Items.Add((string)row["COMPANY_CODE"]);
 
@@ -191,7 +191,7 @@ namespace RALNOBEX.SystemForms
 
    foreach (DataRow row in Companies.Rows)
    {
-    if ((string)row["COMPANY_CODE"] != (string)EZInstance.Subsidiary)
+    if ((string)row["COMPANY_CODE"] != EZInstance.Subsidiary)
     {
      this.lvCompanies.Items.Add((string)row["COMPANY_CODE"]);
 

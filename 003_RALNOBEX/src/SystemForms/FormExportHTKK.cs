@@ -453,7 +453,7 @@ namespace RALNOBEX.SystemForms
 		{
 			// Nothing is written and no settings change unless the chosen folder already exists.
 			// The form stays open so the path can be corrected.
-			if (!System.IO.Directory.Exists((string)this.txtExportPath.Text))
+			if (!System.IO.Directory.Exists(this.txtExportPath.Text))
 			{
 				MessageBox.Show(EZInstance.GetTextString(176),
 								EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -604,7 +604,7 @@ namespace RALNOBEX.SystemForms
                 // report list shifts which column becomes part of the type name.
                 string ReportFile = "RALNOBEX.ReportForms.";
                 // Only the first selected row is used, even if several are selected.
-                ListViewItem ReportRow = (ListViewItem)listView1.Items[listView1.SelectedIndices[0]];
+                ListViewItem ReportRow = listView1.Items[listView1.SelectedIndices[0]];
                 string ReportType = "Form" + ReportRow.SubItems[4].Text + "Viewer";
                 // Type.GetType with a name that has no assembly part only searches the calling
                 // assembly and mscorlib, so a viewer class in another assembly is not found and
@@ -621,8 +621,8 @@ namespace RALNOBEX.SystemForms
                         // The currency, titles, file and serial must be set before Show so the
                         // viewer has them when it loads.
                         ReportForm.CurrencyIndex = EZInstance.ReportCurrency;
-                        ReportForm.TitleText = EZInstance.MergeTextString((string)ReportRow.SubItems[0].Text, (string)ReportRow.SubItems[1].Text);
-                        ReportForm.ReportTitle = EZInstance.MergeReportString(ReportRow.SubItems[2].Text, (string)ReportRow.SubItems[3].Text);
+                        ReportForm.TitleText = EZInstance.MergeTextString(ReportRow.SubItems[0].Text, ReportRow.SubItems[1].Text);
+                        ReportForm.ReportTitle = EZInstance.MergeReportString(ReportRow.SubItems[2].Text, ReportRow.SubItems[3].Text);
                         // Subitem indexes here follow the order of Add calls in the list loader: 0
                         // opening text, 1 input text, 2 name 1, 3 name 0, 4 text index, 5 file
                         // name, 7 file serial.
