@@ -14,7 +14,7 @@ namespace RALNOBEX.SystemForms
         /// This imports every file the user named, each by its own importer, under a fixed culture.
         /// It then reports success and closes the form.
         /// </summary>
-        private void OnInstallClick(object e, EventArgs m)
+        private void OnInstallClick(object sender, EventArgs e)
         {
             // The run goes ahead when at least one path is given and stops only when every field
             // is empty. ColumnLabel16 is counted with the text boxes.
@@ -348,16 +348,16 @@ namespace RALNOBEX.SystemForms
             MessageBox.Show(EZInstance.GetTextString(1732), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             Close();
         }
-        private void OnCancelClick(object e, EventArgs m)
+        private void OnCancelClick(object sender, EventArgs e)
         {
             Close();
         }
-        private void OnBrowseClick(object e, EventArgs m)
+        private void OnBrowseClick(object sender, EventArgs e)
         {
             // The sender is cast to TextBox, so this handler must only be attached to text boxes.
             // A cancelled dialog returns an empty name, which keeps the path already typed.
             string text = ShowFileDialog();
-            ((TextBox)e).Text = (string.IsNullOrEmpty(text) ? ((TextBox)e).Text : text);
+            ((TextBox)sender).Text = (string.IsNullOrEmpty(text) ? ((TextBox)sender).Text : text);
         }
         private string ShowFileDialog()
         {
@@ -373,7 +373,7 @@ namespace RALNOBEX.SystemForms
             openFileDialog.ShowDialog();
             return openFileDialog.FileName;
         }
-        private void OnLinkClicked(object e, LinkLabelLinkClickedEventArgs m)
+        private void OnLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start(StringTable.gp(-1796472955));
         }

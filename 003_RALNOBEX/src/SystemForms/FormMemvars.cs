@@ -119,14 +119,14 @@ namespace RALNOBEX.SystemForms
 			defaultsTabPage.Text = EZInstance.GetTextString(858);
 		}
 
-		void cancelButton_Click(object e, EventArgs m)
+		void cancelButton_Click(object sender, EventArgs e)
 		{
 			// Closes without writing any setting. Changes made in the barcode dialog are not
 			// covered by this cancel.
 			Close();
 		}
 
-		void okButton_Click(object e, EventArgs m)
+		void okButton_Click(object sender, EventArgs e)
 		{
 			SaveSettings();
 			Close();
@@ -136,7 +136,7 @@ namespace RALNOBEX.SystemForms
 		/// Keeps the default currency's mask in step with the edited currency list. It runs only
 		/// after validation, not on every keystroke.
 		/// </summary>
-		void currenciesText_Validated(object e, EventArgs m)
+		void currenciesText_Validated(object sender, EventArgs e)
 		{
 			defaultCurrencyText.InputMask = currenciesText.Text;
 		}
@@ -256,14 +256,14 @@ namespace RALNOBEX.SystemForms
 			}
 		}
 
-		void barcodeReaderCheck_CheckedChanged(object e, EventArgs m)
+		void barcodeReaderCheck_CheckedChanged(object sender, EventArgs e)
 		{
 			// The sender is cast to ChkControl, so this handler can only be attached to ChkControl
 			// instances. A plain CheckBox like uat32Check would throw here.
-			barcodeSettingsButton.Enabled = ((ChkControl)e).Checked;
+			barcodeSettingsButton.Enabled = ((ChkControl)sender).Checked;
 		}
 
-		void barcodeSettingsButton_Click(object e, EventArgs m)
+		void barcodeSettingsButton_Click(object sender, EventArgs e)
 		{
 			// The barcode settings dialog is modal and handles its own saving. This form does not
 			// read its result.
