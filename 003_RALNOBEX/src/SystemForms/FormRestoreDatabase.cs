@@ -422,7 +422,7 @@ namespace RALNOBEX.SystemForms
 
         #region Event Click
 
-        private void txtBackupFile_ButtonInTextboxClicked(object e, System.EventArgs m)
+        private void txtBackupFile_ButtonInTextboxClicked(object sender, System.EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
@@ -435,14 +435,14 @@ namespace RALNOBEX.SystemForms
             // TextChanged, the backup details.
             txtBackupFile.Text = openFileDialog1.FileName;
         }
-        private void btnRestore_Click(object e, System.EventArgs m)
+        private void btnRestore_Click(object sender, System.EventArgs e)
         {
             // The form closes after every call, including validation returns and failed restores.
             RestoreDatabase();
             this.Close();
         }
 
-        private void btnCancel_Click(object e, System.EventArgs m)
+        private void btnCancel_Click(object sender, System.EventArgs e)
         {
             this.Close();
         }
@@ -451,7 +451,7 @@ namespace RALNOBEX.SystemForms
 
         #region Event TextChanged
 
-        private void txtBackupFile_TextChanged(object e, System.EventArgs m)
+        private void txtBackupFile_TextChanged(object sender, System.EventArgs e)
         {
             ShowBackupFileInfo();
         }
