@@ -585,8 +585,8 @@ namespace RALNOBEX.Controls
         }
 
         /// <summary>
-        /// Called after the derived editor has replaced LocalMasterRow (xyd) and the detail lines
-        /// (sb) for a new voucher. The base gives the new voucher the invoice type's default free
+        /// Called after the derived editor has replaced LocalMasterRow (NewMasterRow) and the detail lines
+        /// (NewDetailTable) for a new voucher. The base gives the new voucher the invoice type's default free
         /// values.
         /// </summary>
         internal virtual void InitializeNewInvoice()
@@ -690,7 +690,7 @@ namespace RALNOBEX.Controls
         /// editors number it from that date). The fields the invoice type names in
         /// MasterFieldsOverride are carried over from the current voucher as well.
         /// </summary>
-        internal DataRow xyd()
+        internal DataRow NewMasterRow()
         {
             DataRow lr_New = this.LocalMasterRow.Table.NewRow();
             if (lr_New.Table.Columns.Contains("Ngay_Ct"))
@@ -705,7 +705,7 @@ namespace RALNOBEX.Controls
         /// A new detail line (not yet added), with the master key of the voucher. The fields the
         /// invoice type names in DetailFieldsOverride are carried over from the line entered last.
         /// </summary>
-        internal DataRow xye()
+        internal DataRow NewDetailRow()
         {
             DataRow lr_New = this.LocalDetailTable.NewRow();
             if (this.enteredDetailRow != null && this.enteredDetailRow.RowState != DataRowState.Deleted && this.enteredDetailRow.RowState != DataRowState.Detached)
@@ -720,11 +720,11 @@ namespace RALNOBEX.Controls
         }
 
         /// <summary>Empties the detail lines of a new voucher and adds its first line.</summary>
-        internal void sb()
+        internal void NewDetailTable()
         {
             this.enteredDetailRow = null;
             this.LocalDetailTable.Rows.Clear();
-            this.LocalDetailTable.Rows.Add(this.xye());
+            this.LocalDetailTable.Rows.Add(this.NewDetailRow());
         }
 
         private static void CopyOverrideFields(DataRow po_From, DataRow po_To, string ps_Fields)

@@ -1082,7 +1082,7 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
 
             // Insert Newline
-            DataRow LishCurrentRow = this.xye();
+            DataRow LishCurrentRow = this.NewDetailRow();
 
             int MyMaxRowID = MaxRowID + 1;
             LishCurrentRow["PK"] = MyMaxRowID;
@@ -1435,7 +1435,7 @@ namespace RALNOBEX.Invoices
         {
             object OldInvoiceNum = LocalMasterRow["SO_CT"];
 
-            LocalMasterRow = this.xyd();
+            LocalMasterRow = this.NewMasterRow();
 
             LocalMasterRow["INVOICE_TYPE"] = this.EZInvoiceParameters.InvoiceType;
             LocalMasterRow["SO_CT"] = this.CTBGData.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow["NGAY_CT"], OldInvoiceNum);
@@ -1448,7 +1448,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["FC_TAX"] = 0;
             LocalMasterRow["LC_TAX"] = 0;
 
-            this.sb();
+            this.NewDetailTable();
 
             // The first detail line gets PK 1, factor 1 and zero amounts.
             LocalDetailTable.Rows[0]["PK"] = 1;

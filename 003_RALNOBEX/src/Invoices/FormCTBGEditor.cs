@@ -171,7 +171,7 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
 
             // Add new default value
-            DataRow orowNewRow = xye();
+            DataRow orowNewRow = NewDetailRow();
             // Below the current row in insert mode, or one past the highest number when adding at
             // the bottom.
             Int32 intNew_So_Ct_G2 = intNumberRow + 1;
@@ -577,7 +577,7 @@ namespace RALNOBEX.Invoices
             // Backup old number
             object objSo_Ct = LocalMasterRow["So_Ct"];
 
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             LocalMasterRow["Loai_Ct"] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow["So_Ct"] = EZInvDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow["Loai_Ps"], objSo_Ct);
             LocalMasterRow["Ma_TTe"] = EZInstance.DefaultCurrency;
@@ -588,7 +588,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["t_Tien"] = (decimal)0;
             LocalMasterRow["t_Tien_Nt2_G"] = (decimal)0;
             LocalMasterRow["t_Tien_G"] = (decimal)0;
-            sb();
+            NewDetailTable();
 
             // Detail Default
             LocalDetailTable.Rows[0]["So_Ct_G2"] = 1;

@@ -1091,7 +1091,7 @@ namespace RALNOBEX.Invoices
 				// Pending grid edits are committed first so the new row does not race an open cell
 				// edit.
 				DetailGridBrowser.EndEdit();
-				DataRow dataRow4 = xye();
+				DataRow dataRow4 = NewDetailRow();
 				int num3 = num2 + 1;
 				// The item's own discount rate is used only when the user setting allows it and
 				// the rate is not zero. Otherwise the form's default rate applies.
@@ -1240,7 +1240,7 @@ namespace RALNOBEX.Invoices
 					num2 = (decimal)dataRow4["So_Luong02"];
 					p_So_Luong -= num2;
 				}
-				DataRow dataRow5 = xye();
+				DataRow dataRow5 = NewDetailRow();
 				num++;
 				dataRow5["Stt_Rec02"] = num;
 				dataRow5["So_Luong01"] = 1;
@@ -1602,7 +1602,7 @@ namespace RALNOBEX.Invoices
 			// The old number is kept so Cong_So_Ct can build the next number from it before the
 			// master row is replaced.
 			object value = LocalMasterRow["So_Ct"];
-			LocalMasterRow = xyd();
+			LocalMasterRow = NewMasterRow();
 			LocalMasterRow["Status"] = RequestingPriceType();
 			LocalMasterRow["IsReturn"] = RequestingTranVatInPrice();
 			LocalMasterRow["Loai_Ct"] = EZInvoiceParameters.InvoiceType;

@@ -1007,7 +1007,7 @@ namespace RALNOBEX.Invoices
                 }
                 //
                 DetailGridBrowser.EndEdit();
-                DataRow NewDataRow = xye();                
+                DataRow NewDataRow = NewDetailRow();                
                 int NewLocalSTRNumber = r1 + 1;
                 decimal ProvidedDiscount = PublicDataRow["Ty_Le_Ck"] == DBNull.Value ? 0 : (decimal)PublicDataRow["Ty_Le_Ck"];
                 NewDataRow["STT"] = NewLocalSTRNumber;
@@ -1144,7 +1144,7 @@ namespace RALNOBEX.Invoices
                     EachKit = (decimal)dr["Ps_No_Nt"];
                     dc_Quantity = dc_Quantity - EachKit;
                 }
-                DataRow NewDataRow = xye();
+                DataRow NewDataRow = NewDetailRow();
                 
                 i1 = i1 + 1;
                 NewDataRow["STT"] = i1;
@@ -1521,7 +1521,7 @@ namespace RALNOBEX.Invoices
         internal override void ResetMasterRow()
         {
             object oldVoucherNo = LocalMasterRow["So_Ct"];
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             LocalMasterRow["Status"] = LocalFillUpIndex;
             LocalMasterRow[StringResolver.gp(-1796284213)] = LocalAutofillUpItem;
             LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;

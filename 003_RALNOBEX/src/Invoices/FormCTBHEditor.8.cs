@@ -256,7 +256,7 @@ namespace RALNOBEX.Invoices
                         if (!((Decimal)v_DataRow[ae.gp(-1796292594)] == 0))
                         {
                             serial++;
-                            DataRow dr = xye();
+                            DataRow dr = NewDetailRow();
                             // Empty per-row values fall back to the values held by coi and cog, so
                             // the rebuilt line is never left blank when the header holds one.
                             so_seri = string.IsNullOrEmpty(v_DataRow[ae.gp(-1796331174)].ToString()) ? coi.Value : v_DataRow[ae.gp(-1796331174)];

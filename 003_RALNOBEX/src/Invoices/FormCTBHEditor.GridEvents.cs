@@ -377,7 +377,7 @@ namespace RALNOBEX.Invoices
                 if (currRow.RowState != DataRowState.Deleted && !currRow["txtQuantity"].Equals(DBNull.Value) && (decimal)currRow["txtQuantity"] != (decimal)0)
                 {
                     MaxRow += 1;
-                    DataRow Row = xye();
+                    DataRow Row = NewDetailRow();
                     // A blank txtItem falls back to the department search value, and a blank
                     // txtItm_Id falls back to the contract search value.
                     Loai_ThungItm_Id = string.IsNullOrEmpty(currRow["txtItem"].ToString()) ? this.DepartmentSearch.Value : currRow["txtItem"];

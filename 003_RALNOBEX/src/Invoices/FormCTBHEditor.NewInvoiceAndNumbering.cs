@@ -10,7 +10,7 @@ namespace RALNOBEX.Invoices
         internal override void InitializeNewInvoice()
         {
             object obj = LocalMasterRow[StringResolver.Get(-1796290841)];
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             // This is the same test as in RefreshInvoiceNumber. Change both together so a new
             // invoice and a copied one get the same status. The value is boxed as a short, not an
             // int.
@@ -52,7 +52,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[StringResolver.Get(-1796326935)] = 0m;
             LocalMasterRow[StringResolver.Get(-1796329940)] = 7m;
             // A printed invoice number and serial are taken only for this invoice type. Other
-            // types leave those columns as xyd made them.
+            // types leave those columns as NewMasterRow made them.
             if (EZInvoiceParameters.InvoiceType == StringResolver.Get(-1796289148))
             {
                 object obj2 = DBNull.Value;
@@ -67,9 +67,9 @@ namespace RALNOBEX.Invoices
             }
             // This must run before the Rows[0] writes below, which assume the detail table then
             // holds at least one row.
-            sb();
+            NewDetailTable();
             LocalDetailTable.Rows[0][StringResolver.Get(-1796296464)] = 1m;
-            // Without a default warehouse, the value sb put there is written
+            // Without a default warehouse, the value NewDetailTable put there is written
             // back unchanged.
             LocalDetailTable.Rows[0][StringResolver.Get(-1796309127)] = string.IsNullOrEmpty(EZInstance.DefaultWarehouse) ? LocalDetailTable.Rows[0][StringResolver.Get(-1796309127)] : EZInstance.DefaultWarehouse;
             LocalDetailTable.Rows[0][StringResolver.Get(-1796287784)] = StringResolver.Get(-1796289148);

@@ -226,7 +226,7 @@ namespace RALNOBEX.Invoices
             // Commits the grid's pending cell edit before the bound table gains a row.
             DetailGridBrowser.EndEdit();
 
-            DataRow newRow = xye();
+            DataRow newRow = NewDetailRow();
             int orderno = maxNo + 1;
             newRow[StringResolver.GetString(-1796296464)] = orderno;
             newRow[StringResolver.GetString(-1796287784)] = StringResolver.GetString(-1796289148);

@@ -1130,7 +1130,7 @@ namespace RALNOBEX.Invoices
             // added.
             this.DetailGridBrowser.EndEdit();
 
-            DataRow newRow = this.xye();
+            DataRow newRow = this.NewDetailRow();
             int liNew_Line = li_Line + 1;
             newRow[StringResolver.gp(-1796296464)] = liNew_Line;
             newRow[StringResolver.gp(-1796331186)] = 1;
@@ -1467,7 +1467,7 @@ namespace RALNOBEX.Invoices
             // The current number is read before the master row is replaced, so the next number is
             // derived from it.
             object so_ct = LocalMasterRow[StringResolver.gp(-1796290841)];
-            LocalMasterRow = this.xyd();
+            LocalMasterRow = this.NewMasterRow();
             LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow[StringResolver.gp(-1796290841)] = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], so_ct);
             LocalMasterRow[StringResolver.gp(-1796290592)] = EZInstance.DefaultCurrency;
@@ -1479,7 +1479,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["Total_VND"] = 0;
             LocalMasterRow["Tieu_Thu_Num1"] = 0;
             LocalMasterRow["Tieu_Thu_Total_VND"] = 0;
-            this.sb();
+            this.NewDetailTable();
             // Rows[0] must exist here. Its numbers are set to zero and its factor to 1, so later
             // casts to decimal do not meet DBNull.
             LocalDetailTable.Rows[0][StringResolver.gp(-1796296464)] = 1;
@@ -1954,7 +1954,7 @@ namespace RALNOBEX.Invoices
                 if (oRow.RowState != DataRowState.Deleted)
                 {
                     li_Line = li_Line + 1;
-                    newRow = this.xye();
+                    newRow = this.NewDetailRow();
                     newRow[StringResolver.gp(-1796224826)] = oRow[StringResolver.gp(-1796224826)];
                     newRow[StringResolver.gp(-1796296464)] = li_Line;
                     newRow["FA001"] = oRow["FA001"];

@@ -189,7 +189,7 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
             // Every numeric field is set to 0 rather than left null, because the recalculation
             // methods unbox these fields with (decimal) casts and would throw on DBNull.
-            var drNew = xye();
+            var drNew = NewDetailRow();
             var iNewPosition = iMaxPosition + 1;
             drNew[StringResolver.gp(-1796296464)] = iNewPosition;
             drNew[StringResolver.gp(-1796287784)] = StringResolver.gp(-1796289148);

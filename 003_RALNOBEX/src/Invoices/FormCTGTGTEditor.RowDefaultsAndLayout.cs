@@ -578,14 +578,14 @@ namespace RALNOBEX.Invoices {
         }
 
 		internal override void InitializeNewInvoice() {
-			// The previous voucher number is read before xyd replaces LocalMasterRow,
+			// The previous voucher number is read before NewMasterRow replaces LocalMasterRow,
 			// because it is passed to Cong_So_Ct to number the new invoice.
 			object SO_PHIEU = LocalMasterRow["So_Ct"];
 
-			LocalMasterRow = xyd();
+			LocalMasterRow = NewMasterRow();
 			LocalMasterRow["Status"] = EZInvoiceParameters.InvoiceType;
 
-			// Numbering uses the Ngay_Ct that xyd left on the new row. The purchase
+			// Numbering uses the Ngay_Ct that NewMasterRow left on the new row. The purchase
 			// branch below sets Ngay_Ct to today only after this call.
 			LocalMasterRow["So_Ct"] = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode,
 															LocalMasterRow["Ngay_Ct"], SO_PHIEU);
@@ -636,7 +636,7 @@ namespace RALNOBEX.Invoices {
 			}
 			#endregion
 
-            sb();
+            NewDetailTable();
 
             // The detail table must hold a first row here. Its Ti_Le_Cv of 1 makes a unit that
             // matches nothing in RecalculateRowAmounts convert one to one.

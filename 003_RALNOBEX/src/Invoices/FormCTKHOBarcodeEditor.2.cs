@@ -337,7 +337,7 @@ namespace RALNOBEX.Invoices
 
             DetailGridBrowser.EndEdit();
 
-            DataRow newRow = xye();
+            DataRow newRow = NewDetailRow();
 
             // Stanza numbers start at 1 and follow the highest row not yet deleted, so the numbers
             // of deleted rows are not used again.
@@ -468,7 +468,7 @@ namespace RALNOBEX.Invoices
 
                 int stanza = ++maxRow;
 
-                DataRow newRow = xye();
+                DataRow newRow = NewDetailRow();
 
                 if (ps_ItemsRow[EZInvoiceParameters.InstallationFee] != DBNull.Value)
                 {                    
@@ -578,7 +578,7 @@ namespace RALNOBEX.Invoices
             // number can be taken from it.
             object masterNumber = LocalMasterRow["So_Ct"];
 
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             // E_Tk_Tien is 2 when BarcodeCtkhoPosted is 1 or more, and 0 otherwise. The lot cell
             // reads it as InvoicePosted.
             LocalMasterRow["E_Tk_Tien"] = FormCTKHORowNumbers() >= 1 ? 2 : 0;

@@ -763,7 +763,7 @@ namespace RALNOBEX.Invoices
             object WareHouse = lo_DetailRow[Ma_Kho_i.DataPropertyName];
             DetailGridBrowser.EndEdit();
 
-            DataRow lo_NewRow = xye();
+            DataRow lo_NewRow = NewDetailRow();
             int li_Rownum = Order + 1;
 
             lo_NewRow["Stt"] = li_Rownum;
@@ -1016,11 +1016,11 @@ namespace RALNOBEX.Invoices
         internal override void InitializeNewInvoice()
         {
             object InvoiceNumber = LocalMasterRow["So_Ct"];
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             LocalMasterRow["Phan_Loai"] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow["So_Ct"] = mo_CtKhoDA.Cong_So_Ct(
                 EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ct"], InvoiceNumber);
-            sb();
+            NewDetailTable();
 
             // The first detail line needs non-null Stt, He_So and numeric fields, because later
             // code casts them to int or decimal directly.

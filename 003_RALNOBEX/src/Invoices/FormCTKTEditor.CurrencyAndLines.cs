@@ -259,7 +259,7 @@ namespace RALNOBEX.Invoices
 			// Commits the grid's pending cell edit before the table gains a row.
 			DetailGridBrowser.EndEdit();
 
-			DataRow _new_dr = xye();
+			DataRow _new_dr = NewDetailRow();
 			// The account is set before LoadAccountDefaults so the defaults load for it. It is set
 			// again below, taking the sub-grid's current account when the sub-grid shows one.
 			if (EZInvoiceParameters.DefaultActivate == _current_Loai_TK)

@@ -87,7 +87,7 @@ namespace RALNOBEX.Invoices
                         // even numbers on credit lines. It restarts from 1 on every rebuild.
                         i++;
 
-                        DataRow row2 = xye();
+                        DataRow row2 = NewDetailRow();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "D";
                         row2["ContractCode"] = row["Nguoi"];
@@ -103,7 +103,7 @@ namespace RALNOBEX.Invoices
                         LocalDetailTable.Rows.Add(row2);
 
                         i++;
-                        row2 = xye();
+                        row2 = NewDetailRow();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "C";
                         row2["ContractCode"] = row["Phong"];
@@ -205,7 +205,7 @@ namespace RALNOBEX.Invoices
                         tong = tong - ((decimal)row["VATAmount"]);
                         i++;
 
-                        DataRow row2 = xye();
+                        DataRow row2 = NewDetailRow();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "D";
                         row2["ContractCode"] = EZInstance.Account413;
@@ -218,7 +218,7 @@ namespace RALNOBEX.Invoices
                         LocalDetailTable.Rows.Add(row2);
 
                         i++;
-                        row2 = xye();
+                        row2 = NewDetailRow();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "C";
                         row2["ContractCode"] = row["ContractCode"];
@@ -246,7 +246,7 @@ namespace RALNOBEX.Invoices
                         tong = tong + ((decimal)row["VATAmount"]);
                         i++;
 
-                        DataRow row2 = xye();
+                        DataRow row2 = NewDetailRow();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "D";
                         row2["ContractCode"] = row["ContractCode"];
@@ -263,7 +263,7 @@ namespace RALNOBEX.Invoices
                         LocalDetailTable.Rows.Add(row2);
 
                         i++;
-                        row2 = xye();
+                        row2 = NewDetailRow();
                         row2["RecordKey"] = i;
                         row2["DrCr"] = "C";
                         row2["ContractCode"] = EZInstance.Account413;

@@ -104,7 +104,7 @@ namespace RALNOBEX.Invoices
                         if (row[StringResolver.Get(-1796316198)].Equals(row[StringResolver.Get(-1796317108)]) && row[StringResolver.Get(-1796316210)].Equals(row[StringResolver.Get(-1796317119)]))
                         {
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316198)];
@@ -124,7 +124,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316210)];
@@ -148,7 +148,7 @@ namespace RALNOBEX.Invoices
                             // yields three entries. A1 takes A+B, A2 takes A alone and B2 takes B
                             // alone. Example: A=100, B=20 gives 120 on A1, 100 on A2 and 20 on B2.
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316198)];
@@ -166,7 +166,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316210)];
@@ -185,7 +185,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796317119)];
@@ -209,7 +209,7 @@ namespace RALNOBEX.Invoices
                             // yields three entries. A1 takes A, B1 takes B and A2 takes A+B.
                             // Example: A=100, B=20 gives 100 on A1, 20 on B1 and 120 on A2.
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316198)];
@@ -228,7 +228,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796317108)];
@@ -246,7 +246,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316210)];
@@ -272,7 +272,7 @@ namespace RALNOBEX.Invoices
                             // A1, A2, B1, B2. The A pair carries A and fA, and the B pair carries
                             // B and fB.
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316198)];
@@ -290,7 +290,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316210)];
@@ -308,7 +308,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796317108)];
@@ -326,7 +326,7 @@ namespace RALNOBEX.Invoices
                             LoadAccountDefaults(detailRow, true);
                             LocalDetailTable.Rows.Add(detailRow);
                             lineNumber++;
-                            detailRow = xye();
+                            detailRow = NewDetailRow();
                             detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                             detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796317119)];
@@ -350,7 +350,7 @@ namespace RALNOBEX.Invoices
                         // Only A is nonzero, so the line yields one pair, A1 and A2, each carrying
                         // A and fA. B's accounts are not used.
                         lineNumber++;
-                        detailRow = xye();
+                        detailRow = NewDetailRow();
                         detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                         detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                         detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316198)];
@@ -368,7 +368,7 @@ namespace RALNOBEX.Invoices
                         LoadAccountDefaults(detailRow, true);
                         LocalDetailTable.Rows.Add(detailRow);
                         lineNumber++;
-                        detailRow = xye();
+                        detailRow = NewDetailRow();
                         detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                         detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                         detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796316210)];
@@ -392,7 +392,7 @@ namespace RALNOBEX.Invoices
                         // fB. A line with both A and B zero falls through every branch and yields
                         // no entries.
                         lineNumber++;
-                        detailRow = xye();
+                        detailRow = NewDetailRow();
                         detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                         detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796284839);
                         detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796317108)];
@@ -410,7 +410,7 @@ namespace RALNOBEX.Invoices
                         LoadAccountDefaults(detailRow, true);
                         LocalDetailTable.Rows.Add(detailRow);
                         lineNumber++;
-                        detailRow = xye();
+                        detailRow = NewDetailRow();
                         detailRow[StringResolver.Get(-1796296464)] = lineNumber;
                         detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
                         detailRow[StringResolver.Get(-1796315715)] = row[StringResolver.Get(-1796317119)];
@@ -466,7 +466,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[StringResolver.Get(-1796327846)] = partyName;
             LocalMasterRow[StringResolver.Get(-1796327857)] = partyInfo;
             LocalMasterRow[StringResolver.Get(-1796282359)] = referenceCode;
-            System.Data.DataRow detailRow = xye();
+            System.Data.DataRow detailRow = NewDetailRow();
             // Entry numbers are fixed at 1 and 2. Entry 1 takes firstAccount with the first marker
             // and entry 2 takes secondAccount with the second marker, in the same order
             // LoadInvoice uses for a pair.
@@ -483,7 +483,7 @@ namespace RALNOBEX.Invoices
             detailRow[StringResolver.Get(-1796282359)] = referenceCode;
             LoadAccountDefaults(detailRow, true);
             LocalDetailTable.Rows.Add(detailRow);
-            detailRow = xye();
+            detailRow = NewDetailRow();
             detailRow[StringResolver.Get(-1796296464)] = 2;
             detailRow[StringResolver.Get(-1796315767)] = StringResolver.Get(-1796289685);
             detailRow[StringResolver.Get(-1796315715)] = secondAccount;

@@ -450,7 +450,7 @@ namespace RALNOBEX.Invoices
             object llSomsg = LocalMasterRow[StringResolver.gp(-1796290841)];
             object llSoctgoc = DBNull.Value;
 
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
 
             LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow[StringResolver.gp(-1796290841)] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, llSoctgoc, LocalMasterRow[StringResolver.gp(-1796290870)], llSomsg);
@@ -462,9 +462,9 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[StringResolver.gp(-1796329817)] = 0;
             LocalMasterRow[StringResolver.gp(-1796326949)] = 0;
             LocalMasterRow[StringResolver.gp(-1796326968)] = 0;
-            sb();
+            NewDetailTable();
 
-            // Rows[0] must exist after sb(), or this indexer throws IndexOutOfRangeException. The
+            // Rows[0] must exist after NewDetailTable(), or this indexer throws IndexOutOfRangeException. The
             // first line starts on side gp(-1796284839), which UpdateTotals counts as debit, in
             // the default currency with rates 1 and zero amounts.
             LocalDetailTable.Rows[0][StringResolver.gp(-1796296464)] = 1;

@@ -647,7 +647,7 @@ namespace RALNOBEX.Invoices
                 }
             }
             DetailGridBrowser.EndEdit();
-            DataRow row3 = xye();
+            DataRow row3 = NewDetailRow();
             object COLUMN_TRAN = row3[StringResolver.gp(-1796308187)];
             // ItemArray copies every column, including the one read from the fresh row just above,
             // so that value is put back afterwards. Both amounts are zeroed and header values

@@ -335,7 +335,7 @@ namespace RALNOBEX.Invoices
             }
             object ls_ContractKey = lastRow["Ma_Nx"], ls_BatchKey = lastRow["Batch"], ls_PlanKey = lastRow["Plan"];
             this.DetailGridBrowser.EndEdit();
-            System.Data.DataRow newRow = this.xye();
+            System.Data.DataRow newRow = this.NewDetailRow();
             int ln_DongMoi = li_Count + 1;
             newRow["Dong"] = ln_DongMoi;
             newRow[StringResolver.gp(-1796287784)] = StringResolver.gp(-1796289148);

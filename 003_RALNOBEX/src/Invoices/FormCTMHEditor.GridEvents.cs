@@ -671,7 +671,7 @@ namespace RALNOBEX.Invoices
 				{
 					i = i + 1;
 
-					DataRow newRow = xye();
+					DataRow newRow = NewDetailRow();
 					tgv_ma_vt = string.IsNullOrEmpty(row["Ten_Vt"].ToString()) ? descriptionSearch.Value : row["Ten_Vt"];
 					tgv_ma_kho = string.IsNullOrEmpty(row["Ma_Kho_Nk"].ToString()) ? searchReference1.Value : row["Ma_Kho_Nk"];
 					tgn_so_luong = row["So_Luong"];

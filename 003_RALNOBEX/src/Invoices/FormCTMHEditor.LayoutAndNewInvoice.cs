@@ -356,10 +356,10 @@ namespace RALNOBEX.Invoices
         /// </summary>
         internal override void InitializeNewInvoice()
         {
-            // The previous number is captured before xyd replaces LocalMasterRow, because the new
+            // The previous number is captured before NewMasterRow replaces LocalMasterRow, because the new
             // row no longer holds it. The next number is then issued using the new row's date.
             object soCtOld = LocalMasterRow["so_ct"];
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             //==>Thiết lập các giá trị mặc định cho dòng master
             LocalMasterRow["tr_type"] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow["so_ct"] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["ngay_ct"], soCtOld);
@@ -393,7 +393,7 @@ namespace RALNOBEX.Invoices
             }
             // The detail defaults below write to row 0, so LocalDetailTable must hold at least one
             // row by this point.
-            sb();
+            NewDetailTable();
             //==>Thiết lập giá trị mặc định cho dòng detail
             LocalDetailTable.Rows[0]["noi_den"] = 1;
             // An empty default warehouse keeps whatever row 0 already holds.

@@ -256,7 +256,7 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
 
             //Them dong moi vao
-            DataRow lo_NewRow = xye();
+            DataRow lo_NewRow = NewDetailRow();
             int li2 = li + 1;
             lo_NewRow["OORDER"] = li2;
             lo_NewRow["INVOICE_TYPE"] = StringResolver.gp(-1796284839);
@@ -638,7 +638,7 @@ namespace RALNOBEX.Invoices
             // derives the next number from it.
             object lo_SO_CT = LocalMasterRow[StringResolver.gp(-1796290841)];
 
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow[StringResolver.gp(-1796290841)] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], lo_SO_CT);
             LocalMasterRow[StringResolver.gp(-1796290592)] = EZInstance.DefaultCurrency;
@@ -647,7 +647,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["TRAN_TOTAL"] = 0;
             LocalMasterRow[StringResolver.gp(-1796329817)] = 0;
 
-            sb();
+            NewDetailTable();
 
             // The lines below expect LocalDetailTable to hold a row at index 0.
             LocalDetailTable.Rows[0]["OORDER"] = 1;

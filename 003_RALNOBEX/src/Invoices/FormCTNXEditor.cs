@@ -149,7 +149,7 @@ namespace RALNOBEX.Invoices
         internal override void InitializeNewInvoice()
         {
             object InvoiceNumber = LocalMasterRow["So_Ct"];
-            LocalMasterRow = xyd();
+            LocalMasterRow = NewMasterRow();
             LocalMasterRow["Ma_Ct"] = InvoiceCode;
             LocalMasterRow["Ma_Tte"] = EZInstance.DefaultCurrency;
             LocalMasterRow["Ty_Gia"] = 1;
@@ -158,7 +158,7 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["Ma_Loai_NX3"] = EZInvoiceParameters.ThirdFreeCode;
             LocalMasterRow["So_Ct"] = mo_CtNxDA.Cong_So_Ct(
                 EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ct"], InvoiceNumber);
-            sb();
+            NewDetailTable();
             NewDetailRow(LocalDetailTable.Rows[0], EZInstance.DefaultWarehouse);
             base.InitializeNewInvoice();
         }
@@ -314,7 +314,7 @@ namespace RALNOBEX.Invoices
                 return;
             }
             DetailGridBrowser.EndEdit();
-            DataRow lo_NewRow = xye();
+            DataRow lo_NewRow = NewDetailRow();
             NewDetailRow(lo_NewRow, lo_DetailRow["Ma_Kho"]);
             LocalDetailTable.Rows.Add(lo_NewRow);
             BindingSource lo_BindingSource = DetailGridBrowser.DataSource as BindingSource;

@@ -211,7 +211,7 @@ namespace RALNOBEX.Invoices
             // changes.
             this.DetailGridBrowser.EndEdit();
             
-            DataRow lo_NewDetailRow = this.xye();
+            DataRow lo_NewDetailRow = this.NewDetailRow();
             li_InvoiceOrder++;
             lo_NewDetailRow[CTSXData.ColumnNames.Ma_Ngv] =      li_InvoiceOrder;
             // A new line starts with rate 1 and zero quantity and amount, which is the state the
@@ -404,14 +404,14 @@ namespace RALNOBEX.Invoices
         internal override void InitializeNewInvoice()
         {
             object gObject_InvoiceNumber = LocalMasterRow[CTSXData.ColumnNames.So_Ct];
-            this.LocalMasterRow = this.xyd();
+            this.LocalMasterRow = this.NewMasterRow();
             this.LocalMasterRow[CTSXData.ColumnNames.So_Ct] = mo_DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, this.LocalMasterRow[CTSXData.ColumnNames.Ngay_Ct], gObject_InvoiceNumber);
 
             this.LocalMasterRow[CTSXData.ColumnNames.Tran_Type] = 1;
 
-            sb();
+            NewDetailTable();
            
-            // sb must have created row 0 before these assignments. It becomes line 1 with
+            // NewDetailTable must have created row 0 before these assignments. It becomes line 1 with
             // rate 1 and zero values.
             LocalDetailTable.Rows[0][CTSXData.ColumnNames.Ma_Ngv] = 1;
             LocalDetailTable.Rows[0][CTSXData.ColumnNames.Tk_Ps] = 1;
@@ -766,7 +766,7 @@ namespace RALNOBEX.Invoices
 					if (!lo_SourceDetailRow[CTSXData.ColumnNames.Sotien].Equals(DBNull.Value) && !((decimal)lo_SourceDetailRow[CTSXData.ColumnNames.Sotien] == 0))
 					{
 						li_x++;
-						DataRow lo_DestinationDetailRow = this.xye();
+						DataRow lo_DestinationDetailRow = this.NewDetailRow();
                         lo_DestinationDetailRow[CTSXData.ColumnNames.MaCP] = lo_SourceDetailRow[CTSXData.ColumnNames.SourceMaCP];
                         lo_DestinationDetailRow[CTSXData.ColumnNames.Ma_Ngv] = li_x;
 						lo_DestinationDetailRow[CTSXData.ColumnNames.Ma_Kh] = lo_SourceDetailRow[CTSXData.ColumnNames.Ma_Kh];

@@ -869,7 +869,7 @@ namespace RALNOBEX.Invoices
             // Commits the cell being edited so its value is in the current row before the new row
             // is added and the binding moves.
             DetailGridBrowser.EndEdit();
-            DataRow dr_New = xye(); 
+            DataRow dr_New = NewDetailRow(); 
             li_Ma_Dong_Max_Current = li_Ma_Dong_Max_Current + 1;
             dr_New["Ma_Dong"] = li_Ma_Dong_Max_Current;
             // Tg_Nx starts at 1 so the first quantity converts one to one. The numeric fields
@@ -1119,10 +1119,10 @@ namespace RALNOBEX.Invoices
             // The old number must be read before the master row is replaced, because Cong_So_Ct
             // derives the next number from it.
             object po_STTOLD = LocalMasterRow["So_Ct"];
-            this.LocalMasterRow = xyd();
+            this.LocalMasterRow = NewMasterRow();
             this.LocalMasterRow["So_Ct"] = CTTPDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Ngay_Ps"], po_STTOLD);
             this.LocalMasterRow["Tien_Ck"] = (decimal)0;
-            sb();
+            NewDetailTable();
             // The fresh detail table must already hold one row. Its numeric fields are zeroed so
             // the decimal casts in the recalculation code do not meet DBNull.
             LocalDetailTable.Rows[0]["Ma_Dong"] = 1;
@@ -1137,7 +1137,7 @@ namespace RALNOBEX.Invoices
             LocalDetailTable.Rows[0]["TS_Cp"] = (decimal)0;
             // Header cost codes are cleared unless header-level entry is on (parameter 1). With 1
             // the first line copies the header codes; with 0 they are cleared on the line as well.
-            // Any other value leaves the line's codes as sb made them.
+            // Any other value leaves the line's codes as NewDetailTable made them.
             if (EZInvoiceParameters.AllowDepartmentControl != 1) { LocalMasterRow["Ma_Cp1"] = System.DBNull.Value; LocalMasterRow["Ma_Kho_X"] = System.DBNull.Value; } 
             if (EZInvoiceParameters.AllowDepartmentControl == 1) { LocalDetailTable.Rows[0]["Ma_Cp1"] = LocalMasterRow["Ma_Cp1"]; LocalDetailTable.Rows[0]["Ma_Kho_X"] = LocalMasterRow["Ma_Kho_X"]; } 
             else if (EZInvoiceParameters.AllowDepartmentControl == 0) { LocalDetailTable.Rows[0]["Ma_Cp1"] = System.DBNull.Value; LocalDetailTable.Rows[0]["Ma_Kho_X"] = System.DBNull.Value; }
@@ -1498,7 +1498,7 @@ namespace RALNOBEX.Invoices
                 if (dr.RowState != DataRowState.Deleted && !dr["So_Luong1"].Equals(System.DBNull.Value) && !((decimal)dr["So_Luong1"] == 0))
                 {
                     li_Ma_Dong++;
-                    dr_Temp = xye();
+                    dr_Temp = NewDetailRow();
                     // Blank cost codes from the popup fall back to the header boxes.
                     lo_Ma_Cp1 =string.IsNullOrEmpty(dr["Ma_Cp1"].ToString()) ?txtO_Cp1.Value : dr["Ma_Cp1"];
                     lo_Ma_Cp2 =string.IsNullOrEmpty(dr["Ma_Cp2"].ToString()) ?txtO_Cp4.Value : dr["Ma_Cp2"];

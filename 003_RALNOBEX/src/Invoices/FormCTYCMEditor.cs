@@ -698,7 +698,7 @@ public class FormCTYCMEditor : FormEditor
         // Pending cell edits are committed before the table changes under the grid.
         DetailGridBrowser.EndEdit();
 
-        DataRow lo_NewRow = xye();
+        DataRow lo_NewRow = NewDetailRow();
         int li_NewLine = li_CurrentLine + 1;
         lo_NewRow["SOrder"] = li_NewLine;
         lo_NewRow["Price"] = 1;
@@ -896,13 +896,13 @@ public class FormCTYCMEditor : FormEditor
         // The previous record's number is read before the master row is replaced and then passed
         // to Cong_So_Ct for the new number.
         object saveInvoiceOrderForNumber = LocalMasterRow["InvoiceOrderForNumber"];
-        LocalMasterRow = xyd();
+        LocalMasterRow = NewMasterRow();
         LocalMasterRow["InvoiceOrderForNumber"] = ctycmDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["InvoiceDate"], saveInvoiceOrderForNumber);
         LocalMasterRow["TransactionType"] = 1;
         LocalMasterRow["RequestDate"] = DateTime.Today;
-        sb();
+        NewDetailTable();
 
-        // sb is expected to leave exactly one placeholder row. It starts at SOrder 1
+        // NewDetailTable is expected to leave exactly one placeholder row. It starts at SOrder 1
         // with Price 1.
         LocalDetailTable.Rows[0]["SOrder"] = 1;
         LocalDetailTable.Rows[0]["Price"] = 1;
@@ -1260,7 +1260,7 @@ public class FormCTYCMEditor : FormEditor
             if (lo_Row.RowState != DataRowState.Deleted && !lo_Row["QuantityOfNoteBook"].Equals(DBNull.Value) && (decimal) lo_Row["QuantityOfNoteBook"] != 0)
             {
                 li_SOrder = li_SOrder + 1;
-                DataRow lo_NewRow = xye();
+                DataRow lo_NewRow = NewDetailRow();
                 lo_NewRow["CommandOrder"] = lo_Row["TransactionID"];
                 lo_NewRow["SOrder"] = li_SOrder;
                 lo_NewRow["InventoryCode"] = lo_Row["InventoryCode"];
