@@ -38,7 +38,7 @@ namespace RALNOBEX.ReportForms
         /// Backs CheckAccepted. It starts false, so any close that skips the accepting paths leaves
         /// it false.
         /// </summary>
-        private bool saa;
+        private bool checkAccepted;
 
         public FormReportEditor()
         {
@@ -373,8 +373,8 @@ namespace RALNOBEX.ReportForms
 
         public bool CheckAccepted
         {
-            get { return saa; }
-            set { saa = value; }
+            get { return checkAccepted; }
+            set { checkAccepted = value; }
         }
 
         /// <summary>
