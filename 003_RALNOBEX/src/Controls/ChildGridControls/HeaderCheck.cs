@@ -55,10 +55,9 @@ namespace RALNOBEX.Controls.ChildGridControls
             // The glyph is measured in the unchecked state, and that size is used for both states.
             Size size = CheckBoxRenderer.GetGlyphSize(graphics,
                 System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
-            Point cfl = cellBounds.Location;
             // The box sits 2px from the right edge and is vertically centred. For example, X 100,
             // width 120, height 24 and a 13x13 glyph give X 205 and Y top+6.
-            point.X = cfl.X
+            point.X = cellBounds.Location.X
                 + cellBounds.Width - size.Width - 2;
             point.Y = cellBounds.Location.Y
                 + ((cellBounds.Height / 2) - (size.Height / 2));
