@@ -51,8 +51,8 @@ namespace RALNOBEX.ReportForms
         public FormKCD05Viewer()
         {
             this.InitializeComponent();
-            this.textDate1.Value = (object)EZInstance.StartWorkingDate;
-            this.textDate2.Value = (object)EZInstance.EndWorkingDate;
+            this.textDate1.Value = EZInstance.StartWorkingDate;
+            this.textDate2.Value = EZInstance.EndWorkingDate;
         }
 
         /// <summary>
@@ -90,136 +90,136 @@ namespace RALNOBEX.ReportForms
             {
         new object[4]
         {
-          (object) "TABLE_NM",
-          (object) (EZInstance.GetTextString(954, false) + " : " + EZInstance.GetTextString(644, true)),
-          (object) "80",
-          (object) null
+          "TABLE_NM",
+          EZInstance.GetTextString(954, false) + " : " + EZInstance.GetTextString(644, true),
+          "80",
+          null
         },
         new object[4]
         {
-          (object) "Local",
+          "Local",
           EZInstance.GetTextString(954, false)+" : "+EZInstance.GetTextString(1184, false)+" : "+EZInstance.GetTextString(622, true),
-          (object) "150",
-          (object) null
+          "150",
+          null
         },
         new object[4]
         {
-          (object) "Foreign",
+          "Foreign",
           EZInstance.GetTextString(954, false) +" : "+ EZInstance.GetTextString(1184, false) +" : "+ EZInstance.GetTextString(623, true),
-          (object) "150",
-          (object) null
+          "150",
+          null
         },
         new object[4]
         {
-          (object) "SUBSIDIARY",
-          (object) EZInstance.GetTextString(989, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "SUBSIDIARY",
+          EZInstance.GetTextString(989, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "BEGIN_AMT",
-          (object) (EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1326, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "BEGIN_AMT",
+          EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1326, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "BEGIN_VAT",
-          (object) (EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1327, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "BEGIN_VAT",
+          EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1327, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "BEGIN_SUM",
-          (object) (EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1328, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "BEGIN_SUM",
+          EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1328, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "BEGIN_FSUM",
-          (object) (EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1329, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "BEGIN_FSUM",
+          EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1329, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "REAL_BEGIN_SUM",
-          (object) (EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1330, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "REAL_BEGIN_SUM",
+          EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(1330, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "ADD_AMT",
-          (object) (EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(447, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "ADD_AMT",
+          EZInstance.GetTextString(1948, false) + " : " + EZInstance.GetTextString(447, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "MINUS_AMT",
-          (object) EZInstance.GetTextString(553, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "MINUS_AMT",
+          EZInstance.GetTextString(553, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "DIFF_ADD_AMT",
-          (object) EZInstance.GetTextString(1332, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "DIFF_ADD_AMT",
+          EZInstance.GetTextString(1332, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "END_AMT",
-          (object) EZInstance.GetTextString(1371, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "END_AMT",
+          EZInstance.GetTextString(1371, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "END_VAT",
-          (object) EZInstance.GetTextString(570, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "END_VAT",
+          EZInstance.GetTextString(570, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "END_SUM",
-          (object) EZInstance.GetTextString(354, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "END_SUM",
+          EZInstance.GetTextString(354, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "END_FSUM",
-          (object) EZInstance.GetTextString(1574, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "END_FSUM",
+          EZInstance.GetTextString(1574, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "REAL_END_SUM",
-          (object) (EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1934, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "REAL_END_SUM",
+          EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1934, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "REAL_END_FSUM",
-          (object) (EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1935, true)),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "REAL_END_FSUM",
+          EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1935, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         },
         new object[4]
         {
-          (object) "DIFF_VAT_AMT",
-          (object) EZInstance.GetTextString(1372, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "DIFF_VAT_AMT",
+          EZInstance.GetTextString(1372, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         }
             };
             base.OnGenerateColumns();
@@ -259,31 +259,31 @@ namespace RALNOBEX.ReportForms
             {
         new object[4]
         {
-          (object) "TABLE_NM",
-          (object) (EZInstance.GetTextString(954, false) + " : " + EZInstance.GetTextString(644, true)),
-          (object) "80",
-          (object) null
+          "TABLE_NM",
+          EZInstance.GetTextString(954, false) + " : " + EZInstance.GetTextString(644, true),
+          "80",
+          null
         },
         new object[4]
         {
-          (object) "Local",
+          "Local",
           EZInstance.GetTextString(954, false)+" : "+EZInstance.GetTextString(1184, false)+" : "+EZInstance.GetTextString(622, true),
-          (object) "150",
-          (object) null
+          "150",
+          null
         },
         new object[4]
         {
-          (object) "Foreign",
+          "Foreign",
           EZInstance.GetTextString(954, false) +" : "+ EZInstance.GetTextString(1184, false) +" : "+ EZInstance.GetTextString(623, true),
-          (object) "150",
-          (object) null
+          "150",
+          null
         },
         new object[4]
         {
-          (object) "SUBSIDIARY",
-          (object) EZInstance.GetTextString(989, true),
-          (object) "110",
-          (object) EZInstance.TextNumericFormat.LocalAmount
+          "SUBSIDIARY",
+          EZInstance.GetTextString(989, true),
+          "110",
+          EZInstance.TextNumericFormat.LocalAmount
         }
             };
             // With no field rows, no columns are added between SUBSIDIARY and the trailing totals.
@@ -295,12 +295,12 @@ namespace RALNOBEX.ReportForms
                 // 1948> : X".
                 this.LocalColNames = PublicClass.InsertArray(this.LocalColNames, new object[6]
                 {
-           (object) text1,
+           text1,
            EZInstance.GetTextString(1948, false) + " : " + text1,
-           (object) "110",
-           (object) EZInstance.TextNumericFormat.LocalAmount,
-           (object) false,
-           (object) 110
+           "110",
+           EZInstance.TextNumericFormat.LocalAmount,
+           false,
+           110
                 });
             }
             // The innermost call runs first, so the trailing columns go in from REAL_BEGIN_SUM out
@@ -309,94 +309,94 @@ namespace RALNOBEX.ReportForms
             // layout do not appear here.
             object[][] colNames1 = PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(PublicClass.InsertArray(this.LocalColNames, new object[6]
       {
-        (object) "REAL_BEGIN_SUM",
+        "REAL_BEGIN_SUM",
         EZInstance.GetTextString(1948, false) +" : "+ EZInstance.GetTextString(1330, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "ADD_AMT",
+        "ADD_AMT",
         EZInstance.GetTextString(1948, false) +" : "+ EZInstance.GetTextString(447, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "MINUS_AMT",
-        (object) EZInstance.GetTextString(553, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "MINUS_AMT",
+        EZInstance.GetTextString(553, true),
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "DIFF_ADD_AMT",
-        (object) EZInstance.GetTextString(1332, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "DIFF_ADD_AMT",
+        EZInstance.GetTextString(1332, true),
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "END_AMT",
-        (object) EZInstance.GetTextString(1371, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "END_AMT",
+        EZInstance.GetTextString(1371, true),
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "END_VAT",
+        "END_VAT",
         EZInstance.GetTextString(570, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "END_SUM",
+        "END_SUM",
         EZInstance.GetTextString(354, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "END_FSUM",
+        "END_FSUM",
         EZInstance.GetTextString(1574, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       }), new object[6]
       {
-        (object) "REAL_END_SUM",
-        (object) (EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1934, true)),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "REAL_END_SUM",
+        EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1934, true),
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       });
             object[][] colNames2 = PublicClass.InsertArray(colNames1, new object[6]
       {
-        (object) "REAL_END_FSUM",
-        (object) (EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1935, true)),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "REAL_END_FSUM",
+        EZInstance.GetTextString(338, false) + " : " + EZInstance.GetTextString(1935, true),
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       });
             object[][] colNames3 = PublicClass.InsertArray(colNames2, new object[6]
       {
-        (object) "DIFF_VAT_AMT",
+        "DIFF_VAT_AMT",
         EZInstance.GetTextString(1372, true),
-        (object) "110",
-        (object) EZInstance.TextNumericFormat.LocalAmount,
-        (object) false,
-        (object) 110
+        "110",
+        EZInstance.TextNumericFormat.LocalAmount,
+        false,
+        110
       });
             // The final array has to be set before base.OnGenerateColumns builds the grid from it.
             // base is called rather than this class's override, because the override would reset
@@ -414,7 +414,7 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnSendParameters()
         {
-            this.StimulReport["DateTimeString"] = (object)this.DateTimeString;
+            this.StimulReport["DateTimeString"] = this.DateTimeString;
             // Produces "<text 954> : <merged name> (<code>)". The name merges the local display
             // text with the search box's "Foreign" field.
             if (!string.IsNullOrEmpty(this.textSearch2.Value.ToString()))
@@ -507,7 +507,7 @@ namespace RALNOBEX.ReportForms
             this.textControl4.ForeColor = Color.Blue;
             this.textControl4.Location = new Point(224, 78);
             this.textControl4.Name = "textControl4";
-            this.textControl4.OldValue = (object)null;
+            this.textControl4.OldValue = null;
             this.textControl4.Size = new Size(670, 13);
             this.textControl4.TabIndex = 9;
             this.textControl4.Value = componentResourceManager.GetObject("textControl4.Value");
@@ -523,7 +523,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch1.Location = new Point(118, 74);
             this.textSearch1.MaxLength = 32;
             this.textSearch1.Name = "textSearch1";
-            this.textSearch1.OldValue = (object)null;
+            this.textSearch1.OldValue = null;
             this.textSearch1.Size = new Size(100, 20);
             this.textSearch1.TabIndex = 8;
             this.textSearch1.TableName = "Ar1CstMst";
@@ -548,7 +548,7 @@ namespace RALNOBEX.ReportForms
             this.textControl1.ForeColor = Color.Blue;
             this.textControl1.Location = new Point(224, 46);
             this.textControl1.Name = "textControl1";
-            this.textControl1.OldValue = (object)null;
+            this.textControl1.OldValue = null;
             this.textControl1.Size = new Size(670, 13);
             this.textControl1.TabIndex = 6;
             this.textControl1.Value = componentResourceManager.GetObject("textControl1.Value");
@@ -564,7 +564,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch2.Location = new Point(118, 42);
             this.textSearch2.MaxLength = 32;
             this.textSearch2.Name = "textSearch2";
-            this.textSearch2.OldValue = (object)null;
+            this.textSearch2.OldValue = null;
             this.textSearch2.Size = new Size(100, 20);
             this.textSearch2.TabIndex = 5;
             this.textSearch2.TableName = "Ar1CstMst";
@@ -585,7 +585,7 @@ namespace RALNOBEX.ReportForms
             this.textDate2.Location = new Point(356, 3);
             this.textDate2.Mask = "9999-99-99";
             this.textDate2.Name = "textDate2";
-            this.textDate2.OldValue = (object)null;
+            this.textDate2.OldValue = null;
             this.textDate2.Size = new Size(100, 20);
             this.textDate2.TabIndex = 3;
             this.textDate2.Value = componentResourceManager.GetObject("textDate2.Value");
@@ -602,7 +602,7 @@ namespace RALNOBEX.ReportForms
             this.textDate1.Location = new Point(118, 3);
             this.textDate1.Mask = "9999-99-99";
             this.textDate1.Name = "textDate1";
-            this.textDate1.OldValue = (object)null;
+            this.textDate1.OldValue = null;
             this.textDate1.Size = new Size(100, 20);
             this.textDate1.TabIndex = 1;
             this.textDate1.Value = componentResourceManager.GetObject("textDate1.Value");
@@ -624,7 +624,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch3.Location = new Point(587, 106);
             this.textSearch3.MaxLength = 32;
             this.textSearch3.Name = "textSearch3";
-            this.textSearch3.OldValue = (object)null;
+            this.textSearch3.OldValue = null;
             this.textSearch3.Size = new Size(100, 20);
             this.textSearch3.TabIndex = 13;
             this.textSearch3.TableName = "Ar1CstMst";
@@ -646,7 +646,7 @@ namespace RALNOBEX.ReportForms
             this.textControl2.Location = new Point(118, 106);
             this.textControl2.MaxLength = 254;
             this.textControl2.Name = "textControl2";
-            this.textControl2.OldValue = (object)null;
+            this.textControl2.OldValue = null;
             this.textControl2.Size = new Size(338, 20);
             this.textControl2.TabIndex = 11;
             this.textControl2.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
@@ -675,12 +675,12 @@ namespace RALNOBEX.ReportForms
             this.textOption19.InputMask = "L";
             this.textOption19.Location = new Point(587, 170);
             this.textOption19.Name = "textOption19";
-            this.textOption19.OldValue = (object)null;
+            this.textOption19.OldValue = null;
             this.textOption19.Size = new Size(22, 20);
             this.textOption19.TabIndex = 25;
             this.textOption19.Text = "A";
             this.textOption19.TextAlign = HorizontalAlignment.Center;
-            this.textOption19.Value = (object)"A";
+            this.textOption19.Value = "A";
             this.label18.Font = new Font("Microsoft Sans Serif", 8.25f);
             this.label18.Location = new Point(458, 166);
             this.label18.Name = "label18";
@@ -699,7 +699,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch26.Location = new Point(356, 170);
             this.textSearch26.MaxLength = 32;
             this.textSearch26.Name = "textSearch26";
-            this.textSearch26.OldValue = (object)null;
+            this.textSearch26.OldValue = null;
             this.textSearch26.Size = new Size(100, 20);
             this.textSearch26.TabIndex = 23;
             this.textSearch26.TableName = "StcGrp3";
@@ -716,7 +716,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch25.Location = new Point(587, 138);
             this.textSearch25.MaxLength = 32;
             this.textSearch25.Name = "textSearch25";
-            this.textSearch25.OldValue = (object)null;
+            this.textSearch25.OldValue = null;
             this.textSearch25.Size = new Size(100, 20);
             this.textSearch25.TabIndex = 19;
             this.textSearch25.TableName = "StcGrp3";
@@ -749,7 +749,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch24.Location = new Point(118, 170);
             this.textSearch24.MaxLength = 32;
             this.textSearch24.Name = "textSearch24";
-            this.textSearch24.OldValue = (object)null;
+            this.textSearch24.OldValue = null;
             this.textSearch24.Size = new Size(100, 20);
             this.textSearch24.TabIndex = 21;
             this.textSearch24.TableName = "StcGrp3";
@@ -774,7 +774,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch23.Location = new Point(356, 138);
             this.textSearch23.MaxLength = 32;
             this.textSearch23.Name = "textSearch23";
-            this.textSearch23.OldValue = (object)null;
+            this.textSearch23.OldValue = null;
             this.textSearch23.Size = new Size(100, 20);
             this.textSearch23.TabIndex = 17;
             this.textSearch23.TableName = "StcGrp3";
@@ -799,7 +799,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch50.Location = new Point(118, 138);
             this.textSearch50.MaxLength = 32;
             this.textSearch50.Name = "textSearch50";
-            this.textSearch50.OldValue = (object)null;
+            this.textSearch50.OldValue = null;
             this.textSearch50.Size = new Size(100, 20);
             this.textSearch50.TabIndex = 15;
             this.textSearch50.TableName = "StcGrp3";

@@ -29,15 +29,15 @@ namespace RALNOBEX.ReportForms
         /// Boxed zeros, so the report gets 0 rather than null if it is printed before any report
         /// has been made.
         /// </summary>
-        private object qtyBeginSum = (object) 0;
-        private object otherSum = (object) 0;
+        private object qtyBeginSum = 0;
+        private object otherSum = 0;
 
         public FormKCT072Viewer()
         {
             this.InitializeComponent();
-            this.textFromDate.Value = (object) EZInstance.StartWorkingDate;
-            this.textToDate.Value = (object) EZInstance.EndWorkingDate;
-            this.textTrackingCode.Value = (object) "";
+            this.textFromDate.Value = EZInstance.StartWorkingDate;
+            this.textToDate.Value = EZInstance.EndWorkingDate;
+            this.textTrackingCode.Value = "";
             // With the code set to an empty value, the name box shows whatever GetFieldData
             // returns for an empty key.
             this.textTrackingCodeName.Value = this.textTrackingCode.GetFieldData("MaMuonTheoDoi");
@@ -48,7 +48,7 @@ namespace RALNOBEX.ReportForms
             this.InitializeComponent();
             this.textFromDate.Value = pd_Ngay_Ct1;
             this.textToDate.Value = pd_Ngay_Ct2;
-            this.textTrackingCode.Value = (object) "";
+            this.textTrackingCode.Value = "";
             this.textTrackingCodeName.Value = this.textTrackingCode.GetFieldData("MaMuonTheoDoi");
             // The report is built at once with the passed dates. This constructor and the default
             // one both fill the dates before OnMakeReport casts them to DateTime, so this order
@@ -112,7 +112,7 @@ namespace RALNOBEX.ReportForms
             this.textPrintOption.TextAlign = HorizontalAlignment.Center;
             this.textPrintOption.UserTextLength = EZInstance.TextControlLength.None;
             this.textPrintOption.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.textPrintOption.Value = (object) "00";
+            this.textPrintOption.Value = "00";
             this.textTrackingCodeName.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.textTrackingCodeName.BackColor = SystemColors.Control;
             this.textTrackingCodeName.BorderStyle = BorderStyle.None;
@@ -235,114 +235,114 @@ namespace RALNOBEX.ReportForms
             {
                 new object[4]
                 {
-                    (object)"VoucherTypeCode",
-                    (object) EZInstance.GetTextString(1094, true),
-                    (object)"120",
-                    (object) EZInstance.TextNumericFormat.IntNumber
+                    "VoucherTypeCode",
+                    EZInstance.GetTextString(1094, true),
+                    "120",
+                    EZInstance.TextNumericFormat.IntNumber
                 },
                 new object[4]
                 {
-                    (object)"VoucherNo",
-                    (object) (EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(644, true)),
-                    (object)"80",
+                    "VoucherNo",
+                    EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(644, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"VoucherSerial",
-                    (object) (EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(1979, true)),
-                    (object)"80",
+                    "VoucherSerial",
+                    EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(1979, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"VoucherCode",
-                    (object) (EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(562, true)),
-                    (object)"80",
+                    "VoucherCode",
+                    EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(562, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"RefDate",
-                    (object) (EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(270, true)),
-                    (object)"80",
+                    "RefDate",
+                    EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(270, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"ItemDescription",
-                    (object) (EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(284, true)),
-                    (object)"120",
+                    "ItemDescription",
+                    EZInstance.GetTextString(1920, false) + " " + EZInstance.GetTextString(284, true),
+                    "120",
                     null
                 },
                 new object[4]
                 {
-                    (object)"UnitCode",
-                    (object) EZInstance.GetTextString(1341, true),
-                    (object)"80",
+                    "UnitCode",
+                    EZInstance.GetTextString(1341, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"Qty",
-                    (object) EZInstance.GetTextString(567, true),
-                    (object)"80",
+                    "Qty",
+                    EZInstance.GetTextString(567, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"UnitPrice",
-                    (object) EZInstance.GetTextString(568, true),
-                    (object)"80",
+                    "UnitPrice",
+                    EZInstance.GetTextString(568, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"ConvertRate",
-                    (object) EZInstance.GetTextString(1342, true),
-                    (object)"120",
-                    (object) EZInstance.TextNumericFormat.LocalAmount
+                    "ConvertRate",
+                    EZInstance.GetTextString(1342, true),
+                    "120",
+                    EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[4]
                 {
-                    (object)"VatRateAmount",
-                    (object) EZInstance.GetTextString(569, true),
-                    (object)"120",
-                    (object) EZInstance.TextNumericFormat.Percent
+                    "VatRateAmount",
+                    EZInstance.GetTextString(569, true),
+                    "120",
+                    EZInstance.TextNumericFormat.Percent
                 },
                 new object[4]
                 {
-                    (object)"VatCurConvertRate",
-                    (object) EZInstance.GetTextString(374, true),
-                    (object)"120",
-                    (object) EZInstance.TextNumericFormat.LocalAmount
+                    "VatCurConvertRate",
+                    EZInstance.GetTextString(374, true),
+                    "120",
+                    EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[4]
                 {
-                    (object)"AccountVoucherNo",
-                    (object) (EZInstance.GetTextString(495, false) + " " + EZInstance.GetTextString(644, true)),
-                    (object)"80",
+                    "AccountVoucherNo",
+                    EZInstance.GetTextString(495, false) + " " + EZInstance.GetTextString(644, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"AccountVoucherSerial",
-                    (object) (EZInstance.GetTextString(495, false) + " " + EZInstance.GetTextString(284, true)),
-                    (object)"120",
+                    "AccountVoucherSerial",
+                    EZInstance.GetTextString(495, false) + " " + EZInstance.GetTextString(284, true),
+                    "120",
                     null
                 },
                 new object[4]
                 {
-                    (object)"AccountVoucherCode",
-                    (object) (EZInstance.GetTextString(495, false) + " " + EZInstance.GetTextString(270, true)),
-                    (object)"80",
+                    "AccountVoucherCode",
+                    EZInstance.GetTextString(495, false) + " " + EZInstance.GetTextString(270, true),
+                    "80",
                     null
                 },
                 new object[4]
                 {
-                    (object)"AccountVoucheTypeCode",
-                    (object) EZInstance.GetTextString(330, true),
-                    (object)"80",
+                    "AccountVoucheTypeCode",
+                    EZInstance.GetTextString(330, true),
+                    "80",
                     null
                 }
             };
@@ -361,8 +361,8 @@ namespace RALNOBEX.ReportForms
             // Both dates are formatted as dd/MM/yyyy whatever the culture, so the printed header
             // reads the same on every machine.
             this.DateTimeString = EZInstance.GetReportString(273) + ": " + string.Format("{0:dd/MM/yyyy}", this.textFromDate.Value) + ": " + EZInstance.GetReportString(1322) + ": " + string.Format("{0:dd/MM/yyyy}", this.textToDate.Value);
-            object piQtyBeginSum = (object) 0;
-            object piOtherSum = (object) 0;
+            object piQtyBeginSum = 0;
+            object piOtherSum = 0;
             ReportDataAccess reportDataAccess = new ReportDataAccess();
             // The stored procedure fills the grid table and returns the opening quantity and the
             // other total through the two ref arguments. Both start at boxed zero, so they stay
@@ -381,10 +381,10 @@ namespace RALNOBEX.ReportForms
         {
             // These keys must match the variable names in the Stimulsoft report template. A key
             // the template lacks is not printed.
-            this.StimulReport["DateTime"] = (object) this.DateTimeString;
-            this.StimulReport["TaxCodeOfEnterprise"] = (object) EZInstance.TaxCodeOfEnterprise;
-            this.StimulReport["QtyBeginSum"] = (object) this.qtyBeginSum;
-            this.StimulReport["OtherSum"] = (object) this.otherSum;
+            this.StimulReport["DateTime"] = this.DateTimeString;
+            this.StimulReport["TaxCodeOfEnterprise"] = EZInstance.TaxCodeOfEnterprise;
+            this.StimulReport["QtyBeginSum"] = this.qtyBeginSum;
+            this.StimulReport["OtherSum"] = this.otherSum;
         }
     }
 }
