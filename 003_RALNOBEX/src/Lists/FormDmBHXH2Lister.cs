@@ -53,51 +53,51 @@ namespace RALNOBEX.Lists
       {
         new object[4]
         {
-          (object) "ngay_hasotailieu_hc",
-          (object) (EZInstance.GetTextString(464, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(284, true)),
-          (object) "120",
+          "ngay_hasotailieu_hc",
+          EZInstance.GetTextString(464, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(284, true),
+          "120",
           null
         },
         new object[4]
         {
-          (object) "ma_hasotailieu_hc",
-          (object) (EZInstance.GetTextString(464, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(270, true)),
-          (object) "100",
+          "ma_hasotailieu_hc",
+          EZInstance.GetTextString(464, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(270, true),
+          "100",
           null
         },
         new object[4]
         {
-          (object) "ma_donvi_hc",
-          (object) (EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(644, true)),
-          (object) "100",
+          "ma_donvi_hc",
+          EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(644, true),
+          "100",
           null
         },
         new object[4]
         {
-          (object) "ten_donvi_hc",
-          (object) (EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(1184, true)),
-          (object) "100",
+          "ten_donvi_hc",
+          EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(1184, true),
+          "100",
           null
         },
         new object[4]
         {
-          (object) "ten_donvi_hc_en",
-          (object) (EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(2090, true)),
-          (object) "100",
+          "ten_donvi_hc_en",
+          EZInstance.GetTextString(322, false) + EZInstance.TextFieldSeperator + EZInstance.GetTextString(2090, true),
+          "100",
           null
         },
         new object[4]
         {
-          (object) "ma_diadanh",
-          (object) EZInstance.GetTextString(2117, true),
-          (object) "100",
+          "ma_diadanh",
+          EZInstance.GetTextString(2117, true),
+          "100",
           null
         },
         new object[4]
         {
-          (object) "chu",
-          (object) EZInstance.GetTextString(1225, true),
-          (object) "100",
+          "chu",
+          EZInstance.GetTextString(1225, true),
+          "100",
           null
         }
       };

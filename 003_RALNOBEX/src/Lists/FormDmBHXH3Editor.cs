@@ -60,7 +60,7 @@ namespace RALNOBEX.Lists
       this.TxtOrganizationName.ForeColor = System.Drawing.Color.Blue;
       this.TxtOrganizationName.Location = new System.Drawing.Point(250, 71);
       this.TxtOrganizationName.Name = "txtOrganizationName";
-      this.TxtOrganizationName.OldValue = (object) null;
+      this.TxtOrganizationName.OldValue = null;
       this.TxtOrganizationName.Size = new System.Drawing.Size(278, 13);
       this.TxtOrganizationName.TabIndex = 6;
       this.TxtOrganizationName.Value = resources.GetObject("txtOrganizationName.Value");
@@ -73,7 +73,7 @@ namespace RALNOBEX.Lists
       this.TxtAccountCode.Location = new System.Drawing.Point(133, 67);
       this.TxtAccountCode.MaxLength = 32;
       this.TxtAccountCode.Name = "txtAccountCode";
-      this.TxtAccountCode.OldValue = (object) null;
+      this.TxtAccountCode.OldValue = null;
       this.TxtAccountCode.Size = new System.Drawing.Size(111, 20);
       this.TxtAccountCode.TabIndex = 5;
       this.TxtAccountCode.TableName = "v_dm_sohieu_donvi";
@@ -95,7 +95,7 @@ namespace RALNOBEX.Lists
       this.TxtAccountDate.Location = new System.Drawing.Point(133, 35);
       this.TxtAccountDate.Mask = "00/00/0000";
       this.TxtAccountDate.Name = "txtAccountDate";
-      this.TxtAccountDate.OldValue = (object) null;
+      this.TxtAccountDate.OldValue = null;
       this.TxtAccountDate.Size = new System.Drawing.Size(111, 20);
       this.TxtAccountDate.TabIndex = 1;
       this.TxtAccountDate.Value = resources.GetObject("txtAccountDate.Value");
@@ -129,7 +129,7 @@ namespace RALNOBEX.Lists
       this.TxtAccountName.Location = new System.Drawing.Point(133, 99);
       this.TxtAccountName.MaxLength = 32;
       this.TxtAccountName.Name = "txtAccountName";
-      this.TxtAccountName.OldValue = (object) null;
+      this.TxtAccountName.OldValue = null;
       this.TxtAccountName.ReadOnly = true;
       this.TxtAccountName.Size = new System.Drawing.Size(111, 20);
       this.TxtAccountName.TabIndex = 8;
@@ -143,7 +143,7 @@ namespace RALNOBEX.Lists
       this.TxtAccountNameDetail.Location = new System.Drawing.Point(133, 131);
       this.TxtAccountNameDetail.Multiline = true;
       this.TxtAccountNameDetail.Name = "txtLocationCode";
-      this.TxtAccountNameDetail.OldValue = (object) null;
+      this.TxtAccountNameDetail.OldValue = null;
       this.TxtAccountNameDetail.Size = new System.Drawing.Size(395, 69);
       this.TxtAccountNameDetail.TabIndex = 10;
       this.TxtAccountNameDetail.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -208,8 +208,8 @@ namespace RALNOBEX.Lists
       if (this.NewChecked)
       {
         dataRow = this.LocalTable.NewRow();
-        dataRow["ma_donvi"] = (object) EZInstance.Subsidiary;
-        dataRow["table_name"] = (object) "v_dm_sohieu_donvi_v";
+        dataRow["ma_donvi"] = EZInstance.Subsidiary;
+        dataRow["table_name"] = "v_dm_sohieu_donvi_v";
       }
       else
         dataRow = this.LocalCurrentRow;

@@ -24,7 +24,7 @@ namespace RALNOBEX.ReportForms
             this.InitializeComponent();
             // The fields are used the other way round from their names: StartDate holds the period
             // end, taken from the global working end date, and EndDate holds the period start.
-            this.StartDate.Value = (object) EZInstance.EndWorkingDate;
+            this.StartDate.Value = EZInstance.EndWorkingDate;
             // The period start defaults to 1 January of the end date's year, so an end date in
             // August gives the year to date. The cast needs EndWorkingDate to hold a DateTime.
             this.EndDate.Value = (object) new DateTime(((DateTime) this.StartDate.Value).Year, 1, 1);
@@ -73,8 +73,8 @@ namespace RALNOBEX.ReportForms
         protected override void OnSendParameters()
         {
             // FromDate carries the whole period text, both dates included.
-            this.StimulReport["FromDate"] = (object) this.DateTimeString;
-            this.StimulReport["LocalCurrency"] = (object) EZInstance.DefaultCurrency;
+            this.StimulReport["FromDate"] = this.DateTimeString;
+            this.StimulReport["LocalCurrency"] = EZInstance.DefaultCurrency;
         }
 
         protected override void Dispose(bool disposing)
@@ -106,7 +106,7 @@ namespace RALNOBEX.ReportForms
             this.StartDate.Location = new Point(123, 42);
             this.StartDate.Mask = "dd/MM/yyyy";
             this.StartDate.Name = "StartDate";
-            this.StartDate.OldValue = (object) null;
+            this.StartDate.OldValue = null;
             this.StartDate.Size = new Size(100, 20);
             this.StartDate.TabIndex = 1;
             this.StartDate.Value = componentResourceManager.GetObject("StartDate.Value");
@@ -123,7 +123,7 @@ namespace RALNOBEX.ReportForms
             this.EndDate.Location = new Point(123, 10);
             this.EndDate.Mask = "dd/MM/yyyy";
             this.EndDate.Name = "EndDate";
-            this.EndDate.OldValue = (object) null;
+            this.EndDate.OldValue = null;
             this.EndDate.Size = new Size(100, 20);
             this.EndDate.TabIndex = 0;
             this.EndDate.Value = componentResourceManager.GetObject("EndDate.Value");

@@ -40,45 +40,45 @@ namespace RALNOBEX.ReportForms
             {
         new object[4]
         {
-          (object) "ID",
-          (object) "Mã",
-          (object) "0",
-          (object) EZInstance.TextNumericFormat.IntNumber
+          "ID",
+          "Mã",
+          "0",
+          EZInstance.TextNumericFormat.IntNumber
         },
         new object[4]
         {
-          (object) "MaChiTieu",
-          (object) "Chỉ tiêu",
-          (object) "20000",
-          (object) null
+          "MaChiTieu",
+          "Chỉ tiêu",
+          "20000",
+          null
         },
         new object[4]
         {
-          (object) "ID",
-          (object) "Số",
-          (object) "10000",
-          (object) null
+          "ID",
+          "Số",
+          "10000",
+          null
         },
         new object[4]
         {
-          (object) "LineIndex",
-          (object) "Thứ tự chỉ tiêu",
-          (object) "0",
-          (object) EZInstance.TextNumericFormat.IntNumber
+          "LineIndex",
+          "Thứ tự chỉ tiêu",
+          "0",
+          EZInstance.TextNumericFormat.IntNumber
         },
         new object[4]
         {
-          (object) "FunctionSql",
-          (object) "Hàm SQL",
-          (object) "10000",
-          (object) null
+          "FunctionSql",
+          "Hàm SQL",
+          "10000",
+          null
         },
         new object[4]
         {
-          (object) "SetFunctionSql",
-          (object) "Set Hàm SQL",
-          (object) "60000",
-          (object) null
+          "SetFunctionSql",
+          "Set Hàm SQL",
+          "60000",
+          null
         }
             };
             base.OnFillData();
