@@ -216,7 +216,7 @@ namespace RALNOBEX.Controls
                             //2010-11-10 12:14:24
                             gFile.ModifiedDate = file.LastWriteTimeUtc;  
 
-                            gFile.Length = (int)buffer.Length;
+                            gFile.Length = buffer.Length;
 
                             //0,D:/DataSync/testout/gzitp/123.bmp,2010-11-11 16:04:58,4790262\n
                             string[] let = new string[] { idx.ToString(), ",", relativeFile, ",", modifiedDate, ",", buffer.Length.ToString(), "\n" };
