@@ -23,10 +23,10 @@ namespace NorvaVel
         public object Cong_So_Ct(string ps_Subsidiary, string ps_InvoiceCode, object pd_Ngay_Ct, object ps_So_Ct)
         {
             SqlParameter[] parameters = {
-				new SqlParameter(b.ad(-1827127485), ps_Subsidiary),
-				new SqlParameter(b.ad(-1827131490), ps_InvoiceCode),
-				new SqlParameter(b.ad(-1827127636), pd_Ngay_Ct),
-				new SqlParameter(b.ad(-1827127831), ps_So_Ct)};
+				new SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary),
+				new SqlParameter(StringTable.Get(-1827131490), ps_InvoiceCode),
+				new SqlParameter(StringTable.Get(-1827127636), pd_Ngay_Ct),
+				new SqlParameter(StringTable.Get(-1827127831), ps_So_Ct)};
 
             // The number is both sent and returned. An output NVarChar needs an explicit Size, so
             // a returned number longer than 20 characters is cut to 20.
@@ -39,7 +39,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138290);
+                cmd.CommandText = StringTable.Get(-1827138290);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -52,7 +52,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -63,13 +63,13 @@ namespace NorvaVel
         public bool NumberExisted(string ps_Subsidiary, bool pb_CheckNewRow, string ps_InvoiceOrder, string ps_InvoiceCode, object pd_Ngay_Ct, object ps_So_Ct)
         {
             SqlParameter[] parameters = {
-				new SqlParameter(b.ad(-1827127485), ps_Subsidiary),
-				new SqlParameter(b.ad(-1827127515), pb_CheckNewRow),
-				new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder),
-				new SqlParameter(b.ad(-1827131490), ps_InvoiceCode),
-				new SqlParameter(b.ad(-1827127636), pd_Ngay_Ct),
-				new SqlParameter(b.ad(-1827127831), ps_So_Ct),
-				new SqlParameter(b.ad(-1827131459), null)
+				new SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary),
+				new SqlParameter(StringTable.Get(-1827127515), pb_CheckNewRow),
+				new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder),
+				new SqlParameter(StringTable.Get(-1827131490), ps_InvoiceCode),
+				new SqlParameter(StringTable.Get(-1827127636), pd_Ngay_Ct),
+				new SqlParameter(StringTable.Get(-1827127831), ps_So_Ct),
+				new SqlParameter(StringTable.Get(-1827131459), null)
 			};
             // The bit result is output-only. The cast at the return expects the procedure to
             // always set it.
@@ -81,7 +81,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138277);
+                cmd.CommandText = StringTable.Get(-1827138277);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -92,7 +92,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -105,18 +105,18 @@ namespace NorvaVel
 			object ps_Ma_Hd, object ps_Ma_Dt, object ps_Ma_Nx, object ps_Ma_Kho, object ps_Ma_Nh_Vt)
         {
             SqlParameter[] parameters = {
-				new SqlParameter(b.ad(-1827129072), ps_Subsidiary),
-				new SqlParameter(b.ad(-1827131796), pd_Ngay_Ct1),
-				new SqlParameter(b.ad(-1827131778), pd_Ngay_Ct2),
-				new SqlParameter(b.ad(-1827131904), ps_So_Ct1),
-				new SqlParameter(b.ad(-1827131887), ps_So_Ct2),
-				new SqlParameter(b.ad(-1827131490), ps_Ma_Ct),
-				new SqlParameter(b.ad(-1827127877), ps_Ma_Dt),
-				new SqlParameter(b.ad(-1827127921), ps_Ma_Bp),
-				new SqlParameter(b.ad(-1827133086), ps_Ma_Hd),
-				new SqlParameter(b.ad(-1827133068), ps_Ma_Nx),
-				new SqlParameter(b.ad(-1827127547), ps_Ma_Kho),
-				new SqlParameter(b.ad(-1827138263), ps_Ma_Nh_Vt)
+				new SqlParameter(StringTable.Get(-1827129072), ps_Subsidiary),
+				new SqlParameter(StringTable.Get(-1827131796), pd_Ngay_Ct1),
+				new SqlParameter(StringTable.Get(-1827131778), pd_Ngay_Ct2),
+				new SqlParameter(StringTable.Get(-1827131904), ps_So_Ct1),
+				new SqlParameter(StringTable.Get(-1827131887), ps_So_Ct2),
+				new SqlParameter(StringTable.Get(-1827131490), ps_Ma_Ct),
+				new SqlParameter(StringTable.Get(-1827127877), ps_Ma_Dt),
+				new SqlParameter(StringTable.Get(-1827127921), ps_Ma_Bp),
+				new SqlParameter(StringTable.Get(-1827133086), ps_Ma_Hd),
+				new SqlParameter(StringTable.Get(-1827133068), ps_Ma_Nx),
+				new SqlParameter(StringTable.Get(-1827127547), ps_Ma_Kho),
+				new SqlParameter(StringTable.Get(-1827138263), ps_Ma_Nh_Vt)
 			};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataTable dt = new DataTable();
@@ -125,7 +125,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138248);
+                cmd.CommandText = StringTable.Get(-1827138248);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -137,7 +137,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -151,19 +151,19 @@ namespace NorvaVel
 			object ps_Stt_List)
         {
             SqlParameter[] parameters = {
-				new SqlParameter(b.ad(-1827129072), ps_Subsidiary),
-				new SqlParameter(b.ad(-1827131796), pd_Ngay_Ct1),
-				new SqlParameter(b.ad(-1827131778), pd_Ngay_Ct2),
-				new SqlParameter(b.ad(-1827131904), ps_So_Ct1),
-				new SqlParameter(b.ad(-1827131887), ps_So_Ct2),
-				new SqlParameter(b.ad(-1827131490), ps_Ma_Ct),
-				new SqlParameter(b.ad(-1827127877), ps_Ma_Dt),
-				new SqlParameter(b.ad(-1827127921), ps_Ma_Bp),
-				new SqlParameter(b.ad(-1827133086), ps_Ma_Hd),
-				new SqlParameter(b.ad(-1827133068), ps_Ma_Nx),
-				new SqlParameter(b.ad(-1827127547), ps_Ma_Kho),
-				new SqlParameter(b.ad(-1827138263), ps_Ma_Nh_Vt),
-				new SqlParameter(b.ad(-1827138093), ps_Stt_List)
+				new SqlParameter(StringTable.Get(-1827129072), ps_Subsidiary),
+				new SqlParameter(StringTable.Get(-1827131796), pd_Ngay_Ct1),
+				new SqlParameter(StringTable.Get(-1827131778), pd_Ngay_Ct2),
+				new SqlParameter(StringTable.Get(-1827131904), ps_So_Ct1),
+				new SqlParameter(StringTable.Get(-1827131887), ps_So_Ct2),
+				new SqlParameter(StringTable.Get(-1827131490), ps_Ma_Ct),
+				new SqlParameter(StringTable.Get(-1827127877), ps_Ma_Dt),
+				new SqlParameter(StringTable.Get(-1827127921), ps_Ma_Bp),
+				new SqlParameter(StringTable.Get(-1827133086), ps_Ma_Hd),
+				new SqlParameter(StringTable.Get(-1827133068), ps_Ma_Nx),
+				new SqlParameter(StringTable.Get(-1827127547), ps_Ma_Kho),
+				new SqlParameter(StringTable.Get(-1827138263), ps_Ma_Nh_Vt),
+				new SqlParameter(StringTable.Get(-1827138093), ps_Stt_List)
 			};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataTable dt = new DataTable();
@@ -172,7 +172,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138078);
+                cmd.CommandText = StringTable.Get(-1827138078);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -184,7 +184,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -201,35 +201,35 @@ namespace NorvaVel
 			int ii_FilterByUser, string ps_UserName, object ps_Notes, int pi_Posted, int pi_Locked)
         {
             SqlParameter[] parameters = {
-				new SqlParameter(b.ad(-1827129072), ps_Subsidiary),
-				new SqlParameter(b.ad(-1827131811), pi_DaysFilter),
-				new SqlParameter(b.ad(-1827131796), pd_Ngay_Ct1),
-				new SqlParameter(b.ad(-1827131778), pd_Ngay_Ct2),
-				new SqlParameter(b.ad(-1827131904), ps_So_Ct1),
-				new SqlParameter(b.ad(-1827131887), ps_So_Ct2),
-				new SqlParameter(b.ad(-1827131490), ps_Ma_Ct),
-				new SqlParameter(b.ad(-1827128265), ps_Ma_Tte),
-				new SqlParameter(b.ad(-1827128006), ps_Tk),
-				new SqlParameter(b.ad(-1827128888), ps_Tk_Du),
-				new SqlParameter(b.ad(-1827127877), ps_Ma_Dt),
-				new SqlParameter(b.ad(-1827132586), pi_Tien1),
-				new SqlParameter(b.ad(-1827132754), pi_Tien2),
-				new SqlParameter(b.ad(-1827132752), ps_Ma_Km),
-				new SqlParameter(b.ad(-1827127921), ps_Ma_Bp),
-				new SqlParameter(b.ad(-1827133086), ps_Ma_Hd),
-				new SqlParameter(b.ad(-1827128239), ps_Ma_Sp),
-				new SqlParameter(b.ad(-1827133068), ps_Ma_Nx),
-				new SqlParameter(b.ad(-1827127547), ps_Ma_Kho),
-				new SqlParameter(b.ad(-1827127304), ps_Ma_Vt),
-				new SqlParameter(b.ad(-1827128201), ps_Dien_Giai),
-				new SqlParameter(b.ad(-1827131870), ps_Ma_Loai1),
-				new SqlParameter(b.ad(-1827131855), ps_Ma_Loai2),
-				new SqlParameter(b.ad(-1827131712), ps_Ma_Loai3),
-				new SqlParameter(b.ad(-1827131681), ii_FilterByUser),
-				new SqlParameter(b.ad(-1827127986), ps_UserName),
-				new SqlParameter(b.ad(-1827131670), ps_Notes),
-				new SqlParameter(b.ad(-1827131652), pi_Posted),
-				new SqlParameter(b.ad(-1827131763), pi_Locked)
+				new SqlParameter(StringTable.Get(-1827129072), ps_Subsidiary),
+				new SqlParameter(StringTable.Get(-1827131811), pi_DaysFilter),
+				new SqlParameter(StringTable.Get(-1827131796), pd_Ngay_Ct1),
+				new SqlParameter(StringTable.Get(-1827131778), pd_Ngay_Ct2),
+				new SqlParameter(StringTable.Get(-1827131904), ps_So_Ct1),
+				new SqlParameter(StringTable.Get(-1827131887), ps_So_Ct2),
+				new SqlParameter(StringTable.Get(-1827131490), ps_Ma_Ct),
+				new SqlParameter(StringTable.Get(-1827128265), ps_Ma_Tte),
+				new SqlParameter(StringTable.Get(-1827128006), ps_Tk),
+				new SqlParameter(StringTable.Get(-1827128888), ps_Tk_Du),
+				new SqlParameter(StringTable.Get(-1827127877), ps_Ma_Dt),
+				new SqlParameter(StringTable.Get(-1827132586), pi_Tien1),
+				new SqlParameter(StringTable.Get(-1827132754), pi_Tien2),
+				new SqlParameter(StringTable.Get(-1827132752), ps_Ma_Km),
+				new SqlParameter(StringTable.Get(-1827127921), ps_Ma_Bp),
+				new SqlParameter(StringTable.Get(-1827133086), ps_Ma_Hd),
+				new SqlParameter(StringTable.Get(-1827128239), ps_Ma_Sp),
+				new SqlParameter(StringTable.Get(-1827133068), ps_Ma_Nx),
+				new SqlParameter(StringTable.Get(-1827127547), ps_Ma_Kho),
+				new SqlParameter(StringTable.Get(-1827127304), ps_Ma_Vt),
+				new SqlParameter(StringTable.Get(-1827128201), ps_Dien_Giai),
+				new SqlParameter(StringTable.Get(-1827131870), ps_Ma_Loai1),
+				new SqlParameter(StringTable.Get(-1827131855), ps_Ma_Loai2),
+				new SqlParameter(StringTable.Get(-1827131712), ps_Ma_Loai3),
+				new SqlParameter(StringTable.Get(-1827131681), ii_FilterByUser),
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName),
+				new SqlParameter(StringTable.Get(-1827131670), ps_Notes),
+				new SqlParameter(StringTable.Get(-1827131652), pi_Posted),
+				new SqlParameter(StringTable.Get(-1827131763), pi_Locked)
 			};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataTable dt = new DataTable();
@@ -238,7 +238,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138051);
+                cmd.CommandText = StringTable.Get(-1827138051);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -250,7 +250,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -259,7 +259,7 @@ namespace NorvaVel
         /// </summary>
         public DataRow GetMasterDataRow(string ps_InvoiceOrder)
         {
-            SqlParameter[] parameters = {new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder)};
+            SqlParameter[] parameters = {new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder)};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataTable dt = new DataTable();
             SqlDataAdapter da = new SqlDataAdapter();
@@ -267,7 +267,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138162);
+                cmd.CommandText = StringTable.Get(-1827138162);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -287,7 +287,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -302,58 +302,58 @@ namespace NorvaVel
             // Parameters 49, 50 and 51 are read by position below. Inserting or removing an entry
             // ahead of them shifts those indexes.
             System.Data.SqlClient.SqlParameter[] parameters = { 
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127515), pb_NewChecked),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127841), row[b.ad(-1827127837)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127485), ps_Subsidiary),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131490), row[b.ad(-1827131716)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132096), row[b.ad(-1827132080)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127636), row[b.ad(-1827127620)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127831), row[b.ad(-1827127813)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127921), row[b.ad(-1827127919)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127899), row[b.ad(-1827127881)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127877), row[b.ad(-1827128243)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132062), row[b.ad(-1827132045)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827129703), row[b.ad(-1827129687)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827128201), row[b.ad(-1827128315)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827128299), row[b.ad(-1827128283)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827128265), row[b.ad(-1827128264)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827128117), row[b.ad(-1827128100)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827128081), row[b.ad(-1827128067)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132752), row[b.ad(-1827133043)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133039), row[b.ad(-1827133024)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133357), row[b.ad(-1827133340)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133321), row[b.ad(-1827133435)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133068), row[b.ad(-1827133419)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133415), row[b.ad(-1827133400)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827128444), row[b.ad(-1827128427)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133383), row[b.ad(-1827133225)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133209), row[b.ad(-1827133208)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132154), row[b.ad(-1827132139)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132122), row[b.ad(-1827132120)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133251), row[b.ad(-1827133621)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133605), row[b.ad(-1827133588)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133569), row[b.ad(-1827133683)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133667), row[b.ad(-1827133650)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133647), row[b.ad(-1827133489)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133473), row[b.ad(-1827133472)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133547), row[b.ad(-1827133533)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133517), row[b.ad(-1827133884)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133943), row[b.ad(-1827133913)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133897), row[b.ad(-1827133896)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133749), row[b.ad(-1827133736)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133705), row[b.ad(-1827133819)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132681), row[b.ad(-1827133803)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827133786), row[b.ad(-1827133771)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827132698), row[b.ad(-1827134138)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131870), row[b.ad(-1827132336)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131855), row[b.ad(-1827132319)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131712), row[b.ad(-1827132302)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827134135), row[b.ad(-1827134120)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827138149), row[b.ad(-1827138134)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127986), row[b.ad(-1827132413)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131652), row[b.ad(-1827132396)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131763), row[b.ad(-1827132377)]),
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127971), SqlDbType.BigInt)
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127515), pb_NewChecked),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127841), row[StringTable.Get(-1827127837)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131490), row[StringTable.Get(-1827131716)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132096), row[StringTable.Get(-1827132080)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127636), row[StringTable.Get(-1827127620)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127831), row[StringTable.Get(-1827127813)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127921), row[StringTable.Get(-1827127919)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127899), row[StringTable.Get(-1827127881)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127877), row[StringTable.Get(-1827128243)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132062), row[StringTable.Get(-1827132045)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827129703), row[StringTable.Get(-1827129687)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827128201), row[StringTable.Get(-1827128315)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827128299), row[StringTable.Get(-1827128283)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827128265), row[StringTable.Get(-1827128264)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827128117), row[StringTable.Get(-1827128100)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827128081), row[StringTable.Get(-1827128067)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132752), row[StringTable.Get(-1827133043)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133039), row[StringTable.Get(-1827133024)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133357), row[StringTable.Get(-1827133340)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133321), row[StringTable.Get(-1827133435)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133068), row[StringTable.Get(-1827133419)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133415), row[StringTable.Get(-1827133400)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827128444), row[StringTable.Get(-1827128427)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133383), row[StringTable.Get(-1827133225)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133209), row[StringTable.Get(-1827133208)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132154), row[StringTable.Get(-1827132139)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132122), row[StringTable.Get(-1827132120)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133251), row[StringTable.Get(-1827133621)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133605), row[StringTable.Get(-1827133588)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133569), row[StringTable.Get(-1827133683)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133667), row[StringTable.Get(-1827133650)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133647), row[StringTable.Get(-1827133489)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133473), row[StringTable.Get(-1827133472)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133547), row[StringTable.Get(-1827133533)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133517), row[StringTable.Get(-1827133884)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133943), row[StringTable.Get(-1827133913)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133897), row[StringTable.Get(-1827133896)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133749), row[StringTable.Get(-1827133736)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133705), row[StringTable.Get(-1827133819)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132681), row[StringTable.Get(-1827133803)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827133786), row[StringTable.Get(-1827133771)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827132698), row[StringTable.Get(-1827134138)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131870), row[StringTable.Get(-1827132336)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131855), row[StringTable.Get(-1827132319)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131712), row[StringTable.Get(-1827132302)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827134135), row[StringTable.Get(-1827134120)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827138149), row[StringTable.Get(-1827138134)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127986), row[StringTable.Get(-1827132413)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131652), row[StringTable.Get(-1827132396)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131763), row[StringTable.Get(-1827132377)]),
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127971), SqlDbType.BigInt)
 			};
 
             // These two values are sent from the row and may be changed by the procedure. The
@@ -371,7 +371,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138117);
+                cmd.CommandText = StringTable.Get(-1827138117);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = po_Connection;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -379,14 +379,14 @@ namespace NorvaVel
                 cmd.Parameters.AddRange(parameters);
                 cmd.ExecuteNonQuery();
 
-                row[b.ad(-1827132396)] = parameters[49].Value;
-                row[b.ad(-1827132377)] = parameters[50].Value;
+                row[StringTable.Get(-1827132396)] = parameters[49].Value;
+                row[StringTable.Get(-1827132377)] = parameters[50].Value;
                 // Save treats exactly 1 as success. Anything else makes Save roll back.
                 return (int)parameters[51].Value;
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -397,8 +397,8 @@ namespace NorvaVel
         public bool Delete(string ps_UserName, object po_KeyCode)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127841), po_KeyCode), 
-				new SqlParameter(b.ad(-1827127986), ps_UserName), 
+				new SqlParameter(StringTable.Get(-1827127841), po_KeyCode), 
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName), 
 				new SqlParameter() };
             // A parameter with ReturnValue direction receives the procedure's RETURN code. Its
             // name does not matter.
@@ -409,7 +409,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138485);
+                cmd.CommandText = StringTable.Get(-1827138485);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -420,7 +420,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -430,7 +430,7 @@ namespace NorvaVel
         /// </summary>
         public DataSet GetDetailDataSet(string ps_InvoiceOrder)
         {
-            SqlParameter[] parameters = {new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder)};
+            SqlParameter[] parameters = {new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder)};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataSet ds = new DataSet();
             SqlDataAdapter da = new SqlDataAdapter();
@@ -438,7 +438,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138471);
+                cmd.CommandText = StringTable.Get(-1827138471);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -450,7 +450,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -465,59 +465,59 @@ namespace NorvaVel
             // Index 52, the last entry, is the result parameter. Adding lines above it changes the
             // index used below.
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127515), pb_NewChecked),
-				new SqlParameter(b.ad(-1827127499), row[b.ad(-1827127496)]),
-				new SqlParameter(b.ad(-1827127841), po_MasterKey),
-				new SqlParameter(b.ad(-1827132200), row[b.ad(-1827132183)]),
-				new SqlParameter(b.ad(-1827127304), row[b.ad(-1827127414)]),
-				new SqlParameter(b.ad(-1827134169), row[b.ad(-1827134168)]),
-				new SqlParameter(b.ad(-1827127921), row[b.ad(-1827127919)]),
-				new SqlParameter(b.ad(-1827127899), row[b.ad(-1827127881)]),
-				new SqlParameter(b.ad(-1827132752), row[b.ad(-1827133043)]),
-				new SqlParameter(b.ad(-1827128239), row[b.ad(-1827128221)]),
-				new SqlParameter(b.ad(-1827127547), row[b.ad(-1827127329)]),
-				new SqlParameter(b.ad(-1827127394), row[b.ad(-1827127390)]),
-				new SqlParameter(b.ad(-1827127384), row[b.ad(-1827127367)]),
-				new SqlParameter(b.ad(-1827134149), row[b.ad(-1827134006)]),
-				new SqlParameter(b.ad(-1827127732), row[b.ad(-1827127718)]),
-				new SqlParameter(b.ad(-1827132164), row[b.ad(-1827132276)]),
-				new SqlParameter(b.ad(-1827132258), row[b.ad(-1827132255)]),
-				new SqlParameter(b.ad(-1827133989), row[b.ad(-1827133974)]),
-				new SqlParameter(b.ad(-1827133957), row[b.ad(-1827134067)]),
-				new SqlParameter(b.ad(-1827127702), row[b.ad(-1827127687)]),
-				new SqlParameter(b.ad(-1827128850), row[b.ad(-1827128833)]),
-				new SqlParameter(b.ad(-1827128958), row[b.ad(-1827128938)]),
-				new SqlParameter(b.ad(-1827128932), row[b.ad(-1827128916)]),
-				new SqlParameter(b.ad(-1827128898), row[b.ad(-1827129279)]),
-				new SqlParameter(b.ad(-1827133321), row[b.ad(-1827133435)]),
-				new SqlParameter(b.ad(-1827134435), row[b.ad(-1827134420)]),
-				new SqlParameter(b.ad(-1827134403), row[b.ad(-1827134257)]),
-				new SqlParameter(b.ad(-1827134219), row[b.ad(-1827134332)]),
-				new SqlParameter(b.ad(-1827134315), row[b.ad(-1827134297)]),
-				new SqlParameter(b.ad(-1827134293), row[b.ad(-1827134279)]),
-				new SqlParameter(b.ad(-1827134647), row[b.ad(-1827134632)]),
-				new SqlParameter(b.ad(-1827134615), row[b.ad(-1827134597)]),
-				new SqlParameter(b.ad(-1827138455), row[b.ad(-1827138440)]),
-				new SqlParameter(b.ad(-1827134677), row[b.ad(-1827134662)]),
-				new SqlParameter(b.ad(-1827134517), row[b.ad(-1827134499)]),
-				new SqlParameter(b.ad(-1827134553), row[b.ad(-1827134538)]),
-				new SqlParameter(b.ad(-1827134905), row[b.ad(-1827134903)]),
-				new SqlParameter(b.ad(-1827134883), row[b.ad(-1827134865)]),
-				new SqlParameter(b.ad(-1827134861), row[b.ad(-1827134971)]),
-				new SqlParameter(b.ad(-1827134783), row[b.ad(-1827134766)]),
-				new SqlParameter(b.ad(-1827134747), row[b.ad(-1827134730)]),
-				new SqlParameter(b.ad(-1827134727), row[b.ad(-1827134838)]),
-				new SqlParameter(b.ad(-1827134819), row[b.ad(-1827134802)]),
-				new SqlParameter(b.ad(-1827134799), row[b.ad(-1827135166)]),
-				new SqlParameter(b.ad(-1827135147), row[b.ad(-1827135130)]),
-				new SqlParameter(b.ad(-1827127798), row[b.ad(-1827127782)]),
-				new SqlParameter(b.ad(-1827127764), row[b.ad(-1827127749)]),
-				new SqlParameter(b.ad(-1827127604), row[b.ad(-1827127588)]),
-				new SqlParameter(b.ad(-1827127570), row[b.ad(-1827127555)]),
-				new SqlParameter(b.ad(-1827127666), row[b.ad(-1827127652)]),
-				new SqlParameter(b.ad(-1827134981), row[b.ad(-1827135092)]),
-				new SqlParameter(b.ad(-1827127986), ps_UserName),
-				new SqlParameter(b.ad(-1827127971), SqlDbType.BigInt)
+				new SqlParameter(StringTable.Get(-1827127515), pb_NewChecked),
+				new SqlParameter(StringTable.Get(-1827127499), row[StringTable.Get(-1827127496)]),
+				new SqlParameter(StringTable.Get(-1827127841), po_MasterKey),
+				new SqlParameter(StringTable.Get(-1827132200), row[StringTable.Get(-1827132183)]),
+				new SqlParameter(StringTable.Get(-1827127304), row[StringTable.Get(-1827127414)]),
+				new SqlParameter(StringTable.Get(-1827134169), row[StringTable.Get(-1827134168)]),
+				new SqlParameter(StringTable.Get(-1827127921), row[StringTable.Get(-1827127919)]),
+				new SqlParameter(StringTable.Get(-1827127899), row[StringTable.Get(-1827127881)]),
+				new SqlParameter(StringTable.Get(-1827132752), row[StringTable.Get(-1827133043)]),
+				new SqlParameter(StringTable.Get(-1827128239), row[StringTable.Get(-1827128221)]),
+				new SqlParameter(StringTable.Get(-1827127547), row[StringTable.Get(-1827127329)]),
+				new SqlParameter(StringTable.Get(-1827127394), row[StringTable.Get(-1827127390)]),
+				new SqlParameter(StringTable.Get(-1827127384), row[StringTable.Get(-1827127367)]),
+				new SqlParameter(StringTable.Get(-1827134149), row[StringTable.Get(-1827134006)]),
+				new SqlParameter(StringTable.Get(-1827127732), row[StringTable.Get(-1827127718)]),
+				new SqlParameter(StringTable.Get(-1827132164), row[StringTable.Get(-1827132276)]),
+				new SqlParameter(StringTable.Get(-1827132258), row[StringTable.Get(-1827132255)]),
+				new SqlParameter(StringTable.Get(-1827133989), row[StringTable.Get(-1827133974)]),
+				new SqlParameter(StringTable.Get(-1827133957), row[StringTable.Get(-1827134067)]),
+				new SqlParameter(StringTable.Get(-1827127702), row[StringTable.Get(-1827127687)]),
+				new SqlParameter(StringTable.Get(-1827128850), row[StringTable.Get(-1827128833)]),
+				new SqlParameter(StringTable.Get(-1827128958), row[StringTable.Get(-1827128938)]),
+				new SqlParameter(StringTable.Get(-1827128932), row[StringTable.Get(-1827128916)]),
+				new SqlParameter(StringTable.Get(-1827128898), row[StringTable.Get(-1827129279)]),
+				new SqlParameter(StringTable.Get(-1827133321), row[StringTable.Get(-1827133435)]),
+				new SqlParameter(StringTable.Get(-1827134435), row[StringTable.Get(-1827134420)]),
+				new SqlParameter(StringTable.Get(-1827134403), row[StringTable.Get(-1827134257)]),
+				new SqlParameter(StringTable.Get(-1827134219), row[StringTable.Get(-1827134332)]),
+				new SqlParameter(StringTable.Get(-1827134315), row[StringTable.Get(-1827134297)]),
+				new SqlParameter(StringTable.Get(-1827134293), row[StringTable.Get(-1827134279)]),
+				new SqlParameter(StringTable.Get(-1827134647), row[StringTable.Get(-1827134632)]),
+				new SqlParameter(StringTable.Get(-1827134615), row[StringTable.Get(-1827134597)]),
+				new SqlParameter(StringTable.Get(-1827138455), row[StringTable.Get(-1827138440)]),
+				new SqlParameter(StringTable.Get(-1827134677), row[StringTable.Get(-1827134662)]),
+				new SqlParameter(StringTable.Get(-1827134517), row[StringTable.Get(-1827134499)]),
+				new SqlParameter(StringTable.Get(-1827134553), row[StringTable.Get(-1827134538)]),
+				new SqlParameter(StringTable.Get(-1827134905), row[StringTable.Get(-1827134903)]),
+				new SqlParameter(StringTable.Get(-1827134883), row[StringTable.Get(-1827134865)]),
+				new SqlParameter(StringTable.Get(-1827134861), row[StringTable.Get(-1827134971)]),
+				new SqlParameter(StringTable.Get(-1827134783), row[StringTable.Get(-1827134766)]),
+				new SqlParameter(StringTable.Get(-1827134747), row[StringTable.Get(-1827134730)]),
+				new SqlParameter(StringTable.Get(-1827134727), row[StringTable.Get(-1827134838)]),
+				new SqlParameter(StringTable.Get(-1827134819), row[StringTable.Get(-1827134802)]),
+				new SqlParameter(StringTable.Get(-1827134799), row[StringTable.Get(-1827135166)]),
+				new SqlParameter(StringTable.Get(-1827135147), row[StringTable.Get(-1827135130)]),
+				new SqlParameter(StringTable.Get(-1827127798), row[StringTable.Get(-1827127782)]),
+				new SqlParameter(StringTable.Get(-1827127764), row[StringTable.Get(-1827127749)]),
+				new SqlParameter(StringTable.Get(-1827127604), row[StringTable.Get(-1827127588)]),
+				new SqlParameter(StringTable.Get(-1827127570), row[StringTable.Get(-1827127555)]),
+				new SqlParameter(StringTable.Get(-1827127666), row[StringTable.Get(-1827127652)]),
+				new SqlParameter(StringTable.Get(-1827134981), row[StringTable.Get(-1827135092)]),
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName),
+				new SqlParameter(StringTable.Get(-1827127971), SqlDbType.BigInt)
 			};
 
             // The last entry has no value and is set up as an Int output here.
@@ -528,7 +528,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138551);
+                cmd.CommandText = StringTable.Get(-1827138551);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = po_Connection;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -539,7 +539,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -551,7 +551,7 @@ namespace NorvaVel
 			System.Data.SqlClient.SqlTransaction po_Transaction, object po_KeyCode)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127499), po_KeyCode), 
+				new SqlParameter(StringTable.Get(-1827127499), po_KeyCode), 
 				new SqlParameter() };
             parameters[1].Direction = ParameterDirection.ReturnValue;
             parameters[1].SqlDbType = SqlDbType.Int;
@@ -559,7 +559,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138536);
+                cmd.CommandText = StringTable.Get(-1827138536);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = po_Connection;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -570,7 +570,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -581,11 +581,11 @@ namespace NorvaVel
         private void Post_dHistory(System.Data.SqlClient.SqlConnection po_Connection, 
 			System.Data.SqlClient.SqlTransaction po_Transaction, string ps_UserName, object po_MasterKey)
         {
-            SqlParameter[] parameters = { new SqlParameter(b.ad(-1827132630), 1), new SqlParameter(b.ad(-1827127986), ps_UserName), new SqlParameter(b.ad(-1827127841), po_MasterKey)};
+            SqlParameter[] parameters = { new SqlParameter(StringTable.Get(-1827132630), 1), new SqlParameter(StringTable.Get(-1827127986), ps_UserName), new SqlParameter(StringTable.Get(-1827127841), po_MasterKey)};
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
             try
             {
-                cmd.CommandText = b.ad(-1827138507);
+                cmd.CommandText = StringTable.Get(-1827138507);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = po_Connection;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -595,7 +595,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -608,15 +608,15 @@ namespace NorvaVel
 			object po_MasterKey, object po_DetailKey)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127515), pb_NewChecked), 
-				new SqlParameter(b.ad(-1827127841), po_MasterKey), 
-				new SqlParameter(b.ad(-1827135401), 1)};
+				new SqlParameter(StringTable.Get(-1827127515), pb_NewChecked), 
+				new SqlParameter(StringTable.Get(-1827127841), po_MasterKey), 
+				new SqlParameter(StringTable.Get(-1827135401), 1)};
 
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
 
             try
             {
-                cmd.CommandText = b.ad(-1827138367);
+                cmd.CommandText = StringTable.Get(-1827138367);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = po_Connection;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -626,7 +626,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -646,11 +646,11 @@ namespace NorvaVel
             // hold decimal values, or the casts throw.
             foreach (DataRow row in po_DetailTable.Rows)
             {
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[b.ad(-1827127414)].ToString()))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringTable.Get(-1827127414)].ToString()))
                 {
-                    if ((decimal)row[b.ad(-1827127718)] != 0 ||
-                        (decimal)row[b.ad(-1827127687)] != 0 ||
-                        (decimal)row[b.ad(-1827133974)] != 0)
+                    if ((decimal)row[StringTable.Get(-1827127718)] != 0 ||
+                        (decimal)row[StringTable.Get(-1827127687)] != 0 ||
+                        (decimal)row[StringTable.Get(-1827133974)] != 0)
                     {
                         detailsave = true;
                         break;
@@ -662,7 +662,7 @@ namespace NorvaVel
             // nothing else is written.
             if (!detailsave)
             {
-                this.Delete(ps_UserName, po_MasterDataRow[b.ad(-1827127837)]);
+                this.Delete(ps_UserName, po_MasterDataRow[StringTable.Get(-1827127837)]);
                 return false;
             }
             else
@@ -679,7 +679,7 @@ namespace NorvaVel
                         // Save to CTMHHistory
                         if (pb_InvoiceHistory)
                         {
-                            this.Post_dHistory(cnn, trn, ps_UserName, po_MasterDataRow[b.ad(-1827127837)]);
+                            this.Post_dHistory(cnn, trn, ps_UserName, po_MasterDataRow[StringTable.Get(-1827127837)]);
                         }
                     }
                     detailsave = true;
@@ -689,11 +689,11 @@ namespace NorvaVel
                         // EndEdit commits any pending edit first, so RowState reflects it before
                         // the checks below.
                         row.EndEdit();
-                        if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[b.ad(-1827127414)].ToString()))
+                        if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringTable.Get(-1827127414)].ToString()))
                         {
-                            if ((decimal)row[b.ad(-1827127718)] != 0 ||
-                                (decimal)row[b.ad(-1827127687)] != 0 ||
-                                (decimal)row[b.ad(-1827133974)] != 0)
+                            if ((decimal)row[StringTable.Get(-1827127718)] != 0 ||
+                                (decimal)row[StringTable.Get(-1827127687)] != 0 ||
+                                (decimal)row[StringTable.Get(-1827133974)] != 0)
                             {
                                 // Qualifying lines that are Unchanged are skipped. A line is
                                 // treated as new when the whole voucher is new or the line itself
@@ -701,7 +701,7 @@ namespace NorvaVel
                                 if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                                 {
                                     if (this.SaveDetailDataRow(cnn, trn, ps_UserName, (pb_NewChecked || row.RowState == DataRowState.Added),
-                                    po_MasterDataRow[b.ad(-1827127837)], row) != 1)
+                                    po_MasterDataRow[StringTable.Get(-1827127837)], row) != 1)
                                     {
                                         detailsave = false;
                                         break;
@@ -720,11 +720,11 @@ namespace NorvaVel
                             // the Original version.
                             if (row.RowState == DataRowState.Deleted)
                             {
-                                this.DeleteDetailDataRow(cnn, trn, row[b.ad(-1827127496), DataRowVersion.Original]);
+                                this.DeleteDetailDataRow(cnn, trn, row[StringTable.Get(-1827127496), DataRowVersion.Original]);
                             }
                             else
                             {
-                                this.DeleteDetailDataRow(cnn, trn, row[b.ad(-1827127496)]);
+                                this.DeleteDetailDataRow(cnn, trn, row[StringTable.Get(-1827127496)]);
                             }
                         }
                     }
@@ -734,15 +734,15 @@ namespace NorvaVel
                     {
                         //Save to CTMHHistory
                         this.Post_DetailHistory(cnn, trn, pb_NewChecked,
-                            po_MasterDataRow[b.ad(-1827127837)], po_MasterDataRow[b.ad(-1827132396)]);
+                            po_MasterDataRow[StringTable.Get(-1827127837)], po_MasterDataRow[StringTable.Get(-1827132396)]);
 
                         // The limit check runs only when the refreshed header value is non-zero.
                         // If it fails, the whole save is rolled back and the caller is told
                         // through pb_CheckOverFlow.
-                        if ((int)po_MasterDataRow[b.ad(-1827132396)] != 0)
+                        if ((int)po_MasterDataRow[StringTable.Get(-1827132396)] != 0)
                         {
                             if(!this.Post_OverFlow(cnn, trn, true, 
-                                po_MasterDataRow[b.ad(-1827127837)], po_MasterDataRow[b.ad(-1827132396)]))
+                                po_MasterDataRow[StringTable.Get(-1827127837)], po_MasterDataRow[StringTable.Get(-1827132396)]))
                             {
                                 pb_CheckOverFlow = false;
                                 trn.Rollback();
@@ -785,10 +785,10 @@ namespace NorvaVel
         public int CheckInvoiceStatus(string ps_Subsidiary, string ps_UserName, object ps_InvoiceOrder)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127485), ps_Subsidiary), 
-				new SqlParameter(b.ad(-1827127986), ps_UserName), 
-				new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder), 
-				new SqlParameter(b.ad(-1827131459), null)
+				new SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary), 
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder), 
+				new SqlParameter(StringTable.Get(-1827131459), null)
 			};
             parameters[3].Direction = ParameterDirection.Output;
             parameters[3].SqlDbType = SqlDbType.Int;
@@ -798,7 +798,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138343);
+                cmd.CommandText = StringTable.Get(-1827138343);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -809,7 +809,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -819,10 +819,10 @@ namespace NorvaVel
         public int CheckInvoiceLock(string ps_Subsidiary, string ps_UserName, object ps_InvoiceOrder)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127485), ps_Subsidiary), 
-				new SqlParameter(b.ad(-1827127986), ps_UserName), 
-				new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder), 
-				new SqlParameter(b.ad(-1827131459), null)
+				new SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary), 
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder), 
+				new SqlParameter(StringTable.Get(-1827131459), null)
 			};
             parameters[3].Direction = ParameterDirection.Output;
             parameters[3].SqlDbType = SqlDbType.Int;
@@ -832,7 +832,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138306);
+                cmd.CommandText = StringTable.Get(-1827138306);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -843,7 +843,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -853,9 +853,9 @@ namespace NorvaVel
         public void Lock(string ps_UserName, object ps_InvoiceOrder, bool pb_Locked)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127986), ps_UserName), 
-				new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder), 
-				new SqlParameter(b.ad(-1827131763), pb_Locked)
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder), 
+				new SqlParameter(StringTable.Get(-1827131763), pb_Locked)
 			};
 
             SqlConnection cnn = NorvaVel.EZConnection;
@@ -863,7 +863,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138413);
+                cmd.CommandText = StringTable.Get(-1827138413);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -873,7 +873,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -884,11 +884,11 @@ namespace NorvaVel
         public int CheckInvoicePost(string ps_Subsidiary, string ps_UserName, object ps_InvoiceOrder, object pi_Posted)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127485), ps_Subsidiary), 
-				new SqlParameter(b.ad(-1827127986), ps_UserName), 
-				new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder), 
-				new SqlParameter(b.ad(-1827131652), pi_Posted), 
-				new SqlParameter(b.ad(-1827131459), null)
+				new SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary), 
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder), 
+				new SqlParameter(StringTable.Get(-1827131652), pi_Posted), 
+				new SqlParameter(StringTable.Get(-1827131459), null)
 			};
             parameters[4].Direction = ParameterDirection.Output;
             parameters[4].SqlDbType = SqlDbType.Int;
@@ -898,7 +898,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138386);
+                cmd.CommandText = StringTable.Get(-1827138386);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -909,7 +909,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -920,9 +920,9 @@ namespace NorvaVel
         public bool Post(string ps_UserName, object ps_InvoiceOrder, object pi_Posted)
         {						
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127986), ps_UserName), 
-				new SqlParameter(b.ad(-1827127841), ps_InvoiceOrder), 
-				new SqlParameter(b.ad(-1827131652), pi_Posted)
+				new SqlParameter(StringTable.Get(-1827127986), ps_UserName), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_InvoiceOrder), 
+				new SqlParameter(StringTable.Get(-1827131652), pi_Posted)
 			};
 
             SqlConnection cnn = NorvaVel.EZConnection;
@@ -932,7 +932,7 @@ namespace NorvaVel
             try
             {
 
-                cmd.CommandText = b.ad(-1827138749);
+                cmd.CommandText = StringTable.Get(-1827138749);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -962,7 +962,7 @@ namespace NorvaVel
             {
                 try { trn.Rollback(); } catch { }
                 NorvaVel.CloseConnection(cnn);
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -975,10 +975,10 @@ namespace NorvaVel
 			object po_MasterKey, object pi_Posted)
         {
             System.Data.SqlClient.SqlParameter[] parameters = { 
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827135248), pb_NewChecked), 
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827127841), po_MasterKey), 
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131652), pi_Posted), 
-				new System.Data.SqlClient.SqlParameter(b.ad(-1827131459), null)};
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827135248), pb_NewChecked), 
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827127841), po_MasterKey), 
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131652), pi_Posted), 
+				new System.Data.SqlClient.SqlParameter(StringTable.Get(-1827131459), null)};
 
             parameters[3].Direction = ParameterDirection.Output;
             parameters[3].SqlDbType = SqlDbType.Bit;
@@ -987,7 +987,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138722);
+                cmd.CommandText = StringTable.Get(-1827138722);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = po_Connection;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -999,7 +999,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -1012,13 +1012,13 @@ namespace NorvaVel
 			object pd_Ngay_Ct2, object ps_Ma_Dt)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827135336), pb_FirstTime), 
-				new SqlParameter(b.ad(-1827127485), ps_Subsidiary), 
-				new SqlParameter(b.ad(-1827127841), ps_ParentKey), 
-				new SqlParameter(b.ad(-1827127636), pd_Ngay_Ct), 
-				new SqlParameter(b.ad(-1827128577), pd_Ngay_Ct1), 
-				new SqlParameter(b.ad(-1827128690), pd_Ngay_Ct2), 
-				new SqlParameter(b.ad(-1827127877), ps_Ma_Dt)
+				new SqlParameter(StringTable.Get(-1827135336), pb_FirstTime), 
+				new SqlParameter(StringTable.Get(-1827127485), ps_Subsidiary), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_ParentKey), 
+				new SqlParameter(StringTable.Get(-1827127636), pd_Ngay_Ct), 
+				new SqlParameter(StringTable.Get(-1827128577), pd_Ngay_Ct1), 
+				new SqlParameter(StringTable.Get(-1827128690), pd_Ngay_Ct2), 
+				new SqlParameter(StringTable.Get(-1827127877), ps_Ma_Dt)
 			};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataTable dt = new DataTable();
@@ -1027,7 +1027,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138699);
+                cmd.CommandText = StringTable.Get(-1827138699);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -1039,7 +1039,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -1049,8 +1049,8 @@ namespace NorvaVel
         public DataTable GetDetailPurchase(object ps_MasterKey, object ps_ParentKey)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827127841), ps_MasterKey), 
-				new SqlParameter(b.ad(-1827135665), ps_ParentKey)
+				new SqlParameter(StringTable.Get(-1827127841), ps_MasterKey), 
+				new SqlParameter(StringTable.Get(-1827135665), ps_ParentKey)
 			};
             SqlConnection cnn = NorvaVel.EZConnection;
             DataTable dt = new DataTable();
@@ -1059,7 +1059,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138816);
+                cmd.CommandText = StringTable.Get(-1827138816);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -1071,7 +1071,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
 
@@ -1084,12 +1084,12 @@ namespace NorvaVel
         public void Move(string ps_Ma_Dvcs1, string ps_Ma_Dvcs2, string ps_Ma_Ct, object pd_Ngay_Ct1, object pd_Ngay_Ct2)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827135773), ps_Ma_Dvcs1), 
-				new SqlParameter(b.ad(-1827135758), ps_Ma_Dvcs2), 
-				new SqlParameter(b.ad(-1827127841), System.DBNull.Value), 
-				new SqlParameter(b.ad(-1827131490), ps_Ma_Ct), 
-				new SqlParameter(b.ad(-1827128577), pd_Ngay_Ct1), 
-				new SqlParameter(b.ad(-1827128690), pd_Ngay_Ct2)
+				new SqlParameter(StringTable.Get(-1827135773), ps_Ma_Dvcs1), 
+				new SqlParameter(StringTable.Get(-1827135758), ps_Ma_Dvcs2), 
+				new SqlParameter(StringTable.Get(-1827127841), System.DBNull.Value), 
+				new SqlParameter(StringTable.Get(-1827131490), ps_Ma_Ct), 
+				new SqlParameter(StringTable.Get(-1827128577), pd_Ngay_Ct1), 
+				new SqlParameter(StringTable.Get(-1827128690), pd_Ngay_Ct2)
 			};
 
             SqlConnection cnn = NorvaVel.EZConnection;
@@ -1097,7 +1097,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138777);
+                cmd.CommandText = StringTable.Get(-1827138777);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 // A timeout of 0 lets the command run with no time limit, since a range move can
@@ -1109,7 +1109,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -1120,12 +1120,12 @@ namespace NorvaVel
         public void Move(string ps_Ma_Dvcs1, string ps_Ma_Dvcs2, string ps_Ma_Ct, object ps_MasterKey)
         {
             SqlParameter[] parameters = { 
-				new SqlParameter(b.ad(-1827135773), ps_Ma_Dvcs1), 
-				new SqlParameter(b.ad(-1827135758), ps_Ma_Dvcs2), 
-				new SqlParameter(b.ad(-1827127841), ps_MasterKey), 
-				new SqlParameter(b.ad(-1827131490), ps_Ma_Ct), 
-				new SqlParameter(b.ad(-1827128577), System.DBNull.Value), 
-				new SqlParameter(b.ad(-1827128690), System.DBNull.Value)
+				new SqlParameter(StringTable.Get(-1827135773), ps_Ma_Dvcs1), 
+				new SqlParameter(StringTable.Get(-1827135758), ps_Ma_Dvcs2), 
+				new SqlParameter(StringTable.Get(-1827127841), ps_MasterKey), 
+				new SqlParameter(StringTable.Get(-1827131490), ps_Ma_Ct), 
+				new SqlParameter(StringTable.Get(-1827128577), System.DBNull.Value), 
+				new SqlParameter(StringTable.Get(-1827128690), System.DBNull.Value)
 			};
 
             SqlConnection cnn = NorvaVel.EZConnection;
@@ -1133,7 +1133,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138777);
+                cmd.CommandText = StringTable.Get(-1827138777);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = 0;
@@ -1143,7 +1143,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827128056), ex);
+                throw new NotSupportedException(StringTable.Get(-1827128056), ex);
             }
         }
 
@@ -1157,8 +1157,8 @@ namespace NorvaVel
         {
             SqlParameter[] parameters = 
 				{
-					new SqlParameter(b.ad(-1827127841), masterKey), 
-					new SqlParameter(b.ad(-1827131490), invoiceCode)
+					new SqlParameter(StringTable.Get(-1827127841), masterKey), 
+					new SqlParameter(StringTable.Get(-1827131490), invoiceCode)
 				}; 									
             SqlConnection cnn = NorvaVel.EZConnection;
             DataSet ds = new DataSet();
@@ -1167,7 +1167,7 @@ namespace NorvaVel
 
             try
             {
-                cmd.CommandText = b.ad(-1827138761);
+                cmd.CommandText = StringTable.Get(-1827138761);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -1184,7 +1184,7 @@ namespace NorvaVel
             }
             catch (System.Exception ex)
             {
-                throw new NotSupportedException(b.ad(-1827127442), ex);
+                throw new NotSupportedException(StringTable.Get(-1827127442), ex);
             }
         }
     }

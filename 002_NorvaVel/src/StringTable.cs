@@ -17,15 +17,4 @@ namespace NorvaVel
             throw new MissingManifestResourceException("String " + id + ": the string resource of NorvaVel is not in this build.");
         }
     }
-
-    /// <summary>
-    /// Another name of StringTable.Get, used by CTMHDataAccess.
-    /// </summary>
-    internal static class b
-    {
-        internal static string ad(int id)
-        {
-            return StringTable.Get(id);
-        }
-    }
 }

@@ -7,13 +7,13 @@ namespace RALNOBEX
     {
         public static class InvoiceAdjustmentType
         {
-            public static readonly string ADJUST_AMOUNT = EZInvoiceRepository.rt.go(405546629);
-            public static readonly string INC_INFORMATION = EZInvoiceRepository.rt.go(405546685);
+            public static readonly string ADJUST_AMOUNT = StringDecryptor.Get(405546629);
+            public static readonly string INC_INFORMATION = StringDecryptor.Get(405546685);
         }
 
         public static class TransactionType
         {
-            public static readonly string ORIGINAL_CODE = EZInvoiceRepository.rt.go(405546671);
+            public static readonly string ORIGINAL_CODE = StringDecryptor.Get(405546671);
         }
 
         /// <summary>invoicePosted values of MInvoice_Save.</summary>

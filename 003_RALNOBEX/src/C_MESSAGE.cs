@@ -5,6 +5,6 @@ namespace RALNOBEX
     /// </summary>
     public static class C_MESSAGE
     {
-        public static readonly string ERR_UNKNOW_ERROR = EZInvoiceRepository.rt.go(405548530);
+        public static readonly string ERR_UNKNOW_ERROR = StringDecryptor.Get(405548530);
     }
 }

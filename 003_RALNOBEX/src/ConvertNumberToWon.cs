@@ -14,21 +14,21 @@ namespace RALNOBEX
         /// <summary>
         /// Index 0 is empty so that zero digits in the integer part add no word.
         /// </summary>
-        private static string[] strArrNum = { string.Empty, ae.gp(774155283), ae.gp(774155290), ae.gp(774155309), ae.gp(774155316), ae.gp(774155327), ae.gp(774155462), ae.gp(774155465), ae.gp(774155472), ae.gp(774155483) };
+        private static string[] strArrNum = { string.Empty, StringDecryptor.Get(774155283), StringDecryptor.Get(774155290), StringDecryptor.Get(774155309), StringDecryptor.Get(774155316), StringDecryptor.Get(774155327), StringDecryptor.Get(774155462), StringDecryptor.Get(774155465), StringDecryptor.Get(774155472), StringDecryptor.Get(774155483) };
         /// <summary>
         /// Unlike strArrNum, index 0 holds a word, so zero is spoken both for a zero amount and for
         /// zero digits after the decimal point.
         /// </summary>
-        private static string[] strArrNum2 = { ae.gp(774155490), ae.gp(774155283), ae.gp(774155290), ae.gp(774155309), ae.gp(774155316), ae.gp(774155327), ae.gp(774155462), ae.gp(774155465), ae.gp(774155472), ae.gp(774155483) };
+        private static string[] strArrNum2 = { StringDecryptor.Get(774155490), StringDecryptor.Get(774155283), StringDecryptor.Get(774155290), StringDecryptor.Get(774155309), StringDecryptor.Get(774155316), StringDecryptor.Get(774155327), StringDecryptor.Get(774155462), StringDecryptor.Get(774155465), StringDecryptor.Get(774155472), StringDecryptor.Get(774155483) };
         /// <summary>
         /// Indexed by a digit's position inside its four-digit group, 0 to 3.
         /// </summary>
-        private static string[] strArrNum3 = { string.Empty, ae.gp(774155509), ae.gp(774155516), ae.gp(774155399) };
+        private static string[] strArrNum3 = { string.Empty, StringDecryptor.Get(774155509), StringDecryptor.Get(774155516), StringDecryptor.Get(774155399) };
         /// <summary>
         /// Indexed by four-digit group number, 0 to 4, so the integer part can have at most 20
         /// digits before the index runs out of range.
         /// </summary>
-        private static string[] strArrNum4 = { string.Empty, ae.gp(774155406), ae.gp(774155409), ae.gp(774155416), ae.gp(774155427) };
+        private static string[] strArrNum4 = { string.Empty, StringDecryptor.Get(774155406), StringDecryptor.Get(774155409), StringDecryptor.Get(774155416), StringDecryptor.Get(774155427) };
 
         /// <summary>
         /// 숫자를 한글로 변환
@@ -46,7 +46,7 @@ namespace RALNOBEX
             else
             {
                 //변수 초기화
-                string retValue = ((decimal)pValue).ToString(ae.gp(774155265));
+                string retValue = ((decimal)pValue).ToString(StringDecryptor.Get(774155265));
 
                 //스트링 빌더
                 System.Text.StringBuilder strValue = new System.Text.StringBuilder(MinusSet(retValue) + Set_Number(retValue) + Point_Set(retValue) + Set_Number2(retValue));
@@ -63,12 +63,12 @@ namespace RALNOBEX
         /// <returns>변환문자열</returns>
         private static string MinusSet(string e)
         {
-            if (e.IndexOf(ae.gp(774164448)) != 0)
+            if (e.IndexOf(StringDecryptor.Get(774164448)) != 0)
             {
                 return string.Empty;
             }
 
-            return ae.gp(774155434);
+            return StringDecryptor.Get(774155434);
         }
 
 
@@ -84,7 +84,7 @@ namespace RALNOBEX
             // The separator comes from the current culture, so it must match the one used when the
             // amount was formatted.
             int nEnd = e.IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
-            int nStart = e.IndexOf(ae.gp(774164448));
+            int nStart = e.IndexOf(StringDecryptor.Get(774164448));
 
             if (nEnd == -1)
             {
@@ -115,7 +115,7 @@ namespace RALNOBEX
                 // is 5.
                 iCnt = strNumber.Length - i;
 
-                if (strNumber.Substring(i, 1) != ae.gp(774164598))
+                if (strNumber.Substring(i, 1) != StringDecryptor.Get(774164598))
                 {
                     bNB = true;
 
@@ -130,7 +130,7 @@ namespace RALNOBEX
                     {
                         // For the digit matched here, only the place word is added and the digit
                         // word is left out.
-                        if (strNumber.Substring(i, 1) == ae.gp(774168092))
+                        if (strNumber.Substring(i, 1) == StringDecryptor.Get(774168092))
                         {
                             strResult += strArrNum3[(iCnt - 1) % 4];
                         }
@@ -171,7 +171,7 @@ namespace RALNOBEX
                 return string.Empty;
             }
 
-            return ae.gp(774155455);
+            return StringDecryptor.Get(774155455);
         }
 
         /// <summary>

@@ -62,16 +62,16 @@ namespace RALNOBEX
             {
                 if (dataRow.RowState != DataRowState.Deleted)
                 {
-                    if ((int)dataRow[EZInvoiceRepository.rt.go(405558157)] > SoDongHang)
+                    if ((int)dataRow[StringDecryptor.Get(405558157)] > SoDongHang)
                     {
-                        SoDongHang = (int)dataRow[EZInvoiceRepository.rt.go(405558157)];
+                        SoDongHang = (int)dataRow[StringDecryptor.Get(405558157)];
                     }
                     data.Add(new MProduct(_Lib, masterRow, dataRow));
                 }
             }
             // A discount line is added only when its text is non-empty and the master amount is
             // non-zero. It carries absolute amounts and tchat 3.
-            if (!string.IsNullOrEmpty(_Lib.CustomerDiscountContent.ToString()) && (decimal)masterRow[EZInvoiceRepository.rt.go(405546497)] != 0)
+            if (!string.IsNullOrEmpty(_Lib.CustomerDiscountContent.ToString()) && (decimal)masterRow[StringDecryptor.Get(405546497)] != 0)
             {
                 SoDongHang++;
                 MProduct mProductCkGv = new MProduct(_Lib.CustomerDiscountContent.ToString());
@@ -79,9 +79,9 @@ namespace RALNOBEX
                 // data[0] requires at least one non-deleted detail row. An empty table throws
                 // ArgumentOutOfRangeException here and at the notice line below.
                 mProductCkGv.ma_thue = data[0].ma_thue;
-                mProductCkGv.inv_TotalAmountWithoutVat = Math.Abs((decimal)masterRow[EZInvoiceRepository.rt.go(405546497)]);
-                mProductCkGv.inv_vatAmount = Math.Abs((decimal)masterRow[EZInvoiceRepository.rt.go(405547207)]);
-                mProductCkGv.inv_TotalAmount = Math.Abs((decimal)masterRow[EZInvoiceRepository.rt.go(405546497)] + (decimal)masterRow[EZInvoiceRepository.rt.go(405547207)]);
+                mProductCkGv.inv_TotalAmountWithoutVat = Math.Abs((decimal)masterRow[StringDecryptor.Get(405546497)]);
+                mProductCkGv.inv_vatAmount = Math.Abs((decimal)masterRow[StringDecryptor.Get(405547207)]);
+                mProductCkGv.inv_TotalAmount = Math.Abs((decimal)masterRow[StringDecryptor.Get(405546497)] + (decimal)masterRow[StringDecryptor.Get(405547207)]);
                 data.Add(mProductCkGv);
             }
             if (!string.IsNullOrEmpty(_Lib.CustomerInvoiceNotice.ToString()))
@@ -131,12 +131,12 @@ namespace RALNOBEX
             if (_DicTab_id == null)
             {
                 _DicTab_id = new Dictionary<string, string>();
-                _DicTab_id.Add(EZInvoiceRepository.rt.go(405546846), EZInvoiceRepository.rt.go(405558146));
-                _DicTab_id.Add(EZInvoiceRepository.rt.go(405546835), EZInvoiceRepository.rt.go(405558193));
-                _DicTab_id.Add(EZInvoiceRepository.rt.go(405546816), EZInvoiceRepository.rt.go(405558176));
-                _DicTab_id.Add(EZInvoiceRepository.rt.go(405546869), EZInvoiceRepository.rt.go(405558103));
-                _DicTab_id.Add(EZInvoiceRepository.rt.go(405558086), EZInvoiceRepository.rt.go(405558138));
-                _DicTab_id.Add(EZInvoiceRepository.rt.go(405558121), EZInvoiceRepository.rt.go(405558046));
+                _DicTab_id.Add(StringDecryptor.Get(405546846), StringDecryptor.Get(405558146));
+                _DicTab_id.Add(StringDecryptor.Get(405546835), StringDecryptor.Get(405558193));
+                _DicTab_id.Add(StringDecryptor.Get(405546816), StringDecryptor.Get(405558176));
+                _DicTab_id.Add(StringDecryptor.Get(405546869), StringDecryptor.Get(405558103));
+                _DicTab_id.Add(StringDecryptor.Get(405558086), StringDecryptor.Get(405558138));
+                _DicTab_id.Add(StringDecryptor.Get(405558121), StringDecryptor.Get(405558046));
             }
             return _DicTab_id;
         }

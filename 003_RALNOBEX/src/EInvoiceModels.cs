@@ -36,49 +36,49 @@ namespace RALNOBEX
         public ChiTiet(EZInvoiceLib _Lib, int index, string vat_ck, DataRow row)
         {
             stt = index;
-            hanghoa_loai = row[EZInvoiceRepository.rt.go(405549793)].ToString() == EZInvoiceRepository.rt.go(405547247) ? 1 : 0;
-            khuyenmai = row[EZInvoiceRepository.rt.go(405549719)].ToString() == EZInvoiceRepository.rt.go(405546629) ? 1 : 0;
-            ma = row[EZInvoiceRepository.rt.go(405547987)].ToString();
+            hanghoa_loai = row[StringDecryptor.Get(405549793)].ToString() == StringDecryptor.Get(405547247) ? 1 : 0;
+            khuyenmai = row[StringDecryptor.Get(405549719)].ToString() == StringDecryptor.Get(405546629) ? 1 : 0;
+            ma = row[StringDecryptor.Get(405547987)].ToString();
             // Setting 1 appends one column when it is non-empty. Setting 2 appends the formatted
             // date when it is not DBNull. Setting 3 appends both, or whichever of the two is
             // present. Any other value sends the name alone.
             if (EZInstance.EInvoiceItemNameWithLotandDate == 1)
             {
-                ten = row[EZInvoiceRepository.rt.go(405545211)].ToString() + (!string.IsNullOrEmpty(row[EZInvoiceRepository.rt.go(405544964)].ToString()) ? EZInvoiceRepository.rt.go(405547975) + row[EZInvoiceRepository.rt.go(405544964)].ToString() : string.Empty);
+                ten = row[StringDecryptor.Get(405545211)].ToString() + (!string.IsNullOrEmpty(row[StringDecryptor.Get(405544964)].ToString()) ? StringDecryptor.Get(405547975) + row[StringDecryptor.Get(405544964)].ToString() : string.Empty);
             }
             else if (EZInstance.EInvoiceItemNameWithLotandDate == 2)
             {
-                ten = row[EZInvoiceRepository.rt.go(405545211)].ToString() + (row[EZInvoiceRepository.rt.go(405545018)] != DBNull.Value ? EZInvoiceRepository.rt.go(405548017) + ((DateTime)row[EZInvoiceRepository.rt.go(405545018)]).ToString(EZInvoiceRepository.rt.go(405548323)) : string.Empty);
+                ten = row[StringDecryptor.Get(405545211)].ToString() + (row[StringDecryptor.Get(405545018)] != DBNull.Value ? StringDecryptor.Get(405548017) + ((DateTime)row[StringDecryptor.Get(405545018)]).ToString(StringDecryptor.Get(405548323)) : string.Empty);
             }
             else if (EZInstance.EInvoiceItemNameWithLotandDate == 3)
             {
-                ten = row[EZInvoiceRepository.rt.go(405545211)].ToString() + (!string.IsNullOrEmpty(row[EZInvoiceRepository.rt.go(405544964)].ToString()) && row[EZInvoiceRepository.rt.go(405545018)] != DBNull.Value ? EZInvoiceRepository.rt.go(405547975) + row[EZInvoiceRepository.rt.go(405544964)].ToString() + EZInvoiceRepository.rt.go(405547920) + ((DateTime)row[EZInvoiceRepository.rt.go(405545018)]).ToString(EZInvoiceRepository.rt.go(405548323)) : !string.IsNullOrEmpty(row[EZInvoiceRepository.rt.go(405544964)].ToString()) ? EZInvoiceRepository.rt.go(405547975) + row[EZInvoiceRepository.rt.go(405544964)].ToString() : row[EZInvoiceRepository.rt.go(405545018)] != DBNull.Value ? EZInvoiceRepository.rt.go(405548017) + ((DateTime)row[EZInvoiceRepository.rt.go(405545018)]).ToString(EZInvoiceRepository.rt.go(405548323)) : string.Empty);
+                ten = row[StringDecryptor.Get(405545211)].ToString() + (!string.IsNullOrEmpty(row[StringDecryptor.Get(405544964)].ToString()) && row[StringDecryptor.Get(405545018)] != DBNull.Value ? StringDecryptor.Get(405547975) + row[StringDecryptor.Get(405544964)].ToString() + StringDecryptor.Get(405547920) + ((DateTime)row[StringDecryptor.Get(405545018)]).ToString(StringDecryptor.Get(405548323)) : !string.IsNullOrEmpty(row[StringDecryptor.Get(405544964)].ToString()) ? StringDecryptor.Get(405547975) + row[StringDecryptor.Get(405544964)].ToString() : row[StringDecryptor.Get(405545018)] != DBNull.Value ? StringDecryptor.Get(405548017) + ((DateTime)row[StringDecryptor.Get(405545018)]).ToString(StringDecryptor.Get(405548323)) : string.Empty);
             }
             else
             {
-                ten = row[EZInvoiceRepository.rt.go(405545211)].ToString();
+                ten = row[StringDecryptor.Get(405545211)].ToString();
             }
             // The unit is sent empty when the quantity is zero. The quantity column is chosen by
             // DoubleQuantityColumns, exactly as on the next line.
-            donvitinh = (decimal)row[EZInstance.DoubleQuantityColumns ? EZInvoiceRepository.rt.go(405545112) : EZInvoiceRepository.rt.go(405545192)] != 0 ? row[EZInvoiceRepository.rt.go(405545103)].ToString() : string.Empty;
+            donvitinh = (decimal)row[EZInstance.DoubleQuantityColumns ? StringDecryptor.Get(405545112) : StringDecryptor.Get(405545192)] != 0 ? row[StringDecryptor.Get(405545103)].ToString() : string.Empty;
             // Amounts use Math.Abs, so a quantity of -3 becomes 3. These casts require decimal
             // columns; a DBNull value throws InvalidCastException.
-            soluong = Math.Abs((decimal)row[EZInstance.DoubleQuantityColumns ? EZInvoiceRepository.rt.go(405545112) : EZInvoiceRepository.rt.go(405545192)]);
-            dongia = Math.Abs((decimal)row[EZInvoiceRepository.rt.go(405545089)]);
-            tongtien_chuathue = Math.Abs((decimal)row[EZInvoiceRepository.rt.go(405545143)]);
+            soluong = Math.Abs((decimal)row[EZInstance.DoubleQuantityColumns ? StringDecryptor.Get(405545112) : StringDecryptor.Get(405545192)]);
+            dongia = Math.Abs((decimal)row[StringDecryptor.Get(405545089)]);
+            tongtien_chuathue = Math.Abs((decimal)row[StringDecryptor.Get(405545143)]);
             // Two vat_ck values map to fixed codes. Any other value sends the row's tax rate
             // formatted with PercentDecimals.
-            mathue = vat_ck == EZInvoiceRepository.rt.go(405545126) ? EZInvoiceRepository.rt.go(405547793) : vat_ck == EZInvoiceRepository.rt.go(405545054) ? EZInvoiceRepository.rt.go(405547800) : PublicClass.ConvertHTKKTNumber((decimal)row[EZInvoiceRepository.rt.go(405545046)], EZInstance.PercentDecimals);
+            mathue = vat_ck == StringDecryptor.Get(405545126) ? StringDecryptor.Get(405547793) : vat_ck == StringDecryptor.Get(405545054) ? StringDecryptor.Get(405547800) : PublicClass.ConvertHTKKTNumber((decimal)row[StringDecryptor.Get(405545046)], EZInstance.PercentDecimals);
             // This is the absolute value of the sum. For example, an amount of -100 and tax of -10
             // give 110.
-            tongtien_cothue = Math.Abs((decimal)row[EZInvoiceRepository.rt.go(405545143)] + (decimal)row[EZInvoiceRepository.rt.go(405545030)]);
+            tongtien_cothue = Math.Abs((decimal)row[StringDecryptor.Get(405545143)] + (decimal)row[StringDecryptor.Get(405545030)]);
             // These checks are substring tests against a string of codes. When neither matches,
             // dieuchinh_tanggiam keeps its default of 0.
-            if (EZInvoiceRepository.rt.go(405545001).Contains(_Lib.InvoiceAdjustmentType.ToString()))
+            if (StringDecryptor.Get(405545001).Contains(_Lib.InvoiceAdjustmentType.ToString()))
             {
                 dieuchinh_tanggiam = 1;
             }
-            else if (EZInvoiceRepository.rt.go(405549701).Contains(_Lib.InvoiceAdjustmentType.ToString()))
+            else if (StringDecryptor.Get(405549701).Contains(_Lib.InvoiceAdjustmentType.ToString()))
             {
                 dieuchinh_tanggiam = 0;
             }
@@ -139,11 +139,11 @@ namespace RALNOBEX
             hoadon_loai = (int)EZInvoiceLib.EInvoiceType.InvoiceAdjustRedAllocationTable;
             loaihoadon_ma = _Lib.RedInvoiceCode.ToString();
             mauso = _Lib.RedInvoiceForm.ToString();
-            kyhieu = masterRow[EZInvoiceRepository.rt.go(405546756)].ToString();
-            hoadon_goc = masterRow[EZInvoiceRepository.rt.go(405546677)].ToString();
-            ngaylap = ((DateTime)masterRow[EZInvoiceRepository.rt.go(405546568)]).ToString(EZInvoiceRepository.rt.go(405585390));
+            kyhieu = masterRow[StringDecryptor.Get(405546756)].ToString();
+            hoadon_goc = masterRow[StringDecryptor.Get(405546677)].ToString();
+            ngaylap = ((DateTime)masterRow[StringDecryptor.Get(405546568)]).ToString(StringDecryptor.Get(405585390));
             hopdong_so = _Lib.AdditionalReferenceDesc.ToString();
-            hopdong_ngayky = ((DateTime)_Lib.AdditionalReferenceDate).ToString(EZInvoiceRepository.rt.go(405585390));
+            hopdong_ngayky = ((DateTime)_Lib.AdditionalReferenceDate).ToString(StringDecryptor.Get(405585390));
             // The contract file is attached as base64 only when the path exists. Otherwise
             // file_hopdong stays null.
             if (!string.IsNullOrEmpty(_Lib.AdditionalReferenceFile.ToString()) && System.IO.File.Exists(_Lib.AdditionalReferenceFile.ToString()))

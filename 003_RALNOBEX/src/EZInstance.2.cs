@@ -2078,7 +2078,7 @@ namespace RALNOBEX
                 if (_InvoiceTokenOrHsm != value)
                 {
                     _InvoiceTokenOrHsm = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322816), _InvoiceTokenOrHsm.ToString());
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322816), _InvoiceTokenOrHsm.ToString());
                 }
             }
         }
@@ -2097,7 +2097,7 @@ namespace RALNOBEX
                 if (_Invoice_UAT_32_78 != value)
                 {
                     _Invoice_UAT_32_78 = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322778), _Invoice_UAT_32_78.ToString());
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322778), _Invoice_UAT_32_78.ToString());
                 }
             }
         }
@@ -2114,7 +2114,7 @@ namespace RALNOBEX
                 if (_InvoicePostedBeforePublished != value)
                 {
                     _InvoicePostedBeforePublished = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322612), _InvoicePostedBeforePublished ? "1" : "0");
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322612), _InvoicePostedBeforePublished ? "1" : "0");
                 }
             }
         }
@@ -2134,7 +2134,7 @@ namespace RALNOBEX
                 if (_InvoiceEditedAfterPublished != value)
                 {
                     _InvoiceEditedAfterPublished = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322582), _InvoiceEditedAfterPublished ? "1" : "0");
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322582), _InvoiceEditedAfterPublished ? "1" : "0");
                 }
             }
         }
@@ -2154,7 +2154,7 @@ namespace RALNOBEX
                 if (_EInvoiceDiscountDisplayMethod != value)
                 {
                     _EInvoiceDiscountDisplayMethod = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322478), _EInvoiceDiscountDisplayMethod.ToString());
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322478), _EInvoiceDiscountDisplayMethod.ToString());
                 }
             }
         }
@@ -2174,7 +2174,7 @@ namespace RALNOBEX
                 if (_InvoiceMultiVATaxes != value)
                 {
                     _InvoiceMultiVATaxes = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322677), _InvoiceMultiVATaxes ? "1" : "0");
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322677), _InvoiceMultiVATaxes ? "1" : "0");
                 }
             }
         }
@@ -2194,7 +2194,7 @@ namespace RALNOBEX
                 if (_EInvoiceItemNameWithLotandDate != value)
                 {
                     _EInvoiceItemNameWithLotandDate = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322639), _EInvoiceItemNameWithLotandDate.ToString());
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322639), _EInvoiceItemNameWithLotandDate.ToString());
                 }
             }
         }

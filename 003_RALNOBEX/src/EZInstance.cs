@@ -61,96 +61,96 @@ namespace RALNOBEX
         public static void InitSysMem()
         {
             // Cấu hình hệ thống
-            _DefLanguage = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796325207)).ToString());
-            _AutoPayment = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325031)).ToString());
-            _FontName = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325054)).ToString();
-            _FontSize = float.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325001)).ToString());
-            _DefaultKey = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325017)).ToString());
-            _KeySaveAs = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325097)).ToString());
-            _NotValidChars = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325115)).ToString();
-            _Currencies = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325067)).ToString();
-            _DefaultCurrency = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796325088)).ToString();
-            _CostingMethod = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796324912)).ToString());
-            _ControlContractPerformance = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796324925)).ToString()) == 1;
-            _InventoryByWarehouse = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796324888)).ToString()) == 1;
-            _InventoryByLotNumber = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796324971)).ToString()) == 1;
-            _UnCompMethod = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796324991)).ToString());
-            _DaysBackup = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796324943)).ToString());
-            _MaxRowsInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321699)).ToString());
-            _AutoDeleteJournalDocument = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321724)).ToString()) == 1;
-            _ChangedInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321689)).ToString()) == 1;
-            _ReplaceCreatorByEditor = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321778)).ToString()) == 1;
-            _EditFromLister = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321741)).ToString()) == 1;
-            _SetCurrentDateOnNewInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321574)).ToString()) == 1;
-            _CostingInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321597)).ToString()) == 1;
-            _AlcoholCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321556)).ToString()) == 1;
-            _DampCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321648)).ToString()) == 1;
-            _DeadLineCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321607)).ToString()) == 1;
-            _LotNumberCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321629)).ToString()) == 1;
-            _LocationCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321457)).ToString()) == 1;
-            _QualityCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321415)).ToString()) == 1;
-            _DebitWarning = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321505)).ToString());
-            _StockWarning = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321528)).ToString());
-            _ExchangeRate = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321483)).ToString());
-            _ShowDateTime = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321313)).ToString());
-            _ChangedPrice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321335)).ToString()) == 1;
-            _Change_Item_Name = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321294)).ToString()) == 1;
-            _TaxcodeDuplicated = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321381)).ToString()) == 1;
-            _TaxcodeIsValidated = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321407)).ToString()) == 1;
-            _DoubleQuantityColumns = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321372)).ToString()) == 1;
-            _UsedTwoSalePrice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322227)).ToString()) == 1;
-            _ShowSignatures = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322183)).ToString()) == 1;
-            _Account1331 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322207)).ToString();
-            _Account33311 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322288)).ToString();
-            _Account33312 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322304)).ToString();
-            _Account3332 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322256)).ToString();
-            _Account33331 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322269)).ToString();
-            _Account33332 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322093)).ToString();
-            _Account5156 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322109)).ToString();
-            _Account521 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322062)).ToString();
-            _Account6356 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322076)).ToString();
-            _Account413 = NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322153)).ToString();
+            _DefLanguage = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796325207)).ToString());
+            _AutoPayment = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325031)).ToString());
+            _FontName = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325054)).ToString();
+            _FontSize = float.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325001)).ToString());
+            _DefaultKey = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325017)).ToString());
+            _KeySaveAs = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325097)).ToString());
+            _NotValidChars = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325115)).ToString();
+            _Currencies = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325067)).ToString();
+            _DefaultCurrency = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796325088)).ToString();
+            _CostingMethod = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796324912)).ToString());
+            _ControlContractPerformance = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796324925)).ToString()) == 1;
+            _InventoryByWarehouse = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796324888)).ToString()) == 1;
+            _InventoryByLotNumber = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796324971)).ToString()) == 1;
+            _UnCompMethod = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796324991)).ToString());
+            _DaysBackup = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796324943)).ToString());
+            _MaxRowsInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321699)).ToString());
+            _AutoDeleteJournalDocument = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321724)).ToString()) == 1;
+            _ChangedInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321689)).ToString()) == 1;
+            _ReplaceCreatorByEditor = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321778)).ToString()) == 1;
+            _EditFromLister = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321741)).ToString()) == 1;
+            _SetCurrentDateOnNewInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321574)).ToString()) == 1;
+            _CostingInvoice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321597)).ToString()) == 1;
+            _AlcoholCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321556)).ToString()) == 1;
+            _DampCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321648)).ToString()) == 1;
+            _DeadLineCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321607)).ToString()) == 1;
+            _LotNumberCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321629)).ToString()) == 1;
+            _LocationCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321457)).ToString()) == 1;
+            _QualityCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321415)).ToString()) == 1;
+            _DebitWarning = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321505)).ToString());
+            _StockWarning = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321528)).ToString());
+            _ExchangeRate = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321483)).ToString());
+            _ShowDateTime = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321313)).ToString());
+            _ChangedPrice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321335)).ToString()) == 1;
+            _Change_Item_Name = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321294)).ToString()) == 1;
+            _TaxcodeDuplicated = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321381)).ToString()) == 1;
+            _TaxcodeIsValidated = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321407)).ToString()) == 1;
+            _DoubleQuantityColumns = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321372)).ToString()) == 1;
+            _UsedTwoSalePrice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322227)).ToString()) == 1;
+            _ShowSignatures = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322183)).ToString()) == 1;
+            _Account1331 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322207)).ToString();
+            _Account33311 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322288)).ToString();
+            _Account33312 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322304)).ToString();
+            _Account3332 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322256)).ToString();
+            _Account33331 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322269)).ToString();
+            _Account33332 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322093)).ToString();
+            _Account5156 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322109)).ToString();
+            _Account521 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322062)).ToString();
+            _Account6356 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322076)).ToString();
+            _Account413 = NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322153)).ToString();
 
-            _LCPriceDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322167)).ToString());
-            _FCPriceDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322125)).ToString());
-            _LCAmountDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321955)).ToString());
-            _FCAmountDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321980)).ToString());
-            _PercentDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321937)).ToString());
-            _ExchangeFormat = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322023)).ToString());
-            _NumberDigits = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322046)).ToString());
-            _AmountRange = decimal.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321999)).ToString());
-            _VATRange = decimal.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321825)).ToString());
-            _DiscountRange = decimal.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321844)).ToString());
-            _VATInPrice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321804)).ToString()) == 1;
+            _LCPriceDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322167)).ToString());
+            _FCPriceDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322125)).ToString());
+            _LCAmountDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321955)).ToString());
+            _FCAmountDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321980)).ToString());
+            _PercentDecimals = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321937)).ToString());
+            _ExchangeFormat = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322023)).ToString());
+            _NumberDigits = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322046)).ToString());
+            _AmountRange = decimal.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321999)).ToString());
+            _VATRange = decimal.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321825)).ToString());
+            _DiscountRange = decimal.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321844)).ToString());
+            _VATInPrice = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321804)).ToString()) == 1;
 
-            _AllowEmptyWarehouse = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321891)).ToString()) == 1;
-            _DiscountType = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321914)).ToString());
-            _LockAfterPrint = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321874)).ToString()) == 1;
+            _AllowEmptyWarehouse = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321891)).ToString()) == 1;
+            _DiscountType = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321914)).ToString());
+            _LockAfterPrint = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321874)).ToString()) == 1;
 
-            _LockDefault = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322729)).ToString()) == 1;
-            _PostDefault = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322690)).ToString()) == 1;
-            _HistoryCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322711)).ToString()) == 1;
-            _Bilingual = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796322795)).ToString());
+            _LockDefault = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322729)).ToString()) == 1;
+            _PostDefault = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322690)).ToString()) == 1;
+            _HistoryCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322711)).ToString()) == 1;
+            _Bilingual = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796322795)).ToString());
 
             // Cấu hình Hóa đơn điện tử
-            string ls_TokenOrHsm = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322816)).ToString();
+            string ls_TokenOrHsm = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322816)).ToString();
             // An empty buffer value means the default: 0 for token or HSM, and 32 for the
             // signature code.
             _InvoiceTokenOrHsm = string.IsNullOrEmpty(ls_TokenOrHsm) ? 0 : short.Parse(ls_TokenOrHsm);
-            string ls_UAT = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322778)).ToString();
+            string ls_UAT = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322778)).ToString();
             _Invoice_UAT_32_78 = string.IsNullOrEmpty(ls_UAT) ? 32 : short.Parse(ls_UAT);
-            string ls_Posted = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322612)).ToString();
+            string ls_Posted = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322612)).ToString();
             _InvoicePostedBeforePublished = !string.IsNullOrEmpty(ls_Posted) && ls_Posted == "1";
-            string ls_Edited = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322582)).ToString();
+            string ls_Edited = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322582)).ToString();
             _InvoiceEditedAfterPublished = !string.IsNullOrEmpty(ls_Edited) && ls_Edited == "1";
-            string ls_MultiVAT = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322677)).ToString();
+            string ls_MultiVAT = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322677)).ToString();
             _InvoiceMultiVATaxes = !string.IsNullOrEmpty(ls_MultiVAT) && ls_MultiVAT == "1";
-            string ls_ItemName = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322639)).ToString();
+            string ls_ItemName = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322639)).ToString();
             _EInvoiceItemNameWithLotandDate = string.IsNullOrEmpty(ls_ItemName) ? 0 : short.Parse(ls_ItemName);
-            string ls_Discount = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322478)).ToString();
+            string ls_Discount = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322478)).ToString();
             _EInvoiceDiscountDisplayMethod = string.IsNullOrEmpty(ls_Discount) ? 0 : short.Parse(ls_Discount);
-            _EInvoicePaymentMethodList = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322448)).ToString();
-            _EXMLTagToBeESigned = NorvaVel.NorvaVel.GetBuffer(ae.gp(-1796322540)).ToString();
+            _EInvoicePaymentMethodList = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322448)).ToString();
+            _EXMLTagToBeESigned = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796322540)).ToString();
         }
 
         public static void InitUserMem()
@@ -160,27 +160,27 @@ namespace RALNOBEX
             {
                 // One failed parse skips all the remaining user settings. Values read before the
                 // failure are kept, and the rest keep their previous values.
-                _QuantityDecimals = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322503)).ToString());
-                _NormQuantity = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322528)).ToString());
-                _RatioFormat = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322353)).ToString());
+                _QuantityDecimals = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322503)).ToString());
+                _NormQuantity = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322528)).ToString());
+                _RatioFormat = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322353)).ToString());
                 // An empty value means 2 decimals.
-                _CalculatorDecimals = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322307)).ToString()) ? 2 : int.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322307)).ToString());
-                _ZalnoDorWindowState = !string.IsNullOrEmpty(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322334)).ToString()) && short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322334)).ToString()) == 1;
-                _CompanyNameDisplayed = !string.IsNullOrEmpty(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322422)).ToString()) && short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322422)).ToString()) == 1;
-                _FilterByUser = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796322383)).ToString()) == 1;
-                _ItemFilter = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323236)).ToString()) == 1;
-                _ObjectFilter = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323252)).ToString()) == 1;
-                _BarcodeReader = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323204)).ToString()) == 1;
-                _DefaultSubsidiary = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323226)).ToString();
-                _PaymentMethod = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323312)).ToString();
-                _ProcessCode = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323267)).ToString();
-                _DefaultCode1 = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323287)).ToString();
-                _DefaultCode2 = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323120)).ToString();
-                _DefaultCode3 = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323077)).ToString();
-                _DefaultWarehouse = NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323102)).ToString();
-                _DaysFilter = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323185)).ToString());
-                _TimesNotification = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323139)).ToString());
-                _AskWhenEscape = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, ae.gp(-1796323161)).ToString()) == 1;
+                _CalculatorDecimals = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322307)).ToString()) ? 2 : int.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322307)).ToString());
+                _ZalnoDorWindowState = !string.IsNullOrEmpty(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322334)).ToString()) && short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322334)).ToString()) == 1;
+                _CompanyNameDisplayed = !string.IsNullOrEmpty(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322422)).ToString()) && short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322422)).ToString()) == 1;
+                _FilterByUser = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796322383)).ToString()) == 1;
+                _ItemFilter = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323236)).ToString()) == 1;
+                _ObjectFilter = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323252)).ToString()) == 1;
+                _BarcodeReader = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323204)).ToString()) == 1;
+                _DefaultSubsidiary = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323226)).ToString();
+                _PaymentMethod = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323312)).ToString();
+                _ProcessCode = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323267)).ToString();
+                _DefaultCode1 = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323287)).ToString();
+                _DefaultCode2 = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323120)).ToString();
+                _DefaultCode3 = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323077)).ToString();
+                _DefaultWarehouse = NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323102)).ToString();
+                _DaysFilter = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323185)).ToString());
+                _TimesNotification = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323139)).ToString());
+                _AskWhenEscape = short.Parse(NorvaVel.NorvaVel.GetUservar(UserName, StringDecryptor.Get(-1796323161)).ToString()) == 1;
             }
             catch
             {
@@ -194,14 +194,14 @@ namespace RALNOBEX
             {
                 // The old file is deleted first, so a failed download cannot leave a stale file
                 // that would be loaded. Any failure keeps the current EInvoiceUrl.
-                File.Delete(Application.CommonAppDataPath + ae.gp(-1796322989));
-                PublicClass.downloadFromWeb(ae.gp(-1796323007), ae.gp(-1796323041), Application.CommonAppDataPath);
+                File.Delete(Application.CommonAppDataPath + StringDecryptor.Get(-1796322989));
+                PublicClass.downloadFromWeb(StringDecryptor.Get(-1796323007), StringDecryptor.Get(-1796323041), Application.CommonAppDataPath);
                 XmlDocument doc = new XmlDocument();
                 // A null resolver stops the downloaded XML from fetching external entities or
                 // DTDs.
                 doc.XmlResolver = null;
-                doc.Load(Application.CommonAppDataPath + ae.gp(-1796322989));
-                EInvoiceUrl = doc.GetElementsByTagName(ae.gp(-1796323060)).Item(0).InnerText;
+                doc.Load(Application.CommonAppDataPath + StringDecryptor.Get(-1796322989));
+                EInvoiceUrl = doc.GetElementsByTagName(StringDecryptor.Get(-1796323060)).Item(0).InnerText;
             }
             catch
             {
@@ -215,8 +215,8 @@ namespace RALNOBEX
             {
                 try
                 {
-                    XmlDocument doc = PublicClass.downloadFromWeb(ae.gp(-1796323014));
-                    return int.Parse(doc.GetElementsByTagName(ae.gp(-1796322863)).Item(0).InnerText);
+                    XmlDocument doc = PublicClass.downloadFromWeb(StringDecryptor.Get(-1796323014));
+                    return int.Parse(doc.GetElementsByTagName(StringDecryptor.Get(-1796322863)).Item(0).InnerText);
                 }
                 catch
                 {
@@ -253,7 +253,7 @@ namespace RALNOBEX
             {
                 DataTable companies = companyAccess.GetCompanies(UserName);
                 if (companies.Rows.Count == 1)
-                    DefaultSubsidiary = ps_Code = companies.Rows[0][ae.gp(-1796322818)].ToString();
+                    DefaultSubsidiary = ps_Code = companies.Rows[0][StringDecryptor.Get(-1796322818)].ToString();
                 else
                     return lb_Registered;
             }
@@ -272,7 +272,7 @@ namespace RALNOBEX
                 ref _EZMailHost, ref _EZMailPort, ref _EZMailSenderName, ref _EZMailSenderAddress, ref _EZMailSenderPassword,
                 ref _EZMailEnableSSL, ref _EZMailUseDefaultCredentials, ref _EZMailOneByOne,
                 ref _EZSmsUrl, ref _EZSmsAPIKey, ref _EZSmsSecretKey, ref _EZSmsBrandName, ref _EZSmsType, ref _EZSmsOneByOne);
-            _EZMailSenderSignature = NorvaVel.NorvaVel.GetRichTextFromDb(ae.gp(-1796322832), ae.gp(-1796322818), ps_Code, ae.gp(-1796322843));
+            _EZMailSenderSignature = NorvaVel.NorvaVel.GetRichTextFromDb(StringDecryptor.Get(-1796322832), StringDecryptor.Get(-1796322818), ps_Code, StringDecryptor.Get(-1796322843));
 
             if (lb_Registered)
             {
@@ -280,7 +280,7 @@ namespace RALNOBEX
                 ParentCompany = lb_ParentCompany;
                 Subsidiary = ps_Code;
                 AddressOfEnterprise = ls_Address;
-                LogoOfEnterpriese = NorvaVel.NorvaVel.GetPicture(ae.gp(-1796322832), ae.gp(-1796322818), ps_Code, ae.gp(-1796322936), ae.gp(-1796322887));
+                LogoOfEnterpriese = NorvaVel.NorvaVel.GetPicture(StringDecryptor.Get(-1796322832), StringDecryptor.Get(-1796322818), ps_Code, StringDecryptor.Get(-1796322936), StringDecryptor.Get(-1796322887));
                 WebsiteAddress = ls_Website;
                 EmailAddress = ls_Email;
                 PhoneNumbers = ls_Phone;
@@ -295,14 +295,14 @@ namespace RALNOBEX
 
                 // Titles left empty in the database fall back to the built-in defaults, which are
                 // the same values the fields are initialised with.
-                _Director_Position = string.IsNullOrEmpty(_Director_Position) ? ae.gp(-1796324124) : _Director_Position;
-                _Director_Position2 = string.IsNullOrEmpty(_Director_Position2) ? ae.gp(-1796324209) : _Director_Position2;
-                _Chief_Accountant_Position = string.IsNullOrEmpty(_Chief_Accountant_Position) ? ae.gp(-1796324162) : _Chief_Accountant_Position;
-                _Chief_Accountant_Position2 = string.IsNullOrEmpty(_Chief_Accountant_Position2) ? ae.gp(-1796324003) : _Chief_Accountant_Position2;
-                _Cashier_Position = string.IsNullOrEmpty(_Cashier_Position) ? ae.gp(-1796324028) : _Cashier_Position;
-                _Cashier_Position2 = string.IsNullOrEmpty(_Cashier_Position2) ? ae.gp(-1796323983) : _Cashier_Position2;
-                _Stock_Keeper_Position = string.IsNullOrEmpty(_Stock_Keeper_Position) ? ae.gp(-1796323997) : _Stock_Keeper_Position;
-                _Stock_Keeper_Position2 = string.IsNullOrEmpty(_Stock_Keeper_Position2) ? ae.gp(-1796324084) : _Stock_Keeper_Position2;
+                _Director_Position = string.IsNullOrEmpty(_Director_Position) ? StringDecryptor.Get(-1796324124) : _Director_Position;
+                _Director_Position2 = string.IsNullOrEmpty(_Director_Position2) ? StringDecryptor.Get(-1796324209) : _Director_Position2;
+                _Chief_Accountant_Position = string.IsNullOrEmpty(_Chief_Accountant_Position) ? StringDecryptor.Get(-1796324162) : _Chief_Accountant_Position;
+                _Chief_Accountant_Position2 = string.IsNullOrEmpty(_Chief_Accountant_Position2) ? StringDecryptor.Get(-1796324003) : _Chief_Accountant_Position2;
+                _Cashier_Position = string.IsNullOrEmpty(_Cashier_Position) ? StringDecryptor.Get(-1796324028) : _Cashier_Position;
+                _Cashier_Position2 = string.IsNullOrEmpty(_Cashier_Position2) ? StringDecryptor.Get(-1796323983) : _Cashier_Position2;
+                _Stock_Keeper_Position = string.IsNullOrEmpty(_Stock_Keeper_Position) ? StringDecryptor.Get(-1796323997) : _Stock_Keeper_Position;
+                _Stock_Keeper_Position2 = string.IsNullOrEmpty(_Stock_Keeper_Position2) ? StringDecryptor.Get(-1796324084) : _Stock_Keeper_Position2;
 
                 // A parent company sees all of its subsidiaries. Otherwise the list is just this
                 // company's code wrapped in delimiters, so containment checks work the same way in
@@ -310,14 +310,14 @@ namespace RALNOBEX
                 if (ParentCompany)
                     Subsidiaries = companyAccess.GetSubsidiaries(UserName);
                 else
-                    Subsidiaries = ae.gp(-1796284267) + Subsidiary + ae.gp(-1796284267);
+                    Subsidiaries = StringDecryptor.Get(-1796284267) + Subsidiary + StringDecryptor.Get(-1796284267);
 
                 // The printed invoice type and TVAN code are kept per company, so the company code
                 // is prefixed to the buffer key.
-                string ls_InvoiceType = NorvaVel.NorvaVel.GetBuffer(Subsidiary + ae.gp(-1796322906)).ToString();
+                string ls_InvoiceType = NorvaVel.NorvaVel.GetBuffer(Subsidiary + StringDecryptor.Get(-1796322906)).ToString();
                 _InvoiceTypePrinted = string.IsNullOrEmpty(ls_InvoiceType) ? 0 : short.Parse(ls_InvoiceType);
-                _TVANCode = NorvaVel.NorvaVel.GetBuffer(Subsidiary + ae.gp(-1796319668)).ToString();
-                _TVANCode = !string.IsNullOrEmpty(_TVANCode) ? _TVANCode : ae.gp(-1796291489);
+                _TVANCode = NorvaVel.NorvaVel.GetBuffer(Subsidiary + StringDecryptor.Get(-1796319668)).ToString();
+                _TVANCode = !string.IsNullOrEmpty(_TVANCode) ? _TVANCode : StringDecryptor.Get(-1796291489);
                 return true;
             }
             return false;
@@ -334,9 +334,9 @@ namespace RALNOBEX
                 if (row == null)
                 {
                     NameOfParentEnterprise = string.Empty;
-                    NameOfEnterprise = ae.gp(-1796324857);
-                    AddressOfEnterprise = ae.gp(-1796324664);
-                    TaxCodeOfEnterprise = ae.gp(-1796319620);
+                    NameOfEnterprise = StringDecryptor.Get(-1796324857);
+                    AddressOfEnterprise = StringDecryptor.Get(-1796324664);
+                    TaxCodeOfEnterprise = StringDecryptor.Get(-1796319620);
                     CheckTrialVersion = true;
                     return;
                 }
@@ -344,23 +344,23 @@ namespace RALNOBEX
                 // connections ends the process.
                 if (NorvaVel.NorvaVel.LimitedConcurrentUserLicence != 0 && NorvaVel.NorvaVel.LimitedConcurrentUserLicence < NorvaVel.NorvaVel.ConcurrentConnections())
                 {
-                    MessageBox.Show(ae.gp(-1796319635), SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(StringDecryptor.Get(-1796319635), SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Environment.Exit(0);
                     return;
                 }
                 // The names come from the licence row in the column that matches DefLanguage, with
                 // 0 for the local language and anything else for the foreign one.
-                NameOfParentEnterprise = row[DefLanguage == 0 ? ae.gp(-1796319590) : ae.gp(-1796319502)].ToString();
-                NameOfEnterprise = row[DefLanguage == 0 ? ae.gp(-1796319566) : ae.gp(-1796319612)].ToString();
-                AddressOfEnterprise = row[DefLanguage == 0 ? ae.gp(-1796319409) : ae.gp(-1796319582)].ToString();
-                TaxCodeOfEnterprise = row[ae.gp(-1796319366)].ToString();
+                NameOfParentEnterprise = row[DefLanguage == 0 ? StringDecryptor.Get(-1796319590) : StringDecryptor.Get(-1796319502)].ToString();
+                NameOfEnterprise = row[DefLanguage == 0 ? StringDecryptor.Get(-1796319566) : StringDecryptor.Get(-1796319612)].ToString();
+                AddressOfEnterprise = row[DefLanguage == 0 ? StringDecryptor.Get(-1796319409) : StringDecryptor.Get(-1796319582)].ToString();
+                TaxCodeOfEnterprise = row[StringDecryptor.Get(-1796319366)].ToString();
                 CheckTrialVersion = false;
                 return;
             }
             NameOfParentEnterprise = string.Empty;
-            NameOfEnterprise = ae.gp(-1796324857);
-            AddressOfEnterprise = ae.gp(-1796324664);
-            TaxCodeOfEnterprise = ae.gp(-1796319620);
+            NameOfEnterprise = StringDecryptor.Get(-1796324857);
+            AddressOfEnterprise = StringDecryptor.Get(-1796324664);
+            TaxCodeOfEnterprise = StringDecryptor.Get(-1796319620);
             CheckTrialVersion = true;
         }
 
@@ -382,41 +382,41 @@ namespace RALNOBEX
                 ls_Data = userAccess.Base64Decode(ls_Data);
                 // Data without the expected 27-character header is rejected. Index 27 is skipped
                 // as a separator, and the payload starts at 28.
-                if (ls_Data.Substring(0, 27) != ae.gp(-1796319380))
+                if (ls_Data.Substring(0, 27) != StringDecryptor.Get(-1796319380))
                     return null;
                 ls_Data = ls_Data.Substring(28);
 
                 // The licence key runs from offset 20 up to the first separator. The company XML
                 // is everything after its tag, skipping 17 characters.
-                string ls_Key = ls_Data.Substring(20, ls_Data.IndexOf(ae.gp(-1796297908)) - 20);
-                string ls_Companies = ls_Data.Substring(ls_Data.IndexOf(ae.gp(-1796319478)) + 17);
+                string ls_Key = ls_Data.Substring(20, ls_Data.IndexOf(StringDecryptor.Get(-1796297908)) - 20);
+                string ls_Companies = ls_Data.Substring(ls_Data.IndexOf(StringDecryptor.Get(-1796319478)) + 17);
 
                 // A missing start or end date is stored as 1/1/0001, which the date check treats
                 // as no limit.
-                if (ls_Data.Contains(ae.gp(-1796319438)))
-                    LimitedUsedStartDateLicence = DateTime.Parse(GetLicenceValue(ls_Data, ae.gp(-1796319271), 23));
+                if (ls_Data.Contains(StringDecryptor.Get(-1796319438)))
+                    LimitedUsedStartDateLicence = DateTime.Parse(GetLicenceValue(ls_Data, StringDecryptor.Get(-1796319271), 23));
                 else
                     LimitedUsedStartDateLicence = new DateTime(1, 1, 1);
 
-                if (ls_Data.Contains(ae.gp(-1796319237)))
-                    LimitedUsedEndDateLicence = DateTime.Parse(GetLicenceValue(ls_Data, ae.gp(-1796319264), 21));
+                if (ls_Data.Contains(StringDecryptor.Get(-1796319237)))
+                    LimitedUsedEndDateLicence = DateTime.Parse(GetLicenceValue(ls_Data, StringDecryptor.Get(-1796319264), 21));
                 else
                     LimitedUsedEndDateLicence = new DateTime(1, 1, 1);
 
                 // A concurrent user limit of 0 means unlimited. The check in CompanyRegister
                 // relies on this.
-                if (ls_Data.Contains(ae.gp(-1796319356)))
-                    NorvaVel.NorvaVel.LimitedConcurrentUserLicence = int.Parse(GetLicenceValue(ls_Data, ae.gp(-1796319320), 24));
+                if (ls_Data.Contains(StringDecryptor.Get(-1796319356)))
+                    NorvaVel.NorvaVel.LimitedConcurrentUserLicence = int.Parse(GetLicenceValue(ls_Data, StringDecryptor.Get(-1796319320), 24));
                 else
                     NorvaVel.NorvaVel.LimitedConcurrentUserLicence = 0;
 
-                if (ls_Data.Contains(ae.gp(-1796320181)))
-                    SoftwareVersionName = GetLicenceValue(ls_Data, ae.gp(-1796320143), 22);
+                if (ls_Data.Contains(StringDecryptor.Get(-1796320181)))
+                    SoftwareVersionName = GetLicenceValue(ls_Data, StringDecryptor.Get(-1796320143), 22);
                 else
-                    SoftwareVersionName = ae.gp(-1796320238);
+                    SoftwareVersionName = StringDecryptor.Get(-1796320238);
 
-                if (ls_Data.Contains(ae.gp(-1796320252)))
-                    SoftwareAccessModuls = GetLicenceValue(ls_Data, ae.gp(-1796320213), 23);
+                if (ls_Data.Contains(StringDecryptor.Get(-1796320252)))
+                    SoftwareAccessModuls = GetLicenceValue(ls_Data, StringDecryptor.Get(-1796320213), 23);
                 else
                     SoftwareAccessModuls = new string('1', 9).ToString() + new string('0', 41).ToString() + new string('1', 9).ToString() + new string('0', 41).ToString();
 
@@ -431,24 +431,24 @@ namespace RALNOBEX
                 if (SoftwareDecode(SoftwareCustomerNumber, ls_Chars1, ls_Chars2, ls_Chars3, ls_Chars4, ls_Chars5))
                 {
                     SoftwareLicenceKey = ls_Key;
-                    DataTable licence = new DataTable(ae.gp(-1796320051));
-                    DataColumn keyColumn = CreateLicenceColumn(ae.gp(-1796289785), ae.gp(-1796283981), 4);
+                    DataTable licence = new DataTable(StringDecryptor.Get(-1796320051));
+                    DataColumn keyColumn = CreateLicenceColumn(StringDecryptor.Get(-1796289785), StringDecryptor.Get(-1796283981), 4);
                     licence.Columns.Add(keyColumn);
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796320005), ae.gp(-1796283981), 1));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796320023), ae.gp(-1796283981), 2));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319366), ae.gp(-1796283981), 20));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319590), ae.gp(-1796283981), 128));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319502), ae.gp(-1796283981), 128));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319566), ae.gp(-1796283981), 128));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319612), ae.gp(-1796283981), 128));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319409), ae.gp(-1796283981), 128));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796319582), ae.gp(-1796283981), 128));
-                    licence.Columns.Add(CreateLicenceColumn(ae.gp(-1796320101), ae.gp(-1796280737), 0));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796320005), StringDecryptor.Get(-1796283981), 1));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796320023), StringDecryptor.Get(-1796283981), 2));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319366), StringDecryptor.Get(-1796283981), 20));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319590), StringDecryptor.Get(-1796283981), 128));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319502), StringDecryptor.Get(-1796283981), 128));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319566), StringDecryptor.Get(-1796283981), 128));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319612), StringDecryptor.Get(-1796283981), 128));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319409), StringDecryptor.Get(-1796283981), 128));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796319582), StringDecryptor.Get(-1796283981), 128));
+                    licence.Columns.Add(CreateLicenceColumn(StringDecryptor.Get(-1796320101), StringDecryptor.Get(-1796280737), 0));
                     // The first column is the primary key so that CompanyRegister can look up a
                     // subsidiary with Rows.Find.
                     licence.PrimaryKey = new DataColumn[] { keyColumn };
 
-                    string ls_FileName = Application.CommonAppDataPath + ae.gp(-1796320120);
+                    string ls_FileName = Application.CommonAppDataPath + StringDecryptor.Get(-1796320120);
                     // ReadXml is given a file path, so the company XML goes through a temporary
                     // file that is deleted right after reading. If reading throws, the file stays
                     // and the method returns null.
@@ -471,7 +471,7 @@ namespace RALNOBEX
             // value ends at the first separator after the tag. If the tag is missing, IndexOf
             // returns -1 and the offsets go wrong, so callers test Contains first.
             int li_Start = ps_Data.IndexOf(ps_Tag);
-            return ps_Data.Substring(li_Start + pi_Offset, ps_Data.IndexOf(ae.gp(-1796297908), li_Start) - li_Start - pi_Offset);
+            return ps_Data.Substring(li_Start + pi_Offset, ps_Data.IndexOf(StringDecryptor.Get(-1796297908), li_Start) - li_Start - pi_Offset);
         }
 
         private static DataColumn CreateLicenceColumn(string ps_ColumnName, string ps_TypeName, int pi_MaxLength)
@@ -579,18 +579,18 @@ namespace RALNOBEX
             // pi_Number must be a boxed decimal, since other numeric types fail the cast. Zero and
             // DBNull give the fixed zero text.
             if (pi_Number.Equals(DBNull.Value) || (decimal)pi_Number == 0)
-                ret = ae.gp(-1796319978);
+                ret = StringDecryptor.Get(-1796319978);
             else
             {
-                string arrString = ae.gp(-1796319939);
-                string arrStringParse = ae.gp(-1796319824);
-                string separator = ae.gp(-1796285374);
+                string arrString = StringDecryptor.Get(-1796319939);
+                string arrStringParse = StringDecryptor.Get(-1796319824);
+                string separator = StringDecryptor.Get(-1796285374);
                 string sDecimalSeparator = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
                 // A negative number is flipped to positive, and the sign word is kept in retval
                 // and prefixed at the end.
                 if ((decimal)pi_Number < 0)
                 {
-                    retval = ae.gp(-1796320669);
+                    retval = StringDecryptor.Get(-1796320669);
                     pi_Number = (decimal)pi_Number * -1;
                 }
                 // The number is padded to 24 characters, which is 8 groups of 3. For 123.45 the 24
@@ -608,12 +608,12 @@ namespace RALNOBEX
                         string str = string.Empty;
                         // An all-zero group adds nothing, except the second-to-last group, which
                         // still emits its unit word so the integral part keeps its ending.
-                        if (str3number == ae.gp(-1796320750))
+                        if (str3number == StringDecryptor.Get(-1796320750))
                         {
                             if (nc == nro_3numbers - 2)
-                                str = ae.gp(-1796320760);
+                                str = StringDecryptor.Get(-1796320760);
                         }
-                        else if (str3number == sDecimalSeparator + ae.gp(-1796297930))
+                        else if (str3number == sDecimalSeparator + StringDecryptor.Get(-1796297930))
                         {
                             str = string.Empty;
                         }
@@ -638,22 +638,22 @@ namespace RALNOBEX
                                 // units of five and one, and inner zeros. They are checked in
                                 // order, and only the first match replaces the default wording.
                                 if (i == 1 && k == 1)
-                                    sKetQua = ae.gp(-1796320711);
-                                else if (i == 2 && k == 0 && str3number != ae.gp(-1796320730))
+                                    sKetQua = StringDecryptor.Get(-1796320711);
+                                else if (i == 2 && k == 0 && str3number != StringDecryptor.Get(-1796320730))
                                     sKetQua = arrString.Substring(nc * 15 + i * 5, 5).Trim() + separator;
-                                else if (i == 2 && k == 5 && !ae.gp(-1796320548).Contains(n2))
-                                    sKetQua = ae.gp(-1796320555) + sKetQua.Substring(1);
+                                else if (i == 2 && k == 5 && !StringDecryptor.Get(-1796320548).Contains(n2))
+                                    sKetQua = StringDecryptor.Get(-1796320555) + sKetQua.Substring(1);
                                 else if (i == 2 && k == 1 && n2 == "1")
-                                    sKetQua = ae.gp(-1796320563) + sKetQua.Substring(4);
-                                else if (i == 2 && k == 1 && !ae.gp(-1796320548).Contains(n2))
-                                    sKetQua = ae.gp(-1796320516) + sKetQua.Substring(4);
+                                    sKetQua = StringDecryptor.Get(-1796320563) + sKetQua.Substring(4);
+                                else if (i == 2 && k == 1 && !StringDecryptor.Get(-1796320548).Contains(n2))
+                                    sKetQua = StringDecryptor.Get(-1796320516) + sKetQua.Substring(4);
                                 else if (i == 1 && k == 0 && n3 != "0" && !string.Empty.Equals(ret + str))
                                 {
-                                    if (ae.gp(-1796320529).Contains(n1) || n1 == "0")
-                                        sKetQua = ae.gp(-1796320609);
+                                    if (StringDecryptor.Get(-1796320529).Contains(n1) || n1 == "0")
+                                        sKetQua = StringDecryptor.Get(-1796320609);
                                 }
                                 else if (i == 0 && k == 0 && !string.Empty.Equals(ret + str) && nc != nro_3numbers - 1)
-                                    sKetQua = ae.gp(-1796320624) + separator + arrString.Substring(nc * 15 + i * 5, 5).Trim() + separator;
+                                    sKetQua = StringDecryptor.Get(-1796320624) + separator + arrString.Substring(nc * 15 + i * 5, 5).Trim() + separator;
 
                                 str += sKetQua;
                             }
@@ -675,7 +675,7 @@ namespace RALNOBEX
                 ret = ret.Replace("đồng", m_Row != null && !string.IsNullOrEmpty(m_Row["PrgString"].ToString()) ? m_Row["PrgString"].ToString() : (string)ps_Currency);
             }
             // The first letter is capitalised and a fixed suffix is appended.
-            return ret.Substring(0, 1).ToUpper() + ret.Substring(1) + ae.gp(-1796290763);
+            return ret.Substring(0, 1).ToUpper() + ret.Substring(1) + StringDecryptor.Get(-1796290763);
         }
         public static string NumToWordEN(object pi_Number, object ps_Currency, int pi_DecimalDigits)
         {
@@ -743,7 +743,7 @@ namespace RALNOBEX
         public static DateTime LimitedUsedStartDateLicence { get => _LimitedUsedStartDateLicence; set => _LimitedUsedStartDateLicence = value; }
         public static DateTime LimitedUsedEndDateLicence { get => _LimitedUsedEndDateLicence; set => _LimitedUsedEndDateLicence = value; }
 
-        private static string _SoftwareVersionName = ae.gp(-1796324156);
+        private static string _SoftwareVersionName = StringDecryptor.Get(-1796324156);
         public static string SoftwareVersionName { get => _SoftwareVersionName; set => _SoftwareVersionName = value; }
 
         private static string _SoftwareAccessModuls = string.Empty;
@@ -777,14 +777,14 @@ namespace RALNOBEX
             if (LimitedUsedStartDateLicence != new DateTime(1, 1, 1) && v_Date < LimitedUsedStartDateLicence ||
                     LimitedUsedEndDateLicence != new DateTime(1, 1, 1) && v_Date > LimitedUsedEndDateLicence)
             {
-                string m_Msg = ae.gp(-1796320432) + LimitedUsedStartDateLicence.ToShortDateString() + ae.gp(-1796320493) +
-                               LimitedUsedEndDateLicence.ToShortDateString() + ae.gp(-1796320462);
+                string m_Msg = StringDecryptor.Get(-1796320432) + LimitedUsedStartDateLicence.ToShortDateString() + StringDecryptor.Get(-1796320493) +
+                               LimitedUsedEndDateLicence.ToShortDateString() + StringDecryptor.Get(-1796320462);
                 MessageBox.Show(m_Msg, SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             return true;
         }
-        private static string _SoftwareName = ae.gp(-1796324109);
+        private static string _SoftwareName = StringDecryptor.Get(-1796324109);
         public static string SoftwareName { get => _SoftwareName; set => _SoftwareName = value; }
 
         /// <summary>
@@ -793,7 +793,7 @@ namespace RALNOBEX
         private static bool _CheckTrialVersion = false;
         public static bool CheckTrialVersion { get => _CheckTrialVersion; set => _CheckTrialVersion = value; }
 
-        public static string DEMOString => CheckTrialVersion ? ae.gp(-1796325191) : string.Empty;
+        public static string DEMOString => CheckTrialVersion ? StringDecryptor.Get(-1796325191) : string.Empty;
 
         private static DateTime _StartWorkingDate = DateTime.Today;
         public static DateTime StartWorkingDate { get => _StartWorkingDate; set => _StartWorkingDate = value; }
@@ -818,7 +818,7 @@ namespace RALNOBEX
                 if (_DefLanguage != value)
                 {
                     _DefLanguage = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796325207), _DefLanguage.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796325207), _DefLanguage.ToString());
                     // Changing the language reloads the company names from the licence in the new
                     // language.
                     CompanyRegister();
@@ -835,7 +835,7 @@ namespace RALNOBEX
                 if (_AutoPayment != value)
                 {
                     _AutoPayment = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325031), _AutoPayment.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325031), _AutoPayment.ToString());
                 }
             }
         }
@@ -849,7 +849,7 @@ namespace RALNOBEX
                 if (_AutoDeleteJournalDocument != value)
                 {
                     _AutoDeleteJournalDocument = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321724), _AutoDeleteJournalDocument ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321724), _AutoDeleteJournalDocument ? "1" : "0");
                 }
             }
         }
@@ -866,7 +866,7 @@ namespace RALNOBEX
                 if (_FontName != value)
                 {
                     _FontName = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325054), _FontName);
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325054), _FontName);
                 }
             }
         }
@@ -883,7 +883,7 @@ namespace RALNOBEX
                 if (_FontSize != value)
                 {
                     _FontSize = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325001), _FontSize.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325001), _FontSize.ToString());
                 }
             }
         }
@@ -909,7 +909,7 @@ namespace RALNOBEX
                 if (_DefaultKey != value)
                 {
                     _DefaultKey = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325017), _DefaultKey.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325017), _DefaultKey.ToString());
                 }
             }
         }
@@ -926,7 +926,7 @@ namespace RALNOBEX
                 if (_KeySaveAs != value)
                 {
                     _KeySaveAs = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325097), _KeySaveAs.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325097), _KeySaveAs.ToString());
                 }
             }
         }
@@ -943,7 +943,7 @@ namespace RALNOBEX
                 if (_NotValidChars != value)
                 {
                     _NotValidChars = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325115), _NotValidChars);
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325115), _NotValidChars);
                 }
             }
         }
@@ -961,7 +961,7 @@ namespace RALNOBEX
                 if (_Currencies != value)
                 {
                     _Currencies = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325067), _Currencies);
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325067), _Currencies);
                 }
             }
         }
@@ -979,7 +979,7 @@ namespace RALNOBEX
                 if (_DefaultCurrency != value)
                 {
                     _DefaultCurrency = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796325088), _DefaultCurrency);
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796325088), _DefaultCurrency);
                 }
             }
         }
@@ -1017,7 +1017,7 @@ namespace RALNOBEX
                 if (_CostingMethod != value)
                 {
                     _CostingMethod = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796324912), _CostingMethod.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796324912), _CostingMethod.ToString());
                 }
             }
         }
@@ -1038,7 +1038,7 @@ namespace RALNOBEX
                 if (_ControlContractPerformance != value)
                 {
                     _ControlContractPerformance = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796324925), _ControlContractPerformance ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796324925), _ControlContractPerformance ? "1" : "0");
                 }
             }
         }
@@ -1059,7 +1059,7 @@ namespace RALNOBEX
                 if (_InventoryByWarehouse != value)
                 {
                     _InventoryByWarehouse = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796324888), _InventoryByWarehouse ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796324888), _InventoryByWarehouse ? "1" : "0");
                 }
             }
         }
@@ -1079,7 +1079,7 @@ namespace RALNOBEX
                 if (_InventoryByLotNumber != value)
                 {
                     _InventoryByLotNumber = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796324971), _InventoryByLotNumber ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796324971), _InventoryByLotNumber ? "1" : "0");
                 }
             }
         }
@@ -1097,7 +1097,7 @@ namespace RALNOBEX
                 if (_UnCompMethod != value)
                 {
                     _UnCompMethod = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796324991), _UnCompMethod.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796324991), _UnCompMethod.ToString());
                 }
             }
         }
@@ -1118,7 +1118,7 @@ namespace RALNOBEX
                 if (_MaxRowsInvoice != value)
                 {
                     _MaxRowsInvoice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321699), _MaxRowsInvoice.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321699), _MaxRowsInvoice.ToString());
                 }
             }
         }
@@ -1136,7 +1136,7 @@ namespace RALNOBEX
                 if (_DaysBackup != value)
                 {
                     _DaysBackup = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796324943), _DaysBackup.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796324943), _DaysBackup.ToString());
                 }
             }
         }
@@ -1153,7 +1153,7 @@ namespace RALNOBEX
                 if (_ChangedInvoice != value)
                 {
                     _ChangedInvoice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321689), _ChangedInvoice ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321689), _ChangedInvoice ? "1" : "0");
                 }
             }
         }
@@ -1170,7 +1170,7 @@ namespace RALNOBEX
                 if (_ReplaceCreatorByEditor != value)
                 {
                     _ReplaceCreatorByEditor = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321778), _ReplaceCreatorByEditor ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321778), _ReplaceCreatorByEditor ? "1" : "0");
                 }
             }
         }
@@ -1187,7 +1187,7 @@ namespace RALNOBEX
                 if (_EditFromLister != value)
                 {
                     _EditFromLister = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321741), _EditFromLister ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321741), _EditFromLister ? "1" : "0");
                 }
             }
         }
@@ -1204,7 +1204,7 @@ namespace RALNOBEX
                 if (_SetCurrentDateOnNewInvoice != value)
                 {
                     _SetCurrentDateOnNewInvoice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321574), _SetCurrentDateOnNewInvoice ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321574), _SetCurrentDateOnNewInvoice ? "1" : "0");
                 }
             }
         }
@@ -1221,7 +1221,7 @@ namespace RALNOBEX
                 if (_UsedTwoSalePrice != value)
                 {
                     _UsedTwoSalePrice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322227), _UsedTwoSalePrice ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322227), _UsedTwoSalePrice ? "1" : "0");
                 }
             }
         }
@@ -1238,7 +1238,7 @@ namespace RALNOBEX
                 if (_ChangedPrice != value)
                 {
                     _ChangedPrice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321335), _ChangedPrice ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321335), _ChangedPrice ? "1" : "0");
                 }
             }
         }
@@ -1258,7 +1258,7 @@ namespace RALNOBEX
                 if (_Change_Item_Name != value)
                 {
                     _Change_Item_Name = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321294), _Change_Item_Name ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321294), _Change_Item_Name ? "1" : "0");
                 }
             }
         }
@@ -1278,7 +1278,7 @@ namespace RALNOBEX
                 if (_TaxcodeDuplicated != value)
                 {
                     _TaxcodeDuplicated = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321381), _TaxcodeDuplicated ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321381), _TaxcodeDuplicated ? "1" : "0");
                 }
             }
         }
@@ -1298,7 +1298,7 @@ namespace RALNOBEX
                 if (_TaxcodeIsValidated != value)
                 {
                     _TaxcodeIsValidated = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321407), _TaxcodeIsValidated ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321407), _TaxcodeIsValidated ? "1" : "0");
                 }
             }
         }
@@ -1315,7 +1315,7 @@ namespace RALNOBEX
                 if (_DoubleQuantityColumns != value)
                 {
                     _DoubleQuantityColumns = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321372), _DoubleQuantityColumns ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321372), _DoubleQuantityColumns ? "1" : "0");
                 }
             }
         }
@@ -1332,7 +1332,7 @@ namespace RALNOBEX
                 if (_CostingInvoice != value)
                 {
                     _CostingInvoice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321597), _CostingInvoice ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321597), _CostingInvoice ? "1" : "0");
                 }
             }
         }
@@ -1352,7 +1352,7 @@ namespace RALNOBEX
                 if (_AlcoholCtrl != value)
                 {
                     _AlcoholCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321556), _AlcoholCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321556), _AlcoholCtrl ? "1" : "0");
                 }
             }
         }
@@ -1372,7 +1372,7 @@ namespace RALNOBEX
                 if (_DampCtrl != value)
                 {
                     _DampCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321648), _DampCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321648), _DampCtrl ? "1" : "0");
                 }
             }
         }
@@ -1392,7 +1392,7 @@ namespace RALNOBEX
                 if (_DeadLineCtrl != value)
                 {
                     _DeadLineCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321607), _DeadLineCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321607), _DeadLineCtrl ? "1" : "0");
                 }
             }
         }
@@ -1412,7 +1412,7 @@ namespace RALNOBEX
                 if (_LotNumberCtrl != value)
                 {
                     _LotNumberCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321629), _LotNumberCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321629), _LotNumberCtrl ? "1" : "0");
                 }
             }
         }
@@ -1432,7 +1432,7 @@ namespace RALNOBEX
                 if (_LocationCtrl != value)
                 {
                     _LocationCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321457), _LocationCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321457), _LocationCtrl ? "1" : "0");
                 }
             }
         }
@@ -1447,7 +1447,7 @@ namespace RALNOBEX
             {
                 // Unlike the other settings, this getter rereads the database on each access, so
                 // it reflects changes made by other sessions.
-                _QualityCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, ae.gp(-1796321415)).ToString()) == 1;
+                _QualityCtrl = short.Parse(NorvaVel.NorvaVel.GetMemvar(1, StringDecryptor.Get(-1796321415)).ToString()) == 1;
                 return _QualityCtrl;
             }
             set
@@ -1455,7 +1455,7 @@ namespace RALNOBEX
                 if (_QualityCtrl != value)
                 {
                     _QualityCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321415), _QualityCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321415), _QualityCtrl ? "1" : "0");
                 }
             }
         }
@@ -1475,7 +1475,7 @@ namespace RALNOBEX
                 if (_DebitWarning != value)
                 {
                     _DebitWarning = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321505), _DebitWarning.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321505), _DebitWarning.ToString());
                 }
             }
         }
@@ -1496,7 +1496,7 @@ namespace RALNOBEX
                 if (_StockWarning != value)
                 {
                     _StockWarning = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321528), _StockWarning.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321528), _StockWarning.ToString());
                 }
             }
         }
@@ -1513,7 +1513,7 @@ namespace RALNOBEX
                 if (_ExchangeRate != value)
                 {
                     _ExchangeRate = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321483), _ExchangeRate.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321483), _ExchangeRate.ToString());
                 }
             }
         }
@@ -1530,7 +1530,7 @@ namespace RALNOBEX
                 if (_ShowDateTime != value)
                 {
                     _ShowDateTime = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321313), _ShowDateTime.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321313), _ShowDateTime.ToString());
                 }
             }
         }
@@ -1547,7 +1547,7 @@ namespace RALNOBEX
                 if (_ShowSignatures != value)
                 {
                     _ShowSignatures = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322183), _ShowSignatures ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322183), _ShowSignatures ? "1" : "0");
                 }
             }
         }
@@ -1567,7 +1567,7 @@ namespace RALNOBEX
                 if (_QuantityDecimals != value)
                 {
                     _QuantityDecimals = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322503), _QuantityDecimals.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322503), _QuantityDecimals.ToString());
                 }
             }
         }
@@ -1587,7 +1587,7 @@ namespace RALNOBEX
                 if (_NormQuantity != value)
                 {
                     _NormQuantity = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322528), _NormQuantity.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322528), _NormQuantity.ToString());
                 }
             }
         }
@@ -1604,7 +1604,7 @@ namespace RALNOBEX
                 if (_RatioFormat != value)
                 {
                     _RatioFormat = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322353), _RatioFormat.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322353), _RatioFormat.ToString());
                 }
             }
         }
@@ -1624,7 +1624,7 @@ namespace RALNOBEX
                 if (_LCPriceDecimals != value)
                 {
                     _LCPriceDecimals = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322167), _LCPriceDecimals.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322167), _LCPriceDecimals.ToString());
                 }
             }
         }
@@ -1644,7 +1644,7 @@ namespace RALNOBEX
                 if (_FCPriceDecimals != value)
                 {
                     _FCPriceDecimals = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322125), _FCPriceDecimals.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322125), _FCPriceDecimals.ToString());
                 }
             }
         }
@@ -1664,7 +1664,7 @@ namespace RALNOBEX
                 if (_LCAmountDecimals != value)
                 {
                     _LCAmountDecimals = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321955), _LCAmountDecimals.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321955), _LCAmountDecimals.ToString());
                 }
             }
         }
@@ -1684,7 +1684,7 @@ namespace RALNOBEX
                 if (_FCAmountDecimals != value)
                 {
                     _FCAmountDecimals = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321980), _FCAmountDecimals.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321980), _FCAmountDecimals.ToString());
                 }
             }
         }
@@ -1704,7 +1704,7 @@ namespace RALNOBEX
                 if (_PercentDecimals != value)
                 {
                     _PercentDecimals = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321937), _PercentDecimals.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321937), _PercentDecimals.ToString());
                 }
             }
         }
@@ -1724,7 +1724,7 @@ namespace RALNOBEX
                 if (_ExchangeFormat != value)
                 {
                     _ExchangeFormat = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322023), _ExchangeFormat.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322023), _ExchangeFormat.ToString());
                 }
             }
         }
@@ -1744,7 +1744,7 @@ namespace RALNOBEX
                 if (_NumberDigits != value)
                 {
                     _NumberDigits = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322046), _NumberDigits.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322046), _NumberDigits.ToString());
                 }
             }
         }
@@ -1762,7 +1762,7 @@ namespace RALNOBEX
                 if (_AmountRange != value)
                 {
                     _AmountRange = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321999), _AmountRange.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321999), _AmountRange.ToString());
                 }
             }
         }
@@ -1782,7 +1782,7 @@ namespace RALNOBEX
                 if (_VATRange != value)
                 {
                     _VATRange = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321825), _VATRange.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321825), _VATRange.ToString());
                 }
             }
         }
@@ -1802,7 +1802,7 @@ namespace RALNOBEX
                 if (_DiscountRange != value)
                 {
                     _DiscountRange = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321844), _DiscountRange.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321844), _DiscountRange.ToString());
                 }
             }
         }
@@ -1822,7 +1822,7 @@ namespace RALNOBEX
                 if (_VATInPrice != value)
                 {
                     _VATInPrice = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321804), _VATInPrice ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321804), _VATInPrice ? "1" : "0");
                 }
             }
         }
@@ -1839,7 +1839,7 @@ namespace RALNOBEX
                 if (_AllowEmptyWarehouse != value)
                 {
                     _AllowEmptyWarehouse = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321891), _AllowEmptyWarehouse ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321891), _AllowEmptyWarehouse ? "1" : "0");
                 }
             }
         }
@@ -1859,7 +1859,7 @@ namespace RALNOBEX
                 if (_DiscountType != value)
                 {
                     _DiscountType = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321914), _DiscountType.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321914), _DiscountType.ToString());
                 }
             }
         }
@@ -1879,7 +1879,7 @@ namespace RALNOBEX
                 if (_LockAfterPrint != value)
                 {
                     _LockAfterPrint = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796321874), _LockAfterPrint ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796321874), _LockAfterPrint ? "1" : "0");
                 }
             }
         }
@@ -1888,53 +1888,53 @@ namespace RALNOBEX
 
         #region Config of Entries
         private static string _Account1331;
-        public static string Account1331 { get => _Account1331; set { if (_Account1331 != value) { _Account1331 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322207), _Account1331); } } }
+        public static string Account1331 { get => _Account1331; set { if (_Account1331 != value) { _Account1331 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322207), _Account1331); } } }
 
         private static string _Account33311;
-        public static string Account33311 { get => _Account33311; set { if (_Account33311 != value) { _Account33311 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322288), _Account33311); } } }
+        public static string Account33311 { get => _Account33311; set { if (_Account33311 != value) { _Account33311 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322288), _Account33311); } } }
 
         private static string _Account33312;
-        public static string Account33312 { get => _Account33312; set { if (_Account33312 != value) { _Account33312 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322304), _Account33312); } } }
+        public static string Account33312 { get => _Account33312; set { if (_Account33312 != value) { _Account33312 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322304), _Account33312); } } }
 
         private static string _Account3332;
-        public static string Account3332 { get => _Account3332; set { if (_Account3332 != value) { _Account3332 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322256), _Account3332); } } }
+        public static string Account3332 { get => _Account3332; set { if (_Account3332 != value) { _Account3332 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322256), _Account3332); } } }
 
         private static string _Account33331;
-        public static string Account33331 { get => _Account33331; set { if (_Account33331 != value) { _Account33331 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322269), _Account33331); } } }
+        public static string Account33331 { get => _Account33331; set { if (_Account33331 != value) { _Account33331 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322269), _Account33331); } } }
 
         private static string _Account33332;
-        public static string Account33332 { get => _Account33332; set { if (_Account33332 != value) { _Account33332 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322093), _Account33332); } } }
+        public static string Account33332 { get => _Account33332; set { if (_Account33332 != value) { _Account33332 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322093), _Account33332); } } }
 
         private static string _Account5156;
-        public static string Account5156 { get => _Account5156; set { if (_Account5156 != value) { _Account5156 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322109), _Account5156); } } }
+        public static string Account5156 { get => _Account5156; set { if (_Account5156 != value) { _Account5156 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322109), _Account5156); } } }
 
         private static string _Account521;
-        public static string Account521 { get => _Account521; set { if (_Account521 != value) { _Account521 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322062), _Account521); } } }
+        public static string Account521 { get => _Account521; set { if (_Account521 != value) { _Account521 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322062), _Account521); } } }
 
         private static string _Account6356;
-        public static string Account6356 { get => _Account6356; set { if (_Account6356 != value) { _Account6356 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322076), _Account6356); } } }
+        public static string Account6356 { get => _Account6356; set { if (_Account6356 != value) { _Account6356 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322076), _Account6356); } } }
 
         private static string _Account413;
-        public static string Account413 { get => _Account413; set { if (_Account413 != value) { _Account413 = value; NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322153), _Account413); } } }
+        public static string Account413 { get => _Account413; set { if (_Account413 != value) { _Account413 = value; NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322153), _Account413); } } }
 
         #endregion
 
         #region Chức vụ - Người ký
-        private static string _Director_Position = ae.gp(-1796324124);
-        private static string _Director_Position2 = ae.gp(-1796324209);
+        private static string _Director_Position = StringDecryptor.Get(-1796324124);
+        private static string _Director_Position2 = StringDecryptor.Get(-1796324209);
         private static string _Director_Name;
-        private static string _Chief_Accountant_Position = ae.gp(-1796324162);
-        private static string _Chief_Accountant_Position2 = ae.gp(-1796324003);
+        private static string _Chief_Accountant_Position = StringDecryptor.Get(-1796324162);
+        private static string _Chief_Accountant_Position2 = StringDecryptor.Get(-1796324003);
         private static string _Chief_Accountant;
-        private static string _Cashier_Position = ae.gp(-1796324028);
-        private static string _Cashier_Position2 = ae.gp(-1796323983);
+        private static string _Cashier_Position = StringDecryptor.Get(-1796324028);
+        private static string _Cashier_Position2 = StringDecryptor.Get(-1796323983);
         private static string _Cashier_Name;
-        private static string _Stock_Keeper_Position = ae.gp(-1796323997);
-        private static string _Stock_Keeper_Position2 = ae.gp(-1796324084);
+        private static string _Stock_Keeper_Position = StringDecryptor.Get(-1796323997);
+        private static string _Stock_Keeper_Position2 = StringDecryptor.Get(-1796324084);
         private static string _Stock_Keeper;
-        private static string _DateTime_String0 = ae.gp(-1796324037);
-        private static string _DateTime_String1 = ae.gp(-1796323860);
-        private static string _DateTime_String2 = ae.gp(-1796323913);
+        private static string _DateTime_String0 = StringDecryptor.Get(-1796324037);
+        private static string _DateTime_String1 = StringDecryptor.Get(-1796323860);
+        private static string _DateTime_String2 = StringDecryptor.Get(-1796323913);
 
         public static string Director_Position
         {
@@ -1981,9 +1981,9 @@ namespace RALNOBEX
 
         public static string Creator_Position_Report => GetReportString(1770);
 
-        public static string Name_Signature => ae.gp(-1796286316) + GetReportString(1767) + ae.gp(-1796286286);
+        public static string Name_Signature => StringDecryptor.Get(-1796286316) + GetReportString(1767) + StringDecryptor.Get(-1796286286);
 
-        public static string Name_Signature_Stemp => ae.gp(-1796286316) + GetReportString(1768) + ae.gp(-1796286286);
+        public static string Name_Signature_Stemp => StringDecryptor.Get(-1796286316) + GetReportString(1768) + StringDecryptor.Get(-1796286286);
 
         public static string DateTime_String
         {
@@ -2032,7 +2032,7 @@ namespace RALNOBEX
                 {
                     int old_value = LocalReportLanguage;
                     LocalReportLanguage = 0;
-                    string ret = GetReportString(1492) + ae.gp(-1796285374) + GetReportString(1493);
+                    string ret = GetReportString(1492) + StringDecryptor.Get(-1796285374) + GetReportString(1493);
                     LocalReportLanguage = old_value;
                     return ret;
                 }
@@ -2051,7 +2051,7 @@ namespace RALNOBEX
                     LocalReportLanguage = 1;
                     // Here the language is set to 1, and both strings are merged with the
                     // foreign-only rule and wrapped in the enclosing marks.
-                    string ret = ae.gp(-1796286316) + GetReportString(1492) + GetReportString(1493) + ae.gp(-1796286286);
+                    string ret = StringDecryptor.Get(-1796286316) + GetReportString(1492) + GetReportString(1493) + StringDecryptor.Get(-1796286286);
                     LocalReportLanguage = old_value;
                     return ret;
                 }
@@ -2082,14 +2082,14 @@ namespace RALNOBEX
                 {
                     DataTable licence = CheckTrueVer(NorvaVel.NorvaVel.GetSmartkeyInfo());
                     if (licence == null || licence.Rows.Count == 0)
-                        _RegisteredName = ae.gp(-1796324857);
+                        _RegisteredName = StringDecryptor.Get(-1796324857);
                     else
                     {
                         foreach (DataRow row in licence.Rows)
                         {
-                            if ((bool)row[ae.gp(-1796320101)])
+                            if ((bool)row[StringDecryptor.Get(-1796320101)])
                             {
-                                _RegisteredName = row[DefLanguage == 0 ? ae.gp(-1796319566) : ae.gp(-1796319612)].ToString();
+                                _RegisteredName = row[DefLanguage == 0 ? StringDecryptor.Get(-1796319566) : StringDecryptor.Get(-1796319612)].ToString();
                                 break;
                             }
                         }
@@ -2123,16 +2123,16 @@ namespace RALNOBEX
         private static string _Subsidiaries;
         public static string Subsidiaries { get => _Subsidiaries; set => _Subsidiaries = value; }
 
-        private static string _Subsidiary = ae.gp(-1796324848);
+        private static string _Subsidiary = StringDecryptor.Get(-1796324848);
         public static string Subsidiary { get => _Subsidiary; set => _Subsidiary = value; }
 
-        private static string _NameOfParentEnterprise = ae.gp(-1796324857);
+        private static string _NameOfParentEnterprise = StringDecryptor.Get(-1796324857);
         public static string NameOfParentEnterprise { get => _NameOfParentEnterprise; set => _NameOfParentEnterprise = value; }
 
-        private static string _NameOfEnterprise = ae.gp(-1796324857);
+        private static string _NameOfEnterprise = StringDecryptor.Get(-1796324857);
         public static string NameOfEnterprise { get => _NameOfEnterprise; set => _NameOfEnterprise = value; }
 
-        private static string _AddressOfEnterprise = ae.gp(-1796324664);
+        private static string _AddressOfEnterprise = StringDecryptor.Get(-1796324664);
         public static string AddressOfEnterprise { get => _AddressOfEnterprise; set => _AddressOfEnterprise = value; }
 
         private static Bitmap _LogoOfEnterpriese = null;
@@ -2198,7 +2198,7 @@ namespace RALNOBEX
                 if (_ZalnoDorWindowState != value)
                 {
                     _ZalnoDorWindowState = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322334), _ZalnoDorWindowState ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322334), _ZalnoDorWindowState ? "1" : "0");
                 }
             }
         }
@@ -2215,7 +2215,7 @@ namespace RALNOBEX
                 if (_CompanyNameDisplayed != value)
                 {
                     _CompanyNameDisplayed = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322422), _CompanyNameDisplayed ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322422), _CompanyNameDisplayed ? "1" : "0");
                 }
             }
         }
@@ -2233,7 +2233,7 @@ namespace RALNOBEX
                 if (_CalculatorDecimals != value)
                 {
                     _CalculatorDecimals = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322307), _CalculatorDecimals.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322307), _CalculatorDecimals.ToString());
                 }
             }
         }
@@ -2258,7 +2258,7 @@ namespace RALNOBEX
                 if (_InvoiceTypePrinted != value)
                 {
                     _InvoiceTypePrinted = value;
-                    NorvaVel.NorvaVel.SetBuffer(Subsidiary + ae.gp(-1796322906), _InvoiceTypePrinted.ToString());
+                    NorvaVel.NorvaVel.SetBuffer(Subsidiary + StringDecryptor.Get(-1796322906), _InvoiceTypePrinted.ToString());
                 }
             }
         }
@@ -2278,7 +2278,7 @@ namespace RALNOBEX
                 if (_EInvoicePaymentMethodList != value)
                 {
                     _EInvoicePaymentMethodList = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322448), _EInvoicePaymentMethodList);
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322448), _EInvoicePaymentMethodList);
                 }
             }
         }
@@ -2289,7 +2289,7 @@ namespace RALNOBEX
             get
             {
                 if (string.IsNullOrEmpty(_EXMLTagToBeESigned))
-                    _EXMLTagToBeESigned = ae.gp(-1796320469);
+                    _EXMLTagToBeESigned = StringDecryptor.Get(-1796320469);
                 return _EXMLTagToBeESigned;
             }
             set
@@ -2297,7 +2297,7 @@ namespace RALNOBEX
                 if (_EXMLTagToBeESigned != value)
                 {
                     _EXMLTagToBeESigned = value;
-                    NorvaVel.NorvaVel.SetBuffer(ae.gp(-1796322540), _EXMLTagToBeESigned);
+                    NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796322540), _EXMLTagToBeESigned);
                 }
             }
         }
@@ -2335,7 +2335,7 @@ namespace RALNOBEX
                 if (_LockDefault != value)
                 {
                     _LockDefault = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322729), _LockDefault ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322729), _LockDefault ? "1" : "0");
                 }
             }
         }
@@ -2351,7 +2351,7 @@ namespace RALNOBEX
                 if (_PostDefault != value)
                 {
                     _PostDefault = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322690), _PostDefault ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322690), _PostDefault ? "1" : "0");
                 }
             }
         }
@@ -2367,7 +2367,7 @@ namespace RALNOBEX
                 if (_HistoryCtrl != value)
                 {
                     _HistoryCtrl = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322711), _HistoryCtrl ? "1" : "0");
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322711), _HistoryCtrl ? "1" : "0");
                 }
             }
         }
@@ -2386,7 +2386,7 @@ namespace RALNOBEX
                 if (_Bilingual != value)
                 {
                     _Bilingual = value;
-                    NorvaVel.NorvaVel.SetMemvar(ae.gp(-1796322795), _Bilingual.ToString());
+                    NorvaVel.NorvaVel.SetMemvar(StringDecryptor.Get(-1796322795), _Bilingual.ToString());
                 }
             }
         }
@@ -2406,7 +2406,7 @@ namespace RALNOBEX
                 if (_FilterByUser != value)
                 {
                     _FilterByUser = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796322383), _FilterByUser ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796322383), _FilterByUser ? "1" : "0");
                 }
             }
         }
@@ -2427,7 +2427,7 @@ namespace RALNOBEX
                 if (_ItemFilter != value)
                 {
                     _ItemFilter = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323236), _ItemFilter ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323236), _ItemFilter ? "1" : "0");
                 }
             }
         }
@@ -2447,7 +2447,7 @@ namespace RALNOBEX
                 if (_ObjectFilter != value)
                 {
                     _ObjectFilter = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323252), _ObjectFilter ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323252), _ObjectFilter ? "1" : "0");
                 }
             }
         }
@@ -2466,7 +2466,7 @@ namespace RALNOBEX
                 if (_BarcodeReader != value)
                 {
                     _BarcodeReader = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323204), _BarcodeReader ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323204), _BarcodeReader ? "1" : "0");
                 }
             }
         }
@@ -2486,7 +2486,7 @@ namespace RALNOBEX
                 if (_DefaultSubsidiary != value)
                 {
                     _DefaultSubsidiary = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323226), _DefaultSubsidiary);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323226), _DefaultSubsidiary);
                 }
             }
         }
@@ -2506,7 +2506,7 @@ namespace RALNOBEX
                 if (_PaymentMethod != value)
                 {
                     _PaymentMethod = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323312), _PaymentMethod);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323312), _PaymentMethod);
                 }
             }
         }
@@ -2523,7 +2523,7 @@ namespace RALNOBEX
                 if (_ProcessCode != value)
                 {
                     _ProcessCode = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323267), _ProcessCode);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323267), _ProcessCode);
                 }
             }
         }
@@ -2540,7 +2540,7 @@ namespace RALNOBEX
                 if (_DefaultCode1 != value)
                 {
                     _DefaultCode1 = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323287), _DefaultCode1);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323287), _DefaultCode1);
                 }
             }
         }
@@ -2557,7 +2557,7 @@ namespace RALNOBEX
                 if (_DefaultCode2 != value)
                 {
                     _DefaultCode2 = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323120), _DefaultCode2);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323120), _DefaultCode2);
                 }
             }
         }
@@ -2574,7 +2574,7 @@ namespace RALNOBEX
                 if (_DefaultCode3 != value)
                 {
                     _DefaultCode3 = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323077), _DefaultCode3);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323077), _DefaultCode3);
                 }
             }
         }
@@ -2594,7 +2594,7 @@ namespace RALNOBEX
                 if (_DefaultWarehouse != value)
                 {
                     _DefaultWarehouse = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323102), _DefaultWarehouse);
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323102), _DefaultWarehouse);
                 }
             }
         }
@@ -2611,7 +2611,7 @@ namespace RALNOBEX
                 if (_DaysFilter != value)
                 {
                     _DaysFilter = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323185), _DaysFilter.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323185), _DaysFilter.ToString());
                 }
             }
         }
@@ -2631,7 +2631,7 @@ namespace RALNOBEX
                 if (_TimesNotification != value)
                 {
                     _TimesNotification = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323139), _TimesNotification.ToString());
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323139), _TimesNotification.ToString());
                 }
             }
         }
@@ -2651,7 +2651,7 @@ namespace RALNOBEX
                 if (_AskWhenEscape != value)
                 {
                     _AskWhenEscape = value;
-                    NorvaVel.NorvaVel.SetUservar(UserName, ae.gp(-1796323161), _AskWhenEscape ? "1" : "0");
+                    NorvaVel.NorvaVel.SetUservar(UserName, StringDecryptor.Get(-1796323161), _AskWhenEscape ? "1" : "0");
                 }
             }
         }
@@ -2666,8 +2666,8 @@ namespace RALNOBEX
                 try
                 {
                     XmlDocument doc = new XmlDocument();
-                    doc.Load(Application.StartupPath + ae.gp(-1796320299));
-                    return doc.GetElementsByTagName(ae.gp(-1796320317)).Item(0).InnerText == "1";
+                    doc.Load(Application.StartupPath + StringDecryptor.Get(-1796320299));
+                    return doc.GetElementsByTagName(StringDecryptor.Get(-1796320317)).Item(0).InnerText == "1";
                 }
                 catch
                 {
@@ -2687,17 +2687,17 @@ namespace RALNOBEX
                     if (string.IsNullOrEmpty(_ExportToExcelPath))
                     {
                         XmlDocument doc = new XmlDocument();
-                        doc.Load(Application.StartupPath + ae.gp(-1796320299));
-                        _ExportToExcelPath = doc.GetElementsByTagName(ae.gp(-1796320277)).Item(0).InnerText;
+                        doc.Load(Application.StartupPath + StringDecryptor.Get(-1796320299));
+                        _ExportToExcelPath = doc.GetElementsByTagName(StringDecryptor.Get(-1796320277)).Item(0).InnerText;
                         // A configured folder that does not exist is replaced by the fallback
                         // folder. The result is cached after the first read.
                         if (!Directory.Exists(_ExportToExcelPath) || string.IsNullOrEmpty(_ExportToExcelPath))
-                            _ExportToExcelPath = Path.Combine(Environment.ExpandEnvironmentVariables(ae.gp(-1796280769)), ae.gp(-1796280789));
+                            _ExportToExcelPath = Path.Combine(Environment.ExpandEnvironmentVariables(StringDecryptor.Get(-1796280769)), StringDecryptor.Get(-1796280789));
                     }
                 }
                 catch
                 {
-                    _ExportToExcelPath = Path.Combine(Environment.ExpandEnvironmentVariables(ae.gp(-1796280769)), ae.gp(-1796280789));
+                    _ExportToExcelPath = Path.Combine(Environment.ExpandEnvironmentVariables(StringDecryptor.Get(-1796280769)), StringDecryptor.Get(-1796280789));
                 }
                 return _ExportToExcelPath;
             }
@@ -2709,19 +2709,19 @@ namespace RALNOBEX
                     try
                     {
                         XmlDocument doc = new XmlDocument();
-                        doc.Load(Application.StartupPath + ae.gp(-1796320299));
-                        XmlNodeList nodes = doc.GetElementsByTagName(ae.gp(-1796320277));
+                        doc.Load(Application.StartupPath + StringDecryptor.Get(-1796320299));
+                        XmlNodeList nodes = doc.GetElementsByTagName(StringDecryptor.Get(-1796320277));
                         // The element is created if the config file does not have it yet. Save
                         // errors are ignored, but the in-memory value is still changed.
                         if (nodes.Count == 0)
                         {
-                            XmlNode node = doc.CreateNode(XmlNodeType.Element, ae.gp(-1796320277), null);
+                            XmlNode node = doc.CreateNode(XmlNodeType.Element, StringDecryptor.Get(-1796320277), null);
                             node.InnerText = value;
                             doc.DocumentElement.AppendChild(node);
                         }
                         else
                             nodes.Item(0).InnerText = value;
-                        doc.Save(Application.StartupPath + ae.gp(-1796320299));
+                        doc.Save(Application.StartupPath + StringDecryptor.Get(-1796320299));
                     }
                     catch (Exception)
                     {
@@ -2757,10 +2757,10 @@ namespace RALNOBEX
             get
             {
                 if (LocalReportLanguage == 0)
-                    return Application.StartupPath + ae.gp(-1796320365);
+                    return Application.StartupPath + StringDecryptor.Get(-1796320365);
                 if (LocalReportLanguage == 1)
-                    return Application.StartupPath + ae.gp(-1796320336);
-                return Application.StartupPath + ae.gp(-1796321201);
+                    return Application.StartupPath + StringDecryptor.Get(-1796320336);
+                return Application.StartupPath + StringDecryptor.Get(-1796321201);
             }
         }
 
@@ -2814,20 +2814,20 @@ namespace RALNOBEX
             // When both credentials are empty, the connection string is built without a user and
             // password. The database name is added only when p_CheckWithDatabase is true.
             if (string.IsNullOrEmpty(ServerUserName) && string.IsNullOrEmpty(ServerPassword))
-                NorvaVel.NorvaVel.ConnectionString = ae.gp(-1796321176) + ServerName + (p_CheckWithDatabase ? ae.gp(-1796321254) + DatabaseName : string.Empty) + ae.gp(-1796321269);
+                NorvaVel.NorvaVel.ConnectionString = StringDecryptor.Get(-1796321176) + ServerName + (p_CheckWithDatabase ? StringDecryptor.Get(-1796321254) + DatabaseName : string.Empty) + StringDecryptor.Get(-1796321269);
             else
-                NorvaVel.NorvaVel.ConnectionString = ae.gp(-1796321176) + ServerName + ae.gp(-1796321070) +
-                    (p_CheckWithDatabase ? ae.gp(-1796321078) + DatabaseName + ae.gp(-1796321070) : string.Empty) +
-                    ae.gp(-1796321030) + ServerUserName + ae.gp(-1796321043) + ServerPassword + ae.gp(-1796321126);
+                NorvaVel.NorvaVel.ConnectionString = StringDecryptor.Get(-1796321176) + ServerName + StringDecryptor.Get(-1796321070) +
+                    (p_CheckWithDatabase ? StringDecryptor.Get(-1796321078) + DatabaseName + StringDecryptor.Get(-1796321070) : string.Empty) +
+                    StringDecryptor.Get(-1796321030) + ServerUserName + StringDecryptor.Get(-1796321043) + ServerPassword + StringDecryptor.Get(-1796321126);
             try
             {
                 XmlDocument doc = new XmlDocument();
-                doc.Load(Application.StartupPath + ae.gp(-1796320299));
-                NorvaVel.NorvaVel.LocalCommandTimeout = short.Parse(doc.GetElementsByTagName(ae.gp(-1796321092)).Item(0).InnerText);
-                TextboxWidthTruncate = double.Parse(doc.GetElementsByTagName(ae.gp(-1796321118)).Item(0).InnerText);
+                doc.Load(Application.StartupPath + StringDecryptor.Get(-1796320299));
+                NorvaVel.NorvaVel.LocalCommandTimeout = short.Parse(doc.GetElementsByTagName(StringDecryptor.Get(-1796321092)).Item(0).InnerText);
+                TextboxWidthTruncate = double.Parse(doc.GetElementsByTagName(StringDecryptor.Get(-1796321118)).Item(0).InnerText);
                 // A width of 0 in the config falls back to 7.
                 TextboxWidthTruncate = TextboxWidthTruncate == 0d ? 7d : TextboxWidthTruncate;
-                XmlInvoicePath = doc.GetElementsByTagName(ae.gp(-1796320951)).Item(0).InnerText;
+                XmlInvoicePath = doc.GetElementsByTagName(StringDecryptor.Get(-1796320951)).Item(0).InnerText;
             }
             catch
             {
@@ -2844,8 +2844,8 @@ namespace RALNOBEX
                 try
                 {
                     XmlDocument doc = new XmlDocument();
-                    doc.Load(Application.StartupPath + ae.gp(-1796320299));
-                    return int.Parse(doc.GetElementsByTagName(ae.gp(-1796320910)).Item(0).InnerText);
+                    doc.Load(Application.StartupPath + StringDecryptor.Get(-1796320299));
+                    return int.Parse(doc.GetElementsByTagName(StringDecryptor.Get(-1796320910)).Item(0).InnerText);
                 }
                 catch
                 {
@@ -2861,8 +2861,8 @@ namespace RALNOBEX
                 try
                 {
                     XmlDocument doc = new XmlDocument();
-                    doc.Load(Application.StartupPath + ae.gp(-1796320299));
-                    return doc.GetElementsByTagName(ae.gp(-1796320924)).Item(0).InnerText;
+                    doc.Load(Application.StartupPath + StringDecryptor.Get(-1796320299));
+                    return doc.GetElementsByTagName(StringDecryptor.Get(-1796320924)).Item(0).InnerText;
                 }
                 catch
                 {
@@ -2875,7 +2875,7 @@ namespace RALNOBEX
 
         #region E-Invoice, Mail and SMS
 
-        private static string _TVANCode = ae.gp(-1796291489);
+        private static string _TVANCode = StringDecryptor.Get(-1796291489);
         public static string TVANCode
         {
             get
@@ -2890,21 +2890,21 @@ namespace RALNOBEX
                     // The e-invoice parameters are refreshed before the new code is saved for the
                     // current subsidiary.
                     InitEInvoiceParas();
-                    NorvaVel.NorvaVel.SetBuffer(Subsidiary + ae.gp(-1796319668), _TVANCode);
+                    NorvaVel.NorvaVel.SetBuffer(Subsidiary + StringDecryptor.Get(-1796319668), _TVANCode);
                 }
             }
         }
 
-        private static string _EInvoiceUrl = ae.gp(-1796324545);
+        private static string _EInvoiceUrl = StringDecryptor.Get(-1796324545);
         public static string EInvoiceUrl { get => _EInvoiceUrl; set => _EInvoiceUrl = value; }
 
-        private static string _EInvoiceServiceUrl = ae.gp(-1796324545);
+        private static string _EInvoiceServiceUrl = StringDecryptor.Get(-1796324545);
         public static string EInvoiceServiceUrl { get => _EInvoiceServiceUrl; set => _EInvoiceServiceUrl = value; }
 
-        private static string _EInvoiceSystemCode = ae.gp(-1796324406);
+        private static string _EInvoiceSystemCode = StringDecryptor.Get(-1796324406);
         public static string EInvoiceSystemCode { get => _EInvoiceSystemCode; set => _EInvoiceSystemCode = value; }
 
-        private static string _EInvoiceAuthorization = ae.gp(-1796324357);
+        private static string _EInvoiceAuthorization = StringDecryptor.Get(-1796324357);
         public static string EInvoiceAuthorization { get => _EInvoiceAuthorization; set => _EInvoiceAuthorization = value; }
 
         private static string _EWebserviceUsername = string.Empty;
@@ -2913,19 +2913,19 @@ namespace RALNOBEX
         private static string _EWebservicePassword = string.Empty;
         public static string EWebservicePassword { get => _EWebservicePassword; set => _EWebservicePassword = value; }
 
-        private static string _EZMailHost = ae.gp(-1796324436);
+        private static string _EZMailHost = StringDecryptor.Get(-1796324436);
         public static string EZMailHost { get => _EZMailHost; set => _EZMailHost = value; }
 
         private static int _EZMailPort = 587;
         public static int EZMailPort { get => _EZMailPort; set => _EZMailPort = value; }
 
-        private static string _EZMailSenderName = ae.gp(-1796325287);
+        private static string _EZMailSenderName = StringDecryptor.Get(-1796325287);
         public static string EZMailSenderName { get => _EZMailSenderName; set => _EZMailSenderName = value; }
 
-        private static string _EZMailSenderAddress = ae.gp(-1796325306);
+        private static string _EZMailSenderAddress = StringDecryptor.Get(-1796325306);
         public static string EZMailSenderAddress { get => _EZMailSenderAddress; set => _EZMailSenderAddress = value; }
 
-        private static string _EZMailSenderPassword = ae.gp(-1796325265);
+        private static string _EZMailSenderPassword = StringDecryptor.Get(-1796325265);
         public static string EZMailSenderPassword { get => _EZMailSenderPassword; set => _EZMailSenderPassword = value; }
 
         private static string _EZMailSenderSignature = string.Empty;
@@ -2940,19 +2940,19 @@ namespace RALNOBEX
         private static bool _EZMailOneByOne = false;
         public static bool EZMailOneByOne { get => _EZMailOneByOne; set => _EZMailOneByOne = value; }
 
-        private static string _EZSmsUrl = ae.gp(-1796325358);
+        private static string _EZSmsUrl = StringDecryptor.Get(-1796325358);
         public static string EZSmsUrl { get => _EZSmsUrl; set => _EZSmsUrl = value; }
 
-        private static string _EZSmsAPIKey = ae.gp(-1796325171);
+        private static string _EZSmsAPIKey = StringDecryptor.Get(-1796325171);
         public static string EZSmsAPIKey { get => _EZSmsAPIKey; set => _EZSmsAPIKey = value; }
 
-        private static string _EZSmsSecretKey = ae.gp(-1796325146);
+        private static string _EZSmsSecretKey = StringDecryptor.Get(-1796325146);
         public static string EZSmsSecretKey { get => _EZSmsSecretKey; set => _EZSmsSecretKey = value; }
 
-        private static string _EZSmsBrandName = ae.gp(-1796325191);
+        private static string _EZSmsBrandName = StringDecryptor.Get(-1796325191);
         public static string EZSmsBrandName { get => _EZSmsBrandName; set => _EZSmsBrandName = value; }
 
-        private static string _EZSmsType = ae.gp(-1796289148);
+        private static string _EZSmsType = StringDecryptor.Get(-1796289148);
         public static string EZSmsType { get => _EZSmsType; set => _EZSmsType = value; }
 
         private static bool _EZSmsOneByOne = false;
@@ -3027,7 +3027,7 @@ namespace RALNOBEX
                 {
                     X509Store my = new X509Store(StoreLocation.CurrentUser);
                     my.Open(OpenFlags.OpenExistingOnly);
-                    X509Certificate2Collection col = X509Certificate2UI.SelectFromCollection(my.Certificates, ae.gp(-1796321003), ae.gp(-1796320976), X509SelectionFlag.SingleSelection);
+                    X509Certificate2Collection col = X509Certificate2UI.SelectFromCollection(my.Certificates, StringDecryptor.Get(-1796321003), StringDecryptor.Get(-1796320976), X509SelectionFlag.SingleSelection);
                     if (col.Count > 0)
                         _UserCertificate = col[0];
                 }
@@ -3069,11 +3069,11 @@ namespace RALNOBEX
             string sRetVal = string.Empty;
             try
             {
-                ManagementClass mc = new ManagementClass(ae.gp(-1796320860));
+                ManagementClass mc = new ManagementClass(StringDecryptor.Get(-1796320860));
                 ManagementObjectCollection moc = mc.GetInstances();
                 ManagementObjectCollection.ManagementObjectEnumerator mobjEnumerator = moc.GetEnumerator();
                 if (mobjEnumerator.MoveNext())
-                    sRetVal = mobjEnumerator.Current.Properties[ae.gp(-1796317618)].Value.ToString();
+                    sRetVal = mobjEnumerator.Current.Properties[StringDecryptor.Get(-1796317618)].Value.ToString();
             }
             catch
             {
@@ -3085,12 +3085,12 @@ namespace RALNOBEX
         {
             try
             {
-                var pqueryString = string.Format(ae.gp(-1796317572), printerName);
+                var pqueryString = string.Format(StringDecryptor.Get(-1796317572), printerName);
                 var pquery = new ManagementObjectSearcher(pqueryString);
 
                 // Only the first matching printer is used.
                 foreach (ManagementObject printerOb in pquery.Get())
-                    return printerOb.Properties[ae.gp(-1796317691)].Value.ToString() + ae.gp(-1796317646) + printerOb.Properties[ae.gp(-1796317653)].Value.ToString() + ae.gp(-1796286286);
+                    return printerOb.Properties[StringDecryptor.Get(-1796317691)].Value.ToString() + StringDecryptor.Get(-1796317646) + printerOb.Properties[StringDecryptor.Get(-1796317653)].Value.ToString() + StringDecryptor.Get(-1796286286);
             }
             catch
             {
@@ -3104,11 +3104,11 @@ namespace RALNOBEX
         {
             string sServerName = ServerName;
             // Any text after the instance separator is cut off, so only the host part is compared.
-            if (sServerName.Contains(ae.gp(-1796290862)))
-                sServerName = sServerName.Substring(0, sServerName.IndexOf(ae.gp(-1796290862)));
+            if (sServerName.Contains(StringDecryptor.Get(-1796290862)))
+                sServerName = sServerName.Substring(0, sServerName.IndexOf(StringDecryptor.Get(-1796290862)));
             // The server counts as local when it matches a local alias, this machine's host name,
             // or its address.
-            if (sServerName == ae.gp(-1796290763) || sServerName.ToUpper() == ae.gp(-1796317478) || sServerName.ToUpper() == Dns.GetHostName().ToUpper() || sServerName == GetLocalIPAddress())
+            if (sServerName == StringDecryptor.Get(-1796290763) || sServerName.ToUpper() == StringDecryptor.Get(-1796317478) || sServerName.ToUpper() == Dns.GetHostName().ToUpper() || sServerName == GetLocalIPAddress())
                 return true;
 
             return false;
@@ -3137,7 +3137,7 @@ namespace RALNOBEX
             // Every group must be exactly 4 characters, and five identical groups equal to one
             // fixed value are rejected before the native check.
             if (ps_Chars1.Length != 4 || ps_Chars2.Length != 4 || ps_Chars3.Length != 4 || ps_Chars4.Length != 4 || ps_Chars5.Length != 4 ||
-                ((ps_Chars1 == ps_Chars2) && (ps_Chars2 == ps_Chars3) && (ps_Chars3 == ps_Chars4) && (ps_Chars4 == ps_Chars5) && (ps_Chars5 == ae.gp(-1796317492))))
+                ((ps_Chars1 == ps_Chars2) && (ps_Chars2 == ps_Chars3) && (ps_Chars3 == ps_Chars4) && (ps_Chars4 == ps_Chars5) && (ps_Chars5 == StringDecryptor.Get(-1796317492))))
                 return false;
 
             if (Is64Bit())
@@ -3155,12 +3155,12 @@ namespace RALNOBEX
         {
             // With no text file every lookup returns empty. The file's existence is checked on
             // each call, but the table is loaded only once.
-            if (!System.IO.File.Exists(Application.StartupPath + ae.gp(-1796317501)))
+            if (!System.IO.File.Exists(Application.StartupPath + StringDecryptor.Get(-1796317501)))
                 return string.Empty;
             foreach (DataRow row in GetTextTable().Rows)
             {
-                if ((int)row[ae.gp(-1796317465)] == pi_Number)
-                    return MergeTextString(pb_MultiRow, row[ae.gp(-1796317540)], row[ae.gp(-1796317555)]);
+                if ((int)row[StringDecryptor.Get(-1796317465)] == pi_Number)
+                    return MergeTextString(pb_MultiRow, row[StringDecryptor.Get(-1796317540)], row[StringDecryptor.Get(-1796317555)]);
             }
             return string.Empty;
         }
@@ -3181,8 +3181,8 @@ namespace RALNOBEX
             if (LocalFormLanguage == 1)
                 return ps_Second_String.ToString();
             if (!pb_Type)
-                return ps_First_String + ae.gp(-1796317510) + ps_Second_String;
-            return ps_First_String + ae.gp(-1796297908) + ps_Second_String;
+                return ps_First_String + StringDecryptor.Get(-1796317510) + ps_Second_String;
+            return ps_First_String + StringDecryptor.Get(-1796297908) + ps_Second_String;
         }
 
         public static string GetReportString(int pi_Number)
@@ -3191,12 +3191,12 @@ namespace RALNOBEX
         }
         public static string GetReportString(int pi_Number, bool pb_MultiRow)
         {
-            if (!System.IO.File.Exists(Application.StartupPath + ae.gp(-1796317501)))
+            if (!System.IO.File.Exists(Application.StartupPath + StringDecryptor.Get(-1796317501)))
                 return string.Empty;
             foreach (DataRow row in GetTextTable().Rows)
             {
-                if ((int)row[ae.gp(-1796317465)] == pi_Number)
-                    return MergeReportString(pb_MultiRow, row[ae.gp(-1796317540)], row[ae.gp(-1796317555)]);
+                if ((int)row[StringDecryptor.Get(-1796317465)] == pi_Number)
+                    return MergeReportString(pb_MultiRow, row[StringDecryptor.Get(-1796317540)], row[StringDecryptor.Get(-1796317555)]);
             }
             return string.Empty;
         }
@@ -3213,8 +3213,8 @@ namespace RALNOBEX
             if (LocalReportLanguage == 1)
                 return ps_Second_String.ToString();
             if (!pb_Type)
-                return ps_First_String + ae.gp(-1796317510) + ps_Second_String;
-            return ps_First_String + ae.gp(-1796297908) + ps_Second_String;
+                return ps_First_String + StringDecryptor.Get(-1796317510) + ps_Second_String;
+            return ps_First_String + StringDecryptor.Get(-1796297908) + ps_Second_String;
         }
 
         private static DataTable _TextTable;
@@ -3224,24 +3224,24 @@ namespace RALNOBEX
             // not seen until restart.
             if (_TextTable == null)
             {
-                _TextTable = new DataTable(ae.gp(-1796317520));
+                _TextTable = new DataTable(StringDecryptor.Get(-1796317520));
                 DataColumn idColumn = new DataColumn();
-                idColumn.ColumnName = ae.gp(-1796317465);
-                idColumn.DataType = Type.GetType(ae.gp(-1796286075));
+                idColumn.ColumnName = StringDecryptor.Get(-1796317465);
+                idColumn.DataType = Type.GetType(StringDecryptor.Get(-1796286075));
                 DataColumn en_NameColumn = new DataColumn();
-                en_NameColumn.ColumnName = ae.gp(-1796317540);
-                en_NameColumn.DataType = Type.GetType(ae.gp(-1796283981));
+                en_NameColumn.ColumnName = StringDecryptor.Get(-1796317540);
+                en_NameColumn.DataType = Type.GetType(StringDecryptor.Get(-1796283981));
                 en_NameColumn.MaxLength = 1024;
                 DataColumn vi_NameColumn = new DataColumn();
-                vi_NameColumn.ColumnName = ae.gp(-1796317555);
-                vi_NameColumn.DataType = Type.GetType(ae.gp(-1796283981));
+                vi_NameColumn.ColumnName = StringDecryptor.Get(-1796317555);
+                vi_NameColumn.DataType = Type.GetType(StringDecryptor.Get(-1796283981));
                 vi_NameColumn.MaxLength = 1024;
 
 
                 _TextTable.Columns.Add(idColumn);
                 _TextTable.Columns.Add(en_NameColumn);
                 _TextTable.Columns.Add(vi_NameColumn);
-                _TextTable.ReadXml(System.Windows.Forms.Application.StartupPath + ae.gp(-1796317501));
+                _TextTable.ReadXml(System.Windows.Forms.Application.StartupPath + StringDecryptor.Get(-1796317501));
             }
             return _TextTable;
         }

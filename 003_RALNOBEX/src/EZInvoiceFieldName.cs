@@ -7,14 +7,14 @@ namespace RALNOBEX
     public static class EZInvoiceFieldName
     {
         public const string Order = "Order";
-        public static readonly string Sec_Code = EZInvoiceRepository.rt.go(405546677);
+        public static readonly string Sec_Code = StringDecryptor.Get(405546677);
 
         public static class MasterKey
         {
             public const string InvoiceDiscount = "InvoiceDiscount";
             public const string VATAmount = "VATAmount";
-            public static readonly string VoucherDate = EZInvoiceRepository.rt.go(405546568);
-            public static readonly string VoucherNo = EZInvoiceRepository.rt.go(405546597);
+            public static readonly string VoucherDate = StringDecryptor.Get(405546568);
+            public static readonly string VoucherNo = StringDecryptor.Get(405546597);
         }
     }
 }

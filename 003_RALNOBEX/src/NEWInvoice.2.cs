@@ -67,59 +67,59 @@ namespace RALNOBEX
 		public NEWInvoice(EZInvoiceLib _Lib, DataRow masterRow, DataTable detailTable)
 		{
 			// Note is set first and is never overwritten later in this constructor.
-			note = ae.go(405675151);
+			note = StringDecryptor.Get(405675151);
 			products = new List<NEWProductInv>();
 			Buyer = _Lib.CustomerContactName.ToString();
 			Pattern = _Lib.RedInvoiceForm.ToString();
 			// Fields read from masterRow must exist; a missing column throws, and every decimal
 			// cast throws on DBNull.
-			Serial = masterRow[ae.go(405546756)].ToString();
-			CusCode = masterRow[ae.go(405547714)].ToString();
+			Serial = masterRow[StringDecryptor.Get(405546756)].ToString();
+			CusCode = masterRow[StringDecryptor.Get(405547714)].ToString();
 			CusName = _Lib.CustomerCompanyName.ToString();
 			CusAddress = _Lib.CustomerCompanyAddress.ToString();
 			CusEmail = _Lib.CustomerEmailAddress.ToString();
 			CusBankNo = _Lib.CustomerBankAccount.ToString();
 			CusBankName = _Lib.CustomerBankName.ToString();
 			CusTaxCode = PublicClass.ConvertHTKKTTaxcode(_Lib.CustomerTaxcode.ToString());
-			Fkey = masterRow[ae.go(405546677)].ToString();
+			Fkey = masterRow[StringDecryptor.Get(405546677)].ToString();
 			// When the row flag matches, the rate is formatted with zero decimals and given a
 			// suffix; otherwise a fixed label is used instead of a number.
-			VATRate = ((masterRow[ae.go(405546508)].ToString() == ae.go(405547580)) ? (PublicClass.ConvertHTKKTNumber(masterRow[ae.go(405545046)], 0) + ae.go(405622730)) : ae.go(405675122));
+			VATRate = ((masterRow[StringDecryptor.Get(405546508)].ToString() == StringDecryptor.Get(405547580)) ? (PublicClass.ConvertHTKKTNumber(masterRow[StringDecryptor.Get(405545046)], 0) + StringDecryptor.Get(405622730)) : StringDecryptor.Get(405675122));
 			// The same column is read here, subtracted in Total and tested below; Math.Abs makes a
 			// credit or negative invoice send positive figures.
-			OtherFees = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[ae.go(405546497)]), EZInstance.FCAmountDecimals);
+			OtherFees = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[StringDecryptor.Get(405546497)]), EZInstance.FCAmountDecimals);
 			// Total leaves out the amount in that column, so with 1,000 and 100 Total is 900 while
 			// OtherFees is 100.
-			Total = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[ae.go(405547387)] - (decimal)masterRow[ae.go(405546497)]), EZInstance.FCAmountDecimals);
+			Total = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[StringDecryptor.Get(405547387)] - (decimal)masterRow[StringDecryptor.Get(405546497)]), EZInstance.FCAmountDecimals);
 			// VAT is one column minus another, then made positive; with 80 and 8 it is 72.
-			VATAmount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[ae.go(405547371)] - (decimal)masterRow[ae.go(405547207)]), EZInstance.FCAmountDecimals);
-			Amount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[ae.go(405547291)]), EZInstance.FCAmountDecimals);
+			VATAmount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[StringDecryptor.Get(405547371)] - (decimal)masterRow[StringDecryptor.Get(405547207)]), EZInstance.FCAmountDecimals);
+			Amount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[StringDecryptor.Get(405547291)]), EZInstance.FCAmountDecimals);
 			// Words and digits both come from the same absolute value, so they always agree in
 			// sign and rounding.
-			AmountInWords = EZInstance.NumToWordVN(Math.Abs((decimal)masterRow[ae.go(405547291)]), masterRow[ae.go(405546850)], EZInstance.FCAmountDecimals);
+			AmountInWords = EZInstance.NumToWordVN(Math.Abs((decimal)masterRow[StringDecryptor.Get(405547291)]), masterRow[StringDecryptor.Get(405546850)], EZInstance.FCAmountDecimals);
 			PaymentMethod = _Lib.CustomerPaymentMethod.ToString();
-			ArisingDate = ((DateTime)masterRow[ae.go(405546568)]).ToString(ae.go(405548323));
+			ArisingDate = ((DateTime)masterRow[StringDecryptor.Get(405546568)]).ToString(StringDecryptor.Get(405548323));
 			// The currency text has one substring removed before sending.
-			Currency = masterRow[ae.go(405546850)].ToString().Replace(ae.go(405583299), string.Empty);
-			ExchangeRate = PublicClass.ConvertHTKKTNumber(masterRow[ae.go(405546775)], EZInstance.ExchangeFormat);
+			Currency = masterRow[StringDecryptor.Get(405546850)].ToString().Replace(StringDecryptor.Get(405583299), string.Empty);
+			ExchangeRate = PublicClass.ConvertHTKKTNumber(masterRow[StringDecryptor.Get(405546775)], EZInstance.ExchangeFormat);
 			// Rows marked Deleted are skipped, since their values can no longer be read through
 			// the normal row indexer.
 			foreach (DataRow row in detailTable.Rows)
 			{
 				if (row.RowState != DataRowState.Deleted)
 				{
-					Products.Add(new NEWProductInv(masterRow[ae.go(405546508)].ToString(), row));
+					Products.Add(new NEWProductInv(masterRow[StringDecryptor.Get(405546508)].ToString(), row));
 				}
 			}
 			// A nonzero amount in this column adds one extra line after the item lines; at exactly
 			// zero no line is added.
-			if (((decimal)masterRow[ae.go(405546497)]) != 0m)
+			if (((decimal)masterRow[StringDecryptor.Get(405546497)]) != 0m)
 			{
 				NEWProductInv _ProInv = new NEWProductInv();
 				_ProInv.ProdName = _Lib.CustomerDiscountContent.ToString();
 				// Total and Amount on this extra line come from two different columns.
-				_ProInv.Total = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[ae.go(405546497)]), EZInstance.FCAmountDecimals);
-				_ProInv.Amount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[ae.go(405544981)]), EZInstance.FCAmountDecimals);
+				_ProInv.Total = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[StringDecryptor.Get(405546497)]), EZInstance.FCAmountDecimals);
+				_ProInv.Amount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)masterRow[StringDecryptor.Get(405544981)]), EZInstance.FCAmountDecimals);
 				Products.Add(_ProInv);
 			}
 			// A non-empty notice becomes a final name-only line, so it always follows the items

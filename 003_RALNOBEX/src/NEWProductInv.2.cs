@@ -41,38 +41,38 @@ namespace RALNOBEX
 			// Setting 1 appends the lot text when it is non-empty, 2 appends the date when it is
 			// not DBNull, 3 appends both or whichever exists; any other value keeps the plain
 			// name.
-			Code = detailRow[ae.go(405547987)].ToString();
+			Code = detailRow[StringDecryptor.Get(405547987)].ToString();
 			if (EZInstance.EInvoiceItemNameWithLotandDate == 1)
 			{
-				ProdName = detailRow[ae.go(405545211)].ToString() + ((!string.IsNullOrEmpty(detailRow[ae.go(405544964)].ToString())) ? (ae.go(405547975) + detailRow[ae.go(405544964)].ToString()) : string.Empty);
+				ProdName = detailRow[StringDecryptor.Get(405545211)].ToString() + ((!string.IsNullOrEmpty(detailRow[StringDecryptor.Get(405544964)].ToString())) ? (StringDecryptor.Get(405547975) + detailRow[StringDecryptor.Get(405544964)].ToString()) : string.Empty);
 			}
 			else if (EZInstance.EInvoiceItemNameWithLotandDate == 2)
 			{
-				ProdName = detailRow[ae.go(405545211)].ToString() + ((detailRow[ae.go(405545018)] != DBNull.Value) ? (ae.go(405548017) + ((DateTime)detailRow[ae.go(405545018)]).ToString(ae.go(405548323))) : string.Empty);
+				ProdName = detailRow[StringDecryptor.Get(405545211)].ToString() + ((detailRow[StringDecryptor.Get(405545018)] != DBNull.Value) ? (StringDecryptor.Get(405548017) + ((DateTime)detailRow[StringDecryptor.Get(405545018)]).ToString(StringDecryptor.Get(405548323))) : string.Empty);
 			}
 			else if (EZInstance.EInvoiceItemNameWithLotandDate == 3)
 			{
-				ProdName = detailRow[ae.go(405545211)].ToString() + ((!string.IsNullOrEmpty(detailRow[ae.go(405544964)].ToString()) && detailRow[ae.go(405545018)] != DBNull.Value) ? (ae.go(405547975) + detailRow[ae.go(405544964)].ToString() + ae.go(405547920) + ((DateTime)detailRow[ae.go(405545018)]).ToString(ae.go(405548323))) : ((!string.IsNullOrEmpty(detailRow[ae.go(405544964)].ToString())) ? (ae.go(405547975) + detailRow[ae.go(405544964)].ToString()) : ((detailRow[ae.go(405545018)] != DBNull.Value) ? (ae.go(405548017) + ((DateTime)detailRow[ae.go(405545018)]).ToString(ae.go(405548323))) : string.Empty)));
+				ProdName = detailRow[StringDecryptor.Get(405545211)].ToString() + ((!string.IsNullOrEmpty(detailRow[StringDecryptor.Get(405544964)].ToString()) && detailRow[StringDecryptor.Get(405545018)] != DBNull.Value) ? (StringDecryptor.Get(405547975) + detailRow[StringDecryptor.Get(405544964)].ToString() + StringDecryptor.Get(405547920) + ((DateTime)detailRow[StringDecryptor.Get(405545018)]).ToString(StringDecryptor.Get(405548323))) : ((!string.IsNullOrEmpty(detailRow[StringDecryptor.Get(405544964)].ToString())) ? (StringDecryptor.Get(405547975) + detailRow[StringDecryptor.Get(405544964)].ToString()) : ((detailRow[StringDecryptor.Get(405545018)] != DBNull.Value) ? (StringDecryptor.Get(405548017) + ((DateTime)detailRow[StringDecryptor.Get(405545018)]).ToString(StringDecryptor.Get(405548323))) : string.Empty)));
 			}
 			else
 			{
-				ProdName = detailRow[ae.go(405545211)].ToString();
+				ProdName = detailRow[StringDecryptor.Get(405545211)].ToString();
 			}
 			// The quantity column depends on DoubleQuantityColumns; the unit is blanked when that
 			// quantity is zero.
-			ProdUnit = (((decimal)detailRow[(!EZInstance.DoubleQuantityColumns) ? ae.go(405545192) : ae.go(405545112)] != 0m) ? detailRow[ae.go(405545103)].ToString() : string.Empty);
+			ProdUnit = (((decimal)detailRow[(!EZInstance.DoubleQuantityColumns) ? StringDecryptor.Get(405545192) : StringDecryptor.Get(405545112)] != 0m) ? detailRow[StringDecryptor.Get(405545103)].ToString() : string.Empty);
 			// When the row's type column equals that value, quantity and price are sent empty
 			// rather than as numbers.
-			ProdQuantity = ((detailRow[ae.go(405549793)].ToString() != ae.go(405547247)) ? PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[(!EZInstance.DoubleQuantityColumns) ? ae.go(405545192) : ae.go(405545112)]), EZInstance.QuantityDecimals) : string.Empty);
-			ProdPrice = ((detailRow[ae.go(405549793)].ToString() != ae.go(405547247)) ? PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[ae.go(405545089)]), EZInstance.FCPriceDecimals) : string.Empty);
+			ProdQuantity = ((detailRow[StringDecryptor.Get(405549793)].ToString() != StringDecryptor.Get(405547247)) ? PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[(!EZInstance.DoubleQuantityColumns) ? StringDecryptor.Get(405545192) : StringDecryptor.Get(405545112)]), EZInstance.QuantityDecimals) : string.Empty);
+			ProdPrice = ((detailRow[StringDecryptor.Get(405549793)].ToString() != StringDecryptor.Get(405547247)) ? PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[StringDecryptor.Get(405545089)]), EZInstance.FCPriceDecimals) : string.Empty);
 			// Line rates use PercentDecimals, while the invoice-level rate uses zero decimals.
-			VATRate = ((vAT_Ck == ae.go(405547580)) ? (PublicClass.ConvertHTKKTNumber((decimal)detailRow[ae.go(405545046)], EZInstance.PercentDecimals) + ae.go(405622730)) : ae.go(405675122));
+			VATRate = ((vAT_Ck == StringDecryptor.Get(405547580)) ? (PublicClass.ConvertHTKKTNumber((decimal)detailRow[StringDecryptor.Get(405545046)], EZInstance.PercentDecimals) + StringDecryptor.Get(405622730)) : StringDecryptor.Get(405675122));
 			// Line VAT is the difference of two columns, then made positive.
-			VATAmount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[ae.go(405545030)] - (decimal)detailRow[ae.go(405545077)]), EZInstance.FCAmountDecimals);
-			Total = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[ae.go(405545143)]), EZInstance.FCAmountDecimals);
+			VATAmount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[StringDecryptor.Get(405545030)] - (decimal)detailRow[StringDecryptor.Get(405545077)]), EZInstance.FCAmountDecimals);
+			Total = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[StringDecryptor.Get(405545143)]), EZInstance.FCAmountDecimals);
 			// Amount is the total plus that VAT difference before Math.Abs; with 500, 50 and 0 it
 			// is 550.
-			Amount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[ae.go(405545143)] + (decimal)detailRow[ae.go(405545030)] - (decimal)detailRow[ae.go(405545077)]), EZInstance.FCAmountDecimals);
+			Amount = PublicClass.ConvertHTKKTNumber(Math.Abs((decimal)detailRow[StringDecryptor.Get(405545143)] + (decimal)detailRow[StringDecryptor.Get(405545030)] - (decimal)detailRow[StringDecryptor.Get(405545077)]), EZInstance.FCAmountDecimals);
 		}
 
 		/// <summary>

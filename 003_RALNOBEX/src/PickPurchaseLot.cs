@@ -30,14 +30,14 @@ namespace RALNOBEX
             hoadon_loai = 7;
             loaihoadon_ma = _Lib.RedInvoiceCode.ToString();
             mauso = _Lib.RedInvoiceForm.ToString();
-            kyhieu = masterRow[StringLookup.gp(-1796290682)].ToString();
-            hoadon_goc = masterRow[StringLookup.gp(-1796291017)].ToString();
+            kyhieu = masterRow[StringDecryptor.Get(-1796290682)].ToString();
+            hoadon_goc = masterRow[StringDecryptor.Get(-1796291017)].ToString();
             // The cast throws if the column holds DBNull or any non-DateTime value.
-            ngaylap = ((DateTime)masterRow[StringLookup.gp(-1796290870)]).ToString(StringLookup.gp(-1796317912));
+            ngaylap = ((DateTime)masterRow[StringDecryptor.Get(-1796290870)]).ToString(StringDecryptor.Get(-1796317912));
 
             hopdong_so = _Lib.AdditionalReferenceDesc.ToString();
             // Uses the same format key as ngaylap, so both dates share one text format.
-            hopdong_ngayky = ((DateTime)_Lib.AdditionalReferenceDate).ToString(StringLookup.gp(-1796317912));
+            hopdong_ngayky = ((DateTime)_Lib.AdditionalReferenceDate).ToString(StringDecryptor.Get(-1796317912));
             // file_hopdong stays null when the path is empty or the file does not exist, so the
             // attachment is optional.
             if (!String.IsNullOrEmpty(_Lib.AdditionalReferenceFile.ToString()) && System.IO.File.Exists(_Lib.AdditionalReferenceFile.ToString()))

@@ -192,28 +192,28 @@ namespace RALNOBEX
                 {
                     // Each line pairs a key id with its text id. A second pair with the same key
                     // would make Add throw and leave the table part filled.
-                    errorDictionary.Add(EncryptedStrings.Get(405346909), EncryptedStrings.Get(405346898));
-                    errorDictionary.Add(EncryptedStrings.Get(405346861), EncryptedStrings.Get(405346850));
-                    errorDictionary.Add(EncryptedStrings.Get(405347209), EncryptedStrings.Get(405347262));
-                    errorDictionary.Add(EncryptedStrings.Get(405347089), EncryptedStrings.Get(405347077));
-                    errorDictionary.Add(EncryptedStrings.Get(405346538), EncryptedStrings.Get(405346462));
-                    errorDictionary.Add(EncryptedStrings.Get(405346409), EncryptedStrings.Get(405346333));
-                    errorDictionary.Add(EncryptedStrings.Get(405346808), EncryptedStrings.Get(405346796));
-                    errorDictionary.Add(EncryptedStrings.Get(405346723), EncryptedStrings.Get(405346647));
-                    errorDictionary.Add(EncryptedStrings.Get(405346658), EncryptedStrings.Get(405346582));
-                    errorDictionary.Add(EncryptedStrings.Get(405366511), EncryptedStrings.Get(405366499));
-                    errorDictionary.Add(EncryptedStrings.Get(405366374), EncryptedStrings.Get(405366298));
-                    errorDictionary.Add(EncryptedStrings.Get(405366777), EncryptedStrings.Get(405366766));
-                    errorDictionary.Add(EncryptedStrings.Get(405366647), EncryptedStrings.Get(405366628));
-                    errorDictionary.Add(EncryptedStrings.Get(405365931), EncryptedStrings.Get(405365848));
-                    errorDictionary.Add(EncryptedStrings.Get(405366231), EncryptedStrings.Get(405366212));
-                    errorDictionary.Add(EncryptedStrings.Get(405366183), EncryptedStrings.Get(405366100));
-                    errorDictionary.Add(EncryptedStrings.Get(405366061), EncryptedStrings.Get(405366050));
-                    errorDictionary.Add(EncryptedStrings.Get(405365431), EncryptedStrings.Get(405365412));
-                    errorDictionary.Add(EncryptedStrings.Get(405365749), EncryptedStrings.Get(405365738));
-                    errorDictionary.Add(EncryptedStrings.Get(405365669), EncryptedStrings.Get(405365594));
-                    errorDictionary.Add(EncryptedStrings.Get(405365557), EncryptedStrings.Get(405365546));
-                    errorDictionary.Add(EncryptedStrings.Get(405364921), EncryptedStrings.Get(405364910));
+                    errorDictionary.Add(StringDecryptor.Get(405346909), StringDecryptor.Get(405346898));
+                    errorDictionary.Add(StringDecryptor.Get(405346861), StringDecryptor.Get(405346850));
+                    errorDictionary.Add(StringDecryptor.Get(405347209), StringDecryptor.Get(405347262));
+                    errorDictionary.Add(StringDecryptor.Get(405347089), StringDecryptor.Get(405347077));
+                    errorDictionary.Add(StringDecryptor.Get(405346538), StringDecryptor.Get(405346462));
+                    errorDictionary.Add(StringDecryptor.Get(405346409), StringDecryptor.Get(405346333));
+                    errorDictionary.Add(StringDecryptor.Get(405346808), StringDecryptor.Get(405346796));
+                    errorDictionary.Add(StringDecryptor.Get(405346723), StringDecryptor.Get(405346647));
+                    errorDictionary.Add(StringDecryptor.Get(405346658), StringDecryptor.Get(405346582));
+                    errorDictionary.Add(StringDecryptor.Get(405366511), StringDecryptor.Get(405366499));
+                    errorDictionary.Add(StringDecryptor.Get(405366374), StringDecryptor.Get(405366298));
+                    errorDictionary.Add(StringDecryptor.Get(405366777), StringDecryptor.Get(405366766));
+                    errorDictionary.Add(StringDecryptor.Get(405366647), StringDecryptor.Get(405366628));
+                    errorDictionary.Add(StringDecryptor.Get(405365931), StringDecryptor.Get(405365848));
+                    errorDictionary.Add(StringDecryptor.Get(405366231), StringDecryptor.Get(405366212));
+                    errorDictionary.Add(StringDecryptor.Get(405366183), StringDecryptor.Get(405366100));
+                    errorDictionary.Add(StringDecryptor.Get(405366061), StringDecryptor.Get(405366050));
+                    errorDictionary.Add(StringDecryptor.Get(405365431), StringDecryptor.Get(405365412));
+                    errorDictionary.Add(StringDecryptor.Get(405365749), StringDecryptor.Get(405365738));
+                    errorDictionary.Add(StringDecryptor.Get(405365669), StringDecryptor.Get(405365594));
+                    errorDictionary.Add(StringDecryptor.Get(405365557), StringDecryptor.Get(405365546));
+                    errorDictionary.Add(StringDecryptor.Get(405364921), StringDecryptor.Get(405364910));
                 }
                 return errorDictionary;
             }

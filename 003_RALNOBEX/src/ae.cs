@@ -637,24 +637,3 @@ internal static class StringCipher
 		return data;
 	}
 }
-
-/// <summary>
-/// Hidden strings called under the name ae; the one decoder is StringDecryptor above.
-/// </summary>
-internal static class ae
-{
-	internal static string gp(int id)
-	{
-		return StringDecryptor.Get(id);
-	}
-
-	internal static string go(int id)
-	{
-		return StringDecryptor.Get(id);
-	}
-
-	internal static string gm(int id)
-	{
-		return StringDecryptor.Get(id);
-	}
-}

@@ -89,7 +89,7 @@ namespace RALNOBEX.Controls
         private bool showAgreeButton = false;
         private bool showFreeFields = true;
         private bool checkCodeInUsed = true;
-        private string localKeyField = StringLookup.gp(-1796291017);
+        private string localKeyField = StringDecryptor.Get(-1796291017);
         private bool emptyIsValid = true;
         private bool escapeKeyHook = false;
         private bool enterKeyHook = false;
@@ -269,247 +269,247 @@ namespace RALNOBEX.Controls
             this.toolStripMain.SuspendLayout();
             ((ISupportInitialize)this.gridBrowser).BeginInit();
             base.SuspendLayout();
-            this.TextValidateLastControl.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.TextValidateLastControl.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.toolStripMain.Items.AddRange(new ToolStripItem[] { this.btnRefresh, this.sepRefresh, this.btnAdd, this.btnEdit, this.btnDelete, this.sepEditButtons, this.btnDone, this.sepDone, this.btnPMProfile, this.sepPMProfile, this.btnDocuments, this.sepDocuments, this.btnSubContract, this.sepPause, this.btnPause, this.sepSubContract, this.btnSettle, this.sepSettle, this.btnAgree, this.sepAgree, this.tbarSearch, this.sepSearch, this.btnMerge, this.sepMerge, this.btnSum, this.sepSum, this.btnExportExcel, this.btnPreview, this.btnPrint, this.sepDesign, this.btnDesign, this.sepHistory, this.btnHistory, this.sepClose, this.btnClose });
             this.toolStripMain.Location = new Point(0, 0);
-            this.toolStripMain.Name = StringLookup.gp(-1796283375);
+            this.toolStripMain.Name = StringDecryptor.Get(-1796283375);
             this.toolStripMain.Size = new Size(0x31a, 0x19);
             this.toolStripMain.TabIndex = 0;
-            this.toolStripMain.Text = StringLookup.gp(-1796283375);
+            this.toolStripMain.Text = StringDecryptor.Get(-1796283375);
             this.btnRefresh.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.btnRefresh.Image = (Image)resources.GetObject(StringLookup.gp(-1796306863));
-            this.btnRefresh.Name = StringLookup.gp(-1796306824);
+            this.btnRefresh.Image = (Image)resources.GetObject(StringDecryptor.Get(-1796306863));
+            this.btnRefresh.Name = StringDecryptor.Get(-1796306824);
             this.btnRefresh.Size = new Size(0x17, 0x16);
             this.btnRefresh.TextImageRelation = TextImageRelation.ImageAboveText;
             this.btnRefresh.Click += new EventHandler(this.btnRefresh_Click);
-            this.sepRefresh.Name = StringLookup.gp(-1796302956);
+            this.sepRefresh.Name = StringDecryptor.Get(-1796302956);
             this.sepRefresh.Size = new Size(6, 0x19);
             this.btnAdd.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.btnAdd.Image = (Image)resources.GetObject(StringLookup.gp(-1796283159));
+            this.btnAdd.Image = (Image)resources.GetObject(StringDecryptor.Get(-1796283159));
             this.btnAdd.ImageTransparentColor = Color.Magenta;
-            this.btnAdd.Name = StringLookup.gp(-1796283244);
+            this.btnAdd.Name = StringDecryptor.Get(-1796283244);
             this.btnAdd.Size = new Size(0x17, 0x16);
-            this.btnAdd.Text = StringLookup.gp(-1796282640);
+            this.btnAdd.Text = StringDecryptor.Get(-1796282640);
             this.btnAdd.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.btnAdd.ToolTipText = StringLookup.gp(-1796282640);
+            this.btnAdd.ToolTipText = StringDecryptor.Get(-1796282640);
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             this.btnEdit.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnEdit.Image = (Image)Resources2.cc();
             this.btnEdit.ImageTransparentColor = Color.Magenta;
-            this.btnEdit.Name = StringLookup.gp(-1796306234);
+            this.btnEdit.Name = StringDecryptor.Get(-1796306234);
             this.btnEdit.Size = new Size(0x17, 0x16);
-            this.btnEdit.Text = StringLookup.gp(-1796306184);
+            this.btnEdit.Text = StringDecryptor.Get(-1796306184);
             this.btnEdit.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.btnEdit.ToolTipText = StringLookup.gp(-1796306195);
+            this.btnEdit.ToolTipText = StringDecryptor.Get(-1796306195);
             this.btnEdit.Click += new EventHandler(this.btnEdit_Click);
             this.btnDelete.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnDelete.Image = (Image)Resources2.bx();
             this.btnDelete.ImageTransparentColor = Color.Magenta;
-            this.btnDelete.Name = StringLookup.gp(-1796306284);
+            this.btnDelete.Name = StringDecryptor.Get(-1796306284);
             this.btnDelete.Size = new Size(0x17, 0x16);
-            this.btnDelete.Text = StringLookup.gp(-1796304427);
+            this.btnDelete.Text = StringDecryptor.Get(-1796304427);
             this.btnDelete.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.btnDelete.ToolTipText = StringLookup.gp(-1796306246);
+            this.btnDelete.ToolTipText = StringDecryptor.Get(-1796306246);
             this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
-            this.sepEditButtons.Name = StringLookup.gp(-1796283146);
+            this.sepEditButtons.Name = StringDecryptor.Get(-1796283146);
             this.sepEditButtons.Size = new Size(6, 0x19);
             this.btnDone.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnDone.Image = (Image)Resources2.cb();
             this.btnDone.ImageTransparentColor = Color.Magenta;
-            this.btnDone.Name = StringLookup.gp(-1796304437);
+            this.btnDone.Name = StringDecryptor.Get(-1796304437);
             this.btnDone.Size = new Size(0x17, 0x16);
-            this.btnDone.ToolTipText = StringLookup.gp(-1796304387);
+            this.btnDone.ToolTipText = StringDecryptor.Get(-1796304387);
             this.btnDone.Visible = false;
             this.btnDone.Click += new EventHandler(this.btnDone_Click);
-            this.sepDone.Name = StringLookup.gp(-1796303747);
+            this.sepDone.Name = StringDecryptor.Get(-1796303747);
             this.sepDone.Size = new Size(6, 0x19);
             this.sepDone.Visible = false;
             this.btnPMProfile.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.btnPMProfile.DropDownItems.AddRange(new ToolStripItem[] { this.mnuDocuments, this.mnuSeparator1, this.mnuDependentList, this.mnuChildrenList, this.mnuSeparator2, this.mnuStartDate, this.mnuUpdateInfo, this.mnuSeparator3, this.mnuStopDate });
             this.btnPMProfile.ImageTransparentColor = Color.Magenta;
-            this.btnPMProfile.Name = StringLookup.gp(-1796304490);
+            this.btnPMProfile.Name = StringDecryptor.Get(-1796304490);
             this.btnPMProfile.Size = new Size(0x3d, 0x16);
-            this.btnPMProfile.Text = StringLookup.gp(-1796304506);
+            this.btnPMProfile.Text = StringDecryptor.Get(-1796304506);
             this.btnPMProfile.Visible = false;
-            this.mnuDocuments.Name = StringLookup.gp(-1796304463);
+            this.mnuDocuments.Name = StringDecryptor.Get(-1796304463);
             this.mnuDocuments.Size = new Size(0xe9, 0x16);
-            this.mnuDocuments.Text = StringLookup.gp(-1796301222);
+            this.mnuDocuments.Text = StringDecryptor.Get(-1796301222);
             this.mnuDocuments.Click += new EventHandler(this.mnuDocuments_Click);
-            this.mnuSeparator1.Name = StringLookup.gp(-1796304012);
+            this.mnuSeparator1.Name = StringDecryptor.Get(-1796304012);
             this.mnuSeparator1.Size = new Size(230, 6);
-            this.mnuDependentList.Name = StringLookup.gp(-1796301187);
+            this.mnuDependentList.Name = StringDecryptor.Get(-1796301187);
             this.mnuDependentList.Size = new Size(0xe9, 0x16);
-            this.mnuDependentList.Text = StringLookup.gp(-1796301209);
+            this.mnuDependentList.Text = StringDecryptor.Get(-1796301209);
             this.mnuDependentList.Click += new EventHandler(this.mnuDependentList_Click);
-            this.mnuChildrenList.Name = StringLookup.gp(-1796301276);
+            this.mnuChildrenList.Name = StringDecryptor.Get(-1796301276);
             this.mnuChildrenList.Size = new Size(0xe9, 0x16);
-            this.mnuChildrenList.Text = StringLookup.gp(-1796301103);
+            this.mnuChildrenList.Text = StringDecryptor.Get(-1796301103);
             this.mnuChildrenList.Click += new EventHandler(this.mnuChildrenList_Click);
-            this.mnuSeparator2.Name = StringLookup.gp(-1796304213);
+            this.mnuSeparator2.Name = StringDecryptor.Get(-1796304213);
             this.mnuSeparator2.Size = new Size(230, 6);
-            this.mnuStartDate.Name = StringLookup.gp(-1796301063);
+            this.mnuStartDate.Name = StringDecryptor.Get(-1796301063);
             this.mnuStartDate.Size = new Size(0xe9, 0x16);
-            this.mnuStartDate.Text = StringLookup.gp(-1796301087);
+            this.mnuStartDate.Text = StringDecryptor.Get(-1796301087);
             this.mnuStartDate.Click += new EventHandler(this.mnuStartDate_Click);
-            this.mnuUpdateInfo.Name = StringLookup.gp(-1796301152);
+            this.mnuUpdateInfo.Name = StringDecryptor.Get(-1796301152);
             this.mnuUpdateInfo.Size = new Size(0xe9, 0x16);
-            this.mnuUpdateInfo.Text = StringLookup.gp(-1796300977);
+            this.mnuUpdateInfo.Text = StringDecryptor.Get(-1796300977);
             this.mnuUpdateInfo.Click += new EventHandler(this.mnuUpdateInfo_Click);
-            this.mnuSeparator3.Name = StringLookup.gp(-1796306562);
+            this.mnuSeparator3.Name = StringDecryptor.Get(-1796306562);
             this.mnuSeparator3.Size = new Size(230, 6);
-            this.mnuStopDate.Name = StringLookup.gp(-1796301046);
+            this.mnuStopDate.Name = StringDecryptor.Get(-1796301046);
             this.mnuStopDate.Size = new Size(0xe9, 0x16);
-            this.mnuStopDate.Text = StringLookup.gp(-1796301003);
+            this.mnuStopDate.Text = StringDecryptor.Get(-1796301003);
             this.mnuStopDate.Click += new EventHandler(this.mnuStopDate_Click);
-            this.sepPMProfile.Name = StringLookup.gp(-1796304226);
+            this.sepPMProfile.Name = StringDecryptor.Get(-1796304226);
             this.sepPMProfile.Size = new Size(6, 0x19);
             this.sepPMProfile.Visible = false;
             this.btnDocuments.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.btnDocuments.ImageTransparentColor = Color.Magenta;
-            this.btnDocuments.Name = StringLookup.gp(-1796300846);
+            this.btnDocuments.Name = StringDecryptor.Get(-1796300846);
             this.btnDocuments.Size = new Size(0x31, 0x16);
-            this.btnDocuments.Text = StringLookup.gp(-1796300863);
+            this.btnDocuments.Text = StringDecryptor.Get(-1796300863);
             this.btnDocuments.Visible = false;
             this.btnDocuments.Click += new EventHandler(this.btnDocuments_Click);
-            this.sepDocuments.Name = StringLookup.gp(-1796304891);
+            this.sepDocuments.Name = StringDecryptor.Get(-1796304891);
             this.sepDocuments.Size = new Size(6, 0x19);
             this.sepDocuments.Visible = false;
             this.btnSubContract.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.btnSubContract.ImageTransparentColor = Color.Magenta;
-            this.btnSubContract.Name = StringLookup.gp(-1796300824);
+            this.btnSubContract.Name = StringDecryptor.Get(-1796300824);
             this.btnSubContract.Size = new Size(0x33, 0x16);
-            this.btnSubContract.Text = StringLookup.gp(-1796300908);
+            this.btnSubContract.Text = StringDecryptor.Get(-1796300908);
             this.btnSubContract.Visible = false;
             this.btnSubContract.Click += new EventHandler(this.btnSubContract_Click);
-            this.sepPause.Name = StringLookup.gp(-1796303824);
+            this.sepPause.Name = StringDecryptor.Get(-1796303824);
             this.sepPause.Size = new Size(6, 0x19);
             this.sepPause.Visible = false;
             this.btnPause.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnPause.Image = (Image)Resources2.dc();
             this.btnPause.ImageTransparentColor = Color.Magenta;
-            this.btnPause.Name = StringLookup.gp(-1796306698);
+            this.btnPause.Name = StringDecryptor.Get(-1796306698);
             this.btnPause.Size = new Size(0x17, 0x16);
-            this.btnPause.ToolTipText = StringLookup.gp(-1796300927);
+            this.btnPause.ToolTipText = StringDecryptor.Get(-1796300927);
             this.btnPause.Visible = false;
             this.btnPause.Click += new EventHandler(this.btnPause_Click);
-            this.sepSubContract.Name = StringLookup.gp(-1796303568);
+            this.sepSubContract.Name = StringDecryptor.Get(-1796303568);
             this.sepSubContract.Size = new Size(6, 0x19);
             this.sepSubContract.Visible = false;
             this.btnSettle.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.btnSettle.ImageTransparentColor = Color.Magenta;
-            this.btnSettle.Name = StringLookup.gp(-1796300888);
+            this.btnSettle.Name = StringDecryptor.Get(-1796300888);
             this.btnSettle.Size = new Size(70, 0x16);
-            this.btnSettle.Text = StringLookup.gp(-1796301736);
+            this.btnSettle.Text = StringDecryptor.Get(-1796301736);
             this.btnSettle.Visible = false;
             this.btnSettle.Click += new EventHandler(this.btnSettle_Click);
-            this.sepSettle.Name = StringLookup.gp(-1796303537);
+            this.sepSettle.Name = StringDecryptor.Get(-1796303537);
             this.sepSettle.Size = new Size(6, 0x19);
             this.sepSettle.Visible = false;
             this.btnAgree.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.btnAgree.ImageTransparentColor = Color.Magenta;
-            this.btnAgree.Name = StringLookup.gp(-1796301697);
+            this.btnAgree.Name = StringDecryptor.Get(-1796301697);
             this.btnAgree.Size = new Size(0x4b, 0x16);
-            this.btnAgree.Text = StringLookup.gp(-1796301714);
+            this.btnAgree.Text = StringDecryptor.Get(-1796301714);
             this.btnAgree.Visible = false;
             this.btnAgree.Click += new EventHandler(this.btnAgree_Click);
-            this.sepAgree.Name = StringLookup.gp(-1796304287);
+            this.sepAgree.Name = StringDecryptor.Get(-1796304287);
             this.sepAgree.Size = new Size(6, 0x19);
             this.sepAgree.Visible = false;
-            this.tbarSearch.Name = StringLookup.gp(-1796302969);
+            this.tbarSearch.Name = StringDecryptor.Get(-1796302969);
             this.tbarSearch.Size = new Size(100, 0x19);
-            this.tbarSearch.Text = StringLookup.gp(-1796302921);
-            this.tbarSearch.ToolTipText = StringLookup.gp(-1796302942);
-            this.sepSearch.Name = StringLookup.gp(-1796283033);
+            this.tbarSearch.Text = StringDecryptor.Get(-1796302921);
+            this.tbarSearch.ToolTipText = StringDecryptor.Get(-1796302942);
+            this.sepSearch.Name = StringDecryptor.Get(-1796283033);
             this.sepSearch.Size = new Size(6, 0x19);
             this.btnMerge.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnMerge.Image = (Image)Resources2.cv();
             this.btnMerge.ImageTransparentColor = Color.Magenta;
-            this.btnMerge.Name = StringLookup.gp(-1796301803);
+            this.btnMerge.Name = StringDecryptor.Get(-1796301803);
             this.btnMerge.Size = new Size(0x17, 0x16);
-            this.btnMerge.Text = StringLookup.gp(-1796301820);
+            this.btnMerge.Text = StringDecryptor.Get(-1796301820);
             this.btnMerge.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.btnMerge.ToolTipText = StringLookup.gp(-1796301773);
+            this.btnMerge.ToolTipText = StringDecryptor.Get(-1796301773);
             this.btnMerge.Click += new EventHandler(this.btnMerge_Click);
-            this.sepMerge.Name = StringLookup.gp(-1796303460);
+            this.sepMerge.Name = StringDecryptor.Get(-1796303460);
             this.sepMerge.Size = new Size(6, 0x19);
             this.btnSum.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnSum.Image = (Image)Resources2.dt();
             this.btnSum.ImageTransparentColor = Color.Magenta;
-            this.btnSum.Name = StringLookup.gp(-1796303764);
+            this.btnSum.Name = StringDecryptor.Get(-1796303764);
             this.btnSum.Size = new Size(0x17, 0x16);
-            this.btnSum.Text = StringLookup.gp(-1796283255);
-            this.btnSum.ToolTipText = StringLookup.gp(-1796303775);
+            this.btnSum.Text = StringDecryptor.Get(-1796283255);
+            this.btnSum.ToolTipText = StringDecryptor.Get(-1796303775);
             this.btnSum.Click += new EventHandler(this.btnSum_Click);
-            this.sepSum.Name = StringLookup.gp(-1796283786);
+            this.sepSum.Name = StringDecryptor.Get(-1796283786);
             this.sepSum.Size = new Size(6, 0x19);
             this.btnExportExcel.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnExportExcel.Image = (Image)Resources2.ce();
             this.btnExportExcel.ImageTransparentColor = Color.Magenta;
-            this.btnExportExcel.Name = StringLookup.gp(-1796303837);
+            this.btnExportExcel.Name = StringDecryptor.Get(-1796303837);
             this.btnExportExcel.Size = new Size(0x17, 0x16);
-            this.btnExportExcel.Text = StringLookup.gp(-1796283255);
-            this.btnExportExcel.ToolTipText = StringLookup.gp(-1796281285);
+            this.btnExportExcel.Text = StringDecryptor.Get(-1796283255);
+            this.btnExportExcel.ToolTipText = StringDecryptor.Get(-1796281285);
             this.btnExportExcel.Click += new EventHandler(this.btnExportExcel_Click);
             this.btnPreview.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnPreview.Image = (Image)Resources2.dg();
             this.btnPreview.ImageTransparentColor = Color.Magenta;
-            this.btnPreview.Name = StringLookup.gp(-1796282888);
+            this.btnPreview.Name = StringDecryptor.Get(-1796282888);
             this.btnPreview.Size = new Size(0x17, 0x16);
-            this.btnPreview.Text = StringLookup.gp(-1796303681);
+            this.btnPreview.Text = StringDecryptor.Get(-1796303681);
             this.btnPreview.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.btnPreview.ToolTipText = StringLookup.gp(-1796282903);
+            this.btnPreview.ToolTipText = StringDecryptor.Get(-1796282903);
             this.btnPreview.Click += new EventHandler(this.btnPreview_Click);
             this.btnPrint.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnPrint.Image = (Image)Resources2.dh();
             this.btnPrint.ImageTransparentColor = Color.Magenta;
-            this.btnPrint.Name = StringLookup.gp(-1796282964);
+            this.btnPrint.Name = StringDecryptor.Get(-1796282964);
             this.btnPrint.Size = new Size(0x17, 0x16);
-            this.btnPrint.Text = StringLookup.gp(-1796303691);
+            this.btnPrint.Text = StringDecryptor.Get(-1796303691);
             this.btnPrint.TextImageRelation = TextImageRelation.ImageAboveText;
-            this.btnPrint.ToolTipText = StringLookup.gp(-1796303702);
+            this.btnPrint.ToolTipText = StringDecryptor.Get(-1796303702);
             this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
-            this.sepDesign.Name = StringLookup.gp(-1796303912);
+            this.sepDesign.Name = StringDecryptor.Get(-1796303912);
             this.sepDesign.Size = new Size(6, 0x19);
             this.btnDesign.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnDesign.Image = (Image)Resources2.bz();
             this.btnDesign.ImageTransparentColor = Color.Magenta;
-            this.btnDesign.Name = StringLookup.gp(-1796283799);
+            this.btnDesign.Name = StringDecryptor.Get(-1796283799);
             this.btnDesign.Size = new Size(0x17, 0x16);
-            this.btnDesign.Text = StringLookup.gp(-1796283255);
-            this.btnDesign.ToolTipText = StringLookup.gp(-1796283879);
+            this.btnDesign.Text = StringDecryptor.Get(-1796283255);
+            this.btnDesign.ToolTipText = StringDecryptor.Get(-1796283879);
             this.btnDesign.Click += new EventHandler(this.btnDesign_Click);
-            this.sepHistory.Name = StringLookup.gp(-1796303581);
+            this.sepHistory.Name = StringDecryptor.Get(-1796303581);
             this.sepHistory.Size = new Size(6, 0x19);
             this.sepHistory.Visible = false;
             this.btnHistory.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnHistory.Image = (Image)Resources2.cl();
             this.btnHistory.ImageTransparentColor = Color.Magenta;
-            this.btnHistory.Name = StringLookup.gp(-1796301612);
+            this.btnHistory.Name = StringDecryptor.Get(-1796301612);
             this.btnHistory.Size = new Size(0x17, 0x16);
-            this.btnHistory.Text = StringLookup.gp(-1796283255);
-            this.btnHistory.ToolTipText = StringLookup.gp(-1796301631);
+            this.btnHistory.Text = StringDecryptor.Get(-1796283255);
+            this.btnHistory.ToolTipText = StringDecryptor.Get(-1796301631);
             this.btnHistory.Visible = false;
             this.btnHistory.Click += new EventHandler(this.btnHistory_Click);
-            this.sepClose.Name = StringLookup.gp(-1796303781);
+            this.sepClose.Name = StringDecryptor.Get(-1796303781);
             this.sepClose.Size = new Size(6, 0x19);
             this.btnClose.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.btnClose.Image = (Image)Resources2.bt();
             this.btnClose.ImageTransparentColor = Color.Magenta;
-            this.btnClose.Name = StringLookup.gp(-1796283695);
+            this.btnClose.Name = StringDecryptor.Get(-1796283695);
             this.btnClose.Size = new Size(0x17, 0x16);
-            this.btnClose.Text = StringLookup.gp(-1796301670);
-            this.btnClose.ToolTipText = StringLookup.gp(-1796282521);
+            this.btnClose.Text = StringDecryptor.Get(-1796301670);
+            this.btnClose.ToolTipText = StringDecryptor.Get(-1796282521);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.gridBrowser.AllowUserToAddRows = false;
             this.gridBrowser.AllowUserToDeleteRows = false;
             this.gridBrowser.CheckColor = false;
             this.gridBrowser.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.gridBrowser.Dock = DockStyle.Fill;
-            this.gridBrowser.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.gridBrowser.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.gridBrowser.FullRowSelect = true;
             this.gridBrowser.IsParentBrowser = false;
             this.gridBrowser.Location = new Point(0, 0x19);
-            this.gridBrowser.Name = StringLookup.gp(-1796301682);
+            this.gridBrowser.Name = StringDecryptor.Get(-1796301682);
             this.gridBrowser.Size = new Size(0x31a, 0x1fb);
             this.gridBrowser.TabIndex = 1;
             this.gridBrowser.MouseClick += new MouseEventHandler(this.gridBrowser_MouseClick);
@@ -518,7 +518,7 @@ namespace RALNOBEX.Controls
             base.Controls.Add(this.gridBrowser);
             base.Controls.Add(this.toolStripMain);
             base.MinimumSize = new Size(0x322, 0x236);
-            base.Name = StringLookup.gp(-1796301633);
+            base.Name = StringDecryptor.Get(-1796301633);
             base.WindowState = FormWindowState.Maximized;
             base.Controls.SetChildIndex(this.TextValidateLastControl, 0);
             base.Controls.SetChildIndex(this.toolStripMain, 0);
@@ -541,7 +541,7 @@ namespace RALNOBEX.Controls
             this.btnDelete.ToolTipText = this.EZInstance.GetTextString(0x127);
             this.btnDone.ToolTipText = this.EZInstance.GetTextString(0x12f);
             this.btnMerge.ToolTipText = this.EZInstance.GetTextString(0x130);
-            this.btnSum.ToolTipText = this.EZInstance.GetTextString(0x15) + StringLookup.gp(-1796304702);
+            this.btnSum.ToolTipText = this.EZInstance.GetTextString(0x15) + StringDecryptor.Get(-1796304702);
             this.btnExportExcel.ToolTipText = this.EZInstance.GetTextString(0x610);
             this.btnPreview.ToolTipText = this.EZInstance.GetTextString(0x103);
             this.btnPrint.ToolTipText = this.EZInstance.GetTextString(260);
@@ -552,13 +552,13 @@ namespace RALNOBEX.Controls
             this.btnSubContract.Text = this.EZInstance.GetTextString(0x7ce);
             this.btnSettle.Text = this.EZInstance.GetTextString(0x7cf);
             this.btnAgree.Text = this.EZInstance.GetTextString(0x7d0);
-            this.mnuDocuments.Text = StringLookup.gp(-1796301656) + this.EZInstance.GetTextString(0x7cd);
-            this.mnuDependentList.Text = StringLookup.gp(-1796301473) + this.EZInstance.GetTextString(0x7d1);
-            this.mnuChildrenList.Text = StringLookup.gp(-1796301486) + this.EZInstance.GetTextString(0x7d2);
-            this.mnuStartDate.Text = StringLookup.gp(-1796301495) + this.EZInstance.GetTextString(0x7d3);
+            this.mnuDocuments.Text = StringDecryptor.Get(-1796301656) + this.EZInstance.GetTextString(0x7cd);
+            this.mnuDependentList.Text = StringDecryptor.Get(-1796301473) + this.EZInstance.GetTextString(0x7d1);
+            this.mnuChildrenList.Text = StringDecryptor.Get(-1796301486) + this.EZInstance.GetTextString(0x7d2);
+            this.mnuStartDate.Text = StringDecryptor.Get(-1796301495) + this.EZInstance.GetTextString(0x7d3);
             this.btnPause.ToolTipText = this.EZInstance.GetTextString(0x7d6);
-            this.mnuUpdateInfo.Text = StringLookup.gp(-1796301444) + this.EZInstance.GetTextString(0x7d4);
-            this.mnuStopDate.Text = StringLookup.gp(-1796301453) + this.EZInstance.GetTextString(0x7d5);
+            this.mnuUpdateInfo.Text = StringDecryptor.Get(-1796301444) + this.EZInstance.GetTextString(0x7d4);
+            this.mnuStopDate.Text = StringDecryptor.Get(-1796301453) + this.EZInstance.GetTextString(0x7d5);
         }
 
         [Browsable(true), Description("The condition to set font color for DataGridViewRow."), DefaultValue((string)null), Category("Dynamic DataGridViewRow Style"), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -655,10 +655,10 @@ namespace RALNOBEX.Controls
         {
             // Any UserType other than 0 gets all four rights. Type 0 is checked per right against
             // LocalTableName: 1 add, 2 edit, 3 delete, 4 merge.
-            this.AllowAddItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringLookup.gp(-1796301466), this.LocalTableName, 1);
-            this.AllowEditItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringLookup.gp(-1796301466), this.LocalTableName, 2);
-            this.AllowDeleteItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringLookup.gp(-1796301466), this.LocalTableName, 3);
-            this.AllowMergeItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringLookup.gp(-1796301466), this.LocalTableName, 4);
+            this.AllowAddItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringDecryptor.Get(-1796301466), this.LocalTableName, 1);
+            this.AllowEditItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringDecryptor.Get(-1796301466), this.LocalTableName, 2);
+            this.AllowDeleteItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringDecryptor.Get(-1796301466), this.LocalTableName, 3);
+            this.AllowMergeItem = (this.EZInstance.UserType != 0) || NorvaVel.CheckUserRights(this.EZInstance.UserName, StringDecryptor.Get(-1796301466), this.LocalTableName, 4);
         }
 
         [Category("Browser properties"), DefaultValue(true), Description("Whether show the add button or hide.")]
@@ -984,7 +984,7 @@ namespace RALNOBEX.Controls
                 // before it is placed in the query text.
                 if (this.IsChildForm && ((this.ParentCurrentRow == null) && !value.Equals(string.Empty)))
                 {
-                    string cmdString = StringLookup.gp(-1796301538) + this.LocalTableName + StringLookup.gp(-1796301563) + this.LocalFieldName + StringLookup.gp(-1796308180) + value.Length.ToString() + StringLookup.gp(-1796301526) + value.ToUpper().Replace("'", "''") + StringLookup.gp(-1796290806);
+                    string cmdString = StringDecryptor.Get(-1796301538) + this.LocalTableName + StringDecryptor.Get(-1796301563) + this.LocalFieldName + StringDecryptor.Get(-1796308180) + value.Length.ToString() + StringDecryptor.Get(-1796301526) + value.ToUpper().Replace("'", "''") + StringDecryptor.Get(-1796290806);
                     DataTable table = NorvaVel.SelectTable(cmdString);
                     if (table.Rows.Count > 0)
                     {
@@ -1310,7 +1310,7 @@ namespace RALNOBEX.Controls
                 {
                     return null;
                 }
-                if (!File.Exists((this.EZInstance.UserReportPath + this.ReportFile) + StringLookup.gp(-1796301348)))
+                if (!File.Exists((this.EZInstance.UserReportPath + this.ReportFile) + StringDecryptor.Get(-1796301348)))
                 {
                     return null;
                 }
@@ -1942,7 +1942,7 @@ namespace RALNOBEX.Controls
             // access starts from a new instance.
             if (!this.EZInstance.CheckTrialVersion && (this.StimulReport != null))
             {
-                this.StimulReport.Load((this.EZInstance.UserReportPath + this.ReportFile) + StringLookup.gp(-1796301348));
+                this.StimulReport.Load((this.EZInstance.UserReportPath + this.ReportFile) + StringDecryptor.Get(-1796301348));
                 this.StimulReport.Design();
                 this.StimulReport = null;
             }
@@ -1968,12 +1968,12 @@ namespace RALNOBEX.Controls
             // several cells selected, the type check is done per cell below.
             if ((this.ActiveGridBrowser == null) || (this.ActiveGridBrowser.CurrentCell == null) ||
                 (this.ActiveGridBrowser.SelectedCells.Count == 1
-                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringLookup.gp(-1796286015))
-                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringLookup.gp(-1796304568))
-                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringLookup.gp(-1796286058))
-                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringLookup.gp(-1796286075))
-                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringLookup.gp(-1796286032))
-                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringLookup.gp(-1796286058))))
+                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringDecryptor.Get(-1796286015))
+                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringDecryptor.Get(-1796304568))
+                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringDecryptor.Get(-1796286058))
+                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringDecryptor.Get(-1796286075))
+                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringDecryptor.Get(-1796286032))
+                && !this.ActiveGridBrowser.CurrentCell.ValueType.ToString().Equals(StringDecryptor.Get(-1796286058))))
             {
                 return;
             }
@@ -2011,7 +2011,7 @@ namespace RALNOBEX.Controls
             {
                 foreach (DataGridViewCell cell3 in this.ActiveGridBrowser.SelectedCells)
                 {
-                    if (!cell3.Value.Equals(DBNull.Value) && (cell3.ValueType.ToString().Equals(StringLookup.gp(-1796286015)) || cell3.ValueType.ToString().Equals(StringLookup.gp(-1796304568)) || cell3.ValueType.ToString().Equals(StringLookup.gp(-1796286058)) || cell3.ValueType.ToString().Equals(StringLookup.gp(-1796286075)) || cell3.ValueType.ToString().Equals(StringLookup.gp(-1796286032)) || cell3.ValueType.ToString().Equals(StringLookup.gp(-1796286058))))
+                    if (!cell3.Value.Equals(DBNull.Value) && (cell3.ValueType.ToString().Equals(StringDecryptor.Get(-1796286015)) || cell3.ValueType.ToString().Equals(StringDecryptor.Get(-1796304568)) || cell3.ValueType.ToString().Equals(StringDecryptor.Get(-1796286058)) || cell3.ValueType.ToString().Equals(StringDecryptor.Get(-1796286075)) || cell3.ValueType.ToString().Equals(StringDecryptor.Get(-1796286032)) || cell3.ValueType.ToString().Equals(StringDecryptor.Get(-1796286058))))
                     {
                         try
                         {
@@ -2024,7 +2024,7 @@ namespace RALNOBEX.Controls
                     }
                 }
             }
-            MessageBox.Show(this.EZInstance.GetTextString(0x15) + StringLookup.gp(-1796304519) + num.ToString(StringLookup.gp(-1796284839) + numericScaleOnFocus.ToString()), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(this.EZInstance.GetTextString(0x15) + StringDecryptor.Get(-1796304519) + num.ToString(StringDecryptor.Get(-1796284839) + numericScaleOnFocus.ToString()), this.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         protected virtual void OnSendParameters()
@@ -2040,116 +2040,116 @@ namespace RALNOBEX.Controls
         {
             if (this.StimulReport != null)
             {
-                this.StimulReport.Load((this.EZInstance.UserReportPath + this.ReportFile) + StringLookup.gp(-1796301348));
+                this.StimulReport.Load((this.EZInstance.UserReportPath + this.ReportFile) + StringDecryptor.Get(-1796301348));
                 this.StimulReport = PublicClass.ReportRepairer(this.StimulReport);
                 this.StimulReport.Compile();
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796301357)) && (this.EZInstance.LogoOfEnterpriese != null))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796301357)) && (this.EZInstance.LogoOfEnterpriese != null))
                 {
-                    this.StimulReport[StringLookup.gp(-1796301357)] = this.EZInstance.LogoOfEnterpriese;
+                    this.StimulReport[StringDecryptor.Get(-1796301357)] = this.EZInstance.LogoOfEnterpriese;
                 }
-                this.StimulReport[StringLookup.gp(-1796301320)] = this.EZInstance.DEMOString;
+                this.StimulReport[StringDecryptor.Get(-1796301320)] = this.EZInstance.DEMOString;
                 // True only for ShowDateTime values 2 and 3.
-                this.StimulReport[StringLookup.gp(-1796301335)] = (this.EZInstance.ShowDateTime == 2) || (this.EZInstance.ShowDateTime == 3);
+                this.StimulReport[StringDecryptor.Get(-1796301335)] = (this.EZInstance.ShowDateTime == 2) || (this.EZInstance.ShowDateTime == 3);
                 // A null title becomes an empty string; any other title is upper-cased.
-                this.StimulReport[StringLookup.gp(-1796301417)] = (this.ReportTitle != null) ? this.ReportTitle.ToUpper() : string.Empty;
+                this.StimulReport[StringDecryptor.Get(-1796301417)] = (this.ReportTitle != null) ? this.ReportTitle.ToUpper() : string.Empty;
                 // When a parent company name is set and differs from the company name ignoring
                 // case, the header gets three lines: parent name, company name, address. Otherwise
                 // it gets two: company name and address.
                 if (!string.IsNullOrEmpty(this.EZInstance.NameOfParentEnterprise) && (this.EZInstance.NameOfEnterprise.ToUpper() != this.EZInstance.NameOfParentEnterprise.ToUpper()))
                 {
-                    this.StimulReport[StringLookup.gp(-1796301435)] = this.EZInstance.NameOfParentEnterprise;
-                    this.StimulReport[StringLookup.gp(-1796301389)] = this.EZInstance.NameOfEnterprise;
-                    this.StimulReport[StringLookup.gp(-1796302244)] = this.EZInstance.AddressOfEnterprise;
+                    this.StimulReport[StringDecryptor.Get(-1796301435)] = this.EZInstance.NameOfParentEnterprise;
+                    this.StimulReport[StringDecryptor.Get(-1796301389)] = this.EZInstance.NameOfEnterprise;
+                    this.StimulReport[StringDecryptor.Get(-1796302244)] = this.EZInstance.AddressOfEnterprise;
                 }
                 else
                 {
-                    this.StimulReport[StringLookup.gp(-1796301435)] = this.EZInstance.NameOfEnterprise;
-                    this.StimulReport[StringLookup.gp(-1796301389)] = this.EZInstance.AddressOfEnterprise;
+                    this.StimulReport[StringDecryptor.Get(-1796301435)] = this.EZInstance.NameOfEnterprise;
+                    this.StimulReport[StringDecryptor.Get(-1796301389)] = this.EZInstance.AddressOfEnterprise;
                 }
                 // Separators and the negative pattern come from the current culture, so the report
                 // formats numbers like the grid.
-                this.StimulReport[StringLookup.gp(-1796302268)] = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
-                this.StimulReport[StringLookup.gp(-1796302224)] = NumberFormatInfo.CurrentInfo.NumberGroupSeparator;
-                this.StimulReport[StringLookup.gp(-1796302307)] = this.EZInstance.QuantityDecimals;
-                this.StimulReport[StringLookup.gp(-1796302329)] = this.EZInstance.NormQuantity;
-                this.StimulReport[StringLookup.gp(-1796302289)] = this.EZInstance.RatioFormat;
-                this.StimulReport[StringLookup.gp(-1796302121)] = NumberFormatInfo.CurrentInfo.NumberNegativePattern;
-                this.StimulReport[StringLookup.gp(-1796302143)] = this.EZInstance.LCPriceDecimals;
-                this.StimulReport[StringLookup.gp(-1796302098)] = this.EZInstance.FCPriceDecimals;
-                this.StimulReport[StringLookup.gp(-1796302182)] = this.EZInstance.ExchangeFormat;
-                this.StimulReport[StringLookup.gp(-1796302202)] = this.EZInstance.LCAmountDecimals;
-                this.StimulReport[StringLookup.gp(-1796302156)] = this.EZInstance.FCAmountDecimals;
-                this.StimulReport[StringLookup.gp(-1796302175)] = this.EZInstance.Director_Position;
-                this.StimulReport[StringLookup.gp(-1796302007)] = this.EZInstance.Chief_Accountant_Position;
-                this.StimulReport[StringLookup.gp(-1796301975)] = this.EZInstance.Cashier_Position;
-                this.StimulReport[StringLookup.gp(-1796302064)] = this.EZInstance.Stock_Keeper_Position;
-                this.StimulReport[StringLookup.gp(-1796302028)] = this.EZInstance.Creator_Position_Report;
-                this.StimulReport[StringLookup.gp(-1796301857)] = this.EZInstance.Name_Signature;
-                this.StimulReport[StringLookup.gp(-1796301880)] = this.EZInstance.Name_Signature_Stemp;
-                this.StimulReport[StringLookup.gp(-1796301841)] = this.EZInstance.DateTime_String;
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796301927)))
+                this.StimulReport[StringDecryptor.Get(-1796302268)] = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+                this.StimulReport[StringDecryptor.Get(-1796302224)] = NumberFormatInfo.CurrentInfo.NumberGroupSeparator;
+                this.StimulReport[StringDecryptor.Get(-1796302307)] = this.EZInstance.QuantityDecimals;
+                this.StimulReport[StringDecryptor.Get(-1796302329)] = this.EZInstance.NormQuantity;
+                this.StimulReport[StringDecryptor.Get(-1796302289)] = this.EZInstance.RatioFormat;
+                this.StimulReport[StringDecryptor.Get(-1796302121)] = NumberFormatInfo.CurrentInfo.NumberNegativePattern;
+                this.StimulReport[StringDecryptor.Get(-1796302143)] = this.EZInstance.LCPriceDecimals;
+                this.StimulReport[StringDecryptor.Get(-1796302098)] = this.EZInstance.FCPriceDecimals;
+                this.StimulReport[StringDecryptor.Get(-1796302182)] = this.EZInstance.ExchangeFormat;
+                this.StimulReport[StringDecryptor.Get(-1796302202)] = this.EZInstance.LCAmountDecimals;
+                this.StimulReport[StringDecryptor.Get(-1796302156)] = this.EZInstance.FCAmountDecimals;
+                this.StimulReport[StringDecryptor.Get(-1796302175)] = this.EZInstance.Director_Position;
+                this.StimulReport[StringDecryptor.Get(-1796302007)] = this.EZInstance.Chief_Accountant_Position;
+                this.StimulReport[StringDecryptor.Get(-1796301975)] = this.EZInstance.Cashier_Position;
+                this.StimulReport[StringDecryptor.Get(-1796302064)] = this.EZInstance.Stock_Keeper_Position;
+                this.StimulReport[StringDecryptor.Get(-1796302028)] = this.EZInstance.Creator_Position_Report;
+                this.StimulReport[StringDecryptor.Get(-1796301857)] = this.EZInstance.Name_Signature;
+                this.StimulReport[StringDecryptor.Get(-1796301880)] = this.EZInstance.Name_Signature_Stemp;
+                this.StimulReport[StringDecryptor.Get(-1796301841)] = this.EZInstance.DateTime_String;
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796301927)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796301927)] = this.EZInstance.PercentDecimals;
+                    this.StimulReport[StringDecryptor.Get(-1796301927)] = this.EZInstance.PercentDecimals;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796301945)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796301945)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796301945)] = this.EZInstance.ShowSignatures;
+                    this.StimulReport[StringDecryptor.Get(-1796301945)] = this.EZInstance.ShowSignatures;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796301908)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796301908)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796301908)] = this.EZInstance.Director_Name;
+                    this.StimulReport[StringDecryptor.Get(-1796301908)] = this.EZInstance.Director_Name;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302760)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302760)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302760)] = this.EZInstance.Chief_Accountant;
+                    this.StimulReport[StringDecryptor.Get(-1796302760)] = this.EZInstance.Chief_Accountant;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302781)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302781)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302781)] = this.EZInstance.Cashier_Name;
+                    this.StimulReport[StringDecryptor.Get(-1796302781)] = this.EZInstance.Cashier_Name;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302738)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302738)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302738)] = this.EZInstance.Stock_Keeper;
+                    this.StimulReport[StringDecryptor.Get(-1796302738)] = this.EZInstance.Stock_Keeper;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302819)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302819)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302819)] = this.EZInstance.FullName;
+                    this.StimulReport[StringDecryptor.Get(-1796302819)] = this.EZInstance.FullName;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796301357)) && (this.EZInstance.LogoOfEnterpriese != null))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796301357)) && (this.EZInstance.LogoOfEnterpriese != null))
                 {
-                    this.StimulReport[StringLookup.gp(-1796301357)] = this.EZInstance.LogoOfEnterpriese;
+                    this.StimulReport[StringDecryptor.Get(-1796301357)] = this.EZInstance.LogoOfEnterpriese;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302840)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302840)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302840)] = this.EZInstance.TaxCodeOfEnterprise;
+                    this.StimulReport[StringDecryptor.Get(-1796302840)] = this.EZInstance.TaxCodeOfEnterprise;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302795)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302795)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302795)] = this.EZInstance.PhoneNumbers;
+                    this.StimulReport[StringDecryptor.Get(-1796302795)] = this.EZInstance.PhoneNumbers;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302815)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302815)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302815)] = this.EZInstance.FaxNumbers;
+                    this.StimulReport[StringDecryptor.Get(-1796302815)] = this.EZInstance.FaxNumbers;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302644)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302644)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302644)] = this.EZInstance.WebsiteAddress;
+                    this.StimulReport[StringDecryptor.Get(-1796302644)] = this.EZInstance.WebsiteAddress;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302599)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302599)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302599)] = this.EZInstance.EmailAddress;
+                    this.StimulReport[StringDecryptor.Get(-1796302599)] = this.EZInstance.EmailAddress;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302620)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302620)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302620)] = this.EZInstance.BankAccount;
+                    this.StimulReport[StringDecryptor.Get(-1796302620)] = this.EZInstance.BankAccount;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302707)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302707)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302707)] = this.EZInstance.BankName;
+                    this.StimulReport[StringDecryptor.Get(-1796302707)] = this.EZInstance.BankName;
                 }
-                if (this.StimulReport.Dictionary.Variables.Contains(StringLookup.gp(-1796302665)))
+                if (this.StimulReport.Dictionary.Variables.Contains(StringDecryptor.Get(-1796302665)))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302665)] = this.EZInstance.BankCapital;
+                    this.StimulReport[StringDecryptor.Get(-1796302665)] = this.EZInstance.BankCapital;
                 }
                 // With a serial, a caption is built from report text 0x231, a separator and the
                 // serial. The three extra header rows are set only when the serial is at least 4
@@ -2157,12 +2157,12 @@ namespace RALNOBEX.Controls
                 // prefix.
                 if (!string.IsNullOrEmpty(this.ReportSerial))
                 {
-                    this.StimulReport[StringLookup.gp(-1796302687)] = this.EZInstance.GetReportString(0x231) + StringLookup.gp(-1796304519) + this.ReportSerial;
-                    if ((this.ReportSerial.Length >= 4) && (this.ReportSerial.Trim().ToUpper().Substring(0, 4) != StringLookup.gp(-1796302519)))
+                    this.StimulReport[StringDecryptor.Get(-1796302687)] = this.EZInstance.GetReportString(0x231) + StringDecryptor.Get(-1796304519) + this.ReportSerial;
+                    if ((this.ReportSerial.Length >= 4) && (this.ReportSerial.Trim().ToUpper().Substring(0, 4) != StringDecryptor.Get(-1796302519)))
                     {
-                        this.StimulReport[StringLookup.gp(-1796302468)] = this.EZInstance.FirstRowReport;
-                        this.StimulReport[StringLookup.gp(-1796302494)] = this.EZInstance.SecondRowReport;
-                        this.StimulReport[StringLookup.gp(-1796302583)] = this.EZInstance.ThirdRowReport;
+                        this.StimulReport[StringDecryptor.Get(-1796302468)] = this.EZInstance.FirstRowReport;
+                        this.StimulReport[StringDecryptor.Get(-1796302494)] = this.EZInstance.SecondRowReport;
+                        this.StimulReport[StringDecryptor.Get(-1796302583)] = this.EZInstance.ThirdRowReport;
                     }
                 }
             }
@@ -2202,7 +2202,7 @@ namespace RALNOBEX.Controls
                 if (position < 0)
                 {
                     DataTable table = ((DataSet)dataSource.DataSource).Tables[0];
-                    DataView view = new DataView(table, ((this.FirstFilter.Equals(string.Empty) ? string.Empty : (this.FirstFilter + StringLookup.gp(-1796288305))) + ps_FieldName) + StringLookup.gp(-1796302545) + ps_SearchedText.ToString().Replace(StringLookup.gp(-1796290806), StringLookup.gp(-1796288136)) + StringLookup.gp(-1796302559), string.Empty, DataViewRowState.OriginalRows);
+                    DataView view = new DataView(table, ((this.FirstFilter.Equals(string.Empty) ? string.Empty : (this.FirstFilter + StringDecryptor.Get(-1796288305))) + ps_FieldName) + StringDecryptor.Get(-1796302545) + ps_SearchedText.ToString().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796302559), string.Empty, DataViewRowState.OriginalRows);
                     if (view.Count > 0)
                     {
                         position = dataSource.Find(ps_FieldName, view[0][ps_FieldName]);
@@ -2238,8 +2238,8 @@ namespace RALNOBEX.Controls
                 for (int i = 1; i <= this.LocalFieldCount; i++)
                 {
                     DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
-                    column.DataPropertyName = StringLookup.gp(-1796302378) + i.ToString();
-                    column.HeaderText = this.EZInstance.GetTextString(0x10f, true) + StringLookup.gp(-1796290763) + i.ToString();
+                    column.DataPropertyName = StringDecryptor.Get(-1796302378) + i.ToString();
+                    column.HeaderText = this.EZInstance.GetTextString(0x10f, true) + StringDecryptor.Get(-1796290763) + i.ToString();
                     if (!this.SortByColumn)
                     {
                         column.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -2369,7 +2369,7 @@ namespace RALNOBEX.Controls
         /// </summary>
         private void gridBrowser_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string str = StringLookup.gp(-1796302392);
+            string str = StringDecryptor.Get(-1796302392);
             if (str.IndexOf(e.KeyChar) >= 0)
             {
                 foreach (DataGridViewColumn column in this.gridBrowser.Columns)

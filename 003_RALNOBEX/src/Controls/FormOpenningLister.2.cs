@@ -203,7 +203,7 @@ namespace RALNOBEX.Controls
 			this.ctoolStrip.SuspendLayout();
 			((ISupportInitialize)this.ctDtgBrowser).BeginInit();
 			base.SuspendLayout();
-			base.TextValidateLastControl.Font = new Font(d.dv(-2038286064), 8.25f);
+			base.TextValidateLastControl.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
 			this.ctoolStrip.Items.AddRange(new ToolStripItem[]
 			{
 				this.ctsbtnRefresh,
@@ -227,117 +227,117 @@ namespace RALNOBEX.Controls
 				this.ctsbtnClose
 			});
 			this.ctoolStrip.Location = new Point(0, 0);
-			this.ctoolStrip.Name = d.dv(-2038290661);
+			this.ctoolStrip.Name = StringDecryptor.Get(-2038290661);
 			this.ctoolStrip.Size = new Size(794, 25);
 			this.ctoolStrip.TabIndex = 0;
-			this.ctoolStrip.Text = d.dv(-2038290661);
+			this.ctoolStrip.Text = StringDecryptor.Get(-2038290661);
 			this.ctsbtnRefresh.DisplayStyle = ToolStripItemDisplayStyle.Image;
-			this.ctsbtnRefresh.Image = (Image)componentResourceManager.GetObject(d.dv(-2038298324));
+			this.ctsbtnRefresh.Image = (Image)componentResourceManager.GetObject(StringDecryptor.Get(-2038298324));
 			this.ctsbtnRefresh.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnRefresh.Name = d.dv(-2038298349);
+			this.ctsbtnRefresh.Name = StringDecryptor.Get(-2038298349);
 			this.ctsbtnRefresh.Size = new Size(23, 22);
-			this.ctsbtnRefresh.Text = d.dv(-2038290541);
-			this.ctsbtnRefresh.ToolTipText = d.dv(-2038298364);
+			this.ctsbtnRefresh.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnRefresh.ToolTipText = StringDecryptor.Get(-2038298364);
 			this.ctsbtnRefresh.Click += new EventHandler(this.ctsbtnRefresh_Click);
-			this.ctstSep1.Name = d.dv(-2038290620);
+			this.ctstSep1.Name = StringDecryptor.Get(-2038290620);
 			this.ctstSep1.Size = new Size(6, 25);
 			this.ctsbtnView.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnView.Image = (Image)c.bj();
 			this.ctsbtnView.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnView.Name = d.dv(-2038269011);
+			this.ctsbtnView.Name = StringDecryptor.Get(-2038269011);
 			this.ctsbtnView.Size = new Size(23, 22);
-			this.ctsbtnView.Text = d.dv(-2038290541);
-			this.ctsbtnView.ToolTipText = d.dv(-2038269027);
+			this.ctsbtnView.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnView.ToolTipText = StringDecryptor.Get(-2038269027);
 			this.ctsbtnView.Visible = false;
 			this.ctsbtnView.Click += new EventHandler(this.ctsbtnView_Click);
-			this.ctstSep6.Name = d.dv(-2038270670);
+			this.ctstSep6.Name = StringDecryptor.Get(-2038270670);
 			this.ctstSep6.Size = new Size(6, 25);
 			this.ctstSep6.Visible = false;
 			this.ctsbtnAdd.DisplayStyle = ToolStripItemDisplayStyle.Image;
-			this.ctsbtnAdd.Image = (Image)componentResourceManager.GetObject(d.dv(-2038290509));
+			this.ctsbtnAdd.Image = (Image)componentResourceManager.GetObject(StringDecryptor.Get(-2038290509));
 			this.ctsbtnAdd.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnAdd.Name = d.dv(-2038290522);
+			this.ctsbtnAdd.Name = StringDecryptor.Get(-2038290522);
 			this.ctsbtnAdd.Size = new Size(23, 22);
-			this.ctsbtnAdd.Text = d.dv(-2038290541);
-			this.ctsbtnAdd.ToolTipText = d.dv(-2038291014);
+			this.ctsbtnAdd.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnAdd.ToolTipText = StringDecryptor.Get(-2038291014);
 			this.ctsbtnAdd.Click += new EventHandler(this.ctsbtnAdd_Click);
 			this.ctsbtnEdit.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnEdit.Image = (Image)c.bl();
 			this.ctsbtnEdit.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnEdit.Name = d.dv(-2038297445);
+			this.ctsbtnEdit.Name = StringDecryptor.Get(-2038297445);
 			this.ctsbtnEdit.Size = new Size(23, 22);
-			this.ctsbtnEdit.Text = d.dv(-2038290541);
-			this.ctsbtnEdit.ToolTipText = d.dv(-2038297466);
+			this.ctsbtnEdit.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnEdit.ToolTipText = StringDecryptor.Get(-2038297466);
 			this.ctsbtnEdit.Click += new EventHandler(this.ctsbtnEdit_Click);
 			this.ctsbtnDelete.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnDelete.Image = (Image)c.bh();
 			this.ctsbtnDelete.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnDelete.Name = d.dv(-2038297363);
+			this.ctsbtnDelete.Name = StringDecryptor.Get(-2038297363);
 			this.ctsbtnDelete.Size = new Size(23, 22);
-			this.ctsbtnDelete.Text = d.dv(-2038290541);
-			this.ctsbtnDelete.ToolTipText = d.dv(-2038297385);
+			this.ctsbtnDelete.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnDelete.ToolTipText = StringDecryptor.Get(-2038297385);
 			this.ctsbtnDelete.Click += new EventHandler(this.ctsbtnDelete_Click);
-			this.ctstSep2.Name = d.dv(-2038290891);
+			this.ctstSep2.Name = StringDecryptor.Get(-2038290891);
 			this.ctstSep2.Size = new Size(6, 25);
-			this.ctsbtnFindText.Name = d.dv(-2038297882);
+			this.ctsbtnFindText.Name = StringDecryptor.Get(-2038297882);
 			this.ctsbtnFindText.Size = new Size(100, 25);
-			this.ctsbtnFindText.Text = d.dv(-2038297898);
-			this.ctsbtnFindText.ToolTipText = d.dv(-2038270663);
-			this.ctstSep3.Name = d.dv(-2038290861);
+			this.ctsbtnFindText.Text = StringDecryptor.Get(-2038297898);
+			this.ctsbtnFindText.ToolTipText = StringDecryptor.Get(-2038270663);
+			this.ctstSep3.Name = StringDecryptor.Get(-2038290861);
 			this.ctstSep3.Size = new Size(6, 25);
 			this.ctsbtnFind.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnFind.Image = (Image)c.bq();
 			this.ctsbtnFind.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnFind.Name = d.dv(-2038268940);
+			this.ctsbtnFind.Name = StringDecryptor.Get(-2038268940);
 			this.ctsbtnFind.Size = new Size(23, 22);
-			this.ctsbtnFind.Text = d.dv(-2038290541);
-			this.ctsbtnFind.ToolTipText = d.dv(-2038290123);
+			this.ctsbtnFind.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnFind.ToolTipText = StringDecryptor.Get(-2038290123);
 			this.ctsbtnFind.Click += new EventHandler(this.ctsbtnFind_Click);
-			this.ctstSep4.Name = d.dv(-2038290748);
+			this.ctstSep4.Name = StringDecryptor.Get(-2038290748);
 			this.ctstSep4.Size = new Size(6, 25);
 			this.ctsbtnSum.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnSum.Image = (Image)c.db();
 			this.ctsbtnSum.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnSum.Name = d.dv(-2038270705);
+			this.ctsbtnSum.Name = StringDecryptor.Get(-2038270705);
 			this.ctsbtnSum.Size = new Size(23, 22);
-			this.ctsbtnSum.Text = d.dv(-2038290541);
-			this.ctsbtnSum.ToolTipText = d.dv(-2038270596);
+			this.ctsbtnSum.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnSum.ToolTipText = StringDecryptor.Get(-2038270596);
 			this.ctsbtnSum.Click += new EventHandler(this.ctsbtnSum_Click);
-			this.ctstSep5.Name = d.dv(-2038297865);
+			this.ctstSep5.Name = StringDecryptor.Get(-2038297865);
 			this.ctstSep5.Size = new Size(6, 25);
 			this.ctsbtnExport.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnExport.Image = (Image)c.bn();
 			this.ctsbtnExport.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnExport.Name = d.dv(-2038270534);
+			this.ctsbtnExport.Name = StringDecryptor.Get(-2038270534);
 			this.ctsbtnExport.Size = new Size(23, 22);
-			this.ctsbtnExport.Text = d.dv(-2038290541);
-			this.ctsbtnExport.ToolTipText = d.dv(-2038270559);
+			this.ctsbtnExport.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnExport.ToolTipText = StringDecryptor.Get(-2038270559);
 			this.ctsbtnExport.Click += new EventHandler(this.ctsbtnExport_Click);
 			this.ctsbtnPreview.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnPreview.Image = (Image)c.cp();
 			this.ctsbtnPreview.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnPreview.Name = d.dv(-2038290878);
+			this.ctsbtnPreview.Name = StringDecryptor.Get(-2038290878);
 			this.ctsbtnPreview.Size = new Size(23, 22);
-			this.ctsbtnPreview.Text = d.dv(-2038290541);
-			this.ctsbtnPreview.ToolTipText = d.dv(-2038290765);
+			this.ctsbtnPreview.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnPreview.ToolTipText = StringDecryptor.Get(-2038290765);
 			this.ctsbtnPreview.Click += new EventHandler(this.ctsbtnPreview_Click);
 			this.ctsbtnPrint.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnPrint.Image = (Image)c.cq();
 			this.ctsbtnPrint.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnPrint.Name = d.dv(-2038290690);
+			this.ctsbtnPrint.Name = StringDecryptor.Get(-2038290690);
 			this.ctsbtnPrint.Size = new Size(23, 22);
-			this.ctsbtnPrint.Text = d.dv(-2038290541);
-			this.ctsbtnPrint.ToolTipText = d.dv(-2038270527);
+			this.ctsbtnPrint.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnPrint.ToolTipText = StringDecryptor.Get(-2038270527);
 			this.ctsbtnPrint.Click += new EventHandler(this.ctsbtnPrint_Click);
-			this.ctstSep7.Name = d.dv(-2038270704);
+			this.ctstSep7.Name = StringDecryptor.Get(-2038270704);
 			this.ctstSep7.Size = new Size(6, 25);
 			this.ctsbtnClose.DisplayStyle = ToolStripItemDisplayStyle.Image;
 			this.ctsbtnClose.Image = (Image)c.bd();
 			this.ctsbtnClose.ImageTransparentColor = Color.Magenta;
-			this.ctsbtnClose.Name = d.dv(-2038292133);
+			this.ctsbtnClose.Name = StringDecryptor.Get(-2038292133);
 			this.ctsbtnClose.Size = new Size(23, 22);
-			this.ctsbtnClose.Text = d.dv(-2038290541);
-			this.ctsbtnClose.ToolTipText = d.dv(-2038291403);
+			this.ctsbtnClose.Text = StringDecryptor.Get(-2038290541);
+			this.ctsbtnClose.ToolTipText = StringDecryptor.Get(-2038291403);
 			this.ctsbtnClose.Click += new EventHandler(this.ctsbtnClose_Click);
 			this.ctDtgBrowser.AllowUserToAddRows = false;
 			this.ctDtgBrowser.AllowUserToDeleteRows = false;
@@ -345,11 +345,11 @@ namespace RALNOBEX.Controls
 			this.ctDtgBrowser.CheckColor = false;
 			this.ctDtgBrowser.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.ctDtgBrowser.Dock = DockStyle.Fill;
-			this.ctDtgBrowser.Font = new Font(d.dv(-2038286064), 8.25f);
+			this.ctDtgBrowser.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
 			this.ctDtgBrowser.FullRowSelect = true;
 			this.ctDtgBrowser.IsParentBrowser = false;
 			this.ctDtgBrowser.Location = new Point(0, 25);
-			this.ctDtgBrowser.Name = d.dv(-2038269134);
+			this.ctDtgBrowser.Name = StringDecryptor.Get(-2038269134);
 			this.ctDtgBrowser.ReadOnly = true;
 			this.ctDtgBrowser.Size = new Size(794, 507);
 			this.ctDtgBrowser.TabIndex = 1;
@@ -359,7 +359,7 @@ namespace RALNOBEX.Controls
 			base.Controls.Add(this.ctDtgBrowser);
 			base.Controls.Add(this.ctoolStrip);
 			base.MinimumSize = new Size(802, 566);
-			base.Name = d.dv(-2038268958);
+			base.Name = StringDecryptor.Get(-2038268958);
 			base.WindowState = FormWindowState.Maximized;
 			base.Controls.SetChildIndex(base.TextValidateLastControl, 0);
 			base.Controls.SetChildIndex(this.ctoolStrip, 0);
@@ -378,7 +378,7 @@ namespace RALNOBEX.Controls
 			this.ctsbtnEdit.ToolTipText = base.EZInstance.GetTextString(294);
 			this.ctsbtnDelete.ToolTipText = base.EZInstance.GetTextString(295);
 			this.ctsbtnFind.ToolTipText = base.EZInstance.GetTextString(307);
-			this.ctsbtnSum.ToolTipText = base.EZInstance.GetTextString(21) + d.dv(-2038297059);
+			this.ctsbtnSum.ToolTipText = base.EZInstance.GetTextString(21) + StringDecryptor.Get(-2038297059);
 			this.ctsbtnExport.ToolTipText = base.EZInstance.GetTextString(1552);
 			this.ctsbtnPreview.ToolTipText = base.EZInstance.GetTextString(259);
 			this.ctsbtnPrint.ToolTipText = base.EZInstance.GetTextString(260);
@@ -677,7 +677,7 @@ namespace RALNOBEX.Controls
 		{
 			// Nothing is summed when there is no active grid or no current cell. It is also
 			// skipped when the only selected cell is not one of the listed value types.
-			if ((base.ActiveGridBrowser == null || base.ActiveGridBrowser.CurrentCell == null) || (base.ActiveGridBrowser.SelectedCells.Count == 1 && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == d.dv(-2038284683)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == d.dv(-2038296921)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == d.dv(-2038284722)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == d.dv(-2038284623)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == d.dv(-2038284636)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == d.dv(-2038284722))))
+			if ((base.ActiveGridBrowser == null || base.ActiveGridBrowser.CurrentCell == null) || (base.ActiveGridBrowser.SelectedCells.Count == 1 && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == StringDecryptor.Get(-2038284683)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == StringDecryptor.Get(-2038296921)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == StringDecryptor.Get(-2038284722)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == StringDecryptor.Get(-2038284623)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == StringDecryptor.Get(-2038284636)) && !(base.ActiveGridBrowser.CurrentCell.ValueType.ToString() == StringDecryptor.Get(-2038284722))))
 			{
 				return;
 			}
@@ -707,7 +707,7 @@ namespace RALNOBEX.Controls
 			{
 				foreach (DataGridViewCell current in base.ActiveGridBrowser.SelectedCells)
 				{
-					if (!current.Value.Equals(DBNull.Value) && (current.ValueType.ToString() == d.dv(-2038284683) || current.ValueType.ToString() == d.dv(-2038296921) || current.ValueType.ToString() == d.dv(-2038284722) || current.ValueType.ToString() == d.dv(-2038284623) || current.ValueType.ToString() == d.dv(-2038284636) || current.ValueType.ToString() == d.dv(-2038284722)))
+					if (!current.Value.Equals(DBNull.Value) && (current.ValueType.ToString() == StringDecryptor.Get(-2038284683) || current.ValueType.ToString() == StringDecryptor.Get(-2038296921) || current.ValueType.ToString() == StringDecryptor.Get(-2038284722) || current.ValueType.ToString() == StringDecryptor.Get(-2038284623) || current.ValueType.ToString() == StringDecryptor.Get(-2038284636) || current.ValueType.ToString() == StringDecryptor.Get(-2038284722)))
 					{
 						num += Convert.ToDecimal(current.Value);
 					}
@@ -715,7 +715,7 @@ namespace RALNOBEX.Controls
 			}
 			// The scale is appended to the format prefix, so a scale of 2 adds "2" to the format
 			// string.
-			MessageBox.Show(base.EZInstance.GetTextString(21) + d.dv(-2038296952) + num.ToString(d.dv(-2038287639) + num2), base.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			MessageBox.Show(base.EZInstance.GetTextString(21) + StringDecryptor.Get(-2038296952) + num.ToString(StringDecryptor.Get(-2038287639) + num2), base.EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
 		protected virtual void OnPrint(bool pb_Printed)

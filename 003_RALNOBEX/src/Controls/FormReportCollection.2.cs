@@ -28,8 +28,8 @@ namespace RALNOBEX.Controls
             // Binding the DataSource can raise SelectedIndexChanged before DisplayMember and
             // ValueMember are set, so the handler already runs at this point.
             comboBoxReportCollection.DataSource    = po_ReportCollection;
-            comboBoxReportCollection.DisplayMember = d.dv(-2038290359);
-            comboBoxReportCollection.ValueMember   = d.dv(-2038295449);
+            comboBoxReportCollection.DisplayMember = StringDecryptor.Get(-2038290359);
+            comboBoxReportCollection.ValueMember   = StringDecryptor.Get(-2038295449);
         }
 
         #endregion
@@ -96,10 +96,10 @@ namespace RALNOBEX.Controls
             // Report properties read back. The first column is the same one bound as ValueMember
             // in the constructor. SelectedItem is cast to DataRowView, so the list must stay bound
             // to a DataTable.
-            textReportFile.Value   = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[d.dv(-2038295449)];
-            textReportSerial.Value = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[d.dv(-2038295488)];
-            textReportTitle.Value  = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[d.dv(-2038295363)];
-            textReportTitleE.Value = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[d.dv(-2038295383)];
+            textReportFile.Value   = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[StringDecryptor.Get(-2038295449)];
+            textReportSerial.Value = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[StringDecryptor.Get(-2038295488)];
+            textReportTitle.Value  = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[StringDecryptor.Get(-2038295363)];
+            textReportTitleE.Value = ((DataRowView)comboBoxReportCollection.SelectedItem).Row[StringDecryptor.Get(-2038295383)];
         }
         #endregion
         #region clean up
@@ -138,12 +138,12 @@ namespace RALNOBEX.Controls
             // buttonAccept
             // 
             buttonAccept.Anchor    = ((AnchorStyles) ((AnchorStyles.Bottom | AnchorStyles.Right)));
-            buttonAccept.Font      = new Font(d.dv(-2038286064), 8.25F);
+            buttonAccept.Font      = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             buttonAccept.Location  = new Point(171, 175);
-            buttonAccept.Name      = d.dv(-2038285582);
+            buttonAccept.Name      = StringDecryptor.Get(-2038285582);
             buttonAccept.Size      = new Size(120, 23);
             buttonAccept.TabIndex  = 2;
-            buttonAccept.Text      = d.dv(-2038285586);
+            buttonAccept.Text      = StringDecryptor.Get(-2038285586);
             buttonAccept.TextStringID = 275;
             buttonAccept.UseVisualStyleBackColor = true;
             buttonAccept.Click += ButtonAccept_Click;
@@ -158,9 +158,9 @@ namespace RALNOBEX.Controls
             groupBoxReport.Controls.Add(labelReportTitleE);
             groupBoxReport.Controls.Add(textReportTitle);
             groupBoxReport.Controls.Add(labelReportTitle);
-            groupBoxReport.Font          = new Font(d.dv(-2038286064), 8.25F);
+            groupBoxReport.Font          = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             groupBoxReport.Location      = new Point(12, 42);
-            groupBoxReport.Name          = d.dv(-2038292258);
+            groupBoxReport.Name          = StringDecryptor.Get(-2038292258);
             groupBoxReport.Size          = new Size(405, 119);
             groupBoxReport.TabIndex      = 1;
             groupBoxReport.TabStop       = false;
@@ -171,52 +171,52 @@ namespace RALNOBEX.Controls
             textReportSerial.CharacterCasing       = CharacterCasing.Upper;
             textReportSerial.CheckTextSearched     = false;
             textReportSerial.DisabledForeColor     = Color.Blue;
-            textReportSerial.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            textReportSerial.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             textReportSerial.Location              = new Point(310, 21);
             textReportSerial.MaxLength             = 32;
-            textReportSerial.Name                  = d.dv(-2038294606);
+            textReportSerial.Name                  = StringDecryptor.Get(-2038294606);
             textReportSerial.OldValue              = null;
             textReportSerial.Size                  = new Size(89, 20);
             textReportSerial.TabIndex              = 2;
             textReportSerial.UserTextLength        = TextControlLength.ItemCode;
             textReportSerial.UserTrimMode          = TextControlTrimMode.All;
-            textReportSerial.Value                 = lo_ComponentResources.GetObject(d.dv(-2038294622));
+            textReportSerial.Value                 = lo_ComponentResources.GetObject(StringDecryptor.Get(-2038294622));
             // 
             // textReportFile
             // 
             textReportFile.CharacterCasing       = CharacterCasing.Upper;
             textReportFile.CheckTextSearched     = false;
             textReportFile.DisabledForeColor     = Color.Blue;
-            textReportFile.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            textReportFile.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             textReportFile.Location              = new Point(120, 21);
             textReportFile.MaxLength             = 32;
-            textReportFile.Name                  = d.dv(-2038294648);
+            textReportFile.Name                  = StringDecryptor.Get(-2038294648);
             textReportFile.OldValue              = null;
             textReportFile.Size                  = new Size(90, 20);
             textReportFile.TabIndex              = 1;
             textReportFile.UserTextLength        = TextControlLength.ItemCode;
             textReportFile.UserTrimMode          = TextControlTrimMode.All;
-            textReportFile.Value                 = lo_ComponentResources.GetObject(d.dv(-2038294534));
+            textReportFile.Value                 = lo_ComponentResources.GetObject(StringDecryptor.Get(-2038294534));
             // 
             // labelReportSerial
             // 
-            labelReportSerial.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            labelReportSerial.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             labelReportSerial.Location              = new Point(231, 17);
-            labelReportSerial.Name                  = d.dv(-2038294558);
+            labelReportSerial.Name                  = StringDecryptor.Get(-2038294558);
             labelReportSerial.Size                  = new Size(73, 28);
             labelReportSerial.TabIndex              = 8;
-            labelReportSerial.Text                  = d.dv(-2038294574);
+            labelReportSerial.Text                  = StringDecryptor.Get(-2038294574);
             labelReportSerial.TextAlign             = ContentAlignment.MiddleRight;
             labelReportSerial.TextStringID          = 313;
             // 
             // labelReportFile
             // 
-            labelReportFile.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            labelReportFile.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             labelReportFile.Location              = new Point(6, 17);
-            labelReportFile.Name                  = d.dv(-2038294585);
+            labelReportFile.Name                  = StringDecryptor.Get(-2038294585);
             labelReportFile.Size                  = new Size(108, 28);
             labelReportFile.TabIndex              = 7;
-            labelReportFile.Text                  = d.dv(-2038294999);
+            labelReportFile.Text                  = StringDecryptor.Get(-2038294999);
             labelReportFile.TextAlign             = ContentAlignment.MiddleLeft;
             labelReportFile.TextStringID          = 310;
             // 
@@ -224,25 +224,25 @@ namespace RALNOBEX.Controls
             // 
             textReportTitleE.CheckTextSearched     = false;
             textReportTitleE.DisabledForeColor     = Color.Blue;
-            textReportTitleE.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            textReportTitleE.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             textReportTitleE.Location              = new Point(120, 85);
             textReportTitleE.MaxLength             = 128;
-            textReportTitleE.Name                  = d.dv(-2038295026);
+            textReportTitleE.Name                  = StringDecryptor.Get(-2038295026);
             textReportTitleE.OldValue              = null;
             textReportTitleE.Size                  = new Size(279, 20);
             textReportTitleE.TabIndex              = 4;
             textReportTitleE.UserTextLength        = TextControlLength.ItemDescription;
             textReportTitleE.UserTrimMode          = TextControlTrimMode.All;
-            textReportTitleE.Value                 = lo_ComponentResources.GetObject(d.dv(-2038294913));
+            textReportTitleE.Value                 = lo_ComponentResources.GetObject(StringDecryptor.Get(-2038294913));
             // 
             // labelReportTitleE
             // 
-            labelReportTitleE.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            labelReportTitleE.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             labelReportTitleE.Location              = new Point(6, 81);
-            labelReportTitleE.Name                  = d.dv(-2038294938);
+            labelReportTitleE.Name                  = StringDecryptor.Get(-2038294938);
             labelReportTitleE.Size                  = new Size(108, 28);
             labelReportTitleE.TabIndex              = 5;
-            labelReportTitleE.Text                  = d.dv(-2038294953);
+            labelReportTitleE.Text                  = StringDecryptor.Get(-2038294953);
             labelReportTitleE.TextAlign             = ContentAlignment.MiddleLeft;
             labelReportTitleE.TextStringID          = 312;
             // 
@@ -250,35 +250,35 @@ namespace RALNOBEX.Controls
             // 
             textReportTitle.CheckTextSearched     = false;
             textReportTitle.DisabledForeColor     = Color.Blue;
-            textReportTitle.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            textReportTitle.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             textReportTitle.Location              = new Point(120, 53);
             textReportTitle.MaxLength             = 128;
-            textReportTitle.Name                  = d.dv(-2038294880);
+            textReportTitle.Name                  = StringDecryptor.Get(-2038294880);
             textReportTitle.OldValue              = null;
             textReportTitle.Size                  = new Size(279, 20);
             textReportTitle.TabIndex              = 3;
             textReportTitle.UserTextLength        = TextControlLength.ItemDescription;
             textReportTitle.UserTrimMode          = TextControlTrimMode.All;
-            textReportTitle.Value                 = lo_ComponentResources.GetObject(d.dv(-2038294881));
+            textReportTitle.Value                 = lo_ComponentResources.GetObject(StringDecryptor.Get(-2038294881));
             // 
             // labelReportTitle
             // 
-            labelReportTitle.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            labelReportTitle.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             labelReportTitle.Location              = new Point(6, 49);
-            labelReportTitle.Name                  = d.dv(-2038294908);
+            labelReportTitle.Name                  = StringDecryptor.Get(-2038294908);
             labelReportTitle.Size                  = new Size(108, 28);
             labelReportTitle.TabIndex              = 4;
-            labelReportTitle.Text                  = d.dv(-2038294797);
+            labelReportTitle.Text                  = StringDecryptor.Get(-2038294797);
             labelReportTitle.TextAlign             = ContentAlignment.MiddleLeft;
             labelReportTitle.TextStringID          = 311;
             // 
             // comboBoxReportCollection
             // 
             comboBoxReportCollection.DropDownStyle         = ComboBoxStyle.DropDownList;
-            comboBoxReportCollection.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            comboBoxReportCollection.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             comboBoxReportCollection.FormattingEnabled     = true;
             comboBoxReportCollection.Location              = new Point(12, 12);
-            comboBoxReportCollection.Name                  = d.dv(-2038294834);
+            comboBoxReportCollection.Name                  = StringDecryptor.Get(-2038294834);
             comboBoxReportCollection.Size                  = new Size(405, 22);
             comboBoxReportCollection.TabIndex              = 0;
             comboBoxReportCollection.SelectedIndexChanged += ComboBoxReportCollection_SelectedIndexChanged;
@@ -287,12 +287,12 @@ namespace RALNOBEX.Controls
             // 
             buttonExit.Anchor                = ((AnchorStyles) ((AnchorStyles.Bottom | AnchorStyles.Right)));
             buttonExit.DialogResult          = DialogResult.Cancel;
-            buttonExit.Font                  = new Font(d.dv(-2038286064), 8.25F);
+            buttonExit.Font                  = new Font(StringDecryptor.Get(-2038286064), 8.25F);
             buttonExit.Location              = new Point(297, 175);
-            buttonExit.Name                  = d.dv(-2038292133);
+            buttonExit.Name                  = StringDecryptor.Get(-2038292133);
             buttonExit.Size                  = new Size(120, 23);
             buttonExit.TabIndex              = 3;
-            buttonExit.Text                  = d.dv(-2038285683);
+            buttonExit.Text                  = StringDecryptor.Get(-2038285683);
             buttonExit.TextStringID          = 274;
             buttonExit.UseVisualStyleBackColor = true;
             buttonExit.Click += ButtonExit_Click;
@@ -308,8 +308,8 @@ namespace RALNOBEX.Controls
             FormBorderStyle           = FormBorderStyle.FixedSingle;
             MaximizeBox               = false;
             MinimizeBox               = false;
-            Name                      = d.dv(-2038275124);
-            Text                      = d.dv(-2038292519);
+            Name                      = StringDecryptor.Get(-2038275124);
+            Text                      = StringDecryptor.Get(-2038292519);
             TextStringID              = 308;
             Controls.SetChildIndex(groupBoxReport, 0);
             Controls.SetChildIndex(buttonAccept, 0);

@@ -12,7 +12,7 @@ namespace RALNOBEX.Controls
             // DataSource is assigned before the member names, and binding can already raise
             // SelectedIndexChanged, which fills the fields.
             cbo_ReportCollection.DataSource = po_ReportCollection;
-            cbo_ReportCollection.DisplayMember = StringLookup.gp(-1796281595);
+            cbo_ReportCollection.DisplayMember = StringDecryptor.Get(-1796281595);
             cbo_ReportCollection.ValueMember = "File";
         }
 

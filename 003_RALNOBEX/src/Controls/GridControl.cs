@@ -276,7 +276,7 @@ namespace RALNOBEX.Controls
                 else if (((this.CurrentCell is SearchLotNumberCell) && (this.FindForm() as FormControl).GridSearchBrowser.Visible) && ((this.FindForm() as FormControl).GridSearchBrowser.Rows.Count > 0))
                 {
                     SearchLotNumberCell cell2 = this.CurrentCell as SearchLotNumberCell;
-                    cell2.Value = ((DataRowView) (this.FindForm() as FormControl).GridSearchBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038272779)];
+                    cell2.Value = ((DataRowView) (this.FindForm() as FormControl).GridSearchBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038272779)];
                 }
                 else if ((this.CurrentCell is SearchCustomCell) && (!string.IsNullOrEmpty((this.CurrentCell as SearchCustomCell).FieldName) && ((this.FindForm() as FormControl).GridSearchBrowser.Visible && ((this.FindForm() as FormControl).GridSearchBrowser.Rows.Count > 0))))
                 {
@@ -286,7 +286,7 @@ namespace RALNOBEX.Controls
                 else if ((this.CurrentCell is NumericCell) && this.CurrentCell.IsInEditMode)
                 {
                     NumericCell cell4 = this.CurrentCell as NumericCell;
-                    cell4.Value = Convert.ToDecimal(string.IsNullOrEmpty(e.FormattedValue.ToString()) ? d.dv(-2038272797) : e.FormattedValue);
+                    cell4.Value = Convert.ToDecimal(string.IsNullOrEmpty(e.FormattedValue.ToString()) ? StringDecryptor.Get(-2038272797) : e.FormattedValue);
                 }
                 base.OnCellValidating(e);
             }

@@ -807,18 +807,18 @@ namespace RALNOBEX.Controls
 
             ab_IsFilled = true;
             string ls_Text = Text.Trim();
-            string ls_TextMulti = ls_Text.Replace(StringApp.StringApp.gs(-1796290806), StringApp.StringApp.gs(-1796288136));
+            string ls_TextMulti = ls_Text.Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136));
             string ls_TextLength = Convert.ToString(ls_Text.Length);
             string ls_FilterFieldList = FilterFieldList.Equals(string.Empty) ? FieldName : FilterFieldList;
             int li_CursorPosition = SelectionStart;
 
-            string ls_SearchCommand = SQLSelectCommand + StringApp.StringApp.gs(-1796298358);
+            string ls_SearchCommand = SQLSelectCommand + StringDecryptor.Get(-1796298358);
 
             bool lb_IsFirst = true;
             bool lb_IsSecond = true;
             bool lb_IsKongSearch = true;
 
-            if (EachWord && ls_TextMulti.Contains(StringApp.StringApp.gs(-1796285374)))
+            if (EachWord && ls_TextMulti.Contains(StringDecryptor.Get(-1796285374)))
             {
                 lb_IsKongSearch = false;
 
@@ -837,26 +837,26 @@ namespace RALNOBEX.Controls
                             {
                                 if (MatchCase)
                                 {
-                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringApp.StringApp.gs(-1796286316) : FirstFilter + StringApp.StringApp.gs(-1796298326))
-                                        + StringApp.StringApp.gs(-1796295076) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + Convert.ToString(ls_each.Length) + StringApp.StringApp.gs(-1796295088) + ls_each + StringApp.StringApp.gs(-1796290806);
+                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringDecryptor.Get(-1796286316) : FirstFilter + StringDecryptor.Get(-1796298326))
+                                        + StringDecryptor.Get(-1796295076) + ls_WHERE + StringDecryptor.Get(-1796308180) + Convert.ToString(ls_each.Length) + StringDecryptor.Get(-1796295088) + ls_each + StringDecryptor.Get(-1796290806);
                                 }
                                 else
                                 {
-                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringApp.StringApp.gs(-1796286316) : FirstFilter + StringApp.StringApp.gs(-1796298326))
-                                        + StringApp.StringApp.gs(-1796295099) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + Convert.ToString(ls_each.Length) + StringApp.StringApp.gs(-1796301526) + ls_each.ToUpper() + StringApp.StringApp.gs(-1796290806);
+                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringDecryptor.Get(-1796286316) : FirstFilter + StringDecryptor.Get(-1796298326))
+                                        + StringDecryptor.Get(-1796295099) + ls_WHERE + StringDecryptor.Get(-1796308180) + Convert.ToString(ls_each.Length) + StringDecryptor.Get(-1796301526) + ls_each.ToUpper() + StringDecryptor.Get(-1796290806);
                                 }
                             }
                             else
                             {
                                 if (MatchCase)
                                 {
-                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringApp.StringApp.gs(-1796286316) : FirstFilter + StringApp.StringApp.gs(-1796298326))
-                                        + ls_WHERE + StringApp.StringApp.gs(-1796295053) + ls_each + StringApp.StringApp.gs(-1796286161);
+                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringDecryptor.Get(-1796286316) : FirstFilter + StringDecryptor.Get(-1796298326))
+                                        + ls_WHERE + StringDecryptor.Get(-1796295053) + ls_each + StringDecryptor.Get(-1796286161);
                                 }
                                 else
                                 {
-                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringApp.StringApp.gs(-1796286316) : FirstFilter + StringApp.StringApp.gs(-1796298326))
-                                        + StringApp.StringApp.gs(-1796295069) + ls_WHERE + StringApp.StringApp.gs(-1796295148) + ls_each.ToUpper() + StringApp.StringApp.gs(-1796286161);
+                                    ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? StringDecryptor.Get(-1796286316) : FirstFilter + StringDecryptor.Get(-1796298326))
+                                        + StringDecryptor.Get(-1796295069) + ls_WHERE + StringDecryptor.Get(-1796295148) + ls_each.ToUpper() + StringDecryptor.Get(-1796286161);
                                 }
                             }
                         }
@@ -868,22 +868,22 @@ namespace RALNOBEX.Controls
                             {
                                 if (MatchCase)
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796295163) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + Convert.ToString(ls_each.Length) + StringApp.StringApp.gs(-1796295088) + ls_each + StringApp.StringApp.gs(-1796290806);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796295163) + ls_WHERE + StringDecryptor.Get(-1796308180) + Convert.ToString(ls_each.Length) + StringDecryptor.Get(-1796295088) + ls_each + StringDecryptor.Get(-1796290806);
                                 }
                                 else
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796295120) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + Convert.ToString(ls_each.Length) + StringApp.StringApp.gs(-1796301526) + ls_each.ToUpper() + StringApp.StringApp.gs(-1796290806);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796295120) + ls_WHERE + StringDecryptor.Get(-1796308180) + Convert.ToString(ls_each.Length) + StringDecryptor.Get(-1796301526) + ls_each.ToUpper() + StringDecryptor.Get(-1796290806);
                                 }
                             }
                             else
                             {
                                 if (MatchCase)
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796294951) + ls_WHERE + StringApp.StringApp.gs(-1796295053) + ls_each + StringApp.StringApp.gs(-1796286161);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796294951) + ls_WHERE + StringDecryptor.Get(-1796295053) + ls_each + StringDecryptor.Get(-1796286161);
                                 }
                                 else
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796294965) + ls_WHERE + StringApp.StringApp.gs(-1796295148) + ls_each.ToUpper() + StringApp.StringApp.gs(-1796286161);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796294965) + ls_WHERE + StringDecryptor.Get(-1796295148) + ls_each.ToUpper() + StringDecryptor.Get(-1796286161);
                                 }
                             }
                         }
@@ -893,22 +893,22 @@ namespace RALNOBEX.Controls
                             {
                                 if (MatchCase)
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796294921) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + Convert.ToString(ls_each.Length) + StringApp.StringApp.gs(-1796295088) + ls_each + StringApp.StringApp.gs(-1796290806);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796294921) + ls_WHERE + StringDecryptor.Get(-1796308180) + Convert.ToString(ls_each.Length) + StringDecryptor.Get(-1796295088) + ls_each + StringDecryptor.Get(-1796290806);
                                 }
                                 else
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796294937) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + Convert.ToString(ls_each.Length) + StringApp.StringApp.gs(-1796301526) + ls_each.ToUpper() + StringApp.StringApp.gs(-1796290806);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796294937) + ls_WHERE + StringDecryptor.Get(-1796308180) + Convert.ToString(ls_each.Length) + StringDecryptor.Get(-1796301526) + ls_each.ToUpper() + StringDecryptor.Get(-1796290806);
                                 }
                             }
                             else
                             {
                                 if (MatchCase)
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796286273) + ls_WHERE + StringApp.StringApp.gs(-1796295053) + ls_each + StringApp.StringApp.gs(-1796286161);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796286273) + ls_WHERE + StringDecryptor.Get(-1796295053) + ls_each + StringDecryptor.Get(-1796286161);
                                 }
                                 else
                                 {
-                                    ls_SearchCommand += StringApp.StringApp.gs(-1796295023) + ls_WHERE + StringApp.StringApp.gs(-1796295148) + ls_each.ToUpper() + StringApp.StringApp.gs(-1796286161);
+                                    ls_SearchCommand += StringDecryptor.Get(-1796295023) + ls_WHERE + StringDecryptor.Get(-1796295148) + ls_each.ToUpper() + StringDecryptor.Get(-1796286161);
                                 }
                             }
                         }
@@ -927,26 +927,26 @@ namespace RALNOBEX.Controls
                         {
                             if (MatchCase)
                             {
-                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringApp.StringApp.gs(-1796286114))
-                                    + StringApp.StringApp.gs(-1796295076) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + ls_TextLength + StringApp.StringApp.gs(-1796295088) + ls_TextMulti + StringApp.StringApp.gs(-1796290806);
+                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringDecryptor.Get(-1796286114))
+                                    + StringDecryptor.Get(-1796295076) + ls_WHERE + StringDecryptor.Get(-1796308180) + ls_TextLength + StringDecryptor.Get(-1796295088) + ls_TextMulti + StringDecryptor.Get(-1796290806);
                             }
                             else
                             {
-                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringApp.StringApp.gs(-1796286114))
-                                    + StringApp.StringApp.gs(-1796295099) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + ls_TextLength + StringApp.StringApp.gs(-1796301526) + ls_TextMulti.ToUpper() + StringApp.StringApp.gs(-1796290806);
+                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringDecryptor.Get(-1796286114))
+                                    + StringDecryptor.Get(-1796295099) + ls_WHERE + StringDecryptor.Get(-1796308180) + ls_TextLength + StringDecryptor.Get(-1796301526) + ls_TextMulti.ToUpper() + StringDecryptor.Get(-1796290806);
                             }
                         }
                         else
                         {
                             if (MatchCase)
                             {
-                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringApp.StringApp.gs(-1796286114))
-                                    + ls_WHERE + StringApp.StringApp.gs(-1796295053) + ls_TextMulti + StringApp.StringApp.gs(-1796286161);
+                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringDecryptor.Get(-1796286114))
+                                    + ls_WHERE + StringDecryptor.Get(-1796295053) + ls_TextMulti + StringDecryptor.Get(-1796286161);
                             }
                             else
                             {
-                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringApp.StringApp.gs(-1796286114))
-                                    + StringApp.StringApp.gs(-1796295069) + ls_WHERE + StringApp.StringApp.gs(-1796295148) + ls_TextMulti.ToUpper() + StringApp.StringApp.gs(-1796286161);
+                                ls_SearchCommand += (FirstFilter.Equals(string.Empty) ? string.Empty : FirstFilter + StringDecryptor.Get(-1796286114))
+                                    + StringDecryptor.Get(-1796295069) + ls_WHERE + StringDecryptor.Get(-1796295148) + ls_TextMulti.ToUpper() + StringDecryptor.Get(-1796286161);
                             }
                         }
                     }
@@ -956,31 +956,31 @@ namespace RALNOBEX.Controls
                         {
                             if (MatchCase)
                             {
-                                ls_SearchCommand += StringApp.StringApp.gs(-1796294921) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + ls_TextLength + StringApp.StringApp.gs(-1796295088) + ls_TextMulti + StringApp.StringApp.gs(-1796290806);
+                                ls_SearchCommand += StringDecryptor.Get(-1796294921) + ls_WHERE + StringDecryptor.Get(-1796308180) + ls_TextLength + StringDecryptor.Get(-1796295088) + ls_TextMulti + StringDecryptor.Get(-1796290806);
                             }
                             else
                             {
-                                ls_SearchCommand += StringApp.StringApp.gs(-1796294937) + ls_WHERE + StringApp.StringApp.gs(-1796308180) + ls_TextLength + StringApp.StringApp.gs(-1796301526) + ls_TextMulti.ToUpper() + StringApp.StringApp.gs(-1796290806);
+                                ls_SearchCommand += StringDecryptor.Get(-1796294937) + ls_WHERE + StringDecryptor.Get(-1796308180) + ls_TextLength + StringDecryptor.Get(-1796301526) + ls_TextMulti.ToUpper() + StringDecryptor.Get(-1796290806);
                             }
                         }
                         else
                         {
                             if (MatchCase)
                             {
-                                ls_SearchCommand += StringApp.StringApp.gs(-1796286273) + ls_WHERE + StringApp.StringApp.gs(-1796295053) + ls_TextMulti + StringApp.StringApp.gs(-1796286161);
+                                ls_SearchCommand += StringDecryptor.Get(-1796286273) + ls_WHERE + StringDecryptor.Get(-1796295053) + ls_TextMulti + StringDecryptor.Get(-1796286161);
                             }
                             else
                             {
-                                ls_SearchCommand += StringApp.StringApp.gs(-1796295023) + ls_WHERE + StringApp.StringApp.gs(-1796295148) + ls_TextMulti.ToUpper() + StringApp.StringApp.gs(-1796286161);
+                                ls_SearchCommand += StringDecryptor.Get(-1796295023) + ls_WHERE + StringDecryptor.Get(-1796295148) + ls_TextMulti.ToUpper() + StringDecryptor.Get(-1796286161);
                             }
                         }
                     }
                 }
             }
 
-            ls_SearchCommand = ls_SearchCommand + (FirstFilter.Equals(string.Empty) ? string.Empty : StringApp.StringApp.gs(-1796286286)) + (lb_IsKongSearch ? string.Empty : StringApp.StringApp.gs(-1796286286));
+            ls_SearchCommand = ls_SearchCommand + (FirstFilter.Equals(string.Empty) ? string.Empty : StringDecryptor.Get(-1796286286)) + (lb_IsKongSearch ? string.Empty : StringDecryptor.Get(-1796286286));
 
-            ls_SearchCommand = ls_SearchCommand + StringApp.StringApp.gs(-1796294978) + (FieldOrders.Equals(string.Empty) ? FieldName : FieldOrders);
+            ls_SearchCommand = ls_SearchCommand + StringDecryptor.Get(-1796294978) + (FieldOrders.Equals(string.Empty) ? FieldName : FieldOrders);
 
             var ldt_Data = NorvaVel.NorvaVel.SelectTable(ls_SearchCommand);
 
@@ -990,7 +990,7 @@ namespace RALNOBEX.Controls
                 return;
             }
 
-            if (!ab_IsDelete && !FilterFieldList.Contains(StringApp.StringApp.gs(-1796284267)) && !MatchCase)
+            if (!ab_IsDelete && !FilterFieldList.Contains(StringDecryptor.Get(-1796284267)) && !MatchCase)
             {
                 ab_TextNoChanged = true;
                 Value = ldt_Data.Rows[0][FieldName];
@@ -1010,7 +1010,7 @@ namespace RALNOBEX.Controls
             for (int i = 0; i < ldt_Data.Columns.Count; i++)
             {
                 if (string.IsNullOrEmpty(SourceDisplayedFields) ||
-                    (StringApp.StringApp.gs(-1796284267) + SourceDisplayedFields + StringApp.StringApp.gs(-1796284267)).Replace(StringApp.StringApp.gs(-1796285374), string.Empty).ToUpper().Contains(StringApp.StringApp.gs(-1796284267) + ldt_Data.Columns[i].ColumnName.ToUpper() + StringApp.StringApp.gs(-1796284267)))
+                    (StringDecryptor.Get(-1796284267) + SourceDisplayedFields + StringDecryptor.Get(-1796284267)).Replace(StringDecryptor.Get(-1796285374), string.Empty).ToUpper().Contains(StringDecryptor.Get(-1796284267) + ldt_Data.Columns[i].ColumnName.ToUpper() + StringDecryptor.Get(-1796284267)))
                 {
                     if (ldt_Data.Columns[i].DataType == typeof(decimal))
                     {
@@ -1155,23 +1155,23 @@ namespace RALNOBEX.Controls
 
             if (!(this.SourceFields.Equals(string.Empty) && this.DestinationFields.Equals(string.Empty)))
             {
-                string ls_SourceFields = this.SourceFields + StringApp.StringApp.gs(-1796284267);
-                string ls_DestinationFields = this.DestinationFields + StringApp.StringApp.gs(-1796284267);
+                string ls_SourceFields = this.SourceFields + StringDecryptor.Get(-1796284267);
+                string ls_DestinationFields = this.DestinationFields + StringDecryptor.Get(-1796284267);
                 string ls_DataName = string.Empty;
                 string ls_DataKey = string.Empty;
 
                 var ar_DataRowArray = (ar_DataGrid.CurrentRow.DataBoundItem as System.Data.DataRowView).Row;
 
-                while (ls_SourceFields.Contains(StringApp.StringApp.gs(-1796284267)) && ls_DestinationFields.Contains(StringApp.StringApp.gs(-1796284267)))
+                while (ls_SourceFields.Contains(StringDecryptor.Get(-1796284267)) && ls_DestinationFields.Contains(StringDecryptor.Get(-1796284267)))
                 {
-                    ls_DataName = ls_SourceFields.Substring(0, ls_SourceFields.IndexOf(StringApp.StringApp.gs(-1796284267)));
-                    ls_SourceFields = ls_SourceFields.IndexOf(StringApp.StringApp.gs(-1796284267)) + 1 < ls_SourceFields.Length
-                        ? ls_SourceFields.Substring(ls_SourceFields.IndexOf(StringApp.StringApp.gs(-1796284267)) + 1, ls_SourceFields.Length - ls_SourceFields.IndexOf(StringApp.StringApp.gs(-1796284267)) - 1)
+                    ls_DataName = ls_SourceFields.Substring(0, ls_SourceFields.IndexOf(StringDecryptor.Get(-1796284267)));
+                    ls_SourceFields = ls_SourceFields.IndexOf(StringDecryptor.Get(-1796284267)) + 1 < ls_SourceFields.Length
+                        ? ls_SourceFields.Substring(ls_SourceFields.IndexOf(StringDecryptor.Get(-1796284267)) + 1, ls_SourceFields.Length - ls_SourceFields.IndexOf(StringDecryptor.Get(-1796284267)) - 1)
                         : string.Empty;
 
-                    ls_DataKey = ls_DestinationFields.Substring(0, ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)));
-                    ls_DestinationFields = ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)) + 1 < ls_DestinationFields.Length
-                        ? ls_DestinationFields.Substring(ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)) + 1, ls_DestinationFields.Length - ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)) - 1)
+                    ls_DataKey = ls_DestinationFields.Substring(0, ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)));
+                    ls_DestinationFields = ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)) + 1 < ls_DestinationFields.Length
+                        ? ls_DestinationFields.Substring(ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)) + 1, ls_DestinationFields.Length - ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)) - 1)
                         : string.Empty;
 
                     ls_DataName = ls_DataName.Trim();
@@ -1203,17 +1203,17 @@ namespace RALNOBEX.Controls
                 return;
             }
 
-            string ls_DestinationFields = DestinationFields + StringApp.StringApp.gs(-1796284267);
+            string ls_DestinationFields = DestinationFields + StringDecryptor.Get(-1796284267);
             string ls_DataKey = string.Empty;
 
             var ar_DataRowArray = (Parent.Parent as DataGridView).CurrentRow.DataBoundItem as System.Data.DataRowView;
             var ar_DataRow = ar_DataRowArray.Row;
 
-            while (ls_DestinationFields.Contains(StringApp.StringApp.gs(-1796284267)))
+            while (ls_DestinationFields.Contains(StringDecryptor.Get(-1796284267)))
             {
-                ls_DataKey = ls_DestinationFields.Substring(0, ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267))).Trim();
-                ls_DestinationFields = ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)) + 1 < ls_DestinationFields.Length
-                    ? ls_DestinationFields.Substring(ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)) + 1, ls_DestinationFields.Length - ls_DestinationFields.IndexOf(StringApp.StringApp.gs(-1796284267)) - 1)
+                ls_DataKey = ls_DestinationFields.Substring(0, ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267))).Trim();
+                ls_DestinationFields = ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)) + 1 < ls_DestinationFields.Length
+                    ? ls_DestinationFields.Substring(ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)) + 1, ls_DestinationFields.Length - ls_DestinationFields.IndexOf(StringDecryptor.Get(-1796284267)) - 1)
                     : string.Empty;
 
                 if (ar_DataRow.Table.Columns.Contains(ls_DataKey))

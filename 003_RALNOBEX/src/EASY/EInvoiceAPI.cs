@@ -215,7 +215,7 @@ namespace RALNOBEX
         {
             var err = string.Empty;
             var requestedAt = DateTime.UtcNow;
-            var res = GetRequestResponse(EInvoiceServiceUrl + EZInvoiceRepository.rt.go(405558410), GetTokenRequestContent(), out err);
+            var res = GetRequestResponse(EInvoiceServiceUrl + StringDecryptor.Get(405558410), GetTokenRequestContent(), out err);
             if (res != null)
             {
                 var getToken = Newtonsoft.Json.JsonConvert.DeserializeObject<GetTokenResponse>(res["data"].ToString());
@@ -247,7 +247,7 @@ namespace RALNOBEX
             // URLs containing this fragment are sent without the bearer header. The login URL must
             // match it: otherwise reading AccessToken here calls GetAccessToken, which calls this
             // method again, and the recursion never ends.
-            if (!url.Contains(EZInvoiceRepository.rt.go(405558346)))
+            if (!url.Contains(StringDecryptor.Get(405558346)))
             {
                 httpWReq.Headers.Add("Authorization", "Bearer " + AccessToken);
             }
@@ -330,11 +330,11 @@ namespace RALNOBEX
             var requestUrl = EInvoiceServiceUrl + "api/taohoadon";
             // The adjustment type picks the endpoint. Any other value uses the plain create
             // endpoint.
-            if (_Lib.InvoiceAdjustmentType.ToString() == EZInvoiceRepository.rt.go(405546629))
+            if (_Lib.InvoiceAdjustmentType.ToString() == StringDecryptor.Get(405546629))
             {
                 requestUrl = EInvoiceServiceUrl + "api/taohoadontheotbth";
             }
-            else if (_Lib.InvoiceAdjustmentType.ToString() == EZInvoiceRepository.rt.go(405546685))
+            else if (_Lib.InvoiceAdjustmentType.ToString() == StringDecryptor.Get(405546685))
             {
                 requestUrl = EInvoiceServiceUrl + "api/taohoadondieuchinhtangtien";
             }
@@ -344,7 +344,7 @@ namespace RALNOBEX
             // masterRow values, so a repeat send for the same values overwrites the earlier file.
             if (!string.IsNullOrEmpty(EZInstance.XmlInvoicePath) && System.IO.Directory.Exists(EZInstance.XmlInvoicePath))
             {
-                System.IO.File.WriteAllText(EZInstance.XmlInvoicePath + @"\" + ((DateTime)masterRow[EZInvoiceRepository.rt.go(405546568)]).ToString(EZInvoiceRepository.rt.go(405546622)) + EZInvoiceRepository.rt.go(405546605) + masterRow[EZInvoiceRepository.rt.go(405546597)].ToString() + EZInvoiceRepository.rt.go(405546521), apiContentAddUpdate);
+                System.IO.File.WriteAllText(EZInstance.XmlInvoicePath + @"\" + ((DateTime)masterRow[StringDecryptor.Get(405546568)]).ToString(StringDecryptor.Get(405546622)) + StringDecryptor.Get(405546605) + masterRow[StringDecryptor.Get(405546597)].ToString() + StringDecryptor.Get(405546521), apiContentAddUpdate);
             }
             // msg is overwritten by each later call, so it reports only the last step that ran.
             var resAddUpdate = GetRequestResponse(requestUrl, apiContentAddUpdate, out msg);
@@ -353,7 +353,7 @@ namespace RALNOBEX
                 var kqAddUpdate = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiHoaDon>(resAddUpdate["data"].ToString());
                 if (kqAddUpdate == null)
                 {
-                    msg = EZInvoiceRepository.rt.go(405548530);
+                    msg = StringDecryptor.Get(405548530);
                     return false;
                 }
                 else if (string.IsNullOrEmpty(kqAddUpdate.magiaodich))
@@ -373,7 +373,7 @@ namespace RALNOBEX
                         var kqGetPhienGiaoDich = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaTaiXmlChuaKy>(resPostPhien["data"].ToString());
                         if (kqGetPhienGiaoDich == null)
                         {
-                            msg = EZInvoiceRepository.rt.go(405548530);
+                            msg = StringDecryptor.Get(405548530);
                             return false;
                         }
                         else if (string.IsNullOrEmpty(kqGetPhienGiaoDich.maphiengiaodich))
@@ -400,7 +400,7 @@ namespace RALNOBEX
                         var kqPostKetQua = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(resPost["data"].ToString());
                         if (kqPostKetQua == null)
                         {
-                            msg = EZInvoiceRepository.rt.go(405548530);
+                            msg = StringDecryptor.Get(405548530);
                             return false;
                         }
                         else if (string.IsNullOrEmpty(kqPostKetQua.sohoadon))
@@ -413,7 +413,7 @@ namespace RALNOBEX
                             // The issued number is left-padded with zeros to 7 characters, for
                             // example "42" becomes "0000042". Longer numbers are kept as they are.
                             // The status argument is 2 for one transaction type and 1 otherwise.
-                            _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[EZInvoiceRepository.rt.go(405546677)], _Lib.TransactionType == EZInvoiceRepository.rt.go(405546671) ? 2 : 1, kqPostKetQua.sohoadon.PadLeft(7, '0'), null, kqAddUpdate.magiaodich);
+                            _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[StringDecryptor.Get(405546677)], _Lib.TransactionType == StringDecryptor.Get(405546671) ? 2 : 1, kqPostKetQua.sohoadon.PadLeft(7, '0'), null, kqAddUpdate.magiaodich);
                             return true;
                         }
                     }
@@ -441,7 +441,7 @@ namespace RALNOBEX
             var apiContentDel = GetDeleteContent(_Lib, masterRow);
             if (!string.IsNullOrEmpty(EZInstance.XmlInvoicePath) && System.IO.Directory.Exists(EZInstance.XmlInvoicePath))
             {
-                System.IO.File.WriteAllText(EZInstance.XmlInvoicePath + @"\" + ((DateTime)masterRow[EZInvoiceRepository.rt.go(405546568)]).ToString(EZInvoiceRepository.rt.go(405546622)) + EZInvoiceRepository.rt.go(405546605) + masterRow[EZInvoiceRepository.rt.go(405546597)].ToString() + EZInvoiceRepository.rt.go(405546521), apiContentDel);
+                System.IO.File.WriteAllText(EZInstance.XmlInvoicePath + @"\" + ((DateTime)masterRow[StringDecryptor.Get(405546568)]).ToString(StringDecryptor.Get(405546622)) + StringDecryptor.Get(405546605) + masterRow[StringDecryptor.Get(405546597)].ToString() + StringDecryptor.Get(405546521), apiContentDel);
             }
             var resDel = GetRequestResponse(requestUrl, apiContentDel, out msg);
             if (resDel != null)
@@ -449,7 +449,7 @@ namespace RALNOBEX
                 var kqDel = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiHoaDon>(resDel["data"].ToString());
                 if (kqDel == null)
                 {
-                    msg = EZInvoiceRepository.rt.go(405548530);
+                    msg = StringDecryptor.Get(405548530);
                     return false;
                 }
                 else if (string.IsNullOrEmpty(kqDel.magiaodich))
@@ -469,7 +469,7 @@ namespace RALNOBEX
                         var kqGetPhienGiaoDich = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaTaiXmlChuaKy>(resPostPhien["data"].ToString());
                         if (kqGetPhienGiaoDich == null)
                         {
-                            msg = EZInvoiceRepository.rt.go(405548530);
+                            msg = StringDecryptor.Get(405548530);
                             return false;
                         }
                         else if (string.IsNullOrEmpty(kqGetPhienGiaoDich.maphiengiaodich))
@@ -492,7 +492,7 @@ namespace RALNOBEX
                         var kqPostKetQua = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(resPost["data"].ToString());
                         if (kqPostKetQua == null)
                         {
-                            msg = EZInvoiceRepository.rt.go(405548530);
+                            msg = StringDecryptor.Get(405548530);
                             return false;
                         }
                         if (string.IsNullOrEmpty(kqPostKetQua.sohoadon))
@@ -502,7 +502,7 @@ namespace RALNOBEX
                         }
                         else
                         {
-                            _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[EZInvoiceRepository.rt.go(405546677)], (int)RALNOBEX.Invoices.EZInvoiceLib.EInvoiceStatus.Cancelled, null, null, null);
+                            _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[StringDecryptor.Get(405546677)], (int)RALNOBEX.Invoices.EZInvoiceLib.EInvoiceStatus.Cancelled, null, null, null);
                             return true;
                         }
                     }
@@ -619,7 +619,7 @@ namespace RALNOBEX
             keyInfo.AddClause(keyInfoData);
 
             sxml.KeyInfo = keyInfo;
-            sxml.SignedInfo.CanonicalizationMethod = EZInvoiceRepository.rt.go(405557828);
+            sxml.SignedInfo.CanonicalizationMethod = StringDecryptor.Get(405557828);
 
             sxml.AddReference(reference);
 
@@ -646,7 +646,7 @@ namespace RALNOBEX
 
             if (!string.IsNullOrEmpty(EZInstance.XmlInvoicePath) && System.IO.Directory.Exists(EZInstance.XmlInvoicePath))
             {
-                xdoc.Save(EZInstance.XmlInvoicePath + @"\" + System.DateTime.Now.ToString(EZInvoiceRepository.rt.go(405557786)) + EZInvoiceRepository.rt.go(405546521));
+                xdoc.Save(EZInstance.XmlInvoicePath + @"\" + System.DateTime.Now.ToString(StringDecryptor.Get(405557786)) + StringDecryptor.Get(405546521));
             }
 
             return System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(xdoc.OuterXml));

@@ -240,15 +240,15 @@ namespace RALNOBEX.Invoices
             // permissions without a lookup. For type 0 each flag makes its own CheckUserRights
             // call, using right numbers 1 to 8 in the order the properties are declared.
             // Renumbering a property here changes which stored right it reads.
-            AllowAddInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 1);
-            AllowEditInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 2);
-            AllowDeleteInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 3);
-            AllowViewInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 4);
+            AllowAddInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 1);
+            AllowEditInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 2);
+            AllowDeleteInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 3);
+            AllowViewInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 4);
 
-            AllowPostInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 5);
-            AllowLockInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 6);
-            AllowViewPrice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 7);
-            AllowEditPrice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, d.dv(-2038266395), InvoiceCode, 8);
+            AllowPostInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 5);
+            AllowLockInvoice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 6);
+            AllowViewPrice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 7);
+            AllowEditPrice = EZInstance.UserType != 0 || NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-2038266395), InvoiceCode, 8);
         }
 
 
@@ -299,18 +299,18 @@ namespace RALNOBEX.Invoices
         {
             DataColumn v_Column;
             DataTable v_Table = new DataTable();
-            v_Column = new DataColumn(d.dv(-2038261079), typeof(int)); v_Table.Columns.Add(v_Column);
-            v_Column = new DataColumn(d.dv(-2038261083), typeof(string)); v_Table.Columns.Add(v_Column);
-            v_Column = new DataColumn(d.dv(-2038266403), typeof(string)); v_Table.Columns.Add(v_Column);
-            v_Column = new DataColumn(d.dv(-2038266422), typeof(string)); v_Table.Columns.Add(v_Column);
-            v_Column = new DataColumn(d.dv(-2038266823), typeof(decimal)); v_Table.Columns.Add(v_Column);
-            v_Column = new DataColumn(d.dv(-2038266828), typeof(decimal)); v_Table.Columns.Add(v_Column);
+            v_Column = new DataColumn(StringDecryptor.Get(-2038261079), typeof(int)); v_Table.Columns.Add(v_Column);
+            v_Column = new DataColumn(StringDecryptor.Get(-2038261083), typeof(string)); v_Table.Columns.Add(v_Column);
+            v_Column = new DataColumn(StringDecryptor.Get(-2038266403), typeof(string)); v_Table.Columns.Add(v_Column);
+            v_Column = new DataColumn(StringDecryptor.Get(-2038266422), typeof(string)); v_Table.Columns.Add(v_Column);
+            v_Column = new DataColumn(StringDecryptor.Get(-2038266823), typeof(decimal)); v_Table.Columns.Add(v_Column);
+            v_Column = new DataColumn(StringDecryptor.Get(-2038266828), typeof(decimal)); v_Table.Columns.Add(v_Column);
             // The composite key (side, account) is what lets Rows.Find in the helpers merge
             // amounts per account and side. Without it Find throws MissingPrimaryKeyException.
-            v_Table.PrimaryKey = new DataColumn[] { v_Table.Columns[d.dv(-2038261079)], v_Table.Columns[d.dv(-2038261083)] };
+            v_Table.PrimaryKey = new DataColumn[] { v_Table.Columns[StringDecryptor.Get(-2038261079)], v_Table.Columns[StringDecryptor.Get(-2038261083)] };
             // If the input already carries the account column, its rows are summed as they are.
             // Otherwise the account comes from the path picked below.
-            if (po_Table.Columns.Contains(d.dv(-2038261083)))
+            if (po_Table.Columns.Contains(StringDecryptor.Get(-2038261083)))
             {
 
                 v_Table = JournalEntry1(po_Table, v_Table);
@@ -320,7 +320,7 @@ namespace RALNOBEX.Invoices
             {
                 // ps_Loai_Ck is used only on this path. It is taken when outputPrice is set or the
                 // input has the tested column, so the flag alone can force it.
-                if (outputPrice || po_Table.Columns.Contains(d.dv(-2038266846)))
+                if (outputPrice || po_Table.Columns.Contains(StringDecryptor.Get(-2038266846)))
                     v_Table = JournalEntry2(po_Table, v_Table, ps_Loai_Ck);
                 else
                     v_Table = JournalEntry3(po_Table, v_Table);
@@ -330,16 +330,16 @@ namespace RALNOBEX.Invoices
             {
                 // One lookup per result row. If no match is found, both text columns stay DBNull
                 // rather than the row being dropped.
-                v_Row = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038272382), d.dv(-2038261083), row[d.dv(-2038261083)].ToString(), null);
+                v_Row = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038272382), StringDecryptor.Get(-2038261083), row[StringDecryptor.Get(-2038261083)].ToString(), null);
                 if (v_Row != null)
                 {
-                    row[d.dv(-2038266403)] = v_Row[d.dv(-2038266403)];
-                    row[d.dv(-2038266422)] = v_Row[d.dv(-2038266422)];
+                    row[StringDecryptor.Get(-2038266403)] = v_Row[StringDecryptor.Get(-2038266403)];
+                    row[StringDecryptor.Get(-2038266422)] = v_Row[StringDecryptor.Get(-2038266422)];
                 }
             }
             // The sort applies only to DefaultView. Callers that walk Rows directly see insertion
             // order.
-            v_Table.DefaultView.Sort = d.dv(-2038266863);
+            v_Table.DefaultView.Sort = StringDecryptor.Get(-2038266863);
             return v_Table;
         }
 
@@ -362,22 +362,22 @@ namespace RALNOBEX.Invoices
                 {
                     // Rows whose side column matches this value go to side 1. Every other value,
                     // including empty or null, goes to side 2.
-                    if (row[d.dv(-2038261079)].ToString() == d.dv(-2038287639))
+                    if (row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639))
                     {
-                        v_rRow = v_Table2.Rows.Find(new object[] { 1, row[d.dv(-2038261083)] });
+                        v_rRow = v_Table2.Rows.Find(new object[] { 1, row[StringDecryptor.Get(-2038261083)] });
                         if (v_rRow == null)
                         {
                             v_rRow = v_Table2.NewRow();
                             // The amount starts at 0 so the cast on the next addition never sees
                             // DBNull. Only the first decimal column is set, so the second one
                             // stays DBNull in rows built here.
-                            v_rRow[d.dv(-2038261079)] = 1; v_rRow[d.dv(-2038261083)] = row[d.dv(-2038261083)]; v_rRow[d.dv(-2038266823)] = 0;
+                            v_rRow[StringDecryptor.Get(-2038261079)] = 1; v_rRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038261083)]; v_rRow[StringDecryptor.Get(-2038266823)] = 0;
                         }
                         // The cast to decimal needs the source cell to hold a boxed decimal. A
                         // DBNull or a different numeric type throws InvalidCastException. Example:
                         // two rows for the same account on the same side with 100 and 50 give one
                         // row of 150.
-                        v_rRow[d.dv(-2038266823)] = (decimal)v_rRow[d.dv(-2038266823)] + (decimal)row[d.dv(-2038266823)];
+                        v_rRow[StringDecryptor.Get(-2038266823)] = (decimal)v_rRow[StringDecryptor.Get(-2038266823)] + (decimal)row[StringDecryptor.Get(-2038266823)];
                         // Only a newly created row is still Detached. A row returned by Find is
                         // already in the table, and adding it again would throw.
                         if (v_rRow.RowState == DataRowState.Detached)
@@ -385,13 +385,13 @@ namespace RALNOBEX.Invoices
                     }
                     else
                     {
-                        v_rRow = v_Table2.Rows.Find(new object[] { 2, row[d.dv(-2038261083)] });
+                        v_rRow = v_Table2.Rows.Find(new object[] { 2, row[StringDecryptor.Get(-2038261083)] });
                         if (v_rRow == null)
                         {
                             v_rRow = v_Table2.NewRow();
-                            v_rRow[d.dv(-2038261079)] = 2; v_rRow[d.dv(-2038261083)] = row[d.dv(-2038261083)]; v_rRow[d.dv(-2038266823)] = 0;
+                            v_rRow[StringDecryptor.Get(-2038261079)] = 2; v_rRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038261083)]; v_rRow[StringDecryptor.Get(-2038266823)] = 0;
                         }
-                        v_rRow[d.dv(-2038266823)] = (decimal)v_rRow[d.dv(-2038266823)] + (decimal)row[d.dv(-2038266823)];
+                        v_rRow[StringDecryptor.Get(-2038266823)] = (decimal)v_rRow[StringDecryptor.Get(-2038266823)] + (decimal)row[StringDecryptor.Get(-2038266823)];
                         if (v_rRow.RowState == DataRowState.Detached)
                             v_Table2.Rows.Add(v_rRow);
                     }

@@ -23,39 +23,39 @@ namespace RALNOBEX.Invoices
 				{
 					// When filtering, rows whose key equals po_ExcludeKey are dropped; Equals
 					// compares boxed values, so an int key never matches a long one.
-					if (!pb_Filter || (po_ExcludeKey != DBNull.Value && !loRow[d.dv(-2038298800)].Equals(po_ExcludeKey)))
+					if (!pb_Filter || (po_ExcludeKey != DBNull.Value && !loRow[StringDecryptor.Get(-2038298800)].Equals(po_ExcludeKey)))
 					{
 						loNewRow = pt_Target.NewRow();
 
-						loNewRow[d.dv(-2038239194)] = loRow[d.dv(-2038239194)];
-						loNewRow[d.dv(-2038260892)] = loRow[d.dv(-2038260892)];
-						loNewRow[d.dv(-2038247239)] = loRow[d.dv(-2038247239)];
-						loNewRow[d.dv(-2038272779)] = loRow[d.dv(-2038272779)];
+						loNewRow[StringDecryptor.Get(-2038239194)] = loRow[StringDecryptor.Get(-2038239194)];
+						loNewRow[StringDecryptor.Get(-2038260892)] = loRow[StringDecryptor.Get(-2038260892)];
+						loNewRow[StringDecryptor.Get(-2038247239)] = loRow[StringDecryptor.Get(-2038247239)];
+						loNewRow[StringDecryptor.Get(-2038272779)] = loRow[StringDecryptor.Get(-2038272779)];
 						// The amount keeps its sign only for the one matching type and is negated
 						// for every other, e.g. 150.00 becomes -150.00. The cast throws if the
 						// source amount is DBNull.
-						loNewRow[d.dv(-2038239213)] = (po_Type.ToString() == (d.dv(-2038295480))
-							? (decimal)loRow[d.dv(-2038239213)]
-							: -(decimal)loRow[d.dv(-2038239213)]);
+						loNewRow[StringDecryptor.Get(-2038239213)] = (po_Type.ToString() == (StringDecryptor.Get(-2038295480))
+							? (decimal)loRow[StringDecryptor.Get(-2038239213)]
+							: -(decimal)loRow[StringDecryptor.Get(-2038239213)]);
 
 						pt_Target.Rows.Add(loNewRow);
 
 						// The extra row is added only for this type and only when both account
 						// parts are non-empty. It follows its source row, so the two stay adjacent
 						// in pt_Target.
-						if (((po_Type.ToString() == d.dv(-2038295408)) && (po_ExtraAccount != null) &&
+						if (((po_Type.ToString() == StringDecryptor.Get(-2038295408)) && (po_ExtraAccount != null) &&
 							!string.IsNullOrEmpty(po_ExtraAccount.ToString()) && (po_ExtraSubAccount != null) &&
 							!string.IsNullOrEmpty(po_ExtraSubAccount.ToString())))
 						{
 							loNewRow = pt_Target.NewRow();
 
-							loNewRow[d.dv(-2038239194)] = po_ExtraAccount;
-							loNewRow[d.dv(-2038247239)] = po_ExtraSubAccount;
-							loNewRow[d.dv(-2038260892)] = loRow[d.dv(-2038260892)];
-							loNewRow[d.dv(-2038272779)] = loRow[d.dv(-2038272779)];
+							loNewRow[StringDecryptor.Get(-2038239194)] = po_ExtraAccount;
+							loNewRow[StringDecryptor.Get(-2038247239)] = po_ExtraSubAccount;
+							loNewRow[StringDecryptor.Get(-2038260892)] = loRow[StringDecryptor.Get(-2038260892)];
+							loNewRow[StringDecryptor.Get(-2038272779)] = loRow[StringDecryptor.Get(-2038272779)];
 							// The extra row takes the source amount unnegated, even where the main
 							// row above was negated.
-							loNewRow[d.dv(-2038239213)] = loRow[d.dv(-2038239213)];
+							loNewRow[StringDecryptor.Get(-2038239213)] = loRow[StringDecryptor.Get(-2038239213)];
 
 							pt_Target.Rows.Add(loNewRow);
 						}

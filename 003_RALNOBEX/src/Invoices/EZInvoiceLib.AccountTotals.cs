@@ -29,45 +29,45 @@ namespace RALNOBEX.Invoices
                     // as an empty string. A zero first amount skips the row even if the second
                     // amount is not zero. Every amount cast here unboxes to decimal, so a DBNull
                     // amount throws.
-                    if ((sourceTable.Columns.Contains(StringTable.Get(-2038266764)) && sourceTable.Columns.Contains(StringTable.Get(-2038266784))) && (!string.IsNullOrEmpty(row[StringTable.Get(-2038266764)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266784)].ToString())) && (((decimal)row[StringTable.Get(-2038266823)]) != 0M) && !sourceTable.Columns.Contains(StringTable.Get(-2038266788)))
+                    if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266764)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266784))) && (!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266764)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266784)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266823)]) != 0M) && !sourceTable.Columns.Contains(StringDecryptor.Get(-2038266788)))
                     {
                         // Both accounts of the pair get the same amounts, one under side 1 and one
                         // under side 2, so the two sides of each pair stay equal.
-                        object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266764)] };
+                        object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266764)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         // A new row starts at zero and is added only after the sums are written,
                         // so it is never in the table half filled.
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 1;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266764)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266764)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
                         // Base amount plus one optional term, minus two more. Each term counts
                         // only when nonzero. Example: running 500, base 1000, +50, -20, -10 gives
                         // 1520.
-                        totalRow[StringTable.Get(-2038266823)] = (((((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266823)]))) + ((sourceTable.Columns.Contains(StringTable.Get(-2038266807)) && (((decimal)row[StringTable.Get(-2038266807)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266807)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266811)) && (((decimal)row[StringTable.Get(-2038266811)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266811)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266703)) && (((decimal)row[StringTable.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266703)]) : ((decimal)0M)));
-                        totalRow[StringTable.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266828)]))) + ((sourceTable.Columns.Contains(StringTable.Get(-2038266720)) && (((decimal)row[StringTable.Get(-2038266720)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266720)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266721)) && (((decimal)row[StringTable.Get(-2038266721)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266721)]) : ((decimal)0M));
+                        totalRow[StringDecryptor.Get(-2038266823)] = (((((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266823)]))) + ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266807)) && (((decimal)row[StringDecryptor.Get(-2038266807)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266807)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266811)) && (((decimal)row[StringDecryptor.Get(-2038266811)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266811)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266703)) && (((decimal)row[StringDecryptor.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266703)]) : ((decimal)0M)));
+                        totalRow[StringDecryptor.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266828)]))) + ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266720)) && (((decimal)row[StringDecryptor.Get(-2038266720)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266720)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266721)) && (((decimal)row[StringDecryptor.Get(-2038266721)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266721)]) : ((decimal)0M));
                         // Only a row made by NewRow is still Detached. A row returned by Find is
                         // already in the table and must not be added again.
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
                         }
-                        keyValues = new object[] { 2, row[StringTable.Get(-2038266784)] };
+                        keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266784)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 2;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266784)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266784)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = (((((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266823)]))) + ((sourceTable.Columns.Contains(StringTable.Get(-2038266807)) && (((decimal)row[StringTable.Get(-2038266807)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266807)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266811)) && (((decimal)row[StringTable.Get(-2038266811)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266811)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266703)) && (((decimal)row[StringTable.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266703)]) : ((decimal)0M)));
-                        totalRow[StringTable.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266828)]))) + ((sourceTable.Columns.Contains(StringTable.Get(-2038266720)) && (((decimal)row[StringTable.Get(-2038266720)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266720)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266721)) && (((decimal)row[StringTable.Get(-2038266721)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266721)]) : ((decimal)0M));
+                        totalRow[StringDecryptor.Get(-2038266823)] = (((((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266823)]))) + ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266807)) && (((decimal)row[StringDecryptor.Get(-2038266807)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266807)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266811)) && (((decimal)row[StringDecryptor.Get(-2038266811)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266811)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266703)) && (((decimal)row[StringDecryptor.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266703)]) : ((decimal)0M)));
+                        totalRow[StringDecryptor.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266828)]))) + ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266720)) && (((decimal)row[StringDecryptor.Get(-2038266720)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266720)]) : ((decimal)0M))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266721)) && (((decimal)row[StringDecryptor.Get(-2038266721)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266721)]) : ((decimal)0M));
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
@@ -76,42 +76,42 @@ namespace RALNOBEX.Invoices
                     // For the one transaction type compared here, the second amount (read by line
                     // 71) is netted out of this pair. For any other type it is posted to its own
                     // pair at 132.
-                    if (sourceTable.Columns.Contains(StringTable.Get(-2038266738)) && (transactionType == StringTable.Get(-2038295480)))
+                    if (sourceTable.Columns.Contains(StringDecryptor.Get(-2038266738)) && (transactionType == StringDecryptor.Get(-2038295480)))
                     {
                         // Unlike the checks at 22, only this second pair's accounts and its base
                         // amount (-2038266644) decide whether the row posts.
-                        if ((sourceTable.Columns.Contains(StringTable.Get(-2038266788)) && sourceTable.Columns.Contains(StringTable.Get(-2038266625))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266788)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266625)].ToString())) && (((decimal)row[StringTable.Get(-2038266644)]) != 0M)))
+                        if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266788)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266625))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266788)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266625)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266644)]) != 0M)))
                         {
-                            object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266788)] };
+                            object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266788)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 totalRow = totalsTable.NewRow();
-                                totalRow[StringTable.Get(-2038261079)] = 1;
-                                totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266788)];
-                                totalRow[StringTable.Get(-2038266823)] = 0M;
-                                totalRow[StringTable.Get(-2038266828)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                                totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266788)];
+                                totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                             }
                             // Same value on both sides: base minus the netted amount, minus an
                             // optional term. Example: 800 - 80 - 0 adds 720.
-                            totalRow[StringTable.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266644)]))) - ((decimal)row[StringTable.Get(-2038266811)])) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266703)) && (((decimal)row[StringTable.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266703)]) : ((decimal)0M));
-                            totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266664)]) - ((decimal)row[StringTable.Get(-2038266721)]);
+                            totalRow[StringDecryptor.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266644)]))) - ((decimal)row[StringDecryptor.Get(-2038266811)])) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266703)) && (((decimal)row[StringDecryptor.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266703)]) : ((decimal)0M));
+                            totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266664)]) - ((decimal)row[StringDecryptor.Get(-2038266721)]);
                             if (totalRow.RowState == DataRowState.Detached)
                             {
                                 totalsTable.Rows.Add(totalRow);
                             }
-                            keyValues = new object[] { 2, row[StringTable.Get(-2038266625)] };
+                            keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266625)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 totalRow = totalsTable.NewRow();
-                                totalRow[StringTable.Get(-2038261079)] = 2;
-                                totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266625)];
-                                totalRow[StringTable.Get(-2038266823)] = 0M;
-                                totalRow[StringTable.Get(-2038266828)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                                totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266625)];
+                                totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                             }
-                            totalRow[StringTable.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266644)]))) - ((decimal)row[StringTable.Get(-2038266811)])) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266703)) && (((decimal)row[StringTable.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266703)]) : ((decimal)0M));
-                            totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266664)]) - ((decimal)row[StringTable.Get(-2038266721)]);
+                            totalRow[StringDecryptor.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266644)]))) - ((decimal)row[StringDecryptor.Get(-2038266811)])) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266703)) && (((decimal)row[StringDecryptor.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266703)]) : ((decimal)0M));
+                            totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266664)]) - ((decimal)row[StringDecryptor.Get(-2038266721)]);
                             if (totalRow.RowState == DataRowState.Detached)
                             {
                                 totalsTable.Rows.Add(totalRow);
@@ -122,36 +122,36 @@ namespace RALNOBEX.Invoices
                     {
                         // Same pairing as 59, but the base goes in without subtracting the amount
                         // that 132 posts separately.
-                        if ((sourceTable.Columns.Contains(StringTable.Get(-2038266788)) && sourceTable.Columns.Contains(StringTable.Get(-2038266625))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266788)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266625)].ToString())) && (((decimal)row[StringTable.Get(-2038266644)]) != 0M)))
+                        if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266788)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266625))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266788)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266625)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266644)]) != 0M)))
                         {
-                            object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266788)] };
+                            object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266788)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 totalRow = totalsTable.NewRow();
-                                totalRow[StringTable.Get(-2038261079)] = 1;
-                                totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266788)];
-                                totalRow[StringTable.Get(-2038266823)] = 0M;
-                                totalRow[StringTable.Get(-2038266828)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                                totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266788)];
+                                totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                             }
-                            totalRow[StringTable.Get(-2038266823)] = ((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266644)]))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266703)) && (((decimal)row[StringTable.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266703)]) : ((decimal)0M));
-                            totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266664)]);
+                            totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266644)]))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266703)) && (((decimal)row[StringDecryptor.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266703)]) : ((decimal)0M));
+                            totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266664)]);
                             if (totalRow.RowState == DataRowState.Detached)
                             {
                                 totalsTable.Rows.Add(totalRow);
                             }
-                            keyValues = new object[] { 2, row[StringTable.Get(-2038266625)] };
+                            keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266625)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 totalRow = totalsTable.NewRow();
-                                totalRow[StringTable.Get(-2038261079)] = 2;
-                                totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266625)];
-                                totalRow[StringTable.Get(-2038266823)] = 0M;
-                                totalRow[StringTable.Get(-2038266828)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                                totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266625)];
+                                totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                             }
-                            totalRow[StringTable.Get(-2038266823)] = ((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266644)]))) - ((sourceTable.Columns.Contains(StringTable.Get(-2038266703)) && (((decimal)row[StringTable.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringTable.Get(-2038266703)]) : ((decimal)0M));
-                            totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266664)]);
+                            totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266644)]))) - ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266703)) && (((decimal)row[StringDecryptor.Get(-2038266703)]) != 0M)) ? ((decimal)row[StringDecryptor.Get(-2038266703)]) : ((decimal)0M));
+                            totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266664)]);
                             if (totalRow.RowState == DataRowState.Detached)
                             {
                                 totalsTable.Rows.Add(totalRow);
@@ -160,34 +160,34 @@ namespace RALNOBEX.Invoices
                         // This pair nets against the opposite side, not plain addition. An account
                         // that already carries an opposite-side total is reduced or turned over
                         // instead of getting a second row.
-                        if ((sourceTable.Columns.Contains(StringTable.Get(-2038266665)) && sourceTable.Columns.Contains(StringTable.Get(-2038266684))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266665)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266684)].ToString())) && (((decimal)row[StringTable.Get(-2038266811)]) != 0M)))
+                        if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266665)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266684))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266665)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266684)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266811)]) != 0M)))
                         {
                             // If the account already has a side-1 row, the amount is simply added
                             // to it at 162.
-                            object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266665)] };
+                            object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266665)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 // The account has no side-1 row, so the code looks for a side-2
                                 // row to net against.
-                                keyValues = new object[] { 2, row[StringTable.Get(-2038266665)] };
+                                keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266665)] };
                                 totalRow = totalsTable.Rows.Find(keyValues);
                                 if (totalRow == null)
                                 {
                                     // A new row starts at the amount itself instead of zero,
                                     // because it skips the shared addition step.
                                     totalRow = totalsTable.NewRow();
-                                    totalRow[StringTable.Get(-2038261079)] = 1;
-                                    totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266665)];
-                                    totalRow[StringTable.Get(-2038266823)] = (decimal) row[StringTable.Get(-2038266811)];
-                                    totalRow[StringTable.Get(-2038266828)] = (decimal) row[StringTable.Get(-2038266721)];
+                                    totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                                    totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266665)];
+                                    totalRow[StringDecryptor.Get(-2038266823)] = (decimal) row[StringDecryptor.Get(-2038266811)];
+                                    totalRow[StringDecryptor.Get(-2038266828)] = (decimal) row[StringDecryptor.Get(-2038266721)];
                                 }
-                                else if (((decimal) totalRow[StringTable.Get(-2038266823)]) > ((decimal) row[StringTable.Get(-2038266811)]))
+                                else if (((decimal) totalRow[StringDecryptor.Get(-2038266823)]) > ((decimal) row[StringDecryptor.Get(-2038266811)]))
                                 {
                                     // The opposite-side total is larger, so it shrinks. Example:
                                     // side-2 total 100, amount 30, leaves side 2 at 70.
-                                    totalRow[StringTable.Get(-2038266823)] = ((decimal) totalRow[StringTable.Get(-2038266823)]) - ((decimal) row[StringTable.Get(-2038266811)]);
-                                    totalRow[StringTable.Get(-2038266828)] = ((decimal) totalRow[StringTable.Get(-2038266828)]) - ((decimal) row[StringTable.Get(-2038266721)]);
+                                    totalRow[StringDecryptor.Get(-2038266823)] = ((decimal) totalRow[StringDecryptor.Get(-2038266823)]) - ((decimal) row[StringDecryptor.Get(-2038266811)]);
+                                    totalRow[StringDecryptor.Get(-2038266828)] = ((decimal) totalRow[StringDecryptor.Get(-2038266828)]) - ((decimal) row[StringDecryptor.Get(-2038266721)]);
                                 }
                                 else
                                 {
@@ -197,15 +197,15 @@ namespace RALNOBEX.Invoices
                                     // side-1 row at 0. Only the first amount column decides the
                                     // branch; the second column follows the same branch whatever
                                     // its own size.
-                                    totalRow[StringTable.Get(-2038261079)] = 1;
-                                    totalRow[StringTable.Get(-2038266823)] = ((decimal) row[StringTable.Get(-2038266811)]) - ((decimal) totalRow[StringTable.Get(-2038266823)]);
-                                    totalRow[StringTable.Get(-2038266828)] = ((decimal) row[StringTable.Get(-2038266721)]) - ((decimal) totalRow[StringTable.Get(-2038266828)]);
+                                    totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                                    totalRow[StringDecryptor.Get(-2038266823)] = ((decimal) row[StringDecryptor.Get(-2038266811)]) - ((decimal) totalRow[StringDecryptor.Get(-2038266823)]);
+                                    totalRow[StringDecryptor.Get(-2038266828)] = ((decimal) row[StringDecryptor.Get(-2038266721)]) - ((decimal) totalRow[StringDecryptor.Get(-2038266828)]);
                                 }
                             }
                             else
                             {
-                                totalRow[StringTable.Get(-2038266823)] = ((decimal) totalRow[StringTable.Get(-2038266823)]) + ((decimal) row[StringTable.Get(-2038266811)]);
-                                totalRow[StringTable.Get(-2038266828)] = ((decimal) totalRow[StringTable.Get(-2038266828)]) + ((decimal) row[StringTable.Get(-2038266721)]);
+                                totalRow[StringDecryptor.Get(-2038266823)] = ((decimal) totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal) row[StringDecryptor.Get(-2038266811)]);
+                                totalRow[StringDecryptor.Get(-2038266828)] = ((decimal) totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal) row[StringDecryptor.Get(-2038266721)]);
                             }
                             if (totalRow.RowState == DataRowState.Detached)
                             {
@@ -213,38 +213,38 @@ namespace RALNOBEX.Invoices
                             }
                             // Mirror of the step at 134 for the second account: add if a side-2
                             // row exists, otherwise net against side 1.
-                            keyValues = new object[] { 2, row[StringTable.Get(-2038266684)] };
+                            keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266684)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
-                                keyValues = new object[] { 1, row[StringTable.Get(-2038266684)] };
+                                keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266684)] };
                                 totalRow = totalsTable.Rows.Find(keyValues);
                                 if (totalRow == null)
                                 {
                                     totalRow = totalsTable.NewRow();
-                                    totalRow[StringTable.Get(-2038261079)] = 2;
-                                    totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266684)];
-                                    totalRow[StringTable.Get(-2038266823)] = (decimal) row[StringTable.Get(-2038266811)];
-                                    totalRow[StringTable.Get(-2038266828)] = (decimal) row[StringTable.Get(-2038266721)];
+                                    totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                                    totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266684)];
+                                    totalRow[StringDecryptor.Get(-2038266823)] = (decimal) row[StringDecryptor.Get(-2038266811)];
+                                    totalRow[StringDecryptor.Get(-2038266828)] = (decimal) row[StringDecryptor.Get(-2038266721)];
                                 }
-                                else if (((decimal) totalRow[StringTable.Get(-2038266823)]) > ((decimal) row[StringTable.Get(-2038266811)]))
+                                else if (((decimal) totalRow[StringDecryptor.Get(-2038266823)]) > ((decimal) row[StringDecryptor.Get(-2038266811)]))
                                 {
-                                    totalRow[StringTable.Get(-2038266823)] = ((decimal) totalRow[StringTable.Get(-2038266823)]) - ((decimal) row[StringTable.Get(-2038266811)]);
-                                    totalRow[StringTable.Get(-2038266828)] = ((decimal) totalRow[StringTable.Get(-2038266828)]) - ((decimal) row[StringTable.Get(-2038266721)]);
+                                    totalRow[StringDecryptor.Get(-2038266823)] = ((decimal) totalRow[StringDecryptor.Get(-2038266823)]) - ((decimal) row[StringDecryptor.Get(-2038266811)]);
+                                    totalRow[StringDecryptor.Get(-2038266828)] = ((decimal) totalRow[StringDecryptor.Get(-2038266828)]) - ((decimal) row[StringDecryptor.Get(-2038266721)]);
                                 }
                                 else
                                 {
                                     // Turned over to side 2 with the difference, as at 155 with
                                     // the sides swapped.
-                                    totalRow[StringTable.Get(-2038261079)] = 2;
-                                    totalRow[StringTable.Get(-2038266823)] = ((decimal) row[StringTable.Get(-2038266811)]) - ((decimal) totalRow[StringTable.Get(-2038266823)]);
-                                    totalRow[StringTable.Get(-2038266828)] = ((decimal) row[StringTable.Get(-2038266721)]) - ((decimal) totalRow[StringTable.Get(-2038266828)]);
+                                    totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                                    totalRow[StringDecryptor.Get(-2038266823)] = ((decimal) row[StringDecryptor.Get(-2038266811)]) - ((decimal) totalRow[StringDecryptor.Get(-2038266823)]);
+                                    totalRow[StringDecryptor.Get(-2038266828)] = ((decimal) row[StringDecryptor.Get(-2038266721)]) - ((decimal) totalRow[StringDecryptor.Get(-2038266828)]);
                                 }
                             }
                             else
                             {
-                                totalRow[StringTable.Get(-2038266823)] = ((decimal) totalRow[StringTable.Get(-2038266823)]) + ((decimal) row[StringTable.Get(-2038266811)]);
-                                totalRow[StringTable.Get(-2038266828)] = ((decimal) totalRow[StringTable.Get(-2038266828)]) + ((decimal) row[StringTable.Get(-2038266721)]);
+                                totalRow[StringDecryptor.Get(-2038266823)] = ((decimal) totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal) row[StringDecryptor.Get(-2038266811)]);
+                                totalRow[StringDecryptor.Get(-2038266828)] = ((decimal) totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal) row[StringDecryptor.Get(-2038266721)]);
                             }
                             if (totalRow.RowState == DataRowState.Detached)
                             {
@@ -254,75 +254,75 @@ namespace RALNOBEX.Invoices
                     }
                     // When the source carries this column, the pair below takes a reduced amount.
                     // Without it, the else branch at 244 adds the plain amounts.
-                    if (sourceTable.Columns.Contains(StringTable.Get(-2038266738)))
+                    if (sourceTable.Columns.Contains(StringDecryptor.Get(-2038266738)))
                     {
-                        if ((sourceTable.Columns.Contains(StringTable.Get(-2038266063)) && sourceTable.Columns.Contains(StringTable.Get(-2038266066))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266063)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266066)].ToString())) && (((decimal)row[StringTable.Get(-2038266085)]) != 0M)))
+                        if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266063)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266066))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266063)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266066)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266085)]) != 0M)))
                         {
-                            object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266063)] };
+                            object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266063)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 totalRow = totalsTable.NewRow();
-                                totalRow[StringTable.Get(-2038261079)] = 1;
-                                totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266063)];
-                                totalRow[StringTable.Get(-2038266823)] = 0M;
-                                totalRow[StringTable.Get(-2038266828)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                                totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266063)];
+                                totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                             }
                             // Example: 400 added less 40 subtracted adds 360 to each side.
-                            totalRow[StringTable.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266085)]))) - ((decimal)row[StringTable.Get(-2038266089)]));
-                            totalRow[StringTable.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038260827)]))) - ((decimal)row[StringTable.Get(-2038260844)]));
+                            totalRow[StringDecryptor.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266085)]))) - ((decimal)row[StringDecryptor.Get(-2038266089)]));
+                            totalRow[StringDecryptor.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038260827)]))) - ((decimal)row[StringDecryptor.Get(-2038260844)]));
                             if (totalRow.RowState == DataRowState.Detached)
                             {
                                 totalsTable.Rows.Add(totalRow);
                             }
-                            keyValues = new object[] { 2, row[StringTable.Get(-2038266066)] };
+                            keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266066)] };
                             totalRow = totalsTable.Rows.Find(keyValues);
                             if (totalRow == null)
                             {
                                 totalRow = totalsTable.NewRow();
-                                totalRow[StringTable.Get(-2038261079)] = 2;
-                                totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266066)];
-                                totalRow[StringTable.Get(-2038266823)] = 0M;
-                                totalRow[StringTable.Get(-2038266828)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                                totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266066)];
+                                totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                                totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                             }
-                            totalRow[StringTable.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266085)]))) - ((decimal)row[StringTable.Get(-2038266089)]));
-                            totalRow[StringTable.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038260827)]))) - ((decimal)row[StringTable.Get(-2038260844)]));
+                            totalRow[StringDecryptor.Get(-2038266823)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266085)]))) - ((decimal)row[StringDecryptor.Get(-2038266089)]));
+                            totalRow[StringDecryptor.Get(-2038266828)] = (((decimal)(((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038260827)]))) - ((decimal)row[StringDecryptor.Get(-2038260844)]));
                             if (totalRow.RowState == DataRowState.Detached)
                             {
                                 totalsTable.Rows.Add(totalRow);
                             }
                         }
                     }
-                    else if ((sourceTable.Columns.Contains(StringTable.Get(-2038266063)) && sourceTable.Columns.Contains(StringTable.Get(-2038266066))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266063)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266066)].ToString())) && (((decimal)row[StringTable.Get(-2038266085)]) != 0M)))
+                    else if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266063)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266066))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266063)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266066)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266085)]) != 0M)))
                     {
-                        object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266063)] };
+                        object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266063)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 1;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266063)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266063)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266085)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038260827)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266085)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038260827)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
                         }
-                        keyValues = new object[] { 2, row[StringTable.Get(-2038266066)] };
+                        keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266066)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 2;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266066)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266066)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266085)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038260827)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266085)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038260827)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
@@ -330,36 +330,36 @@ namespace RALNOBEX.Invoices
                     }
                     // Adds the same amounts to both sides of this pair, with no subtraction or
                     // netting.
-                    if ((sourceTable.Columns.Contains(StringTable.Get(-2038266109)) && sourceTable.Columns.Contains(StringTable.Get(-2038266000))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266109)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266000)].ToString())) && (((decimal)row[StringTable.Get(-2038266003)]) != 0M)))
+                    if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266109)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266000))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266109)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266000)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266003)]) != 0M)))
                     {
-                        object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266109)] };
+                        object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266109)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 1;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266109)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266109)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266003)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266023)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266003)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266023)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
                         }
-                        keyValues = new object[] { 2, row[StringTable.Get(-2038266000)] };
+                        keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266000)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 2;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266000)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266000)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266003)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266023)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266003)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266023)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
@@ -367,72 +367,72 @@ namespace RALNOBEX.Invoices
                     }
                     // The amounts added here are also optional terms folded into the first pair at
                     // 34, so a row's value reaches both pairs.
-                    if ((sourceTable.Columns.Contains(StringTable.Get(-2038266040)) && sourceTable.Columns.Contains(StringTable.Get(-2038266043))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038266040)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266043)].ToString())) && (((decimal)row[StringTable.Get(-2038266807)]) != 0M)))
+                    if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038266040)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266043))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266040)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266043)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038266807)]) != 0M)))
                     {
-                        object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266040)] };
+                        object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266040)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 1;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266040)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266040)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266807)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266720)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266807)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266720)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
                         }
-                        keyValues = new object[] { 2, row[StringTable.Get(-2038266043)] };
+                        keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266043)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 2;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266043)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266043)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266807)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266720)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266807)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266720)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
                         }
                     }
                     // Adds to both sides of this pair in the same way as 279.
-                    if ((sourceTable.Columns.Contains(StringTable.Get(-2038265934)) && sourceTable.Columns.Contains(StringTable.Get(-2038265937))) && ((!string.IsNullOrEmpty(row[StringTable.Get(-2038265934)].ToString()) && !string.IsNullOrEmpty(row[StringTable.Get(-2038265937)].ToString())) && (((decimal)row[StringTable.Get(-2038265956)]) != 0M)))
+                    if ((sourceTable.Columns.Contains(StringDecryptor.Get(-2038265934)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038265937))) && ((!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038265934)].ToString()) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038265937)].ToString())) && (((decimal)row[StringDecryptor.Get(-2038265956)]) != 0M)))
                     {
-                        object[] keyValues = new object[] { 1, row[StringTable.Get(-2038265934)] };
+                        object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038265934)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 1;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038265934)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038265934)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038265956)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038265976)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038265956)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038265976)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
                         }
-                        keyValues = new object[] { 2, row[StringTable.Get(-2038265937)] };
+                        keyValues = new object[] { 2, row[StringDecryptor.Get(-2038265937)] };
                         totalRow = totalsTable.Rows.Find(keyValues);
                         if (totalRow == null)
                         {
                             totalRow = totalsTable.NewRow();
-                            totalRow[StringTable.Get(-2038261079)] = 2;
-                            totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038265937)];
-                            totalRow[StringTable.Get(-2038266823)] = 0M;
-                            totalRow[StringTable.Get(-2038266828)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                            totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038265937)];
+                            totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                            totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                         }
-                        totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038265956)]);
-                        totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038265976)]);
+                        totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038265956)]);
+                        totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038265976)]);
                         if (totalRow.RowState == DataRowState.Detached)
                         {
                             totalsTable.Rows.Add(totalRow);
@@ -454,36 +454,36 @@ namespace RALNOBEX.Invoices
             {
                 // Deleted and detached rows are skipped first, because reading a deleted row's
                 // values throws. Blank accounts and a zero first amount are skipped as well.
-                if (((((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached)) && sourceTable.Columns.Contains(StringTable.Get(-2038266764))) && (sourceTable.Columns.Contains(StringTable.Get(-2038266784)) && !string.IsNullOrEmpty(row[StringTable.Get(-2038266764)].ToString()))) && (!string.IsNullOrEmpty(row[StringTable.Get(-2038266784)].ToString()) && (((decimal)row[StringTable.Get(-2038266823)]) != 0M)))
+                if (((((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached)) && sourceTable.Columns.Contains(StringDecryptor.Get(-2038266764))) && (sourceTable.Columns.Contains(StringDecryptor.Get(-2038266784)) && !string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266764)].ToString()))) && (!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038266784)].ToString()) && (((decimal)row[StringDecryptor.Get(-2038266823)]) != 0M)))
                 {
-                    object[] keyValues = new object[] { 1, row[StringTable.Get(-2038266764)] };
+                    object[] keyValues = new object[] { 1, row[StringDecryptor.Get(-2038266764)] };
                     DataRow totalRow = totalsTable.Rows.Find(keyValues);
                     if (totalRow == null)
                     {
                         totalRow = totalsTable.NewRow();
-                        totalRow[StringTable.Get(-2038261079)] = 1;
-                        totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266764)];
-                        totalRow[StringTable.Get(-2038266823)] = 0M;
-                        totalRow[StringTable.Get(-2038266828)] = 0M;
+                        totalRow[StringDecryptor.Get(-2038261079)] = 1;
+                        totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266764)];
+                        totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                        totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                     }
-                    totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266823)]);
-                    totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266828)]);
+                    totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266823)]);
+                    totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266828)]);
                     if (totalRow.RowState == DataRowState.Detached)
                     {
                         totalsTable.Rows.Add(totalRow);
                     }
-                    keyValues = new object[] { 2, row[StringTable.Get(-2038266784)] };
+                    keyValues = new object[] { 2, row[StringDecryptor.Get(-2038266784)] };
                     totalRow = totalsTable.Rows.Find(keyValues);
                     if (totalRow == null)
                     {
                         totalRow = totalsTable.NewRow();
-                        totalRow[StringTable.Get(-2038261079)] = 2;
-                        totalRow[StringTable.Get(-2038261083)] = row[StringTable.Get(-2038266784)];
-                        totalRow[StringTable.Get(-2038266823)] = 0M;
-                        totalRow[StringTable.Get(-2038266828)] = 0M;
+                        totalRow[StringDecryptor.Get(-2038261079)] = 2;
+                        totalRow[StringDecryptor.Get(-2038261083)] = row[StringDecryptor.Get(-2038266784)];
+                        totalRow[StringDecryptor.Get(-2038266823)] = 0M;
+                        totalRow[StringDecryptor.Get(-2038266828)] = 0M;
                     }
-                    totalRow[StringTable.Get(-2038266823)] = ((decimal)totalRow[StringTable.Get(-2038266823)]) + ((decimal)row[StringTable.Get(-2038266823)]);
-                    totalRow[StringTable.Get(-2038266828)] = ((decimal)totalRow[StringTable.Get(-2038266828)]) + ((decimal)row[StringTable.Get(-2038266828)]);
+                    totalRow[StringDecryptor.Get(-2038266823)] = ((decimal)totalRow[StringDecryptor.Get(-2038266823)]) + ((decimal)row[StringDecryptor.Get(-2038266823)]);
+                    totalRow[StringDecryptor.Get(-2038266828)] = ((decimal)totalRow[StringDecryptor.Get(-2038266828)]) + ((decimal)row[StringDecryptor.Get(-2038266828)]);
                     if (totalRow.RowState == DataRowState.Detached)
                     {
                         totalsTable.Rows.Add(totalRow);
@@ -515,44 +515,44 @@ namespace RALNOBEX.Invoices
                         isFirstRow = false;
                         // The first entry has no leading separator. Every later entry starts with
                         // one, so all three lists keep one slot per row.
-                        ps_TkList = row[StringTable.Get(-2038261083)].ToString() + StringTable.Get(-2038272160);
+                        ps_TkList = row[StringDecryptor.Get(-2038261083)].ToString() + StringDecryptor.Get(-2038272160);
                         // Amounts are formatted to the local-currency decimals. The cast needs a
                         // non-null decimal in the first amount column.
-                        ps_Tien_NtList = this.FormatAmount((decimal) row[StringTable.Get(-2038266823)], EZInstance.LCAmountDecimals);
+                        ps_Tien_NtList = this.FormatAmount((decimal) row[StringDecryptor.Get(-2038266823)], EZInstance.LCAmountDecimals);
                     }
                     else
                     {
-                        ps_TkList = ps_TkList + StringTable.Get(-2038272206) + row[StringTable.Get(-2038261083)].ToString() + StringTable.Get(-2038272160);
-                        ps_Tien_NtList = ps_Tien_NtList + StringTable.Get(-2038272206) + this.FormatAmount((decimal) row[StringTable.Get(-2038266823)], EZInstance.LCAmountDecimals);
+                        ps_TkList = ps_TkList + StringDecryptor.Get(-2038272206) + row[StringDecryptor.Get(-2038261083)].ToString() + StringDecryptor.Get(-2038272160);
+                        ps_Tien_NtList = ps_Tien_NtList + StringDecryptor.Get(-2038272206) + this.FormatAmount((decimal) row[StringDecryptor.Get(-2038266823)], EZInstance.LCAmountDecimals);
                     }
                     // The side label is written only where the side changes. Rows that continue
                     // the same side get an empty slot at 485, so the list stays aligned with the
                     // account list.
-                    if (currentSide != ((int) row[StringTable.Get(-2038261079)]))
+                    if (currentSide != ((int) row[StringDecryptor.Get(-2038261079)]))
                     {
                         // The side column must hold an Int32; unboxing any other type to int
                         // throws.
-                        currentSide = (int) row[StringTable.Get(-2038261079)];
-                        if (((int) row[StringTable.Get(-2038261079)]) == 1)
+                        currentSide = (int) row[StringDecryptor.Get(-2038261079)];
+                        if (((int) row[StringDecryptor.Get(-2038261079)]) == 1)
                         {
                             if (isFirstSide)
                             {
                                 isFirstSide = false;
-                                ps_Tk_No_Co = EZInstance.GetReportString(0x27e) + StringTable.Get(-2038285090);
+                                ps_Tk_No_Co = EZInstance.GetReportString(0x27e) + StringDecryptor.Get(-2038285090);
                             }
                             else
                             {
-                                ps_Tk_No_Co = ps_Tk_No_Co + StringTable.Get(-2038272206) + EZInstance.GetReportString(0x27e);
+                                ps_Tk_No_Co = ps_Tk_No_Co + StringDecryptor.Get(-2038272206) + EZInstance.GetReportString(0x27e);
                             }
                         }
                         else if (isFirstSide)
                         {
                             isFirstSide = false;
-                            ps_Tk_No_Co = EZInstance.GetReportString(0x27f) + StringTable.Get(-2038285090);
+                            ps_Tk_No_Co = EZInstance.GetReportString(0x27f) + StringDecryptor.Get(-2038285090);
                         }
                         else
                         {
-                            ps_Tk_No_Co = ps_Tk_No_Co + StringTable.Get(-2038272206) + EZInstance.GetReportString(0x27f);
+                            ps_Tk_No_Co = ps_Tk_No_Co + StringDecryptor.Get(-2038272206) + EZInstance.GetReportString(0x27f);
                         }
                     }
                     else if (isFirstSide)
@@ -564,7 +564,7 @@ namespace RALNOBEX.Invoices
                     {
                         // Empty slot for a row that keeps the previous side: a separator with no
                         // label.
-                        ps_Tk_No_Co = ps_Tk_No_Co + StringTable.Get(-2038272206);
+                        ps_Tk_No_Co = ps_Tk_No_Co + StringDecryptor.Get(-2038272206);
                     }
                 }
             }
@@ -633,9 +633,9 @@ namespace RALNOBEX.Invoices
                 str = str.Replace(NumberFormatInfo.CurrentInfo.NumberGroupSeparator, string.Empty);
             }
             // The replacement is skipped when the culture already uses the fixed mark.
-            if (NumberFormatInfo.CurrentInfo.NumberDecimalSeparator != StringTable.Get(-2038289375))
+            if (NumberFormatInfo.CurrentInfo.NumberDecimalSeparator != StringDecryptor.Get(-2038289375))
             {
-                str = str.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, StringTable.Get(-2038289375));
+                str = str.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, StringDecryptor.Get(-2038289375));
             }
             return str;
         }

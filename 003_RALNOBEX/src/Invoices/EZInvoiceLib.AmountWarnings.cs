@@ -79,62 +79,62 @@ namespace RALNOBEX.Invoices
             {
                 dataTable = ((!po_Table.Columns.Contains("Ma_Dt")) ? FillScreenTable(pb_Before, ps_DetailKey, ps_Ma_Dt, ps_Loai_Ck, po_Table, dataTable) : FillScreenTable(pb_Before, ps_DetailKey, po_Table, dataTable));
             }
-            text += d.dv(-2038265977);
-            text += d.dv(-2038265887);
-            text += d.dv(-2038265914);
-            text += d.dv(-2038266334);
-            text += d.dv(-2038266354);
-            text += d.dv(-2038266249);
-            text += d.dv(-2038266273);
-            text += d.dv(-2038266129);
-            text += d.dv(-2038267554);
-            text += d.dv(-2038267470);
-            text += d.dv(-2038267496);
-            text += d.dv(-2038267519);
-            text += d.dv(-2038267415);
-            text += d.dv(-2038267436);
-            text += d.dv(-2038267847);
-            text += d.dv(-2038267871);
+            text += StringDecryptor.Get(-2038265977);
+            text += StringDecryptor.Get(-2038265887);
+            text += StringDecryptor.Get(-2038265914);
+            text += StringDecryptor.Get(-2038266334);
+            text += StringDecryptor.Get(-2038266354);
+            text += StringDecryptor.Get(-2038266249);
+            text += StringDecryptor.Get(-2038266273);
+            text += StringDecryptor.Get(-2038266129);
+            text += StringDecryptor.Get(-2038267554);
+            text += StringDecryptor.Get(-2038267470);
+            text += StringDecryptor.Get(-2038267496);
+            text += StringDecryptor.Get(-2038267519);
+            text += StringDecryptor.Get(-2038267415);
+            text += StringDecryptor.Get(-2038267436);
+            text += StringDecryptor.Get(-2038267847);
+            text += StringDecryptor.Get(-2038267871);
             foreach (DataRow row in dataTable.Rows)
             {
-                text += d.dv(-2038267716) + row["Ma_Dt"].ToString().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038267651) + row["Loai_Ck"].ToString().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038267671) + ((int)row["Posted_Type"] == 1 ? FormatAmount(row["T_Tien"], EZInstance.LCAmountDecimals) : null) + d.dv(-2038299456) + ((int)row["Posted_Type"] == 2 ? FormatAmount(row["T_Tien"], EZInstance.LCAmountDecimals) : null) + d.dv(-2038284382);
+                text += StringDecryptor.Get(-2038267716) + row["Ma_Dt"].ToString().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038267651) + row["Loai_Ck"].ToString().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038267671) + ((int)row["Posted_Type"] == 1 ? FormatAmount(row["T_Tien"], EZInstance.LCAmountDecimals) : null) + StringDecryptor.Get(-2038299456) + ((int)row["Posted_Type"] == 2 ? FormatAmount(row["T_Tien"], EZInstance.LCAmountDecimals) : null) + StringDecryptor.Get(-2038284382);
             }
-            text += d.dv(-2038267677);
-            text += d.dv(-2038267022);
+            text += StringDecryptor.Get(-2038267677);
+            text += StringDecryptor.Get(-2038267022);
             if ((int)pi_Posted == 1)
             {
-                text += d.dv(-2038267007);
-                text += d.dv(-2038267201);
+                text += StringDecryptor.Get(-2038267007);
+                text += StringDecryptor.Get(-2038267201);
             }
             else
             {
-                text += d.dv(-2038264436);
-                text += d.dv(-2038264644);
+                text += StringDecryptor.Get(-2038264436);
+                text += StringDecryptor.Get(-2038264644);
             }
-            text += d.dv(-2038263926);
-            text += d.dv(-2038263871);
-            text += d.dv(-2038264293);
-            text += d.dv(-2038264203);
-            text += d.dv(-2038264237);
-            text += d.dv(-2038264256);
-            text += d.dv(-2038264181);
-            text += d.dv(-2038264186);
-            text += d.dv(-2038264237);
-            text += d.dv(-2038264078);
-            text += d.dv(-2038264181);
-            text += d.dv(-2038265539);
-            text += d.dv(-2038265505);
-            text += d.dv(-2038264237);
-            text += d.dv(-2038265410);
-            text += d.dv(-2038264181);
-            text += d.dv(-2038265829);
-            text += d.dv(-2038265752);
-            text += d.dv(-2038265671);
-            text += d.dv(-2038265707);
-            text += d.dv(-2038265630);
-            text += d.dv(-2038265037);
-            text += d.dv(-2038265075);
-            text += d.dv(-2038264985);
+            text += StringDecryptor.Get(-2038263926);
+            text += StringDecryptor.Get(-2038263871);
+            text += StringDecryptor.Get(-2038264293);
+            text += StringDecryptor.Get(-2038264203);
+            text += StringDecryptor.Get(-2038264237);
+            text += StringDecryptor.Get(-2038264256);
+            text += StringDecryptor.Get(-2038264181);
+            text += StringDecryptor.Get(-2038264186);
+            text += StringDecryptor.Get(-2038264237);
+            text += StringDecryptor.Get(-2038264078);
+            text += StringDecryptor.Get(-2038264181);
+            text += StringDecryptor.Get(-2038265539);
+            text += StringDecryptor.Get(-2038265505);
+            text += StringDecryptor.Get(-2038264237);
+            text += StringDecryptor.Get(-2038265410);
+            text += StringDecryptor.Get(-2038264181);
+            text += StringDecryptor.Get(-2038265829);
+            text += StringDecryptor.Get(-2038265752);
+            text += StringDecryptor.Get(-2038265671);
+            text += StringDecryptor.Get(-2038265707);
+            text += StringDecryptor.Get(-2038265630);
+            text += StringDecryptor.Get(-2038265037);
+            text += StringDecryptor.Get(-2038265075);
+            text += StringDecryptor.Get(-2038264985);
             Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = shortDatePattern;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = numberDecimalSeparator;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = numberGroupSeparator;
@@ -199,69 +199,69 @@ namespace RALNOBEX.Invoices
             {
                 dataTable = ((!po_Table.Columns.Contains("Ma_Dt")) ? FillScreenTable(pb_Before, ps_DetailKey, ps_Ma_Dt, ps_Loai_Ck, po_Table, dataTable) : FillScreenTable(pb_Before, ps_DetailKey, po_Table, dataTable));
             }
-            text += d.dv(-2038265977);
-            text += d.dv(-2038265887);
-            text += d.dv(-2038265914);
-            text += d.dv(-2038266334);
-            text += d.dv(-2038266354);
-            text += d.dv(-2038266249);
-            text += d.dv(-2038266273);
-            text += d.dv(-2038266129);
-            text += d.dv(-2038267554);
-            text += d.dv(-2038267470);
-            text += d.dv(-2038267496);
-            text += d.dv(-2038267519);
-            text += d.dv(-2038267415);
-            text += d.dv(-2038267436);
-            text += d.dv(-2038267847);
-            text += d.dv(-2038264905);
+            text += StringDecryptor.Get(-2038265977);
+            text += StringDecryptor.Get(-2038265887);
+            text += StringDecryptor.Get(-2038265914);
+            text += StringDecryptor.Get(-2038266334);
+            text += StringDecryptor.Get(-2038266354);
+            text += StringDecryptor.Get(-2038266249);
+            text += StringDecryptor.Get(-2038266273);
+            text += StringDecryptor.Get(-2038266129);
+            text += StringDecryptor.Get(-2038267554);
+            text += StringDecryptor.Get(-2038267470);
+            text += StringDecryptor.Get(-2038267496);
+            text += StringDecryptor.Get(-2038267519);
+            text += StringDecryptor.Get(-2038267415);
+            text += StringDecryptor.Get(-2038267436);
+            text += StringDecryptor.Get(-2038267847);
+            text += StringDecryptor.Get(-2038264905);
             foreach (DataRow row in dataTable.Rows)
             {
                 if ((int)row["Posted_Type"] == 1)
                 {
-                    text += d.dv(-2038264893) + row["Ma_Dt"].ToString().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038267651) + row["Loai_Ck"].ToString().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038267671) + FormatAmount(row["T_Tien"], EZInstance.FCAmountDecimals) + d.dv(-2038265342);
+                    text += StringDecryptor.Get(-2038264893) + row["Ma_Dt"].ToString().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038267651) + row["Loai_Ck"].ToString().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038267671) + FormatAmount(row["T_Tien"], EZInstance.FCAmountDecimals) + StringDecryptor.Get(-2038265342);
                 }
                 else
                 {
-                    text += d.dv(-2038264893) + row["Ma_Dt"].ToString().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038267651) + row["Loai_Ck"].ToString().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038265219) + FormatAmount(row["T_Tien"], EZInstance.FCAmountDecimals) + d.dv(-2038284382);
+                    text += StringDecryptor.Get(-2038264893) + row["Ma_Dt"].ToString().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038267651) + row["Loai_Ck"].ToString().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038265219) + FormatAmount(row["T_Tien"], EZInstance.FCAmountDecimals) + StringDecryptor.Get(-2038284382);
                 }
             }
-            text += d.dv(-2038265238);
-            text += d.dv(-2038265095);
+            text += StringDecryptor.Get(-2038265238);
+            text += StringDecryptor.Get(-2038265095);
             if ((int)pi_Posted == 1)
             {
-                text += d.dv(-2038237840);
-                text += d.dv(-2038238162);
+                text += StringDecryptor.Get(-2038237840);
+                text += StringDecryptor.Get(-2038238162);
             }
             else
             {
-                text += d.dv(-2038237317);
-                text += d.dv(-2038237653);
+                text += StringDecryptor.Get(-2038237317);
+                text += StringDecryptor.Get(-2038237653);
             }
-            text += d.dv(-2038238855);
-            text += d.dv(-2038263871);
-            text += d.dv(-2038264293);
-            text += d.dv(-2038264203);
-            text += d.dv(-2038264237);
-            text += d.dv(-2038264256);
-            text += d.dv(-2038264181);
-            text += d.dv(-2038264186);
-            text += d.dv(-2038264237);
-            text += d.dv(-2038264078);
-            text += d.dv(-2038264181);
-            text += d.dv(-2038265539);
-            text += d.dv(-2038265505);
-            text += d.dv(-2038264237);
-            text += d.dv(-2038265410);
-            text += d.dv(-2038264181);
-            text += d.dv(-2038265829);
-            text += d.dv(-2038265752);
-            text += d.dv(-2038265671);
-            text += d.dv(-2038265707);
-            text += d.dv(-2038265630);
-            text += d.dv(-2038265037);
-            text += d.dv(-2038265075);
-            text += d.dv(-2038264985);
+            text += StringDecryptor.Get(-2038238855);
+            text += StringDecryptor.Get(-2038263871);
+            text += StringDecryptor.Get(-2038264293);
+            text += StringDecryptor.Get(-2038264203);
+            text += StringDecryptor.Get(-2038264237);
+            text += StringDecryptor.Get(-2038264256);
+            text += StringDecryptor.Get(-2038264181);
+            text += StringDecryptor.Get(-2038264186);
+            text += StringDecryptor.Get(-2038264237);
+            text += StringDecryptor.Get(-2038264078);
+            text += StringDecryptor.Get(-2038264181);
+            text += StringDecryptor.Get(-2038265539);
+            text += StringDecryptor.Get(-2038265505);
+            text += StringDecryptor.Get(-2038264237);
+            text += StringDecryptor.Get(-2038265410);
+            text += StringDecryptor.Get(-2038264181);
+            text += StringDecryptor.Get(-2038265829);
+            text += StringDecryptor.Get(-2038265752);
+            text += StringDecryptor.Get(-2038265671);
+            text += StringDecryptor.Get(-2038265707);
+            text += StringDecryptor.Get(-2038265630);
+            text += StringDecryptor.Get(-2038265037);
+            text += StringDecryptor.Get(-2038265075);
+            text += StringDecryptor.Get(-2038264985);
             Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = shortDatePattern;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = numberDecimalSeparator;
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = numberGroupSeparator;

@@ -200,14 +200,14 @@ namespace RALNOBEX.Invoices
             // Any UserType other than 0 gets every right without a lookup. Only type 0 is checked,
             // with one data access call per right, using codes 1 to 8 in the order of the
             // properties below.
-            AllowAddInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 1));
-            AllowEditInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 2));
-            AllowDeleteInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 3));
-            AllowViewInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 4));
-            AllowPostInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 5));
-            AllowLockInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 6));
-            AllowViewPrice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 7));
-            AllowEditPrice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796316291).ToString(), InvoiceCode, 8));
+            AllowAddInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 1));
+            AllowEditInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 2));
+            AllowDeleteInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 3));
+            AllowViewInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 4));
+            AllowPostInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 5));
+            AllowLockInvoice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 6));
+            AllowViewPrice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 7));
+            AllowEditPrice = (EZInstance.UserType != 0 ? true : NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796316291).ToString(), InvoiceCode, 8));
         }
 
         #region Start Invoice properties for email and sms
@@ -238,28 +238,28 @@ namespace RALNOBEX.Invoices
             // filled from the lookup below, and two decimal amounts.
             DataColumn col;
             DataTable dtbJournalEntry = new DataTable();
-            col = new DataColumn(StringResolver.gp(-1796315767).ToString(), typeof(Int32));
+            col = new DataColumn(StringDecryptor.Get(-1796315767).ToString(), typeof(Int32));
             dtbJournalEntry.Columns.Add(col);
-            col = new DataColumn(StringResolver.gp(-1796315715).ToString(), typeof(string));
+            col = new DataColumn(StringDecryptor.Get(-1796315715).ToString(), typeof(string));
             dtbJournalEntry.Columns.Add(col);
-            col = new DataColumn(StringResolver.gp(-1796316299).ToString(), typeof(string));
+            col = new DataColumn(StringDecryptor.Get(-1796316299).ToString(), typeof(string));
             dtbJournalEntry.Columns.Add(col);
-            col = new DataColumn(StringResolver.gp(-1796316314).ToString(), typeof(string));
+            col = new DataColumn(StringDecryptor.Get(-1796316314).ToString(), typeof(string));
             dtbJournalEntry.Columns.Add(col);
-            col = new DataColumn(StringResolver.gp(-1796316391).ToString(), typeof(decimal));
+            col = new DataColumn(StringDecryptor.Get(-1796316391).ToString(), typeof(decimal));
             dtbJournalEntry.Columns.Add(col);
-            col = new DataColumn(StringResolver.gp(-1796315293).ToString(), typeof(decimal));
+            col = new DataColumn(StringDecryptor.Get(-1796315293).ToString(), typeof(decimal));
             dtbJournalEntry.Columns.Add(col);
             // The composite key on entry type and account lets Rows.Find merge input rows. Each
             // pair can appear only once, so a second Add with the same pair would throw.
-            dtbJournalEntry.PrimaryKey = new DataColumn[2] { dtbJournalEntry.Columns[StringResolver.gp(-1796315767)], dtbJournalEntry.Columns[StringResolver.gp(-1796315715)] };
+            dtbJournalEntry.PrimaryKey = new DataColumn[2] { dtbJournalEntry.Columns[StringDecryptor.Get(-1796315767)], dtbJournalEntry.Columns[StringDecryptor.Get(-1796315715)] };
             // The first matching branch wins. An input that has the account column is always
             // grouped by type, even when outputPrice is true.
-            if (po_Table.Columns.Contains(StringResolver.gp(-1796315715)))
+            if (po_Table.Columns.Contains(StringDecryptor.Get(-1796315715)))
             {
                 dtbJournalEntry = SummarizeRowsByType(po_Table, dtbJournalEntry);
             }
-            else if (outputPrice || po_Table.Columns.Contains(StringResolver.gp(-1796316404)))
+            else if (outputPrice || po_Table.Columns.Contains(StringDecryptor.Get(-1796316404)))
             {
                 // ps_Loai_Ck is used only on this path.
                 dtbJournalEntry = BuildAccountTotals(po_Table, dtbJournalEntry, ps_Loai_Ck);
@@ -273,17 +273,17 @@ namespace RALNOBEX.Invoices
             {
                 // The lookup is done once per journal row, keyed by the account value as text, and
                 // only the first matching row is used.
-                DataRow rowAccountObjects = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298596), StringResolver.gp(-1796315715), rowJournalEntry[StringResolver.gp(-1796315715)].ToString(), (string)null);
+                DataRow rowAccountObjects = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298596), StringDecryptor.Get(-1796315715), rowJournalEntry[StringDecryptor.Get(-1796315715)].ToString(), (string)null);
                 if (rowAccountObjects != null)
                 {
                     // Both string columns are copied together from the same lookup row.
-                    rowJournalEntry[StringResolver.gp(-1796316299)] = rowAccountObjects[StringResolver.gp(-1796316299)];
-                    rowJournalEntry[StringResolver.gp(-1796316314)] = rowAccountObjects[StringResolver.gp(-1796316314)];
+                    rowJournalEntry[StringDecryptor.Get(-1796316299)] = rowAccountObjects[StringDecryptor.Get(-1796316299)];
+                    rowJournalEntry[StringDecryptor.Get(-1796316314)] = rowAccountObjects[StringDecryptor.Get(-1796316314)];
                 }
             }
             // Only DefaultView is sorted and Rows keeps insertion order, so callers must read
             // through DefaultView to see the sorted result.
-            dtbJournalEntry.DefaultView.Sort = StringResolver.gp(-1796316353);
+            dtbJournalEntry.DefaultView.Sort = StringDecryptor.Get(-1796316353);
             return dtbJournalEntry;
         }
         /// <summary>
@@ -302,23 +302,23 @@ namespace RALNOBEX.Invoices
                 {
                     // The comparison is done on strings, so any other value goes to type 2. That
                     // includes DBNull, whose ToString is empty.
-                    if (row[StringResolver.gp(-1796315767)].ToString() == StringResolver.gp(-1796284839))
+                    if (row[StringDecryptor.Get(-1796315767)].ToString() == StringDecryptor.Get(-1796284839))
                     {
                         // Example: three type 1 rows for the same account with amounts 100, 250
                         // and 50 give one journal row of type 1 with amount 400.
-                        rowJournalEntry = pdtbJournalEntry.Rows.Find(new Object[] { 1, row[StringResolver.gp(-1796315715)] });
+                        rowJournalEntry = pdtbJournalEntry.Rows.Find(new Object[] { 1, row[StringDecryptor.Get(-1796315715)] });
                         if ((rowJournalEntry == null))
                         {
                             rowJournalEntry = pdtbJournalEntry.NewRow();
-                            rowJournalEntry[StringResolver.gp(-1796315767)] = 1;
-                            rowJournalEntry[StringResolver.gp(-1796315715)] = row[StringResolver.gp(-1796315715)];
+                            rowJournalEntry[StringDecryptor.Get(-1796315767)] = 1;
+                            rowJournalEntry[StringDecryptor.Get(-1796315715)] = row[StringDecryptor.Get(-1796315715)];
                             // Starting at 0 lets the first addition work, since a DBNull cell
                             // cannot be cast to decimal.
-                            rowJournalEntry[StringResolver.gp(-1796316391)] = 0;
+                            rowJournalEntry[StringDecryptor.Get(-1796316391)] = 0;
                         }
                         // The source amount must be a non-null decimal, because the unboxing cast
                         // throws for DBNull or any other type.
-                        rowJournalEntry[StringResolver.gp(-1796316391)] = (decimal)rowJournalEntry[StringResolver.gp(-1796316391)] + (decimal)row[StringResolver.gp(-1796316391)];
+                        rowJournalEntry[StringDecryptor.Get(-1796316391)] = (decimal)rowJournalEntry[StringDecryptor.Get(-1796316391)] + (decimal)row[StringDecryptor.Get(-1796316391)];
                         // A new row is Detached until added. It is added in the same pass, so the
                         // next Find for this key already sees it.
                         if (rowJournalEntry.RowState == DataRowState.Detached) { pdtbJournalEntry.Rows.Add(rowJournalEntry); }
@@ -327,15 +327,15 @@ namespace RALNOBEX.Invoices
                     {
                         // The same grouping as above, with every row that is not type 1 gathered
                         // under entry type 2.
-                        rowJournalEntry = pdtbJournalEntry.Rows.Find(new Object[] { 2, row[StringResolver.gp(-1796315715)] });
+                        rowJournalEntry = pdtbJournalEntry.Rows.Find(new Object[] { 2, row[StringDecryptor.Get(-1796315715)] });
                         if ((rowJournalEntry == null))
                         {
                             rowJournalEntry = pdtbJournalEntry.NewRow();
-                            rowJournalEntry[StringResolver.gp(-1796315767)] = 2;
-                            rowJournalEntry[StringResolver.gp(-1796315715)] = row[StringResolver.gp(-1796315715)];
-                            rowJournalEntry[StringResolver.gp(-1796316391)] = 0;
+                            rowJournalEntry[StringDecryptor.Get(-1796315767)] = 2;
+                            rowJournalEntry[StringDecryptor.Get(-1796315715)] = row[StringDecryptor.Get(-1796315715)];
+                            rowJournalEntry[StringDecryptor.Get(-1796316391)] = 0;
                         }
-                        rowJournalEntry[StringResolver.gp(-1796316391)] = (decimal)rowJournalEntry[StringResolver.gp(-1796316391)] + (decimal)row[StringResolver.gp(-1796316391)];
+                        rowJournalEntry[StringDecryptor.Get(-1796316391)] = (decimal)rowJournalEntry[StringDecryptor.Get(-1796316391)] + (decimal)row[StringDecryptor.Get(-1796316391)];
                         if (rowJournalEntry.RowState == DataRowState.Detached)
                         {
                             pdtbJournalEntry.Rows.Add(rowJournalEntry);

@@ -21,34 +21,34 @@ namespace RALNOBEX.Invoices
                 // Reading values from a deleted row throws, so deleted and detached rows are
                 // skipped first. Equals compares boxed values, so a SourceKey of a different type
                 // than the column never matches.
-                if ((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached) && (!row[StringResolver.gp(-1796308187)].Equals(SourceKey)))
+                if ((row.RowState != DataRowState.Deleted) && (row.RowState != DataRowState.Detached) && (!row[StringDecryptor.Get(-1796308187)].Equals(SourceKey)))
                 {
                     DataRow _newRow1 = TargetDetailTable.NewRow();
-                    _newRow1[StringResolver.gp(-1796309127)] = row[StringResolver.gp(-1796309127)];
-                    _newRow1[StringResolver.gp(-1796333774)] = row[StringResolver.gp(-1796333774)];
-                    _newRow1[StringResolver.gp(-1796292487)] = row[StringResolver.gp(-1796292487)];
-                    _newRow1[StringResolver.gp(-1796292422)] = row[StringResolver.gp(-1796292422)];
-                    _newRow1[StringResolver.gp(-1796292436)] = row[StringResolver.gp(-1796292436)];
-                    _newRow1[StringResolver.gp(-1796339031)] = row[StringResolver.gp(-1796339031)];
-                    _newRow1[StringResolver.gp(-1796338853)] = row[StringResolver.gp(-1796338853)];
-                    _newRow1[StringResolver.gp(-1796338870)] = row[StringResolver.gp(-1796338870)];
+                    _newRow1[StringDecryptor.Get(-1796309127)] = row[StringDecryptor.Get(-1796309127)];
+                    _newRow1[StringDecryptor.Get(-1796333774)] = row[StringDecryptor.Get(-1796333774)];
+                    _newRow1[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                    _newRow1[StringDecryptor.Get(-1796292422)] = row[StringDecryptor.Get(-1796292422)];
+                    _newRow1[StringDecryptor.Get(-1796292436)] = row[StringDecryptor.Get(-1796292436)];
+                    _newRow1[StringDecryptor.Get(-1796339031)] = row[StringDecryptor.Get(-1796339031)];
+                    _newRow1[StringDecryptor.Get(-1796338853)] = row[StringDecryptor.Get(-1796338853)];
+                    _newRow1[StringDecryptor.Get(-1796338870)] = row[StringDecryptor.Get(-1796338870)];
                     // The cast needs the column to hold a boxed decimal; DBNull here throws
                     // InvalidCastException.
-                    _newRow1[StringResolver.gp(-1796292594)] = new decimal(-1) * (decimal)row[StringResolver.gp(-1796292594)];
+                    _newRow1[StringDecryptor.Get(-1796292594)] = new decimal(-1) * (decimal)row[StringDecryptor.Get(-1796292594)];
                     TargetDetailTable.Rows.Add(_newRow1);
                     // A null or empty TargetKey adds only the negated row.
                     if ((TargetKey != null) && (!string.IsNullOrEmpty(TargetKey.ToString())))
                     {
                         _newRow1 = TargetDetailTable.NewRow();
-                        _newRow1[StringResolver.gp(-1796309127)] = TargetKey;
-                        _newRow1[StringResolver.gp(-1796329963)] = row[StringResolver.gp(-1796329963)];
-                        _newRow1[StringResolver.gp(-1796292487)] = row[StringResolver.gp(-1796292487)];
-                        _newRow1[StringResolver.gp(-1796292422)] = row[StringResolver.gp(-1796292422)];
-                        _newRow1[StringResolver.gp(-1796292436)] = row[StringResolver.gp(-1796292436)];
-                        _newRow1[StringResolver.gp(-1796339031)] = row[StringResolver.gp(-1796339031)];
-                        _newRow1[StringResolver.gp(-1796338853)] = row[StringResolver.gp(-1796338853)];
-                        _newRow1[StringResolver.gp(-1796338870)] = row[StringResolver.gp(-1796338870)];
-                        _newRow1[StringResolver.gp(-1796292594)] = row[StringResolver.gp(-1796292594)];
+                        _newRow1[StringDecryptor.Get(-1796309127)] = TargetKey;
+                        _newRow1[StringDecryptor.Get(-1796329963)] = row[StringDecryptor.Get(-1796329963)];
+                        _newRow1[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                        _newRow1[StringDecryptor.Get(-1796292422)] = row[StringDecryptor.Get(-1796292422)];
+                        _newRow1[StringDecryptor.Get(-1796292436)] = row[StringDecryptor.Get(-1796292436)];
+                        _newRow1[StringDecryptor.Get(-1796339031)] = row[StringDecryptor.Get(-1796339031)];
+                        _newRow1[StringDecryptor.Get(-1796338853)] = row[StringDecryptor.Get(-1796338853)];
+                        _newRow1[StringDecryptor.Get(-1796338870)] = row[StringDecryptor.Get(-1796338870)];
+                        _newRow1[StringDecryptor.Get(-1796292594)] = row[StringDecryptor.Get(-1796292594)];
                         TargetDetailTable.Rows.Add(_newRow1);
                     }
                 }
@@ -75,32 +75,32 @@ namespace RALNOBEX.Invoices
                 {
                     // With pbSameTransaction set and pKey04 as DBNull, every row is skipped and
                     // the target comes back unchanged.
-                    if ((pbSameTransaction) && ((pKey04 == System.DBNull.Value) || (row[StringResolver.gp(-1796308187)].Equals(pKey04)))) continue;
+                    if ((pbSameTransaction) && ((pKey04 == System.DBNull.Value) || (row[StringDecryptor.Get(-1796308187)].Equals(pKey04)))) continue;
 
                     DataRow _newRow1 = TargetDetailTable.NewRow();
-                    _newRow1[StringResolver.gp(-1796309127)] = row[StringResolver.gp(-1796309127)];
-                    _newRow1[StringResolver.gp(-1796292487)] = row[StringResolver.gp(-1796292487)];
-                    _newRow1[StringResolver.gp(-1796333774)] = row[StringResolver.gp(-1796333774)];
-                    _newRow1[StringResolver.gp(-1796292422)] = row[StringResolver.gp(-1796292422)];
-                    _newRow1[StringResolver.gp(-1796292594)] = (pKeytype.ToString() == StringResolver.gp(-1796291065))
-                        ? (decimal)row[StringResolver.gp(-1796292594)]
-                        : new decimal(-1) * (decimal)row[StringResolver.gp(-1796292594)];
+                    _newRow1[StringDecryptor.Get(-1796309127)] = row[StringDecryptor.Get(-1796309127)];
+                    _newRow1[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                    _newRow1[StringDecryptor.Get(-1796333774)] = row[StringDecryptor.Get(-1796333774)];
+                    _newRow1[StringDecryptor.Get(-1796292422)] = row[StringDecryptor.Get(-1796292422)];
+                    _newRow1[StringDecryptor.Get(-1796292594)] = (pKeytype.ToString() == StringDecryptor.Get(-1796291065))
+                        ? (decimal)row[StringDecryptor.Get(-1796292594)]
+                        : new decimal(-1) * (decimal)row[StringDecryptor.Get(-1796292594)];
 
                     TargetDetailTable.Rows.Add(_newRow1);
 
                     // The extra row uses pKey10 and pKey13 as its keys and the unnegated amount.
                     // It is added only for this one type code and only when both keys are
                     // non-empty.
-                    if ((pKeytype.ToString() == StringResolver.gp(-1796289148)) && (pKey10 != null) &&
+                    if ((pKeytype.ToString() == StringDecryptor.Get(-1796289148)) && (pKey10 != null) &&
                         (!string.IsNullOrEmpty(pKey10.ToString())) && (pKey13 != null) &&
                         (!string.IsNullOrEmpty(pKey13.ToString())))
                     {
                         _newRow1 = TargetDetailTable.NewRow();
-                        _newRow1[StringResolver.gp(-1796309127)] = pKey10;
-                        _newRow1[StringResolver.gp(-1796333774)] = pKey13;
-                        _newRow1[StringResolver.gp(-1796292487)] = row[StringResolver.gp(-1796292487)];
-                        _newRow1[StringResolver.gp(-1796292422)] = row[StringResolver.gp(-1796292422)];
-                        _newRow1[StringResolver.gp(-1796292594)] = row[StringResolver.gp(-1796292594)];
+                        _newRow1[StringDecryptor.Get(-1796309127)] = pKey10;
+                        _newRow1[StringDecryptor.Get(-1796333774)] = pKey13;
+                        _newRow1[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                        _newRow1[StringDecryptor.Get(-1796292422)] = row[StringDecryptor.Get(-1796292422)];
+                        _newRow1[StringDecryptor.Get(-1796292594)] = row[StringDecryptor.Get(-1796292594)];
 
                         TargetDetailTable.Rows.Add(_newRow1);
                     }

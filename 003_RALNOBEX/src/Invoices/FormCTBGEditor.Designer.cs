@@ -187,14 +187,14 @@ namespace RALNOBEX.Invoices
             this.txtDien_GiaiEng.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtDien_GiaiEng.Location = new System.Drawing.Point(594, 298);
             this.txtDien_GiaiEng.MaxLength = 254;
-            this.txtDien_GiaiEng.Name = StringResolver.gp(-1796327915);
+            this.txtDien_GiaiEng.Name = StringDecryptor.Get(-1796327915);
             this.txtDien_GiaiEng.OldValue = null;
             this.txtDien_GiaiEng.Size = new System.Drawing.Size(400, 20);
             this.txtDien_GiaiEng.TabIndex = 14;
             this.txtDien_GiaiEng.TargetTranslatorTextBox = this.txtDien_Giai;
             this.txtDien_GiaiEng.TranslatorReversed = true;
             this.txtDien_GiaiEng.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
-            this.txtDien_GiaiEng.Value = resources.GetObject(StringResolver.gp(-1796327934));
+            this.txtDien_GiaiEng.Value = resources.GetObject(StringDecryptor.Get(-1796327934));
             // 
             // txtDien_Giai
             // 
@@ -202,13 +202,13 @@ namespace RALNOBEX.Invoices
             this.txtDien_Giai.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtDien_Giai.Location = new System.Drawing.Point(98, 298);
             this.txtDien_Giai.MaxLength = 254;
-            this.txtDien_Giai.Name = StringResolver.gp(-1796327891);
+            this.txtDien_Giai.Name = StringDecryptor.Get(-1796327891);
             this.txtDien_Giai.OldValue = null;
             this.txtDien_Giai.Size = new System.Drawing.Size(400, 20);
             this.txtDien_Giai.TabIndex = 13;
             this.txtDien_Giai.TargetTranslatorTextBox = this.txtDien_GiaiEng;
             this.txtDien_Giai.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
-            this.txtDien_Giai.Value = resources.GetObject(StringResolver.gp(-1796327720));
+            this.txtDien_Giai.Value = resources.GetObject(StringDecryptor.Get(-1796327720));
             // 
             // txtTK_i
             // 
@@ -220,12 +220,12 @@ namespace RALNOBEX.Invoices
             this.txtTK_i.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtTK_i.ForeColor = System.Drawing.Color.Blue;
             this.txtTK_i.Location = new System.Drawing.Point(222, 173);
-            this.txtTK_i.Name = StringResolver.gp(-1796327743);
+            this.txtTK_i.Name = StringDecryptor.Get(-1796327743);
             this.txtTK_i.OldValue = null;
             this.txtTK_i.Size = new System.Drawing.Size(771, 13);
             this.txtTK_i.TabIndex = 86;
             this.txtTK_i.TargetTranslatorTextBox = null;
-            this.txtTK_i.Value = resources.GetObject(StringResolver.gp(-1796327695));
+            this.txtTK_i.Value = resources.GetObject(StringDecryptor.Get(-1796327695));
             // 
             // txtMa_Bp_i
             // 
@@ -237,22 +237,22 @@ namespace RALNOBEX.Invoices
             this.txtMa_Bp_i.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Bp_i.ForeColor = System.Drawing.Color.Blue;
             this.txtMa_Bp_i.Location = new System.Drawing.Point(223, 141);
-            this.txtMa_Bp_i.Name = StringResolver.gp(-1796327781);
+            this.txtMa_Bp_i.Name = StringDecryptor.Get(-1796327781);
             this.txtMa_Bp_i.OldValue = null;
             this.txtMa_Bp_i.Size = new System.Drawing.Size(771, 13);
             this.txtMa_Bp_i.TabIndex = 87;
             this.txtMa_Bp_i.TargetTranslatorTextBox = null;
-            this.txtMa_Bp_i.Value = resources.GetObject(StringResolver.gp(-1796327797));
+            this.txtMa_Bp_i.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // lblDien_GiaiEng
             // 
             this.lblDien_GiaiEng.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDien_GiaiEng.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblDien_GiaiEng.Location = new System.Drawing.Point(508, 294);
-            this.lblDien_GiaiEng.Name = StringResolver.gp(-1796327755);
+            this.lblDien_GiaiEng.Name = StringDecryptor.Get(-1796327755);
             this.lblDien_GiaiEng.Size = new System.Drawing.Size(80, 28);
             this.lblDien_GiaiEng.TabIndex = 80;
-            this.lblDien_GiaiEng.Text = StringResolver.gp(-1796282120);
+            this.lblDien_GiaiEng.Text = StringDecryptor.Get(-1796282120);
             this.lblDien_GiaiEng.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDien_GiaiEng.TextStringID = 286;
             // 
@@ -260,10 +260,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblDien_Giai.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblDien_Giai.Location = new System.Drawing.Point(12, 294);
-            this.lblDien_Giai.Name = StringResolver.gp(-1796327774);
+            this.lblDien_Giai.Name = StringDecryptor.Get(-1796327774);
             this.lblDien_Giai.Size = new System.Drawing.Size(80, 28);
             this.lblDien_Giai.TabIndex = 81;
-            this.lblDien_Giai.Text = StringResolver.gp(-1796282311);
+            this.lblDien_Giai.Text = StringDecryptor.Get(-1796282311);
             this.lblDien_Giai.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDien_Giai.TextStringID = 285;
             // 
@@ -278,23 +278,23 @@ namespace RALNOBEX.Invoices
             this.cbo_TK_i.FoundIsValid = true;
             this.cbo_TK_i.Location = new System.Drawing.Point(98, 170);
             this.cbo_TK_i.MaxLength = 32;
-            this.cbo_TK_i.Name = StringResolver.gp(-1796327599);
+            this.cbo_TK_i.Name = StringDecryptor.Get(-1796327599);
             this.cbo_TK_i.OldValue = null;
             this.cbo_TK_i.Size = new System.Drawing.Size(118, 20);
             this.cbo_TK_i.TabIndex = 7;
-            this.cbo_TK_i.TableName = StringResolver.gp(-1796298565);
+            this.cbo_TK_i.TableName = StringDecryptor.Get(-1796298565);
             this.cbo_TK_i.TargetTranslatorTextBox = null;
             this.cbo_TK_i.TextDisplay = this.txtTK_i;
             this.cbo_TK_i.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.cbo_TK_i.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.cbo_TK_i.Value = resources.GetObject(StringResolver.gp(-1796327616));
+            this.cbo_TK_i.Value = resources.GetObject(StringDecryptor.Get(-1796327616));
             this.cbo_TK_i.Validated += new System.EventHandler(this.EZTextCode_ValueChanged);
             // 
             // lblTK_i
             // 
             this.lblTK_i.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblTK_i.Location = new System.Drawing.Point(12, 166);
-            this.lblTK_i.Name = StringResolver.gp(-1796327571);
+            this.lblTK_i.Name = StringDecryptor.Get(-1796327571);
             this.lblTK_i.Size = new System.Drawing.Size(80, 28);
             this.lblTK_i.TabIndex = 82;
             this.lblTK_i.Text = "Contract";
@@ -312,26 +312,26 @@ namespace RALNOBEX.Invoices
             this.cbo_Ma_Bp_i.FoundIsValid = true;
             this.cbo_Ma_Bp_i.Location = new System.Drawing.Point(99, 138);
             this.cbo_Ma_Bp_i.MaxLength = 32;
-            this.cbo_Ma_Bp_i.Name = StringResolver.gp(-1796327673);
+            this.cbo_Ma_Bp_i.Name = StringDecryptor.Get(-1796327673);
             this.cbo_Ma_Bp_i.OldValue = null;
             this.cbo_Ma_Bp_i.Size = new System.Drawing.Size(118, 20);
             this.cbo_Ma_Bp_i.TabIndex = 6;
-            this.cbo_Ma_Bp_i.TableName = StringResolver.gp(-1796298380);
+            this.cbo_Ma_Bp_i.TableName = StringDecryptor.Get(-1796298380);
             this.cbo_Ma_Bp_i.TargetTranslatorTextBox = null;
             this.cbo_Ma_Bp_i.TextDisplay = this.txtMa_Bp_i;
             this.cbo_Ma_Bp_i.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.cbo_Ma_Bp_i.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.cbo_Ma_Bp_i.Value = resources.GetObject(StringResolver.gp(-1796327626));
+            this.cbo_Ma_Bp_i.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             this.cbo_Ma_Bp_i.Validated += new System.EventHandler(this.EZInputCode_ValueChanged);
             // 
             // lblMa_Bp_i
             // 
             this.lblMa_Bp_i.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblMa_Bp_i.Location = new System.Drawing.Point(12, 134);
-            this.lblMa_Bp_i.Name = StringResolver.gp(-1796327645);
+            this.lblMa_Bp_i.Name = StringDecryptor.Get(-1796327645);
             this.lblMa_Bp_i.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Bp_i.TabIndex = 83;
-            this.lblMa_Bp_i.Text = StringResolver.gp(-1796327470);
+            this.lblMa_Bp_i.Text = StringDecryptor.Get(-1796327470);
             this.lblMa_Bp_i.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Bp_i.TextStringID = 323;
             // 
@@ -339,10 +339,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_Nx.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblMa_Nx.Location = new System.Drawing.Point(12, 102);
-            this.lblMa_Nx.Name = StringResolver.gp(-1796327425);
+            this.lblMa_Nx.Name = StringDecryptor.Get(-1796327425);
             this.lblMa_Nx.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Nx.TabIndex = 84;
-            this.lblMa_Nx.Text = StringResolver.gp(-1796327442);
+            this.lblMa_Nx.Text = StringDecryptor.Get(-1796327442);
             this.lblMa_Nx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Nx.TextStringID = 322;
             // 
@@ -351,22 +351,22 @@ namespace RALNOBEX.Invoices
             this.cbo_Ma_Nx.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.cbo_Ma_Nx.DisabledForeColor = System.Drawing.Color.Empty;
             this.cbo_Ma_Nx.EmptyIsValid = true;
-            this.cbo_Ma_Nx.FieldDisplay = StringResolver.gp(-1796331095);
+            this.cbo_Ma_Nx.FieldDisplay = StringDecryptor.Get(-1796331095);
             this.cbo_Ma_Nx.FieldName = "";
             this.cbo_Ma_Nx.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.cbo_Ma_Nx.FoundIsValid = true;
             this.cbo_Ma_Nx.Location = new System.Drawing.Point(98, 106);
             this.cbo_Ma_Nx.MaxLength = 32;
-            this.cbo_Ma_Nx.Name = StringResolver.gp(-1796327522);
+            this.cbo_Ma_Nx.Name = StringDecryptor.Get(-1796327522);
             this.cbo_Ma_Nx.OldValue = null;
             this.cbo_Ma_Nx.Size = new System.Drawing.Size(118, 20);
             this.cbo_Ma_Nx.TabIndex = 5;
-            this.cbo_Ma_Nx.TableName = StringResolver.gp(-1796298298);
+            this.cbo_Ma_Nx.TableName = StringDecryptor.Get(-1796298298);
             this.cbo_Ma_Nx.TargetTranslatorTextBox = null;
             this.cbo_Ma_Nx.TextDisplay = this.txtTen_Nx;
             this.cbo_Ma_Nx.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.cbo_Ma_Nx.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.cbo_Ma_Nx.Value = resources.GetObject(StringResolver.gp(-1796327535));
+            this.cbo_Ma_Nx.Value = resources.GetObject(StringDecryptor.Get(-1796327535));
             // 
             // txtTen_Nx
             // 
@@ -378,19 +378,19 @@ namespace RALNOBEX.Invoices
             this.txtTen_Nx.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtTen_Nx.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Nx.Location = new System.Drawing.Point(222, 109);
-            this.txtTen_Nx.Name = StringResolver.gp(-1796327494);
+            this.txtTen_Nx.Name = StringDecryptor.Get(-1796327494);
             this.txtTen_Nx.OldValue = null;
             this.txtTen_Nx.Size = new System.Drawing.Size(771, 13);
             this.txtTen_Nx.TabIndex = 85;
             this.txtTen_Nx.TargetTranslatorTextBox = null;
-            this.txtTen_Nx.Value = resources.GetObject(StringResolver.gp(-1796327510));
+            this.txtTen_Nx.Value = resources.GetObject(StringDecryptor.Get(-1796327510));
             // 
             // lblNote
             // 
             this.lblNote.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblNote.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblNote.Location = new System.Drawing.Point(12, 569);
-            this.lblNote.Name = StringResolver.gp(-1796328364);
+            this.lblNote.Name = StringDecryptor.Get(-1796328364);
             this.lblNote.Size = new System.Drawing.Size(80, 28);
             this.lblNote.TabIndex = 81;
             this.lblNote.Text = "Description";
@@ -404,29 +404,29 @@ namespace RALNOBEX.Invoices
             this.txtNote.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtNote.Location = new System.Drawing.Point(99, 573);
             this.txtNote.MaxLength = 254;
-            this.txtNote.Name = StringResolver.gp(-1796328379);
+            this.txtNote.Name = StringDecryptor.Get(-1796328379);
             this.txtNote.OldValue = null;
             this.txtNote.Size = new System.Drawing.Size(895, 20);
             this.txtNote.TabIndex = 16;
             this.txtNote.TargetTranslatorTextBox = null;
             this.txtNote.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceDescription;
-            this.txtNote.Value = resources.GetObject(StringResolver.gp(-1796328334));
+            this.txtNote.Value = resources.GetObject(StringDecryptor.Get(-1796328334));
             // 
             // txtMa_TTe
             // 
             this.txtMa_TTe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMa_TTe.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_TTe.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.txtMa_TTe.InputMask = StringResolver.gp(-1796328419);
+            this.txtMa_TTe.InputMask = StringDecryptor.Get(-1796328419);
             this.txtMa_TTe.Location = new System.Drawing.Point(909, 74);
-            this.txtMa_TTe.Name = StringResolver.gp(-1796328433);
+            this.txtMa_TTe.Name = StringDecryptor.Get(-1796328433);
             this.txtMa_TTe.OldValue = null;
             this.txtMa_TTe.Size = new System.Drawing.Size(28, 20);
             this.txtMa_TTe.TabIndex = 3;
             this.txtMa_TTe.TargetTranslatorTextBox = null;
-            this.txtMa_TTe.Text = StringResolver.gp(-1796328385);
+            this.txtMa_TTe.Text = StringDecryptor.Get(-1796328385);
             this.txtMa_TTe.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtMa_TTe.Value = StringResolver.gp(-1796328385);
+            this.txtMa_TTe.Value = StringDecryptor.Get(-1796328385);
             this.txtMa_TTe.Validated += new System.EventHandler(this.txtMa_TTe_ValueChanged);
             // 
             // cnum_Ty_Gia
@@ -437,7 +437,7 @@ namespace RALNOBEX.Invoices
             this.cnum_Ty_Gia.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.cnum_Ty_Gia.ForeColor = System.Drawing.Color.Black;
             this.cnum_Ty_Gia.Location = new System.Drawing.Point(936, 74);
-            this.cnum_Ty_Gia.Name = StringResolver.gp(-1796328395);
+            this.cnum_Ty_Gia.Name = StringDecryptor.Get(-1796328395);
             this.cnum_Ty_Gia.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -448,7 +448,7 @@ namespace RALNOBEX.Invoices
             this.cnum_Ty_Gia.TabIndex = 4;
             this.cnum_Ty_Gia.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.cnum_Ty_Gia.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ExchangeRate;
-            this.cnum_Ty_Gia.Value = resources.GetObject(StringResolver.gp(-1796328411));
+            this.cnum_Ty_Gia.Value = resources.GetObject(StringDecryptor.Get(-1796328411));
             this.cnum_Ty_Gia.Validated += new System.EventHandler(this.cnum_Ty_Gia_ValueChanged);
             // 
             // txtMa_Ngv_G
@@ -457,26 +457,26 @@ namespace RALNOBEX.Invoices
             this.txtMa_Ngv_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Ngv_G.Location = new System.Drawing.Point(594, 234);
             this.txtMa_Ngv_G.MaxLength = 128;
-            this.txtMa_Ngv_G.Name = StringResolver.gp(-1796279778);
+            this.txtMa_Ngv_G.Name = StringDecryptor.Get(-1796279778);
             this.txtMa_Ngv_G.OldValue = null;
             this.txtMa_Ngv_G.Size = new System.Drawing.Size(400, 20);
             this.txtMa_Ngv_G.TabIndex = 10;
             this.txtMa_Ngv_G.TargetTranslatorTextBox = null;
             this.txtMa_Ngv_G.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemDescription;
-            this.txtMa_Ngv_G.Value = resources.GetObject(StringResolver.gp(-1796279793));
+            this.txtMa_Ngv_G.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
             // 
             // txtMa_Nx_G
             // 
             this.txtMa_Nx_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Nx_G.Location = new System.Drawing.Point(99, 234);
             this.txtMa_Nx_G.MaxLength = 128;
-            this.txtMa_Nx_G.Name = StringResolver.gp(-1796278851);
+            this.txtMa_Nx_G.Name = StringDecryptor.Get(-1796278851);
             this.txtMa_Nx_G.OldValue = null;
             this.txtMa_Nx_G.Size = new System.Drawing.Size(400, 20);
             this.txtMa_Nx_G.TabIndex = 9;
             this.txtMa_Nx_G.TargetTranslatorTextBox = null;
             this.txtMa_Nx_G.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemDescription;
-            this.txtMa_Nx_G.Value = resources.GetObject(StringResolver.gp(-1796278867));
+            this.txtMa_Nx_G.Value = resources.GetObject(StringDecryptor.Get(-1796278867));
             // 
             // txtTen_Kh
             // 
@@ -488,22 +488,22 @@ namespace RALNOBEX.Invoices
             this.txtTen_Kh.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtTen_Kh.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Kh.Location = new System.Drawing.Point(223, 205);
-            this.txtTen_Kh.Name = StringResolver.gp(-1796279499);
+            this.txtTen_Kh.Name = StringDecryptor.Get(-1796279499);
             this.txtTen_Kh.OldValue = null;
             this.txtTen_Kh.Size = new System.Drawing.Size(771, 13);
             this.txtTen_Kh.TabIndex = 97;
             this.txtTen_Kh.TargetTranslatorTextBox = null;
-            this.txtTen_Kh.Value = resources.GetObject(StringResolver.gp(-1796279515));
+            this.txtTen_Kh.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
             // 
             // lblMa_TTe
             // 
             this.lblMa_TTe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMa_TTe.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblMa_TTe.Location = new System.Drawing.Point(843, 70);
-            this.lblMa_TTe.Name = StringResolver.gp(-1796328241);
+            this.lblMa_TTe.Name = StringDecryptor.Get(-1796328241);
             this.lblMa_TTe.Size = new System.Drawing.Size(60, 28);
             this.lblMa_TTe.TabIndex = 93;
-            this.lblMa_TTe.Text = StringResolver.gp(-1796328193);
+            this.lblMa_TTe.Text = StringDecryptor.Get(-1796328193);
             this.lblMa_TTe.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbo_Ma_Kh
@@ -511,22 +511,22 @@ namespace RALNOBEX.Invoices
             this.cbo_Ma_Kh.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.cbo_Ma_Kh.DisabledForeColor = System.Drawing.Color.Empty;
             this.cbo_Ma_Kh.EmptyIsValid = true;
-            this.cbo_Ma_Kh.FieldDisplay = StringResolver.gp(-1796308065);
+            this.cbo_Ma_Kh.FieldDisplay = StringDecryptor.Get(-1796308065);
             this.cbo_Ma_Kh.FieldName = "";
             this.cbo_Ma_Kh.FirstFilter = "Select code, name";
             this.cbo_Ma_Kh.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.cbo_Ma_Kh.Location = new System.Drawing.Point(99, 202);
             this.cbo_Ma_Kh.MaxLength = 32;
-            this.cbo_Ma_Kh.Name = StringResolver.gp(-1796328300);
+            this.cbo_Ma_Kh.Name = StringDecryptor.Get(-1796328300);
             this.cbo_Ma_Kh.OldValue = null;
             this.cbo_Ma_Kh.Size = new System.Drawing.Size(118, 20);
             this.cbo_Ma_Kh.TabIndex = 8;
-            this.cbo_Ma_Kh.TableName = StringResolver.gp(-1796308008);
+            this.cbo_Ma_Kh.TableName = StringDecryptor.Get(-1796308008);
             this.cbo_Ma_Kh.TargetTranslatorTextBox = null;
             this.cbo_Ma_Kh.TextDisplay = this.txtTen_Kh;
             this.cbo_Ma_Kh.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.cbo_Ma_Kh.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.cbo_Ma_Kh.Value = resources.GetObject(StringResolver.gp(-1796328313));
+            this.cbo_Ma_Kh.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             this.cbo_Ma_Kh.Validated += new System.EventHandler(this.EZSearchCode_ValueChanged);
             // 
             // lblMa_Ngv_G
@@ -534,10 +534,10 @@ namespace RALNOBEX.Invoices
             this.lblMa_Ngv_G.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMa_Ngv_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblMa_Ngv_G.Location = new System.Drawing.Point(508, 230);
-            this.lblMa_Ngv_G.Name = StringResolver.gp(-1796279754);
+            this.lblMa_Ngv_G.Name = StringDecryptor.Get(-1796279754);
             this.lblMa_Ngv_G.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Ngv_G.TabIndex = 95;
-            this.lblMa_Ngv_G.Text = StringResolver.gp(-1796279769);
+            this.lblMa_Ngv_G.Text = StringDecryptor.Get(-1796279769);
             this.lblMa_Ngv_G.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblMa_Ngv_G.TextStringID = 327;
             // 
@@ -545,10 +545,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_Nx_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblMa_Nx_G.Location = new System.Drawing.Point(12, 230);
-            this.lblMa_Nx_G.Name = StringResolver.gp(-1796279721);
+            this.lblMa_Nx_G.Name = StringDecryptor.Get(-1796279721);
             this.lblMa_Nx_G.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Nx_G.TabIndex = 96;
-            this.lblMa_Nx_G.Text = StringResolver.gp(-1796328272);
+            this.lblMa_Nx_G.Text = StringDecryptor.Get(-1796328272);
             this.lblMa_Nx_G.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Nx_G.TextStringID = 326;
             // 
@@ -556,10 +556,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_Kh.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblMa_Kh.Location = new System.Drawing.Point(12, 198);
-            this.lblMa_Kh.Name = StringResolver.gp(-1796328283);
+            this.lblMa_Kh.Name = StringDecryptor.Get(-1796328283);
             this.lblMa_Kh.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Kh.TabIndex = 94;
-            this.lblMa_Kh.Text = StringResolver.gp(-1796328108);
+            this.lblMa_Kh.Text = StringDecryptor.Get(-1796328108);
             this.lblMa_Kh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Kh.TextStringID = 325;
             // 
@@ -567,10 +567,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblTen_Kh_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblTen_Kh_G.Location = new System.Drawing.Point(12, 262);
-            this.lblTen_Kh_G.Name = StringResolver.gp(-1796328067);
+            this.lblTen_Kh_G.Name = StringDecryptor.Get(-1796328067);
             this.lblTen_Kh_G.Size = new System.Drawing.Size(80, 28);
             this.lblTen_Kh_G.TabIndex = 96;
-            this.lblTen_Kh_G.Text = StringResolver.gp(-1796300338);
+            this.lblTen_Kh_G.Text = StringDecryptor.Get(-1796300338);
             this.lblTen_Kh_G.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTen_Kh_G.TextStringID = 328;
             // 
@@ -579,10 +579,10 @@ namespace RALNOBEX.Invoices
             this.lblTen_Ngv_G.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTen_Ngv_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblTen_Ngv_G.Location = new System.Drawing.Point(508, 262);
-            this.lblTen_Ngv_G.Name = StringResolver.gp(-1796328083);
+            this.lblTen_Ngv_G.Name = StringDecryptor.Get(-1796328083);
             this.lblTen_Ngv_G.Size = new System.Drawing.Size(80, 28);
             this.lblTen_Ngv_G.TabIndex = 95;
-            this.lblTen_Ngv_G.Text = StringResolver.gp(-1796286952);
+            this.lblTen_Ngv_G.Text = StringDecryptor.Get(-1796286952);
             this.lblTen_Ngv_G.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTen_Ngv_G.TextStringID = 329;
             // 
@@ -591,13 +591,13 @@ namespace RALNOBEX.Invoices
             this.txtTen_Kh_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtTen_Kh_G.Location = new System.Drawing.Point(99, 266);
             this.txtTen_Kh_G.MaxLength = 128;
-            this.txtTen_Kh_G.Name = StringResolver.gp(-1796328164);
+            this.txtTen_Kh_G.Name = StringDecryptor.Get(-1796328164);
             this.txtTen_Kh_G.OldValue = null;
             this.txtTen_Kh_G.Size = new System.Drawing.Size(400, 20);
             this.txtTen_Kh_G.TabIndex = 11;
             this.txtTen_Kh_G.TargetTranslatorTextBox = null;
             this.txtTen_Kh_G.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemDescription;
-            this.txtTen_Kh_G.Value = resources.GetObject(StringResolver.gp(-1796328180));
+            this.txtTen_Kh_G.Value = resources.GetObject(StringDecryptor.Get(-1796328180));
             // 
             // txtTen_Ngv_G
             // 
@@ -605,13 +605,13 @@ namespace RALNOBEX.Invoices
             this.txtTen_Ngv_G.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtTen_Ngv_G.Location = new System.Drawing.Point(594, 266);
             this.txtTen_Ngv_G.MaxLength = 128;
-            this.txtTen_Ngv_G.Name = StringResolver.gp(-1796328138);
+            this.txtTen_Ngv_G.Name = StringDecryptor.Get(-1796328138);
             this.txtTen_Ngv_G.OldValue = null;
             this.txtTen_Ngv_G.Size = new System.Drawing.Size(400, 20);
             this.txtTen_Ngv_G.TabIndex = 12;
             this.txtTen_Ngv_G.TargetTranslatorTextBox = null;
             this.txtTen_Ngv_G.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemDescription;
-            this.txtTen_Ngv_G.Value = resources.GetObject(StringResolver.gp(-1796328151));
+            this.txtTen_Ngv_G.Value = resources.GetObject(StringDecryptor.Get(-1796328151));
             // 
             // txtNgay_HL1
             // 
@@ -619,22 +619,22 @@ namespace RALNOBEX.Invoices
             this.txtNgay_HL1.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtNgay_HL1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_HL1.Location = new System.Drawing.Point(98, 605);
-            this.txtNgay_HL1.Mask = StringResolver.gp(-1796285778);
-            this.txtNgay_HL1.Name = StringResolver.gp(-1796327982);
+            this.txtNgay_HL1.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_HL1.Name = StringDecryptor.Get(-1796327982);
             this.txtNgay_HL1.OldValue = null;
             this.txtNgay_HL1.Size = new System.Drawing.Size(79, 20);
             this.txtNgay_HL1.TabIndex = 17;
-            this.txtNgay_HL1.Value = resources.GetObject(StringResolver.gp(-1796328000));
+            this.txtNgay_HL1.Value = resources.GetObject(StringDecryptor.Get(-1796328000));
             // 
             // lblNgay_HL1
             // 
             this.lblNgay_HL1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblNgay_HL1.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblNgay_HL1.Location = new System.Drawing.Point(12, 601);
-            this.lblNgay_HL1.Name = StringResolver.gp(-1796327960);
+            this.lblNgay_HL1.Name = StringDecryptor.Get(-1796327960);
             this.lblNgay_HL1.Size = new System.Drawing.Size(80, 28);
             this.lblNgay_HL1.TabIndex = 99;
-            this.lblNgay_HL1.Text = StringResolver.gp(-1796328042);
+            this.lblNgay_HL1.Text = StringDecryptor.Get(-1796328042);
             this.lblNgay_HL1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNgay_HL1.TextStringID = 331;
             // 
@@ -643,10 +643,10 @@ namespace RALNOBEX.Invoices
             this.lblNgay_HL2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblNgay_HL2.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblNgay_HL2.Location = new System.Drawing.Point(187, 601);
-            this.lblNgay_HL2.Name = StringResolver.gp(-1796328011);
+            this.lblNgay_HL2.Name = StringDecryptor.Get(-1796328011);
             this.lblNgay_HL2.Size = new System.Drawing.Size(85, 28);
             this.lblNgay_HL2.TabIndex = 99;
-            this.lblNgay_HL2.Text = StringResolver.gp(-1796281811);
+            this.lblNgay_HL2.Text = StringDecryptor.Get(-1796281811);
             this.lblNgay_HL2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblNgay_HL2.TextStringID = 272;
             // 
@@ -656,12 +656,12 @@ namespace RALNOBEX.Invoices
             this.txtNgay_HL2.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtNgay_HL2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_HL2.Location = new System.Drawing.Point(278, 605);
-            this.txtNgay_HL2.Mask = StringResolver.gp(-1796285778);
-            this.txtNgay_HL2.Name = StringResolver.gp(-1796328029);
+            this.txtNgay_HL2.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_HL2.Name = StringDecryptor.Get(-1796328029);
             this.txtNgay_HL2.OldValue = null;
             this.txtNgay_HL2.Size = new System.Drawing.Size(79, 20);
             this.txtNgay_HL2.TabIndex = 18;
-            this.txtNgay_HL2.Value = resources.GetObject(StringResolver.gp(-1796328879));
+            this.txtNgay_HL2.Value = resources.GetObject(StringDecryptor.Get(-1796328879));
             // 
             // cgrdDetail
             // 
@@ -688,7 +688,7 @@ namespace RALNOBEX.Invoices
             this.cgrdDetail.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.cgrdDetail.IsParentBrowser = false;
             this.cgrdDetail.Location = new System.Drawing.Point(0, 325);
-            this.cgrdDetail.Name = StringResolver.gp(-1796281883);
+            this.cgrdDetail.Name = StringDecryptor.Get(-1796281883);
             this.cgrdDetail.Size = new System.Drawing.Size(1006, 241);
             this.cgrdDetail.TabIndex = 15;
             this.cgrdDetail.CellRightLeaved += new System.EventHandler(this.GridViewCell_Right_Leaved);
@@ -704,7 +704,7 @@ namespace RALNOBEX.Invoices
             this.col_Ma_Vt.EmptyIsValid = true;
             this.col_Ma_Vt.FirstFilter = "Select code, name";
             this.col_Ma_Vt.HeaderText = "Ma_VT";
-            this.col_Ma_Vt.Name = StringResolver.gp(-1796281963);
+            this.col_Ma_Vt.Name = StringDecryptor.Get(-1796281963);
             this.col_Ma_Vt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.col_Ma_Vt.SourceFields = "Ten_Vt";
             this.col_Ma_Vt.TableName = "Dm_Vat_Tu";
@@ -712,9 +712,9 @@ namespace RALNOBEX.Invoices
             // 
             // col_Ten_Vt
             // 
-            this.col_Ten_Vt.DataPropertyName = StringResolver.gp(-1796292499);
-            this.col_Ten_Vt.HeaderText = StringResolver.gp(-1796328905);
-            this.col_Ten_Vt.Name = StringResolver.gp(-1796281977);
+            this.col_Ten_Vt.DataPropertyName = StringDecryptor.Get(-1796292499);
+            this.col_Ten_Vt.HeaderText = StringDecryptor.Get(-1796328905);
+            this.col_Ten_Vt.Name = StringDecryptor.Get(-1796281977);
             this.col_Ten_Vt.ReadOnly = true;
             this.col_Ten_Vt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.col_Ten_Vt.Width = 186;
@@ -725,8 +725,8 @@ namespace RALNOBEX.Invoices
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.col_Ma_Dvt.DefaultCellStyle = dataGridViewCellStyle2;
             this.col_Ma_Dvt.DisabledForeColor = System.Drawing.Color.Blue;
-            this.col_Ma_Dvt.HeaderText = StringResolver.gp(-1796328742);
-            this.col_Ma_Dvt.Name = StringResolver.gp(-1796281930);
+            this.col_Ma_Dvt.HeaderText = StringDecryptor.Get(-1796328742);
+            this.col_Ma_Dvt.Name = StringDecryptor.Get(-1796281930);
             this.col_Ma_Dvt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.col_Ma_Dvt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
             this.col_Ma_Dvt.Width = 38;
@@ -739,11 +739,11 @@ namespace RALNOBEX.Invoices
             this.col_Ma_Bp_i.DestinationFields = "Ma_Bp_G";
             this.col_Ma_Bp_i.DisabledForeColor = System.Drawing.Color.Blue;
             this.col_Ma_Bp_i.EmptyIsValid = true;
-            this.col_Ma_Bp_i.HeaderText = StringResolver.gp(-1796327470);
-            this.col_Ma_Bp_i.Name = StringResolver.gp(-1796281943);
+            this.col_Ma_Bp_i.HeaderText = StringDecryptor.Get(-1796327470);
+            this.col_Ma_Bp_i.Name = StringDecryptor.Get(-1796281943);
             this.col_Ma_Bp_i.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.col_Ma_Bp_i.SourceFields = "Ma_Bp_G";
-            this.col_Ma_Bp_i.TableName = StringResolver.gp(-1796298380);
+            this.col_Ma_Bp_i.TableName = StringDecryptor.Get(-1796298380);
             this.col_Ma_Bp_i.Width = 71;
             // 
             // col_TK_i
@@ -755,17 +755,17 @@ namespace RALNOBEX.Invoices
             this.col_TK_i.DisabledForeColor = System.Drawing.Color.Blue;
             this.col_TK_i.EmptyIsValid = true;
             this.col_TK_i.HeaderText = "Contract";
-            this.col_TK_i.Name = StringResolver.gp(-1796278672);
+            this.col_TK_i.Name = StringDecryptor.Get(-1796278672);
             this.col_TK_i.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.col_TK_i.SourceFields = "TK_G";
-            this.col_TK_i.TableName = StringResolver.gp(-1796298565);
+            this.col_TK_i.TableName = StringDecryptor.Get(-1796298565);
             this.col_TK_i.Width = 71;
             // 
             // col_Dien_Giai
             // 
-            this.col_Dien_Giai.DataPropertyName = StringResolver.gp(-1796296194);
+            this.col_Dien_Giai.DataPropertyName = StringDecryptor.Get(-1796296194);
             this.col_Dien_Giai.HeaderText = "Description";
-            this.col_Dien_Giai.Name = StringResolver.gp(-1796278726);
+            this.col_Dien_Giai.Name = StringDecryptor.Get(-1796278726);
             this.col_Dien_Giai.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.col_Dien_Giai.Width = 171;
             // 
@@ -775,7 +775,7 @@ namespace RALNOBEX.Invoices
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cnum_SL.DefaultCellStyle = dataGridViewCellStyle5;
             this.cnum_SL.HeaderText = "Qty";
-            this.cnum_SL.Name = StringResolver.gp(-1796278532);
+            this.cnum_SL.Name = StringDecryptor.Get(-1796278532);
             this.cnum_SL.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.cnum_SL.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.Quantity;
             this.cnum_SL.Width = 75;
@@ -787,7 +787,7 @@ namespace RALNOBEX.Invoices
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cnum_Gia_Nt2.DefaultCellStyle = dataGridViewCellStyle6;
             this.cnum_Gia_Nt2.HeaderText = "P.U Dev";
-            this.cnum_Gia_Nt2.Name = StringResolver.gp(-1796328733);
+            this.cnum_Gia_Nt2.Name = StringDecryptor.Get(-1796328733);
             this.cnum_Gia_Nt2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.cnum_Gia_Nt2.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignPrice;
             this.cnum_Gia_Nt2.Width = 84;
@@ -799,7 +799,7 @@ namespace RALNOBEX.Invoices
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cnum_Tien_NT2.DefaultCellStyle = dataGridViewCellStyle7;
             this.cnum_Tien_NT2.HeaderText = "Total";
-            this.cnum_Tien_NT2.Name = StringResolver.gp(-1796328775);
+            this.cnum_Tien_NT2.Name = StringDecryptor.Get(-1796328775);
             this.cnum_Tien_NT2.ReadOnly = true;
             this.cnum_Tien_NT2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.cnum_Tien_NT2.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
@@ -812,7 +812,7 @@ namespace RALNOBEX.Invoices
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.cnum_Tien2.DefaultCellStyle = dataGridViewCellStyle8;
             this.cnum_Tien2.HeaderText = "Total-Exch";
-            this.cnum_Tien2.Name = StringResolver.gp(-1796328614);
+            this.cnum_Tien2.Name = StringDecryptor.Get(-1796328614);
             this.cnum_Tien2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.cnum_Tien2.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
             this.cnum_Tien2.Width = 98;
@@ -820,13 +820,13 @@ namespace RALNOBEX.Invoices
             // 
             // clbl_DVT
             // 
-            this.clbl_DVT.DataPropertyName = StringResolver.gp(-1796331235);
+            this.clbl_DVT.DataPropertyName = StringDecryptor.Get(-1796331235);
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.clbl_DVT.DefaultCellStyle = dataGridViewCellStyle9;
             this.clbl_DVT.DisabledForeColor = System.Drawing.Color.Blue;
             this.clbl_DVT.HeaderText = "Nvn.Cap";
             this.clbl_DVT.InputMask = "z";
-            this.clbl_DVT.Name = StringResolver.gp(-1796328583);
+            this.clbl_DVT.Name = StringDecryptor.Get(-1796328583);
             this.clbl_DVT.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.clbl_DVT.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.clbl_DVT.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
@@ -840,7 +840,7 @@ namespace RALNOBEX.Invoices
             this.cnum_t_Tien_NT2.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.cnum_t_Tien_NT2.ForeColor = System.Drawing.Color.Black;
             this.cnum_t_Tien_NT2.Location = new System.Drawing.Point(885, 605);
-            this.cnum_t_Tien_NT2.Name = StringResolver.gp(-1796328600);
+            this.cnum_t_Tien_NT2.Name = StringDecryptor.Get(-1796328600);
             this.cnum_t_Tien_NT2.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -853,14 +853,14 @@ namespace RALNOBEX.Invoices
             this.cnum_t_Tien_NT2.TabStop = false;
             this.cnum_t_Tien_NT2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.cnum_t_Tien_NT2.UserTextNumericFormat = RALNOBEX.EZInstance.TextNumericFormat.ForeignAmount;
-            this.cnum_t_Tien_NT2.Value = resources.GetObject(StringResolver.gp(-1796328682));
+            this.cnum_t_Tien_NT2.Value = resources.GetObject(StringDecryptor.Get(-1796328682));
             // 
             // lblT_Tien
             // 
             this.lblT_Tien.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblT_Tien.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.lblT_Tien.Location = new System.Drawing.Point(800, 602);
-            this.lblT_Tien.Name = StringResolver.gp(-1796328642);
+            this.lblT_Tien.Name = StringDecryptor.Get(-1796328642);
             this.lblT_Tien.Size = new System.Drawing.Size(80, 28);
             this.lblT_Tien.TabIndex = 101;
             this.lblT_Tien.Text = "TOTAL";

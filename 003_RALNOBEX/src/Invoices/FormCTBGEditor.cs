@@ -191,7 +191,7 @@ namespace RALNOBEX.Invoices
             orowNewRow["Tien"] = (decimal)0;
             orowNewRow["Tien_NT2_G"] = (decimal)0;
             orowNewRow["Tien_G"] = (decimal)0;
-            orowNewRow[StringResolver.gp(-1796331235)] = StringResolver.gp(-1796289685);
+            orowNewRow[StringDecryptor.Get(-1796331235)] = StringDecryptor.Get(-1796289685);
             LocalDetailTable.Rows.Add(orowNewRow);
 
             // Focus to new row
@@ -376,7 +376,7 @@ namespace RALNOBEX.Invoices
             }
             else if (orowItem["Ma_Dvt"].Equals(orowItemData["Ma_Dvt2"]))
             {
-                orowItem["He_So1"] = orowItemData[StringResolver.gp(-1796331068)];
+                orowItem["He_So1"] = orowItemData[StringDecryptor.Get(-1796331068)];
             }
             else if (orowItem["Ma_Dvt"].Equals(orowItemData["Ma_Dvt3"]))
             {
@@ -605,7 +605,7 @@ namespace RALNOBEX.Invoices
             LocalDetailTable.Rows[0]["Tien"] = (decimal)0;
             LocalDetailTable.Rows[0]["Tien_NT2_G"] = (decimal)0;
             LocalDetailTable.Rows[0]["Tien_G"] = (decimal)0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331235)] = StringResolver.gp(-1796289685);
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331235)] = StringDecryptor.Get(-1796289685);
 
             // Zero Rule
             if (EZInvoiceParameters.AllowDepartmentControl != 1)
@@ -674,21 +674,21 @@ namespace RALNOBEX.Invoices
             base.LoadMasterValues();
             txtMa_TTe.Value = LocalMasterRow["Ma_TTe"];
             cnum_Ty_Gia.Value = LocalMasterRow["Ty_Gia"];
-            cbo_Ma_Nx.Value = LocalMasterRow[StringResolver.gp(-1796331083)];
-            txtTen_Nx.Value = LocalMasterRow[StringResolver.gp(-1796331095)];
+            cbo_Ma_Nx.Value = LocalMasterRow[StringDecryptor.Get(-1796331083)];
+            txtTen_Nx.Value = LocalMasterRow[StringDecryptor.Get(-1796331095)];
             cbo_Ma_Bp_i.Value = LocalMasterRow["Ma_Bp_i"];
             txtMa_Bp_i.Value = LocalMasterRow["Ma_Bp_G"];
             cbo_TK_i.Value = LocalMasterRow["TK_i"];
             txtTK_i.Value = LocalMasterRow["TK_G"];
-            cbo_Ma_Kh.Value = LocalMasterRow[StringResolver.gp(-1796289932)];
-            txtTen_Kh.Value = LocalMasterRow[StringResolver.gp(-1796308065)];
-            txtMa_Nx_G.Value = LocalMasterRow[StringResolver.gp(-1796327846)];
-            txtMa_Ngv_G.Value = LocalMasterRow[StringResolver.gp(-1796327857)];
-            txtTen_Kh_G.Value = LocalMasterRow[StringResolver.gp(-1796308017)];
-            txtTen_Ngv_G.Value = LocalMasterRow[StringResolver.gp(-1796286952)];
+            cbo_Ma_Kh.Value = LocalMasterRow[StringDecryptor.Get(-1796289932)];
+            txtTen_Kh.Value = LocalMasterRow[StringDecryptor.Get(-1796308065)];
+            txtMa_Nx_G.Value = LocalMasterRow[StringDecryptor.Get(-1796327846)];
+            txtMa_Ngv_G.Value = LocalMasterRow[StringDecryptor.Get(-1796327857)];
+            txtTen_Kh_G.Value = LocalMasterRow[StringDecryptor.Get(-1796308017)];
+            txtTen_Ngv_G.Value = LocalMasterRow[StringDecryptor.Get(-1796286952)];
             txtDien_Giai.Value = LocalMasterRow["Dien_Giai"];
             txtDien_GiaiEng.Value = LocalMasterRow["Dien_GiaiEng"];
-            txtNote.Value = LocalMasterRow[StringResolver.gp(-1796296194)];
+            txtNote.Value = LocalMasterRow[StringDecryptor.Get(-1796296194)];
             txtNgay_HL1.Value = LocalMasterRow["Ngay_HL1"];
             txtNgay_HL2.Value = LocalMasterRow["Ngay_HL2"];
             cnum_t_Tien_NT2.Value = LocalMasterRow["t_Tien2"];
@@ -819,21 +819,21 @@ namespace RALNOBEX.Invoices
             // Ty_Gia.
             LocalMasterRow["Ty_Gia_H"] = Math.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
 
-            LocalMasterRow[StringResolver.gp(-1796331083)] = cbo_Ma_Nx.Value;
-            LocalMasterRow[StringResolver.gp(-1796331095)] = txtTen_Nx.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331083)] = cbo_Ma_Nx.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331095)] = txtTen_Nx.Value;
             LocalMasterRow["Ma_Bp_i"] = cbo_Ma_Bp_i.Value;
             LocalMasterRow["Ma_Bp_G"] = txtMa_Bp_i.Value;
             LocalMasterRow["TK_i"] = cbo_TK_i.Value;
             LocalMasterRow["TK_G"] = txtTK_i.Value;
-            LocalMasterRow[StringResolver.gp(-1796289932)] = cbo_Ma_Kh.Value;
-            LocalMasterRow[StringResolver.gp(-1796308065)] = txtTen_Kh.Value;
-            LocalMasterRow[StringResolver.gp(-1796327846)] = txtMa_Nx_G.Value;
-            LocalMasterRow[StringResolver.gp(-1796327857)] = txtMa_Ngv_G.Value;
-            LocalMasterRow[StringResolver.gp(-1796308017)] = txtTen_Kh_G.Value;
-            LocalMasterRow[StringResolver.gp(-1796286952)] = txtTen_Ngv_G.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796289932)] = cbo_Ma_Kh.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308065)] = txtTen_Kh.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327846)] = txtMa_Nx_G.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327857)] = txtMa_Ngv_G.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308017)] = txtTen_Kh_G.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796286952)] = txtTen_Ngv_G.Value;
             LocalMasterRow["Dien_Giai"] = txtDien_Giai.Value;
             LocalMasterRow["Dien_GiaiEng"] = txtDien_GiaiEng.Value;
-            LocalMasterRow[StringResolver.gp(-1796296194)] = txtNote.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796296194)] = txtNote.Value;
             LocalMasterRow["Ngay_HL1"] = txtNgay_HL1.Value;
             LocalMasterRow["Ngay_HL2"] = txtNgay_HL2.Value;
             // Taken from the total box, which SumDetailColumn keeps equal to the summed Tien_NT2.
@@ -991,13 +991,13 @@ namespace RALNOBEX.Invoices
             }
 
             // Falls back to the party name in txtTen_Kh when the looked-up field is DBNull.
-            txtMa_Nx_G.Value = cbo_Ma_Kh.GetFieldData(StringResolver.gp(-1796327837)).Equals(DBNull.Value)
+            txtMa_Nx_G.Value = cbo_Ma_Kh.GetFieldData(StringDecryptor.Get(-1796327837)).Equals(DBNull.Value)
                                       ? txtTen_Kh.Value
-                                      : cbo_Ma_Kh.GetFieldData(StringResolver.gp(-1796327837));
+                                      : cbo_Ma_Kh.GetFieldData(StringDecryptor.Get(-1796327837));
 
-            txtMa_Ngv_G.Value = cbo_Ma_Kh.GetFieldData(StringResolver.gp(-1796327857));
-            txtTen_Kh_G.Value = cbo_Ma_Kh.GetFieldData(StringResolver.gp(-1796308017));
-            txtTen_Ngv_G.Value = cbo_Ma_Kh.GetFieldData(StringResolver.gp(-1796286952));
+            txtMa_Ngv_G.Value = cbo_Ma_Kh.GetFieldData(StringDecryptor.Get(-1796327857));
+            txtTen_Kh_G.Value = cbo_Ma_Kh.GetFieldData(StringDecryptor.Get(-1796308017));
+            txtTen_Ngv_G.Value = cbo_Ma_Kh.GetFieldData(StringDecryptor.Get(-1796286952));
         }
 
         /// <summary>

@@ -265,10 +265,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_DVCS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblMa_DVCS.Location = new System.Drawing.Point(12, 270);
-            this.lblMa_DVCS.Name = StringResolver.gp(-1796327774);
+            this.lblMa_DVCS.Name = StringDecryptor.Get(-1796327774);
             this.lblMa_DVCS.Size = new System.Drawing.Size(80, 28);
             this.lblMa_DVCS.TabIndex = 81;
-            this.lblMa_DVCS.Text = StringResolver.gp(-1796282311);
+            this.lblMa_DVCS.Text = StringDecryptor.Get(-1796282311);
             this.lblMa_DVCS.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_DVCS.TextStringID = 285;
             // 
@@ -344,10 +344,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_KH.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblMa_KH.Location = new System.Drawing.Point(12, 78);
-            this.lblMa_KH.Name = StringResolver.gp(-1796327425);
+            this.lblMa_KH.Name = StringDecryptor.Get(-1796327425);
             this.lblMa_KH.Size = new System.Drawing.Size(80, 28);
             this.lblMa_KH.TabIndex = 84;
-            this.lblMa_KH.Text = StringResolver.gp(-1796327442);
+            this.lblMa_KH.Text = StringDecryptor.Get(-1796327442);
             this.lblMa_KH.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_KH.TextStringID = 322;
             // 
@@ -385,23 +385,23 @@ namespace RALNOBEX.Invoices
             this.txtTen_MT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTen_MT.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_MT.Location = new System.Drawing.Point(223, 85);
-            this.txtTen_MT.Name = StringResolver.gp(-1796327494);
+            this.txtTen_MT.Name = StringDecryptor.Get(-1796327494);
             this.txtTen_MT.OldValue = null;
             this.txtTen_MT.Size = new System.Drawing.Size(771, 13);
             this.txtTen_MT.TabIndex = 85;
             this.txtTen_MT.UserTextLength = EZInstance.TextControlLength.None;
             this.txtTen_MT.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtTen_MT.Value = resources.GetObject(StringResolver.gp(-1796327510));
+            this.txtTen_MT.Value = resources.GetObject(StringDecryptor.Get(-1796327510));
             // 
             // lblMa_Mat
             // 
             this.lblMa_Mat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblMa_Mat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblMa_Mat.Location = new System.Drawing.Point(12, 593);
-            this.lblMa_Mat.Name = StringResolver.gp(-1796328364);
+            this.lblMa_Mat.Name = StringDecryptor.Get(-1796328364);
             this.lblMa_Mat.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Mat.TabIndex = 81;
-            this.lblMa_Mat.Text = StringResolver.gp(-1796307948);
+            this.lblMa_Mat.Text = StringDecryptor.Get(-1796307948);
             this.lblMa_Mat.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Mat.TextStringID = 330;
             // 
@@ -413,14 +413,14 @@ namespace RALNOBEX.Invoices
             this.txtTen_Nguoi_MH.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTen_Nguoi_MH.Location = new System.Drawing.Point(99, 597);
             this.txtTen_Nguoi_MH.MaxLength = 254;
-            this.txtTen_Nguoi_MH.Name = StringResolver.gp(-1796328379);
+            this.txtTen_Nguoi_MH.Name = StringDecryptor.Get(-1796328379);
             this.txtTen_Nguoi_MH.OldValue = null;
             this.txtTen_Nguoi_MH.ReadOnly = true;
             this.txtTen_Nguoi_MH.Size = new System.Drawing.Size(895, 20);
             this.txtTen_Nguoi_MH.TabIndex = 16;
             this.txtTen_Nguoi_MH.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
             this.txtTen_Nguoi_MH.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtTen_Nguoi_MH.Value = resources.GetObject(StringResolver.gp(-1796328334));
+            this.txtTen_Nguoi_MH.Value = resources.GetObject(StringDecryptor.Get(-1796328334));
             // 
             // txtStatus
             // 
@@ -470,14 +470,14 @@ namespace RALNOBEX.Invoices
             this.txtTen_MP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTen_MP.Location = new System.Drawing.Point(594, 210);
             this.txtTen_MP.MaxLength = 128;
-            this.txtTen_MP.Name = StringResolver.gp(-1796279778);
+            this.txtTen_MP.Name = StringDecryptor.Get(-1796279778);
             this.txtTen_MP.OldValue = null;
             this.txtTen_MP.ReadOnly = true;
             this.txtTen_MP.Size = new System.Drawing.Size(400, 20);
             this.txtTen_MP.TabIndex = 10;
             this.txtTen_MP.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtTen_MP.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtTen_MP.Value = resources.GetObject(StringResolver.gp(-1796279793));
+            this.txtTen_MP.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
             // 
             // txtDien_GiaI
             // 
@@ -552,10 +552,10 @@ namespace RALNOBEX.Invoices
             this.lblMa_Met.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMa_Met.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblMa_Met.Location = new System.Drawing.Point(508, 206);
-            this.lblMa_Met.Name = StringResolver.gp(-1796279754);
+            this.lblMa_Met.Name = StringDecryptor.Get(-1796279754);
             this.lblMa_Met.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Met.TabIndex = 95;
-            this.lblMa_Met.Text = StringResolver.gp(-1796279769);
+            this.lblMa_Met.Text = StringDecryptor.Get(-1796279769);
             this.lblMa_Met.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblMa_Met.TextStringID = 327;
             // 
@@ -574,10 +574,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_Nh.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblMa_Nh.Location = new System.Drawing.Point(12, 174);
-            this.lblMa_Nh.Name = StringResolver.gp(-1796328283);
+            this.lblMa_Nh.Name = StringDecryptor.Get(-1796328283);
             this.lblMa_Nh.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Nh.TabIndex = 94;
-            this.lblMa_Nh.Text = StringResolver.gp(-1796328108);
+            this.lblMa_Nh.Text = StringDecryptor.Get(-1796328108);
             this.lblMa_Nh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Nh.TextStringID = 325;
             // 
@@ -585,10 +585,10 @@ namespace RALNOBEX.Invoices
             // 
             this.lblMa_Bp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblMa_Bp.Location = new System.Drawing.Point(12, 238);
-            this.lblMa_Bp.Name = StringResolver.gp(-1796328067);
+            this.lblMa_Bp.Name = StringDecryptor.Get(-1796328067);
             this.lblMa_Bp.Size = new System.Drawing.Size(80, 28);
             this.lblMa_Bp.TabIndex = 96;
-            this.lblMa_Bp.Text = StringResolver.gp(-1796300338);
+            this.lblMa_Bp.Text = StringDecryptor.Get(-1796300338);
             this.lblMa_Bp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Bp.TextStringID = 328;
             // 
@@ -610,14 +610,14 @@ namespace RALNOBEX.Invoices
             this.txtTen_BP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTen_BP.Location = new System.Drawing.Point(99, 242);
             this.txtTen_BP.MaxLength = 128;
-            this.txtTen_BP.Name = StringResolver.gp(-1796328164);
+            this.txtTen_BP.Name = StringDecryptor.Get(-1796328164);
             this.txtTen_BP.OldValue = null;
             this.txtTen_BP.ReadOnly = true;
             this.txtTen_BP.Size = new System.Drawing.Size(400, 20);
             this.txtTen_BP.TabIndex = 11;
             this.txtTen_BP.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtTen_BP.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtTen_BP.Value = resources.GetObject(StringResolver.gp(-1796328180));
+            this.txtTen_BP.Value = resources.GetObject(StringDecryptor.Get(-1796328180));
             // 
             // txtTen_MTM
             // 
@@ -626,14 +626,14 @@ namespace RALNOBEX.Invoices
             this.txtTen_MTM.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTen_MTM.Location = new System.Drawing.Point(594, 242);
             this.txtTen_MTM.MaxLength = 128;
-            this.txtTen_MTM.Name = StringResolver.gp(-1796328138);
+            this.txtTen_MTM.Name = StringDecryptor.Get(-1796328138);
             this.txtTen_MTM.OldValue = null;
             this.txtTen_MTM.ReadOnly = true;
             this.txtTen_MTM.Size = new System.Drawing.Size(400, 20);
             this.txtTen_MTM.TabIndex = 12;
             this.txtTen_MTM.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtTen_MTM.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtTen_MTM.Value = resources.GetObject(StringResolver.gp(-1796328151));
+            this.txtTen_MTM.Value = resources.GetObject(StringDecryptor.Get(-1796328151));
             // 
             // txtNgay_HL1
             // 
@@ -643,22 +643,22 @@ namespace RALNOBEX.Invoices
             this.txtNgay_HL1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtNgay_HL1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_HL1.Location = new System.Drawing.Point(99, 629);
-            this.txtNgay_HL1.Mask = StringResolver.gp(-1796285778);
-            this.txtNgay_HL1.Name = StringResolver.gp(-1796327982);
+            this.txtNgay_HL1.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_HL1.Name = StringDecryptor.Get(-1796327982);
             this.txtNgay_HL1.OldValue = null;
             this.txtNgay_HL1.Size = new System.Drawing.Size(79, 20);
             this.txtNgay_HL1.TabIndex = 17;
-            this.txtNgay_HL1.Value = resources.GetObject(StringResolver.gp(-1796328000));
+            this.txtNgay_HL1.Value = resources.GetObject(StringDecryptor.Get(-1796328000));
             // 
             // lblNgay_HL1
             // 
             this.lblNgay_HL1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblNgay_HL1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblNgay_HL1.Location = new System.Drawing.Point(12, 625);
-            this.lblNgay_HL1.Name = StringResolver.gp(-1796327960);
+            this.lblNgay_HL1.Name = StringDecryptor.Get(-1796327960);
             this.lblNgay_HL1.Size = new System.Drawing.Size(86, 28);
             this.lblNgay_HL1.TabIndex = 99;
-            this.lblNgay_HL1.Text = StringResolver.gp(-1796328042);
+            this.lblNgay_HL1.Text = StringDecryptor.Get(-1796328042);
             this.lblNgay_HL1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNgay_HL1.TextStringID = 331;
             // 
@@ -667,10 +667,10 @@ namespace RALNOBEX.Invoices
             this.lblNgay_HL2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblNgay_HL2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblNgay_HL2.Location = new System.Drawing.Point(192, 625);
-            this.lblNgay_HL2.Name = StringResolver.gp(-1796328011);
+            this.lblNgay_HL2.Name = StringDecryptor.Get(-1796328011);
             this.lblNgay_HL2.Size = new System.Drawing.Size(80, 28);
             this.lblNgay_HL2.TabIndex = 99;
-            this.lblNgay_HL2.Text = StringResolver.gp(-1796281811);
+            this.lblNgay_HL2.Text = StringDecryptor.Get(-1796281811);
             this.lblNgay_HL2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblNgay_HL2.TextStringID = 272;
             // 
@@ -682,12 +682,12 @@ namespace RALNOBEX.Invoices
             this.txtNgay_HL2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtNgay_HL2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_HL2.Location = new System.Drawing.Point(278, 629);
-            this.txtNgay_HL2.Mask = StringResolver.gp(-1796285778);
-            this.txtNgay_HL2.Name = StringResolver.gp(-1796328029);
+            this.txtNgay_HL2.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_HL2.Name = StringDecryptor.Get(-1796328029);
             this.txtNgay_HL2.OldValue = null;
             this.txtNgay_HL2.Size = new System.Drawing.Size(79, 20);
             this.txtNgay_HL2.TabIndex = 18;
-            this.txtNgay_HL2.Value = resources.GetObject(StringResolver.gp(-1796328879));
+            this.txtNgay_HL2.Value = resources.GetObject(StringDecryptor.Get(-1796328879));
             // 
             // gridDetail
             //
@@ -754,27 +754,27 @@ namespace RALNOBEX.Invoices
             //
             // colMa_HD
             //
-            this.colMa_HD.DataPropertyName = StringResolver.gp(-1796292487);
+            this.colMa_HD.DataPropertyName = StringDecryptor.Get(-1796292487);
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colMa_HD.DefaultCellStyle = dataGridViewCellStyle1;
-            this.colMa_HD.DestinationFields = StringResolver.gp(-1796326330);
+            this.colMa_HD.DestinationFields = StringDecryptor.Get(-1796326330);
             this.colMa_HD.DisabledForeColor = System.Drawing.Color.Blue;
             this.colMa_HD.EmptyIsValid = true;
             this.colMa_HD.FirstFilter = "Loai_KH in (1, 3)";
-            this.colMa_HD.HeaderText = StringResolver.gp(-1796329382);
+            this.colMa_HD.HeaderText = StringDecryptor.Get(-1796329382);
             this.colMa_HD.Name = "colMa_HD";
             this.colMa_HD.ReadOnly = true;
             this.colMa_HD.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colMa_HD.SourceFields = StringResolver.gp(-1796326330);
-            this.colMa_HD.TableName = StringResolver.gp(-1796298431);
+            this.colMa_HD.SourceFields = StringDecryptor.Get(-1796326330);
+            this.colMa_HD.TableName = StringDecryptor.Get(-1796298431);
             this.colMa_HD.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.colMa_HD.UserTrimMode = EZInstance.TextControlTrimMode.Right;
             this.colMa_HD.Width = 70;
             // 
             // colDien_Giai
             // 
-            this.colDien_Giai.DataPropertyName = StringResolver.gp(-1796292499);
-            this.colDien_Giai.HeaderText = StringResolver.gp(-1796329405);
+            this.colDien_Giai.DataPropertyName = StringDecryptor.Get(-1796292499);
+            this.colDien_Giai.HeaderText = StringDecryptor.Get(-1796329405);
             this.colDien_Giai.Name = "colDien_Giai";
             this.colDien_Giai.ReadOnly = true;
             this.colDien_Giai.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -782,11 +782,11 @@ namespace RALNOBEX.Invoices
             // 
             // colStatus
             // 
-            this.colStatus.DataPropertyName = StringResolver.gp(-1796292607);
+            this.colStatus.DataPropertyName = StringDecryptor.Get(-1796292607);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colStatus.DefaultCellStyle = dataGridViewCellStyle2;
             this.colStatus.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colStatus.HeaderText = StringResolver.gp(-1796329370);
+            this.colStatus.HeaderText = StringDecryptor.Get(-1796329370);
             this.colStatus.Name = "colStatus";
             this.colStatus.ReadOnly = true;
             this.colStatus.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -796,7 +796,7 @@ namespace RALNOBEX.Invoices
             // 
             // colMa_Nh
             // 
-            this.colMa_Nh.DataPropertyName = StringResolver.gp(-1796331174);
+            this.colMa_Nh.DataPropertyName = StringDecryptor.Get(-1796331174);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colMa_Nh.DefaultCellStyle = dataGridViewCellStyle3;
             this.colMa_Nh.DestinationFields = "Ten_DVCS";
@@ -814,7 +814,7 @@ namespace RALNOBEX.Invoices
             // 
             // colMa_KH
             // 
-            this.colMa_KH.DataPropertyName = StringResolver.gp(-1796309179);
+            this.colMa_KH.DataPropertyName = StringDecryptor.Get(-1796309179);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colMa_KH.DefaultCellStyle = dataGridViewCellStyle4;
             this.colMa_KH.DestinationFields = "Ten_MP";
@@ -832,8 +832,8 @@ namespace RALNOBEX.Invoices
             // 
             // colTen_KH
             // 
-            this.colTen_KH.DataPropertyName = StringResolver.gp(-1796296194);
-            this.colTen_KH.HeaderText = StringResolver.gp(-1796307948);
+            this.colTen_KH.DataPropertyName = StringDecryptor.Get(-1796296194);
+            this.colTen_KH.HeaderText = StringDecryptor.Get(-1796307948);
             this.colTen_KH.Name = "colTen_KH";
             this.colTen_KH.ReadOnly = true;
             this.colTen_KH.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -841,7 +841,7 @@ namespace RALNOBEX.Invoices
             // 
             // colDoanh_So
             // 
-            this.colDoanh_So.DataPropertyName = StringResolver.gp(-1796292578);
+            this.colDoanh_So.DataPropertyName = StringDecryptor.Get(-1796292578);
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colDoanh_So.DefaultCellStyle = dataGridViewCellStyle5;
             this.colDoanh_So.HeaderText = "Doanh số";
@@ -853,7 +853,7 @@ namespace RALNOBEX.Invoices
             // 
             // colTy_Le_CK_BG
             // 
-            this.colTy_Le_CK_BG.DataPropertyName = StringResolver.gp(-1796292553);
+            this.colTy_Le_CK_BG.DataPropertyName = StringDecryptor.Get(-1796292553);
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colTy_Le_CK_BG.DefaultCellStyle = dataGridViewCellStyle6;
             this.colTy_Le_CK_BG.HeaderText = "Tỷ lệ CK";
@@ -865,7 +865,7 @@ namespace RALNOBEX.Invoices
             // 
             // colTien_Chiet_Khau_BG0
             // 
-            this.colTien_Chiet_Khau_BG0.DataPropertyName = StringResolver.gp(-1796315293);
+            this.colTien_Chiet_Khau_BG0.DataPropertyName = StringDecryptor.Get(-1796315293);
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colTien_Chiet_Khau_BG0.DefaultCellStyle = dataGridViewCellStyle7;
             this.colTien_Chiet_Khau_BG0.HeaderText = "Tiền tính chiết khấu";
@@ -877,7 +877,7 @@ namespace RALNOBEX.Invoices
             // 
             // colTien_Chiet_Khau_BG
             // 
-            this.colTien_Chiet_Khau_BG.DataPropertyName = StringResolver.gp(-1796331158);
+            this.colTien_Chiet_Khau_BG.DataPropertyName = StringDecryptor.Get(-1796331158);
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colTien_Chiet_Khau_BG.DefaultCellStyle = dataGridViewCellStyle8;
             this.colTien_Chiet_Khau_BG.HeaderText = "Tiền chiết khấu";
@@ -889,7 +889,7 @@ namespace RALNOBEX.Invoices
             // 
             // colStatus_Nh
             // 
-            this.colStatus_Nh.DataPropertyName = StringResolver.gp(-1796331235);
+            this.colStatus_Nh.DataPropertyName = StringDecryptor.Get(-1796331235);
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colStatus_Nh.DefaultCellStyle = dataGridViewCellStyle9;
             this.colStatus_Nh.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1159,25 +1159,25 @@ namespace RALNOBEX.Invoices
             base.LoadHistory();
 
             // Master values
-            txtStatus.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
+            txtStatus.Value = LocalMasterRow[StringDecryptor.Get(-1796290592)];
             txtTy_Gia.Value = LocalMasterRow["Ty_Gia"];
             txtMa_KH.Value = LocalMasterRow["Ma_KH"];
             // Display boxes do not match their names. Each holds the name column of the code box
             // that uses it as TextDisplay: txtMa_MT holds Ten_MP and txtTen_NX holds Ten_KH.
             txtTen_MT.Value = LocalMasterRow["Ten_MT"];
-            txtMa_DVCS.Value = LocalMasterRow[StringResolver.gp(-1796331174)];
+            txtMa_DVCS.Value = LocalMasterRow[StringDecryptor.Get(-1796331174)];
             txtTen_DVCS.Value = LocalMasterRow["Ten_DVCS"];
-            txtMa_MP.Value = LocalMasterRow[StringResolver.gp(-1796309179)];
+            txtMa_MP.Value = LocalMasterRow[StringDecryptor.Get(-1796309179)];
             txtMa_MT.Value = LocalMasterRow["Ten_MP"];
             txtMa_Nh.Value = LocalMasterRow["Ma_Nh"];
             txtTen_NX.Value = LocalMasterRow["Ten_KH"];
-            txtDien_GiaI.Value = LocalMasterRow[StringResolver.gp(-1796327846)];
-            txtTen_MP.Value = LocalMasterRow[StringResolver.gp(-1796327857)];
-            txtTen_BP.Value = LocalMasterRow[StringResolver.gp(-1796308017)];
-            txtTen_MTM.Value = LocalMasterRow[StringResolver.gp(-1796286952)];
+            txtDien_GiaI.Value = LocalMasterRow[StringDecryptor.Get(-1796327846)];
+            txtTen_MP.Value = LocalMasterRow[StringDecryptor.Get(-1796327857)];
+            txtTen_BP.Value = LocalMasterRow[StringDecryptor.Get(-1796308017)];
+            txtTen_MTM.Value = LocalMasterRow[StringDecryptor.Get(-1796286952)];
             txtTen_HD.Value = LocalMasterRow["Ten_HD"];
             txtTen_Cong_Ty.Value = LocalMasterRow["Ten_Cong_Ty"];
-            txtTen_Nguoi_MH.Value = LocalMasterRow[StringResolver.gp(-1796296194)];
+            txtTen_Nguoi_MH.Value = LocalMasterRow[StringDecryptor.Get(-1796296194)];
             txtNgay_HL1.Value = LocalMasterRow["Ngay_HL1"];
             txtNgay_HL2.Value = LocalMasterRow["Ngay_HL2"];
             txtTong_So_LQuy0.Value = LocalMasterRow["Tong_So_LQuy0"];

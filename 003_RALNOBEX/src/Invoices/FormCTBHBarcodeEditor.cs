@@ -820,12 +820,12 @@ namespace RALNOBEX.Invoices
                     DataRow inputRow = NorvaVel.NorvaVel.SelectDataRow(false, "Kho_Vt_Mat_Hang", "So_Ct_2", value.ToString(), null);
                     if (inputRow != null)
                     {
-                        LocalPartnerCode = inputRow[StringResolver.gp(-1796308065)];
-                        LocalPartnerName = inputRow[StringResolver.gp(-1796327837)].Equals(DBNull.Value) ? inputRow[StringResolver.gp(-1796308065)] : inputRow[StringResolver.gp(-1796327837)];
-                        LocalPartnerInfo1 = inputRow[StringResolver.gp(-1796327857)];
-                        LocalPartnerInfo2 = inputRow[StringResolver.gp(-1796308017)];
-                        LocalPartnerInfo3 = inputRow[StringResolver.gp(-1796327212)];
-                        LocalPartnerInfo4 = inputRow[StringResolver.gp(-1796286952)];
+                        LocalPartnerCode = inputRow[StringDecryptor.Get(-1796308065)];
+                        LocalPartnerName = inputRow[StringDecryptor.Get(-1796327837)].Equals(DBNull.Value) ? inputRow[StringDecryptor.Get(-1796308065)] : inputRow[StringDecryptor.Get(-1796327837)];
+                        LocalPartnerInfo1 = inputRow[StringDecryptor.Get(-1796327857)];
+                        LocalPartnerInfo2 = inputRow[StringDecryptor.Get(-1796308017)];
+                        LocalPartnerInfo3 = inputRow[StringDecryptor.Get(-1796327212)];
+                        LocalPartnerInfo4 = inputRow[StringDecryptor.Get(-1796286952)];
                     }
                 }
                 _Input = value;
@@ -886,11 +886,11 @@ namespace RALNOBEX.Invoices
             set
             {
                 _InitialPrice = value;
-                DataRow priceRow = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298587), StringResolver.gp(-1796327226), _InitialPrice.ToString(), null);
+                DataRow priceRow = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298587), StringDecryptor.Get(-1796327226), _InitialPrice.ToString(), null);
                 if (priceRow != null)
                 {
-                    LocalIsExport = priceRow[StringResolver.gp(-1796327174)].ToString() == "2";
-                    LocalInitialPriceCode = priceRow[StringResolver.gp(-1796315715)];
+                    LocalIsExport = priceRow[StringDecryptor.Get(-1796327174)].ToString() == "2";
+                    LocalInitialPriceCode = priceRow[StringDecryptor.Get(-1796315715)];
                 }
             }
         }
@@ -1011,56 +1011,56 @@ namespace RALNOBEX.Invoices
                 int NewLocalSTRNumber = r1 + 1;
                 decimal ProvidedDiscount = PublicDataRow["Ty_Le_Ck"] == DBNull.Value ? 0 : (decimal)PublicDataRow["Ty_Le_Ck"];
                 NewDataRow["STT"] = NewLocalSTRNumber;
-                NewDataRow[StringResolver.gp(-1796331186)] = 1;
+                NewDataRow[StringDecryptor.Get(-1796331186)] = 1;
                 NewDataRow["Ma_Vt"] = ps_SearchingValueItem;
                 NewDataRow["Ten_Vt"] = PublicDataRow["Ten_Vt"];
                 NewDataRow["Dvt"] = PublicDataRow["Dvt"];
                 NewDataRow["Tk_Vt"] = PublicDataRow["Tk_Vt"];
                 NewDataRow["Lo_Dvt"] = PublicDataRow["Dvt"];
-                NewDataRow[StringResolver.gp(-1796331174)] = LocalItemCode;
-                NewDataRow[StringResolver.gp(-1796309179)] = LocalQuantity;
-                NewDataRow[StringResolver.gp(-1796327200)] = LocalSource;
+                NewDataRow[StringDecryptor.Get(-1796331174)] = LocalItemCode;
+                NewDataRow[StringDecryptor.Get(-1796309179)] = LocalQuantity;
+                NewDataRow[StringDecryptor.Get(-1796327200)] = LocalSource;
                 NewDataRow["Ma_Kho_I"] = LocalInventoryCode;
                 NewDataRow["SL"] = 1;
                 NewDataRow["Gia_Nt"] = PublicBarcodePrice;
                 NewDataRow["Gia_Nt1"] = PublicBarcodePrice;
                 NewDataRow["Tien_Nt"] = 0;
-                NewDataRow[StringResolver.gp(-1796329991)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796329991)] = 0;
                 NewDataRow["Ps_No_Nt"] = 1;
                 NewDataRow["Ma_Gd"] = "2";
-                NewDataRow[StringResolver.gp(-1796331197)] = 0;
-                NewDataRow[StringResolver.gp(-1796331148)] = 0;
-                NewDataRow[StringResolver.gp(-1796315293)] = 0;
-                NewDataRow[StringResolver.gp(-1796316391)] = 0;
-                NewDataRow[StringResolver.gp(-1796327292)] = PublicBarcodePrice;
-                NewDataRow[StringResolver.gp(-1796327242)] = PublicBarcodePrice;
-                NewDataRow[StringResolver.gp(-1796287748)] = 0;
-                NewDataRow[StringResolver.gp(-1796316238)] = 0;
-                NewDataRow[StringResolver.gp(-1796292408)] = 0;
-                NewDataRow[StringResolver.gp(-1796292360)] = 0;
-                NewDataRow[StringResolver.gp(-1796317070)] = 0;
-                NewDataRow[StringResolver.gp(-1796317132)] = 0;
-                NewDataRow[StringResolver.gp(-1796317184)] = 0;
-                NewDataRow[StringResolver.gp(-1796327251)] = 0;
-                NewDataRow[StringResolver.gp(-1796316953)] = 0;
-                NewDataRow[StringResolver.gp(-1796316941)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796331197)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796331148)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796315293)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316391)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796327292)] = PublicBarcodePrice;
+                NewDataRow[StringDecryptor.Get(-1796327242)] = PublicBarcodePrice;
+                NewDataRow[StringDecryptor.Get(-1796287748)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316238)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796292408)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796292360)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796317070)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796317132)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796317184)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796327251)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316953)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316941)] = 0;
                 // The item's own percent is used only when it is nonzero and lot-quantity input is
                 // on. Otherwise the QLOT default is used, or 0 when that option is off.
                 NewDataRow["Ty_Le_Ck"] = ProvidedDiscount != 0 && LocalInputLotQuantity ? (object)ProvidedDiscount : LocalLotQuantity;
-                NewDataRow[StringResolver.gp(-1796292469)] = 0;
-                NewDataRow[StringResolver.gp(-1796316181)] = 0;
-                NewDataRow[StringResolver.gp(-1796316274)] = 0;
-                NewDataRow[StringResolver.gp(-1796316169)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796292469)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316181)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316274)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316169)] = 0;
                 NewDataRow["CHat_Luong"] = 0;
                 NewDataRow["Do_Am"] = 0;
-                NewDataRow[StringResolver.gp(-1796338870)] = 0;
-                NewDataRow[StringResolver.gp(-1796287798)] = 0;
-                NewDataRow[StringResolver.gp(-1796316198)] = PublicDataRow[StringResolver.gp(-1796327075)];
-                NewDataRow[StringResolver.gp(-1796316210)] = PublicDataRow[StringResolver.gp(-1796327087)];
-                NewDataRow[StringResolver.gp(-1796316222)] = LocalInitialPriceCode;
-                NewDataRow[StringResolver.gp(-1796316287)] = PublicDataRow[StringResolver.gp(-1796327099)];
-                NewDataRow[StringResolver.gp(-1796316250)] = PublicDataRow[StringResolver.gp(-1796327047)];
-                NewDataRow[StringResolver.gp(-1796317093)] = LocalInitialPriceCode;
+                NewDataRow[StringDecryptor.Get(-1796338870)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796287798)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316198)] = PublicDataRow[StringDecryptor.Get(-1796327075)];
+                NewDataRow[StringDecryptor.Get(-1796316210)] = PublicDataRow[StringDecryptor.Get(-1796327087)];
+                NewDataRow[StringDecryptor.Get(-1796316222)] = LocalInitialPriceCode;
+                NewDataRow[StringDecryptor.Get(-1796316287)] = PublicDataRow[StringDecryptor.Get(-1796327099)];
+                NewDataRow[StringDecryptor.Get(-1796316250)] = PublicDataRow[StringDecryptor.Get(-1796327047)];
+                NewDataRow[StringDecryptor.Get(-1796317093)] = LocalInitialPriceCode;
                 
                 // The row is added before HCM_Quantity_Changed so that its amounts count in the
                 // totals.
@@ -1148,46 +1148,46 @@ namespace RALNOBEX.Invoices
                 
                 i1 = i1 + 1;
                 NewDataRow["STT"] = i1;
-                NewDataRow[StringResolver.gp(-1796331186)] = 1;
+                NewDataRow[StringDecryptor.Get(-1796331186)] = 1;
                 NewDataRow["Ma_Vt"] = ps_ItemCode;
                 NewDataRow["Ten_Vt"] = pt_CostRow["Ten_Vt"];
                 NewDataRow["Dvt"] = pt_CostRow["Dvt"];
                 NewDataRow["Tk_Vt"] = pt_CostRow["Tk_Vt"];
                 NewDataRow["Lo_Dvt"] = pt_CostRow["Dvt"];
-                NewDataRow[StringResolver.gp(-1796331174)] = LocalItemCode;
-                NewDataRow[StringResolver.gp(-1796309179)] = LocalQuantity;
-                NewDataRow[StringResolver.gp(-1796327200)] = LocalSource;
+                NewDataRow[StringDecryptor.Get(-1796331174)] = LocalItemCode;
+                NewDataRow[StringDecryptor.Get(-1796309179)] = LocalQuantity;
+                NewDataRow[StringDecryptor.Get(-1796327200)] = LocalSource;
                 NewDataRow["Ma_Kho_I"] = LocalInventoryCode;
                 NewDataRow["SL"] = EachKit;
                 NewDataRow["Gia_Nt"] = ps_Price;
                 NewDataRow["Gia_Nt1"] = ps_Price;
                 NewDataRow["Tien_Nt"] = 0;
-                NewDataRow[StringResolver.gp(-1796329991)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796329991)] = 0;
                 NewDataRow["Ps_No_Nt"] = EachKit;
                 NewDataRow["Ma_Gd"] = "2";
-                NewDataRow[StringResolver.gp(-1796331197)] = 0;
-                NewDataRow[StringResolver.gp(-1796331148)] = 0;
-                NewDataRow[StringResolver.gp(-1796315293)] = 0;
-                NewDataRow[StringResolver.gp(-1796316391)] = 0;
-                NewDataRow[StringResolver.gp(-1796327292)] = ps_Price;
-                NewDataRow[StringResolver.gp(-1796327242)] = ps_Price;
-                NewDataRow[StringResolver.gp(-1796287748)] = 0;
-                NewDataRow[StringResolver.gp(-1796316238)] = 0;
-                NewDataRow[StringResolver.gp(-1796292408)] = 0;
-                NewDataRow[StringResolver.gp(-1796292360)] = 0;
-                NewDataRow[StringResolver.gp(-1796317070)] = 0;
-                NewDataRow[StringResolver.gp(-1796317132)] = 0;
-                NewDataRow[StringResolver.gp(-1796317184)] = 0;
-                NewDataRow[StringResolver.gp(-1796327251)] = 0;
-                NewDataRow[StringResolver.gp(-1796316953)] = 0;
-                NewDataRow[StringResolver.gp(-1796316941)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796331197)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796331148)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796315293)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316391)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796327292)] = ps_Price;
+                NewDataRow[StringDecryptor.Get(-1796327242)] = ps_Price;
+                NewDataRow[StringDecryptor.Get(-1796287748)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316238)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796292408)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796292360)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796317070)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796317132)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796317184)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796327251)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316953)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316941)] = 0;
                 NewDataRow["Ty_Le_Ck"] = PublicDiscount != 0 && LocalInputLotQuantity ? (object)PublicDiscount : LocalLotQuantity;
-                NewDataRow[StringResolver.gp(-1796292469)] = 0;
-                NewDataRow[StringResolver.gp(-1796316181)] = 0;
-                NewDataRow[StringResolver.gp(-1796316274)] = 0;
-                NewDataRow[StringResolver.gp(-1796316169)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796292469)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316181)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316274)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316169)] = 0;
                 NewDataRow["Ma_Lo"] = dr["Ma_Lo"];
-                NewDataRow[StringResolver.gp(-1796287798)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796287798)] = 0;
                 // Lot attributes are copied only when their control option is on; the numeric ones
                 // fall back to 0.
                 if (EZInstance.DeadLineCtrl)
@@ -1198,14 +1198,14 @@ namespace RALNOBEX.Invoices
                 else NewDataRow["CHat_Luong"] = 0;
                 if (EZInstance.DampCtrl) NewDataRow["Do_Am"] = dr["Do_Am"];
                 else NewDataRow["Do_Am"] = 0;
-                if (EZInstance.AlcoholCtrl) NewDataRow[StringResolver.gp(-1796338870)] = dr[StringResolver.gp(-1796338870)];
-                else NewDataRow[StringResolver.gp(-1796338870)] = 0;
-                NewDataRow[StringResolver.gp(-1796316198)] = pt_CostRow[StringResolver.gp(-1796327075)];
-                NewDataRow[StringResolver.gp(-1796316210)] = pt_CostRow[StringResolver.gp(-1796327087)];
-                NewDataRow[StringResolver.gp(-1796316222)] = LocalInitialPriceCode;
-                NewDataRow[StringResolver.gp(-1796316287)] = pt_CostRow[StringResolver.gp(-1796327099)];
-                NewDataRow[StringResolver.gp(-1796316250)] = pt_CostRow[StringResolver.gp(-1796327047)];
-                NewDataRow[StringResolver.gp(-1796317093)] = LocalInitialPriceCode;
+                if (EZInstance.AlcoholCtrl) NewDataRow[StringDecryptor.Get(-1796338870)] = dr[StringDecryptor.Get(-1796338870)];
+                else NewDataRow[StringDecryptor.Get(-1796338870)] = 0;
+                NewDataRow[StringDecryptor.Get(-1796316198)] = pt_CostRow[StringDecryptor.Get(-1796327075)];
+                NewDataRow[StringDecryptor.Get(-1796316210)] = pt_CostRow[StringDecryptor.Get(-1796327087)];
+                NewDataRow[StringDecryptor.Get(-1796316222)] = LocalInitialPriceCode;
+                NewDataRow[StringDecryptor.Get(-1796316287)] = pt_CostRow[StringDecryptor.Get(-1796327099)];
+                NewDataRow[StringDecryptor.Get(-1796316250)] = pt_CostRow[StringDecryptor.Get(-1796327047)];
+                NewDataRow[StringDecryptor.Get(-1796317093)] = LocalInitialPriceCode;
 
                 dt_Temp.Rows.Remove(dr);
                 LocalDetailTable.Rows.Add(NewDataRow);
@@ -1234,10 +1234,10 @@ namespace RALNOBEX.Invoices
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    provisionalTotal1 = provisionalTotal1 + (decimal)row[StringResolver.gp(-1796287748)];
-                    provisionalTotal2 = provisionalTotal2 + (decimal)row[StringResolver.gp(-1796316238)];
-                    provisionalTotal3 = provisionalTotal3 + (decimal)row[StringResolver.gp(-1796292469)];
-                    provisionalTotal4 = provisionalTotal4 + (decimal)row[StringResolver.gp(-1796316181)];
+                    provisionalTotal1 = provisionalTotal1 + (decimal)row[StringDecryptor.Get(-1796287748)];
+                    provisionalTotal2 = provisionalTotal2 + (decimal)row[StringDecryptor.Get(-1796316238)];
+                    provisionalTotal3 = provisionalTotal3 + (decimal)row[StringDecryptor.Get(-1796292469)];
+                    provisionalTotal4 = provisionalTotal4 + (decimal)row[StringDecryptor.Get(-1796316181)];
                 }
             }
             LocalMasterRow["T_Ps_No_Nt"] = provisionalTotal1;
@@ -1261,23 +1261,23 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void HCM_Quantity_Changed(DataRow dataRow)
         {
-            dataRow["Ps_No_Nt"] = decimal.Round((decimal)dataRow[StringResolver.gp(-1796331186)] > (decimal)0 ? (decimal)dataRow["SL"] * (decimal)dataRow[StringResolver.gp(-1796331186)] : (decimal)dataRow["SL"] / System.Math.Abs((decimal)dataRow[StringResolver.gp(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero); 
+            dataRow["Ps_No_Nt"] = decimal.Round((decimal)dataRow[StringDecryptor.Get(-1796331186)] > (decimal)0 ? (decimal)dataRow["SL"] * (decimal)dataRow[StringDecryptor.Get(-1796331186)] : (decimal)dataRow["SL"] / System.Math.Abs((decimal)dataRow[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero); 
             // A zero quantity sets all four amount fields to 0 without reading the price.
             if ((decimal)dataRow["SL"] != 0)
             {
                 // Example: SL 3 at a price of 12.345 with two amount decimals is 37.035, rounded
                 // away from zero to 37.04.
                 dataRow["Tien_Nt"] = decimal.Round((decimal)dataRow["SL"] * (decimal)dataRow["Gia_Nt"], FCAmountDecimals, MidpointRounding.AwayFromZero);
-                dataRow[StringResolver.gp(-1796329991)] = decimal.Round((decimal)dataRow["Tien_Nt"] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                dataRow[StringResolver.gp(-1796287748)] = dataRow["Tien_Nt"];
-                dataRow[StringResolver.gp(-1796316238)] = dataRow[StringResolver.gp(-1796329991)];
+                dataRow[StringDecryptor.Get(-1796329991)] = decimal.Round((decimal)dataRow["Tien_Nt"] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                dataRow[StringDecryptor.Get(-1796287748)] = dataRow["Tien_Nt"];
+                dataRow[StringDecryptor.Get(-1796316238)] = dataRow[StringDecryptor.Get(-1796329991)];
             }
             else
             {
                 dataRow["Tien_Nt"] = 0;
-                dataRow[StringResolver.gp(-1796329991)] = 0;
-                dataRow[StringResolver.gp(-1796287748)] = 0;
-                dataRow[StringResolver.gp(-1796316238)] = 0;
+                dataRow[StringDecryptor.Get(-1796329991)] = 0;
+                dataRow[StringDecryptor.Get(-1796287748)] = 0;
+                dataRow[StringDecryptor.Get(-1796316238)] = 0;
             }
             dataRow.EndEdit();
             // The row must already be in LocalDetailTable, because the totals below are summed
@@ -1303,8 +1303,8 @@ namespace RALNOBEX.Invoices
         {
             if (ps_WhichOne == 1)
             {                 
-                dataRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)dataRow[StringResolver.gp(-1796329991)] * (decimal)dataRow["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                dataRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)dataRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                dataRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)dataRow[StringDecryptor.Get(-1796329991)] * (decimal)dataRow["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                dataRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)dataRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             else
             {
@@ -1321,8 +1321,8 @@ namespace RALNOBEX.Invoices
                 {
                     if (newRow.RowState != DataRowState.Deleted)
                     {
-                        provisionalTotal1 = provisionalTotal1 + decimal.Round((decimal)newRow[StringResolver.gp(-1796329991)] * (decimal)newRow["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        provisionalTotal4 = provisionalTotal4 + (decimal)newRow[StringResolver.gp(-1796329991)];
+                        provisionalTotal1 = provisionalTotal1 + decimal.Round((decimal)newRow[StringDecryptor.Get(-1796329991)] * (decimal)newRow["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        provisionalTotal4 = provisionalTotal4 + (decimal)newRow[StringDecryptor.Get(-1796329991)];
                         if (zeroDiscountPercentValueAAGroup && (decimal)newRow["Ty_Le_Ck"] != 0)
                         {
                             zeroDiscountPercentValueAAGroup = false;
@@ -1337,8 +1337,8 @@ namespace RALNOBEX.Invoices
                     {
                         if (row.RowState != DataRowState.Deleted)
                         {
-                            row[StringResolver.gp(-1796316181)] = decimal.Round((decimal)row[StringResolver.gp(-1796329991)] * (decimal)row["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            row[StringResolver.gp(-1796292469)] = decimal.Round((decimal)row[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796329991)] * (decimal)row["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -1350,12 +1350,12 @@ namespace RALNOBEX.Invoices
                     {
                         if (foundRow.RowState != DataRowState.Deleted)
                         {
-                            foundRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)foundRow[StringResolver.gp(-1796329991)] * provisionalTotal3 / provisionalTotal4, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            foundRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)foundRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                            provisionalTotal1 = provisionalTotal1 + (decimal)foundRow[StringResolver.gp(-1796316181)];
-                            if ((decimal)foundRow[StringResolver.gp(-1796316181)] > provisionalTotal2)
+                            foundRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)foundRow[StringDecryptor.Get(-1796329991)] * provisionalTotal3 / provisionalTotal4, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            foundRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)foundRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            provisionalTotal1 = provisionalTotal1 + (decimal)foundRow[StringDecryptor.Get(-1796316181)];
+                            if ((decimal)foundRow[StringDecryptor.Get(-1796316181)] > provisionalTotal2)
                             {
-                                provisionalTotal2 = (decimal)foundRow[StringResolver.gp(-1796316181)];
+                                provisionalTotal2 = (decimal)foundRow[StringDecryptor.Get(-1796316181)];
                             }
                         }
                     }
@@ -1367,10 +1367,10 @@ namespace RALNOBEX.Invoices
                     {
                         foreach (DataRow provisionalRow in LocalDetailTable.Rows)
                         {
-                            if (provisionalRow.RowState != DataRowState.Deleted && (decimal)provisionalRow[StringResolver.gp(-1796316181)] == provisionalTotal2)
+                            if (provisionalRow.RowState != DataRowState.Deleted && (decimal)provisionalRow[StringDecryptor.Get(-1796316181)] == provisionalTotal2)
                             {
-                                provisionalRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)provisionalRow[StringResolver.gp(-1796316181)] + provisionalTotal3 - provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                provisionalRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)provisionalRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                provisionalRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)provisionalRow[StringDecryptor.Get(-1796316181)] + provisionalTotal3 - provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                provisionalRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)provisionalRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 break;
                             }
                         }
@@ -1384,8 +1384,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (wantedRow.RowState != DataRowState.Deleted)
                             {
-                                wantedRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)wantedRow[StringResolver.gp(-1796329991)] * (decimal)wantedRow["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                wantedRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)wantedRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                wantedRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)wantedRow[StringDecryptor.Get(-1796329991)] * (decimal)wantedRow["Ty_Le_Ck"] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                wantedRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)wantedRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
                     }
@@ -1395,8 +1395,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (desiredRow.RowState != DataRowState.Deleted)
                             {
-                                desiredRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)desiredRow[StringResolver.gp(-1796316181)] * provisionalTotal3 / provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                desiredRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)desiredRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                desiredRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)desiredRow[StringDecryptor.Get(-1796316181)] * provisionalTotal3 / provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                desiredRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)desiredRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
                         provisionalTotal1 = 0;
@@ -1404,10 +1404,10 @@ namespace RALNOBEX.Invoices
                         {
                             if (proposedRow.RowState != DataRowState.Deleted)
                             {
-                                provisionalTotal1 = provisionalTotal1 + (decimal)proposedRow[StringResolver.gp(-1796316181)];
-                                if ((decimal)proposedRow[StringResolver.gp(-1796316181)] > provisionalTotal2)
+                                provisionalTotal1 = provisionalTotal1 + (decimal)proposedRow[StringDecryptor.Get(-1796316181)];
+                                if ((decimal)proposedRow[StringDecryptor.Get(-1796316181)] > provisionalTotal2)
                                 {
-                                    provisionalTotal2 = (decimal)proposedRow[StringResolver.gp(-1796316181)];
+                                    provisionalTotal2 = (decimal)proposedRow[StringDecryptor.Get(-1796316181)];
                                 }
                             }
                         }
@@ -1415,10 +1415,10 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow prototypeRow in LocalDetailTable.Rows)
                             {
-                                if (prototypeRow.RowState != DataRowState.Deleted && (decimal)prototypeRow[StringResolver.gp(-1796316181)] == provisionalTotal2)
+                                if (prototypeRow.RowState != DataRowState.Deleted && (decimal)prototypeRow[StringDecryptor.Get(-1796316181)] == provisionalTotal2)
                                 {
-                                    prototypeRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)prototypeRow[StringResolver.gp(-1796316181)] + provisionalTotal3 - provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    prototypeRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)prototypeRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    prototypeRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)prototypeRow[StringDecryptor.Get(-1796316181)] + provisionalTotal3 - provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    prototypeRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)prototypeRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -1431,8 +1431,8 @@ namespace RALNOBEX.Invoices
                     {
                         if (modifiedRow.RowState != DataRowState.Deleted)
                         {
-                            modifiedRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)modifiedRow[StringResolver.gp(-1796316181)] * provisionalTotal3 / provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            modifiedRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)modifiedRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            modifiedRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)modifiedRow[StringDecryptor.Get(-1796316181)] * provisionalTotal3 / provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            modifiedRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)modifiedRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         }
                     }
                     provisionalTotal1 = 0;
@@ -1440,10 +1440,10 @@ namespace RALNOBEX.Invoices
                     {
                         if (customRow.RowState != DataRowState.Deleted)
                         {
-                            provisionalTotal1 = provisionalTotal1 + (decimal)customRow[StringResolver.gp(-1796316181)];
-                            if ((decimal)customRow[StringResolver.gp(-1796316181)] > provisionalTotal2)
+                            provisionalTotal1 = provisionalTotal1 + (decimal)customRow[StringDecryptor.Get(-1796316181)];
+                            if ((decimal)customRow[StringDecryptor.Get(-1796316181)] > provisionalTotal2)
                             {
-                                provisionalTotal2 = (decimal)customRow[StringResolver.gp(-1796316181)];
+                                provisionalTotal2 = (decimal)customRow[StringDecryptor.Get(-1796316181)];
                             }
                         }
                     }
@@ -1451,10 +1451,10 @@ namespace RALNOBEX.Invoices
                     {
                         foreach (DataRow otherRow in LocalDetailTable.Rows)
                         {
-                            if (otherRow.RowState != DataRowState.Deleted && (decimal)otherRow[StringResolver.gp(-1796316181)] == provisionalTotal2)
+                            if (otherRow.RowState != DataRowState.Deleted && (decimal)otherRow[StringDecryptor.Get(-1796316181)] == provisionalTotal2)
                             {
-                                otherRow[StringResolver.gp(-1796316181)] = decimal.Round((decimal)otherRow[StringResolver.gp(-1796316181)] + provisionalTotal3 - provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                otherRow[StringResolver.gp(-1796292469)] = decimal.Round((decimal)otherRow[StringResolver.gp(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                otherRow[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)otherRow[StringDecryptor.Get(-1796316181)] + provisionalTotal3 - provisionalTotal1, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                otherRow[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)otherRow[StringDecryptor.Get(-1796316181)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 break;
                             }
                         }
@@ -1523,48 +1523,48 @@ namespace RALNOBEX.Invoices
             object oldVoucherNo = LocalMasterRow["So_Ct"];
             LocalMasterRow = NewMasterRow();
             LocalMasterRow["Status"] = LocalFillUpIndex;
-            LocalMasterRow[StringResolver.gp(-1796284213)] = LocalAutofillUpItem;
-            LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;
+            LocalMasterRow[StringDecryptor.Get(-1796284213)] = LocalAutofillUpItem;
+            LocalMasterRow[StringDecryptor.Get(-1796315663)] = EZInvoiceParameters.InvoiceType;
             LocalMasterRow["So_Ct"] = LocalDataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow["Voucher_Order"], oldVoucherNo);
-            LocalMasterRow[StringResolver.gp(-1796290592)] = EZInstance.DefaultCurrency;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = 1;
-            LocalMasterRow[StringResolver.gp(-1796331105)] = 1;
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = EZInstance.DefaultCurrency;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = 1;
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = 1;
             LocalMasterRow["Thanh_Toan"] = 0;
             LocalMasterRow["Thanh_Toan_Nt"] = 0;
-            LocalMasterRow[StringResolver.gp(-1796278696)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796329817)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796278696)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796329817)] = 0;
             LocalMasterRow["T_Ps_No_Nt"] = 0;
             LocalMasterRow["T_Ps_Thue"] = 0;
-            LocalMasterRow[StringResolver.gp(-1796292408)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796327149)] = "48";
-            LocalMasterRow[StringResolver.gp(-1796290930)] = "2";
-            LocalMasterRow[StringResolver.gp(-1796315371)] = StringResolver.gp(-1796292400);
-            LocalMasterRow[StringResolver.gp(-1796286882)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796330171)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796330327)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796330348)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796327163)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796327115)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796330081)] = EZInstance.DiscountType == 0 ? StringResolver.gp(-1796290526) : "48";
+            LocalMasterRow[StringDecryptor.Get(-1796292408)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796327149)] = "48";
+            LocalMasterRow[StringDecryptor.Get(-1796290930)] = "2";
+            LocalMasterRow[StringDecryptor.Get(-1796315371)] = StringDecryptor.Get(-1796292400);
+            LocalMasterRow[StringDecryptor.Get(-1796286882)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796330171)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796330327)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796330348)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796327163)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796327115)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796330081)] = EZInstance.DiscountType == 0 ? StringDecryptor.Get(-1796290526) : "48";
             LocalMasterRow["T_Tien_Nt"] = 0;
             LocalMasterRow["T_Tien"] = 0;
-            LocalMasterRow[StringResolver.gp(-1796290502)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796327130)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796330311)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796330269)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796326949)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796326968)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796326919)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796326935)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796329940)] = 7;
-            LocalMasterRow[StringResolver.gp(-1796331174)] = LocalItemCode;
-            LocalMasterRow[StringResolver.gp(-1796309179)] = LocalQuantity;
+            LocalMasterRow[StringDecryptor.Get(-1796290502)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796327130)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796330311)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796330269)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796326949)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796326968)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796326919)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796326935)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796329940)] = 7;
+            LocalMasterRow[StringDecryptor.Get(-1796331174)] = LocalItemCode;
+            LocalMasterRow[StringDecryptor.Get(-1796309179)] = LocalQuantity;
             LocalMasterRow["So_Ct_2"] = LocalInput;
-            LocalMasterRow[StringResolver.gp(-1796282359)] = LocalOutput;
-            LocalMasterRow[StringResolver.gp(-1796282170)] = LocalSurplus;
-            LocalMasterRow[StringResolver.gp(-1796327200)] = LocalSource;
-            LocalMasterRow[StringResolver.gp(-1796327226)] = LocalInitialPrice;
-            LocalMasterRow[StringResolver.gp(-1796327016)] = LocalIsExport;
+            LocalMasterRow[StringDecryptor.Get(-1796282359)] = LocalOutput;
+            LocalMasterRow[StringDecryptor.Get(-1796282170)] = LocalSurplus;
+            LocalMasterRow[StringDecryptor.Get(-1796327200)] = LocalSource;
+            LocalMasterRow[StringDecryptor.Get(-1796327226)] = LocalInitialPrice;
+            LocalMasterRow[StringDecryptor.Get(-1796327016)] = LocalIsExport;
             LocalDetailTable.Rows.Clear();
             lblTen_Mat_Hang.Text = string.Empty;
             lblBarcode.Text = string.Empty;
@@ -1579,18 +1579,18 @@ namespace RALNOBEX.Invoices
         {
             base.LoadMasterRow();
             cbnSua_Tu.Value = LocalMasterRow["So_Ct_2"];
-            txtTruoc_Ban_Giao.Value = LocalMasterRow[StringResolver.gp(-1796326919)];
+            txtTruoc_Ban_Giao.Value = LocalMasterRow[StringDecryptor.Get(-1796326919)];
             txtNo.Value = LocalMasterRow["T_Ps_No_Nt"];
             txtThu_TK.Value = LocalMasterRow["T_Tien_Nt"];
             txtThanh_Toan.Value = LocalMasterRow["Thanh_Toan"];
-            TranCurrencyCode = LocalMasterRow[StringResolver.gp(-1796290592)].ToString();
-            ExchangeRateOfBook = (decimal)LocalMasterRow[StringResolver.gp(-1796331105)];
+            TranCurrencyCode = LocalMasterRow[StringDecryptor.Get(-1796290592)].ToString();
+            ExchangeRateOfBook = (decimal)LocalMasterRow[StringDecryptor.Get(-1796331105)];
         }
         internal override void BuildWarningMessage()
         {
             DataRow workingRow = ((System.Data.DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             string warningMessage = string.Empty;
-            EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow["Status"], SavedMasterOrder, SavedDetailOrder, txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, workingRow[StringResolver.gp(-1796309179)], workingRow["Ma_Kho_I"], workingRow["Ma_Vt"], System.DBNull.Value, LocalDetailTable, ref warningMessage);
+            EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow["Status"], SavedMasterOrder, SavedDetailOrder, txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, workingRow[StringDecryptor.Get(-1796309179)], workingRow["Ma_Kho_I"], workingRow["Ma_Vt"], System.DBNull.Value, LocalDetailTable, ref warningMessage);
             WarningMessage = warningMessage;
             base.BuildWarningMessage();
         }
@@ -1640,13 +1640,13 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["Voucher_Order"] = txtNgay_Ct.Value;
             LocalMasterRow["So_Ct"] = txtSo_Ct.Value;
             LocalMasterRow["So_Ct_2"] = cbnSua_Tu.Value;
-            LocalMasterRow[StringResolver.gp(-1796308065)] = LocalPartnerCode;
-            LocalMasterRow[StringResolver.gp(-1796327857)] = LocalPartnerInfo1;
-            LocalMasterRow[StringResolver.gp(-1796327846)] = LocalPartnerName;
-            LocalMasterRow[StringResolver.gp(-1796308017)] = LocalPartnerInfo2;
-            LocalMasterRow[StringResolver.gp(-1796327212)] = LocalPartnerInfo3;
-            LocalMasterRow[StringResolver.gp(-1796286952)] = LocalPartnerInfo4;
-            LocalMasterRow[StringResolver.gp(-1796326919)] = txtTruoc_Ban_Giao.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308065)] = LocalPartnerCode;
+            LocalMasterRow[StringDecryptor.Get(-1796327857)] = LocalPartnerInfo1;
+            LocalMasterRow[StringDecryptor.Get(-1796327846)] = LocalPartnerName;
+            LocalMasterRow[StringDecryptor.Get(-1796308017)] = LocalPartnerInfo2;
+            LocalMasterRow[StringDecryptor.Get(-1796327212)] = LocalPartnerInfo3;
+            LocalMasterRow[StringDecryptor.Get(-1796286952)] = LocalPartnerInfo4;
+            LocalMasterRow[StringDecryptor.Get(-1796326919)] = txtTruoc_Ban_Giao.Value;
             LocalMasterRow["T_Ps_No_Nt"] = txtNo.Value;
             LocalMasterRow["T_Tien_Nt"] = txtThu_TK.Value;
             LocalMasterRow["Thanh_Toan"] = txtThanh_Toan.Value;
@@ -1667,7 +1667,7 @@ namespace RALNOBEX.Invoices
                 //
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
-                    if (row.RowState == DataRowState.Deleted || string.IsNullOrEmpty(row["Ma_Vt"].ToString()) || ((decimal)row["SL"] == 0 && (decimal)row["Tien_Nt"] == 0 && (decimal)row[StringResolver.gp(-1796329991)] == 0))
+                    if (row.RowState == DataRowState.Deleted || string.IsNullOrEmpty(row["Ma_Vt"].ToString()) || ((decimal)row["SL"] == 0 && (decimal)row["Tien_Nt"] == 0 && (decimal)row[StringDecryptor.Get(-1796329991)] == 0))
                     {
                         tempRow  = tempTable.Rows.Find(row["STT"]);
                         if (tempRow != null) tempTable.Rows.Remove(tempRow);

@@ -71,29 +71,29 @@ namespace RALNOBEX.Invoices
             this.SetRow(po_MasterRow);
             this.SetTable(po_DetailTable);
 
-            this.LocalVNDTotalAmount.Value = po_MasterRow[StringResolver.gp(-1796290130)];
-            this.LocalExpensesAmount.Value = po_MasterRow[StringResolver.gp(-1796327138)];
-            this.LocalPaintCreditAmount.Value = po_MasterRow[StringResolver.gp(-1796327138)];
+            this.LocalVNDTotalAmount.Value = po_MasterRow[StringDecryptor.Get(-1796290130)];
+            this.LocalExpensesAmount.Value = po_MasterRow[StringDecryptor.Get(-1796327138)];
+            this.LocalPaintCreditAmount.Value = po_MasterRow[StringDecryptor.Get(-1796327138)];
 
-            this.LocalVNDAmount.Value = po_MasterRow[StringResolver.gp(-1796330311)];
-            this.LocalExpensesVNDAmount.Value = po_MasterRow[StringResolver.gp(-1796330269)];
-            this.ForeignDiscountAmount.Value = po_MasterRow[StringResolver.gp(-1796330269)];
+            this.LocalVNDAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330311)];
+            this.LocalExpensesVNDAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330269)];
+            this.ForeignDiscountAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330269)];
 
-            this.LocalDiscountAmount.Value = po_MasterRow[StringResolver.gp(-1796290941)];
-            this.ForeignPaintDebitAmount.Value = po_MasterRow[StringResolver.gp(-1796330258)];
-            this.LocalRevertAmount.Value = po_MasterRow[StringResolver.gp(-1796330258)];
+            this.LocalDiscountAmount.Value = po_MasterRow[StringDecryptor.Get(-1796290941)];
+            this.ForeignPaintDebitAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330258)];
+            this.LocalRevertAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330258)];
 
-            this.ForeignVNDTotalAmount.Value = po_MasterRow[StringResolver.gp(-1796330327)];
-            this.ForeignVNDAmount.Value = po_MasterRow[StringResolver.gp(-1796330348)];
-            this.ForeignExpensesVNDAmount.Value = po_MasterRow[StringResolver.gp(-1796330348)];
+            this.ForeignVNDTotalAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330327)];
+            this.ForeignVNDAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330348)];
+            this.ForeignExpensesVNDAmount.Value = po_MasterRow[StringDecryptor.Get(-1796330348)];
 
-            this.ForeignNetAmount.Value = (decimal) po_MasterRow[StringResolver.gp(-1796286882)] - (decimal) po_MasterRow[StringResolver.gp(-1796290502)];
-            this.LocalPaintDebitAmount.Value = (decimal) po_MasterRow[StringResolver.gp(-1796330171)] - (decimal) po_MasterRow["THUE_KHAC_VND"];
-            this.ForeignPaintCreditAmount.Value = (decimal) po_MasterRow[StringResolver.gp(-1796330171)] - (decimal) po_MasterRow["THUE_KHAC_VND"];
+            this.ForeignNetAmount.Value = (decimal) po_MasterRow[StringDecryptor.Get(-1796286882)] - (decimal) po_MasterRow[StringDecryptor.Get(-1796290502)];
+            this.LocalPaintDebitAmount.Value = (decimal) po_MasterRow[StringDecryptor.Get(-1796330171)] - (decimal) po_MasterRow["THUE_KHAC_VND"];
+            this.ForeignPaintCreditAmount.Value = (decimal) po_MasterRow[StringDecryptor.Get(-1796330171)] - (decimal) po_MasterRow["THUE_KHAC_VND"];
 
-            this.ForeignRevertAmount.Value = po_MasterRow[StringResolver.gp(-1796327163)];
-            this.ForeignExpensesAmount.Value = po_MasterRow[StringResolver.gp(-1796327115)];
-            this.LocalSpecialTaxAmount.Value = po_MasterRow[StringResolver.gp(-1796327115)];
+            this.ForeignRevertAmount.Value = po_MasterRow[StringDecryptor.Get(-1796327163)];
+            this.ForeignExpensesAmount.Value = po_MasterRow[StringDecryptor.Get(-1796327115)];
+            this.LocalSpecialTaxAmount.Value = po_MasterRow[StringDecryptor.Get(-1796327115)];
 
             BindingSource bs = new BindingSource();
             bs.DataSource = po_DetailTable;
@@ -454,11 +454,11 @@ namespace RALNOBEX.Invoices
             this.LabelLocalCurrency.OldValue = null;
             this.LabelLocalCurrency.Size = new System.Drawing.Size(90, 29);
             this.LabelLocalCurrency.TabIndex = 15;
-            this.LabelLocalCurrency.Text = StringResolver.gp(-1796221111);
+            this.LabelLocalCurrency.Text = StringDecryptor.Get(-1796221111);
             this.LabelLocalCurrency.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.LabelLocalCurrency.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
             this.LabelLocalCurrency.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
-            this.LabelLocalCurrency.Value = StringResolver.gp(-1796221111);
+            this.LabelLocalCurrency.Value = StringDecryptor.Get(-1796221111);
             // 
             // LabelForeignCurrency
             // 
@@ -473,11 +473,11 @@ namespace RALNOBEX.Invoices
             this.LabelForeignCurrency.OldValue = null;
             this.LabelForeignCurrency.Size = new System.Drawing.Size(90, 29);
             this.LabelForeignCurrency.TabIndex = 15;
-            this.LabelForeignCurrency.Text = StringResolver.gp(-1796221158);
+            this.LabelForeignCurrency.Text = StringDecryptor.Get(-1796221158);
             this.LabelForeignCurrency.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.LabelForeignCurrency.UserTextLength = RALNOBEX.EZInstance.TextControlLength.None;
             this.LabelForeignCurrency.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.Right;
-            this.LabelForeignCurrency.Value = StringResolver.gp(-1796221158);
+            this.LabelForeignCurrency.Value = StringDecryptor.Get(-1796221158);
             // 
             // labelControl1
             // 

@@ -27,7 +27,7 @@ namespace RALNOBEX.Invoices
             // When cks holds this value, VAT is added on top of the summed amounts (sum × rate /
             // 100). Otherwise it is extracted from an amount that already contains it (amount ×
             // rate / (100 + rate)). Every later formula depends on which branch runs.
-            if (cks.Text == this.d.dv(-2038291498))
+            if (cks.Text == StringDecryptor.Get(-2038291498))
             {
                 // Set only when the user agrees to recompute. In mode 4 it skips the foreign-total
                 // balancing at the end.
@@ -37,15 +37,15 @@ namespace RALNOBEX.Invoices
                     // Only lines whose type column equals the fixed value carry VAT; every other
                     // line gets zero. Example: amounts 100 + 5 + 0 at rate 20 give 21.00, rounded
                     // away from zero to LCAmountDecimals.
-                    detailRow[this.d.dv(-2038266085)] = ((string) detailRow[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) detailRow[this.d.dv(-2038250876)] + (Decimal) detailRow[this.d.dv(-2038266807)] + (Decimal) detailRow[this.d.dv(-2038265956)]) * (Decimal) detailRow[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                    detailRow[StringDecryptor.Get(-2038266085)] = ((string) detailRow[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) detailRow[StringDecryptor.Get(-2038250876)] + (Decimal) detailRow[StringDecryptor.Get(-2038266807)] + (Decimal) detailRow[StringDecryptor.Get(-2038265956)]) * (Decimal) detailRow[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                     // The foreign VAT is derived from the already rounded local VAT. Reordering
                     // these two lines would convert a stale value. Example: 21.00 at ExchangeRate
                     // 4 gives 5.25.
-                    detailRow[this.d.dv(-2038260827)] = ((string) detailRow[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) detailRow[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                    detailRow[StringDecryptor.Get(-2038260827)] = ((string) detailRow[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                     // A second local VAT figure built from a single column at the same rate. The
                     // line below converts it to foreign in the same way.
-                    detailRow[this.d.dv(-2038266089)] = ((string) detailRow[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) detailRow[this.d.dv(-2038266811)] * (Decimal) detailRow[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                    detailRow[this.d.dv(-2038260844)] = ((string) detailRow[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) detailRow[this.d.dv(-2038266089)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                    detailRow[StringDecryptor.Get(-2038266089)] = ((string) detailRow[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266811)] * (Decimal) detailRow[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                    detailRow[StringDecryptor.Get(-2038260844)] = ((string) detailRow[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266089)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                 }
                 else if (mode == 2)
                 {
@@ -53,7 +53,7 @@ namespace RALNOBEX.Invoices
                     Decimal num2 = new Decimal(0);
                     // In mode 2 the foreign VAT is the value the user typed, so the local VAT
                     // follows it. This is the reverse of the usual direction.
-                    detailRow[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038260827)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038260827)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                     // Totals the VAT the lines should carry (num1) against the VAT they now hold
                     // (num2), over all non-deleted lines including this one.
                     foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
@@ -62,18 +62,18 @@ namespace RALNOBEX.Invoices
                         {
                             // Each line is rounded before adding, so the total matches the sum of
                             // the figures shown per line.
-                            num1 += (string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] + (Decimal) row[this.d.dv(-2038265956)]) * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
-                            num2 += (string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? (Decimal) row[this.d.dv(-2038266085)] : new Decimal(0);
+                            num1 += (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] + (Decimal) row[StringDecryptor.Get(-2038265956)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
+                            num2 += (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? (Decimal) row[StringDecryptor.Get(-2038266085)] : new Decimal(0);
                         }
                     }
                     // A zero local VAT is recomputed without asking, because the || short-circuits
                     // before the prompt. A total outside num1 ± VATRange prompts the user, and
                     // only a Yes recomputes. A total inside the range keeps the typed value.
-                    if ((Decimal) detailRow[this.d.dv(-2038266085)] == new Decimal(0) || (num2 < num1 - this.EZInstance.VATRange || num2 > num1 + this.EZInstance.VATRange) && MessageBox.Show(this.EZInstance.GetTextString(48), this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if ((Decimal) detailRow[StringDecryptor.Get(-2038266085)] == new Decimal(0) || (num2 < num1 - this.EZInstance.VATRange || num2 > num1 + this.EZInstance.VATRange) && MessageBox.Show(this.EZInstance.GetTextString(48), this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // Recomputes this line only. Other lines keep whatever they held.
-                        detailRow[this.d.dv(-2038266085)] = (object) Decimal.Round(((Decimal) detailRow[this.d.dv(-2038250876)] + (Decimal) detailRow[this.d.dv(-2038266807)] + (Decimal) detailRow[this.d.dv(-2038265956)]) * (Decimal) detailRow[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        detailRow[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round(((Decimal) detailRow[StringDecryptor.Get(-2038250876)] + (Decimal) detailRow[StringDecryptor.Get(-2038266807)] + (Decimal) detailRow[StringDecryptor.Get(-2038265956)]) * (Decimal) detailRow[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                         flag = true;
                     }
                 }
@@ -87,11 +87,11 @@ namespace RALNOBEX.Invoices
                         {
                             // The rate must be written before the VAT lines below, because they
                             // read it back from the row.
-                            row[this.d.dv(-2038261542)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? this.ckp.NumericValue : new Decimal(0));
-                            row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] + (Decimal) row[this.d.dv(-2038265956)]) * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038266089)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266811)] * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038260844)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266089)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038261542)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? this.ckp.NumericValue : new Decimal(0));
+                            row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] + (Decimal) row[StringDecryptor.Get(-2038265956)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038266089)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266811)] * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038260844)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266089)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                         }
                     }
                 }
@@ -104,12 +104,12 @@ namespace RALNOBEX.Invoices
                             // In the add-on-top branch, mode 5 first copies two value columns into
                             // their counterparts. It then recomputes both VAT pairs for every
                             // line.
-                            row[this.d.dv(-2038266644)] = row[this.d.dv(-2038250876)];
-                            row[this.d.dv(-2038266664)] = row[this.d.dv(-2038260861)];
-                            row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] + (Decimal) row[this.d.dv(-2038265956)]) * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038266089)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266811)] * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038260844)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266089)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038266644)] = row[StringDecryptor.Get(-2038250876)];
+                            row[StringDecryptor.Get(-2038266664)] = row[StringDecryptor.Get(-2038260861)];
+                            row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] + (Decimal) row[StringDecryptor.Get(-2038265956)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038266089)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266811)] * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038260844)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266089)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                         }
                     }
                 }
@@ -128,13 +128,13 @@ namespace RALNOBEX.Invoices
                     // The header local VAT is ckn's foreign amount converted and rounded, plus a
                     // further header column. Example: ckn 10 at rate 4 plus 2 gives 42. The else
                     // branch omits the added column.
-                    this.LocalMasterRow[this.d.dv(-2038251000)] = (object) (Decimal.Round(this.ckn.NumericValue * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero) + (Decimal) this.LocalMasterRow[this.d.dv(-2038219118)]);
+                    this.LocalMasterRow[StringDecryptor.Get(-2038251000)] = (object) (Decimal.Round(this.ckn.NumericValue * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero) + (Decimal) this.LocalMasterRow[StringDecryptor.Get(-2038219118)]);
                     foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                     {
                         if (row.RowState != DataRowState.Deleted)
-                            num1 += (string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] + (Decimal) row[this.d.dv(-2038265956)]) * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
+                            num1 += (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] + (Decimal) row[StringDecryptor.Get(-2038265956)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
                     }
-                    num2 = (Decimal) this.LocalMasterRow[this.d.dv(-2038251000)];
+                    num2 = (Decimal) this.LocalMasterRow[StringDecryptor.Get(-2038251000)];
                     // A zero header total means nothing to spread, so each line gets its own
                     // computed VAT.
                     if (num2 == new Decimal(0))
@@ -143,8 +143,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (row.RowState != DataRowState.Deleted)
                             {
-                                row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] + (Decimal) row[this.d.dv(-2038265956)]) * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] + (Decimal) row[StringDecryptor.Get(-2038265956)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                             }
                         }
                     }
@@ -156,8 +156,8 @@ namespace RALNOBEX.Invoices
                             {
                                 if (row.RowState != DataRowState.Deleted)
                                 {
-                                    row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] + (Decimal) row[this.d.dv(-2038265956)]) * (Decimal) row[this.d.dv(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                    row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                    row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] + (Decimal) row[StringDecryptor.Get(-2038265956)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / new Decimal(100), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                    row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                                 }
                             }
                             // The lines now hold their computed VAT, so the foreign total is not
@@ -173,8 +173,8 @@ namespace RALNOBEX.Invoices
                                     // Scales each line's current VAT by header/computed. Example:
                                     // lines of 10 and 20 with computed 30 and header 31 give 10.33
                                     // and 20.67.
-                                    row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? (num1 == new Decimal(0) ? (Decimal) row[this.d.dv(-2038266085)] : Decimal.Round(num2 / num1 * (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero)) : new Decimal(0));
-                                    row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                    row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? (num1 == new Decimal(0) ? (Decimal) row[StringDecryptor.Get(-2038266085)] : Decimal.Round(num2 / num1 * (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero)) : new Decimal(0));
+                                    row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                                 }
                             }
                             // The total is summed again after rounding, because the scaled lines
@@ -184,13 +184,13 @@ namespace RALNOBEX.Invoices
                             {
                                 if (row2.RowState != DataRowState.Deleted)
                                 {
-                                    num1 += (Decimal) row2[this.d.dv(-2038266085)];
+                                    num1 += (Decimal) row2[StringDecryptor.Get(-2038266085)];
                                     // Only a strictly larger value replaces the pick, so on a tie
                                     // the first such line keeps the remainder.
-                                    if ((Decimal) row2[this.d.dv(-2038266085)] > num3)
+                                    if ((Decimal) row2[StringDecryptor.Get(-2038266085)] > num3)
                                     {
-                                        num3 = (Decimal) row2[this.d.dv(-2038266085)];
-                                        obj = row2[this.d.dv(-2038298800)];
+                                        num3 = (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                        obj = row2[StringDecryptor.Get(-2038298800)];
                                     }
                                 }
                             }
@@ -200,13 +200,13 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                                 {
-                                    if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
+                                    if (row2.RowState != DataRowState.Deleted && object.Equals(row2[StringDecryptor.Get(-2038298800)], obj))
                                     {
                                         // The line is found by the value in its key column, and
                                         // the loop stops at the first match. The foreign VAT is
                                         // then re-derived from the corrected local value.
-                                        row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        row2[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        row2[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                         break;
                                     }
                                 }
@@ -219,8 +219,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (row2.RowState != DataRowState.Deleted)
                             {
-                                row2[this.d.dv(-2038266085)] = (object) ((string) row2[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(num2 / num1 * (Decimal) row2[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                row2[this.d.dv(-2038260827)] = (object) ((string) row2[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                row2[StringDecryptor.Get(-2038266085)] = (object) ((string) row2[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(num2 / num1 * (Decimal) row2[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                row2[StringDecryptor.Get(-2038260827)] = (object) ((string) row2[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                             }
                         }
                         num1 = new Decimal(0);
@@ -228,11 +228,11 @@ namespace RALNOBEX.Invoices
                         {
                             if (row2.RowState != DataRowState.Deleted)
                             {
-                                num1 += (Decimal) row2[this.d.dv(-2038266085)];
-                                if ((Decimal) row2[this.d.dv(-2038266085)] > num3)
+                                num1 += (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                if ((Decimal) row2[StringDecryptor.Get(-2038266085)] > num3)
                                 {
-                                    num3 = (Decimal) row2[this.d.dv(-2038266085)];
-                                    obj = row2[this.d.dv(-2038298800)];
+                                    num3 = (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                    obj = row2[StringDecryptor.Get(-2038298800)];
                                 }
                             }
                         }
@@ -240,10 +240,10 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
+                                if (row2.RowState != DataRowState.Deleted && object.Equals(row2[StringDecryptor.Get(-2038298800)], obj))
                                 {
-                                    row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row2[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row2[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -260,27 +260,27 @@ namespace RALNOBEX.Invoices
                             {
                                 // num6 starts at zero, so only positive foreign values can be
                                 // picked.
-                                if ((Decimal) row[this.d.dv(-2038260827)] > num6)
+                                if ((Decimal) row[StringDecryptor.Get(-2038260827)] > num6)
                                 {
-                                    num6 = (Decimal) row[this.d.dv(-2038260827)];
-                                    obj = row[this.d.dv(-2038298800)];
+                                    num6 = (Decimal) row[StringDecryptor.Get(-2038260827)];
+                                    obj = row[StringDecryptor.Get(-2038298800)];
                                 }
-                                num4 += (Decimal) row[this.d.dv(-2038260827)];
+                                num4 += (Decimal) row[StringDecryptor.Get(-2038260827)];
                             }
                         }
                         // The target foreign total is taken from ckn directly, not converted back
                         // from local, so per-line conversion rounding cannot creep into it.
-                        num5 = this.ckn.NumericValue + (Decimal) this.LocalMasterRow[this.d.dv(-2038260966)];
+                        num5 = this.ckn.NumericValue + (Decimal) this.LocalMasterRow[StringDecryptor.Get(-2038260966)];
                         if (num5 != num4)
                         {
                             foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row.RowState != DataRowState.Deleted && object.Equals(row[this.d.dv(-2038298800)], obj))
+                                if (row.RowState != DataRowState.Deleted && object.Equals(row[StringDecryptor.Get(-2038298800)], obj))
                                 {
                                     // The correction is added without rounding. The result can
                                     // therefore carry more decimals than FCAmountDecimals when the
                                     // inputs do.
-                                    row[this.d.dv(-2038260827)] = (object) ((Decimal) row[this.d.dv(-2038260827)] + num5 - num4);
+                                    row[StringDecryptor.Get(-2038260827)] = (object) ((Decimal) row[StringDecryptor.Get(-2038260827)] + num5 - num4);
                                     break;
                                 }
                             }
@@ -295,12 +295,12 @@ namespace RALNOBEX.Invoices
                 {
                     // Extracts VAT from an inclusive amount. Example: 120 at rate 20 gives 120 ×
                     // 20 / 120 = 20.00. One column is subtracted here instead of added.
-                    detailRow[this.d.dv(-2038266085)] = ((string) detailRow[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) detailRow[this.d.dv(-2038250876)] + (Decimal) detailRow[this.d.dv(-2038266807)] - (Decimal) detailRow[this.d.dv(-2038266811)]) * (Decimal) detailRow[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) detailRow[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                    detailRow[this.d.dv(-2038260827)] = ((string) detailRow[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) detailRow[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                    detailRow[StringDecryptor.Get(-2038266085)] = ((string) detailRow[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) detailRow[StringDecryptor.Get(-2038250876)] + (Decimal) detailRow[StringDecryptor.Get(-2038266807)] - (Decimal) detailRow[StringDecryptor.Get(-2038266811)]) * (Decimal) detailRow[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) detailRow[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                    detailRow[StringDecryptor.Get(-2038260827)] = ((string) detailRow[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                     // The net amount is the gross column minus the VAT just set, so it must come
                     // after the VAT line. Its foreign value follows.
-                    detailRow[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038250876)] - (Decimal) detailRow[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    detailRow[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038250876)] - (Decimal) detailRow[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
                 else if (mode == 2)
                 {
@@ -308,27 +308,27 @@ namespace RALNOBEX.Invoices
                     Decimal num2 = new Decimal(0);
                     // As in the other branch, the typed foreign VAT drives the local VAT. Here the
                     // net pair is also refreshed from it.
-                    detailRow[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038260827)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    detailRow[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038250876)] - (Decimal) detailRow[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    detailRow[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038260827)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038250876)] - (Decimal) detailRow[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                     foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                     {
                         if (row.RowState != DataRowState.Deleted)
                         {
-                            num1 += (string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] - (Decimal) row[this.d.dv(-2038266811)]) * (Decimal) row[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) row[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
-                            num2 += (string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? (Decimal) row[this.d.dv(-2038266085)] : new Decimal(0);
+                            num1 += (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] - (Decimal) row[StringDecryptor.Get(-2038266811)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) row[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
+                            num2 += (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? (Decimal) row[StringDecryptor.Get(-2038266085)] : new Decimal(0);
                         }
                     }
                     // The same rule as before: zero means recompute without asking, and out of
                     // range means ask.
-                    if ((Decimal) detailRow[this.d.dv(-2038266085)] == new Decimal(0) || (num2 < num1 - this.EZInstance.VATRange || num2 > num1 + this.EZInstance.VATRange) && MessageBox.Show(this.EZInstance.GetTextString(48), this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if ((Decimal) detailRow[StringDecryptor.Get(-2038266085)] == new Decimal(0) || (num2 < num1 - this.EZInstance.VATRange || num2 > num1 + this.EZInstance.VATRange) && MessageBox.Show(this.EZInstance.GetTextString(48), this.EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // After a recompute the net pair is derived again, so gross always equals
                         // net plus VAT.
-                        detailRow[this.d.dv(-2038266085)] = (object) Decimal.Round(((Decimal) detailRow[this.d.dv(-2038250876)] + (Decimal) detailRow[this.d.dv(-2038266807)] - (Decimal) detailRow[this.d.dv(-2038266811)]) * (Decimal) detailRow[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) detailRow[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        detailRow[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-                        detailRow[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038250876)] - (Decimal) detailRow[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        detailRow[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) detailRow[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round(((Decimal) detailRow[StringDecryptor.Get(-2038250876)] + (Decimal) detailRow[StringDecryptor.Get(-2038266807)] - (Decimal) detailRow[StringDecryptor.Get(-2038266811)]) * (Decimal) detailRow[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) detailRow[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038250876)] - (Decimal) detailRow[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) detailRow[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                         flag = true;
                     }
                 }
@@ -340,13 +340,13 @@ namespace RALNOBEX.Invoices
                         {
                             // The rate is written first because the extraction formula reads it
                             // back, in both the numerator and 100 + rate.
-                            row[this.d.dv(-2038261542)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? this.ckp.NumericValue : new Decimal(0));
-                            row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] - (Decimal) row[this.d.dv(-2038266811)]) * (Decimal) row[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) row[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038261542)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? this.ckp.NumericValue : new Decimal(0));
+                            row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] - (Decimal) row[StringDecryptor.Get(-2038266811)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) row[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
                             // Lines without VAT still get their net pair here, with net equal to
                             // gross because their VAT is zero.
-                            row[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038250876)] - (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            row[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038250876)] - (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -356,14 +356,14 @@ namespace RALNOBEX.Invoices
                     {
                         if (row.RowState != DataRowState.Deleted)
                         {
-                            row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] - (Decimal) row[this.d.dv(-2038266811)]) * (Decimal) row[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) row[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                            row[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038250876)] - (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            row[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] - (Decimal) row[StringDecryptor.Get(-2038266811)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) row[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                            row[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038250876)] - (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                             // In this branch mode 5 zeroes the second VAT pair on every line,
                             // including lines without VAT.
-                            row[this.d.dv(-2038266089)] = (object) 0;
-                            row[this.d.dv(-2038260844)] = (object) 0;
+                            row[StringDecryptor.Get(-2038266089)] = (object) 0;
+                            row[StringDecryptor.Get(-2038260844)] = (object) 0;
                         }
                     }
                 }
@@ -378,23 +378,23 @@ namespace RALNOBEX.Invoices
                     object obj = (object) null;
                     // Unlike the add-on-top branch, the header total here is only ckn converted,
                     // with no extra column.
-                    this.LocalMasterRow[this.d.dv(-2038251000)] = (object) Decimal.Round(this.ckn.NumericValue * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    this.LocalMasterRow[StringDecryptor.Get(-2038251000)] = (object) Decimal.Round(this.ckn.NumericValue * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                     foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                     {
                         if (row.RowState != DataRowState.Deleted)
-                            num1 += (string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] - (Decimal) row[this.d.dv(-2038266811)]) * (Decimal) row[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) row[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
+                            num1 += (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] - (Decimal) row[StringDecryptor.Get(-2038266811)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) row[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0);
                     }
-                    num2 = (Decimal) this.LocalMasterRow[this.d.dv(-2038251000)];
+                    num2 = (Decimal) this.LocalMasterRow[StringDecryptor.Get(-2038251000)];
                     if (num2 == new Decimal(0))
                     {
                         foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                         {
                             if (row.RowState != DataRowState.Deleted)
                             {
-                                row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] - (Decimal) row[this.d.dv(-2038266811)]) * (Decimal) row[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) row[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                row[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038250876)] - (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                row[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] - (Decimal) row[StringDecryptor.Get(-2038266811)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) row[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                row[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038250876)] - (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                row[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
                     }
@@ -406,10 +406,10 @@ namespace RALNOBEX.Invoices
                             {
                                 if (row.RowState != DataRowState.Deleted)
                                 {
-                                    row[this.d.dv(-2038266085)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round(((Decimal) row[this.d.dv(-2038250876)] + (Decimal) row[this.d.dv(-2038266807)] - (Decimal) row[this.d.dv(-2038266811)]) * (Decimal) row[this.d.dv(-2038261542)] / (new Decimal(100) + (Decimal) row[this.d.dv(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                    row[this.d.dv(-2038260827)] = (object) ((string) row[this.d.dv(-2038261516)] == this.d.dv(-2038289322) ? Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
-                                    row[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038250876)] - (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038266085)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round(((Decimal) row[StringDecryptor.Get(-2038250876)] + (Decimal) row[StringDecryptor.Get(-2038266807)] - (Decimal) row[StringDecryptor.Get(-2038266811)]) * (Decimal) row[StringDecryptor.Get(-2038261542)] / (new Decimal(100) + (Decimal) row[StringDecryptor.Get(-2038261542)]), this.LCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                    row[StringDecryptor.Get(-2038260827)] = (object) ((string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : new Decimal(0));
+                                    row[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038250876)] - (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 }
                             }
                             flag = true;
@@ -423,12 +423,12 @@ namespace RALNOBEX.Invoices
                                     // This scaling has no check on the type column. A line that
                                     // holds nonzero VAT is scaled even if its type does not carry
                                     // VAT, while zero lines stay zero.
-                                    row[this.d.dv(-2038266085)] = (object) (num1 == new Decimal(0) ? (Decimal) row[this.d.dv(-2038266085)] : Decimal.Round(num2 / num1 * (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero));
-                                    row[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038266085)] = (object) (num1 == new Decimal(0) ? (Decimal) row[StringDecryptor.Get(-2038266085)] : Decimal.Round(num2 / num1 * (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero));
+                                    row[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     // The net pair must follow every change to the VAT, or gross
                                     // would no longer equal net plus VAT.
-                                    row[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038250876)] - (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038250876)] - (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 }
                             }
                             num1 = new Decimal(0);
@@ -436,11 +436,11 @@ namespace RALNOBEX.Invoices
                             {
                                 if (row2.RowState != DataRowState.Deleted)
                                 {
-                                    num1 += (Decimal) row2[this.d.dv(-2038266085)];
-                                    if ((Decimal) row2[this.d.dv(-2038266085)] > num3)
+                                    num1 += (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                    if ((Decimal) row2[StringDecryptor.Get(-2038266085)] > num3)
                                     {
-                                        num3 = (Decimal) row2[this.d.dv(-2038266085)];
-                                        obj = row2[this.d.dv(-2038298800)];
+                                        num3 = (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                        obj = row2[StringDecryptor.Get(-2038298800)];
                                     }
                                 }
                             }
@@ -448,14 +448,14 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                                 {
-                                    if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
+                                    if (row2.RowState != DataRowState.Deleted && object.Equals(row2[StringDecryptor.Get(-2038298800)], obj))
                                     {
-                                        row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        row2[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        row2[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                         // The remainder line's net is refreshed as well, since its
                                         // VAT has just moved.
-                                        row2[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038250876)] - (Decimal) row2[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        row2[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        row2[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038250876)] - (Decimal) row2[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        row2[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                         break;
                                     }
                                 }
@@ -468,10 +468,10 @@ namespace RALNOBEX.Invoices
                         {
                             if (row2.RowState != DataRowState.Deleted)
                             {
-                                row2[this.d.dv(-2038266085)] = (object) Decimal.Round(num2 / num1 * (Decimal) row2[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                row2[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038250876)] - (Decimal) row2[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                row2[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                row2[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round(num2 / num1 * (Decimal) row2[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                row2[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                row2[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038250876)] - (Decimal) row2[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                row2[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
                         num1 = new Decimal(0);
@@ -479,11 +479,11 @@ namespace RALNOBEX.Invoices
                         {
                             if (row2.RowState != DataRowState.Deleted)
                             {
-                                num1 += (Decimal) row2[this.d.dv(-2038266085)];
-                                if ((Decimal) row2[this.d.dv(-2038266085)] > num3)
+                                num1 += (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                if ((Decimal) row2[StringDecryptor.Get(-2038266085)] > num3)
                                 {
-                                    num3 = (Decimal) row2[this.d.dv(-2038266085)];
-                                    obj = row2[this.d.dv(-2038298800)];
+                                    num3 = (Decimal) row2[StringDecryptor.Get(-2038266085)];
+                                    obj = row2[StringDecryptor.Get(-2038298800)];
                                 }
                             }
                         }
@@ -491,12 +491,12 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow row2 in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row2.RowState != DataRowState.Deleted && object.Equals(row2[this.d.dv(-2038298800)], obj))
+                                if (row2.RowState != DataRowState.Deleted && object.Equals(row2[StringDecryptor.Get(-2038298800)], obj))
                                 {
-                                    row2[this.d.dv(-2038266085)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row2[this.d.dv(-2038260827)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row2[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038250876)] - (Decimal) row2[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row2[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row2[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row2[StringDecryptor.Get(-2038266085)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] + num2 - num1, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row2[StringDecryptor.Get(-2038260827)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266085)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row2[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038250876)] - (Decimal) row2[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row2[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row2[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -508,26 +508,26 @@ namespace RALNOBEX.Invoices
                         {
                             if (row.RowState != DataRowState.Deleted)
                             {
-                                if ((Decimal) row[this.d.dv(-2038260827)] > num6)
+                                if ((Decimal) row[StringDecryptor.Get(-2038260827)] > num6)
                                 {
-                                    num6 = (Decimal) row[this.d.dv(-2038260827)];
-                                    obj = row[this.d.dv(-2038298800)];
+                                    num6 = (Decimal) row[StringDecryptor.Get(-2038260827)];
+                                    obj = row[StringDecryptor.Get(-2038298800)];
                                 }
-                                num4 += (Decimal) row[this.d.dv(-2038260827)];
+                                num4 += (Decimal) row[StringDecryptor.Get(-2038260827)];
                             }
                         }
-                        num5 = this.ckn.NumericValue + (Decimal) this.LocalMasterRow[this.d.dv(-2038260966)];
+                        num5 = this.ckn.NumericValue + (Decimal) this.LocalMasterRow[StringDecryptor.Get(-2038260966)];
                         if (num5 != num4)
                         {
                             foreach (DataRow row in (InternalDataCollectionBase) this.LocalDetailTable.Rows)
                             {
-                                if (row.RowState != DataRowState.Deleted && object.Equals(row[this.d.dv(-2038298800)], obj))
+                                if (row.RowState != DataRowState.Deleted && object.Equals(row[StringDecryptor.Get(-2038298800)], obj))
                                 {
                                     // Only the foreign VAT is corrected. The net recomputed below
                                     // still uses the unchanged local VAT.
-                                    row[this.d.dv(-2038260827)] = (object) ((Decimal) row[this.d.dv(-2038260827)] + num5 - num4);
-                                    row[this.d.dv(-2038266644)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038250876)] - (Decimal) row[this.d.dv(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    row[this.d.dv(-2038266664)] = (object) Decimal.Round((Decimal) row[this.d.dv(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038260827)] = (object) ((Decimal) row[StringDecryptor.Get(-2038260827)] + num5 - num4);
+                                    row[StringDecryptor.Get(-2038266644)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038250876)] - (Decimal) row[StringDecryptor.Get(-2038266085)], this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    row[StringDecryptor.Get(-2038266664)] = (object) Decimal.Round((Decimal) row[StringDecryptor.Get(-2038266644)] / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }

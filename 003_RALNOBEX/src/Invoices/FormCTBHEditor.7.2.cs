@@ -89,7 +89,7 @@ namespace RALNOBEX.Invoices
                 // raised the event.
                 DataRow row = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                 string warning = string.Empty;
-                EZInvoiceParameters.MakeQtyWarningMessage(true, this.LocalMasterRow[d.dv(-2038291612)], this.SavedMasterOrder, this.SavedDetailOrder, this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, row[d.dv(-2038239190)], row[d.dv(-2038239194)], row[d.dv(-2038260892)], DBNull.Value, this.LocalDetailTable, ref warning);
+                EZInvoiceParameters.MakeQtyWarningMessage(true, this.LocalMasterRow[StringDecryptor.Get(-2038291612)], this.SavedMasterOrder, this.SavedDetailOrder, this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, row[StringDecryptor.Get(-2038239190)], row[StringDecryptor.Get(-2038239194)], row[StringDecryptor.Get(-2038260892)], DBNull.Value, this.LocalDetailTable, ref warning);
                 this.WarningMessage = warning;
             }
         }
@@ -99,7 +99,7 @@ namespace RALNOBEX.Invoices
             // The cursor moves on normally when the grid has a single row, when this row has a
             // value in the checked column, or when the editing control holds text. Otherwise the
             // empty row is deleted and focus leaves the grid.
-            if (this.DetailGridBrowser.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038260892)].ToString()) || !string.IsNullOrEmpty(this.ActiveControl.Text))
+            if (this.DetailGridBrowser.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038260892)].ToString()) || !string.IsNullOrEmpty(this.ActiveControl.Text))
             {
                 ((GridDetail)this.DetailGridBrowser).UserMoveNextCell = GridDetail.MoveNextType.NextCell;
                 return;
@@ -144,11 +144,11 @@ namespace RALNOBEX.Invoices
             DataRow dataRow = ((DataRowView)this.DetailSubBrowser.CurrentRow.DataBoundItem).Row;
             if (e.ColumnIndex == 15)
             {
-                this.DetailSubBrowser.CurrentCell.ReadOnly = dataRow[d.dv(-2038218777)].ToString() == d.dv(-2038289322);
+                this.DetailSubBrowser.CurrentCell.ReadOnly = dataRow[StringDecryptor.Get(-2038218777)].ToString() == StringDecryptor.Get(-2038289322);
                 return;
             }
             if (e.ColumnIndex == 16)
-                this.DetailSubBrowser.CurrentCell.ReadOnly = dataRow[d.dv(-2038218777)].ToString() == d.dv(-2038289322);
+                this.DetailSubBrowser.CurrentCell.ReadOnly = dataRow[StringDecryptor.Get(-2038218777)].ToString() == StringDecryptor.Get(-2038289322);
         }
 
         private void DetailSubBrowser_LastCellMoveNext(object sender, EventArgs e)
@@ -187,16 +187,16 @@ namespace RALNOBEX.Invoices
                 {
                     // Rows are matched through the binding source by the detail key, and a row no
                     // longer found in the grid is skipped.
-                    int rowIndex = dataSource.Find(this.DetailKeyField, row1[d.dv(-2038298800)]);
+                    int rowIndex = dataSource.Find(this.DetailKeyField, row1[StringDecryptor.Get(-2038298800)]);
                     if (rowIndex > -1)
                     {
                         DataRow row2 = ((DataRowView)this.DetailGridBrowser.Rows[rowIndex].DataBoundItem).Row;
-                        row2[d.dv(-2038266644)] = row1[d.dv(-2038266644)];
-                        row2[d.dv(-2038266085)] = row1[d.dv(-2038266085)];
-                        row2[d.dv(-2038266811)] = row1[d.dv(-2038266811)];
-                        row2[d.dv(-2038266003)] = row1[d.dv(-2038266003)];
-                        row2[d.dv(-2038266807)] = row1[d.dv(-2038266807)];
-                        row2[d.dv(-2038265956)] = row1[d.dv(-2038265956)];
+                        row2[StringDecryptor.Get(-2038266644)] = row1[StringDecryptor.Get(-2038266644)];
+                        row2[StringDecryptor.Get(-2038266085)] = row1[StringDecryptor.Get(-2038266085)];
+                        row2[StringDecryptor.Get(-2038266811)] = row1[StringDecryptor.Get(-2038266811)];
+                        row2[StringDecryptor.Get(-2038266003)] = row1[StringDecryptor.Get(-2038266003)];
+                        row2[StringDecryptor.Get(-2038266807)] = row1[StringDecryptor.Get(-2038266807)];
+                        row2[StringDecryptor.Get(-2038265956)] = row1[StringDecryptor.Get(-2038265956)];
                     }
                 }
             }
@@ -232,54 +232,54 @@ namespace RALNOBEX.Invoices
             else
             {
                 DataTable dataTable = new DataTable();
-                DataColumn column1 = new DataColumn(d.dv(-2038220679), typeof(string));
+                DataColumn column1 = new DataColumn(StringDecryptor.Get(-2038220679), typeof(string));
                 dataTable.Columns.Add(column1);
-                DataColumn column2 = new DataColumn(d.dv(-2038248770), typeof(string));
+                DataColumn column2 = new DataColumn(StringDecryptor.Get(-2038248770), typeof(string));
                 dataTable.Columns.Add(column2);
-                DataColumn column3 = new DataColumn(d.dv(-2038239190), typeof(string));
+                DataColumn column3 = new DataColumn(StringDecryptor.Get(-2038239190), typeof(string));
                 dataTable.Columns.Add(column3);
-                DataColumn column4 = new DataColumn(d.dv(-2038260892), typeof(string));
+                DataColumn column4 = new DataColumn(StringDecryptor.Get(-2038260892), typeof(string));
                 dataTable.Columns.Add(column4);
-                DataColumn column5 = new DataColumn(d.dv(-2038260912), typeof(string));
+                DataColumn column5 = new DataColumn(StringDecryptor.Get(-2038260912), typeof(string));
                 dataTable.Columns.Add(column5);
-                DataColumn column6 = new DataColumn(d.dv(-2038260915), typeof(string));
+                DataColumn column6 = new DataColumn(StringDecryptor.Get(-2038260915), typeof(string));
                 dataTable.Columns.Add(column6);
-                DataColumn column7 = new DataColumn(d.dv(-2038220511), typeof(string));
+                DataColumn column7 = new DataColumn(StringDecryptor.Get(-2038220511), typeof(string));
                 dataTable.Columns.Add(column7);
-                DataColumn column8 = new DataColumn(d.dv(-2038261516), typeof(string));
+                DataColumn column8 = new DataColumn(StringDecryptor.Get(-2038261516), typeof(string));
                 dataTable.Columns.Add(column8);
-                DataColumn column9 = new DataColumn(d.dv(-2038221411), typeof(decimal));
+                DataColumn column9 = new DataColumn(StringDecryptor.Get(-2038221411), typeof(decimal));
                 dataTable.Columns.Add(column9);
-                DataColumn column10 = new DataColumn(d.dv(-2038239213), typeof(decimal));
+                DataColumn column10 = new DataColumn(StringDecryptor.Get(-2038239213), typeof(decimal));
                 dataTable.Columns.Add(column10);
-                DataColumn column11 = new DataColumn(d.dv(-2038221433), typeof(decimal));
+                DataColumn column11 = new DataColumn(StringDecryptor.Get(-2038221433), typeof(decimal));
                 dataTable.Columns.Add(column11);
                 // The first column is the primary key, so a detail line whose value there repeats
                 // an earlier one throws when added and aborts the selection.
                 DataTable keyedTable = dataTable;
                 DataColumn[] keyColumns = new DataColumn[1];
                 int index = 0;
-                DataColumn keyColumn = keyedTable.Columns[d.dv(-2038220679)];
+                DataColumn keyColumn = keyedTable.Columns[StringDecryptor.Get(-2038220679)];
                 keyColumns[index] = keyColumn;
                 keyedTable.PrimaryKey = keyColumns;
                 foreach (DataRow row1 in this.LocalDetailTable.Rows)
                 {
                     // Lines with an empty value in either of these two columns are not passed to
                     // the order picker.
-                    if (row1.RowState != DataRowState.Deleted && row1.RowState != DataRowState.Deleted && (!string.IsNullOrEmpty(row1[d.dv(-2038260892)].ToString()) && !string.IsNullOrEmpty(row1[d.dv(-2038220679)].ToString())))
+                    if (row1.RowState != DataRowState.Deleted && row1.RowState != DataRowState.Deleted && (!string.IsNullOrEmpty(row1[StringDecryptor.Get(-2038260892)].ToString()) && !string.IsNullOrEmpty(row1[StringDecryptor.Get(-2038220679)].ToString())))
                     {
                         DataRow row2 = dataTable.NewRow();
-                        row2[d.dv(-2038220679)] = row1[d.dv(-2038220679)];
-                        row2[d.dv(-2038248770)] = row1[d.dv(-2038248770)];
-                        row2[d.dv(-2038239190)] = row1[d.dv(-2038239190)];
-                        row2[d.dv(-2038260892)] = row1[d.dv(-2038260892)];
-                        row2[d.dv(-2038260912)] = row1[d.dv(-2038260912)];
-                        row2[d.dv(-2038260915)] = row1[d.dv(-2038260915)];
-                        row2[d.dv(-2038220511)] = row1[d.dv(-2038220511)];
-                        row2[d.dv(-2038261516)] = row1[d.dv(-2038261516)];
-                        row2[d.dv(-2038221411)] = row1[d.dv(-2038221411)];
-                        row2[d.dv(-2038239213)] = row1[d.dv(-2038239213)];
-                        row2[d.dv(-2038221433)] = row1[d.dv(-2038221433)];
+                        row2[StringDecryptor.Get(-2038220679)] = row1[StringDecryptor.Get(-2038220679)];
+                        row2[StringDecryptor.Get(-2038248770)] = row1[StringDecryptor.Get(-2038248770)];
+                        row2[StringDecryptor.Get(-2038239190)] = row1[StringDecryptor.Get(-2038239190)];
+                        row2[StringDecryptor.Get(-2038260892)] = row1[StringDecryptor.Get(-2038260892)];
+                        row2[StringDecryptor.Get(-2038260912)] = row1[StringDecryptor.Get(-2038260912)];
+                        row2[StringDecryptor.Get(-2038260915)] = row1[StringDecryptor.Get(-2038260915)];
+                        row2[StringDecryptor.Get(-2038220511)] = row1[StringDecryptor.Get(-2038220511)];
+                        row2[StringDecryptor.Get(-2038261516)] = row1[StringDecryptor.Get(-2038261516)];
+                        row2[StringDecryptor.Get(-2038221411)] = row1[StringDecryptor.Get(-2038221411)];
+                        row2[StringDecryptor.Get(-2038239213)] = row1[StringDecryptor.Get(-2038239213)];
+                        row2[StringDecryptor.Get(-2038221433)] = row1[StringDecryptor.Get(-2038221433)];
                         dataTable.Rows.Add(row2);
                     }
                 }
@@ -309,16 +309,16 @@ namespace RALNOBEX.Invoices
                 {
                     // Lines with a null or zero quantity are dropped, and the numbering below
                     // counts only the lines that are kept.
-                    if (row1.RowState != DataRowState.Deleted && !row1[d.dv(-2038239213)].Equals(DBNull.Value) && !((decimal)row1[d.dv(-2038239213)] == new Decimal(0)))
+                    if (row1.RowState != DataRowState.Deleted && !row1[StringDecryptor.Get(-2038239213)].Equals(DBNull.Value) && !((decimal)row1[StringDecryptor.Get(-2038239213)] == new Decimal(0)))
                     {
                         ++lineNumber;
                         DataRow row2 = this.whu();
                         // An empty code on the picked line falls back to the value in the header
                         // field.
-                        primaryCode = string.IsNullOrEmpty(row1[d.dv(-2038248770)].ToString()) ? this.cjf.Value : row1[d.dv(-2038248770)];
-                        secondaryCode = string.IsNullOrEmpty(row1[d.dv(-2038239190)].ToString()) ? this.cjd.Value : row1[d.dv(-2038239190)];
-                        quantity = row1[d.dv(-2038239213)];
-                        localPrice = row1[d.dv(-2038221433)];
+                        primaryCode = string.IsNullOrEmpty(row1[StringDecryptor.Get(-2038248770)].ToString()) ? this.cjf.Value : row1[StringDecryptor.Get(-2038248770)];
+                        secondaryCode = string.IsNullOrEmpty(row1[StringDecryptor.Get(-2038239190)].ToString()) ? this.cjd.Value : row1[StringDecryptor.Get(-2038239190)];
+                        quantity = row1[StringDecryptor.Get(-2038239213)];
+                        localPrice = row1[StringDecryptor.Get(-2038221433)];
                         // Foreign figures come from local figures divided by the exchange rate, so
                         // a zero rate throws here.
                         foreignPrice = Decimal.Round((Decimal)localPrice / this.ExchangeRate, this.FCPriceDecimals, MidpointRounding.AwayFromZero);
@@ -331,60 +331,60 @@ namespace RALNOBEX.Invoices
                         // A positive factor divides the quantity and a negative one multiplies by
                         // its absolute value, so 12 with factor 4 gives 3 and 12 with factor -4
                         // gives 48. A zero factor takes the multiply branch and yields zero.
-                        convertedQuantity = Decimal.Round((Decimal)row1[d.dv(-2038221411)] > new Decimal(0) ? (Decimal)quantity / (Decimal)row1[d.dv(-2038221411)] : (Decimal)quantity * Math.Abs((Decimal)row1[d.dv(-2038221411)]), this.QuantityDecimals, MidpointRounding.AwayFromZero);
+                        convertedQuantity = Decimal.Round((Decimal)row1[StringDecryptor.Get(-2038221411)] > new Decimal(0) ? (Decimal)quantity / (Decimal)row1[StringDecryptor.Get(-2038221411)] : (Decimal)quantity * Math.Abs((Decimal)row1[StringDecryptor.Get(-2038221411)]), this.QuantityDecimals, MidpointRounding.AwayFromZero);
                         // The price converts in the opposite direction to the quantity, so the
                         // line amount keeps its value: 5 per unit with factor 4 becomes 20, and
                         // with factor -4 becomes 1.25.
-                        object convertedLocalPrice = Decimal.Round((Decimal)row1[d.dv(-2038221411)] < new Decimal(0) ? (Decimal)localPrice / Math.Abs((Decimal)row1[d.dv(-2038221411)]) : (Decimal)localPrice * (Decimal)row1[d.dv(-2038221411)], this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        object convertedLocalPrice = Decimal.Round((Decimal)row1[StringDecryptor.Get(-2038221411)] < new Decimal(0) ? (Decimal)localPrice / Math.Abs((Decimal)row1[StringDecryptor.Get(-2038221411)]) : (Decimal)localPrice * (Decimal)row1[StringDecryptor.Get(-2038221411)], this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                         convertedForeignPrice = Decimal.Round((Decimal)convertedLocalPrice / this.ExchangeRate, this.FCPriceDecimals, MidpointRounding.AwayFromZero);
-                        row2[d.dv(-2038220679)] = row1[d.dv(-2038220679)];
-                        row2[d.dv(-2038261148)] = lineNumber;
-                        row2[d.dv(-2038260892)] = row1[d.dv(-2038260892)];
-                        row2[d.dv(-2038260912)] = row1[d.dv(-2038260912)];
-                        row2[d.dv(-2038260915)] = row1[d.dv(-2038260915)];
-                        row2[d.dv(-2038220511)] = row1[d.dv(-2038220511)];
-                        row2[d.dv(-2038261516)] = row1[d.dv(-2038261516)];
-                        row2[d.dv(-2038221411)] = row1[d.dv(-2038221411)];
-                        row2[d.dv(-2038248770)] = primaryCode;
-                        row2[d.dv(-2038239190)] = secondaryCode;
-                        row2[d.dv(-2038260921)] = convertedQuantity;
-                        row2[d.dv(-2038260809)] = convertedForeignPrice;
-                        row2[d.dv(-2038250871)] = convertedLocalPrice;
-                        row2[d.dv(-2038260861)] = foreignAmount;
-                        row2[d.dv(-2038250876)] = localAmount;
-                        row2[d.dv(-2038239213)] = quantity;
+                        row2[StringDecryptor.Get(-2038220679)] = row1[StringDecryptor.Get(-2038220679)];
+                        row2[StringDecryptor.Get(-2038261148)] = lineNumber;
+                        row2[StringDecryptor.Get(-2038260892)] = row1[StringDecryptor.Get(-2038260892)];
+                        row2[StringDecryptor.Get(-2038260912)] = row1[StringDecryptor.Get(-2038260912)];
+                        row2[StringDecryptor.Get(-2038260915)] = row1[StringDecryptor.Get(-2038260915)];
+                        row2[StringDecryptor.Get(-2038220511)] = row1[StringDecryptor.Get(-2038220511)];
+                        row2[StringDecryptor.Get(-2038261516)] = row1[StringDecryptor.Get(-2038261516)];
+                        row2[StringDecryptor.Get(-2038221411)] = row1[StringDecryptor.Get(-2038221411)];
+                        row2[StringDecryptor.Get(-2038248770)] = primaryCode;
+                        row2[StringDecryptor.Get(-2038239190)] = secondaryCode;
+                        row2[StringDecryptor.Get(-2038260921)] = convertedQuantity;
+                        row2[StringDecryptor.Get(-2038260809)] = convertedForeignPrice;
+                        row2[StringDecryptor.Get(-2038250871)] = convertedLocalPrice;
+                        row2[StringDecryptor.Get(-2038260861)] = foreignAmount;
+                        row2[StringDecryptor.Get(-2038250876)] = localAmount;
+                        row2[StringDecryptor.Get(-2038239213)] = quantity;
                         // The order-side fields are left at zero and the values derived above go
                         // into the invoice fields. Line totals are then left to the per-row call
                         // below before the row joins the table.
-                        row2[d.dv(-2038221430)] = 0;
-                        row2[d.dv(-2038221433)] = 0;
-                        row2[d.dv(-2038266828)] = 0;
-                        row2[d.dv(-2038266823)] = 0;
-                        row2[d.dv(-2038218793)] = foreignPrice;
-                        row2[d.dv(-2038218811)] = localPrice;
-                        row2[d.dv(-2038266664)] = foreignAmount;
-                        row2[d.dv(-2038266644)] = localAmount;
-                        row2[d.dv(-2038261542)] = 0;
-                        row2[d.dv(-2038260827)] = 0;
-                        row2[d.dv(-2038266085)] = 0;
-                        row2[d.dv(-2038220513)] = 0;
-                        row2[d.dv(-2038266023)] = 0;
-                        row2[d.dv(-2038266003)] = 0;
-                        row2[d.dv(-2038219216)] = 0;
-                        row2[d.dv(-2038265976)] = 0;
-                        row2[d.dv(-2038265956)] = 0;
-                        row2[d.dv(-2038266738)] = 0;
-                        row2[d.dv(-2038266721)] = 0;
-                        row2[d.dv(-2038266811)] = 0;
-                        row2[d.dv(-2038260844)] = 0;
-                        row2[d.dv(-2038266089)] = 0;
-                        row2[d.dv(-2038266720)] = 0;
-                        row2[d.dv(-2038266807)] = 0;
-                        row2[d.dv(-2038240204)] = 0;
-                        row2[d.dv(-2038240222)] = 0;
-                        row2[d.dv(-2038240239)] = 0;
-                        row2[d.dv(-2038218777)] = d.dv(-2038289322);
-                        row2[d.dv(-2038219232)] = d.dv(-2038272797);
+                        row2[StringDecryptor.Get(-2038221430)] = 0;
+                        row2[StringDecryptor.Get(-2038221433)] = 0;
+                        row2[StringDecryptor.Get(-2038266828)] = 0;
+                        row2[StringDecryptor.Get(-2038266823)] = 0;
+                        row2[StringDecryptor.Get(-2038218793)] = foreignPrice;
+                        row2[StringDecryptor.Get(-2038218811)] = localPrice;
+                        row2[StringDecryptor.Get(-2038266664)] = foreignAmount;
+                        row2[StringDecryptor.Get(-2038266644)] = localAmount;
+                        row2[StringDecryptor.Get(-2038261542)] = 0;
+                        row2[StringDecryptor.Get(-2038260827)] = 0;
+                        row2[StringDecryptor.Get(-2038266085)] = 0;
+                        row2[StringDecryptor.Get(-2038220513)] = 0;
+                        row2[StringDecryptor.Get(-2038266023)] = 0;
+                        row2[StringDecryptor.Get(-2038266003)] = 0;
+                        row2[StringDecryptor.Get(-2038219216)] = 0;
+                        row2[StringDecryptor.Get(-2038265976)] = 0;
+                        row2[StringDecryptor.Get(-2038265956)] = 0;
+                        row2[StringDecryptor.Get(-2038266738)] = 0;
+                        row2[StringDecryptor.Get(-2038266721)] = 0;
+                        row2[StringDecryptor.Get(-2038266811)] = 0;
+                        row2[StringDecryptor.Get(-2038260844)] = 0;
+                        row2[StringDecryptor.Get(-2038266089)] = 0;
+                        row2[StringDecryptor.Get(-2038266720)] = 0;
+                        row2[StringDecryptor.Get(-2038266807)] = 0;
+                        row2[StringDecryptor.Get(-2038240204)] = 0;
+                        row2[StringDecryptor.Get(-2038240222)] = 0;
+                        row2[StringDecryptor.Get(-2038240239)] = 0;
+                        row2[StringDecryptor.Get(-2038218777)] = StringDecryptor.Get(-2038289322);
+                        row2[StringDecryptor.Get(-2038219232)] = StringDecryptor.Get(-2038272797);
                         // This is called before the row is added, so any change events on the
                         // table see a complete row.
                         this.cni(row2);

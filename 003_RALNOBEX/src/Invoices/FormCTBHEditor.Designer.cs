@@ -151,7 +151,7 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
             ApplyGridHeaders();
 
-            ConvertCurrencyButton.Text = EZInstance.GetTextString(387) + StringResolver.gp(-1796285374) + EZInstance.DefaultCurrency;
+            ConvertCurrencyButton.Text = EZInstance.GetTextString(387) + StringDecryptor.Get(-1796285374) + EZInstance.DefaultCurrency;
 
             CurrencyOption.InputMask = EZInstance.Currencies;
 
@@ -171,7 +171,7 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
             ApplyGridHeaders();
 
-            ConvertCurrencyButton.Text = EZInstance.GetTextString(387) + StringResolver.gp(-1796285374) + EZInstance.DefaultCurrency;
+            ConvertCurrencyButton.Text = EZInstance.GetTextString(387) + StringDecryptor.Get(-1796285374) + EZInstance.DefaultCurrency;
             InvoiceCode = po_EZInvoiceLib.InvoiceCode;
 
             CurrencyOption.InputMask = EZInstance.Currencies;
@@ -194,7 +194,7 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
             ApplyGridHeaders();
 
-            ConvertCurrencyButton.Text = EZInstance.GetTextString(387) + StringResolver.gp(-1796285374) + EZInstance.DefaultCurrency;
+            ConvertCurrencyButton.Text = EZInstance.GetTextString(387) + StringDecryptor.Get(-1796285374) + EZInstance.DefaultCurrency;
 
             InvoiceCode = ps_InvoiceCode;
 

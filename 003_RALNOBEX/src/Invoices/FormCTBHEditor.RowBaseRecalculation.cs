@@ -25,10 +25,10 @@ namespace RALNOBEX.Invoices
 				// Local amount is base times percent over 100, rounded half away from zero. For
 				// example, 1234.50 at 12.5 percent with 2 decimals gives 154.3125, which rounds to
 				// 154.31.
-				Detail_Row[ae.gp(-1796316181)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796329991)] * (decimal)Detail_Row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+				Detail_Row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)Detail_Row[StringDecryptor.Get(-1796329991)] * (decimal)Detail_Row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				// The foreign amount is always derived from the already rounded local amount, so
 				// this must run after the local assignment.
-				Detail_Row[ae.gp(-1796292469)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+				Detail_Row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)Detail_Row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 				this.SyncRowQuantities(Detail_Row, 1, false);
 			}
 			else if (mode == 2)
@@ -37,22 +37,22 @@ namespace RALNOBEX.Invoices
 				decimal enteredTotal = 0M;
 				// Converts the typed foreign amount to local before totalling, so this row's new
 				// value is included in enteredTotal.
-				Detail_Row[ae.gp(-1796316181)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796292469)] * this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+				Detail_Row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)Detail_Row[StringDecryptor.Get(-1796292469)] * this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				foreach (DataRow row in this.LocalDetailTable.Rows)
 				{
 					if (row.RowState != DataRowState.Deleted)
 					{
-						calculatedTotal += decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-						enteredTotal += (decimal)row[ae.gp(-1796316181)];
+						calculatedTotal += decimal.Round(((decimal)row[StringDecryptor.Get(-1796329991)] * (decimal)row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+						enteredTotal += (decimal)row[StringDecryptor.Get(-1796316181)];
 					}
 				}
 				// A zero local amount always falls back to the share-based value without asking.
 				// Otherwise the user is only asked when the entered total leaves the calculated
 				// total plus or minus DiscountRange, and Yes discards the typed amount.
-				if ((decimal)Detail_Row[ae.gp(-1796316181)] == 0M || ((enteredTotal < calculatedTotal - EZInstance.DiscountRange || enteredTotal > calculatedTotal + EZInstance.DiscountRange) && MessageBox.Show(EZInstance.GetTextString(45), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+				if ((decimal)Detail_Row[StringDecryptor.Get(-1796316181)] == 0M || ((enteredTotal < calculatedTotal - EZInstance.DiscountRange || enteredTotal > calculatedTotal + EZInstance.DiscountRange) && MessageBox.Show(EZInstance.GetTextString(45), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
 				{
-					Detail_Row[ae.gp(-1796316181)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796329991)] * (decimal)Detail_Row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-					Detail_Row[ae.gp(-1796292469)] = decimal.Round(((decimal)Detail_Row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+					Detail_Row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)Detail_Row[StringDecryptor.Get(-1796329991)] * (decimal)Detail_Row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+					Detail_Row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)Detail_Row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
 				this.SyncRowQuantities(Detail_Row, 1, false);
 			}
@@ -62,8 +62,8 @@ namespace RALNOBEX.Invoices
 				{
 					if (row.RowState != DataRowState.Deleted)
 					{
-						row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-						row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+						row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796329991)] * (decimal)row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+						row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 						this.SyncRowQuantities(row, 1, false);
 					}
 				}
@@ -79,19 +79,19 @@ namespace RALNOBEX.Invoices
 				bool allPercentsZero = true;
 				// The header's local total is the entered foreign total times the exchange rate,
 				// and it becomes the target that the lines must sum to.
-				this.LocalMasterRow[ae.gp(-1796330258)] = decimal.Round((this.DiscountAmountNumeric.NumericValue * this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+				this.LocalMasterRow[StringDecryptor.Get(-1796330258)] = decimal.Round((this.DiscountAmountNumeric.NumericValue * this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				targetFcTotal = this.DiscountAmountNumeric.NumericValue;
-				targetLcTotal = (decimal)this.LocalMasterRow[ae.gp(-1796330258)];
+				targetLcTotal = (decimal)this.LocalMasterRow[StringDecryptor.Get(-1796330258)];
 				foreach (DataRow row in this.LocalDetailTable.Rows)
 				{
 					if (row.RowState != DataRowState.Deleted)
 					{
-						lcTotal += decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-						baseTotal += (decimal)row[ae.gp(-1796329991)];
+						lcTotal += decimal.Round(((decimal)row[StringDecryptor.Get(-1796329991)] * (decimal)row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+						baseTotal += (decimal)row[StringDecryptor.Get(-1796329991)];
 						// Tracks whether every live row has a zero percent; if so, the share
 						// formula would give all zeros, so the target is spread in proportion to
 						// base instead.
-						if (allPercentsZero && (decimal)row[ae.gp(-1796292454)] != 0M)
+						if (allPercentsZero && (decimal)row[StringDecryptor.Get(-1796292454)] != 0M)
 						{
 							allPercentsZero = false;
 						}
@@ -104,8 +104,8 @@ namespace RALNOBEX.Invoices
 					{
 						if (row.RowState != DataRowState.Deleted)
 						{
-							row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-							row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+							row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796329991)] * (decimal)row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+							row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 							this.SyncRowQuantities(row, 1, false);
 						}
 					}
@@ -122,12 +122,12 @@ namespace RALNOBEX.Invoices
 								// Proportional to base: 300 of a 1000 base with a target of 500
 								// gives 150. This branch only runs with a nonzero
 								// baseTotal.
-								row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * targetLcTotal) / baseTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-								row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-								lcTotal += (decimal)row[ae.gp(-1796316181)];
-								if ((decimal)row[ae.gp(-1796316181)] > largestAmount)
+								row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796329991)] * targetLcTotal) / baseTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+								row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+								lcTotal += (decimal)row[StringDecryptor.Get(-1796316181)];
+								if ((decimal)row[StringDecryptor.Get(-1796316181)] > largestAmount)
 								{
-									largestAmount = (decimal)row[ae.gp(-1796316181)];
+									largestAmount = (decimal)row[StringDecryptor.Get(-1796316181)];
 								}
 								this.SyncRowQuantities(row, 1, false);
 							}
@@ -141,10 +141,10 @@ namespace RALNOBEX.Invoices
 							{
 								// Matches by value, so when several rows tie, only the first in
 								// table order is adjusted.
-								if (row.RowState != DataRowState.Deleted && (decimal)row[ae.gp(-1796316181)] == largestAmount)
+								if (row.RowState != DataRowState.Deleted && (decimal)row[StringDecryptor.Get(-1796316181)] == largestAmount)
 								{
-									row[ae.gp(-1796316181)] = decimal.Round((decimal)row[ae.gp(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.SyncRowQuantities(row, 1, false);
 									break;
 								}
@@ -161,8 +161,8 @@ namespace RALNOBEX.Invoices
 							{
 								if (row.RowState != DataRowState.Deleted)
 								{
-									row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796329991)] * (decimal)row[ae.gp(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796329991)] * (decimal)row[StringDecryptor.Get(-1796292454)]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.SyncRowQuantities(row, 1, false);
 								}
 							}
@@ -177,8 +177,8 @@ namespace RALNOBEX.Invoices
 									// 200 with a target of 990 over a total of 1000 gives 198.
 									// This divides by lcTotal, so it is skipped when every share
 									// rounds to zero.
-									row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.SyncRowQuantities(row, 1, false);
 								}
 							}
@@ -187,10 +187,10 @@ namespace RALNOBEX.Invoices
 							{
 								if (row.RowState != DataRowState.Deleted)
 								{
-									lcTotal += (decimal)row[ae.gp(-1796316181)];
-									if ((decimal)row[ae.gp(-1796316181)] > largestAmount)
+									lcTotal += (decimal)row[StringDecryptor.Get(-1796316181)];
+									if ((decimal)row[StringDecryptor.Get(-1796316181)] > largestAmount)
 									{
-										largestAmount = (decimal)row[ae.gp(-1796316181)];
+										largestAmount = (decimal)row[StringDecryptor.Get(-1796316181)];
 									}
 								}
 							}
@@ -198,10 +198,10 @@ namespace RALNOBEX.Invoices
 							{
 								foreach (DataRow row in this.LocalDetailTable.Rows)
 								{
-									if (row.RowState != DataRowState.Deleted && (decimal)row[ae.gp(-1796316181)] == largestAmount)
+									if (row.RowState != DataRowState.Deleted && (decimal)row[StringDecryptor.Get(-1796316181)] == largestAmount)
 									{
-										row[ae.gp(-1796316181)] = decimal.Round((decimal)row[ae.gp(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-										row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+										row[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+										row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 										this.SyncRowQuantities(row, 1, false);
 										break;
 									}
@@ -215,8 +215,8 @@ namespace RALNOBEX.Invoices
 						{
 							if (row.RowState != DataRowState.Deleted)
 							{
-								row[ae.gp(-1796316181)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-								row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+								row[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] * targetLcTotal) / lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+								row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 								this.SyncRowQuantities(row, 1, false);
 							}
 						}
@@ -225,10 +225,10 @@ namespace RALNOBEX.Invoices
 						{
 							if (row.RowState != DataRowState.Deleted)
 							{
-								lcTotal += (decimal)row[ae.gp(-1796316181)];
-								if ((decimal)row[ae.gp(-1796316181)] > largestAmount)
+								lcTotal += (decimal)row[StringDecryptor.Get(-1796316181)];
+								if ((decimal)row[StringDecryptor.Get(-1796316181)] > largestAmount)
 								{
-									largestAmount = (decimal)row[ae.gp(-1796316181)];
+									largestAmount = (decimal)row[StringDecryptor.Get(-1796316181)];
 								}
 							}
 						}
@@ -236,10 +236,10 @@ namespace RALNOBEX.Invoices
 						{
 							foreach (DataRow row in this.LocalDetailTable.Rows)
 							{
-								if (row.RowState != DataRowState.Deleted && (decimal)row[ae.gp(-1796316181)] == largestAmount)
+								if (row.RowState != DataRowState.Deleted && (decimal)row[StringDecryptor.Get(-1796316181)] == largestAmount)
 								{
-									row[ae.gp(-1796316181)] = decimal.Round((decimal)row[ae.gp(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-									row[ae.gp(-1796292469)] = decimal.Round(((decimal)row[ae.gp(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796316181)] + targetLcTotal - lcTotal, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796292469)] = decimal.Round(((decimal)row[StringDecryptor.Get(-1796316181)] / this.ExchangeRate), this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.SyncRowQuantities(row, 1, false);
 									break;
 								}
@@ -259,10 +259,10 @@ namespace RALNOBEX.Invoices
 						{
 							if (row.RowState != DataRowState.Deleted)
 							{
-								fcTotal += (decimal)row[ae.gp(-1796292469)];
-								if ((decimal)row[ae.gp(-1796292469)] > largestAmount)
+								fcTotal += (decimal)row[StringDecryptor.Get(-1796292469)];
+								if ((decimal)row[StringDecryptor.Get(-1796292469)] > largestAmount)
 								{
-									largestAmount = (decimal)row[ae.gp(-1796292469)];
+									largestAmount = (decimal)row[StringDecryptor.Get(-1796292469)];
 								}
 							}
 						}
@@ -270,9 +270,9 @@ namespace RALNOBEX.Invoices
 						{
 							foreach (DataRow row in this.LocalDetailTable.Rows)
 							{
-								if (row.RowState != DataRowState.Deleted && (decimal)row[ae.gp(-1796292469)] == largestAmount)
+								if (row.RowState != DataRowState.Deleted && (decimal)row[StringDecryptor.Get(-1796292469)] == largestAmount)
 								{
-									row[ae.gp(-1796292469)] = decimal.Round((decimal)row[ae.gp(-1796292469)] + targetFcTotal - fcTotal, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
+									row[StringDecryptor.Get(-1796292469)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796292469)] + targetFcTotal - fcTotal, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
 									break;
 								}
 							}
@@ -289,7 +289,7 @@ namespace RALNOBEX.Invoices
 		{
 			// Derives the local value of this column from its foreign counterpart at the current
 			// exchange rate before RecalculateAmounts runs, so it sees the updated amount.
-			row[ae.gp(-1796316169)] = decimal.Round((decimal)row[ae.gp(-1796316274)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+			row[StringDecryptor.Get(-1796316169)] = decimal.Round((decimal)row[StringDecryptor.Get(-1796316274)] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
 			this.RecalculateAmounts(row, 1);
 			row.EndEdit();
 		}

@@ -819,35 +819,35 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void LinkVatVoucher(EZInvoiceLib lib, string filter)
         {
-            string ma_gd = ae.gp(-1796289685);
+            string ma_gd = StringDecryptor.Get(-1796289685);
             object ma_kho_nhap = string.Empty;
             object ma_kho_xuat = string.Empty;
             decimal lst_open_balance = 0;
             decimal tong_tien = 0;
-            decimal so_ct = (decimal)LocalMasterRow[ae.gp(-1796326968)];
+            decimal so_ct = (decimal)LocalMasterRow[StringDecryptor.Get(-1796326968)];
             object ma_ncc_kh = string.Empty;
             object ma_lp = string.Empty;
             object ma_thue = string.Empty;
             // Only the first detail row decides the warehouse direction; an empty detail table
             // throws here, and a deleted first row throws on access.
-            DataRow row = NorvaVel.NorvaVel.SelectDataRow(false, ae.gp(-1796298596), ae.gp(-1796315715), LocalDetailTable.Rows[0][ae.gp(-1796317108)].ToString(), null);
+            DataRow row = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298596), StringDecryptor.Get(-1796315715), LocalDetailTable.Rows[0][StringDecryptor.Get(-1796317108)].ToString(), null);
             // When the looked-up row has the matching type value, the two warehouse columns are
             // swapped and a different transaction code is used.
-            if (row != null && row[ae.gp(-1796224789)].ToString() ==ae.gp(-1796289685))
+            if (row != null && row[StringDecryptor.Get(-1796224789)].ToString() ==StringDecryptor.Get(-1796289685))
             {
-                ma_kho_nhap = LocalDetailTable.Rows[0][ae.gp(-1796317108)];
-                ma_kho_xuat = LocalDetailTable.Rows[0][ae.gp(-1796317119)];
-                ma_gd =ae.gp(-1796284839);
+                ma_kho_nhap = LocalDetailTable.Rows[0][StringDecryptor.Get(-1796317108)];
+                ma_kho_xuat = LocalDetailTable.Rows[0][StringDecryptor.Get(-1796317119)];
+                ma_gd =StringDecryptor.Get(-1796284839);
             }
             else
             {
-                ma_kho_nhap = LocalDetailTable.Rows[0][ae.gp(-1796317119)];
-                ma_kho_xuat = LocalDetailTable.Rows[0][ae.gp(-1796317108)];
-                ma_gd =ae.gp(-1796289685);
+                ma_kho_nhap = LocalDetailTable.Rows[0][StringDecryptor.Get(-1796317119)];
+                ma_kho_xuat = LocalDetailTable.Rows[0][StringDecryptor.Get(-1796317108)];
+                ma_gd =StringDecryptor.Get(-1796289685);
             }
-            tong_tien = (decimal)LocalMasterRow[ae.gp(-1796326949)];
+            tong_tien = (decimal)LocalMasterRow[StringDecryptor.Get(-1796326949)];
             // With multiple VAT rates the balance is summed from detail lines whose
-            // ae.gp(-1796290930) value matches; otherwise the master totals are used. Example:
+            // StringDecryptor.Get(-1796290930) value matches; otherwise the master totals are used. Example:
             // 1000 + 50 - 20 gives 1030. Null values in these columns make the decimal cast throw.
             if (EZInvoiceParameters.AllowMultiVAT)
             {
@@ -855,44 +855,44 @@ namespace RALNOBEX.Invoices
                 {
                     if (row1.RowState != DataRowState.Deleted)
                     {
-                        if (row1[ae.gp(-1796290930)].ToString() ==ae.gp(-1796289685))
-                            lst_open_balance += (decimal)row1[ae.gp(-1796316238)] + (decimal)row1[ae.gp(-1796316169)] - (decimal)row1[ae.gp(-1796316181)];
+                        if (row1[StringDecryptor.Get(-1796290930)].ToString() ==StringDecryptor.Get(-1796289685))
+                            lst_open_balance += (decimal)row1[StringDecryptor.Get(-1796316238)] + (decimal)row1[StringDecryptor.Get(-1796316169)] - (decimal)row1[StringDecryptor.Get(-1796316181)];
                     }
                 }
             }
             else
             {
-                lst_open_balance = (decimal)LocalMasterRow[ae.gp(-1796327138)] + (decimal)LocalMasterRow[ae.gp(-1796330269)] - (decimal)LocalMasterRow[ae.gp(-1796330258)];
+                lst_open_balance = (decimal)LocalMasterRow[StringDecryptor.Get(-1796327138)] + (decimal)LocalMasterRow[StringDecryptor.Get(-1796330269)] - (decimal)LocalMasterRow[StringDecryptor.Get(-1796330258)];
             }
 
             // Tax and price-list codes stay empty when the customer code is blank or the lookup
             // finds no row.
-            if (!string.IsNullOrEmpty(LocalMasterRow[ae.gp(-1796289932)].ToString()))
+            if (!string.IsNullOrEmpty(LocalMasterRow[StringDecryptor.Get(-1796289932)].ToString()))
             {
-                DataRow rowcur = NorvaVel.NorvaVel.SelectDataRow(false, ae.gp(-1796308008), ae.gp(-1796289932), LocalMasterRow[ae.gp(-1796289932)].ToString(), null);
-                ma_ncc_kh = LocalMasterRow[ae.gp(-1796289932)];
+                DataRow rowcur = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796308008), StringDecryptor.Get(-1796289932), LocalMasterRow[StringDecryptor.Get(-1796289932)].ToString(), null);
+                ma_ncc_kh = LocalMasterRow[StringDecryptor.Get(-1796289932)];
                 if (rowcur != null)
                 {
-                    ma_lp = rowcur[ae.gp(-1796287028)];
-                    ma_thue = rowcur[ae.gp(-1796308065)];
+                    ma_lp = rowcur[StringDecryptor.Get(-1796287028)];
+                    ma_thue = rowcur[StringDecryptor.Get(-1796308065)];
                 }
             }
 
             // Each of these three values falls back to a second master column when its own column
             // is null or empty.
-            object gr_notax_amt = LocalMasterRow[ae.gp(-1796286994)].Equals(DBNull.Value)?LocalMasterRow[ae.gp(-1796290870)]: LocalMasterRow[ae.gp(-1796286994)];
-            object grcl_tax_amt = string.IsNullOrEmpty(LocalMasterRow[ae.gp(-1796307839)].ToString())
-                ? LocalMasterRow[ae.gp(-1796290841)]
-                : LocalMasterRow[ae.gp(-1796307839)];
-            object gr_tax_amt = string.IsNullOrEmpty(LocalMasterRow[ae.gp(-1796290682)].ToString())
-                ? LocalMasterRow[ae.gp(-1796224951)]
-                : LocalMasterRow[ae.gp(-1796290682)];
+            object gr_notax_amt = LocalMasterRow[StringDecryptor.Get(-1796286994)].Equals(DBNull.Value)?LocalMasterRow[StringDecryptor.Get(-1796290870)]: LocalMasterRow[StringDecryptor.Get(-1796286994)];
+            object grcl_tax_amt = string.IsNullOrEmpty(LocalMasterRow[StringDecryptor.Get(-1796307839)].ToString())
+                ? LocalMasterRow[StringDecryptor.Get(-1796290841)]
+                : LocalMasterRow[StringDecryptor.Get(-1796307839)];
+            object gr_tax_amt = string.IsNullOrEmpty(LocalMasterRow[StringDecryptor.Get(-1796290682)].ToString())
+                ? LocalMasterRow[StringDecryptor.Get(-1796224951)]
+                : LocalMasterRow[StringDecryptor.Get(-1796290682)];
             // A null value here counts as zero rather than throwing.
-            decimal thue_tscd = LocalMasterRow[ae.gp(-1796292408)].Equals(DBNull.Value) ? 0 : (decimal)LocalMasterRow[ae.gp(-1796292408)];
-            FormVATInput m_Utility = new FormVATInput(lib, filter, (int)LocalMasterRow[ae.gp(-1796284202)], LocalMasterRow[ae.gp(-1796290870)], LocalMasterRow[ae.gp(-1796290841)], gr_notax_amt, grcl_tax_amt, gr_tax_amt,
+            decimal thue_tscd = LocalMasterRow[StringDecryptor.Get(-1796292408)].Equals(DBNull.Value) ? 0 : (decimal)LocalMasterRow[StringDecryptor.Get(-1796292408)];
+            FormVATInput m_Utility = new FormVATInput(lib, filter, (int)LocalMasterRow[StringDecryptor.Get(-1796284202)], LocalMasterRow[StringDecryptor.Get(-1796290870)], LocalMasterRow[StringDecryptor.Get(-1796290841)], gr_notax_amt, grcl_tax_amt, gr_tax_amt,
                                     ma_kho_nhap, ma_kho_xuat, ma_gd,
-                                    ma_ncc_kh, ma_thue, ma_lp, LocalMasterRow[ae.gp(-1796282359)], lst_open_balance, LocalMasterRow[ae.gp(-1796290930)],
-                                    thue_tscd, tong_tien, so_ct, ae.gp(-1796292400));
+                                    ma_ncc_kh, ma_thue, ma_lp, LocalMasterRow[StringDecryptor.Get(-1796282359)], lst_open_balance, LocalMasterRow[StringDecryptor.Get(-1796290930)],
+                                    thue_tscd, tong_tien, so_ct, StringDecryptor.Get(-1796292400));
             m_Utility.ShowDialog();
         }
 

@@ -43,7 +43,7 @@ namespace RALNOBEX.Invoices
             // The two branches differ in how tax comes out of the amounts. Here it is added on
             // top: tax = (a + b + c) × rate / 100. The else branch takes it out of a gross figure,
             // tax = (a + b − c) × rate / (100 + rate), and also keeps a pair of net columns.
-            if (DocumentTypeOption.Text == StringResolver.gp(-1796292400))
+            if (DocumentTypeOption.Text == StringDecryptor.Get(-1796292400))
             {
                 // This becomes true only when the user confirms a full recalculation. Mode 4 reads
                 // it to skip the foreign-currency correction.
@@ -54,14 +54,14 @@ namespace RALNOBEX.Invoices
                     // others get 0 in both currencies. With LCAmountDecimals 2, amounts 100 + 20 +
                     // 0 at rate 15 give 120 × 15 / 100 = 18.00. AwayFromZero sends a midpoint such
                     // as 2.345 to 2.35, not 2.34.
-                    row[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)row[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)row[StringResolver.gp(-1796329991)] + (decimal)row[StringResolver.gp(-1796316169)] + (decimal)row[StringResolver.gp(-1796316941)]) * (decimal)row[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                    row[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)row[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)row[StringDecryptor.Get(-1796329991)] + (decimal)row[StringDecryptor.Get(-1796316169)] + (decimal)row[StringDecryptor.Get(-1796316941)]) * (decimal)row[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                     // The foreign tax is derived from the already rounded local value, so this
                     // line must follow the one above. At ExchangeRate 4, 18.00 / 4 = 4.50.
-                    row[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)row[StringResolver.gp(-1796290930)] ? Math.Round((decimal)row[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                    row[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)row[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)row[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                     // The second tax pair uses its own base column with the same rate, and its
                     // foreign value is derived the same way right after.
-                    row[StringResolver.gp(-1796317082)] = StringResolver.gp(-1796289685) == (string)row[StringResolver.gp(-1796290930)] ? Math.Round((decimal)row[StringResolver.gp(-1796316181)] * (decimal)row[StringResolver.gp(-1796292408)] / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                    row[StringResolver.gp(-1796292373)] = StringResolver.gp(-1796289685) == (string)row[StringResolver.gp(-1796290930)] ? Math.Round((decimal)row[StringResolver.gp(-1796317082)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                    row[StringDecryptor.Get(-1796317082)] = StringDecryptor.Get(-1796289685) == (string)row[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)row[StringDecryptor.Get(-1796316181)] * (decimal)row[StringDecryptor.Get(-1796292408)] / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                    row[StringDecryptor.Get(-1796292373)] = StringDecryptor.Get(-1796289685) == (string)row[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)row[StringDecryptor.Get(-1796317082)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                 }
                 else if (mode == 2)
                 {
@@ -71,25 +71,25 @@ namespace RALNOBEX.Invoices
                     enteredVatLC = 0m;
                     // The foreign tax is the input here, and the local tax follows as FC ×
                     // ExchangeRate; for example 4.50 × 4 = 18.00.
-                    row[StringResolver.gp(-1796317070)] = Math.Round((decimal)row[StringResolver.gp(-1796292360)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)row[StringDecryptor.Get(-1796292360)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
                     foreach (DataRow detailRow in LocalDetailTable.Rows)
                     {
                         if (detailRow.RowState != DataRowState.Deleted)
                         {
                             // Expected is what the formula gives; entered is what the lines hold
                             // now.
-                            expectedVatLC += StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] + (decimal)detailRow[StringResolver.gp(-1796316941)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            enteredVatLC += StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? (decimal)detailRow[StringResolver.gp(-1796317070)] : 0m;
+                            expectedVatLC += StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] + (decimal)detailRow[StringDecryptor.Get(-1796316941)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            enteredVatLC += StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? (decimal)detailRow[StringDecryptor.Get(-1796317070)] : 0m;
                         }
                     }
                     // A zero local tax always leads to recalculation, with no prompt. Otherwise
                     // the prompt appears only when the entered total lies outside expected ±
                     // VATRange, and only Yes recalculates; No keeps the typed value. With expected
                     // 30.00 and VATRange 0.05, any total from 29.95 to 30.05 passes silently.
-                    if ((decimal)row[StringResolver.gp(-1796317070)] == 0m || ((enteredVatLC < expectedVatLC - EZInstance.VATRange || enteredVatLC > expectedVatLC + EZInstance.VATRange) && MessageBox.Show(EZInstance.GetTextString(48), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+                    if ((decimal)row[StringDecryptor.Get(-1796317070)] == 0m || ((enteredVatLC < expectedVatLC - EZInstance.VATRange || enteredVatLC > expectedVatLC + EZInstance.VATRange) && MessageBox.Show(EZInstance.GetTextString(48), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
                     {
-                        row[StringResolver.gp(-1796317070)] = Math.Round((((decimal)row[StringResolver.gp(-1796329991)] + (decimal)row[StringResolver.gp(-1796316169)] + (decimal)row[StringResolver.gp(-1796316941)]) * (decimal)row[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        row[StringResolver.gp(-1796292360)] = Math.Round((decimal)row[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796317070)] = Math.Round((((decimal)row[StringDecryptor.Get(-1796329991)] + (decimal)row[StringDecryptor.Get(-1796316169)] + (decimal)row[StringDecryptor.Get(-1796316941)]) * (decimal)row[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)row[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         vatRecalculated = true;
                     }
                 }
@@ -101,11 +101,11 @@ namespace RALNOBEX.Invoices
                     {
                         if (detailRow.RowState != DataRowState.Deleted)
                         {
-                            detailRow[StringResolver.gp(-1796292408)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? ItemCountNumeric.NumericValue : 0m;
-                            detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] + (decimal)detailRow[StringResolver.gp(-1796316941)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796317082)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796316181)] * (decimal)detailRow[StringResolver.gp(-1796292408)] / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796292373)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317082)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292408)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? ItemCountNumeric.NumericValue : 0m;
+                            detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] + (decimal)detailRow[StringDecryptor.Get(-1796316941)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796317082)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316181)] * (decimal)detailRow[StringDecryptor.Get(-1796292408)] / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292373)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317082)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                         }
                     }
                 }
@@ -118,12 +118,12 @@ namespace RALNOBEX.Invoices
                             // Two columns are copied as plain values before the taxes are
                             // recomputed, so the copies hold the amounts as they stood before this
                             // mode.
-                            detailRow[StringResolver.gp(-1796316238)] = detailRow[StringResolver.gp(-1796329991)];
-                            detailRow[StringResolver.gp(-1796287748)] = detailRow[StringResolver.gp(-1796292567)];
-                            detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] + (decimal)detailRow[StringResolver.gp(-1796316941)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796317082)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796316181)] * (decimal)detailRow[StringResolver.gp(-1796292408)] / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796292373)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317082)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796316238)] = detailRow[StringDecryptor.Get(-1796329991)];
+                            detailRow[StringDecryptor.Get(-1796287748)] = detailRow[StringDecryptor.Get(-1796292567)];
+                            detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] + (decimal)detailRow[StringDecryptor.Get(-1796316941)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796317082)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316181)] * (decimal)detailRow[StringDecryptor.Get(-1796292408)] / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292373)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317082)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                         }
                     }
                 }
@@ -140,17 +140,17 @@ namespace RALNOBEX.Invoices
                     largestTaxId = null;
                     // Master local total = round(Paid × ExchangeRate) + the master's own extra
                     // column. For example, Paid 7.50 at rate 4 gives 30.00 plus that column.
-                    LocalMasterRow[StringResolver.gp(-1796330171)] = Math.Round((PaidNumeric.NumericValue * ExchangeRate), LCAmountDecimals, MidpointRounding.AwayFromZero) + (decimal)LocalMasterRow[StringResolver.gp(-1796327130)];
+                    LocalMasterRow[StringDecryptor.Get(-1796330171)] = Math.Round((PaidNumeric.NumericValue * ExchangeRate), LCAmountDecimals, MidpointRounding.AwayFromZero) + (decimal)LocalMasterRow[StringDecryptor.Get(-1796327130)];
                     foreach (DataRow detailRow in LocalDetailTable.Rows)
                     {
                         if (detailRow.RowState != DataRowState.Deleted)
                         {
                             // This is the formula sum of the eligible lines. It is the reference
                             // for the tolerance test below.
-                            detailVatLC += StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] + (decimal)detailRow[StringResolver.gp(-1796316941)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailVatLC += StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] + (decimal)detailRow[StringDecryptor.Get(-1796316941)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                         }
                     }
-                    masterVatLC = (decimal)LocalMasterRow[StringResolver.gp(-1796330171)];
+                    masterVatLC = (decimal)LocalMasterRow[StringDecryptor.Get(-1796330171)];
                     // A zero master total gives each line its formula tax, with no spreading and
                     // no prompt.
                     if (masterVatLC == 0m)
@@ -159,8 +159,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] + (decimal)detailRow[StringResolver.gp(-1796316941)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] + (decimal)detailRow[StringDecryptor.Get(-1796316941)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                             }
                         }
                     }
@@ -175,8 +175,8 @@ namespace RALNOBEX.Invoices
                             {
                                 if (detailRow.RowState != DataRowState.Deleted)
                                 {
-                                    detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] + (decimal)detailRow[StringResolver.gp(-1796316941)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                    detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                    detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] + (decimal)detailRow[StringDecryptor.Get(-1796316941)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / 100m, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                    detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                                 }
                             }
                             vatRecalculated = true;
@@ -189,8 +189,8 @@ namespace RALNOBEX.Invoices
                                 {
                                     // The factor is master ÷ formula sum, applied to each line's
                                     // stored tax, not to its formula value.
-                                    detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? (detailVatLC != 0m ? Math.Round((masterVatLC / detailVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal)detailRow[StringResolver.gp(-1796317070)]) : 0m;
-                                    detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                    detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? (detailVatLC != 0m ? Math.Round((masterVatLC / detailVatLC) * (decimal)detailRow[StringDecryptor.Get(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal)detailRow[StringDecryptor.Get(-1796317070)]) : 0m;
+                                    detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                                 }
                             }
                             // Rounding each scaled line can leave the sum a few smallest units
@@ -202,11 +202,11 @@ namespace RALNOBEX.Invoices
                             {
                                 if (detailRow.RowState != DataRowState.Deleted)
                                 {
-                                    detailVatLC += (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                    if ((decimal)detailRow[StringResolver.gp(-1796317070)] > largestVatLC)
+                                    detailVatLC += (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                    if ((decimal)detailRow[StringDecryptor.Get(-1796317070)] > largestVatLC)
                                     {
-                                        largestVatLC = (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                        largestTaxId = detailRow[StringResolver.gp(-1796308187)];
+                                        largestVatLC = (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                        largestTaxId = detailRow[StringDecryptor.Get(-1796308187)];
                                     }
                                 }
                             }
@@ -214,12 +214,12 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow detailRow in LocalDetailTable.Rows)
                                 {
-                                    if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestTaxId))
+                                    if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringDecryptor.Get(-1796308187)], largestTaxId))
                                     {
                                         // The whole leftover goes to one line, so the lines sum
                                         // exactly to the master total.
-                                        detailRow[StringResolver.gp(-1796317070)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] + masterVatLC - detailVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        detailRow[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] + masterVatLC - detailVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        detailRow[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                         break;
                                     }
                                 }
@@ -238,8 +238,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((masterVatLC / detailVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((masterVatLC / detailVatLC) * (decimal)detailRow[StringDecryptor.Get(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                             }
                         }
                         // The sum is rebuilt from the rounded scaled lines before the leftover is
@@ -249,11 +249,11 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                detailVatLC += (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                if ((decimal)detailRow[StringResolver.gp(-1796317070)] > largestVatLC)
+                                detailVatLC += (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                if ((decimal)detailRow[StringDecryptor.Get(-1796317070)] > largestVatLC)
                                 {
-                                    largestVatLC = (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                    largestTaxId = detailRow[StringResolver.gp(-1796308187)];
+                                    largestVatLC = (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                    largestTaxId = detailRow[StringDecryptor.Get(-1796308187)];
                                 }
                             }
                         }
@@ -261,10 +261,10 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestTaxId))
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringDecryptor.Get(-1796308187)], largestTaxId))
                                 {
-                                    detailRow[StringResolver.gp(-1796317070)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] + masterVatLC - detailVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] + masterVatLC - detailVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -281,26 +281,26 @@ namespace RALNOBEX.Invoices
                             {
                                 // The largest foreign line is picked anew and overwrites the id
                                 // found in the local scan.
-                                if ((decimal)detailRow[StringResolver.gp(-1796292360)] > largestVatFC)
+                                if ((decimal)detailRow[StringDecryptor.Get(-1796292360)] > largestVatFC)
                                 {
-                                    largestVatFC = (decimal)detailRow[StringResolver.gp(-1796292360)];
-                                    largestTaxId = detailRow[StringResolver.gp(-1796308187)];
+                                    largestVatFC = (decimal)detailRow[StringDecryptor.Get(-1796292360)];
+                                    largestTaxId = detailRow[StringDecryptor.Get(-1796308187)];
                                 }
-                                detailVatFC += (decimal)detailRow[StringResolver.gp(-1796292360)];
+                                detailVatFC += (decimal)detailRow[StringDecryptor.Get(-1796292360)];
                             }
                         }
                         // The foreign master total is Paid plus a master column, taken as is, with
                         // no exchange and no rounding.
-                        masterVatFC = PaidNumeric.NumericValue + (decimal)LocalMasterRow[StringResolver.gp(-1796290502)];
+                        masterVatFC = PaidNumeric.NumericValue + (decimal)LocalMasterRow[StringDecryptor.Get(-1796290502)];
                         if (masterVatFC != detailVatFC)
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestTaxId))
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringDecryptor.Get(-1796308187)], largestTaxId))
                                 {
                                     // The leftover is added without rounding, and only the foreign
                                     // column changes; the local tax of that line stays as it was.
-                                    detailRow[StringResolver.gp(-1796292360)] = (decimal)detailRow[StringResolver.gp(-1796292360)] + masterVatFC - detailVatFC;
+                                    detailRow[StringDecryptor.Get(-1796292360)] = (decimal)detailRow[StringDecryptor.Get(-1796292360)] + masterVatFC - detailVatFC;
                                     break;
                                 }
                             }
@@ -317,12 +317,12 @@ namespace RALNOBEX.Invoices
                 {
                     // The tax is extracted from a gross figure less the second tax base. Example:
                     // 115 + 0 − 0 at rate 15 gives 115 × 15 / 115 = 15.00.
-                    row[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)row[StringResolver.gp(-1796290930)] ? Math.Round(((((decimal)row[StringResolver.gp(-1796329991)] + (decimal)row[StringResolver.gp(-1796316169)]) - (decimal)row[StringResolver.gp(-1796316181)]) * (decimal)row[StringResolver.gp(-1796292408)]) / (100m + (decimal)row[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                    row[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)row[StringResolver.gp(-1796290930)] ? Math.Round((decimal)row[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                    row[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)row[StringDecryptor.Get(-1796290930)] ? Math.Round(((((decimal)row[StringDecryptor.Get(-1796329991)] + (decimal)row[StringDecryptor.Get(-1796316169)]) - (decimal)row[StringDecryptor.Get(-1796316181)]) * (decimal)row[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)row[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                    row[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)row[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)row[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                     // Net = gross − tax, for example 115 − 15 = 100.00, or 25.00 at ExchangeRate
                     // 4. It must come after the tax, since it reads it.
-                    row[StringResolver.gp(-1796316238)] = Math.Round(((decimal)row[StringResolver.gp(-1796329991)] - (decimal)row[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    row[StringResolver.gp(-1796287748)] = Math.Round((decimal)row[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)row[StringDecryptor.Get(-1796329991)] - (decimal)row[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)row[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
                 else if (mode == 2)
                 {
@@ -331,25 +331,25 @@ namespace RALNOBEX.Invoices
                     // As in the first branch, the row's foreign tax drives the local one. The net
                     // pair is refreshed at once from the typed tax, and again if the user
                     // recalculates.
-                    row[StringResolver.gp(-1796317070)] = Math.Round((decimal)row[StringResolver.gp(-1796292360)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    row[StringResolver.gp(-1796316238)] = Math.Round(((decimal)row[StringResolver.gp(-1796329991)] - (decimal)row[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    row[StringResolver.gp(-1796287748)] = Math.Round((decimal)row[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)row[StringDecryptor.Get(-1796292360)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)row[StringDecryptor.Get(-1796329991)] - (decimal)row[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)row[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     foreach (DataRow detailRow in LocalDetailTable.Rows)
                     {
                         if (detailRow.RowState != DataRowState.Deleted)
                         {
-                            expectedInclusiveVatLC += StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round(((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)]) - (decimal)detailRow[StringResolver.gp(-1796316181)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / (100m + (decimal)detailRow[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            enteredInclusiveVatLC += StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? (decimal)detailRow[StringResolver.gp(-1796317070)] : 0m;
+                            expectedInclusiveVatLC += StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round(((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)]) - (decimal)detailRow[StringDecryptor.Get(-1796316181)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)detailRow[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            enteredInclusiveVatLC += StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? (decimal)detailRow[StringDecryptor.Get(-1796317070)] : 0m;
                         }
                     }
                     // The same rule as the first branch: zero recalculates silently, out of
                     // tolerance asks, Yes recalculates.
-                    if ((decimal)row[StringResolver.gp(-1796317070)] == 0m || ((enteredInclusiveVatLC < expectedInclusiveVatLC - EZInstance.VATRange || enteredInclusiveVatLC > expectedInclusiveVatLC + EZInstance.VATRange) && MessageBox.Show(EZInstance.GetTextString(48), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+                    if ((decimal)row[StringDecryptor.Get(-1796317070)] == 0m || ((enteredInclusiveVatLC < expectedInclusiveVatLC - EZInstance.VATRange || enteredInclusiveVatLC > expectedInclusiveVatLC + EZInstance.VATRange) && MessageBox.Show(EZInstance.GetTextString(48), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
                     {
-                        row[StringResolver.gp(-1796317070)] = Math.Round((((decimal)row[StringResolver.gp(-1796329991)] + (decimal)row[StringResolver.gp(-1796316169)] - (decimal)row[StringResolver.gp(-1796316181)]) * (decimal)row[StringResolver.gp(-1796292408)]) / (100m + (decimal)row[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        row[StringResolver.gp(-1796292360)] = Math.Round((decimal)row[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                        row[StringResolver.gp(-1796316238)] = Math.Round(((decimal)row[StringResolver.gp(-1796329991)] - (decimal)row[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        row[StringResolver.gp(-1796287748)] = Math.Round((decimal)row[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796317070)] = Math.Round((((decimal)row[StringDecryptor.Get(-1796329991)] + (decimal)row[StringDecryptor.Get(-1796316169)] - (decimal)row[StringDecryptor.Get(-1796316181)]) * (decimal)row[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)row[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)row[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)row[StringDecryptor.Get(-1796329991)] - (decimal)row[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)row[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         inclusiveVatRecalculated = true;
                     }
                 }
@@ -361,11 +361,11 @@ namespace RALNOBEX.Invoices
                         {
                             // The order is rate, then tax, then net, since each step reads the one
                             // before.
-                            detailRow[StringResolver.gp(-1796292408)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? ItemCountNumeric.NumericValue : 0m;
-                            detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round(((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)]) - (decimal)detailRow[StringResolver.gp(-1796316181)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / (100m + (decimal)detailRow[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            detailRow[StringDecryptor.Get(-1796292408)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? ItemCountNumeric.NumericValue : 0m;
+                            detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round(((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)]) - (decimal)detailRow[StringDecryptor.Get(-1796316181)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)detailRow[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                         }
                     }
                 }
@@ -375,14 +375,14 @@ namespace RALNOBEX.Invoices
                     {
                         if (detailRow.RowState != DataRowState.Deleted)
                         {
-                            detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round(((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)]) - (decimal)detailRow[StringResolver.gp(-1796316181)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / (100m + (decimal)detailRow[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                            detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                            detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round(((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)]) - (decimal)detailRow[StringDecryptor.Get(-1796316181)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)detailRow[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             // In this branch mode 5 clears the second tax pair instead of
                             // computing it, and nothing is copied first.
-                            detailRow[StringResolver.gp(-1796317082)] = 0;
-                            detailRow[StringResolver.gp(-1796292373)] = 0;
+                            detailRow[StringDecryptor.Get(-1796317082)] = 0;
+                            detailRow[StringDecryptor.Get(-1796292373)] = 0;
                         }
                     }
                 }
@@ -397,15 +397,15 @@ namespace RALNOBEX.Invoices
                     largestInclusiveTaxId = null;
                     // The master local total here is round(Paid × ExchangeRate) alone, without the
                     // extra column added in the first branch.
-                    LocalMasterRow[StringResolver.gp(-1796330171)] = Math.Round(PaidNumeric.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    LocalMasterRow[StringDecryptor.Get(-1796330171)] = Math.Round(PaidNumeric.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
                     foreach (DataRow detailRow in LocalDetailTable.Rows)
                     {
                         if (detailRow.RowState != DataRowState.Deleted)
                         {
-                            detailInclusiveVatLC += StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round(((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)]) - (decimal)detailRow[StringResolver.gp(-1796316181)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / (100m + (decimal)detailRow[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                            detailInclusiveVatLC += StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round(((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)]) - (decimal)detailRow[StringDecryptor.Get(-1796316181)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)detailRow[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
                         }
                     }
-                    masterInclusiveVatLC = (decimal)LocalMasterRow[StringResolver.gp(-1796330171)];
+                    masterInclusiveVatLC = (decimal)LocalMasterRow[StringDecryptor.Get(-1796330171)];
                     // A zero master total gives each line its formula tax and net, with no
                     // spreading.
                     if (masterInclusiveVatLC == 0m)
@@ -414,10 +414,10 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round(((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)]) - (decimal)detailRow[StringResolver.gp(-1796316181)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / (100m + (decimal)detailRow[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round(((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)]) - (decimal)detailRow[StringDecryptor.Get(-1796316181)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)detailRow[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
                     }
@@ -431,10 +431,10 @@ namespace RALNOBEX.Invoices
                             {
                                 if (detailRow.RowState != DataRowState.Deleted)
                                 {
-                                    detailRow[StringResolver.gp(-1796317070)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((((decimal)detailRow[StringResolver.gp(-1796329991)] + (decimal)detailRow[StringResolver.gp(-1796316169)] - (decimal)detailRow[StringResolver.gp(-1796316181)]) * (decimal)detailRow[StringResolver.gp(-1796292408)]) / (100m + (decimal)detailRow[StringResolver.gp(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                    detailRow[StringResolver.gp(-1796292360)] = StringResolver.gp(-1796289685) == (string)detailRow[StringResolver.gp(-1796290930)] ? Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-                                    detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796317070)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((((decimal)detailRow[StringDecryptor.Get(-1796329991)] + (decimal)detailRow[StringDecryptor.Get(-1796316169)] - (decimal)detailRow[StringDecryptor.Get(-1796316181)]) * (decimal)detailRow[StringDecryptor.Get(-1796292408)]) / (100m + (decimal)detailRow[StringDecryptor.Get(-1796292408)]), LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                    detailRow[StringDecryptor.Get(-1796292360)] = StringDecryptor.Get(-1796289685) == (string)detailRow[StringDecryptor.Get(-1796290930)] ? Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+                                    detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 }
                             }
                             inclusiveVatRecalculated = true;
@@ -447,12 +447,12 @@ namespace RALNOBEX.Invoices
                                 {
                                     // This scaling applies to every line without the flag test, so
                                     // a line's stored tax is scaled whatever its flag.
-                                    detailRow[StringResolver.gp(-1796317070)] = detailInclusiveVatLC == 0m ? (decimal)detailRow[StringResolver.gp(-1796317070)] : Math.Round((masterInclusiveVatLC / detailInclusiveVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796317070)] = detailInclusiveVatLC == 0m ? (decimal)detailRow[StringDecryptor.Get(-1796317070)] : Math.Round((masterInclusiveVatLC / detailInclusiveVatLC) * (decimal)detailRow[StringDecryptor.Get(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     // The net pair is rebuilt after every tax change, so that net
                                     // + tax = gross holds on each line.
-                                    detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                 }
                             }
                             // The sum is rebuilt from the rounded values, and the largest line is
@@ -462,11 +462,11 @@ namespace RALNOBEX.Invoices
                             {
                                 if (detailRow.RowState != DataRowState.Deleted)
                                 {
-                                    detailInclusiveVatLC += (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                    if ((decimal)detailRow[StringResolver.gp(-1796317070)] > largestInclusiveVatLC)
+                                    detailInclusiveVatLC += (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                    if ((decimal)detailRow[StringDecryptor.Get(-1796317070)] > largestInclusiveVatLC)
                                     {
-                                        largestInclusiveVatLC = (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                        largestInclusiveTaxId = detailRow[StringResolver.gp(-1796308187)];
+                                        largestInclusiveVatLC = (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                        largestInclusiveTaxId = detailRow[StringDecryptor.Get(-1796308187)];
                                     }
                                 }
                             }
@@ -474,14 +474,14 @@ namespace RALNOBEX.Invoices
                             {
                                 foreach (DataRow detailRow in LocalDetailTable.Rows)
                                 {
-                                    if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestInclusiveTaxId))
+                                    if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringDecryptor.Get(-1796308187)], largestInclusiveTaxId))
                                     {
                                         // The leftover goes to one line, and that line's net pair
                                         // is then rebuilt to keep net + tax = gross.
-                                        detailRow[StringResolver.gp(-1796317070)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] + masterInclusiveVatLC - detailInclusiveVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        detailRow[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] + masterInclusiveVatLC - detailInclusiveVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        detailRow[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                        detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                         break;
                                     }
                                 }
@@ -496,10 +496,10 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                detailRow[StringResolver.gp(-1796317070)] = Math.Round((masterInclusiveVatLC / detailInclusiveVatLC) * (decimal)detailRow[StringResolver.gp(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                detailRow[StringDecryptor.Get(-1796317070)] = Math.Round((masterInclusiveVatLC / detailInclusiveVatLC) * (decimal)detailRow[StringDecryptor.Get(-1796317070)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                detailRow[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
                         detailInclusiveVatLC = 0m;
@@ -507,11 +507,11 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                detailInclusiveVatLC += (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                if ((decimal)detailRow[StringResolver.gp(-1796317070)] > largestInclusiveVatLC)
+                                detailInclusiveVatLC += (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                if ((decimal)detailRow[StringDecryptor.Get(-1796317070)] > largestInclusiveVatLC)
                                 {
-                                    largestInclusiveVatLC = (decimal)detailRow[StringResolver.gp(-1796317070)];
-                                    largestInclusiveTaxId = detailRow[StringResolver.gp(-1796308187)];
+                                    largestInclusiveVatLC = (decimal)detailRow[StringDecryptor.Get(-1796317070)];
+                                    largestInclusiveTaxId = detailRow[StringDecryptor.Get(-1796308187)];
                                 }
                             }
                         }
@@ -519,12 +519,12 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestInclusiveTaxId))
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringDecryptor.Get(-1796308187)], largestInclusiveTaxId))
                                 {
-                                    detailRow[StringResolver.gp(-1796317070)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] + masterInclusiveVatLC - detailInclusiveVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796292360)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] + masterInclusiveVatLC - detailInclusiveVatLC, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -537,27 +537,27 @@ namespace RALNOBEX.Invoices
                         {
                             if (detailRow.RowState != DataRowState.Deleted)
                             {
-                                if ((decimal)detailRow[StringResolver.gp(-1796292360)] > largestInclusiveVatFC)
+                                if ((decimal)detailRow[StringDecryptor.Get(-1796292360)] > largestInclusiveVatFC)
                                 {
-                                    largestInclusiveVatFC = (decimal)detailRow[StringResolver.gp(-1796292360)];
-                                    largestInclusiveTaxId = detailRow[StringResolver.gp(-1796308187)];
+                                    largestInclusiveVatFC = (decimal)detailRow[StringDecryptor.Get(-1796292360)];
+                                    largestInclusiveTaxId = detailRow[StringDecryptor.Get(-1796308187)];
                                 }
-                                detailInclusiveVatFC += (decimal)detailRow[StringResolver.gp(-1796292360)];
+                                detailInclusiveVatFC += (decimal)detailRow[StringDecryptor.Get(-1796292360)];
                             }
                         }
                         // The foreign master total is Paid plus a master column, with no rounding.
-                        masterInclusiveVatFC = PaidNumeric.NumericValue + (decimal)LocalMasterRow[StringResolver.gp(-1796290502)];
+                        masterInclusiveVatFC = PaidNumeric.NumericValue + (decimal)LocalMasterRow[StringDecryptor.Get(-1796290502)];
                         if (masterInclusiveVatFC != detailInclusiveVatFC)
                         {
                             foreach (DataRow detailRow in LocalDetailTable.Rows)
                             {
-                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringResolver.gp(-1796308187)], largestInclusiveTaxId))
+                                if (detailRow.RowState != DataRowState.Deleted && object.Equals(detailRow[StringDecryptor.Get(-1796308187)], largestInclusiveTaxId))
                                 {
-                                    detailRow[StringResolver.gp(-1796292360)] = (decimal)detailRow[StringResolver.gp(-1796292360)] + masterInclusiveVatFC - detailInclusiveVatFC;
+                                    detailRow[StringDecryptor.Get(-1796292360)] = (decimal)detailRow[StringDecryptor.Get(-1796292360)] + masterInclusiveVatFC - detailInclusiveVatFC;
                                     // The net pair is rebuilt from the gross and the local tax;
                                     // the local tax is left unchanged by this step.
-                                    detailRow[StringResolver.gp(-1796316238)] = Math.Round(((decimal)detailRow[StringResolver.gp(-1796329991)] - (decimal)detailRow[StringResolver.gp(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    detailRow[StringResolver.gp(-1796287748)] = Math.Round((decimal)detailRow[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796316238)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-1796329991)] - (decimal)detailRow[StringDecryptor.Get(-1796317070)]), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    detailRow[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)detailRow[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }

@@ -18,9 +18,9 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void ApplyGridHeaders()
         {
-            ItemCodeColumn.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(644, true);
-            DescriptionColumn.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(1184, true);
-            UnitOptionColumn.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(334, true);
+            ItemCodeColumn.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true);
+            DescriptionColumn.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true);
+            UnitOptionColumn.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(334, true);
             AccountColumn.HeaderText = EZInstance.GetTextString(365, true);
             WarehouseColumn.HeaderText = EZInstance.GetTextString(323, true);
             ProjectColumn.HeaderText = EZInstance.GetTextString(324, true);
@@ -33,35 +33,35 @@ namespace RALNOBEX.Invoices
             DiscountAmountColumn.HeaderText = EZInstance.GetTextString(335, true);
             TaxAmountColumn.HeaderText = EZInstance.GetTextString(336, true);
             NetAmountColumn.HeaderText = EZInstance.GetTextString(337, true);
-            CostColumn.HeaderText = EZInstance.GetTextString(380, false) + StringResolver.GetString(-1796224018);
-            StockQuantityColumn.HeaderText = EZInstance.GetTextString(380, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(337, true);
-            FreeQuantityColumn.HeaderText = EZInstance.GetTextString(372, false) + StringResolver.GetString(-1796224018);
-            ReturnQuantityColumn.HeaderText = EZInstance.GetTextString(372, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(337, true);
-            WeightColumn.HeaderText = EZInstance.GetTextString(354, false) + StringResolver.GetString(-1796224018);
-            VolumeColumn.HeaderText = EZInstance.GetTextString(354, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(337, true);
+            CostColumn.HeaderText = EZInstance.GetTextString(380, false) + StringDecryptor.Get(-1796224018);
+            StockQuantityColumn.HeaderText = EZInstance.GetTextString(380, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true);
+            FreeQuantityColumn.HeaderText = EZInstance.GetTextString(372, false) + StringDecryptor.Get(-1796224018);
+            ReturnQuantityColumn.HeaderText = EZInstance.GetTextString(372, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true);
+            WeightColumn.HeaderText = EZInstance.GetTextString(354, false) + StringDecryptor.Get(-1796224018);
+            VolumeColumn.HeaderText = EZInstance.GetTextString(354, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true);
             CommissionColumn.HeaderText = EZInstance.GetTextString(338, true);
-            RebateColumn.HeaderText = EZInstance.GetTextString(374, false) + StringResolver.GetString(-1796224018);
-            AdjustmentColumn.HeaderText = EZInstance.GetTextString(374, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(337, true);
+            RebateColumn.HeaderText = EZInstance.GetTextString(374, false) + StringDecryptor.Get(-1796224018);
+            AdjustmentColumn.HeaderText = EZInstance.GetTextString(374, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true);
             SubDescriptionColumn.HeaderText = EZInstance.GetTextString(333, true);
 
-            SubAccountColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(353, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubWarehouseColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(353, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
-            SubProjectColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(374, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubDepartmentColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(374, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
-            SubLotColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(380, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubCostCenterColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(380, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
-            SubContractColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(372, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubOrderColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(372, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
-            SubTaxGroupColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(354, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubPartnerColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(354, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
-            SubEmployeeColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(338, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubBranchColumn.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(338, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
+            SubAccountColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(353, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubWarehouseColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(353, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
+            SubProjectColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(374, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubDepartmentColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(374, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
+            SubLotColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(380, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubCostCenterColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(380, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
+            SubContractColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(372, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubOrderColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(372, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
+            SubTaxGroupColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(354, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubPartnerColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(354, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
+            SubEmployeeColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(338, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubBranchColumn.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(338, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
 
-            SubStatusColumn.HeaderText = EZInstance.GetTextString(403, false) + StringResolver.GetString(-1796224025);
-            SubQuantityColumn.HeaderText = EZInstance.GetTextString(403, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(336, true);
-            SubAmountColumn.HeaderText = EZInstance.GetTextString(403, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(337, true);
-            SubReferenceColumn.HeaderText = EZInstance.GetTextString(403, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(638, true);
-            SubNoteColumn.HeaderText = EZInstance.GetTextString(403, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(416, false) + StringResolver.GetString(-1796290763) + EZInstance.GetTextString(639, true);
+            SubStatusColumn.HeaderText = EZInstance.GetTextString(403, false) + StringDecryptor.Get(-1796224025);
+            SubQuantityColumn.HeaderText = EZInstance.GetTextString(403, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(336, true);
+            SubAmountColumn.HeaderText = EZInstance.GetTextString(403, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true);
+            SubReferenceColumn.HeaderText = EZInstance.GetTextString(403, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SubNoteColumn.HeaderText = EZInstance.GetTextString(403, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
 
             QuantityColumn.HeaderText = EZInstance.GetTextString(1698, true);
             TaxRateColumn.HeaderText = EZInstance.GetTextString(1799, true);
@@ -95,14 +95,14 @@ namespace RALNOBEX.Invoices
         {
             // This invoice type gets no extra toolbar functions; every other type gets a single
             // menu item.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.GetString(-1796289148))
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148))
                 ToolStripFunctions = null;
             else
             {
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.AutoSize = true;
 
-                if (EZInvoiceParameters.InvoiceType == StringResolver.GetString(-1796289148))
+                if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148))
                 {
                     item.Text = EZInstance.GetTextString(388);
                     item.Click += new EventHandler(GenerateDetailSummary);
@@ -130,25 +130,25 @@ namespace RALNOBEX.Invoices
             // A line whose six checked values are all zero gets no successor, so blank lines
             // cannot pile up. Each of these cells must hold a decimal, since a DBNull fails the
             // cast.
-            if ((decimal)oldRow[StringResolver.GetString(-1796292578)] == 0 &&
-                (decimal)oldRow[StringResolver.GetString(-1796292594)] == 0 &&
-                (decimal)oldRow[StringResolver.GetString(-1796292567)] == 0 &&
-                (decimal)oldRow[StringResolver.GetString(-1796329991)] == 0 &&
-                (decimal)oldRow[StringResolver.GetString(-1796292469)] == 0 &&
-                (decimal)oldRow[StringResolver.GetString(-1796316181)] == 0)
+            if ((decimal)oldRow[StringDecryptor.Get(-1796292578)] == 0 &&
+                (decimal)oldRow[StringDecryptor.Get(-1796292594)] == 0 &&
+                (decimal)oldRow[StringDecryptor.Get(-1796292567)] == 0 &&
+                (decimal)oldRow[StringDecryptor.Get(-1796329991)] == 0 &&
+                (decimal)oldRow[StringDecryptor.Get(-1796292469)] == 0 &&
+                (decimal)oldRow[StringDecryptor.Get(-1796316181)] == 0)
                 return false;
 
             // Once a positive row limit is reached, no line is added. The call reports false if a
             // later live line exists; otherwise focus moves on and it reports true, so the caller
             // treats the entry as finished.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.GetString(-1796289148)
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148)
                 && GetMaxInvoiceRows() > 0
                 && DetailGridBrowser.Rows.Count >= GetMaxInvoiceRows())
             {
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
                     if (row.RowState != DataRowState.Deleted &&
-                        (int)row[StringResolver.GetString(-1796296464)] > (int)oldRow[StringResolver.GetString(-1796296464)])
+                        (int)row[StringDecryptor.Get(-1796296464)] > (int)oldRow[StringDecryptor.Get(-1796296464)])
                         return false;
                 }
                 if (EZInvoiceParameters.AllowViewPrice)
@@ -165,24 +165,24 @@ namespace RALNOBEX.Invoices
             int maxNo = 0;
             if (pbKeepOrderNo)
             {
-                maxNo = (int)oldRow[StringResolver.GetString(-1796296464)];
+                maxNo = (int)oldRow[StringDecryptor.Get(-1796296464)];
 
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
                     if (row.RowState != DataRowState.Deleted &&
-                        (int)row[StringResolver.GetString(-1796296464)] > maxNo)
-                        row[StringResolver.GetString(-1796296464)] = (int)row[StringResolver.GetString(-1796296464)] + 1;
+                        (int)row[StringDecryptor.Get(-1796296464)] > maxNo)
+                        row[StringDecryptor.Get(-1796296464)] = (int)row[StringDecryptor.Get(-1796296464)] + 1;
                 }
             }
             else //move to end
             {
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
-                    if (row.RowState != DataRowState.Deleted && (int)row[StringResolver.GetString(-1796296464)] > maxNo)
-                        maxNo = (int)row[StringResolver.GetString(-1796296464)];
+                    if (row.RowState != DataRowState.Deleted && (int)row[StringDecryptor.Get(-1796296464)] > maxNo)
+                        maxNo = (int)row[StringDecryptor.Get(-1796296464)];
                 }
 
-                if ((int)oldRow[StringResolver.GetString(-1796296464)] < maxNo)
+                if ((int)oldRow[StringDecryptor.Get(-1796296464)] < maxNo)
                     return false;
             }
 
@@ -190,19 +190,19 @@ namespace RALNOBEX.Invoices
             // inherits the previous line's value.
             object departmentValue;
             if (string.IsNullOrEmpty(DepartmentSearch.Text))
-                departmentValue = oldRow[StringResolver.GetString(-1796331174)];
+                departmentValue = oldRow[StringDecryptor.Get(-1796331174)];
             else
                 departmentValue = DepartmentSearch.Value;
 
             object contractValue;
             if (string.IsNullOrEmpty(ContractSearch.Text))
-                contractValue = oldRow[StringResolver.GetString(-1796309179)];
+                contractValue = oldRow[StringDecryptor.Get(-1796309179)];
             else
                 contractValue = ContractSearch.Value;
 
             object categoryValue;
             if (string.IsNullOrEmpty(CategorySearch.Text))
-                categoryValue = oldRow[StringResolver.GetString(-1796327200)];
+                categoryValue = oldRow[StringDecryptor.Get(-1796327200)];
             else
                 categoryValue = CategorySearch.Value;
 
@@ -210,70 +210,70 @@ namespace RALNOBEX.Invoices
             // With several VAT rates allowed, the count is copied per line; otherwise it comes
             // from the header field.
             if (EZInvoiceParameters.AllowMultiVAT)
-                itemCountValue = oldRow[StringResolver.GetString(-1796292408)];
+                itemCountValue = oldRow[StringDecryptor.Get(-1796292408)];
             else
                 itemCountValue = ItemCountNumeric.NumericValue;
 
             object inheritedValue;
-            inheritedValue = oldRow[StringResolver.GetString(-1796309127)];
+            inheritedValue = oldRow[StringDecryptor.Get(-1796309127)];
 
             object vatBaseRate;
-            vatBaseRate = oldRow[StringResolver.GetString(-1796327251)];
+            vatBaseRate = oldRow[StringDecryptor.Get(-1796327251)];
 
             object inheritedLink;
-            inheritedLink = oldRow[StringResolver.GetString(-1796292454)];
+            inheritedLink = oldRow[StringDecryptor.Get(-1796292454)];
 
             // Commits the grid's pending cell edit before the bound table gains a row.
             DetailGridBrowser.EndEdit();
 
             DataRow newRow = NewDetailRow();
             int orderno = maxNo + 1;
-            newRow[StringResolver.GetString(-1796296464)] = orderno;
-            newRow[StringResolver.GetString(-1796287784)] = StringResolver.GetString(-1796289148);
-            newRow[StringResolver.GetString(-1796290930)] = StringResolver.GetString(-1796289685);
+            newRow[StringDecryptor.Get(-1796296464)] = orderno;
+            newRow[StringDecryptor.Get(-1796287784)] = StringDecryptor.Get(-1796289148);
+            newRow[StringDecryptor.Get(-1796290930)] = StringDecryptor.Get(-1796289685);
             // Unit factor 1, so both quantity columns start equal in SyncRowQuantities.
-            newRow[StringResolver.GetString(-1796331186)] = 1;
-            newRow[StringResolver.GetString(-1796331174)] = departmentValue;
-            newRow[StringResolver.GetString(-1796309179)] = contractValue;
-            newRow[StringResolver.GetString(-1796327200)] = categoryValue;
-            newRow[StringResolver.GetString(-1796309127)] = inheritedValue;
-            newRow[StringResolver.GetString(-1796292578)] = 0;
-            newRow[StringResolver.GetString(-1796292553)] = 0;
-            newRow[StringResolver.GetString(-1796330046)] = 0;
-            newRow[StringResolver.GetString(-1796292567)] = 0;
-            newRow[StringResolver.GetString(-1796329991)] = 0;
-            newRow[StringResolver.GetString(-1796292594)] = 0;
-            newRow[StringResolver.GetString(-1796327276)] = StringResolver.GetString(-1796289685);
-            newRow[StringResolver.GetString(-1796331197)] = 0;
-            newRow[StringResolver.GetString(-1796331148)] = 0;
-            newRow[StringResolver.GetString(-1796315293)] = 0;
-            newRow[StringResolver.GetString(-1796316391)] = 0;
-            newRow[StringResolver.GetString(-1796327292)] = 0;
-            newRow[StringResolver.GetString(-1796327242)] = 0;
-            newRow[StringResolver.GetString(-1796287748)] = 0;
-            newRow[StringResolver.GetString(-1796316238)] = 0;
-            newRow[StringResolver.GetString(-1796292408)] = itemCountValue;
+            newRow[StringDecryptor.Get(-1796331186)] = 1;
+            newRow[StringDecryptor.Get(-1796331174)] = departmentValue;
+            newRow[StringDecryptor.Get(-1796309179)] = contractValue;
+            newRow[StringDecryptor.Get(-1796327200)] = categoryValue;
+            newRow[StringDecryptor.Get(-1796309127)] = inheritedValue;
+            newRow[StringDecryptor.Get(-1796292578)] = 0;
+            newRow[StringDecryptor.Get(-1796292553)] = 0;
+            newRow[StringDecryptor.Get(-1796330046)] = 0;
+            newRow[StringDecryptor.Get(-1796292567)] = 0;
+            newRow[StringDecryptor.Get(-1796329991)] = 0;
+            newRow[StringDecryptor.Get(-1796292594)] = 0;
+            newRow[StringDecryptor.Get(-1796327276)] = StringDecryptor.Get(-1796289685);
+            newRow[StringDecryptor.Get(-1796331197)] = 0;
+            newRow[StringDecryptor.Get(-1796331148)] = 0;
+            newRow[StringDecryptor.Get(-1796315293)] = 0;
+            newRow[StringDecryptor.Get(-1796316391)] = 0;
+            newRow[StringDecryptor.Get(-1796327292)] = 0;
+            newRow[StringDecryptor.Get(-1796327242)] = 0;
+            newRow[StringDecryptor.Get(-1796287748)] = 0;
+            newRow[StringDecryptor.Get(-1796316238)] = 0;
+            newRow[StringDecryptor.Get(-1796292408)] = itemCountValue;
             // VAT rate and all amounts start at zero, so a new line adds nothing to the header
             // totals until it is edited.
-            newRow[StringResolver.GetString(-1796292360)] = 0;
-            newRow[StringResolver.GetString(-1796317070)] = 0;
-            newRow[StringResolver.GetString(-1796226328)] = 0;
-            newRow[StringResolver.GetString(-1796317132)] = 0;
-            newRow[StringResolver.GetString(-1796317184)] = 0;
-            newRow[StringResolver.GetString(-1796327251)] = vatBaseRate;
-            newRow[StringResolver.GetString(-1796316953)] = 0;
-            newRow[StringResolver.GetString(-1796316941)] = 0;
-            newRow[StringResolver.GetString(-1796292454)] = inheritedLink;
-            newRow[StringResolver.GetString(-1796292469)] = 0;
-            newRow[StringResolver.GetString(-1796316181)] = 0;
-            newRow[StringResolver.GetString(-1796292373)] = 0;
-            newRow[StringResolver.GetString(-1796317082)] = 0;
-            newRow[StringResolver.GetString(-1796316274)] = 0;
-            newRow[StringResolver.GetString(-1796316169)] = 0;
-            newRow[StringResolver.GetString(-1796339031)] = 0;
-            newRow[StringResolver.GetString(-1796338853)] = 0;
-            newRow[StringResolver.GetString(-1796338870)] = 0;
-            newRow[StringResolver.GetString(-1796287798)] = StringResolver.GetString(-1796290526);
+            newRow[StringDecryptor.Get(-1796292360)] = 0;
+            newRow[StringDecryptor.Get(-1796317070)] = 0;
+            newRow[StringDecryptor.Get(-1796226328)] = 0;
+            newRow[StringDecryptor.Get(-1796317132)] = 0;
+            newRow[StringDecryptor.Get(-1796317184)] = 0;
+            newRow[StringDecryptor.Get(-1796327251)] = vatBaseRate;
+            newRow[StringDecryptor.Get(-1796316953)] = 0;
+            newRow[StringDecryptor.Get(-1796316941)] = 0;
+            newRow[StringDecryptor.Get(-1796292454)] = inheritedLink;
+            newRow[StringDecryptor.Get(-1796292469)] = 0;
+            newRow[StringDecryptor.Get(-1796316181)] = 0;
+            newRow[StringDecryptor.Get(-1796292373)] = 0;
+            newRow[StringDecryptor.Get(-1796317082)] = 0;
+            newRow[StringDecryptor.Get(-1796316274)] = 0;
+            newRow[StringDecryptor.Get(-1796316169)] = 0;
+            newRow[StringDecryptor.Get(-1796339031)] = 0;
+            newRow[StringDecryptor.Get(-1796338853)] = 0;
+            newRow[StringDecryptor.Get(-1796338870)] = 0;
+            newRow[StringDecryptor.Get(-1796287798)] = StringDecryptor.Get(-1796290526);
 
             LocalDetailTable.Rows.Add(newRow);
 
@@ -311,50 +311,50 @@ namespace RALNOBEX.Invoices
 
             foreach (DataRow goodsrow in LocalDetailTable.Rows)
             {
-                if (goodsrow.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(goodsrow[StringResolver.GetString(-1796292487)].ToString()))
+                if (goodsrow.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(goodsrow[StringDecryptor.Get(-1796292487)].ToString()))
                 {
-                    totalFcAmount += (decimal)goodsrow[StringResolver.GetString(-1796315293)];
-                    totalLcAmount += (decimal)goodsrow[StringResolver.GetString(-1796316391)];
-                    totalFcNetAmount += (decimal)goodsrow[StringResolver.GetString(-1796287748)];
-                    totalLcNetAmount += (decimal)goodsrow[StringResolver.GetString(-1796316238)];
-                    totalFcCharge1 += (decimal)goodsrow[StringResolver.GetString(-1796292360)];
-                    totalLcCharge1 += (decimal)goodsrow[StringResolver.GetString(-1796317070)];
-                    totalFcDeduction1 += (decimal)goodsrow[StringResolver.GetString(-1796292469)];
-                    totalLcDeduction1 += (decimal)goodsrow[StringResolver.GetString(-1796316181)];
-                    totalFcVat += (decimal)goodsrow[StringResolver.GetString(-1796317132)];
-                    totalLcVat += (decimal)goodsrow[StringResolver.GetString(-1796317184)];
-                    totalFcCharge2 += (decimal)goodsrow[StringResolver.GetString(-1796316274)];
-                    totalLcCharge2 += (decimal)goodsrow[StringResolver.GetString(-1796316169)];
-                    totalFcDeduction2 += (decimal)goodsrow[StringResolver.GetString(-1796292373)];
-                    totalLcDeduction2 += (decimal)goodsrow[StringResolver.GetString(-1796317082)];
-                    totalFcVatBase += (decimal)goodsrow[StringResolver.GetString(-1796316953)];
-                    totalLcVatBase += (decimal)goodsrow[StringResolver.GetString(-1796316941)];
+                    totalFcAmount += (decimal)goodsrow[StringDecryptor.Get(-1796315293)];
+                    totalLcAmount += (decimal)goodsrow[StringDecryptor.Get(-1796316391)];
+                    totalFcNetAmount += (decimal)goodsrow[StringDecryptor.Get(-1796287748)];
+                    totalLcNetAmount += (decimal)goodsrow[StringDecryptor.Get(-1796316238)];
+                    totalFcCharge1 += (decimal)goodsrow[StringDecryptor.Get(-1796292360)];
+                    totalLcCharge1 += (decimal)goodsrow[StringDecryptor.Get(-1796317070)];
+                    totalFcDeduction1 += (decimal)goodsrow[StringDecryptor.Get(-1796292469)];
+                    totalLcDeduction1 += (decimal)goodsrow[StringDecryptor.Get(-1796316181)];
+                    totalFcVat += (decimal)goodsrow[StringDecryptor.Get(-1796317132)];
+                    totalLcVat += (decimal)goodsrow[StringDecryptor.Get(-1796317184)];
+                    totalFcCharge2 += (decimal)goodsrow[StringDecryptor.Get(-1796316274)];
+                    totalLcCharge2 += (decimal)goodsrow[StringDecryptor.Get(-1796316169)];
+                    totalFcDeduction2 += (decimal)goodsrow[StringDecryptor.Get(-1796292373)];
+                    totalLcDeduction2 += (decimal)goodsrow[StringDecryptor.Get(-1796317082)];
+                    totalFcVatBase += (decimal)goodsrow[StringDecryptor.Get(-1796316953)];
+                    totalLcVatBase += (decimal)goodsrow[StringDecryptor.Get(-1796316941)];
                 }
             }
 
-            LocalMasterRow[StringResolver.GetString(-1796278696)] = totalFcAmount;
-            LocalMasterRow[StringResolver.GetString(-1796329817)] = totalLcAmount;
-            LocalMasterRow[StringResolver.GetString(-1796290130)] = totalFcNetAmount;
-            LocalMasterRow[StringResolver.GetString(-1796327138)] = totalLcNetAmount;
-            LocalMasterRow[StringResolver.GetString(-1796286882)] = totalFcCharge1;
-            LocalMasterRow[StringResolver.GetString(-1796330171)] = totalLcCharge1;
-            LocalMasterRow[StringResolver.GetString(-1796290941)] = totalFcDeduction1;
-            LocalMasterRow[StringResolver.GetString(-1796330258)] = totalLcDeduction1;
-            LocalMasterRow[StringResolver.GetString(-1796290502)] = totalFcDeduction2;
-            LocalMasterRow[StringResolver.GetString(-1796327130)] = totalLcDeduction2;
-            LocalMasterRow[StringResolver.GetString(-1796330327)] = totalFcVat;
-            LocalMasterRow[StringResolver.GetString(-1796330348)] = totalLcVat;
-            LocalMasterRow[StringResolver.GetString(-1796330311)] = totalFcCharge2;
-            LocalMasterRow[StringResolver.GetString(-1796330269)] = totalLcCharge2;
-            LocalMasterRow[StringResolver.GetString(-1796327163)] = totalFcVatBase;
-            LocalMasterRow[StringResolver.GetString(-1796327115)] = totalLcVatBase;
+            LocalMasterRow[StringDecryptor.Get(-1796278696)] = totalFcAmount;
+            LocalMasterRow[StringDecryptor.Get(-1796329817)] = totalLcAmount;
+            LocalMasterRow[StringDecryptor.Get(-1796290130)] = totalFcNetAmount;
+            LocalMasterRow[StringDecryptor.Get(-1796327138)] = totalLcNetAmount;
+            LocalMasterRow[StringDecryptor.Get(-1796286882)] = totalFcCharge1;
+            LocalMasterRow[StringDecryptor.Get(-1796330171)] = totalLcCharge1;
+            LocalMasterRow[StringDecryptor.Get(-1796290941)] = totalFcDeduction1;
+            LocalMasterRow[StringDecryptor.Get(-1796330258)] = totalLcDeduction1;
+            LocalMasterRow[StringDecryptor.Get(-1796290502)] = totalFcDeduction2;
+            LocalMasterRow[StringDecryptor.Get(-1796327130)] = totalLcDeduction2;
+            LocalMasterRow[StringDecryptor.Get(-1796330327)] = totalFcVat;
+            LocalMasterRow[StringDecryptor.Get(-1796330348)] = totalLcVat;
+            LocalMasterRow[StringDecryptor.Get(-1796330311)] = totalFcCharge2;
+            LocalMasterRow[StringDecryptor.Get(-1796330269)] = totalLcCharge2;
+            LocalMasterRow[StringDecryptor.Get(-1796327163)] = totalFcVatBase;
+            LocalMasterRow[StringDecryptor.Get(-1796327115)] = totalLcVatBase;
             // Grand total = net + both charges − both deductions. Example: 100 + 10 + 5 − 3 − 2 =
             // 110.
-            LocalMasterRow[StringResolver.GetString(-1796286898)] = totalFcNetAmount + totalFcCharge1 + totalFcCharge2
+            LocalMasterRow[StringDecryptor.Get(-1796286898)] = totalFcNetAmount + totalFcCharge1 + totalFcCharge2
                                                                      - totalFcDeduction1 - totalFcDeduction2;
-            LocalMasterRow[StringResolver.GetString(-1796330018)] = totalLcNetAmount + totalLcCharge1 + totalLcCharge2
+            LocalMasterRow[StringDecryptor.Get(-1796330018)] = totalLcNetAmount + totalLcCharge1 + totalLcCharge2
                                                                      - totalLcDeduction1 - totalLcDeduction2;
-            LocalMasterRow[StringResolver.GetString(-1796326949)] = totalLcCharge1 - totalLcDeduction2;
+            LocalMasterRow[StringDecryptor.Get(-1796326949)] = totalLcCharge1 - totalLcDeduction2;
 
             PriceNumeric2.Value = totalFcNetAmount;
             PaidNumeric.Value = totalFcCharge1 - totalFcDeduction2;
@@ -435,40 +435,40 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void ConvertRowAmounts(DataRow pRow, int pQty)
         {
-            if (pQty == 1 && (decimal)pRow[StringResolver.GetString(-1796292594)] != 0)
+            if (pQty == 1 && (decimal)pRow[StringDecryptor.Get(-1796292594)] != 0)
             {
-                pRow[StringResolver.GetString(-1796316391)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292594)] * (decimal)pRow[StringResolver.GetString(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796316391)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292594)] * (decimal)pRow[StringDecryptor.Get(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             else if (pQty == 2) //gia
             {
-                pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
-                pRow[StringResolver.GetString(-1796316391)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292594)] * (decimal)pRow[StringResolver.GetString(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796331197)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796316391)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292594)] * (decimal)pRow[StringDecryptor.Get(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             else if (pQty == 3) //thanh tien
             {
                 // These checks run in order, so every division by quantity below runs only with a
                 // nonzero quantity.
-                if ((decimal)pRow[StringResolver.GetString(-1796292594)] == 0)
+                if ((decimal)pRow[StringDecryptor.Get(-1796292594)] == 0)
                 {
-                    pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
-                else if ((decimal)pRow[StringResolver.GetString(-1796316391)] == 0) //thanh tien = 0 thi tinh theo so luong va gia
+                else if ((decimal)pRow[StringDecryptor.Get(-1796316391)] == 0) //thanh tien = 0 thi tinh theo so luong va gia
                 {
-                    pRow[StringResolver.GetString(-1796316391)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292594)] * (decimal)pRow[StringResolver.GetString(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringDecryptor.Get(-1796316391)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292594)] * (decimal)pRow[StringDecryptor.Get(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
-                else if ((decimal)pRow[StringResolver.GetString(-1796331197)] == 0)// gia = 0 thi tinh theo thanh tien va so luong
+                else if ((decimal)pRow[StringDecryptor.Get(-1796331197)] == 0)// gia = 0 thi tinh theo thanh tien va so luong
                 {
-                    pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796331148)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / (decimal)pRow[StringResolver.GetString(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringDecryptor.Get(-1796331148)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / (decimal)pRow[StringDecryptor.Get(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pRow[StringDecryptor.Get(-1796331197)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
-                    decimal thanhtien_bk = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292594)] * (decimal)pRow[StringResolver.GetString(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    decimal invoice_amount = (decimal)pRow[StringResolver.GetString(-1796316391)];
+                    decimal thanhtien_bk = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292594)] * (decimal)pRow[StringDecryptor.Get(-1796331148)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    decimal invoice_amount = (decimal)pRow[StringDecryptor.Get(-1796316391)];
 
                     // A typed amount within DiffAmountRange of quantity × price is taken as
                     // rounding noise, so the price is kept and only the foreign amount follows.
@@ -477,13 +477,13 @@ namespace RALNOBEX.Invoices
                     // keeps 33.33, while typing 105 makes the price 35.
                     if ((invoice_amount < (thanhtien_bk - DiffAmountRange)) || (invoice_amount > (thanhtien_bk + DiffAmountRange)))
                     {
-                        pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796331148)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / (decimal)pRow[StringResolver.GetString(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796331197)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        pRow[StringDecryptor.Get(-1796331148)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / (decimal)pRow[StringDecryptor.Get(-1796292594)], LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pRow[StringDecryptor.Get(-1796331197)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796331148)] / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
-                        pRow[StringResolver.GetString(-1796315293)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                        pRow[StringDecryptor.Get(-1796315293)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316391)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     }
                 }
             }
@@ -506,9 +506,9 @@ namespace RALNOBEX.Invoices
                 decimal quantityconverter;
 
                 if (!EZInstance.DoubleQuantityColumns) //only one quantity
-                    quantityconverter = (decimal)pRow[StringResolver.GetString(-1796292578)];
+                    quantityconverter = (decimal)pRow[StringDecryptor.Get(-1796292578)];
                 else
-                    quantityconverter = (decimal)pRow[StringResolver.GetString(-1796292594)];
+                    quantityconverter = (decimal)pRow[StringDecryptor.Get(-1796292594)];
 
                 if (pQty == 1) // Line
                 {
@@ -518,18 +518,18 @@ namespace RALNOBEX.Invoices
                         // positive factor multiplies and a negative one divides by its absolute
                         // value. Example: factor 12 turns 2 into 24, and factor -12 turns 24 into
                         // 2. A factor of zero takes the multiply branch and yields 0.
-                        pRow[StringResolver.GetString(-1796292594)] = Decimal.Round(((decimal)pRow[StringResolver.GetString(-1796331186)] >= 0) ?
-                                                                                quantityconverter * (decimal)pRow[StringResolver.GetString(-1796331186)] :
-                                                                                quantityconverter / Math.Abs((decimal)pRow[StringResolver.GetString(-1796331186)]),
+                        pRow[StringDecryptor.Get(-1796292594)] = Decimal.Round(((decimal)pRow[StringDecryptor.Get(-1796331186)] >= 0) ?
+                                                                                quantityconverter * (decimal)pRow[StringDecryptor.Get(-1796331186)] :
+                                                                                quantityconverter / Math.Abs((decimal)pRow[StringDecryptor.Get(-1796331186)]),
                                                                                 QuantityDecimals, MidpointRounding.AwayFromZero);
                     }
-                    else if (!string.IsNullOrEmpty(pRow[StringResolver.GetString(-1796331216)].ToString()))
+                    else if (!string.IsNullOrEmpty(pRow[StringDecryptor.Get(-1796331216)].ToString()))
                     {
                         // The inverse conversion applies when both quantity columns are shown, and
                         // only when the key column checked above is filled.
-                        pRow[StringResolver.GetString(-1796292578)] = Decimal.Round(((decimal)pRow[StringResolver.GetString(-1796331186)] > 0) ?
-                                                                quantityconverter / (decimal)pRow[StringResolver.GetString(-1796331186)] :
-                                                                quantityconverter * Math.Abs((decimal)pRow[StringResolver.GetString(-1796331186)]),
+                        pRow[StringDecryptor.Get(-1796292578)] = Decimal.Round(((decimal)pRow[StringDecryptor.Get(-1796331186)] > 0) ?
+                                                                quantityconverter / (decimal)pRow[StringDecryptor.Get(-1796331186)] :
+                                                                quantityconverter * Math.Abs((decimal)pRow[StringDecryptor.Get(-1796331186)]),
                                                                 QuantityDecimals, MidpointRounding.AwayFromZero);
 
                     }
@@ -538,19 +538,19 @@ namespace RALNOBEX.Invoices
                     // quantity does not wipe a typed amount.
                     if (quantityconverter != 0) //recalculate Amount if new quantity
                     {
-                        pRow[StringResolver.GetString(-1796292567)] = Decimal.Round(quantityconverter * (decimal)pRow[StringResolver.GetString(-1796292553)],
+                        pRow[StringDecryptor.Get(-1796292567)] = Decimal.Round(quantityconverter * (decimal)pRow[StringDecryptor.Get(-1796292553)],
                                                                     FCAmountDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                        pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                              LCAmountDecimals, MidpointRounding.AwayFromZero);
                     }
                 }
                 else if (pQty == 2) //Price, recalculate Amount
                 {
-                    pRow[StringResolver.GetString(-1796330046)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292553)] * ExchangeRate,
+                    pRow[StringDecryptor.Get(-1796330046)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292553)] * ExchangeRate,
                                                                            LCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796292567)] = Decimal.Round(quantityconverter * (decimal)pRow[StringResolver.GetString(-1796292553)],
+                    pRow[StringDecryptor.Get(-1796292567)] = Decimal.Round(quantityconverter * (decimal)pRow[StringDecryptor.Get(-1796292553)],
                                                                 FCAmountDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                    pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                          LCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
                 else if (pQty == 3) // Amount
@@ -558,45 +558,45 @@ namespace RALNOBEX.Invoices
                     // With no quantity there is no price to derive, so only the local amount
                     // follows the foreign one.
                     if (quantityconverter == 0)
-                        pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                        pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                             LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    else if ((decimal)pRow[StringResolver.GetString(-1796292567)] == 0) // Amount = 0, then calculating base on quantity and exch_price
+                    else if ((decimal)pRow[StringDecryptor.Get(-1796292567)] == 0) // Amount = 0, then calculating base on quantity and exch_price
                     {
-                        pRow[StringResolver.GetString(-1796292567)] = Decimal.Round(quantityconverter * (decimal)pRow[StringResolver.GetString(-1796292553)],
+                        pRow[StringDecryptor.Get(-1796292567)] = Decimal.Round(quantityconverter * (decimal)pRow[StringDecryptor.Get(-1796292553)],
                                                                 FCAmountDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                        pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                          LCAmountDecimals, MidpointRounding.AwayFromZero);
                     }
-                    else if ((decimal)pRow[StringResolver.GetString(-1796292553)] == 0) // Exch_price = 0, calculating base on Line_Amount and quantity
+                    else if ((decimal)pRow[StringDecryptor.Get(-1796292553)] == 0) // Exch_price = 0, calculating base on Line_Amount and quantity
                     {
-                        pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                        pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                              LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796292553)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] / quantityconverter,
+                        pRow[StringDecryptor.Get(-1796292553)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] / quantityconverter,
                                                                             FCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pRow[StringResolver.GetString(-1796330046)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292553)] * ExchangeRate,
+                        pRow[StringDecryptor.Get(-1796330046)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292553)] * ExchangeRate,
                                                                                 LCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                     else //rounding Unit Price based on Line_Amount
                     {
-                        decimal thanhtien_bk = Decimal.Round(quantityconverter * (decimal)pRow[StringResolver.GetString(-1796292553)],
+                        decimal thanhtien_bk = Decimal.Round(quantityconverter * (decimal)pRow[StringDecryptor.Get(-1796292553)],
                                                              FCAmountDecimals, MidpointRounding.AwayFromZero);
-                        decimal amount = (decimal)pRow[StringResolver.GetString(-1796292567)];
+                        decimal amount = (decimal)pRow[StringDecryptor.Get(-1796292567)];
 
                         // Same tolerance rule as in ConvertRowAmounts, but measured in foreign
                         // currency. The local amount here always follows as foreign ×
                         // ExchangeRate.
                         if ((amount < (thanhtien_bk - DiffAmountRange)) || (amount > (thanhtien_bk + DiffAmountRange)))
                         {
-                            pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                            pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                                 LCAmountDecimals, MidpointRounding.AwayFromZero);
-                            pRow[StringResolver.GetString(-1796292553)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] / quantityconverter,
+                            pRow[StringDecryptor.Get(-1796292553)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] / quantityconverter,
                                                                                     FCPriceDecimals, MidpointRounding.AwayFromZero);
-                            pRow[StringResolver.GetString(-1796330046)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292553)] * ExchangeRate,
+                            pRow[StringDecryptor.Get(-1796330046)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292553)] * ExchangeRate,
                                                                                 LCPriceDecimals, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
-                            pRow[StringResolver.GetString(-1796329991)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796292567)] * ExchangeRate,
+                            pRow[StringDecryptor.Get(-1796329991)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796292567)] * ExchangeRate,
                                                                                 LCAmountDecimals, MidpointRounding.AwayFromZero);
                         }
                     }
@@ -607,14 +607,14 @@ namespace RALNOBEX.Invoices
                 // The net amounts take the line amounts as they stand. The unit value is then
                 // re-derived from net / quantity, and is skipped for a zero quantity to avoid
                 // dividing by zero.
-                pRow[StringResolver.GetString(-1796287748)] = pRow[StringResolver.GetString(-1796292567)];
-                pRow[StringResolver.GetString(-1796316238)] = pRow[StringResolver.GetString(-1796329991)];
+                pRow[StringDecryptor.Get(-1796287748)] = pRow[StringDecryptor.Get(-1796292567)];
+                pRow[StringDecryptor.Get(-1796316238)] = pRow[StringDecryptor.Get(-1796329991)];
 
-                if ((decimal)pRow[StringResolver.GetString(-1796292594)] != 0)
+                if ((decimal)pRow[StringDecryptor.Get(-1796292594)] != 0)
                 {
-                    pRow[StringResolver.GetString(-1796327292)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796287748)] / (decimal)pRow[StringResolver.GetString(-1796292594)],
+                    pRow[StringDecryptor.Get(-1796327292)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796287748)] / (decimal)pRow[StringDecryptor.Get(-1796292594)],
                                                                          FCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pRow[StringResolver.GetString(-1796327242)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796327292)] * ExchangeRate,
+                    pRow[StringDecryptor.Get(-1796327242)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796327292)] * ExchangeRate,
                                                                       LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
             }
@@ -638,10 +638,10 @@ namespace RALNOBEX.Invoices
         {
             if (Flag_CalAmt == 1)
             {
-                pRow[StringResolver.GetString(-1796317184)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316238)] * (decimal)pRow[StringResolver.GetString(-1796226328)] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796317184)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316238)] * (decimal)pRow[StringDecryptor.Get(-1796226328)] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
 
-            pRow[StringResolver.GetString(-1796317132)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796317184)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+            pRow[StringDecryptor.Get(-1796317132)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796317184)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 
             pRow.EndEdit();
         }
@@ -655,10 +655,10 @@ namespace RALNOBEX.Invoices
         {
             if (Flag_CalAmt == 1)
             {
-                pRow[StringResolver.GetString(-1796316941)] = Decimal.Round(((decimal)pRow[StringResolver.GetString(-1796316238)] + (decimal)pRow[StringResolver.GetString(-1796317184)]) * (decimal)pRow[StringResolver.GetString(-1796327251)] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                pRow[StringDecryptor.Get(-1796316941)] = Decimal.Round(((decimal)pRow[StringDecryptor.Get(-1796316238)] + (decimal)pRow[StringDecryptor.Get(-1796317184)]) * (decimal)pRow[StringDecryptor.Get(-1796327251)] / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
 
-            pRow[StringResolver.GetString(-1796316953)] = Decimal.Round((decimal)pRow[StringResolver.GetString(-1796316941)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+            pRow[StringDecryptor.Get(-1796316953)] = Decimal.Round((decimal)pRow[StringDecryptor.Get(-1796316941)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 
             RecalculateAmounts(pRow, 1);
         }

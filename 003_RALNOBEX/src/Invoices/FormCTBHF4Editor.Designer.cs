@@ -59,7 +59,7 @@ namespace RALNOBEX.Invoices
             // 
             // TextValidateLastControl
             // 
-            this.TextValidateLastControl.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             // 
             // _splitContainer
             // 
@@ -67,7 +67,7 @@ namespace RALNOBEX.Invoices
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this._splitContainer.Location = new System.Drawing.Point(0, 45);
-            this._splitContainer.Name = StringResolver.gp(-1796328509);
+            this._splitContainer.Name = StringDecryptor.Get(-1796328509);
             this._splitContainer.Orientation = System.Windows.Forms.Orientation.Horizontal;
             // 
             // _splitContainer.Panel1
@@ -99,10 +99,10 @@ namespace RALNOBEX.Invoices
             this._amount2Column,
             this._checkColumn});
             this._masterGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._masterGridControl.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._masterGridControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._masterGridControl.IsParentBrowser = false;
             this._masterGridControl.Location = new System.Drawing.Point(0, 0);
-            this._masterGridControl.Name = StringResolver.gp(-1796282242);
+            this._masterGridControl.Name = StringDecryptor.Get(-1796282242);
             this._masterGridControl.Size = new System.Drawing.Size(1006, 299);
             this._masterGridControl.TabIndex = 0;
             this._masterGridControl.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this._masterGridControl1_CellEnter);
@@ -110,9 +110,9 @@ namespace RALNOBEX.Invoices
             // 
             // _invoiceDateColumn
             // 
-            this._invoiceDateColumn.DataPropertyName = StringResolver.gp(-1796290870);
-            this._invoiceDateColumn.HeaderText = StringResolver.gp(-1796329410);
-            this._invoiceDateColumn.Name = StringResolver.gp(-1796282267);
+            this._invoiceDateColumn.DataPropertyName = StringDecryptor.Get(-1796290870);
+            this._invoiceDateColumn.HeaderText = StringDecryptor.Get(-1796329410);
+            this._invoiceDateColumn.Name = StringDecryptor.Get(-1796282267);
             this._invoiceDateColumn.ReadOnly = true;
             this._invoiceDateColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this._invoiceDateColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -120,47 +120,47 @@ namespace RALNOBEX.Invoices
             // 
             // _invoiceNoColumn
             // 
-            this._invoiceNoColumn.DataPropertyName = StringResolver.gp(-1796290841);
-            this._invoiceNoColumn.HeaderText = StringResolver.gp(-1796329249);
-            this._invoiceNoColumn.Name = StringResolver.gp(-1796282345);
+            this._invoiceNoColumn.DataPropertyName = StringDecryptor.Get(-1796290841);
+            this._invoiceNoColumn.HeaderText = StringDecryptor.Get(-1796329249);
+            this._invoiceNoColumn.Name = StringDecryptor.Get(-1796282345);
             this._invoiceNoColumn.ReadOnly = true;
             this._invoiceNoColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._invoiceNoColumn.Width = 89;
             // 
             // _departmentIDColumn
             // 
-            this._departmentIDColumn.DataPropertyName = StringResolver.gp(-1796282359);
-            this._departmentIDColumn.HeaderText = StringResolver.gp(-1796282311);
-            this._departmentIDColumn.Name = StringResolver.gp(-1796282156);
+            this._departmentIDColumn.DataPropertyName = StringDecryptor.Get(-1796282359);
+            this._departmentIDColumn.HeaderText = StringDecryptor.Get(-1796282311);
+            this._departmentIDColumn.Name = StringDecryptor.Get(-1796282156);
             this._departmentIDColumn.ReadOnly = true;
             this._departmentIDColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._departmentIDColumn.Width = 225;
             // 
             // _departmentNameColumn
             // 
-            this._departmentNameColumn.DataPropertyName = StringResolver.gp(-1796282170);
-            this._departmentNameColumn.HeaderText = StringResolver.gp(-1796282120);
-            this._departmentNameColumn.Name = StringResolver.gp(-1796328614);
+            this._departmentNameColumn.DataPropertyName = StringDecryptor.Get(-1796282170);
+            this._departmentNameColumn.HeaderText = StringDecryptor.Get(-1796282120);
+            this._departmentNameColumn.Name = StringDecryptor.Get(-1796328614);
             this._departmentNameColumn.ReadOnly = true;
             this._departmentNameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._departmentNameColumn.Width = 223;
             // 
             // _descriptionColumn
             // 
-            this._descriptionColumn.DataPropertyName = StringResolver.gp(-1796308065);
-            this._descriptionColumn.HeaderText = StringResolver.gp(-1796328108);
-            this._descriptionColumn.Name = StringResolver.gp(-1796282217);
+            this._descriptionColumn.DataPropertyName = StringDecryptor.Get(-1796308065);
+            this._descriptionColumn.HeaderText = StringDecryptor.Get(-1796328108);
+            this._descriptionColumn.Name = StringDecryptor.Get(-1796282217);
             this._descriptionColumn.ReadOnly = true;
             this._descriptionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._descriptionColumn.Width = 239;
             // 
             // _amount2Column
             // 
-            this._amount2Column.DataPropertyName = StringResolver.gp(-1796286898);
+            this._amount2Column.DataPropertyName = StringDecryptor.Get(-1796286898);
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this._amount2Column.DefaultCellStyle = dataGridViewCellStyle1;
-            this._amount2Column.HeaderText = StringResolver.gp(-1796278709);
-            this._amount2Column.Name = StringResolver.gp(-1796282208);
+            this._amount2Column.HeaderText = StringDecryptor.Get(-1796278709);
+            this._amount2Column.Name = StringDecryptor.Get(-1796282208);
             this._amount2Column.ReadOnly = true;
             this._amount2Column.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this._amount2Column.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -171,7 +171,7 @@ namespace RALNOBEX.Invoices
             // 
             this._checkColumn.DataPropertyName = "CheckboxColumn";
             this._checkColumn.HeaderText = string.Empty;
-            this._checkColumn.Name = StringResolver.gp(-1796282011);
+            this._checkColumn.Name = StringDecryptor.Get(-1796282011);
             this._checkColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this._checkColumn.Width = 20;
             // 
@@ -195,66 +195,66 @@ namespace RALNOBEX.Invoices
             this._quantity4Column,
             this._sttRecColumn});
             this._detailGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._detailGridControl.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._detailGridControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._detailGridControl.IsParentBrowser = false;
             this._detailGridControl.Location = new System.Drawing.Point(0, 0);
-            this._detailGridControl.Name = StringResolver.gp(-1796281883);
+            this._detailGridControl.Name = StringDecryptor.Get(-1796281883);
             this._detailGridControl.Size = new System.Drawing.Size(1006, 343);
             this._detailGridControl.TabIndex = 0;
             this._detailGridControl.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this._detailGridControl1_CellContentClick);
             // 
             // _inventoryIDColumn
             // 
-            this._inventoryIDColumn.DataPropertyName = StringResolver.gp(-1796292487);
-            this._inventoryIDColumn.HeaderText = StringResolver.gp(-1796329382);
-            this._inventoryIDColumn.Name = StringResolver.gp(-1796282066);
+            this._inventoryIDColumn.DataPropertyName = StringDecryptor.Get(-1796292487);
+            this._inventoryIDColumn.HeaderText = StringDecryptor.Get(-1796329382);
+            this._inventoryIDColumn.Name = StringDecryptor.Get(-1796282066);
             this._inventoryIDColumn.ReadOnly = true;
             this._inventoryIDColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._inventoryIDColumn.Width = 89;
             // 
             // _inventoryNameColumn
             // 
-            this._inventoryNameColumn.DataPropertyName = StringResolver.gp(-1796292499);
-            this._inventoryNameColumn.HeaderText = StringResolver.gp(-1796329405);
-            this._inventoryNameColumn.Name = StringResolver.gp(-1796281869);
+            this._inventoryNameColumn.DataPropertyName = StringDecryptor.Get(-1796292499);
+            this._inventoryNameColumn.HeaderText = StringDecryptor.Get(-1796329405);
+            this._inventoryNameColumn.Name = StringDecryptor.Get(-1796281869);
             this._inventoryNameColumn.ReadOnly = true;
             this._inventoryNameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._inventoryNameColumn.Width = 277;
             // 
             // _unitColumn
             // 
-            this._unitColumn.DataPropertyName = StringResolver.gp(-1796292607);
-            this._unitColumn.HeaderText = StringResolver.gp(-1796329370);
-            this._unitColumn.Name = StringResolver.gp(-1796281963);
+            this._unitColumn.DataPropertyName = StringDecryptor.Get(-1796292607);
+            this._unitColumn.HeaderText = StringDecryptor.Get(-1796329370);
+            this._unitColumn.Name = StringDecryptor.Get(-1796281963);
             this._unitColumn.ReadOnly = true;
             this._unitColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._unitColumn.Width = 38;
             // 
             // _unitPriceColumn
             // 
-            this._unitPriceColumn.DataPropertyName = StringResolver.gp(-1796331174);
-            this._unitPriceColumn.HeaderText = StringResolver.gp(-1796327470);
-            this._unitPriceColumn.Name = StringResolver.gp(-1796281977);
+            this._unitPriceColumn.DataPropertyName = StringDecryptor.Get(-1796331174);
+            this._unitPriceColumn.HeaderText = StringDecryptor.Get(-1796327470);
+            this._unitPriceColumn.Name = StringDecryptor.Get(-1796281977);
             this._unitPriceColumn.ReadOnly = true;
             this._unitPriceColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._unitPriceColumn.Width = 89;
             // 
             // _amountColumn
             // 
-            this._amountColumn.DataPropertyName = StringResolver.gp(-1796309179);
-            this._amountColumn.HeaderText = StringResolver.gp(-1796327652);
-            this._amountColumn.Name = StringResolver.gp(-1796281930);
+            this._amountColumn.DataPropertyName = StringDecryptor.Get(-1796309179);
+            this._amountColumn.HeaderText = StringDecryptor.Get(-1796327652);
+            this._amountColumn.Name = StringDecryptor.Get(-1796281930);
             this._amountColumn.ReadOnly = true;
             this._amountColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._amountColumn.Width = 89;
             // 
             // _quantity1Column
             // 
-            this._quantity1Column.DataPropertyName = StringResolver.gp(-1796224773);
+            this._quantity1Column.DataPropertyName = StringDecryptor.Get(-1796224773);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this._quantity1Column.DefaultCellStyle = dataGridViewCellStyle2;
-            this._quantity1Column.HeaderText = StringResolver.gp(-1796221639);
-            this._quantity1Column.Name = StringResolver.gp(-1796278672);
+            this._quantity1Column.HeaderText = StringDecryptor.Get(-1796221639);
+            this._quantity1Column.Name = StringDecryptor.Get(-1796278672);
             this._quantity1Column.ReadOnly = true;
             this._quantity1Column.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._quantity1Column.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
@@ -262,11 +262,11 @@ namespace RALNOBEX.Invoices
             // 
             // _quantity2Column
             // 
-            this._quantity2Column.DataPropertyName = StringResolver.gp(-1796221482);
+            this._quantity2Column.DataPropertyName = StringDecryptor.Get(-1796221482);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this._quantity2Column.DefaultCellStyle = dataGridViewCellStyle3;
-            this._quantity2Column.HeaderText = StringResolver.gp(-1796221498);
-            this._quantity2Column.Name = StringResolver.gp(-1796278726);
+            this._quantity2Column.HeaderText = StringDecryptor.Get(-1796221498);
+            this._quantity2Column.Name = StringDecryptor.Get(-1796278726);
             this._quantity2Column.ReadOnly = true;
             this._quantity2Column.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._quantity2Column.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
@@ -277,8 +277,8 @@ namespace RALNOBEX.Invoices
             this._quantity3Column.DataPropertyName = "quantity_remainder";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this._quantity3Column.DefaultCellStyle = dataGridViewCellStyle4;
-            this._quantity3Column.HeaderText = StringResolver.gp(-1796221539);
-            this._quantity3Column.Name = StringResolver.gp(-1796278532);
+            this._quantity3Column.HeaderText = StringDecryptor.Get(-1796221539);
+            this._quantity3Column.Name = StringDecryptor.Get(-1796278532);
             this._quantity3Column.ReadOnly = true;
             this._quantity3Column.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._quantity3Column.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
@@ -290,8 +290,8 @@ namespace RALNOBEX.Invoices
             this._quantity4Column.DataPropertyName = "pd_quantity";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this._quantity4Column.DefaultCellStyle = dataGridViewCellStyle5;
-            this._quantity4Column.HeaderText = StringResolver.gp(-1796221516);
-            this._quantity4Column.Name = StringResolver.gp(-1796328733);
+            this._quantity4Column.HeaderText = StringDecryptor.Get(-1796221516);
+            this._quantity4Column.Name = StringDecryptor.Get(-1796328733);
             this._quantity4Column.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this._quantity4Column.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this._quantity4Column.Width = 89;
@@ -301,18 +301,18 @@ namespace RALNOBEX.Invoices
             // 
             this._sttRecColumn.DataPropertyName = "CheckboxColumn";
             this._sttRecColumn.HeaderText = string.Empty;
-            this._sttRecColumn.Name = StringResolver.gp(-1796328775);
+            this._sttRecColumn.Name = StringDecryptor.Get(-1796328775);
             this._sttRecColumn.Width = 25;
             // 
             // _btnFilter
             // 
             this._btnFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this._btnFilter.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._btnFilter.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._btnFilter.Location = new System.Drawing.Point(562, 12);
-            this._btnFilter.Name = StringResolver.gp(-1796328466);
+            this._btnFilter.Name = StringDecryptor.Get(-1796328466);
             this._btnFilter.Size = new System.Drawing.Size(140, 23);
             this._btnFilter.TabIndex = 2;
-            this._btnFilter.Text = StringResolver.gp(-1796328545);
+            this._btnFilter.Text = StringDecryptor.Get(-1796328545);
             this._btnFilter.TextStringID = 339;
             this._btnFilter.UseVisualStyleBackColor = true;
             this._btnFilter.Click += new System.EventHandler(this._btnFilter_Click);
@@ -320,12 +320,12 @@ namespace RALNOBEX.Invoices
             // _btnAccepted
             // 
             this._btnAccepted.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this._btnAccepted.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._btnAccepted.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._btnAccepted.Location = new System.Drawing.Point(708, 12);
-            this._btnAccepted.Name = StringResolver.gp(-1796285526);
+            this._btnAccepted.Name = StringDecryptor.Get(-1796285526);
             this._btnAccepted.Size = new System.Drawing.Size(140, 23);
             this._btnAccepted.TabIndex = 3;
-            this._btnAccepted.Text = StringResolver.gp(-1796328570);
+            this._btnAccepted.Text = StringDecryptor.Get(-1796328570);
             this._btnAccepted.TextStringID = 275;
             this._btnAccepted.UseVisualStyleBackColor = true;
             this._btnAccepted.Click += new System.EventHandler(this._btnAccepted_Click);
@@ -333,59 +333,59 @@ namespace RALNOBEX.Invoices
             // _btnCancelled
             // 
             this._btnCancelled.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this._btnCancelled.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._btnCancelled.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._btnCancelled.Location = new System.Drawing.Point(854, 12);
-            this._btnCancelled.Name = StringResolver.gp(-1796285551);
+            this._btnCancelled.Name = StringDecryptor.Get(-1796285551);
             this._btnCancelled.Size = new System.Drawing.Size(140, 23);
             this._btnCancelled.TabIndex = 4;
-            this._btnCancelled.Text = StringResolver.gp(-1796328529);
+            this._btnCancelled.Text = StringDecryptor.Get(-1796328529);
             this._btnCancelled.TextStringID = 274;
             this._btnCancelled.UseVisualStyleBackColor = true;
             this._btnCancelled.Click += new System.EventHandler(this._btnCancelled_Click);
             // 
             // _dateControlFrom
             // 
-            this._dateControlFrom.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._dateControlFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._dateControlFrom.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this._dateControlFrom.Location = new System.Drawing.Point(118, 13);
-            this._dateControlFrom.Mask = StringResolver.gp(-1796285778);
-            this._dateControlFrom.Name = StringResolver.gp(-1796281644);
+            this._dateControlFrom.Mask = StringDecryptor.Get(-1796285778);
+            this._dateControlFrom.Name = StringDecryptor.Get(-1796281644);
             this._dateControlFrom.OldValue = null;
             this._dateControlFrom.Size = new System.Drawing.Size(80, 20);
             this._dateControlFrom.TabIndex = 0;
-            this._dateControlFrom.Value = resources.GetObject(StringResolver.gp(-1796281662));
+            this._dateControlFrom.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
             // 
             // _lblFromDate
             // 
-            this._lblFromDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._lblFromDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._lblFromDate.Location = new System.Drawing.Point(12, 9);
-            this._lblFromDate.Name = StringResolver.gp(-1796281622);
+            this._lblFromDate.Name = StringDecryptor.Get(-1796281622);
             this._lblFromDate.Size = new System.Drawing.Size(100, 28);
             this._lblFromDate.TabIndex = 3;
-            this._lblFromDate.Text = StringResolver.gp(-1796222389);
+            this._lblFromDate.Text = StringDecryptor.Get(-1796222389);
             this._lblFromDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this._lblFromDate.TextStringID = 411;
             // 
             // _dateControlTo
             // 
-            this._dateControlTo.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._dateControlTo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._dateControlTo.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this._dateControlTo.Location = new System.Drawing.Point(290, 13);
-            this._dateControlTo.Mask = StringResolver.gp(-1796285778);
-            this._dateControlTo.Name = StringResolver.gp(-1796281751);
+            this._dateControlTo.Mask = StringDecryptor.Get(-1796285778);
+            this._dateControlTo.Name = StringDecryptor.Get(-1796281751);
             this._dateControlTo.OldValue = null;
             this._dateControlTo.Size = new System.Drawing.Size(80, 20);
             this._dateControlTo.TabIndex = 1;
-            this._dateControlTo.Value = resources.GetObject(StringResolver.gp(-1796281833));
+            this._dateControlTo.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // 
             // _lblToDate
             // 
-            this._lblToDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this._lblToDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this._lblToDate.Location = new System.Drawing.Point(204, 9);
-            this._lblToDate.Name = StringResolver.gp(-1796281793);
+            this._lblToDate.Name = StringDecryptor.Get(-1796281793);
             this._lblToDate.Size = new System.Drawing.Size(80, 28);
             this._lblToDate.TabIndex = 3;
-            this._lblToDate.Text = StringResolver.gp(-1796281811);
+            this._lblToDate.Text = StringDecryptor.Get(-1796281811);
             this._lblToDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this._lblToDate.TextStringID = 272;
             // 
@@ -401,7 +401,7 @@ namespace RALNOBEX.Invoices
             this.Controls.Add(this._btnFilter);
             this.Controls.Add(this._splitContainer);
             this.MinimumSize = new System.Drawing.Size(1022, 726);
-            this.Name = StringResolver.gp(-1796222364);
+            this.Name = StringDecryptor.Get(-1796222364);
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);
             this.Controls.SetChildIndex(this._splitContainer, 0);
             this.Controls.SetChildIndex(this._btnFilter, 0);

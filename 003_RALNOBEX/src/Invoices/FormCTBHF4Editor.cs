@@ -16,51 +16,51 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private static readonly string[] CopiedColumnNames =
         {
-            StringResolver.gp(-1796331174),
-            StringResolver.gp(-1796309179),
-            StringResolver.gp(-1796327200),
-            StringResolver.gp(-1796309127),
-            StringResolver.gp(-1796292487),
-            StringResolver.gp(-1796292499),
-            StringResolver.gp(-1796292607),
-            StringResolver.gp(-1796287784),
-            StringResolver.gp(-1796290930),
-            StringResolver.gp(-1796331186),
-            StringResolver.gp(-1796224773),
+            StringDecryptor.Get(-1796331174),
+            StringDecryptor.Get(-1796309179),
+            StringDecryptor.Get(-1796327200),
+            StringDecryptor.Get(-1796309127),
+            StringDecryptor.Get(-1796292487),
+            StringDecryptor.Get(-1796292499),
+            StringDecryptor.Get(-1796292607),
+            StringDecryptor.Get(-1796287784),
+            StringDecryptor.Get(-1796290930),
+            StringDecryptor.Get(-1796331186),
+            StringDecryptor.Get(-1796224773),
             "pd_quantity",
-            StringResolver.gp(-1796327276),
-            StringResolver.gp(-1796316391),
-            StringResolver.gp(-1796327242),
-            StringResolver.gp(-1796316238),
-            StringResolver.gp(-1796292408),
-            StringResolver.gp(-1796317070),
-            StringResolver.gp(-1796226328),
-            StringResolver.gp(-1796317184),
-            StringResolver.gp(-1796327251),
-            StringResolver.gp(-1796316941),
-            StringResolver.gp(-1796292454),
-            StringResolver.gp(-1796316181),
-            StringResolver.gp(-1796317082),
-            StringResolver.gp(-1796316169),
-            StringResolver.gp(-1796316198),
-            StringResolver.gp(-1796316210),
-            StringResolver.gp(-1796316222),
-            StringResolver.gp(-1796316287),
-            StringResolver.gp(-1796317108),
-            StringResolver.gp(-1796317119),
-            StringResolver.gp(-1796317158),
-            StringResolver.gp(-1796317169),
-            StringResolver.gp(-1796316979),
-            StringResolver.gp(-1796316930),
-            StringResolver.gp(-1796316250),
-            StringResolver.gp(-1796317093),
-            StringResolver.gp(-1796317145),
-            StringResolver.gp(-1796316968),
-            StringResolver.gp(-1796292422),
-            StringResolver.gp(-1796292436),
-            StringResolver.gp(-1796339031),
-            StringResolver.gp(-1796338853),
-            StringResolver.gp(-1796338870)
+            StringDecryptor.Get(-1796327276),
+            StringDecryptor.Get(-1796316391),
+            StringDecryptor.Get(-1796327242),
+            StringDecryptor.Get(-1796316238),
+            StringDecryptor.Get(-1796292408),
+            StringDecryptor.Get(-1796317070),
+            StringDecryptor.Get(-1796226328),
+            StringDecryptor.Get(-1796317184),
+            StringDecryptor.Get(-1796327251),
+            StringDecryptor.Get(-1796316941),
+            StringDecryptor.Get(-1796292454),
+            StringDecryptor.Get(-1796316181),
+            StringDecryptor.Get(-1796317082),
+            StringDecryptor.Get(-1796316169),
+            StringDecryptor.Get(-1796316198),
+            StringDecryptor.Get(-1796316210),
+            StringDecryptor.Get(-1796316222),
+            StringDecryptor.Get(-1796316287),
+            StringDecryptor.Get(-1796317108),
+            StringDecryptor.Get(-1796317119),
+            StringDecryptor.Get(-1796317158),
+            StringDecryptor.Get(-1796317169),
+            StringDecryptor.Get(-1796316979),
+            StringDecryptor.Get(-1796316930),
+            StringDecryptor.Get(-1796316250),
+            StringDecryptor.Get(-1796317093),
+            StringDecryptor.Get(-1796317145),
+            StringDecryptor.Get(-1796316968),
+            StringDecryptor.Get(-1796292422),
+            StringDecryptor.Get(-1796292436),
+            StringDecryptor.Get(-1796339031),
+            StringDecryptor.Get(-1796338853),
+            StringDecryptor.Get(-1796338870)
         };
 
         private HeaderCheck _headerCheck;
@@ -81,7 +81,7 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
             InitializeTextString();
 
-            InvoiceCode = StringResolver.gp(-1796308832);
+            InvoiceCode = StringDecryptor.Get(-1796308832);
             FilterDepartmentID = ps_ParentKey;
             FilterCCToolsID = pd_ParentDate;
             FilterMa_Dt = ps_Ma_Dt;
@@ -107,21 +107,21 @@ namespace RALNOBEX.Invoices
         //Chèn ngôn ngữ
         private void InitializeTextString()
         {
-            _invoiceDateColumn.HeaderText = EZInstance.GetTextString(495, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(284, true);
-            _invoiceNoColumn.HeaderText = EZInstance.GetTextString(495, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(270, true);
-            _departmentIDColumn.HeaderText = EZInstance.GetTextString(345, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(622, true);
-            _departmentNameColumn.HeaderText = EZInstance.GetTextString(345, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(623, true);
+            _invoiceDateColumn.HeaderText = EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true);
+            _invoiceNoColumn.HeaderText = EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true);
+            _departmentIDColumn.HeaderText = EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true);
+            _departmentNameColumn.HeaderText = EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true);
             _descriptionColumn.HeaderText = EZInstance.GetTextString(325);
             _amount2Column.HeaderText = EZInstance.GetTextString(291);
-            _inventoryIDColumn.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(644, true);
-            _inventoryNameColumn.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(1184, true);
-            _unitColumn.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(334, true);
+            _inventoryIDColumn.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true);
+            _inventoryNameColumn.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true);
+            _unitColumn.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(334, true);
             _unitPriceColumn.HeaderText = EZInstance.GetTextString(323);
             _amountColumn.HeaderText = EZInstance.GetTextString(324);
-            _quantity1Column.HeaderText = EZInstance.GetTextString(335, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(412);
-            _quantity2Column.HeaderText = EZInstance.GetTextString(335, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(413);
-            _quantity3Column.HeaderText = EZInstance.GetTextString(335, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(414);
-            _quantity4Column.HeaderText = EZInstance.GetTextString(335, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(415);
+            _quantity1Column.HeaderText = EZInstance.GetTextString(335, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(412);
+            _quantity2Column.HeaderText = EZInstance.GetTextString(335, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(413);
+            _quantity3Column.HeaderText = EZInstance.GetTextString(335, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(414);
+            _quantity4Column.HeaderText = EZInstance.GetTextString(335, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(415);
 
         }
 
@@ -310,7 +310,7 @@ namespace RALNOBEX.Invoices
                         invoiceRow = InvoiceTable.NewRow();
                     }
 
-                    invoiceRow[StringResolver.gp(-1796224826)] = detailRow["voucher_id"];
+                    invoiceRow[StringDecryptor.Get(-1796224826)] = detailRow["voucher_id"];
                     foreach (string columnName in CopiedColumnNames)
                     {
                         invoiceRow[columnName] = detailRow[columnName];

@@ -570,7 +570,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_KH.EmptyIsValid = true;
             this.txtMa_KH.FieldDisplay = "Ten_Khach";
             this.txtMa_KH.FieldName = "";
-            this.txtMa_KH.FirstFilter = StringResolver.gp(-1796328216);
+            this.txtMa_KH.FirstFilter = StringDecryptor.Get(-1796328216);
             this.txtMa_KH.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_KH.Location = new System.Drawing.Point(99, 202);
             this.txtMa_KH.MaxLength = 32;
@@ -578,7 +578,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_KH.OldValue = null;
             this.txtMa_KH.Size = new System.Drawing.Size(118, 20);
             this.txtMa_KH.TabIndex = 8;
-            this.txtMa_KH.TableName = StringResolver.gp(-1796308008);
+            this.txtMa_KH.TableName = StringDecryptor.Get(-1796308008);
             this.txtMa_KH.TargetTranslatorTextBox = null;
             this.txtMa_KH.TextDisplay = this.txtMain_Ten_Khach_Hang;
             this.txtMa_KH.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
@@ -636,7 +636,7 @@ namespace RALNOBEX.Invoices
             this.label19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.label19.Location = new System.Drawing.Point(508, 262);
-            this.label19.Name = StringResolver.gp(-1796328083);
+            this.label19.Name = StringDecryptor.Get(-1796328083);
             this.label19.Size = new System.Drawing.Size(80, 28);
             this.label19.TabIndex = 95;
             this.label19.Text = "Ma_SO_THUE";
@@ -676,12 +676,12 @@ namespace RALNOBEX.Invoices
             this.txtTran_Ngay_Ctg1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTran_Ngay_Ctg1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTran_Ngay_Ctg1.Location = new System.Drawing.Point(98, 573);
-            this.txtTran_Ngay_Ctg1.Mask = StringResolver.gp(-1796285778);
-            this.txtTran_Ngay_Ctg1.Name = StringResolver.gp(-1796220845);
+            this.txtTran_Ngay_Ctg1.Mask = StringDecryptor.Get(-1796285778);
+            this.txtTran_Ngay_Ctg1.Name = StringDecryptor.Get(-1796220845);
             this.txtTran_Ngay_Ctg1.OldValue = null;
             this.txtTran_Ngay_Ctg1.Size = new System.Drawing.Size(79, 20);
             this.txtTran_Ngay_Ctg1.TabIndex = 16;
-            this.txtTran_Ngay_Ctg1.Value = ((object)(resources.GetObject(StringResolver.gp(-1796220864))));
+            this.txtTran_Ngay_Ctg1.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796220864))));
             // 
             // label17
             // 
@@ -735,13 +735,13 @@ namespace RALNOBEX.Invoices
             this.SFA001.DataPropertyName = "FA001";
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.SFA001.DefaultCellStyle = dataGridViewCellStyle2;
-            this.SFA001.DestinationFields = StringResolver.gp(-1796328839);
+            this.SFA001.DestinationFields = StringDecryptor.Get(-1796328839);
             this.SFA001.DisabledForeColor = System.Drawing.Color.Blue;
-            this.SFA001.FirstFilter = StringResolver.gp(-1796328216);
+            this.SFA001.FirstFilter = StringDecryptor.Get(-1796328216);
             this.SFA001.HeaderText = "Ma\r\nkhách\r\n(F9)";
             this.SFA001.Name = "SFA001";
             this.SFA001.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.SFA001.SourceFields = StringResolver.gp(-1796328839);
+            this.SFA001.SourceFields = StringDecryptor.Get(-1796328839);
             this.SFA001.TableName = "FAFA001";
             this.SFA001.Width = 58;
             // 
@@ -799,7 +799,7 @@ namespace RALNOBEX.Invoices
             // 
             // NFA040
             // 
-            this.NFA040.DataPropertyName = StringResolver.gp(-1796224773);
+            this.NFA040.DataPropertyName = StringDecryptor.Get(-1796224773);
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.NFA040.DefaultCellStyle = dataGridViewCellStyle6;
             this.NFA040.HeaderText = "Trọng\r\nlượng";
@@ -812,7 +812,7 @@ namespace RALNOBEX.Invoices
             // 
             // NFA041
             // 
-            this.NFA041.DataPropertyName = StringResolver.gp(-1796221482);
+            this.NFA041.DataPropertyName = StringDecryptor.Get(-1796221482);
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.NFA041.DefaultCellStyle = dataGridViewCellStyle7;
             this.NFA041.HeaderText = "Số lượng";
@@ -825,7 +825,7 @@ namespace RALNOBEX.Invoices
             // 
             // NFA042
             // 
-            this.NFA042.DataPropertyName = StringResolver.gp(-1796221687);
+            this.NFA042.DataPropertyName = StringDecryptor.Get(-1796221687);
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.NFA042.DefaultCellStyle = dataGridViewCellStyle8;
             this.NFA042.HeaderText = "Đơn giá\r\nNT";
@@ -1093,30 +1093,30 @@ namespace RALNOBEX.Invoices
             DataRow ETRow = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             // A line whose NFA044 and the neighbouring quantity are both zero counts as empty, and
             // no row is added after it.
-            if ((decimal)ETRow["NFA044"] == 0 && (decimal)ETRow[StringResolver.gp(-1796330046)] == 0)
+            if ((decimal)ETRow["NFA044"] == 0 && (decimal)ETRow[StringDecryptor.Get(-1796330046)] == 0)
                 return false;
 
             #region Check order
             Int32 li_Line = 0;
             if (pb_InsertRow)
             {
-                li_Line = (Int32)ETRow[StringResolver.gp(-1796296464)];
+                li_Line = (Int32)ETRow[StringDecryptor.Get(-1796296464)];
                 foreach (DataRow oRow in this.LocalDetailTable.Rows)
                 {
-                    if (oRow.RowState != DataRowState.Deleted && (Int32)oRow[StringResolver.gp(-1796296464)] > li_Line)
-                        oRow[StringResolver.gp(-1796296464)] = (Int32)oRow[StringResolver.gp(-1796296464)] + 1;
+                    if (oRow.RowState != DataRowState.Deleted && (Int32)oRow[StringDecryptor.Get(-1796296464)] > li_Line)
+                        oRow[StringDecryptor.Get(-1796296464)] = (Int32)oRow[StringDecryptor.Get(-1796296464)] + 1;
                 }
             }
             else
             {
                 foreach (DataRow oRow in this.LocalDetailTable.Rows)
                 {
-                    if (oRow.RowState != DataRowState.Deleted && (Int32)oRow[StringResolver.gp(-1796296464)] > li_Line)
-                        li_Line = (Int32)oRow[StringResolver.gp(-1796296464)];
+                    if (oRow.RowState != DataRowState.Deleted && (Int32)oRow[StringDecryptor.Get(-1796296464)] > li_Line)
+                        li_Line = (Int32)oRow[StringDecryptor.Get(-1796296464)];
                 }
                 // Appending is allowed only from the last line. Returning false makes the caller
                 // move to the next row instead.
-                if ((Int32)ETRow[StringResolver.gp(-1796296464)] < li_Line) { return false; }
+                if ((Int32)ETRow[StringDecryptor.Get(-1796296464)] < li_Line) { return false; }
             }
             #endregion
 
@@ -1132,20 +1132,20 @@ namespace RALNOBEX.Invoices
 
             DataRow newRow = this.NewDetailRow();
             int liNew_Line = li_Line + 1;
-            newRow[StringResolver.gp(-1796296464)] = liNew_Line;
-            newRow[StringResolver.gp(-1796331186)] = 1;
+            newRow[StringDecryptor.Get(-1796296464)] = liNew_Line;
+            newRow[StringDecryptor.Get(-1796331186)] = 1;
             newRow["AccID"] = deptID;
             newRow["Phong_Ban"] = accID;
             newRow["NFA044"] = 0;
             newRow["NFA046"] = 0;
-            newRow[StringResolver.gp(-1796330046)] = 0;
-            newRow[StringResolver.gp(-1796292594)] = 0;
-            newRow[StringResolver.gp(-1796331197)] = 0;
-            newRow[StringResolver.gp(-1796331148)] = 0;
+            newRow[StringDecryptor.Get(-1796330046)] = 0;
+            newRow[StringDecryptor.Get(-1796292594)] = 0;
+            newRow[StringDecryptor.Get(-1796331197)] = 0;
+            newRow[StringDecryptor.Get(-1796331148)] = 0;
             newRow["NFA047"] = 0;
-            newRow[StringResolver.gp(-1796316391)] = 0;
+            newRow[StringDecryptor.Get(-1796316391)] = 0;
             newRow["FA048"] = 0;
-            newRow[StringResolver.gp(-1796324346)] = 0;
+            newRow[StringDecryptor.Get(-1796324346)] = 0;
             this.LocalDetailTable.Rows.Add(newRow);
 
             BindingSource bsSource = this.DetailGridBrowser.DataSource as BindingSource;
@@ -1164,9 +1164,9 @@ namespace RALNOBEX.Invoices
                 if (dr.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(dr["FA001"].ToString()))
                 {
                     lFA046 = lFA046 + (decimal)dr["NFA047"];
-                    lFA048 = lFA048 + (decimal)dr[StringResolver.gp(-1796316391)];
+                    lFA048 = lFA048 + (decimal)dr[StringDecryptor.Get(-1796316391)];
                     lFA040 = lFA040 + (decimal)dr["FA048"];
-                    lFA041 = lFA041 + (decimal)dr[StringResolver.gp(-1796324346)];
+                    lFA041 = lFA041 + (decimal)dr[StringDecryptor.Get(-1796324346)];
                 }
             }
             // Totals combine both amount columns. NFA047 summing to 100 and FA048 summing to 20
@@ -1202,20 +1202,20 @@ namespace RALNOBEX.Invoices
                 // Converted quantity: a positive factor multiplies and a negative one divides by
                 // its absolute value. With NFA044 = 10, factor 12 gives 120 and factor -12 gives
                 // 0.83 at two quantity decimals.
-                oRow[StringResolver.gp(-1796292594)] = (decimal)oRow[StringResolver.gp(-1796331186)] > 0 ?
-                    Math.Round((decimal)oRow["NFA044"] * (decimal)oRow[StringResolver.gp(-1796331186)], this.QuantityDecimals, MidpointRounding.AwayFromZero) :
-                    Math.Round((decimal)oRow["NFA044"] / Math.Abs((decimal)oRow[StringResolver.gp(-1796331186)]), this.QuantityDecimals, MidpointRounding.AwayFromZero);
+                oRow[StringDecryptor.Get(-1796292594)] = (decimal)oRow[StringDecryptor.Get(-1796331186)] > 0 ?
+                    Math.Round((decimal)oRow["NFA044"] * (decimal)oRow[StringDecryptor.Get(-1796331186)], this.QuantityDecimals, MidpointRounding.AwayFromZero) :
+                    Math.Round((decimal)oRow["NFA044"] / Math.Abs((decimal)oRow[StringDecryptor.Get(-1796331186)]), this.QuantityDecimals, MidpointRounding.AwayFromZero);
                 // The amount is rounded to foreign decimals first, and the local amount is taken
                 // from that rounded figure so the two agree. For example, 4 × 2.5 = 10.00, and at
                 // rate 23000 that gives 230000.
                 oRow["NFA047"] = Math.Round((decimal)oRow["NFA044"] * (decimal)oRow["NFA046"], this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-                oRow[StringResolver.gp(-1796316391)] = Math.Round((decimal)oRow["NFA047"] * (this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                oRow[StringDecryptor.Get(-1796316391)] = Math.Round((decimal)oRow["NFA047"] * (this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             else if (pi_Scope == 3)
             {
                 // Only the local counterpart of FA048 changes. Quantity, price and the NFA047
                 // amount of the line stay as they are.
-                oRow[StringResolver.gp(-1796324346)] = Math.Round((decimal)oRow["FA048"] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                oRow[StringDecryptor.Get(-1796324346)] = Math.Round((decimal)oRow["FA048"] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
             else
             {
@@ -1223,24 +1223,24 @@ namespace RALNOBEX.Invoices
                 // quantity. With zero quantity it comes from the price and the factor alone.
                 if ((decimal)oRow["NFA044"] != 0)
                 {
-                    oRow[StringResolver.gp(-1796330046)] = Math.Round((decimal)oRow["NFA046"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796330046)] = Math.Round((decimal)oRow["NFA046"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                     oRow["NFA047"] = Math.Round((decimal)oRow["NFA044"] * (decimal)oRow["NFA046"], this.FCAmountDecimals, MidpointRounding.AwayFromZero);
-                    oRow[StringResolver.gp(-1796316391)] = Math.Round((decimal)oRow["NFA047"] * (this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    oRow[StringResolver.gp(-1796331197)] = Math.Round((decimal)oRow["NFA047"] / (decimal)oRow[StringResolver.gp(-1796292594)], this.FCPriceDecimals, MidpointRounding.AwayFromZero);
-                    oRow[StringResolver.gp(-1796331148)] = Math.Round((decimal)oRow[StringResolver.gp(-1796331197)] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796316391)] = Math.Round((decimal)oRow["NFA047"] * (this.ExchangeRate), this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796331197)] = Math.Round((decimal)oRow["NFA047"] / (decimal)oRow[StringDecryptor.Get(-1796292594)], this.FCPriceDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796331148)] = Math.Round((decimal)oRow[StringDecryptor.Get(-1796331197)] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
-                    oRow[StringResolver.gp(-1796330046)] = Math.Round((decimal)oRow["NFA046"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796330046)] = Math.Round((decimal)oRow["NFA046"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                     // This runs in the opposite direction to the quantity: a positive factor
                     // divides the price and a negative one multiplies it. Price 12 with factor 12
                     // gives 1, and with factor -12 gives 144.
-                    oRow[StringResolver.gp(-1796331197)] = Math.Round((decimal)oRow[StringResolver.gp(-1796331186)] > 0 ?
-                        (decimal)oRow["NFA046"] / (decimal)oRow[StringResolver.gp(-1796331186)] :
-                        (decimal)oRow["NFA046"] * Math.Abs((decimal)oRow[StringResolver.gp(-1796331186)]), this.FCPriceDecimals, MidpointRounding.AwayFromZero);
-                    oRow[StringResolver.gp(-1796331148)] = Math.Round((decimal)oRow[StringResolver.gp(-1796331197)] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796331197)] = Math.Round((decimal)oRow[StringDecryptor.Get(-1796331186)] > 0 ?
+                        (decimal)oRow["NFA046"] / (decimal)oRow[StringDecryptor.Get(-1796331186)] :
+                        (decimal)oRow["NFA046"] * Math.Abs((decimal)oRow[StringDecryptor.Get(-1796331186)]), this.FCPriceDecimals, MidpointRounding.AwayFromZero);
+                    oRow[StringDecryptor.Get(-1796331148)] = Math.Round((decimal)oRow[StringDecryptor.Get(-1796331197)] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
-                oRow[StringResolver.gp(-1796324346)] = Math.Round((decimal)oRow["FA048"] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                oRow[StringDecryptor.Get(-1796324346)] = Math.Round((decimal)oRow["FA048"] * this.ExchangeRate, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -1290,34 +1290,34 @@ namespace RALNOBEX.Invoices
             // line.
             if (ETRow["FA003"].Equals(dr["FA003"]))
             {
-                ETRow[StringResolver.gp(-1796331186)] = 1;
+                ETRow[StringDecryptor.Get(-1796331186)] = 1;
             }
             else if (ETRow["FA003"].Equals(dr["Phan_Hoi1"]))
             {
-                ETRow[StringResolver.gp(-1796331186)] = dr["Mask1"];
+                ETRow[StringDecryptor.Get(-1796331186)] = dr["Mask1"];
             }
             else if (ETRow["FA003"].Equals(dr["Phan_Hoi2"]))
             {
-                ETRow[StringResolver.gp(-1796331186)] = dr["Mask2"];
+                ETRow[StringDecryptor.Get(-1796331186)] = dr["Mask2"];
             }
             else if (ETRow["FA003"].Equals(dr["Phan_Hoi3"]))
             {
-                ETRow[StringResolver.gp(-1796331186)] = dr["Mask3"];
+                ETRow[StringDecryptor.Get(-1796331186)] = dr["Mask3"];
             }
             else if (ETRow["FA003"].Equals(dr["Phan_Hoi4"]))
             {
-                ETRow[StringResolver.gp(-1796331186)] = dr["Mask4"];
+                ETRow[StringDecryptor.Get(-1796331186)] = dr["Mask4"];
             }
             // Same conversion as scope 1 of ReBaseCurrency: a positive factor multiplies, a
             // negative one divides.
-            ETRow[StringResolver.gp(-1796292594)] = Math.Round((decimal)ETRow[StringResolver.gp(-1796331186)] > 0 ?
-                 (decimal)ETRow["NFA044"] * (decimal)ETRow[StringResolver.gp(-1796331186)] :
-                 (decimal)ETRow["NFA044"] / Math.Abs((decimal)ETRow[StringResolver.gp(-1796331186)]), this.QuantityDecimals, MidpointRounding.AwayFromZero);
+            ETRow[StringDecryptor.Get(-1796292594)] = Math.Round((decimal)ETRow[StringDecryptor.Get(-1796331186)] > 0 ?
+                 (decimal)ETRow["NFA044"] * (decimal)ETRow[StringDecryptor.Get(-1796331186)] :
+                 (decimal)ETRow["NFA044"] / Math.Abs((decimal)ETRow[StringDecryptor.Get(-1796331186)]), this.QuantityDecimals, MidpointRounding.AwayFromZero);
             object inum = null;
             // The price is looked up for the document date, customer, item and unit, so those
             // values must be set before this call.
             ETRow["NFA046"] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, InvoiceCode, this.txtNgay_Ct.Value, this.txtMa_KH.Value, ETRow["FA001"], ETRow["FA003"], ref inum);
-            ETRow[StringResolver.gp(-1796330046)] = Math.Round((decimal)ETRow["NFA046"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+            ETRow[StringDecryptor.Get(-1796330046)] = Math.Round((decimal)ETRow["NFA046"] * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
             // Ends the row edit so the values written above are committed before the line is
             // recomputed.
             ETRow.EndEdit();
@@ -1466,13 +1466,13 @@ namespace RALNOBEX.Invoices
         {
             // The current number is read before the master row is replaced, so the next number is
             // derived from it.
-            object so_ct = LocalMasterRow[StringResolver.gp(-1796290841)];
+            object so_ct = LocalMasterRow[StringDecryptor.Get(-1796290841)];
             LocalMasterRow = this.NewMasterRow();
-            LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;
-            LocalMasterRow[StringResolver.gp(-1796290841)] = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], so_ct);
-            LocalMasterRow[StringResolver.gp(-1796290592)] = EZInstance.DefaultCurrency;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = 1;
-            LocalMasterRow[StringResolver.gp(-1796331105)] = 1;
+            LocalMasterRow[StringDecryptor.Get(-1796315663)] = EZInvoiceParameters.InvoiceType;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], so_ct);
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = EZInstance.DefaultCurrency;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = 1;
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = 1;
             LocalMasterRow["Total_FC"] = 0;
             LocalMasterRow["Total_Cur"] = 0;
             LocalMasterRow["Auth_Num1"] = 0;
@@ -1482,18 +1482,18 @@ namespace RALNOBEX.Invoices
             this.NewDetailTable();
             // Rows[0] must exist here. Its numbers are set to zero and its factor to 1, so later
             // casts to decimal do not meet DBNull.
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796296464)] = 1;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331186)] = 1;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796296464)] = 1;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331186)] = 1;
             LocalDetailTable.Rows[0]["NFA044"] = 0;
             LocalDetailTable.Rows[0]["NFA046"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796330046)] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796292594)] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331197)] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331148)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796330046)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796292594)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331197)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331148)] = 0;
             LocalDetailTable.Rows[0]["NFA047"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796316391)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796316391)] = 0;
             LocalDetailTable.Rows[0]["FA048"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796324346)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796324346)] = 0;
             if (EZInvoiceParameters.AllowDepartmentControl != 1)
             {
                 LocalMasterRow["AccID"] = System.DBNull.Value;
@@ -1543,9 +1543,9 @@ namespace RALNOBEX.Invoices
             // The base runs first, then the number is recomputed from the current one and shown in
             // the box.
             base.RefreshInvoiceNumber();
-            object so_ct = LocalMasterRow[StringResolver.gp(-1796290841)];
-            LocalMasterRow[StringResolver.gp(-1796290841)] = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], so_ct);
-            this.txtSo_Ct.Value = LocalMasterRow[StringResolver.gp(-1796290841)];
+            object so_ct = LocalMasterRow[StringDecryptor.Get(-1796290841)];
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], so_ct);
+            this.txtSo_Ct.Value = LocalMasterRow[StringDecryptor.Get(-1796290841)];
         }
 
         /// <summary>
@@ -1554,8 +1554,8 @@ namespace RALNOBEX.Invoices
         internal override void LoadMasterValues()
         {
             base.LoadMasterValues();
-            this.txtTran_Ma_NT.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
-            this.txtTran_Ty_Gia.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
+            this.txtTran_Ma_NT.Value = LocalMasterRow[StringDecryptor.Get(-1796290592)];
+            this.txtTran_Ty_Gia.Value = LocalMasterRow[StringDecryptor.Get(-1796290667)];
             this.txtSt_CP.Value = LocalMasterRow["St_CP"];
             this.txtMa_HD.Value = LocalMasterRow["XLSML"];
             this.txtChanh_Trinh.Value = LocalMasterRow["AccID"];
@@ -1566,12 +1566,12 @@ namespace RALNOBEX.Invoices
             this.txtMain_Ten_Khach_Hang.Value = LocalMasterRow["Ten_Khach"];
             this.txtMain_Dia_Chi.Value = LocalMasterRow["Dia_Chi"];
             this.txtMain_Ho_Ten_Nguoi_Giao_Dich.Value = LocalMasterRow["Nguoi_Giao_Dich"];
-            this.txtMain_Auth_Num1.Value = LocalMasterRow[StringResolver.gp(-1796308017)];
+            this.txtMain_Auth_Num1.Value = LocalMasterRow[StringDecryptor.Get(-1796308017)];
             this.txtMain_Ma_So_Thue.Value = LocalMasterRow["Ma_SO_THUE"];
             this.txtDien_Giai.Value = LocalMasterRow["Dien_Giai"];
             this.txtDien_Giai_EN.Value = LocalMasterRow["Dien_Giai_EN"];
             this.txtSoluong1.Value = LocalMasterRow["NFA004"];
-            this.txtTran_Ngay_Ctg1.Value = LocalMasterRow[StringResolver.gp(-1796220729)];
+            this.txtTran_Ngay_Ctg1.Value = LocalMasterRow[StringDecryptor.Get(-1796220729)];
             this.txtFC.Value = LocalMasterRow["FC"];
             this.txtSoluong3.Value = LocalMasterRow["Total_FC"];
         }
@@ -1640,7 +1640,7 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object so_ct = this.txtSo_Ct.Value;
-                            this.txtSo_Ct.Value = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], so_ct);
+                            this.txtSo_Ct.Value = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], so_ct);
                         }
                         else
                         {
@@ -1653,7 +1653,7 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object so_ct = this.txtSo_Ct.Value;
-                        this.txtSo_Ct.Value = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], so_ct);
+                        this.txtSo_Ct.Value = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], so_ct);
                     }
                     else
                     {
@@ -1663,19 +1663,19 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object so_ct = this.txtSo_Ct.Value;
-                    this.txtSo_Ct.Value = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], so_ct);
+                    this.txtSo_Ct.Value = InvoiceDataAccess.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], so_ct);
                 }
             }
             //Edit finish
             this.DetailGridBrowser.EndEdit();
             //Save
             LocalMasterRow["Ma_Ct"] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290870)] = this.txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290841)] = this.txtSo_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290592)] = this.txtTran_Ma_NT.Value;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = this.txtTran_Ty_Gia.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290870)] = this.txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = this.txtSo_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = this.txtTran_Ma_NT.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = this.txtTran_Ty_Gia.Value;
             // The stored rate is rounded to nine decimals, half away from zero.
-            LocalMasterRow[StringResolver.gp(-1796331105)] = Math.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = Math.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
             LocalMasterRow["St_CP"] = this.txtSt_CP.Value;
             LocalMasterRow["XLSML"] = this.txtMa_HD.Value;
             LocalMasterRow["AccID"] = this.txtChanh_Trinh.Value;
@@ -1686,19 +1686,19 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["Ten_Khach"] = this.txtMain_Ten_Khach_Hang.Value;
             LocalMasterRow["Dia_Chi"] = this.txtMain_Dia_Chi.Value;
             LocalMasterRow["Nguoi_Giao_Dich"] = this.txtMain_Ho_Ten_Nguoi_Giao_Dich.Value;
-            LocalMasterRow[StringResolver.gp(-1796308017)] = this.txtMain_Auth_Num1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308017)] = this.txtMain_Auth_Num1.Value;
             LocalMasterRow["Ma_SO_THUE"] = this.txtMain_Ma_So_Thue.Value;
             LocalMasterRow["Dien_Giai"] = this.txtDien_Giai.Value;
             LocalMasterRow["Dien_Giai_EN"] = this.txtDien_Giai_EN.Value;
             LocalMasterRow["NFA004"] = this.txtSoluong1.Value;
-            LocalMasterRow[StringResolver.gp(-1796220729)] = this.txtTran_Ngay_Ctg1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796220729)] = this.txtTran_Ngay_Ctg1.Value;
             LocalMasterRow["FC"] = this.txtFC.Value;
             // The total comes from the footer box, which CalcAmountAndQuantity fills.
             LocalMasterRow["Total_FC"] = this.txtSoluong3.Value;
-            LocalMasterRow[StringResolver.gp(-1796284275)] = txtMa_Loai1.Value;
-            LocalMasterRow[StringResolver.gp(-1796284228)] = txtMa_Loai2.Value;
-            LocalMasterRow[StringResolver.gp(-1796284241)] = txtMa_Loai3.Value;
-            LocalMasterRow[StringResolver.gp(-1796284164)] = EZInstance.UserName;
+            LocalMasterRow[StringDecryptor.Get(-1796284275)] = txtMa_Loai1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284228)] = txtMa_Loai2.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284241)] = txtMa_Loai3.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284164)] = EZInstance.UserName;
 
             Boolean allowLock = true;
             // On failure, allowLock tells whether the save was refused by a lock, and that picks
@@ -1813,9 +1813,9 @@ namespace RALNOBEX.Invoices
                 return;
 
             // When the customer record has no address, the address box takes the customer name.
-            this.txtMain_Dia_Chi.Value = this.txtMa_KH.GetFieldData(StringResolver.gp(-1796327837)).Equals(System.DBNull.Value) ? this.txtMain_Ten_Khach_Hang.Value : this.txtMa_KH.GetFieldData(StringResolver.gp(-1796327837));
+            this.txtMain_Dia_Chi.Value = this.txtMa_KH.GetFieldData(StringDecryptor.Get(-1796327837)).Equals(System.DBNull.Value) ? this.txtMain_Ten_Khach_Hang.Value : this.txtMa_KH.GetFieldData(StringDecryptor.Get(-1796327837));
             this.txtMain_Ho_Ten_Nguoi_Giao_Dich.Value = this.txtMa_KH.GetFieldData("Nguoi_Giao_Dich");
-            this.txtMain_Auth_Num1.Value = this.txtMa_KH.GetFieldData(StringResolver.gp(-1796308017));
+            this.txtMain_Auth_Num1.Value = this.txtMa_KH.GetFieldData(StringDecryptor.Get(-1796308017));
             this.txtMain_Ma_So_Thue.Value = this.txtMa_KH.GetFieldData("Ma_SO_THUE");
 
         }
@@ -1898,24 +1898,24 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void LoadRequirement(DataRow po_RequireRow)
         {
-            LocalMasterRow = InvoiceDataAccess.GetMasterDataRow(StringResolver.gp(-1796304757));
-            LocalDetailDataSet = InvoiceDataAccess.GetDetailDataSet(StringResolver.gp(-1796304757));
+            LocalMasterRow = InvoiceDataAccess.GetMasterDataRow(StringDecryptor.Get(-1796304757));
+            LocalDetailDataSet = InvoiceDataAccess.GetDetailDataSet(StringDecryptor.Get(-1796304757));
             // These columns are added before InitializeNewInvoice and before binding, so grid
             // columns 6, 7, 8 and 13 have data to show.
-            DataColumn ocolumn = new DataColumn(StringResolver.gp(-1796224773), typeof(decimal));
+            DataColumn ocolumn = new DataColumn(StringDecryptor.Get(-1796224773), typeof(decimal));
             LocalDetailTable.Columns.Add(ocolumn);
-            ocolumn = new DataColumn(StringResolver.gp(-1796221482), typeof(decimal));
+            ocolumn = new DataColumn(StringDecryptor.Get(-1796221482), typeof(decimal));
             LocalDetailTable.Columns.Add(ocolumn);
-            ocolumn = new DataColumn(StringResolver.gp(-1796221687), typeof(decimal));
+            ocolumn = new DataColumn(StringDecryptor.Get(-1796221687), typeof(decimal));
             LocalDetailTable.Columns.Add(ocolumn);
             ocolumn = new DataColumn("NFA000", typeof(bool));
             LocalDetailTable.Columns.Add(ocolumn);
             this.InitializeNewInvoice();
             LocalMasterRow["Ma_Ct"] = DateTime.Today;
-            LocalMasterRow[StringResolver.gp(-1796290870)] = DateTime.Today;
-            LocalMasterRow[StringResolver.gp(-1796220729)] = po_RequireRow[StringResolver.gp(-1796220694)];
-            LocalMasterRow["St_CP"] = po_RequireRow[StringResolver.gp(-1796220772)];
-            LocalMasterRow["XLSML"] = po_RequireRow[StringResolver.gp(-1796220784)];
+            LocalMasterRow[StringDecryptor.Get(-1796290870)] = DateTime.Today;
+            LocalMasterRow[StringDecryptor.Get(-1796220729)] = po_RequireRow[StringDecryptor.Get(-1796220694)];
+            LocalMasterRow["St_CP"] = po_RequireRow[StringDecryptor.Get(-1796220772)];
+            LocalMasterRow["XLSML"] = po_RequireRow[StringDecryptor.Get(-1796220784)];
             LocalMasterRow["AccID"] = po_RequireRow["AccID"];
             LocalMasterRow["MAG061"] = po_RequireRow["MAG061"];
             LocalMasterRow["Phong_Ban"] = po_RequireRow["Phong_Ban"];
@@ -1930,14 +1930,14 @@ namespace RALNOBEX.Invoices
                 DataRow dr = NorvaVel.NorvaVel.SelectDataRow(false, "FBBG012", "Phong_Ban", po_RequireRow["Phong_Ban"].ToString(), null);
                 if (dr != null && !string.IsNullOrEmpty(dr["Ma_Khach"].ToString()))
                 {
-                    dr = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796308008), "Ma_Khach", dr["Ma_Khach"].ToString(), null);
+                    dr = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796308008), "Ma_Khach", dr["Ma_Khach"].ToString(), null);
                     if (dr != null)
                     {
                         LocalMasterRow["Ma_Khach"] = dr["Ma_Khach"];
                         LocalMasterRow["Ten_Khach"] = dr["Ten_Khach"];
-                        LocalMasterRow["Dia_Chi"] = dr[StringResolver.gp(-1796327837)];
+                        LocalMasterRow["Dia_Chi"] = dr[StringDecryptor.Get(-1796327837)];
                         LocalMasterRow["Nguoi_Giao_Dich"] = dr["Nguoi_Giao_Dich"];
-                        LocalMasterRow[StringResolver.gp(-1796308017)] = dr[StringResolver.gp(-1796308017)];
+                        LocalMasterRow[StringDecryptor.Get(-1796308017)] = dr[StringDecryptor.Get(-1796308017)];
                         LocalMasterRow["Ma_SO_THUE"] = dr["Ma_SO_THUE"];
                     }
                 }
@@ -1948,35 +1948,35 @@ namespace RALNOBEX.Invoices
             // over the live requirement rows, with amounts at zero and the check box cleared.
             LocalDetailTable.Rows.Clear();
             DataRow newRow;
-            DataTable dtRequire = InvoiceDataAccess.GetDetailRequire(po_RequireRow[StringResolver.gp(-1796291017)]);
+            DataTable dtRequire = InvoiceDataAccess.GetDetailRequire(po_RequireRow[StringDecryptor.Get(-1796291017)]);
             foreach (DataRow oRow in dtRequire.Rows)
             {
                 if (oRow.RowState != DataRowState.Deleted)
                 {
                     li_Line = li_Line + 1;
                     newRow = this.NewDetailRow();
-                    newRow[StringResolver.gp(-1796224826)] = oRow[StringResolver.gp(-1796224826)];
-                    newRow[StringResolver.gp(-1796296464)] = li_Line;
+                    newRow[StringDecryptor.Get(-1796224826)] = oRow[StringDecryptor.Get(-1796224826)];
+                    newRow[StringDecryptor.Get(-1796296464)] = li_Line;
                     newRow["FA001"] = oRow["FA001"];
                     newRow["FA002"] = oRow["FA002"];
                     newRow["FA003"] = oRow["FA003"];
                     newRow["NFA004"] = oRow["NFA004"];
-                    newRow[StringResolver.gp(-1796331186)] = oRow[StringResolver.gp(-1796331186)];
+                    newRow[StringDecryptor.Get(-1796331186)] = oRow[StringDecryptor.Get(-1796331186)];
                     newRow["AccID"] = oRow["AccID"];
                     newRow["Phong_Ban"] = oRow["Phong_Ban"];
-                    newRow[StringResolver.gp(-1796224773)] = oRow[StringResolver.gp(-1796224773)];
-                    newRow[StringResolver.gp(-1796221482)] = oRow[StringResolver.gp(-1796221482)];
-                    newRow[StringResolver.gp(-1796221687)] = oRow[StringResolver.gp(-1796221687)];
+                    newRow[StringDecryptor.Get(-1796224773)] = oRow[StringDecryptor.Get(-1796224773)];
+                    newRow[StringDecryptor.Get(-1796221482)] = oRow[StringDecryptor.Get(-1796221482)];
+                    newRow[StringDecryptor.Get(-1796221687)] = oRow[StringDecryptor.Get(-1796221687)];
                     newRow["NFA044"] = 0;
                     newRow["NFA046"] = 0;
-                    newRow[StringResolver.gp(-1796330046)] = 0;
-                    newRow[StringResolver.gp(-1796292594)] = 0;
-                    newRow[StringResolver.gp(-1796331197)] = 0;
-                    newRow[StringResolver.gp(-1796331148)] = 0;
+                    newRow[StringDecryptor.Get(-1796330046)] = 0;
+                    newRow[StringDecryptor.Get(-1796292594)] = 0;
+                    newRow[StringDecryptor.Get(-1796331197)] = 0;
+                    newRow[StringDecryptor.Get(-1796331148)] = 0;
                     newRow["NFA047"] = 0;
-                    newRow[StringResolver.gp(-1796316391)] = 0;
+                    newRow[StringDecryptor.Get(-1796316391)] = 0;
                     newRow["FA048"] = 0;
-                    newRow[StringResolver.gp(-1796324346)] = 0;
+                    newRow[StringDecryptor.Get(-1796324346)] = 0;
                     newRow["NFA000"] = false;
                     LocalDetailTable.Rows.Add(newRow);
                 }

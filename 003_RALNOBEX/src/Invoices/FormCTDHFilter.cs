@@ -77,7 +77,7 @@ namespace RALNOBEX.Invoices
             
             // This must run after InitializeComponent, which creates txtCurrency. It replaces the
             // mask set there with one that includes the configured currencies.
-            txtCurrency.InputMask = d.dv(-2038220817) + EZInstance.Currencies;
+            txtCurrency.InputMask = StringDecryptor.Get(-2038220817) + EZInstance.Currencies;
         }
         
         protected override void Dispose(bool disposing)
@@ -146,105 +146,105 @@ namespace RALNOBEX.Invoices
             // 
             // TextValidateLastControl
             // 
-            this.TextValidateLastControl.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             // 
             // lblDateFrom
             // 
-            this.lblDateFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblDateFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblDateFrom.Location = new System.Drawing.Point(12, 15);
-            this.lblDateFrom.Name = d.dv(-2038289934);
+            this.lblDateFrom.Name = StringDecryptor.Get(-2038289934);
             this.lblDateFrom.Size = new System.Drawing.Size(88, 28);
             this.lblDateFrom.TabIndex = 0;
-            this.lblDateFrom.Text = d.dv(-2038289948);
+            this.lblDateFrom.Text = StringDecryptor.Get(-2038289948);
             this.lblDateFrom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDateFrom.TextStringID = 273;
             // 
             // txtDateFrom
             // 
             this.txtDateFrom.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.txtDateFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtDateFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtDateFrom.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateFrom.Location = new System.Drawing.Point(108, 19);
-            this.txtDateFrom.Mask = d.dv(-2038285314);
-            this.txtDateFrom.Name = d.dv(-2038290024);
+            this.txtDateFrom.Mask = StringDecryptor.Get(-2038285314);
+            this.txtDateFrom.Name = StringDecryptor.Get(-2038290024);
             this.txtDateFrom.OldValue = null;
             this.txtDateFrom.Size = new System.Drawing.Size(100, 20);
             this.txtDateFrom.TabIndex = 0;
-            this.txtDateFrom.Value = resources.GetObject(d.dv(-2038290038));
+            this.txtDateFrom.Value = resources.GetObject(StringDecryptor.Get(-2038290038));
             // 
             // lblDateTo
             // 
-            this.lblDateTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblDateTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblDateTo.Location = new System.Drawing.Point(222, 15);
-            this.lblDateTo.Name = d.dv(-2038290097);
+            this.lblDateTo.Name = StringDecryptor.Get(-2038290097);
             this.lblDateTo.Size = new System.Drawing.Size(88, 28);
             this.lblDateTo.TabIndex = 0;
-            this.lblDateTo.Text = d.dv(-2038289999);
+            this.lblDateTo.Text = StringDecryptor.Get(-2038289999);
             this.lblDateTo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDateTo.TextStringID = 272;
             // 
             // txtDateTo
             // 
             this.txtDateTo.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.txtDateTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtDateTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtDateTo.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateTo.Location = new System.Drawing.Point(316, 19);
-            this.txtDateTo.Mask = d.dv(-2038285314);
-            this.txtDateTo.Name = d.dv(-2038290059);
+            this.txtDateTo.Mask = StringDecryptor.Get(-2038285314);
+            this.txtDateTo.Name = StringDecryptor.Get(-2038290059);
             this.txtDateTo.OldValue = null;
             this.txtDateTo.Size = new System.Drawing.Size(100, 20);
             this.txtDateTo.TabIndex = 1;
-            this.txtDateTo.Value = resources.GetObject(d.dv(-2038290073));
+            this.txtDateTo.Value = resources.GetObject(StringDecryptor.Get(-2038290073));
             // 
             // txtNumberFrom
             // 
             this.txtNumberFrom.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNumberFrom.CheckTextSearched = false;
-            this.txtNumberFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtNumberFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtNumberFrom.Location = new System.Drawing.Point(108, 51);
             this.txtNumberFrom.MaxLength = 20;
-            this.txtNumberFrom.Name = d.dv(-2038220840);
+            this.txtNumberFrom.Name = StringDecryptor.Get(-2038220840);
             this.txtNumberFrom.OldValue = null;
             this.txtNumberFrom.Size = new System.Drawing.Size(100, 20);
             this.txtNumberFrom.TabIndex = 2;
             this.txtNumberFrom.UserTextLength = EZInstance.TextControlLength.InvoiceNumber;
             this.txtNumberFrom.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtNumberFrom.Value = resources.GetObject(d.dv(-2038220856));
+            this.txtNumberFrom.Value = resources.GetObject(StringDecryptor.Get(-2038220856));
             // 
             // txtNumberTo
             // 
             this.txtNumberTo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNumberTo.CheckTextSearched = false;
-            this.txtNumberTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtNumberTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtNumberTo.Location = new System.Drawing.Point(316, 51);
             this.txtNumberTo.MaxLength = 20;
-            this.txtNumberTo.Name = d.dv(-2038221250);
+            this.txtNumberTo.Name = StringDecryptor.Get(-2038221250);
             this.txtNumberTo.OldValue = null;
             this.txtNumberTo.Size = new System.Drawing.Size(100, 20);
             this.txtNumberTo.TabIndex = 3;
             this.txtNumberTo.UserTextLength = EZInstance.TextControlLength.InvoiceNumber;
             this.txtNumberTo.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtNumberTo.Value = resources.GetObject(d.dv(-2038221266));
+            this.txtNumberTo.Value = resources.GetObject(StringDecryptor.Get(-2038221266));
             // 
             // lblNumberFrom
             // 
-            this.lblNumberFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblNumberFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblNumberFrom.Location = new System.Drawing.Point(12, 47);
-            this.lblNumberFrom.Name = d.dv(-2038221292);
+            this.lblNumberFrom.Name = StringDecryptor.Get(-2038221292);
             this.lblNumberFrom.Size = new System.Drawing.Size(88, 28);
             this.lblNumberFrom.TabIndex = 0;
-            this.lblNumberFrom.Text = d.dv(-2038221308);
+            this.lblNumberFrom.Text = StringDecryptor.Get(-2038221308);
             this.lblNumberFrom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNumberFrom.TextStringID = 341;
             // 
             // lblNumberTo
             // 
-            this.lblNumberTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblNumberTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblNumberTo.Location = new System.Drawing.Point(222, 47);
-            this.lblNumberTo.Name = d.dv(-2038221209);
+            this.lblNumberTo.Name = StringDecryptor.Get(-2038221209);
             this.lblNumberTo.Size = new System.Drawing.Size(88, 28);
             this.lblNumberTo.TabIndex = 0;
-            this.lblNumberTo.Text = d.dv(-2038221225);
+            this.lblNumberTo.Text = StringDecryptor.Get(-2038221225);
             this.lblNumberTo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblNumberTo.TextStringID = 342;
             // 
@@ -253,39 +253,39 @@ namespace RALNOBEX.Invoices
             this.grpFilterByUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.grpFilterByUser.Controls.Add(this.rdoFilterByUser1);
             this.grpFilterByUser.Controls.Add(this.rdoFilterByUser0);
-            this.grpFilterByUser.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.grpFilterByUser.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.grpFilterByUser.Location = new System.Drawing.Point(15, 373);
-            this.grpFilterByUser.Name = d.dv(-2038221126);
+            this.grpFilterByUser.Name = StringDecryptor.Get(-2038221126);
             this.grpFilterByUser.OptionBox = true;
             this.grpFilterByUser.Size = new System.Drawing.Size(228, 67);
             this.grpFilterByUser.TabIndex = 15;
             this.grpFilterByUser.TabStop = false;
-            this.grpFilterByUser.Text = d.dv(-2038221151);
+            this.grpFilterByUser.Text = StringDecryptor.Get(-2038221151);
             this.grpFilterByUser.TextStringID = 346;
             // 
             // rdoFilterByUser1
             // 
             this.rdoFilterByUser1.AutoSize = true;
-            this.rdoFilterByUser1.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoFilterByUser1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoFilterByUser1.Location = new System.Drawing.Point(130, 19);
-            this.rdoFilterByUser1.Name = d.dv(-2038221068);
+            this.rdoFilterByUser1.Name = StringDecryptor.Get(-2038221068);
             this.rdoFilterByUser1.Size = new System.Drawing.Size(38, 18);
             this.rdoFilterByUser1.TabIndex = 1;
             this.rdoFilterByUser1.TabStop = true;
-            this.rdoFilterByUser1.Text = d.dv(-2038221081);
+            this.rdoFilterByUser1.Text = StringDecryptor.Get(-2038221081);
             this.rdoFilterByUser1.TextStringID = 347;
             this.rdoFilterByUser1.UseVisualStyleBackColor = true;
             // 
             // rdoFilterByUser0
             // 
             this.rdoFilterByUser0.AutoSize = true;
-            this.rdoFilterByUser0.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoFilterByUser0.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoFilterByUser0.Location = new System.Drawing.Point(6, 19);
-            this.rdoFilterByUser0.Name = d.dv(-2038221104);
+            this.rdoFilterByUser0.Name = StringDecryptor.Get(-2038221104);
             this.rdoFilterByUser0.Size = new System.Drawing.Size(56, 18);
             this.rdoFilterByUser0.TabIndex = 0;
             this.rdoFilterByUser0.TabStop = true;
-            this.rdoFilterByUser0.Text = d.dv(-2038291140);
+            this.rdoFilterByUser0.Text = StringDecryptor.Get(-2038291140);
             this.rdoFilterByUser0.TextStringID = 348;
             this.rdoFilterByUser0.UseVisualStyleBackColor = true;
             // 
@@ -295,52 +295,52 @@ namespace RALNOBEX.Invoices
             this.grpLocked.Controls.Add(this.rdoLocked0);
             this.grpLocked.Controls.Add(this.rdoLocked1);
             this.grpLocked.Controls.Add(this.rdoLocked2);
-            this.grpLocked.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.grpLocked.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.grpLocked.Location = new System.Drawing.Point(508, 373);
-            this.grpLocked.Name = d.dv(-2038221117);
+            this.grpLocked.Name = StringDecryptor.Get(-2038221117);
             this.grpLocked.OptionBox = true;
             this.grpLocked.Size = new System.Drawing.Size(228, 67);
             this.grpLocked.TabIndex = 17;
             this.grpLocked.TabStop = false;
-            this.grpLocked.Text = d.dv(-2038291973);
+            this.grpLocked.Text = StringDecryptor.Get(-2038291973);
             this.grpLocked.TextStringID = 263;
             // 
             // rdoLocked0
             // 
             this.rdoLocked0.AutoSize = true;
-            this.rdoLocked0.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoLocked0.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoLocked0.Location = new System.Drawing.Point(6, 19);
-            this.rdoLocked0.Name = d.dv(-2038222540);
+            this.rdoLocked0.Name = StringDecryptor.Get(-2038222540);
             this.rdoLocked0.Size = new System.Drawing.Size(40, 18);
             this.rdoLocked0.TabIndex = 0;
             this.rdoLocked0.TabStop = true;
-            this.rdoLocked0.Text = d.dv(-2038222553);
+            this.rdoLocked0.Text = StringDecryptor.Get(-2038222553);
             this.rdoLocked0.TextStringID = 264;
             this.rdoLocked0.UseVisualStyleBackColor = true;
             // 
             // rdoLocked1
             // 
             this.rdoLocked1.AutoSize = true;
-            this.rdoLocked1.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoLocked1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoLocked1.Location = new System.Drawing.Point(6, 43);
-            this.rdoLocked1.Name = d.dv(-2038222574);
+            this.rdoLocked1.Name = StringDecryptor.Get(-2038222574);
             this.rdoLocked1.Size = new System.Drawing.Size(50, 18);
             this.rdoLocked1.TabIndex = 1;
             this.rdoLocked1.TabStop = true;
-            this.rdoLocked1.Text = d.dv(-2038291973);
+            this.rdoLocked1.Text = StringDecryptor.Get(-2038291973);
             this.rdoLocked1.TextStringID = 263;
             this.rdoLocked1.UseVisualStyleBackColor = true;
             // 
             // rdoLocked2
             // 
             this.rdoLocked2.AutoSize = true;
-            this.rdoLocked2.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoLocked2.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoLocked2.Location = new System.Drawing.Point(106, 43);
-            this.rdoLocked2.Name = d.dv(-2038222587);
+            this.rdoLocked2.Name = StringDecryptor.Get(-2038222587);
             this.rdoLocked2.Size = new System.Drawing.Size(55, 18);
             this.rdoLocked2.TabIndex = 2;
             this.rdoLocked2.TabStop = true;
-            this.rdoLocked2.Text = d.dv(-2038222488);
+            this.rdoLocked2.Text = StringDecryptor.Get(-2038222488);
             this.rdoLocked2.TextStringID = 350;
             this.rdoLocked2.UseVisualStyleBackColor = true;
             // 
@@ -351,76 +351,76 @@ namespace RALNOBEX.Invoices
             this.grpPosted.Controls.Add(this.rdoPosted2);
             this.grpPosted.Controls.Add(this.rdoPosted1);
             this.grpPosted.Controls.Add(this.rdoPosted3);
-            this.grpPosted.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.grpPosted.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.grpPosted.Location = new System.Drawing.Point(260, 373);
-            this.grpPosted.Name = d.dv(-2038222501);
+            this.grpPosted.Name = StringDecryptor.Get(-2038222501);
             this.grpPosted.OptionBox = true;
             this.grpPosted.Size = new System.Drawing.Size(228, 67);
             this.grpPosted.TabIndex = 16;
             this.grpPosted.TabStop = false;
-            this.grpPosted.Text = d.dv(-2038222516);
+            this.grpPosted.Text = StringDecryptor.Get(-2038222516);
             this.grpPosted.TextStringID = 349;
             // 
             // rdoPosted0
             // 
             this.rdoPosted0.AutoSize = true;
-            this.rdoPosted0.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoPosted0.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoPosted0.Location = new System.Drawing.Point(6, 19);
-            this.rdoPosted0.Name = d.dv(-2038222413);
+            this.rdoPosted0.Name = StringDecryptor.Get(-2038222413);
             this.rdoPosted0.Size = new System.Drawing.Size(44, 18);
             this.rdoPosted0.TabIndex = 0;
             this.rdoPosted0.TabStop = true;
-            this.rdoPosted0.Text = d.dv(-2038298216);
+            this.rdoPosted0.Text = StringDecryptor.Get(-2038298216);
             this.rdoPosted0.TextStringID = 265;
             this.rdoPosted0.UseVisualStyleBackColor = true;
             // 
             // rdoPosted2
             // 
             this.rdoPosted2.AutoSize = true;
-            this.rdoPosted2.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoPosted2.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoPosted2.Location = new System.Drawing.Point(106, 19);
-            this.rdoPosted2.Name = d.dv(-2038222425);
+            this.rdoPosted2.Name = StringDecryptor.Get(-2038222425);
             this.rdoPosted2.Size = new System.Drawing.Size(53, 18);
             this.rdoPosted2.TabIndex = 2;
             this.rdoPosted2.TabStop = true;
-            this.rdoPosted2.Text = d.dv(-2038298185);
+            this.rdoPosted2.Text = StringDecryptor.Get(-2038298185);
             this.rdoPosted2.TextStringID = 267;
             this.rdoPosted2.UseVisualStyleBackColor = true;
             // 
             // rdoPosted1
             // 
             this.rdoPosted1.AutoSize = true;
-            this.rdoPosted1.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoPosted1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoPosted1.Location = new System.Drawing.Point(6, 43);
-            this.rdoPosted1.Name = d.dv(-2038222454);
+            this.rdoPosted1.Name = StringDecryptor.Get(-2038222454);
             this.rdoPosted1.Size = new System.Drawing.Size(55, 18);
             this.rdoPosted1.TabIndex = 1;
             this.rdoPosted1.TabStop = true;
-            this.rdoPosted1.Text = d.dv(-2038292072);
+            this.rdoPosted1.Text = StringDecryptor.Get(-2038292072);
             this.rdoPosted1.TextStringID = 266;
             this.rdoPosted1.UseVisualStyleBackColor = true;
             // 
             // rdoPosted3
             // 
             this.rdoPosted3.AutoSize = true;
-            this.rdoPosted3.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.rdoPosted3.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.rdoPosted3.Location = new System.Drawing.Point(106, 43);
-            this.rdoPosted3.Name = d.dv(-2038222339);
+            this.rdoPosted3.Name = StringDecryptor.Get(-2038222339);
             this.rdoPosted3.Size = new System.Drawing.Size(55, 18);
             this.rdoPosted3.TabIndex = 3;
             this.rdoPosted3.TabStop = true;
-            this.rdoPosted3.Text = d.dv(-2038222488);
+            this.rdoPosted3.Text = StringDecryptor.Get(-2038222488);
             this.rdoPosted3.TextStringID = 350;
             this.rdoPosted3.UseVisualStyleBackColor = true;
             // 
             // lblDepartment
             // 
-            this.lblDepartment.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblDepartment.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblDepartment.Location = new System.Drawing.Point(12, 143);
-            this.lblDepartment.Name = d.dv(-2038249123);
+            this.lblDepartment.Name = StringDecryptor.Get(-2038249123);
             this.lblDepartment.Size = new System.Drawing.Size(88, 28);
             this.lblDepartment.TabIndex = 78;
-            this.lblDepartment.Text = d.dv(-2038249140);
+            this.lblDepartment.Text = StringDecryptor.Get(-2038249140);
             this.lblDepartment.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDepartment.TextStringID = 323;
             // 
@@ -430,21 +430,21 @@ namespace RALNOBEX.Invoices
             this.txtDepartment.CheckTextSearched = false;
             this.txtDepartment.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtDepartment.EmptyIsValid = true;
-            this.txtDepartment.FieldDisplay = d.dv(-2038249204);
+            this.txtDepartment.FieldDisplay = StringDecryptor.Get(-2038249204);
             this.txtDepartment.FieldName = string.Empty;
-            this.txtDepartment.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtDepartment.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtDepartment.FoundIsValid = true;
             this.txtDepartment.Location = new System.Drawing.Point(108, 147);
             this.txtDepartment.MaxLength = 32;
-            this.txtDepartment.Name = d.dv(-2038249095);
+            this.txtDepartment.Name = StringDecryptor.Get(-2038249095);
             this.txtDepartment.OldValue = null;
             this.txtDepartment.Size = new System.Drawing.Size(100, 20);
             this.txtDepartment.TabIndex = 6;
-            this.txtDepartment.TableName = d.dv(-2038273766);
+            this.txtDepartment.TableName = StringDecryptor.Get(-2038273766);
             this.txtDepartment.TextDisplay = this.txtDepartmentName;
             this.txtDepartment.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtDepartment.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtDepartment.Value = resources.GetObject(d.dv(-2038249112));
+            this.txtDepartment.Value = resources.GetObject(StringDecryptor.Get(-2038249112));
             // 
             // txtDepartmentName
             // 
@@ -454,25 +454,25 @@ namespace RALNOBEX.Invoices
             this.txtDepartmentName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtDepartmentName.CheckTextSearched = false;
             this.txtDepartmentName.Enabled = false;
-            this.txtDepartmentName.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtDepartmentName.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtDepartmentName.ForeColor = System.Drawing.Color.Blue;
             this.txtDepartmentName.Location = new System.Drawing.Point(214, 151);
-            this.txtDepartmentName.Name = d.dv(-2038247765);
+            this.txtDepartmentName.Name = StringDecryptor.Get(-2038247765);
             this.txtDepartmentName.OldValue = null;
             this.txtDepartmentName.Size = new System.Drawing.Size(522, 13);
             this.txtDepartmentName.TabIndex = 79;
             this.txtDepartmentName.UserTextLength = EZInstance.TextControlLength.None;
             this.txtDepartmentName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtDepartmentName.Value = resources.GetObject(d.dv(-2038247781));
+            this.txtDepartmentName.Value = resources.GetObject(StringDecryptor.Get(-2038247781));
             // 
             // lblContract
             // 
-            this.lblContract.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblContract.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblContract.Location = new System.Drawing.Point(12, 175);
-            this.lblContract.Name = d.dv(-2038249162);
+            this.lblContract.Name = StringDecryptor.Get(-2038249162);
             this.lblContract.Size = new System.Drawing.Size(88, 28);
             this.lblContract.TabIndex = 78;
-            this.lblContract.Text = d.dv(-2038249179);
+            this.lblContract.Text = StringDecryptor.Get(-2038249179);
             this.lblContract.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblContract.TextStringID = 324;
             // 
@@ -482,21 +482,21 @@ namespace RALNOBEX.Invoices
             this.txtContract.CheckTextSearched = false;
             this.txtContract.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtContract.EmptyIsValid = true;
-            this.txtContract.FieldDisplay = d.dv(-2038247707);
+            this.txtContract.FieldDisplay = StringDecryptor.Get(-2038247707);
             this.txtContract.FieldName = string.Empty;
-            this.txtContract.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtContract.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtContract.FoundIsValid = true;
             this.txtContract.Location = new System.Drawing.Point(108, 179);
             this.txtContract.MaxLength = 32;
-            this.txtContract.Name = d.dv(-2038247726);
+            this.txtContract.Name = StringDecryptor.Get(-2038247726);
             this.txtContract.OldValue = null;
             this.txtContract.Size = new System.Drawing.Size(100, 20);
             this.txtContract.TabIndex = 7;
-            this.txtContract.TableName = d.dv(-2038272283);
+            this.txtContract.TableName = StringDecryptor.Get(-2038272283);
             this.txtContract.TextDisplay = this.txtContractName;
             this.txtContract.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtContract.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtContract.Value = resources.GetObject(d.dv(-2038247743));
+            this.txtContract.Value = resources.GetObject(StringDecryptor.Get(-2038247743));
             // 
             // txtContractName
             // 
@@ -506,25 +506,25 @@ namespace RALNOBEX.Invoices
             this.txtContractName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtContractName.CheckTextSearched = false;
             this.txtContractName.Enabled = false;
-            this.txtContractName.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtContractName.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtContractName.ForeColor = System.Drawing.Color.Blue;
             this.txtContractName.Location = new System.Drawing.Point(214, 183);
-            this.txtContractName.Name = d.dv(-2038247851);
+            this.txtContractName.Name = StringDecryptor.Get(-2038247851);
             this.txtContractName.OldValue = null;
             this.txtContractName.Size = new System.Drawing.Size(522, 13);
             this.txtContractName.TabIndex = 79;
             this.txtContractName.UserTextLength = EZInstance.TextControlLength.None;
             this.txtContractName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtContractName.Value = resources.GetObject(d.dv(-2038247867));
+            this.txtContractName.Value = resources.GetObject(StringDecryptor.Get(-2038247867));
             // 
             // lblEmployee
             // 
-            this.lblEmployee.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblEmployee.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblEmployee.Location = new System.Drawing.Point(12, 111);
-            this.lblEmployee.Name = d.dv(-2038249039);
+            this.lblEmployee.Name = StringDecryptor.Get(-2038249039);
             this.lblEmployee.Size = new System.Drawing.Size(88, 28);
             this.lblEmployee.TabIndex = 78;
-            this.lblEmployee.Text = d.dv(-2038249056);
+            this.lblEmployee.Text = StringDecryptor.Get(-2038249056);
             this.lblEmployee.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblEmployee.TextStringID = 322;
             // 
@@ -534,21 +534,21 @@ namespace RALNOBEX.Invoices
             this.txtEmployee.CheckTextSearched = false;
             this.txtEmployee.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtEmployee.EmptyIsValid = true;
-            this.txtEmployee.FieldDisplay = d.dv(-2038249072);
+            this.txtEmployee.FieldDisplay = StringDecryptor.Get(-2038249072);
             this.txtEmployee.FieldName = string.Empty;
-            this.txtEmployee.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtEmployee.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtEmployee.FoundIsValid = true;
             this.txtEmployee.Location = new System.Drawing.Point(108, 115);
             this.txtEmployee.MaxLength = 32;
-            this.txtEmployee.Name = d.dv(-2038249075);
+            this.txtEmployee.Name = StringDecryptor.Get(-2038249075);
             this.txtEmployee.OldValue = null;
             this.txtEmployee.Size = new System.Drawing.Size(100, 20);
             this.txtEmployee.TabIndex = 5;
-            this.txtEmployee.TableName = d.dv(-2038273624);
+            this.txtEmployee.TableName = StringDecryptor.Get(-2038273624);
             this.txtEmployee.TextDisplay = this.txtEmployeeName;
             this.txtEmployee.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtEmployee.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtEmployee.Value = resources.GetObject(d.dv(-2038248964));
+            this.txtEmployee.Value = resources.GetObject(StringDecryptor.Get(-2038248964));
             // 
             // txtEmployeeName
             // 
@@ -558,75 +558,75 @@ namespace RALNOBEX.Invoices
             this.txtEmployeeName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtEmployeeName.CheckTextSearched = false;
             this.txtEmployeeName.Enabled = false;
-            this.txtEmployeeName.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtEmployeeName.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtEmployeeName.ForeColor = System.Drawing.Color.Blue;
             this.txtEmployeeName.Location = new System.Drawing.Point(214, 119);
-            this.txtEmployeeName.Name = d.dv(-2038248991);
+            this.txtEmployeeName.Name = StringDecryptor.Get(-2038248991);
             this.txtEmployeeName.OldValue = null;
             this.txtEmployeeName.Size = new System.Drawing.Size(522, 13);
             this.txtEmployeeName.TabIndex = 79;
             this.txtEmployeeName.UserTextLength = EZInstance.TextControlLength.None;
             this.txtEmployeeName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtEmployeeName.Value = resources.GetObject(d.dv(-2038249007));
+            this.txtEmployeeName.Value = resources.GetObject(StringDecryptor.Get(-2038249007));
             // 
             // lblDescription
             // 
-            this.lblDescription.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblDescription.Location = new System.Drawing.Point(12, 271);
-            this.lblDescription.Name = d.dv(-2038247694);
+            this.lblDescription.Name = StringDecryptor.Get(-2038247694);
             this.lblDescription.Size = new System.Drawing.Size(88, 28);
             this.lblDescription.TabIndex = 0;
-            this.lblDescription.Text = d.dv(-2038222368);
+            this.lblDescription.Text = StringDecryptor.Get(-2038222368);
             this.lblDescription.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDescription.TextStringID = 345;
             // 
             // txtDescription
             // 
             this.txtDescription.CheckTextSearched = false;
-            this.txtDescription.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtDescription.Location = new System.Drawing.Point(108, 275);
             this.txtDescription.MaxLength = 254;
-            this.txtDescription.Name = d.dv(-2038247815);
+            this.txtDescription.Name = StringDecryptor.Get(-2038247815);
             this.txtDescription.OldValue = null;
             this.txtDescription.Size = new System.Drawing.Size(628, 20);
             this.txtDescription.TabIndex = 10;
             this.txtDescription.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
             this.txtDescription.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtDescription.Value = resources.GetObject(d.dv(-2038247828));
+            this.txtDescription.Value = resources.GetObject(StringDecryptor.Get(-2038247828));
             // 
             // lblNote
             // 
-            this.lblNote.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblNote.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblNote.Location = new System.Drawing.Point(12, 303);
-            this.lblNote.Name = d.dv(-2038222391);
+            this.lblNote.Name = StringDecryptor.Get(-2038222391);
             this.lblNote.Size = new System.Drawing.Size(88, 28);
             this.lblNote.TabIndex = 0;
-            this.lblNote.Text = d.dv(-2038299185);
+            this.lblNote.Text = StringDecryptor.Get(-2038299185);
             this.lblNote.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNote.TextStringID = 330;
             // 
             // txtNote
             // 
             this.txtNote.CheckTextSearched = false;
-            this.txtNote.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtNote.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtNote.Location = new System.Drawing.Point(108, 307);
             this.txtNote.MaxLength = 254;
-            this.txtNote.Name = d.dv(-2038222792);
+            this.txtNote.Name = StringDecryptor.Get(-2038222792);
             this.txtNote.OldValue = null;
             this.txtNote.Size = new System.Drawing.Size(628, 20);
             this.txtNote.TabIndex = 11;
             this.txtNote.UserTextLength = EZInstance.TextControlLength.None;
             this.txtNote.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtNote.Value = resources.GetObject(d.dv(-2038222793));
+            this.txtNote.Value = resources.GetObject(StringDecryptor.Get(-2038222793));
             // 
             // lblCategory
             // 
-            this.lblCategory.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblCategory.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblCategory.Location = new System.Drawing.Point(12, 335);
-            this.lblCategory.Name = d.dv(-2038291445);
+            this.lblCategory.Name = StringDecryptor.Get(-2038291445);
             this.lblCategory.Size = new System.Drawing.Size(88, 28);
             this.lblCategory.TabIndex = 78;
-            this.lblCategory.Text = d.dv(-2038291330);
+            this.lblCategory.Text = StringDecryptor.Get(-2038291330);
             this.lblCategory.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblCategory.TextStringID = 271;
             // 
@@ -637,19 +637,19 @@ namespace RALNOBEX.Invoices
             this.txtCategory1.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtCategory1.EmptyIsValid = true;
             this.txtCategory1.FieldName = string.Empty;
-            this.txtCategory1.FirstFilter = d.dv(-2038291353);
-            this.txtCategory1.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtCategory1.FirstFilter = StringDecryptor.Get(-2038291353);
+            this.txtCategory1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtCategory1.FoundIsValid = true;
             this.txtCategory1.Location = new System.Drawing.Point(108, 339);
             this.txtCategory1.MaxLength = 32;
-            this.txtCategory1.Name = d.dv(-2038291382);
+            this.txtCategory1.Name = StringDecryptor.Get(-2038291382);
             this.txtCategory1.OldValue = null;
             this.txtCategory1.Size = new System.Drawing.Size(208, 20);
             this.txtCategory1.TabIndex = 12;
-            this.txtCategory1.TableName = d.dv(-2038291268);
+            this.txtCategory1.TableName = StringDecryptor.Get(-2038291268);
             this.txtCategory1.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtCategory1.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtCategory1.Value = resources.GetObject(d.dv(-2038291287));
+            this.txtCategory1.Value = resources.GetObject(StringDecryptor.Get(-2038291287));
             // 
             // txtCategory2
             // 
@@ -658,19 +658,19 @@ namespace RALNOBEX.Invoices
             this.txtCategory2.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtCategory2.EmptyIsValid = true;
             this.txtCategory2.FieldName = string.Empty;
-            this.txtCategory2.FirstFilter = d.dv(-2038291311);
-            this.txtCategory2.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtCategory2.FirstFilter = StringDecryptor.Get(-2038291311);
+            this.txtCategory2.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtCategory2.FoundIsValid = true;
             this.txtCategory2.Location = new System.Drawing.Point(317, 339);
             this.txtCategory2.MaxLength = 32;
-            this.txtCategory2.Name = d.dv(-2038291324);
+            this.txtCategory2.Name = StringDecryptor.Get(-2038291324);
             this.txtCategory2.OldValue = null;
             this.txtCategory2.Size = new System.Drawing.Size(210, 20);
             this.txtCategory2.TabIndex = 13;
-            this.txtCategory2.TableName = d.dv(-2038291268);
+            this.txtCategory2.TableName = StringDecryptor.Get(-2038291268);
             this.txtCategory2.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtCategory2.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtCategory2.Value = resources.GetObject(d.dv(-2038291210));
+            this.txtCategory2.Value = resources.GetObject(StringDecryptor.Get(-2038291210));
             // 
             // txtCategory3
             // 
@@ -679,29 +679,29 @@ namespace RALNOBEX.Invoices
             this.txtCategory3.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtCategory3.EmptyIsValid = true;
             this.txtCategory3.FieldName = string.Empty;
-            this.txtCategory3.FirstFilter = d.dv(-2038291234);
-            this.txtCategory3.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtCategory3.FirstFilter = StringDecryptor.Get(-2038291234);
+            this.txtCategory3.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtCategory3.FoundIsValid = true;
             this.txtCategory3.Location = new System.Drawing.Point(528, 339);
             this.txtCategory3.MaxLength = 32;
-            this.txtCategory3.Name = d.dv(-2038291263);
+            this.txtCategory3.Name = StringDecryptor.Get(-2038291263);
             this.txtCategory3.OldValue = null;
             this.txtCategory3.Size = new System.Drawing.Size(208, 20);
             this.txtCategory3.TabIndex = 14;
-            this.txtCategory3.TableName = d.dv(-2038291268);
+            this.txtCategory3.TableName = StringDecryptor.Get(-2038291268);
             this.txtCategory3.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtCategory3.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtCategory3.Value = resources.GetObject(d.dv(-2038290637));
+            this.txtCategory3.Value = resources.GetObject(StringDecryptor.Get(-2038290637));
             // 
             // btnOk
             // 
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOk.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.btnOk.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.btnOk.Location = new System.Drawing.Point(490, 455);
-            this.btnOk.Name = d.dv(-2038285582);
+            this.btnOk.Name = StringDecryptor.Get(-2038285582);
             this.btnOk.Size = new System.Drawing.Size(120, 23);
             this.btnOk.TabIndex = 18;
-            this.btnOk.Text = d.dv(-2038285586);
+            this.btnOk.Text = StringDecryptor.Get(-2038285586);
             this.btnOk.TextStringID = 275;
             this.btnOk.UseVisualStyleBackColor = true;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
@@ -710,12 +710,12 @@ namespace RALNOBEX.Invoices
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.btnCancel.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.btnCancel.Location = new System.Drawing.Point(616, 455);
-            this.btnCancel.Name = d.dv(-2038285667);
+            this.btnCancel.Name = StringDecryptor.Get(-2038285667);
             this.btnCancel.Size = new System.Drawing.Size(120, 23);
             this.btnCancel.TabIndex = 19;
-            this.btnCancel.Text = d.dv(-2038285683);
+            this.btnCancel.Text = StringDecryptor.Get(-2038285683);
             this.btnCancel.TextStringID = 274;
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -728,16 +728,16 @@ namespace RALNOBEX.Invoices
             this.txtItemName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtItemName.CheckTextSearched = false;
             this.txtItemName.Enabled = false;
-            this.txtItemName.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtItemName.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtItemName.ForeColor = System.Drawing.Color.Blue;
             this.txtItemName.Location = new System.Drawing.Point(214, 247);
-            this.txtItemName.Name = d.dv(-2038222820);
+            this.txtItemName.Name = StringDecryptor.Get(-2038222820);
             this.txtItemName.OldValue = null;
             this.txtItemName.Size = new System.Drawing.Size(522, 13);
             this.txtItemName.TabIndex = 92;
             this.txtItemName.UserTextLength = EZInstance.TextControlLength.None;
             this.txtItemName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtItemName.Value = resources.GetObject(d.dv(-2038222836));
+            this.txtItemName.Value = resources.GetObject(StringDecryptor.Get(-2038222836));
             // 
             // txtItem
             // 
@@ -745,30 +745,30 @@ namespace RALNOBEX.Invoices
             this.txtItem.CheckTextSearched = false;
             this.txtItem.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtItem.EmptyIsValid = true;
-            this.txtItem.FieldDisplay = d.dv(-2038260912);
+            this.txtItem.FieldDisplay = StringDecryptor.Get(-2038260912);
             this.txtItem.FieldName = string.Empty;
-            this.txtItem.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtItem.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtItem.FoundIsValid = true;
             this.txtItem.Location = new System.Drawing.Point(108, 243);
             this.txtItem.MaxLength = 32;
-            this.txtItem.Name = d.dv(-2038222734);
+            this.txtItem.Name = StringDecryptor.Get(-2038222734);
             this.txtItem.OldValue = null;
             this.txtItem.Size = new System.Drawing.Size(100, 20);
             this.txtItem.TabIndex = 9;
-            this.txtItem.TableName = d.dv(-2038273745);
+            this.txtItem.TableName = StringDecryptor.Get(-2038273745);
             this.txtItem.TextDisplay = this.txtItemName;
             this.txtItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtItem.Value = resources.GetObject(d.dv(-2038222751));
+            this.txtItem.Value = resources.GetObject(StringDecryptor.Get(-2038222751));
             // 
             // lblItem
             // 
-            this.lblItem.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblItem.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblItem.Location = new System.Drawing.Point(12, 239);
-            this.lblItem.Name = d.dv(-2038222762);
+            this.lblItem.Name = StringDecryptor.Get(-2038222762);
             this.lblItem.Size = new System.Drawing.Size(88, 28);
             this.lblItem.TabIndex = 91;
-            this.lblItem.Text = d.dv(-2038222779);
+            this.lblItem.Text = StringDecryptor.Get(-2038222779);
             this.lblItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblItem.TextStringID = 344;
             // 
@@ -776,27 +776,27 @@ namespace RALNOBEX.Invoices
             // 
             this.txtCurrency.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCurrency.CheckTextSearched = false;
-            this.txtCurrency.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
-            this.txtCurrency.InputMask = d.dv(-2038222692);
+            this.txtCurrency.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
+            this.txtCurrency.InputMask = StringDecryptor.Get(-2038222692);
             this.txtCurrency.Location = new System.Drawing.Point(108, 83);
-            this.txtCurrency.Name = d.dv(-2038249346);
+            this.txtCurrency.Name = StringDecryptor.Get(-2038249346);
             this.txtCurrency.OldValue = null;
             this.txtCurrency.Size = new System.Drawing.Size(30, 20);
             this.txtCurrency.TabIndex = 4;
-            this.txtCurrency.Text = d.dv(-2038222712);
+            this.txtCurrency.Text = StringDecryptor.Get(-2038222712);
             this.txtCurrency.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtCurrency.UserTextLength = EZInstance.TextControlLength.None;
             this.txtCurrency.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtCurrency.Value = d.dv(-2038222712);
+            this.txtCurrency.Value = StringDecryptor.Get(-2038222712);
             // 
             // lblCurrency
             // 
-            this.lblCurrency.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblCurrency.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblCurrency.Location = new System.Drawing.Point(12, 79);
-            this.lblCurrency.Name = d.dv(-2038249282);
+            this.lblCurrency.Name = StringDecryptor.Get(-2038249282);
             this.lblCurrency.Size = new System.Drawing.Size(88, 28);
             this.lblCurrency.TabIndex = 94;
-            this.lblCurrency.Text = d.dv(-2038222720);
+            this.lblCurrency.Text = StringDecryptor.Get(-2038222720);
             this.lblCurrency.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblCurrency.TextStringID = 343;
             // 
@@ -808,16 +808,16 @@ namespace RALNOBEX.Invoices
             this.txtPartnerName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtPartnerName.CheckTextSearched = false;
             this.txtPartnerName.Enabled = false;
-            this.txtPartnerName.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtPartnerName.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtPartnerName.ForeColor = System.Drawing.Color.Blue;
             this.txtPartnerName.Location = new System.Drawing.Point(214, 215);
-            this.txtPartnerName.Name = d.dv(-2038296441);
+            this.txtPartnerName.Name = StringDecryptor.Get(-2038296441);
             this.txtPartnerName.OldValue = null;
             this.txtPartnerName.Size = new System.Drawing.Size(522, 13);
             this.txtPartnerName.TabIndex = 97;
             this.txtPartnerName.UserTextLength = EZInstance.TextControlLength.None;
             this.txtPartnerName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtPartnerName.Value = resources.GetObject(d.dv(-2038296329));
+            this.txtPartnerName.Value = resources.GetObject(StringDecryptor.Get(-2038296329));
             // 
             // txtPartner
             // 
@@ -825,30 +825,30 @@ namespace RALNOBEX.Invoices
             this.txtPartner.CheckTextSearched = false;
             this.txtPartner.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtPartner.EmptyIsValid = true;
-            this.txtPartner.FieldDisplay = d.dv(-2038298747);
+            this.txtPartner.FieldDisplay = StringDecryptor.Get(-2038298747);
             this.txtPartner.FieldName = string.Empty;
-            this.txtPartner.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.txtPartner.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.txtPartner.FoundIsValid = true;
             this.txtPartner.Location = new System.Drawing.Point(108, 211);
             this.txtPartner.MaxLength = 32;
-            this.txtPartner.Name = d.dv(-2038249337);
+            this.txtPartner.Name = StringDecryptor.Get(-2038249337);
             this.txtPartner.OldValue = null;
             this.txtPartner.Size = new System.Drawing.Size(100, 20);
             this.txtPartner.TabIndex = 8;
-            this.txtPartner.TableName = d.dv(-2038298694);
+            this.txtPartner.TableName = StringDecryptor.Get(-2038298694);
             this.txtPartner.TextDisplay = this.txtPartnerName;
             this.txtPartner.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtPartner.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtPartner.Value = resources.GetObject(d.dv(-2038249226));
+            this.txtPartner.Value = resources.GetObject(StringDecryptor.Get(-2038249226));
             // 
             // lblPartner
             // 
-            this.lblPartner.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.lblPartner.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblPartner.Location = new System.Drawing.Point(12, 207);
-            this.lblPartner.Name = d.dv(-2038249272);
+            this.lblPartner.Name = StringDecryptor.Get(-2038249272);
             this.lblPartner.Size = new System.Drawing.Size(88, 28);
             this.lblPartner.TabIndex = 96;
-            this.lblPartner.Text = d.dv(-2038249273);
+            this.lblPartner.Text = StringDecryptor.Get(-2038249273);
             this.lblPartner.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPartner.TextStringID = 325;
             // 
@@ -897,8 +897,8 @@ namespace RALNOBEX.Invoices
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = d.dv(-2038228806);
-            this.Text = d.dv(-2038290328);
+            this.Name = StringDecryptor.Get(-2038228806);
+            this.Text = StringDecryptor.Get(-2038290328);
             this.TextStringID = 276;
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);
             this.Controls.SetChildIndex(this.grpFilterByUser, 0);

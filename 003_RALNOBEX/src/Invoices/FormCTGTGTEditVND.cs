@@ -68,43 +68,43 @@ namespace RALNOBEX.Invoices
         {
             InitializeComponent();
 
-            this.Text = EZInstance.GetTextString(407) + StringResolver.gp(-1796285374) + ps_Ma_Tte;
+            this.Text = EZInstance.GetTextString(407) + StringDecryptor.Get(-1796285374) + ps_Ma_Tte;
             textControlCurrent.Text = EZInstance.GetTextString(409, true);
             textControlAccept.Text = EZInstance.GetTextString(410, true);
 
             parrowMaster = po_MasterRow;
             partableDetail = po_DetailTable;
 
-            textNumericDiscountNT.Value = po_MasterRow[StringResolver.gp(-1796290130)];
+            textNumericDiscountNT.Value = po_MasterRow[StringDecryptor.Get(-1796290130)];
 
             // The read-only field and the editable field start from the same master column, so a
             // recalculation changes nothing until the user edits the editable field.
-            textNumericDiscountBeforeTax.Value = po_MasterRow[StringResolver.gp(-1796327138)];
-            textNumericDiscountRateValueBeforeTax.Value = po_MasterRow[StringResolver.gp(-1796327138)];
+            textNumericDiscountBeforeTax.Value = po_MasterRow[StringDecryptor.Get(-1796327138)];
+            textNumericDiscountRateValueBeforeTax.Value = po_MasterRow[StringDecryptor.Get(-1796327138)];
 
-            textNumericExpensesNT.Value = po_MasterRow[StringResolver.gp(-1796330311)];
+            textNumericExpensesNT.Value = po_MasterRow[StringDecryptor.Get(-1796330311)];
 
-            textNumericExpenses.Value = po_MasterRow[StringResolver.gp(-1796330269)];
-            textNumericExpensesRateValue.Value = po_MasterRow[StringResolver.gp(-1796330269)];
+            textNumericExpenses.Value = po_MasterRow[StringDecryptor.Get(-1796330269)];
+            textNumericExpensesRateValue.Value = po_MasterRow[StringDecryptor.Get(-1796330269)];
 
-            textNumericCommissionNT.Value = po_MasterRow[StringResolver.gp(-1796290941)];
+            textNumericCommissionNT.Value = po_MasterRow[StringDecryptor.Get(-1796290941)];
 
-            textNumericCommission.Value = po_MasterRow[StringResolver.gp(-1796330258)];
-            textNumericCommissionRateValue.Value = po_MasterRow[StringResolver.gp(-1796330258)];
+            textNumericCommission.Value = po_MasterRow[StringDecryptor.Get(-1796330258)];
+            textNumericCommissionRateValue.Value = po_MasterRow[StringDecryptor.Get(-1796330258)];
 
-            textNumericImportTaxNT.Value = po_MasterRow[StringResolver.gp(-1796330327)];
+            textNumericImportTaxNT.Value = po_MasterRow[StringDecryptor.Get(-1796330327)];
 
-            textNumericImportTax.Value = po_MasterRow[StringResolver.gp(-1796330348)];
-            textNumericImportTaxValue.Value = po_MasterRow[StringResolver.gp(-1796330348)];
+            textNumericImportTax.Value = po_MasterRow[StringDecryptor.Get(-1796330348)];
+            textNumericImportTaxValue.Value = po_MasterRow[StringDecryptor.Get(-1796330348)];
 
             // These master columns must hold decimal values; a DBNull fails the cast and throws.
-            textNumericTotalValueNT.Value = (decimal)po_MasterRow[StringResolver.gp(-1796286882)] - (decimal)po_MasterRow[StringResolver.gp(-1796290502)];
-            textNumericTotalValue.Value = (decimal)po_MasterRow[StringResolver.gp(-1796330171)] - (decimal)po_MasterRow[StringResolver.gp(-1796327130)];
-            textNumericTongTienNT2.Value = (decimal)po_MasterRow[StringResolver.gp(-1796330171)] - (decimal)po_MasterRow[StringResolver.gp(-1796327130)];
+            textNumericTotalValueNT.Value = (decimal)po_MasterRow[StringDecryptor.Get(-1796286882)] - (decimal)po_MasterRow[StringDecryptor.Get(-1796290502)];
+            textNumericTotalValue.Value = (decimal)po_MasterRow[StringDecryptor.Get(-1796330171)] - (decimal)po_MasterRow[StringDecryptor.Get(-1796327130)];
+            textNumericTongTienNT2.Value = (decimal)po_MasterRow[StringDecryptor.Get(-1796330171)] - (decimal)po_MasterRow[StringDecryptor.Get(-1796327130)];
 
-            textNumericSpecialTaxNT.Value = po_MasterRow[StringResolver.gp(-1796327163)];
-            textNumericSpecialTax.Value = po_MasterRow[StringResolver.gp(-1796327115)];
-            textNumericSpecialTaxValue.Value = po_MasterRow[StringResolver.gp(-1796327115)];
+            textNumericSpecialTaxNT.Value = po_MasterRow[StringDecryptor.Get(-1796327163)];
+            textNumericSpecialTax.Value = po_MasterRow[StringDecryptor.Get(-1796327115)];
+            textNumericSpecialTaxValue.Value = po_MasterRow[StringDecryptor.Get(-1796327115)];
 
             // The grid is bound to the caller's detail table, so recalculated amounts appear in it
             // immediately and stay in that table.
@@ -220,17 +220,17 @@ namespace RALNOBEX.Invoices
                     // when scaling and when the remainder is placed.
                     if (row0.RowState != DataRowState.Deleted)
                     {
-                        row0[StringResolver.gp(-1796316238)] = decimal.Round(((decimal)row0[StringResolver.gp(-1796316238)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row0[StringDecryptor.Get(-1796316238)] = decimal.Round(((decimal)row0[StringDecryptor.Get(-1796316238)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 
-                        ldcSum = ldcSum + (decimal)row0[StringResolver.gp(-1796316238)];
+                        ldcSum = ldcSum + (decimal)row0[StringDecryptor.Get(-1796316238)];
 
                         // The comparison is strict, so when values tie the first row met keeps the
                         // remainder. Since lldcMax starts at 0, only positive amounts can be
                         // chosen; if no row is positive, lobjMax stays null.
-                        if ((decimal)row0[StringResolver.gp(-1796316238)] > lldcMax)
+                        if ((decimal)row0[StringDecryptor.Get(-1796316238)] > lldcMax)
                         {
-                            lldcMax = (decimal)row0[StringResolver.gp(-1796316238)];
-                            lobjMax = row0[StringResolver.gp(-1796308187)];
+                            lldcMax = (decimal)row0[StringDecryptor.Get(-1796316238)];
+                            lobjMax = row0[StringDecryptor.Get(-1796308187)];
                         }
                     }
                 }
@@ -242,11 +242,11 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
+                            && object.Equals(row1[StringDecryptor.Get(-1796308187)], lobjMax))
                         {
                             // Rounding again keeps the adjusted amount at the same number of
                             // decimals as the other rows.
-                            row1[StringResolver.gp(-1796316238)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316238)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row1[StringDecryptor.Get(-1796316238)] = decimal.Round((decimal)row1[StringDecryptor.Get(-1796316238)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
                         }
                     }
@@ -267,14 +267,14 @@ namespace RALNOBEX.Invoices
                 {
                     if (row0.RowState != DataRowState.Deleted)
                     {
-                        row0[StringResolver.gp(-1796316169)] = decimal.Round(((decimal)row0[StringResolver.gp(-1796316169)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row0[StringDecryptor.Get(-1796316169)] = decimal.Round(((decimal)row0[StringDecryptor.Get(-1796316169)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 
-                        ldcSum = ldcSum + (decimal)row0[StringResolver.gp(-1796316169)];
+                        ldcSum = ldcSum + (decimal)row0[StringDecryptor.Get(-1796316169)];
 
-                        if ((decimal)row0[StringResolver.gp(-1796316169)] > lldcMax)
+                        if ((decimal)row0[StringDecryptor.Get(-1796316169)] > lldcMax)
                         {
-                            lldcMax = (decimal)row0[StringResolver.gp(-1796316169)];
-                            lobjMax = row0[StringResolver.gp(-1796308187)];
+                            lldcMax = (decimal)row0[StringDecryptor.Get(-1796316169)];
+                            lobjMax = row0[StringDecryptor.Get(-1796308187)];
                         }
                     }
                 }
@@ -284,9 +284,9 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
+                            && object.Equals(row1[StringDecryptor.Get(-1796308187)], lobjMax))
                         {
-                            row1[StringResolver.gp(-1796316169)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316169)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row1[StringDecryptor.Get(-1796316169)] = decimal.Round((decimal)row1[StringDecryptor.Get(-1796316169)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
                         }
                     }
@@ -305,14 +305,14 @@ namespace RALNOBEX.Invoices
                 {
                     if (row0.RowState != DataRowState.Deleted)
                     {
-                        row0[StringResolver.gp(-1796316181)] = decimal.Round(((decimal)row0[StringResolver.gp(-1796316181)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row0[StringDecryptor.Get(-1796316181)] = decimal.Round(((decimal)row0[StringDecryptor.Get(-1796316181)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 
-                        ldcSum = ldcSum + (decimal)row0[StringResolver.gp(-1796316181)];
+                        ldcSum = ldcSum + (decimal)row0[StringDecryptor.Get(-1796316181)];
 
-                        if ((decimal)row0[StringResolver.gp(-1796316181)] > lldcMax)
+                        if ((decimal)row0[StringDecryptor.Get(-1796316181)] > lldcMax)
                         {
-                            lldcMax = (decimal)row0[StringResolver.gp(-1796316181)];
-                            lobjMax = row0[StringResolver.gp(-1796308187)];
+                            lldcMax = (decimal)row0[StringDecryptor.Get(-1796316181)];
+                            lobjMax = row0[StringDecryptor.Get(-1796308187)];
                         }
                     }
                 }
@@ -322,9 +322,9 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
+                            && object.Equals(row1[StringDecryptor.Get(-1796308187)], lobjMax))
                         {
-                            row1[StringResolver.gp(-1796316181)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316181)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row1[StringDecryptor.Get(-1796316181)] = decimal.Round((decimal)row1[StringDecryptor.Get(-1796316181)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
                         }
                     }
@@ -343,14 +343,14 @@ namespace RALNOBEX.Invoices
                 {
                     if (row0.RowState != DataRowState.Deleted)
                     {
-                        row0[StringResolver.gp(-1796317184)] = decimal.Round(((decimal)row0[StringResolver.gp(-1796317184)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row0[StringDecryptor.Get(-1796317184)] = decimal.Round(((decimal)row0[StringDecryptor.Get(-1796317184)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 
-                        ldcSum = ldcSum + (decimal)row0[StringResolver.gp(-1796317184)];
+                        ldcSum = ldcSum + (decimal)row0[StringDecryptor.Get(-1796317184)];
 
-                        if ((decimal)row0[StringResolver.gp(-1796317184)] > lldcMax)
+                        if ((decimal)row0[StringDecryptor.Get(-1796317184)] > lldcMax)
                         {
-                            lldcMax = (decimal)row0[StringResolver.gp(-1796317184)];
-                            lobjMax = row0[StringResolver.gp(-1796308187)];
+                            lldcMax = (decimal)row0[StringDecryptor.Get(-1796317184)];
+                            lobjMax = row0[StringDecryptor.Get(-1796308187)];
                         }
                     }
                 }
@@ -360,9 +360,9 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
+                            && object.Equals(row1[StringDecryptor.Get(-1796308187)], lobjMax))
                         {
-                            row1[StringResolver.gp(-1796317184)] = decimal.Round((decimal)row1[StringResolver.gp(-1796317184)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row1[StringDecryptor.Get(-1796317184)] = decimal.Round((decimal)row1[StringDecryptor.Get(-1796317184)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
                         }
                     }
@@ -375,22 +375,22 @@ namespace RALNOBEX.Invoices
             lobjMax = null;
             // The constructor showed this total with the master column subtracted. That column is
             // added back to both sides here, so the rows are scaled by full totals.
-            ldc0 = textNumericTotalValue.NumericValue + (decimal)DataRowMaster[StringResolver.gp(-1796327130)];
-            ldc1 = textNumericTongTienNT2.NumericValue + (decimal)DataRowMaster[StringResolver.gp(-1796327130)];
+            ldc0 = textNumericTotalValue.NumericValue + (decimal)DataRowMaster[StringDecryptor.Get(-1796327130)];
+            ldc1 = textNumericTongTienNT2.NumericValue + (decimal)DataRowMaster[StringDecryptor.Get(-1796327130)];
             if (ldc0 != 0 && ldc0 != ldc1)
             {
                 foreach (DataRow row0 in DataTableDetail.Rows)
                 {
                     if (row0.RowState != DataRowState.Deleted)
                     {
-                        row0[StringResolver.gp(-1796317070)] = decimal.Round(((decimal)row0[StringResolver.gp(-1796317070)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row0[StringDecryptor.Get(-1796317070)] = decimal.Round(((decimal)row0[StringDecryptor.Get(-1796317070)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 
-                        ldcSum = ldcSum + (decimal)row0[StringResolver.gp(-1796317070)];
+                        ldcSum = ldcSum + (decimal)row0[StringDecryptor.Get(-1796317070)];
 
-                        if ((decimal)row0[StringResolver.gp(-1796317070)] > lldcMax)
+                        if ((decimal)row0[StringDecryptor.Get(-1796317070)] > lldcMax)
                         {
-                            lldcMax = (decimal)row0[StringResolver.gp(-1796317070)];
-                            lobjMax = row0[StringResolver.gp(-1796308187)];
+                            lldcMax = (decimal)row0[StringDecryptor.Get(-1796317070)];
+                            lobjMax = row0[StringDecryptor.Get(-1796308187)];
                         }
                     }
                 }
@@ -400,9 +400,9 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
+                            && object.Equals(row1[StringDecryptor.Get(-1796308187)], lobjMax))
                         {
-                            row1[StringResolver.gp(-1796317070)] = decimal.Round((decimal)row1[StringResolver.gp(-1796317070)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row1[StringDecryptor.Get(-1796317070)] = decimal.Round((decimal)row1[StringDecryptor.Get(-1796317070)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
                         }
                     }
@@ -421,14 +421,14 @@ namespace RALNOBEX.Invoices
                 {
                     if (row0.RowState != DataRowState.Deleted)
                     {
-                        row0[StringResolver.gp(-1796316941)] = decimal.Round(((decimal)row0[StringResolver.gp(-1796316941)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        row0[StringDecryptor.Get(-1796316941)] = decimal.Round(((decimal)row0[StringDecryptor.Get(-1796316941)] * ldc1) / ldc0, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 
-                        ldcSum = ldcSum + (decimal)row0[StringResolver.gp(-1796316941)];
+                        ldcSum = ldcSum + (decimal)row0[StringDecryptor.Get(-1796316941)];
 
-                        if ((decimal)row0[StringResolver.gp(-1796316941)] > lldcMax)
+                        if ((decimal)row0[StringDecryptor.Get(-1796316941)] > lldcMax)
                         {
-                            lldcMax = (decimal)row0[StringResolver.gp(-1796316941)];
-                            lobjMax = row0[StringResolver.gp(-1796308187)];
+                            lldcMax = (decimal)row0[StringDecryptor.Get(-1796316941)];
+                            lobjMax = row0[StringDecryptor.Get(-1796308187)];
                         }
                     }
                 }
@@ -438,9 +438,9 @@ namespace RALNOBEX.Invoices
                     foreach (DataRow row1 in DataTableDetail.Rows)
                     {
                         if (row1.RowState != DataRowState.Deleted
-                            && object.Equals(row1[StringResolver.gp(-1796308187)], lobjMax))
+                            && object.Equals(row1[StringDecryptor.Get(-1796308187)], lobjMax))
                         {
-                            row1[StringResolver.gp(-1796316941)] = decimal.Round((decimal)row1[StringResolver.gp(-1796316941)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                            row1[StringDecryptor.Get(-1796316941)] = decimal.Round((decimal)row1[StringDecryptor.Get(-1796316941)] + ldc1 - ldcSum, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
                             break;
                         }
                     }
@@ -550,18 +550,18 @@ namespace RALNOBEX.Invoices
             // 
             // TextValidateLastControl
             // 
-            this.TextValidateLastControl.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.TextValidateLastControl.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             // 
             // buttonFinish
             // 
             this.buttonFinish.Anchor = AnchorStyles.Bottom;
             this.buttonFinish.DialogResult = DialogResult.Cancel;
-            this.buttonFinish.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.buttonFinish.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.buttonFinish.Location = new Point(545, 423);
-            this.buttonFinish.Name = StringResolver.gp(-1796285551);
+            this.buttonFinish.Name = StringDecryptor.Get(-1796285551);
             this.buttonFinish.Size = new Size(120, 23);
             this.buttonFinish.TabIndex = 4;
-            this.buttonFinish.Text = StringResolver.gp(-1796285567);
+            this.buttonFinish.Text = StringDecryptor.Get(-1796285567);
             this.buttonFinish.TextStringID = 274;
             this.buttonFinish.UseVisualStyleBackColor = true;
             this.buttonFinish.Click += new EventHandler(this.buttonFinish_Click);
@@ -569,21 +569,21 @@ namespace RALNOBEX.Invoices
             // buttonAccept
             // 
             this.buttonAccept.Anchor = AnchorStyles.Bottom;
-            this.buttonAccept.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.buttonAccept.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.buttonAccept.Location = new Point(419, 423);
-            this.buttonAccept.Name = StringResolver.gp(-1796285526);
+            this.buttonAccept.Name = StringDecryptor.Get(-1796285526);
             this.buttonAccept.Size = new Size(120, 23);
             this.buttonAccept.TabIndex = 3;
-            this.buttonAccept.Text = StringResolver.gp(-1796286370);
+            this.buttonAccept.Text = StringDecryptor.Get(-1796286370);
             this.buttonAccept.TextStringID = 275;
             this.buttonAccept.UseVisualStyleBackColor = true;
             this.buttonAccept.Click += new EventHandler(this.buttonAccept_Click);
             // 
             // textNumericExpensesNT
             // 
-            this.textNumericExpensesNT.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericExpensesNT.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericExpensesNT.Location = new Point(6, 59);
-            this.textNumericExpensesNT.Name = StringResolver.gp(-1796224868);
+            this.textNumericExpensesNT.Name = StringDecryptor.Get(-1796224868);
             this.textNumericExpensesNT.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericExpensesNT.OldValue = null;
             this.textNumericExpensesNT.ReadOnly = true;
@@ -591,13 +591,13 @@ namespace RALNOBEX.Invoices
             this.textNumericExpensesNT.TabIndex = 3;
             this.textNumericExpensesNT.TextAlign = HorizontalAlignment.Right;
             this.textNumericExpensesNT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.textNumericExpensesNT.Value = resources.GetObject(StringResolver.gp(-1796224886));
+            this.textNumericExpensesNT.Value = resources.GetObject(StringDecryptor.Get(-1796224886));
             // 
             // textNumericDiscountNT
             // 
-            this.textNumericDiscountNT.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericDiscountNT.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericDiscountNT.Location = new Point(6, 26);
-            this.textNumericDiscountNT.Name = StringResolver.gp(-1796224846);
+            this.textNumericDiscountNT.Name = StringDecryptor.Get(-1796224846);
             this.textNumericDiscountNT.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericDiscountNT.OldValue = null;
             this.textNumericDiscountNT.ReadOnly = true;
@@ -605,27 +605,27 @@ namespace RALNOBEX.Invoices
             this.textNumericDiscountNT.TabIndex = 0;
             this.textNumericDiscountNT.TextAlign = HorizontalAlignment.Right;
             this.textNumericDiscountNT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.textNumericDiscountNT.Value = resources.GetObject(StringResolver.gp(-1796224864));
+            this.textNumericDiscountNT.Value = resources.GetObject(StringDecryptor.Get(-1796224864));
             // 
             // labelExpenses
             // 
-            this.labelExpenses.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelExpenses.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelExpenses.Location = new Point(12, 72);
-            this.labelExpenses.Name = StringResolver.gp(-1796224696);
+            this.labelExpenses.Name = StringDecryptor.Get(-1796224696);
             this.labelExpenses.Size = new Size(75, 28);
             this.labelExpenses.TabIndex = 40;
-            this.labelExpenses.Text = StringResolver.gp(-1796328792);
+            this.labelExpenses.Text = StringDecryptor.Get(-1796328792);
             this.labelExpenses.TextAlign = ContentAlignment.MiddleLeft;
             this.labelExpenses.TextStringID = 338;
             // 
             // labelDiscount
             // 
-            this.labelDiscount.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelDiscount.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelDiscount.Location = new Point(12, 39);
-            this.labelDiscount.Name = StringResolver.gp(-1796224650);
+            this.labelDiscount.Name = StringDecryptor.Get(-1796224650);
             this.labelDiscount.Size = new Size(75, 28);
             this.labelDiscount.TabIndex = 36;
-            this.labelDiscount.Text = StringResolver.gp(-1796326511);
+            this.labelDiscount.Text = StringDecryptor.Get(-1796326511);
             this.labelDiscount.TextAlign = ContentAlignment.MiddleLeft;
             this.labelDiscount.TextStringID = 353;
             // 
@@ -649,46 +649,46 @@ namespace RALNOBEX.Invoices
             this.gBoxControlValues.Controls.Add(this.textNumericTotalValueNT);
             this.gBoxControlValues.Controls.Add(this.textNumericExpenses);
             this.gBoxControlValues.Controls.Add(this.textNumericExpensesNT);
-            this.gBoxControlValues.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.gBoxControlValues.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControlValues.Location = new Point(87, 17);
-            this.gBoxControlValues.Name = StringResolver.gp(-1796224668);
+            this.gBoxControlValues.Name = StringDecryptor.Get(-1796224668);
             this.gBoxControlValues.Size = new Size(376, 221);
             this.gBoxControlValues.TabIndex = 0;
             this.gBoxControlValues.TabStop = false;
-            this.gBoxControlValues.Text = StringResolver.gp(-1796224750);
+            this.gBoxControlValues.Text = StringDecryptor.Get(-1796224750);
             this.gBoxControlValues.TextStringID = 408;
             // 
             // textNumericCommissionRateValue
             // 
-            this.textNumericCommissionRateValue.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericCommissionRateValue.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericCommissionRateValue.Location = new Point(250, 92);
-            this.textNumericCommissionRateValue.Name = StringResolver.gp(-1796224725);
+            this.textNumericCommissionRateValue.Name = StringDecryptor.Get(-1796224725);
             this.textNumericCommissionRateValue.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericCommissionRateValue.OldValue = null;
             this.textNumericCommissionRateValue.Size = new Size(120, 20);
             this.textNumericCommissionRateValue.TabIndex = 8;
             this.textNumericCommissionRateValue.TextAlign = HorizontalAlignment.Right;
             this.textNumericCommissionRateValue.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericCommissionRateValue.Value = resources.GetObject(StringResolver.gp(-1796224552));
+            this.textNumericCommissionRateValue.Value = resources.GetObject(StringDecryptor.Get(-1796224552));
             // 
             // textNumericDiscountRateValueBeforeTax
             // 
-            this.textNumericDiscountRateValueBeforeTax.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericDiscountRateValueBeforeTax.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericDiscountRateValueBeforeTax.Location = new Point(250, 26);
-            this.textNumericDiscountRateValueBeforeTax.Name = StringResolver.gp(-1796224573);
+            this.textNumericDiscountRateValueBeforeTax.Name = StringDecryptor.Get(-1796224573);
             this.textNumericDiscountRateValueBeforeTax.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericDiscountRateValueBeforeTax.OldValue = null;
             this.textNumericDiscountRateValueBeforeTax.Size = new Size(120, 20);
             this.textNumericDiscountRateValueBeforeTax.TabIndex = 2;
             this.textNumericDiscountRateValueBeforeTax.TextAlign = HorizontalAlignment.Right;
             this.textNumericDiscountRateValueBeforeTax.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericDiscountRateValueBeforeTax.Value = resources.GetObject(StringResolver.gp(-1796224528));
+            this.textNumericDiscountRateValueBeforeTax.Value = resources.GetObject(StringDecryptor.Get(-1796224528));
             // 
             // textNumericCommission
             // 
-            this.textNumericCommission.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericCommission.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericCommission.Location = new Point(128, 92);
-            this.textNumericCommission.Name = StringResolver.gp(-1796224613);
+            this.textNumericCommission.Name = StringDecryptor.Get(-1796224613);
             this.textNumericCommission.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericCommission.OldValue = null;
             this.textNumericCommission.ReadOnly = true;
@@ -696,13 +696,13 @@ namespace RALNOBEX.Invoices
             this.textNumericCommission.TabIndex = 7;
             this.textNumericCommission.TextAlign = HorizontalAlignment.Right;
             this.textNumericCommission.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericCommission.Value = resources.GetObject(StringResolver.gp(-1796224632));
+            this.textNumericCommission.Value = resources.GetObject(StringDecryptor.Get(-1796224632));
             // 
             // textNumericDiscountBeforeTax
             // 
-            this.textNumericDiscountBeforeTax.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericDiscountBeforeTax.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericDiscountBeforeTax.Location = new Point(128, 26);
-            this.textNumericDiscountBeforeTax.Name = StringResolver.gp(-1796224589);
+            this.textNumericDiscountBeforeTax.Name = StringDecryptor.Get(-1796224589);
             this.textNumericDiscountBeforeTax.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericDiscountBeforeTax.OldValue = null;
             this.textNumericDiscountBeforeTax.ReadOnly = true;
@@ -710,13 +710,13 @@ namespace RALNOBEX.Invoices
             this.textNumericDiscountBeforeTax.TabIndex = 1;
             this.textNumericDiscountBeforeTax.TextAlign = HorizontalAlignment.Right;
             this.textNumericDiscountBeforeTax.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericDiscountBeforeTax.Value = resources.GetObject(StringResolver.gp(-1796224608));
+            this.textNumericDiscountBeforeTax.Value = resources.GetObject(StringDecryptor.Get(-1796224608));
             // 
             // textNumericCommissionNT
             // 
-            this.textNumericCommissionNT.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericCommissionNT.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericCommissionNT.Location = new Point(6, 92);
-            this.textNumericCommissionNT.Name = StringResolver.gp(-1796221365);
+            this.textNumericCommissionNT.Name = StringDecryptor.Get(-1796221365);
             this.textNumericCommissionNT.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericCommissionNT.OldValue = null;
             this.textNumericCommissionNT.ReadOnly = true;
@@ -724,26 +724,26 @@ namespace RALNOBEX.Invoices
             this.textNumericCommissionNT.TabIndex = 6;
             this.textNumericCommissionNT.TextAlign = HorizontalAlignment.Right;
             this.textNumericCommissionNT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.textNumericCommissionNT.Value = resources.GetObject(StringResolver.gp(-1796221319));
+            this.textNumericCommissionNT.Value = resources.GetObject(StringDecryptor.Get(-1796221319));
             // 
             // textNumericTongTienNT2
             // 
-            this.textNumericTongTienNT2.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericTongTienNT2.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericTongTienNT2.Location = new Point(250, 158);
-            this.textNumericTongTienNT2.Name = StringResolver.gp(-1796221343);
+            this.textNumericTongTienNT2.Name = StringDecryptor.Get(-1796221343);
             this.textNumericTongTienNT2.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericTongTienNT2.OldValue = null;
             this.textNumericTongTienNT2.Size = new Size(120, 20);
             this.textNumericTongTienNT2.TabIndex = 14;
             this.textNumericTongTienNT2.TextAlign = HorizontalAlignment.Right;
             this.textNumericTongTienNT2.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericTongTienNT2.Value = resources.GetObject(StringResolver.gp(-1796221426));
+            this.textNumericTongTienNT2.Value = resources.GetObject(StringDecryptor.Get(-1796221426));
             // 
             // textNumericTotalValue
             // 
-            this.textNumericTotalValue.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericTotalValue.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericTotalValue.Location = new Point(128, 158);
-            this.textNumericTotalValue.Name = StringResolver.gp(-1796221383);
+            this.textNumericTotalValue.Name = StringDecryptor.Get(-1796221383);
             this.textNumericTotalValue.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericTotalValue.OldValue = null;
             this.textNumericTotalValue.ReadOnly = true;
@@ -751,26 +751,26 @@ namespace RALNOBEX.Invoices
             this.textNumericTotalValue.TabIndex = 13;
             this.textNumericTotalValue.TextAlign = HorizontalAlignment.Right;
             this.textNumericTotalValue.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericTotalValue.Value = resources.GetObject(StringResolver.gp(-1796221402));
+            this.textNumericTotalValue.Value = resources.GetObject(StringDecryptor.Get(-1796221402));
             // 
             // textNumericExpensesRateValue
             // 
-            this.textNumericExpensesRateValue.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericExpensesRateValue.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericExpensesRateValue.Location = new Point(250, 59);
-            this.textNumericExpensesRateValue.Name = StringResolver.gp(-1796221231);
+            this.textNumericExpensesRateValue.Name = StringDecryptor.Get(-1796221231);
             this.textNumericExpensesRateValue.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericExpensesRateValue.OldValue = null;
             this.textNumericExpensesRateValue.Size = new Size(120, 20);
             this.textNumericExpensesRateValue.TabIndex = 5;
             this.textNumericExpensesRateValue.TextAlign = HorizontalAlignment.Right;
             this.textNumericExpensesRateValue.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericExpensesRateValue.Value = resources.GetObject(StringResolver.gp(-1796221186));
+            this.textNumericExpensesRateValue.Value = resources.GetObject(StringDecryptor.Get(-1796221186));
             // 
             // textNumericTotalValueNT
             // 
-            this.textNumericTotalValueNT.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericTotalValueNT.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericTotalValueNT.Location = new Point(6, 158);
-            this.textNumericTotalValueNT.Name = StringResolver.gp(-1796221207);
+            this.textNumericTotalValueNT.Name = StringDecryptor.Get(-1796221207);
             this.textNumericTotalValueNT.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericTotalValueNT.OldValue = null;
             this.textNumericTotalValueNT.ReadOnly = true;
@@ -778,13 +778,13 @@ namespace RALNOBEX.Invoices
             this.textNumericTotalValueNT.TabIndex = 12;
             this.textNumericTotalValueNT.TextAlign = HorizontalAlignment.Right;
             this.textNumericTotalValueNT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.textNumericTotalValueNT.Value = resources.GetObject(StringResolver.gp(-1796221289));
+            this.textNumericTotalValueNT.Value = resources.GetObject(StringDecryptor.Get(-1796221289));
             // 
             // textNumericExpenses
             // 
-            this.textNumericExpenses.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericExpenses.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericExpenses.Location = new Point(128, 59);
-            this.textNumericExpenses.Name = StringResolver.gp(-1796221249);
+            this.textNumericExpenses.Name = StringDecryptor.Get(-1796221249);
             this.textNumericExpenses.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericExpenses.OldValue = null;
             this.textNumericExpenses.ReadOnly = true;
@@ -792,7 +792,7 @@ namespace RALNOBEX.Invoices
             this.textNumericExpenses.TabIndex = 4;
             this.textNumericExpenses.TextAlign = HorizontalAlignment.Right;
             this.textNumericExpenses.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericExpenses.Value = resources.GetObject(StringResolver.gp(-1796221268));
+            this.textNumericExpenses.Value = resources.GetObject(StringDecryptor.Get(-1796221268));
             // 
             // textControlCurrent
             // 
@@ -800,18 +800,18 @@ namespace RALNOBEX.Invoices
             this.textControlCurrent.BorderStyle = BorderStyle.None;
             this.textControlCurrent.CheckTextSearched = false;
             this.textControlCurrent.Enabled = false;
-            this.textControlCurrent.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textControlCurrent.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textControlCurrent.Location = new Point(230, 10);
             this.textControlCurrent.Multiline = true;
-            this.textControlCurrent.Name = StringResolver.gp(-1796221097);
+            this.textControlCurrent.Name = StringDecryptor.Get(-1796221097);
             this.textControlCurrent.OldValue = null;
             this.textControlCurrent.Size = new Size(90, 29);
             this.textControlCurrent.TabIndex = 15;
-            this.textControlCurrent.Text = StringResolver.gp(-1796221111);
+            this.textControlCurrent.Text = StringDecryptor.Get(-1796221111);
             this.textControlCurrent.TextAlign = HorizontalAlignment.Center;
             this.textControlCurrent.UserTextLength = EZInstance.TextControlLength.None;
             this.textControlCurrent.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.textControlCurrent.Value = StringResolver.gp(-1796221111);
+            this.textControlCurrent.Value = StringDecryptor.Get(-1796221111);
             // 
             // textControlAccept
             // 
@@ -819,48 +819,48 @@ namespace RALNOBEX.Invoices
             this.textControlAccept.BorderStyle = BorderStyle.None;
             this.textControlAccept.CheckTextSearched = false;
             this.textControlAccept.Enabled = false;
-            this.textControlAccept.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textControlAccept.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textControlAccept.Location = new Point(352, 10);
             this.textControlAccept.Multiline = true;
-            this.textControlAccept.Name = StringResolver.gp(-1796221080);
+            this.textControlAccept.Name = StringDecryptor.Get(-1796221080);
             this.textControlAccept.OldValue = null;
             this.textControlAccept.Size = new Size(90, 29);
             this.textControlAccept.TabIndex = 15;
-            this.textControlAccept.Text = StringResolver.gp(-1796221158);
+            this.textControlAccept.Text = StringDecryptor.Get(-1796221158);
             this.textControlAccept.TextAlign = HorizontalAlignment.Center;
             this.textControlAccept.UserTextLength = EZInstance.TextControlLength.None;
             this.textControlAccept.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.textControlAccept.Value = StringResolver.gp(-1796221158);
+            this.textControlAccept.Value = StringDecryptor.Get(-1796221158);
             // 
             // labelSeparator
             // 
             this.labelSeparator.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.labelSeparator.BorderStyle = BorderStyle.Fixed3D;
-            this.labelSeparator.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelSeparator.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelSeparator.Location = new Point(12, 410);
-            this.labelSeparator.Name = StringResolver.gp(-1796221121);
+            this.labelSeparator.Name = StringDecryptor.Get(-1796221121);
             this.labelSeparator.Size = new Size(653, 2);
             this.labelSeparator.TabIndex = 41;
             // 
             // labelCommission
             // 
-            this.labelCommission.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelCommission.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelCommission.Location = new Point(12, 105);
-            this.labelCommission.Name = StringResolver.gp(-1796221141);
+            this.labelCommission.Name = StringDecryptor.Get(-1796221141);
             this.labelCommission.Size = new Size(75, 28);
             this.labelCommission.TabIndex = 36;
-            this.labelCommission.Text = StringResolver.gp(-1796327303);
+            this.labelCommission.Text = StringDecryptor.Get(-1796327303);
             this.labelCommission.TextAlign = ContentAlignment.MiddleLeft;
             this.labelCommission.TextStringID = 354;
             // 
             // labelTotalValue
             // 
-            this.labelTotalValue.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelTotalValue.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelTotalValue.Location = new Point(12, 171);
-            this.labelTotalValue.Name = StringResolver.gp(-1796220967);
+            this.labelTotalValue.Name = StringDecryptor.Get(-1796220967);
             this.labelTotalValue.Size = new Size(75, 28);
             this.labelTotalValue.TabIndex = 40;
-            this.labelTotalValue.Text = StringResolver.gp(-1796225999);
+            this.labelTotalValue.Text = StringDecryptor.Get(-1796225999);
             this.labelTotalValue.TextAlign = ContentAlignment.MiddleLeft;
             this.labelTotalValue.TextStringID = 374;
             // 
@@ -881,31 +881,31 @@ namespace RALNOBEX.Invoices
             this.textNumericColumnTienThuePBVCChiPhiKhacNT0,
             this.textNumericColumnTienThuePBVCChiPhiKhacNT,
             this.textNumericColumnTienThueDacBietNT});
-            this.gridControlOutputVATDetails.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.gridControlOutputVATDetails.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gridControlOutputVATDetails.IsParentBrowser = false;
             this.gridControlOutputVATDetails.Location = new Point(0, 244);
-            this.gridControlOutputVATDetails.Name = StringResolver.gp(-1796220985);
+            this.gridControlOutputVATDetails.Name = StringDecryptor.Get(-1796220985);
             this.gridControlOutputVATDetails.Size = new Size(677, 154);
             this.gridControlOutputVATDetails.TabIndex = 2;
             // 
             // btnRecalculateButton
             // 
             this.btnRecalculateButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.btnRecalculateButton.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.btnRecalculateButton.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.btnRecalculateButton.Location = new Point(506, 116);
-            this.btnRecalculateButton.Name = StringResolver.gp(-1796220943);
+            this.btnRecalculateButton.Name = StringDecryptor.Get(-1796220943);
             this.btnRecalculateButton.Size = new Size(131, 23);
             this.btnRecalculateButton.TabIndex = 1;
-            this.btnRecalculateButton.Text = StringResolver.gp(-1796220959);
+            this.btnRecalculateButton.Text = StringDecryptor.Get(-1796220959);
             this.btnRecalculateButton.TextStringID = 1151;
             this.btnRecalculateButton.UseVisualStyleBackColor = true;
             this.btnRecalculateButton.Click += new EventHandler(this.btnRecalculateButton_Click);
             // 
             // textNumericSpecialTaxNT
             // 
-            this.textNumericSpecialTaxNT.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericSpecialTaxNT.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericSpecialTaxNT.Location = new Point(6, 191);
-            this.textNumericSpecialTaxNT.Name = StringResolver.gp(-1796221048);
+            this.textNumericSpecialTaxNT.Name = StringDecryptor.Get(-1796221048);
             this.textNumericSpecialTaxNT.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericSpecialTaxNT.OldValue = null;
             this.textNumericSpecialTaxNT.ReadOnly = true;
@@ -913,13 +913,13 @@ namespace RALNOBEX.Invoices
             this.textNumericSpecialTaxNT.TabIndex = 15;
             this.textNumericSpecialTaxNT.TextAlign = HorizontalAlignment.Right;
             this.textNumericSpecialTaxNT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.textNumericSpecialTaxNT.Value = resources.GetObject(StringResolver.gp(-1796221002));
+            this.textNumericSpecialTaxNT.Value = resources.GetObject(StringDecryptor.Get(-1796221002));
             // 
             // textNumericSpecialTax
             // 
-            this.textNumericSpecialTax.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericSpecialTax.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericSpecialTax.Location = new Point(128, 191);
-            this.textNumericSpecialTax.Name = StringResolver.gp(-1796221858);
+            this.textNumericSpecialTax.Name = StringDecryptor.Get(-1796221858);
             this.textNumericSpecialTax.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericSpecialTax.OldValue = null;
             this.textNumericSpecialTax.ReadOnly = true;
@@ -927,37 +927,37 @@ namespace RALNOBEX.Invoices
             this.textNumericSpecialTax.TabIndex = 16;
             this.textNumericSpecialTax.TextAlign = HorizontalAlignment.Right;
             this.textNumericSpecialTax.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericSpecialTax.Value = resources.GetObject(StringResolver.gp(-1796221873));
+            this.textNumericSpecialTax.Value = resources.GetObject(StringDecryptor.Get(-1796221873));
             // 
             // textNumericSpecialTaxValue
             // 
-            this.textNumericSpecialTaxValue.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericSpecialTaxValue.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericSpecialTaxValue.Location = new Point(250, 191);
-            this.textNumericSpecialTaxValue.Name = StringResolver.gp(-1796221834);
+            this.textNumericSpecialTaxValue.Name = StringDecryptor.Get(-1796221834);
             this.textNumericSpecialTaxValue.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericSpecialTaxValue.OldValue = null;
             this.textNumericSpecialTaxValue.Size = new Size(120, 20);
             this.textNumericSpecialTaxValue.TabIndex = 17;
             this.textNumericSpecialTaxValue.TextAlign = HorizontalAlignment.Right;
             this.textNumericSpecialTaxValue.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericSpecialTaxValue.Value = resources.GetObject(StringResolver.gp(-1796221849));
+            this.textNumericSpecialTaxValue.Value = resources.GetObject(StringDecryptor.Get(-1796221849));
             // 
             // labelSpecialTax
             // 
-            this.labelSpecialTax.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelSpecialTax.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelSpecialTax.Location = new Point(12, 204);
-            this.labelSpecialTax.Name = StringResolver.gp(-1796221938);
+            this.labelSpecialTax.Name = StringDecryptor.Get(-1796221938);
             this.labelSpecialTax.Size = new Size(75, 28);
             this.labelSpecialTax.TabIndex = 40;
-            this.labelSpecialTax.Text = StringResolver.gp(-1796221892);
+            this.labelSpecialTax.Text = StringDecryptor.Get(-1796221892);
             this.labelSpecialTax.TextAlign = ContentAlignment.MiddleLeft;
             this.labelSpecialTax.TextStringID = 372;
             // 
             // textNumericImportTaxNT
             // 
-            this.textNumericImportTaxNT.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericImportTaxNT.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericImportTaxNT.Location = new Point(6, 125);
-            this.textNumericImportTaxNT.Name = StringResolver.gp(-1796221915);
+            this.textNumericImportTaxNT.Name = StringDecryptor.Get(-1796221915);
             this.textNumericImportTaxNT.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericImportTaxNT.OldValue = null;
             this.textNumericImportTaxNT.ReadOnly = true;
@@ -965,13 +965,13 @@ namespace RALNOBEX.Invoices
             this.textNumericImportTaxNT.TabIndex = 9;
             this.textNumericImportTaxNT.TextAlign = HorizontalAlignment.Right;
             this.textNumericImportTaxNT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.textNumericImportTaxNT.Value = resources.GetObject(StringResolver.gp(-1796221741));
+            this.textNumericImportTaxNT.Value = resources.GetObject(StringDecryptor.Get(-1796221741));
             // 
             // textNumericImportTax
             // 
-            this.textNumericImportTax.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericImportTax.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericImportTax.Location = new Point(128, 125);
-            this.textNumericImportTax.Name = StringResolver.gp(-1796221701);
+            this.textNumericImportTax.Name = StringDecryptor.Get(-1796221701);
             this.textNumericImportTax.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericImportTax.OldValue = null;
             this.textNumericImportTax.ReadOnly = true;
@@ -979,47 +979,47 @@ namespace RALNOBEX.Invoices
             this.textNumericImportTax.TabIndex = 10;
             this.textNumericImportTax.TextAlign = HorizontalAlignment.Right;
             this.textNumericImportTax.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericImportTax.Value = resources.GetObject(StringResolver.gp(-1796221720));
+            this.textNumericImportTax.Value = resources.GetObject(StringDecryptor.Get(-1796221720));
             // 
             // textNumericImportTaxValue
             // 
-            this.textNumericImportTaxValue.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.textNumericImportTaxValue.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.textNumericImportTaxValue.Location = new Point(250, 125);
-            this.textNumericImportTaxValue.Name = StringResolver.gp(-1796221805);
+            this.textNumericImportTaxValue.Name = StringDecryptor.Get(-1796221805);
             this.textNumericImportTaxValue.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.textNumericImportTaxValue.OldValue = null;
             this.textNumericImportTaxValue.Size = new Size(120, 20);
             this.textNumericImportTaxValue.TabIndex = 11;
             this.textNumericImportTaxValue.TextAlign = HorizontalAlignment.Right;
             this.textNumericImportTaxValue.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.textNumericImportTaxValue.Value = resources.GetObject(StringResolver.gp(-1796221824));
+            this.textNumericImportTaxValue.Value = resources.GetObject(StringDecryptor.Get(-1796221824));
             // 
             // labelImportTax
             // 
-            this.labelImportTax.Font = new Font(StringResolver.gp(-1796285428), 8.25F);
+            this.labelImportTax.Font = new Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelImportTax.Location = new Point(12, 139);
-            this.labelImportTax.Name = StringResolver.gp(-1796221781);
+            this.labelImportTax.Name = StringDecryptor.Get(-1796221781);
             this.labelImportTax.Size = new Size(75, 28);
             this.labelImportTax.TabIndex = 40;
-            this.labelImportTax.Text = StringResolver.gp(-1796221607);
+            this.labelImportTax.Text = StringDecryptor.Get(-1796221607);
             this.labelImportTax.TextAlign = ContentAlignment.MiddleLeft;
             this.labelImportTax.TextStringID = 370;
             // 
             // textColumnTKDoanhThu
             // 
-            this.textColumnTKDoanhThu.DataPropertyName = StringResolver.gp(-1796292499);
-            this.textColumnTKDoanhThu.HeaderText = StringResolver.gp(-1796328905);
-            this.textColumnTKDoanhThu.Name = StringResolver.gp(-1796282267);
+            this.textColumnTKDoanhThu.DataPropertyName = StringDecryptor.Get(-1796292499);
+            this.textColumnTKDoanhThu.HeaderText = StringDecryptor.Get(-1796328905);
+            this.textColumnTKDoanhThu.Name = StringDecryptor.Get(-1796282267);
             this.textColumnTKDoanhThu.ReadOnly = true;
             this.textColumnTKDoanhThu.Width = 238;
             // 
             // textNumericColumnTienHuongNT
             // 
-            this.textNumericColumnTienHuongNT.DataPropertyName = StringResolver.gp(-1796316238);
+            this.textNumericColumnTienHuongNT.DataPropertyName = StringDecryptor.Get(-1796316238);
             dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.textNumericColumnTienHuongNT.DefaultCellStyle = dataGridViewCellStyle1;
-            this.textNumericColumnTienHuongNT.HeaderText = StringResolver.gp(-1796326511);
-            this.textNumericColumnTienHuongNT.Name = StringResolver.gp(-1796282345);
+            this.textNumericColumnTienHuongNT.HeaderText = StringDecryptor.Get(-1796326511);
+            this.textNumericColumnTienHuongNT.Name = StringDecryptor.Get(-1796282345);
             this.textNumericColumnTienHuongNT.SortMode = DataGridViewColumnSortMode.Automatic;
             this.textNumericColumnTienHuongNT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.textNumericColumnTienHuongNT.Width = 99;
@@ -1027,11 +1027,11 @@ namespace RALNOBEX.Invoices
             // 
             // textNumericColumnTienThueGTGTNT
             // 
-            this.textNumericColumnTienThueGTGTNT.DataPropertyName = StringResolver.gp(-1796316169);
+            this.textNumericColumnTienThueGTGTNT.DataPropertyName = StringDecryptor.Get(-1796316169);
             dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.textNumericColumnTienThueGTGTNT.DefaultCellStyle = dataGridViewCellStyle2;
-            this.textNumericColumnTienThueGTGTNT.HeaderText = StringResolver.gp(-1796328792);
-            this.textNumericColumnTienThueGTGTNT.Name = StringResolver.gp(-1796282156);
+            this.textNumericColumnTienThueGTGTNT.HeaderText = StringDecryptor.Get(-1796328792);
+            this.textNumericColumnTienThueGTGTNT.Name = StringDecryptor.Get(-1796282156);
             this.textNumericColumnTienThueGTGTNT.SortMode = DataGridViewColumnSortMode.Automatic;
             this.textNumericColumnTienThueGTGTNT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.textNumericColumnTienThueGTGTNT.Width = 99;
@@ -1039,11 +1039,11 @@ namespace RALNOBEX.Invoices
             // 
             // textNumericColumnTienThueGTGTNT0
             // 
-            this.textNumericColumnTienThueGTGTNT0.DataPropertyName = StringResolver.gp(-1796316181);
+            this.textNumericColumnTienThueGTGTNT0.DataPropertyName = StringDecryptor.Get(-1796316181);
             dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.textNumericColumnTienThueGTGTNT0.DefaultCellStyle = dataGridViewCellStyle3;
-            this.textNumericColumnTienThueGTGTNT0.HeaderText = StringResolver.gp(-1796327303);
-            this.textNumericColumnTienThueGTGTNT0.Name = StringResolver.gp(-1796282217);
+            this.textNumericColumnTienThueGTGTNT0.HeaderText = StringDecryptor.Get(-1796327303);
+            this.textNumericColumnTienThueGTGTNT0.Name = StringDecryptor.Get(-1796282217);
             this.textNumericColumnTienThueGTGTNT0.SortMode = DataGridViewColumnSortMode.Automatic;
             this.textNumericColumnTienThueGTGTNT0.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.textNumericColumnTienThueGTGTNT0.Width = 99;
@@ -1051,11 +1051,11 @@ namespace RALNOBEX.Invoices
             // 
             // textNumericColumnTienThuePBVCChiPhiKhacNT0
             // 
-            this.textNumericColumnTienThuePBVCChiPhiKhacNT0.DataPropertyName = StringResolver.gp(-1796317184);
+            this.textNumericColumnTienThuePBVCChiPhiKhacNT0.DataPropertyName = StringDecryptor.Get(-1796317184);
             dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.textNumericColumnTienThuePBVCChiPhiKhacNT0.DefaultCellStyle = dataGridViewCellStyle4;
-            this.textNumericColumnTienThuePBVCChiPhiKhacNT0.HeaderText = StringResolver.gp(-1796221607);
-            this.textNumericColumnTienThuePBVCChiPhiKhacNT0.Name = StringResolver.gp(-1796282011);
+            this.textNumericColumnTienThuePBVCChiPhiKhacNT0.HeaderText = StringDecryptor.Get(-1796221607);
+            this.textNumericColumnTienThuePBVCChiPhiKhacNT0.Name = StringDecryptor.Get(-1796282011);
             this.textNumericColumnTienThuePBVCChiPhiKhacNT0.SortMode = DataGridViewColumnSortMode.Automatic;
             this.textNumericColumnTienThuePBVCChiPhiKhacNT0.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.textNumericColumnTienThuePBVCChiPhiKhacNT0.Width = 99;
@@ -1063,11 +1063,11 @@ namespace RALNOBEX.Invoices
             // 
             // textNumericColumnTienThuePBVCChiPhiKhacNT
             // 
-            this.textNumericColumnTienThuePBVCChiPhiKhacNT.DataPropertyName = StringResolver.gp(-1796317070);
+            this.textNumericColumnTienThuePBVCChiPhiKhacNT.DataPropertyName = StringDecryptor.Get(-1796317070);
             dataGridViewCellStyle5.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.textNumericColumnTienThuePBVCChiPhiKhacNT.DefaultCellStyle = dataGridViewCellStyle5;
-            this.textNumericColumnTienThuePBVCChiPhiKhacNT.HeaderText = StringResolver.gp(-1796225999);
-            this.textNumericColumnTienThuePBVCChiPhiKhacNT.Name = StringResolver.gp(-1796282208);
+            this.textNumericColumnTienThuePBVCChiPhiKhacNT.HeaderText = StringDecryptor.Get(-1796225999);
+            this.textNumericColumnTienThuePBVCChiPhiKhacNT.Name = StringDecryptor.Get(-1796282208);
             this.textNumericColumnTienThuePBVCChiPhiKhacNT.SortMode = DataGridViewColumnSortMode.Automatic;
             this.textNumericColumnTienThuePBVCChiPhiKhacNT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.textNumericColumnTienThuePBVCChiPhiKhacNT.Width = 99;
@@ -1075,11 +1075,11 @@ namespace RALNOBEX.Invoices
             // 
             // textNumericColumnTienThueDacBietNT
             // 
-            this.textNumericColumnTienThueDacBietNT.DataPropertyName = StringResolver.gp(-1796316941);
+            this.textNumericColumnTienThueDacBietNT.DataPropertyName = StringDecryptor.Get(-1796316941);
             dataGridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.textNumericColumnTienThueDacBietNT.DefaultCellStyle = dataGridViewCellStyle6;
-            this.textNumericColumnTienThueDacBietNT.HeaderText = StringResolver.gp(-1796221892);
-            this.textNumericColumnTienThueDacBietNT.Name = StringResolver.gp(-1796282066);
+            this.textNumericColumnTienThueDacBietNT.HeaderText = StringDecryptor.Get(-1796221892);
+            this.textNumericColumnTienThueDacBietNT.Name = StringDecryptor.Get(-1796282066);
             this.textNumericColumnTienThueDacBietNT.SortMode = DataGridViewColumnSortMode.Automatic;
             this.textNumericColumnTienThueDacBietNT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.textNumericColumnTienThueDacBietNT.Width = 99;
@@ -1106,8 +1106,8 @@ namespace RALNOBEX.Invoices
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = StringResolver.gp(-1796218347);
-            this.Text = StringResolver.gp(-1796221588);
+            this.Name = StringDecryptor.Get(-1796218347);
+            this.Text = StringDecryptor.Get(-1796221588);
             this.Controls.SetChildIndex(this.buttonAccept, 0);
             this.Controls.SetChildIndex(this.buttonFinish, 0);
             this.Controls.SetChildIndex(this.labelSpecialTax, 0);

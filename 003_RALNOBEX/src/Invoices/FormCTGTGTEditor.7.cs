@@ -19,82 +19,82 @@ namespace RALNOBEX.Invoices
 
             // A new invoice takes the next number after the current one for this invoice code and
             // date.
-            object so_ct = LocalMasterRow[d.dv(-2038291494)];
-            LocalMasterRow[d.dv(-2038291494)] = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[d.dv(-2038291545)], so_ct);
-            LocalMasterRow[d.dv(-2038219192)] = d.dv(-2038295480);
+            object so_ct = LocalMasterRow[StringDecryptor.Get(-2038291494)];
+            LocalMasterRow[StringDecryptor.Get(-2038291494)] = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-2038291545)], so_ct);
+            LocalMasterRow[StringDecryptor.Get(-2038219192)] = StringDecryptor.Get(-2038295480);
 
-            LocalMasterRow[d.dv(-2038219055)] = 0;
-            LocalMasterRow[d.dv(-2038251073)] = 7;
+            LocalMasterRow[StringDecryptor.Get(-2038219055)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-2038251073)] = 7;
 
             // For this type the printed form, its number and its series come from the next free
             // slot, and both dates start at today.
-            if (EZInvoiceParameters.InvoiceType == d.dv(-2038295408))
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295408))
             {
                 object so_ct0 = DBNull.Value;
                 object so_seri0 = DBNull.Value;
 
-                dun(LocalMasterRow[d.dv(-2038248093)], ref so_ct0, ref so_seri0);
+                dun(LocalMasterRow[StringDecryptor.Get(-2038248093)], ref so_ct0, ref so_seri0);
 
-                LocalMasterRow[d.dv(-2038286681)] = LocalMasterRow[d.dv(-2038291545)] = DateTime.Today;
-                LocalMasterRow[d.dv(-2038293904)] = so_ct0;
-                LocalMasterRow[d.dv(-2038299345)] = so_seri0;
+                LocalMasterRow[StringDecryptor.Get(-2038286681)] = LocalMasterRow[StringDecryptor.Get(-2038291545)] = DateTime.Today;
+                LocalMasterRow[StringDecryptor.Get(-2038293904)] = so_ct0;
+                LocalMasterRow[StringDecryptor.Get(-2038299345)] = so_seri0;
             }
 
-            txtNgay_Ct.Value = LocalMasterRow[d.dv(-2038291545)];
-            txtSo_Ct.Value = LocalMasterRow[d.dv(-2038291494)];
-            txtNgay_Ct0.Value = LocalMasterRow[d.dv(-2038291545)];
-            txtSo_Ct0.Value = LocalMasterRow[d.dv(-2038293904)];
-            txtSo_Seri0.Value = LocalMasterRow[d.dv(-2038299345)];
+            txtNgay_Ct.Value = LocalMasterRow[StringDecryptor.Get(-2038291545)];
+            txtSo_Ct.Value = LocalMasterRow[StringDecryptor.Get(-2038291494)];
+            txtNgay_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-2038291545)];
+            txtSo_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-2038293904)];
+            txtSo_Seri0.Value = LocalMasterRow[StringDecryptor.Get(-2038299345)];
         }
     internal override void __n8ef0e04bcbed3e0e737ebf32()
         {
             base.__n8ef0e04bcbed3e0e737ebf32();
 
-            txtSo_Seri.Value = LocalMasterRow[d.dv(-2038220386)];
-            dqm.Value = LocalMasterRow[d.dv(-2038260870)];
-            dqn.Value = LocalMasterRow[d.dv(-2038260873)];
-            dto.Value = LocalMasterRow[d.dv(-2038248093)];
-            dtr.Value = LocalMasterRow[d.dv(-2038219192)];
+            txtSo_Seri.Value = LocalMasterRow[StringDecryptor.Get(-2038220386)];
+            dqm.Value = LocalMasterRow[StringDecryptor.Get(-2038260870)];
+            dqn.Value = LocalMasterRow[StringDecryptor.Get(-2038260873)];
+            dto.Value = LocalMasterRow[StringDecryptor.Get(-2038248093)];
+            dtr.Value = LocalMasterRow[StringDecryptor.Get(-2038219192)];
 
-            dqk.Value = LocalMasterRow[d.dv(-2038248770)];
-            dqf.Value = LocalMasterRow[d.dv(-2038249204)];
-            dsi.Value = LocalMasterRow[d.dv(-2038220404)];
-            dsg.Value = LocalMasterRow[d.dv(-2038220294)];
-            dsk.Value = LocalMasterRow[d.dv(-2038220311)];
-            dsh.Value = LocalMasterRow[d.dv(-2038220313)];
-            dqi.Value = LocalMasterRow[d.dv(-2038239190)];
-            dqe.Value = LocalMasterRow[d.dv(-2038247707)];
-            dqs.Value = LocalMasterRow[d.dv(-2038286771)];
-            dqq.Value = LocalMasterRow[d.dv(-2038298747)];
-            dqp.Value = LocalMasterRow[d.dv(-2038221715)];
-            dqo.Value = LocalMasterRow[d.dv(-2038221734)];
-            dqd.Value = LocalMasterRow[d.dv(-2038289496)];
-            dqc.Value = LocalMasterRow[d.dv(-2038289431)];
+            dqk.Value = LocalMasterRow[StringDecryptor.Get(-2038248770)];
+            dqf.Value = LocalMasterRow[StringDecryptor.Get(-2038249204)];
+            dsi.Value = LocalMasterRow[StringDecryptor.Get(-2038220404)];
+            dsg.Value = LocalMasterRow[StringDecryptor.Get(-2038220294)];
+            dsk.Value = LocalMasterRow[StringDecryptor.Get(-2038220311)];
+            dsh.Value = LocalMasterRow[StringDecryptor.Get(-2038220313)];
+            dqi.Value = LocalMasterRow[StringDecryptor.Get(-2038239190)];
+            dqe.Value = LocalMasterRow[StringDecryptor.Get(-2038247707)];
+            dqs.Value = LocalMasterRow[StringDecryptor.Get(-2038286771)];
+            dqq.Value = LocalMasterRow[StringDecryptor.Get(-2038298747)];
+            dqp.Value = LocalMasterRow[StringDecryptor.Get(-2038221715)];
+            dqo.Value = LocalMasterRow[StringDecryptor.Get(-2038221734)];
+            dqd.Value = LocalMasterRow[StringDecryptor.Get(-2038289496)];
+            dqc.Value = LocalMasterRow[StringDecryptor.Get(-2038289431)];
 
-            dra.Value = LocalMasterRow[d.dv(-2038218773)];
-            drb.Value = LocalMasterRow[d.dv(-2038220383)];
-            drd.Value = LocalMasterRow[d.dv(-2038218859)];
-            dre.Value = LocalMasterRow[d.dv(-2038220330)];
-            drg.Value = LocalMasterRow[d.dv(-2038219039)];
-            dro.Value = LocalMasterRow[d.dv(-2038260934)];
-            dri.Value = LocalMasterRow[d.dv(-2038250556)];
-            txtHan_Tt.Value = LocalMasterRow[d.dv(-2038220349)];
-            drq.Value = LocalMasterRow[d.dv(-2038250956)];
-            drk.Value = LocalMasterRow[d.dv(-2038219083)];
+            dra.Value = LocalMasterRow[StringDecryptor.Get(-2038218773)];
+            drb.Value = LocalMasterRow[StringDecryptor.Get(-2038220383)];
+            drd.Value = LocalMasterRow[StringDecryptor.Get(-2038218859)];
+            dre.Value = LocalMasterRow[StringDecryptor.Get(-2038220330)];
+            drg.Value = LocalMasterRow[StringDecryptor.Get(-2038219039)];
+            dro.Value = LocalMasterRow[StringDecryptor.Get(-2038260934)];
+            dri.Value = LocalMasterRow[StringDecryptor.Get(-2038250556)];
+            txtHan_Tt.Value = LocalMasterRow[StringDecryptor.Get(-2038220349)];
+            drq.Value = LocalMasterRow[StringDecryptor.Get(-2038250956)];
+            drk.Value = LocalMasterRow[StringDecryptor.Get(-2038219083)];
 
-            dsf.Value = LocalMasterRow[d.dv(-2038261516)];
-            dru.Value = LocalMasterRow[d.dv(-2038261542)];
-            drx.Value = LocalMasterRow[d.dv(-2038219194)];
+            dsf.Value = LocalMasterRow[StringDecryptor.Get(-2038261516)];
+            dru.Value = LocalMasterRow[StringDecryptor.Get(-2038261542)];
+            drx.Value = LocalMasterRow[StringDecryptor.Get(-2038219194)];
             // The shown value is the difference of two stored amounts, e.g. 1,000 and 200 give
             // 800; both columns must hold decimals or the cast throws.
-            drs.Value = (decimal)LocalMasterRow[d.dv(-2038260950)] - (decimal)LocalMasterRow[d.dv(-2038260966)];
-            dsd.Value = LocalMasterRow[d.dv(-2038250770)];
-            drm.Value = LocalMasterRow[d.dv(-2038261558)];
+            drs.Value = (decimal)LocalMasterRow[StringDecryptor.Get(-2038260950)] - (decimal)LocalMasterRow[StringDecryptor.Get(-2038260966)];
+            dsd.Value = LocalMasterRow[StringDecryptor.Get(-2038250770)];
+            drm.Value = LocalMasterRow[StringDecryptor.Get(-2038261558)];
 
-            txtNgay_Ct0.Value = LocalMasterRow[d.dv(-2038286681)];
-            txtSo_Ct0.Value = LocalMasterRow[d.dv(-2038293904)];
-            txtSo_Seri0.Value = LocalMasterRow[d.dv(-2038299345)];
-            dqx.Value = LocalMasterRow[d.dv(-2038260982)];
+            txtNgay_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-2038286681)];
+            txtSo_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-2038293904)];
+            txtSo_Seri0.Value = LocalMasterRow[StringDecryptor.Get(-2038299345)];
+            dqx.Value = LocalMasterRow[StringDecryptor.Get(-2038260982)];
 
             TranCurrencyCode = dqm.Text;
             // For a new row the book rate is left as set elsewhere; only existing rows take it
@@ -108,7 +108,7 @@ namespace RALNOBEX.Invoices
                 dto.ReadOnly = !String.IsNullOrEmpty(dto.Text);
                 if (!EZInvoiceParameters.CheckInvoiceIssued((string)SavedMasterOrder))
                 {
-                    dun((int)LocalMasterRow[d.dv(-2038228237)]);
+                    dun((int)LocalMasterRow[StringDecryptor.Get(-2038228237)]);
                 }
             }
         }
@@ -119,9 +119,9 @@ namespace RALNOBEX.Invoices
             DataRow whForm = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             string warning = String.Empty;
             EZInvoiceParameters.MakeQtyWarningMessage(true,
-                LocalMasterRow[d.dv(-2038291612)], (string)SavedMasterOrder, (string)SavedDetailOrder,
+                LocalMasterRow[StringDecryptor.Get(-2038291612)], (string)SavedMasterOrder, (string)SavedDetailOrder,
                 txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType,
-                whForm[d.dv(-2038239190)], whForm[d.dv(-2038239194)], whForm[d.dv(-2038260892)], DBNull.Value, LocalDetailTable, ref warning);
+                whForm[StringDecryptor.Get(-2038239190)], whForm[StringDecryptor.Get(-2038239194)], whForm[StringDecryptor.Get(-2038260892)], DBNull.Value, LocalDetailTable, ref warning);
             WarningMessage = warning;
             base.__n67808c7cc05ed74f899c9743();
         }
@@ -140,14 +140,14 @@ namespace RALNOBEX.Invoices
             // or before closing date; the first failure stops the save.
             if ((DateTime)txtNgay_Ct.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(25) + d.dv(-2038285090) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(25) + StringDecryptor.Get(-2038285090) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             // The end date is exclusive: a document dated on or before the closing date is
             // refused, and the message names the first allowed day, one day after it.
             if ((DateTime)txtNgay_Ct.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(25) + d.dv(-2038285090) + EZInstance.EndingDateOfEnterprise.AddDays(1D).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(25) + StringDecryptor.Get(-2038285090) + EZInstance.EndingDateOfEnterprise.AddDays(1D).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (dqs.Value.Equals(DBNull.Value))
@@ -163,7 +163,7 @@ namespace RALNOBEX.Invoices
 
             // Printed-form fields are required only for this invoice type and only when printed
             // forms are enabled; mode 3 drops the number requirement but still needs the series.
-            if (EZInvoiceParameters.InvoiceType == d.dv(-2038295408) && EZInstance.InvoiceTypePrinted != 0)
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295408) && EZInstance.InvoiceTypePrinted != 0)
             {
                 if (dto.Value.Equals(DBNull.Value))
                 {
@@ -193,21 +193,21 @@ namespace RALNOBEX.Invoices
             // empty-warehouse check below, so they never trip that check.
             foreach (DataRow whForm in LocalDetailTable.Rows)
             {
-                if (whForm.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(whForm[d.dv(-2038239194)].ToString())
-                    && whForm[d.dv(-2038220511)].ToString() == d.dv(-2038272797))
+                if (whForm.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(whForm[StringDecryptor.Get(-2038239194)].ToString())
+                    && whForm[StringDecryptor.Get(-2038220511)].ToString() == StringDecryptor.Get(-2038272797))
                 {
-                    whForm[d.dv(-2038239194)] = DBNull.Value;
+                    whForm[StringDecryptor.Get(-2038239194)] = DBNull.Value;
                 }
             }
 
             // Every non-deleted line with an item but no warehouse blocks the save for this
             // invoice type, or for any type when empty warehouses are not allowed.
-            if (EZInvoiceParameters.InvoiceType == d.dv(-2038295480) || !EZInstance.AllowEmptyWarehouse)
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480) || !EZInstance.AllowEmptyWarehouse)
             {
                 foreach (DataRow whForm in LocalDetailTable.Rows)
                 {
-                    if (whForm.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(whForm[d.dv(-2038260892)].ToString())
-                        && String.IsNullOrEmpty(whForm[d.dv(-2038239194)].ToString()) && whForm[d.dv(-2038220511)].ToString() != d.dv(-2038272797))
+                    if (whForm.RowState != DataRowState.Deleted && !String.IsNullOrEmpty(whForm[StringDecryptor.Get(-2038260892)].ToString())
+                        && String.IsNullOrEmpty(whForm[StringDecryptor.Get(-2038239194)].ToString()) && whForm[StringDecryptor.Get(-2038220511)].ToString() != StringDecryptor.Get(-2038272797))
                     {
                         MessageBox.Show(EZInstance.GetTextString(49), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
@@ -285,7 +285,7 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object so_ct = txtSo_Ct.Value;
-                            txtSo_Ct.Value = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[d.dv(-2038291545)], so_ct);           
+                            txtSo_Ct.Value = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-2038291545)], so_ct);           
                         }
                         else
                         {
@@ -299,7 +299,7 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object so_ct = txtSo_Ct.Value;
-                        txtSo_Ct.Value = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[d.dv(-2038291545)], so_ct);            
+                        txtSo_Ct.Value = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-2038291545)], so_ct);            
                     }
                     else
                     {
@@ -309,7 +309,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object so_ct = txtSo_Ct.Value;
-                    txtSo_Ct.Value = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[d.dv(-2038291545)], so_ct);         
+                    txtSo_Ct.Value = dul.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-2038291545)], so_ct);         
                 }
             }
 
@@ -318,8 +318,8 @@ namespace RALNOBEX.Invoices
             // Level 2 makes the warning a hard stop; other levels only inform.
             if (EZInstance.DebitWarning != 0 && dqx.NumericValue != 0 &&
                 !EZInvoiceParameters.MakeAmountWarningMessage(false,
-                LocalMasterRow[d.dv(-2038291612)], SavedMasterOrder, DBNull.Value,
-                txtNgay_Ct.Value, DBNull.Value, dqs.Value, LocalMasterRow[d.dv(-2038250770)].ToString(), LocalDetailTable, ref warning))
+                LocalMasterRow[StringDecryptor.Get(-2038291612)], SavedMasterOrder, DBNull.Value,
+                txtNgay_Ct.Value, DBNull.Value, dqs.Value, LocalMasterRow[StringDecryptor.Get(-2038250770)].ToString(), LocalDetailTable, ref warning))
             {
                 MessageBox.Show(warning, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -331,67 +331,67 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
 
             // Both date columns take the same value from the date box.
-            LocalMasterRow[d.dv(-2038291543)] = txtNgay_Ct.Value;
-            LocalMasterRow[d.dv(-2038291545)] = txtNgay_Ct.Value;
-            LocalMasterRow[d.dv(-2038291494)] = txtSo_Ct.Value;
-            LocalMasterRow[d.dv(-2038220386)] = txtSo_Seri.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038291543)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038291545)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038291494)] = txtSo_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220386)] = txtSo_Seri.Value;
 
             // Without printed forms a new invoice stores no form; an existing one keeps whatever
             // the box holds.
-            LocalMasterRow[d.dv(-2038248093)] = EZInstance.InvoiceTypePrinted == 0 && CheckNewRow ? DBNull.Value : dto.Value;
-            LocalMasterRow[d.dv(-2038219192)] = dtr.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038248093)] = EZInstance.InvoiceTypePrinted == 0 && CheckNewRow ? DBNull.Value : dto.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038219192)] = dtr.Value;
 
-            LocalMasterRow[d.dv(-2038260870)] = dqm.Value;
-            LocalMasterRow[d.dv(-2038260873)] = dqn.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038260870)] = dqm.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038260873)] = dqn.Value;
             // The stored rate is rounded to 9 decimals with midpoint values away from zero, e.g.
             // 1.0000000005 becomes 1.000000001.
-            LocalMasterRow[d.dv(-2038221823)] = Decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
-            LocalMasterRow[d.dv(-2038248770)] = dqk.Value;
-            LocalMasterRow[d.dv(-2038249204)] = dqf.Value;
-            LocalMasterRow[d.dv(-2038220404)] = dsi.Value;
-            LocalMasterRow[d.dv(-2038220294)] = dsg.Value;
-            LocalMasterRow[d.dv(-2038220311)] = dsk.Value;
-            LocalMasterRow[d.dv(-2038220313)] = dsh.Value;
-            LocalMasterRow[d.dv(-2038239190)] = dqi.Value;
-            LocalMasterRow[d.dv(-2038247707)] = dqe.Value;
-            LocalMasterRow[d.dv(-2038286771)] = dqs.Value;
-            LocalMasterRow[d.dv(-2038298747)] = dqq.Value;
-            LocalMasterRow[d.dv(-2038221715)] = dqp.Value;
-            LocalMasterRow[d.dv(-2038221734)] = dqo.Value;
-            LocalMasterRow[d.dv(-2038298699)] = dqs.GetFieldData(d.dv(-2038298699));
-            LocalMasterRow[d.dv(-2038218841)] = dqs.GetFieldData(d.dv(-2038218841));
-            LocalMasterRow[d.dv(-2038294131)] = dqs.GetFieldData(d.dv(-2038294131));
-            LocalMasterRow[d.dv(-2038289496)] = dqd.Value;
-            LocalMasterRow[d.dv(-2038289431)] = dqc.Value;
-            LocalMasterRow[d.dv(-2038218773)] = dra.Value;
-            LocalMasterRow[d.dv(-2038220383)] = drb.Value;
-            LocalMasterRow[d.dv(-2038218859)] = drd.Value;
-            LocalMasterRow[d.dv(-2038220330)] = dre.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038221823)] = Decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            LocalMasterRow[StringDecryptor.Get(-2038248770)] = dqk.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038249204)] = dqf.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220404)] = dsi.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220294)] = dsg.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220311)] = dsk.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220313)] = dsh.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038239190)] = dqi.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038247707)] = dqe.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038286771)] = dqs.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038298747)] = dqq.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038221715)] = dqp.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038221734)] = dqo.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038298699)] = dqs.GetFieldData(StringDecryptor.Get(-2038298699));
+            LocalMasterRow[StringDecryptor.Get(-2038218841)] = dqs.GetFieldData(StringDecryptor.Get(-2038218841));
+            LocalMasterRow[StringDecryptor.Get(-2038294131)] = dqs.GetFieldData(StringDecryptor.Get(-2038294131));
+            LocalMasterRow[StringDecryptor.Get(-2038289496)] = dqd.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038289431)] = dqc.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038218773)] = dra.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220383)] = drb.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038218859)] = drd.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220330)] = dre.Value;
             // The flag is true only when the account's type field equals the compared code; the
             // same rule is applied in drd_ValueChanged.
-            LocalMasterRow[d.dv(-2038219072)] = (drd.GetFieldData(d.dv(-2038218879)).ToString() == d.dv(-2038289322) ? true : false); ;
-            LocalMasterRow[d.dv(-2038219039)] = drg.Value;
-            LocalMasterRow[d.dv(-2038260934)] = dro.Value;
-            LocalMasterRow[d.dv(-2038250556)] = dri.Value;
-            LocalMasterRow[d.dv(-2038220349)] = txtHan_Tt.Value;
-            LocalMasterRow[d.dv(-2038250956)] = drq.Value;
-            LocalMasterRow[d.dv(-2038219083)] = drk.Value;
-            LocalMasterRow[d.dv(-2038261516)] = dsf.Value;
-            LocalMasterRow[d.dv(-2038261542)] = dru.Value;
-            LocalMasterRow[d.dv(-2038219194)] = drx.Value;
-            LocalMasterRow[d.dv(-2038250770)] = dsd.Value;
-            LocalMasterRow[d.dv(-2038261558)] = drm.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038219072)] = (drd.GetFieldData(StringDecryptor.Get(-2038218879)).ToString() == StringDecryptor.Get(-2038289322) ? true : false); ;
+            LocalMasterRow[StringDecryptor.Get(-2038219039)] = drg.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038260934)] = dro.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038250556)] = dri.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038220349)] = txtHan_Tt.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038250956)] = drq.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038219083)] = drk.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038261516)] = dsf.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038261542)] = dru.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038219194)] = drx.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038250770)] = dsd.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038261558)] = drm.Value;
 
-            LocalMasterRow[d.dv(-2038286681)] = txtNgay_Ct0.Value;
-            LocalMasterRow[d.dv(-2038293904)] = txtSo_Ct0.Value;
-            LocalMasterRow[d.dv(-2038299345)] = txtSo_Seri0.Value;
-            LocalMasterRow[d.dv(-2038260982)] = dqx.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038286681)] = txtNgay_Ct0.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038293904)] = txtSo_Ct0.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038299345)] = txtSo_Seri0.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038260982)] = dqx.Value;
 
-            LocalMasterRow[d.dv(-2038291571)] = txtMa_Loai1.Value;
-            LocalMasterRow[d.dv(-2038291460)] = txtMa_Loai2.Value;
-            LocalMasterRow[d.dv(-2038291477)] = txtMa_Loai3.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038291571)] = txtMa_Loai1.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038291460)] = txtMa_Loai2.Value;
+            LocalMasterRow[StringDecryptor.Get(-2038291477)] = txtMa_Loai3.Value;
 
-            LocalMasterRow[d.dv(-2038291634)] = EZInstance.UserName;
+            LocalMasterRow[StringDecryptor.Get(-2038291634)] = EZInstance.UserName;
 
             bool status = true;
             // A false result with status false gets its own message; any other failure falls
@@ -413,7 +413,7 @@ namespace RALNOBEX.Invoices
         {
             // For this invoice type the printed date follows the document date whenever the user
             // changes it to a non-empty value.
-            if ((EZInvoiceParameters.InvoiceType == d.dv(-2038295408)) && this.txtNgay_Ct.ValueChanged && (this.txtNgay_Ct.Value != DBNull.Value))
+            if ((EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295408)) && this.txtNgay_Ct.ValueChanged && (this.txtNgay_Ct.Value != DBNull.Value))
             {
                 this.txtNgay_Ct0.Value = this.txtNgay_Ct.Value;
             }
@@ -430,7 +430,7 @@ namespace RALNOBEX.Invoices
             {
                 // The form lookup is filtered by unit and document date, so the date must be set
                 // before the list opens.
-                dto.FirstFilter = d.dv(-2038292538) + EZInstance.Subsidiary + d.dv(-2038220752) + ((DateTime)this.txtNgay_Ct.Value).ToString(d.dv(-2038220792)) + d.dv(-2038287408);
+                dto.FirstFilter = StringDecryptor.Get(-2038292538) + EZInstance.Subsidiary + StringDecryptor.Get(-2038220752) + ((DateTime)this.txtNgay_Ct.Value).ToString(StringDecryptor.Get(-2038220792)) + StringDecryptor.Get(-2038287408);
             }
         }
 
@@ -515,11 +515,11 @@ namespace RALNOBEX.Invoices
                     // Only lines still carrying the previous header value follow the change; lines
                     // set to something else keep their own. Comparing as text as well catches
                     // equal values stored as different types.
-                    if (dqk.OldValue.Equals(detailRow[d.dv(-2038248770)]) ||
-                        dqk.OldValue.ToString() == detailRow[d.dv(-2038248770)].ToString())
+                    if (dqk.OldValue.Equals(detailRow[StringDecryptor.Get(-2038248770)]) ||
+                        dqk.OldValue.ToString() == detailRow[StringDecryptor.Get(-2038248770)].ToString())
                     {
-                        detailRow[d.dv(-2038248770)] = dqk.Value;
-                        detailRow[d.dv(-2038249204)] = dqf.Value;
+                        detailRow[StringDecryptor.Get(-2038248770)] = dqk.Value;
+                        detailRow[StringDecryptor.Get(-2038249204)] = dqf.Value;
                     }
                 }
             }
@@ -532,11 +532,11 @@ namespace RALNOBEX.Invoices
             {
                 if (detailRow.RowState != DataRowState.Deleted)
                 {
-                    if (dqi.OldValue.Equals(detailRow[d.dv(-2038239190)]) ||
-                        dqi.OldValue.ToString() == detailRow[d.dv(-2038239190)].ToString())
+                    if (dqi.OldValue.Equals(detailRow[StringDecryptor.Get(-2038239190)]) ||
+                        dqi.OldValue.ToString() == detailRow[StringDecryptor.Get(-2038239190)].ToString())
                     {
-                        detailRow[d.dv(-2038239190)] = dqi.Value;
-                        detailRow[d.dv(-2038247707)] = dqe.Value;
+                        detailRow[StringDecryptor.Get(-2038239190)] = dqi.Value;
+                        detailRow[StringDecryptor.Get(-2038247707)] = dqe.Value;
                     }
                 }
             }
@@ -547,8 +547,8 @@ namespace RALNOBEX.Invoices
             MasterOrDetail = true;
             string warning = String.Empty;
             EZInvoiceParameters.MakeAmountWarningMessage(true,
-                LocalMasterRow[d.dv(-2038291612)], SavedMasterOrder, DBNull.Value,
-                txtNgay_Ct.Value, DBNull.Value, dqs.Value, LocalMasterRow[d.dv(-2038250770)].ToString(),
+                LocalMasterRow[StringDecryptor.Get(-2038291612)], SavedMasterOrder, DBNull.Value,
+                txtNgay_Ct.Value, DBNull.Value, dqs.Value, LocalMasterRow[StringDecryptor.Get(-2038250770)].ToString(),
                 LocalDetailTable, ref warning);
             WarningMessage = warning;
         }
@@ -559,17 +559,17 @@ namespace RALNOBEX.Invoices
             {
                 // On a new invoice the due date is the document date plus the customer's day
                 // count; a null or zero count clears it. This cast assumes the date box is filled.
-                if (dqs.GetFieldData(d.dv(-2038220349))!=DBNull.Value && (int)(dqs.GetFieldData(d.dv(-2038220349))) != 0)
-                    txtHan_Tt.Value = ((DateTime)txtNgay_Ct.Value).AddDays((int)dqs.GetFieldData(d.dv(-2038220349)));
+                if (dqs.GetFieldData(StringDecryptor.Get(-2038220349))!=DBNull.Value && (int)(dqs.GetFieldData(StringDecryptor.Get(-2038220349))) != 0)
+                    txtHan_Tt.Value = ((DateTime)txtNgay_Ct.Value).AddDays((int)dqs.GetFieldData(StringDecryptor.Get(-2038220349)));
                 else txtHan_Tt.Value = DBNull.Value;
             }
 
             if (!dqs.ValueChanged) return;
                 // When the customer has no value in the first field, the value already in dqq is
                 // used instead.
-                dqp.Value = dqs.GetFieldData(d.dv(-2038221642)).Equals(DBNull.Value)
-                    ? dqq.Value : dqs.GetFieldData(d.dv(-2038221642));
-                dqo.Value = dqs.GetFieldData(d.dv(-2038221734));
+                dqp.Value = dqs.GetFieldData(StringDecryptor.Get(-2038221642)).Equals(DBNull.Value)
+                    ? dqq.Value : dqs.GetFieldData(StringDecryptor.Get(-2038221642));
+                dqo.Value = dqs.GetFieldData(StringDecryptor.Get(-2038221734));
         }
 
         private void ctrMa_Kh_I_OnTextChange(object sender, EventArgs e)
@@ -580,11 +580,11 @@ namespace RALNOBEX.Invoices
             {
                 if (detailRow.RowState != DataRowState.Deleted)
                 {
-                    if (dra.OldValue.Equals(detailRow[d.dv(-2038218773)]) ||
-                        dra.OldValue.ToString() == detailRow[d.dv(-2038218773)].ToString())
+                    if (dra.OldValue.Equals(detailRow[StringDecryptor.Get(-2038218773)]) ||
+                        dra.OldValue.ToString() == detailRow[StringDecryptor.Get(-2038218773)].ToString())
                     {
-                        detailRow[d.dv(-2038218773)] = dra.Value;
-                        detailRow[d.dv(-2038220383)] = drb.Value;
+                        detailRow[StringDecryptor.Get(-2038218773)] = dra.Value;
+                        detailRow[StringDecryptor.Get(-2038220383)] = drb.Value;
                     }
                 }
             }
@@ -594,28 +594,28 @@ namespace RALNOBEX.Invoices
         {
             if (!drd.ValueChanged) return;
 
-            LocalMasterRow[d.dv(-2038219072)] = (drd.GetFieldData(d.dv(-2038218879)).ToString() == d.dv(-2038289322) ? true : false); ;
+            LocalMasterRow[StringDecryptor.Get(-2038219072)] = (drd.GetFieldData(StringDecryptor.Get(-2038218879)).ToString() == StringDecryptor.Get(-2038289322) ? true : false); ;
             foreach (DataRow detailRow in LocalDetailTable.Rows)
             {
                 if (detailRow.RowState != DataRowState.Deleted)
                 {
                     // The debit account is copied into four line columns; which four depends on
                     // the invoice type.
-                    object tk_no = drd.GetFieldData(d.dv(-2038261083));
-                    if (EZInvoiceParameters.InvoiceType == d.dv(-2038295480))
+                    object tk_no = drd.GetFieldData(StringDecryptor.Get(-2038261083));
+                    if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480))
                     {
-                        detailRow[d.dv(-2038266625)] = tk_no;
-                        detailRow[d.dv(-2038266066)] = tk_no;
-                        detailRow[d.dv(-2038266665)] = tk_no;
-                        detailRow[d.dv(-2038266043)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266625)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266066)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266665)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266043)] = tk_no;
                     }
                     else
                     {
 
-                        detailRow[d.dv(-2038266788)] = tk_no;
-                        detailRow[d.dv(-2038266063)] = tk_no;
-                        detailRow[d.dv(-2038266684)] = tk_no;
-                        detailRow[d.dv(-2038266040)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266788)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266063)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266684)] = tk_no;
+                        detailRow[StringDecryptor.Get(-2038266040)] = tk_no;
                     }
                 }
             }
@@ -636,7 +636,7 @@ namespace RALNOBEX.Invoices
             if (!dsf.ValueChanged) return;
             // The discount amount is kept only for the one payment method compared here; any other
             // method sets it to zero.
-            if (dsf.Text != d.dv(-2038289322))
+            if (dsf.Text != StringDecryptor.Get(-2038289322))
             {
                 dru.Value = 0;
             }
@@ -647,7 +647,7 @@ namespace RALNOBEX.Invoices
         private void ctrSotienck_ReadOnlyChanged(object sender, EventArgs e)
         {
             // The discount amount is editable only under that same payment method.
-            dru.ReadOnly = dsf.Text != d.dv(-2038289322);
+            dru.ReadOnly = dsf.Text != StringDecryptor.Get(-2038289322);
         }
 
         private void ctrSotienck_ValueChanged(object sender, EventArgs e)

@@ -27,9 +27,9 @@ namespace RALNOBEX.Invoices
                     DataRow dataRow = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                     // When the row matches this value, the field is cleared and the cell is locked
                     // so that it cannot hold data that conflicts with the row's state.
-                    if (dataRow[d.dv(-2038220511)].ToString() == d.dv(-2038272797))
+                    if (dataRow[StringDecryptor.Get(-2038220511)].ToString() == StringDecryptor.Get(-2038272797))
                     {
-                        dataRow[d.dv(-2038239194)] = DBNull.Value;
+                        dataRow[StringDecryptor.Get(-2038239194)] = DBNull.Value;
                         this.DetailGridBrowser.CurrentCell.ReadOnly = true;
                     }
                     else
@@ -45,12 +45,12 @@ namespace RALNOBEX.Invoices
                         // keys, item and detail table so that it can work out the lots available
                         // at this point in the invoice.
                         DataRow dataRow2 = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
-                        ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).InvoicePosted = this.LocalMasterRow[d.dv(-2038291612)];
+                        ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).InvoicePosted = this.LocalMasterRow[StringDecryptor.Get(-2038291612)];
                         ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).InvoiceDate = (DateTime)this.txtNgay_Ct.Value;
                         ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).MasterKey = this.SavedMasterOrder;
                         ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).DetailKey = this.SavedDetailOrder;
-                        ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).InventoryCode = dataRow2[d.dv(-2038239194)];
-                        ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).LocalItemCode = dataRow2[d.dv(-2038260892)];
+                        ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).InventoryCode = dataRow2[StringDecryptor.Get(-2038239194)];
+                        ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).LocalItemCode = dataRow2[StringDecryptor.Get(-2038260892)];
                         ((this.DetailGridBrowser.CurrentCell as SearchLotNumberCell)).LocalDetailTable = this.LocalDetailTable;
                     }
                     else
@@ -60,7 +60,7 @@ namespace RALNOBEX.Invoices
                             DataRow dataRow3 = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                             // With no value in that column, this cell is forced to zero and
                             // locked, so an amount cannot exist without the field it depends on.
-                            if (string.IsNullOrEmpty(dataRow3[d.dv(-2038221346)].ToString()))
+                            if (string.IsNullOrEmpty(dataRow3[StringDecryptor.Get(-2038221346)].ToString()))
                             {
                                 this.DetailGridBrowser.CurrentCell.Value = 0;
                                 this.DetailGridBrowser.CurrentCell.ReadOnly = true;
@@ -78,13 +78,13 @@ namespace RALNOBEX.Invoices
                                 // In this row state both columns 24 and 25 are locked and their
                                 // five related amount fields are set to zero together, so that no
                                 // partial amounts are left behind.
-                                if (dataRow4[d.dv(-2038261516)].ToString() == d.dv(-2038291498))
+                                if (dataRow4[StringDecryptor.Get(-2038261516)].ToString() == StringDecryptor.Get(-2038291498))
                                 {
-                                    dataRow4[d.dv(-2038261542)] = 0;
-                                    dataRow4[d.dv(-2038260827)] = 0;
-                                    dataRow4[d.dv(-2038266085)] = 0;
-                                    dataRow4[d.dv(-2038260844)] = 0;
-                                    dataRow4[d.dv(-2038266089)] = 0;
+                                    dataRow4[StringDecryptor.Get(-2038261542)] = 0;
+                                    dataRow4[StringDecryptor.Get(-2038260827)] = 0;
+                                    dataRow4[StringDecryptor.Get(-2038266085)] = 0;
+                                    dataRow4[StringDecryptor.Get(-2038260844)] = 0;
+                                    dataRow4[StringDecryptor.Get(-2038266089)] = 0;
                                     this.DetailGridBrowser.CurrentCell.ReadOnly = true;
                                 }
                                 else
@@ -117,13 +117,13 @@ namespace RALNOBEX.Invoices
                                 // written in here before the checks run, which read from the row;
                                 // a blank entry goes through the same Convert.ToDecimal path as
                                 // any other input.
-                                dataRow[this.DetailGridBrowser.Columns[m.ColumnIndex].DataPropertyName] = Convert.ToDecimal(string.IsNullOrEmpty(m.FormattedValue.ToString()) ? d.dv(-2038272797) : m.FormattedValue);
+                                dataRow[this.DetailGridBrowser.Columns[m.ColumnIndex].DataPropertyName] = Convert.ToDecimal(string.IsNullOrEmpty(m.FormattedValue.ToString()) ? StringDecryptor.Get(-2038272797) : m.FormattedValue);
                                 this.dun(dataRow, 1, true);
                                 this.wob();
                             }
                             // A failed lot-quantity check always blocks leaving the cell, whatever
                             // the stock warning level, and returns before the general stock check.
-                            if (this.EZInvoiceParameters.InvoiceType == d.dv(-2038295408) && !this.EZInvoiceParameters.MakeLotQtyWarningMessage(this.LocalMasterRow[d.dv(-2038291612)], this.SavedMasterOrder, dataRow[d.dv(-2038298800)], this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, dataRow[d.dv(-2038239194)], dataRow[d.dv(-2038260892)], DBNull.Value, dataRow[d.dv(-2038272779)], this.LocalDetailTable, ref empty))
+                            if (this.EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295408) && !this.EZInvoiceParameters.MakeLotQtyWarningMessage(this.LocalMasterRow[StringDecryptor.Get(-2038291612)], this.SavedMasterOrder, dataRow[StringDecryptor.Get(-2038298800)], this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, dataRow[StringDecryptor.Get(-2038239194)], dataRow[StringDecryptor.Get(-2038260892)], DBNull.Value, dataRow[StringDecryptor.Get(-2038272779)], this.LocalDetailTable, ref empty))
                             {
                                 m.Cancel = true;
                                 this.LastControlValidating = false;
@@ -136,7 +136,7 @@ namespace RALNOBEX.Invoices
                             // otherwise.
                             m.Cancel = false;
                             (this.DetailGridBrowser.CurrentCell as NumericCell).CheckMovable = true;
-                            if (!this.EZInvoiceParameters.MakeQtyWarningMessage(false, this.LocalMasterRow[d.dv(-2038291612)], this.SavedMasterOrder, dataRow[d.dv(-2038298800)], this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, dataRow[d.dv(-2038239190)], dataRow[d.dv(-2038239194)], dataRow[d.dv(-2038260892)], DBNull.Value, this.LocalDetailTable, ref empty))
+                            if (!this.EZInvoiceParameters.MakeQtyWarningMessage(false, this.LocalMasterRow[StringDecryptor.Get(-2038291612)], this.SavedMasterOrder, dataRow[StringDecryptor.Get(-2038298800)], this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, dataRow[StringDecryptor.Get(-2038239190)], dataRow[StringDecryptor.Get(-2038239194)], dataRow[StringDecryptor.Get(-2038260892)], DBNull.Value, this.LocalDetailTable, ref empty))
                             {
                                 // Stock warning level 2 blocks leaving the cell; any other
                                 // non-zero level only shows the message and lets the user move on.
@@ -278,7 +278,7 @@ namespace RALNOBEX.Invoices
             {
                 DataRow dataRow = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                 string text = string.Empty;
-                this.EZInvoiceParameters.MakeQtyWarningMessage(true, this.LocalMasterRow[d.dv(-2038291612)], this.SavedMasterOrder, this.SavedDetailOrder, this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, dataRow[d.dv(-2038239190)], dataRow[d.dv(-2038239194)], dataRow[d.dv(-2038260892)], DBNull.Value, this.LocalDetailTable, ref text);
+                this.EZInvoiceParameters.MakeQtyWarningMessage(true, this.LocalMasterRow[StringDecryptor.Get(-2038291612)], this.SavedMasterOrder, this.SavedDetailOrder, this.txtNgay_Ct.Value, this.EZInvoiceParameters.InvoiceType, dataRow[StringDecryptor.Get(-2038239190)], dataRow[StringDecryptor.Get(-2038239194)], dataRow[StringDecryptor.Get(-2038260892)], DBNull.Value, this.LocalDetailTable, ref text);
                 this.WarningMessage = text;
             }
         }
@@ -289,7 +289,7 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void DetailGridBrowser_BeforeMoveNextCell(object e, EventArgs m)
         {
-            if (this.DetailGridBrowser.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038260892)].ToString()) || !string.IsNullOrEmpty(this.ActiveControl.Text))
+            if (this.DetailGridBrowser.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038260892)].ToString()) || !string.IsNullOrEmpty(this.ActiveControl.Text))
             {
                 (this.DetailGridBrowser as GridDetail).UserMoveNextCell = GridDetail.MoveNextType.NextCell;
             }
@@ -350,13 +350,13 @@ namespace RALNOBEX.Invoices
             {
                 // Both sub-grid amount cells are locked under the same condition on the row, and
                 // that condition is checked again each time a cell is entered.
-                this.DetailSubBrowser.CurrentCell.ReadOnly = (dataRow[d.dv(-2038218777)].ToString() == d.dv(-2038289322));
+                this.DetailSubBrowser.CurrentCell.ReadOnly = (dataRow[StringDecryptor.Get(-2038218777)].ToString() == StringDecryptor.Get(-2038289322));
             }
             else
             {
                 if (m.ColumnIndex == 16)
                 {
-                    this.DetailSubBrowser.CurrentCell.ReadOnly = (dataRow[d.dv(-2038218777)].ToString() == d.dv(-2038289322));
+                    this.DetailSubBrowser.CurrentCell.ReadOnly = (dataRow[StringDecryptor.Get(-2038218777)].ToString() == StringDecryptor.Get(-2038289322));
                 }
             }
         }
@@ -400,18 +400,18 @@ namespace RALNOBEX.Invoices
                             // Rows are matched by the detail key rather than by position, because
                             // the grid's binding may be sorted or filtered differently from the
                             // copied table.
-                            int num = bindingSource.Find(this.DetailKeyField, dataRow[d.dv(-2038298800)]);
+                            int num = bindingSource.Find(this.DetailKeyField, dataRow[StringDecryptor.Get(-2038298800)]);
                             // A key that is no longer in the grid is skipped rather than added
                             // back.
                             if (num > -1)
                             {
                                 DataRow gridRow = ((DataRowView)this.DetailGridBrowser.Rows[num].DataBoundItem).Row;
-                                gridRow[d.dv(-2038266644)] = dataRow[d.dv(-2038266644)];
-                                gridRow[d.dv(-2038266085)] = dataRow[d.dv(-2038266085)];
-                                gridRow[d.dv(-2038266811)] = dataRow[d.dv(-2038266811)];
-                                gridRow[d.dv(-2038266003)] = dataRow[d.dv(-2038266003)];
-                                gridRow[d.dv(-2038266807)] = dataRow[d.dv(-2038266807)];
-                                gridRow[d.dv(-2038265956)] = dataRow[d.dv(-2038265956)];
+                                gridRow[StringDecryptor.Get(-2038266644)] = dataRow[StringDecryptor.Get(-2038266644)];
+                                gridRow[StringDecryptor.Get(-2038266085)] = dataRow[StringDecryptor.Get(-2038266085)];
+                                gridRow[StringDecryptor.Get(-2038266811)] = dataRow[StringDecryptor.Get(-2038266811)];
+                                gridRow[StringDecryptor.Get(-2038266003)] = dataRow[StringDecryptor.Get(-2038266003)];
+                                gridRow[StringDecryptor.Get(-2038266807)] = dataRow[StringDecryptor.Get(-2038266807)];
+                                gridRow[StringDecryptor.Get(-2038265956)] = dataRow[StringDecryptor.Get(-2038265956)];
                             }
                         }
                     }

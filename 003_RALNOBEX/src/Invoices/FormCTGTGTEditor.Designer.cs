@@ -211,31 +211,31 @@ namespace RALNOBEX.Invoices
 			// 
 			this.ReferenceText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.ReferenceText.ButtonTranslatorIsShowed = true;
-			this.ReferenceText.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ReferenceText.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ReferenceText.Location = new System.Drawing.Point(594, 298);
 			this.ReferenceText.MaxLength = 254;
-			this.ReferenceText.Name = StringResolver.gp(-1796327915);
+			this.ReferenceText.Name = StringDecryptor.Get(-1796327915);
 			this.ReferenceText.OldValue = null;
 			this.ReferenceText.Size = new System.Drawing.Size(400, 20);
 			this.ReferenceText.TabIndex = 57;
 			this.ReferenceText.TargetTranslatorTextBox = this.ExtraInfoText;
 			this.ReferenceText.TranslatorReversed = true;
 			this.ReferenceText.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-			this.ReferenceText.Value = resources.GetObject(StringResolver.gp(-1796327934));
+			this.ReferenceText.Value = resources.GetObject(StringDecryptor.Get(-1796327934));
 			// 
 			// ExtraInfoText
 			// 
 			this.ExtraInfoText.ButtonTranslatorIsShowed = true;
-			this.ExtraInfoText.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ExtraInfoText.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ExtraInfoText.Location = new System.Drawing.Point(99, 298);
 			this.ExtraInfoText.MaxLength = 254;
-			this.ExtraInfoText.Name = StringResolver.gp(-1796327891);
+			this.ExtraInfoText.Name = StringDecryptor.Get(-1796327891);
 			this.ExtraInfoText.OldValue = null;
 			this.ExtraInfoText.Size = new System.Drawing.Size(400, 20);
 			this.ExtraInfoText.TabIndex = 55;
 			this.ExtraInfoText.TargetTranslatorTextBox = this.ReferenceText;
 			this.ExtraInfoText.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-			this.ExtraInfoText.Value = resources.GetObject(StringResolver.gp(-1796327720));
+			this.ExtraInfoText.Value = resources.GetObject(StringDecryptor.Get(-1796327720));
 			// 
 			// ItemName
 			// 
@@ -244,15 +244,15 @@ namespace RALNOBEX.Invoices
 			this.ItemName.BackColor = System.Drawing.SystemColors.Control;
 			this.ItemName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.ItemName.Enabled = false;
-			this.ItemName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ItemName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ItemName.ForeColor = System.Drawing.Color.Blue;
 			this.ItemName.Location = new System.Drawing.Point(223, 205);
-			this.ItemName.Name = StringResolver.gp(-1796327743);
+			this.ItemName.Name = StringDecryptor.Get(-1796327743);
 			this.ItemName.OldValue = null;
 			this.ItemName.Size = new System.Drawing.Size(771, 13);
 			this.ItemName.TabIndex = 31;
 			this.ItemName.TargetTranslatorTextBox = null;
-			this.ItemName.Value = resources.GetObject(StringResolver.gp(-1796327695));
+			this.ItemName.Value = resources.GetObject(StringDecryptor.Get(-1796327695));
 			// 
 			// WarehouseName
 			// 
@@ -261,36 +261,36 @@ namespace RALNOBEX.Invoices
 			this.WarehouseName.BackColor = System.Drawing.SystemColors.Control;
 			this.WarehouseName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.WarehouseName.Enabled = false;
-			this.WarehouseName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.WarehouseName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.WarehouseName.ForeColor = System.Drawing.Color.Blue;
 			this.WarehouseName.Location = new System.Drawing.Point(223, 109);
-			this.WarehouseName.Name = StringResolver.gp(-1796327781);
+			this.WarehouseName.Name = StringDecryptor.Get(-1796327781);
 			this.WarehouseName.OldValue = null;
 			this.WarehouseName.Size = new System.Drawing.Size(771, 13);
 			this.WarehouseName.TabIndex = 22;
 			this.WarehouseName.TargetTranslatorTextBox = null;
-			this.WarehouseName.Value = resources.GetObject(StringResolver.gp(-1796327797));
+			this.WarehouseName.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
 			// 
 			// buyerNameLabel
 			// 
 			this.buyerNameLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.buyerNameLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.buyerNameLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.buyerNameLabel.Location = new System.Drawing.Point(508, 294);
-			this.buyerNameLabel.Name = StringResolver.gp(-1796327755);
+			this.buyerNameLabel.Name = StringDecryptor.Get(-1796327755);
 			this.buyerNameLabel.Size = new System.Drawing.Size(80, 28);
 			this.buyerNameLabel.TabIndex = 56;
-			this.buyerNameLabel.Text = StringResolver.gp(-1796282120);
+			this.buyerNameLabel.Text = StringDecryptor.Get(-1796282120);
 			this.buyerNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.buyerNameLabel.TextStringID = 286;
 			// 
 			// buyerAddressLabel
 			// 
-			this.buyerAddressLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.buyerAddressLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.buyerAddressLabel.Location = new System.Drawing.Point(12, 294);
-			this.buyerAddressLabel.Name = StringResolver.gp(-1796327774);
+			this.buyerAddressLabel.Name = StringDecryptor.Get(-1796327774);
 			this.buyerAddressLabel.Size = new System.Drawing.Size(80, 28);
 			this.buyerAddressLabel.TabIndex = 54;
-			this.buyerAddressLabel.Text = StringResolver.gp(-1796282311);
+			this.buyerAddressLabel.Text = StringDecryptor.Get(-1796282311);
 			this.buyerAddressLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.buyerAddressLabel.TextStringID = 285;
 			// 
@@ -299,32 +299,32 @@ namespace RALNOBEX.Invoices
 			this.ItemCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.ItemCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.ItemCode.EmptyIsValid = true;
-			this.ItemCode.FieldDisplay = StringResolver.gp(-1796331136);
+			this.ItemCode.FieldDisplay = StringDecryptor.Get(-1796331136);
 			this.ItemCode.FieldName = "";
-			this.ItemCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ItemCode.FoundIsValid = true;
 			this.ItemCode.Location = new System.Drawing.Point(99, 202);
 			this.ItemCode.MaxLength = 32;
-			this.ItemCode.Name = StringResolver.gp(-1796327599);
+			this.ItemCode.Name = StringDecryptor.Get(-1796327599);
 			this.ItemCode.OldValue = null;
 			this.ItemCode.Size = new System.Drawing.Size(118, 20);
 			this.ItemCode.TabIndex = 30;
-			this.ItemCode.TableName = StringResolver.gp(-1796298565);
+			this.ItemCode.TableName = StringDecryptor.Get(-1796298565);
 			this.ItemCode.TargetTranslatorTextBox = null;
 			this.ItemCode.TextDisplay = this.ItemName;
 			this.ItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.ItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.ItemCode.Value = resources.GetObject(StringResolver.gp(-1796327616));
+			this.ItemCode.Value = resources.GetObject(StringDecryptor.Get(-1796327616));
 			this.ItemCode.Validated += new System.EventHandler(this.OnItemCodeChanged);
 			// 
 			// customerSearchLabel
 			// 
-			this.customerSearchLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.customerSearchLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.customerSearchLabel.Location = new System.Drawing.Point(12, 198);
-			this.customerSearchLabel.Name = StringResolver.gp(-1796327571);
+			this.customerSearchLabel.Name = StringDecryptor.Get(-1796327571);
 			this.customerSearchLabel.Size = new System.Drawing.Size(80, 28);
 			this.customerSearchLabel.TabIndex = 29;
-			this.customerSearchLabel.Text = StringResolver.gp(-1796327652);
+			this.customerSearchLabel.Text = StringDecryptor.Get(-1796327652);
 			this.customerSearchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.customerSearchLabel.TextStringID = 324;
 			// 
@@ -333,32 +333,32 @@ namespace RALNOBEX.Invoices
 			this.WarehouseCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.WarehouseCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.WarehouseCode.EmptyIsValid = true;
-			this.WarehouseCode.FieldDisplay = StringResolver.gp(-1796331121);
+			this.WarehouseCode.FieldDisplay = StringDecryptor.Get(-1796331121);
 			this.WarehouseCode.FieldName = "";
-			this.WarehouseCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.WarehouseCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.WarehouseCode.FoundIsValid = true;
 			this.WarehouseCode.Location = new System.Drawing.Point(99, 106);
 			this.WarehouseCode.MaxLength = 32;
-			this.WarehouseCode.Name = StringResolver.gp(-1796327673);
+			this.WarehouseCode.Name = StringDecryptor.Get(-1796327673);
 			this.WarehouseCode.OldValue = null;
 			this.WarehouseCode.Size = new System.Drawing.Size(118, 20);
 			this.WarehouseCode.TabIndex = 21;
-			this.WarehouseCode.TableName = StringResolver.gp(-1796298380);
+			this.WarehouseCode.TableName = StringDecryptor.Get(-1796298380);
 			this.WarehouseCode.TargetTranslatorTextBox = null;
 			this.WarehouseCode.TextDisplay = this.WarehouseName;
 			this.WarehouseCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.WarehouseCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.WarehouseCode.Value = resources.GetObject(StringResolver.gp(-1796327626));
+			this.WarehouseCode.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
 			this.WarehouseCode.Validated += new System.EventHandler(this.OnWarehouseCodeChanged);
 			// 
 			// taxSearchLabel
 			// 
-			this.taxSearchLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.taxSearchLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.taxSearchLabel.Location = new System.Drawing.Point(12, 102);
-			this.taxSearchLabel.Name = StringResolver.gp(-1796327645);
+			this.taxSearchLabel.Name = StringDecryptor.Get(-1796327645);
 			this.taxSearchLabel.Size = new System.Drawing.Size(80, 28);
 			this.taxSearchLabel.TabIndex = 20;
-			this.taxSearchLabel.Text = StringResolver.gp(-1796327470);
+			this.taxSearchLabel.Text = StringDecryptor.Get(-1796327470);
 			this.taxSearchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.taxSearchLabel.TextStringID = 323;
 			// 
@@ -366,17 +366,17 @@ namespace RALNOBEX.Invoices
 			// 
 			this.CurrencyCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.CurrencyCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.CurrencyCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-			this.CurrencyCode.InputMask = StringResolver.gp(-1796328419);
+			this.CurrencyCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.CurrencyCode.InputMask = StringDecryptor.Get(-1796328419);
 			this.CurrencyCode.Location = new System.Drawing.Point(909, 74);
-			this.CurrencyCode.Name = StringResolver.gp(-1796328433);
+			this.CurrencyCode.Name = StringDecryptor.Get(-1796328433);
 			this.CurrencyCode.OldValue = null;
 			this.CurrencyCode.Size = new System.Drawing.Size(28, 20);
 			this.CurrencyCode.TabIndex = 18;
 			this.CurrencyCode.TargetTranslatorTextBox = null;
-			this.CurrencyCode.Text = StringResolver.gp(-1796328385);
+			this.CurrencyCode.Text = StringDecryptor.Get(-1796328385);
 			this.CurrencyCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.CurrencyCode.Value = StringResolver.gp(-1796328385);
+			this.CurrencyCode.Value = StringDecryptor.Get(-1796328385);
 			this.CurrencyCode.Validated += new System.EventHandler(this.OnCurrencyChanged);
 			// 
 			// ExchangeRate
@@ -384,10 +384,10 @@ namespace RALNOBEX.Invoices
 			this.ExchangeRateNumeric.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.ExchangeRateNumeric.BackColor = System.Drawing.Color.White;
 			this.ExchangeRateNumeric.DisabledBackColor = System.Drawing.Color.Empty;
-			this.ExchangeRateNumeric.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ExchangeRateNumeric.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ExchangeRateNumeric.ForeColor = System.Drawing.Color.Black;
 			this.ExchangeRateNumeric.Location = new System.Drawing.Point(936, 74);
-			this.ExchangeRateNumeric.Name = StringResolver.gp(-1796328395);
+			this.ExchangeRateNumeric.Name = StringDecryptor.Get(-1796328395);
 			this.ExchangeRateNumeric.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -398,35 +398,35 @@ namespace RALNOBEX.Invoices
 			this.ExchangeRateNumeric.TabIndex = 19;
 			this.ExchangeRateNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.ExchangeRateNumeric.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
-			this.ExchangeRateNumeric.Value = resources.GetObject(StringResolver.gp(-1796328411));
+			this.ExchangeRateNumeric.Value = resources.GetObject(StringDecryptor.Get(-1796328411));
 			this.ExchangeRateNumeric.Validated += new System.EventHandler(this.OnExchangeRateChanged);
 			// 
 			// CustomerTaxCode
 			// 
 			this.CustomerTaxCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.CustomerTaxCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.CustomerTaxCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.CustomerTaxCode.Location = new System.Drawing.Point(594, 266);
 			this.CustomerTaxCode.MaxLength = 128;
-			this.CustomerTaxCode.Name = StringResolver.gp(-1796279778);
+			this.CustomerTaxCode.Name = StringDecryptor.Get(-1796279778);
 			this.CustomerTaxCode.OldValue = null;
 			this.CustomerTaxCode.Size = new System.Drawing.Size(400, 20);
 			this.CustomerTaxCode.TabIndex = 53;
 			this.CustomerTaxCode.TargetTranslatorTextBox = null;
 			this.CustomerTaxCode.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-			this.CustomerTaxCode.Value = resources.GetObject(StringResolver.gp(-1796279793));
+			this.CustomerTaxCode.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
 			// 
 			// CustomerAddress
 			// 
-			this.CustomerAddress.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.CustomerAddress.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.CustomerAddress.Location = new System.Drawing.Point(99, 266);
 			this.CustomerAddress.MaxLength = 128;
-			this.CustomerAddress.Name = StringResolver.gp(-1796278851);
+			this.CustomerAddress.Name = StringDecryptor.Get(-1796278851);
 			this.CustomerAddress.OldValue = null;
 			this.CustomerAddress.Size = new System.Drawing.Size(400, 20);
 			this.CustomerAddress.TabIndex = 51;
 			this.CustomerAddress.TargetTranslatorTextBox = null;
 			this.CustomerAddress.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-			this.CustomerAddress.Value = resources.GetObject(StringResolver.gp(-1796278867));
+			this.CustomerAddress.Value = resources.GetObject(StringDecryptor.Get(-1796278867));
 			// 
 			// CustomerName
 			// 
@@ -435,25 +435,25 @@ namespace RALNOBEX.Invoices
 			this.CustomerName.BackColor = System.Drawing.SystemColors.Control;
 			this.CustomerName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.CustomerName.Enabled = false;
-			this.CustomerName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.CustomerName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.CustomerName.ForeColor = System.Drawing.Color.Blue;
 			this.CustomerName.Location = new System.Drawing.Point(223, 237);
-			this.CustomerName.Name = StringResolver.gp(-1796279499);
+			this.CustomerName.Name = StringDecryptor.Get(-1796279499);
 			this.CustomerName.OldValue = null;
 			this.CustomerName.Size = new System.Drawing.Size(771, 13);
 			this.CustomerName.TabIndex = 34;
 			this.CustomerName.TargetTranslatorTextBox = null;
-			this.CustomerName.Value = resources.GetObject(StringResolver.gp(-1796279515));
+			this.CustomerName.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
 			// 
 			// referenceLabel
 			// 
 			this.referenceLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.referenceLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.referenceLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.referenceLabel.Location = new System.Drawing.Point(843, 70);
-			this.referenceLabel.Name = StringResolver.gp(-1796328241);
+			this.referenceLabel.Name = StringDecryptor.Get(-1796328241);
 			this.referenceLabel.Size = new System.Drawing.Size(60, 28);
 			this.referenceLabel.TabIndex = 17;
-			this.referenceLabel.Text = StringResolver.gp(-1796328193);
+			this.referenceLabel.Text = StringDecryptor.Get(-1796328193);
 			this.referenceLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.referenceLabel.TextStringID = 375;
 			// 
@@ -461,81 +461,81 @@ namespace RALNOBEX.Invoices
 			// 
 			this.CustomerCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.CustomerCode.DisabledForeColor = System.Drawing.Color.Empty;
-			this.CustomerCode.FieldDisplay = StringResolver.gp(-1796308065);
+			this.CustomerCode.FieldDisplay = StringDecryptor.Get(-1796308065);
 			this.CustomerCode.FieldName = "";
-			this.CustomerCode.FirstFilter = StringResolver.gp(-1796328216);
-			this.CustomerCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.CustomerCode.FirstFilter = StringDecryptor.Get(-1796328216);
+			this.CustomerCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.CustomerCode.Location = new System.Drawing.Point(99, 234);
 			this.CustomerCode.MaxLength = 32;
-			this.CustomerCode.Name = StringResolver.gp(-1796328300);
+			this.CustomerCode.Name = StringDecryptor.Get(-1796328300);
 			this.CustomerCode.OldValue = null;
 			this.CustomerCode.Size = new System.Drawing.Size(118, 20);
 			this.CustomerCode.TabIndex = 33;
-			this.CustomerCode.TableName = StringResolver.gp(-1796308008);
+			this.CustomerCode.TableName = StringDecryptor.Get(-1796308008);
 			this.CustomerCode.TargetTranslatorTextBox = null;
 			this.CustomerCode.TextDisplay = this.CustomerName;
 			this.CustomerCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.CustomerCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.CustomerCode.Value = resources.GetObject(StringResolver.gp(-1796328313));
+			this.CustomerCode.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
 			this.CustomerCode.Validated += new System.EventHandler(this.OnCustomerCodeChanged);
 			this.CustomerCode.Enter += new System.EventHandler(this.OnAmountWarningRequested);
 			// 
 			// partnerSearchLabel
 			// 
 			this.partnerSearchLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.partnerSearchLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.partnerSearchLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.partnerSearchLabel.Location = new System.Drawing.Point(508, 262);
-			this.partnerSearchLabel.Name = StringResolver.gp(-1796279754);
+			this.partnerSearchLabel.Name = StringDecryptor.Get(-1796279754);
 			this.partnerSearchLabel.Size = new System.Drawing.Size(80, 28);
 			this.partnerSearchLabel.TabIndex = 52;
-			this.partnerSearchLabel.Text = StringResolver.gp(-1796279769);
+			this.partnerSearchLabel.Text = StringDecryptor.Get(-1796279769);
 			this.partnerSearchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.partnerSearchLabel.TextStringID = 327;
 			// 
 			// issueDateLabel
 			// 
-			this.issueDateLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.issueDateLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.issueDateLabel.Location = new System.Drawing.Point(12, 262);
-			this.issueDateLabel.Name = StringResolver.gp(-1796279721);
+			this.issueDateLabel.Name = StringDecryptor.Get(-1796279721);
 			this.issueDateLabel.Size = new System.Drawing.Size(80, 28);
 			this.issueDateLabel.TabIndex = 50;
-			this.issueDateLabel.Text = StringResolver.gp(-1796328272);
+			this.issueDateLabel.Text = StringDecryptor.Get(-1796328272);
 			this.issueDateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.issueDateLabel.TextStringID = 326;
 			// 
 			// dueDateLabel
 			// 
-			this.dueDateLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.dueDateLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.dueDateLabel.Location = new System.Drawing.Point(12, 230);
-			this.dueDateLabel.Name = StringResolver.gp(-1796328283);
+			this.dueDateLabel.Name = StringDecryptor.Get(-1796328283);
 			this.dueDateLabel.Size = new System.Drawing.Size(80, 28);
 			this.dueDateLabel.TabIndex = 32;
-			this.dueDateLabel.Text = StringResolver.gp(-1796328108);
+			this.dueDateLabel.Text = StringDecryptor.Get(-1796328108);
 			this.dueDateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.dueDateLabel.TextStringID = 325;
 			// 
 			// txtHan_Tt
 			// 
 			this.txtHan_Tt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.txtHan_Tt.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.txtHan_Tt.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtHan_Tt.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.txtHan_Tt.Location = new System.Drawing.Point(99, 541);
-			this.txtHan_Tt.Mask = StringResolver.gp(-1796285778);
-			this.txtHan_Tt.Name = StringResolver.gp(-1796327029);
+			this.txtHan_Tt.Mask = StringDecryptor.Get(-1796285778);
+			this.txtHan_Tt.Name = StringDecryptor.Get(-1796327029);
 			this.txtHan_Tt.OldValue = null;
 			this.txtHan_Tt.Size = new System.Drawing.Size(79, 20);
 			this.txtHan_Tt.TabIndex = 82;
-			this.txtHan_Tt.Value = resources.GetObject(StringResolver.gp(-1796326981));
+			this.txtHan_Tt.Value = resources.GetObject(StringDecryptor.Get(-1796326981));
 			// 
 			// amountLabel
 			// 
 			this.amountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.amountLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.amountLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.amountLabel.Location = new System.Drawing.Point(12, 537);
-			this.amountLabel.Name = StringResolver.gp(-1796327003);
+			this.amountLabel.Name = StringDecryptor.Get(-1796327003);
 			this.amountLabel.Size = new System.Drawing.Size(80, 28);
 			this.amountLabel.TabIndex = 81;
-			this.amountLabel.Text = StringResolver.gp(-1796225451);
+			this.amountLabel.Text = StringDecryptor.Get(-1796225451);
 			this.amountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.amountLabel.TextStringID = 378;
 			// 
@@ -543,10 +543,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.TotalAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.TotalAmount.BackColor = System.Drawing.Color.White;
-			this.TotalAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.TotalAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TotalAmount.ForeColor = System.Drawing.Color.Black;
 			this.TotalAmount.Location = new System.Drawing.Point(886, 605);
-			this.TotalAmount.Name = StringResolver.gp(-1796326857);
+			this.TotalAmount.Name = StringDecryptor.Get(-1796326857);
 			this.TotalAmount.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -559,28 +559,28 @@ namespace RALNOBEX.Invoices
 			this.TotalAmount.TabStop = false;
 			this.TotalAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.TotalAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.TotalAmount.Value = resources.GetObject(StringResolver.gp(-1796326878));
+			this.TotalAmount.Value = resources.GetObject(StringDecryptor.Get(-1796326878));
 			// 
 			// vatRateCaptionLabel
 			// 
 			this.vatRateCaptionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.vatRateCaptionLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.vatRateCaptionLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.vatRateCaptionLabel.Location = new System.Drawing.Point(720, 601);
-			this.vatRateCaptionLabel.Name = StringResolver.gp(-1796326904);
+			this.vatRateCaptionLabel.Name = StringDecryptor.Get(-1796326904);
 			this.vatRateCaptionLabel.Size = new System.Drawing.Size(160, 28);
 			this.vatRateCaptionLabel.TabIndex = 108;
-			this.vatRateCaptionLabel.Text = StringResolver.gp(-1796278709);
+			this.vatRateCaptionLabel.Text = StringDecryptor.Get(-1796278709);
 			this.vatRateCaptionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.vatRateCaptionLabel.TextStringID = 291;
 			// 
 			// vatRateLabel
 			// 
-			this.vatRateLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.vatRateLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.vatRateLabel.Location = new System.Drawing.Point(12, 326);
-			this.vatRateLabel.Name = StringResolver.gp(-1796225424);
+			this.vatRateLabel.Name = StringDecryptor.Get(-1796225424);
 			this.vatRateLabel.Size = new System.Drawing.Size(80, 28);
 			this.vatRateLabel.TabIndex = 58;
-			this.vatRateLabel.Text = StringResolver.gp(-1796225437);
+			this.vatRateLabel.Text = StringDecryptor.Get(-1796225437);
 			this.vatRateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.vatRateLabel.TextStringID = 363;
 			// 
@@ -589,22 +589,22 @@ namespace RALNOBEX.Invoices
 			this.SalesmanCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.SalesmanCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.SalesmanCode.EmptyIsValid = true;
-			this.SalesmanCode.FieldDisplay = StringResolver.gp(-1796225528);
+			this.SalesmanCode.FieldDisplay = StringDecryptor.Get(-1796225528);
 			this.SalesmanCode.FieldName = "";
-			this.SalesmanCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.SalesmanCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.SalesmanCode.FoundIsValid = true;
 			this.SalesmanCode.Location = new System.Drawing.Point(99, 330);
 			this.SalesmanCode.MaxLength = 32;
-			this.SalesmanCode.Name = StringResolver.gp(-1796225475);
+			this.SalesmanCode.Name = StringDecryptor.Get(-1796225475);
 			this.SalesmanCode.OldValue = null;
 			this.SalesmanCode.Size = new System.Drawing.Size(118, 20);
 			this.SalesmanCode.TabIndex = 59;
-			this.SalesmanCode.TableName = StringResolver.gp(-1796298578);
+			this.SalesmanCode.TableName = StringDecryptor.Get(-1796298578);
 			this.SalesmanCode.TargetTranslatorTextBox = null;
 			this.SalesmanCode.TextDisplay = this.SalesmanName;
 			this.SalesmanCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.SalesmanCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.SalesmanCode.Value = resources.GetObject(StringResolver.gp(-1796225492));
+			this.SalesmanCode.Value = resources.GetObject(StringDecryptor.Get(-1796225492));
 			this.SalesmanCode.Validated += new System.EventHandler(this.OnSalesmanCodeChanged);
 			// 
 			// SalesmanName
@@ -614,24 +614,24 @@ namespace RALNOBEX.Invoices
 			this.SalesmanName.BackColor = System.Drawing.SystemColors.Control;
 			this.SalesmanName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.SalesmanName.Enabled = false;
-			this.SalesmanName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.SalesmanName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.SalesmanName.ForeColor = System.Drawing.Color.Blue;
 			this.SalesmanName.Location = new System.Drawing.Point(223, 333);
-			this.SalesmanName.Name = StringResolver.gp(-1796225319);
+			this.SalesmanName.Name = StringDecryptor.Get(-1796225319);
 			this.SalesmanName.OldValue = null;
 			this.SalesmanName.Size = new System.Drawing.Size(771, 13);
 			this.SalesmanName.TabIndex = 60;
 			this.SalesmanName.TargetTranslatorTextBox = null;
-			this.SalesmanName.Value = resources.GetObject(StringResolver.gp(-1796225335));
+			this.SalesmanName.Value = resources.GetObject(StringDecryptor.Get(-1796225335));
 			// 
 			// vatNoteLabel
 			// 
-			this.vatNoteLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.vatNoteLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.vatNoteLabel.Location = new System.Drawing.Point(12, 358);
-			this.vatNoteLabel.Name = StringResolver.gp(-1796225293);
+			this.vatNoteLabel.Name = StringDecryptor.Get(-1796225293);
 			this.vatNoteLabel.Size = new System.Drawing.Size(80, 28);
 			this.vatNoteLabel.TabIndex = 61;
-			this.vatNoteLabel.Text = StringResolver.gp(-1796225310);
+			this.vatNoteLabel.Text = StringDecryptor.Get(-1796225310);
 			this.vatNoteLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.vatNoteLabel.TextStringID = 364;
 			// 
@@ -639,22 +639,22 @@ namespace RALNOBEX.Invoices
 			// 
 			this.AccountCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.AccountCode.DisabledForeColor = System.Drawing.Color.Empty;
-			this.AccountCode.FieldDisplay = StringResolver.gp(-1796225403);
+			this.AccountCode.FieldDisplay = StringDecryptor.Get(-1796225403);
 			this.AccountCode.FieldName = "";
-			this.AccountCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.AccountCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.AccountCode.FoundIsValid = true;
 			this.AccountCode.Location = new System.Drawing.Point(99, 362);
 			this.AccountCode.MaxLength = 32;
-			this.AccountCode.Name = StringResolver.gp(-1796225354);
+			this.AccountCode.Name = StringDecryptor.Get(-1796225354);
 			this.AccountCode.OldValue = null;
 			this.AccountCode.Size = new System.Drawing.Size(118, 20);
 			this.AccountCode.TabIndex = 62;
-			this.AccountCode.TableName = StringResolver.gp(-1796298587);
+			this.AccountCode.TableName = StringDecryptor.Get(-1796298587);
 			this.AccountCode.TargetTranslatorTextBox = null;
 			this.AccountCode.TextDisplay = this.AccountName;
 			this.AccountCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.AccountCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.AccountCode.Value = resources.GetObject(StringResolver.gp(-1796225367));
+			this.AccountCode.Value = resources.GetObject(StringDecryptor.Get(-1796225367));
 			this.AccountCode.Validated += new System.EventHandler(this.OnAccountCodeChanged);
 			// 
 			// AccountName
@@ -664,25 +664,25 @@ namespace RALNOBEX.Invoices
 			this.AccountName.BackColor = System.Drawing.SystemColors.Control;
 			this.AccountName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.AccountName.Enabled = false;
-			this.AccountName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.AccountName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.AccountName.ForeColor = System.Drawing.Color.Blue;
 			this.AccountName.Location = new System.Drawing.Point(223, 365);
-			this.AccountName.Name = StringResolver.gp(-1796225198);
+			this.AccountName.Name = StringDecryptor.Get(-1796225198);
 			this.AccountName.OldValue = null;
 			this.AccountName.Size = new System.Drawing.Size(771, 13);
 			this.AccountName.TabIndex = 63;
 			this.AccountName.TargetTranslatorTextBox = null;
-			this.AccountName.Value = resources.GetObject(StringResolver.gp(-1796225214));
+			this.AccountName.Value = resources.GetObject(StringDecryptor.Get(-1796225214));
 			// 
 			// serialLabel
 			// 
 			this.serialLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.serialLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.serialLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.serialLabel.Location = new System.Drawing.Point(12, 505);
-			this.serialLabel.Name = StringResolver.gp(-1796326110);
+			this.serialLabel.Name = StringDecryptor.Get(-1796326110);
 			this.serialLabel.Size = new System.Drawing.Size(80, 28);
 			this.serialLabel.TabIndex = 75;
-			this.serialLabel.Text = StringResolver.gp(-1796225172);
+			this.serialLabel.Text = StringDecryptor.Get(-1796225172);
 			this.serialLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.serialLabel.TextStringID = 377;
 			// 
@@ -690,10 +690,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.DiscountRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.DiscountRate.BackColor = System.Drawing.Color.White;
-			this.DiscountRate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.DiscountRate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.DiscountRate.ForeColor = System.Drawing.Color.Black;
 			this.DiscountRate.Location = new System.Drawing.Point(99, 509);
-			this.DiscountRate.Name = StringResolver.gp(-1796325898);
+			this.DiscountRate.Name = StringDecryptor.Get(-1796325898);
 			this.DiscountRate.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -704,17 +704,17 @@ namespace RALNOBEX.Invoices
 			this.DiscountRate.TabIndex = 76;
 			this.DiscountRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.DiscountRate.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.DiscountRate.Value = resources.GetObject(StringResolver.gp(-1796325915));
+			this.DiscountRate.Value = resources.GetObject(StringDecryptor.Get(-1796325915));
 			// 
 			// quantityLabel
 			// 
 			this.quantityLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.quantityLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.quantityLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.quantityLabel.Location = new System.Drawing.Point(720, 505);
-			this.quantityLabel.Name = StringResolver.gp(-1796225257);
+			this.quantityLabel.Name = StringDecryptor.Get(-1796225257);
 			this.quantityLabel.Size = new System.Drawing.Size(160, 28);
 			this.quantityLabel.TabIndex = 79;
-			this.quantityLabel.Text = StringResolver.gp(-1796328792);
+			this.quantityLabel.Text = StringDecryptor.Get(-1796328792);
 			this.quantityLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.quantityLabel.TextStringID = 338;
 			// 
@@ -722,10 +722,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.VatRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.VatRate.BackColor = System.Drawing.Color.White;
-			this.VatRate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.VatRate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.VatRate.ForeColor = System.Drawing.Color.Black;
 			this.VatRate.Location = new System.Drawing.Point(886, 509);
-			this.VatRate.Name = StringResolver.gp(-1796225278);
+			this.VatRate.Name = StringDecryptor.Get(-1796225278);
 			this.VatRate.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -738,17 +738,17 @@ namespace RALNOBEX.Invoices
 			this.VatRate.TabStop = false;
 			this.VatRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.VatRate.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.VatRate.Value = resources.GetObject(StringResolver.gp(-1796225231));
+			this.VatRate.Value = resources.GetObject(StringDecryptor.Get(-1796225231));
 			// 
 			// unitPriceLabel
 			// 
 			this.unitPriceLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.unitPriceLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.unitPriceLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.unitPriceLabel.Location = new System.Drawing.Point(720, 537);
-			this.unitPriceLabel.Name = StringResolver.gp(-1796225066);
+			this.unitPriceLabel.Name = StringDecryptor.Get(-1796225066);
 			this.unitPriceLabel.Size = new System.Drawing.Size(160, 28);
 			this.unitPriceLabel.TabIndex = 87;
-			this.unitPriceLabel.Text = StringResolver.gp(-1796225083);
+			this.unitPriceLabel.Text = StringDecryptor.Get(-1796225083);
 			this.unitPriceLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.unitPriceLabel.TextStringID = 381;
 			// 
@@ -756,10 +756,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.VatAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.VatAmount.BackColor = System.Drawing.Color.White;
-			this.VatAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.VatAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.VatAmount.ForeColor = System.Drawing.Color.Black;
 			this.VatAmount.Location = new System.Drawing.Point(886, 541);
-			this.VatAmount.Name = StringResolver.gp(-1796225136);
+			this.VatAmount.Name = StringDecryptor.Get(-1796225136);
 			this.VatAmount.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -772,17 +772,17 @@ namespace RALNOBEX.Invoices
 			this.VatAmount.TabStop = false;
 			this.VatAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.VatAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.VatAmount.Value = resources.GetObject(StringResolver.gp(-1796225089));
+			this.VatAmount.Value = resources.GetObject(StringDecryptor.Get(-1796225089));
 			// 
 			// discountLabel
 			// 
 			this.discountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.discountLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.discountLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.discountLabel.Location = new System.Drawing.Point(720, 569);
-			this.discountLabel.Name = StringResolver.gp(-1796327350);
+			this.discountLabel.Name = StringDecryptor.Get(-1796327350);
 			this.discountLabel.Size = new System.Drawing.Size(160, 28);
 			this.discountLabel.TabIndex = 97;
-			this.discountLabel.Text = StringResolver.gp(-1796327303);
+			this.discountLabel.Text = StringDecryptor.Get(-1796327303);
 			this.discountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.discountLabel.TextStringID = 354;
 			// 
@@ -790,10 +790,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.OtherCost.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.OtherCost.BackColor = System.Drawing.Color.White;
-			this.OtherCost.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.OtherCost.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.OtherCost.ForeColor = System.Drawing.Color.Black;
 			this.OtherCost.Location = new System.Drawing.Point(886, 573);
-			this.OtherCost.Name = StringResolver.gp(-1796327396);
+			this.OtherCost.Name = StringDecryptor.Get(-1796327396);
 			this.OtherCost.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -804,18 +804,18 @@ namespace RALNOBEX.Invoices
 			this.OtherCost.TabIndex = 98;
 			this.OtherCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.OtherCost.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.OtherCost.Value = resources.GetObject(StringResolver.gp(-1796327413));
+			this.OtherCost.Value = resources.GetObject(StringDecryptor.Get(-1796327413));
 			this.OtherCost.Validated += new System.EventHandler(this.OnOtherCostChanged);
 			// 
 			// taxLabel
 			// 
 			this.taxLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-			this.taxLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.taxLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.taxLabel.Location = new System.Drawing.Point(436, 505);
-			this.taxLabel.Name = StringResolver.gp(-1796326430);
+			this.taxLabel.Name = StringDecryptor.Get(-1796326430);
 			this.taxLabel.Size = new System.Drawing.Size(110, 28);
 			this.taxLabel.TabIndex = 77;
-			this.taxLabel.Text = StringResolver.gp(-1796326511);
+			this.taxLabel.Text = StringDecryptor.Get(-1796326511);
 			this.taxLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.taxLabel.TextStringID = 353;
 			// 
@@ -823,10 +823,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.DiscountValue.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
 			this.DiscountValue.BackColor = System.Drawing.Color.White;
-			this.DiscountValue.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.DiscountValue.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.DiscountValue.ForeColor = System.Drawing.Color.Black;
 			this.DiscountValue.Location = new System.Drawing.Point(552, 509);
-			this.DiscountValue.Name = StringResolver.gp(-1796326474);
+			this.DiscountValue.Name = StringDecryptor.Get(-1796326474);
 			this.DiscountValue.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -839,17 +839,17 @@ namespace RALNOBEX.Invoices
 			this.DiscountValue.TabStop = false;
 			this.DiscountValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.DiscountValue.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.DiscountValue.Value = resources.GetObject(StringResolver.gp(-1796326491));
+			this.DiscountValue.Value = resources.GetObject(StringDecryptor.Get(-1796326491));
 			// 
 			// totalLabel
 			// 
 			this.totalLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-			this.totalLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.totalLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.totalLabel.Location = new System.Drawing.Point(436, 537);
-			this.totalLabel.Name = StringResolver.gp(-1796225116);
+			this.totalLabel.Name = StringDecryptor.Get(-1796225116);
 			this.totalLabel.Size = new System.Drawing.Size(110, 28);
 			this.totalLabel.TabIndex = 85;
-			this.totalLabel.Text = StringResolver.gp(-1796225965);
+			this.totalLabel.Text = StringDecryptor.Get(-1796225965);
 			this.totalLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.totalLabel.TextStringID = 380;
 			// 
@@ -857,10 +857,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.ShippingFee.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
 			this.ShippingFee.BackColor = System.Drawing.Color.White;
-			this.ShippingFee.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ShippingFee.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ShippingFee.ForeColor = System.Drawing.Color.Black;
 			this.ShippingFee.Location = new System.Drawing.Point(552, 541);
-			this.ShippingFee.Name = StringResolver.gp(-1796225938);
+			this.ShippingFee.Name = StringDecryptor.Get(-1796225938);
 			this.ShippingFee.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -873,17 +873,17 @@ namespace RALNOBEX.Invoices
 			this.ShippingFee.TabStop = false;
 			this.ShippingFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.ShippingFee.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.ShippingFee.Value = resources.GetObject(StringResolver.gp(-1796226019));
+			this.ShippingFee.Value = resources.GetObject(StringDecryptor.Get(-1796226019));
 			// 
 			// netLabel
 			// 
 			this.netLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-			this.netLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.netLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.netLabel.Location = new System.Drawing.Point(436, 569);
-			this.netLabel.Name = StringResolver.gp(-1796226046);
+			this.netLabel.Name = StringDecryptor.Get(-1796226046);
 			this.netLabel.Size = new System.Drawing.Size(110, 28);
 			this.netLabel.TabIndex = 95;
-			this.netLabel.Text = StringResolver.gp(-1796225999);
+			this.netLabel.Text = StringDecryptor.Get(-1796225999);
 			this.netLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.netLabel.TextStringID = 374;
 			// 
@@ -891,10 +891,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.NetAmount.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
 			this.NetAmount.BackColor = System.Drawing.Color.White;
-			this.NetAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.NetAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.NetAmount.ForeColor = System.Drawing.Color.Black;
 			this.NetAmount.Location = new System.Drawing.Point(552, 573);
-			this.NetAmount.Name = StringResolver.gp(-1796225834);
+			this.NetAmount.Name = StringDecryptor.Get(-1796225834);
 			this.NetAmount.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -905,18 +905,18 @@ namespace RALNOBEX.Invoices
 			this.NetAmount.TabIndex = 96;
 			this.NetAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.NetAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-			this.NetAmount.Value = resources.GetObject(StringResolver.gp(-1796225851));
+			this.NetAmount.Value = resources.GetObject(StringDecryptor.Get(-1796225851));
 			this.NetAmount.Validated += new System.EventHandler(this.OnNetAmountChanged);
 			// 
 			// grossLabel
 			// 
 			this.grossLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.grossLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.grossLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.grossLabel.Location = new System.Drawing.Point(12, 569);
-			this.grossLabel.Name = StringResolver.gp(-1796225814);
+			this.grossLabel.Name = StringDecryptor.Get(-1796225814);
 			this.grossLabel.Size = new System.Drawing.Size(84, 28);
 			this.grossLabel.TabIndex = 89;
-			this.grossLabel.Text = StringResolver.gp(-1796225895);
+			this.grossLabel.Text = StringDecryptor.Get(-1796225895);
 			this.grossLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.grossLabel.TextStringID = 382;
 			// 
@@ -924,10 +924,10 @@ namespace RALNOBEX.Invoices
 			// 
 			this.DiscountAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.DiscountAmount.BackColor = System.Drawing.Color.White;
-			this.DiscountAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.DiscountAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.DiscountAmount.ForeColor = System.Drawing.Color.Black;
 			this.DiscountAmount.Location = new System.Drawing.Point(123, 573);
-			this.DiscountAmount.Name = StringResolver.gp(-1796225866);
+			this.DiscountAmount.Name = StringDecryptor.Get(-1796225866);
 			this.DiscountAmount.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -937,44 +937,44 @@ namespace RALNOBEX.Invoices
 			this.DiscountAmount.Size = new System.Drawing.Size(55, 20);
 			this.DiscountAmount.TabIndex = 91;
 			this.DiscountAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.DiscountAmount.Value = resources.GetObject(StringResolver.gp(-1796225883));
+			this.DiscountAmount.Value = resources.GetObject(StringDecryptor.Get(-1796225883));
 			this.DiscountAmount.Validated += new System.EventHandler(this.OnDiscountAmountChanged);
 			this.DiscountAmount.Enter += new System.EventHandler(this.UpdateDiscountAmountReadOnly);
 			// 
 			// paidLabel
 			// 
 			this.paidLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.paidLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.paidLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.paidLabel.Location = new System.Drawing.Point(12, 601);
-			this.paidLabel.Name = StringResolver.gp(-1796307546);
+			this.paidLabel.Name = StringDecryptor.Get(-1796307546);
 			this.paidLabel.Size = new System.Drawing.Size(80, 28);
 			this.paidLabel.TabIndex = 99;
-			this.paidLabel.Text = StringResolver.gp(-1796225718);
+			this.paidLabel.Text = StringDecryptor.Get(-1796225718);
 			this.paidLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.paidLabel.TextStringID = 385;
 			// 
 			// txtNgay_Ct0
 			// 
 			this.txtNgay_Ct0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.txtNgay_Ct0.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.txtNgay_Ct0.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtNgay_Ct0.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.txtNgay_Ct0.Location = new System.Drawing.Point(99, 605);
-			this.txtNgay_Ct0.Mask = StringResolver.gp(-1796285778);
-			this.txtNgay_Ct0.Name = StringResolver.gp(-1796277487);
+			this.txtNgay_Ct0.Mask = StringDecryptor.Get(-1796285778);
+			this.txtNgay_Ct0.Name = StringDecryptor.Get(-1796277487);
 			this.txtNgay_Ct0.OldValue = null;
 			this.txtNgay_Ct0.Size = new System.Drawing.Size(79, 20);
 			this.txtNgay_Ct0.TabIndex = 100;
-			this.txtNgay_Ct0.Value = resources.GetObject(StringResolver.gp(-1796277441));
+			this.txtNgay_Ct0.Value = resources.GetObject(StringDecryptor.Get(-1796277441));
 			// 
 			// voucherDateLabel
 			// 
 			this.voucherDateLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.voucherDateLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.voucherDateLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.voucherDateLabel.Location = new System.Drawing.Point(232, 601);
-			this.voucherDateLabel.Name = StringResolver.gp(-1796307530);
+			this.voucherDateLabel.Name = StringDecryptor.Get(-1796307530);
 			this.voucherDateLabel.Size = new System.Drawing.Size(80, 28);
 			this.voucherDateLabel.TabIndex = 104;
-			this.voucherDateLabel.Text = StringResolver.gp(-1796225683);
+			this.voucherDateLabel.Text = StringDecryptor.Get(-1796225683);
 			this.voucherDateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.voucherDateLabel.TextStringID = 386;
 			// 
@@ -982,41 +982,41 @@ namespace RALNOBEX.Invoices
 			// 
 			this.txtSo_Ct0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.txtSo_Ct0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.txtSo_Ct0.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.txtSo_Ct0.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtSo_Ct0.Location = new System.Drawing.Point(318, 605);
-			this.txtSo_Ct0.Name = StringResolver.gp(-1796307642);
+			this.txtSo_Ct0.Name = StringDecryptor.Get(-1796307642);
 			this.txtSo_Ct0.OldValue = null;
 			this.txtSo_Ct0.Size = new System.Drawing.Size(90, 20);
 			this.txtSo_Ct0.TabIndex = 105;
 			this.txtSo_Ct0.TargetTranslatorTextBox = null;
-			this.txtSo_Ct0.Value = resources.GetObject(StringResolver.gp(-1796307572));
+			this.txtSo_Ct0.Value = resources.GetObject(StringDecryptor.Get(-1796307572));
 			// 
 			// PaymentStatus
 			// 
 			this.PaymentStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.PaymentStatus.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.PaymentStatus.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-			this.PaymentStatus.InputMask = StringResolver.gp(-1796225776);
+			this.PaymentStatus.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.PaymentStatus.InputMask = StringDecryptor.Get(-1796225776);
 			this.PaymentStatus.Location = new System.Drawing.Point(318, 573);
-			this.PaymentStatus.Name = StringResolver.gp(-1796225786);
+			this.PaymentStatus.Name = StringDecryptor.Get(-1796225786);
 			this.PaymentStatus.OldValue = null;
 			this.PaymentStatus.Size = new System.Drawing.Size(23, 20);
 			this.PaymentStatus.TabIndex = 94;
 			this.PaymentStatus.TargetTranslatorTextBox = null;
-			this.PaymentStatus.Text = StringResolver.gp(-1796292400);
+			this.PaymentStatus.Text = StringDecryptor.Get(-1796292400);
 			this.PaymentStatus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.PaymentStatus.Value = StringResolver.gp(-1796292400);
+			this.PaymentStatus.Value = StringDecryptor.Get(-1796292400);
 			this.PaymentStatus.Validated += new System.EventHandler(this.OnPaymentStatusChanged);
 			// 
 			// serialCaptionLabel
 			// 
 			this.serialCaptionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.serialCaptionLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.serialCaptionLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.serialCaptionLabel.Location = new System.Drawing.Point(232, 569);
-			this.serialCaptionLabel.Name = StringResolver.gp(-1796225740);
+			this.serialCaptionLabel.Name = StringDecryptor.Get(-1796225740);
 			this.serialCaptionLabel.Size = new System.Drawing.Size(80, 28);
 			this.serialCaptionLabel.TabIndex = 93;
-			this.serialCaptionLabel.Text = StringResolver.gp(-1796225758);
+			this.serialCaptionLabel.Text = StringDecryptor.Get(-1796225758);
 			this.serialCaptionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.serialCaptionLabel.TextStringID = 383;
 			// 
@@ -1024,24 +1024,24 @@ namespace RALNOBEX.Invoices
 			// 
 			this.txtSo_Seri0.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
 			this.txtSo_Seri0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.txtSo_Seri0.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.txtSo_Seri0.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtSo_Seri0.Location = new System.Drawing.Point(552, 605);
-			this.txtSo_Seri0.Name = StringResolver.gp(-1796277465);
+			this.txtSo_Seri0.Name = StringDecryptor.Get(-1796277465);
 			this.txtSo_Seri0.OldValue = null;
 			this.txtSo_Seri0.Size = new System.Drawing.Size(108, 20);
 			this.txtSo_Seri0.TabIndex = 107;
 			this.txtSo_Seri0.TargetTranslatorTextBox = null;
-			this.txtSo_Seri0.Value = resources.GetObject(StringResolver.gp(-1796277291));
+			this.txtSo_Seri0.Value = resources.GetObject(StringDecryptor.Get(-1796277291));
 			// 
 			// detailLabel
 			// 
 			this.detailLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-			this.detailLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.detailLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.detailLabel.Location = new System.Drawing.Point(436, 601);
-			this.detailLabel.Name = StringResolver.gp(-1796307738);
+			this.detailLabel.Name = StringDecryptor.Get(-1796307738);
 			this.detailLabel.Size = new System.Drawing.Size(110, 28);
 			this.detailLabel.TabIndex = 106;
-			this.detailLabel.Text = StringResolver.gp(-1796225593);
+			this.detailLabel.Text = StringDecryptor.Get(-1796225593);
 			this.detailLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.detailLabel.TextStringID = 362;
 			// 
@@ -1083,10 +1083,10 @@ namespace RALNOBEX.Invoices
             this.receivedColumn,
             this.returnedColumn,
             this.balanceColumn});
-			this.detailGrid.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.detailGrid.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.detailGrid.IsParentBrowser = false;
 			this.detailGrid.Location = new System.Drawing.Point(0, 389);
-			this.detailGrid.Name = StringResolver.gp(-1796281883);
+			this.detailGrid.Name = StringDecryptor.Get(-1796281883);
 			this.detailGrid.Size = new System.Drawing.Size(1006, 114);
 			this.detailGrid.TabIndex = 65;
 			this.detailGrid.CellRightLeaved += new System.EventHandler(this.OnDetailLeave);
@@ -1094,38 +1094,38 @@ namespace RALNOBEX.Invoices
 			// 
 			// itemSearchColumn
 			// 
-			this.itemSearchColumn.DataPropertyName = StringResolver.gp(-1796292487);
+			this.itemSearchColumn.DataPropertyName = StringDecryptor.Get(-1796292487);
 			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.itemSearchColumn.DefaultCellStyle = dataGridViewCellStyle1;
-			this.itemSearchColumn.DestinationFields = StringResolver.gp(-1796225568);
+			this.itemSearchColumn.DestinationFields = StringDecryptor.Get(-1796225568);
 			this.itemSearchColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.itemSearchColumn.EmptyIsValid = true;
-			this.itemSearchColumn.FirstFilter = StringResolver.gp(-1796328216);
-			this.itemSearchColumn.HeaderText = StringResolver.gp(-1796329382);
-			this.itemSearchColumn.Name = StringResolver.gp(-1796281963);
+			this.itemSearchColumn.FirstFilter = StringDecryptor.Get(-1796328216);
+			this.itemSearchColumn.HeaderText = StringDecryptor.Get(-1796329382);
+			this.itemSearchColumn.Name = StringDecryptor.Get(-1796281963);
 			this.itemSearchColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.itemSearchColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.itemSearchColumn.SourceFields = StringResolver.gp(-1796225568);
-			this.itemSearchColumn.TableName = StringResolver.gp(-1796298431);
+			this.itemSearchColumn.SourceFields = StringDecryptor.Get(-1796225568);
+			this.itemSearchColumn.TableName = StringDecryptor.Get(-1796298431);
 			this.itemSearchColumn.Width = 40;
 			// 
 			// descriptionColumn
 			// 
-			this.descriptionColumn.DataPropertyName = StringResolver.gp(-1796292499);
-			this.descriptionColumn.HeaderText = StringResolver.gp(-1796329405);
-			this.descriptionColumn.Name = StringResolver.gp(-1796281977);
+			this.descriptionColumn.DataPropertyName = StringDecryptor.Get(-1796292499);
+			this.descriptionColumn.HeaderText = StringDecryptor.Get(-1796329405);
+			this.descriptionColumn.Name = StringDecryptor.Get(-1796281977);
 			this.descriptionColumn.ReadOnly = true;
 			this.descriptionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.descriptionColumn.Width = 134;
 			// 
 			// unitOptionColumn
 			// 
-			this.unitOptionColumn.DataPropertyName = StringResolver.gp(-1796292607);
+			this.unitOptionColumn.DataPropertyName = StringDecryptor.Get(-1796292607);
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.unitOptionColumn.DefaultCellStyle = dataGridViewCellStyle2;
 			this.unitOptionColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.unitOptionColumn.HeaderText = StringResolver.gp(-1796329370);
-			this.unitOptionColumn.Name = StringResolver.gp(-1796281930);
+			this.unitOptionColumn.HeaderText = StringDecryptor.Get(-1796329370);
+			this.unitOptionColumn.Name = StringDecryptor.Get(-1796281930);
 			this.unitOptionColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.unitOptionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.unitOptionColumn.UserTextLength = EZInstance.TextControlLength.None;
@@ -1134,11 +1134,11 @@ namespace RALNOBEX.Invoices
 			// quantityColumn
 			// 
 			this.quantityColumn.AllowNegative = false;
-			this.quantityColumn.DataPropertyName = StringResolver.gp(-1796225626);
+			this.quantityColumn.DataPropertyName = StringDecryptor.Get(-1796225626);
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.quantityColumn.DefaultCellStyle = dataGridViewCellStyle3;
-			this.quantityColumn.HeaderText = StringResolver.gp(-1796226471);
-			this.quantityColumn.Name = StringResolver.gp(-1796226496);
+			this.quantityColumn.HeaderText = StringDecryptor.Get(-1796226471);
+			this.quantityColumn.Name = StringDecryptor.Get(-1796226496);
 			this.quantityColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.quantityColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
 			this.quantityColumn.Width = 19;
@@ -1146,134 +1146,134 @@ namespace RALNOBEX.Invoices
 			// 
 			// warehouseColumn
 			// 
-			this.warehouseColumn.DataPropertyName = StringResolver.gp(-1796309127);
+			this.warehouseColumn.DataPropertyName = StringDecryptor.Get(-1796309127);
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.warehouseColumn.DefaultCellStyle = dataGridViewCellStyle4;
-			this.warehouseColumn.DestinationFields = StringResolver.gp(-1796330003);
+			this.warehouseColumn.DestinationFields = StringDecryptor.Get(-1796330003);
 			this.warehouseColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.warehouseColumn.EmptyIsValid = true;
-			this.warehouseColumn.HeaderText = StringResolver.gp(-1796226445);
-			this.warehouseColumn.Name = StringResolver.gp(-1796281943);
+			this.warehouseColumn.HeaderText = StringDecryptor.Get(-1796226445);
+			this.warehouseColumn.Name = StringDecryptor.Get(-1796281943);
 			this.warehouseColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.warehouseColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.warehouseColumn.SourceFields = StringResolver.gp(-1796330003);
-			this.warehouseColumn.TableName = StringResolver.gp(-1796298408);
+			this.warehouseColumn.SourceFields = StringDecryptor.Get(-1796330003);
+			this.warehouseColumn.TableName = StringDecryptor.Get(-1796298408);
 			this.warehouseColumn.Width = 40;
 			// 
 			// accountColumn
 			// 
-			this.accountColumn.DataPropertyName = StringResolver.gp(-1796331174);
+			this.accountColumn.DataPropertyName = StringDecryptor.Get(-1796331174);
 			dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.accountColumn.DefaultCellStyle = dataGridViewCellStyle5;
-			this.accountColumn.DestinationFields = StringResolver.gp(-1796331121);
+			this.accountColumn.DestinationFields = StringDecryptor.Get(-1796331121);
 			this.accountColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.accountColumn.EmptyIsValid = true;
-			this.accountColumn.HeaderText = StringResolver.gp(-1796327470);
-			this.accountColumn.Name = StringResolver.gp(-1796278672);
+			this.accountColumn.HeaderText = StringDecryptor.Get(-1796327470);
+			this.accountColumn.Name = StringDecryptor.Get(-1796278672);
 			this.accountColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.accountColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.accountColumn.SourceFields = StringResolver.gp(-1796331121);
-			this.accountColumn.TableName = StringResolver.gp(-1796298380);
+			this.accountColumn.SourceFields = StringDecryptor.Get(-1796331121);
+			this.accountColumn.TableName = StringDecryptor.Get(-1796298380);
 			this.accountColumn.Width = 40;
 			// 
 			// costCenterColumn
 			// 
-			this.costCenterColumn.DataPropertyName = StringResolver.gp(-1796309179);
+			this.costCenterColumn.DataPropertyName = StringDecryptor.Get(-1796309179);
 			dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.costCenterColumn.DefaultCellStyle = dataGridViewCellStyle6;
-			this.costCenterColumn.DestinationFields = StringResolver.gp(-1796331136);
+			this.costCenterColumn.DestinationFields = StringDecryptor.Get(-1796331136);
 			this.costCenterColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.costCenterColumn.EmptyIsValid = true;
-			this.costCenterColumn.HeaderText = StringResolver.gp(-1796327652);
-			this.costCenterColumn.Name = StringResolver.gp(-1796278726);
+			this.costCenterColumn.HeaderText = StringDecryptor.Get(-1796327652);
+			this.costCenterColumn.Name = StringDecryptor.Get(-1796278726);
 			this.costCenterColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.costCenterColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.costCenterColumn.SourceFields = StringResolver.gp(-1796331136);
-			this.costCenterColumn.TableName = StringResolver.gp(-1796298565);
+			this.costCenterColumn.SourceFields = StringDecryptor.Get(-1796331136);
+			this.costCenterColumn.TableName = StringDecryptor.Get(-1796298565);
 			this.costCenterColumn.Width = 40;
 			// 
 			// projectColumn
 			// 
-			this.projectColumn.DataPropertyName = StringResolver.gp(-1796327200);
+			this.projectColumn.DataPropertyName = StringDecryptor.Get(-1796327200);
 			dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.projectColumn.DefaultCellStyle = dataGridViewCellStyle7;
-			this.projectColumn.DestinationFields = StringResolver.gp(-1796225528);
+			this.projectColumn.DestinationFields = StringDecryptor.Get(-1796225528);
 			this.projectColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.projectColumn.EmptyIsValid = true;
-			this.projectColumn.HeaderText = StringResolver.gp(-1796225437);
-			this.projectColumn.Name = StringResolver.gp(-1796278532);
+			this.projectColumn.HeaderText = StringDecryptor.Get(-1796225437);
+			this.projectColumn.Name = StringDecryptor.Get(-1796278532);
 			this.projectColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.projectColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.projectColumn.SourceFields = StringResolver.gp(-1796225528);
-			this.projectColumn.TableName = StringResolver.gp(-1796298578);
+			this.projectColumn.SourceFields = StringDecryptor.Get(-1796225528);
+			this.projectColumn.TableName = StringDecryptor.Get(-1796298578);
 			this.projectColumn.Width = 40;
 			// 
 			// lotNumberColumn
 			// 
-			this.lotNumberColumn.DataPropertyName = StringResolver.gp(-1796292422);
+			this.lotNumberColumn.DataPropertyName = StringDecryptor.Get(-1796292422);
 			dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.lotNumberColumn.DefaultCellStyle = dataGridViewCellStyle8;
-			this.lotNumberColumn.DestinationFields = StringResolver.gp(-1796294828);
+			this.lotNumberColumn.DestinationFields = StringDecryptor.Get(-1796294828);
 			this.lotNumberColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.lotNumberColumn.EmptyIsValid = true;
-			this.lotNumberColumn.HeaderText = StringResolver.gp(-1796325977);
-			this.lotNumberColumn.Name = StringResolver.gp(-1796328775);
+			this.lotNumberColumn.HeaderText = StringDecryptor.Get(-1796325977);
+			this.lotNumberColumn.Name = StringDecryptor.Get(-1796328775);
 			this.lotNumberColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.lotNumberColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.lotNumberColumn.SourceFields = StringResolver.gp(-1796294828);
+			this.lotNumberColumn.SourceFields = StringDecryptor.Get(-1796294828);
 			this.lotNumberColumn.Width = 40;
 			// 
 			// expiryDateColumn
 			// 
-			this.expiryDateColumn.DataPropertyName = StringResolver.gp(-1796292436);
+			this.expiryDateColumn.DataPropertyName = StringDecryptor.Get(-1796292436);
 			dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.expiryDateColumn.DefaultCellStyle = dataGridViewCellStyle9;
-			this.expiryDateColumn.HeaderText = StringResolver.gp(-1796326823);
-			this.expiryDateColumn.Name = StringResolver.gp(-1796328614);
+			this.expiryDateColumn.HeaderText = StringDecryptor.Get(-1796326823);
+			this.expiryDateColumn.Name = StringDecryptor.Get(-1796328614);
 			this.expiryDateColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.expiryDateColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.expiryDateColumn.Width = 62;
 			// 
 			// priceColumn
 			// 
-			this.priceColumn.DataPropertyName = StringResolver.gp(-1796339031);
+			this.priceColumn.DataPropertyName = StringDecryptor.Get(-1796339031);
 			dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.priceColumn.DefaultCellStyle = dataGridViewCellStyle10;
-			this.priceColumn.HeaderText = StringResolver.gp(-1796226455);
-			this.priceColumn.Name = StringResolver.gp(-1796328583);
+			this.priceColumn.HeaderText = StringDecryptor.Get(-1796226455);
+			this.priceColumn.Name = StringDecryptor.Get(-1796328583);
 			this.priceColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.priceColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
 			this.priceColumn.Width = 19;
 			// 
 			// discountColumn
 			// 
-			this.discountColumn.DataPropertyName = StringResolver.gp(-1796338853);
+			this.discountColumn.DataPropertyName = StringDecryptor.Get(-1796338853);
 			dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.discountColumn.DefaultCellStyle = dataGridViewCellStyle11;
-			this.discountColumn.HeaderText = StringResolver.gp(-1796226546);
-			this.discountColumn.Name = StringResolver.gp(-1796226497);
+			this.discountColumn.HeaderText = StringDecryptor.Get(-1796226546);
+			this.discountColumn.Name = StringDecryptor.Get(-1796226497);
 			this.discountColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.discountColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
 			this.discountColumn.Width = 19;
 			// 
 			// vatColumn
 			// 
-			this.vatColumn.DataPropertyName = StringResolver.gp(-1796338870);
+			this.vatColumn.DataPropertyName = StringDecryptor.Get(-1796338870);
 			dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.vatColumn.DefaultCellStyle = dataGridViewCellStyle12;
-			this.vatColumn.HeaderText = StringResolver.gp(-1796226514);
-			this.vatColumn.Name = StringResolver.gp(-1796226339);
+			this.vatColumn.HeaderText = StringDecryptor.Get(-1796226514);
+			this.vatColumn.Name = StringDecryptor.Get(-1796226339);
 			this.vatColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.vatColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
 			this.vatColumn.Width = 19;
 			// 
 			// netColumn
 			// 
-			this.netColumn.DataPropertyName = StringResolver.gp(-1796292578);
+			this.netColumn.DataPropertyName = StringDecryptor.Get(-1796292578);
 			dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.netColumn.DefaultCellStyle = dataGridViewCellStyle13;
-			this.netColumn.HeaderText = StringResolver.gp(-1796328753);
-			this.netColumn.Name = StringResolver.gp(-1796326848);
+			this.netColumn.HeaderText = StringDecryptor.Get(-1796328753);
+			this.netColumn.Name = StringDecryptor.Get(-1796326848);
 			this.netColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.netColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
 			this.netColumn.Width = 36;
@@ -1281,11 +1281,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// totalColumn
 			// 
-			this.totalColumn.DataPropertyName = StringResolver.gp(-1796292578);
+			this.totalColumn.DataPropertyName = StringDecryptor.Get(-1796292578);
 			dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.totalColumn.DefaultCellStyle = dataGridViewCellStyle14;
-			this.totalColumn.HeaderText = StringResolver.gp(-1796226356);
-			this.totalColumn.Name = StringResolver.gp(-1796226311);
+			this.totalColumn.HeaderText = StringDecryptor.Get(-1796226356);
+			this.totalColumn.Name = StringDecryptor.Get(-1796226311);
 			this.totalColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.totalColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
 			this.totalColumn.Width = 36;
@@ -1293,11 +1293,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// costColumn
 			// 
-			this.costColumn.DataPropertyName = StringResolver.gp(-1796292553);
+			this.costColumn.DataPropertyName = StringDecryptor.Get(-1796292553);
 			dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.costColumn.DefaultCellStyle = dataGridViewCellStyle15;
-			this.costColumn.HeaderText = StringResolver.gp(-1796328714);
-			this.costColumn.Name = StringResolver.gp(-1796326797);
+			this.costColumn.HeaderText = StringDecryptor.Get(-1796328714);
+			this.costColumn.Name = StringDecryptor.Get(-1796326797);
 			this.costColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.costColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
 			this.costColumn.Width = 40;
@@ -1305,11 +1305,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// weightColumn
 			// 
-			this.weightColumn.DataPropertyName = StringResolver.gp(-1796292567);
+			this.weightColumn.DataPropertyName = StringDecryptor.Get(-1796292567);
 			dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.weightColumn.DefaultCellStyle = dataGridViewCellStyle16;
-			this.weightColumn.HeaderText = StringResolver.gp(-1796328814);
-			this.weightColumn.Name = StringResolver.gp(-1796326814);
+			this.weightColumn.HeaderText = StringDecryptor.Get(-1796328814);
+			this.weightColumn.Name = StringDecryptor.Get(-1796326814);
 			this.weightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.weightColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
 			this.weightColumn.Width = 43;
@@ -1317,11 +1317,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// volumeColumn
 			// 
-			this.volumeColumn.DataPropertyName = StringResolver.gp(-1796226328);
+			this.volumeColumn.DataPropertyName = StringDecryptor.Get(-1796226328);
 			dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.volumeColumn.DefaultCellStyle = dataGridViewCellStyle17;
-			this.volumeColumn.HeaderText = StringResolver.gp(-1796226406);
-			this.volumeColumn.Name = StringResolver.gp(-1796328733);
+			this.volumeColumn.HeaderText = StringDecryptor.Get(-1796226406);
+			this.volumeColumn.Name = StringDecryptor.Get(-1796328733);
 			this.volumeColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.volumeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.volumeColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1330,11 +1330,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// unitCountColumn
 			// 
-			this.unitCountColumn.DataPropertyName = StringResolver.gp(-1796317184);
+			this.unitCountColumn.DataPropertyName = StringDecryptor.Get(-1796317184);
 			dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.unitCountColumn.DefaultCellStyle = dataGridViewCellStyle18;
-			this.unitCountColumn.HeaderText = StringResolver.gp(-1796226379);
-			this.unitCountColumn.Name = StringResolver.gp(-1796226182);
+			this.unitCountColumn.HeaderText = StringDecryptor.Get(-1796226379);
+			this.unitCountColumn.Name = StringDecryptor.Get(-1796226182);
 			this.unitCountColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.unitCountColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.unitCountColumn.Width = 40;
@@ -1342,11 +1342,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// packColumn
 			// 
-			this.packColumn.DataPropertyName = StringResolver.gp(-1796327251);
+			this.packColumn.DataPropertyName = StringDecryptor.Get(-1796327251);
 			dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.packColumn.DefaultCellStyle = dataGridViewCellStyle19;
-			this.packColumn.HeaderText = StringResolver.gp(-1796226195);
-			this.packColumn.Name = StringResolver.gp(-1796226290);
+			this.packColumn.HeaderText = StringDecryptor.Get(-1796226195);
+			this.packColumn.Name = StringDecryptor.Get(-1796226290);
 			this.packColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.packColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
 			this.packColumn.Width = 19;
@@ -1354,11 +1354,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// stockColumn
 			// 
-			this.stockColumn.DataPropertyName = StringResolver.gp(-1796316941);
+			this.stockColumn.DataPropertyName = StringDecryptor.Get(-1796316941);
 			dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.stockColumn.DefaultCellStyle = dataGridViewCellStyle20;
-			this.stockColumn.HeaderText = StringResolver.gp(-1796226303);
-			this.stockColumn.Name = StringResolver.gp(-1796226096);
+			this.stockColumn.HeaderText = StringDecryptor.Get(-1796226303);
+			this.stockColumn.Name = StringDecryptor.Get(-1796226096);
 			this.stockColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.stockColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.stockColumn.Width = 40;
@@ -1366,11 +1366,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// reserveColumn
 			// 
-			this.reserveColumn.DataPropertyName = StringResolver.gp(-1796292454);
+			this.reserveColumn.DataPropertyName = StringDecryptor.Get(-1796292454);
 			dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.reserveColumn.DefaultCellStyle = dataGridViewCellStyle21;
-			this.reserveColumn.HeaderText = StringResolver.gp(-1796226109);
-			this.reserveColumn.Name = StringResolver.gp(-1796226078);
+			this.reserveColumn.HeaderText = StringDecryptor.Get(-1796226109);
+			this.reserveColumn.Name = StringDecryptor.Get(-1796226078);
 			this.reserveColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.reserveColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
 			this.reserveColumn.Width = 19;
@@ -1378,11 +1378,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// orderColumn
 			// 
-			this.orderColumn.DataPropertyName = StringResolver.gp(-1796292469);
+			this.orderColumn.DataPropertyName = StringDecryptor.Get(-1796292469);
 			dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.orderColumn.DefaultCellStyle = dataGridViewCellStyle22;
-			this.orderColumn.HeaderText = StringResolver.gp(-1796226155);
-			this.orderColumn.Name = StringResolver.gp(-1796226142);
+			this.orderColumn.HeaderText = StringDecryptor.Get(-1796226155);
+			this.orderColumn.Name = StringDecryptor.Get(-1796226142);
 			this.orderColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.orderColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
 			this.orderColumn.Width = 40;
@@ -1390,11 +1390,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// receivedColumn
 			// 
-			this.receivedColumn.DataPropertyName = StringResolver.gp(-1796316274);
+			this.receivedColumn.DataPropertyName = StringDecryptor.Get(-1796316274);
 			dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.receivedColumn.DefaultCellStyle = dataGridViewCellStyle23;
-			this.receivedColumn.HeaderText = StringResolver.gp(-1796328792);
-			this.receivedColumn.Name = StringResolver.gp(-1796226987);
+			this.receivedColumn.HeaderText = StringDecryptor.Get(-1796328792);
+			this.receivedColumn.Name = StringDecryptor.Get(-1796226987);
 			this.receivedColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.receivedColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
 			this.receivedColumn.Width = 40;
@@ -1402,11 +1402,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// returnedColumn
 			// 
-			this.returnedColumn.DataPropertyName = StringResolver.gp(-1796292408);
+			this.returnedColumn.DataPropertyName = StringDecryptor.Get(-1796292408);
 			dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.returnedColumn.DefaultCellStyle = dataGridViewCellStyle24;
-			this.returnedColumn.HeaderText = StringResolver.gp(-1796227004);
-			this.returnedColumn.Name = StringResolver.gp(-1796226967);
+			this.returnedColumn.HeaderText = StringDecryptor.Get(-1796227004);
+			this.returnedColumn.Name = StringDecryptor.Get(-1796226967);
 			this.returnedColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.returnedColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
 			this.returnedColumn.Width = 19;
@@ -1414,11 +1414,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// balanceColumn
 			// 
-			this.balanceColumn.DataPropertyName = StringResolver.gp(-1796292360);
+			this.balanceColumn.DataPropertyName = StringDecryptor.Get(-1796292360);
 			dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.balanceColumn.DefaultCellStyle = dataGridViewCellStyle25;
-			this.balanceColumn.HeaderText = StringResolver.gp(-1796227048);
-			this.balanceColumn.Name = StringResolver.gp(-1796227029);
+			this.balanceColumn.HeaderText = StringDecryptor.Get(-1796227048);
+			this.balanceColumn.Name = StringDecryptor.Get(-1796227029);
 			this.balanceColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.balanceColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
 			this.balanceColumn.Width = 40;
@@ -1427,24 +1427,24 @@ namespace RALNOBEX.Invoices
 			// txtSo_Seri
 			// 
 			this.txtSo_Seri.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.txtSo_Seri.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.txtSo_Seri.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtSo_Seri.Location = new System.Drawing.Point(381, 74);
-			this.txtSo_Seri.Name = StringResolver.gp(-1796226854);
+			this.txtSo_Seri.Name = StringDecryptor.Get(-1796226854);
 			this.txtSo_Seri.OldValue = null;
 			this.txtSo_Seri.Size = new System.Drawing.Size(118, 20);
 			this.txtSo_Seri.TabIndex = 10;
 			this.txtSo_Seri.TargetTranslatorTextBox = null;
-			this.txtSo_Seri.Value = resources.GetObject(StringResolver.gp(-1796226869));
+			this.txtSo_Seri.Value = resources.GetObject(StringDecryptor.Get(-1796226869));
 			this.txtSo_Seri.Visible = false;
 			// 
 			// notesLabel
 			// 
-			this.notesLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.notesLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.notesLabel.Location = new System.Drawing.Point(235, 70);
-			this.notesLabel.Name = StringResolver.gp(-1796226830);
+			this.notesLabel.Name = StringDecryptor.Get(-1796226830);
 			this.notesLabel.Size = new System.Drawing.Size(136, 28);
 			this.notesLabel.TabIndex = 9;
-			this.notesLabel.Text = StringResolver.gp(-1796225593);
+			this.notesLabel.Text = StringDecryptor.Get(-1796225593);
 			this.notesLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.notesLabel.TextStringID = 362;
 			this.notesLabel.Visible = false;
@@ -1452,12 +1452,12 @@ namespace RALNOBEX.Invoices
 			// statusLabel
 			// 
 			this.statusLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.statusLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.statusLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.statusLabel.Location = new System.Drawing.Point(232, 537);
-			this.statusLabel.Name = StringResolver.gp(-1796226845);
+			this.statusLabel.Name = StringDecryptor.Get(-1796226845);
 			this.statusLabel.Size = new System.Drawing.Size(80, 28);
 			this.statusLabel.TabIndex = 83;
-			this.statusLabel.Text = StringResolver.gp(-1796226928);
+			this.statusLabel.Text = StringDecryptor.Get(-1796226928);
 			this.statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.statusLabel.TextStringID = 379;
 			// 
@@ -1465,17 +1465,17 @@ namespace RALNOBEX.Invoices
 			// 
 			this.ReceiptStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.ReceiptStatus.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.ReceiptStatus.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-			this.ReceiptStatus.InputMask = StringResolver.gp(-1796226899);
+			this.ReceiptStatus.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.ReceiptStatus.InputMask = StringDecryptor.Get(-1796226899);
 			this.ReceiptStatus.Location = new System.Drawing.Point(318, 541);
-			this.ReceiptStatus.Name = StringResolver.gp(-1796226909);
+			this.ReceiptStatus.Name = StringDecryptor.Get(-1796226909);
 			this.ReceiptStatus.OldValue = null;
 			this.ReceiptStatus.Size = new System.Drawing.Size(23, 20);
 			this.ReceiptStatus.TabIndex = 84;
 			this.ReceiptStatus.TargetTranslatorTextBox = null;
-			this.ReceiptStatus.Text = StringResolver.gp(-1796290526);
+			this.ReceiptStatus.Text = StringDecryptor.Get(-1796290526);
 			this.ReceiptStatus.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.ReceiptStatus.Value = StringResolver.gp(-1796290526);
+			this.ReceiptStatus.Value = StringDecryptor.Get(-1796290526);
 			// 
 			// grdSubDetail
 			// 
@@ -1508,10 +1508,10 @@ namespace RALNOBEX.Invoices
             this.subPriceColumn,
             this.subTaxCodeColumn,
             this.subTaxRateColumn});
-			this.grdSubDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.grdSubDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.grdSubDetail.IsParentBrowser = false;
 			this.grdSubDetail.Location = new System.Drawing.Point(0, 389);
-			this.grdSubDetail.Name = StringResolver.gp(-1796226736);
+			this.grdSubDetail.Name = StringDecryptor.Get(-1796226736);
 			this.grdSubDetail.Size = new System.Drawing.Size(1006, 114);
 			this.grdSubDetail.TabIndex = 68;
 			this.grdSubDetail.Visible = false;
@@ -1520,202 +1520,202 @@ namespace RALNOBEX.Invoices
 			// 
 			// subDescriptionColumn
 			// 
-			this.subDescriptionColumn.DataPropertyName = StringResolver.gp(-1796292499);
-			this.subDescriptionColumn.HeaderText = StringResolver.gp(-1796328905);
-			this.subDescriptionColumn.Name = StringResolver.gp(-1796226689);
+			this.subDescriptionColumn.DataPropertyName = StringDecryptor.Get(-1796292499);
+			this.subDescriptionColumn.HeaderText = StringDecryptor.Get(-1796328905);
+			this.subDescriptionColumn.Name = StringDecryptor.Get(-1796226689);
 			this.subDescriptionColumn.ReadOnly = true;
 			this.subDescriptionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.subDescriptionColumn.Width = 195;
 			// 
 			// subUnitColumn
 			// 
-			this.subUnitColumn.DataPropertyName = StringResolver.gp(-1796287798);
+			this.subUnitColumn.DataPropertyName = StringDecryptor.Get(-1796287798);
 			dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			this.subUnitColumn.DefaultCellStyle = dataGridViewCellStyle26;
 			this.subUnitColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subUnitColumn.HeaderText = StringResolver.gp(-1796226788);
-			this.subUnitColumn.InputMask = StringResolver.gp(-1796226899);
-			this.subUnitColumn.Name = StringResolver.gp(-1796226795);
+			this.subUnitColumn.HeaderText = StringDecryptor.Get(-1796226788);
+			this.subUnitColumn.InputMask = StringDecryptor.Get(-1796226899);
+			this.subUnitColumn.Name = StringDecryptor.Get(-1796226795);
 			this.subUnitColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.subUnitColumn.UserTextLength = EZInstance.TextControlLength.None;
 			this.subUnitColumn.Width = 20;
 			// 
 			// subWarehouseColumn
 			// 
-			this.subWarehouseColumn.DataPropertyName = StringResolver.gp(-1796316222);
+			this.subWarehouseColumn.DataPropertyName = StringDecryptor.Get(-1796316222);
 			dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subWarehouseColumn.DefaultCellStyle = dataGridViewCellStyle27;
 			this.subWarehouseColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subWarehouseColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subWarehouseColumn.HeaderText = StringResolver.gp(-1796226768);
-			this.subWarehouseColumn.Name = StringResolver.gp(-1796226605);
+			this.subWarehouseColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subWarehouseColumn.HeaderText = StringDecryptor.Get(-1796226768);
+			this.subWarehouseColumn.Name = StringDecryptor.Get(-1796226605);
 			this.subWarehouseColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subWarehouseColumn.TableName = StringResolver.gp(-1796298596);
+			this.subWarehouseColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subWarehouseColumn.Width = 42;
 			// 
 			// subAccountColumn
 			// 
-			this.subAccountColumn.DataPropertyName = StringResolver.gp(-1796316287);
+			this.subAccountColumn.DataPropertyName = StringDecryptor.Get(-1796316287);
 			dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subAccountColumn.DefaultCellStyle = dataGridViewCellStyle28;
 			this.subAccountColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subAccountColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subAccountColumn.HeaderText = StringResolver.gp(-1796226561);
-			this.subAccountColumn.Name = StringResolver.gp(-1796226582);
+			this.subAccountColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subAccountColumn.HeaderText = StringDecryptor.Get(-1796226561);
+			this.subAccountColumn.Name = StringDecryptor.Get(-1796226582);
 			this.subAccountColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subAccountColumn.TableName = StringResolver.gp(-1796298596);
+			this.subAccountColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subAccountColumn.Width = 42;
 			// 
 			// subCostCenterColumn
 			// 
-			this.subCostCenterColumn.DataPropertyName = StringResolver.gp(-1796317108);
+			this.subCostCenterColumn.DataPropertyName = StringDecryptor.Get(-1796317108);
 			dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subCostCenterColumn.DefaultCellStyle = dataGridViewCellStyle29;
 			this.subCostCenterColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subCostCenterColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subCostCenterColumn.HeaderText = StringResolver.gp(-1796226666);
-			this.subCostCenterColumn.Name = StringResolver.gp(-1796226631);
+			this.subCostCenterColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subCostCenterColumn.HeaderText = StringDecryptor.Get(-1796226666);
+			this.subCostCenterColumn.Name = StringDecryptor.Get(-1796226631);
 			this.subCostCenterColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subCostCenterColumn.TableName = StringResolver.gp(-1796298596);
+			this.subCostCenterColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subCostCenterColumn.Width = 42;
 			// 
 			// subProjectColumn
 			// 
-			this.subProjectColumn.DataPropertyName = StringResolver.gp(-1796317119);
+			this.subProjectColumn.DataPropertyName = StringDecryptor.Get(-1796317119);
 			dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subProjectColumn.DefaultCellStyle = dataGridViewCellStyle30;
 			this.subProjectColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subProjectColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subProjectColumn.HeaderText = StringResolver.gp(-1796226651);
-			this.subProjectColumn.Name = StringResolver.gp(-1796223420);
+			this.subProjectColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subProjectColumn.HeaderText = StringDecryptor.Get(-1796226651);
+			this.subProjectColumn.Name = StringDecryptor.Get(-1796223420);
 			this.subProjectColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subProjectColumn.TableName = StringResolver.gp(-1796298596);
+			this.subProjectColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subProjectColumn.Width = 42;
 			// 
 			// subItemColumn
 			// 
-			this.subItemColumn.DataPropertyName = StringResolver.gp(-1796317158);
+			this.subItemColumn.DataPropertyName = StringDecryptor.Get(-1796317158);
 			dataGridViewCellStyle31.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subItemColumn.DefaultCellStyle = dataGridViewCellStyle31;
 			this.subItemColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subItemColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subItemColumn.HeaderText = StringResolver.gp(-1796223376);
-			this.subItemColumn.Name = StringResolver.gp(-1796223479);
+			this.subItemColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subItemColumn.HeaderText = StringDecryptor.Get(-1796223376);
+			this.subItemColumn.Name = StringDecryptor.Get(-1796223479);
 			this.subItemColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subItemColumn.TableName = StringResolver.gp(-1796298596);
+			this.subItemColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subItemColumn.Width = 42;
 			// 
 			// subLocationColumn
 			// 
-			this.subLocationColumn.DataPropertyName = StringResolver.gp(-1796317169);
+			this.subLocationColumn.DataPropertyName = StringDecryptor.Get(-1796317169);
 			dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subLocationColumn.DefaultCellStyle = dataGridViewCellStyle32;
 			this.subLocationColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subLocationColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subLocationColumn.HeaderText = StringResolver.gp(-1796223435);
-			this.subLocationColumn.Name = StringResolver.gp(-1796223286);
+			this.subLocationColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subLocationColumn.HeaderText = StringDecryptor.Get(-1796223435);
+			this.subLocationColumn.Name = StringDecryptor.Get(-1796223286);
 			this.subLocationColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subLocationColumn.TableName = StringResolver.gp(-1796298596);
+			this.subLocationColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subLocationColumn.Width = 42;
 			// 
 			// subBatchColumn
 			// 
-			this.subBatchColumn.DataPropertyName = StringResolver.gp(-1796316979);
+			this.subBatchColumn.DataPropertyName = StringDecryptor.Get(-1796316979);
 			dataGridViewCellStyle33.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subBatchColumn.DefaultCellStyle = dataGridViewCellStyle33;
 			this.subBatchColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subBatchColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subBatchColumn.HeaderText = StringResolver.gp(-1796223242);
-			this.subBatchColumn.Name = StringResolver.gp(-1796223335);
+			this.subBatchColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subBatchColumn.HeaderText = StringDecryptor.Get(-1796223242);
+			this.subBatchColumn.Name = StringDecryptor.Get(-1796223335);
 			this.subBatchColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subBatchColumn.TableName = StringResolver.gp(-1796298596);
+			this.subBatchColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subBatchColumn.Width = 42;
 			// 
 			// subSupplierColumn
 			// 
-			this.subSupplierColumn.DataPropertyName = StringResolver.gp(-1796223355);
+			this.subSupplierColumn.DataPropertyName = StringDecryptor.Get(-1796223355);
 			dataGridViewCellStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subSupplierColumn.DefaultCellStyle = dataGridViewCellStyle34;
 			this.subSupplierColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subSupplierColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subSupplierColumn.HeaderText = StringResolver.gp(-1796223306);
-			this.subSupplierColumn.Name = StringResolver.gp(-1796223143);
+			this.subSupplierColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subSupplierColumn.HeaderText = StringDecryptor.Get(-1796223306);
+			this.subSupplierColumn.Name = StringDecryptor.Get(-1796223143);
 			this.subSupplierColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subSupplierColumn.TableName = StringResolver.gp(-1796298596);
+			this.subSupplierColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subSupplierColumn.Width = 42;
 			// 
 			// subCustomerColumn
 			// 
-			this.subCustomerColumn.DataPropertyName = StringResolver.gp(-1796316250);
+			this.subCustomerColumn.DataPropertyName = StringDecryptor.Get(-1796316250);
 			dataGridViewCellStyle35.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subCustomerColumn.DefaultCellStyle = dataGridViewCellStyle35;
 			this.subCustomerColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subCustomerColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subCustomerColumn.HeaderText = StringResolver.gp(-1796223163);
-			this.subCustomerColumn.Name = StringResolver.gp(-1796282267);
+			this.subCustomerColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subCustomerColumn.HeaderText = StringDecryptor.Get(-1796223163);
+			this.subCustomerColumn.Name = StringDecryptor.Get(-1796282267);
 			this.subCustomerColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subCustomerColumn.TableName = StringResolver.gp(-1796298596);
+			this.subCustomerColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subCustomerColumn.Width = 42;
 			// 
 			// subContractColumn
 			// 
-			this.subContractColumn.DataPropertyName = StringResolver.gp(-1796317093);
+			this.subContractColumn.DataPropertyName = StringDecryptor.Get(-1796317093);
 			dataGridViewCellStyle36.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subContractColumn.DefaultCellStyle = dataGridViewCellStyle36;
 			this.subContractColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subContractColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subContractColumn.HeaderText = StringResolver.gp(-1796223134);
-			this.subContractColumn.Name = StringResolver.gp(-1796282345);
+			this.subContractColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subContractColumn.HeaderText = StringDecryptor.Get(-1796223134);
+			this.subContractColumn.Name = StringDecryptor.Get(-1796282345);
 			this.subContractColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subContractColumn.TableName = StringResolver.gp(-1796298596);
+			this.subContractColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subContractColumn.Width = 42;
 			// 
 			// subDepartmentColumn
 			// 
-			this.subDepartmentColumn.DataPropertyName = StringResolver.gp(-1796317145);
+			this.subDepartmentColumn.DataPropertyName = StringDecryptor.Get(-1796317145);
 			dataGridViewCellStyle37.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subDepartmentColumn.DefaultCellStyle = dataGridViewCellStyle37;
 			this.subDepartmentColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subDepartmentColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subDepartmentColumn.HeaderText = StringResolver.gp(-1796223229);
-			this.subDepartmentColumn.Name = StringResolver.gp(-1796282156);
+			this.subDepartmentColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subDepartmentColumn.HeaderText = StringDecryptor.Get(-1796223229);
+			this.subDepartmentColumn.Name = StringDecryptor.Get(-1796282156);
 			this.subDepartmentColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subDepartmentColumn.TableName = StringResolver.gp(-1796298596);
+			this.subDepartmentColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subDepartmentColumn.Width = 42;
 			// 
 			// subGroupColumn
 			// 
-			this.subGroupColumn.DataPropertyName = StringResolver.gp(-1796316968);
+			this.subGroupColumn.DataPropertyName = StringDecryptor.Get(-1796316968);
 			dataGridViewCellStyle38.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subGroupColumn.DefaultCellStyle = dataGridViewCellStyle38;
 			this.subGroupColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subGroupColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subGroupColumn.HeaderText = StringResolver.gp(-1796223194);
-			this.subGroupColumn.Name = StringResolver.gp(-1796282217);
+			this.subGroupColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subGroupColumn.HeaderText = StringDecryptor.Get(-1796223194);
+			this.subGroupColumn.Name = StringDecryptor.Get(-1796282217);
 			this.subGroupColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subGroupColumn.TableName = StringResolver.gp(-1796298596);
+			this.subGroupColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subGroupColumn.Width = 42;
 			// 
 			// subTypeColumn
 			// 
-			this.subTypeColumn.DataPropertyName = StringResolver.gp(-1796327276);
+			this.subTypeColumn.DataPropertyName = StringDecryptor.Get(-1796327276);
 			dataGridViewCellStyle39.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			this.subTypeColumn.DefaultCellStyle = dataGridViewCellStyle39;
 			this.subTypeColumn.DisabledForeColor = System.Drawing.Color.Blue;
 			this.subTypeColumn.HeaderText = "";
-			this.subTypeColumn.InputMask = StringResolver.gp(-1796328637);
-			this.subTypeColumn.Name = StringResolver.gp(-1796282208);
+			this.subTypeColumn.InputMask = StringDecryptor.Get(-1796328637);
+			this.subTypeColumn.Name = StringDecryptor.Get(-1796282208);
 			this.subTypeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.subTypeColumn.UserTextLength = EZInstance.TextControlLength.None;
 			this.subTypeColumn.Width = 20;
 			// 
 			// subQuantityColumn
 			// 
-			this.subQuantityColumn.DataPropertyName = StringResolver.gp(-1796331148);
+			this.subQuantityColumn.DataPropertyName = StringDecryptor.Get(-1796331148);
 			dataGridViewCellStyle40.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.subQuantityColumn.DefaultCellStyle = dataGridViewCellStyle40;
-			this.subQuantityColumn.HeaderText = StringResolver.gp(-1796223017);
-			this.subQuantityColumn.Name = StringResolver.gp(-1796282011);
+			this.subQuantityColumn.HeaderText = StringDecryptor.Get(-1796223017);
+			this.subQuantityColumn.Name = StringDecryptor.Get(-1796282011);
 			this.subQuantityColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.subQuantityColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalPrice;
 			this.subQuantityColumn.Width = 70;
@@ -1723,11 +1723,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// subPriceColumn
 			// 
-			this.subPriceColumn.DataPropertyName = StringResolver.gp(-1796316391);
+			this.subPriceColumn.DataPropertyName = StringDecryptor.Get(-1796316391);
 			dataGridViewCellStyle41.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.subPriceColumn.DefaultCellStyle = dataGridViewCellStyle41;
-			this.subPriceColumn.HeaderText = StringResolver.gp(-1796222992);
-			this.subPriceColumn.Name = StringResolver.gp(-1796282066);
+			this.subPriceColumn.HeaderText = StringDecryptor.Get(-1796222992);
+			this.subPriceColumn.Name = StringDecryptor.Get(-1796282066);
 			this.subPriceColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 			this.subPriceColumn.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.subPriceColumn.Width = 70;
@@ -1735,42 +1735,42 @@ namespace RALNOBEX.Invoices
 			// 
 			// subTaxCodeColumn
 			// 
-			this.subTaxCodeColumn.DataPropertyName = StringResolver.gp(-1796316198);
+			this.subTaxCodeColumn.DataPropertyName = StringDecryptor.Get(-1796316198);
 			dataGridViewCellStyle42.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subTaxCodeColumn.DefaultCellStyle = dataGridViewCellStyle42;
 			this.subTaxCodeColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subTaxCodeColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subTaxCodeColumn.HeaderText = StringResolver.gp(-1796223097);
-			this.subTaxCodeColumn.Name = StringResolver.gp(-1796281869);
+			this.subTaxCodeColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subTaxCodeColumn.HeaderText = StringDecryptor.Get(-1796223097);
+			this.subTaxCodeColumn.Name = StringDecryptor.Get(-1796281869);
 			this.subTaxCodeColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.subTaxCodeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subTaxCodeColumn.TableName = StringResolver.gp(-1796298596);
+			this.subTaxCodeColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subTaxCodeColumn.Width = 42;
 			// 
 			// subTaxRateColumn
 			// 
-			this.subTaxRateColumn.DataPropertyName = StringResolver.gp(-1796316210);
+			this.subTaxRateColumn.DataPropertyName = StringDecryptor.Get(-1796316210);
 			dataGridViewCellStyle43.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.subTaxRateColumn.DefaultCellStyle = dataGridViewCellStyle43;
 			this.subTaxRateColumn.DisabledForeColor = System.Drawing.Color.Blue;
-			this.subTaxRateColumn.FirstFilter = StringResolver.gp(-1796226812);
-			this.subTaxRateColumn.HeaderText = StringResolver.gp(-1796223062);
-			this.subTaxRateColumn.Name = StringResolver.gp(-1796223919);
+			this.subTaxRateColumn.FirstFilter = StringDecryptor.Get(-1796226812);
+			this.subTaxRateColumn.HeaderText = StringDecryptor.Get(-1796223062);
+			this.subTaxRateColumn.Name = StringDecryptor.Get(-1796223919);
 			this.subTaxRateColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.subTaxRateColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-			this.subTaxRateColumn.TableName = StringResolver.gp(-1796298596);
+			this.subTaxRateColumn.TableName = StringDecryptor.Get(-1796298596);
 			this.subTaxRateColumn.Width = 42;
 			// 
 			// submitButton
 			// 
 			this.submitButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.submitButton.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.submitButton.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.submitButton.Location = new System.Drawing.Point(787, 665);
-			this.submitButton.Name = StringResolver.gp(-1796223936);
+			this.submitButton.Name = StringDecryptor.Get(-1796223936);
 			this.submitButton.Size = new System.Drawing.Size(200, 23);
 			this.submitButton.TabIndex = 105;
 			this.submitButton.TabStop = false;
-			this.submitButton.Text = StringResolver.gp(-1796223889);
+			this.submitButton.Text = StringDecryptor.Get(-1796223889);
 			this.submitButton.UseVisualStyleBackColor = true;
 			this.submitButton.Click += new System.EventHandler(this.EditForeignCurrency);
 			// 
@@ -1778,17 +1778,17 @@ namespace RALNOBEX.Invoices
 			// 
 			this.DiscountType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.DiscountType.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.DiscountType.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-			this.DiscountType.InputMask = StringResolver.gp(-1796328637);
+			this.DiscountType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.DiscountType.InputMask = StringDecryptor.Get(-1796328637);
 			this.DiscountType.Location = new System.Drawing.Point(99, 573);
-			this.DiscountType.Name = StringResolver.gp(-1796223782);
+			this.DiscountType.Name = StringDecryptor.Get(-1796223782);
 			this.DiscountType.OldValue = null;
 			this.DiscountType.Size = new System.Drawing.Size(23, 20);
 			this.DiscountType.TabIndex = 90;
 			this.DiscountType.TargetTranslatorTextBox = null;
-			this.DiscountType.Text = StringResolver.gp(-1796289685);
+			this.DiscountType.Text = StringDecryptor.Get(-1796289685);
 			this.DiscountType.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.DiscountType.Value = StringResolver.gp(-1796289685);
+			this.DiscountType.Value = StringDecryptor.Get(-1796289685);
 			this.DiscountType.Validated += new System.EventHandler(this.OnDiscountTypeChanged);
 			this.DiscountType.Leave += new System.EventHandler(this.HideDetailPanel);
 			this.DiscountType.Enter += new System.EventHandler(this.ShowDetailPanel);
@@ -1800,15 +1800,15 @@ namespace RALNOBEX.Invoices
 			this.DeliveryNote.BackColor = System.Drawing.SystemColors.Control;
 			this.DeliveryNote.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.DeliveryNote.Enabled = false;
-			this.DeliveryNote.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.DeliveryNote.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.DeliveryNote.ForeColor = System.Drawing.Color.Blue;
 			this.DeliveryNote.Location = new System.Drawing.Point(223, 142);
-			this.DeliveryNote.Name = StringResolver.gp(-1796223798);
+			this.DeliveryNote.Name = StringDecryptor.Get(-1796223798);
 			this.DeliveryNote.OldValue = null;
 			this.DeliveryNote.Size = new System.Drawing.Size(771, 13);
 			this.DeliveryNote.TabIndex = 25;
 			this.DeliveryNote.TargetTranslatorTextBox = null;
-			this.DeliveryNote.Value = resources.GetObject(StringResolver.gp(-1796223752));
+			this.DeliveryNote.Value = resources.GetObject(StringDecryptor.Get(-1796223752));
 			// 
 			// DeliveryAddress
 			// 
@@ -1817,46 +1817,46 @@ namespace RALNOBEX.Invoices
 			this.DeliveryAddress.BackColor = System.Drawing.SystemColors.Control;
 			this.DeliveryAddress.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.DeliveryAddress.Enabled = false;
-			this.DeliveryAddress.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.DeliveryAddress.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.DeliveryAddress.ForeColor = System.Drawing.Color.Blue;
 			this.DeliveryAddress.Location = new System.Drawing.Point(223, 174);
-			this.DeliveryAddress.Name = StringResolver.gp(-1796223776);
+			this.DeliveryAddress.Name = StringDecryptor.Get(-1796223776);
 			this.DeliveryAddress.OldValue = null;
 			this.DeliveryAddress.Size = new System.Drawing.Size(771, 13);
 			this.DeliveryAddress.TabIndex = 28;
 			this.DeliveryAddress.TargetTranslatorTextBox = null;
-			this.DeliveryAddress.Value = resources.GetObject(StringResolver.gp(-1796223858));
+			this.DeliveryAddress.Value = resources.GetObject(StringDecryptor.Get(-1796223858));
 			// 
 			// ContractCode
 			// 
 			this.ContractCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.ContractCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.ContractCode.EmptyIsValid = true;
-			this.ContractCode.FieldDisplay = StringResolver.gp(-1796331095);
+			this.ContractCode.FieldDisplay = StringDecryptor.Get(-1796331095);
 			this.ContractCode.FieldName = "";
-			this.ContractCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ContractCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ContractCode.FoundIsValid = true;
 			this.ContractCode.Location = new System.Drawing.Point(99, 138);
 			this.ContractCode.MaxLength = 32;
-			this.ContractCode.Name = StringResolver.gp(-1796223818);
+			this.ContractCode.Name = StringDecryptor.Get(-1796223818);
 			this.ContractCode.OldValue = null;
 			this.ContractCode.Size = new System.Drawing.Size(118, 20);
 			this.ContractCode.TabIndex = 24;
-			this.ContractCode.TableName = StringResolver.gp(-1796298298);
+			this.ContractCode.TableName = StringDecryptor.Get(-1796298298);
 			this.ContractCode.TargetTranslatorTextBox = null;
 			this.ContractCode.TextDisplay = this.DeliveryNote;
 			this.ContractCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.ContractCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.ContractCode.Value = resources.GetObject(StringResolver.gp(-1796223833));
+			this.ContractCode.Value = resources.GetObject(StringDecryptor.Get(-1796223833));
 			// 
 			// codeSearchLabel
 			// 
-			this.codeSearchLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.codeSearchLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.codeSearchLabel.Location = new System.Drawing.Point(12, 134);
-			this.codeSearchLabel.Name = StringResolver.gp(-1796223666);
+			this.codeSearchLabel.Name = StringDecryptor.Get(-1796223666);
 			this.codeSearchLabel.Size = new System.Drawing.Size(87, 28);
 			this.codeSearchLabel.TabIndex = 23;
-			this.codeSearchLabel.Text = StringResolver.gp(-1796223617);
+			this.codeSearchLabel.Text = StringDecryptor.Get(-1796223617);
 			this.codeSearchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.codeSearchLabel.TextStringID = 2079;
 			// 
@@ -1865,69 +1865,69 @@ namespace RALNOBEX.Invoices
 			this.ProjectCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.ProjectCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.ProjectCode.EmptyIsValid = true;
-			this.ProjectCode.FieldDisplay = StringResolver.gp(-1796331095);
+			this.ProjectCode.FieldDisplay = StringDecryptor.Get(-1796331095);
 			this.ProjectCode.FieldName = "";
-			this.ProjectCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.ProjectCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.ProjectCode.FoundIsValid = true;
 			this.ProjectCode.Location = new System.Drawing.Point(99, 170);
 			this.ProjectCode.MaxLength = 32;
-			this.ProjectCode.Name = StringResolver.gp(-1796223639);
+			this.ProjectCode.Name = StringDecryptor.Get(-1796223639);
 			this.ProjectCode.OldValue = null;
 			this.ProjectCode.Size = new System.Drawing.Size(118, 20);
 			this.ProjectCode.TabIndex = 27;
-			this.ProjectCode.TableName = StringResolver.gp(-1796298298);
+			this.ProjectCode.TableName = StringDecryptor.Get(-1796298298);
 			this.ProjectCode.TargetTranslatorTextBox = null;
 			this.ProjectCode.TextDisplay = this.DeliveryAddress;
 			this.ProjectCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.ProjectCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.ProjectCode.Value = resources.GetObject(StringResolver.gp(-1796223722));
+			this.ProjectCode.Value = resources.GetObject(StringDecryptor.Get(-1796223722));
 			// 
 			// nameSearchLabel
 			// 
-			this.nameSearchLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.nameSearchLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.nameSearchLabel.Location = new System.Drawing.Point(12, 166);
-			this.nameSearchLabel.Name = StringResolver.gp(-1796223743);
+			this.nameSearchLabel.Name = StringDecryptor.Get(-1796223743);
 			this.nameSearchLabel.Size = new System.Drawing.Size(87, 28);
 			this.nameSearchLabel.TabIndex = 26;
-			this.nameSearchLabel.Text = StringResolver.gp(-1796223698);
+			this.nameSearchLabel.Text = StringDecryptor.Get(-1796223698);
 			this.nameSearchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.nameSearchLabel.TextStringID = 2080;
 			// 
 			// DetailPanel
 			// 
 			this.DetailPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.DetailPanel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.DetailPanel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.DetailPanel.Location = new System.Drawing.Point(99, 524);
 			this.DetailPanel.MaxLength = 128;
 			this.DetailPanel.Multiline = true;
-			this.DetailPanel.Name = StringResolver.gp(-1796223527);
+			this.DetailPanel.Name = StringDecryptor.Get(-1796223527);
 			this.DetailPanel.OldValue = null;
 			this.DetailPanel.ReadOnly = true;
 			this.DetailPanel.Size = new System.Drawing.Size(179, 48);
 			this.DetailPanel.TabIndex = 92;
 			this.DetailPanel.TabStop = false;
 			this.DetailPanel.TargetTranslatorTextBox = null;
-			this.DetailPanel.Text = StringResolver.gp(-1796223546);
+			this.DetailPanel.Text = StringDecryptor.Get(-1796223546);
 			this.DetailPanel.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-			this.DetailPanel.Value = StringResolver.gp(-1796223546);
+			this.DetailPanel.Value = StringDecryptor.Get(-1796223546);
 			this.DetailPanel.Visible = false;
 			// 
 			// FilterPanel
 			// 
-			this.FilterPanel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.FilterPanel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.FilterPanel.Location = new System.Drawing.Point(594, 95);
 			this.FilterPanel.MaxLength = 128;
 			this.FilterPanel.Multiline = true;
-			this.FilterPanel.Name = StringResolver.gp(-1796224446);
+			this.FilterPanel.Name = StringDecryptor.Get(-1796224446);
 			this.FilterPanel.OldValue = null;
 			this.FilterPanel.ReadOnly = true;
 			this.FilterPanel.Size = new System.Drawing.Size(179, 90);
 			this.FilterPanel.TabIndex = 12;
 			this.FilterPanel.TabStop = false;
 			this.FilterPanel.TargetTranslatorTextBox = null;
-			this.FilterPanel.Text = StringResolver.gp(-1796224400);
+			this.FilterPanel.Text = StringDecryptor.Get(-1796224400);
 			this.FilterPanel.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-			this.FilterPanel.Value = StringResolver.gp(-1796224400);
+			this.FilterPanel.Value = StringDecryptor.Get(-1796224400);
 			this.FilterPanel.Visible = false;
 			// 
 			// OriginalInvoiceCode
@@ -1935,42 +1935,42 @@ namespace RALNOBEX.Invoices
 			this.OriginalInvoiceCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.OriginalInvoiceCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.OriginalInvoiceCode.FieldName = "";
-			this.OriginalInvoiceCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.OriginalInvoiceCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.OriginalInvoiceCode.Location = new System.Drawing.Point(381, 74);
 			this.OriginalInvoiceCode.MaxLength = 32;
-			this.OriginalInvoiceCode.Name = StringResolver.gp(-1796224338);
+			this.OriginalInvoiceCode.Name = StringDecryptor.Get(-1796224338);
 			this.OriginalInvoiceCode.OldValue = null;
 			this.OriginalInvoiceCode.Size = new System.Drawing.Size(118, 20);
 			this.OriginalInvoiceCode.TabIndex = 9;
-			this.OriginalInvoiceCode.TableName = StringResolver.gp(-1796224351);
+			this.OriginalInvoiceCode.TableName = StringDecryptor.Get(-1796224351);
 			this.OriginalInvoiceCode.TargetTranslatorTextBox = null;
 			this.OriginalInvoiceCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.OriginalInvoiceCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.OriginalInvoiceCode.Value = resources.GetObject(StringResolver.gp(-1796224172));
+			this.OriginalInvoiceCode.Value = resources.GetObject(StringDecryptor.Get(-1796224172));
 			this.OriginalInvoiceCode.Visible = false;
 			this.OriginalInvoiceCode.Validated += new System.EventHandler(this.OnOriginalInvoiceChanged);
 			this.OriginalInvoiceCode.Enter += new System.EventHandler(this.SetOriginalInvoiceFilter);
 			// 
 			// subSearchLabel
 			// 
-			this.subSearchLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.subSearchLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.subSearchLabel.Location = new System.Drawing.Point(235, 70);
-			this.subSearchLabel.Name = StringResolver.gp(-1796224212);
+			this.subSearchLabel.Name = StringDecryptor.Get(-1796224212);
 			this.subSearchLabel.Size = new System.Drawing.Size(136, 28);
 			this.subSearchLabel.TabIndex = 8;
-			this.subSearchLabel.Text = StringResolver.gp(-1796224033);
+			this.subSearchLabel.Text = StringDecryptor.Get(-1796224033);
 			this.subSearchLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.subSearchLabel.TextStringID = 1620;
 			this.subSearchLabel.Visible = false;
 			// 
 			// subNoteLabel
 			// 
-			this.subNoteLabel.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+			this.subNoteLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.subNoteLabel.Location = new System.Drawing.Point(508, 70);
-			this.subNoteLabel.Name = StringResolver.gp(-1796224191);
+			this.subNoteLabel.Name = StringDecryptor.Get(-1796224191);
 			this.subNoteLabel.Size = new System.Drawing.Size(80, 28);
 			this.subNoteLabel.TabIndex = 10;
-			this.subNoteLabel.Text = StringResolver.gp(-1796224146);
+			this.subNoteLabel.Text = StringDecryptor.Get(-1796224146);
 			this.subNoteLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.subNoteLabel.TextStringID = 2049;
 			this.subNoteLabel.Visible = false;
@@ -1978,17 +1978,17 @@ namespace RALNOBEX.Invoices
 			// InvoiceKind
 			// 
 			this.InvoiceKind.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.InvoiceKind.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-			this.InvoiceKind.InputMask = StringResolver.gp(-1796224239);
+			this.InvoiceKind.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.InvoiceKind.InputMask = StringDecryptor.Get(-1796224239);
 			this.InvoiceKind.Location = new System.Drawing.Point(594, 74);
-			this.InvoiceKind.Name = StringResolver.gp(-1796224193);
+			this.InvoiceKind.Name = StringDecryptor.Get(-1796224193);
 			this.InvoiceKind.OldValue = null;
 			this.InvoiceKind.Size = new System.Drawing.Size(23, 20);
 			this.InvoiceKind.TabIndex = 11;
 			this.InvoiceKind.TargetTranslatorTextBox = null;
-			this.InvoiceKind.Text = StringResolver.gp(-1796291065);
+			this.InvoiceKind.Text = StringDecryptor.Get(-1796291065);
 			this.InvoiceKind.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.InvoiceKind.Value = StringResolver.gp(-1796291065);
+			this.InvoiceKind.Value = StringDecryptor.Get(-1796291065);
 			this.InvoiceKind.Visible = false;
 			this.InvoiceKind.Leave += new System.EventHandler(this.HideFilterPanel);
 			this.InvoiceKind.Enter += new System.EventHandler(this.ShowFilterPanel);
@@ -2070,7 +2070,7 @@ namespace RALNOBEX.Invoices
 			this.Controls.Add(this.grdSubDetail);
 			this.Controls.Add(this.subSearchLabel);
 			this.Controls.Add(this.notesLabel);
-			this.Name = StringResolver.gp(-1796218248);
+			this.Name = StringDecryptor.Get(-1796218248);
 			this.Controls.SetChildIndex(this.notesLabel, 0);
 			this.Controls.SetChildIndex(this.subSearchLabel, 0);
 			this.Controls.SetChildIndex(this.grdSubDetail, 0);

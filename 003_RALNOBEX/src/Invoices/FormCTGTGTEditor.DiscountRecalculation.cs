@@ -26,7 +26,7 @@ namespace RALNOBEX.Invoices
             // The two PaymentStatus cases use different bases. When it matches, the amount is
             // rate/100 of the sum of three columns. Otherwise it is the rate's share of a
             // rate-inclusive base, and -1796316238 is kept as -1796329991 less the discount.
-            if (PaymentStatus.Text == StringResolver.gp(-1796292400))
+            if (PaymentStatus.Text == StringDecryptor.Get(-1796292400))
             {
                 isRecalc = false;
                 // A line only gets an amount when its -1796290930 column equals -1796289685. Every
@@ -36,29 +36,29 @@ namespace RALNOBEX.Invoices
                     // Example: columns summing to 1,000,000 at rate 5 give 50,000. Rounding is
                     // away from zero, so 12.5 at zero decimals becomes 13, not the 12 that the
                     // default banker's rounding would give.
-                    dr[StringResolver.gp(-1796317070)] = (String)dr[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685) ?
-                        Math.Round(((decimal)dr[StringResolver.gp(-1796329991)] +
-                                    (decimal)dr[StringResolver.gp(-1796316169)] +
-                                    (decimal)dr[StringResolver.gp(-1796316941)]) *
-                                   (decimal)dr[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796317070)] = (String)dr[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685) ?
+                        Math.Round(((decimal)dr[StringDecryptor.Get(-1796329991)] +
+                                    (decimal)dr[StringDecryptor.Get(-1796316169)] +
+                                    (decimal)dr[StringDecryptor.Get(-1796316941)]) *
+                                   (decimal)dr[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                         MidpointRounding.AwayFromZero)
                         : 0;
                     // Written after the local amount because it converts the value just stored. At
                     // ExchangeRate 25,000 the 50,000 above becomes 2.
-                    dr[StringResolver.gp(-1796292360)] = (String)dr[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                        ? Math.Round((decimal)dr[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796292360)] = (String)dr[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                        ? Math.Round((decimal)dr[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                         MidpointRounding.AwayFromZero)
                         : 0;
 
                     //; ckGTGT
-                    dr[StringResolver.gp(-1796317082)] = (String)dr[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                        ? Math.Round((decimal)dr[StringResolver.gp(-1796316181)] * (decimal)dr[StringResolver.gp(-1796292408)] / 100,
+                    dr[StringDecryptor.Get(-1796317082)] = (String)dr[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                        ? Math.Round((decimal)dr[StringDecryptor.Get(-1796316181)] * (decimal)dr[StringDecryptor.Get(-1796292408)] / 100,
                         LCAmountDecimals, MidpointRounding.AwayFromZero)
                         : 0;
                     // Must follow the -1796317082 assignment above, which it reads back from the
                     // row.
-                    dr[StringResolver.gp(-1796292373)] = (String)dr[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                        ? Math.Round((decimal)dr[StringResolver.gp(-1796317082)] / ExchangeRate, FCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796292373)] = (String)dr[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                        ? Math.Round((decimal)dr[StringDecryptor.Get(-1796317082)] / ExchangeRate, FCAmountDecimals,
                         MidpointRounding.AwayFromZero)
                         : 0;
 
@@ -72,7 +72,7 @@ namespace RALNOBEX.Invoices
                     // Set before the totals loop so that, when dr is one of LocalDetailTable's
                     // rows, totalChietKhau already holds the entered value. The flag of dr is not
                     // checked here.
-                    dr[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr[StringResolver.gp(-1796292360)] * ExchangeRate, LCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796292360)] * ExchangeRate, LCAmountDecimals,
                         MidpointRounding.AwayFromZero);
                     foreach (DataRow inv in LocalDetailTable.Rows)
                     {
@@ -82,15 +82,15 @@ namespace RALNOBEX.Invoices
                         {
                             // totalAmount is what the rates would give. totalChietKhau is what the
                             // lines currently hold.
-                            totalAmount += ((String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)inv[StringResolver.gp(-1796329991)] +
-                                              (decimal)inv[StringResolver.gp(-1796316169)] +
-                                              (decimal)inv[StringResolver.gp(-1796316941)]) *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                            totalAmount += ((String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)inv[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316169)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316941)]) *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0);
-                            totalChietKhau += ((String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? (decimal)inv[StringResolver.gp(-1796317070)]
+                            totalChietKhau += ((String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? (decimal)inv[StringDecryptor.Get(-1796317070)]
                                 : 0);
                         }
                     }
@@ -99,7 +99,7 @@ namespace RALNOBEX.Invoices
                     // keeps the dialog from showing inside that band, and a difference of exactly
                     // VATRange counts as inside. On Yes only dr is recomputed; the other lines
                     // keep their values.
-                    if ((decimal)dr[StringResolver.gp(-1796317070)] == 0 ||
+                    if ((decimal)dr[StringDecryptor.Get(-1796317070)] == 0 ||
                         ((totalChietKhau < totalAmount - EZInstance.VATRange ||
                           totalChietKhau > totalAmount + EZInstance.VATRange) &&
                          MessageBox.Show(
@@ -107,13 +107,13 @@ namespace RALNOBEX.Invoices
                              MessageBoxButtons.YesNo,
                              MessageBoxIcon.Question) == DialogResult.Yes))
                     {
-                        dr[StringResolver.gp(-1796317070)] = Math.Round(((decimal)dr[StringResolver.gp(-1796329991)] +
-                                                         (decimal)dr[StringResolver.gp(-1796316169)] +
-                                                         (decimal)dr[StringResolver.gp(-1796316941)]) *
-                                                        (decimal)dr[StringResolver.gp(-1796292408)] / 100,
+                        dr[StringDecryptor.Get(-1796317070)] = Math.Round(((decimal)dr[StringDecryptor.Get(-1796329991)] +
+                                                         (decimal)dr[StringDecryptor.Get(-1796316169)] +
+                                                         (decimal)dr[StringDecryptor.Get(-1796316941)]) *
+                                                        (decimal)dr[StringDecryptor.Get(-1796292408)] / 100,
                                                         LCAmountDecimals, MidpointRounding.AwayFromZero);
                         // Follows the local amount it converts, so the two columns stay in step.
-                        dr[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr[StringResolver.gp(-1796317070)] / ExchangeRate,
+                        dr[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                         FCAmountDecimals,
                                                         MidpointRounding.AwayFromZero);
                         isRecalc = true;
@@ -129,29 +129,29 @@ namespace RALNOBEX.Invoices
                         {
                             // Written first because the amounts below read this rate back from the
                             // row.
-                            inv[StringResolver.gp(-1796292408)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
+                            inv[StringDecryptor.Get(-1796292408)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
                                 ? DiscountAmount.NumericValue
                                 : 0;
-                            inv[StringResolver.gp(-1796317070)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)inv[StringResolver.gp(-1796329991)] +
-                                              (decimal)inv[StringResolver.gp(-1796316169)] +
-                                              (decimal)inv[StringResolver.gp(-1796316941)]) *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796317070)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)inv[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316169)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316941)]) *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796292360)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796292360)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
 
                             //; ckGTGT
-                            inv[StringResolver.gp(-1796317082)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796316181)] *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796317082)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796316181)] *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796292373)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796317082)] / ExchangeRate,
+                            inv[StringDecryptor.Get(-1796292373)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796317082)] / ExchangeRate,
                                     FCAmountDecimals, MidpointRounding.AwayFromZero)
                                 : 0;
 
@@ -169,28 +169,28 @@ namespace RALNOBEX.Invoices
                             // In this PaymentStatus case these two columns get plain copies of
                             // -1796329991 and -1796292567 before the discount is worked out. In
                             // the other case -1796316238 becomes -1796329991 less the discount.
-                            inv[StringResolver.gp(-1796316238)] = inv[StringResolver.gp(-1796329991)];
-                            inv[StringResolver.gp(-1796287748)] = inv[StringResolver.gp(-1796292567)];
-                            inv[StringResolver.gp(-1796317070)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)inv[StringResolver.gp(-1796329991)] +
-                                              (decimal)inv[StringResolver.gp(-1796316169)] +
-                                              (decimal)inv[StringResolver.gp(-1796316941)]) *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796316238)] = inv[StringDecryptor.Get(-1796329991)];
+                            inv[StringDecryptor.Get(-1796287748)] = inv[StringDecryptor.Get(-1796292567)];
+                            inv[StringDecryptor.Get(-1796317070)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)inv[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316169)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316941)]) *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796292360)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796292360)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
 
                             //; ckGTGT
-                            inv[StringResolver.gp(-1796317082)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796316181)] *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796317082)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796316181)] *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796292373)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796317082)] / ExchangeRate,
+                            inv[StringDecryptor.Get(-1796292373)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796317082)] / ExchangeRate,
                                     FCAmountDecimals, MidpointRounding.AwayFromZero)
                                 : 0;
 
@@ -207,27 +207,27 @@ namespace RALNOBEX.Invoices
                     // The target is the header net amount in local currency plus the master column
                     // -1796327130. Example: NetAmount 40 at rate 25,000 gives 1,000,000, and
                     // adding 5,000 gives 1,005,000.
-                    LocalMasterRow[StringResolver.gp(-1796330171)] = Math.Round(NetAmount.NumericValue * ExchangeRate,
+                    LocalMasterRow[StringDecryptor.Get(-1796330171)] = Math.Round(NetAmount.NumericValue * ExchangeRate,
                                                                              LCAmountDecimals,
                                                                              MidpointRounding.AwayFromZero) +
-                                                                  (decimal)LocalMasterRow[StringResolver.gp(-1796327130)];
+                                                                  (decimal)LocalMasterRow[StringDecryptor.Get(-1796327130)];
                     // totalAmount here is the sum the line rates would give, taken before any line
                     // is changed.
                     foreach (DataRow dr1 in LocalDetailTable.Rows)
                     {
                         if (dr1.RowState != DataRowState.Deleted)
                         {
-                            totalAmount += (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)dr1[StringResolver.gp(-1796329991)] +
-                                              (decimal)dr1[StringResolver.gp(-1796316169)] +
-                                              (decimal)dr1[StringResolver.gp(-1796316941)]) *
-                                             (decimal)dr1[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                            totalAmount += (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)dr1[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)dr1[StringDecryptor.Get(-1796316169)] +
+                                              (decimal)dr1[StringDecryptor.Get(-1796316941)]) *
+                                             (decimal)dr1[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
                         }
                     }
                     // Read back from the master row, so it is exactly the value written above.
-                    ckMasterAmount = (decimal)LocalMasterRow[StringResolver.gp(-1796330171)];
+                    ckMasterAmount = (decimal)LocalMasterRow[StringDecryptor.Get(-1796330171)];
                     // With a zero header total, each line is recomputed from its own rate and the
                     // user is never asked.
                     if (ckMasterAmount == 0)
@@ -236,15 +236,15 @@ namespace RALNOBEX.Invoices
                         {
                             if (dr1.RowState != DataRowState.Deleted)
                             {
-                                dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                    ? Math.Round(((decimal)dr1[StringResolver.gp(-1796329991)] +
-                                                  (decimal)dr1[StringResolver.gp(-1796316169)] +
-                                                  (decimal)dr1[StringResolver.gp(-1796316941)]) *
-                                                 (decimal)dr1[StringResolver.gp(-1796292408)] / 100, LCAmountDecimals,
+                                dr1[StringDecryptor.Get(-1796317070)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                    ? Math.Round(((decimal)dr1[StringDecryptor.Get(-1796329991)] +
+                                                  (decimal)dr1[StringDecryptor.Get(-1796316169)] +
+                                                  (decimal)dr1[StringDecryptor.Get(-1796316941)]) *
+                                                 (decimal)dr1[StringDecryptor.Get(-1796292408)] / 100, LCAmountDecimals,
                                         MidpointRounding.AwayFromZero)
                                     : 0;
-                                dr1[StringResolver.gp(-1796292360)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                    ? Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                                dr1[StringDecryptor.Get(-1796292360)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                    ? Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                                         MidpointRounding.AwayFromZero)
                                     : 0;
                             }
@@ -271,16 +271,16 @@ namespace RALNOBEX.Invoices
                                 {
                                     if (dr1.RowState != DataRowState.Deleted)
                                     {
-                                        dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round(((decimal)dr1[StringResolver.gp(-1796329991)] +
-                                                          (decimal)dr1[StringResolver.gp(-1796316169)] +
-                                                          (decimal)dr1[StringResolver.gp(-1796316941)]) *
-                                                         (decimal)dr1[StringResolver.gp(-1796292408)] / 100,
+                                        dr1[StringDecryptor.Get(-1796317070)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                            ? Math.Round(((decimal)dr1[StringDecryptor.Get(-1796329991)] +
+                                                          (decimal)dr1[StringDecryptor.Get(-1796316169)] +
+                                                          (decimal)dr1[StringDecryptor.Get(-1796316941)]) *
+                                                         (decimal)dr1[StringDecryptor.Get(-1796292408)] / 100,
                                                          LCAmountDecimals,
                                                          MidpointRounding.AwayFromZero)
                                             : 0;
-                                        dr1[StringResolver.gp(-1796292360)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796292360)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                            ? Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                          FCAmountDecimals, MidpointRounding.AwayFromZero)
                                             : 0;
                                     }
@@ -293,13 +293,13 @@ namespace RALNOBEX.Invoices
                                 {
                                     if (dr1.RowState != DataRowState.Deleted)
                                     {
-                                        dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round((totalAmount != 0 ? ckMasterAmount / totalAmount : 1) * (decimal)dr1[StringResolver.gp(-1796317070)],
+                                        dr1[StringDecryptor.Get(-1796317070)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                            ? Math.Round((totalAmount != 0 ? ckMasterAmount / totalAmount : 1) * (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                                          LCAmountDecimals,
                                                          MidpointRounding.AwayFromZero)
                                             : 0;
-                                        dr1[StringResolver.gp(-1796292360)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796292360)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                            ? Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                          FCAmountDecimals, MidpointRounding.AwayFromZero)
                                             : 0;
                                     }
@@ -312,14 +312,14 @@ namespace RALNOBEX.Invoices
                                 {
                                     if (dr1.RowState != DataRowState.Deleted)
                                     {
-                                        totalAmount += (decimal)dr1[StringResolver.gp(-1796317070)];
+                                        totalAmount += (decimal)dr1[StringDecryptor.Get(-1796317070)];
                                         // amountTemp starts at zero and the test is strict. So
                                         // only a positive amount can mark a line, and the first of
                                         // several equal largest amounts wins.
-                                        if ((decimal)dr1[StringResolver.gp(-1796317070)] > amountTemp)
+                                        if ((decimal)dr1[StringDecryptor.Get(-1796317070)] > amountTemp)
                                         {
-                                            amountTemp = (decimal)dr1[StringResolver.gp(-1796317070)];
-                                            maxAmountKey = dr1[StringResolver.gp(-1796308187)];
+                                            amountTemp = (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                            maxAmountKey = dr1[StringDecryptor.Get(-1796308187)];
                                         }
                                     }
                                 }
@@ -332,15 +332,15 @@ namespace RALNOBEX.Invoices
                                         // The break stops at the first row whose key matches
                                         // maxAmountKey, so only one line absorbs the difference.
                                         if (dr1.RowState != DataRowState.Deleted &&
-                                            object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
+                                            object.Equals(dr1[StringDecryptor.Get(-1796308187)], maxAmountKey))
                                         {
                                             // The foreign amount is reconverted from the corrected
                                             // local amount so that both columns move together.
-                                            dr1[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] +
+                                            dr1[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] +
                                                                              ckMasterAmount - totalAmount,
                                                                              LCAmountDecimals,
                                                                              MidpointRounding.AwayFromZero);
-                                            dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] /
+                                            dr1[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] /
                                                                             ExchangeRate, FCAmountDecimals,
                                                                             MidpointRounding.AwayFromZero);
                                             break;
@@ -359,13 +359,13 @@ namespace RALNOBEX.Invoices
                             {
                                 if (dr1.RowState != DataRowState.Deleted)
                                 {
-                                    dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                        ? Math.Round(ckMasterAmount / totalAmount * (decimal)dr1[StringResolver.gp(-1796317070)],
+                                    dr1[StringDecryptor.Get(-1796317070)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                        ? Math.Round(ckMasterAmount / totalAmount * (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                                      LCAmountDecimals,
                                                      MidpointRounding.AwayFromZero)
                                         : 0;
-                                    dr1[StringResolver.gp(-1796292360)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                        ? Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                    dr1[StringDecryptor.Get(-1796292360)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                        ? Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                      FCAmountDecimals, MidpointRounding.AwayFromZero)
                                         : 0;
                                 }
@@ -378,11 +378,11 @@ namespace RALNOBEX.Invoices
                             {
                                 if (dr1.RowState != DataRowState.Deleted)
                                 {
-                                    totalAmount += (decimal)dr1[StringResolver.gp(-1796317070)];
-                                    if ((decimal)dr1[StringResolver.gp(-1796317070)] > amountTemp)
+                                    totalAmount += (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                    if ((decimal)dr1[StringDecryptor.Get(-1796317070)] > amountTemp)
                                     {
-                                        amountTemp = (decimal)dr1[StringResolver.gp(-1796317070)];
-                                        maxAmountKey = dr1[StringResolver.gp(-1796308187)];
+                                        amountTemp = (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                        maxAmountKey = dr1[StringDecryptor.Get(-1796308187)];
                                     }
                                 }
                             }
@@ -391,13 +391,13 @@ namespace RALNOBEX.Invoices
                                 foreach (DataRow dr1 in LocalDetailTable.Rows)
                                 {
                                     if (dr1.RowState != DataRowState.Deleted &&
-                                        object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
+                                        object.Equals(dr1[StringDecryptor.Get(-1796308187)], maxAmountKey))
                                     {
-                                        dr1[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] +
+                                        dr1[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] +
                                                                          ckMasterAmount - totalAmount,
                                                                          LCAmountDecimals,
                                                                          MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                                         FCAmountDecimals,
                                                                         MidpointRounding.AwayFromZero);
                                         break;
@@ -417,29 +417,29 @@ namespace RALNOBEX.Invoices
                                 // Strict comparison from zero, so the first of equal largest
                                 // positive foreign amounts is chosen. This overwrites any
                                 // maxAmountKey left by the local-currency pass.
-                                if ((decimal)inv[StringResolver.gp(-1796292360)] > fcMaxTemp)
+                                if ((decimal)inv[StringDecryptor.Get(-1796292360)] > fcMaxTemp)
                                 {
-                                    fcMaxTemp = (decimal)inv[StringResolver.gp(-1796292360)];
-                                    maxAmountKey = inv[StringResolver.gp(-1796308187)];
+                                    fcMaxTemp = (decimal)inv[StringDecryptor.Get(-1796292360)];
+                                    maxAmountKey = inv[StringDecryptor.Get(-1796308187)];
                                 }
-                                totalChietKhau += (decimal)inv[StringResolver.gp(-1796292360)];
+                                totalChietKhau += (decimal)inv[StringDecryptor.Get(-1796292360)];
                             }
                         }
                         // The foreign target is the header NetAmount plus the master column
                         // -1796290502. It is compared exactly, with no VATRange tolerance.
-                        fcAmountTemp = NetAmount.NumericValue + (decimal)LocalMasterRow[StringResolver.gp(-1796290502)];
+                        fcAmountTemp = NetAmount.NumericValue + (decimal)LocalMasterRow[StringDecryptor.Get(-1796290502)];
                         if (fcAmountTemp != totalChietKhau)
                         {
                             foreach (DataRow dr1 in LocalDetailTable.Rows)
                             {
                                 if (dr1.RowState != DataRowState.Deleted &&
-                                    object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
+                                    object.Equals(dr1[StringDecryptor.Get(-1796308187)], maxAmountKey))
                                 {
                                     // The whole foreign difference goes onto that one line and is
                                     // not rounded again. Example: three lines converting to 13.33
                                     // each against a target of 40.00 sum to 39.99, so the first of
                                     // them becomes 13.34.
-                                    dr1[StringResolver.gp(-1796292360)] = (decimal)dr1[StringResolver.gp(-1796292360)] + fcAmountTemp -
+                                    dr1[StringDecryptor.Get(-1796292360)] = (decimal)dr1[StringDecryptor.Get(-1796292360)] + fcAmountTemp -
                                                          totalChietKhau;
                                     break;
                                 }
@@ -457,24 +457,24 @@ namespace RALNOBEX.Invoices
                 {
                     // Example: a base of 1,100,000 at rate 10 gives 1,100,000 × 10 / 110 =
                     // 100,000.
-                    dr[StringResolver.gp(-1796317070)] = (String)dr[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685) ?
-                        Math.Round(((decimal)dr[StringResolver.gp(-1796329991)] +
-                                    (decimal)dr[StringResolver.gp(-1796316169)] - (decimal)dr[StringResolver.gp(-1796316181)]) *
-                                   (decimal)dr[StringResolver.gp(-1796292408)] / (100 + (decimal)dr[StringResolver.gp(-1796292408)]),
+                    dr[StringDecryptor.Get(-1796317070)] = (String)dr[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685) ?
+                        Math.Round(((decimal)dr[StringDecryptor.Get(-1796329991)] +
+                                    (decimal)dr[StringDecryptor.Get(-1796316169)] - (decimal)dr[StringDecryptor.Get(-1796316181)]) *
+                                   (decimal)dr[StringDecryptor.Get(-1796292408)] / (100 + (decimal)dr[StringDecryptor.Get(-1796292408)]),
                                    LCAmountDecimals, MidpointRounding.AwayFromZero)
                         : 0;
-                    dr[StringResolver.gp(-1796292360)] = (String)dr[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                        ? Math.Round((decimal)dr[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796292360)] = (String)dr[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                        ? Math.Round((decimal)dr[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                         MidpointRounding.AwayFromZero)
                         : 0;
                     // Must follow the local amount it subtracts. With -1796329991 at 1,100,000 and
                     // the 100,000 above, it holds 1,000,000. Its foreign value is converted from
                     // it, not obtained by subtraction, so the foreign columns need not add up
                     // exactly after rounding.
-                    dr[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr[StringResolver.gp(-1796329991)] - (decimal)dr[StringResolver.gp(-1796317070)],
+                    dr[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796329991)] - (decimal)dr[StringDecryptor.Get(-1796317070)],
                                                            LCAmountDecimals,
                                                            MidpointRounding.AwayFromZero);
-                    dr[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals,
                         MidpointRounding.AwayFromZero);
                 }
                 else if (Type == 2)
@@ -483,34 +483,34 @@ namespace RALNOBEX.Invoices
                     // As in the other PaymentStatus case, the entered foreign amount drives the
                     // local one. The two derived columns follow it at once, so they hold the
                     // entered figure even when the user answers No.
-                    dr[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr[StringResolver.gp(-1796292360)] * ExchangeRate, LCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796292360)] * ExchangeRate, LCAmountDecimals,
                         MidpointRounding.AwayFromZero);
-                    dr[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr[StringResolver.gp(-1796329991)] - (decimal)dr[StringResolver.gp(-1796317070)],
+                    dr[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796329991)] - (decimal)dr[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                    dr[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr[StringResolver.gp(-1796316238)] / ExchangeRate, FCAmountDecimals,
+                    dr[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796316238)] / ExchangeRate, FCAmountDecimals,
                         MidpointRounding.AwayFromZero);
                     foreach (DataRow inv in LocalDetailTable.Rows)
                     {
                         if (inv.RowState != DataRowState.Deleted)
                         {
-                            totalAmount += ((String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)inv[StringResolver.gp(-1796329991)] +
-                                              (decimal)inv[StringResolver.gp(-1796316169)] - (decimal)inv[StringResolver.gp(-1796316181)]) *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] /
-                                             (100 + (decimal)inv[StringResolver.gp(-1796292408)]),
+                            totalAmount += ((String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)inv[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316169)] - (decimal)inv[StringDecryptor.Get(-1796316181)]) *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] /
+                                             (100 + (decimal)inv[StringDecryptor.Get(-1796292408)]),
                                              LCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0);
-                            totalChietKhau += ((String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? (decimal)inv[StringResolver.gp(-1796317070)]
+                            totalChietKhau += ((String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? (decimal)inv[StringDecryptor.Get(-1796317070)]
                                 : 0);
                         }
                     }
                     // Same rule as above: a zero amount recomputes silently, and a total outside
                     // VATRange asks. Yes recomputes dr alone, together with its two derived
                     // columns.
-                    if ((decimal)dr[StringResolver.gp(-1796317070)] == 0 ||
+                    if ((decimal)dr[StringDecryptor.Get(-1796317070)] == 0 ||
                         ((totalChietKhau < totalAmount - EZInstance.VATRange ||
                           totalChietKhau > totalAmount + EZInstance.VATRange) &&
                          MessageBox.Show(
@@ -518,19 +518,19 @@ namespace RALNOBEX.Invoices
                              MessageBoxButtons.YesNo,
                              MessageBoxIcon.Question) == DialogResult.Yes))
                     {
-                        dr[StringResolver.gp(-1796317070)] = Math.Round(((decimal)dr[StringResolver.gp(-1796329991)] +
-                                                         (decimal)dr[StringResolver.gp(-1796316169)] -
-                                                         (decimal)dr[StringResolver.gp(-1796316181)]) *
-                                                        (decimal)dr[StringResolver.gp(-1796292408)] /
-                                                        (100 + (decimal)dr[StringResolver.gp(-1796292408)]),
+                        dr[StringDecryptor.Get(-1796317070)] = Math.Round(((decimal)dr[StringDecryptor.Get(-1796329991)] +
+                                                         (decimal)dr[StringDecryptor.Get(-1796316169)] -
+                                                         (decimal)dr[StringDecryptor.Get(-1796316181)]) *
+                                                        (decimal)dr[StringDecryptor.Get(-1796292408)] /
+                                                        (100 + (decimal)dr[StringDecryptor.Get(-1796292408)]),
                                                         LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        dr[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr[StringResolver.gp(-1796317070)] / ExchangeRate,
+                        dr[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                         FCAmountDecimals,
                                                         MidpointRounding.AwayFromZero);
-                        dr[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr[StringResolver.gp(-1796329991)] - (decimal)dr[StringResolver.gp(-1796317070)],
+                        dr[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796329991)] - (decimal)dr[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                        dr[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr[StringResolver.gp(-1796316238)] / ExchangeRate,
+                        dr[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                              FCAmountDecimals,
                                                              MidpointRounding.AwayFromZero);
                         isRecalc = true;
@@ -544,27 +544,27 @@ namespace RALNOBEX.Invoices
                         {
                             // Written first because the amounts below read this rate back from the
                             // row.
-                            inv[StringResolver.gp(-1796292408)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
+                            inv[StringDecryptor.Get(-1796292408)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
                                 ? DiscountAmount.NumericValue
                                 : 0;
-                            inv[StringResolver.gp(-1796317070)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)inv[StringResolver.gp(-1796329991)] +
-                                              (decimal)inv[StringResolver.gp(-1796316169)] -
-                                              (decimal)inv[StringResolver.gp(-1796316181)]) *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] /
-                                             (100 + (decimal)inv[StringResolver.gp(-1796292408)]),
+                            inv[StringDecryptor.Get(-1796317070)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)inv[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316169)] -
+                                              (decimal)inv[StringDecryptor.Get(-1796316181)]) *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] /
+                                             (100 + (decimal)inv[StringDecryptor.Get(-1796292408)]),
                                              LCAmountDecimals, MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796292360)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796292360)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
                             // Set for every line, whatever its flag. A line whose flag does not
                             // match has a zero discount, so this holds -1796329991 unchanged.
-                            inv[StringResolver.gp(-1796316238)] = Math.Round((decimal)inv[StringResolver.gp(-1796329991)] - (decimal)inv[StringResolver.gp(-1796317070)],
+                            inv[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)inv[StringDecryptor.Get(-1796329991)] - (decimal)inv[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                            inv[StringResolver.gp(-1796287748)] = Math.Round((decimal)inv[StringResolver.gp(-1796316238)] / ExchangeRate,
+                            inv[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)inv[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                                   FCAmountDecimals,
                                                                   MidpointRounding.AwayFromZero);
                         }
@@ -578,28 +578,28 @@ namespace RALNOBEX.Invoices
                     {
                         if (inv.RowState != DataRowState.Deleted)
                         {
-                            inv[StringResolver.gp(-1796317070)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)inv[StringResolver.gp(-1796329991)] +
-                                              (decimal)inv[StringResolver.gp(-1796316169)] -
-                                              (decimal)inv[StringResolver.gp(-1796316181)]) *
-                                             (decimal)inv[StringResolver.gp(-1796292408)] /
-                                             (100 + (decimal)inv[StringResolver.gp(-1796292408)]),
+                            inv[StringDecryptor.Get(-1796317070)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)inv[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)inv[StringDecryptor.Get(-1796316169)] -
+                                              (decimal)inv[StringDecryptor.Get(-1796316181)]) *
+                                             (decimal)inv[StringDecryptor.Get(-1796292408)] /
+                                             (100 + (decimal)inv[StringDecryptor.Get(-1796292408)]),
                                              LCAmountDecimals, MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796292360)] = (String)inv[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round((decimal)inv[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                            inv[StringDecryptor.Get(-1796292360)] = (String)inv[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round((decimal)inv[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                                     MidpointRounding.AwayFromZero)
                                 : 0;
-                            inv[StringResolver.gp(-1796316238)] = Math.Round((decimal)inv[StringResolver.gp(-1796329991)] - (decimal)inv[StringResolver.gp(-1796317070)],
+                            inv[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)inv[StringDecryptor.Get(-1796329991)] - (decimal)inv[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                            inv[StringResolver.gp(-1796287748)] = Math.Round((decimal)inv[StringResolver.gp(-1796316238)] / ExchangeRate,
+                            inv[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)inv[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                                   FCAmountDecimals,
                                                                   MidpointRounding.AwayFromZero);
                             // In this PaymentStatus case these two columns are cleared rather than
                             // computed.
-                            inv[StringResolver.gp(-1796317082)] = 0;
-                            inv[StringResolver.gp(-1796292373)] = 0;
+                            inv[StringDecryptor.Get(-1796317082)] = 0;
+                            inv[StringDecryptor.Get(-1796292373)] = 0;
                         }
                     }
                 }
@@ -609,47 +609,47 @@ namespace RALNOBEX.Invoices
                     object maxAmountKey = null;
                     // Unlike the other PaymentStatus case, the target here is the net amount in
                     // local currency alone, with no master column added.
-                    LocalMasterRow[StringResolver.gp(-1796330171)] = Math.Round(NetAmount.NumericValue * ExchangeRate,
+                    LocalMasterRow[StringDecryptor.Get(-1796330171)] = Math.Round(NetAmount.NumericValue * ExchangeRate,
                                                                              LCAmountDecimals,
                                                                              MidpointRounding.AwayFromZero);
                     foreach (DataRow dr1 in LocalDetailTable.Rows)
                     {
                         if (dr1.RowState != DataRowState.Deleted)
                         {
-                            totalAmount += (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                ? Math.Round(((decimal)dr1[StringResolver.gp(-1796329991)] +
-                                              (decimal)dr1[StringResolver.gp(-1796316169)] - (decimal)dr1[StringResolver.gp(-1796316181)]) *
-                                             (decimal)dr1[StringResolver.gp(-1796292408)] /
-                                             (100 + (decimal)dr1[StringResolver.gp(-1796292408)]),
+                            totalAmount += (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                ? Math.Round(((decimal)dr1[StringDecryptor.Get(-1796329991)] +
+                                              (decimal)dr1[StringDecryptor.Get(-1796316169)] - (decimal)dr1[StringDecryptor.Get(-1796316181)]) *
+                                             (decimal)dr1[StringDecryptor.Get(-1796292408)] /
+                                             (100 + (decimal)dr1[StringDecryptor.Get(-1796292408)]),
                                              LCAmountDecimals, MidpointRounding.AwayFromZero)
                                 : 0;
                         }
                     }
                     // Read back from the master row, so it is exactly the rounded value written
                     // above.
-                    ckMasterAmount = (decimal)LocalMasterRow[StringResolver.gp(-1796330171)];
+                    ckMasterAmount = (decimal)LocalMasterRow[StringDecryptor.Get(-1796330171)];
                     if (ckMasterAmount == 0)
                     {
                         foreach (DataRow dr1 in LocalDetailTable.Rows)
                         {
                             if (dr1.RowState != DataRowState.Deleted)
                             {
-                                dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                    ? Math.Round(((decimal)dr1[StringResolver.gp(-1796329991)] +
-                                                  (decimal)dr1[StringResolver.gp(-1796316169)] -
-                                                  (decimal)dr1[StringResolver.gp(-1796316181)]) *
-                                                 (decimal)dr1[StringResolver.gp(-1796292408)] /
-                                                 (100 + (decimal)dr1[StringResolver.gp(-1796292408)]),
+                                dr1[StringDecryptor.Get(-1796317070)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                    ? Math.Round(((decimal)dr1[StringDecryptor.Get(-1796329991)] +
+                                                  (decimal)dr1[StringDecryptor.Get(-1796316169)] -
+                                                  (decimal)dr1[StringDecryptor.Get(-1796316181)]) *
+                                                 (decimal)dr1[StringDecryptor.Get(-1796292408)] /
+                                                 (100 + (decimal)dr1[StringDecryptor.Get(-1796292408)]),
                                                  LCAmountDecimals, MidpointRounding.AwayFromZero)
                                     : 0;
-                                dr1[StringResolver.gp(-1796292360)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                    ? Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate, FCAmountDecimals,
+                                dr1[StringDecryptor.Get(-1796292360)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                    ? Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate, FCAmountDecimals,
                                         MidpointRounding.AwayFromZero)
                                     : 0;
-                                dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                                       FCAmountDecimals,
                                                                       MidpointRounding.AwayFromZero);
                             }
@@ -671,24 +671,24 @@ namespace RALNOBEX.Invoices
                                 {
                                     if (dr1.RowState != DataRowState.Deleted)
                                     {
-                                        dr1[StringResolver.gp(-1796317070)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round(((decimal)dr1[StringResolver.gp(-1796329991)] +
-                                                          (decimal)dr1[StringResolver.gp(-1796316169)] -
-                                                          (decimal)dr1[StringResolver.gp(-1796316181)]) *
-                                                         (decimal)dr1[StringResolver.gp(-1796292408)] /
+                                        dr1[StringDecryptor.Get(-1796317070)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                            ? Math.Round(((decimal)dr1[StringDecryptor.Get(-1796329991)] +
+                                                          (decimal)dr1[StringDecryptor.Get(-1796316169)] -
+                                                          (decimal)dr1[StringDecryptor.Get(-1796316181)]) *
+                                                         (decimal)dr1[StringDecryptor.Get(-1796292408)] /
                                                          (100 +
-                                                          (decimal)dr1[StringResolver.gp(-1796292408)]),
+                                                          (decimal)dr1[StringDecryptor.Get(-1796292408)]),
                                                          LCAmountDecimals,
                                                          MidpointRounding.AwayFromZero)
                                             : 0;
-                                        dr1[StringResolver.gp(-1796292360)] = (String)dr1[StringResolver.gp(-1796290930)] == StringResolver.gp(-1796289685)
-                                            ? Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796292360)] = (String)dr1[StringDecryptor.Get(-1796290930)] == StringDecryptor.Get(-1796289685)
+                                            ? Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                          FCAmountDecimals, MidpointRounding.AwayFromZero)
                                             : 0;
-                                        dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                        dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                           FCAmountDecimals,
                                                           MidpointRounding.AwayFromZero);
                                     }
@@ -705,15 +705,15 @@ namespace RALNOBEX.Invoices
                                     {
                                         // Same factor as the matching-status case. Example: header
                                         // 1,000 against a computed 990 turns 660 into 666.67.
-                                        dr1[StringResolver.gp(-1796317070)] = Math.Round((totalAmount != 0 ? ckMasterAmount / totalAmount : 1) * (decimal)dr1[StringResolver.gp(-1796317070)],
+                                        dr1[StringDecryptor.Get(-1796317070)] = Math.Round((totalAmount != 0 ? ckMasterAmount / totalAmount : 1) * (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                                          LCAmountDecimals,
                                                          MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                          FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                        dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                           FCAmountDecimals,
                                                           MidpointRounding.AwayFromZero);
                                     }
@@ -725,11 +725,11 @@ namespace RALNOBEX.Invoices
                                 {
                                     if (dr1.RowState != DataRowState.Deleted)
                                     {
-                                        totalAmount += (decimal)dr1[StringResolver.gp(-1796317070)];
-                                        if ((decimal)dr1[StringResolver.gp(-1796317070)] > amountTemp)
+                                        totalAmount += (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                        if ((decimal)dr1[StringDecryptor.Get(-1796317070)] > amountTemp)
                                         {
-                                            amountTemp = (decimal)dr1[StringResolver.gp(-1796317070)];
-                                            maxAmountKey = dr1[StringResolver.gp(-1796308187)];
+                                            amountTemp = (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                            maxAmountKey = dr1[StringDecryptor.Get(-1796308187)];
                                         }
                                     }
                                 }
@@ -738,21 +738,21 @@ namespace RALNOBEX.Invoices
                                     foreach (DataRow dr1 in LocalDetailTable.Rows)
                                     {
                                         if (dr1.RowState != DataRowState.Deleted &&
-                                            object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
+                                            object.Equals(dr1[StringDecryptor.Get(-1796308187)], maxAmountKey))
                                         {
                                             // The derived columns that follow are recomputed from
                                             // this corrected amount, so the line stays consistent.
-                                            dr1[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] +
+                                            dr1[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] +
                                                                              ckMasterAmount - totalAmount,
                                                                              LCAmountDecimals,
                                                                              MidpointRounding.AwayFromZero);
-                                            dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] /
+                                            dr1[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] /
                                                                             ExchangeRate, FCAmountDecimals,
                                                                             MidpointRounding.AwayFromZero);
-                                            dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                            dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                            dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                            dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                               FCAmountDecimals,
                                                               MidpointRounding.AwayFromZero);
                                             break;
@@ -770,15 +770,15 @@ namespace RALNOBEX.Invoices
                             {
                                 if (dr1.RowState != DataRowState.Deleted)
                                 {
-                                    dr1[StringResolver.gp(-1796317070)] = Math.Round(ckMasterAmount / totalAmount * (decimal)dr1[StringResolver.gp(-1796317070)],
+                                    dr1[StringDecryptor.Get(-1796317070)] = Math.Round(ckMasterAmount / totalAmount * (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                                      LCAmountDecimals,
                                                      MidpointRounding.AwayFromZero);
-                                    dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                    dr1[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                      FCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                    dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                    dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                    dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                       FCAmountDecimals,
                                                       MidpointRounding.AwayFromZero);
                                 }
@@ -788,11 +788,11 @@ namespace RALNOBEX.Invoices
                             {
                                 if (dr1.RowState != DataRowState.Deleted)
                                 {
-                                    totalAmount += (decimal)dr1[StringResolver.gp(-1796317070)];
-                                    if ((decimal)dr1[StringResolver.gp(-1796317070)] > amountTemp)
+                                    totalAmount += (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                    if ((decimal)dr1[StringDecryptor.Get(-1796317070)] > amountTemp)
                                     {
-                                        amountTemp = (decimal)dr1[StringResolver.gp(-1796317070)];
-                                        maxAmountKey = dr1[StringResolver.gp(-1796308187)];
+                                        amountTemp = (decimal)dr1[StringDecryptor.Get(-1796317070)];
+                                        maxAmountKey = dr1[StringDecryptor.Get(-1796308187)];
                                     }
                                 }
                             }
@@ -801,19 +801,19 @@ namespace RALNOBEX.Invoices
                                 foreach (DataRow dr1 in LocalDetailTable.Rows)
                                 {
                                     if (dr1.RowState != DataRowState.Deleted &&
-                                        object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
+                                        object.Equals(dr1[StringDecryptor.Get(-1796308187)], maxAmountKey))
                                     {
-                                        dr1[StringResolver.gp(-1796317070)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] +
+                                        dr1[StringDecryptor.Get(-1796317070)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] +
                                                                          ckMasterAmount - totalAmount,
                                                                          LCAmountDecimals,
                                                                          MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796292360)] = Math.Round((decimal)dr1[StringResolver.gp(-1796317070)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796292360)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796317070)] / ExchangeRate,
                                                                         FCAmountDecimals,
                                                                         MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                        dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                        dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                        dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                                       FCAmountDecimals,
                                                                       MidpointRounding.AwayFromZero);
                                         break;
@@ -830,31 +830,31 @@ namespace RALNOBEX.Invoices
                         {
                             if (inv.RowState != DataRowState.Deleted)
                             {
-                                if ((decimal)inv[StringResolver.gp(-1796292360)] > fcMaxTemp)
+                                if ((decimal)inv[StringDecryptor.Get(-1796292360)] > fcMaxTemp)
                                 {
-                                    fcMaxTemp = (decimal)inv[StringResolver.gp(-1796292360)];
-                                    maxAmountKey = inv[StringResolver.gp(-1796308187)];
+                                    fcMaxTemp = (decimal)inv[StringDecryptor.Get(-1796292360)];
+                                    maxAmountKey = inv[StringDecryptor.Get(-1796308187)];
                                 }
-                                totalChietKhau += (decimal)inv[StringResolver.gp(-1796292360)];
+                                totalChietKhau += (decimal)inv[StringDecryptor.Get(-1796292360)];
                             }
                         }
                         // Same foreign target as the other case: NetAmount plus master column
                         // -1796290502, matched exactly.
-                        fcAmountTemp = NetAmount.NumericValue + (decimal)LocalMasterRow[StringResolver.gp(-1796290502)];
+                        fcAmountTemp = NetAmount.NumericValue + (decimal)LocalMasterRow[StringDecryptor.Get(-1796290502)];
                         if (fcAmountTemp != totalChietKhau)
                         {
                             foreach (DataRow dr1 in LocalDetailTable.Rows)
                             {
                                 if (dr1.RowState != DataRowState.Deleted &&
-                                    object.Equals(dr1[StringResolver.gp(-1796308187)], maxAmountKey))
+                                    object.Equals(dr1[StringDecryptor.Get(-1796308187)], maxAmountKey))
                                 {
-                                    dr1[StringResolver.gp(-1796292360)] = (decimal)dr1[StringResolver.gp(-1796292360)] + fcAmountTemp - totalChietKhau;
+                                    dr1[StringDecryptor.Get(-1796292360)] = (decimal)dr1[StringDecryptor.Get(-1796292360)] + fcAmountTemp - totalChietKhau;
                                     // Derived from the local amount, which the foreign balancing
                                     // leaves as it was.
-                                    dr1[StringResolver.gp(-1796316238)] = Math.Round((decimal)dr1[StringResolver.gp(-1796329991)] - (decimal)dr1[StringResolver.gp(-1796317070)],
+                                    dr1[StringDecryptor.Get(-1796316238)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796329991)] - (decimal)dr1[StringDecryptor.Get(-1796317070)],
                                            LCAmountDecimals,
                                            MidpointRounding.AwayFromZero);
-                                    dr1[StringResolver.gp(-1796287748)] = Math.Round((decimal)dr1[StringResolver.gp(-1796316238)] / ExchangeRate,
+                                    dr1[StringDecryptor.Get(-1796287748)] = Math.Round((decimal)dr1[StringDecryptor.Get(-1796316238)] / ExchangeRate,
                                                           FCAmountDecimals,
                                                           MidpointRounding.AwayFromZero);
                                     break;

@@ -20,8 +20,8 @@ namespace RALNOBEX.Invoices
 				// Local amount is base times rate over 100, e.g. base 250.00 at rate 8 gives
 				// 20.00; foreign amount is then derived from the rounded local value, not from the
 				// base.
-				row[d.dv(-2038266811)] = Math.Round(((decimal)row[d.dv(-2038250876)]) * ((decimal)row[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-				row[d.dv(-2038266721)] = Math.Round(((decimal)row[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+				row[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)row[StringDecryptor.Get(-2038250876)]) * ((decimal)row[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+				row[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)row[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 				ConvertQuantityAmounts(row, 1, false);
 			}
 			else if (mode == 2)
@@ -30,23 +30,23 @@ namespace RALNOBEX.Invoices
 				decimal currentTotal = 0;
 				// The foreign amount entered on this row drives the local amount here, the reverse
 				// of mode 1.
-				row[d.dv(-2038266811)] = Math.Round((decimal)row[d.dv(-2038266721)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+				row[StringDecryptor.Get(-2038266811)] = Math.Round((decimal)row[StringDecryptor.Get(-2038266721)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 				foreach (DataRow detailRow in LocalDetailTable.Rows)
 				{
 					if (detailRow.RowState != DataRowState.Deleted)
 					{
 						// Deleted rows must be skipped because reading their values throws.
-						computedTotal += Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-						currentTotal += (decimal)detailRow[d.dv(-2038266811)];
+						computedTotal += Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+						currentTotal += (decimal)detailRow[StringDecryptor.Get(-2038266811)];
 					}
 				}
 				// A zero local amount always reverts to the computed figure without asking;
 				// otherwise the prompt appears only when the line sum drifts outside the
 				// tolerance, since && binds tighter than ||.
-				if ((decimal)row[d.dv(-2038266811)] == 0 || (currentTotal < computedTotal - EZInstance.DiscountRange || currentTotal > computedTotal + EZInstance.DiscountRange) && MessageBox.Show(EZInstance.GetTextString(45), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				if ((decimal)row[StringDecryptor.Get(-2038266811)] == 0 || (currentTotal < computedTotal - EZInstance.DiscountRange || currentTotal > computedTotal + EZInstance.DiscountRange) && MessageBox.Show(EZInstance.GetTextString(45), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
-					row[d.dv(-2038266811)] = Math.Round(((decimal)row[d.dv(-2038250876)]) * ((decimal)row[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-					row[d.dv(-2038266721)] = Math.Round(((decimal)row[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+					row[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)row[StringDecryptor.Get(-2038250876)]) * ((decimal)row[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+					row[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)row[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
 				ConvertQuantityAmounts(row, 1, false);
 			}
@@ -56,8 +56,8 @@ namespace RALNOBEX.Invoices
 					{
 					if (detailRow.RowState != DataRowState.Deleted)
 						{
-						detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-						detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+						detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+						detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 						ConvertQuantityAmounts(detailRow, 1, false);
 					}
 					}
@@ -73,16 +73,16 @@ namespace RALNOBEX.Invoices
 				bool allRatesZero = true;
 				// The entered document total is in foreign currency; the local total is derived
 				// from it and the foreign figure is kept for the final foreign-side balancing.
-				LocalMasterRow[d.dv(-2038250499)] = Math.Round(OtherCost.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+				LocalMasterRow[StringDecryptor.Get(-2038250499)] = Math.Round(OtherCost.NumericValue * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 				foreignTotal = OtherCost.NumericValue;
-				masterAmount = (decimal)LocalMasterRow[d.dv(-2038250499)];
+				masterAmount = (decimal)LocalMasterRow[StringDecryptor.Get(-2038250499)];
 				foreach (DataRow detailRow in LocalDetailTable.Rows)
 				{
 					if (detailRow.RowState != DataRowState.Deleted)
 						{
-						computedTotal += Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-							baseTotal += (decimal)detailRow[d.dv(-2038250876)];
-							if (allRatesZero && (decimal)detailRow[d.dv(-2038266738)] != 0)
+						computedTotal += Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+							baseTotal += (decimal)detailRow[StringDecryptor.Get(-2038250876)];
+							if (allRatesZero && (decimal)detailRow[StringDecryptor.Get(-2038266738)] != 0)
 							allRatesZero = false;
 					}
 				}
@@ -94,8 +94,8 @@ namespace RALNOBEX.Invoices
 						{
 						    if (detailRow.RowState != DataRowState.Deleted)
 						    {
-						        detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-						        detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+						        detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+						        detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 						        ConvertQuantityAmounts(detailRow, 1, false);
 							}
 					}
@@ -113,11 +113,11 @@ namespace RALNOBEX.Invoices
 							{
 								// If all live bases sum to zero the lines get zero here and the leftover step below
 								// gives the whole total to one line.
-								detailRow[d.dv(-2038266811)] = baseTotal != 0 ? Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * masterAmount / baseTotal, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
-								detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
-								computedTotal += (decimal)detailRow[d.dv(-2038266811)];
-								if ((decimal)detailRow[d.dv(-2038266811)] > maxAmount)
-									maxAmount = (decimal)detailRow[d.dv(-2038266811)];
+								detailRow[StringDecryptor.Get(-2038266811)] = baseTotal != 0 ? Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * masterAmount / baseTotal, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0m;
+								detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								computedTotal += (decimal)detailRow[StringDecryptor.Get(-2038266811)];
+								if ((decimal)detailRow[StringDecryptor.Get(-2038266811)] > maxAmount)
+									maxAmount = (decimal)detailRow[StringDecryptor.Get(-2038266811)];
 								ConvertQuantityAmounts(detailRow, 1, false);
 							}
 						}
@@ -128,10 +128,10 @@ namespace RALNOBEX.Invoices
 						{
 							foreach (DataRow detailRow in LocalDetailTable.Rows)
 							{
-								if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[d.dv(-2038266811)] == maxAmount)
+								if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[StringDecryptor.Get(-2038266811)] == maxAmount)
 								{
-									detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
-									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									ConvertQuantityAmounts(detailRow, 1, false);
 									break;
 								}
@@ -148,8 +148,8 @@ namespace RALNOBEX.Invoices
 						        {
 						            if (detailRow.RowState != DataRowState.Deleted)
 						            {
-						                detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-						                detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+						                detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+						                detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 						                ConvertQuantityAmounts(detailRow, 1, false);
 						            }
 						        }
@@ -163,8 +163,8 @@ namespace RALNOBEX.Invoices
 									// Scaling by total over computed sum keeps each line's share;
 									// with a zero computed sum the lines keep their amounts.
 									if (computedTotal != 0)
-										detailRow[d.dv(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
-									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+										detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									ConvertQuantityAmounts(detailRow, 1, false);
 								}
 							}
@@ -174,22 +174,22 @@ namespace RALNOBEX.Invoices
 							{
 								if (detailRow.RowState != DataRowState.Deleted)
 								{
-									computedTotal += (decimal)detailRow[d.dv(-2038266811)];
+									computedTotal += (decimal)detailRow[StringDecryptor.Get(-2038266811)];
 									// maxAmount is still zero here, so only positive amounts can
 									// be picked; if all lines are zero or negative no row takes
 									// the difference.
-									if ((decimal)detailRow[d.dv(-2038266811)] > maxAmount)
-										maxAmount = (decimal)detailRow[d.dv(-2038266811)];
+									if ((decimal)detailRow[StringDecryptor.Get(-2038266811)] > maxAmount)
+										maxAmount = (decimal)detailRow[StringDecryptor.Get(-2038266811)];
 								}
 							}
 							if (computedTotal != masterAmount)
 							{
 								foreach (DataRow detailRow in LocalDetailTable.Rows)
 								{
-                                    if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[d.dv(-2038266811)] == maxAmount)
+                                    if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[StringDecryptor.Get(-2038266811)] == maxAmount)
 									{
-										detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
-										detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+										detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+										detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 										ConvertQuantityAmounts(detailRow, 1, false);
 										break;
 									}
@@ -203,8 +203,8 @@ namespace RALNOBEX.Invoices
 						{
 							if (detailRow.RowState != DataRowState.Deleted)
 							{
-								detailRow[d.dv(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[d.dv(-2038250876)]) * ((decimal)detailRow[d.dv(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
-								detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038250876)]) * ((decimal)detailRow[StringDecryptor.Get(-2038266738)]) / 100, LCAmountDecimals, MidpointRounding.AwayFromZero) * masterAmount / computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 								ConvertQuantityAmounts(detailRow, 1, false);
 							}
 						}
@@ -213,19 +213,19 @@ namespace RALNOBEX.Invoices
 						{
 							if (detailRow.RowState != DataRowState.Deleted)
 							{
-								computedTotal += (decimal)detailRow[d.dv(-2038266811)];
-								if ((decimal)detailRow[d.dv(-2038266811)] > maxAmount)
-									maxAmount = (decimal)detailRow[d.dv(-2038266811)];
+								computedTotal += (decimal)detailRow[StringDecryptor.Get(-2038266811)];
+								if ((decimal)detailRow[StringDecryptor.Get(-2038266811)] > maxAmount)
+									maxAmount = (decimal)detailRow[StringDecryptor.Get(-2038266811)];
 							}
 						}
 						if (computedTotal != masterAmount)
 						{
 							foreach (DataRow detailRow in LocalDetailTable.Rows)
 							{
-								if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[d.dv(-2038266811)] == maxAmount)
+								if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[StringDecryptor.Get(-2038266811)] == maxAmount)
 								{
-									detailRow[d.dv(-2038266811)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
-									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[StringDecryptor.Get(-2038266811)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) + masterAmount - computedTotal, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266811)]) / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									ConvertQuantityAmounts(detailRow, 1, false);
 										break;
 								}
@@ -243,18 +243,18 @@ namespace RALNOBEX.Invoices
 						{
 							if (detailRow.RowState != DataRowState.Deleted)
 							{
-								foreignSum += (decimal)detailRow[d.dv(-2038266721)];
-								if ((decimal)detailRow[d.dv(-2038266721)] > maxAmount)
-									maxAmount = (decimal)detailRow[d.dv(-2038266721)];
+								foreignSum += (decimal)detailRow[StringDecryptor.Get(-2038266721)];
+								if ((decimal)detailRow[StringDecryptor.Get(-2038266721)] > maxAmount)
+									maxAmount = (decimal)detailRow[StringDecryptor.Get(-2038266721)];
 							}
 						}
 						if (foreignSum != foreignTotal)
 						{
 							foreach (DataRow detailRow in LocalDetailTable.Rows)
 							{
-								if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[d.dv(-2038266721)] == maxAmount)
+								if (detailRow.RowState != DataRowState.Deleted && (decimal)detailRow[StringDecryptor.Get(-2038266721)] == maxAmount)
 								{
-									detailRow[d.dv(-2038266721)] = Math.Round(((decimal)detailRow[d.dv(-2038266721)]) + foreignTotal - foreignSum, FCAmountDecimals, MidpointRounding.AwayFromZero);
+									detailRow[StringDecryptor.Get(-2038266721)] = Math.Round(((decimal)detailRow[StringDecryptor.Get(-2038266721)]) + foreignTotal - foreignSum, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									break;
 								}
 							}
@@ -270,7 +270,7 @@ namespace RALNOBEX.Invoices
         {
             // The local value is derived from the foreign value at the current exchange rate, then
             // RecalculateAmounts recalculates the dependent figures before the edit is committed.
-            row[d.dv(-2038266807)] = Math.Round((decimal)row[d.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+            row[StringDecryptor.Get(-2038266807)] = Math.Round((decimal)row[StringDecryptor.Get(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
             RecalculateAmounts(row, 1);
             row.EndEdit();
         }

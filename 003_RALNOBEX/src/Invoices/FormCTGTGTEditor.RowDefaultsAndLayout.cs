@@ -629,10 +629,10 @@ namespace RALNOBEX.Invoices {
 				object VatDate = DBNull.Value;
                 object TaxBookDate = DBNull.Value;
                 LoadInvoiceCodes(LocalMasterRow["Seri0"], ref VatDate, ref TaxBookDate);
-				LocalMasterRow[StringResolver.gp(-1796286994)] = LocalMasterRow["Ngay_Ct"] = DateTime.Today;
+				LocalMasterRow[StringDecryptor.Get(-1796286994)] = LocalMasterRow["Ngay_Ct"] = DateTime.Today;
 				// The invoice number and serial go where LoadMasterValues reads them, not into dates.
-				LocalMasterRow[StringResolver.gp(-1796307839)] = VatDate;
-				LocalMasterRow[StringResolver.gp(-1796290682)] = TaxBookDate;
+				LocalMasterRow[StringDecryptor.Get(-1796307839)] = VatDate;
+				LocalMasterRow[StringDecryptor.Get(-1796290682)] = TaxBookDate;
 			}
 			#endregion
 
@@ -659,9 +659,9 @@ namespace RALNOBEX.Invoices {
             LocalDetailTable.Rows[0]["Ps_So_Du"] = 0m;
             LocalDetailTable.Rows[0]["Ps_Qd"] = 0m;
             LocalDetailTable.Rows[0]["SubTotal"] = 0m;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796327242)] = 0m;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796287748)] = 0m;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796316238)] = 0m;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796327242)] = 0m;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796287748)] = 0m;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796316238)] = 0m;
             LocalDetailTable.Rows[0]["Ma_Thue"] = 0m;
             LocalDetailTable.Rows[0]["Tien_Info"] = 0m;
             LocalDetailTable.Rows[0]["Tien_Chi_Phi"] = 0m;

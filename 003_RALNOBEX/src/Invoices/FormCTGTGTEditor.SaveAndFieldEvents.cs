@@ -13,81 +13,81 @@ namespace RALNOBEX.Invoices
             base.RefreshInvoiceNumber();
             // The new number is derived from the date and number already in the master row, so
             // both must be set before this call.
-            LocalMasterRow[StringResolver.gp(-1796290841)] = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], LocalMasterRow[StringResolver.gp(-1796290841)]);
-            LocalMasterRow[StringResolver.gp(-1796327149)] = StringResolver.gp(-1796291065);
-            LocalMasterRow[StringResolver.gp(-1796326935)] = 0;
-            LocalMasterRow[StringResolver.gp(-1796329940)] = 7;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], LocalMasterRow[StringDecryptor.Get(-1796290841)]);
+            LocalMasterRow[StringDecryptor.Get(-1796327149)] = StringDecryptor.Get(-1796291065);
+            LocalMasterRow[StringDecryptor.Get(-1796326935)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796329940)] = 7;
             // Only this invoice type gets an original number, serial and date filled in when the
             // record is created.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796289148))
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148))
             {
                 object originalNumber = System.DBNull.Value;
                 object originalSerial = System.DBNull.Value;
                 // If the call does not fill them, the original number and serial stay DBNull.
-                LoadInvoiceCodes(LocalMasterRow[StringResolver.gp(-1796330984)], ref originalNumber, ref originalSerial);
+                LoadInvoiceCodes(LocalMasterRow[StringDecryptor.Get(-1796330984)], ref originalNumber, ref originalSerial);
                 // Both date columns get today's date from a single chained assignment, so they
                 // start equal.
-                LocalMasterRow[StringResolver.gp(-1796286994)] = LocalMasterRow[StringResolver.gp(-1796290870)] = System.DateTime.Today;
+                LocalMasterRow[StringDecryptor.Get(-1796286994)] = LocalMasterRow[StringDecryptor.Get(-1796290870)] = System.DateTime.Today;
                 // Save numbers of invoice indicated
-                LocalMasterRow[StringResolver.gp(-1796307839)] = originalNumber;
-                LocalMasterRow[StringResolver.gp(-1796290682)] = originalSerial;
+                LocalMasterRow[StringDecryptor.Get(-1796307839)] = originalNumber;
+                LocalMasterRow[StringDecryptor.Get(-1796290682)] = originalSerial;
             }
 
             // Save datas to controls
 
-            txtNgay_Ct.Value = LocalMasterRow[StringResolver.gp(-1796290870)];
-            txtSo_Ct.Value = LocalMasterRow[StringResolver.gp(-1796290841)];
+            txtNgay_Ct.Value = LocalMasterRow[StringDecryptor.Get(-1796290870)];
+            txtSo_Ct.Value = LocalMasterRow[StringDecryptor.Get(-1796290841)];
 
-            txtNgay_Ct0.Value = LocalMasterRow[StringResolver.gp(-1796290870)];
-            txtSo_Ct0.Value = LocalMasterRow[StringResolver.gp(-1796307839)];
-            txtSo_Seri0.Value = LocalMasterRow[StringResolver.gp(-1796290682)];
+            txtNgay_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-1796290870)];
+            txtSo_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-1796307839)];
+            txtSo_Seri0.Value = LocalMasterRow[StringDecryptor.Get(-1796290682)];
         }
 
         internal override void LoadMasterValues()
         {
             base.LoadMasterValues();
-            txtSo_Seri.Value = LocalMasterRow[StringResolver.gp(-1796224951)];
-            CurrencyCode.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
-            ExchangeRateNumeric.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
-            OriginalInvoiceCode.Value = LocalMasterRow[StringResolver.gp(-1796330984)];
-            InvoiceKind.Value = LocalMasterRow[StringResolver.gp(-1796327149)];
-            WarehouseCode.Value = LocalMasterRow[StringResolver.gp(-1796331174)];
-            WarehouseName.Value = LocalMasterRow[StringResolver.gp(-1796331121)];
-            ContractCode.Value = LocalMasterRow[StringResolver.gp(-1796224901)];
-            DeliveryNote.Value = LocalMasterRow[StringResolver.gp(-1796224915)];
-            ProjectCode.Value = LocalMasterRow[StringResolver.gp(-1796224996)];
-            DeliveryAddress.Value = LocalMasterRow[StringResolver.gp(-1796225010)];
-            ItemCode.Value = LocalMasterRow[StringResolver.gp(-1796309179)];
-            ItemName.Value = LocalMasterRow[StringResolver.gp(-1796331136)];
-            CustomerCode.Value = LocalMasterRow[StringResolver.gp(-1796289932)];
-            CustomerName.Value = LocalMasterRow[StringResolver.gp(-1796308065)];
-            CustomerAddress.Value = LocalMasterRow[StringResolver.gp(-1796327846)];
-            CustomerTaxCode.Value = LocalMasterRow[StringResolver.gp(-1796327857)];
-            ExtraInfoText.Value = LocalMasterRow[StringResolver.gp(-1796282359)];
-            ReferenceText.Value = LocalMasterRow[StringResolver.gp(-1796282170)];
-            SalesmanCode.Value = LocalMasterRow[StringResolver.gp(-1796327200)];
-            SalesmanName.Value = LocalMasterRow[StringResolver.gp(-1796225528)];
-            AccountCode.Value = LocalMasterRow[StringResolver.gp(-1796327226)];
-            AccountName.Value = LocalMasterRow[StringResolver.gp(-1796225403)];
-            DiscountRate.Value = LocalMasterRow[StringResolver.gp(-1796326919)];
-            DiscountValue.Value = LocalMasterRow[StringResolver.gp(-1796290130)];
-            VatRate.Value = LocalMasterRow[StringResolver.gp(-1796330311)];
-            txtHan_Tt.Value = LocalMasterRow[StringResolver.gp(-1796315332)];
-            ShippingFee.Value = LocalMasterRow[StringResolver.gp(-1796330327)];
-            VatAmount.Value = LocalMasterRow[StringResolver.gp(-1796327163)];
-            DiscountType.Value = LocalMasterRow[StringResolver.gp(-1796290930)];
-            DiscountAmount.Value = LocalMasterRow[StringResolver.gp(-1796292408)];
-            PaymentStatus.Value = LocalMasterRow[StringResolver.gp(-1796315371)];
+            txtSo_Seri.Value = LocalMasterRow[StringDecryptor.Get(-1796224951)];
+            CurrencyCode.Value = LocalMasterRow[StringDecryptor.Get(-1796290592)];
+            ExchangeRateNumeric.Value = LocalMasterRow[StringDecryptor.Get(-1796290667)];
+            OriginalInvoiceCode.Value = LocalMasterRow[StringDecryptor.Get(-1796330984)];
+            InvoiceKind.Value = LocalMasterRow[StringDecryptor.Get(-1796327149)];
+            WarehouseCode.Value = LocalMasterRow[StringDecryptor.Get(-1796331174)];
+            WarehouseName.Value = LocalMasterRow[StringDecryptor.Get(-1796331121)];
+            ContractCode.Value = LocalMasterRow[StringDecryptor.Get(-1796224901)];
+            DeliveryNote.Value = LocalMasterRow[StringDecryptor.Get(-1796224915)];
+            ProjectCode.Value = LocalMasterRow[StringDecryptor.Get(-1796224996)];
+            DeliveryAddress.Value = LocalMasterRow[StringDecryptor.Get(-1796225010)];
+            ItemCode.Value = LocalMasterRow[StringDecryptor.Get(-1796309179)];
+            ItemName.Value = LocalMasterRow[StringDecryptor.Get(-1796331136)];
+            CustomerCode.Value = LocalMasterRow[StringDecryptor.Get(-1796289932)];
+            CustomerName.Value = LocalMasterRow[StringDecryptor.Get(-1796308065)];
+            CustomerAddress.Value = LocalMasterRow[StringDecryptor.Get(-1796327846)];
+            CustomerTaxCode.Value = LocalMasterRow[StringDecryptor.Get(-1796327857)];
+            ExtraInfoText.Value = LocalMasterRow[StringDecryptor.Get(-1796282359)];
+            ReferenceText.Value = LocalMasterRow[StringDecryptor.Get(-1796282170)];
+            SalesmanCode.Value = LocalMasterRow[StringDecryptor.Get(-1796327200)];
+            SalesmanName.Value = LocalMasterRow[StringDecryptor.Get(-1796225528)];
+            AccountCode.Value = LocalMasterRow[StringDecryptor.Get(-1796327226)];
+            AccountName.Value = LocalMasterRow[StringDecryptor.Get(-1796225403)];
+            DiscountRate.Value = LocalMasterRow[StringDecryptor.Get(-1796326919)];
+            DiscountValue.Value = LocalMasterRow[StringDecryptor.Get(-1796290130)];
+            VatRate.Value = LocalMasterRow[StringDecryptor.Get(-1796330311)];
+            txtHan_Tt.Value = LocalMasterRow[StringDecryptor.Get(-1796315332)];
+            ShippingFee.Value = LocalMasterRow[StringDecryptor.Get(-1796330327)];
+            VatAmount.Value = LocalMasterRow[StringDecryptor.Get(-1796327163)];
+            DiscountType.Value = LocalMasterRow[StringDecryptor.Get(-1796290930)];
+            DiscountAmount.Value = LocalMasterRow[StringDecryptor.Get(-1796292408)];
+            PaymentStatus.Value = LocalMasterRow[StringDecryptor.Get(-1796315371)];
             // Both columns must hold decimals; a DBNull in either makes the cast throw.
-            NetAmount.Value = (decimal)LocalMasterRow[StringResolver.gp(-1796286882)] - (decimal)LocalMasterRow[StringResolver.gp(-1796290502)];
-            ReceiptStatus.Value = LocalMasterRow[StringResolver.gp(-1796330081)];
-            OtherCost.Value = LocalMasterRow[StringResolver.gp(-1796290941)];
+            NetAmount.Value = (decimal)LocalMasterRow[StringDecryptor.Get(-1796286882)] - (decimal)LocalMasterRow[StringDecryptor.Get(-1796290502)];
+            ReceiptStatus.Value = LocalMasterRow[StringDecryptor.Get(-1796330081)];
+            OtherCost.Value = LocalMasterRow[StringDecryptor.Get(-1796290941)];
 
-            txtNgay_Ct0.Value = LocalMasterRow[StringResolver.gp(-1796286994)];
-            txtSo_Ct0.Value = LocalMasterRow[StringResolver.gp(-1796307839)];
-            txtSo_Seri0.Value = LocalMasterRow[StringResolver.gp(-1796290682)];
+            txtNgay_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-1796286994)];
+            txtSo_Ct0.Value = LocalMasterRow[StringDecryptor.Get(-1796307839)];
+            txtSo_Seri0.Value = LocalMasterRow[StringDecryptor.Get(-1796290682)];
 
-            TotalAmount.Value = LocalMasterRow[StringResolver.gp(-1796286898)];
+            TotalAmount.Value = LocalMasterRow[StringDecryptor.Get(-1796286898)];
             TranCurrencyCode = CurrencyCode.Text;
             // Ngoai te
             if (!CheckNewRow)
@@ -102,7 +102,7 @@ namespace RALNOBEX.Invoices
                 {
                     // The row limit is applied only while the invoice is not yet issued. The
                     // column must hold an int for the cast.
-                    SetInvoiceRowLimit((int)LocalMasterRow[StringResolver.gp(-1796218269)]);
+                    SetInvoiceRowLimit((int)LocalMasterRow[StringDecryptor.Get(-1796218269)]);
                 }
             }
 
@@ -114,9 +114,9 @@ namespace RALNOBEX.Invoices
             // line throws.
             DataRow row = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             string message = string.Empty;
-            EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, SavedDetailOrder,
-                txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, row[StringResolver.gp(-1796309179)], row[StringResolver.gp(-1796309127)],
-                row[StringResolver.gp(-1796292487)], System.DBNull.Value, LocalDetailTable, ref message);
+            EZInvoiceParameters.MakeQtyWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, SavedDetailOrder,
+                txtNgay_Ct.Value, EZInvoiceParameters.InvoiceType, row[StringDecryptor.Get(-1796309179)], row[StringDecryptor.Get(-1796309127)],
+                row[StringDecryptor.Get(-1796292487)], System.DBNull.Value, LocalDetailTable, ref message);
             WarningMessage = message;
             base.UpdateQtyWarning();
         }
@@ -138,7 +138,7 @@ namespace RALNOBEX.Invoices
 
             if ((DateTime)txtNgay_Ct.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(25) + StringResolver.gp(-1796285374) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(),
+                MessageBox.Show(EZInstance.GetTextString(25) + StringDecryptor.Get(-1796285374) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(),
                     EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -147,7 +147,7 @@ namespace RALNOBEX.Invoices
             // allowed date, one day after it.
             if ((DateTime)txtNgay_Ct.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(25) + StringResolver.gp(-1796285374) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(),
+                MessageBox.Show(EZInstance.GetTextString(25) + StringDecryptor.Get(-1796285374) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(),
                     EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -166,7 +166,7 @@ namespace RALNOBEX.Invoices
 
             // These checks run only for this invoice type, and only when InvoiceTypePrinted is
             // non-zero.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796289148) && EZInstance.InvoiceTypePrinted != 0)
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148) && EZInstance.InvoiceTypePrinted != 0)
             {
                 if (OriginalInvoiceCode.Value.Equals(System.DBNull.Value))
                 {
@@ -202,22 +202,22 @@ namespace RALNOBEX.Invoices
             // skips marker rows, so they never block the save.
             foreach (DataRow row in LocalDetailTable.Rows)
             {
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringResolver.gp(-1796309127)].ToString()) &&
-                    row[StringResolver.gp(-1796287784)].ToString() == StringResolver.gp(-1796290526))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringDecryptor.Get(-1796309127)].ToString()) &&
+                    row[StringDecryptor.Get(-1796287784)].ToString() == StringDecryptor.Get(-1796290526))
                 {
-                    row[StringResolver.gp(-1796309127)] = System.DBNull.Value;
+                    row[StringDecryptor.Get(-1796309127)] = System.DBNull.Value;
                 }
             }
 
             // A live row with a value in the first column but none in the second blocks the save.
             // This applies to this invoice type, or whenever an empty warehouse is not allowed.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065) || !EZInstance.AllowEmptyWarehouse)
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065) || !EZInstance.AllowEmptyWarehouse)
             {
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
-                    if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringResolver.gp(-1796292487)].ToString()) &&
-                        string.IsNullOrEmpty(row[StringResolver.gp(-1796309127)].ToString()) &&
-                        row[StringResolver.gp(-1796287784)].ToString() != StringResolver.gp(-1796290526))
+                    if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringDecryptor.Get(-1796292487)].ToString()) &&
+                        string.IsNullOrEmpty(row[StringDecryptor.Get(-1796309127)].ToString()) &&
+                        row[StringDecryptor.Get(-1796287784)].ToString() != StringDecryptor.Get(-1796290526))
                     {
                         MessageBox.Show(EZInstance.GetTextString(49), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
@@ -297,7 +297,7 @@ namespace RALNOBEX.Invoices
                             object currentNumber = txtSo_Ct.Value;
                             // The next number is derived from the date in the master row. The
                             // control date is copied into the row only further down.
-                            txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], currentNumber);
+                            txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], currentNumber);
                         }
                         else
                         {
@@ -310,7 +310,7 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object currentNumber = txtSo_Ct.Value;
-                        txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], currentNumber);
+                        txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], currentNumber);
                     }
                     else
                     {
@@ -320,7 +320,7 @@ namespace RALNOBEX.Invoices
                 else
                 {
                     object currentNumber = txtSo_Ct.Value;
-                    txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], currentNumber);
+                    txtSo_Ct.Value = DataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], currentNumber);
                 }
             }
 
@@ -328,8 +328,8 @@ namespace RALNOBEX.Invoices
             // The debt check is skipped when DebitWarning is 0 or the total is zero. DebitWarning
             // 2 blocks the save; other non-zero values only show the warning.
             if (EZInstance.DebitWarning != 0 && TotalAmount.NumericValue != 0m &&
-                !EZInvoiceParameters.MakeAmountWarningMessage(false, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, System.DBNull.Value,
-                    txtNgay_Ct.Value, System.DBNull.Value, CustomerCode.Value, LocalMasterRow[StringResolver.gp(-1796330081)].ToString(), LocalDetailTable, ref warning))
+                !EZInvoiceParameters.MakeAmountWarningMessage(false, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, System.DBNull.Value,
+                    txtNgay_Ct.Value, System.DBNull.Value, CustomerCode.Value, LocalMasterRow[StringDecryptor.Get(-1796330081)].ToString(), LocalDetailTable, ref warning))
             {
                 MessageBox.Show(warning, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 if (EZInstance.DebitWarning == 2)
@@ -342,59 +342,59 @@ namespace RALNOBEX.Invoices
             DetailGridBrowser.EndEdit();
             // Everything from here writes control values back to the master row. All validation
             // must finish above, because a refused save returns before the row is touched.
-            LocalMasterRow[StringResolver.gp(-1796284189)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290870)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290841)] = txtSo_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796224951)] = txtSo_Seri.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284189)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290870)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = txtSo_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796224951)] = txtSo_Seri.Value;
             // A new record with InvoiceTypePrinted 0 never stores an original invoice code.
-            LocalMasterRow[StringResolver.gp(-1796330984)] = EZInstance.InvoiceTypePrinted == 0 && CheckNewRow ? System.DBNull.Value : OriginalInvoiceCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796327149)] = InvoiceKind.Value;
-            LocalMasterRow[StringResolver.gp(-1796290592)] = CurrencyCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = ExchangeRateNumeric.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796330984)] = EZInstance.InvoiceTypePrinted == 0 && CheckNewRow ? System.DBNull.Value : OriginalInvoiceCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327149)] = InvoiceKind.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = CurrencyCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = ExchangeRateNumeric.Value;
             // Rounded to 9 places, away from zero: 23456.1234567895 becomes 23456.123456790.
-            LocalMasterRow[StringResolver.gp(-1796331105)] = decimal.Round(base.ExchangeRate, 9, MidpointRounding.AwayFromZero);
-            LocalMasterRow[StringResolver.gp(-1796331174)] = WarehouseCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796331121)] = WarehouseName.Value;
-            LocalMasterRow[StringResolver.gp(-1796224901)] = ContractCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796224915)] = DeliveryNote.Value;
-            LocalMasterRow[StringResolver.gp(-1796224996)] = ProjectCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796225010)] = DeliveryAddress.Value;
-            LocalMasterRow[StringResolver.gp(-1796309179)] = ItemCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796331136)] = ItemName.Value;
-            LocalMasterRow[StringResolver.gp(-1796289932)] = CustomerCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796308065)] = CustomerName.Value;
-            LocalMasterRow[StringResolver.gp(-1796327846)] = CustomerAddress.Value;
-            LocalMasterRow[StringResolver.gp(-1796327857)] = CustomerTaxCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796308017)] = CustomerCode.GetFieldData(StringResolver.gp(-1796308017));
-            LocalMasterRow[StringResolver.gp(-1796327212)] = CustomerCode.GetFieldData(StringResolver.gp(-1796327212));
-            LocalMasterRow[StringResolver.gp(-1796286952)] = CustomerCode.GetFieldData(StringResolver.gp(-1796286952));
-            LocalMasterRow[StringResolver.gp(-1796282359)] = ExtraInfoText.Value;
-            LocalMasterRow[StringResolver.gp(-1796282170)] = ReferenceText.Value;
-            LocalMasterRow[StringResolver.gp(-1796327200)] = SalesmanCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796225528)] = SalesmanName.Value;
-            LocalMasterRow[StringResolver.gp(-1796327226)] = AccountCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796225403)] = AccountName.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = decimal.Round(base.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            LocalMasterRow[StringDecryptor.Get(-1796331174)] = WarehouseCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331121)] = WarehouseName.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796224901)] = ContractCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796224915)] = DeliveryNote.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796224996)] = ProjectCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796225010)] = DeliveryAddress.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796309179)] = ItemCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331136)] = ItemName.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796289932)] = CustomerCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308065)] = CustomerName.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327846)] = CustomerAddress.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327857)] = CustomerTaxCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308017)] = CustomerCode.GetFieldData(StringDecryptor.Get(-1796308017));
+            LocalMasterRow[StringDecryptor.Get(-1796327212)] = CustomerCode.GetFieldData(StringDecryptor.Get(-1796327212));
+            LocalMasterRow[StringDecryptor.Get(-1796286952)] = CustomerCode.GetFieldData(StringDecryptor.Get(-1796286952));
+            LocalMasterRow[StringDecryptor.Get(-1796282359)] = ExtraInfoText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796282170)] = ReferenceText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327200)] = SalesmanCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796225528)] = SalesmanName.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327226)] = AccountCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796225403)] = AccountName.Value;
             // This flag uses the same comparison in OnAccountCodeChanged. Keep both in step.
-            LocalMasterRow[StringResolver.gp(-1796327016)] = AccountCode.GetFieldData(StringResolver.gp(-1796327174)).ToString() == StringResolver.gp(-1796289685);
-            LocalMasterRow[StringResolver.gp(-1796326919)] = DiscountRate.Value;
-            LocalMasterRow[StringResolver.gp(-1796290130)] = DiscountValue.Value;
-            LocalMasterRow[StringResolver.gp(-1796330311)] = VatRate.Value;
-            LocalMasterRow[StringResolver.gp(-1796315332)] = txtHan_Tt.Value;
-            LocalMasterRow[StringResolver.gp(-1796330327)] = ShippingFee.Value;
-            LocalMasterRow[StringResolver.gp(-1796327163)] = VatAmount.Value;
-            LocalMasterRow[StringResolver.gp(-1796290930)] = DiscountType.Value;
-            LocalMasterRow[StringResolver.gp(-1796292408)] = DiscountAmount.Value;
-            LocalMasterRow[StringResolver.gp(-1796315371)] = PaymentStatus.Value;
-            LocalMasterRow[StringResolver.gp(-1796330081)] = ReceiptStatus.Value;
-            LocalMasterRow[StringResolver.gp(-1796290941)] = OtherCost.Value;
-            LocalMasterRow[StringResolver.gp(-1796286994)] = txtNgay_Ct0.Value;
-            LocalMasterRow[StringResolver.gp(-1796307839)] = txtSo_Ct0.Value;
-            LocalMasterRow[StringResolver.gp(-1796290682)] = txtSo_Seri0.Value;
-            LocalMasterRow[StringResolver.gp(-1796286898)] = TotalAmount.Value;
-            LocalMasterRow[StringResolver.gp(-1796284275)] = txtMa_Loai1.Value;
-            LocalMasterRow[StringResolver.gp(-1796284228)] = txtMa_Loai2.Value;
-            LocalMasterRow[StringResolver.gp(-1796284241)] = txtMa_Loai3.Value;
-            LocalMasterRow[StringResolver.gp(-1796284164)] = EZInstance.UserName;
+            LocalMasterRow[StringDecryptor.Get(-1796327016)] = AccountCode.GetFieldData(StringDecryptor.Get(-1796327174)).ToString() == StringDecryptor.Get(-1796289685);
+            LocalMasterRow[StringDecryptor.Get(-1796326919)] = DiscountRate.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290130)] = DiscountValue.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796330311)] = VatRate.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796315332)] = txtHan_Tt.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796330327)] = ShippingFee.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327163)] = VatAmount.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290930)] = DiscountType.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796292408)] = DiscountAmount.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796315371)] = PaymentStatus.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796330081)] = ReceiptStatus.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290941)] = OtherCost.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796286994)] = txtNgay_Ct0.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796307839)] = txtSo_Ct0.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290682)] = txtSo_Seri0.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796286898)] = TotalAmount.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284275)] = txtMa_Loai1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284228)] = txtMa_Loai2.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284241)] = txtMa_Loai3.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284164)] = EZInstance.UserName;
 
             bool statusValid = true;
             // base.OnSave runs only after a successful save. A false statusValid gets its own
@@ -418,7 +418,7 @@ namespace RALNOBEX.Invoices
         {
             // The original date follows the invoice date only for this invoice type. Clearing the
             // invoice date leaves the original date as it was.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796289148) && txtNgay_Ct.ValueChanged)
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148) && txtNgay_Ct.ValueChanged)
             {
                 if (txtNgay_Ct.Value != System.DBNull.Value)
                 {
@@ -438,8 +438,8 @@ namespace RALNOBEX.Invoices
                 return;
             }
 
-            OriginalInvoiceCode.FirstFilter = StringResolver.gp(-1796277565) + EZInstance.Subsidiary + StringResolver.gp(-1796225023) +
-                                  ((DateTime)txtNgay_Ct.Value).ToString(StringResolver.gp(-1796224807)) + StringResolver.gp(-1796290806);
+            OriginalInvoiceCode.FirstFilter = StringDecryptor.Get(-1796277565) + EZInstance.Subsidiary + StringDecryptor.Get(-1796225023) +
+                                  ((DateTime)txtNgay_Ct.Value).ToString(StringDecryptor.Get(-1796224807)) + StringDecryptor.Get(-1796290806);
         }
 
         private void OnOriginalInvoiceChanged(object sender, EventArgs e)
@@ -534,11 +534,11 @@ namespace RALNOBEX.Invoices
                         // Only rows still matching the old header value follow the change, whether
                         // they match by Equals or by string form. DBNull and an empty string
                         // therefore match, and rows set to another value keep it.
-                        if (Equals(WarehouseCode.OldValue, row[StringResolver.gp(-1796331174)]) ||
-                            WarehouseCode.OldValue.ToString() == row[StringResolver.gp(-1796331174)].ToString())
+                        if (Equals(WarehouseCode.OldValue, row[StringDecryptor.Get(-1796331174)]) ||
+                            WarehouseCode.OldValue.ToString() == row[StringDecryptor.Get(-1796331174)].ToString())
                         {
-                            row[StringResolver.gp(-1796331174)] = WarehouseCode.Value;
-                            row[StringResolver.gp(-1796331121)] = WarehouseName.Value;
+                            row[StringDecryptor.Get(-1796331174)] = WarehouseCode.Value;
+                            row[StringDecryptor.Get(-1796331121)] = WarehouseName.Value;
                         }
                     }
                 }
@@ -554,11 +554,11 @@ namespace RALNOBEX.Invoices
                     {
                         // Same rule as the warehouse: only rows still equal to the old item code
                         // follow the header.
-                        if (Equals(ItemCode.OldValue, row[StringResolver.gp(-1796309179)]) ||
-                            ItemCode.OldValue.ToString() == row[StringResolver.gp(-1796309179)].ToString())
+                        if (Equals(ItemCode.OldValue, row[StringDecryptor.Get(-1796309179)]) ||
+                            ItemCode.OldValue.ToString() == row[StringDecryptor.Get(-1796309179)].ToString())
                         {
-                            row[StringResolver.gp(-1796309179)] = ItemCode.Value;
-                            row[StringResolver.gp(-1796331136)] = ItemName.Value;
+                            row[StringDecryptor.Get(-1796309179)] = ItemCode.Value;
+                            row[StringDecryptor.Get(-1796331136)] = ItemName.Value;
                         }
                     }
                 }
@@ -568,9 +568,9 @@ namespace RALNOBEX.Invoices
         {
             MasterOrDetail = true;
             string message = string.Empty;
-            EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)],
+            EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-1796284202)],
                  SavedMasterOrder, System.DBNull.Value, txtNgay_Ct.Value, System.DBNull.Value, CustomerCode.Value,
-                 LocalMasterRow[StringResolver.gp(-1796330081)].ToString(), LocalDetailTable, ref message);
+                 LocalMasterRow[StringDecryptor.Get(-1796330081)].ToString(), LocalDetailTable, ref message);
             WarningMessage = message;
         }
 
@@ -582,7 +582,7 @@ namespace RALNOBEX.Invoices
             {
                 if (!string.IsNullOrEmpty(CustomerCode.Text))
                 {
-                    object dueDays = CustomerCode.GetFieldData(StringResolver.gp(-1796315332));
+                    object dueDays = CustomerCode.GetFieldData(StringDecryptor.Get(-1796315332));
                     // Zero or DBNull due days clear the due date. Otherwise it is the invoice date
                     // plus that many days.
                     if (dueDays != System.DBNull.Value && (int)dueDays != 0)
@@ -603,8 +603,8 @@ namespace RALNOBEX.Invoices
             }
 
             // When the customer has no address, the customer name is used in its place.
-            CustomerAddress.Value = (CustomerCode.GetFieldData(StringResolver.gp(-1796327837))).Equals(System.DBNull.Value) ? CustomerName.Value : CustomerCode.GetFieldData(StringResolver.gp(-1796327837));
-            CustomerTaxCode.Value = CustomerCode.GetFieldData(StringResolver.gp(-1796327857));
+            CustomerAddress.Value = (CustomerCode.GetFieldData(StringDecryptor.Get(-1796327837))).Equals(System.DBNull.Value) ? CustomerName.Value : CustomerCode.GetFieldData(StringDecryptor.Get(-1796327837));
+            CustomerTaxCode.Value = CustomerCode.GetFieldData(StringDecryptor.Get(-1796327857));
         }
         private void OnSalesmanCodeChanged(object sender, EventArgs e)
         {
@@ -615,11 +615,11 @@ namespace RALNOBEX.Invoices
                     if (row.RowState != DataRowState.Deleted)
                     {
                         // Only rows still equal to the old salesman code follow the header.
-                        if (Equals(SalesmanCode.OldValue, row[StringResolver.gp(-1796327200)]) ||
-                            SalesmanCode.OldValue.ToString() == row[StringResolver.gp(-1796327200)].ToString())
+                        if (Equals(SalesmanCode.OldValue, row[StringDecryptor.Get(-1796327200)]) ||
+                            SalesmanCode.OldValue.ToString() == row[StringDecryptor.Get(-1796327200)].ToString())
                         {
-                            row[StringResolver.gp(-1796327200)] = SalesmanCode.Value;
-                            row[StringResolver.gp(-1796225528)] = SalesmanName.Value;
+                            row[StringDecryptor.Get(-1796327200)] = SalesmanCode.Value;
+                            row[StringDecryptor.Get(-1796225528)] = SalesmanName.Value;
                         }
                     }
                 }
@@ -630,27 +630,27 @@ namespace RALNOBEX.Invoices
             if (AccountCode.ValueChanged)
             {
                 // The flag is recomputed here the same way as in OnSave.
-                LocalMasterRow[StringResolver.gp(-1796327016)] = AccountCode.GetFieldData(StringResolver.gp(-1796327174)).ToString() == StringResolver.gp(-1796289685);
+                LocalMasterRow[StringDecryptor.Get(-1796327016)] = AccountCode.GetFieldData(StringDecryptor.Get(-1796327174)).ToString() == StringDecryptor.Get(-1796289685);
                 foreach (DataRow row in LocalDetailTable.Rows)
                 {
                     if (row.RowState != DataRowState.Deleted)
                     {
-                        object accountValue = AccountCode.GetFieldData(StringResolver.gp(-1796315715));
+                        object accountValue = AccountCode.GetFieldData(StringDecryptor.Get(-1796315715));
                         // The invoice type decides which set of four detail columns receives the
                         // account value. The other set is left as it is.
-                        if (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065))
+                        if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065))
                         {
-                            row[StringResolver.gp(-1796316287)] = accountValue;
-                            row[StringResolver.gp(-1796317119)] = accountValue;
-                            row[StringResolver.gp(-1796316250)] = accountValue;
-                            row[StringResolver.gp(-1796316968)] = accountValue;
+                            row[StringDecryptor.Get(-1796316287)] = accountValue;
+                            row[StringDecryptor.Get(-1796317119)] = accountValue;
+                            row[StringDecryptor.Get(-1796316250)] = accountValue;
+                            row[StringDecryptor.Get(-1796316968)] = accountValue;
                         }
                         else
                         {
-                            row[StringResolver.gp(-1796316222)] = accountValue;
-                            row[StringResolver.gp(-1796317108)] = accountValue;
-                            row[StringResolver.gp(-1796317093)] = accountValue;
-                            row[StringResolver.gp(-1796317145)] = accountValue;
+                            row[StringDecryptor.Get(-1796316222)] = accountValue;
+                            row[StringDecryptor.Get(-1796317108)] = accountValue;
+                            row[StringDecryptor.Get(-1796317093)] = accountValue;
+                            row[StringDecryptor.Get(-1796317145)] = accountValue;
                         }
                     }
                 }
@@ -672,7 +672,7 @@ namespace RALNOBEX.Invoices
             {
                 // Any discount type other than this one zeroes the discount amount.
                 // UpdateDiscountAmountReadOnly locks the field with the same comparison.
-                if (DiscountType.Text != StringResolver.gp(-1796289685))
+                if (DiscountType.Text != StringDecryptor.Get(-1796289685))
                 {
                     DiscountAmount.Value = 0;
                 }
@@ -683,7 +683,7 @@ namespace RALNOBEX.Invoices
         }
         private void UpdateDiscountAmountReadOnly(object sender, EventArgs e)
         {
-            DiscountAmount.ReadOnly = DiscountType.Text != StringResolver.gp(-1796289685);
+            DiscountAmount.ReadOnly = DiscountType.Text != StringDecryptor.Get(-1796289685);
         }
         private void OnDiscountAmountChanged(object sender, EventArgs e)
         {

@@ -145,7 +145,7 @@ namespace RALNOBEX.Invoices
 			this.SetColumnHeaders();
 			// The caption is a localized text joined to the default currency. All three
 			// constructors build it the same way, so change them together.
-			this.submitButton.Text = EZInstance.GetTextString(387) + StringResolver.gp(-1796285374) + EZInstance.DefaultCurrency;
+			this.submitButton.Text = EZInstance.GetTextString(387) + StringDecryptor.Get(-1796285374) + EZInstance.DefaultCurrency;
 			this.CurrencyCode.InputMask = EZInstance.Currencies;
 			this.InputTypeTextBox = this.AccountCode;
 			// Each constructor attaches these handlers once. Attaching them again elsewhere on the
@@ -160,7 +160,7 @@ namespace RALNOBEX.Invoices
 		{
 			this.InitializeComponent();
 			this.SetColumnHeaders();
-			this.submitButton.Text = EZInstance.GetTextString(387) + StringResolver.gp(-1796285374) + EZInstance.DefaultCurrency;
+			this.submitButton.Text = EZInstance.GetTextString(387) + StringDecryptor.Get(-1796285374) + EZInstance.DefaultCurrency;
 			// Only the invoice code is taken from the passed object; this constructor loads no
 			// record.
 			this.InvoiceCode = po_EZInvoiceLib.InvoiceCode;
@@ -179,7 +179,7 @@ namespace RALNOBEX.Invoices
 		{
 			this.InitializeComponent();
 			this.SetColumnHeaders();
-			this.submitButton.Text = EZInstance.GetTextString(387) + StringResolver.gp(-1796285374) + EZInstance.DefaultCurrency;
+			this.submitButton.Text = EZInstance.GetTextString(387) + StringDecryptor.Get(-1796285374) + EZInstance.DefaultCurrency;
 			this.InvoiceCode = ps_InvoiceCode;
 			this.CurrencyCode.InputMask = EZInstance.Currencies;
 			this.InputTypeTextBox = this.AccountCode;

@@ -159,14 +159,14 @@ namespace RALNOBEX.Invoices
 			colSubHa_Soluong.HeaderText = EZInstance.GetTextString(335, true);
 			colSubHa_Soluong10.HeaderText = EZInstance.GetTextString(336, true);
 			colSubHa_Soluong1.HeaderText = EZInstance.GetTextString(337, true);
-			colSubHa_Qc_Thue_Ngtt_Nt.HeaderText = EZInstance.GetTextString(380, false) + StringResolver.gp(-1796224018);
+			colSubHa_Qc_Thue_Ngtt_Nt.HeaderText = EZInstance.GetTextString(380, false) + StringDecryptor.Get(-1796224018);
 			colSubHa_Qc_Thue_Ngtt_Nt_Nt.HeaderText = EZInstance.GetTextString(380, false) + "_1" + EZInstance.GetTextString(337, true);
-			colSubHa_Thue_Gtgt_Nt.HeaderText = EZInstance.GetTextString(372, false) + StringResolver.gp(-1796224018);
+			colSubHa_Thue_Gtgt_Nt.HeaderText = EZInstance.GetTextString(372, false) + StringDecryptor.Get(-1796224018);
 			colSubHa_Thue_Gtgt_Nt_Nt.HeaderText = EZInstance.GetTextString(372, false) + "_1" + EZInstance.GetTextString(337, true);
-			colSubHa_Ck10_Nt_Nt.HeaderText = EZInstance.GetTextString(354, false) + StringResolver.gp(-1796224018);
+			colSubHa_Ck10_Nt_Nt.HeaderText = EZInstance.GetTextString(354, false) + StringDecryptor.Get(-1796224018);
 			colSubHa_Ck10_Nt_Nt_Nt.HeaderText = EZInstance.GetTextString(354, false) + "_1" + EZInstance.GetTextString(337, true);
 			colSubHa_Loc.HeaderText = EZInstance.GetTextString(338, true);
-			colSubHa_Hsd.HeaderText = EZInstance.GetTextString(374, false) + StringResolver.gp(-1796224018);
+			colSubHa_Hsd.HeaderText = EZInstance.GetTextString(374, false) + StringDecryptor.Get(-1796224018);
 			colSubHa_Hsd_Nt_Nt.HeaderText = EZInstance.GetTextString(374, false) + "_1" + EZInstance.GetTextString(337, true);
 			colSubHa_Tk_Ck.HeaderText = EZInstance.GetTextString(333, true);
 			colHa_Mahang.HeaderText = EZInstance.GetTextString(416, false) + "_1" + EZInstance.GetTextString(353, false) + "_1" + EZInstance.GetTextString(638, true);
@@ -181,7 +181,7 @@ namespace RALNOBEX.Invoices
 			colHa_Ten_Tk_Tl.HeaderText = EZInstance.GetTextString(416, false) + "_1" + EZInstance.GetTextString(354, false) + "_1" + EZInstance.GetTextString(639, true);
 			colHa_Tk_Ck.HeaderText = EZInstance.GetTextString(416, false) + "_1" + EZInstance.GetTextString(338, false) + "_1" + EZInstance.GetTextString(638, true);
 			colHa_Ten_Tk_Ck.HeaderText = EZInstance.GetTextString(416, false) + "_1" + EZInstance.GetTextString(338, false) + "_1" + EZInstance.GetTextString(639, true);
-			colHa_Dvt.HeaderText = EZInstance.GetTextString(403, false) + StringResolver.gp(-1796224025);
+			colHa_Dvt.HeaderText = EZInstance.GetTextString(403, false) + StringDecryptor.Get(-1796224025);
 			colHa_Heso.HeaderText = EZInstance.GetTextString(403, false) + "_1" + EZInstance.GetTextString(336, true);
 			colHa_Heso_Nt.HeaderText = EZInstance.GetTextString(403, false) + "_1" + EZInstance.GetTextString(337, true);
 			colHa_Ten_Vt_Qd.HeaderText = EZInstance.GetTextString(403, false) + "_1" + EZInstance.GetTextString(416, false) + "_1" + EZInstance.GetTextString(638, true);
@@ -503,7 +503,7 @@ namespace RALNOBEX.Invoices
             txtMa_Ongthem.ReadOnly = true;
             txtMa_Ongthem.Size = new System.Drawing.Size(118, 20);
             txtMa_Ongthem.TabIndex = 20;
-            txtMa_Ongthem.TableName = StringResolver.gp(-1796298565);
+            txtMa_Ongthem.TableName = StringDecryptor.Get(-1796298565);
             txtMa_Ongthem.TextDisplay = txtOngThem_Ma_Qs;
             txtMa_Ongthem.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Ongthem.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -537,7 +537,7 @@ namespace RALNOBEX.Invoices
             txtMa_Ma_Qs.ReadOnly = true;
             txtMa_Ma_Qs.Size = new System.Drawing.Size(118, 20);
             txtMa_Ma_Qs.TabIndex = 9;
-            txtMa_Ma_Qs.TableName = StringResolver.gp(-1796298380);
+            txtMa_Ma_Qs.TableName = StringDecryptor.Get(-1796298380);
             txtMa_Ma_Qs.TextDisplay = txtTen_Ma_Ongthem;
             txtMa_Ma_Qs.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Ma_Qs.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -657,20 +657,20 @@ namespace RALNOBEX.Invoices
             txtMa_Sp.DisabledForeColor = System.Drawing.Color.Empty;
             txtMa_Sp.FieldDisplay = "Ten_qs";
             txtMa_Sp.FieldName = string.Empty;
-            txtMa_Sp.FirstFilter = StringResolver.gp(-1796328216);
+            txtMa_Sp.FirstFilter = StringDecryptor.Get(-1796328216);
             txtMa_Sp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtMa_Sp.Location = new System.Drawing.Point(99, 210);
             txtMa_Sp.MaxLength = 32;
-            txtMa_Sp.Name = StringResolver.gp(-1796328300);
+            txtMa_Sp.Name = StringDecryptor.Get(-1796328300);
             txtMa_Sp.OldValue = null;
             txtMa_Sp.ReadOnly = true;
             txtMa_Sp.Size = new System.Drawing.Size(118, 20);
             txtMa_Sp.TabIndex = 21;
-            txtMa_Sp.TableName = StringResolver.gp(-1796308008);
+            txtMa_Sp.TableName = StringDecryptor.Get(-1796308008);
             txtMa_Sp.TextDisplay = txtTen_Ma_Qs;
             txtMa_Sp.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Sp.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtMa_Sp.Value = resources.GetObject(StringResolver.gp(-1796328313));
+            txtMa_Sp.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             // 
             // label19
             // 
@@ -769,10 +769,10 @@ namespace RALNOBEX.Invoices
             // 
             label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             label6.Location = new System.Drawing.Point(12, 302);
-            label6.Name = StringResolver.gp(-1796225424);
+            label6.Name = StringDecryptor.Get(-1796225424);
             label6.Size = new System.Drawing.Size(80, 28);
             label6.TabIndex = 83;
-            label6.Text = StringResolver.gp(-1796225437);
+            label6.Text = StringDecryptor.Get(-1796225437);
             label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             label6.TextStringID = 363;
             // 
@@ -782,22 +782,22 @@ namespace RALNOBEX.Invoices
             txtMa_Nhom.CheckTextSearched = false;
             txtMa_Nhom.DisabledForeColor = System.Drawing.Color.Empty;
             txtMa_Nhom.EmptyIsValid = true;
-            txtMa_Nhom.FieldDisplay = StringResolver.gp(-1796225528);
+            txtMa_Nhom.FieldDisplay = StringDecryptor.Get(-1796225528);
             txtMa_Nhom.FieldName = string.Empty;
             txtMa_Nhom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtMa_Nhom.FoundIsValid = true;
             txtMa_Nhom.Location = new System.Drawing.Point(98, 306);
             txtMa_Nhom.MaxLength = 32;
-            txtMa_Nhom.Name = StringResolver.gp(-1796225475);
+            txtMa_Nhom.Name = StringDecryptor.Get(-1796225475);
             txtMa_Nhom.OldValue = null;
             txtMa_Nhom.ReadOnly = true;
             txtMa_Nhom.Size = new System.Drawing.Size(118, 20);
             txtMa_Nhom.TabIndex = 26;
-            txtMa_Nhom.TableName = StringResolver.gp(-1796298578);
+            txtMa_Nhom.TableName = StringDecryptor.Get(-1796298578);
             txtMa_Nhom.TextDisplay = txtTen_Ma_Nhom;
             txtMa_Nhom.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Nhom.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtMa_Nhom.Value = resources.GetObject(StringResolver.gp(-1796225492));
+            txtMa_Nhom.Value = resources.GetObject(StringDecryptor.Get(-1796225492));
             // 
             // txtTen_Ma_Nhom
             // 
@@ -809,20 +809,20 @@ namespace RALNOBEX.Invoices
             txtTen_Ma_Nhom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtTen_Ma_Nhom.ForeColor = System.Drawing.Color.Blue;
             txtTen_Ma_Nhom.Location = new System.Drawing.Point(222, 309);
-            txtTen_Ma_Nhom.Name = StringResolver.gp(-1796225319);
+            txtTen_Ma_Nhom.Name = StringDecryptor.Get(-1796225319);
             txtTen_Ma_Nhom.OldValue = null;
             txtTen_Ma_Nhom.Size = new System.Drawing.Size(771, 13);
             txtTen_Ma_Nhom.TabIndex = 87;
-            txtTen_Ma_Nhom.Value = resources.GetObject(StringResolver.gp(-1796225335));
+            txtTen_Ma_Nhom.Value = resources.GetObject(StringDecryptor.Get(-1796225335));
             // 
             // label20
             // 
             label20.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             label20.Location = new System.Drawing.Point(12, 334);
-            label20.Name = StringResolver.gp(-1796225293);
+            label20.Name = StringDecryptor.Get(-1796225293);
             label20.Size = new System.Drawing.Size(80, 28);
             label20.TabIndex = 82;
-            label20.Text = StringResolver.gp(-1796225310);
+            label20.Text = StringDecryptor.Get(-1796225310);
             label20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             label20.TextStringID = 364;
             // 
@@ -831,22 +831,22 @@ namespace RALNOBEX.Invoices
             txtMa_Phu.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtMa_Phu.CheckTextSearched = false;
             txtMa_Phu.DisabledForeColor = System.Drawing.Color.Empty;
-            txtMa_Phu.FieldDisplay = StringResolver.gp(-1796225403);
+            txtMa_Phu.FieldDisplay = StringDecryptor.Get(-1796225403);
             txtMa_Phu.FieldName = string.Empty;
             txtMa_Phu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtMa_Phu.FoundIsValid = true;
             txtMa_Phu.Location = new System.Drawing.Point(99, 338);
             txtMa_Phu.MaxLength = 32;
-            txtMa_Phu.Name = StringResolver.gp(-1796225354);
+            txtMa_Phu.Name = StringDecryptor.Get(-1796225354);
             txtMa_Phu.OldValue = null;
             txtMa_Phu.ReadOnly = true;
             txtMa_Phu.Size = new System.Drawing.Size(118, 20);
             txtMa_Phu.TabIndex = 27;
-            txtMa_Phu.TableName = StringResolver.gp(-1796298587);
+            txtMa_Phu.TableName = StringDecryptor.Get(-1796298587);
             txtMa_Phu.TextDisplay = txtTen_Ma_Phu;
             txtMa_Phu.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Phu.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtMa_Phu.Value = resources.GetObject(StringResolver.gp(-1796225367));
+            txtMa_Phu.Value = resources.GetObject(StringDecryptor.Get(-1796225367));
             // 
             // txtTen_Ma_Phu
             // 
@@ -858,21 +858,21 @@ namespace RALNOBEX.Invoices
             txtTen_Ma_Phu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtTen_Ma_Phu.ForeColor = System.Drawing.Color.Blue;
             txtTen_Ma_Phu.Location = new System.Drawing.Point(223, 341);
-            txtTen_Ma_Phu.Name = StringResolver.gp(-1796225198);
+            txtTen_Ma_Phu.Name = StringDecryptor.Get(-1796225198);
             txtTen_Ma_Phu.OldValue = null;
             txtTen_Ma_Phu.Size = new System.Drawing.Size(771, 13);
             txtTen_Ma_Phu.TabIndex = 86;
-            txtTen_Ma_Phu.Value = resources.GetObject(StringResolver.gp(-1796225214));
+            txtTen_Ma_Phu.Value = resources.GetObject(StringDecryptor.Get(-1796225214));
             // 
             // label21
             // 
             label21.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             label21.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             label21.Location = new System.Drawing.Point(12, 529);
-            label21.Name = StringResolver.gp(-1796326110);
+            label21.Name = StringDecryptor.Get(-1796326110);
             label21.Size = new System.Drawing.Size(84, 28);
             label21.TabIndex = 101;
-            label21.Text = StringResolver.gp(-1796225172);
+            label21.Text = StringDecryptor.Get(-1796225172);
             label21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             label21.TextStringID = 377;
             // 
@@ -950,7 +950,7 @@ namespace RALNOBEX.Invoices
             txtTien_Coc_Nt.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtTien_Coc_Nt.ForeColor = System.Drawing.Color.Black;
             txtTien_Coc_Nt.Location = new System.Drawing.Point(885, 565);
-            txtTien_Coc_Nt.Name = StringResolver.gp(-1796225136);
+            txtTien_Coc_Nt.Name = StringDecryptor.Get(-1796225136);
             txtTien_Coc_Nt.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -961,7 +961,7 @@ namespace RALNOBEX.Invoices
             txtTien_Coc_Nt.TabIndex = 60;
             txtTien_Coc_Nt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtTien_Coc_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            txtTien_Coc_Nt.Value = resources.GetObject(StringResolver.gp(-1796225089));
+            txtTien_Coc_Nt.Value = resources.GetObject(StringDecryptor.Get(-1796225089));
             // 
             // label37
             // 
@@ -982,7 +982,7 @@ namespace RALNOBEX.Invoices
             txtTong_Cong_Nt.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtTong_Cong_Nt.ForeColor = System.Drawing.Color.Black;
             txtTong_Cong_Nt.Location = new System.Drawing.Point(886, 597);
-            txtTong_Cong_Nt.Name = StringResolver.gp(-1796327396);
+            txtTong_Cong_Nt.Name = StringDecryptor.Get(-1796327396);
             txtTong_Cong_Nt.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -994,7 +994,7 @@ namespace RALNOBEX.Invoices
             txtTong_Cong_Nt.TabIndex = 65;
             txtTong_Cong_Nt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtTong_Cong_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            txtTong_Cong_Nt.Value = resources.GetObject(StringResolver.gp(-1796327413));
+            txtTong_Cong_Nt.Value = resources.GetObject(StringDecryptor.Get(-1796327413));
             // 
             // label31
             // 
@@ -1081,7 +1081,7 @@ namespace RALNOBEX.Invoices
             txtTong_Tien_Nt.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtTong_Tien_Nt.ForeColor = System.Drawing.Color.Black;
             txtTong_Tien_Nt.Location = new System.Drawing.Point(552, 597);
-            txtTong_Tien_Nt.Name = StringResolver.gp(-1796225834);
+            txtTong_Tien_Nt.Name = StringDecryptor.Get(-1796225834);
             txtTong_Tien_Nt.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -1093,7 +1093,7 @@ namespace RALNOBEX.Invoices
             txtTong_Tien_Nt.TabIndex = 64;
             txtTong_Tien_Nt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtTong_Tien_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            txtTong_Tien_Nt.Value = resources.GetObject(StringResolver.gp(-1796225851));
+            txtTong_Tien_Nt.Value = resources.GetObject(StringDecryptor.Get(-1796225851));
             // 
             // label36
             // 
@@ -1184,16 +1184,16 @@ namespace RALNOBEX.Invoices
             txtLoai_Hd.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtLoai_Hd.CheckTextSearched = false;
             txtLoai_Hd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            txtLoai_Hd.InputMask = StringResolver.gp(-1796225776);
+            txtLoai_Hd.InputMask = StringDecryptor.Get(-1796225776);
             txtLoai_Hd.Location = new System.Drawing.Point(318, 597);
-            txtLoai_Hd.Name = StringResolver.gp(-1796225786);
+            txtLoai_Hd.Name = StringDecryptor.Get(-1796225786);
             txtLoai_Hd.OldValue = null;
             txtLoai_Hd.ReadOnly = true;
             txtLoai_Hd.Size = new System.Drawing.Size(23, 20);
             txtLoai_Hd.TabIndex = 63;
-            txtLoai_Hd.Text = StringResolver.gp(-1796292400);
+            txtLoai_Hd.Text = StringDecryptor.Get(-1796292400);
             txtLoai_Hd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            txtLoai_Hd.Value = StringResolver.gp(-1796292400);
+            txtLoai_Hd.Value = StringDecryptor.Get(-1796292400);
             // 
             // label9
             // 
@@ -1280,38 +1280,38 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Soct
             // 
-            colSubHa_Soct.DataPropertyName = StringResolver.gp(-1796292487);
+            colSubHa_Soct.DataPropertyName = StringDecryptor.Get(-1796292487);
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colSubHa_Soct.DefaultCellStyle = dataGridViewCellStyle1;
-            colSubHa_Soct.DestinationFields = StringResolver.gp(-1796326330);
+            colSubHa_Soct.DestinationFields = StringDecryptor.Get(-1796326330);
             colSubHa_Soct.DisabledForeColor = System.Drawing.Color.Blue;
             colSubHa_Soct.EmptyIsValid = true;
-            colSubHa_Soct.HeaderText = StringResolver.gp(-1796329382);
-            colSubHa_Soct.Name = StringResolver.gp(-1796281963);
+            colSubHa_Soct.HeaderText = StringDecryptor.Get(-1796329382);
+            colSubHa_Soct.Name = StringDecryptor.Get(-1796281963);
             colSubHa_Soct.ReadOnly = true;
             colSubHa_Soct.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Soct.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colSubHa_Soct.SourceFields = StringResolver.gp(-1796326330);
-            colSubHa_Soct.TableName = StringResolver.gp(-1796298431);
+            colSubHa_Soct.SourceFields = StringDecryptor.Get(-1796326330);
+            colSubHa_Soct.TableName = StringDecryptor.Get(-1796298431);
             colSubHa_Soct.Width = 40;
             // 
             // colSubHa_So_Seri
             // 
-            colSubHa_So_Seri.DataPropertyName = StringResolver.gp(-1796292499);
-            colSubHa_So_Seri.HeaderText = StringResolver.gp(-1796329405);
-            colSubHa_So_Seri.Name = StringResolver.gp(-1796281977);
+            colSubHa_So_Seri.DataPropertyName = StringDecryptor.Get(-1796292499);
+            colSubHa_So_Seri.HeaderText = StringDecryptor.Get(-1796329405);
+            colSubHa_So_Seri.Name = StringDecryptor.Get(-1796281977);
             colSubHa_So_Seri.ReadOnly = true;
             colSubHa_So_Seri.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_So_Seri.Width = 134;
             // 
             // colSubHa_Ngayct
             // 
-            colSubHa_Ngayct.DataPropertyName = StringResolver.gp(-1796292607);
+            colSubHa_Ngayct.DataPropertyName = StringDecryptor.Get(-1796292607);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colSubHa_Ngayct.DefaultCellStyle = dataGridViewCellStyle2;
             colSubHa_Ngayct.DisabledForeColor = System.Drawing.Color.Blue;
-            colSubHa_Ngayct.HeaderText = StringResolver.gp(-1796329370);
-            colSubHa_Ngayct.Name = StringResolver.gp(-1796281930);
+            colSubHa_Ngayct.HeaderText = StringDecryptor.Get(-1796329370);
+            colSubHa_Ngayct.Name = StringDecryptor.Get(-1796281930);
             colSubHa_Ngayct.ReadOnly = true;
             colSubHa_Ngayct.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Ngayct.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1320,11 +1320,11 @@ namespace RALNOBEX.Invoices
             // 
             // colHa_Ty_Le_Hh
             // 
-            colHa_Ty_Le_Hh.DataPropertyName = StringResolver.gp(-1796225626);
+            colHa_Ty_Le_Hh.DataPropertyName = StringDecryptor.Get(-1796225626);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colHa_Ty_Le_Hh.DefaultCellStyle = dataGridViewCellStyle3;
-            colHa_Ty_Le_Hh.HeaderText = StringResolver.gp(-1796226471);
-            colHa_Ty_Le_Hh.Name = StringResolver.gp(-1796226496);
+            colHa_Ty_Le_Hh.HeaderText = StringDecryptor.Get(-1796226471);
+            colHa_Ty_Le_Hh.Name = StringDecryptor.Get(-1796226496);
             colHa_Ty_Le_Hh.ReadOnly = true;
             colHa_Ty_Le_Hh.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colHa_Ty_Le_Hh.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
@@ -1333,19 +1333,19 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Mahang
             // 
-            colSubHa_Mahang.DataPropertyName = StringResolver.gp(-1796309127);
+            colSubHa_Mahang.DataPropertyName = StringDecryptor.Get(-1796309127);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colSubHa_Mahang.DefaultCellStyle = dataGridViewCellStyle4;
-            colSubHa_Mahang.DestinationFields = StringResolver.gp(-1796330003);
+            colSubHa_Mahang.DestinationFields = StringDecryptor.Get(-1796330003);
             colSubHa_Mahang.DisabledForeColor = System.Drawing.Color.Blue;
             colSubHa_Mahang.EmptyIsValid = true;
-            colSubHa_Mahang.HeaderText = StringResolver.gp(-1796226445);
-            colSubHa_Mahang.Name = StringResolver.gp(-1796281943);
+            colSubHa_Mahang.HeaderText = StringDecryptor.Get(-1796226445);
+            colSubHa_Mahang.Name = StringDecryptor.Get(-1796281943);
             colSubHa_Mahang.ReadOnly = true;
             colSubHa_Mahang.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Mahang.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colSubHa_Mahang.SourceFields = StringResolver.gp(-1796330003);
-            colSubHa_Mahang.TableName = StringResolver.gp(-1796298408);
+            colSubHa_Mahang.SourceFields = StringDecryptor.Get(-1796330003);
+            colSubHa_Mahang.TableName = StringDecryptor.Get(-1796298408);
             colSubHa_Mahang.Width = 40;
             // 
             // colSubHa_Kho_I
@@ -1356,13 +1356,13 @@ namespace RALNOBEX.Invoices
             colSubHa_Kho_I.DestinationFields = "Ten_x";
             colSubHa_Kho_I.DisabledForeColor = System.Drawing.Color.Blue;
             colSubHa_Kho_I.EmptyIsValid = true;
-            colSubHa_Kho_I.HeaderText = StringResolver.gp(-1796327470);
-            colSubHa_Kho_I.Name = StringResolver.gp(-1796278672);
+            colSubHa_Kho_I.HeaderText = StringDecryptor.Get(-1796327470);
+            colSubHa_Kho_I.Name = StringDecryptor.Get(-1796278672);
             colSubHa_Kho_I.ReadOnly = true;
             colSubHa_Kho_I.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Kho_I.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Kho_I.SourceFields = "Ten_x";
-            colSubHa_Kho_I.TableName = StringResolver.gp(-1796298380);
+            colSubHa_Kho_I.TableName = StringDecryptor.Get(-1796298380);
             colSubHa_Kho_I.Width = 40;
             // 
             // colSubHa_Kho_Ii
@@ -1373,37 +1373,37 @@ namespace RALNOBEX.Invoices
             colSubHa_Kho_Ii.DestinationFields = "Ten_Bi";
             colSubHa_Kho_Ii.DisabledForeColor = System.Drawing.Color.Blue;
             colSubHa_Kho_Ii.EmptyIsValid = true;
-            colSubHa_Kho_Ii.HeaderText = StringResolver.gp(-1796327652);
-            colSubHa_Kho_Ii.Name = StringResolver.gp(-1796278726);
+            colSubHa_Kho_Ii.HeaderText = StringDecryptor.Get(-1796327652);
+            colSubHa_Kho_Ii.Name = StringDecryptor.Get(-1796278726);
             colSubHa_Kho_Ii.ReadOnly = true;
             colSubHa_Kho_Ii.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Kho_Ii.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Kho_Ii.SourceFields = "Ten_Bi";
-            colSubHa_Kho_Ii.TableName = StringResolver.gp(-1796298565);
+            colSubHa_Kho_Ii.TableName = StringDecryptor.Get(-1796298565);
             colSubHa_Kho_Ii.Width = 40;
             // 
             // colSubHa_Dvt
             // 
-            colSubHa_Dvt.DataPropertyName = StringResolver.gp(-1796327200);
+            colSubHa_Dvt.DataPropertyName = StringDecryptor.Get(-1796327200);
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colSubHa_Dvt.DefaultCellStyle = dataGridViewCellStyle7;
-            colSubHa_Dvt.DestinationFields = StringResolver.gp(-1796225528);
+            colSubHa_Dvt.DestinationFields = StringDecryptor.Get(-1796225528);
             colSubHa_Dvt.DisabledForeColor = System.Drawing.Color.Blue;
             colSubHa_Dvt.EmptyIsValid = true;
-            colSubHa_Dvt.HeaderText = StringResolver.gp(-1796225437);
-            colSubHa_Dvt.Name = StringResolver.gp(-1796278532);
+            colSubHa_Dvt.HeaderText = StringDecryptor.Get(-1796225437);
+            colSubHa_Dvt.Name = StringDecryptor.Get(-1796278532);
             colSubHa_Dvt.ReadOnly = true;
             colSubHa_Dvt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Dvt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colSubHa_Dvt.SourceFields = StringResolver.gp(-1796225528);
-            colSubHa_Dvt.TableName = StringResolver.gp(-1796298578);
+            colSubHa_Dvt.SourceFields = StringDecryptor.Get(-1796225528);
+            colSubHa_Dvt.TableName = StringDecryptor.Get(-1796298578);
             colSubHa_Dvt.Width = 40;
             // 
             // colSubHa_Tk_Vt
             // 
-            colSubHa_Tk_Vt.DataPropertyName = StringResolver.gp(-1796292422);
-            colSubHa_Tk_Vt.HeaderText = StringResolver.gp(-1796325977);
-            colSubHa_Tk_Vt.Name = StringResolver.gp(-1796328775);
+            colSubHa_Tk_Vt.DataPropertyName = StringDecryptor.Get(-1796292422);
+            colSubHa_Tk_Vt.HeaderText = StringDecryptor.Get(-1796325977);
+            colSubHa_Tk_Vt.Name = StringDecryptor.Get(-1796328775);
             colSubHa_Tk_Vt.ReadOnly = true;
             colSubHa_Tk_Vt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Tk_Vt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1411,11 +1411,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa01
             // 
-            colSubHa01.DataPropertyName = StringResolver.gp(-1796292436);
+            colSubHa01.DataPropertyName = StringDecryptor.Get(-1796292436);
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colSubHa01.DefaultCellStyle = dataGridViewCellStyle8;
-            colSubHa01.HeaderText = StringResolver.gp(-1796326823);
-            colSubHa01.Name = StringResolver.gp(-1796328614);
+            colSubHa01.HeaderText = StringDecryptor.Get(-1796326823);
+            colSubHa01.Name = StringDecryptor.Get(-1796328614);
             colSubHa01.ReadOnly = true;
             colSubHa01.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             colSubHa01.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1423,11 +1423,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Tl_Ck_Nt
             // 
-            colSubHa_Tl_Ck_Nt.DataPropertyName = StringResolver.gp(-1796339031);
+            colSubHa_Tl_Ck_Nt.DataPropertyName = StringDecryptor.Get(-1796339031);
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Tl_Ck_Nt.DefaultCellStyle = dataGridViewCellStyle9;
-            colSubHa_Tl_Ck_Nt.HeaderText = StringResolver.gp(-1796226455);
-            colSubHa_Tl_Ck_Nt.Name = StringResolver.gp(-1796328583);
+            colSubHa_Tl_Ck_Nt.HeaderText = StringDecryptor.Get(-1796226455);
+            colSubHa_Tl_Ck_Nt.Name = StringDecryptor.Get(-1796328583);
             colSubHa_Tl_Ck_Nt.ReadOnly = true;
             colSubHa_Tl_Ck_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Tl_Ck_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1435,11 +1435,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Tl_Ck
             // 
-            colSubHa_Tl_Ck.DataPropertyName = StringResolver.gp(-1796338853);
+            colSubHa_Tl_Ck.DataPropertyName = StringDecryptor.Get(-1796338853);
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Tl_Ck.DefaultCellStyle = dataGridViewCellStyle10;
-            colSubHa_Tl_Ck.HeaderText = StringResolver.gp(-1796226546);
-            colSubHa_Tl_Ck.Name = StringResolver.gp(-1796226497);
+            colSubHa_Tl_Ck.HeaderText = StringDecryptor.Get(-1796226546);
+            colSubHa_Tl_Ck.Name = StringDecryptor.Get(-1796226497);
             colSubHa_Tl_Ck.ReadOnly = true;
             colSubHa_Tl_Ck.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Tl_Ck.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1447,11 +1447,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Tl_Ck_Nt_Nt
             // 
-            colSubHa_Tl_Ck_Nt_Nt.DataPropertyName = StringResolver.gp(-1796338870);
+            colSubHa_Tl_Ck_Nt_Nt.DataPropertyName = StringDecryptor.Get(-1796338870);
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Tl_Ck_Nt_Nt.DefaultCellStyle = dataGridViewCellStyle11;
-            colSubHa_Tl_Ck_Nt_Nt.HeaderText = StringResolver.gp(-1796226514);
-            colSubHa_Tl_Ck_Nt_Nt.Name = StringResolver.gp(-1796226339);
+            colSubHa_Tl_Ck_Nt_Nt.HeaderText = StringDecryptor.Get(-1796226514);
+            colSubHa_Tl_Ck_Nt_Nt.Name = StringDecryptor.Get(-1796226339);
             colSubHa_Tl_Ck_Nt_Nt.ReadOnly = true;
             colSubHa_Tl_Ck_Nt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Tl_Ck_Nt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1462,8 +1462,8 @@ namespace RALNOBEX.Invoices
             colSubHa_Soluong.DataPropertyName = "Nvc";
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Soluong.DefaultCellStyle = dataGridViewCellStyle12;
-            colSubHa_Soluong.HeaderText = StringResolver.gp(-1796328753);
-            colSubHa_Soluong.Name = StringResolver.gp(-1796326848);
+            colSubHa_Soluong.HeaderText = StringDecryptor.Get(-1796328753);
+            colSubHa_Soluong.Name = StringDecryptor.Get(-1796326848);
             colSubHa_Soluong.ReadOnly = true;
             colSubHa_Soluong.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Soluong.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
@@ -1475,8 +1475,8 @@ namespace RALNOBEX.Invoices
             colHa_Ty_Le_Ck.DataPropertyName = "Nvc";
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colHa_Ty_Le_Ck.DefaultCellStyle = dataGridViewCellStyle13;
-            colHa_Ty_Le_Ck.HeaderText = StringResolver.gp(-1796226356);
-            colHa_Ty_Le_Ck.Name = StringResolver.gp(-1796226311);
+            colHa_Ty_Le_Ck.HeaderText = StringDecryptor.Get(-1796226356);
+            colHa_Ty_Le_Ck.Name = StringDecryptor.Get(-1796226311);
             colHa_Ty_Le_Ck.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colHa_Ty_Le_Ck.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             colHa_Ty_Le_Ck.Width = 36;
@@ -1484,11 +1484,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Soluong10
             // 
-            colSubHa_Soluong10.DataPropertyName = StringResolver.gp(-1796292553);
+            colSubHa_Soluong10.DataPropertyName = StringDecryptor.Get(-1796292553);
             dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Soluong10.DefaultCellStyle = dataGridViewCellStyle14;
-            colSubHa_Soluong10.HeaderText = StringResolver.gp(-1796328714);
-            colSubHa_Soluong10.Name = StringResolver.gp(-1796326797);
+            colSubHa_Soluong10.HeaderText = StringDecryptor.Get(-1796328714);
+            colSubHa_Soluong10.Name = StringDecryptor.Get(-1796326797);
             colSubHa_Soluong10.ReadOnly = true;
             colSubHa_Soluong10.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Soluong10.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
@@ -1497,11 +1497,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Soluong1
             // 
-            colSubHa_Soluong1.DataPropertyName = StringResolver.gp(-1796292567);
+            colSubHa_Soluong1.DataPropertyName = StringDecryptor.Get(-1796292567);
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Soluong1.DefaultCellStyle = dataGridViewCellStyle15;
-            colSubHa_Soluong1.HeaderText = StringResolver.gp(-1796328814);
-            colSubHa_Soluong1.Name = StringResolver.gp(-1796326814);
+            colSubHa_Soluong1.HeaderText = StringDecryptor.Get(-1796328814);
+            colSubHa_Soluong1.Name = StringDecryptor.Get(-1796326814);
             colSubHa_Soluong1.ReadOnly = true;
             colSubHa_Soluong1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Soluong1.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -1510,11 +1510,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Qc_Thue_Ngtt_Nt
             // 
-            colSubHa_Qc_Thue_Ngtt_Nt.DataPropertyName = StringResolver.gp(-1796226328);
+            colSubHa_Qc_Thue_Ngtt_Nt.DataPropertyName = StringDecryptor.Get(-1796226328);
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Qc_Thue_Ngtt_Nt.DefaultCellStyle = dataGridViewCellStyle16;
-            colSubHa_Qc_Thue_Ngtt_Nt.HeaderText = StringResolver.gp(-1796226406);
-            colSubHa_Qc_Thue_Ngtt_Nt.Name = StringResolver.gp(-1796328733);
+            colSubHa_Qc_Thue_Ngtt_Nt.HeaderText = StringDecryptor.Get(-1796226406);
+            colSubHa_Qc_Thue_Ngtt_Nt.Name = StringDecryptor.Get(-1796328733);
             colSubHa_Qc_Thue_Ngtt_Nt.ReadOnly = true;
             colSubHa_Qc_Thue_Ngtt_Nt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colSubHa_Qc_Thue_Ngtt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1524,11 +1524,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Qc_Thue_Ngtt_Nt_Nt
             // 
-            colSubHa_Qc_Thue_Ngtt_Nt_Nt.DataPropertyName = StringResolver.gp(-1796317184);
+            colSubHa_Qc_Thue_Ngtt_Nt_Nt.DataPropertyName = StringDecryptor.Get(-1796317184);
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Qc_Thue_Ngtt_Nt_Nt.DefaultCellStyle = dataGridViewCellStyle17;
-            colSubHa_Qc_Thue_Ngtt_Nt_Nt.HeaderText = StringResolver.gp(-1796226379);
-            colSubHa_Qc_Thue_Ngtt_Nt_Nt.Name = StringResolver.gp(-1796226182);
+            colSubHa_Qc_Thue_Ngtt_Nt_Nt.HeaderText = StringDecryptor.Get(-1796226379);
+            colSubHa_Qc_Thue_Ngtt_Nt_Nt.Name = StringDecryptor.Get(-1796226182);
             colSubHa_Qc_Thue_Ngtt_Nt_Nt.ReadOnly = true;
             colSubHa_Qc_Thue_Ngtt_Nt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Qc_Thue_Ngtt_Nt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -1537,11 +1537,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Thue_Gtgt_Nt
             // 
-            colSubHa_Thue_Gtgt_Nt.DataPropertyName = StringResolver.gp(-1796327251);
+            colSubHa_Thue_Gtgt_Nt.DataPropertyName = StringDecryptor.Get(-1796327251);
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Thue_Gtgt_Nt.DefaultCellStyle = dataGridViewCellStyle18;
-            colSubHa_Thue_Gtgt_Nt.HeaderText = StringResolver.gp(-1796226195);
-            colSubHa_Thue_Gtgt_Nt.Name = StringResolver.gp(-1796226290);
+            colSubHa_Thue_Gtgt_Nt.HeaderText = StringDecryptor.Get(-1796226195);
+            colSubHa_Thue_Gtgt_Nt.Name = StringDecryptor.Get(-1796226290);
             colSubHa_Thue_Gtgt_Nt.ReadOnly = true;
             colSubHa_Thue_Gtgt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Thue_Gtgt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1550,11 +1550,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Thue_Gtgt_Nt_Nt
             // 
-            colSubHa_Thue_Gtgt_Nt_Nt.DataPropertyName = StringResolver.gp(-1796316941);
+            colSubHa_Thue_Gtgt_Nt_Nt.DataPropertyName = StringDecryptor.Get(-1796316941);
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Thue_Gtgt_Nt_Nt.DefaultCellStyle = dataGridViewCellStyle19;
-            colSubHa_Thue_Gtgt_Nt_Nt.HeaderText = StringResolver.gp(-1796226303);
-            colSubHa_Thue_Gtgt_Nt_Nt.Name = StringResolver.gp(-1796226096);
+            colSubHa_Thue_Gtgt_Nt_Nt.HeaderText = StringDecryptor.Get(-1796226303);
+            colSubHa_Thue_Gtgt_Nt_Nt.Name = StringDecryptor.Get(-1796226096);
             colSubHa_Thue_Gtgt_Nt_Nt.ReadOnly = true;
             colSubHa_Thue_Gtgt_Nt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Thue_Gtgt_Nt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -1563,11 +1563,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Ck10_Nt_Nt
             // 
-            colSubHa_Ck10_Nt_Nt.DataPropertyName = StringResolver.gp(-1796292454);
+            colSubHa_Ck10_Nt_Nt.DataPropertyName = StringDecryptor.Get(-1796292454);
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Ck10_Nt_Nt.DefaultCellStyle = dataGridViewCellStyle20;
-            colSubHa_Ck10_Nt_Nt.HeaderText = StringResolver.gp(-1796226109);
-            colSubHa_Ck10_Nt_Nt.Name = StringResolver.gp(-1796226078);
+            colSubHa_Ck10_Nt_Nt.HeaderText = StringDecryptor.Get(-1796226109);
+            colSubHa_Ck10_Nt_Nt.Name = StringDecryptor.Get(-1796226078);
             colSubHa_Ck10_Nt_Nt.ReadOnly = true;
             colSubHa_Ck10_Nt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Ck10_Nt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1576,11 +1576,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Ck10_Nt_Nt_Nt
             // 
-            colSubHa_Ck10_Nt_Nt_Nt.DataPropertyName = StringResolver.gp(-1796292469);
+            colSubHa_Ck10_Nt_Nt_Nt.DataPropertyName = StringDecryptor.Get(-1796292469);
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Ck10_Nt_Nt_Nt.DefaultCellStyle = dataGridViewCellStyle21;
-            colSubHa_Ck10_Nt_Nt_Nt.HeaderText = StringResolver.gp(-1796226155);
-            colSubHa_Ck10_Nt_Nt_Nt.Name = StringResolver.gp(-1796226142);
+            colSubHa_Ck10_Nt_Nt_Nt.HeaderText = StringDecryptor.Get(-1796226155);
+            colSubHa_Ck10_Nt_Nt_Nt.Name = StringDecryptor.Get(-1796226142);
             colSubHa_Ck10_Nt_Nt_Nt.ReadOnly = true;
             colSubHa_Ck10_Nt_Nt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Ck10_Nt_Nt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -1589,11 +1589,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Loc
             // 
-            colSubHa_Loc.DataPropertyName = StringResolver.gp(-1796316274);
+            colSubHa_Loc.DataPropertyName = StringDecryptor.Get(-1796316274);
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Loc.DefaultCellStyle = dataGridViewCellStyle22;
-            colSubHa_Loc.HeaderText = StringResolver.gp(-1796328792);
-            colSubHa_Loc.Name = StringResolver.gp(-1796226987);
+            colSubHa_Loc.HeaderText = StringDecryptor.Get(-1796328792);
+            colSubHa_Loc.Name = StringDecryptor.Get(-1796226987);
             colSubHa_Loc.ReadOnly = true;
             colSubHa_Loc.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Loc.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -1605,8 +1605,8 @@ namespace RALNOBEX.Invoices
             colSubHa_Hsd.DataPropertyName = "Tl_ck";
             dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Hsd.DefaultCellStyle = dataGridViewCellStyle23;
-            colSubHa_Hsd.HeaderText = StringResolver.gp(-1796227004);
-            colSubHa_Hsd.Name = StringResolver.gp(-1796226967);
+            colSubHa_Hsd.HeaderText = StringDecryptor.Get(-1796227004);
+            colSubHa_Hsd.Name = StringDecryptor.Get(-1796226967);
             colSubHa_Hsd.ReadOnly = true;
             colSubHa_Hsd.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Hsd.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1615,11 +1615,11 @@ namespace RALNOBEX.Invoices
             // 
             // colSubHa_Hsd_Nt_Nt
             // 
-            colSubHa_Hsd_Nt_Nt.DataPropertyName = StringResolver.gp(-1796292360);
+            colSubHa_Hsd_Nt_Nt.DataPropertyName = StringDecryptor.Get(-1796292360);
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colSubHa_Hsd_Nt_Nt.DefaultCellStyle = dataGridViewCellStyle24;
-            colSubHa_Hsd_Nt_Nt.HeaderText = StringResolver.gp(-1796227048);
-            colSubHa_Hsd_Nt_Nt.Name = StringResolver.gp(-1796227029);
+            colSubHa_Hsd_Nt_Nt.HeaderText = StringDecryptor.Get(-1796227048);
+            colSubHa_Hsd_Nt_Nt.Name = StringDecryptor.Get(-1796227029);
             colSubHa_Hsd_Nt_Nt.ReadOnly = true;
             colSubHa_Hsd_Nt_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Hsd_Nt_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -1776,7 +1776,7 @@ namespace RALNOBEX.Invoices
             txtMa_Gd.CheckTextSearched = false;
             txtMa_Gd.DisabledForeColor = System.Drawing.Color.Empty;
             txtMa_Gd.EmptyIsValid = true;
-            txtMa_Gd.FieldDisplay = StringResolver.gp(-1796331095);
+            txtMa_Gd.FieldDisplay = StringDecryptor.Get(-1796331095);
             txtMa_Gd.FieldName = string.Empty;
             txtMa_Gd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtMa_Gd.FoundIsValid = true;
@@ -1787,7 +1787,7 @@ namespace RALNOBEX.Invoices
             txtMa_Gd.ReadOnly = true;
             txtMa_Gd.Size = new System.Drawing.Size(118, 20);
             txtMa_Gd.TabIndex = 10;
-            txtMa_Gd.TableName = StringResolver.gp(-1796298298);
+            txtMa_Gd.TableName = StringDecryptor.Get(-1796298298);
             txtMa_Gd.TextDisplay = txtMa_Dvcs;
             txtMa_Gd.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Gd.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -1810,7 +1810,7 @@ namespace RALNOBEX.Invoices
             txtTk_Cn.CheckTextSearched = false;
             txtTk_Cn.DisabledForeColor = System.Drawing.Color.Empty;
             txtTk_Cn.EmptyIsValid = true;
-            txtTk_Cn.FieldDisplay = StringResolver.gp(-1796331095);
+            txtTk_Cn.FieldDisplay = StringDecryptor.Get(-1796331095);
             txtTk_Cn.FieldName = string.Empty;
             txtTk_Cn.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtTk_Cn.FoundIsValid = true;
@@ -1821,7 +1821,7 @@ namespace RALNOBEX.Invoices
             txtTk_Cn.ReadOnly = true;
             txtTk_Cn.Size = new System.Drawing.Size(118, 20);
             txtTk_Cn.TabIndex = 11;
-            txtTk_Cn.TableName = StringResolver.gp(-1796298298);
+            txtTk_Cn.TableName = StringDecryptor.Get(-1796298298);
             txtTk_Cn.TextDisplay = textControl3;
             txtTk_Cn.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtTk_Cn.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -1845,25 +1845,25 @@ namespace RALNOBEX.Invoices
             txtLoai_Ct_Help.Location = new System.Drawing.Point(593, 71);
             txtLoai_Ct_Help.MaxLength = 128;
             txtLoai_Ct_Help.Multiline = true;
-            txtLoai_Ct_Help.Name = StringResolver.gp(-1796224446);
+            txtLoai_Ct_Help.Name = StringDecryptor.Get(-1796224446);
             txtLoai_Ct_Help.OldValue = null;
             txtLoai_Ct_Help.ReadOnly = true;
             txtLoai_Ct_Help.Size = new System.Drawing.Size(179, 90);
             txtLoai_Ct_Help.TabIndex = 6;
             txtLoai_Ct_Help.TabStop = false;
-            txtLoai_Ct_Help.Text = StringResolver.gp(-1796224400);
+            txtLoai_Ct_Help.Text = StringDecryptor.Get(-1796224400);
             txtLoai_Ct_Help.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            txtLoai_Ct_Help.Value = StringResolver.gp(-1796224400);
+            txtLoai_Ct_Help.Value = StringDecryptor.Get(-1796224400);
             txtLoai_Ct_Help.Visible = false;
             // 
             // label22
             // 
             label22.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             label22.Location = new System.Drawing.Point(507, 46);
-            label22.Name = StringResolver.gp(-1796224191);
+            label22.Name = StringDecryptor.Get(-1796224191);
             label22.Size = new System.Drawing.Size(80, 28);
             label22.TabIndex = 121;
-            label22.Text = StringResolver.gp(-1796224146);
+            label22.Text = StringDecryptor.Get(-1796224146);
             label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             label22.TextStringID = 2049;
             label22.Visible = false;
@@ -1873,9 +1873,9 @@ namespace RALNOBEX.Invoices
             txtLoai_Ct.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtLoai_Ct.CheckTextSearched = false;
             txtLoai_Ct.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            txtLoai_Ct.InputMask = StringResolver.gp(-1796224239);
+            txtLoai_Ct.InputMask = StringDecryptor.Get(-1796224239);
             txtLoai_Ct.Location = new System.Drawing.Point(593, 50);
-            txtLoai_Ct.Name = StringResolver.gp(-1796224193);
+            txtLoai_Ct.Name = StringDecryptor.Get(-1796224193);
             txtLoai_Ct.OldValue = null;
             txtLoai_Ct.ReadOnly = true;
             txtLoai_Ct.Size = new System.Drawing.Size(23, 20);
@@ -1891,10 +1891,10 @@ namespace RALNOBEX.Invoices
             // 
             label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             label18.Location = new System.Drawing.Point(235, 46);
-            label18.Name = StringResolver.gp(-1796224212);
+            label18.Name = StringDecryptor.Get(-1796224212);
             label18.Size = new System.Drawing.Size(136, 28);
             label18.TabIndex = 119;
-            label18.Text = StringResolver.gp(-1796224033);
+            label18.Text = StringDecryptor.Get(-1796224033);
             label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             label18.TextStringID = 1620;
             // 
@@ -1907,213 +1907,213 @@ namespace RALNOBEX.Invoices
             txtMa_Ngoai_Te.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             txtMa_Ngoai_Te.Location = new System.Drawing.Point(381, 50);
             txtMa_Ngoai_Te.MaxLength = 32;
-            txtMa_Ngoai_Te.Name = StringResolver.gp(-1796224338);
+            txtMa_Ngoai_Te.Name = StringDecryptor.Get(-1796224338);
             txtMa_Ngoai_Te.OldValue = null;
             txtMa_Ngoai_Te.ReadOnly = true;
             txtMa_Ngoai_Te.Size = new System.Drawing.Size(118, 20);
             txtMa_Ngoai_Te.TabIndex = 4;
-            txtMa_Ngoai_Te.TableName = StringResolver.gp(-1796224351);
+            txtMa_Ngoai_Te.TableName = StringDecryptor.Get(-1796224351);
             txtMa_Ngoai_Te.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Ngoai_Te.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtMa_Ngoai_Te.Value = resources.GetObject(StringResolver.gp(-1796224172));
+            txtMa_Ngoai_Te.Value = resources.GetObject(StringDecryptor.Get(-1796224172));
             // 
             // colSubHa_Tk_Ck
             // 
-            colSubHa_Tk_Ck.DataPropertyName = StringResolver.gp(-1796292499);
-            colSubHa_Tk_Ck.HeaderText = StringResolver.gp(-1796328905);
-            colSubHa_Tk_Ck.Name = StringResolver.gp(-1796226689);
+            colSubHa_Tk_Ck.DataPropertyName = StringDecryptor.Get(-1796292499);
+            colSubHa_Tk_Ck.HeaderText = StringDecryptor.Get(-1796328905);
+            colSubHa_Tk_Ck.Name = StringDecryptor.Get(-1796226689);
             colSubHa_Tk_Ck.ReadOnly = true;
             colSubHa_Tk_Ck.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colSubHa_Tk_Ck.Width = 195;
             // 
             // colHa_Dvt_Qd
             // 
-            colHa_Dvt_Qd.DataPropertyName = StringResolver.gp(-1796287798);
+            colHa_Dvt_Qd.DataPropertyName = StringDecryptor.Get(-1796287798);
             dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             colHa_Dvt_Qd.DefaultCellStyle = dataGridViewCellStyle25;
-            colHa_Dvt_Qd.HeaderText = StringResolver.gp(-1796226788);
-            colHa_Dvt_Qd.Name = StringResolver.gp(-1796226795);
+            colHa_Dvt_Qd.HeaderText = StringDecryptor.Get(-1796226788);
+            colHa_Dvt_Qd.Name = StringDecryptor.Get(-1796226795);
             colHa_Dvt_Qd.ReadOnly = true;
             colHa_Dvt_Qd.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colHa_Dvt_Qd.Width = 20;
             // 
             // colHa_Mahang
             // 
-            colHa_Mahang.DataPropertyName = StringResolver.gp(-1796316222);
+            colHa_Mahang.DataPropertyName = StringDecryptor.Get(-1796316222);
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Mahang.DefaultCellStyle = dataGridViewCellStyle26;
             colHa_Mahang.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Mahang.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Mahang.HeaderText = StringResolver.gp(-1796226768);
-            colHa_Mahang.Name = StringResolver.gp(-1796226605);
+            colHa_Mahang.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Mahang.HeaderText = StringDecryptor.Get(-1796226768);
+            colHa_Mahang.Name = StringDecryptor.Get(-1796226605);
             colHa_Mahang.ReadOnly = true;
             colHa_Mahang.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Mahang.TableName = StringResolver.gp(-1796298596);
+            colHa_Mahang.TableName = StringDecryptor.Get(-1796298596);
             colHa_Mahang.Width = 42;
             // 
             // colHa_Tenhang
             // 
-            colHa_Tenhang.DataPropertyName = StringResolver.gp(-1796316287);
+            colHa_Tenhang.DataPropertyName = StringDecryptor.Get(-1796316287);
             dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Tenhang.DefaultCellStyle = dataGridViewCellStyle27;
             colHa_Tenhang.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Tenhang.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Tenhang.HeaderText = StringResolver.gp(-1796226561);
-            colHa_Tenhang.Name = StringResolver.gp(-1796226582);
+            colHa_Tenhang.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Tenhang.HeaderText = StringDecryptor.Get(-1796226561);
+            colHa_Tenhang.Name = StringDecryptor.Get(-1796226582);
             colHa_Tenhang.ReadOnly = true;
             colHa_Tenhang.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Tenhang.TableName = StringResolver.gp(-1796298596);
+            colHa_Tenhang.TableName = StringDecryptor.Get(-1796298596);
             colHa_Tenhang.Width = 42;
             // 
             // colHa_Tk_Vt
             // 
-            colHa_Tk_Vt.DataPropertyName = StringResolver.gp(-1796317108);
+            colHa_Tk_Vt.DataPropertyName = StringDecryptor.Get(-1796317108);
             dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Tk_Vt.DefaultCellStyle = dataGridViewCellStyle28;
             colHa_Tk_Vt.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Tk_Vt.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Tk_Vt.HeaderText = StringResolver.gp(-1796226666);
-            colHa_Tk_Vt.Name = StringResolver.gp(-1796226631);
+            colHa_Tk_Vt.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Tk_Vt.HeaderText = StringDecryptor.Get(-1796226666);
+            colHa_Tk_Vt.Name = StringDecryptor.Get(-1796226631);
             colHa_Tk_Vt.ReadOnly = true;
             colHa_Tk_Vt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Tk_Vt.TableName = StringResolver.gp(-1796298596);
+            colHa_Tk_Vt.TableName = StringDecryptor.Get(-1796298596);
             colHa_Tk_Vt.Width = 42;
             // 
             // colHa_Ten_Tk_Vt
             // 
-            colHa_Ten_Tk_Vt.DataPropertyName = StringResolver.gp(-1796317119);
+            colHa_Ten_Tk_Vt.DataPropertyName = StringDecryptor.Get(-1796317119);
             dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Tk_Vt.DefaultCellStyle = dataGridViewCellStyle29;
             colHa_Ten_Tk_Vt.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Tk_Vt.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Tk_Vt.HeaderText = StringResolver.gp(-1796226651);
-            colHa_Ten_Tk_Vt.Name = StringResolver.gp(-1796223420);
+            colHa_Ten_Tk_Vt.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Tk_Vt.HeaderText = StringDecryptor.Get(-1796226651);
+            colHa_Ten_Tk_Vt.Name = StringDecryptor.Get(-1796223420);
             colHa_Ten_Tk_Vt.ReadOnly = true;
             colHa_Ten_Tk_Vt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Tk_Vt.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Tk_Vt.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Tk_Vt.Width = 42;
             // 
             // colHa_Tk_Gv
             // 
-            colHa_Tk_Gv.DataPropertyName = StringResolver.gp(-1796317158);
+            colHa_Tk_Gv.DataPropertyName = StringDecryptor.Get(-1796317158);
             dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Tk_Gv.DefaultCellStyle = dataGridViewCellStyle30;
             colHa_Tk_Gv.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Tk_Gv.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Tk_Gv.HeaderText = StringResolver.gp(-1796223376);
-            colHa_Tk_Gv.Name = StringResolver.gp(-1796223479);
+            colHa_Tk_Gv.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Tk_Gv.HeaderText = StringDecryptor.Get(-1796223376);
+            colHa_Tk_Gv.Name = StringDecryptor.Get(-1796223479);
             colHa_Tk_Gv.ReadOnly = true;
             colHa_Tk_Gv.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Tk_Gv.TableName = StringResolver.gp(-1796298596);
+            colHa_Tk_Gv.TableName = StringDecryptor.Get(-1796298596);
             colHa_Tk_Gv.Width = 42;
             // 
             // colHa_Ten_Tk_Gv
             // 
-            colHa_Ten_Tk_Gv.DataPropertyName = StringResolver.gp(-1796317169);
+            colHa_Ten_Tk_Gv.DataPropertyName = StringDecryptor.Get(-1796317169);
             dataGridViewCellStyle31.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Tk_Gv.DefaultCellStyle = dataGridViewCellStyle31;
             colHa_Ten_Tk_Gv.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Tk_Gv.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Tk_Gv.HeaderText = StringResolver.gp(-1796223435);
-            colHa_Ten_Tk_Gv.Name = StringResolver.gp(-1796223286);
+            colHa_Ten_Tk_Gv.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Tk_Gv.HeaderText = StringDecryptor.Get(-1796223435);
+            colHa_Ten_Tk_Gv.Name = StringDecryptor.Get(-1796223286);
             colHa_Ten_Tk_Gv.ReadOnly = true;
             colHa_Ten_Tk_Gv.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Tk_Gv.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Tk_Gv.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Tk_Gv.Width = 42;
             // 
             // colHa_Tk_Thue
             // 
-            colHa_Tk_Thue.DataPropertyName = StringResolver.gp(-1796316979);
+            colHa_Tk_Thue.DataPropertyName = StringDecryptor.Get(-1796316979);
             dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Tk_Thue.DefaultCellStyle = dataGridViewCellStyle32;
             colHa_Tk_Thue.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Tk_Thue.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Tk_Thue.HeaderText = StringResolver.gp(-1796223242);
-            colHa_Tk_Thue.Name = StringResolver.gp(-1796223335);
+            colHa_Tk_Thue.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Tk_Thue.HeaderText = StringDecryptor.Get(-1796223242);
+            colHa_Tk_Thue.Name = StringDecryptor.Get(-1796223335);
             colHa_Tk_Thue.ReadOnly = true;
             colHa_Tk_Thue.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Tk_Thue.TableName = StringResolver.gp(-1796298596);
+            colHa_Tk_Thue.TableName = StringDecryptor.Get(-1796298596);
             colHa_Tk_Thue.Width = 42;
             // 
             // colHa_Ten_Tk_Thue
             // 
-            colHa_Ten_Tk_Thue.DataPropertyName = StringResolver.gp(-1796223355);
+            colHa_Ten_Tk_Thue.DataPropertyName = StringDecryptor.Get(-1796223355);
             dataGridViewCellStyle33.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Tk_Thue.DefaultCellStyle = dataGridViewCellStyle33;
             colHa_Ten_Tk_Thue.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Tk_Thue.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Tk_Thue.HeaderText = StringResolver.gp(-1796223306);
-            colHa_Ten_Tk_Thue.Name = StringResolver.gp(-1796223143);
+            colHa_Ten_Tk_Thue.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Tk_Thue.HeaderText = StringDecryptor.Get(-1796223306);
+            colHa_Ten_Tk_Thue.Name = StringDecryptor.Get(-1796223143);
             colHa_Ten_Tk_Thue.ReadOnly = true;
             colHa_Ten_Tk_Thue.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Tk_Thue.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Tk_Thue.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Tk_Thue.Width = 42;
             // 
             // colHa_Tk_Tl
             // 
-            colHa_Tk_Tl.DataPropertyName = StringResolver.gp(-1796316250);
+            colHa_Tk_Tl.DataPropertyName = StringDecryptor.Get(-1796316250);
             dataGridViewCellStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Tk_Tl.DefaultCellStyle = dataGridViewCellStyle34;
             colHa_Tk_Tl.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Tk_Tl.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Tk_Tl.HeaderText = StringResolver.gp(-1796223163);
-            colHa_Tk_Tl.Name = StringResolver.gp(-1796282267);
+            colHa_Tk_Tl.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Tk_Tl.HeaderText = StringDecryptor.Get(-1796223163);
+            colHa_Tk_Tl.Name = StringDecryptor.Get(-1796282267);
             colHa_Tk_Tl.ReadOnly = true;
             colHa_Tk_Tl.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Tk_Tl.TableName = StringResolver.gp(-1796298596);
+            colHa_Tk_Tl.TableName = StringDecryptor.Get(-1796298596);
             colHa_Tk_Tl.Width = 42;
             // 
             // colHa_Ten_Tk_Tl
             // 
-            colHa_Ten_Tk_Tl.DataPropertyName = StringResolver.gp(-1796317093);
+            colHa_Ten_Tk_Tl.DataPropertyName = StringDecryptor.Get(-1796317093);
             dataGridViewCellStyle35.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Tk_Tl.DefaultCellStyle = dataGridViewCellStyle35;
             colHa_Ten_Tk_Tl.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Tk_Tl.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Tk_Tl.HeaderText = StringResolver.gp(-1796223134);
-            colHa_Ten_Tk_Tl.Name = StringResolver.gp(-1796282345);
+            colHa_Ten_Tk_Tl.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Tk_Tl.HeaderText = StringDecryptor.Get(-1796223134);
+            colHa_Ten_Tk_Tl.Name = StringDecryptor.Get(-1796282345);
             colHa_Ten_Tk_Tl.ReadOnly = true;
             colHa_Ten_Tk_Tl.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Tk_Tl.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Tk_Tl.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Tk_Tl.Width = 42;
             // 
             // colHa_Tk_Ck
             // 
-            colHa_Tk_Ck.DataPropertyName = StringResolver.gp(-1796317145);
+            colHa_Tk_Ck.DataPropertyName = StringDecryptor.Get(-1796317145);
             dataGridViewCellStyle36.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Tk_Ck.DefaultCellStyle = dataGridViewCellStyle36;
             colHa_Tk_Ck.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Tk_Ck.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Tk_Ck.HeaderText = StringResolver.gp(-1796223229);
-            colHa_Tk_Ck.Name = StringResolver.gp(-1796282156);
+            colHa_Tk_Ck.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Tk_Ck.HeaderText = StringDecryptor.Get(-1796223229);
+            colHa_Tk_Ck.Name = StringDecryptor.Get(-1796282156);
             colHa_Tk_Ck.ReadOnly = true;
             colHa_Tk_Ck.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Tk_Ck.TableName = StringResolver.gp(-1796298596);
+            colHa_Tk_Ck.TableName = StringDecryptor.Get(-1796298596);
             colHa_Tk_Ck.Width = 42;
             // 
             // colHa_Ten_Tk_Ck
             // 
-            colHa_Ten_Tk_Ck.DataPropertyName = StringResolver.gp(-1796316968);
+            colHa_Ten_Tk_Ck.DataPropertyName = StringDecryptor.Get(-1796316968);
             dataGridViewCellStyle37.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Tk_Ck.DefaultCellStyle = dataGridViewCellStyle37;
             colHa_Ten_Tk_Ck.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Tk_Ck.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Tk_Ck.HeaderText = StringResolver.gp(-1796223194);
-            colHa_Ten_Tk_Ck.Name = StringResolver.gp(-1796282217);
+            colHa_Ten_Tk_Ck.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Tk_Ck.HeaderText = StringDecryptor.Get(-1796223194);
+            colHa_Ten_Tk_Ck.Name = StringDecryptor.Get(-1796282217);
             colHa_Ten_Tk_Ck.ReadOnly = true;
             colHa_Ten_Tk_Ck.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Tk_Ck.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Tk_Ck.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Tk_Ck.Width = 42;
             // 
             // colHa_Dvt
             // 
-            colHa_Dvt.DataPropertyName = StringResolver.gp(-1796327276);
+            colHa_Dvt.DataPropertyName = StringDecryptor.Get(-1796327276);
             dataGridViewCellStyle38.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Dvt.DefaultCellStyle = dataGridViewCellStyle38;
             colHa_Dvt.DisabledForeColor = System.Drawing.Color.Blue;
             colHa_Dvt.HeaderText = string.Empty;
             colHa_Dvt.InputMask = "0";
-            colHa_Dvt.Name = StringResolver.gp(-1796282208);
+            colHa_Dvt.Name = StringDecryptor.Get(-1796282208);
             colHa_Dvt.ReadOnly = true;
             colHa_Dvt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colHa_Dvt.UserTextLength = EZInstance.TextControlLength.None;
@@ -2121,11 +2121,11 @@ namespace RALNOBEX.Invoices
             // 
             // colHa_Heso
             // 
-            colHa_Heso.DataPropertyName = StringResolver.gp(-1796331148);
+            colHa_Heso.DataPropertyName = StringDecryptor.Get(-1796331148);
             dataGridViewCellStyle39.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colHa_Heso.DefaultCellStyle = dataGridViewCellStyle39;
-            colHa_Heso.HeaderText = StringResolver.gp(-1796223017);
-            colHa_Heso.Name = StringResolver.gp(-1796282011);
+            colHa_Heso.HeaderText = StringDecryptor.Get(-1796223017);
+            colHa_Heso.Name = StringDecryptor.Get(-1796282011);
             colHa_Heso.ReadOnly = true;
             colHa_Heso.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colHa_Heso.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalPrice;
@@ -2134,11 +2134,11 @@ namespace RALNOBEX.Invoices
             // 
             // colHa_Heso_Nt
             // 
-            colHa_Heso_Nt.DataPropertyName = StringResolver.gp(-1796316391);
+            colHa_Heso_Nt.DataPropertyName = StringDecryptor.Get(-1796316391);
             dataGridViewCellStyle40.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             colHa_Heso_Nt.DefaultCellStyle = dataGridViewCellStyle40;
-            colHa_Heso_Nt.HeaderText = StringResolver.gp(-1796222992);
-            colHa_Heso_Nt.Name = StringResolver.gp(-1796282066);
+            colHa_Heso_Nt.HeaderText = StringDecryptor.Get(-1796222992);
+            colHa_Heso_Nt.Name = StringDecryptor.Get(-1796282066);
             colHa_Heso_Nt.ReadOnly = true;
             colHa_Heso_Nt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             colHa_Heso_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -2147,32 +2147,32 @@ namespace RALNOBEX.Invoices
             // 
             // colHa_Ten_Vt_Qd
             // 
-            colHa_Ten_Vt_Qd.DataPropertyName = StringResolver.gp(-1796316198);
+            colHa_Ten_Vt_Qd.DataPropertyName = StringDecryptor.Get(-1796316198);
             dataGridViewCellStyle41.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Vt_Qd.DefaultCellStyle = dataGridViewCellStyle41;
             colHa_Ten_Vt_Qd.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Vt_Qd.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Vt_Qd.HeaderText = StringResolver.gp(-1796223097);
-            colHa_Ten_Vt_Qd.Name = StringResolver.gp(-1796281869);
+            colHa_Ten_Vt_Qd.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Vt_Qd.HeaderText = StringDecryptor.Get(-1796223097);
+            colHa_Ten_Vt_Qd.Name = StringDecryptor.Get(-1796281869);
             colHa_Ten_Vt_Qd.ReadOnly = true;
             colHa_Ten_Vt_Qd.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colHa_Ten_Vt_Qd.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Vt_Qd.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Vt_Qd.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Vt_Qd.Width = 42;
             // 
             // colHa_Ten_Tvt_Qd
             // 
-            colHa_Ten_Tvt_Qd.DataPropertyName = StringResolver.gp(-1796316210);
+            colHa_Ten_Tvt_Qd.DataPropertyName = StringDecryptor.Get(-1796316210);
             dataGridViewCellStyle42.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             colHa_Ten_Tvt_Qd.DefaultCellStyle = dataGridViewCellStyle42;
             colHa_Ten_Tvt_Qd.DisabledForeColor = System.Drawing.Color.Blue;
-            colHa_Ten_Tvt_Qd.FirstFilter = StringResolver.gp(-1796226812);
-            colHa_Ten_Tvt_Qd.HeaderText = StringResolver.gp(-1796223062);
-            colHa_Ten_Tvt_Qd.Name = StringResolver.gp(-1796223919);
+            colHa_Ten_Tvt_Qd.FirstFilter = StringDecryptor.Get(-1796226812);
+            colHa_Ten_Tvt_Qd.HeaderText = StringDecryptor.Get(-1796223062);
+            colHa_Ten_Tvt_Qd.Name = StringDecryptor.Get(-1796223919);
             colHa_Ten_Tvt_Qd.ReadOnly = true;
             colHa_Ten_Tvt_Qd.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             colHa_Ten_Tvt_Qd.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            colHa_Ten_Tvt_Qd.TableName = StringResolver.gp(-1796298596);
+            colHa_Ten_Tvt_Qd.TableName = StringDecryptor.Get(-1796298596);
             colHa_Ten_Tvt_Qd.Width = 42;
             // 
             // FormCTGTGTViewer
@@ -2622,7 +2622,7 @@ namespace RALNOBEX.Invoices
 
 			// Only UserType 0 is checked against right 276; other user types keep columns 14 to 18
 			// of the sub grid.
-			if (EZInstance.UserType == 0 && ! NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringResolver.gp(-1796284066), 276L, 1))
+			if (EZInstance.UserType == 0 && ! NorvaVel.NorvaVel.CheckUserRights(EZInstance.UserName, StringDecryptor.Get(-1796284066), 276L, 1))
 			{
 				grdSubDetail.Columns[14].Visible = false;
 				grdSubDetail.Columns[15].Visible = false;
@@ -2727,33 +2727,33 @@ namespace RALNOBEX.Invoices
             txtMa_Gd.Value = LocalMasterRow["Ma_gd"];
             txtMa_Dvcs.Value = LocalMasterRow["Dien_giai3"];
             txtTk_Cn.Value = LocalMasterRow["Tk_cn"];
-            textControl3.Value = LocalMasterRow[StringResolver.gp(-1796225010)];
+            textControl3.Value = LocalMasterRow[StringDecryptor.Get(-1796225010)];
             txtMa_Ongthem.Value = LocalMasterRow["Ma_bi"];
             txtOngThem_Ma_Qs.Value = LocalMasterRow["Ten_Bi"];
-            txtMa_Sp.Value = LocalMasterRow[StringResolver.gp(-1796289932)];
+            txtMa_Sp.Value = LocalMasterRow[StringDecryptor.Get(-1796289932)];
             txtTen_Ma_Qs.Value = LocalMasterRow["Ten_qs"];
             txtDia_Chi.Value = LocalMasterRow["Dien_giai13"];
             txtTen_Ma_Kh.Value = LocalMasterRow["Ten_kh3"];
             txtOngThem_Ct.Value = LocalMasterRow["Tien_tt"];
             txtOngThem.Value = LocalMasterRow["Ten_kh"];
-            txtMa_Nhom.Value = LocalMasterRow[StringResolver.gp(-1796327200)];
-            txtTen_Ma_Nhom.Value = LocalMasterRow[StringResolver.gp(-1796225528)];
-            txtMa_Phu.Value = LocalMasterRow[StringResolver.gp(-1796327226)];
-            txtTen_Ma_Phu.Value = LocalMasterRow[StringResolver.gp(-1796225403)];
-            txtTong_Tien10_Nt.Value = LocalMasterRow[StringResolver.gp(-1796326919)];
+            txtMa_Nhom.Value = LocalMasterRow[StringDecryptor.Get(-1796327200)];
+            txtTen_Ma_Nhom.Value = LocalMasterRow[StringDecryptor.Get(-1796225528)];
+            txtMa_Phu.Value = LocalMasterRow[StringDecryptor.Get(-1796327226)];
+            txtTen_Ma_Phu.Value = LocalMasterRow[StringDecryptor.Get(-1796225403)];
+            txtTong_Tien10_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796326919)];
             txtThue_Ngtt_Nt.Value = LocalMasterRow["Thue_ngtt_nt"];
             txtTong_Tt_Nt.Value = LocalMasterRow["Tien_Hd"];
             txtHan_Tt.Value = LocalMasterRow["Nga_ct0"];
             txtThue_Gtgt_Nt.Value = LocalMasterRow["Thue_gtgt_nt"];
-            txtTien_Coc_Nt.Value = LocalMasterRow[StringResolver.gp(-1796327163)];
-            txtMa_Nt_I.Value = LocalMasterRow[StringResolver.gp(-1796290930)];
+            txtTien_Coc_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796327163)];
+            txtMa_Nt_I.Value = LocalMasterRow[StringDecryptor.Get(-1796290930)];
             txtTong_Tl_Ck_Nt.Value = LocalMasterRow["Tl_ck"];
-            txtLoai_Hd.Value = LocalMasterRow[StringResolver.gp(-1796315371)];
+            txtLoai_Hd.Value = LocalMasterRow[StringDecryptor.Get(-1796315371)];
             // Shows Tien_nt less Ck_nt21; for example, 1,000.00 − 50.00 = 950.00. Both columns
             // must hold decimals, because the unboxing cast throws InvalidCastException on DBNull
             // or any other type.
             txtTong_Tien_Nt.Value = (decimal) LocalMasterRow["Tien_nt"] - (decimal) LocalMasterRow["Ck_nt21"];
-            txtTong_Cong_Nt.Value = LocalMasterRow[StringResolver.gp(-1796290941)];
+            txtTong_Cong_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796290941)];
             txtNgay_Ct0.Value = LocalMasterRow["Ngay_ct0"];
             txtSo_Ct0.Value = LocalMasterRow["So_seri_gtgt"];
             txtSo_Seri0.Value = LocalMasterRow["So_ct0"];

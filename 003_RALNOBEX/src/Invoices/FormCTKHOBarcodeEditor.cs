@@ -69,18 +69,18 @@ namespace RALNOBEX.Invoices
             InitializeComponent();//Phải nằm trên phương thức ChangeStringID()
             ChangeStringID();
             InvoiceCode = ps_InvoiceCode;
-            EZInvoiceParameters.ReportFileName = StringResolver.Get(-1796215710);
+            EZInvoiceParameters.ReportFileName = StringDecryptor.Get(-1796215710);
             ToolStripFunctions = null;
             try
             {
                 // Every user variable is parsed inside one try; if any read or parse fails, the
                 // rest are skipped, keep their defaults, and one error message is shown.
-                CTKHO_BLueprintPrinted = short.Parse(NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringResolver.Get(-1796326390)).ToString()) == 1 ? true : false;
-                UserVarSales = (int)short.Parse(NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringResolver.Get(-1796326349)).ToString());
-                SearchValue_Set(NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringResolver.Get(-1796326256)).ToString());
-                UserDefault1 = NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringResolver.Get(-1796326216)).ToString();
-                UserDefault2 = NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringResolver.Get(-1796326052)).ToString();
-                InventoryCode = NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringResolver.Get(-1796326126)).ToString();
+                CTKHO_BLueprintPrinted = short.Parse(NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringDecryptor.Get(-1796326390)).ToString()) == 1 ? true : false;
+                UserVarSales = (int)short.Parse(NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringDecryptor.Get(-1796326349)).ToString());
+                SearchValue_Set(NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringDecryptor.Get(-1796326256)).ToString());
+                UserDefault1 = NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringDecryptor.Get(-1796326216)).ToString();
+                UserDefault2 = NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringDecryptor.Get(-1796326052)).ToString();
+                InventoryCode = NorvaVel.NorvaVel.GetUservar(EZInstance.UserName, StringDecryptor.Get(-1796326126)).ToString();
             }
             catch
             {
@@ -305,7 +305,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Lo_Vt.TabIndex = 3;
             this.txtMa_Lo_Vt.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Lo_Vt.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtMa_Lo_Vt.Value = ((object)(resources.GetObject(StringResolver.Get(-1796325606))));
+            this.txtMa_Lo_Vt.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796325606))));
             this.txtMa_Lo_Vt.Validated += new System.EventHandler(this.event_txtMa_Lo_Vt_Validated);
             // 
             // lblMa_Lo_Vt
@@ -390,7 +390,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Kho.TabStop = false;
             this.txtMa_Kho.UserTextLength = EZInstance.TextControlLength.None;
             this.txtMa_Kho.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtMa_Kho.Value = ((object)(resources.GetObject(StringResolver.Get(-1796328313))));
+            this.txtMa_Kho.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796328313))));
             this.txtMa_Kho.Validated += new System.EventHandler(this.event_txtMa_Kho_Validated);
             // 
             // txtMa_Lo_Vt_2
@@ -406,7 +406,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Lo_Vt_2.TabIndex = 4;
             this.txtMa_Lo_Vt_2.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Lo_Vt_2.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.txtMa_Lo_Vt_2.Value = ((object)(resources.GetObject(StringResolver.Get(-1796326404))));
+            this.txtMa_Lo_Vt_2.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796326404))));
             this.txtMa_Lo_Vt_2.Enter += new System.EventHandler(this.event_txtMa_Lo_Vt_2_Enter);
 
             // 
@@ -528,16 +528,16 @@ namespace RALNOBEX.Invoices
             if (SearchValue != _value)
             {
                 //Tự động điền dữ liệu                                                           
-                DataRow dtrCommon_i = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.Get(-1796308008), StringResolver.Get(-1796289932), _value.ToString(), null);
+                DataRow dtrCommon_i = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796308008), StringDecryptor.Get(-1796289932), _value.ToString(), null);
                 if (dtrCommon_i != null)
                 {
-                    ItemCode_Set(dtrCommon_i[StringResolver.Get(-1796308065)]);
+                    ItemCode_Set(dtrCommon_i[StringDecryptor.Get(-1796308065)]);
                     // The name falls back to the item code when the name column is DBNull.
-                    ItemName_Set(dtrCommon_i[StringResolver.Get(-1796327837)].Equals(DBNull.Value) ? dtrCommon_i[StringResolver.Get(-1796308065)] : dtrCommon_i[StringResolver.Get(-1796327837)]);
-                    LotNumber_Set(dtrCommon_i[StringResolver.Get(-1796327857)]);
-                    ProductionDate_Set(dtrCommon_i[StringResolver.Get(-1796308017)]);
-                    ExpiryDate_Set(dtrCommon_i[StringResolver.Get(-1796327212)]);
-                    LotQuantity_Set(dtrCommon_i[StringResolver.Get(-1796286952)]);
+                    ItemName_Set(dtrCommon_i[StringDecryptor.Get(-1796327837)].Equals(DBNull.Value) ? dtrCommon_i[StringDecryptor.Get(-1796308065)] : dtrCommon_i[StringDecryptor.Get(-1796327837)]);
+                    LotNumber_Set(dtrCommon_i[StringDecryptor.Get(-1796327857)]);
+                    ProductionDate_Set(dtrCommon_i[StringDecryptor.Get(-1796308017)]);
+                    ExpiryDate_Set(dtrCommon_i[StringDecryptor.Get(-1796327212)]);
+                    LotQuantity_Set(dtrCommon_i[StringDecryptor.Get(-1796286952)]);
                 }
             }
             SearchValue = _value;
@@ -695,7 +695,7 @@ namespace RALNOBEX.Invoices
             LotFocusing_Set(true);
             // Selects the whole text so the next scan overwrites it instead of being appended.
             txtMa_Lo_Vt.SelectAll();
-            DataRow dtrLoBusType = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.Get(-1796298431), StringResolver.Get(-1796292487), _value.ToString(), null);
+            DataRow dtrLoBusType = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), _value.ToString(), null);
             decimal dQty = 0;
             DataRow rowMasterView;
             // An unknown code shorter than 6 characters is read as a quantity for the current grid
@@ -718,15 +718,15 @@ namespace RALNOBEX.Invoices
                 {
                     // With lot tracking, the extra quantity is taken from the current row item's
                     // available lots instead of being added to the row directly.
-                    dtrLoBusType = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.Get(-1796298431), StringResolver.Get(-1796292487), rowMasterView[StringResolver.Get(-1796292487)].ToString(), null);
-                    FillLotNumbers(dtrLoBusType, rowMasterView[StringResolver.Get(-1796292487)], dQty);
+                    dtrLoBusType = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), rowMasterView[StringDecryptor.Get(-1796292487)].ToString(), null);
+                    FillLotNumbers(dtrLoBusType, rowMasterView[StringDecryptor.Get(-1796292487)], dQty);
                 }
                 else
                 {
                     // The two quantity columns are kept equal; every increment in this form writes
                     // the first and copies it into the second.
-                    rowMasterView[StringResolver.Get(-1796292578)] = (decimal)rowMasterView[StringResolver.Get(-1796292578)] + dQty;
-                    rowMasterView[StringResolver.Get(-1796292594)] = rowMasterView[StringResolver.Get(-1796292578)];
+                    rowMasterView[StringDecryptor.Get(-1796292578)] = (decimal)rowMasterView[StringDecryptor.Get(-1796292578)] + dQty;
+                    rowMasterView[StringDecryptor.Get(-1796292594)] = rowMasterView[StringDecryptor.Get(-1796292578)];
                 }
                 // Returns false even when a quantity was applied, because no new code was scanned.
                 return false;
@@ -738,8 +738,8 @@ namespace RALNOBEX.Invoices
                                 MessageBoxIcon.Error);
                 return false;
             }
-            label1.Text = dtrLoBusType[StringResolver.Get(-1796292499)].ToString();
-            label2.Text = dtrLoBusType[StringResolver.Get(-1796292607)].ToString();
+            label1.Text = dtrLoBusType[StringDecryptor.Get(-1796292499)].ToString();
+            label2.Text = dtrLoBusType[StringDecryptor.Get(-1796292607)].ToString();
 
             //Làm tính năng tự điền số lô
             if (EZInstance.LotNumberCtrl)
@@ -760,14 +760,14 @@ namespace RALNOBEX.Invoices
                     {
                         // Tracks the highest order number among live rows, so a new row gets max +
                         // 1 even after deletions.
-                        if ((int)row[StringResolver.Get(-1796296464)] > iMaxOrder)
-                            iMaxOrder = (int)row[StringResolver.Get(-1796296464)];
+                        if ((int)row[StringDecryptor.Get(-1796296464)] > iMaxOrder)
+                            iMaxOrder = (int)row[StringDecryptor.Get(-1796296464)];
                         // A repeated scan of the same code raises that row by 1 instead of adding
                         // a second row.
-                        if (row[StringResolver.Get(-1796292487)].Equals(_value))
+                        if (row[StringDecryptor.Get(-1796292487)].Equals(_value))
                         {
-                            row[StringResolver.Get(-1796292578)] = (decimal)row[StringResolver.Get(-1796292578)] + 1;
-                            row[StringResolver.Get(-1796292594)] = row[StringResolver.Get(-1796292578)];
+                            row[StringDecryptor.Get(-1796292578)] = (decimal)row[StringDecryptor.Get(-1796292578)] + 1;
+                            row[StringDecryptor.Get(-1796292594)] = row[StringDecryptor.Get(-1796292578)];
                             // Moves the grid to the updated row by its order value.
                             viewToFocus.Position = viewToFocus.Find(DetailOrderString, row[DetailOrderString]);
                             return false;
@@ -781,20 +781,20 @@ namespace RALNOBEX.Invoices
                 rowMasterView = NewDetailRow();
                 int _iorder_i = (iMaxOrder + 1);
 
-                rowMasterView[StringResolver.Get(-1796296464)] = _iorder_i;
-                rowMasterView[StringResolver.Get(-1796331186)] = 1;
-                rowMasterView[StringResolver.Get(-1796292487)] = _value;
-                rowMasterView[StringResolver.Get(-1796292499)] = dtrLoBusType[StringResolver.Get(-1796292499)];
-                rowMasterView[StringResolver.Get(-1796292607)] = dtrLoBusType[StringResolver.Get(-1796292607)];
-                rowMasterView[StringResolver.Get(-1796327188)] = dtrLoBusType[StringResolver.Get(-1796327188)];
-                rowMasterView[StringResolver.Get(-1796331216)] = dtrLoBusType[StringResolver.Get(-1796292607)];
-                rowMasterView[StringResolver.Get(-1796309127)] = InventoryCode_Get();
-                rowMasterView[StringResolver.Get(-1796292578)] = 1;
-                rowMasterView[StringResolver.Get(-1796292594)] = 1;
+                rowMasterView[StringDecryptor.Get(-1796296464)] = _iorder_i;
+                rowMasterView[StringDecryptor.Get(-1796331186)] = 1;
+                rowMasterView[StringDecryptor.Get(-1796292487)] = _value;
+                rowMasterView[StringDecryptor.Get(-1796292499)] = dtrLoBusType[StringDecryptor.Get(-1796292499)];
+                rowMasterView[StringDecryptor.Get(-1796292607)] = dtrLoBusType[StringDecryptor.Get(-1796292607)];
+                rowMasterView[StringDecryptor.Get(-1796327188)] = dtrLoBusType[StringDecryptor.Get(-1796327188)];
+                rowMasterView[StringDecryptor.Get(-1796331216)] = dtrLoBusType[StringDecryptor.Get(-1796292607)];
+                rowMasterView[StringDecryptor.Get(-1796309127)] = InventoryCode_Get();
+                rowMasterView[StringDecryptor.Get(-1796292578)] = 1;
+                rowMasterView[StringDecryptor.Get(-1796292594)] = 1;
                 // Without lot tracking these three columns are always 0.
-                rowMasterView[StringResolver.Get(-1796339031)] = 0; // QUALITY
-                rowMasterView[StringResolver.Get(-1796338853)] = 0; // DAMP
-                rowMasterView[StringResolver.Get(-1796338870)] = 0; // ALCOHOL
+                rowMasterView[StringDecryptor.Get(-1796339031)] = 0; // QUALITY
+                rowMasterView[StringDecryptor.Get(-1796338853)] = 0; // DAMP
+                rowMasterView[StringDecryptor.Get(-1796338870)] = 0; // ALCOHOL
                 LocalDetailTable.Rows.Add(rowMasterView);
                 // Rows are located by order value, not by index, because the grid can be sorted.
                 viewToFocus.Position = viewToFocus.Find(DetailOrderString, _iorder_i);
@@ -816,11 +816,11 @@ namespace RALNOBEX.Invoices
                 return;
             //Tạo bảng tạm để chuyển bảng tạm qua trừ lùi                                           
             DataTable dtbStocklot = EZInvoiceParameters.MakeStockLotQtyTable(UserVarSales_Get(), SavedMasterOrder, txtNgay_Ct.Value, InventoryCode_Get(), LoBusType, LocalDetailTable);
-            DataColumn dclOptionOrderBack = new DataColumn(StringResolver.Get(-1796327059), typeof(decimal));
+            DataColumn dclOptionOrderBack = new DataColumn(StringDecryptor.Get(-1796327059), typeof(decimal));
 
             // Keying on the lot column lets Rows.Find match a slip row to its lot's remaining
             // quantity.
-            dtbStocklot.PrimaryKey = new DataColumn[] { dtbStocklot.Columns[StringResolver.Get(-1796292422)] };
+            dtbStocklot.PrimaryKey = new DataColumn[] { dtbStocklot.Columns[StringDecryptor.Get(-1796292422)] };
             dtbStocklot.Columns.Add(dclOptionOrderBack);
             if (dtbStocklot == null || dtbStocklot.Rows.Count == 0)
             {
@@ -838,26 +838,26 @@ namespace RALNOBEX.Invoices
             {
                 // Detached and Deleted rows are skipped because they no longer count toward the
                 // slip.
-                if (row.RowState != DataRowState.Detached && row.RowState != DataRowState.Deleted && row[StringResolver.Get(-1796292487)].Equals(LoBusType))
+                if (row.RowState != DataRowState.Detached && row.RowState != DataRowState.Deleted && row[StringDecryptor.Get(-1796292487)].Equals(LoBusType))
                 {
-                    DataRow stocklotTableRow_i = dtbStocklot.Rows.Find(row[StringResolver.Get(-1796292422)]);
+                    DataRow stocklotTableRow_i = dtbStocklot.Rows.Find(row[StringDecryptor.Get(-1796292422)]);
                     if (stocklotTableRow_i != null)
                     {
                         // If the lot already on the slip still covers the request, all of it goes
                         // to that row and nothing else changes.
-                        if ((decimal)stocklotTableRow_i[StringResolver.Get(-1796292594)] >= dQty)
+                        if ((decimal)stocklotTableRow_i[StringDecryptor.Get(-1796292594)] >= dQty)
                         {
-                            row[StringResolver.Get(-1796292578)] = (decimal)row[StringResolver.Get(-1796292578)] + dQty;
-                            row[StringResolver.Get(-1796292594)] = row[StringResolver.Get(-1796292578)];
+                            row[StringDecryptor.Get(-1796292578)] = (decimal)row[StringDecryptor.Get(-1796292578)] + dQty;
+                            row[StringDecryptor.Get(-1796292594)] = row[StringDecryptor.Get(-1796292578)];
                             dQty = 0;
                             viewToFocus.Position = viewToFocus.Find(DetailOrderString, row[DetailOrderString]);
                             return;
                         }
                         else
                         {
-                            row[StringResolver.Get(-1796292578)] = (decimal)row[StringResolver.Get(-1796292578)] + (decimal)stocklotTableRow_i[StringResolver.Get(-1796292594)];
-                            row[StringResolver.Get(-1796292594)] = row[StringResolver.Get(-1796292578)];
-                            dQty -= (decimal)stocklotTableRow_i[StringResolver.Get(-1796292594)];
+                            row[StringDecryptor.Get(-1796292578)] = (decimal)row[StringDecryptor.Get(-1796292578)] + (decimal)stocklotTableRow_i[StringDecryptor.Get(-1796292594)];
+                            row[StringDecryptor.Get(-1796292594)] = row[StringDecryptor.Get(-1796292578)];
+                            dQty -= (decimal)stocklotTableRow_i[StringDecryptor.Get(-1796292594)];
                             // A lot that has been used up is removed so the new-row pass below
                             // does not draw on it again.
                             dtbStocklot.Rows.Remove(stocklotTableRow_i);
@@ -873,8 +873,8 @@ namespace RALNOBEX.Invoices
             foreach (DataRow row in LocalDetailTable.Rows)
             {
                 if (row.RowState != DataRowState.Deleted)
-                    if ((int)row[StringResolver.Get(-1796296464)] > iMaxOrder)
-                        iMaxOrder = (int)row[StringResolver.Get(-1796296464)];
+                    if ((int)row[StringDecryptor.Get(-1796296464)] > iMaxOrder)
+                        iMaxOrder = (int)row[StringDecryptor.Get(-1796296464)];
             }
             decimal dStockQty = 0;
             // Stops when the request is covered or no lots remain; lots are taken in the table's
@@ -882,52 +882,52 @@ namespace RALNOBEX.Invoices
             while (dQty > 0 && dtbStocklot.Rows.Count > 0)
             {
                 DataRow rowCT21 = dtbStocklot.Rows[0];
-                if ((decimal)rowCT21[StringResolver.Get(-1796292594)] >= dQty)
+                if ((decimal)rowCT21[StringDecryptor.Get(-1796292594)] >= dQty)
                 {
                     dStockQty = dQty;
                     dQty = 0;
                 }
                 else
                 {
-                    dStockQty = (decimal)rowCT21[StringResolver.Get(-1796292594)];
+                    dStockQty = (decimal)rowCT21[StringDecryptor.Get(-1796292594)];
                     dQty -= dStockQty;
                 }
 
                 DataRow rowMasterView = NewDetailRow();
                 iMaxOrder = (iMaxOrder + 1);
 
-                rowMasterView[StringResolver.Get(-1796296464)] = iMaxOrder;
-                rowMasterView[StringResolver.Get(-1796331186)] = 1;
-                rowMasterView[StringResolver.Get(-1796292487)] = LoBusType;
-                rowMasterView[StringResolver.Get(-1796292499)] = drLoBusType[StringResolver.Get(-1796292499)];
-                rowMasterView[StringResolver.Get(-1796292607)] = drLoBusType[StringResolver.Get(-1796292607)];
-                rowMasterView[StringResolver.Get(-1796327188)] = drLoBusType[StringResolver.Get(-1796327188)];
-                rowMasterView[StringResolver.Get(-1796331216)] = drLoBusType[StringResolver.Get(-1796292607)];
-                rowMasterView[StringResolver.Get(-1796309127)] = InventoryCode_Get();
-                rowMasterView[StringResolver.Get(-1796292578)] = dStockQty;
-                rowMasterView[StringResolver.Get(-1796292594)] = dStockQty;
+                rowMasterView[StringDecryptor.Get(-1796296464)] = iMaxOrder;
+                rowMasterView[StringDecryptor.Get(-1796331186)] = 1;
+                rowMasterView[StringDecryptor.Get(-1796292487)] = LoBusType;
+                rowMasterView[StringDecryptor.Get(-1796292499)] = drLoBusType[StringDecryptor.Get(-1796292499)];
+                rowMasterView[StringDecryptor.Get(-1796292607)] = drLoBusType[StringDecryptor.Get(-1796292607)];
+                rowMasterView[StringDecryptor.Get(-1796327188)] = drLoBusType[StringDecryptor.Get(-1796327188)];
+                rowMasterView[StringDecryptor.Get(-1796331216)] = drLoBusType[StringDecryptor.Get(-1796292607)];
+                rowMasterView[StringDecryptor.Get(-1796309127)] = InventoryCode_Get();
+                rowMasterView[StringDecryptor.Get(-1796292578)] = dStockQty;
+                rowMasterView[StringDecryptor.Get(-1796292594)] = dStockQty;
 
                 //Chuyển chi tiết dữ liệu khác
-                rowMasterView[StringResolver.Get(-1796292422)] = rowCT21[StringResolver.Get(-1796292422)];
+                rowMasterView[StringDecryptor.Get(-1796292422)] = rowCT21[StringDecryptor.Get(-1796292422)];
                 if (EZInstance.LocationCtrl)
-                    rowMasterView[StringResolver.Get(-1796333774)] = rowCT21[StringResolver.Get(-1796333774)];
+                    rowMasterView[StringDecryptor.Get(-1796333774)] = rowCT21[StringDecryptor.Get(-1796333774)];
                 if (EZInstance.DeadLineCtrl)
-                    rowMasterView[StringResolver.Get(-1796292436)] = rowCT21[StringResolver.Get(-1796292436)];
+                    rowMasterView[StringDecryptor.Get(-1796292436)] = rowCT21[StringDecryptor.Get(-1796292436)];
 
                 if (EZInstance.QualityCtrl) //QUALITY
-                    rowMasterView[StringResolver.Get(-1796339031)] = rowCT21[StringResolver.Get(-1796339031)];
+                    rowMasterView[StringDecryptor.Get(-1796339031)] = rowCT21[StringDecryptor.Get(-1796339031)];
                 else
-                    rowMasterView[StringResolver.Get(-1796339031)] = 0;
+                    rowMasterView[StringDecryptor.Get(-1796339031)] = 0;
 
                 if (EZInstance.DampCtrl)   // DAMP
-                    rowMasterView[StringResolver.Get(-1796338853)] = rowCT21[StringResolver.Get(-1796338853)];
+                    rowMasterView[StringDecryptor.Get(-1796338853)] = rowCT21[StringDecryptor.Get(-1796338853)];
                 else
-                    rowMasterView[StringResolver.Get(-1796338853)] = 0;
+                    rowMasterView[StringDecryptor.Get(-1796338853)] = 0;
                 
                 if (EZInstance.AlcoholCtrl) // ALCOHOL
-                    rowMasterView[StringResolver.Get(-1796338870)] = rowCT21[StringResolver.Get(-1796338870)];//ALCOHOL
+                    rowMasterView[StringDecryptor.Get(-1796338870)] = rowCT21[StringDecryptor.Get(-1796338870)];//ALCOHOL
                 else
-                    rowMasterView[StringResolver.Get(-1796338870)] = 0;
+                    rowMasterView[StringDecryptor.Get(-1796338870)] = 0;
 
                 // Removing the used lot makes Rows[0] the next lot on the following pass.
                 dtbStocklot.Rows.Remove(rowCT21);
@@ -981,18 +981,18 @@ namespace RALNOBEX.Invoices
         {
             // The previous number is read before NewMasterRow replaces LocalMasterRow, because the
             // next number is derived from it.
-            object numberOrder_i = LocalMasterRow[StringResolver.Get(-1796290841)];
+            object numberOrder_i = LocalMasterRow[StringDecryptor.Get(-1796290841)];
 
             //Tạo dòng mới
             LocalMasterRow = NewMasterRow();
             // Posted flag is 2 when UserVarSales is 1 or more, otherwise 0.
-            LocalMasterRow[StringResolver.Get(-1796284202)] = (UserVarSales_Get() >= 1 ? 2 : 0);
-            LocalMasterRow[StringResolver.Get(-1796284213)] = CTKHO_BLueprintPrinted_Get();
-            LocalMasterRow[StringResolver.Get(-1796315663)] = EZInvoiceParameters.InvoiceType;
-            LocalMasterRow[StringResolver.Get(-1796290841)] = this.da.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.Get(-1796290870)], numberOrder_i);
-            LocalMasterRow[StringResolver.Get(-1796289932)] = SearchValue_Get();
-            LocalMasterRow[StringResolver.Get(-1796282359)] = UserDefault1_Get();
-            LocalMasterRow[StringResolver.Get(-1796282170)] = UserDefault2_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796284202)] = (UserVarSales_Get() >= 1 ? 2 : 0);
+            LocalMasterRow[StringDecryptor.Get(-1796284213)] = CTKHO_BLueprintPrinted_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796315663)] = EZInvoiceParameters.InvoiceType;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = this.da.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], numberOrder_i);
+            LocalMasterRow[StringDecryptor.Get(-1796289932)] = SearchValue_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796282359)] = UserDefault1_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796282170)] = UserDefault2_Get();
 
             // Detail rows are cleared so the new slip starts empty.
             LocalDetailTable.Rows.Clear();
@@ -1009,7 +1009,7 @@ namespace RALNOBEX.Invoices
         {
             base.RefreshSearchValue();
             // After the base refresh, the master row's warehouse is shown in txtMa_Kho.
-            txtMa_Kho.Value = LocalMasterRow[StringResolver.Get(-1796289932)];
+            txtMa_Kho.Value = LocalMasterRow[StringDecryptor.Get(-1796289932)];
         }
 
         /// <summary>
@@ -1035,14 +1035,14 @@ namespace RALNOBEX.Invoices
             #region Kiểm tra ngày nhập có hợp lệ so với ngày bắt đầu hay kết thúc sổ kế toán
             if ((DateTime)txtNgay_Ct.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(25) + StringResolver.Get(-1796285374) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(25) + StringDecryptor.Get(-1796285374) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             // The message shows the day after the ending date.
             if ((DateTime)txtNgay_Ct.Value > EZInstance.EndingDateOfEnterprise)
             {
                 MessageBox.Show(
-                        EZInstance.GetTextString(25) + StringResolver.Get(-1796285374) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(),
+                        EZInstance.GetTextString(25) + StringDecryptor.Get(-1796285374) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(),
                         EZInstance.SoftwareName,
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
@@ -1061,26 +1061,26 @@ namespace RALNOBEX.Invoices
             if (this.da.NumberExisted(EZInstance.Subsidiary, CheckNewRow, SavedMasterOrder, InvoiceCode, txtNgay_Ct.Value, txtSo_Ct.Value))
             {
                 object oldNumber_i = txtSo_Ct.Value;
-                txtSo_Ct.Value = this.da.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.Get(-1796290870)], oldNumber_i);
+                txtSo_Ct.Value = this.da.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], oldNumber_i);
             }
             #endregion
             #region Ghi Nhận Phiếu
             // Commits the open grid edit so the last typed value is saved.
             DetailGridBrowser.EndEdit();
             // Both date columns of the master row take the document date.
-            LocalMasterRow[StringResolver.Get(-1796284189)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.Get(-1796290870)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.Get(-1796290841)] = txtSo_Ct.Value;
-            LocalMasterRow[StringResolver.Get(-1796289932)] = txtMa_Kho.Value;
-            LocalMasterRow[StringResolver.Get(-1796308065)] = ItemCode_Get();
-            LocalMasterRow[StringResolver.Get(-1796327857)] = LotNumber_Get();
-            LocalMasterRow[StringResolver.Get(-1796327846)] = ItemName_Get();
-            LocalMasterRow[StringResolver.Get(-1796308017)] = ProductionDate_Get();
-            LocalMasterRow[StringResolver.Get(-1796327212)] = ExpiryDate_Get();
-            LocalMasterRow[StringResolver.Get(-1796286952)] = LotQuantity_Get();
-            LocalMasterRow[StringResolver.Get(-1796284275)] = txtMa_Loai1.Value;
-            LocalMasterRow[StringResolver.Get(-1796284228)] = txtMa_Loai2.Value;
-            LocalMasterRow[StringResolver.Get(-1796284241)] = txtMa_Loai3.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284189)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290870)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = txtSo_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796289932)] = txtMa_Kho.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308065)] = ItemCode_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796327857)] = LotNumber_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796327846)] = ItemName_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796308017)] = ProductionDate_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796327212)] = ExpiryDate_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796286952)] = LotQuantity_Get();
+            LocalMasterRow[StringDecryptor.Get(-1796284275)] = txtMa_Loai1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284228)] = txtMa_Loai2.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284241)] = txtMa_Loai3.Value;
 
             DataTable clonedDetailTable;
             // Printing and the reset below happen only when the save succeeds; on failure the slip
@@ -1094,10 +1094,10 @@ namespace RALNOBEX.Invoices
                 {
                     // Rows with an empty item code or zero quantity are removed only from this
                     // copy used for printing; the saved table is not changed.
-                    clonedDetailTable.PrimaryKey = new DataColumn[] { clonedDetailTable.Columns[StringResolver.Get(-1796308187)] };
+                    clonedDetailTable.PrimaryKey = new DataColumn[] { clonedDetailTable.Columns[StringDecryptor.Get(-1796308187)] };
                     foreach (DataRow row in LocalDetailTable.Rows)
-                        if (row.RowState == DataRowState.Deleted || string.IsNullOrEmpty(row[StringResolver.Get(-1796292487)].ToString()) || (decimal)row[StringResolver.Get(-1796292578)] == 0)
-                            if ((clonedRow_j = clonedDetailTable.Rows.Find(row[StringResolver.Get(-1796308187)])) != null)
+                        if (row.RowState == DataRowState.Deleted || string.IsNullOrEmpty(row[StringDecryptor.Get(-1796292487)].ToString()) || (decimal)row[StringDecryptor.Get(-1796292578)] == 0)
+                            if ((clonedRow_j = clonedDetailTable.Rows.Find(row[StringDecryptor.Get(-1796308187)])) != null)
                                 clonedDetailTable.Rows.Remove(clonedRow_j);
                 }
                 #endregion
@@ -1128,13 +1128,13 @@ namespace RALNOBEX.Invoices
             {
                 DataRow LoBusTypRow_i = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InvoicePosted = LocalMasterRow[StringResolver.Get(-1796284202)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InvoicePosted = LocalMasterRow[StringDecryptor.Get(-1796284202)];
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InvoiceDate = (DateTime)txtNgay_Ct.Value;
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).MasterKey = SavedMasterOrder;
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).DetailKey = SavedDetailOrder;
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InventoryCode = LoBusTypRow_i[StringResolver.Get(-1796309127)];
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).RackNumber = LoBusTypRow_i[StringResolver.Get(-1796333774)];
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).LocalItemCode = LoBusTypRow_i[StringResolver.Get(-1796292487)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InventoryCode = LoBusTypRow_i[StringDecryptor.Get(-1796309127)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).RackNumber = LoBusTypRow_i[StringDecryptor.Get(-1796333774)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).LocalItemCode = LoBusTypRow_i[StringDecryptor.Get(-1796292487)];
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).LocalDetailTable = LocalDetailTable;
             }
         }

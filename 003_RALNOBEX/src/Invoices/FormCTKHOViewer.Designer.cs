@@ -310,7 +310,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Q.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_Q.CheckTextSearched = false;
             this.txtMa_Q.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_Q.FieldDisplay = StringResolver.gp(-1796330003);
+            this.txtMa_Q.FieldDisplay = StringDecryptor.Get(-1796330003);
             this.txtMa_Q.FieldName = "";
             this.txtMa_Q.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Q.FoundIsValid = true;
@@ -321,7 +321,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_Q.ReadOnly = true;
             this.txtMa_Q.Size = new System.Drawing.Size(118, 20);
             this.txtMa_Q.TabIndex = 9;
-            this.txtMa_Q.TableName = StringResolver.gp(-1796298408);
+            this.txtMa_Q.TableName = StringDecryptor.Get(-1796298408);
             this.txtMa_Q.TextDisplay = this.txtMa_Q_Display;
             this.txtMa_Q.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Q.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -414,7 +414,7 @@ namespace RALNOBEX.Invoices
             // 
             // Thanh_Toan
             // 
-            this.Sl_Xuat.DataPropertyName = StringResolver.gp(-1796225626);
+            this.Sl_Xuat.DataPropertyName = StringDecryptor.Get(-1796225626);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Sl_Xuat.DefaultCellStyle = dataGridViewCellStyle3;
             this.Sl_Xuat.HeaderText = "Thành tiền Q.tệ";
@@ -430,15 +430,15 @@ namespace RALNOBEX.Invoices
             this.Ma_Kho_Nhap.DataPropertyName = "Ma_Kho_Nhap";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.Ma_Kho_Nhap.DefaultCellStyle = dataGridViewCellStyle4;
-            this.Ma_Kho_Nhap.DestinationFields = StringResolver.gp(-1796330003);
+            this.Ma_Kho_Nhap.DestinationFields = StringDecryptor.Get(-1796330003);
             this.Ma_Kho_Nhap.DisabledForeColor = System.Drawing.Color.Blue;
             this.Ma_Kho_Nhap.HeaderText = "Mã Thế";
             this.Ma_Kho_Nhap.Name = "Ma_Kho_Nhap";
             this.Ma_Kho_Nhap.ReadOnly = true;
             this.Ma_Kho_Nhap.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.Ma_Kho_Nhap.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.Ma_Kho_Nhap.SourceFields = StringResolver.gp(-1796330003);
-            this.Ma_Kho_Nhap.TableName = StringResolver.gp(-1796298408);
+            this.Ma_Kho_Nhap.SourceFields = StringDecryptor.Get(-1796330003);
+            this.Ma_Kho_Nhap.TableName = StringDecryptor.Get(-1796298408);
             this.Ma_Kho_Nhap.Width = 56;
             // 
             // Ma_Kho_Nhap_Display
@@ -549,7 +549,7 @@ namespace RALNOBEX.Invoices
             // 
             // Ma_Phi
             // 
-            this.Ma_Phi.DataPropertyName = StringResolver.gp(-1796296194);
+            this.Ma_Phi.DataPropertyName = StringDecryptor.Get(-1796296194);
             this.Ma_Phi.HeaderText = "Lý Do";
             this.Ma_Phi.Name = "Ma_Phi";
             this.Ma_Phi.ReadOnly = true;

@@ -100,7 +100,7 @@ namespace RALNOBEX.Invoices
             }
 
             // Make column "Ma_Vach_Display" visible/invisible
-            if (!EZInstance.LocationCtrl || EZInvoiceParameters.InvoiceCode != StringResolver.gp(-1796215451))
+            if (!EZInstance.LocationCtrl || EZInvoiceParameters.InvoiceCode != StringDecryptor.Get(-1796215451))
             {
                 // Uses the same invoice-code test that keeps the txtMa_Q row visible further down.
                 this.DetailGridBrowser.Columns[11].Visible = false;
@@ -108,7 +108,7 @@ namespace RALNOBEX.Invoices
 
             // Column Sl_Xuat_Quy_Doi is visible or not
             this.DetailGridBrowser.Columns[12].DataPropertyName = EZInstance.DoubleQuantityColumns
-                                                                            ? StringResolver.gp(-1796292594)
+                                                                            ? StringDecryptor.Get(-1796292594)
                                                                             : "Sl_Xuat";
 
             // Column 13 shows only in double-quantity mode.
@@ -130,7 +130,7 @@ namespace RALNOBEX.Invoices
             }
 
             // Arrange control depending on invoice code
-            if (EZInvoiceParameters.InvoiceCode != StringResolver.gp(-1796215451))
+            if (EZInvoiceParameters.InvoiceCode != StringDecryptor.Get(-1796215451))
             {
                 // Hides the lblMa_Hang/txtMa_Q row and gives its 32 pixels (629 - 597) to the
                 // grid. This still holds after the shift above, because both rows moved by the
@@ -183,11 +183,11 @@ namespace RALNOBEX.Invoices
             txtMa_Kh.Value = LocalMasterRow["Ma_Hang_Display"];
             txtMa_Sp.Value = LocalMasterRow["Item_Name"];
             txtMa_Vv.Value = LocalMasterRow["Item_Name2"];
-            txtEnglish.Value = LocalMasterRow[StringResolver.gp(-1796282359)];
-            txtVietnamese.Value = LocalMasterRow[StringResolver.gp(-1796282170)];
+            txtEnglish.Value = LocalMasterRow[StringDecryptor.Get(-1796282359)];
+            txtVietnamese.Value = LocalMasterRow[StringDecryptor.Get(-1796282170)];
             txtMa_Q.Value = LocalMasterRow["Ma_Q"];
             txtMa_Q_Display.Value = LocalMasterRow["Ma_Q_Display"];
-            txtT_TT_Nt.Value = LocalMasterRow[StringResolver.gp(-1796296194)];
+            txtT_TT_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796296194)];
         }
     }
 }

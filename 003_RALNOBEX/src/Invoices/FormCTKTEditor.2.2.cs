@@ -24,19 +24,19 @@ namespace RALNOBEX.Invoices
 			int creditStart = 0;
 			int creditEnd = 0;
 			DataRow currentRow = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
-			int lineNo = (int)currentRow[d.dv(-2038261148)];
-			string side = currentRow[d.dv(-2038261079)].ToString();
+			int lineNo = (int)currentRow[StringDecryptor.Get(-2038261148)];
+			string side = currentRow[StringDecryptor.Get(-2038261079)].ToString();
 			// Deleted rows are skipped here and in every later scan, because reading a field of a
 			// deleted DataRow throws.
 			foreach (DataRow row in LocalDetailTable.Rows)
 			{
 				if (row.RowState == DataRowState.Deleted) continue;
-				if ((int)row[d.dv(-2038261148)] > maxLineNo) maxLineNo = (int)row[d.dv(-2038261148)];
+				if ((int)row[StringDecryptor.Get(-2038261148)] > maxLineNo) maxLineNo = (int)row[StringDecryptor.Get(-2038261148)];
 			}
 			int previousDebit;
 			// Line numbers are compared rather than row positions, so the blocks follow line
 			// number order even if the table order differs.
-			if (side == d.dv(-2038287639))
+			if (side == StringDecryptor.Get(-2038287639))
 			{
 				// A bound of 0 means no opposite-side line comes before the current line; this
 				// relies on line numbers being positive.
@@ -45,8 +45,8 @@ namespace RALNOBEX.Invoices
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-					if ((((int)row[d.dv(-2038261148)] < lineNo)) && (((int)row[d.dv(-2038261148)] > bound))) bound = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] < lineNo)) && (((int)row[StringDecryptor.Get(-2038261148)] > bound))) bound = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 				// With no earlier opposite-side line, the debit block starts at the lowest
 				// same-side line up to the current one.
@@ -55,8 +55,8 @@ namespace RALNOBEX.Invoices
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] <= lineNo)) && (((int)row[d.dv(-2038261148)] < debitStart))) debitStart = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] <= lineNo)) && (((int)row[StringDecryptor.Get(-2038261148)] < debitStart))) debitStart = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 				else
@@ -64,8 +64,8 @@ namespace RALNOBEX.Invoices
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] > bound)) && (((int)row[d.dv(-2038261148)] < debitStart))) debitStart = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] > bound)) && (((int)row[StringDecryptor.Get(-2038261148)] < debitStart))) debitStart = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 
@@ -75,8 +75,8 @@ namespace RALNOBEX.Invoices
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-					if ((((int)row[d.dv(-2038261148)] > lineNo)) && (((int)row[d.dv(-2038261148)] < bound))) bound = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] > lineNo)) && (((int)row[StringDecryptor.Get(-2038261148)] < bound))) bound = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 				if (bound == int.MaxValue)
 				{
@@ -84,8 +84,8 @@ namespace RALNOBEX.Invoices
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] >= lineNo)) && (((int)row[d.dv(-2038261148)] > debitEnd))) debitEnd = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] >= lineNo)) && (((int)row[StringDecryptor.Get(-2038261148)] > debitEnd))) debitEnd = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 				else
@@ -98,23 +98,23 @@ namespace RALNOBEX.Invoices
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] < bound)) && (((int)row[d.dv(-2038261148)] > debitEnd))) debitEnd = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] < bound)) && (((int)row[StringDecryptor.Get(-2038261148)] > debitEnd))) debitEnd = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 					bound = int.MaxValue;
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] > creditStart)) && (((int)row[d.dv(-2038261148)] < bound))) bound = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] > creditStart)) && (((int)row[StringDecryptor.Get(-2038261148)] < bound))) bound = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 					if (bound == int.MaxValue)
 					{
 						foreach (DataRow row in LocalDetailTable.Rows)
 						{
 							if (row.RowState == DataRowState.Deleted) continue;
-							if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-							if ((int)row[d.dv(-2038261148)] > creditEnd) creditEnd = (int)row[d.dv(-2038261148)];
+							if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+							if ((int)row[StringDecryptor.Get(-2038261148)] > creditEnd) creditEnd = (int)row[StringDecryptor.Get(-2038261148)];
 						}
 					}
 					else
@@ -122,8 +122,8 @@ namespace RALNOBEX.Invoices
 						foreach (DataRow row in LocalDetailTable.Rows)
 						{
 							if (row.RowState == DataRowState.Deleted) continue;
-							if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-							if ((((int)row[d.dv(-2038261148)] < bound)) && (((int)row[d.dv(-2038261148)] > creditEnd))) creditEnd = (int)row[d.dv(-2038261148)];
+							if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+							if ((((int)row[StringDecryptor.Get(-2038261148)] < bound)) && (((int)row[StringDecryptor.Get(-2038261148)] > creditEnd))) creditEnd = (int)row[StringDecryptor.Get(-2038261148)];
 						}
 					}
 				}
@@ -139,22 +139,22 @@ namespace RALNOBEX.Invoices
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-					if ((((int)row[d.dv(-2038261148)] < lineNo)) && (((int)row[d.dv(-2038261148)] > previousDebit))) previousDebit = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] < lineNo)) && (((int)row[StringDecryptor.Get(-2038261148)] > previousDebit))) previousDebit = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-					if ((((int)row[d.dv(-2038261148)] < previousDebit)) && (((int)row[d.dv(-2038261148)] > bound))) bound = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] < previousDebit)) && (((int)row[StringDecryptor.Get(-2038261148)] > bound))) bound = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 				if (bound == 0)
 				{
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] <= lineNo)) && (((int)row[d.dv(-2038261148)] < debitStart))) debitStart = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] <= lineNo)) && (((int)row[StringDecryptor.Get(-2038261148)] < debitStart))) debitStart = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 				else
@@ -162,16 +162,16 @@ namespace RALNOBEX.Invoices
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-						if ((((int)row[d.dv(-2038261148)] > bound)) && (((int)row[d.dv(-2038261148)] < debitStart))) debitStart = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] > bound)) && (((int)row[StringDecryptor.Get(-2038261148)] < debitStart))) debitStart = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 				bound = int.MaxValue;
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-					if ((((int)row[d.dv(-2038261148)] > debitStart)) && (((int)row[d.dv(-2038261148)] < bound))) bound = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] > debitStart)) && (((int)row[StringDecryptor.Get(-2038261148)] < bound))) bound = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 
 				// If no matching line follows debitStart, creditStart stays int.MaxValue and no
@@ -181,23 +181,23 @@ namespace RALNOBEX.Invoices
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-					if ((((int)row[d.dv(-2038261148)] < bound)) && (((int)row[d.dv(-2038261148)] > debitEnd))) debitEnd = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] < bound)) && (((int)row[StringDecryptor.Get(-2038261148)] > debitEnd))) debitEnd = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 				bound = int.MaxValue;
 				foreach (DataRow row in LocalDetailTable.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted) continue;
-					if (row[d.dv(-2038261079)].ToString() != d.dv(-2038287639)) continue;
-					if ((((int)row[d.dv(-2038261148)] > creditStart)) && (((int)row[d.dv(-2038261148)] < bound))) bound = (int)row[d.dv(-2038261148)];
+					if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038287639)) continue;
+					if ((((int)row[StringDecryptor.Get(-2038261148)] > creditStart)) && (((int)row[StringDecryptor.Get(-2038261148)] < bound))) bound = (int)row[StringDecryptor.Get(-2038261148)];
 				}
 				if (bound == int.MaxValue)
 				{
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-						if ((int)row[d.dv(-2038261148)] > creditEnd)  creditEnd = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+						if ((int)row[StringDecryptor.Get(-2038261148)] > creditEnd)  creditEnd = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 				else
@@ -205,8 +205,8 @@ namespace RALNOBEX.Invoices
 					foreach (DataRow row in LocalDetailTable.Rows)
 					{
 						if (row.RowState == DataRowState.Deleted) continue;
-						if (row[d.dv(-2038261079)].ToString() != d.dv(-2038289322)) continue;
-						if ((((int)row[d.dv(-2038261148)] < bound)) && (((int)row[d.dv(-2038261148)] > creditEnd))) creditEnd = (int)row[d.dv(-2038261148)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038289322)) continue;
+						if ((((int)row[StringDecryptor.Get(-2038261148)] < bound)) && (((int)row[StringDecryptor.Get(-2038261148)] > creditEnd))) creditEnd = (int)row[StringDecryptor.Get(-2038261148)];
 					}
 				}
 			}
@@ -225,16 +225,16 @@ namespace RALNOBEX.Invoices
 			foreach (DataRow row in LocalDetailTable.Rows)
 			{
 				if (row.RowState == DataRowState.Deleted) continue;
-				if ((row[d.dv(-2038261079)].ToString() == d.dv(-2038287639)) && ((int)row[d.dv(-2038261148)] >= debitStart) && ((int)row[d.dv(-2038261148)] <= debitEnd))
+				if ((row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639)) && ((int)row[StringDecryptor.Get(-2038261148)] >= debitStart) && ((int)row[StringDecryptor.Get(-2038261148)] <= debitEnd))
 				{
-					debitFcAmount += (decimal)row[d.dv(-2038266828)];
-					debitAmount += (decimal)row[d.dv(-2038266823)];
+					debitFcAmount += (decimal)row[StringDecryptor.Get(-2038266828)];
+					debitAmount += (decimal)row[StringDecryptor.Get(-2038266823)];
 					debitCount++;
 				}
-				if ((row[d.dv(-2038261079)].ToString() == d.dv(-2038289322)) && ((int)row[d.dv(-2038261148)] >= creditStart) && ((int)row[d.dv(-2038261148)] <= creditEnd))
+				if ((row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322)) && ((int)row[StringDecryptor.Get(-2038261148)] >= creditStart) && ((int)row[StringDecryptor.Get(-2038261148)] <= creditEnd))
 				{
-					creditFcAmount += (decimal)row[d.dv(-2038266828)];
-					creditAmount += (decimal)row[d.dv(-2038266823)];
+					creditFcAmount += (decimal)row[StringDecryptor.Get(-2038266828)];
+					creditAmount += (decimal)row[StringDecryptor.Get(-2038266823)];
 					creditCount++;
 				}
 			}
@@ -242,19 +242,19 @@ namespace RALNOBEX.Invoices
 			// used for the decision.
 			if (debitAmount != creditAmount)
 			{
-				if ((side == d.dv(-2038287639) && creditCount == 1) || (side == d.dv(-2038289322) && debitCount == 1))
+				if ((side == StringDecryptor.Get(-2038287639) && creditCount == 1) || (side == StringDecryptor.Get(-2038289322) && debitCount == 1))
 				{
-					if (side == d.dv(-2038287639))
+					if (side == StringDecryptor.Get(-2038287639))
 					{
 						foreach (DataRow row in LocalDetailTable.Rows)
 						{
 							if (row.RowState == DataRowState.Deleted) continue;
-							if ((int)row[d.dv(-2038261148)] != creditStart) continue;
+							if ((int)row[StringDecryptor.Get(-2038261148)] != creditStart) continue;
 							// A line in the entry's own currency uses the form's rate; another
 							// currency gets its rate for the voucher date, turned into a
 							// multiplier when the returned flag says the rate divides.
 							creditRate = ExchangeRate;
-							if (row[d.dv(-2038260870)].ToString() != TranCurrencyCode)
+							if (row[StringDecryptor.Get(-2038260870)].ToString() != TranCurrencyCode)
 							{
 								creditRateMultiply = ExchangeType;
 								creditRate = EZInvoiceParameters.EZInvoiceMethod.ExchangeRate(eqr, ref creditRateMultiply, txtNgay_Ct.Value);
@@ -262,10 +262,10 @@ namespace RALNOBEX.Invoices
 							}
 							// Example: debit block 1,000, credit block 800, single credit line 800
 							// becomes 1,000, which balances both sides.
-							row[d.dv(-2038266823)] = (decimal)row[d.dv(-2038266823)] + debitAmount - creditAmount;
+							row[StringDecryptor.Get(-2038266823)] = (decimal)row[StringDecryptor.Get(-2038266823)] + debitAmount - creditAmount;
 							// The foreign amount is worked back from the new local amount, so it
 							// follows the local figure and not the other way round.
-							row[d.dv(-2038266828)] = decimal.Round((decimal)row[d.dv(-2038266823)] / creditRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+							row[StringDecryptor.Get(-2038266828)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266823)] / creditRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 							CalculateTotals();
 							// Returns after the first matching line, so at most one row is changed
 							// per call.
@@ -277,16 +277,16 @@ namespace RALNOBEX.Invoices
 						foreach (DataRow row in LocalDetailTable.Rows)
 						{
 							if (row.RowState == DataRowState.Deleted) continue;
-							if ((int)row[d.dv(-2038261148)] != debitStart) continue;
+							if ((int)row[StringDecryptor.Get(-2038261148)] != debitStart) continue;
 							debitRate = ExchangeRate;
-							if (row[d.dv(-2038260870)].ToString() != TranCurrencyCode)
+							if (row[StringDecryptor.Get(-2038260870)].ToString() != TranCurrencyCode)
 							{
 								debitRateMultiply = ExchangeType;
 								debitRate = EZInvoiceParameters.EZInvoiceMethod.ExchangeRate(eqr, ref debitRateMultiply, txtNgay_Ct.Value);
 								debitRate = debitRateMultiply ? (debitRate) : (1/debitRate);
 							}
-							row[d.dv(-2038266823)] = (decimal)row[d.dv(-2038266823)] - debitAmount + creditAmount;
-							row[d.dv(-2038266828)] = decimal.Round((decimal)row[d.dv(-2038266823)] / debitRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+							row[StringDecryptor.Get(-2038266823)] = (decimal)row[StringDecryptor.Get(-2038266823)] - debitAmount + creditAmount;
+							row[StringDecryptor.Get(-2038266828)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266823)] / debitRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 							CalculateTotals();
 							return false;
 						}
@@ -306,58 +306,58 @@ namespace RALNOBEX.Invoices
 		{
 			// An empty account and an unknown account get the same clearing, so a line never keeps
 			// fields it cannot be validated against.
-			if ((DBNull.Value.Equals(row[d.dv(-2038261083)])) || (string.IsNullOrEmpty(row[d.dv(-2038261083)].ToString())))
+			if ((DBNull.Value.Equals(row[StringDecryptor.Get(-2038261083)])) || (string.IsNullOrEmpty(row[StringDecryptor.Get(-2038261083)].ToString())))
 			{
 				if (EZInvoiceParameters.AllowDepartmentControl == 0)
 				{
-					row[d.dv(-2038248770)] = DBNull.Value;
-					row[d.dv(-2038249204)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038248770)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038249204)] = DBNull.Value;
 				}
 				if (EZInvoiceParameters.AllowContractControl == 0)
 				{
-					row[d.dv(-2038239190)] = DBNull.Value;
-					row[d.dv(-2038247707)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038239190)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038247707)] = DBNull.Value;
 				}
 				if (!EZInvoiceParameters.AllowPaymentTerm)
 				{
-					row[d.dv(-2038220349)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038220349)] = DBNull.Value;
 				}
 				if (EZInvoiceParameters.AllowCategoryControl == 0)
 				{
-					row[d.dv(-2038218773)] = DBNull.Value;
-					row[d.dv(-2038220383)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038218773)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038220383)] = DBNull.Value;
 				}
 				if (!EZInvoiceParameters.AllowProductControl)
 				{
-					row[d.dv(-2038234518)] = DBNull.Value;
-					row[d.dv(-2038234522)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038234518)] = DBNull.Value;
+					row[StringDecryptor.Get(-2038234522)] = DBNull.Value;
 				}
 			}
 			else
 			{
-				DataRow account = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038272382), d.dv(-2038261083), row[d.dv(-2038261083)].ToString(), null);
+				DataRow account = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038272382), StringDecryptor.Get(-2038261083), row[StringDecryptor.Get(-2038261083)].ToString(), null);
 				if (account == null)
 				{
 					if (EZInvoiceParameters.AllowDepartmentControl == 0)
 					{
-						row[d.dv(-2038248770)] = DBNull.Value;
-						row[d.dv(-2038249204)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038248770)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038249204)] = DBNull.Value;
 					}
 					if (EZInvoiceParameters.AllowContractControl == 0)
 					{
-						row[d.dv(-2038239190)] = DBNull.Value;
-						row[d.dv(-2038247707)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038239190)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038247707)] = DBNull.Value;
 					}
-					if (!EZInvoiceParameters.AllowPaymentTerm) row[d.dv(-2038220349)] = DBNull.Value;
+					if (!EZInvoiceParameters.AllowPaymentTerm) row[StringDecryptor.Get(-2038220349)] = DBNull.Value;
 					if (EZInvoiceParameters.AllowCategoryControl == 0)
 					{
-						row[d.dv(-2038218773)] = DBNull.Value;
-						row[d.dv(-2038220383)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038218773)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038220383)] = DBNull.Value;
 					}
 					if (!EZInvoiceParameters.AllowProductControl)
 					{
-						row[d.dv(-2038234518)] = DBNull.Value;
-						row[d.dv(-2038234522)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038234518)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038234522)] = DBNull.Value;
 					}
 				}
 				else
@@ -365,68 +365,68 @@ namespace RALNOBEX.Invoices
 					// These account attributes are copied onto the line before the checks below,
 					// because ApplyDueDate and CalculateTotals read them from the row, not from
 					// the account.
-					row[d.dv(-2038234541)] = account[d.dv(-2038234541)];
-					row[d.dv(-2038234559)] = account[d.dv(-2038234559)];
-					row[d.dv(-2038234435)] = account[d.dv(-2038234435)];
-					row[d.dv(-2038234455)] = account[d.dv(-2038234455)];
-					row[d.dv(-2038234459)] = account[d.dv(-2038234459)];
-					row[d.dv(-2038234479)] = account[d.dv(-2038234479)];
-					row[d.dv(-2038234483)] = account[d.dv(-2038234483)];
-					row[d.dv(-2038234375)] = account[d.dv(-2038234375)];
-					row[d.dv(-2038220698)] = account[d.dv(-2038220698)];
-					if ((EZInvoiceParameters.AllowDepartmentControl != 0) && (account[d.dv(-2038234435)].Equals(d.dv(-2038289322))))
+					row[StringDecryptor.Get(-2038234541)] = account[StringDecryptor.Get(-2038234541)];
+					row[StringDecryptor.Get(-2038234559)] = account[StringDecryptor.Get(-2038234559)];
+					row[StringDecryptor.Get(-2038234435)] = account[StringDecryptor.Get(-2038234435)];
+					row[StringDecryptor.Get(-2038234455)] = account[StringDecryptor.Get(-2038234455)];
+					row[StringDecryptor.Get(-2038234459)] = account[StringDecryptor.Get(-2038234459)];
+					row[StringDecryptor.Get(-2038234479)] = account[StringDecryptor.Get(-2038234479)];
+					row[StringDecryptor.Get(-2038234483)] = account[StringDecryptor.Get(-2038234483)];
+					row[StringDecryptor.Get(-2038234375)] = account[StringDecryptor.Get(-2038234375)];
+					row[StringDecryptor.Get(-2038220698)] = account[StringDecryptor.Get(-2038220698)];
+					if ((EZInvoiceParameters.AllowDepartmentControl != 0) && (account[StringDecryptor.Get(-2038234435)].Equals(StringDecryptor.Get(-2038289322))))
 					{
 						// A value the user already entered is kept; only an empty field is
 						// defaulted.
-						if ((DBNull.Value.Equals(row[d.dv(-2038248770)])) || (string.IsNullOrEmpty(row[d.dv(-2038248770)].ToString())))
+						if ((DBNull.Value.Equals(row[StringDecryptor.Get(-2038248770)])) || (string.IsNullOrEmpty(row[StringDecryptor.Get(-2038248770)].ToString())))
 						{
-							row[d.dv(-2038248770)] = fromMaster ? LocalMasterRow[d.dv(-2038248770)] : erv.Value;
-							row[d.dv(-2038249204)] = fromMaster ? LocalMasterRow[d.dv(-2038249204)] : eri.Value;
+							row[StringDecryptor.Get(-2038248770)] = fromMaster ? LocalMasterRow[StringDecryptor.Get(-2038248770)] : erv.Value;
+							row[StringDecryptor.Get(-2038249204)] = fromMaster ? LocalMasterRow[StringDecryptor.Get(-2038249204)] : eri.Value;
 						}
 					}
 					else
 					{
-						row[d.dv(-2038248770)] = DBNull.Value;
-						row[d.dv(-2038249204)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038248770)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038249204)] = DBNull.Value;
 					}
-					if ((EZInvoiceParameters.AllowContractControl != 0) && (account[d.dv(-2038234455)].Equals(d.dv(-2038289322))))
+					if ((EZInvoiceParameters.AllowContractControl != 0) && (account[StringDecryptor.Get(-2038234455)].Equals(StringDecryptor.Get(-2038289322))))
 					{
-						if ((DBNull.Value.Equals(row[d.dv(-2038239190)])) || (string.IsNullOrEmpty(row[d.dv(-2038239190)].ToString())))
+						if ((DBNull.Value.Equals(row[StringDecryptor.Get(-2038239190)])) || (string.IsNullOrEmpty(row[StringDecryptor.Get(-2038239190)].ToString())))
 						{
-							row[d.dv(-2038239190)] = fromMaster ? LocalMasterRow[d.dv(-2038239190)] : ert.Value;
-							row[d.dv(-2038247707)] = fromMaster ? LocalMasterRow[d.dv(-2038247707)] : erh.Value;
+							row[StringDecryptor.Get(-2038239190)] = fromMaster ? LocalMasterRow[StringDecryptor.Get(-2038239190)] : ert.Value;
+							row[StringDecryptor.Get(-2038247707)] = fromMaster ? LocalMasterRow[StringDecryptor.Get(-2038247707)] : erh.Value;
 						}
 					}
 					else
 					{
-						row[d.dv(-2038239190)] = DBNull.Value;
-						row[d.dv(-2038247707)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038239190)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038247707)] = DBNull.Value;
 					}
-					if (account[d.dv(-2038234459)].Equals(d.dv(-2038289322)))
+					if (account[StringDecryptor.Get(-2038234459)].Equals(StringDecryptor.Get(-2038289322)))
 					{
-						if ((DBNull.Value.Equals(row[d.dv(-2038286771)])) || (string.IsNullOrEmpty(row[d.dv(-2038286771)].ToString())))
+						if ((DBNull.Value.Equals(row[StringDecryptor.Get(-2038286771)])) || (string.IsNullOrEmpty(row[StringDecryptor.Get(-2038286771)].ToString())))
 						{
-							row[d.dv(-2038286771)] = fromMaster ? LocalMasterRow[d.dv(-2038286771)] : ern.Value;
-							row[d.dv(-2038298747)] = fromMaster ? LocalMasterRow[d.dv(-2038298747)] : erg.Value;
+							row[StringDecryptor.Get(-2038286771)] = fromMaster ? LocalMasterRow[StringDecryptor.Get(-2038286771)] : ern.Value;
+							row[StringDecryptor.Get(-2038298747)] = fromMaster ? LocalMasterRow[StringDecryptor.Get(-2038298747)] : erg.Value;
 						}
 					}
 					else
 					{
-						row[d.dv(-2038286771)] = DBNull.Value;
-						row[d.dv(-2038298747)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038286771)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038298747)] = DBNull.Value;
 					}
 					// Must run after the partner fields above are set, because the due date is
 					// looked up from the partner code on the row.
 					ApplyDueDate(row, fromMaster);
-					if ((EZInvoiceParameters.AllowCategoryControl == 0) || (!account[d.dv(-2038234479)].Equals(d.dv(-2038289322))))
+					if ((EZInvoiceParameters.AllowCategoryControl == 0) || (!account[StringDecryptor.Get(-2038234479)].Equals(StringDecryptor.Get(-2038289322))))
 					{
-						row[d.dv(-2038218773)] = DBNull.Value;
-						row[d.dv(-2038220383)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038218773)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038220383)] = DBNull.Value;
 					}
-					if ((!EZInvoiceParameters.AllowProductControl) || (!account[d.dv(-2038234483)].Equals(d.dv(-2038289322))))
+					if ((!EZInvoiceParameters.AllowProductControl) || (!account[StringDecryptor.Get(-2038234483)].Equals(StringDecryptor.Get(-2038289322))))
 					{
-						row[d.dv(-2038234518)] = DBNull.Value;
-						row[d.dv(-2038234522)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038234518)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038234522)] = DBNull.Value;
 					}
 				}
 			}
@@ -439,30 +439,30 @@ namespace RALNOBEX.Invoices
 		/// </summary>
 		private void ApplyDueDate(DataRow row, bool fromMaster)
 		{
-			if ((!EZInvoiceParameters.AllowPaymentTerm) || (!row[d.dv(-2038234375)].Equals(d.dv(-2038289322)) && !row[d.dv(-2038234459)].Equals(d.dv(-2038289322))))
+			if ((!EZInvoiceParameters.AllowPaymentTerm) || (!row[StringDecryptor.Get(-2038234375)].Equals(StringDecryptor.Get(-2038289322)) && !row[StringDecryptor.Get(-2038234459)].Equals(StringDecryptor.Get(-2038289322))))
 			{
-				row[d.dv(-2038220349)] = DBNull.Value;
+				row[StringDecryptor.Get(-2038220349)] = DBNull.Value;
 			}
 			else
 			{
 				// An unknown partner leaves the due date as it is.
-				DataRow partner = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038298694), d.dv(-2038286771), row[d.dv(-2038286771)].ToString(), null);
+				DataRow partner = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038298694), StringDecryptor.Get(-2038286771), row[StringDecryptor.Get(-2038286771)].ToString(), null);
 				if (partner != null)
 				{
-					if ((row[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && partner[d.dv(-2038261079)].ToString() != d.dv(-2038295480)) ||
-						(row[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && partner[d.dv(-2038261079)].ToString() != d.dv(-2038295408)))
+					if ((row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && partner[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038295480)) ||
+						(row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && partner[StringDecryptor.Get(-2038261079)].ToString() != StringDecryptor.Get(-2038295408)))
 					{
-						row[d.dv(-2038220349)] = DBNull.Value;
+						row[StringDecryptor.Get(-2038220349)] = DBNull.Value;
 					}
 					else
 					{
 						// A due date already present is never overwritten, so a date typed by hand
 						// survives a change of account.
-						if (DBNull.Value.Equals(row[d.dv(-2038220349)]) && !DBNull.Value.Equals(partner[d.dv(-2038220349)]))
+						if (DBNull.Value.Equals(row[StringDecryptor.Get(-2038220349)]) && !DBNull.Value.Equals(partner[StringDecryptor.Get(-2038220349)]))
 						{
 							// Example: voucher date 10 March and a day count of 30 give a due date
 							// of 9 April.
-							row[d.dv(-2038220349)] = (fromMaster ? (DateTime)LocalMasterRow[d.dv(-2038291545)] : (DateTime)txtNgay_Ct.Value).Add(new TimeSpan((int)partner[d.dv(-2038220349)], 0, 0, 0));
+							row[StringDecryptor.Get(-2038220349)] = (fromMaster ? (DateTime)LocalMasterRow[StringDecryptor.Get(-2038291545)] : (DateTime)txtNgay_Ct.Value).Add(new TimeSpan((int)partner[StringDecryptor.Get(-2038220349)], 0, 0, 0));
 						}
 					}
 				}
@@ -486,27 +486,27 @@ namespace RALNOBEX.Invoices
 				if (row.RowState == DataRowState.Deleted) continue;
 				// Lines with no account or with null amounts are left out of the totals, so a
 				// half-entered line does not affect the balance.
-				if (!((string.IsNullOrEmpty(row[d.dv(-2038261083)].ToString())) || (DBNull.Value.Equals(row[d.dv(-2038266828)])) || (DBNull.Value.Equals(row[d.dv(-2038266823)])))) 
+				if (!((string.IsNullOrEmpty(row[StringDecryptor.Get(-2038261083)].ToString())) || (DBNull.Value.Equals(row[StringDecryptor.Get(-2038266828)])) || (DBNull.Value.Equals(row[StringDecryptor.Get(-2038266823)])))) 
 				{
-					if (row[d.dv(-2038261079)].ToString() == d.dv(-2038287639)) 
+					if (row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639)) 
 					{
-						debitFcTotal += (decimal)row[d.dv(-2038266828)];
-						debitTotal += (decimal)row[d.dv(-2038266823)];
+						debitFcTotal += (decimal)row[StringDecryptor.Get(-2038266828)];
+						debitTotal += (decimal)row[StringDecryptor.Get(-2038266823)];
 					}
 					else 
 					{
-						creditFcTotal += (decimal)row[d.dv(-2038266828)];
-						creditTotal += (decimal)row[d.dv(-2038266823)];
+						creditFcTotal += (decimal)row[StringDecryptor.Get(-2038266828)];
+						creditTotal += (decimal)row[StringDecryptor.Get(-2038266823)];
 					}
-					if (row[d.dv(-2038220698)].ToString() == d.dv(-2038289322)) 
+					if (row[StringDecryptor.Get(-2038220698)].ToString() == StringDecryptor.Get(-2038289322)) 
 					{
-						if (row[d.dv(-2038261079)].ToString() == d.dv(-2038287639)) debitFlagged += (decimal)row[d.dv(-2038266823)]; else creditFlagged += (decimal)row[d.dv(-2038266823)];
+						if (row[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639)) debitFlagged += (decimal)row[StringDecryptor.Get(-2038266823)]; else creditFlagged += (decimal)row[StringDecryptor.Get(-2038266823)];
 					}
 				}
 			}
 			// Stored as an absolute difference, so it shows how far apart the flagged lines are,
 			// not which side is larger.
-			LocalMasterRow[d.dv(-2038219121)] = System.Math.Abs(debitFlagged - creditFlagged);
+			LocalMasterRow[StringDecryptor.Get(-2038219121)] = System.Math.Abs(debitFlagged - creditFlagged);
 			this.eqx.Value = debitFcTotal;
 			this.eqz.Value = debitTotal;
 			this.eqw.Value = creditFcTotal;
@@ -521,25 +521,25 @@ namespace RALNOBEX.Invoices
 		/// </summary>
 		private void RoundAmounts(DataRow row)
 		{
-			if (DBNull.Value.Equals(row[d.dv(-2038266828)])) row[d.dv(-2038266828)] = 0;
-			if (DBNull.Value.Equals(row[d.dv(-2038266823)])) row[d.dv(-2038266823)] = 0;
+			if (DBNull.Value.Equals(row[StringDecryptor.Get(-2038266828)])) row[StringDecryptor.Get(-2038266828)] = 0;
+			if (DBNull.Value.Equals(row[StringDecryptor.Get(-2038266823)])) row[StringDecryptor.Get(-2038266823)] = 0;
 
-			if (row[d.dv(-2038260870)].ToString() == EZInstance.DefaultCurrency) 
+			if (row[StringDecryptor.Get(-2038260870)].ToString() == EZInstance.DefaultCurrency) 
 			{
-				row[d.dv(-2038266828)] = decimal.Round((decimal)row[d.dv(-2038266828)], EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+				row[StringDecryptor.Get(-2038266828)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)], EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				// For the default currency the local amount is always recomputed, so any value
 				// typed into it is replaced.
-				row[d.dv(-2038266823)] = decimal.Round((decimal)row[d.dv(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+				row[StringDecryptor.Get(-2038266823)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 			}
-			else if ((decimal)row[d.dv(-2038266823)] == 0) 
+			else if ((decimal)row[StringDecryptor.Get(-2038266823)] == 0) 
 			{
 				if (wom())
 				{
-					row[d.dv(-2038266823)] = decimal.Round((decimal)row[d.dv(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+					row[StringDecryptor.Get(-2038266823)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
 				else 
 				{
-					row[d.dv(-2038266823)] = decimal.Round((decimal)row[d.dv(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+					row[StringDecryptor.Get(-2038266823)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
 			}
 			else if (wom())
@@ -547,16 +547,16 @@ namespace RALNOBEX.Invoices
 				// A rate of exactly 1 or a zero foreign amount skips the check, so the local
 				// amount stays as entered. Example: 100 at rate 23,000 gives 2,300,000; with
 				// AmountRange 5 any value from 2,299,995 to 2,300,005 is kept.
-				if ((((decimal)row[d.dv(-2038266828)] != 0)) && (((decimal)row[d.dv(-2038260873)] != 1)) && (((!((decimal)row[d.dv(-2038266823)] >= decimal.Round((decimal)row[d.dv(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange)) || (!((decimal)row[d.dv(-2038266823)] <= decimal.Round((decimal)row[d.dv(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange))))) 
+				if ((((decimal)row[StringDecryptor.Get(-2038266828)] != 0)) && (((decimal)row[StringDecryptor.Get(-2038260873)] != 1)) && (((!((decimal)row[StringDecryptor.Get(-2038266823)] >= decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange)) || (!((decimal)row[StringDecryptor.Get(-2038266823)] <= decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange))))) 
 				{
-					row[d.dv(-2038266823)] = decimal.Round((decimal)row[d.dv(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+					row[StringDecryptor.Get(-2038266823)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] * won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
 			}
-			else if ((((decimal)row[d.dv(-2038266828)] != 0)) && (((decimal)row[d.dv(-2038260873)] != 1))) 
+			else if ((((decimal)row[StringDecryptor.Get(-2038266828)] != 0)) && (((decimal)row[StringDecryptor.Get(-2038260873)] != 1))) 
 			{
-				if ((!((decimal)row[d.dv(-2038266823)] >= decimal.Round((decimal)row[d.dv(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange)) || (!((decimal)row[d.dv(-2038266823)] <= decimal.Round((decimal)row[d.dv(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange)))
+				if ((!((decimal)row[StringDecryptor.Get(-2038266823)] >= decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) - EZInstance.AmountRange)) || (!((decimal)row[StringDecryptor.Get(-2038266823)] <= decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero) + EZInstance.AmountRange)))
 				{
-					row[d.dv(-2038266823)] = decimal.Round((decimal)row[d.dv(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+					row[StringDecryptor.Get(-2038266823)] = decimal.Round((decimal)row[StringDecryptor.Get(-2038266828)] / won(), EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
 				}
 			}
 

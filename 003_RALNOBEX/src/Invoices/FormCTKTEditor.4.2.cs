@@ -65,7 +65,7 @@ namespace RALNOBEX.Invoices
                 // trigger the rounding correction below.
                 if ((args.ColumnIndex == 0) || (args.ColumnIndex == 2) || (args.ColumnIndex == 3))
                 {
-                    if (esr.Visible && currentRow[d.dv(-2038261079)].Equals(d.dv(-2038287639)))
+                    if (esr.Visible && currentRow[StringDecryptor.Get(-2038261079)].Equals(StringDecryptor.Get(-2038287639)))
                     {
                         // Rounding correction. When the lines of the same currency exactly match
                         // the source row's original amount (tien_nt) but their converted amounts
@@ -80,7 +80,7 @@ namespace RALNOBEX.Invoices
                         {
                             // Lines carrying the -2038289322 side value are excluded from the
                             // totals, and so are deleted rows.
-                            if (detailRow.RowState != DataRowState.Deleted && !detailRow[d.dv(-2038261079)].Equals(d.dv(-2038289322)) && detailRow[HCDetailCols.ma_nt].Equals(sourceRow[HCDetailCols.ma_nt]))
+                            if (detailRow.RowState != DataRowState.Deleted && !detailRow[StringDecryptor.Get(-2038261079)].Equals(StringDecryptor.Get(-2038289322)) && detailRow[HCDetailCols.ma_nt].Equals(sourceRow[HCDetailCols.ma_nt]))
                             {
                                 totalOriginal += (decimal)detailRow[HCDetailCols.tien_nt];
                                 totalAmount += (decimal)detailRow[HCDetailCols.tien];
@@ -110,13 +110,13 @@ namespace RALNOBEX.Invoices
             if (args.ColumnIndex == 1)
             {
                 string text = string.Empty;
-                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[DocCols.ma_so_ng], SavedMasterOrder, currentRow[d.dv(-2038298800)], txtNgay_Ct.Value, currentRow[d.dv(-2038261083)], System.DBNull.Value, LocalDetailTable, ref text);
+                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[DocCols.ma_so_ng], SavedMasterOrder, currentRow[StringDecryptor.Get(-2038298800)], txtNgay_Ct.Value, currentRow[StringDecryptor.Get(-2038261083)], System.DBNull.Value, LocalDetailTable, ref text);
                 WarningMessage = text;
             }
             else if (args.ColumnIndex == 8)
             {
                 string text = string.Empty;
-                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[DocCols.ma_so_ng], SavedMasterOrder, currentRow[d.dv(-2038298800)], txtNgay_Ct.Value, System.DBNull.Value, currentRow[d.dv(-2038286771)], LocalDetailTable, ref text);
+                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[DocCols.ma_so_ng], SavedMasterOrder, currentRow[StringDecryptor.Get(-2038298800)], txtNgay_Ct.Value, System.DBNull.Value, currentRow[StringDecryptor.Get(-2038286771)], LocalDetailTable, ref text);
                 WarningMessage = text;
             }
         }
@@ -126,7 +126,7 @@ namespace RALNOBEX.Invoices
             // Enter on an empty line leaves the grid: the line's -2038261083 field is empty, the
             // editing control is empty and it is not the only row. The current row is deleted only
             // if eta() returns true. The return skips EndEdit so the empty row is not committed.
-            if (DetailGridBrowser.Rows.Count != 1 && string.IsNullOrEmpty(((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038261083)].ToString()) && string.IsNullOrEmpty(ActiveControl.Text))
+            if (DetailGridBrowser.Rows.Count != 1 && string.IsNullOrEmpty(((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038261083)].ToString()) && string.IsNullOrEmpty(ActiveControl.Text))
             {
                 if (eta())
                 {
@@ -180,7 +180,7 @@ namespace RALNOBEX.Invoices
 
             // Only lines with a nonzero amount and a filled -2038261083 field can be copied. The
             // test is on the sum of tien_nt and tien, so tien_nt 5 with tien -5 is also rejected.
-            if (((decimal)currentRow[HCDetailCols.tien_nt] + (decimal)currentRow[HCDetailCols.tien] == 0) || string.IsNullOrEmpty(currentRow[d.dv(-2038261083)].ToString()))
+            if (((decimal)currentRow[HCDetailCols.tien_nt] + (decimal)currentRow[HCDetailCols.tien] == 0) || string.IsNullOrEmpty(currentRow[StringDecryptor.Get(-2038261083)].ToString()))
             {
                 return;
             }
@@ -205,9 +205,9 @@ namespace RALNOBEX.Invoices
             DataRow newRow = whu();
             // The row key is saved because the ItemArray copy overwrites it. Restoring it keeps
             // the new row's own key instead of duplicating the source row's key.
-            object rowKey = newRow[d.dv(-2038298800)];
+            object rowKey = newRow[StringDecryptor.Get(-2038298800)];
             newRow.ItemArray = currentRow.ItemArray;
-            newRow[d.dv(-2038298800)] = rowKey;
+            newRow[StringDecryptor.Get(-2038298800)] = rowKey;
 
             newRow[HCDetailCols.line_nbr] = newOrder;
             newRow[HCDetailCols.tien_nt] = 0;
@@ -319,8 +319,8 @@ namespace RALNOBEX.Invoices
                         // Each group emits the -2038287639 side line (account from ma_vv_tt) and
                         // then the -2038289322 side line (account from ma_ndtt), both for the same
                         // amount. The voucher therefore balances, and line_nbr runs 1, 2, 3, 4….
-                        detailRow[d.dv(-2038261079)] = d.dv(-2038287639);
-                        detailRow[d.dv(-2038261083)] = summaryRow[NorvaVel.AccCols.ma_vv_tt];
+                        detailRow[StringDecryptor.Get(-2038261079)] = StringDecryptor.Get(-2038287639);
+                        detailRow[StringDecryptor.Get(-2038261083)] = summaryRow[NorvaVel.AccCols.ma_vv_tt];
 
                         detailRow[HCDetailCols.ma_nt] = EZInstance.DefaultCurrency;
                         detailRow[HCDetailCols.ty_gia] = 1;
@@ -342,8 +342,8 @@ namespace RALNOBEX.Invoices
                         detailRow = whu();
                         detailRow[HCDetailCols.line_nbr] = lineNumber;
 
-                        detailRow[d.dv(-2038261079)] = d.dv(-2038289322);
-                        detailRow[d.dv(-2038261083)] = summaryRow[NorvaVel.AccCols.ma_ndtt];
+                        detailRow[StringDecryptor.Get(-2038261079)] = StringDecryptor.Get(-2038289322);
+                        detailRow[StringDecryptor.Get(-2038261083)] = summaryRow[NorvaVel.AccCols.ma_ndtt];
 
                         detailRow[HCDetailCols.ma_nt] = EZInstance.DefaultCurrency;
                         detailRow[HCDetailCols.ty_gia] = 1;
@@ -386,15 +386,15 @@ namespace RALNOBEX.Invoices
             LocalMasterRow[DocCols.ngay_lct] = date;
 
             DataTable summary = new DataTable();
-            DataColumn column = new DataColumn(d.dv(-2038261083), typeof(string));
+            DataColumn column = new DataColumn(StringDecryptor.Get(-2038261083), typeof(string));
             summary.Columns.Add(column);
             column = new DataColumn(NorvaVel.AccCols.ma_tk_cu, typeof(string));
             summary.Columns.Add(column);
-            column = new DataColumn(d.dv(-2038239190), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-2038239190), typeof(string));
             summary.Columns.Add(column);
-            column = new DataColumn(d.dv(-2038286771), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-2038286771), typeof(string));
             summary.Columns.Add(column);
-            column = new DataColumn(d.dv(-2038220349), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-2038220349), typeof(string));
             summary.Columns.Add(column);
             column = new DataColumn(HCDetailCols.tien, typeof(decimal));
             summary.Columns.Add(column);
@@ -410,10 +410,10 @@ namespace RALNOBEX.Invoices
                     if ((decimal)sourceRow[HCDetailCols.tien] == 0) continue;
 
                     object[] key = new object[4];
-                    key[0] = sourceRow[d.dv(-2038261083)];
+                    key[0] = sourceRow[StringDecryptor.Get(-2038261083)];
                     key[1] = sourceRow[NorvaVel.AccCols.ma_tk_cu];
-                    key[2] = sourceRow[d.dv(-2038239190)];
-                    key[3] = sourceRow[d.dv(-2038286771)];
+                    key[2] = sourceRow[StringDecryptor.Get(-2038239190)];
+                    key[3] = sourceRow[StringDecryptor.Get(-2038286771)];
 
                     DataRow summaryRow = summary.Rows.Find(key);
 
@@ -421,17 +421,17 @@ namespace RALNOBEX.Invoices
                     {
                         // Example: a 300 line on the -2038287639 side and a 120 line on the other
                         // side net to 180.
-                        summaryRow[HCDetailCols.tien] = (decimal)summaryRow[HCDetailCols.tien] + (sourceRow[d.dv(-2038261079)].Equals(d.dv(-2038287639)) ? (decimal)sourceRow[HCDetailCols.tien] : -(decimal)sourceRow[HCDetailCols.tien]);
+                        summaryRow[HCDetailCols.tien] = (decimal)summaryRow[HCDetailCols.tien] + (sourceRow[StringDecryptor.Get(-2038261079)].Equals(StringDecryptor.Get(-2038287639)) ? (decimal)sourceRow[HCDetailCols.tien] : -(decimal)sourceRow[HCDetailCols.tien]);
                     }
                     else
                     {
                         summaryRow = summary.NewRow();
-                        summaryRow[d.dv(-2038261083)] = sourceRow[d.dv(-2038261083)];
+                        summaryRow[StringDecryptor.Get(-2038261083)] = sourceRow[StringDecryptor.Get(-2038261083)];
                         summaryRow[NorvaVel.AccCols.ma_tk_cu] = sourceRow[NorvaVel.AccCols.ma_tk_cu];
-                        summaryRow[d.dv(-2038239190)] = sourceRow[d.dv(-2038239190)];
-                        summaryRow[d.dv(-2038286771)] = sourceRow[d.dv(-2038286771)];
-                        summaryRow[d.dv(-2038220349)] = sourceRow[d.dv(-2038220349)];
-                        summaryRow[HCDetailCols.tien] = sourceRow[d.dv(-2038261079)].Equals(d.dv(-2038287639)) ? (decimal)sourceRow[HCDetailCols.tien] : -(decimal)sourceRow[HCDetailCols.tien];
+                        summaryRow[StringDecryptor.Get(-2038239190)] = sourceRow[StringDecryptor.Get(-2038239190)];
+                        summaryRow[StringDecryptor.Get(-2038286771)] = sourceRow[StringDecryptor.Get(-2038286771)];
+                        summaryRow[StringDecryptor.Get(-2038220349)] = sourceRow[StringDecryptor.Get(-2038220349)];
+                        summaryRow[HCDetailCols.tien] = sourceRow[StringDecryptor.Get(-2038261079)].Equals(StringDecryptor.Get(-2038287639)) ? (decimal)sourceRow[HCDetailCols.tien] : -(decimal)sourceRow[HCDetailCols.tien];
                         summary.Rows.Add(summaryRow);
                     }
                 }
@@ -460,10 +460,10 @@ namespace RALNOBEX.Invoices
                         DataRow detailRow = whu();
                         detailRow[HCDetailCols.line_nbr] = lineNumber;
 
-                        detailRow[d.dv(-2038261079)] = d.dv(-2038287639);
+                        detailRow[StringDecryptor.Get(-2038261079)] = StringDecryptor.Get(-2038287639);
                         // Only the account line carries the dimension columns. The Account413 line
                         // gets only the account and the amount.
-                        detailRow[d.dv(-2038261083)] = EZInstance.Account413;
+                        detailRow[StringDecryptor.Get(-2038261083)] = EZInstance.Account413;
 
                         detailRow[HCDetailCols.ma_nt] = EZInstance.DefaultCurrency;
                         detailRow[HCDetailCols.ty_gia] = 1;
@@ -481,8 +481,8 @@ namespace RALNOBEX.Invoices
                         detailRow = whu();
                         detailRow[HCDetailCols.line_nbr] = lineNumber;
 
-                        detailRow[d.dv(-2038261079)] = d.dv(-2038289322);
-                        detailRow[d.dv(-2038261083)] = summaryRow[d.dv(-2038261083)];
+                        detailRow[StringDecryptor.Get(-2038261079)] = StringDecryptor.Get(-2038289322);
+                        detailRow[StringDecryptor.Get(-2038261083)] = summaryRow[StringDecryptor.Get(-2038261083)];
 
                         detailRow[HCDetailCols.ma_nt] = EZInstance.DefaultCurrency;
                         detailRow[HCDetailCols.ty_gia] = 1;
@@ -492,9 +492,9 @@ namespace RALNOBEX.Invoices
                         detailRow[HCDetailCols.tien] = -(decimal)summaryRow[HCDetailCols.tien];
 
                         detailRow[NorvaVel.AccCols.ma_tk_cu] = summaryRow[NorvaVel.AccCols.ma_tk_cu];
-                        detailRow[d.dv(-2038239190)] = summaryRow[d.dv(-2038239190)];
-                        detailRow[d.dv(-2038286771)] = summaryRow[d.dv(-2038286771)];
-                        detailRow[d.dv(-2038220349)] = summaryRow[d.dv(-2038220349)];
+                        detailRow[StringDecryptor.Get(-2038239190)] = summaryRow[StringDecryptor.Get(-2038239190)];
+                        detailRow[StringDecryptor.Get(-2038286771)] = summaryRow[StringDecryptor.Get(-2038286771)];
+                        detailRow[StringDecryptor.Get(-2038220349)] = summaryRow[StringDecryptor.Get(-2038220349)];
 
                         esx(detailRow, false);
 
@@ -513,8 +513,8 @@ namespace RALNOBEX.Invoices
                         DataRow detailRow = whu();
                         detailRow[HCDetailCols.line_nbr] = lineNumber;
 
-                        detailRow[d.dv(-2038261079)] = d.dv(-2038287639);
-                        detailRow[d.dv(-2038261083)] = summaryRow[d.dv(-2038261083)];
+                        detailRow[StringDecryptor.Get(-2038261079)] = StringDecryptor.Get(-2038287639);
+                        detailRow[StringDecryptor.Get(-2038261083)] = summaryRow[StringDecryptor.Get(-2038261083)];
 
                         detailRow[HCDetailCols.ma_nt] = EZInstance.DefaultCurrency;
                         detailRow[HCDetailCols.ty_gia] = 1;
@@ -524,9 +524,9 @@ namespace RALNOBEX.Invoices
                         detailRow[HCDetailCols.tien] = summaryRow[HCDetailCols.tien];
 
                         detailRow[NorvaVel.AccCols.ma_tk_cu] = summaryRow[NorvaVel.AccCols.ma_tk_cu];
-                        detailRow[d.dv(-2038239190)] = summaryRow[d.dv(-2038239190)];
-                        detailRow[d.dv(-2038286771)] = summaryRow[d.dv(-2038286771)];
-                        detailRow[d.dv(-2038220349)] = summaryRow[d.dv(-2038220349)];
+                        detailRow[StringDecryptor.Get(-2038239190)] = summaryRow[StringDecryptor.Get(-2038239190)];
+                        detailRow[StringDecryptor.Get(-2038286771)] = summaryRow[StringDecryptor.Get(-2038286771)];
+                        detailRow[StringDecryptor.Get(-2038220349)] = summaryRow[StringDecryptor.Get(-2038220349)];
 
                         esx(detailRow, false);
 
@@ -537,8 +537,8 @@ namespace RALNOBEX.Invoices
                         detailRow = whu();
                         detailRow[HCDetailCols.line_nbr] = lineNumber;
 
-                        detailRow[d.dv(-2038261079)] = d.dv(-2038289322);
-                        detailRow[d.dv(-2038261083)] = EZInstance.Account413;
+                        detailRow[StringDecryptor.Get(-2038261079)] = StringDecryptor.Get(-2038289322);
+                        detailRow[StringDecryptor.Get(-2038261083)] = EZInstance.Account413;
 
                         detailRow[HCDetailCols.ma_nt] = EZInstance.DefaultCurrency;
                         detailRow[HCDetailCols.ty_gia] = 1;

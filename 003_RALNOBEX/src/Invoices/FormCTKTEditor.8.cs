@@ -222,7 +222,7 @@ namespace RALNOBEX.Invoices
             this.grdSubDetail.IsParentBrowser = true;
 
             this.ToolStripFunctions = null;
-            this.InvoiceCode = d.dv(-2038234497);
+            this.InvoiceCode = StringDecryptor.Get(-2038234497);
 
             txtCurrency.InputMask = EZInstance.Currencies;
             colCurrency.InputMask = EZInstance.Currencies;
@@ -257,8 +257,8 @@ namespace RALNOBEX.Invoices
             colSearch5.HeaderText = EZInstance.GetTextString(363, true);
             colSearch6.HeaderText = EZInstance.GetTextString(463, true);
 
-            this.colText1.HeaderText = EZInstance.GetTextString(345, false) + d.dv(-2038289375) + EZInstance.GetTextString(622, true);
-            this.colText2.HeaderText = EZInstance.GetTextString(345, false) + d.dv(-2038289375) + EZInstance.GetTextString(623, true);
+            this.colText1.HeaderText = EZInstance.GetTextString(345, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(622, true);
+            this.colText2.HeaderText = EZInstance.GetTextString(345, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(623, true);
         }
 
         private object GetCurrencyCode()
@@ -372,7 +372,7 @@ namespace RALNOBEX.Invoices
             // No balancing row is made when the current row's two amount columns sum to zero or
             // when the tested field is empty; the caller gets false and nothing changes. The casts
             // throw if either amount is DBNull.
-            if ((Decimal)lo_Current[d.dv(-2038266828)] + (Decimal)lo_Current[d.dv(-2038266823)] == new Decimal(0) || String.IsNullOrEmpty(lo_Current[d.dv(-2038261083)].ToString()))
+            if ((Decimal)lo_Current[StringDecryptor.Get(-2038266828)] + (Decimal)lo_Current[StringDecryptor.Get(-2038266823)] == new Decimal(0) || String.IsNullOrEmpty(lo_Current[StringDecryptor.Get(-2038261083)].ToString()))
                 return false;
 
             int li_MaxOrder = 0;
@@ -382,8 +382,8 @@ namespace RALNOBEX.Invoices
             int li_TaiKhoanCo_MaxOrder = 0;
             int li_Order = 0;
 
-            Int32 li_Current = (Int32)lo_Current[d.dv(-2038261148)];
-            String ls_DC_No = lo_Current[d.dv(-2038261079)].ToString();
+            Int32 li_Current = (Int32)lo_Current[StringDecryptor.Get(-2038261148)];
+            String ls_DC_No = lo_Current[StringDecryptor.Get(-2038261079)].ToString();
 
             // The highest order among live rows is needed later to tell whether the current row is
             // the last row of the table. It stays 0 when every row is deleted.
@@ -391,9 +391,9 @@ namespace RALNOBEX.Invoices
             {
                 if (lo_Item.RowState != DataRowState.Deleted)
                 {
-                    if ((Int32)lo_Item[d.dv(-2038261148)] > li_MaxOrder)
+                    if ((Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_MaxOrder)
                     {
-                        li_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                        li_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                     }
                 }
             }
@@ -401,7 +401,7 @@ namespace RALNOBEX.Invoices
             // The current row's side value decides how the block is found: one branch starts from
             // a row on the first side, the other from a row on the second side. Both fill the same
             // four bounds used by the sums below.
-            if (ls_DC_No == d.dv(-2038287639))
+            if (ls_DC_No == StringDecryptor.Get(-2038287639))
             {
                 // Zero means no earlier row of the other side was found, since the scan only
                 // accepts orders above it.
@@ -412,9 +412,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] < li_Current && (Int32)lo_Item[d.dv(-2038261148)] > li_Order)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Current && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_Order)
                         {
-                            li_Order = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_Order = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -428,9 +428,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] <= li_Current && (Int32)lo_Item[d.dv(-2038261148)] < li_TaiKhoanNo_MinOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] <= li_Current && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_TaiKhoanNo_MinOrder)
                             {
-                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -441,9 +441,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] > li_Order && (Int32)lo_Item[d.dv(-2038261148)] < li_TaiKhoanNo_MinOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_Order && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_TaiKhoanNo_MinOrder)
                             {
-                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -457,9 +457,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] > li_Current && (Int32)lo_Item[d.dv(-2038261148)] < li_Order)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_Current && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order)
                         {
-                            li_Order = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_Order = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -474,9 +474,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] >= li_Current && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanNo_MaxOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] >= li_Current && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanNo_MaxOrder)
                             {
-                                li_TaiKhoanNo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanNo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -491,9 +491,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] < li_Order && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanNo_MaxOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanNo_MaxOrder)
                             {
-                                li_TaiKhoanNo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanNo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -506,9 +506,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanCo_MinOrder && (Int32)lo_Item[d.dv(-2038261148)] < li_Order)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanCo_MinOrder && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order)
                             {
-                                li_Order = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_Order = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -519,9 +519,9 @@ namespace RALNOBEX.Invoices
                         {
                             if (lo_Item.RowState != DataRowState.Deleted)
                             {
-                                if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanCo_MaxOrder)
+                                if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanCo_MaxOrder)
                                 {
-                                    li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                    li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                                 }
                             }
                         }
@@ -532,9 +532,9 @@ namespace RALNOBEX.Invoices
                         {
                             if (lo_Item.RowState != DataRowState.Deleted)
                             {
-                                if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] < li_Order && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanCo_MaxOrder)
+                                if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanCo_MaxOrder)
                                 {
-                                    li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                    li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                                 }
                             }
                         }
@@ -558,9 +558,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] < li_Current && (Int32)lo_Item[d.dv(-2038261148)] > li_PreviousOrder)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Current && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_PreviousOrder)
                         {
-                            li_PreviousOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_PreviousOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -569,9 +569,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] < li_PreviousOrder && (Int32)lo_Item[d.dv(-2038261148)] > li_Order)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_PreviousOrder && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_Order)
                         {
-                            li_Order = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_Order = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -582,9 +582,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] <= li_Current && (Int32)lo_Item[d.dv(-2038261148)] < li_TaiKhoanNo_MinOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] <= li_Current && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_TaiKhoanNo_MinOrder)
                             {
-                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -595,9 +595,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] > li_Order && (Int32)lo_Item[d.dv(-2038261148)] < li_TaiKhoanNo_MinOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_Order && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_TaiKhoanNo_MinOrder)
                             {
-                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanNo_MinOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -609,9 +609,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanNo_MinOrder && (Int32)lo_Item[d.dv(-2038261148)] < li_Order)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanNo_MinOrder && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order)
                         {
-                            li_Order = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_Order = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -622,9 +622,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] < li_Order && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanNo_MaxOrder)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanNo_MaxOrder)
                         {
-                            li_TaiKhoanNo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_TaiKhoanNo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -635,9 +635,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_Item.RowState != DataRowState.Deleted)
                     {
-                        if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanCo_MinOrder && (Int32)lo_Item[d.dv(-2038261148)] < li_Order)
+                        if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanCo_MinOrder && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order)
                         {
-                            li_Order = (Int32)lo_Item[d.dv(-2038261148)];
+                            li_Order = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                         }
                     }
                 }
@@ -648,9 +648,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanCo_MaxOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanCo_MaxOrder)
                             {
-                                li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -661,9 +661,9 @@ namespace RALNOBEX.Invoices
                     {
                         if (lo_Item.RowState != DataRowState.Deleted)
                         {
-                            if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] < li_Order && (Int32)lo_Item[d.dv(-2038261148)] > li_TaiKhoanCo_MaxOrder)
+                            if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] < li_Order && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] > li_TaiKhoanCo_MaxOrder)
                             {
-                                li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[d.dv(-2038261148)];
+                                li_TaiKhoanCo_MaxOrder = (Int32)lo_Item[StringDecryptor.Get(-2038261148)];
                             }
                         }
                     }
@@ -681,16 +681,16 @@ namespace RALNOBEX.Invoices
             {
                 if (lo_Item.RowState != DataRowState.Deleted)
                 {
-                    if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038287639) && (Int32)lo_Item[d.dv(-2038261148)] >= li_TaiKhoanNo_MinOrder && (Int32)lo_Item[d.dv(-2038261148)] <= li_TaiKhoanNo_MaxOrder)
+                    if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038287639) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] >= li_TaiKhoanNo_MinOrder && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] <= li_TaiKhoanNo_MaxOrder)
                     {
-                        ld_Old_Phat_Sinh_No += (Decimal)lo_Item[d.dv(-2038266828)];
-                        ld_Old_Phat_Sinh_Co += (Decimal)lo_Item[d.dv(-2038266823)];
+                        ld_Old_Phat_Sinh_No += (Decimal)lo_Item[StringDecryptor.Get(-2038266828)];
+                        ld_Old_Phat_Sinh_Co += (Decimal)lo_Item[StringDecryptor.Get(-2038266823)];
                     }
 
-                    if (lo_Item[d.dv(-2038261079)].ToString() == d.dv(-2038289322) && (Int32)lo_Item[d.dv(-2038261148)] >= li_TaiKhoanCo_MinOrder && (Int32)lo_Item[d.dv(-2038261148)] <= li_TaiKhoanCo_MaxOrder)
+                    if (lo_Item[StringDecryptor.Get(-2038261079)].ToString() == StringDecryptor.Get(-2038289322) && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] >= li_TaiKhoanCo_MinOrder && (Int32)lo_Item[StringDecryptor.Get(-2038261148)] <= li_TaiKhoanCo_MaxOrder)
                     {
-                        ld_Phat_Sinh_No += (Decimal)lo_Item[d.dv(-2038266828)];
-                        ld_Phat_Sinh_Co += (Decimal)lo_Item[d.dv(-2038266823)];
+                        ld_Phat_Sinh_No += (Decimal)lo_Item[StringDecryptor.Get(-2038266828)];
+                        ld_Phat_Sinh_Co += (Decimal)lo_Item[StringDecryptor.Get(-2038266823)];
                     }
                 }
             }
@@ -713,13 +713,13 @@ namespace RALNOBEX.Invoices
                 lb_ShiftOrder = true;
 
                 li_InsertOrder = (li_TaiKhoanNo_MaxOrder > li_TaiKhoanCo_MaxOrder ? li_TaiKhoanNo_MaxOrder : li_TaiKhoanCo_MaxOrder) + 1;
-                ls_DC_No = d.dv(-2038289322);
+                ls_DC_No = StringDecryptor.Get(-2038289322);
             }
             else if (ld_Abs_Old_Phat_Sinh_Co == ld_Abs_Phat_Sinh_Co && li_Current == li_MaxOrder)
             {
                 lb_Success = true;
                 li_InsertOrder = li_MaxOrder + 1;
-                ls_DC_No = d.dv(-2038287639);
+                ls_DC_No = StringDecryptor.Get(-2038287639);
             }
             else if (ld_Abs_Old_Phat_Sinh_Co < ld_Abs_Phat_Sinh_Co && li_Current == li_TaiKhoanCo_MaxOrder)
             {
@@ -738,9 +738,9 @@ namespace RALNOBEX.Invoices
                 {
                     if (lo_RowItem.RowState != DataRowState.Deleted)
                     {
-                        if ((Int32)lo_RowItem[d.dv(-2038261148)] >= li_InsertOrder)
+                        if ((Int32)lo_RowItem[StringDecryptor.Get(-2038261148)] >= li_InsertOrder)
                         {
-                            lo_RowItem[d.dv(-2038261148)] = (int)lo_RowItem[d.dv(-2038261148)] + 1;
+                            lo_RowItem[StringDecryptor.Get(-2038261148)] = (int)lo_RowItem[StringDecryptor.Get(-2038261148)] + 1;
                         }
                     }
                 }
@@ -753,27 +753,27 @@ namespace RALNOBEX.Invoices
             DataRow lo_DataRow = whu();
             if (EZInvoiceParameters.DefaultActivate == ls_DC_No)
             {
-                lo_DataRow[d.dv(-2038261083)] = EZInvoiceParameters.DefaultAccountCode;
+                lo_DataRow[StringDecryptor.Get(-2038261083)] = EZInvoiceParameters.DefaultAccountCode;
             }
             // The order, side and amounts below are written after this call, so they replace
             // whatever it put in those fields.
             esx(lo_DataRow, false);
-            lo_DataRow[d.dv(-2038261148)] = li_InsertOrder;
-            lo_DataRow[d.dv(-2038261079)] = ls_DC_No;
+            lo_DataRow[StringDecryptor.Get(-2038261148)] = li_InsertOrder;
+            lo_DataRow[StringDecryptor.Get(-2038261079)] = ls_DC_No;
             // In the default currency this column gets the same difference as the next column. In
             // other currencies it gets the difference of the first-column sums instead. Example:
             // sums 1000 and 800 give 200.
-            lo_DataRow[d.dv(-2038266828)] = txtCurrency.Text == EZInstance.DefaultCurrency ? ld_Old_Phat_Sinh_Co - ld_Phat_Sinh_Co : ld_Old_Phat_Sinh_No - ld_Phat_Sinh_No;
+            lo_DataRow[StringDecryptor.Get(-2038266828)] = txtCurrency.Text == EZInstance.DefaultCurrency ? ld_Old_Phat_Sinh_Co - ld_Phat_Sinh_Co : ld_Old_Phat_Sinh_No - ld_Phat_Sinh_No;
             // Difference of the second-column sums, first group minus second. The sign follows the
             // comparison above and is not forced positive.
-            lo_DataRow[d.dv(-2038266823)] = ld_Old_Phat_Sinh_Co - ld_Phat_Sinh_Co;
-            lo_DataRow[d.dv(-2038260870)] = txtCurrency.Value;
-            lo_DataRow[d.dv(-2038260873)] = txtExchangeRate.Value;
+            lo_DataRow[StringDecryptor.Get(-2038266823)] = ld_Old_Phat_Sinh_Co - ld_Phat_Sinh_Co;
+            lo_DataRow[StringDecryptor.Get(-2038260870)] = txtCurrency.Value;
+            lo_DataRow[StringDecryptor.Get(-2038260873)] = txtExchangeRate.Value;
             // Stored to 9 decimal places, with midpoint values rounded away from zero. Example:
             // 0.0000000005 becomes 0.000000001.
-            lo_DataRow[d.dv(-2038221823)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
-            lo_DataRow[d.dv(-2038289496)] = txtControl2.Value;
-            lo_DataRow[d.dv(-2038289431)] = txtControl1.Value;
+            lo_DataRow[StringDecryptor.Get(-2038221823)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            lo_DataRow[StringDecryptor.Get(-2038289496)] = txtControl2.Value;
+            lo_DataRow[StringDecryptor.Get(-2038289431)] = txtControl1.Value;
 
             if (EZInvoiceParameters.DefaultActivate == ls_DC_No)
             {
@@ -781,11 +781,11 @@ namespace RALNOBEX.Invoices
                 // Otherwise the default account code is used.
                 if (grdSubDetail.Visible && grdSubDetail.CurrentRow != null && grdSubDetail.CurrentRow.DataBoundItem != null)
                 {
-                    lo_DataRow[d.dv(-2038261083)] = ((DataRowView)grdSubDetail.CurrentRow.DataBoundItem).Row[d.dv(-2038261083)];
+                    lo_DataRow[StringDecryptor.Get(-2038261083)] = ((DataRowView)grdSubDetail.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038261083)];
                 }
                 else
                 {
-                    lo_DataRow[d.dv(-2038261083)] = EZInvoiceParameters.DefaultAccountCode;
+                    lo_DataRow[StringDecryptor.Get(-2038261083)] = EZInvoiceParameters.DefaultAccountCode;
                 }
             }
             this.LocalDetailTable.Rows.Add(lo_DataRow);

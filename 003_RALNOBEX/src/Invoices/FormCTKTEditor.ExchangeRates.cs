@@ -12,33 +12,33 @@ namespace RALNOBEX.Invoices
         private DataTable BuildSummaryTable(DataTable sourceTable) {
             // When the input has this column, a suffix is appended to some source column names.
             // Otherwise the plain names are read.
-            string columnSuffix = sourceTable.Columns.Contains(StringResolver.gp(-1796316222))
-            ? StringResolver.gp(-1796289148) : string.Empty;
+            string columnSuffix = sourceTable.Columns.Contains(StringDecryptor.Get(-1796316222))
+            ? StringDecryptor.Get(-1796289148) : string.Empty;
 
             DataTable summaryTable = new DataTable();
-            DataColumn column = new DataColumn(StringResolver.gp(-1796316198), typeof(string));
+            DataColumn column = new DataColumn(StringDecryptor.Get(-1796316198), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796316210), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796316210), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796317108), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796317108), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796317119), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796317119), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796331174), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796331174), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796309179), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796309179), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796327200), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796327200), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796216060), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796216060), typeof(string));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796316391), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796316391), typeof(decimal));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796315293), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796315293), typeof(decimal));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796317070), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796317070), typeof(decimal));
             summaryTable.Columns.Add(column);
-            column = new DataColumn(StringResolver.gp(-1796292360), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796292360), typeof(decimal));
             summaryTable.Columns.Add(column);
 
             // The eight text columns form the primary key, so Rows.Find can locate a summary row
@@ -55,19 +55,19 @@ namespace RALNOBEX.Invoices
             DataRow summaryRow;
             object[] col;
             foreach (DataRow sourceRow in sourceTable.Rows) {
-                accountA1 = sourceRow[StringResolver.gp(-1796316198) + columnSuffix]; accountA2 = sourceRow[StringResolver.gp(-1796316210) + columnSuffix];
-                accountB1 = sourceRow[StringResolver.gp(-1796317108)]; accountB2 = sourceRow[StringResolver.gp(-1796317119)];
+                accountA1 = sourceRow[StringDecryptor.Get(-1796316198) + columnSuffix]; accountA2 = sourceRow[StringDecryptor.Get(-1796316210) + columnSuffix];
+                accountB1 = sourceRow[StringDecryptor.Get(-1796317108)]; accountB2 = sourceRow[StringDecryptor.Get(-1796317119)];
                 // A line is skipped if any of the first four key parts is empty. DBNull also
                 // counts as empty, since its ToString gives an empty string.
                 if (!string.IsNullOrEmpty(accountA1.ToString())
                     && !string.IsNullOrEmpty(accountA2.ToString())
                     && !string.IsNullOrEmpty(accountB1.ToString())
                     && !string.IsNullOrEmpty(accountB2.ToString())) {
-                    departmentCode = sourceRow[StringResolver.gp(-1796331174)].ToString(); contractCode = sourceRow[StringResolver.gp(-1796309179)].ToString();
-                    if (sourceTable.Columns.Contains(StringResolver.gp(-1796327200)))
-                        categoryCode = sourceRow[StringResolver.gp(-1796327200)].ToString();
-                    if (sourceTable.Columns.Contains(StringResolver.gp(-1796216060)))
-                        productCode = sourceRow[StringResolver.gp(-1796216060)].ToString();
+                    departmentCode = sourceRow[StringDecryptor.Get(-1796331174)].ToString(); contractCode = sourceRow[StringDecryptor.Get(-1796309179)].ToString();
+                    if (sourceTable.Columns.Contains(StringDecryptor.Get(-1796327200)))
+                        categoryCode = sourceRow[StringDecryptor.Get(-1796327200)].ToString();
+                    if (sourceTable.Columns.Contains(StringDecryptor.Get(-1796216060)))
+                        productCode = sourceRow[StringDecryptor.Get(-1796216060)].ToString();
 
                     col = new object[] { accountA1, accountA2, accountB1, accountB2, departmentCode, contractCode, categoryCode, productCode };
                     summaryRow = summaryTable.Rows.Find(col);
@@ -75,30 +75,30 @@ namespace RALNOBEX.Invoices
                         // Each decimal column adds the line's base amount, plus one column, minus
                         // another. For example, an existing 100 with a line of 50 + 10 - 5 becomes
                         // 155. The casts require non-null decimal values in the source columns.
-                        summaryRow[StringResolver.gp(-1796316391)] = (decimal)summaryRow[StringResolver.gp(-1796316391)] + (decimal)sourceRow[StringResolver.gp(-1796316391) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316169)] - (decimal)sourceRow[StringResolver.gp(-1796316181)];
-                        summaryRow[StringResolver.gp(-1796315293)] = (decimal)summaryRow[StringResolver.gp(-1796315293)] + (decimal)sourceRow[StringResolver.gp(-1796315293) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316274)] - (decimal)sourceRow[StringResolver.gp(-1796292469)];
+                        summaryRow[StringDecryptor.Get(-1796316391)] = (decimal)summaryRow[StringDecryptor.Get(-1796316391)] + (decimal)sourceRow[StringDecryptor.Get(-1796316391) + columnSuffix] + (decimal)sourceRow[StringDecryptor.Get(-1796316169)] - (decimal)sourceRow[StringDecryptor.Get(-1796316181)];
+                        summaryRow[StringDecryptor.Get(-1796315293)] = (decimal)summaryRow[StringDecryptor.Get(-1796315293)] + (decimal)sourceRow[StringDecryptor.Get(-1796315293) + columnSuffix] + (decimal)sourceRow[StringDecryptor.Get(-1796316274)] - (decimal)sourceRow[StringDecryptor.Get(-1796292469)];
                         // The deduction applies only when the input carries that column. Otherwise
                         // it subtracts 0.
-                        summaryRow[StringResolver.gp(-1796317070)] = (decimal)summaryRow[StringResolver.gp(-1796317070)] + (decimal)sourceRow[StringResolver.gp(-1796317070)]
-                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796317082)) ? (decimal)sourceRow[StringResolver.gp(-1796317082)] : 0);
-                        summaryRow[StringResolver.gp(-1796292360)] = (decimal)summaryRow[StringResolver.gp(-1796292360)] + (decimal)sourceRow[StringResolver.gp(-1796292360)]
-                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796292373)) ? (decimal)sourceRow[StringResolver.gp(-1796292373)] : 0);
+                        summaryRow[StringDecryptor.Get(-1796317070)] = (decimal)summaryRow[StringDecryptor.Get(-1796317070)] + (decimal)sourceRow[StringDecryptor.Get(-1796317070)]
+                            - (sourceTable.Columns.Contains(StringDecryptor.Get(-1796317082)) ? (decimal)sourceRow[StringDecryptor.Get(-1796317082)] : 0);
+                        summaryRow[StringDecryptor.Get(-1796292360)] = (decimal)summaryRow[StringDecryptor.Get(-1796292360)] + (decimal)sourceRow[StringDecryptor.Get(-1796292360)]
+                            - (sourceTable.Columns.Contains(StringDecryptor.Get(-1796292373)) ? (decimal)sourceRow[StringDecryptor.Get(-1796292373)] : 0);
                     }
 
                     else {
                         // The first line for a key seeds the row with the same formulas, without a
                         // prior amount.
                         summaryRow = summaryTable.NewRow();
-                        summaryRow[StringResolver.gp(-1796316198)] = accountA1; summaryRow[StringResolver.gp(-1796316210)] = accountA2;
-                        summaryRow[StringResolver.gp(-1796317108)] = accountB1; summaryRow[StringResolver.gp(-1796317119)] = accountB2;
-                        summaryRow[StringResolver.gp(-1796331174)] = departmentCode; summaryRow[StringResolver.gp(-1796309179)] = contractCode;
-                        summaryRow[StringResolver.gp(-1796327200)] = categoryCode; summaryRow[StringResolver.gp(-1796216060)] = productCode;
-                        summaryRow[StringResolver.gp(-1796316391)] = (decimal)sourceRow[StringResolver.gp(-1796316391) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316169)] - (decimal)sourceRow[StringResolver.gp(-1796316181)];
-                        summaryRow[StringResolver.gp(-1796315293)] = (decimal)sourceRow[StringResolver.gp(-1796315293) + columnSuffix] + (decimal)sourceRow[StringResolver.gp(-1796316274)] - (decimal)sourceRow[StringResolver.gp(-1796292469)];
-                        summaryRow[StringResolver.gp(-1796317070)] = (decimal)sourceRow[StringResolver.gp(-1796317070)]
-                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796317082)) ? (decimal)sourceRow[StringResolver.gp(-1796317082)] : 0);
-                        summaryRow[StringResolver.gp(-1796292360)] = (decimal)sourceRow[StringResolver.gp(-1796292360)]
-                            - (sourceTable.Columns.Contains(StringResolver.gp(-1796292373)) ? (decimal)sourceRow[StringResolver.gp(-1796292373)] : 0);
+                        summaryRow[StringDecryptor.Get(-1796316198)] = accountA1; summaryRow[StringDecryptor.Get(-1796316210)] = accountA2;
+                        summaryRow[StringDecryptor.Get(-1796317108)] = accountB1; summaryRow[StringDecryptor.Get(-1796317119)] = accountB2;
+                        summaryRow[StringDecryptor.Get(-1796331174)] = departmentCode; summaryRow[StringDecryptor.Get(-1796309179)] = contractCode;
+                        summaryRow[StringDecryptor.Get(-1796327200)] = categoryCode; summaryRow[StringDecryptor.Get(-1796216060)] = productCode;
+                        summaryRow[StringDecryptor.Get(-1796316391)] = (decimal)sourceRow[StringDecryptor.Get(-1796316391) + columnSuffix] + (decimal)sourceRow[StringDecryptor.Get(-1796316169)] - (decimal)sourceRow[StringDecryptor.Get(-1796316181)];
+                        summaryRow[StringDecryptor.Get(-1796315293)] = (decimal)sourceRow[StringDecryptor.Get(-1796315293) + columnSuffix] + (decimal)sourceRow[StringDecryptor.Get(-1796316274)] - (decimal)sourceRow[StringDecryptor.Get(-1796292469)];
+                        summaryRow[StringDecryptor.Get(-1796317070)] = (decimal)sourceRow[StringDecryptor.Get(-1796317070)]
+                            - (sourceTable.Columns.Contains(StringDecryptor.Get(-1796317082)) ? (decimal)sourceRow[StringDecryptor.Get(-1796317082)] : 0);
+                        summaryRow[StringDecryptor.Get(-1796292360)] = (decimal)sourceRow[StringDecryptor.Get(-1796292360)]
+                            - (sourceTable.Columns.Contains(StringDecryptor.Get(-1796292373)) ? (decimal)sourceRow[StringDecryptor.Get(-1796292373)] : 0);
                         summaryTable.Rows.Add(summaryRow);
                     }
                 }
@@ -162,7 +162,7 @@ namespace RALNOBEX.Invoices
                                 ApplyExchangeRate();
                             }
                         } else if (EZInstance.ExchangeRate != 0
-                            && EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796289148)) {
+                            && EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796289148)) {
                             // Only Return, Right and Down load rates. The list is reloaded only
                             // when the currency changed or the grid is hidden, so an open list is
                             // kept.
@@ -184,7 +184,7 @@ namespace RALNOBEX.Invoices
                         // consumes the key, so the base handler never sees it.
                         TranCurrencyCode = CurrencyOption.Text;
                         ExchangeRateOfBook = ( decimal ) (((System.Data.DataRowView)SubDetailGrid.CurrentRow.DataBoundItem)
-                            .Row[StringResolver.gp(-1796290667)]);
+                            .Row[StringDecryptor.Get(-1796290667)]);
                         ApplyExchangeRate();
                         AmountNumeric.Focus();
                         return true;
@@ -207,13 +207,13 @@ namespace RALNOBEX.Invoices
                 if (detailRow.RowState != DataRowState.Deleted) {
                     // A line matches on either Equals or text equality, so a boxed value of
                     // another type with the same text still matches.
-                    if (CurrencyOption.OldValue.Equals(detailRow[StringResolver.gp(-1796290592)])
-                        || CurrencyOption.OldValue.ToString() == detailRow[StringResolver.gp(-1796290592)].ToString()) {
-                        detailRow[StringResolver.gp(-1796290592)] = CurrencyOption.Value;
-                        detailRow[StringResolver.gp(-1796290667)] = ExchangeRateOfBook;
+                    if (CurrencyOption.OldValue.Equals(detailRow[StringDecryptor.Get(-1796290592)])
+                        || CurrencyOption.OldValue.ToString() == detailRow[StringDecryptor.Get(-1796290592)].ToString()) {
+                        detailRow[StringDecryptor.Get(-1796290592)] = CurrencyOption.Value;
+                        detailRow[StringDecryptor.Get(-1796290667)] = ExchangeRateOfBook;
                         // The rate is stored rounded to 9 decimals, away from zero, so
                         // 1.2345678905 becomes 1.234567891.
-                        detailRow[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+                        detailRow[StringDecryptor.Get(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
                         RoundRowAmounts(detailRow);
                     }
                 }

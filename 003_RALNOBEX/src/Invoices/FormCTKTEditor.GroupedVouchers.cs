@@ -14,8 +14,8 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void BuildVoucherFromCharges(DateTime ngay, DataTable tbl)
         {
-            LocalMasterRow = dataAccess.GetMasterDataRow(StringResolver.Get(-1796304757));
-            LocalDetailDataSet = dataAccess.GetDetailDataSet(StringResolver.Get(-1796304757));
+            LocalMasterRow = dataAccess.GetMasterDataRow(StringDecryptor.Get(-1796304757));
+            LocalDetailDataSet = dataAccess.GetDetailDataSet(StringDecryptor.Get(-1796304757));
             InitializeNewInvoice();
             LocalMasterRow["Posted"] = ngay;
             LocalMasterRow["UsageDate"] = ngay;
@@ -132,8 +132,8 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void BuildVoucherFromAdvances(DateTime ngay, DataTable tbl)
         {
-            LocalMasterRow = dataAccess.GetMasterDataRow(StringResolver.Get(-1796304757));
-            LocalDetailDataSet = dataAccess.GetDetailDataSet(StringResolver.Get(-1796304757));
+            LocalMasterRow = dataAccess.GetMasterDataRow(StringDecryptor.Get(-1796304757));
+            LocalDetailDataSet = dataAccess.GetDetailDataSet(StringDecryptor.Get(-1796304757));
             InitializeNewInvoice();
             LocalMasterRow["Posted"] = ngay;
             LocalMasterRow["UsageDate"] = ngay;

@@ -25,7 +25,7 @@ namespace RALNOBEX.Invoices
 
             if ((DateTime)txtNgay_Ct.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(025) + StringResolver.gp(-1796285374) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(025) + StringDecryptor.Get(-1796285374) + EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
@@ -33,7 +33,7 @@ namespace RALNOBEX.Invoices
             {
                 // The message shows the day after EndingDateOfEnterprise, the first date this
                 // check rejects.
-                MessageBox.Show(EZInstance.GetTextString(025) + StringResolver.gp(-1796285374) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(025) + StringDecryptor.Get(-1796285374) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
@@ -77,17 +77,17 @@ namespace RALNOBEX.Invoices
             // row through its order number, so the user lands on it.
             foreach (DataRow row in LocalDetailTable.Rows)
             {
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringResolver.gp(-1796315715)].ToString()) && row[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)) && string.IsNullOrEmpty(row[StringResolver.gp(-1796289932)].ToString()))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringDecryptor.Get(-1796315715)].ToString()) && row[StringDecryptor.Get(-1796216551)].Equals(StringDecryptor.Get(-1796289685)) && string.IsNullOrEmpty(row[StringDecryptor.Get(-1796289932)].ToString()))
                 {
                     source = (DetailGridBrowser.DataSource as BindingSource);
-                    source.Position = source.Find(DetailOrderString, row[StringResolver.gp(-1796296464)]);
+                    source.Position = source.Find(DetailOrderString, row[StringDecryptor.Get(-1796296464)]);
                     MessageBox.Show(EZInstance.GetTextString(056), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
-                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringResolver.gp(-1796315715)].ToString()) && !row[StringResolver.gp(-1796216501)].Equals(StringResolver.gp(-1796289685)))
+                if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row[StringDecryptor.Get(-1796315715)].ToString()) && !row[StringDecryptor.Get(-1796216501)].Equals(StringDecryptor.Get(-1796289685)))
                 {
                     source = (DetailGridBrowser.DataSource as BindingSource);
-                    source.Position = source.Find(DetailOrderString, row[StringResolver.gp(-1796296464)]);
+                    source.Position = source.Find(DetailOrderString, row[StringDecryptor.Get(-1796296464)]);
                     MessageBox.Show(EZInstance.GetTextString(057), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -107,7 +107,7 @@ namespace RALNOBEX.Invoices
                         {
                             object currentNumber = txtSo_Ct.Value;
                             object emptyValue = DBNull.Value;
-                            txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, emptyValue, LocalMasterRow[StringResolver.gp(-1796290870)], currentNumber);
+                            txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, emptyValue, LocalMasterRow[StringDecryptor.Get(-1796290870)], currentNumber);
                         }
                         else
                         {
@@ -121,7 +121,7 @@ namespace RALNOBEX.Invoices
                     {
                         object currentNumber = txtSo_Ct.Value;
                         object emptyValue = DBNull.Value;
-                        txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, emptyValue, LocalMasterRow[StringResolver.gp(-1796290870)], currentNumber);
+                        txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, emptyValue, LocalMasterRow[StringDecryptor.Get(-1796290870)], currentNumber);
                     }
                     else
                     {
@@ -132,7 +132,7 @@ namespace RALNOBEX.Invoices
                 {
                     object currentNumber = txtSo_Ct.Value;
                     object emptyValue = DBNull.Value;
-                    txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, emptyValue, LocalMasterRow[StringResolver.gp(-1796290870)], currentNumber);
+                    txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, emptyValue, LocalMasterRow[StringDecryptor.Get(-1796290870)], currentNumber);
                 }
             }
 
@@ -141,33 +141,33 @@ namespace RALNOBEX.Invoices
             // and saved.
             DetailGridBrowser.EndEdit();
 
-            LocalMasterRow[StringResolver.gp(-1796284189)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290870)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290841)] = txtSo_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290592)] = CurrencyOption.Value;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = AmountNumeric.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284189)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290870)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = txtSo_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = CurrencyOption.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = AmountNumeric.Value;
             // Rounded to 9 places away from zero. Example: 1.0000000005 is stored as 1.000000001.
-            LocalMasterRow[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
-            LocalMasterRow[StringResolver.gp(-1796331174)] = DepartmentSearch.Value;
-            LocalMasterRow[StringResolver.gp(-1796331121)] = DepartmentCodeText.Value;
-            LocalMasterRow[StringResolver.gp(-1796309179)] = ContractSearchCode.Value;
-            LocalMasterRow[StringResolver.gp(-1796331136)] = ContractCodeText.Value;
-            LocalMasterRow[StringResolver.gp(-1796289932)] = ContractSearch.Value;
-            LocalMasterRow[StringResolver.gp(-1796308065)] = ContractNumberText.Value;
-            LocalMasterRow[StringResolver.gp(-1796327846)] = LeftNote.Value;
-            LocalMasterRow[StringResolver.gp(-1796327857)] = RightNote.Value;
-            LocalMasterRow[StringResolver.gp(-1796282359)] = DescriptionText.Value;
-            LocalMasterRow[StringResolver.gp(-1796282170)] = ForeignDescription.Value;
-            LocalMasterRow[StringResolver.gp(-1796216535)] = RateNoteAmount.Value;
-            LocalMasterRow[StringResolver.gp(-1796216360)] = ExchangeRateNote.Value;
-            LocalMasterRow[StringResolver.gp(-1796216373)] = FreeFieldText.Value;
-            LocalMasterRow[StringResolver.gp(-1796329612)] = DebitTotal.Value;
-            LocalMasterRow[StringResolver.gp(-1796329712)] = CreditTotal.Value;
-            LocalMasterRow[StringResolver.gp(-1796329817)] = DebitTotalLocal.Value;
-            LocalMasterRow[StringResolver.gp(-1796284275)] = txtMa_Loai1.Value;
-            LocalMasterRow[StringResolver.gp(-1796284228)] = txtMa_Loai2.Value;
-            LocalMasterRow[StringResolver.gp(-1796284241)] = txtMa_Loai3.Value;
-            LocalMasterRow[StringResolver.gp(-1796284164)] = EZInstance.UserName;
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            LocalMasterRow[StringDecryptor.Get(-1796331174)] = DepartmentSearch.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331121)] = DepartmentCodeText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796309179)] = ContractSearchCode.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331136)] = ContractCodeText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796289932)] = ContractSearch.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796308065)] = ContractNumberText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327846)] = LeftNote.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796327857)] = RightNote.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796282359)] = DescriptionText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796282170)] = ForeignDescription.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796216535)] = RateNoteAmount.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796216360)] = ExchangeRateNote.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796216373)] = FreeFieldText.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796329612)] = DebitTotal.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796329712)] = CreditTotal.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796329817)] = DebitTotalLocal.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284275)] = txtMa_Loai1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284228)] = txtMa_Loai2.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284241)] = txtMa_Loai3.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284164)] = EZInstance.UserName;
 
 
             // base.OnSave runs only after the data layer has saved the master row and its lines.
@@ -196,10 +196,10 @@ namespace RALNOBEX.Invoices
                 {
                     // Matches the new header currency and the old one, so lines still on the
                     // previous currency also receive the new rate.
-                    if (CurrencyOption.Value.Equals(row[StringResolver.gp(-1796290592)]) || CurrencyOption.OldValue.ToString() == row[StringResolver.gp(-1796290592)].ToString())
+                    if (CurrencyOption.Value.Equals(row[StringDecryptor.Get(-1796290592)]) || CurrencyOption.OldValue.ToString() == row[StringDecryptor.Get(-1796290592)].ToString())
                     {
-                        row[StringResolver.gp(-1796290667)] = ExchangeRateOfBook;
-                        row[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+                        row[StringDecryptor.Get(-1796290667)] = ExchangeRateOfBook;
+                        row[StringDecryptor.Get(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
                         // Called once per matching line with the same value, before that line is
                         // rounded.
                         SetExchangeRate(ExchangeRateOfBook);
@@ -223,10 +223,10 @@ namespace RALNOBEX.Invoices
                     // the user set separately keep their own value. The ToString comparison also
                     // matches an empty old value against a DBNull cell, because DBNull.ToString()
                     // returns an empty string.
-                    if (DepartmentSearch.OldValue.Equals(row[StringResolver.gp(-1796331174)]) || DepartmentSearch.OldValue.ToString() == row[StringResolver.gp(-1796331174)].ToString())
+                    if (DepartmentSearch.OldValue.Equals(row[StringDecryptor.Get(-1796331174)]) || DepartmentSearch.OldValue.ToString() == row[StringDecryptor.Get(-1796331174)].ToString())
                     {
-                        row[StringResolver.gp(-1796331174)] = DepartmentSearch.Value;
-                        row[StringResolver.gp(-1796331121)] = DepartmentCodeText.Value;
+                        row[StringDecryptor.Get(-1796331174)] = DepartmentSearch.Value;
+                        row[StringDecryptor.Get(-1796331121)] = DepartmentCodeText.Value;
                     }
                 }
             }
@@ -239,10 +239,10 @@ namespace RALNOBEX.Invoices
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    if (ContractSearchCode.OldValue.Equals(row[StringResolver.gp(-1796309179)]) || ContractSearchCode.OldValue.ToString() == row[StringResolver.gp(-1796309179)].ToString())
+                    if (ContractSearchCode.OldValue.Equals(row[StringDecryptor.Get(-1796309179)]) || ContractSearchCode.OldValue.ToString() == row[StringDecryptor.Get(-1796309179)].ToString())
                     {
-                        row[StringResolver.gp(-1796309179)] = ContractSearchCode.Value;
-                        row[StringResolver.gp(-1796331136)] = ContractCodeText.Value;
+                        row[StringDecryptor.Get(-1796309179)] = ContractSearchCode.Value;
+                        row[StringDecryptor.Get(-1796331136)] = ContractCodeText.Value;
                     }
                 }
             }
@@ -253,21 +253,21 @@ namespace RALNOBEX.Invoices
             if (!ContractSearch.ValueChanged) { return; }
 
             // Falls back to ContractNumberText when the selected item's field is DBNull.
-            LeftNote.Value = (ContractSearch.GetFieldData(StringResolver.gp(-1796327837)).Equals(DBNull.Value)) ? ContractNumberText.Value : ContractSearch.GetFieldData(StringResolver.gp(-1796327837));
-            RightNote.Value = ContractSearch.GetFieldData(StringResolver.gp(-1796327857));
+            LeftNote.Value = (ContractSearch.GetFieldData(StringDecryptor.Get(-1796327837)).Equals(DBNull.Value)) ? ContractNumberText.Value : ContractSearch.GetFieldData(StringDecryptor.Get(-1796327837));
+            RightNote.Value = ContractSearch.GetFieldData(StringDecryptor.Get(-1796327857));
 
             foreach (DataRow row in LocalDetailTable.Rows)
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    if (ContractSearch.OldValue.Equals(row[StringResolver.gp(-1796289932)]) || ContractSearch.OldValue.ToString() == row[StringResolver.gp(-1796289932)].ToString())
+                    if (ContractSearch.OldValue.Equals(row[StringDecryptor.Get(-1796289932)]) || ContractSearch.OldValue.ToString() == row[StringDecryptor.Get(-1796289932)].ToString())
                     {
                         // Only lines whose flag column equals the marker, or whose key column is
                         // empty, take the new value. Other lines keep theirs.
-                        if ((row[StringResolver.gp(-1796216551)].ToString() == StringResolver.gp(-1796289685)) || string.IsNullOrEmpty(row[StringResolver.gp(-1796315715)].ToString()))
+                        if ((row[StringDecryptor.Get(-1796216551)].ToString() == StringDecryptor.Get(-1796289685)) || string.IsNullOrEmpty(row[StringDecryptor.Get(-1796315715)].ToString()))
                         {
-                            row[StringResolver.gp(-1796289932)] = ContractSearch.Value;
-                            row[StringResolver.gp(-1796308065)] = ContractNumberText.Value;
+                            row[StringDecryptor.Get(-1796289932)] = ContractSearch.Value;
+                            row[StringDecryptor.Get(-1796308065)] = ContractNumberText.Value;
                         }
                     }
                 }
@@ -282,9 +282,9 @@ namespace RALNOBEX.Invoices
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    if (DescriptionText.OldValue.Equals(row[StringResolver.gp(-1796282359)]) || DescriptionText.OldValue.ToString() == row[StringResolver.gp(-1796282359)].ToString())
+                    if (DescriptionText.OldValue.Equals(row[StringDecryptor.Get(-1796282359)]) || DescriptionText.OldValue.ToString() == row[StringDecryptor.Get(-1796282359)].ToString())
                     {
-                        row[StringResolver.gp(-1796282359)] = DescriptionText.Value;
+                        row[StringDecryptor.Get(-1796282359)] = DescriptionText.Value;
                     }
                 }
             }
@@ -298,9 +298,9 @@ namespace RALNOBEX.Invoices
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    if (ForeignDescription.OldValue.Equals(row[StringResolver.gp(-1796282170)]) || ForeignDescription.OldValue.ToString() == row[StringResolver.gp(-1796282170)].ToString())
+                    if (ForeignDescription.OldValue.Equals(row[StringDecryptor.Get(-1796282170)]) || ForeignDescription.OldValue.ToString() == row[StringDecryptor.Get(-1796282170)].ToString())
                     {
-                        row[StringResolver.gp(-1796282170)] = ForeignDescription.Value;
+                        row[StringDecryptor.Get(-1796282170)] = ForeignDescription.Value;
                     }
                 }
             }
@@ -316,20 +316,20 @@ namespace RALNOBEX.Invoices
             if (e.ColumnIndex == 1)
             {
                 string warning = string.Empty;
-                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, row[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, row[StringResolver.gp(-1796315715)], DBNull.Value, LocalDetailTable, ref warning);
+                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, row[StringDecryptor.Get(-1796308187)], txtNgay_Ct.Value, row[StringDecryptor.Get(-1796315715)], DBNull.Value, LocalDetailTable, ref warning);
                 WarningMessage = warning;
             }
             else if (e.ColumnIndex == 8)
             {
                 string warning = string.Empty;
-                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, row[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, DBNull.Value, row[StringResolver.gp(-1796289932)], LocalDetailTable, ref warning);
+                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, row[StringDecryptor.Get(-1796308187)], txtNgay_Ct.Value, DBNull.Value, row[StringDecryptor.Get(-1796289932)], LocalDetailTable, ref warning);
                 WarningMessage = warning;
             }
 
             if (e.ColumnIndex == 5)
             {
                 // The rate cell is read-only for lines in the default currency.
-                if (row[StringResolver.gp(-1796290592)].Equals(EZInstance.DefaultCurrency))
+                if (row[StringDecryptor.Get(-1796290592)].Equals(EZInstance.DefaultCurrency))
                 {
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
@@ -342,10 +342,10 @@ namespace RALNOBEX.Invoices
             {
                 // When a column is disabled for this line, its codes are cleared as well as
                 // locked, so stale values are not saved.
-                if (!row[StringResolver.gp(-1796216463)].Equals(StringResolver.gp(-1796289685)))
+                if (!row[StringDecryptor.Get(-1796216463)].Equals(StringDecryptor.Get(-1796289685)))
                 {
-                    row[StringResolver.gp(-1796331174)] = DBNull.Value;
-                    row[StringResolver.gp(-1796331121)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796331174)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796331121)] = DBNull.Value;
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
                 else
@@ -355,10 +355,10 @@ namespace RALNOBEX.Invoices
             }
             if (e.ColumnIndex == 7)
             {
-                if (!row[StringResolver.gp(-1796216475)].Equals(StringResolver.gp(-1796289685)))
+                if (!row[StringDecryptor.Get(-1796216475)].Equals(StringDecryptor.Get(-1796289685)))
                 {
-                    row[StringResolver.gp(-1796309179)] = DBNull.Value;
-                    row[StringResolver.gp(-1796331136)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796309179)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796331136)] = DBNull.Value;
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
                 else
@@ -368,10 +368,10 @@ namespace RALNOBEX.Invoices
             }
             if (e.ColumnIndex == 8)
             {
-                if (!row[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)))
+                if (!row[StringDecryptor.Get(-1796216551)].Equals(StringDecryptor.Get(-1796289685)))
                 {
-                    row[StringResolver.gp(-1796289932)] = DBNull.Value;
-                    row[StringResolver.gp(-1796308065)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796289932)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796308065)] = DBNull.Value;
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
                 else
@@ -383,9 +383,9 @@ namespace RALNOBEX.Invoices
             if (e.ColumnIndex == 9)
             {
                 // Locked only when neither flag column equals the marker.
-                if (!row[StringResolver.gp(-1796327099)].Equals(StringResolver.gp(-1796289685)) && !row[StringResolver.gp(-1796216325)].Equals(StringResolver.gp(-1796289685)))
+                if (!row[StringDecryptor.Get(-1796327099)].Equals(StringDecryptor.Get(-1796289685)) && !row[StringDecryptor.Get(-1796216325)].Equals(StringDecryptor.Get(-1796289685)))
                 {
-                    row[StringResolver.gp(-1796315332)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796315332)] = DBNull.Value;
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
                 else
@@ -396,10 +396,10 @@ namespace RALNOBEX.Invoices
 
             if (e.ColumnIndex == 10)
             {
-                if (!row[StringResolver.gp(-1796216563)].Equals(StringResolver.gp(-1796289685)))
+                if (!row[StringDecryptor.Get(-1796216563)].Equals(StringDecryptor.Get(-1796289685)))
                 {
-                    row[StringResolver.gp(-1796327200)] = DBNull.Value;
-                    row[StringResolver.gp(-1796225528)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796327200)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796225528)] = DBNull.Value;
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
                 else
@@ -410,10 +410,10 @@ namespace RALNOBEX.Invoices
 
             if (e.ColumnIndex == 11)
             {
-                if (!row[StringResolver.gp(-1796216575)].Equals(StringResolver.gp(-1796289685)))
+                if (!row[StringDecryptor.Get(-1796216575)].Equals(StringDecryptor.Get(-1796289685)))
                 {
-                    row[StringResolver.gp(-1796216060)] = DBNull.Value;
-                    row[StringResolver.gp(-1796216008)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796216060)] = DBNull.Value;
+                    row[StringDecryptor.Get(-1796216008)] = DBNull.Value;
                     ((DataGridView)sender)[e.ColumnIndex, e.RowIndex].ReadOnly = true;
                 }
                 else
@@ -435,7 +435,7 @@ namespace RALNOBEX.Invoices
             {
                 // An empty column 1 with a non-zero amount keeps the focus in the cell until it is
                 // filled.
-                if ((e.ColumnIndex == 1) && string.IsNullOrEmpty(DetailGridBrowser.CurrentCell.Value.ToString()) && (decimal)row[StringResolver.gp(-1796315293)] != 0)
+                if ((e.ColumnIndex == 1) && string.IsNullOrEmpty(DetailGridBrowser.CurrentCell.Value.ToString()) && (decimal)row[StringDecryptor.Get(-1796315293)] != 0)
                 {
                     e.Cancel = true;
                     LastControlValidating = false;
@@ -453,14 +453,14 @@ namespace RALNOBEX.Invoices
             {
                 // DoNotCheck skips the limit check. Control blocks leaving the cell. Any other
                 // level only shows the warning.
-                if (EZInstance.DebitWarning != (int)EZInstance.DebitWarningLevels.DoNotCheck && row[StringResolver.gp(-1796216551)].Equals(StringResolver.gp(-1796289685)))
+                if (EZInstance.DebitWarning != (int)EZInstance.DebitWarningLevels.DoNotCheck && row[StringDecryptor.Get(-1796216551)].Equals(StringDecryptor.Get(-1796289685)))
                 {
                     if (e.ColumnIndex == 3)
                     {
                         // Rounds the line before checking the limit, so the check sees the rounded
                         // amounts.
                         if (DetailGridBrowser.CurrentCell.IsInEditMode) { RoundRowAmounts(row); }
-                        if (EZInstance.DebitWarning != (int)EZInstance.DebitWarningLevels.DoNotCheck && ((decimal)row[StringResolver.gp(-1796315293)] != 0) && !EZInvoiceParameters.MakeAmountWarningMessage(false, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, row[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, DBNull.Value, row[StringResolver.gp(-1796289932)], LocalDetailTable, ref warning))
+                        if (EZInstance.DebitWarning != (int)EZInstance.DebitWarningLevels.DoNotCheck && ((decimal)row[StringDecryptor.Get(-1796315293)] != 0) && !EZInvoiceParameters.MakeAmountWarningMessage(false, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, row[StringDecryptor.Get(-1796308187)], txtNgay_Ct.Value, DBNull.Value, row[StringDecryptor.Get(-1796289932)], LocalDetailTable, ref warning))
                         {
                             if (EZInstance.DebitWarning == (int)EZInstance.DebitWarningLevels.Control)
                             {
@@ -485,7 +485,7 @@ namespace RALNOBEX.Invoices
                     {
                         // Passes the cell's own value instead of the row column, which is read for
                         // column 3.
-                        if (((decimal)row[StringResolver.gp(-1796315293)] != 0) && (!EZInvoiceParameters.MakeAmountWarningMessage(false, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, row[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, DBNull.Value, DetailGridBrowser.CurrentCell.Value, LocalDetailTable, ref warning) && EZInstance.DebitWarning != (int)EZInstance.DebitWarningLevels.DoNotCheck))
+                        if (((decimal)row[StringDecryptor.Get(-1796315293)] != 0) && (!EZInvoiceParameters.MakeAmountWarningMessage(false, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, row[StringDecryptor.Get(-1796308187)], txtNgay_Ct.Value, DBNull.Value, DetailGridBrowser.CurrentCell.Value, LocalDetailTable, ref warning) && EZInstance.DebitWarning != (int)EZInstance.DebitWarningLevels.DoNotCheck))
                         {
                             if (EZInstance.DebitWarning == (int)EZInstance.DebitWarningLevels.Control)
                             {
@@ -512,27 +512,27 @@ namespace RALNOBEX.Invoices
             {
                 // Columns 2 and 4, or a line whose currency differs from the current one, reload
                 // the rate context. Otherwise the line's stored rate is reused.
-                if ((e.ColumnIndex == 2) || (e.ColumnIndex == 4) || GetCurrency() == DBNull.Value || !GetCurrency().Equals(row[StringResolver.gp(-1796290592)]))
+                if ((e.ColumnIndex == 2) || (e.ColumnIndex == 4) || GetCurrency() == DBNull.Value || !GetCurrency().Equals(row[StringDecryptor.Get(-1796290592)]))
                 {
-                    if (e.ColumnIndex == 2 || GetCurrency().Equals(DBNull.Value) || !GetCurrency().Equals(row[StringResolver.gp(-1796290592)]))
+                    if (e.ColumnIndex == 2 || GetCurrency().Equals(DBNull.Value) || !GetCurrency().Equals(row[StringDecryptor.Get(-1796290592)]))
                     {
-                        SetCurrency(row[StringResolver.gp(-1796290592)]);
-                        row[StringResolver.gp(-1796290667)] = GetExchangeRate();
+                        SetCurrency(row[StringDecryptor.Get(-1796290592)]);
+                        row[StringDecryptor.Get(-1796290667)] = GetExchangeRate();
                     }
                     else
                     {
                         // A zero rate is replaced with 1 before use.
-                        if ((decimal)row[StringResolver.gp(-1796290667)] == 0) { row[StringResolver.gp(-1796290667)] = 1; }
-                        SetExchangeRate((decimal)row[StringResolver.gp(-1796290667)]);
+                        if ((decimal)row[StringDecryptor.Get(-1796290667)] == 0) { row[StringDecryptor.Get(-1796290667)] = 1; }
+                        SetExchangeRate((decimal)row[StringDecryptor.Get(-1796290667)]);
                     }
                     // decimal.Round with no rounding mode uses MidpointRounding.ToEven, so a
                     // midpoint rounds to even here (0.0000000005 becomes 0), while the header and
                     // OnExchangeRateChanged round away from zero (0.000000001).
-                    row[StringResolver.gp(-1796331105)] = decimal.Round(GetBookRate(), 9);
+                    row[StringDecryptor.Get(-1796331105)] = decimal.Round(GetBookRate(), 9);
                 }
                 else
                 {
-                    SetExchangeRate((decimal)row[StringResolver.gp(-1796290667)]);
+                    SetExchangeRate((decimal)row[StringDecryptor.Get(-1796290667)]);
                 }
                 RoundRowAmounts(row);
 
@@ -541,25 +541,25 @@ namespace RALNOBEX.Invoices
                     // Sums both amount columns over the other kind of line in the sub-grid row's
                     // currency. Only the second amount is adjusted, and only when the first
                     // amounts already agree.
-                    if (SubDetailGrid.Visible && row[StringResolver.gp(-1796315767)].Equals(StringResolver.gp(-1796284839)))
+                    if (SubDetailGrid.Visible && row[StringDecryptor.Get(-1796315767)].Equals(StringDecryptor.Get(-1796284839)))
                     {
                         decimal num = 0;
                         decimal num2 = 0;
                         DataRow row1 = ((DataRowView)SubDetailGrid.CurrentRow.DataBoundItem).Row;
                         foreach (DataRow row2 in LocalDetailTable.Rows)
                         {
-                            if (row2.RowState != DataRowState.Deleted && !row2[StringResolver.gp(-1796315767)].Equals(StringResolver.gp(-1796289685)) && row2[StringResolver.gp(-1796290592)].Equals(row1[StringResolver.gp(-1796290592)]))
+                            if (row2.RowState != DataRowState.Deleted && !row2[StringDecryptor.Get(-1796315767)].Equals(StringDecryptor.Get(-1796289685)) && row2[StringDecryptor.Get(-1796290592)].Equals(row1[StringDecryptor.Get(-1796290592)]))
                             {
-                                num += (decimal)row2[StringResolver.gp(-1796315293)];
-                                num2 += (decimal)row2[StringResolver.gp(-1796316391)];
+                                num += (decimal)row2[StringDecryptor.Get(-1796315293)];
+                                num2 += (decimal)row2[StringDecryptor.Get(-1796316391)];
                             }
                         }
-                        if (row1[StringResolver.gp(-1796315293)].Equals(num) && !row1[StringResolver.gp(-1796316391)].Equals(num2))
+                        if (row1[StringDecryptor.Get(-1796315293)].Equals(num) && !row1[StringDecryptor.Get(-1796316391)].Equals(num2))
                         {
                             // Closes a rounding gap. Example: the sub-grid row holds 100.00 and
                             // the matching lines sum to 99.99 while the first amounts agree, so
                             // this row gains 0.01 and the lines sum to 100.00.
-                            row[StringResolver.gp(-1796316391)] = (decimal)row[StringResolver.gp(-1796316391)] + (decimal)row1[StringResolver.gp(-1796316391)] - num2;
+                            row[StringDecryptor.Get(-1796316391)] = (decimal)row[StringDecryptor.Get(-1796316391)] + (decimal)row1[StringDecryptor.Get(-1796316391)] - num2;
                         }
                     }
                 }
@@ -576,13 +576,13 @@ namespace RALNOBEX.Invoices
             if (e.ColumnIndex == 1)
             {
                 string warning = string.Empty;
-                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, row[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, row[StringResolver.gp(-1796315715)], DBNull.Value, LocalDetailTable, ref warning);
+                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, row[StringDecryptor.Get(-1796308187)], txtNgay_Ct.Value, row[StringDecryptor.Get(-1796315715)], DBNull.Value, LocalDetailTable, ref warning);
                 WarningMessage = warning;
             }
             else if (e.ColumnIndex == 8)
             {
                 string warning = string.Empty;
-                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringResolver.gp(-1796284202)], SavedMasterOrder, row[StringResolver.gp(-1796308187)], txtNgay_Ct.Value, DBNull.Value, row[StringResolver.gp(-1796289932)], LocalDetailTable, ref warning);
+                EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-1796284202)], SavedMasterOrder, row[StringDecryptor.Get(-1796308187)], txtNgay_Ct.Value, DBNull.Value, row[StringDecryptor.Get(-1796289932)], LocalDetailTable, ref warning);
                 WarningMessage = warning;
             }
         }
@@ -592,7 +592,7 @@ namespace RALNOBEX.Invoices
             // On an empty last line with nothing typed, focus leaves the grid and that line is
             // removed instead of being kept as a blank row. If the totals update fails, the user
             // stays where they are.
-            if (DetailGridBrowser.Rows.Count != 1 && string.IsNullOrEmpty(((DataRow)((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row)[StringResolver.gp(-1796315715)].ToString()) && string.IsNullOrEmpty(ActiveControl.Text))
+            if (DetailGridBrowser.Rows.Count != 1 && string.IsNullOrEmpty(((DataRow)((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row)[StringDecryptor.Get(-1796315715)].ToString()) && string.IsNullOrEmpty(ActiveControl.Text))
             {
                 if (!UpdateTotals()) { return; }
                 RateNoteAmount.Focus();
@@ -632,36 +632,36 @@ namespace RALNOBEX.Invoices
             DataRow row = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             // A row is copied only if it has a key value and a non-zero amount sum. Opposite
             // amounts such as 5 and -5 also sum to 0 and block the copy.
-            if (((decimal)row[StringResolver.gp(-1796315293)] + (decimal)row[StringResolver.gp(-1796316391)]) == 0 || string.IsNullOrEmpty(row[StringResolver.gp(-1796315715)].ToString()))
+            if (((decimal)row[StringDecryptor.Get(-1796315293)] + (decimal)row[StringDecryptor.Get(-1796316391)]) == 0 || string.IsNullOrEmpty(row[StringDecryptor.Get(-1796315715)].ToString()))
             {
                 return;
             }
-            int num = (int)row[StringResolver.gp(-1796296464)] + 1;
+            int num = (int)row[StringDecryptor.Get(-1796296464)] + 1;
             // Moves every live line at or after the new position down by one, leaving the order
             // number free for the copied row.
             foreach (DataRow row2 in LocalDetailTable.Rows)
             {
-                if (row2.RowState != DataRowState.Deleted && ((int)row2[StringResolver.gp(-1796296464)] >= num))
+                if (row2.RowState != DataRowState.Deleted && ((int)row2[StringDecryptor.Get(-1796296464)] >= num))
                 {
-                    row2[StringResolver.gp(-1796296464)] = (int)row2[StringResolver.gp(-1796296464)] + 1;
+                    row2[StringDecryptor.Get(-1796296464)] = (int)row2[StringDecryptor.Get(-1796296464)] + 1;
                 }
             }
             DetailGridBrowser.EndEdit();
             DataRow row3 = NewDetailRow();
-            object COLUMN_TRAN = row3[StringResolver.gp(-1796308187)];
+            object COLUMN_TRAN = row3[StringDecryptor.Get(-1796308187)];
             // ItemArray copies every column, including the one read from the fresh row just above,
             // so that value is put back afterwards. Both amounts are zeroed and header values
             // replace currency, rates and descriptions.
             row3.ItemArray = row.ItemArray;
-            row3[StringResolver.gp(-1796308187)] = COLUMN_TRAN;
-            row3[StringResolver.gp(-1796296464)] = num;
-            row3[StringResolver.gp(-1796315293)] = (decimal)0;
-            row3[StringResolver.gp(-1796316391)] = (decimal)0;
-            row3[StringResolver.gp(-1796290592)] = CurrencyOption.Value;
-            row3[StringResolver.gp(-1796290667)] = AmountNumeric.Value;
-            row3[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
-            row3[StringResolver.gp(-1796282359)] = DescriptionText.Value;
-            row3[StringResolver.gp(-1796282170)] = ForeignDescription.Value;
+            row3[StringDecryptor.Get(-1796308187)] = COLUMN_TRAN;
+            row3[StringDecryptor.Get(-1796296464)] = num;
+            row3[StringDecryptor.Get(-1796315293)] = (decimal)0;
+            row3[StringDecryptor.Get(-1796316391)] = (decimal)0;
+            row3[StringDecryptor.Get(-1796290592)] = CurrencyOption.Value;
+            row3[StringDecryptor.Get(-1796290667)] = AmountNumeric.Value;
+            row3[StringDecryptor.Get(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            row3[StringDecryptor.Get(-1796282359)] = DescriptionText.Value;
+            row3[StringDecryptor.Get(-1796282170)] = ForeignDescription.Value;
             LocalDetailTable.Rows.Add(row3);
             BindingSource source = (BindingSource)DetailGridBrowser.DataSource;
             // The grid is repositioned by order number, not by index, because the copy was added

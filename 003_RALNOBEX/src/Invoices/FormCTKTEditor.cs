@@ -284,7 +284,7 @@ namespace RALNOBEX.Invoices
             this.SubDetailGrid.AutoGenerateColumns = false;
             this.SubDetailGrid.IsParentBrowser = true;
             base.ToolStripFunctions = null;
-            base.InvoiceCode = StringResolver.gp(-1796215321);
+            base.InvoiceCode = StringDecryptor.Get(-1796215321);
             this.CurrencyOption.InputMask = EZInstance.Currencies;
             this.CostTypeColumn.InputMask = EZInstance.Currencies;
             base.DetailGridBrowser.CellEnter += new DataGridViewCellEventHandler(this.UpdateDetailCellState);

@@ -116,8 +116,8 @@ namespace RALNOBEX.Invoices {
             this.colNguon.HeaderText = EZInstance.GetTextString(462, true);
             this.colCTu_Nhap_Seri.HeaderText = EZInstance.GetTextString(363, true);
             this.colCtu_Xuat_Seri.HeaderText = EZInstance.GetTextString(463, true);
-            this.colCtu_Nhap_So.HeaderText = EZInstance.GetTextString(345, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(622, true);
-            this.colCtu_Xuat_So.HeaderText = EZInstance.GetTextString(345, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(623, true);
+            this.colCtu_Nhap_So.HeaderText = EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true);
+            this.colCtu_Xuat_So.HeaderText = EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true);
         }
 
         /// <summary>
@@ -218,24 +218,24 @@ namespace RALNOBEX.Invoices {
             this.txtLoaiMuaBan.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtLoaiMuaBan.CheckTextSearched = false;
             this.txtLoaiMuaBan.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtLoaiMuaBan.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-            this.txtLoaiMuaBan.InputMask = StringResolver.gp(-1796328419);
+            this.txtLoaiMuaBan.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            this.txtLoaiMuaBan.InputMask = StringDecryptor.Get(-1796328419);
             this.txtLoaiMuaBan.Location = new System.Drawing.Point(909, 50);
-            this.txtLoaiMuaBan.Name = StringResolver.gp(-1796328433);
+            this.txtLoaiMuaBan.Name = StringDecryptor.Get(-1796328433);
             this.txtLoaiMuaBan.OldValue = null;
             this.txtLoaiMuaBan.ReadOnly = true;
             this.txtLoaiMuaBan.Size = new System.Drawing.Size(28, 20);
             this.txtLoaiMuaBan.TabIndex = 3;
-            this.txtLoaiMuaBan.Text = StringResolver.gp(-1796328385);
-            this.txtLoaiMuaBan.Value = StringResolver.gp(-1796328385);
+            this.txtLoaiMuaBan.Text = StringDecryptor.Get(-1796328385);
+            this.txtLoaiMuaBan.Value = StringDecryptor.Get(-1796328385);
             // 
             // txtPS_No
             // 
             this.txtPS_No.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.txtPS_No.Enabled = false;
-            this.txtPS_No.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtPS_No.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtPS_No.Location = new System.Drawing.Point(813, 629);
-            this.txtPS_No.Name = StringResolver.gp(-1796215398);
+            this.txtPS_No.Name = StringDecryptor.Get(-1796215398);
             this.txtPS_No.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -246,15 +246,15 @@ namespace RALNOBEX.Invoices {
             this.txtPS_No.TabIndex = 117;
             this.txtPS_No.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPS_No.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtPS_No.Value = resources.GetObject(StringResolver.gp(-1796215416));
+            this.txtPS_No.Value = resources.GetObject(StringDecryptor.Get(-1796215416));
             // 
             // txtPS_Co
             // 
             this.txtPS_Co.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.txtPS_Co.Enabled = false;
-            this.txtPS_Co.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtPS_Co.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtPS_Co.Location = new System.Drawing.Point(813, 597);
-            this.txtPS_Co.Name = StringResolver.gp(-1796215376);
+            this.txtPS_Co.Name = StringDecryptor.Get(-1796215376);
             this.txtPS_Co.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -265,15 +265,15 @@ namespace RALNOBEX.Invoices {
             this.txtPS_Co.TabIndex = 119;
             this.txtPS_Co.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPS_Co.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtPS_Co.Value = resources.GetObject(StringResolver.gp(-1796216226));
+            this.txtPS_Co.Value = resources.GetObject(StringDecryptor.Get(-1796216226));
             // 
             // txtPS_Co_NT
             // 
             this.txtPS_Co_NT.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.txtPS_Co_NT.Enabled = false;
-            this.txtPS_Co_NT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtPS_Co_NT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtPS_Co_NT.Location = new System.Drawing.Point(904, 629);
-            this.txtPS_Co_NT.Name = StringResolver.gp(-1796216250);
+            this.txtPS_Co_NT.Name = StringDecryptor.Get(-1796216250);
             this.txtPS_Co_NT.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -284,14 +284,14 @@ namespace RALNOBEX.Invoices {
             this.txtPS_Co_NT.TabIndex = 118;
             this.txtPS_Co_NT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPS_Co_NT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.txtPS_Co_NT.Value = resources.GetObject(StringResolver.gp(-1796216199));
+            this.txtPS_Co_NT.Value = resources.GetObject(StringDecryptor.Get(-1796216199));
             // 
             // txtPS_No_NT
             // 
             this.txtPS_No_NT.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPS_No_NT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtPS_No_NT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtPS_No_NT.Location = new System.Drawing.Point(936, 50);
-            this.txtPS_No_NT.Name = StringResolver.gp(-1796328395);
+            this.txtPS_No_NT.Name = StringDecryptor.Get(-1796328395);
             this.txtPS_No_NT.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -303,15 +303,15 @@ namespace RALNOBEX.Invoices {
             this.txtPS_No_NT.TabIndex = 4;
             this.txtPS_No_NT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPS_No_NT.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
-            this.txtPS_No_NT.Value = resources.GetObject(StringResolver.gp(-1796328411));
+            this.txtPS_No_NT.Value = resources.GetObject(StringDecryptor.Get(-1796328411));
             // 
             // txtCo_NT
             // 
             this.txtCo_NT.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.txtCo_NT.Enabled = false;
-            this.txtCo_NT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtCo_NT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtCo_NT.Location = new System.Drawing.Point(904, 597);
-            this.txtCo_NT.Name = StringResolver.gp(-1796216222);
+            this.txtCo_NT.Name = StringDecryptor.Get(-1796216222);
             this.txtCo_NT.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -322,14 +322,14 @@ namespace RALNOBEX.Invoices {
             this.txtCo_NT.TabIndex = 120;
             this.txtCo_NT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCo_NT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.txtCo_NT.Value = resources.GetObject(StringResolver.gp(-1796216299));
+            this.txtCo_NT.Value = resources.GetObject(StringDecryptor.Get(-1796216299));
             // 
             // txtNo_NT
             // 
             this.txtNo_NT.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.txtNo_NT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtNo_NT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtNo_NT.Location = new System.Drawing.Point(157, 629);
-            this.txtNo_NT.Name = StringResolver.gp(-1796216258);
+            this.txtNo_NT.Name = StringDecryptor.Get(-1796216258);
             this.txtNo_NT.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -341,14 +341,14 @@ namespace RALNOBEX.Invoices {
             this.txtNo_NT.TabIndex = 14;
             this.txtNo_NT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtNo_NT.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.txtNo_NT.Value = resources.GetObject(StringResolver.gp(-1796216276));
+            this.txtNo_NT.Value = resources.GetObject(StringDecryptor.Get(-1796216276));
             // 
             // txtNo
             // 
             this.txtNo.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.txtNo.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtNo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtNo.Location = new System.Drawing.Point(157, 597);
-            this.txtNo.Name = StringResolver.gp(-1796216108);
+            this.txtNo.Name = StringDecryptor.Get(-1796216108);
             this.txtNo.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -360,7 +360,7 @@ namespace RALNOBEX.Invoices {
             this.txtNo.TabIndex = 13;
             this.txtNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtNo.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-            this.txtNo.Value = resources.GetObject(StringResolver.gp(-1796216126));
+            this.txtNo.Value = resources.GetObject(StringDecryptor.Get(-1796216126));
             // 
             // grdDetail
             // 
@@ -387,10 +387,10 @@ namespace RALNOBEX.Invoices {
             this.colCtu_Xuat_Seri,
             this.colCtu_Nhap_So,
             this.colCtu_Xuat_So});
-            this.grdDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.grdDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.grdDetail.IsParentBrowser = false;
             this.grdDetail.Location = new System.Drawing.Point(0, 237);
-            this.grdDetail.Name = StringResolver.gp(-1796281883);
+            this.grdDetail.Name = StringDecryptor.Get(-1796281883);
             this.grdDetail.Size = new System.Drawing.Size(1006, 353);
             this.grdDetail.TabIndex = 12;
             // 
@@ -399,76 +399,76 @@ namespace RALNOBEX.Invoices {
             this.txtMa_PT_TT.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.txtMa_PT_TT.CheckTextSearched = false;
             this.txtMa_PT_TT.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtMa_PT_TT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtMa_PT_TT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_PT_TT.Location = new System.Drawing.Point(466, 610);
-            this.txtMa_PT_TT.Name = StringResolver.gp(-1796216622);
+            this.txtMa_PT_TT.Name = StringDecryptor.Get(-1796216622);
             this.txtMa_PT_TT.OldValue = null;
             this.txtMa_PT_TT.ReadOnly = true;
             this.txtMa_PT_TT.Size = new System.Drawing.Size(41, 20);
             this.txtMa_PT_TT.TabIndex = 15;
-            this.txtMa_PT_TT.Value = resources.GetObject(StringResolver.gp(-1796216639));
+            this.txtMa_PT_TT.Value = resources.GetObject(StringDecryptor.Get(-1796216639));
             // 
             // txtDien_Giai_PT
             // 
             this.txtDien_Giai_PT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDien_Giai_PT.CheckTextSearched = false;
             this.txtDien_Giai_PT.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtDien_Giai_PT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtDien_Giai_PT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtDien_Giai_PT.Location = new System.Drawing.Point(594, 210);
             this.txtDien_Giai_PT.MaxLength = 254;
-            this.txtDien_Giai_PT.Name = StringResolver.gp(-1796327915);
+            this.txtDien_Giai_PT.Name = StringDecryptor.Get(-1796327915);
             this.txtDien_Giai_PT.OldValue = null;
             this.txtDien_Giai_PT.ReadOnly = true;
             this.txtDien_Giai_PT.Size = new System.Drawing.Size(400, 20);
             this.txtDien_Giai_PT.TabIndex = 11;
             this.txtDien_Giai_PT.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-            this.txtDien_Giai_PT.Value = resources.GetObject(StringResolver.gp(-1796327934));
+            this.txtDien_Giai_PT.Value = resources.GetObject(StringDecryptor.Get(-1796327934));
             // 
             // txtTen_PT_TT
             // 
             this.txtTen_PT_TT.CheckTextSearched = false;
             this.txtTen_PT_TT.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtTen_PT_TT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtTen_PT_TT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_PT_TT.Location = new System.Drawing.Point(99, 210);
             this.txtTen_PT_TT.MaxLength = 254;
-            this.txtTen_PT_TT.Name = StringResolver.gp(-1796327891);
+            this.txtTen_PT_TT.Name = StringDecryptor.Get(-1796327891);
             this.txtTen_PT_TT.OldValue = null;
             this.txtTen_PT_TT.ReadOnly = true;
             this.txtTen_PT_TT.Size = new System.Drawing.Size(400, 20);
             this.txtTen_PT_TT.TabIndex = 10;
             this.txtTen_PT_TT.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-            this.txtTen_PT_TT.Value = resources.GetObject(StringResolver.gp(-1796327720));
+            this.txtTen_PT_TT.Value = resources.GetObject(StringDecryptor.Get(-1796327720));
             // 
             // txtTen_PT
             // 
             this.txtTen_PT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTen_PT.CheckTextSearched = false;
             this.txtTen_PT.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtTen_PT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtTen_PT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_PT.Location = new System.Drawing.Point(594, 178);
             this.txtTen_PT.MaxLength = 128;
-            this.txtTen_PT.Name = StringResolver.gp(-1796279778);
+            this.txtTen_PT.Name = StringDecryptor.Get(-1796279778);
             this.txtTen_PT.OldValue = null;
             this.txtTen_PT.ReadOnly = true;
             this.txtTen_PT.Size = new System.Drawing.Size(400, 20);
             this.txtTen_PT.TabIndex = 9;
             this.txtTen_PT.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            this.txtTen_PT.Value = resources.GetObject(StringResolver.gp(-1796279793));
+            this.txtTen_PT.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
             // 
             // txtDien_Giai
             // 
             this.txtDien_Giai.CheckTextSearched = false;
             this.txtDien_Giai.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtDien_Giai.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtDien_Giai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtDien_Giai.Location = new System.Drawing.Point(99, 178);
             this.txtDien_Giai.MaxLength = 128;
-            this.txtDien_Giai.Name = StringResolver.gp(-1796278851);
+            this.txtDien_Giai.Name = StringDecryptor.Get(-1796278851);
             this.txtDien_Giai.OldValue = null;
             this.txtDien_Giai.ReadOnly = true;
             this.txtDien_Giai.Size = new System.Drawing.Size(400, 20);
             this.txtDien_Giai.TabIndex = 8;
             this.txtDien_Giai.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            this.txtDien_Giai.Value = resources.GetObject(StringResolver.gp(-1796278867));
+            this.txtDien_Giai.Value = resources.GetObject(StringDecryptor.Get(-1796278867));
             // 
             // txtTen_Nh_Cc
             // 
@@ -479,14 +479,14 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Nh_Cc.CheckTextSearched = false;
             this.txtTen_Nh_Cc.DisabledForeColor = System.Drawing.Color.Blue;
             this.txtTen_Nh_Cc.Enabled = false;
-            this.txtTen_Nh_Cc.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtTen_Nh_Cc.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Nh_Cc.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Nh_Cc.Location = new System.Drawing.Point(223, 149);
-            this.txtTen_Nh_Cc.Name = StringResolver.gp(-1796279499);
+            this.txtTen_Nh_Cc.Name = StringDecryptor.Get(-1796279499);
             this.txtTen_Nh_Cc.OldValue = null;
             this.txtTen_Nh_Cc.Size = new System.Drawing.Size(771, 13);
             this.txtTen_Nh_Cc.TabIndex = 114;
-            this.txtTen_Nh_Cc.Value = resources.GetObject(StringResolver.gp(-1796279515));
+            this.txtTen_Nh_Cc.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
             // 
             // txtTen_Dvcs
             // 
@@ -497,14 +497,14 @@ namespace RALNOBEX.Invoices {
             this.txtTen_Dvcs.CheckTextSearched = false;
             this.txtTen_Dvcs.DisabledForeColor = System.Drawing.Color.Blue;
             this.txtTen_Dvcs.Enabled = false;
-            this.txtTen_Dvcs.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtTen_Dvcs.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Dvcs.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Dvcs.Location = new System.Drawing.Point(223, 117);
-            this.txtTen_Dvcs.Name = StringResolver.gp(-1796327743);
+            this.txtTen_Dvcs.Name = StringDecryptor.Get(-1796327743);
             this.txtTen_Dvcs.OldValue = null;
             this.txtTen_Dvcs.Size = new System.Drawing.Size(771, 13);
             this.txtTen_Dvcs.TabIndex = 115;
-            this.txtTen_Dvcs.Value = resources.GetObject(StringResolver.gp(-1796327695));
+            this.txtTen_Dvcs.Value = resources.GetObject(StringDecryptor.Get(-1796327695));
             // 
             // txtMa_Loai_Nh_Cc
             // 
@@ -515,96 +515,96 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Loai_Nh_Cc.CheckTextSearched = false;
             this.txtMa_Loai_Nh_Cc.DisabledForeColor = System.Drawing.Color.Blue;
             this.txtMa_Loai_Nh_Cc.Enabled = false;
-            this.txtMa_Loai_Nh_Cc.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtMa_Loai_Nh_Cc.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Loai_Nh_Cc.ForeColor = System.Drawing.Color.Blue;
             this.txtMa_Loai_Nh_Cc.Location = new System.Drawing.Point(223, 85);
-            this.txtMa_Loai_Nh_Cc.Name = StringResolver.gp(-1796327781);
+            this.txtMa_Loai_Nh_Cc.Name = StringDecryptor.Get(-1796327781);
             this.txtMa_Loai_Nh_Cc.OldValue = null;
             this.txtMa_Loai_Nh_Cc.Size = new System.Drawing.Size(771, 13);
             this.txtMa_Loai_Nh_Cc.TabIndex = 116;
-            this.txtMa_Loai_Nh_Cc.Value = resources.GetObject(StringResolver.gp(-1796327797));
+            this.txtMa_Loai_Nh_Cc.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // lbl_No
             // 
             this.lbl_No.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.lbl_No.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_No.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_No.Location = new System.Drawing.Point(513, 606);
-            this.lbl_No.Name = StringResolver.gp(-1796216602);
+            this.lbl_No.Name = StringDecryptor.Get(-1796216602);
             this.lbl_No.Size = new System.Drawing.Size(96, 28);
             this.lbl_No.TabIndex = 106;
-            this.lbl_No.Text = StringResolver.gp(-1796216686);
+            this.lbl_No.Text = StringDecryptor.Get(-1796216686);
             this.lbl_No.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_No.TextStringID = 455;
             // 
             // lbl_Co
             // 
             this.lbl_Co.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.lbl_Co.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Co.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Co.Location = new System.Drawing.Point(384, 606);
-            this.lbl_Co.Name = StringResolver.gp(-1796216780);
+            this.lbl_Co.Name = StringDecryptor.Get(-1796216780);
             this.lbl_Co.Size = new System.Drawing.Size(76, 28);
             this.lbl_Co.TabIndex = 107;
-            this.lbl_Co.Text = StringResolver.gp(-1796216797);
+            this.lbl_Co.Text = StringDecryptor.Get(-1796216797);
             this.lbl_Co.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lbl_Co.TextStringID = 454;
             // 
             // lbl_So_Tien
             // 
             this.lbl_So_Tien.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lbl_So_Tien.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_So_Tien.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_So_Tien.Location = new System.Drawing.Point(718, 625);
-            this.lbl_So_Tien.Name = StringResolver.gp(-1796215852);
+            this.lbl_So_Tien.Name = StringDecryptor.Get(-1796215852);
             this.lbl_So_Tien.Size = new System.Drawing.Size(89, 28);
             this.lbl_So_Tien.TabIndex = 104;
-            this.lbl_So_Tien.Text = StringResolver.gp(-1796215870);
+            this.lbl_So_Tien.Text = StringDecryptor.Get(-1796215870);
             this.lbl_So_Tien.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lbl_So_Tien.TextStringID = 457;
             // 
             // lbl_Dien_Giai_PT
             // 
             this.lbl_Dien_Giai_PT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lbl_Dien_Giai_PT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Dien_Giai_PT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Dien_Giai_PT.Location = new System.Drawing.Point(508, 206);
-            this.lbl_Dien_Giai_PT.Name = StringResolver.gp(-1796327755);
+            this.lbl_Dien_Giai_PT.Name = StringDecryptor.Get(-1796327755);
             this.lbl_Dien_Giai_PT.Size = new System.Drawing.Size(80, 28);
             this.lbl_Dien_Giai_PT.TabIndex = 105;
-            this.lbl_Dien_Giai_PT.Text = StringResolver.gp(-1796282120);
+            this.lbl_Dien_Giai_PT.Text = StringDecryptor.Get(-1796282120);
             this.lbl_Dien_Giai_PT.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lbl_Dien_Giai_PT.TextStringID = 286;
             // 
             // lbl_Ma_Thue
             // 
             this.lbl_Ma_Thue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lbl_Ma_Thue.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Ma_Thue.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Ma_Thue.Location = new System.Drawing.Point(12, 625);
-            this.lbl_Ma_Thue.Name = StringResolver.gp(-1796215823);
+            this.lbl_Ma_Thue.Name = StringDecryptor.Get(-1796215823);
             this.lbl_Ma_Thue.Size = new System.Drawing.Size(135, 28);
             this.lbl_Ma_Thue.TabIndex = 103;
-            this.lbl_Ma_Thue.Text = StringResolver.gp(-1796215905);
+            this.lbl_Ma_Thue.Text = StringDecryptor.Get(-1796215905);
             this.lbl_Ma_Thue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Ma_Thue.TextStringID = 453;
             // 
             // lblLoaiMuaBan
             // 
             this.lblLoaiMuaBan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblLoaiMuaBan.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lblLoaiMuaBan.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblLoaiMuaBan.Location = new System.Drawing.Point(843, 46);
-            this.lblLoaiMuaBan.Name = StringResolver.gp(-1796328241);
+            this.lblLoaiMuaBan.Name = StringDecryptor.Get(-1796328241);
             this.lblLoaiMuaBan.Size = new System.Drawing.Size(60, 28);
             this.lblLoaiMuaBan.TabIndex = 101;
-            this.lblLoaiMuaBan.Text = StringResolver.gp(-1796328193);
+            this.lblLoaiMuaBan.Text = StringDecryptor.Get(-1796328193);
             this.lblLoaiMuaBan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblLoaiMuaBan.TextStringID = 375;
             // 
             // lbl_PT_Thanh_Toan
             // 
             this.lbl_PT_Thanh_Toan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lbl_PT_Thanh_Toan.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_PT_Thanh_Toan.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_PT_Thanh_Toan.Location = new System.Drawing.Point(718, 593);
-            this.lbl_PT_Thanh_Toan.Name = StringResolver.gp(-1796215898);
+            this.lbl_PT_Thanh_Toan.Name = StringDecryptor.Get(-1796215898);
             this.lbl_PT_Thanh_Toan.Size = new System.Drawing.Size(89, 28);
             this.lbl_PT_Thanh_Toan.TabIndex = 100;
-            this.lbl_PT_Thanh_Toan.Text = StringResolver.gp(-1796216748);
+            this.lbl_PT_Thanh_Toan.Text = StringDecryptor.Get(-1796216748);
             this.lbl_PT_Thanh_Toan.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lbl_PT_Thanh_Toan.TextStringID = 456;
             // 
@@ -614,77 +614,77 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Dvcs.CheckTextSearched = false;
             this.txtMa_Dvcs.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_Dvcs.EmptyIsValid = true;
-            this.txtMa_Dvcs.FieldDisplay = StringResolver.gp(-1796308065);
+            this.txtMa_Dvcs.FieldDisplay = StringDecryptor.Get(-1796308065);
             this.txtMa_Dvcs.FieldName = string.Empty;
-            this.txtMa_Dvcs.FirstFilter = StringResolver.gp(-1796328216);
-            this.txtMa_Dvcs.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtMa_Dvcs.FirstFilter = StringDecryptor.Get(-1796328216);
+            this.txtMa_Dvcs.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Dvcs.Location = new System.Drawing.Point(99, 146);
             this.txtMa_Dvcs.MaxLength = 32;
-            this.txtMa_Dvcs.Name = StringResolver.gp(-1796328300);
+            this.txtMa_Dvcs.Name = StringDecryptor.Get(-1796328300);
             this.txtMa_Dvcs.OldValue = null;
             this.txtMa_Dvcs.ReadOnly = true;
             this.txtMa_Dvcs.Size = new System.Drawing.Size(118, 20);
             this.txtMa_Dvcs.TabIndex = 7;
-            this.txtMa_Dvcs.TableName = StringResolver.gp(-1796308008);
+            this.txtMa_Dvcs.TableName = StringDecryptor.Get(-1796308008);
             this.txtMa_Dvcs.TextDisplay = this.txtTen_Nh_Cc;
             this.txtMa_Dvcs.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Dvcs.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtMa_Dvcs.Value = resources.GetObject(StringResolver.gp(-1796328313));
+            this.txtMa_Dvcs.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             // 
             // lbl_Gia_Tri
             // 
             this.lbl_Gia_Tri.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lbl_Gia_Tri.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Gia_Tri.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Gia_Tri.Location = new System.Drawing.Point(12, 593);
-            this.lbl_Gia_Tri.Name = StringResolver.gp(-1796216713);
+            this.lbl_Gia_Tri.Name = StringDecryptor.Get(-1796216713);
             this.lbl_Gia_Tri.Size = new System.Drawing.Size(135, 28);
             this.lbl_Gia_Tri.TabIndex = 102;
-            this.lbl_Gia_Tri.Text = StringResolver.gp(-1796216731);
+            this.lbl_Gia_Tri.Text = StringDecryptor.Get(-1796216731);
             this.lbl_Gia_Tri.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Gia_Tri.TextStringID = 452;
             // 
             // lbl_Ten_PT_TT
             // 
-            this.lbl_Ten_PT_TT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Ten_PT_TT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Ten_PT_TT.Location = new System.Drawing.Point(12, 206);
-            this.lbl_Ten_PT_TT.Name = StringResolver.gp(-1796327774);
+            this.lbl_Ten_PT_TT.Name = StringDecryptor.Get(-1796327774);
             this.lbl_Ten_PT_TT.Size = new System.Drawing.Size(80, 28);
             this.lbl_Ten_PT_TT.TabIndex = 108;
-            this.lbl_Ten_PT_TT.Text = StringResolver.gp(-1796282311);
+            this.lbl_Ten_PT_TT.Text = StringDecryptor.Get(-1796282311);
             this.lbl_Ten_PT_TT.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Ten_PT_TT.TextStringID = 285;
             // 
             // lbl_Ten_PT
             // 
             this.lbl_Ten_PT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lbl_Ten_PT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Ten_PT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Ten_PT.Location = new System.Drawing.Point(508, 174);
-            this.lbl_Ten_PT.Name = StringResolver.gp(-1796279754);
+            this.lbl_Ten_PT.Name = StringDecryptor.Get(-1796279754);
             this.lbl_Ten_PT.Size = new System.Drawing.Size(80, 28);
             this.lbl_Ten_PT.TabIndex = 112;
-            this.lbl_Ten_PT.Text = StringResolver.gp(-1796279769);
+            this.lbl_Ten_PT.Text = StringDecryptor.Get(-1796279769);
             this.lbl_Ten_PT.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lbl_Ten_PT.TextStringID = 327;
             // 
             // lbl_Dien_Giai
             // 
-            this.lbl_Dien_Giai.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Dien_Giai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Dien_Giai.Location = new System.Drawing.Point(12, 174);
-            this.lbl_Dien_Giai.Name = StringResolver.gp(-1796279721);
+            this.lbl_Dien_Giai.Name = StringDecryptor.Get(-1796279721);
             this.lbl_Dien_Giai.Size = new System.Drawing.Size(80, 28);
             this.lbl_Dien_Giai.TabIndex = 113;
-            this.lbl_Dien_Giai.Text = StringResolver.gp(-1796328272);
+            this.lbl_Dien_Giai.Text = StringDecryptor.Get(-1796328272);
             this.lbl_Dien_Giai.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Dien_Giai.TextStringID = 326;
             // 
             // lbl_Ma_Dvcs
             // 
-            this.lbl_Ma_Dvcs.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Ma_Dvcs.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Ma_Dvcs.Location = new System.Drawing.Point(12, 142);
-            this.lbl_Ma_Dvcs.Name = StringResolver.gp(-1796328283);
+            this.lbl_Ma_Dvcs.Name = StringDecryptor.Get(-1796328283);
             this.lbl_Ma_Dvcs.Size = new System.Drawing.Size(80, 28);
             this.lbl_Ma_Dvcs.TabIndex = 111;
-            this.lbl_Ma_Dvcs.Text = StringResolver.gp(-1796328108);
+            this.lbl_Ma_Dvcs.Text = StringDecryptor.Get(-1796328108);
             this.lbl_Ma_Dvcs.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Ma_Dvcs.TextStringID = 325;
             // 
@@ -694,31 +694,31 @@ namespace RALNOBEX.Invoices {
             this.txtMa_Phi.CheckTextSearched = false;
             this.txtMa_Phi.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_Phi.EmptyIsValid = true;
-            this.txtMa_Phi.FieldDisplay = StringResolver.gp(-1796331136);
+            this.txtMa_Phi.FieldDisplay = StringDecryptor.Get(-1796331136);
             this.txtMa_Phi.FieldName = string.Empty;
-            this.txtMa_Phi.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtMa_Phi.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Phi.FoundIsValid = true;
             this.txtMa_Phi.Location = new System.Drawing.Point(99, 114);
             this.txtMa_Phi.MaxLength = 32;
-            this.txtMa_Phi.Name = StringResolver.gp(-1796327599);
+            this.txtMa_Phi.Name = StringDecryptor.Get(-1796327599);
             this.txtMa_Phi.OldValue = null;
             this.txtMa_Phi.ReadOnly = true;
             this.txtMa_Phi.Size = new System.Drawing.Size(118, 20);
             this.txtMa_Phi.TabIndex = 6;
-            this.txtMa_Phi.TableName = StringResolver.gp(-1796298565);
+            this.txtMa_Phi.TableName = StringDecryptor.Get(-1796298565);
             this.txtMa_Phi.TextDisplay = this.txtTen_Dvcs;
             this.txtMa_Phi.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Phi.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtMa_Phi.Value = resources.GetObject(StringResolver.gp(-1796327616));
+            this.txtMa_Phi.Value = resources.GetObject(StringDecryptor.Get(-1796327616));
             // 
             // lbl_Ma_Phi
             // 
-            this.lbl_Ma_Phi.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Ma_Phi.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Ma_Phi.Location = new System.Drawing.Point(12, 110);
-            this.lbl_Ma_Phi.Name = StringResolver.gp(-1796327571);
+            this.lbl_Ma_Phi.Name = StringDecryptor.Get(-1796327571);
             this.lbl_Ma_Phi.Size = new System.Drawing.Size(80, 28);
             this.lbl_Ma_Phi.TabIndex = 109;
-            this.lbl_Ma_Phi.Text = StringResolver.gp(-1796327652);
+            this.lbl_Ma_Phi.Text = StringDecryptor.Get(-1796327652);
             this.lbl_Ma_Phi.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Ma_Phi.TextStringID = 324;
             // 
@@ -728,43 +728,43 @@ namespace RALNOBEX.Invoices {
             this.txtMa_PT_No.CheckTextSearched = false;
             this.txtMa_PT_No.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_PT_No.EmptyIsValid = true;
-            this.txtMa_PT_No.FieldDisplay = StringResolver.gp(-1796331121);
+            this.txtMa_PT_No.FieldDisplay = StringDecryptor.Get(-1796331121);
             this.txtMa_PT_No.FieldName = string.Empty;
-            this.txtMa_PT_No.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.txtMa_PT_No.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_PT_No.FoundIsValid = true;
             this.txtMa_PT_No.Location = new System.Drawing.Point(99, 82);
             this.txtMa_PT_No.MaxLength = 32;
-            this.txtMa_PT_No.Name = StringResolver.gp(-1796327673);
+            this.txtMa_PT_No.Name = StringDecryptor.Get(-1796327673);
             this.txtMa_PT_No.OldValue = null;
             this.txtMa_PT_No.ReadOnly = true;
             this.txtMa_PT_No.Size = new System.Drawing.Size(118, 20);
             this.txtMa_PT_No.TabIndex = 5;
-            this.txtMa_PT_No.TableName = StringResolver.gp(-1796298380);
+            this.txtMa_PT_No.TableName = StringDecryptor.Get(-1796298380);
             this.txtMa_PT_No.TextDisplay = this.txtMa_Loai_Nh_Cc;
             this.txtMa_PT_No.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_PT_No.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtMa_PT_No.Value = resources.GetObject(StringResolver.gp(-1796327626));
+            this.txtMa_PT_No.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             // 
             // lbl_Ma_PT
             // 
-            this.lbl_Ma_PT.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.lbl_Ma_PT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lbl_Ma_PT.Location = new System.Drawing.Point(12, 78);
-            this.lbl_Ma_PT.Name = StringResolver.gp(-1796327645);
+            this.lbl_Ma_PT.Name = StringDecryptor.Get(-1796327645);
             this.lbl_Ma_PT.Size = new System.Drawing.Size(80, 28);
             this.lbl_Ma_PT.TabIndex = 110;
-            this.lbl_Ma_PT.Text = StringResolver.gp(-1796327470);
+            this.lbl_Ma_PT.Text = StringDecryptor.Get(-1796327470);
             this.lbl_Ma_PT.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbl_Ma_PT.TextStringID = 323;
             // 
             // colLoai_GD
             // 
-            this.colLoai_GD.DataPropertyName = StringResolver.gp(-1796315767);
+            this.colLoai_GD.DataPropertyName = StringDecryptor.Get(-1796315767);
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colLoai_GD.DefaultCellStyle = dataGridViewCellStyle1;
             this.colLoai_GD.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colLoai_GD.HeaderText = StringResolver.gp(-1796216086);
-            this.colLoai_GD.InputMask = StringResolver.gp(-1796216093);
-            this.colLoai_GD.Name = StringResolver.gp(-1796282267);
+            this.colLoai_GD.HeaderText = StringDecryptor.Get(-1796216086);
+            this.colLoai_GD.InputMask = StringDecryptor.Get(-1796216093);
+            this.colLoai_GD.Name = StringDecryptor.Get(-1796282267);
             this.colLoai_GD.ReadOnly = true;
             this.colLoai_GD.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.colLoai_GD.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -773,29 +773,29 @@ namespace RALNOBEX.Invoices {
             // 
             // colMa_Dvcs
             // 
-            this.colMa_Dvcs.DataPropertyName = StringResolver.gp(-1796315715);
-            this.colMa_Dvcs.HeaderText = StringResolver.gp(-1796222209);
-            this.colMa_Dvcs.Name = StringResolver.gp(-1796282345);
+            this.colMa_Dvcs.DataPropertyName = StringDecryptor.Get(-1796315715);
+            this.colMa_Dvcs.HeaderText = StringDecryptor.Get(-1796222209);
+            this.colMa_Dvcs.Name = StringDecryptor.Get(-1796282345);
             this.colMa_Dvcs.ReadOnly = true;
             this.colMa_Dvcs.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colMa_Dvcs.Width = 51;
             // 
             // colMa_Phi
             // 
-            this.colMa_Phi.DataPropertyName = StringResolver.gp(-1796290592);
-            this.colMa_Phi.HeaderText = StringResolver.gp(-1796215976);
-            this.colMa_Phi.Name = StringResolver.gp(-1796282156);
+            this.colMa_Phi.DataPropertyName = StringDecryptor.Get(-1796290592);
+            this.colMa_Phi.HeaderText = StringDecryptor.Get(-1796215976);
+            this.colMa_Phi.Name = StringDecryptor.Get(-1796282156);
             this.colMa_Phi.ReadOnly = true;
             this.colMa_Phi.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.colMa_Phi.Width = 30;
             // 
             // colSo_Ct
             // 
-            this.colSo_Ct.DataPropertyName = StringResolver.gp(-1796315293);
+            this.colSo_Ct.DataPropertyName = StringDecryptor.Get(-1796315293);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colSo_Ct.DefaultCellStyle = dataGridViewCellStyle2;
-            this.colSo_Ct.HeaderText = StringResolver.gp(-1796215987);
-            this.colSo_Ct.Name = StringResolver.gp(-1796282217);
+            this.colSo_Ct.HeaderText = StringDecryptor.Get(-1796215987);
+            this.colSo_Ct.Name = StringDecryptor.Get(-1796282217);
             this.colSo_Ct.ReadOnly = true;
             this.colSo_Ct.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colSo_Ct.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -806,11 +806,11 @@ namespace RALNOBEX.Invoices {
             // colTon_Cu
             // 
             this.colTon_Cu.AllowNegative = false;
-            this.colTon_Cu.DataPropertyName = StringResolver.gp(-1796290667);
+            this.colTon_Cu.DataPropertyName = StringDecryptor.Get(-1796290667);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colTon_Cu.DefaultCellStyle = dataGridViewCellStyle3;
-            this.colTon_Cu.HeaderText = StringResolver.gp(-1796215950);
-            this.colTon_Cu.Name = StringResolver.gp(-1796282208);
+            this.colTon_Cu.HeaderText = StringDecryptor.Get(-1796215950);
+            this.colTon_Cu.Name = StringDecryptor.Get(-1796282208);
             this.colTon_Cu.ReadOnly = true;
             this.colTon_Cu.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colTon_Cu.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
@@ -819,11 +819,11 @@ namespace RALNOBEX.Invoices {
             // 
             // colTon_Nhap
             // 
-            this.colTon_Nhap.DataPropertyName = StringResolver.gp(-1796316391);
+            this.colTon_Nhap.DataPropertyName = StringDecryptor.Get(-1796316391);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colTon_Nhap.DefaultCellStyle = dataGridViewCellStyle4;
-            this.colTon_Nhap.HeaderText = StringResolver.gp(-1796328814);
-            this.colTon_Nhap.Name = StringResolver.gp(-1796282011);
+            this.colTon_Nhap.HeaderText = StringDecryptor.Get(-1796328814);
+            this.colTon_Nhap.Name = StringDecryptor.Get(-1796282011);
             this.colTon_Nhap.ReadOnly = true;
             this.colTon_Nhap.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colTon_Nhap.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -833,36 +833,36 @@ namespace RALNOBEX.Invoices {
             // 
             // colHDon_Seri
             // 
-            this.colHDon_Seri.DataPropertyName = StringResolver.gp(-1796331174);
-            this.colHDon_Seri.HeaderText = StringResolver.gp(-1796327470);
-            this.colHDon_Seri.Name = StringResolver.gp(-1796282066);
+            this.colHDon_Seri.DataPropertyName = StringDecryptor.Get(-1796331174);
+            this.colHDon_Seri.HeaderText = StringDecryptor.Get(-1796327470);
+            this.colHDon_Seri.Name = StringDecryptor.Get(-1796282066);
             this.colHDon_Seri.ReadOnly = true;
             this.colHDon_Seri.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colHDon_Seri.Width = 51;
             // 
             // colCtu_Thue
             // 
-            this.colCtu_Thue.DataPropertyName = StringResolver.gp(-1796309179);
-            this.colCtu_Thue.HeaderText = StringResolver.gp(-1796327652);
-            this.colCtu_Thue.Name = StringResolver.gp(-1796281869);
+            this.colCtu_Thue.DataPropertyName = StringDecryptor.Get(-1796309179);
+            this.colCtu_Thue.HeaderText = StringDecryptor.Get(-1796327652);
+            this.colCtu_Thue.Name = StringDecryptor.Get(-1796281869);
             this.colCtu_Thue.ReadOnly = true;
             this.colCtu_Thue.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colCtu_Thue.Width = 51;
             // 
             // colKieu_Hd
             // 
-            this.colKieu_Hd.DataPropertyName = StringResolver.gp(-1796289932);
-            this.colKieu_Hd.HeaderText = StringResolver.gp(-1796328108);
-            this.colKieu_Hd.Name = StringResolver.gp(-1796281963);
+            this.colKieu_Hd.DataPropertyName = StringDecryptor.Get(-1796289932);
+            this.colKieu_Hd.HeaderText = StringDecryptor.Get(-1796328108);
+            this.colKieu_Hd.Name = StringDecryptor.Get(-1796281963);
             this.colKieu_Hd.ReadOnly = true;
             this.colKieu_Hd.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colKieu_Hd.Width = 51;
             // 
             // colNguon
             // 
-            this.colNguon.DataPropertyName = StringResolver.gp(-1796315332);
-            this.colNguon.HeaderText = StringResolver.gp(-1796215967);
-            this.colNguon.Name = StringResolver.gp(-1796281977);
+            this.colNguon.DataPropertyName = StringDecryptor.Get(-1796315332);
+            this.colNguon.HeaderText = StringDecryptor.Get(-1796215967);
+            this.colNguon.Name = StringDecryptor.Get(-1796281977);
             this.colNguon.ReadOnly = true;
             this.colNguon.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.colNguon.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -870,38 +870,38 @@ namespace RALNOBEX.Invoices {
             // 
             // colCTu_Nhap_Seri
             // 
-            this.colCTu_Nhap_Seri.DataPropertyName = StringResolver.gp(-1796327200);
-            this.colCTu_Nhap_Seri.HeaderText = StringResolver.gp(-1796225437);
-            this.colCTu_Nhap_Seri.Name = StringResolver.gp(-1796281930);
+            this.colCTu_Nhap_Seri.DataPropertyName = StringDecryptor.Get(-1796327200);
+            this.colCTu_Nhap_Seri.HeaderText = StringDecryptor.Get(-1796225437);
+            this.colCTu_Nhap_Seri.Name = StringDecryptor.Get(-1796281930);
             this.colCTu_Nhap_Seri.ReadOnly = true;
             this.colCTu_Nhap_Seri.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colCTu_Nhap_Seri.Width = 51;
             // 
             // colCtu_Xuat_Seri
             // 
-            this.colCtu_Xuat_Seri.DataPropertyName = StringResolver.gp(-1796216060);
-            this.colCtu_Xuat_Seri.HeaderText = StringResolver.gp(-1796216019);
-            this.colCtu_Xuat_Seri.Name = StringResolver.gp(-1796281943);
+            this.colCtu_Xuat_Seri.DataPropertyName = StringDecryptor.Get(-1796216060);
+            this.colCtu_Xuat_Seri.HeaderText = StringDecryptor.Get(-1796216019);
+            this.colCtu_Xuat_Seri.Name = StringDecryptor.Get(-1796281943);
             this.colCtu_Xuat_Seri.ReadOnly = true;
             this.colCtu_Xuat_Seri.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colCtu_Xuat_Seri.Width = 51;
             // 
             // colCtu_Nhap_So
             // 
-            this.colCtu_Nhap_So.DataPropertyName = StringResolver.gp(-1796282359);
+            this.colCtu_Nhap_So.DataPropertyName = StringDecryptor.Get(-1796282359);
             this.colCtu_Nhap_So.FillWeight = 90F;
-            this.colCtu_Nhap_So.HeaderText = StringResolver.gp(-1796282311);
-            this.colCtu_Nhap_So.Name = StringResolver.gp(-1796278672);
+            this.colCtu_Nhap_So.HeaderText = StringDecryptor.Get(-1796282311);
+            this.colCtu_Nhap_So.Name = StringDecryptor.Get(-1796278672);
             this.colCtu_Nhap_So.ReadOnly = true;
             this.colCtu_Nhap_So.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.colCtu_Nhap_So.Width = 143;
             // 
             // colCtu_Xuat_So
             // 
-            this.colCtu_Xuat_So.DataPropertyName = StringResolver.gp(-1796282170);
+            this.colCtu_Xuat_So.DataPropertyName = StringDecryptor.Get(-1796282170);
             this.colCtu_Xuat_So.FillWeight = 90F;
-            this.colCtu_Xuat_So.HeaderText = StringResolver.gp(-1796282120);
-            this.colCtu_Xuat_So.Name = StringResolver.gp(-1796278726);
+            this.colCtu_Xuat_So.HeaderText = StringDecryptor.Get(-1796282120);
+            this.colCtu_Xuat_So.Name = StringDecryptor.Get(-1796278726);
             this.colCtu_Xuat_So.ReadOnly = true;
             this.colCtu_Xuat_So.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.colCtu_Xuat_So.Width = 138;
@@ -943,7 +943,7 @@ namespace RALNOBEX.Invoices {
             this.Controls.Add(this.lbl_Ma_Phi);
             this.Controls.Add(this.txtMa_PT_No);
             this.Controls.Add(this.lbl_Ma_PT);
-            this.Name = StringResolver.gp(-1796212772);
+            this.Name = StringDecryptor.Get(-1796212772);
             this.Controls.SetChildIndex(this.lblPhan_Loai, 0);
             this.Controls.SetChildIndex(this.txtSo_Ct, 0);
             this.Controls.SetChildIndex(this.txtNgay_Ps, 0);
@@ -1109,25 +1109,25 @@ namespace RALNOBEX.Invoices {
         
         internal override void LoadHistory() {
             base.LoadHistory();
-            this.txtLoaiMuaBan.Value = this.LocalMasterRow[StringResolver.gp(-1796290592)];
-            this.txtPS_No_NT.Value = this.LocalMasterRow[StringResolver.gp(-1796290667)];
-            this.txtMa_PT_No.Value = this.LocalMasterRow[StringResolver.gp(-1796331174)];
-            this.txtMa_Loai_Nh_Cc.Value = this.LocalMasterRow[StringResolver.gp(-1796331121)];
-            this.txtMa_Phi.Value = this.LocalMasterRow[StringResolver.gp(-1796309179)];
-            this.txtTen_Dvcs.Value = this.LocalMasterRow[StringResolver.gp(-1796331136)];
-            this.txtMa_Dvcs.Value = this.LocalMasterRow[StringResolver.gp(-1796289932)];
-            this.txtTen_Nh_Cc.Value = this.LocalMasterRow[StringResolver.gp(-1796308065)];
-            this.txtDien_Giai.Value = this.LocalMasterRow[StringResolver.gp(-1796327846)];
-            this.txtTen_PT.Value = this.LocalMasterRow[StringResolver.gp(-1796327857)];
-            this.txtTen_PT_TT.Value = this.LocalMasterRow[StringResolver.gp(-1796282359)];
-            this.txtDien_Giai_PT.Value = this.LocalMasterRow[StringResolver.gp(-1796282170)];
-            this.txtNo.Value = this.LocalMasterRow[StringResolver.gp(-1796216535)];
-            this.txtNo_NT.Value = this.LocalMasterRow[StringResolver.gp(-1796216360)];
-            this.txtMa_PT_TT.Value = this.LocalMasterRow[StringResolver.gp(-1796216373)];
-            this.txtPS_Co.Value = this.LocalMasterRow[StringResolver.gp(-1796329612)];
-            this.txtCo_NT.Value = this.LocalMasterRow[StringResolver.gp(-1796329817)];
-            this.txtPS_No.Value = this.LocalMasterRow[StringResolver.gp(-1796329712)];
-            this.txtPS_Co_NT.Value = this.LocalMasterRow[StringResolver.gp(-1796329817)];
+            this.txtLoaiMuaBan.Value = this.LocalMasterRow[StringDecryptor.Get(-1796290592)];
+            this.txtPS_No_NT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796290667)];
+            this.txtMa_PT_No.Value = this.LocalMasterRow[StringDecryptor.Get(-1796331174)];
+            this.txtMa_Loai_Nh_Cc.Value = this.LocalMasterRow[StringDecryptor.Get(-1796331121)];
+            this.txtMa_Phi.Value = this.LocalMasterRow[StringDecryptor.Get(-1796309179)];
+            this.txtTen_Dvcs.Value = this.LocalMasterRow[StringDecryptor.Get(-1796331136)];
+            this.txtMa_Dvcs.Value = this.LocalMasterRow[StringDecryptor.Get(-1796289932)];
+            this.txtTen_Nh_Cc.Value = this.LocalMasterRow[StringDecryptor.Get(-1796308065)];
+            this.txtDien_Giai.Value = this.LocalMasterRow[StringDecryptor.Get(-1796327846)];
+            this.txtTen_PT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796327857)];
+            this.txtTen_PT_TT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796282359)];
+            this.txtDien_Giai_PT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796282170)];
+            this.txtNo.Value = this.LocalMasterRow[StringDecryptor.Get(-1796216535)];
+            this.txtNo_NT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796216360)];
+            this.txtMa_PT_TT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796216373)];
+            this.txtPS_Co.Value = this.LocalMasterRow[StringDecryptor.Get(-1796329612)];
+            this.txtCo_NT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796329817)];
+            this.txtPS_No.Value = this.LocalMasterRow[StringDecryptor.Get(-1796329712)];
+            this.txtPS_Co_NT.Value = this.LocalMasterRow[StringDecryptor.Get(-1796329817)];
         }    
     }
 }

@@ -67,18 +67,18 @@ namespace RALNOBEX.Invoices
 			// 
 			// TextValidateLastControl
 			// 
-			this.TextValidateLastControl.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			// 
 			// btnCancel
 			// 
 			this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
 			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.btnCancel.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.btnCancel.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.btnCancel.Location = new System.Drawing.Point(545, 390);
-			this.btnCancel.Name = d.dv(-2038285667);
+			this.btnCancel.Name = StringDecryptor.Get(-2038285667);
 			this.btnCancel.Size = new System.Drawing.Size(120, 23);
 			this.btnCancel.TabIndex = 4;
-			this.btnCancel.Text = d.dv(-2038285683);
+			this.btnCancel.Text = StringDecryptor.Get(-2038285683);
 			this.btnCancel.TextStringID = 274;
 			this.btnCancel.UseVisualStyleBackColor = true;
 			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -86,21 +86,21 @@ namespace RALNOBEX.Invoices
 			// btnOk
 			// 
 			this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
-			this.btnOk.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.btnOk.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.btnOk.Location = new System.Drawing.Point(419, 390);
-			this.btnOk.Name = d.dv(-2038285582);
+			this.btnOk.Name = StringDecryptor.Get(-2038285582);
 			this.btnOk.Size = new System.Drawing.Size(120, 23);
 			this.btnOk.TabIndex = 3;
-			this.btnOk.Text = d.dv(-2038285586);
+			this.btnOk.Text = StringDecryptor.Get(-2038285586);
 			this.btnOk.TextStringID = 275;
 			this.btnOk.UseVisualStyleBackColor = true;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
 			// 
 			// txtExpensesForeign
 			// 
-			this.txtExpensesForeign.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtExpensesForeign.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtExpensesForeign.Location = new System.Drawing.Point(6, 59);
-			this.txtExpensesForeign.Name = d.dv(-2038223305);
+			this.txtExpensesForeign.Name = StringDecryptor.Get(-2038223305);
 			this.txtExpensesForeign.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -112,13 +112,13 @@ namespace RALNOBEX.Invoices
 			this.txtExpensesForeign.TabIndex = 3;
 			this.txtExpensesForeign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtExpensesForeign.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-			this.txtExpensesForeign.Value = resources.GetObject(d.dv(-2038223335));
+			this.txtExpensesForeign.Value = resources.GetObject(StringDecryptor.Get(-2038223335));
 			// 
 			// txtAmountForeign
 			// 
-			this.txtAmountForeign.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtAmountForeign.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtAmountForeign.Location = new System.Drawing.Point(6, 26);
-			this.txtAmountForeign.Name = d.dv(-2038205049);
+			this.txtAmountForeign.Name = StringDecryptor.Get(-2038205049);
 			this.txtAmountForeign.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -130,27 +130,27 @@ namespace RALNOBEX.Invoices
 			this.txtAmountForeign.TabIndex = 0;
 			this.txtAmountForeign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmountForeign.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-			this.txtAmountForeign.Value = resources.GetObject(d.dv(-2038204952));
+			this.txtAmountForeign.Value = resources.GetObject(StringDecryptor.Get(-2038204952));
 			// 
 			// lblExpenses
 			// 
-			this.lblExpenses.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.lblExpenses.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.lblExpenses.Location = new System.Drawing.Point(12, 72);
-			this.lblExpenses.Name = d.dv(-2038223269);
+			this.lblExpenses.Name = StringDecryptor.Get(-2038223269);
 			this.lblExpenses.Size = new System.Drawing.Size(75, 28);
 			this.lblExpenses.TabIndex = 40;
-			this.lblExpenses.Text = d.dv(-2038221506);
+			this.lblExpenses.Text = StringDecryptor.Get(-2038221506);
 			this.lblExpenses.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblExpenses.TextStringID = 338;
 			// 
 			// lblAmount
 			// 
-			this.lblAmount.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.lblAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.lblAmount.Location = new System.Drawing.Point(12, 39);
-			this.lblAmount.Name = d.dv(-2038204961);
+			this.lblAmount.Name = StringDecryptor.Get(-2038204961);
 			this.lblAmount.Size = new System.Drawing.Size(75, 28);
 			this.lblAmount.TabIndex = 36;
-			this.lblAmount.Text = d.dv(-2038219556);
+			this.lblAmount.Text = StringDecryptor.Get(-2038219556);
 			this.lblAmount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblAmount.TextStringID = 353;
 			// 
@@ -171,20 +171,20 @@ namespace RALNOBEX.Invoices
 			this.grpAmounts.Controls.Add(this.txtCommissionForeign);
 			this.grpAmounts.Controls.Add(this.txtExpensesOriginalLocal);
 			this.grpAmounts.Controls.Add(this.txtExpensesForeign);
-			this.grpAmounts.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.grpAmounts.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.grpAmounts.Location = new System.Drawing.Point(87, 17);
-			this.grpAmounts.Name = d.dv(-2038223169);
+			this.grpAmounts.Name = StringDecryptor.Get(-2038223169);
 			this.grpAmounts.Size = new System.Drawing.Size(376, 188);
 			this.grpAmounts.TabIndex = 0;
 			this.grpAmounts.TabStop = false;
-			this.grpAmounts.Text = d.dv(-2038223199);
+			this.grpAmounts.Text = StringDecryptor.Get(-2038223199);
 			this.grpAmounts.TextStringID = 408;
 			// 
 			// txtDiscountLocal
 			// 
-			this.txtDiscountLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtDiscountLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtDiscountLocal.Location = new System.Drawing.Point(250, 92);
-			this.txtDiscountLocal.Name = d.dv(-2038223110);
+			this.txtDiscountLocal.Name = StringDecryptor.Get(-2038223110);
 			this.txtDiscountLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -195,13 +195,13 @@ namespace RALNOBEX.Invoices
 			this.txtDiscountLocal.TabIndex = 8;
 			this.txtDiscountLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtDiscountLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtDiscountLocal.Value = resources.GetObject(d.dv(-2038223125));
+			this.txtDiscountLocal.Value = resources.GetObject(StringDecryptor.Get(-2038223125));
 			// 
 			// txtAmountLocal
 			// 
-			this.txtAmountLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtAmountLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtAmountLocal.Location = new System.Drawing.Point(250, 26);
-			this.txtAmountLocal.Name = d.dv(-2038229833);
+			this.txtAmountLocal.Name = StringDecryptor.Get(-2038229833);
 			this.txtAmountLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -212,13 +212,13 @@ namespace RALNOBEX.Invoices
 			this.txtAmountLocal.TabIndex = 2;
 			this.txtAmountLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmountLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtAmountLocal.Value = resources.GetObject(d.dv(-2038229850));
+			this.txtAmountLocal.Value = resources.GetObject(StringDecryptor.Get(-2038229850));
 			// 
 			// txtDiscountOriginalLocal
 			// 
-			this.txtDiscountOriginalLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtDiscountOriginalLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtDiscountOriginalLocal.Location = new System.Drawing.Point(128, 92);
-			this.txtDiscountOriginalLocal.Name = d.dv(-2038224598);
+			this.txtDiscountOriginalLocal.Name = StringDecryptor.Get(-2038224598);
 			this.txtDiscountOriginalLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -230,13 +230,13 @@ namespace RALNOBEX.Invoices
 			this.txtDiscountOriginalLocal.TabIndex = 7;
 			this.txtDiscountOriginalLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtDiscountOriginalLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtDiscountOriginalLocal.Value = resources.GetObject(d.dv(-2038224613));
+			this.txtDiscountOriginalLocal.Value = resources.GetObject(StringDecryptor.Get(-2038224613));
 			// 
 			// txtAmountOriginalLocal
 			// 
-			this.txtAmountOriginalLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtAmountOriginalLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtAmountOriginalLocal.Location = new System.Drawing.Point(128, 26);
-			this.txtAmountOriginalLocal.Name = d.dv(-2038204992);
+			this.txtAmountOriginalLocal.Name = StringDecryptor.Get(-2038204992);
 			this.txtAmountOriginalLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -248,13 +248,13 @@ namespace RALNOBEX.Invoices
 			this.txtAmountOriginalLocal.TabIndex = 1;
 			this.txtAmountOriginalLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmountOriginalLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtAmountOriginalLocal.Value = resources.GetObject(d.dv(-2038205377));
+			this.txtAmountOriginalLocal.Value = resources.GetObject(StringDecryptor.Get(-2038205377));
 			// 
 			// txtDiscountForeign
 			// 
-			this.txtDiscountForeign.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtDiscountForeign.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtDiscountForeign.Location = new System.Drawing.Point(6, 92);
-			this.txtDiscountForeign.Name = d.dv(-2038224550);
+			this.txtDiscountForeign.Name = StringDecryptor.Get(-2038224550);
 			this.txtDiscountForeign.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -266,13 +266,13 @@ namespace RALNOBEX.Invoices
 			this.txtDiscountForeign.TabIndex = 6;
 			this.txtDiscountForeign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtDiscountForeign.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-			this.txtDiscountForeign.Value = resources.GetObject(d.dv(-2038224564));
+			this.txtDiscountForeign.Value = resources.GetObject(StringDecryptor.Get(-2038224564));
 			// 
 			// txtCommissionLocal
 			// 
-			this.txtCommissionLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtCommissionLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtCommissionLocal.Location = new System.Drawing.Point(250, 125);
-			this.txtCommissionLocal.Name = d.dv(-2038224460);
+			this.txtCommissionLocal.Name = StringDecryptor.Get(-2038224460);
 			this.txtCommissionLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -283,13 +283,13 @@ namespace RALNOBEX.Invoices
 			this.txtCommissionLocal.TabIndex = 11;
 			this.txtCommissionLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtCommissionLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtCommissionLocal.Value = resources.GetObject(d.dv(-2038224475));
+			this.txtCommissionLocal.Value = resources.GetObject(StringDecryptor.Get(-2038224475));
 			// 
 			// txtCommissionOriginalLocal
 			// 
-			this.txtCommissionOriginalLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtCommissionOriginalLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtCommissionOriginalLocal.Location = new System.Drawing.Point(128, 125);
-			this.txtCommissionOriginalLocal.Name = d.dv(-2038224500);
+			this.txtCommissionOriginalLocal.Name = StringDecryptor.Get(-2038224500);
 			this.txtCommissionOriginalLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -301,13 +301,13 @@ namespace RALNOBEX.Invoices
 			this.txtCommissionOriginalLocal.TabIndex = 10;
 			this.txtCommissionOriginalLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtCommissionOriginalLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtCommissionOriginalLocal.Value = resources.GetObject(d.dv(-2038224387));
+			this.txtCommissionOriginalLocal.Value = resources.GetObject(StringDecryptor.Get(-2038224387));
 			// 
 			// txtExpensesLocal
 			// 
-			this.txtExpensesLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtExpensesLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtExpensesLocal.Location = new System.Drawing.Point(250, 59);
-			this.txtExpensesLocal.Name = d.dv(-2038224412);
+			this.txtExpensesLocal.Name = StringDecryptor.Get(-2038224412);
 			this.txtExpensesLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -318,13 +318,13 @@ namespace RALNOBEX.Invoices
 			this.txtExpensesLocal.TabIndex = 5;
 			this.txtExpensesLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtExpensesLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtExpensesLocal.Value = resources.GetObject(d.dv(-2038224427));
+			this.txtExpensesLocal.Value = resources.GetObject(StringDecryptor.Get(-2038224427));
 			// 
 			// txtCommissionForeign
 			// 
-			this.txtCommissionForeign.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtCommissionForeign.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtCommissionForeign.Location = new System.Drawing.Point(6, 125);
-			this.txtCommissionForeign.Name = d.dv(-2038224836);
+			this.txtCommissionForeign.Name = StringDecryptor.Get(-2038224836);
 			this.txtCommissionForeign.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -336,13 +336,13 @@ namespace RALNOBEX.Invoices
 			this.txtCommissionForeign.TabIndex = 9;
 			this.txtCommissionForeign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtCommissionForeign.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-			this.txtCommissionForeign.Value = resources.GetObject(d.dv(-2038224850));
+			this.txtCommissionForeign.Value = resources.GetObject(StringDecryptor.Get(-2038224850));
 			// 
 			// txtExpensesOriginalLocal
 			// 
-			this.txtExpensesOriginalLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtExpensesOriginalLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtExpensesOriginalLocal.Location = new System.Drawing.Point(128, 59);
-			this.txtExpensesOriginalLocal.Name = d.dv(-2038224874);
+			this.txtExpensesOriginalLocal.Name = StringDecryptor.Get(-2038224874);
 			this.txtExpensesOriginalLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -354,7 +354,7 @@ namespace RALNOBEX.Invoices
 			this.txtExpensesOriginalLocal.TabIndex = 4;
 			this.txtExpensesOriginalLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtExpensesOriginalLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtExpensesOriginalLocal.Value = resources.GetObject(d.dv(-2038224889));
+			this.txtExpensesOriginalLocal.Value = resources.GetObject(StringDecryptor.Get(-2038224889));
 			// 
 			// txtHeaderOriginal
 			// 
@@ -362,18 +362,18 @@ namespace RALNOBEX.Invoices
 			this.txtHeaderOriginal.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.txtHeaderOriginal.CheckTextSearched = false;
 			this.txtHeaderOriginal.Enabled = false;
-			this.txtHeaderOriginal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtHeaderOriginal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtHeaderOriginal.Location = new System.Drawing.Point(230, 10);
 			this.txtHeaderOriginal.Multiline = true;
-			this.txtHeaderOriginal.Name = d.dv(-2038224786);
+			this.txtHeaderOriginal.Name = StringDecryptor.Get(-2038224786);
 			this.txtHeaderOriginal.OldValue = null;
 			this.txtHeaderOriginal.Size = new System.Drawing.Size(90, 29);
 			this.txtHeaderOriginal.TabIndex = 15;
-			this.txtHeaderOriginal.Text = d.dv(-2038205404);
+			this.txtHeaderOriginal.Text = StringDecryptor.Get(-2038205404);
 			this.txtHeaderOriginal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.txtHeaderOriginal.UserTextLength = EZInstance.TextControlLength.None;
 			this.txtHeaderOriginal.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-			this.txtHeaderOriginal.Value = d.dv(-2038205404);
+			this.txtHeaderOriginal.Value = StringDecryptor.Get(-2038205404);
 			// 
 			// txtHeaderModified
 			// 
@@ -381,61 +381,61 @@ namespace RALNOBEX.Invoices
 			this.txtHeaderModified.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.txtHeaderModified.CheckTextSearched = false;
 			this.txtHeaderModified.Enabled = false;
-			this.txtHeaderModified.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtHeaderModified.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtHeaderModified.Location = new System.Drawing.Point(352, 10);
 			this.txtHeaderModified.Multiline = true;
-			this.txtHeaderModified.Name = d.dv(-2038224709);
+			this.txtHeaderModified.Name = StringDecryptor.Get(-2038224709);
 			this.txtHeaderModified.OldValue = null;
 			this.txtHeaderModified.Size = new System.Drawing.Size(90, 29);
 			this.txtHeaderModified.TabIndex = 15;
-			this.txtHeaderModified.Text = d.dv(-2038224727);
+			this.txtHeaderModified.Text = StringDecryptor.Get(-2038224727);
 			this.txtHeaderModified.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.txtHeaderModified.UserTextLength = EZInstance.TextControlLength.None;
 			this.txtHeaderModified.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-			this.txtHeaderModified.Value = d.dv(-2038224727);
+			this.txtHeaderModified.Value = StringDecryptor.Get(-2038224727);
 			// 
 			// lblSeparator
 			// 
 			this.lblSeparator.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblSeparator.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.lblSeparator.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.lblSeparator.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.lblSeparator.Location = new System.Drawing.Point(12, 377);
-			this.lblSeparator.Name = d.dv(-2038224746);
+			this.lblSeparator.Name = StringDecryptor.Get(-2038224746);
 			this.lblSeparator.Size = new System.Drawing.Size(653, 2);
 			this.lblSeparator.TabIndex = 41;
 			// 
 			// lblDiscount
 			// 
-			this.lblDiscount.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.lblDiscount.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.lblDiscount.Location = new System.Drawing.Point(12, 105);
-			this.lblDiscount.Name = d.dv(-2038224646);
+			this.lblDiscount.Name = StringDecryptor.Get(-2038224646);
 			this.lblDiscount.Size = new System.Drawing.Size(75, 28);
 			this.lblDiscount.TabIndex = 36;
-			this.lblDiscount.Text = d.dv(-2038232528);
+			this.lblDiscount.Text = StringDecryptor.Get(-2038232528);
 			this.lblDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblDiscount.TextStringID = 481;
 			// 
 			// lblCommission
 			// 
-			this.lblCommission.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.lblCommission.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.lblCommission.Location = new System.Drawing.Point(12, 138);
-			this.lblCommission.Name = d.dv(-2038224660);
+			this.lblCommission.Name = StringDecryptor.Get(-2038224660);
 			this.lblCommission.Size = new System.Drawing.Size(75, 28);
 			this.lblCommission.TabIndex = 40;
-			this.lblCommission.Text = d.dv(-2038220077);
+			this.lblCommission.Text = StringDecryptor.Get(-2038220077);
 			this.lblCommission.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblCommission.TextStringID = 374;
 			// 
 			// btnRecalculate
 			// 
 			this.btnRecalculate.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
-			this.btnRecalculate.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.btnRecalculate.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.btnRecalculate.Location = new System.Drawing.Point(506, 100);
-			this.btnRecalculate.Name = d.dv(-2038224700);
+			this.btnRecalculate.Name = StringDecryptor.Get(-2038224700);
 			this.btnRecalculate.Size = new System.Drawing.Size(131, 23);
 			this.btnRecalculate.TabIndex = 1;
-			this.btnRecalculate.Text = d.dv(-2038224076);
+			this.btnRecalculate.Text = StringDecryptor.Get(-2038224076);
 			this.btnRecalculate.TextStringID = 1151;
 			this.btnRecalculate.UseVisualStyleBackColor = true;
 			this.btnRecalculate.Click += new System.EventHandler(this.btnRecalculate_Click);
@@ -457,18 +457,18 @@ namespace RALNOBEX.Invoices
             this.colDiscount,
             this.colCommission,
             this.colSpecialTax});
-			this.grdDetails.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.grdDetails.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.grdDetails.IsParentBrowser = false;
 			this.grdDetails.Location = new System.Drawing.Point(0, 211);
-			this.grdDetails.Name = d.dv(-2038224674);
+			this.grdDetails.Name = StringDecryptor.Get(-2038224674);
 			this.grdDetails.Size = new System.Drawing.Size(677, 154);
 			this.grdDetails.TabIndex = 2;
 			// 
 			// txtSpecialTaxLocal
 			// 
-			this.txtSpecialTaxLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtSpecialTaxLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtSpecialTaxLocal.Location = new System.Drawing.Point(250, 158);
-			this.txtSpecialTaxLocal.Name = d.dv(-2038224051);
+			this.txtSpecialTaxLocal.Name = StringDecryptor.Get(-2038224051);
 			this.txtSpecialTaxLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -479,24 +479,24 @@ namespace RALNOBEX.Invoices
 			this.txtSpecialTaxLocal.TabIndex = 14;
 			this.txtSpecialTaxLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtSpecialTaxLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtSpecialTaxLocal.Value = resources.GetObject(d.dv(-2038223938));
+			this.txtSpecialTaxLocal.Value = resources.GetObject(StringDecryptor.Get(-2038223938));
 			// 
 			// lblSpecialTax
 			// 
-			this.lblSpecialTax.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.lblSpecialTax.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.lblSpecialTax.Location = new System.Drawing.Point(12, 171);
-			this.lblSpecialTax.Name = d.dv(-2038223963);
+			this.lblSpecialTax.Name = StringDecryptor.Get(-2038223963);
 			this.lblSpecialTax.Size = new System.Drawing.Size(75, 28);
 			this.lblSpecialTax.TabIndex = 45;
-			this.lblSpecialTax.Text = d.dv(-2038223977);
+			this.lblSpecialTax.Text = StringDecryptor.Get(-2038223977);
 			this.lblSpecialTax.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblSpecialTax.TextStringID = 372;
 			// 
 			// txtSpecialTaxOriginalLocal
 			// 
-			this.txtSpecialTaxOriginalLocal.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtSpecialTaxOriginalLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtSpecialTaxOriginalLocal.Location = new System.Drawing.Point(128, 158);
-			this.txtSpecialTaxOriginalLocal.Name = d.dv(-2038224011);
+			this.txtSpecialTaxOriginalLocal.Name = StringDecryptor.Get(-2038224011);
 			this.txtSpecialTaxOriginalLocal.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -508,13 +508,13 @@ namespace RALNOBEX.Invoices
 			this.txtSpecialTaxOriginalLocal.TabIndex = 13;
 			this.txtSpecialTaxOriginalLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtSpecialTaxOriginalLocal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtSpecialTaxOriginalLocal.Value = resources.GetObject(d.dv(-2038224026));
+			this.txtSpecialTaxOriginalLocal.Value = resources.GetObject(StringDecryptor.Get(-2038224026));
 			// 
 			// txtSpecialTaxForeign
 			// 
-			this.txtSpecialTaxForeign.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+			this.txtSpecialTaxForeign.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
 			this.txtSpecialTaxForeign.Location = new System.Drawing.Point(6, 158);
-			this.txtSpecialTaxForeign.Name = d.dv(-2038224101);
+			this.txtSpecialTaxForeign.Name = StringDecryptor.Get(-2038224101);
 			this.txtSpecialTaxForeign.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -526,23 +526,23 @@ namespace RALNOBEX.Invoices
 			this.txtSpecialTaxForeign.TabIndex = 12;
 			this.txtSpecialTaxForeign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtSpecialTaxForeign.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-			this.txtSpecialTaxForeign.Value = resources.GetObject(d.dv(-2038224115));
+			this.txtSpecialTaxForeign.Value = resources.GetObject(StringDecryptor.Get(-2038224115));
 			// 
 			// colDescription
 			// 
-			this.colDescription.DataPropertyName = d.dv(-2038260912);
-			this.colDescription.HeaderText = d.dv(-2038248858);
-			this.colDescription.Name = d.dv(-2038289588);
+			this.colDescription.DataPropertyName = StringDecryptor.Get(-2038260912);
+			this.colDescription.HeaderText = StringDecryptor.Get(-2038248858);
+			this.colDescription.Name = StringDecryptor.Get(-2038289588);
 			this.colDescription.ReadOnly = true;
 			this.colDescription.Width = 238;
 			// 
 			// colAmount
 			// 
-			this.colAmount.DataPropertyName = d.dv(-2038266823);
+			this.colAmount.DataPropertyName = StringDecryptor.Get(-2038266823);
 			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.colAmount.DefaultCellStyle = dataGridViewCellStyle1;
-			this.colAmount.HeaderText = d.dv(-2038219556);
-			this.colAmount.Name = d.dv(-2038289478);
+			this.colAmount.HeaderText = StringDecryptor.Get(-2038219556);
+			this.colAmount.Name = StringDecryptor.Get(-2038289478);
 			this.colAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.colAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.colAmount.Width = 99;
@@ -550,11 +550,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// colExpenses
 			// 
-			this.colExpenses.DataPropertyName = d.dv(-2038266807);
+			this.colExpenses.DataPropertyName = StringDecryptor.Get(-2038266807);
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.colExpenses.DefaultCellStyle = dataGridViewCellStyle2;
-			this.colExpenses.HeaderText = d.dv(-2038221506);
-			this.colExpenses.Name = d.dv(-2038289413);
+			this.colExpenses.HeaderText = StringDecryptor.Get(-2038221506);
+			this.colExpenses.Name = StringDecryptor.Get(-2038289413);
 			this.colExpenses.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.colExpenses.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.colExpenses.Width = 99;
@@ -562,11 +562,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// colDiscount
 			// 
-			this.colDiscount.DataPropertyName = d.dv(-2038266811);
+			this.colDiscount.DataPropertyName = StringDecryptor.Get(-2038266811);
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.colDiscount.DefaultCellStyle = dataGridViewCellStyle3;
-			this.colDiscount.HeaderText = d.dv(-2038232528);
-			this.colDiscount.Name = d.dv(-2038289862);
+			this.colDiscount.HeaderText = StringDecryptor.Get(-2038232528);
+			this.colDiscount.Name = StringDecryptor.Get(-2038289862);
 			this.colDiscount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.colDiscount.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.colDiscount.Width = 99;
@@ -574,11 +574,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// colCommission
 			// 
-			this.colCommission.DataPropertyName = d.dv(-2038266085);
+			this.colCommission.DataPropertyName = StringDecryptor.Get(-2038266085);
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.colCommission.DefaultCellStyle = dataGridViewCellStyle4;
-			this.colCommission.HeaderText = d.dv(-2038220077);
-			this.colCommission.Name = d.dv(-2038289905);
+			this.colCommission.HeaderText = StringDecryptor.Get(-2038220077);
+			this.colCommission.Name = StringDecryptor.Get(-2038289905);
 			this.colCommission.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.colCommission.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.colCommission.Width = 99;
@@ -586,11 +586,11 @@ namespace RALNOBEX.Invoices
 			// 
 			// colSpecialTax
 			// 
-			this.colSpecialTax.DataPropertyName = d.dv(-2038265956);
+			this.colSpecialTax.DataPropertyName = StringDecryptor.Get(-2038265956);
 			dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.colSpecialTax.DefaultCellStyle = dataGridViewCellStyle5;
-			this.colSpecialTax.HeaderText = d.dv(-2038223977);
-			this.colSpecialTax.Name = d.dv(-2038289844);
+			this.colSpecialTax.HeaderText = StringDecryptor.Get(-2038223977);
+			this.colSpecialTax.Name = StringDecryptor.Get(-2038289844);
 			this.colSpecialTax.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.colSpecialTax.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
 			this.colSpecialTax.Width = 99;
@@ -616,8 +616,8 @@ namespace RALNOBEX.Invoices
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
-			this.Name = d.dv(-2038205425);
-			this.Text = d.dv(-2038224313);
+			this.Name = StringDecryptor.Get(-2038205425);
+			this.Text = StringDecryptor.Get(-2038224313);
 			this.Controls.SetChildIndex(this.btnOk, 0);
 			this.Controls.SetChildIndex(this.btnCancel, 0);
 			this.Controls.SetChildIndex(this.lblAmount, 0);
@@ -648,33 +648,33 @@ namespace RALNOBEX.Invoices
 		{
 			InitializeComponent();
 
-			this.Text = this.EZInstance.GetTextString(407) + d.dv(-2038285090) + ps_Ma_Tte;
+			this.Text = this.EZInstance.GetTextString(407) + StringDecryptor.Get(-2038285090) + ps_Ma_Tte;
 
 			this.txtHeaderOriginal.Text = this.EZInstance.GetTextString(409, true);
 			this.txtHeaderModified.Text = this.EZInstance.GetTextString(410, true);
 
 			this.DetailTable = po_DetailTable;
 
-			this.txtAmountForeign.Value = po_MasterRow[d.dv(-2038295289)];
-			this.txtAmountOriginalLocal.Value = po_MasterRow[d.dv(-2038251466)];
+			this.txtAmountForeign.Value = po_MasterRow[StringDecryptor.Get(-2038295289)];
+			this.txtAmountOriginalLocal.Value = po_MasterRow[StringDecryptor.Get(-2038251466)];
 
 			// The modified fields start equal to the original totals, so a Recalculate before any
 			// edit changes nothing.
-			this.txtAmountLocal.Value = po_MasterRow[d.dv(-2038251466)];
-			this.txtExpensesForeign.Value = po_MasterRow[d.dv(-2038250556)];
-			this.txtExpensesOriginalLocal.Value = po_MasterRow[d.dv(-2038250518)];
-			this.txtExpensesLocal.Value = po_MasterRow[d.dv(-2038250518)];
+			this.txtAmountLocal.Value = po_MasterRow[StringDecryptor.Get(-2038251466)];
+			this.txtExpensesForeign.Value = po_MasterRow[StringDecryptor.Get(-2038250556)];
+			this.txtExpensesOriginalLocal.Value = po_MasterRow[StringDecryptor.Get(-2038250518)];
+			this.txtExpensesLocal.Value = po_MasterRow[StringDecryptor.Get(-2038250518)];
 
-			this.txtDiscountForeign.Value = po_MasterRow[d.dv(-2038261558)];
-			this.txtDiscountOriginalLocal.Value = po_MasterRow[d.dv(-2038250499)];
-			this.txtDiscountLocal.Value = po_MasterRow[d.dv(-2038250499)];
-			this.txtCommissionForeign.Value = po_MasterRow[d.dv(-2038260950)];
+			this.txtDiscountForeign.Value = po_MasterRow[StringDecryptor.Get(-2038261558)];
+			this.txtDiscountOriginalLocal.Value = po_MasterRow[StringDecryptor.Get(-2038250499)];
+			this.txtDiscountLocal.Value = po_MasterRow[StringDecryptor.Get(-2038250499)];
+			this.txtCommissionForeign.Value = po_MasterRow[StringDecryptor.Get(-2038260950)];
 
-			this.txtCommissionOriginalLocal.Value = po_MasterRow[d.dv(-2038251000)];
-			this.txtCommissionLocal.Value = po_MasterRow[d.dv(-2038251000)];
-			this.txtSpecialTaxForeign.Value = po_MasterRow[d.dv(-2038219083)];
-			this.txtSpecialTaxOriginalLocal.Value = po_MasterRow[d.dv(-2038219099)];
-			this.txtSpecialTaxLocal.Value = po_MasterRow[d.dv(-2038219099)];
+			this.txtCommissionOriginalLocal.Value = po_MasterRow[StringDecryptor.Get(-2038251000)];
+			this.txtCommissionLocal.Value = po_MasterRow[StringDecryptor.Get(-2038251000)];
+			this.txtSpecialTaxForeign.Value = po_MasterRow[StringDecryptor.Get(-2038219083)];
+			this.txtSpecialTaxOriginalLocal.Value = po_MasterRow[StringDecryptor.Get(-2038219099)];
+			this.txtSpecialTaxLocal.Value = po_MasterRow[StringDecryptor.Get(-2038219099)];
 
 			// Création et paramétrage de l'objet BindingSource encapsulant les données détail de la facture.
 			BindingSource loc_BindingSource = new BindingSource();
@@ -803,19 +803,19 @@ namespace RALNOBEX.Invoices
 			// proration des montants en Lc des lignes, dans la proportion des totaux en Lc modifiés / initiaux.
 
 			//amount
-			this.ProrateLocalAmounts(d.dv(-2038266823), this.txtAmountOriginalLocal.NumericValue, this.txtAmountLocal.NumericValue);
+			this.ProrateLocalAmounts(StringDecryptor.Get(-2038266823), this.txtAmountOriginalLocal.NumericValue, this.txtAmountLocal.NumericValue);
 
 			//expenses
-			this.ProrateLocalAmounts(d.dv(-2038266807), this.txtExpensesOriginalLocal.NumericValue, this.txtExpensesLocal.NumericValue);
+			this.ProrateLocalAmounts(StringDecryptor.Get(-2038266807), this.txtExpensesOriginalLocal.NumericValue, this.txtExpensesLocal.NumericValue);
 
 			//discount
-			this.ProrateLocalAmounts(d.dv(-2038266811), this.txtDiscountOriginalLocal.NumericValue, this.txtDiscountLocal.NumericValue);
+			this.ProrateLocalAmounts(StringDecryptor.Get(-2038266811), this.txtDiscountOriginalLocal.NumericValue, this.txtDiscountLocal.NumericValue);
 
 			//commission
-			this.ProrateLocalAmounts(d.dv(-2038266085), this.txtCommissionOriginalLocal.NumericValue, this.txtCommissionLocal.NumericValue);
+			this.ProrateLocalAmounts(StringDecryptor.Get(-2038266085), this.txtCommissionOriginalLocal.NumericValue, this.txtCommissionLocal.NumericValue);
 
 			//special tax
-			this.ProrateLocalAmounts(d.dv(-2038265956), this.txtSpecialTaxOriginalLocal.NumericValue, this.txtSpecialTaxLocal.NumericValue);
+			this.ProrateLocalAmounts(StringDecryptor.Get(-2038265956), this.txtSpecialTaxOriginalLocal.NumericValue, this.txtSpecialTaxLocal.NumericValue);
 
 			// The totals just applied become the base, so a second Recalculate does not scale the
 			// rescaled rows again. A zero base was not applied and stays.
@@ -861,7 +861,7 @@ namespace RALNOBEX.Invoices
 						// The row is found again by this column's value rather than by reference,
 						// so the value must identify a single row; if it repeats, the first live
 						// row holding it gets the gap.
-						lo_CurrentMaximumKey = lo_Row[d.dv(-2038298800)];
+						lo_CurrentMaximumKey = lo_Row[StringDecryptor.Get(-2038298800)];
 					}
 				}
 			}
@@ -871,7 +871,7 @@ namespace RALNOBEX.Invoices
 			{
 				foreach (DataRow lo_Row in this.DetailTable.Rows)
 				{
-					if (lo_Row.RowState != DataRowState.Deleted && object.Equals(lo_Row[d.dv(-2038298800)], lo_CurrentMaximumKey))
+					if (lo_Row.RowState != DataRowState.Deleted && object.Equals(lo_Row[StringDecryptor.Get(-2038298800)], lo_CurrentMaximumKey))
 					{
 						// Puts the whole rounding gap on the one row with the largest new value,
 						// so the column total equals the modified total. Example: rows 10.00,

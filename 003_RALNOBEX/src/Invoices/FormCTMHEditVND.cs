@@ -90,9 +90,9 @@ namespace RALNOBEX.Invoices
             txt_VatLocal.Value = po_MasterRow["T_TN"];
             txt_SpecialTaxLocal.Value = po_MasterRow["T_TN"];
 
-            txt_SpecialTaxForeign.Value = po_MasterRow[StringResolver.gp(-1796327163)];
-            txt_TurnoverTaxForeign.Value = po_MasterRow[StringResolver.gp(-1796327115)];
-            txt_VatForeign.Value = po_MasterRow[StringResolver.gp(-1796327115)];
+            txt_SpecialTaxForeign.Value = po_MasterRow[StringDecryptor.Get(-1796327163)];
+            txt_TurnoverTaxForeign.Value = po_MasterRow[StringDecryptor.Get(-1796327115)];
+            txt_VatForeign.Value = po_MasterRow[StringDecryptor.Get(-1796327115)];
 
             // Initialize the grid
             //

@@ -23,10 +23,10 @@ namespace RALNOBEX.Invoices
             {
                 #region 1: Lam roi Tien thue
                 // Rows that fail the flag test get zero tax in both currencies.
-                row[d.dv(-2038266085)] = (string) row[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round(((decimal) row[d.dv(-2038266823)] + (decimal) row[d.dv(-2038266003)] + (decimal) row[d.dv(-2038265956)] + (decimal) row[d.dv(-2038266807)] - (decimal) row[d.dv(-2038266811)])*(decimal) row[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                row[StringDecryptor.Get(-2038266085)] = (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round(((decimal) row[StringDecryptor.Get(-2038266823)] + (decimal) row[StringDecryptor.Get(-2038266003)] + (decimal) row[StringDecryptor.Get(-2038265956)] + (decimal) row[StringDecryptor.Get(-2038266807)] - (decimal) row[StringDecryptor.Get(-2038266811)])*(decimal) row[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                 // Foreign tax comes from the rounded local tax, not from the base, so both columns
                 // stay consistent with ExchangeRate.
-                row[d.dv(-2038260827)] = (string) row[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round((decimal) row[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
+                row[StringDecryptor.Get(-2038260827)] = (string) row[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round((decimal) row[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
                 #endregion
             }
             else if (caller == 2)
@@ -37,7 +37,7 @@ namespace RALNOBEX.Invoices
 
                 // The foreign tax just entered drives the local tax; the check below decides
                 // whether to replace it with the computed value.
-                row[d.dv(-2038266085)] = Math.Round((decimal) row[d.dv(-2038260827)]*ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                row[StringDecryptor.Get(-2038266085)] = Math.Round((decimal) row[StringDecryptor.Get(-2038260827)]*ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 
                 foreach (DataRow R in LocalDetailTable.Rows)
                 {
@@ -45,18 +45,18 @@ namespace RALNOBEX.Invoices
                     {
                         // Expected tax per row is five amount columns summed, less one, times the
                         // rate percent. Example: 1,000 + 0 + 0 + 0 − 0 at rate 10 gives 100.
-                        tongTien_CT += (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round(((decimal) R[d.dv(-2038266823)] + (decimal) R[d.dv(-2038266003)] + (decimal) R[d.dv(-2038265956)] + (decimal) R[d.dv(-2038266807)] - (decimal) R[d.dv(-2038266811)])*(decimal) R[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
-                        tongTien_Thue += (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? (decimal) R[d.dv(-2038266085)] : (decimal) 0;
+                        tongTien_CT += (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round(((decimal) R[StringDecryptor.Get(-2038266823)] + (decimal) R[StringDecryptor.Get(-2038266003)] + (decimal) R[StringDecryptor.Get(-2038265956)] + (decimal) R[StringDecryptor.Get(-2038266807)] - (decimal) R[StringDecryptor.Get(-2038266811)])*(decimal) R[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
+                        tongTien_Thue += (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? (decimal) R[StringDecryptor.Get(-2038266085)] : (decimal) 0;
                     }
                 }
 
                 // A zero row tax is always recalculated with no prompt; otherwise the question
                 // appears only when the sum of row taxes falls outside tongTien_CT plus or minus
                 // VATRange. && binds tighter than ||, so the prompt never runs for a zero row.
-                if ((decimal)row[d.dv(-2038266085)] == 0 || (tongTien_Thue < tongTien_CT - EZInstance.VATRange || tongTien_Thue > tongTien_CT + EZInstance.VATRange) && MessageBox.Show(EZInstance.GetTextString(48), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if ((decimal)row[StringDecryptor.Get(-2038266085)] == 0 || (tongTien_Thue < tongTien_CT - EZInstance.VATRange || tongTien_Thue > tongTien_CT + EZInstance.VATRange) && MessageBox.Show(EZInstance.GetTextString(48), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    row[d.dv(-2038266085)] = Math.Round(((decimal) row[d.dv(-2038266823)] + (decimal) row[d.dv(-2038266003)] + (decimal) row[d.dv(-2038265956)] + (decimal) row[d.dv(-2038266807)] - (decimal) row[d.dv(-2038266811)])*(decimal) row[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    row[d.dv(-2038260827)] = Math.Round((decimal) row[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-2038266085)] = Math.Round(((decimal) row[StringDecryptor.Get(-2038266823)] + (decimal) row[StringDecryptor.Get(-2038266003)] + (decimal) row[StringDecryptor.Get(-2038265956)] + (decimal) row[StringDecryptor.Get(-2038266807)] - (decimal) row[StringDecryptor.Get(-2038266811)])*(decimal) row[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    row[StringDecryptor.Get(-2038260827)] = Math.Round((decimal) row[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                     isUpdated = true;
                 }
 
@@ -71,11 +71,11 @@ namespace RALNOBEX.Invoices
                     {
                         // A single rate from fcb is applied to every flagged row; unflagged rows
                         // get rate zero as well as zero tax.
-                        R[d.dv(-2038261542)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? fcb.NumericValue : (decimal) 0;
-                        R[d.dv(-2038266085)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322)
-                            ? Math.Round(((decimal) R[d.dv(-2038266823)] + (decimal) R[d.dv(-2038266003)] + (decimal) R[d.dv(-2038265956)] + (decimal) R[d.dv(-2038266807)] - (decimal) R[d.dv(-2038266811)])*(decimal) R[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero)
+                        R[StringDecryptor.Get(-2038261542)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? fcb.NumericValue : (decimal) 0;
+                        R[StringDecryptor.Get(-2038266085)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322)
+                            ? Math.Round(((decimal) R[StringDecryptor.Get(-2038266823)] + (decimal) R[StringDecryptor.Get(-2038266003)] + (decimal) R[StringDecryptor.Get(-2038265956)] + (decimal) R[StringDecryptor.Get(-2038266807)] - (decimal) R[StringDecryptor.Get(-2038266811)])*(decimal) R[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero)
                             : (decimal) 0;
-                        R[d.dv(-2038260827)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
+                        R[StringDecryptor.Get(-2038260827)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
                     }
                 }
                 #endregion
@@ -92,17 +92,17 @@ namespace RALNOBEX.Invoices
 
                 // The header local amount is always rebuilt from the foreign header total first,
                 // so later comparisons use the current exchange rate.
-                LocalMasterRow[d.dv(-2038251000)] = Math.Round(fbz.NumericValue*ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                LocalMasterRow[StringDecryptor.Get(-2038251000)] = Math.Round(fbz.NumericValue*ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 
                 foreach (DataRow R in LocalDetailTable.Rows)
                 {
                     if (R.RowState != DataRowState.Deleted)
                     {
-                        tongTien_CT += (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round(((decimal) R[d.dv(-2038266823)] + (decimal) R[d.dv(-2038266003)] + (decimal) R[d.dv(-2038265956)] + (decimal) R[d.dv(-2038266807)] - (decimal) R[d.dv(-2038266811)])*(decimal) R[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
+                        tongTien_CT += (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round(((decimal) R[StringDecryptor.Get(-2038266823)] + (decimal) R[StringDecryptor.Get(-2038266003)] + (decimal) R[StringDecryptor.Get(-2038265956)] + (decimal) R[StringDecryptor.Get(-2038266807)] - (decimal) R[StringDecryptor.Get(-2038266811)])*(decimal) R[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
                     }
                 }
 
-                tongTien_Hang_Master = (decimal) LocalMasterRow[d.dv(-2038251000)];
+                tongTien_Hang_Master = (decimal) LocalMasterRow[StringDecryptor.Get(-2038251000)];
 
                 // A zero header means no total to match; every row just gets its own tax from its
                 // base and rate.
@@ -112,10 +112,10 @@ namespace RALNOBEX.Invoices
                     {
                         if (R.RowState != DataRowState.Deleted)
                         {
-                            R[d.dv(-2038266085)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322)
-                                ? Math.Round(((decimal) R[d.dv(-2038266823)] + (decimal) R[d.dv(-2038266003)] + (decimal) R[d.dv(-2038265956)] + (decimal) R[d.dv(-2038266807)] - (decimal) R[d.dv(-2038266811)])*(decimal) R[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero)
+                            R[StringDecryptor.Get(-2038266085)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322)
+                                ? Math.Round(((decimal) R[StringDecryptor.Get(-2038266823)] + (decimal) R[StringDecryptor.Get(-2038266003)] + (decimal) R[StringDecryptor.Get(-2038265956)] + (decimal) R[StringDecryptor.Get(-2038266807)] - (decimal) R[StringDecryptor.Get(-2038266811)])*(decimal) R[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero)
                                 : (decimal) 0;
-                            R[d.dv(-2038260827)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
+                            R[StringDecryptor.Get(-2038260827)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
                         }
                     }
                     isUpdated = true;
@@ -129,10 +129,10 @@ namespace RALNOBEX.Invoices
                         {
                             if (R.RowState != DataRowState.Deleted)
                             {
-                                R[d.dv(-2038266085)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322)
-                                    ? Math.Round(((decimal) R[d.dv(-2038266823)] + (decimal) R[d.dv(-2038266003)] + (decimal) R[d.dv(-2038265956)] + (decimal) R[d.dv(-2038266807)] - (decimal) R[d.dv(-2038266811)])*(decimal) R[d.dv(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero)
+                                R[StringDecryptor.Get(-2038266085)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322)
+                                    ? Math.Round(((decimal) R[StringDecryptor.Get(-2038266823)] + (decimal) R[StringDecryptor.Get(-2038266003)] + (decimal) R[StringDecryptor.Get(-2038265956)] + (decimal) R[StringDecryptor.Get(-2038266807)] - (decimal) R[StringDecryptor.Get(-2038266811)])*(decimal) R[StringDecryptor.Get(-2038261542)]/100, LCAmountDecimals, MidpointRounding.AwayFromZero)
                                     : (decimal) 0;
-                                R[d.dv(-2038260827)] = (string) R[d.dv(-2038261516)] == d.dv(-2038289322) ? Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
+                                R[StringDecryptor.Get(-2038260827)] = (string) R[StringDecryptor.Get(-2038261516)] == StringDecryptor.Get(-2038289322) ? Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) 0;
                             }
                         }
 
@@ -151,8 +151,8 @@ namespace RALNOBEX.Invoices
                                 // This branch runs only when the totals differ by more than
                                 // VATRange; tongTien_CT can still be zero here if the header is
                                 // nonzero, and the row's tax is then kept as it is.
-                                R[d.dv(-2038266085)] = tongTien_CT != 0 ? Math.Round(tongTien_Hang_Master/tongTien_CT*(decimal) R[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) R[d.dv(-2038266085)];
-                                R[d.dv(-2038260827)] = Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                R[StringDecryptor.Get(-2038266085)] = tongTien_CT != 0 ? Math.Round(tongTien_Hang_Master/tongTien_CT*(decimal) R[StringDecryptor.Get(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero) : (decimal) R[StringDecryptor.Get(-2038266085)];
+                                R[StringDecryptor.Get(-2038260827)] = Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
 
@@ -163,11 +163,11 @@ namespace RALNOBEX.Invoices
                         {
                             if (R.RowState != DataRowState.Deleted)
                             {
-                                tongTien_CT += (decimal) R[d.dv(-2038266085)];
-                                if ((decimal) R[d.dv(-2038266085)] > tongTien_Max)
+                                tongTien_CT += (decimal) R[StringDecryptor.Get(-2038266085)];
+                                if ((decimal) R[StringDecryptor.Get(-2038266085)] > tongTien_Max)
                                 {
-                                    tongTien_Max = (decimal) R[d.dv(-2038266085)];
-                                    columnHasMax = R[d.dv(-2038298800)];
+                                    tongTien_Max = (decimal) R[StringDecryptor.Get(-2038266085)];
+                                    columnHasMax = R[StringDecryptor.Get(-2038298800)];
                                 }
                             }
                         }
@@ -176,14 +176,14 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow R in LocalDetailTable.Rows)
                             {
-                                if (R.RowState != DataRowState.Deleted && object.Equals(R[d.dv(-2038298800)], columnHasMax))
+                                if (R.RowState != DataRowState.Deleted && object.Equals(R[StringDecryptor.Get(-2038298800)], columnHasMax))
                                 {
                                     // Push the whole rounding remainder onto one row so the
                                     // per-row tax sums exactly to the header total after
                                     // proportional scaling; only the first matching row takes it
                                     // because of the break.
-                                    R[d.dv(-2038266085)] = Math.Round((decimal) R[d.dv(-2038266085)] + tongTien_Hang_Master - tongTien_CT, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    R[d.dv(-2038260827)] = Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    R[StringDecryptor.Get(-2038266085)] = Math.Round((decimal) R[StringDecryptor.Get(-2038266085)] + tongTien_Hang_Master - tongTien_CT, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    R[StringDecryptor.Get(-2038260827)] = Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -201,8 +201,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (R.RowState != DataRowState.Deleted)
                             {
-                                R[d.dv(-2038266085)] = Math.Round(tongTien_Hang_Master/tongTien_CT*(decimal) R[d.dv(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                R[d.dv(-2038260827)] = Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                R[StringDecryptor.Get(-2038266085)] = Math.Round(tongTien_Hang_Master/tongTien_CT*(decimal) R[StringDecryptor.Get(-2038266085)], LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                R[StringDecryptor.Get(-2038260827)] = Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                             }
                         }
 
@@ -213,11 +213,11 @@ namespace RALNOBEX.Invoices
                         {
                             if (R.RowState != DataRowState.Deleted)
                             {
-                                tongTien_CT += (decimal) R[d.dv(-2038266085)];
-                                if ((decimal) R[d.dv(-2038266085)] > tongTien_Max)
+                                tongTien_CT += (decimal) R[StringDecryptor.Get(-2038266085)];
+                                if ((decimal) R[StringDecryptor.Get(-2038266085)] > tongTien_Max)
                                 {
-                                    tongTien_Max = (decimal) R[d.dv(-2038266085)];
-                                    columnHasMax = R[d.dv(-2038298800)];
+                                    tongTien_Max = (decimal) R[StringDecryptor.Get(-2038266085)];
+                                    columnHasMax = R[StringDecryptor.Get(-2038298800)];
                                 }
                             }
                         }
@@ -226,10 +226,10 @@ namespace RALNOBEX.Invoices
                         {
                             foreach (DataRow R in LocalDetailTable.Rows)
                             {
-                                if (R.RowState != DataRowState.Deleted && object.Equals(R[d.dv(-2038298800)], columnHasMax))
+                                if (R.RowState != DataRowState.Deleted && object.Equals(R[StringDecryptor.Get(-2038298800)], columnHasMax))
                                 {
-                                    R[d.dv(-2038266085)] = Math.Round((decimal) R[d.dv(-2038266085)] + tongTien_Hang_Master - tongTien_CT, LCAmountDecimals, MidpointRounding.AwayFromZero);
-                                    R[d.dv(-2038260827)] = Math.Round((decimal) R[d.dv(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    R[StringDecryptor.Get(-2038266085)] = Math.Round((decimal) R[StringDecryptor.Get(-2038266085)] + tongTien_Hang_Master - tongTien_CT, LCAmountDecimals, MidpointRounding.AwayFromZero);
+                                    R[StringDecryptor.Get(-2038260827)] = Math.Round((decimal) R[StringDecryptor.Get(-2038266085)]/ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
                                     break;
                                 }
                             }
@@ -247,12 +247,12 @@ namespace RALNOBEX.Invoices
                     {
                         if (R.RowState != DataRowState.Deleted)
                         {
-                            if ((decimal) R[d.dv(-2038260827)] > tongTien_Max_Hang)
+                            if ((decimal) R[StringDecryptor.Get(-2038260827)] > tongTien_Max_Hang)
                             {
-                                tongTien_Max_Hang = (decimal) R[d.dv(-2038260827)];
-                                columnHasMax = R[d.dv(-2038298800)];
+                                tongTien_Max_Hang = (decimal) R[StringDecryptor.Get(-2038260827)];
+                                columnHasMax = R[StringDecryptor.Get(-2038298800)];
                             }
-                            tongTien_CT_Hang += (decimal) R[d.dv(-2038260827)];
+                            tongTien_CT_Hang += (decimal) R[StringDecryptor.Get(-2038260827)];
                         }
                     }
 
@@ -264,11 +264,11 @@ namespace RALNOBEX.Invoices
                     {
                         foreach (DataRow R in LocalDetailTable.Rows)
                         {
-                            if (R.RowState != DataRowState.Deleted && object.Equals(R[d.dv(-2038298800)], columnHasMax))
+                            if (R.RowState != DataRowState.Deleted && object.Equals(R[StringDecryptor.Get(-2038298800)], columnHasMax))
                             {
                                 // Added without Math.Round, since the difference of two already
                                 // rounded sums needs no further rounding.
-                                R[d.dv(-2038260827)] = (decimal) R[d.dv(-2038260827)] + tongTien_Hang_Master - tongTien_CT_Hang;
+                                R[StringDecryptor.Get(-2038260827)] = (decimal) R[StringDecryptor.Get(-2038260827)] + tongTien_Hang_Master - tongTien_CT_Hang;
                                 break;
                             }
                         }
@@ -287,7 +287,7 @@ namespace RALNOBEX.Invoices
             // current.
             DataRow R = ((DataRowView) fch.CurrentRow.DataBoundItem).Row;
 
-            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038273745), d.dv(-2038260892), R[d.dv(-2038260892)].ToString(), null);
+            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038273745), StringDecryptor.Get(-2038260892), R[StringDecryptor.Get(-2038260892)].ToString(), null);
 
             // An unknown code leaves the row's accounts as they are and only revalidates.
             if (rt == null)
@@ -296,73 +296,73 @@ namespace RALNOBEX.Invoices
                 return;
             }
 
-            if ((R[d.dv(-2038220511)].ToString()) == d.dv(-2038272797))
+            if ((R[StringDecryptor.Get(-2038220511)].ToString()) == StringDecryptor.Get(-2038272797))
             {
-                R[d.dv(-2038239194)] = DBNull.Value;
+                R[StringDecryptor.Get(-2038239194)] = DBNull.Value;
             }
 
             // Debit and credit sides swap between the two invoice types: the item-side account
             // from rt and the supplier account from fbk change places, and the same happens for
             // each tax pair.
-            if (EZInvoiceParameters.InvoiceType == d.dv(-2038295480))
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480))
             {
-                R[d.dv(-2038266764)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038266764)] = rt[StringDecryptor.Get(-2038219254)];
 
-                R[d.dv(-2038266784)] = fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266784)] = fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
                 // When the supplier flag is set, its own tax accounts are used; otherwise the VAT
                 // account comes from EZInstance.Account1331 and the counter account falls back to
                 // the supplier account.
-                R[d.dv(-2038266063)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232153))
+                R[StringDecryptor.Get(-2038266063)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232153))
                                 : EZInstance.Account1331;
 
-                R[d.dv(-2038266066)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232184))
-                                : fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266066)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232184))
+                                : fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266109)] = rt[d.dv(-2038219254)];
-                R[d.dv(-2038266000)] = EZInstance.Account33332;
+                R[StringDecryptor.Get(-2038266109)] = rt[StringDecryptor.Get(-2038219254)];
+                R[StringDecryptor.Get(-2038266000)] = EZInstance.Account33332;
 
-                R[d.dv(-2038265934)] = rt[d.dv(-2038219254)];
-                R[d.dv(-2038265937)] = EZInstance.Account3332;
+                R[StringDecryptor.Get(-2038265934)] = rt[StringDecryptor.Get(-2038219254)];
+                R[StringDecryptor.Get(-2038265937)] = EZInstance.Account3332;
             }
             else
             {
-                R[d.dv(-2038266764)] = fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266764)] = fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266784)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038266784)] = rt[StringDecryptor.Get(-2038219254)];
 
-                R[d.dv(-2038266063)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232184))
-                                : fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266063)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232184))
+                                : fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266066)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232153))
+                R[StringDecryptor.Get(-2038266066)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232153))
                                 : EZInstance.Account1331;
 
-                R[d.dv(-2038266109)] = EZInstance.Account33332;
-                R[d.dv(-2038266000)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038266109)] = EZInstance.Account33332;
+                R[StringDecryptor.Get(-2038266000)] = rt[StringDecryptor.Get(-2038219254)];
 
-                R[d.dv(-2038265934)] = EZInstance.Account3332;
-                R[d.dv(-2038265937)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038265934)] = EZInstance.Account3332;
+                R[StringDecryptor.Get(-2038265937)] = rt[StringDecryptor.Get(-2038219254)];
             }
 
-            decimal chietKhauNhaCC = rt[d.dv(-2038220421)] == DBNull.Value ? (decimal) 0 : (decimal) rt[d.dv(-2038220421)];
+            decimal chietKhauNhaCC = rt[StringDecryptor.Get(-2038220421)] == DBNull.Value ? (decimal) 0 : (decimal) rt[StringDecryptor.Get(-2038220421)];
 
             // A supplier value of zero or null never overwrites the row, so a value already on the
             // row is kept.
             if (EZInvoiceParameters.AllowInsurance && chietKhauNhaCC != 0)
             {
-                R[d.dv(-2038220421)] = chietKhauNhaCC;
+                R[StringDecryptor.Get(-2038220421)] = chietKhauNhaCC;
             }
 
-            decimal thueSuatNhaCC = rt[d.dv(-2038220438)] == DBNull.Value ? (decimal) 0 : (decimal) rt[d.dv(-2038220438)];
+            decimal thueSuatNhaCC = rt[StringDecryptor.Get(-2038220438)] == DBNull.Value ? (decimal) 0 : (decimal) rt[StringDecryptor.Get(-2038220438)];
 
             // With multi-VAT on, the supplier rate always replaces the row's rate, zero included.
             if (EZInvoiceParameters.AllowMultiVAT)
             {
-                R[d.dv(-2038261542)] = thueSuatNhaCC;
+                R[StringDecryptor.Get(-2038261542)] = thueSuatNhaCC;
             }
 
             // Runs last so the price and amounts use the unit and rate set above.
@@ -375,56 +375,56 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void UpdateKhacMaThueSuat(DataRow R)
         {
-            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038273745), d.dv(-2038260892), R[d.dv(-2038260892)].ToString(), null);
+            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038273745), StringDecryptor.Get(-2038260892), R[StringDecryptor.Get(-2038260892)].ToString(), null);
             if (rt == null)
             {
                 return;
             }
 
-            if ((R[d.dv(-2038220511)].ToString()) == d.dv(-2038272797))
+            if ((R[StringDecryptor.Get(-2038220511)].ToString()) == StringDecryptor.Get(-2038272797))
             {
-                R[d.dv(-2038239194)] = DBNull.Value;
+                R[StringDecryptor.Get(-2038239194)] = DBNull.Value;
             }
 
-            if (EZInvoiceParameters.InvoiceType == d.dv(-2038295480))
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480))
             {
-                R[d.dv(-2038266764)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038266764)] = rt[StringDecryptor.Get(-2038219254)];
 
-                R[d.dv(-2038266784)] = fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266784)] = fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266063)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232153))
+                R[StringDecryptor.Get(-2038266063)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232153))
                                 : EZInstance.Account1331;
 
-                R[d.dv(-2038266066)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232184))
-                                : fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266066)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232184))
+                                : fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266109)] = rt[d.dv(-2038219254)];
-                R[d.dv(-2038266000)] = EZInstance.Account33332;
+                R[StringDecryptor.Get(-2038266109)] = rt[StringDecryptor.Get(-2038219254)];
+                R[StringDecryptor.Get(-2038266000)] = EZInstance.Account33332;
 
-                R[d.dv(-2038265934)] = rt[d.dv(-2038219254)];
-                R[d.dv(-2038265937)] = EZInstance.Account3332;
+                R[StringDecryptor.Get(-2038265934)] = rt[StringDecryptor.Get(-2038219254)];
+                R[StringDecryptor.Get(-2038265937)] = EZInstance.Account3332;
             }
             else
             {
-                R[d.dv(-2038266764)] = fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266764)] = fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266784)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038266784)] = rt[StringDecryptor.Get(-2038219254)];
 
-                R[d.dv(-2038266063)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232184))
-                                : fbk.GetFieldData(d.dv(-2038261083));
+                R[StringDecryptor.Get(-2038266063)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232184))
+                                : fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 
-                R[d.dv(-2038266066)] = fbk.GetFieldData(d.dv(-2038232150)).ToString() == d.dv(-2038289322)
-                                ? fbk.GetFieldData(d.dv(-2038232153))
+                R[StringDecryptor.Get(-2038266066)] = fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)
+                                ? fbk.GetFieldData(StringDecryptor.Get(-2038232153))
                                 : EZInstance.Account1331;
 
-                R[d.dv(-2038266109)] = EZInstance.Account33332;
-                R[d.dv(-2038266000)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038266109)] = EZInstance.Account33332;
+                R[StringDecryptor.Get(-2038266000)] = rt[StringDecryptor.Get(-2038219254)];
 
-                R[d.dv(-2038265934)] = EZInstance.Account3332;
-                R[d.dv(-2038265937)] = rt[d.dv(-2038219254)];
+                R[StringDecryptor.Get(-2038265934)] = EZInstance.Account3332;
+                R[StringDecryptor.Get(-2038265937)] = rt[StringDecryptor.Get(-2038219254)];
             }
         }
 
@@ -445,20 +445,20 @@ namespace RALNOBEX.Invoices
 
             DataRow R = ((DataRowView) DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 
-            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038273745), d.dv(-2038260892), R[d.dv(-2038260892)].ToString(), null);
+            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038273745), StringDecryptor.Get(-2038260892), R[StringDecryptor.Get(-2038260892)].ToString(), null);
 
-            if (rt == null || string.IsNullOrEmpty(rt[d.dv(-2038221346)].ToString()))
+            if (rt == null || string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038221346)].ToString()))
             {
                 DetailGridBrowser.CurrentCell.ReadOnly = true;
                 return;
             }
 
             string formatDVT;
-            formatDVT = string.Concat(string.IsNullOrEmpty(rt[d.dv(-2038260915)].ToString()) ? string.Empty : rt[d.dv(-2038260915)].ToString(),
-                                      string.IsNullOrEmpty(rt[d.dv(-2038221346)].ToString()) ? string.Empty : (d.dv(-2038291563) + rt[d.dv(-2038221346)].ToString()),
-                                      string.IsNullOrEmpty(rt[d.dv(-2038221367)].ToString()) ? string.Empty : (d.dv(-2038291563) + rt[d.dv(-2038221367)].ToString()),
-                                      string.IsNullOrEmpty(rt[d.dv(-2038221372)].ToString()) ? string.Empty : (d.dv(-2038291563) + rt[d.dv(-2038221372)].ToString()),
-                                      string.IsNullOrEmpty(rt[d.dv(-2038221761)].ToString()) ? string.Empty : (d.dv(-2038291563) + rt[d.dv(-2038221761)].ToString()));
+            formatDVT = string.Concat(string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038260915)].ToString()) ? string.Empty : rt[StringDecryptor.Get(-2038260915)].ToString(),
+                                      string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038221346)].ToString()) ? string.Empty : (StringDecryptor.Get(-2038291563) + rt[StringDecryptor.Get(-2038221346)].ToString()),
+                                      string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038221367)].ToString()) ? string.Empty : (StringDecryptor.Get(-2038291563) + rt[StringDecryptor.Get(-2038221367)].ToString()),
+                                      string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038221372)].ToString()) ? string.Empty : (StringDecryptor.Get(-2038291563) + rt[StringDecryptor.Get(-2038221372)].ToString()),
+                                      string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038221761)].ToString()) ? string.Empty : (StringDecryptor.Get(-2038291563) + rt[StringDecryptor.Get(-2038221761)].ToString()));
 
             (DetailGridBrowser.CurrentCell as RALNOBEX.Controls.ChildGridControls.OptionCell).InputMask = formatDVT;
 
@@ -472,7 +472,7 @@ namespace RALNOBEX.Invoices
 
             DataRow R = ((DataRowView) DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 
-            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, d.dv(-2038273745), d.dv(-2038260892), R[d.dv(-2038260892)].ToString(), null);
+            DataRow rt = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-2038273745), StringDecryptor.Get(-2038260892), R[StringDecryptor.Get(-2038260892)].ToString(), null);
 
             if (rt == null)
             {
@@ -481,61 +481,61 @@ namespace RALNOBEX.Invoices
 
             if (EZInstance.DoubleQuantityColumns == true)
             {
-                if (!string.IsNullOrEmpty(rt[d.dv(-2038221346)].ToString()))
+                if (!string.IsNullOrEmpty(rt[StringDecryptor.Get(-2038221346)].ToString()))
                 {
-                    R[d.dv(-2038221411)] = rt[d.dv(-2038221782)];
+                    R[StringDecryptor.Get(-2038221411)] = rt[StringDecryptor.Get(-2038221782)];
 
                     // A positive factor means the first quantity equals the second times the
                     // factor, so here it is divided back. A negative factor means the reverse: the
                     // first quantity equals the second divided by the absolute factor. Example:
                     // factor 12 and 24 give 2; factor −12 and 24 give 288. A factor of zero makes
                     // the result zero.
-                    R[d.dv(-2038260921)] = Math.Round((decimal) R[d.dv(-2038221411)] > 0
-                                                             ? (decimal) R[d.dv(-2038239213)]/(decimal) R[d.dv(-2038221411)]
-                                                             : (decimal) R[d.dv(-2038239213)]*(Math.Abs((decimal) R[d.dv(-2038221411)])), QuantityDecimals, MidpointRounding.AwayFromZero);
+                    R[StringDecryptor.Get(-2038260921)] = Math.Round((decimal) R[StringDecryptor.Get(-2038221411)] > 0
+                                                             ? (decimal) R[StringDecryptor.Get(-2038239213)]/(decimal) R[StringDecryptor.Get(-2038221411)]
+                                                             : (decimal) R[StringDecryptor.Get(-2038239213)]*(Math.Abs((decimal) R[StringDecryptor.Get(-2038221411)])), QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
             }
             else
             {
                 // Unit match order: the base unit gives factor 1, then each alternative unit gives
                 // its own factor. With no match the old factor stays.
-                if (R[d.dv(-2038260915)].Equals(rt[d.dv(-2038260915)]))
+                if (R[StringDecryptor.Get(-2038260915)].Equals(rt[StringDecryptor.Get(-2038260915)]))
                 {
-                    R[d.dv(-2038221411)] = 1;
+                    R[StringDecryptor.Get(-2038221411)] = 1;
                 }
-                else if (R[d.dv(-2038260915)].Equals(rt[d.dv(-2038221346)]))
+                else if (R[StringDecryptor.Get(-2038260915)].Equals(rt[StringDecryptor.Get(-2038221346)]))
                 {
-                    R[d.dv(-2038221411)] = rt[d.dv(-2038221782)];
+                    R[StringDecryptor.Get(-2038221411)] = rt[StringDecryptor.Get(-2038221782)];
                 }
-                else if (R[d.dv(-2038260915)].Equals(rt[d.dv(-2038221367)]))
+                else if (R[StringDecryptor.Get(-2038260915)].Equals(rt[StringDecryptor.Get(-2038221367)]))
                 {
-                    R[d.dv(-2038221411)] = rt[d.dv(-2038221785)];
+                    R[StringDecryptor.Get(-2038221411)] = rt[StringDecryptor.Get(-2038221785)];
                 }
-                else if (R[d.dv(-2038260915)].Equals(rt[d.dv(-2038221372)]))
+                else if (R[StringDecryptor.Get(-2038260915)].Equals(rt[StringDecryptor.Get(-2038221372)]))
                 {
-                    R[d.dv(-2038221411)] = rt[d.dv(-2038221804)];
+                    R[StringDecryptor.Get(-2038221411)] = rt[StringDecryptor.Get(-2038221804)];
                 }
-                else if (R[d.dv(-2038260915)].Equals(rt[d.dv(-2038221761)]))
+                else if (R[StringDecryptor.Get(-2038260915)].Equals(rt[StringDecryptor.Get(-2038221761)]))
                 {
-                    R[d.dv(-2038221411)] = rt[d.dv(-2038220454)];
+                    R[StringDecryptor.Get(-2038221411)] = rt[StringDecryptor.Get(-2038220454)];
                 }
 
                 // The converted quantity uses the same sign rule as above: positive multiplies,
                 // negative divides by the absolute value.
-                R[d.dv(-2038239213)] = Math.Round((decimal) R[d.dv(-2038221411)] > 0
-                                                     ? (decimal) R[d.dv(-2038260921)]*(decimal) R[d.dv(-2038221411)]
-                                                     : (decimal) R[d.dv(-2038221411)] == 0 ? (decimal) 0 : (decimal) R[d.dv(-2038260921)]/(Math.Abs((decimal) R[d.dv(-2038221411)])), QuantityDecimals, MidpointRounding.AwayFromZero);
+                R[StringDecryptor.Get(-2038239213)] = Math.Round((decimal) R[StringDecryptor.Get(-2038221411)] > 0
+                                                     ? (decimal) R[StringDecryptor.Get(-2038260921)]*(decimal) R[StringDecryptor.Get(-2038221411)]
+                                                     : (decimal) R[StringDecryptor.Get(-2038221411)] == 0 ? (decimal) 0 : (decimal) R[StringDecryptor.Get(-2038260921)]/(Math.Abs((decimal) R[StringDecryptor.Get(-2038221411)])), QuantityDecimals, MidpointRounding.AwayFromZero);
             }
 
 
             object _dieutiet = null;
             // The price is looked up for the unit on the row, so the conversion factor above has
             // to be set first.
-            R[d.dv(-2038260809)] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, (object)EZInvoiceParameters.InvoiceType, (object)InvoiceCode, txtNgay_Ct.Value, faz.Value,
-                                                                                         R[d.dv(-2038260892)], R[d.dv(-2038260915)], ref _dieutiet);
+            R[StringDecryptor.Get(-2038260809)] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, (object)EZInvoiceParameters.InvoiceType, (object)InvoiceCode, txtNgay_Ct.Value, faz.Value,
+                                                                                         R[StringDecryptor.Get(-2038260892)], R[StringDecryptor.Get(-2038260915)], ref _dieutiet);
 
             // Local price is the foreign price times ExchangeRate, rounded to LCPriceDecimals.
-            R[d.dv(-2038250871)] = Math.Round((decimal) R[d.dv(-2038260809)]*ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
+            R[StringDecryptor.Get(-2038250871)] = Math.Round((decimal) R[StringDecryptor.Get(-2038260809)]*ExchangeRate, LCPriceDecimals, MidpointRounding.AwayFromZero);
 
             R.EndEdit();
 
@@ -552,16 +552,16 @@ namespace RALNOBEX.Invoices
         {
             // A voucher number is issued only when all three supplier fields meet their
             // conditions; otherwise the result is empty.
-            if (fbk.GetFieldData(d.dv(-2038218879)).Equals(d.dv(-2038291498)) && fbk.GetFieldData(d.dv(-2038220457)).Equals(d.dv(-2038289322)) && !string.IsNullOrEmpty(fbk.GetFieldData(d.dv(-2038220477)).ToString()))
+            if (fbk.GetFieldData(StringDecryptor.Get(-2038218879)).Equals(StringDecryptor.Get(-2038291498)) && fbk.GetFieldData(StringDecryptor.Get(-2038220457)).Equals(StringDecryptor.Get(-2038289322)) && !string.IsNullOrEmpty(fbk.GetFieldData(StringDecryptor.Get(-2038220477)).ToString()))
             {
                 // The number is issued only once per header; calling again returns the stored
                 // value and does not use up a new number.
-                if (LocalMasterRow[d.dv(-2038220366)].Equals(DBNull.Value))
+                if (LocalMasterRow[StringDecryptor.Get(-2038220366)].Equals(DBNull.Value))
                 {
-                    LocalMasterRow[d.dv(-2038220366)] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
+                    LocalMasterRow[StringDecryptor.Get(-2038220366)] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
                 }
 
-                return LocalMasterRow[d.dv(-2038220366)].ToString();
+                return LocalMasterRow[StringDecryptor.Get(-2038220366)].ToString();
             }
             else
             {

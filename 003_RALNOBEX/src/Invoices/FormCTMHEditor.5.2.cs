@@ -25,12 +25,12 @@ namespace RALNOBEX.Invoices {
 				return false;
 			//Kiểm tra dữ liệu thuộc DVCS đang làm việc
 			if ( (DateTime)txtNgay_Ct.Value < EZInstance.OpeningDateOfEnterprise) {
-				MessageBox.Show(EZInstance.GetTextString(25)+StMethods.dv(-2038285090)+EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(EZInstance.GetTextString(25)+StringDecryptor.Get(-2038285090)+EZInstance.OpeningDateOfEnterprise.ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 			//Kiểm tra dữ liệu thuộc DVCS đang làm việc
 			if ( (DateTime)txtNgay_Ct.Value <= EZInstance.EndingDateOfEnterprise) {
-				MessageBox.Show(EZInstance.GetTextString(25)+StMethods.dv(-2038285090)+EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(EZInstance.GetTextString(25)+StringDecryptor.Get(-2038285090)+EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 			//Kiểm tra người bán hàng
@@ -44,16 +44,16 @@ namespace RALNOBEX.Invoices {
 				return false;
 			}
 			//Kiểm tra tài khoản của thuế nhập khẩu
-			if ( (this.InvoiceCode != StMethods.dv(-2038232071)) ) {
+			if ( (this.InvoiceCode != StringDecryptor.Get(-2038232071)) ) {
 				foreach ( DataRow dCurrentRow in this.LocalDetailTable.Rows ) {
 					if ( dCurrentRow.RowState != DataRowState.Deleted ) {
 						// On a line whose type column matches the excluded value, any import-tax
 						// account is cleared rather than rejected, so stale accounts are not saved
 						// with that line.
-						if ( !String.IsNullOrEmpty(dCurrentRow[StMethods.dv(-2038239194)].ToString()) && dCurrentRow[StMethods.dv(-2038220511)].ToString() == StMethods.dv(-2038272797) ) {
-							dCurrentRow[StMethods.dv(-2038239194)] = DBNull.Value;
+						if ( !String.IsNullOrEmpty(dCurrentRow[StringDecryptor.Get(-2038239194)].ToString()) && dCurrentRow[StringDecryptor.Get(-2038220511)].ToString() == StringDecryptor.Get(-2038272797) ) {
+							dCurrentRow[StringDecryptor.Get(-2038239194)] = DBNull.Value;
 						}
-						else if ( !String.IsNullOrEmpty(dCurrentRow[StMethods.dv(-2038260892)].ToString()) && String.IsNullOrEmpty(dCurrentRow[StMethods.dv(-2038239194)].ToString()) && dCurrentRow[StMethods.dv(-2038220511)].ToString() != StMethods.dv(-2038272797) ) {
+						else if ( !String.IsNullOrEmpty(dCurrentRow[StringDecryptor.Get(-2038260892)].ToString()) && String.IsNullOrEmpty(dCurrentRow[StringDecryptor.Get(-2038239194)].ToString()) && dCurrentRow[StringDecryptor.Get(-2038220511)].ToString() != StringDecryptor.Get(-2038272797) ) {
 							MessageBox.Show(EZInstance.GetTextString(49), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 							return false;
 						}
@@ -87,7 +87,7 @@ namespace RALNOBEX.Invoices {
 							// The next number is derived from the date already stored on the
 							// master row, not from the date in the text box. That date is only
 							// copied into the row further down.
-							txtSo_Ct.Value = fag.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow[StMethods.dv(-2038291545)], oldSoct);
+							txtSo_Ct.Value = fag.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow[StringDecryptor.Get(-2038291545)], oldSoct);
 						}
 						else {
 							return false;
@@ -97,7 +97,7 @@ namespace RALNOBEX.Invoices {
 				else if ( EZInvoiceParameters.NumberExistedType == 1 ) {
 					if ( MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 						object oldSoct = txtSo_Ct.Value;
-						txtSo_Ct.Value = fag.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow[StMethods.dv(-2038291545)], oldSoct);
+						txtSo_Ct.Value = fag.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow[StringDecryptor.Get(-2038291545)], oldSoct);
 					}
 					else {
 						return false;
@@ -105,7 +105,7 @@ namespace RALNOBEX.Invoices {
 				}
 				else {
 					object oldSoct = txtSo_Ct.Value;
-					txtSo_Ct.Value = fag.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow[StMethods.dv(-2038291545)], oldSoct);
+					txtSo_Ct.Value = fag.Cong_So_Ct(EZInstance.Subsidiary, this.InvoiceCode, this.LocalMasterRow[StringDecryptor.Get(-2038291545)], oldSoct);
 				}
 			}
 			//Kiểm tra cảnh báo công nợ (*)
@@ -114,7 +114,7 @@ namespace RALNOBEX.Invoices {
 			// level only shows the message and continues.
 			if ( EZInstance.DebitWarning != 0 ) {
 				if ( fbe.NumericValue != 0 ) {
-					if ( !EZInvoiceParameters.MakeAmountWarningMessage(false, this.LocalMasterRow[StMethods.dv(-2038291612)], this.SavedMasterOrder, DBNull.Value, txtNgay_Ct.Value, DBNull.Value, faz.Value, this.LocalDetailTable, ref strWarningMsg) ) {
+					if ( !EZInvoiceParameters.MakeAmountWarningMessage(false, this.LocalMasterRow[StringDecryptor.Get(-2038291612)], this.SavedMasterOrder, DBNull.Value, txtNgay_Ct.Value, DBNull.Value, faz.Value, this.LocalDetailTable, ref strWarningMsg) ) {
 						MessageBox.Show(strWarningMsg, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						if ( EZInstance.DebitWarning == 2 ) {
 							return false;
@@ -125,53 +125,53 @@ namespace RALNOBEX.Invoices {
 			//Đẩy các giá trị thay đổi vào bảng DataRow (*)
 			base.DetailGridBrowser.EndEdit();
 			// The same date value is written into two master columns.
-			this.LocalMasterRow[StMethods.dv(-2038291543)] = txtNgay_Ct.Value;
-			this.LocalMasterRow[StMethods.dv(-2038291545)] = txtNgay_Ct.Value;
-			this.LocalMasterRow[StMethods.dv(-2038291494)] = txtSo_Ct.Value;
-			this.LocalMasterRow[StMethods.dv(-2038260870)] = fat.Value;
-			this.LocalMasterRow[StMethods.dv(-2038260873)] = fau.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038291543)] = txtNgay_Ct.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038291545)] = txtNgay_Ct.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038291494)] = txtSo_Ct.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038260870)] = fat.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038260873)] = fau.Value;
 			// The exchange rate is stored rounded to 9 decimals, away from zero.
-			this.LocalMasterRow[StMethods.dv(-2038221823)] = (decimal)Decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
-			this.LocalMasterRow[StMethods.dv(-2038248770)] = far.Value;
-			this.LocalMasterRow[StMethods.dv(-2038249204)] = fam.Value;
-			this.LocalMasterRow[StMethods.dv(-2038239190)] = fap.Value;
-			this.LocalMasterRow[StMethods.dv(-2038247707)] = fal.Value;
-			this.LocalMasterRow[StMethods.dv(-2038286771)] = faz.Value;
-			this.LocalMasterRow[StMethods.dv(-2038298747)] = fax.Value;
-			this.LocalMasterRow[StMethods.dv(-2038221715)] = faw.Value;
-			this.LocalMasterRow[StMethods.dv(-2038221734)] = fav.Value;
-			this.LocalMasterRow[StMethods.dv(-2038298699)] = faz.GetFieldData(StMethods.dv(-2038298699));
-			this.LocalMasterRow[StMethods.dv(-2038218841)] = faz.GetFieldData(StMethods.dv(-2038218841));
-			this.LocalMasterRow[StMethods.dv(-2038294131)] = faz.GetFieldData(StMethods.dv(-2038294131));
-			this.LocalMasterRow[StMethods.dv(-2038289496)] = fak.Value;
-			this.LocalMasterRow[StMethods.dv(-2038289431)] = faj.Value;
-			this.LocalMasterRow[StMethods.dv(-2038218773)] = fbh.Value;
-			this.LocalMasterRow[StMethods.dv(-2038220383)] = fbi.Value;
-			this.LocalMasterRow[StMethods.dv(-2038218859)] = fbk.Value;
-			this.LocalMasterRow[StMethods.dv(-2038220330)] = fbl.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038221823)] = (decimal)Decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+			this.LocalMasterRow[StringDecryptor.Get(-2038248770)] = far.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038249204)] = fam.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038239190)] = fap.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038247707)] = fal.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038286771)] = faz.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038298747)] = fax.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038221715)] = faw.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038221734)] = fav.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038298699)] = faz.GetFieldData(StringDecryptor.Get(-2038298699));
+			this.LocalMasterRow[StringDecryptor.Get(-2038218841)] = faz.GetFieldData(StringDecryptor.Get(-2038218841));
+			this.LocalMasterRow[StringDecryptor.Get(-2038294131)] = faz.GetFieldData(StringDecryptor.Get(-2038294131));
+			this.LocalMasterRow[StringDecryptor.Get(-2038289496)] = fak.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038289431)] = faj.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038218773)] = fbh.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038220383)] = fbi.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038218859)] = fbk.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038220330)] = fbl.Value;
 			// This flag is recomputed here as well as in the customer change handler, so it
 			// matches the chosen customer even if that handler never ran.
-			this.LocalMasterRow[StMethods.dv(-2038219072)] = (fbk.GetFieldData(StMethods.dv(-2038218879)).ToString() == StMethods.dv(-2038289322));
-			this.LocalMasterRow[StMethods.dv(-2038219039)] = fbn.Value;
-			this.LocalMasterRow[StMethods.dv(-2038295289)] = fbv.Value;
-			this.LocalMasterRow[StMethods.dv(-2038250556)] = fbp.Value;
-			this.LocalMasterRow[StMethods.dv(-2038220349)] = txtHan_Tt.Value;
-			this.LocalMasterRow[StMethods.dv(-2038250956)] = fbx.Value;
-			this.LocalMasterRow[StMethods.dv(-2038219083)] = fbr.Value;
-			this.LocalMasterRow[StMethods.dv(-2038261516)] = fcm.Value;
-			this.LocalMasterRow[StMethods.dv(-2038261542)] = fcb.Value;
-			this.LocalMasterRow[StMethods.dv(-2038219194)] = fce.Value;
-			this.LocalMasterRow[StMethods.dv(-2038260950)] = fbz.Value;
-			this.LocalMasterRow[StMethods.dv(-2038261558)] = fbt.Value;
-			this.LocalMasterRow[StMethods.dv(-2038286681)] = txtNgay_Ct0.Value;
-			this.LocalMasterRow[StMethods.dv(-2038293904)] = txtSo_Ct0.Value;
-			this.LocalMasterRow[StMethods.dv(-2038299345)] = txtSo_Seri0.Value;
-			this.LocalMasterRow[StMethods.dv(-2038260982)] = fbe.Value;
-			this.LocalMasterRow[StMethods.dv(-2038232076)] = this.fdw();
-			this.LocalMasterRow[StMethods.dv(-2038291571)] = txtMa_Loai1.Value;
-			this.LocalMasterRow[StMethods.dv(-2038291460)] = txtMa_Loai2.Value;
-			this.LocalMasterRow[StMethods.dv(-2038291477)] = txtMa_Loai3.Value;
-			this.LocalMasterRow[StMethods.dv(-2038291634)] = this.EZInstance.UserName;
+			this.LocalMasterRow[StringDecryptor.Get(-2038219072)] = (fbk.GetFieldData(StringDecryptor.Get(-2038218879)).ToString() == StringDecryptor.Get(-2038289322));
+			this.LocalMasterRow[StringDecryptor.Get(-2038219039)] = fbn.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038295289)] = fbv.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038250556)] = fbp.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038220349)] = txtHan_Tt.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038250956)] = fbx.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038219083)] = fbr.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038261516)] = fcm.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038261542)] = fcb.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038219194)] = fce.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038260950)] = fbz.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038261558)] = fbt.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038286681)] = txtNgay_Ct0.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038293904)] = txtSo_Ct0.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038299345)] = txtSo_Seri0.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038260982)] = fbe.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038232076)] = this.fdw();
+			this.LocalMasterRow[StringDecryptor.Get(-2038291571)] = txtMa_Loai1.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038291460)] = txtMa_Loai2.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038291477)] = txtMa_Loai3.Value;
+			this.LocalMasterRow[StringDecryptor.Get(-2038291634)] = this.EZInstance.UserName;
 			//Lấy số phiếu nhập mặc định
 			this.wow();
 			//Lưu vào CSDL
@@ -180,8 +180,8 @@ namespace RALNOBEX.Invoices {
 			// failure came from the price update, which selects the error text shown below.
 			if ( fag.Save(EZInvoiceParameters.InvoiceHistory, this.CheckNewRow, this.EZInstance.Subsidiary, this.EZInstance.UserName, this.LocalMasterRow, this.LocalDetailTable, ref updatePrice) ) {
 				//Kiểm tra có yêu cầu đánh số phiếu kho tự động hay không 
-				if ( (fbk.GetFieldData(StMethods.dv(-2038218879)).Equals(StMethods.dv(-2038291498)) && fbk.GetFieldData(StMethods.dv(-2038220457)).Equals(StMethods.dv(-2038289322))) && (fbk.GetFieldData(StMethods.dv(-2038220477)).ToString() != String.Empty && fbe.NumericValue != 0) ) {
-					FormCTKTEditor neInputSet = new FormCTKTEditor(fbk.GetFieldData(StMethods.dv(-2038220477)).ToString(), this.wow(), this.LocalMasterRow, this.LocalDetailTable);
+				if ( (fbk.GetFieldData(StringDecryptor.Get(-2038218879)).Equals(StringDecryptor.Get(-2038291498)) && fbk.GetFieldData(StringDecryptor.Get(-2038220457)).Equals(StringDecryptor.Get(-2038289322))) && (fbk.GetFieldData(StringDecryptor.Get(-2038220477)).ToString() != String.Empty && fbe.NumericValue != 0) ) {
+					FormCTKTEditor neInputSet = new FormCTKTEditor(fbk.GetFieldData(StringDecryptor.Get(-2038220477)).ToString(), this.wow(), this.LocalMasterRow, this.LocalDetailTable);
 					neInputSet.ShowDialog();
 					if ( neInputSet.CheckAccepted ) {
 						// The link back from the stock voucher is kept only when a reference
@@ -197,7 +197,7 @@ namespace RALNOBEX.Invoices {
 			}
 			else {
 				if ( !updatePrice ) {
-					if ( EZInvoiceParameters.InvoiceType == StMethods.dv(-2038295480) ) {
+					if ( EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480) ) {
 						MessageBox.Show(EZInstance.GetTextString(58), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 					else {
@@ -222,7 +222,7 @@ namespace RALNOBEX.Invoices {
 		private void fdw(object sender, EventArgs e) {
 			// The reference date follows the posting date only on new invoices of this type, so
 			// editing the date of a saved invoice leaves its reference date unchanged.
-			if ( EZInvoiceParameters.InvoiceType == StMethods.dv(-2038295480) && CheckNewRow ) {
+			if ( EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480) && CheckNewRow ) {
 				if ( txtNgay_Ct.ValueChanged && txtNgay_Ct.Value != DBNull.Value ) {
 					this.txtNgay_Ct0.Value = txtNgay_Ct.Value;
 				}
@@ -281,9 +281,9 @@ namespace RALNOBEX.Invoices {
 					// Lines the user set to a different value are left alone. Both an object
 					// comparison and a string comparison are used so that DBNull and type
 					// mismatches still match.
-					if ( far.OldValue.Equals(dCurrentRow[StMethods.dv(-2038248770)]) || far.OldValue.ToString() == dCurrentRow[StMethods.dv(-2038248770)].ToString() ) {
-						dCurrentRow[StMethods.dv(-2038248770)] = far.Value;
-						dCurrentRow[StMethods.dv(-2038249204)] = fam.Value;
+					if ( far.OldValue.Equals(dCurrentRow[StringDecryptor.Get(-2038248770)]) || far.OldValue.ToString() == dCurrentRow[StringDecryptor.Get(-2038248770)].ToString() ) {
+						dCurrentRow[StringDecryptor.Get(-2038248770)] = far.Value;
+						dCurrentRow[StringDecryptor.Get(-2038249204)] = fam.Value;
 					}
 				}
 			}
@@ -299,9 +299,9 @@ namespace RALNOBEX.Invoices {
 			}
 			foreach ( DataRow dCurrentRow in this.LocalDetailTable.Rows ) {
 				if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-					if ( fap.OldValue.Equals(dCurrentRow[StMethods.dv(-2038239190)]) || fap.OldValue.ToString() == dCurrentRow[StMethods.dv(-2038239190)].ToString() ) {
-						dCurrentRow[StMethods.dv(-2038239190)] = fap.Value;
-						dCurrentRow[StMethods.dv(-2038247707)] = fal.Value;
+					if ( fap.OldValue.Equals(dCurrentRow[StringDecryptor.Get(-2038239190)]) || fap.OldValue.ToString() == dCurrentRow[StringDecryptor.Get(-2038239190)].ToString() ) {
+						dCurrentRow[StringDecryptor.Get(-2038239190)] = fap.Value;
+						dCurrentRow[StringDecryptor.Get(-2038247707)] = fal.Value;
 					}
 				}
 			}
@@ -316,7 +316,7 @@ namespace RALNOBEX.Invoices {
 			// amounts.
 			MasterOrDetail = true;
 			string strWarningMsg = string.Empty;
-			EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StMethods.dv(-2038291612)], this.SavedMasterOrder, DBNull.Value, txtNgay_Ct.Value, DBNull.Value, faz.Value, LocalDetailTable, ref strWarningMsg);
+			EZInvoiceParameters.MakeAmountWarningMessage(true, LocalMasterRow[StringDecryptor.Get(-2038291612)], this.SavedMasterOrder, DBNull.Value, txtNgay_Ct.Value, DBNull.Value, faz.Value, LocalDetailTable, ref strWarningMsg);
 			WarningMessage = strWarningMsg;
 		}
 		/// <summary>
@@ -330,8 +330,8 @@ namespace RALNOBEX.Invoices {
 				// The due date is the posting date plus the supplier's term in days. Example:
 				// posting on the 1st with a 30-day term gives the 31st. A null or zero term clears
 				// the due date. The cast assumes the posting date is set.
-				if ( faz.GetFieldData(StMethods.dv(-2038220349)) != DBNull.Value && (Int32)faz.GetFieldData(StMethods.dv(-2038220349)) != 0 ) {
-					txtHan_Tt.Value = ((DateTime)txtNgay_Ct.Value).AddDays((Int32)faz.GetFieldData(StMethods.dv(-2038220349)));
+				if ( faz.GetFieldData(StringDecryptor.Get(-2038220349)) != DBNull.Value && (Int32)faz.GetFieldData(StringDecryptor.Get(-2038220349)) != 0 ) {
+					txtHan_Tt.Value = ((DateTime)txtNgay_Ct.Value).AddDays((Int32)faz.GetFieldData(StringDecryptor.Get(-2038220349)));
 				}
 				else {
 					txtHan_Tt.Value = DBNull.Value;
@@ -341,8 +341,8 @@ namespace RALNOBEX.Invoices {
 				return;
 			}
 			// Falls back to the header field when the supplier record has no value for it.
-			faw.Value = ( ((object) faz.GetFieldData(StMethods.dv(-2038221642)) ).Equals(DBNull.Value) ) ? fax.Value : faz.GetFieldData(StMethods.dv(-2038221642));
-			fav.Value = faz.GetFieldData(StMethods.dv(-2038221734));
+			faw.Value = ( ((object) faz.GetFieldData(StringDecryptor.Get(-2038221642)) ).Equals(DBNull.Value) ) ? fax.Value : faz.GetFieldData(StringDecryptor.Get(-2038221642));
+			fav.Value = faz.GetFieldData(StringDecryptor.Get(-2038221734));
 		}
 		/// <summary>
 		/// Thay đổi mã hợp đồng hàng bán trả lại
@@ -355,9 +355,9 @@ namespace RALNOBEX.Invoices {
 			}
 			foreach ( DataRow dCurrentRow in this.LocalDetailTable.Rows ) {
 				if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-					if ( fbh.OldValue.Equals(dCurrentRow[StMethods.dv(-2038218773)]) || fbh.OldValue.ToString() == dCurrentRow[StMethods.dv(-2038218773)].ToString() ) {
-						dCurrentRow[StMethods.dv(-2038218773)] = fbh.Value;
-						dCurrentRow[StMethods.dv(-2038220383)] = fbi.Value;
+					if ( fbh.OldValue.Equals(dCurrentRow[StringDecryptor.Get(-2038218773)]) || fbh.OldValue.ToString() == dCurrentRow[StringDecryptor.Get(-2038218773)].ToString() ) {
+						dCurrentRow[StringDecryptor.Get(-2038218773)] = fbh.Value;
+						dCurrentRow[StringDecryptor.Get(-2038220383)] = fbi.Value;
 					}
 				}
 			}
@@ -373,23 +373,23 @@ namespace RALNOBEX.Invoices {
 			}
 			// The customer flag on the master row is kept in step as soon as the customer changes,
 			// not only on save.
-			LocalMasterRow[StMethods.dv(-2038219072)] = (fbk.GetFieldData(StMethods.dv(-2038218879)).ToString() == StMethods.dv(-2038289322));
+			LocalMasterRow[StringDecryptor.Get(-2038219072)] = (fbk.GetFieldData(StringDecryptor.Get(-2038218879)).ToString() == StringDecryptor.Get(-2038289322));
 			foreach ( DataRow dCurrentRow in this.LocalDetailTable.Rows ) {
 				if ( dCurrentRow.RowState != DataRowState.Deleted ) {
 					// For this invoice type, the customer's default account goes into a different
 					// line column, and the two tax-related account columns are filled in swapped
 					// order compared with the other branch.
-					if ( EZInvoiceParameters.InvoiceType == StMethods.dv(-2038295480) ) {
-						dCurrentRow[StMethods.dv(-2038266784)] = fbk.GetFieldData(StMethods.dv(-2038261083));
+					if ( EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295480) ) {
+						dCurrentRow[StringDecryptor.Get(-2038266784)] = fbk.GetFieldData(StringDecryptor.Get(-2038261083));
 						// When the customer's flag matches, its own accounts are used. Otherwise
 						// the general account or the customer's default account is used.
-						dCurrentRow[StMethods.dv(-2038266063)] = ((fbk.GetFieldData(StMethods.dv(-2038232150)).ToString() == StMethods.dv(-2038289322)) ? fbk.GetFieldData(StMethods.dv(-2038232153)) : EZInstance.Account1331);
-						dCurrentRow[StMethods.dv(-2038266066)] = ((fbk.GetFieldData(StMethods.dv(-2038232150)).ToString() == StMethods.dv(-2038289322)) ? fbk.GetFieldData(StMethods.dv(-2038232184)) : fbk.GetFieldData(StMethods.dv(-2038261083)));
+						dCurrentRow[StringDecryptor.Get(-2038266063)] = ((fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)) ? fbk.GetFieldData(StringDecryptor.Get(-2038232153)) : EZInstance.Account1331);
+						dCurrentRow[StringDecryptor.Get(-2038266066)] = ((fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)) ? fbk.GetFieldData(StringDecryptor.Get(-2038232184)) : fbk.GetFieldData(StringDecryptor.Get(-2038261083)));
 					}
 					else {
-						dCurrentRow[StMethods.dv(-2038266764)] = fbk.GetFieldData(StMethods.dv(-2038261083));
-						dCurrentRow[StMethods.dv(-2038266063)] = ((fbk.GetFieldData(StMethods.dv(-2038232150)).ToString() == StMethods.dv(-2038289322)) ? fbk.GetFieldData(StMethods.dv(-2038232184)) : fbk.GetFieldData(StMethods.dv(-2038261083)));
-						dCurrentRow[StMethods.dv(-2038266066)] = ((fbk.GetFieldData(StMethods.dv(-2038232150)).ToString() == StMethods.dv(-2038289322)) ? fbk.GetFieldData(StMethods.dv(-2038232153)) : EZInstance.Account1331);
+						dCurrentRow[StringDecryptor.Get(-2038266764)] = fbk.GetFieldData(StringDecryptor.Get(-2038261083));
+						dCurrentRow[StringDecryptor.Get(-2038266063)] = ((fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)) ? fbk.GetFieldData(StringDecryptor.Get(-2038232184)) : fbk.GetFieldData(StringDecryptor.Get(-2038261083)));
+						dCurrentRow[StringDecryptor.Get(-2038266066)] = ((fbk.GetFieldData(StringDecryptor.Get(-2038232150)).ToString() == StringDecryptor.Get(-2038289322)) ? fbk.GetFieldData(StringDecryptor.Get(-2038232153)) : EZInstance.Account1331);
 					}
 				}
 			}
@@ -410,7 +410,7 @@ namespace RALNOBEX.Invoices {
 			if ( neInputSet.CheckAccepted ) {
 				// The reference text is cut to at most 20 characters after removing the separator
 				// string, so it fits the target field.
-				this.fdw((String.Empty + neInputSet.Stt_CTMH_Reference.ToString().Replace(StMethods.dv(-2038291563), String.Empty)).Length > 20 ? (String.Empty + neInputSet.Stt_CTMH_Reference.ToString().Replace(StMethods.dv(-2038291563), String.Empty)).Substring(0, 20) : (String.Empty + neInputSet.Stt_CTMH_Reference.ToString().Replace(StMethods.dv(-2038291563), String.Empty)));
+				this.fdw((String.Empty + neInputSet.Stt_CTMH_Reference.ToString().Replace(StringDecryptor.Get(-2038291563), String.Empty)).Length > 20 ? (String.Empty + neInputSet.Stt_CTMH_Reference.ToString().Replace(StringDecryptor.Get(-2038291563), String.Empty)).Substring(0, 20) : (String.Empty + neInputSet.Stt_CTMH_Reference.ToString().Replace(StringDecryptor.Get(-2038291563), String.Empty)));
 				DataTable localTable = neInputSet.LocalTable;
 				//Gan ty gia va ma tien te hoa don
 				fat.Value = neInputSet.LocalCurrency;
@@ -427,48 +427,48 @@ namespace RALNOBEX.Invoices {
 					//Thêm một dòng vào bảng
 					DataRow dtNewRow = LocalDetailTable.NewRow();
 					// Line numbers restart at 1 in the order of the picked rows.
-					dtNewRow[StMethods.dv(-2038261148)] = (i + 1);
-					dtNewRow[StMethods.dv(-2038298800)] = dtRow[StMethods.dv(-2038298800)];
-					dtNewRow[StMethods.dv(-2038260892)] = dtRow[StMethods.dv(-2038260892)];
-					dtNewRow[StMethods.dv(-2038260912)] = dtRow[StMethods.dv(-2038260912)];
-					dtNewRow[StMethods.dv(-2038260915)] = dtRow[StMethods.dv(-2038260915)];
-					dtNewRow[StMethods.dv(-2038220511)] = dtRow[StMethods.dv(-2038220511)];
-					dtNewRow[StMethods.dv(-2038261516)] = dtRow[StMethods.dv(-2038261516)];
+					dtNewRow[StringDecryptor.Get(-2038261148)] = (i + 1);
+					dtNewRow[StringDecryptor.Get(-2038298800)] = dtRow[StringDecryptor.Get(-2038298800)];
+					dtNewRow[StringDecryptor.Get(-2038260892)] = dtRow[StringDecryptor.Get(-2038260892)];
+					dtNewRow[StringDecryptor.Get(-2038260912)] = dtRow[StringDecryptor.Get(-2038260912)];
+					dtNewRow[StringDecryptor.Get(-2038260915)] = dtRow[StringDecryptor.Get(-2038260915)];
+					dtNewRow[StringDecryptor.Get(-2038220511)] = dtRow[StringDecryptor.Get(-2038220511)];
+					dtNewRow[StringDecryptor.Get(-2038261516)] = dtRow[StringDecryptor.Get(-2038261516)];
 					// Each new line is set up with a factor of one and zeroed amounts, so the
 					// recalculation below starts from a known state instead of stale values.
-					dtNewRow[StMethods.dv(-2038221411)] = 1;
-					dtNewRow[StMethods.dv(-2038248770)] = far.Value;
-					dtNewRow[StMethods.dv(-2038239190)] = fap.Value;
-					dtNewRow[StMethods.dv(-2038218773)] = fbh.Value;
-					dtNewRow[StMethods.dv(-2038239194)] = dtRow[StMethods.dv(-2038239194)];
-					dtNewRow[StMethods.dv(-2038260921)] = 0M;
-					dtNewRow[StMethods.dv(-2038260809)] = 0M;
-					dtNewRow[StMethods.dv(-2038250871)] = 0M;
-					dtNewRow[StMethods.dv(-2038250876)] = dtRow[StMethods.dv(-2038232093)];
-					dtNewRow[StMethods.dv(-2038260861)] = dtRow[StMethods.dv(-2038232111)];
-					dtNewRow[StMethods.dv(-2038239213)] = 0M;
-					dtNewRow[StMethods.dv(-2038221430)] = 0M;
-					dtNewRow[StMethods.dv(-2038221433)] = 0M;
-					dtNewRow[StMethods.dv(-2038266823)] = dtRow[StMethods.dv(-2038232093)];
-					dtNewRow[StMethods.dv(-2038266828)] = dtRow[StMethods.dv(-2038232111)];
-					dtNewRow[StMethods.dv(-2038261542)] = 0M;
-					dtNewRow[StMethods.dv(-2038260827)] = 0M;
-					dtNewRow[StMethods.dv(-2038266085)] = 0M;
-					dtNewRow[StMethods.dv(-2038266023)] = 0M;
-					dtNewRow[StMethods.dv(-2038266003)] = 0M;
-					dtNewRow[StMethods.dv(-2038219216)] = 0M;
-					dtNewRow[StMethods.dv(-2038265976)] = 0M;
-					dtNewRow[StMethods.dv(-2038265956)] = 0M;
-					dtNewRow[StMethods.dv(-2038266846)] = 0M;
-					dtNewRow[StMethods.dv(-2038266721)] = 0M;
-					dtNewRow[StMethods.dv(-2038266811)] = 0M;
-					dtNewRow[StMethods.dv(-2038266720)] = 0M;
-					dtNewRow[StMethods.dv(-2038266807)] = 0M;
-					dtNewRow[StMethods.dv(-2038272779)] = dtRow[StMethods.dv(-2038272779)];
-					dtNewRow[StMethods.dv(-2038239803)] = dtRow[StMethods.dv(-2038239803)];
-					dtNewRow[StMethods.dv(-2038240204)] = 0M;
-					dtNewRow[StMethods.dv(-2038240222)] = 0M;
-					dtNewRow[StMethods.dv(-2038240239)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038221411)] = 1;
+					dtNewRow[StringDecryptor.Get(-2038248770)] = far.Value;
+					dtNewRow[StringDecryptor.Get(-2038239190)] = fap.Value;
+					dtNewRow[StringDecryptor.Get(-2038218773)] = fbh.Value;
+					dtNewRow[StringDecryptor.Get(-2038239194)] = dtRow[StringDecryptor.Get(-2038239194)];
+					dtNewRow[StringDecryptor.Get(-2038260921)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038260809)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038250871)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038250876)] = dtRow[StringDecryptor.Get(-2038232093)];
+					dtNewRow[StringDecryptor.Get(-2038260861)] = dtRow[StringDecryptor.Get(-2038232111)];
+					dtNewRow[StringDecryptor.Get(-2038239213)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038221430)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038221433)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266823)] = dtRow[StringDecryptor.Get(-2038232093)];
+					dtNewRow[StringDecryptor.Get(-2038266828)] = dtRow[StringDecryptor.Get(-2038232111)];
+					dtNewRow[StringDecryptor.Get(-2038261542)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038260827)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266085)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266023)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266003)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038219216)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038265976)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038265956)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266846)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266721)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266811)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266720)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038266807)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038272779)] = dtRow[StringDecryptor.Get(-2038272779)];
+					dtNewRow[StringDecryptor.Get(-2038239803)] = dtRow[StringDecryptor.Get(-2038239803)];
+					dtNewRow[StringDecryptor.Get(-2038240204)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038240222)] = 0M;
+					dtNewRow[StringDecryptor.Get(-2038240239)] = 0M;
 					LocalDetailTable.Rows.Add(dtNewRow);
 					//Tính nguyên tệ, qui đổi, qui đổi gốc - (*)
 					this.fdy(dtNewRow);
@@ -483,7 +483,7 @@ namespace RALNOBEX.Invoices {
 		/// <param name="paramSender"></param>
 		/// <param name="paramEventArgs"></param>
 		private void feg(object sender, EventArgs e) {
-			FormCtMHTNK neInputSet = new FormCtMHTNK(EZInstance.DefaultCurrency, LocalMasterRow[StMethods.dv(-2038250521)]);
+			FormCtMHTNK neInputSet = new FormCtMHTNK(EZInstance.DefaultCurrency, LocalMasterRow[StringDecryptor.Get(-2038250521)]);
 			neInputSet.ShowDialog();
 			if ( neInputSet.CheckAccepted ) {
 				decimal tax = neInputSet.ImportTaxValue;
@@ -492,10 +492,10 @@ namespace RALNOBEX.Invoices {
 				decimal maxValue = 0M;
 				Object iDObjectMax = null;
 				// The tax type chooses which detail column weights the split.
-				if ( taxType == StMethods.dv(-2038295480) ) {
+				if ( taxType == StringDecryptor.Get(-2038295480) ) {
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							totalValue = totalValue + (decimal)dCurrentRow[StMethods.dv(-2038266823)];
+							totalValue = totalValue + (decimal)dCurrentRow[StringDecryptor.Get(-2038266823)];
 						}
 					}
 					// A zero base total skips the allocation, which also avoids a division by
@@ -509,8 +509,8 @@ namespace RALNOBEX.Invoices {
 								// bases 300 and 700 gives 300 and 700. The foreign amount on the
 								// next line is then derived from this local amount by dividing by
 								// the rate.
-								dCurrentRow[StMethods.dv(-2038266003)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266823)] * tax / totalValue, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
-								dCurrentRow[StMethods.dv(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266003)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266823)] * tax / totalValue, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 								this.fdx(dCurrentRow, 1);
 							}
 						}
@@ -525,24 +525,24 @@ namespace RALNOBEX.Invoices {
 							// Uses a strict greater-than, so among equal amounts the first line
 							// found takes the rounding difference. If every amount is zero or
 							// negative, no line is chosen and no difference is applied.
-							if ( (decimal)dCurrentRow[StMethods.dv(-2038266003)] > maxValue ) {
-								maxValue = (decimal)dCurrentRow[StMethods.dv(-2038266003)];
-								iDObjectMax = dCurrentRow[StMethods.dv(-2038298800)];
+							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] > maxValue ) {
+								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
+								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
 							}
-							totalValue += (decimal)dCurrentRow[StMethods.dv(-2038266003)];
+							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
 						}
 					}
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StMethods.dv(-2038298800)]).Equals(iDObjectMax) ) {
+								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
 									// Pushes the whole rounding difference onto the line with the
 									// largest allocated amount, so the lines sum exactly to the
 									// entered tax. Example: a tax of 100 split over three equal
 									// lines rounds to 33.33 each, totalling 99.99, so the largest
 									// line becomes 33.34.
-									dCurrentRow[StMethods.dv(-2038266003)] = (decimal)dCurrentRow[StMethods.dv(-2038266003)] + tax - totalValue;
-									dCurrentRow[StMethods.dv(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+									dCurrentRow[StringDecryptor.Get(-2038266003)] = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] + tax - totalValue;
+									dCurrentRow[StringDecryptor.Get(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.fdx(dCurrentRow, 1);
 								}
 								// Recalculation and total refresh run for every live row, not only
@@ -556,7 +556,7 @@ namespace RALNOBEX.Invoices {
 				else {
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							totalValue = totalValue + (decimal)dCurrentRow[StMethods.dv(-2038239213)];
+							totalValue = totalValue + (decimal)dCurrentRow[StringDecryptor.Get(-2038239213)];
 						}
 					}
 					if ( totalValue != 0 ) {
@@ -565,8 +565,8 @@ namespace RALNOBEX.Invoices {
 								// Same proportional split as the other branch, but weighted by a
 								// different detail column, so the choice of type changes which
 								// amounts drive the shares.
-								dCurrentRow[StMethods.dv(-2038266003)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038239213)] * tax / totalValue, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
-								dCurrentRow[StMethods.dv(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266003)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038239213)] * tax / totalValue, EZInstance.LCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 								this.fdx(dCurrentRow, 1);
 							}
 						}
@@ -578,19 +578,19 @@ namespace RALNOBEX.Invoices {
 					maxValue = 0M;
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							if ( (decimal)dCurrentRow[StMethods.dv(-2038266003)] > maxValue ) {
-								maxValue = (decimal)dCurrentRow[StMethods.dv(-2038266003)];
-								iDObjectMax = dCurrentRow[StMethods.dv(-2038298800)];
+							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] > maxValue ) {
+								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
+								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
 							}
-							totalValue += (decimal)dCurrentRow[StMethods.dv(-2038266003)];
+							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
 						}
 					}
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StMethods.dv(-2038298800)]).Equals(iDObjectMax) ) {
-									dCurrentRow[StMethods.dv(-2038266003)] = (decimal)dCurrentRow[StMethods.dv(-2038266003)] + tax - totalValue;
-									dCurrentRow[StMethods.dv(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
+									dCurrentRow[StringDecryptor.Get(-2038266003)] = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] + tax - totalValue;
+									dCurrentRow[StringDecryptor.Get(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.fdx(dCurrentRow, 1);
 								}
 								this.fdz(3);
@@ -607,7 +607,7 @@ namespace RALNOBEX.Invoices {
 		/// <param name="paramSender"></param>
 		/// <param name="paramEventArgs"></param>
 		private void feh(object sender, EventArgs e) {
-			FormCtMHCPMH neInputSet = new FormCtMHCPMH(TranCurrencyCode, LocalMasterRow[StMethods.dv(-2038250556)]);
+			FormCtMHCPMH neInputSet = new FormCtMHCPMH(TranCurrencyCode, LocalMasterRow[StringDecryptor.Get(-2038250556)]);
 			neInputSet.ShowDialog();
 			if ( neInputSet.CheckAccepted ) {
 				decimal tax = neInputSet.CPMHValue;
@@ -615,10 +615,10 @@ namespace RALNOBEX.Invoices {
 				decimal totalValue = 0M;
 				decimal maxValue = 0M;
 				Object iDObjectMax = null;
-				if ( taxType == StMethods.dv(-2038295480) ) {
+				if ( taxType == StringDecryptor.Get(-2038295480) ) {
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							totalValue += (decimal)dCurrentRow[StMethods.dv(-2038266828)];
+							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266828)];
 						}
 					}
 					if ( totalValue != 0 ) {
@@ -628,8 +628,8 @@ namespace RALNOBEX.Invoices {
 								// converted to local currency by multiplying by the rate. This is
 								// the reverse of the import-tax split, which divides a local
 								// amount by the rate.
-								dCurrentRow[StMethods.dv(-2038266720)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266828)] * tax / totalValue, FCAmountDecimals, MidpointRounding.AwayFromZero);
-								dCurrentRow[StMethods.dv(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266720)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266828)] * tax / totalValue, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 								this.fdx(dCurrentRow, 1);
 							}
 						}
@@ -641,23 +641,23 @@ namespace RALNOBEX.Invoices {
 					maxValue = 0M;
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							if ( (decimal)dCurrentRow[StMethods.dv(-2038266720)] > maxValue ) {
-								maxValue = (decimal)dCurrentRow[StMethods.dv(-2038266720)];
-								iDObjectMax = dCurrentRow[StMethods.dv(-2038298800)];
+							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] > maxValue ) {
+								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
+								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
 							}
-							totalValue += (decimal)dCurrentRow[StMethods.dv(-2038266720)];
+							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
 						}
 					}
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StMethods.dv(-2038298800)]).Equals(iDObjectMax) ) {
+								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
 									// The correction is applied to the transaction-currency
 									// amount, and the local amount is recomputed from it. The
 									// local total may therefore still differ from the converted
 									// charge by a rounding unit.
-									dCurrentRow[StMethods.dv(-2038266720)] = (decimal)dCurrentRow[StMethods.dv(-2038266720)] + tax - totalValue;
-									dCurrentRow[StMethods.dv(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+									dCurrentRow[StringDecryptor.Get(-2038266720)] = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] + tax - totalValue;
+									dCurrentRow[StringDecryptor.Get(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.fdx(dCurrentRow, 1);
 								}
 								this.fdz(3);
@@ -669,7 +669,7 @@ namespace RALNOBEX.Invoices {
 				else {
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							totalValue = totalValue + (decimal)dCurrentRow[StMethods.dv(-2038239213)];
+							totalValue = totalValue + (decimal)dCurrentRow[StringDecryptor.Get(-2038239213)];
 						}
 					}
 					if ( totalValue != 0 ) {
@@ -677,8 +677,8 @@ namespace RALNOBEX.Invoices {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
 								// Weighted by the same column as the second import-tax branch, but
 								// rounded to the transaction-currency decimals.
-								dCurrentRow[StMethods.dv(-2038266720)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038239213)] * tax / totalValue, FCAmountDecimals, MidpointRounding.AwayFromZero);
-								dCurrentRow[StMethods.dv(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266720)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038239213)] * tax / totalValue, FCAmountDecimals, MidpointRounding.AwayFromZero);
+								dCurrentRow[StringDecryptor.Get(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 								this.fdx(dCurrentRow, 1);
 							}
 						}
@@ -691,19 +691,19 @@ namespace RALNOBEX.Invoices {
 					maxValue = 0M;
 					foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-							if ( (decimal)dCurrentRow[StMethods.dv(-2038266720)] > maxValue ) {
-								maxValue = (decimal)dCurrentRow[StMethods.dv(-2038266720)];
-								iDObjectMax = dCurrentRow[StMethods.dv(-2038298800)];
+							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] > maxValue ) {
+								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
+								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
 							}
-							totalValue += (decimal)dCurrentRow[StMethods.dv(-2038266720)];
+							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
 						}
 					}
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StMethods.dv(-2038298800)]).Equals(iDObjectMax) ) {
-									dCurrentRow[StMethods.dv(-2038266720)] = (decimal)dCurrentRow[StMethods.dv(-2038266720)] + tax - totalValue;
-									dCurrentRow[StMethods.dv(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StMethods.dv(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
+								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
+									dCurrentRow[StringDecryptor.Get(-2038266720)] = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] + tax - totalValue;
+									dCurrentRow[StringDecryptor.Get(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.fdx(dCurrentRow, 1);
 								}
 								this.fdz(3);

@@ -19,7 +19,7 @@ namespace RALNOBEX.Invoices
 
             // When the voucher type equals this code, the payment-method value is forced to 0
             // before the VAT recalculation runs, so the totals never use a stale rate.
-            if (fcm.Text == d.dv(-2038291498))
+            if (fcm.Text == StringDecryptor.Get(-2038291498))
                 fcb.Value = 0;
 
             CalculateVATAmount(3);
@@ -30,7 +30,7 @@ namespace RALNOBEX.Invoices
         {
             // This keeps the field read-only for exactly the same type code that zeroes it in the
             // ValueChanged handler, so the user cannot type a value that would be wiped again.
-            fcb.ReadOnly = fcm.Text == d.dv(-2038291498);
+            fcb.ReadOnly = fcm.Text == StringDecryptor.Get(-2038291498);
         }
 
         private void TxtPt_Tt_ValueChanged(object sender, EventArgs e)
@@ -79,9 +79,9 @@ namespace RALNOBEX.Invoices
                 DataRow drv = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                 // For this code the warehouse value is cleared and the cell locked. A row of this
                 // kind therefore never carries a warehouse.
-                if (drv[d.dv(-2038220511)].ToString() == d.dv(-2038272797))
+                if (drv[StringDecryptor.Get(-2038220511)].ToString() == StringDecryptor.Get(-2038272797))
                 {
-                    drv[d.dv(-2038239194)] = DBNull.Value;
+                    drv[StringDecryptor.Get(-2038239194)] = DBNull.Value;
                     DetailGridBrowser.CurrentCell.ReadOnly = true;
                 }
                 else
@@ -93,12 +93,12 @@ namespace RALNOBEX.Invoices
             {
                 DataRow drv = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                 
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InvoicePosted = LocalMasterRow[d.dv(-2038291612)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InvoicePosted = LocalMasterRow[StringDecryptor.Get(-2038291612)];
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InvoiceDate = (DateTime)txtNgay_Ct.Value;
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).MasterKey = SavedMasterOrder;
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).DetailKey = SavedDetailOrder;
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InventoryCode = drv[d.dv(-2038239194)];
-                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).LocalItemCode = drv[d.dv(-2038260892)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).InventoryCode = drv[StringDecryptor.Get(-2038239194)];
+                ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).LocalItemCode = drv[StringDecryptor.Get(-2038260892)];
                 ((SearchLotNumberCell)DetailGridBrowser.CurrentCell).LocalDetailTable = LocalDetailTable;
             }
             else if (e.ColumnIndex == (int)Detail_Columns.OH_NS)
@@ -106,7 +106,7 @@ namespace RALNOBEX.Invoices
                 DataRow drv = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                 // With an empty source column this field is forced to 0 and locked, so it never
                 // holds a value with nothing to base it on.
-                if (string.IsNullOrEmpty(drv[d.dv(-2038221346)].ToString()))
+                if (string.IsNullOrEmpty(drv[StringDecryptor.Get(-2038221346)].ToString()))
                 {
                     DetailGridBrowser.CurrentCell.Value = 0;
                     DetailGridBrowser.CurrentCell.ReadOnly = true;
@@ -122,11 +122,11 @@ namespace RALNOBEX.Invoices
                 DataRow drv = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
                 // For this tax code all three VAT fields are zeroed and locked. Totals then treat
                 // the line as untaxed even if it was taxed before.
-                if (drv[d.dv(-2038261516)].ToString() == d.dv(-2038291498))
+                if (drv[StringDecryptor.Get(-2038261516)].ToString() == StringDecryptor.Get(-2038291498))
                 {
-                    drv[d.dv(-2038261542)] = 0;
-                    drv[d.dv(-2038260827)] = 0;
-                    drv[d.dv(-2038266085)] = 0;
+                    drv[StringDecryptor.Get(-2038261542)] = 0;
+                    drv[StringDecryptor.Get(-2038260827)] = 0;
+                    drv[StringDecryptor.Get(-2038266085)] = 0;
                     DetailGridBrowser.CurrentCell.ReadOnly = true;
                 }
                 else
@@ -157,24 +157,24 @@ namespace RALNOBEX.Invoices
                 // string instead of throwing on an empty text.
                 if (DetailGridBrowser.CurrentCell.IsInEditMode)
                 {
-                    drv[DetailGridBrowser.Columns[e.ColumnIndex].DataPropertyName] = Convert.ToDecimal(string.IsNullOrEmpty(e.FormattedValue.ToString()) ? d.dv(-2038272797) : e.FormattedValue);
+                    drv[DetailGridBrowser.Columns[e.ColumnIndex].DataPropertyName] = Convert.ToDecimal(string.IsNullOrEmpty(e.FormattedValue.ToString()) ? StringDecryptor.Get(-2038272797) : e.FormattedValue);
                     CalculateDetailAmount(drv, 1);
                     PublicSetTotalInvoiceAmount();
                 }
 
                 // The lot check runs only for this invoice type. A lot shortage always cancels
                 // validation and keeps the focus in the cell, whatever the StockWarning level.
-                if (EZInvoiceParameters.InvoiceType == d.dv(-2038295408)
+                if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-2038295408)
                     && !EZInvoiceParameters.MakeLotQtyWarningMessage(
-                        LocalMasterRow[d.dv(-2038291612)],
+                        LocalMasterRow[StringDecryptor.Get(-2038291612)],
                         SavedMasterOrder,
-                        drv[d.dv(-2038298800)],
+                        drv[StringDecryptor.Get(-2038298800)],
                         txtNgay_Ct.Value,
                         EZInvoiceParameters.InvoiceType,
-                        drv[d.dv(-2038239194)],
-                        drv[d.dv(-2038260892)],
+                        drv[StringDecryptor.Get(-2038239194)],
+                        drv[StringDecryptor.Get(-2038260892)],
                         DBNull.Value,
-                        drv[d.dv(-2038272779)],
+                        drv[StringDecryptor.Get(-2038272779)],
                         LocalDetailTable,
                         ref msg))
                 {
@@ -192,21 +192,21 @@ namespace RALNOBEX.Invoices
 
                     if (!EZInvoiceParameters.MakeQtyWarningMessage(
                         false,
-                        LocalMasterRow[d.dv(-2038291612)],
+                        LocalMasterRow[StringDecryptor.Get(-2038291612)],
                         SavedMasterOrder,
-                        drv[d.dv(-2038298800)],
+                        drv[StringDecryptor.Get(-2038298800)],
                         txtNgay_Ct.Value,
                         EZInvoiceParameters.InvoiceType,
-                        drv[d.dv(-2038239190)],
-                        drv[d.dv(-2038239194)],
-                        drv[d.dv(-2038260892)],
+                        drv[StringDecryptor.Get(-2038239190)],
+                        drv[StringDecryptor.Get(-2038239194)],
+                        drv[StringDecryptor.Get(-2038260892)],
                         DBNull.Value,
                         LocalDetailTable,
                         ref msg))
                     {
                         // At level 2 a shortage blocks leaving the cell only when the line
                         // quantity is nonzero. The message is shown in both cases.
-                        if (EZInstance.StockWarning == 2 && (decimal)drv[d.dv(-2038239213)] != 0)
+                        if (EZInstance.StockWarning == 2 && (decimal)drv[StringDecryptor.Get(-2038239213)] != 0)
                         {
                             e.Cancel = true;
                             LastControlValidating = false;
@@ -251,11 +251,11 @@ namespace RALNOBEX.Invoices
                     // With ChangedPrice on, the item's reference price is loaded and compared with
                     // the entered price. A price viewer opens only when the two differ.
                     DataRow dr = NorvaVel.NorvaVel.SelectDataRow(
-                        false, d.dv(-2038273745), d.dv(-2038260892), drv[d.dv(-2038260892)].ToString(), null);
+                        false, StringDecryptor.Get(-2038273745), StringDecryptor.Get(-2038260892), drv[StringDecryptor.Get(-2038260892)].ToString(), null);
                     // DBNull counts as 0 on both sides, so an item without a reference price and a
                     // line without a price compare as equal.
-                    decimal listValue = dr[d.dv(-2038232126)].Equals(DBNull.Value) ? 0 : (decimal)dr[d.dv(-2038232126)];
-                    decimal freeValue = drv[d.dv(-2038221433)].Equals(DBNull.Value) ? 0 : (decimal)drv[d.dv(-2038221433)];
+                    decimal listValue = dr[StringDecryptor.Get(-2038232126)].Equals(DBNull.Value) ? 0 : (decimal)dr[StringDecryptor.Get(-2038232126)];
+                    decimal freeValue = drv[StringDecryptor.Get(-2038221433)].Equals(DBNull.Value) ? 0 : (decimal)drv[StringDecryptor.Get(-2038221433)];
 
                     if (listValue != freeValue)
                     {
@@ -330,14 +330,14 @@ namespace RALNOBEX.Invoices
 
                 EZInvoiceParameters.MakeQtyWarningMessage(
                     true,
-                    LocalMasterRow[d.dv(-2038291612)],
+                    LocalMasterRow[StringDecryptor.Get(-2038291612)],
                     SavedMasterOrder,
                     SavedDetailOrder,
                     txtNgay_Ct.Value,
                     EZInvoiceParameters.InvoiceType,
-                    drv[d.dv(-2038239190)],
-                    drv[d.dv(-2038239194)],
-                    drv[d.dv(-2038260892)],
+                    drv[StringDecryptor.Get(-2038239190)],
+                    drv[StringDecryptor.Get(-2038239194)],
+                    drv[StringDecryptor.Get(-2038260892)],
                     DBNull.Value,
                     LocalDetailTable,
                     ref msg);
@@ -351,7 +351,7 @@ namespace RALNOBEX.Invoices
             // code, or when the editor holds text. Otherwise the blank trailing row is dropped and
             // focus jumps to the next header field, which gives the user a way to leave the grid.
             if (DetailGridBrowser.Rows.Count == 1 ||
-                !string.IsNullOrEmpty(((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038260892)].ToString()) ||
+                !string.IsNullOrEmpty(((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038260892)].ToString()) ||
                 !string.IsNullOrEmpty(this.ActiveControl.Text))
             {
                 ((GridDetail)DetailGridBrowser).UserMoveNextCell = RALNOBEX.Controls.GridDetail.MoveNextType.NextCell;
@@ -418,15 +418,15 @@ namespace RALNOBEX.Invoices
                     {
                         // Copied rows are matched back to the grid through the detail key. A row
                         // that can no longer be found is skipped.
-                        int cmsIndex = cms.Find(DetailKeyField, CopyDR[d.dv(-2038298800)]);
+                        int cmsIndex = cms.Find(DetailKeyField, CopyDR[StringDecryptor.Get(-2038298800)]);
                         if (cmsIndex > -1)
                         {
                             DataRow dr = ((DataRowView)DetailGridBrowser.Rows[cmsIndex].DataBoundItem).Row;
-                            dr[d.dv(-2038266823)] = CopyDR[d.dv(-2038266823)];
-                            dr[d.dv(-2038266085)] = CopyDR[d.dv(-2038266085)];
-                            dr[d.dv(-2038266811)] = CopyDR[d.dv(-2038266811)];
-                            dr[d.dv(-2038266807)] = CopyDR[d.dv(-2038266807)];
-                            dr[d.dv(-2038265956)] = CopyDR[d.dv(-2038265956)];
+                            dr[StringDecryptor.Get(-2038266823)] = CopyDR[StringDecryptor.Get(-2038266823)];
+                            dr[StringDecryptor.Get(-2038266085)] = CopyDR[StringDecryptor.Get(-2038266085)];
+                            dr[StringDecryptor.Get(-2038266811)] = CopyDR[StringDecryptor.Get(-2038266811)];
+                            dr[StringDecryptor.Get(-2038266807)] = CopyDR[StringDecryptor.Get(-2038266807)];
+                            dr[StringDecryptor.Get(-2038265956)] = CopyDR[StringDecryptor.Get(-2038265956)];
                         }
                     }
                 }
@@ -466,31 +466,31 @@ namespace RALNOBEX.Invoices
             #region Sao chép chi tiết
             DataTable dtDetail = new DataTable();
 
-            DataColumn CopyDC = new DataColumn(d.dv(-2038220679), typeof(string));
+            DataColumn CopyDC = new DataColumn(StringDecryptor.Get(-2038220679), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038248770), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038248770), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038239190), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038239190), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038260892), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038260892), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038260912), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038260912), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038260915), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038260915), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038220511), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038220511), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038261516), typeof(string));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038261516), typeof(string));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038221411), typeof(decimal));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038221411), typeof(decimal));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038239213), typeof(decimal));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038239213), typeof(decimal));
             dtDetail.Columns.Add(CopyDC);
-            CopyDC = new DataColumn(d.dv(-2038221433), typeof(decimal));
+            CopyDC = new DataColumn(StringDecryptor.Get(-2038221433), typeof(decimal));
             dtDetail.Columns.Add(CopyDC);
             // Keying on this column makes a duplicate value among the current lines throw when it
             // is added.
-            dtDetail.PrimaryKey = new DataColumn[] { dtDetail.Columns[d.dv(-2038220679)] };
+            dtDetail.PrimaryKey = new DataColumn[] { dtDetail.Columns[StringDecryptor.Get(-2038220679)] };
 
             foreach (DataRow dr in LocalDetailTable.Rows)
             {
@@ -498,21 +498,21 @@ namespace RALNOBEX.Invoices
                 // dialog.
                 if (dr.RowState != DataRowState.Deleted &&
                     dr.RowState != DataRowState.Deleted &&
-                    !string.IsNullOrEmpty(dr[d.dv(-2038260892)].ToString()) &&
-                    !string.IsNullOrEmpty(dr[d.dv(-2038220679)].ToString()))
+                    !string.IsNullOrEmpty(dr[StringDecryptor.Get(-2038260892)].ToString()) &&
+                    !string.IsNullOrEmpty(dr[StringDecryptor.Get(-2038220679)].ToString()))
                 {
                     DataRow newDR = dtDetail.NewRow();
-                    newDR[d.dv(-2038220679)] = dr[d.dv(-2038220679)];
-                    newDR[d.dv(-2038248770)] = dr[d.dv(-2038248770)];
-                    newDR[d.dv(-2038239190)] = dr[d.dv(-2038239190)];
-                    newDR[d.dv(-2038260892)] = dr[d.dv(-2038260892)];
-                    newDR[d.dv(-2038260912)] = dr[d.dv(-2038260912)];
-                    newDR[d.dv(-2038260915)] = dr[d.dv(-2038260915)];
-                    newDR[d.dv(-2038220511)] = dr[d.dv(-2038220511)];
-                    newDR[d.dv(-2038261516)] = dr[d.dv(-2038261516)];
-                    newDR[d.dv(-2038221411)] = dr[d.dv(-2038221411)];
-                    newDR[d.dv(-2038239213)] = dr[d.dv(-2038239213)];
-                    newDR[d.dv(-2038221433)] = dr[d.dv(-2038221433)];
+                    newDR[StringDecryptor.Get(-2038220679)] = dr[StringDecryptor.Get(-2038220679)];
+                    newDR[StringDecryptor.Get(-2038248770)] = dr[StringDecryptor.Get(-2038248770)];
+                    newDR[StringDecryptor.Get(-2038239190)] = dr[StringDecryptor.Get(-2038239190)];
+                    newDR[StringDecryptor.Get(-2038260892)] = dr[StringDecryptor.Get(-2038260892)];
+                    newDR[StringDecryptor.Get(-2038260912)] = dr[StringDecryptor.Get(-2038260912)];
+                    newDR[StringDecryptor.Get(-2038260915)] = dr[StringDecryptor.Get(-2038260915)];
+                    newDR[StringDecryptor.Get(-2038220511)] = dr[StringDecryptor.Get(-2038220511)];
+                    newDR[StringDecryptor.Get(-2038261516)] = dr[StringDecryptor.Get(-2038261516)];
+                    newDR[StringDecryptor.Get(-2038221411)] = dr[StringDecryptor.Get(-2038221411)];
+                    newDR[StringDecryptor.Get(-2038239213)] = dr[StringDecryptor.Get(-2038239213)];
+                    newDR[StringDecryptor.Get(-2038221433)] = dr[StringDecryptor.Get(-2038221433)];
 
                     dtDetail.Rows.Add(newDR);
                 }
@@ -547,19 +547,19 @@ namespace RALNOBEX.Invoices
                 // Lines the dialog returns with an empty or zero quantity are dropped, and line
                 // numbering counts only the kept lines.
                 if (CopyDR.RowState != DataRowState.Deleted &&
-                    !CopyDR[d.dv(-2038239213)].Equals(DBNull.Value) &&
-                    (decimal)CopyDR[d.dv(-2038239213)] != 0)
+                    !CopyDR[StringDecryptor.Get(-2038239213)].Equals(DBNull.Value) &&
+                    (decimal)CopyDR[StringDecryptor.Get(-2038239213)] != 0)
                 {
                     #region Gán giá trị
                     dtIndex++;
                     DataRow newDR = CreateDetailRow();
 
                     // An empty name or warehouse falls back to the header values.
-                    txtItemName = string.IsNullOrEmpty(CopyDR[d.dv(-2038248770)].ToString()) ? far.Value : CopyDR[d.dv(-2038248770)];
-                    txtWarehouseCode = string.IsNullOrEmpty(CopyDR[d.dv(-2038239190)].ToString()) ? fap.Value : CopyDR[d.dv(-2038239190)];
+                    txtItemName = string.IsNullOrEmpty(CopyDR[StringDecryptor.Get(-2038248770)].ToString()) ? far.Value : CopyDR[StringDecryptor.Get(-2038248770)];
+                    txtWarehouseCode = string.IsNullOrEmpty(CopyDR[StringDecryptor.Get(-2038239190)].ToString()) ? fap.Value : CopyDR[StringDecryptor.Get(-2038239190)];
 
-                    originalQuantity = (decimal)CopyDR[d.dv(-2038239213)];               // SL Ban đầu
-                    originalPrice = (decimal)CopyDR[d.dv(-2038221433)];                  // Đơn giá ban đầu
+                    originalQuantity = (decimal)CopyDR[StringDecryptor.Get(-2038239213)];               // SL Ban đầu
+                    originalPrice = (decimal)CopyDR[StringDecryptor.Get(-2038221433)];                  // Đơn giá ban đầu
 
                     // Foreign amounts come from local ones through ExchangeRate. With price 23000,
                     // rate 23000 and quantity 2 this gives a converted price of 1, a local amount
@@ -573,48 +573,48 @@ namespace RALNOBEX.Invoices
                     // one does the reverse using its absolute value. With factor 12, quantity 24
                     // and price 5000 become 2 and 60000. With factor -12, quantity 2 and price
                     // 60000 become 24 and 5000. A zero factor gives 0 for both.
-                    vatOP = Math.Round((decimal)CopyDR[d.dv(-2038221411)] > 0 ? originalQuantity / (decimal)CopyDR[d.dv(-2038221411)] : originalQuantity * Math.Abs((decimal)CopyDR[d.dv(-2038221411)]), QuantityDecimals, MidpointRounding.AwayFromZero);
-                    vatOH = Math.Round((decimal)CopyDR[d.dv(-2038221411)] >= 0 ? originalPrice * (decimal)CopyDR[d.dv(-2038221411)] : originalPrice / Math.Abs((decimal)CopyDR[d.dv(-2038221411)]), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    vatOP = Math.Round((decimal)CopyDR[StringDecryptor.Get(-2038221411)] > 0 ? originalQuantity / (decimal)CopyDR[StringDecryptor.Get(-2038221411)] : originalQuantity * Math.Abs((decimal)CopyDR[StringDecryptor.Get(-2038221411)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                    vatOH = Math.Round((decimal)CopyDR[StringDecryptor.Get(-2038221411)] >= 0 ? originalPrice * (decimal)CopyDR[StringDecryptor.Get(-2038221411)] : originalPrice / Math.Abs((decimal)CopyDR[StringDecryptor.Get(-2038221411)]), LCPriceDecimals, MidpointRounding.AwayFromZero);
                     vatPercent = Math.Round(vatOH / ExchangeRate, FCPriceDecimals, MidpointRounding.AwayFromZero);
 
-                    newDR[d.dv(-2038220679)] = CopyDR[d.dv(-2038220679)];
-                    newDR[d.dv(-2038261148)] = dtIndex;
-                    newDR[d.dv(-2038260892)] = CopyDR[d.dv(-2038260892)];
-                    newDR[d.dv(-2038260912)] = CopyDR[d.dv(-2038260912)];
-                    newDR[d.dv(-2038260915)] = CopyDR[d.dv(-2038260915)];
-                    newDR[d.dv(-2038220511)] = CopyDR[d.dv(-2038220511)];
-                    newDR[d.dv(-2038261516)] = CopyDR[d.dv(-2038261516)];
-                    newDR[d.dv(-2038221411)] = CopyDR[d.dv(-2038221411)];
-                    newDR[d.dv(-2038248770)] = txtItemName;
-                    newDR[d.dv(-2038239190)] = txtWarehouseCode;
-                    newDR[d.dv(-2038260921)] = vatOP;
-                    newDR[d.dv(-2038260809)] = vatPercent;
-                    newDR[d.dv(-2038250871)] = vatOH;
-                    newDR[d.dv(-2038260861)] = originalAmount;
-                    newDR[d.dv(-2038250876)] = convertedAmount;
-                    newDR[d.dv(-2038239213)] = originalQuantity;
-                    newDR[d.dv(-2038221430)] = convertedPrice;
-                    newDR[d.dv(-2038221433)] = originalPrice;
-                    newDR[d.dv(-2038266828)] = originalAmount;
-                    newDR[d.dv(-2038266823)] = convertedAmount;
+                    newDR[StringDecryptor.Get(-2038220679)] = CopyDR[StringDecryptor.Get(-2038220679)];
+                    newDR[StringDecryptor.Get(-2038261148)] = dtIndex;
+                    newDR[StringDecryptor.Get(-2038260892)] = CopyDR[StringDecryptor.Get(-2038260892)];
+                    newDR[StringDecryptor.Get(-2038260912)] = CopyDR[StringDecryptor.Get(-2038260912)];
+                    newDR[StringDecryptor.Get(-2038260915)] = CopyDR[StringDecryptor.Get(-2038260915)];
+                    newDR[StringDecryptor.Get(-2038220511)] = CopyDR[StringDecryptor.Get(-2038220511)];
+                    newDR[StringDecryptor.Get(-2038261516)] = CopyDR[StringDecryptor.Get(-2038261516)];
+                    newDR[StringDecryptor.Get(-2038221411)] = CopyDR[StringDecryptor.Get(-2038221411)];
+                    newDR[StringDecryptor.Get(-2038248770)] = txtItemName;
+                    newDR[StringDecryptor.Get(-2038239190)] = txtWarehouseCode;
+                    newDR[StringDecryptor.Get(-2038260921)] = vatOP;
+                    newDR[StringDecryptor.Get(-2038260809)] = vatPercent;
+                    newDR[StringDecryptor.Get(-2038250871)] = vatOH;
+                    newDR[StringDecryptor.Get(-2038260861)] = originalAmount;
+                    newDR[StringDecryptor.Get(-2038250876)] = convertedAmount;
+                    newDR[StringDecryptor.Get(-2038239213)] = originalQuantity;
+                    newDR[StringDecryptor.Get(-2038221430)] = convertedPrice;
+                    newDR[StringDecryptor.Get(-2038221433)] = originalPrice;
+                    newDR[StringDecryptor.Get(-2038266828)] = originalAmount;
+                    newDR[StringDecryptor.Get(-2038266823)] = convertedAmount;
                     // Tax, discount and cost fields start at zero. They are filled in later by the
                     // cell recalculations.
-                    newDR[d.dv(-2038261542)] = 0;
-                    newDR[d.dv(-2038260827)] = 0;
-                    newDR[d.dv(-2038266085)] = 0;
-                    newDR[d.dv(-2038266023)] = 0;
-                    newDR[d.dv(-2038266003)] = 0;
-                    newDR[d.dv(-2038219216)] = 0;
-                    newDR[d.dv(-2038265976)] = 0;
-                    newDR[d.dv(-2038265956)] = 0;
-                    newDR[d.dv(-2038266846)] = 0;
-                    newDR[d.dv(-2038266721)] = 0;
-                    newDR[d.dv(-2038266811)] = 0;
-                    newDR[d.dv(-2038266720)] = 0;
-                    newDR[d.dv(-2038266807)] = 0;
-                    newDR[d.dv(-2038240204)] = 0;
-                    newDR[d.dv(-2038240222)] = 0;
-                    newDR[d.dv(-2038240239)] = 0;
+                    newDR[StringDecryptor.Get(-2038261542)] = 0;
+                    newDR[StringDecryptor.Get(-2038260827)] = 0;
+                    newDR[StringDecryptor.Get(-2038266085)] = 0;
+                    newDR[StringDecryptor.Get(-2038266023)] = 0;
+                    newDR[StringDecryptor.Get(-2038266003)] = 0;
+                    newDR[StringDecryptor.Get(-2038219216)] = 0;
+                    newDR[StringDecryptor.Get(-2038265976)] = 0;
+                    newDR[StringDecryptor.Get(-2038265956)] = 0;
+                    newDR[StringDecryptor.Get(-2038266846)] = 0;
+                    newDR[StringDecryptor.Get(-2038266721)] = 0;
+                    newDR[StringDecryptor.Get(-2038266811)] = 0;
+                    newDR[StringDecryptor.Get(-2038266720)] = 0;
+                    newDR[StringDecryptor.Get(-2038266807)] = 0;
+                    newDR[StringDecryptor.Get(-2038240204)] = 0;
+                    newDR[StringDecryptor.Get(-2038240222)] = 0;
+                    newDR[StringDecryptor.Get(-2038240239)] = 0;
 
                     // Lot data is filled in before the row is added, so the grid never shows the
                     // row without it.

@@ -210,13 +210,13 @@ namespace RALNOBEX.Invoices
             this.remarks.ButtonTranslatorIsShowed = true;
             // Every control and both grids use the same font key at 8.25 pt. Changing the resolved
             // family for this key changes the whole form, including row heights that depend on it.
-            this.remarks.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.remarks.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.remarks.Location = new System.Drawing.Point(594, 234);
             // MaxLength caps what the text box accepts. UserTextLength is a separate EZInstance
             // setting, so changing one limit does not change the other. partnerAddress uses the
             // same pair of values, 254 and InvoiceDescription.
             this.remarks.MaxLength = 254;
-            this.remarks.Name = StringResolver.gp(-1796327915);
+            this.remarks.Name = StringDecryptor.Get(-1796327915);
             this.remarks.OldValue = null;
             this.remarks.Size = new System.Drawing.Size(400, 20);
             this.remarks.TabIndex = 11;
@@ -226,21 +226,21 @@ namespace RALNOBEX.Invoices
             this.remarks.TargetTranslatorTextBox = this.partnerAddress;
             this.remarks.TranslatorReversed = true;
             this.remarks.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-            this.remarks.Value = resources.GetObject(StringResolver.gp(-1796327934));
+            this.remarks.Value = resources.GetObject(StringDecryptor.Get(-1796327934));
             // 
             // partnerAddress
             // 
             this.partnerAddress.ButtonTranslatorIsShowed = true;
-            this.partnerAddress.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.partnerAddress.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.partnerAddress.Location = new System.Drawing.Point(99, 234);
             this.partnerAddress.MaxLength = 254;
-            this.partnerAddress.Name = StringResolver.gp(-1796327891);
+            this.partnerAddress.Name = StringDecryptor.Get(-1796327891);
             this.partnerAddress.OldValue = null;
             this.partnerAddress.Size = new System.Drawing.Size(400, 20);
             this.partnerAddress.TabIndex = 10;
             this.partnerAddress.TargetTranslatorTextBox = this.remarks;
             this.partnerAddress.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-            this.partnerAddress.Value = resources.GetObject(StringResolver.gp(-1796327720));
+            this.partnerAddress.Value = resources.GetObject(StringDecryptor.Get(-1796327720));
             // 
             // itemName
             // 
@@ -255,20 +255,20 @@ namespace RALNOBEX.Invoices
             // part in Tab order. That is also why the duplicate index 86 on accountName, and the
             // duplicate 87 on itemUnit and itemGroupName, cause no conflict.
             this.itemName.Enabled = false;
-            this.itemName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.itemName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.itemName.ForeColor = System.Drawing.Color.Blue;
             // The search box beside it spans x 99 to 217 (99 + 118), and this box starts at 223,
             // leaving a 6 px gap. Its top is at 141, 3 px below the search box's 138, so the 13 px
             // line sits roughly centred on the 20 px box (147.5 against 148).
             this.itemName.Location = new System.Drawing.Point(223, 141);
-            this.itemName.Name = StringResolver.gp(-1796327743);
+            this.itemName.Name = StringDecryptor.Get(-1796327743);
             this.itemName.OldValue = null;
             // Anchored Left and Right, so the 771 px width grows and shrinks with the form while
             // both the 6 px gap on the left and the 12 px margin on the right stay fixed.
             this.itemName.Size = new System.Drawing.Size(771, 13);
             this.itemName.TabIndex = 86;
             this.itemName.TargetTranslatorTextBox = null;
-            this.itemName.Value = resources.GetObject(StringResolver.gp(-1796327695));
+            this.itemName.Value = resources.GetObject(StringDecryptor.Get(-1796327695));
             // 
             // itemUnit
             // 
@@ -276,36 +276,36 @@ namespace RALNOBEX.Invoices
             this.itemUnit.BackColor = System.Drawing.SystemColors.Control;
             this.itemUnit.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.itemUnit.Enabled = false;
-            this.itemUnit.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.itemUnit.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.itemUnit.ForeColor = System.Drawing.Color.Blue;
             this.itemUnit.Location = new System.Drawing.Point(223, 109);
-            this.itemUnit.Name = StringResolver.gp(-1796327781);
+            this.itemUnit.Name = StringDecryptor.Get(-1796327781);
             this.itemUnit.OldValue = null;
             this.itemUnit.Size = new System.Drawing.Size(771, 13);
             this.itemUnit.TabIndex = 87;
             this.itemUnit.TargetTranslatorTextBox = null;
-            this.itemUnit.Value = resources.GetObject(StringResolver.gp(-1796327797));
+            this.itemUnit.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // lblDescriptionEn
             // 
             this.lblDescriptionEn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDescriptionEn.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDescriptionEn.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDescriptionEn.Location = new System.Drawing.Point(508, 230);
-            this.lblDescriptionEn.Name = StringResolver.gp(-1796327755);
+            this.lblDescriptionEn.Name = StringDecryptor.Get(-1796327755);
             this.lblDescriptionEn.Size = new System.Drawing.Size(80, 28);
             this.lblDescriptionEn.TabIndex = 80;
-            this.lblDescriptionEn.Text = StringResolver.gp(-1796282120);
+            this.lblDescriptionEn.Text = StringDecryptor.Get(-1796282120);
             this.lblDescriptionEn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDescriptionEn.TextStringID = 286;
             // 
             // lblDescription
             // 
-            this.lblDescription.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDescription.Location = new System.Drawing.Point(12, 230);
-            this.lblDescription.Name = StringResolver.gp(-1796327774);
+            this.lblDescription.Name = StringDecryptor.Get(-1796327774);
             this.lblDescription.Size = new System.Drawing.Size(80, 28);
             this.lblDescription.TabIndex = 81;
-            this.lblDescription.Text = StringResolver.gp(-1796282311);
+            this.lblDescription.Text = StringDecryptor.Get(-1796282311);
             this.lblDescription.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDescription.TextStringID = 285;
             // 
@@ -318,27 +318,27 @@ namespace RALNOBEX.Invoices
             // AccountSearch sets only FoundIsValid. For those two, how a blank code is treated
             // depends on the control's defaults.
             this.searchReference1.EmptyIsValid = true;
-            this.searchReference1.FieldDisplay = StringResolver.gp(-1796331136);
+            this.searchReference1.FieldDisplay = StringDecryptor.Get(-1796331136);
             this.searchReference1.FieldName = string.Empty;
-            this.searchReference1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.searchReference1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.searchReference1.FoundIsValid = true;
             this.searchReference1.Location = new System.Drawing.Point(99, 138);
             this.searchReference1.MaxLength = 32;
-            this.searchReference1.Name = StringResolver.gp(-1796327599);
+            this.searchReference1.Name = StringDecryptor.Get(-1796327599);
             this.searchReference1.OldValue = null;
             this.searchReference1.Size = new System.Drawing.Size(118, 20);
             this.searchReference1.TabIndex = 6;
             // The table key and display-field key here are the same ones colSearchWarehouse uses
             // in InvoiceGrid, so the header box and that grid column look up the same list.
             // Changing the keys on one side only would make them disagree.
-            this.searchReference1.TableName = StringResolver.gp(-1796298565);
+            this.searchReference1.TableName = StringDecryptor.Get(-1796298565);
             this.searchReference1.TargetTranslatorTextBox = null;
             this.searchReference1.TextDisplay = this.itemName;
             this.searchReference1.UserTextLength = EZInstance.TextControlLength.ItemCode;
             // UserTrimMode All is set on every header search box, so all five code boxes trim in
             // the same way.
             this.searchReference1.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.searchReference1.Value = resources.GetObject(StringResolver.gp(-1796327616));
+            this.searchReference1.Value = resources.GetObject(StringDecryptor.Get(-1796327616));
             // Validated fires only after Validating completes without being cancelled, so
             // OnWarehouseChanged sees a value that has already been accepted. If Validating is
             // cancelled, the handler does not run and focus stays in the box.
@@ -346,15 +346,15 @@ namespace RALNOBEX.Invoices
             // 
             // lblContract
             // 
-            this.lblContract.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblContract.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // The header rows follow the same 32 px step: search boxes at 106, 138, 170, 202, 234,
             // 266 and 298, with each 28 px label starting 4 px higher. For example, 134 + 14 = 148
             // = 138 + 10.
             this.lblContract.Location = new System.Drawing.Point(12, 134);
-            this.lblContract.Name = StringResolver.gp(-1796327571);
+            this.lblContract.Name = StringDecryptor.Get(-1796327571);
             this.lblContract.Size = new System.Drawing.Size(80, 28);
             this.lblContract.TabIndex = 82;
-            this.lblContract.Text = StringResolver.gp(-1796327652);
+            this.lblContract.Text = StringDecryptor.Get(-1796327652);
             this.lblContract.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblContract.TextStringID = 324;
             // 
@@ -366,34 +366,34 @@ namespace RALNOBEX.Invoices
             // The display-field key and table key match colSearchSpec's SourceFields,
             // DestinationFields and TableName in the grid, so this box and that column read the
             // same table.
-            this.descriptionSearch.FieldDisplay = StringResolver.gp(-1796331121);
+            this.descriptionSearch.FieldDisplay = StringDecryptor.Get(-1796331121);
             this.descriptionSearch.FieldName = string.Empty;
-            this.descriptionSearch.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.descriptionSearch.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.descriptionSearch.FoundIsValid = true;
             this.descriptionSearch.Location = new System.Drawing.Point(99, 106);
             this.descriptionSearch.MaxLength = 32;
-            this.descriptionSearch.Name = StringResolver.gp(-1796327673);
+            this.descriptionSearch.Name = StringDecryptor.Get(-1796327673);
             this.descriptionSearch.OldValue = null;
             this.descriptionSearch.Size = new System.Drawing.Size(118, 20);
             this.descriptionSearch.TabIndex = 5;
-            this.descriptionSearch.TableName = StringResolver.gp(-1796298380);
+            this.descriptionSearch.TableName = StringDecryptor.Get(-1796298380);
             this.descriptionSearch.TargetTranslatorTextBox = null;
             this.descriptionSearch.TextDisplay = this.itemUnit;
             this.descriptionSearch.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.descriptionSearch.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.descriptionSearch.Value = resources.GetObject(StringResolver.gp(-1796327626));
+            this.descriptionSearch.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             // OnProductChanged runs on Validated, that is, once focus leaves the box with an
             // accepted value, and not on each keystroke.
             this.descriptionSearch.Validated += new System.EventHandler(this.OnProductChanged);
             // 
             // lblDepartment
             // 
-            this.lblDepartment.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDepartment.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDepartment.Location = new System.Drawing.Point(12, 102);
-            this.lblDepartment.Name = StringResolver.gp(-1796327645);
+            this.lblDepartment.Name = StringDecryptor.Get(-1796327645);
             this.lblDepartment.Size = new System.Drawing.Size(80, 28);
             this.lblDepartment.TabIndex = 83;
-            this.lblDepartment.Text = StringResolver.gp(-1796327470);
+            this.lblDepartment.Text = StringDecryptor.Get(-1796327470);
             this.lblDepartment.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDepartment.TextStringID = 323;
             // 
@@ -401,12 +401,12 @@ namespace RALNOBEX.Invoices
             // 
             this.currencyOption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.currencyOption.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.currencyOption.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.currencyOption.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // InputMask limits which characters this option box accepts. Widening the set means
             // changing the resolved mask, not just this control's size.
-            this.currencyOption.InputMask = StringResolver.gp(-1796328419);
+            this.currencyOption.InputMask = StringDecryptor.Get(-1796328419);
             this.currencyOption.Location = new System.Drawing.Point(909, 74);
-            this.currencyOption.Name = StringResolver.gp(-1796328433);
+            this.currencyOption.Name = StringDecryptor.Get(-1796328433);
             this.currencyOption.OldValue = null;
             this.currencyOption.Size = new System.Drawing.Size(28, 20);
             this.currencyOption.TabIndex = 3;
@@ -414,9 +414,9 @@ namespace RALNOBEX.Invoices
             // Text and Value are set from the same key, so the shown text and the stored value
             // agree before any input. The same pattern is used for optInvoiceType and
             // discountTypeOption.
-            this.currencyOption.Text = StringResolver.gp(-1796328385);
+            this.currencyOption.Text = StringDecryptor.Get(-1796328385);
             this.currencyOption.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.currencyOption.Value = StringResolver.gp(-1796328385);
+            this.currencyOption.Value = StringDecryptor.Get(-1796328385);
             // OnCurrencyChanged runs after the currency code is accepted. numExchangeRate comes
             // next in Tab order (index 4), so the rate box is reached right after the currency.
             this.currencyOption.Validated += new System.EventHandler(this.OnCurrencyChanged);
@@ -426,10 +426,10 @@ namespace RALNOBEX.Invoices
             this.numExchangeRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.numExchangeRate.BackColor = System.Drawing.Color.White;
             this.numExchangeRate.DisabledBackColor = System.Drawing.Color.Empty;
-            this.numExchangeRate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.numExchangeRate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.numExchangeRate.ForeColor = System.Drawing.Color.Black;
             this.numExchangeRate.Location = new System.Drawing.Point(936, 74);
-            this.numExchangeRate.Name = StringResolver.gp(-1796328395);
+            this.numExchangeRate.Name = StringDecryptor.Get(-1796328395);
             // The four-int decimal constructor takes low, middle and high bits plus a flags word.
             // With all four at zero it yields 0m at scale 0, so the rate starts at zero until it
             // is set. numQuantity, the amount boxes and numVatRate start at 0m the same way.
@@ -439,7 +439,7 @@ namespace RALNOBEX.Invoices
             this.numExchangeRate.TabIndex = 4;
             this.numExchangeRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numExchangeRate.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
-            this.numExchangeRate.Value = resources.GetObject(StringResolver.gp(-1796328411));
+            this.numExchangeRate.Value = resources.GetObject(StringDecryptor.Get(-1796328411));
             // OnExchangeRateChanged runs on Validated, so a rate change is seen only after the box
             // accepts the value and focus leaves it.
             this.numExchangeRate.Validated += new System.EventHandler(this.OnExchangeRateChanged);
@@ -447,31 +447,31 @@ namespace RALNOBEX.Invoices
             // customerContact
             // 
             this.customerContact.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.customerContact.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.customerContact.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.customerContact.Location = new System.Drawing.Point(594, 202);
             // The name and contact boxes are capped at 128 characters, while the description pair
             // below allows 254. Both limits are paired with their own UserTextLength setting.
             this.customerContact.MaxLength = 128;
-            this.customerContact.Name = StringResolver.gp(-1796279778);
+            this.customerContact.Name = StringDecryptor.Get(-1796279778);
             this.customerContact.OldValue = null;
             this.customerContact.Size = new System.Drawing.Size(400, 20);
             this.customerContact.TabIndex = 9;
             this.customerContact.TargetTranslatorTextBox = null;
             this.customerContact.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            this.customerContact.Value = resources.GetObject(StringResolver.gp(-1796279793));
+            this.customerContact.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
             // 
             // customerName
             // 
-            this.customerName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.customerName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.customerName.Location = new System.Drawing.Point(99, 202);
             this.customerName.MaxLength = 128;
-            this.customerName.Name = StringResolver.gp(-1796278851);
+            this.customerName.Name = StringDecryptor.Get(-1796278851);
             this.customerName.OldValue = null;
             this.customerName.Size = new System.Drawing.Size(400, 20);
             this.customerName.TabIndex = 8;
             this.customerName.TargetTranslatorTextBox = null;
             this.customerName.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            this.customerName.Value = resources.GetObject(StringResolver.gp(-1796278867));
+            this.customerName.Value = resources.GetObject(StringDecryptor.Get(-1796278867));
             // 
             // customerNameDefault
             // 
@@ -479,25 +479,25 @@ namespace RALNOBEX.Invoices
             this.customerNameDefault.BackColor = System.Drawing.SystemColors.Control;
             this.customerNameDefault.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.customerNameDefault.Enabled = false;
-            this.customerNameDefault.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.customerNameDefault.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.customerNameDefault.ForeColor = System.Drawing.Color.Blue;
             this.customerNameDefault.Location = new System.Drawing.Point(223, 173);
-            this.customerNameDefault.Name = StringResolver.gp(-1796279499);
+            this.customerNameDefault.Name = StringDecryptor.Get(-1796279499);
             this.customerNameDefault.OldValue = null;
             this.customerNameDefault.Size = new System.Drawing.Size(771, 13);
             this.customerNameDefault.TabIndex = 97;
             this.customerNameDefault.TargetTranslatorTextBox = null;
-            this.customerNameDefault.Value = resources.GetObject(StringResolver.gp(-1796279515));
+            this.customerNameDefault.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
             // 
             // lblNote1
             // 
             this.lblNote1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNote1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblNote1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblNote1.Location = new System.Drawing.Point(843, 70);
-            this.lblNote1.Name = StringResolver.gp(-1796328241);
+            this.lblNote1.Name = StringDecryptor.Get(-1796328241);
             this.lblNote1.Size = new System.Drawing.Size(60, 28);
             this.lblNote1.TabIndex = 93;
-            this.lblNote1.Text = StringResolver.gp(-1796328193);
+            this.lblNote1.Text = StringDecryptor.Get(-1796328193);
             this.lblNote1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblNote1.TextStringID = 375;
             // 
@@ -505,26 +505,26 @@ namespace RALNOBEX.Invoices
             // 
             this.customerSearch.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.customerSearch.DisabledForeColor = System.Drawing.Color.Empty;
-            this.customerSearch.FieldDisplay = StringResolver.gp(-1796308065);
+            this.customerSearch.FieldDisplay = StringDecryptor.Get(-1796308065);
             this.customerSearch.FieldName = string.Empty;
             // FirstFilter uses the same key as colSearchItem's FirstFilter, so this header lookup
             // and the grid's first column start from the same filter.
-            this.customerSearch.FirstFilter = StringResolver.gp(-1796328216);
-            this.customerSearch.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.customerSearch.FirstFilter = StringDecryptor.Get(-1796328216);
+            this.customerSearch.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.customerSearch.Location = new System.Drawing.Point(99, 170);
             this.customerSearch.MaxLength = 32;
-            this.customerSearch.Name = StringResolver.gp(-1796328300);
+            this.customerSearch.Name = StringDecryptor.Get(-1796328300);
             this.customerSearch.OldValue = null;
             this.customerSearch.Size = new System.Drawing.Size(118, 20);
             this.customerSearch.TabIndex = 7;
-            this.customerSearch.TableName = StringResolver.gp(-1796308008);
+            this.customerSearch.TableName = StringDecryptor.Get(-1796308008);
             this.customerSearch.TargetTranslatorTextBox = null;
             // customerNameDefault sits at y 173, 3 px below this box, using the same offset as the
             // other display boxes, so the name appears level with the code.
             this.customerSearch.TextDisplay = this.customerNameDefault;
             this.customerSearch.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.customerSearch.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.customerSearch.Value = resources.GetObject(StringResolver.gp(-1796328313));
+            this.customerSearch.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             // The order in WinForms is Enter, then Leave, Validating and Validated.
             // UpdateWarningMessage therefore runs as focus arrives, before anything is typed, and
             // OnCustomerChanged runs only after the new code has been accepted.
@@ -534,63 +534,63 @@ namespace RALNOBEX.Invoices
             // lblNote2
             // 
             this.lblNote2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNote2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblNote2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblNote2.Location = new System.Drawing.Point(508, 198);
-            this.lblNote2.Name = StringResolver.gp(-1796279754);
+            this.lblNote2.Name = StringDecryptor.Get(-1796279754);
             this.lblNote2.Size = new System.Drawing.Size(80, 28);
             this.lblNote2.TabIndex = 95;
-            this.lblNote2.Text = StringResolver.gp(-1796279769);
+            this.lblNote2.Text = StringDecryptor.Get(-1796279769);
             this.lblNote2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblNote2.TextStringID = 327;
             // 
             // lblNote3
             // 
-            this.lblNote3.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblNote3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblNote3.Location = new System.Drawing.Point(12, 198);
-            this.lblNote3.Name = StringResolver.gp(-1796279721);
+            this.lblNote3.Name = StringDecryptor.Get(-1796279721);
             this.lblNote3.Size = new System.Drawing.Size(80, 28);
             this.lblNote3.TabIndex = 96;
-            this.lblNote3.Text = StringResolver.gp(-1796328272);
+            this.lblNote3.Text = StringDecryptor.Get(-1796328272);
             this.lblNote3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNote3.TextStringID = 326;
             // 
             // lblDate
             // 
-            this.lblDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDate.Location = new System.Drawing.Point(12, 166);
-            this.lblDate.Name = StringResolver.gp(-1796328283);
+            this.lblDate.Name = StringDecryptor.Get(-1796328283);
             this.lblDate.Size = new System.Drawing.Size(80, 28);
             this.lblDate.TabIndex = 94;
-            this.lblDate.Text = StringResolver.gp(-1796328108);
+            this.lblDate.Text = StringDecryptor.Get(-1796328108);
             this.lblDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDate.TextStringID = 325;
             // 
             // txtHan_Tt
             // 
             this.txtHan_Tt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.txtHan_Tt.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.txtHan_Tt.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // Overwrite mode makes typed characters replace the ones already in the mask positions
             // instead of shifting them, so the fixed date pattern keeps its length.
             this.txtHan_Tt.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtHan_Tt.Location = new System.Drawing.Point(99, 541);
             // The mask key is the same one txtNgay_Ct0 uses, so both date boxes accept the same
             // pattern. Changing the resolved mask changes both.
-            this.txtHan_Tt.Mask = StringResolver.gp(-1796285778);
-            this.txtHan_Tt.Name = StringResolver.gp(-1796327029);
+            this.txtHan_Tt.Mask = StringDecryptor.Get(-1796285778);
+            this.txtHan_Tt.Name = StringDecryptor.Get(-1796327029);
             this.txtHan_Tt.OldValue = null;
             this.txtHan_Tt.Size = new System.Drawing.Size(79, 20);
             this.txtHan_Tt.TabIndex = 20;
-            this.txtHan_Tt.Value = resources.GetObject(StringResolver.gp(-1796326981));
+            this.txtHan_Tt.Value = resources.GetObject(StringDecryptor.Get(-1796326981));
             // 
             // lblDueDate
             // 
             this.lblDueDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblDueDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDueDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDueDate.Location = new System.Drawing.Point(12, 537);
-            this.lblDueDate.Name = StringResolver.gp(-1796327003);
+            this.lblDueDate.Name = StringDecryptor.Get(-1796327003);
             this.lblDueDate.Size = new System.Drawing.Size(80, 28);
             this.lblDueDate.TabIndex = 99;
-            this.lblDueDate.Text = StringResolver.gp(-1796225451);
+            this.lblDueDate.Text = StringDecryptor.Get(-1796225451);
             this.lblDueDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDueDate.TextStringID = 378;
             // 
@@ -598,10 +598,10 @@ namespace RALNOBEX.Invoices
             // 
             this.amountInput.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.amountInput.BackColor = System.Drawing.Color.White;
-            this.amountInput.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.amountInput.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.amountInput.ForeColor = System.Drawing.Color.Black;
             this.amountInput.Location = new System.Drawing.Point(886, 605);
-            this.amountInput.Name = StringResolver.gp(-1796326857);
+            this.amountInput.Name = StringDecryptor.Get(-1796326857);
             this.amountInput.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.amountInput.OldValue = null;
             // ReadOnly together with TabStop false means this total is shown but never typed, and
@@ -614,31 +614,31 @@ namespace RALNOBEX.Invoices
             this.amountInput.TabStop = false;
             this.amountInput.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.amountInput.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.amountInput.Value = resources.GetObject(StringResolver.gp(-1796326878));
+            this.amountInput.Value = resources.GetObject(StringDecryptor.Get(-1796326878));
             // 
             // lblAccount
             // 
             this.lblAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblAccount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblAccount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // The bottom block is laid out in rows 32 px apart: labels at 505, 537, 569 and 601,
             // inputs at 509, 541, 573 and 605. A 28 px label 4 px above a 20 px input puts both
             // centres at the same height, for example 505 + 14 = 519 = 509 + 10.
             this.lblAccount.Location = new System.Drawing.Point(720, 601);
-            this.lblAccount.Name = StringResolver.gp(-1796326904);
+            this.lblAccount.Name = StringDecryptor.Get(-1796326904);
             this.lblAccount.Size = new System.Drawing.Size(160, 28);
             this.lblAccount.TabIndex = 101;
-            this.lblAccount.Text = StringResolver.gp(-1796278709);
+            this.lblAccount.Text = StringDecryptor.Get(-1796278709);
             this.lblAccount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAccount.TextStringID = 291;
             // 
             // lblCategory
             // 
-            this.lblCategory.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblCategory.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblCategory.Location = new System.Drawing.Point(12, 262);
-            this.lblCategory.Name = StringResolver.gp(-1796225424);
+            this.lblCategory.Name = StringDecryptor.Get(-1796225424);
             this.lblCategory.Size = new System.Drawing.Size(80, 28);
             this.lblCategory.TabIndex = 83;
-            this.lblCategory.Text = StringResolver.gp(-1796225437);
+            this.lblCategory.Text = StringDecryptor.Get(-1796225437);
             this.lblCategory.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblCategory.TextStringID = 363;
             // 
@@ -647,22 +647,22 @@ namespace RALNOBEX.Invoices
             this.itemGroupSearch.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.itemGroupSearch.DisabledForeColor = System.Drawing.Color.Empty;
             this.itemGroupSearch.EmptyIsValid = true;
-            this.itemGroupSearch.FieldDisplay = StringResolver.gp(-1796225528);
+            this.itemGroupSearch.FieldDisplay = StringDecryptor.Get(-1796225528);
             this.itemGroupSearch.FieldName = string.Empty;
-            this.itemGroupSearch.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.itemGroupSearch.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.itemGroupSearch.FoundIsValid = true;
             this.itemGroupSearch.Location = new System.Drawing.Point(99, 266);
             this.itemGroupSearch.MaxLength = 32;
-            this.itemGroupSearch.Name = StringResolver.gp(-1796225475);
+            this.itemGroupSearch.Name = StringDecryptor.Get(-1796225475);
             this.itemGroupSearch.OldValue = null;
             this.itemGroupSearch.Size = new System.Drawing.Size(118, 20);
             this.itemGroupSearch.TabIndex = 12;
-            this.itemGroupSearch.TableName = StringResolver.gp(-1796298578);
+            this.itemGroupSearch.TableName = StringDecryptor.Get(-1796298578);
             this.itemGroupSearch.TargetTranslatorTextBox = null;
             this.itemGroupSearch.TextDisplay = this.itemGroupName;
             this.itemGroupSearch.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.itemGroupSearch.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.itemGroupSearch.Value = resources.GetObject(StringResolver.gp(-1796225492));
+            this.itemGroupSearch.Value = resources.GetObject(StringDecryptor.Get(-1796225492));
             this.itemGroupSearch.Validated += new System.EventHandler(this.OnItemGroupChanged);
             // 
             // itemGroupName
@@ -671,24 +671,24 @@ namespace RALNOBEX.Invoices
             this.itemGroupName.BackColor = System.Drawing.SystemColors.Control;
             this.itemGroupName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.itemGroupName.Enabled = false;
-            this.itemGroupName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.itemGroupName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.itemGroupName.ForeColor = System.Drawing.Color.Blue;
             this.itemGroupName.Location = new System.Drawing.Point(223, 269);
-            this.itemGroupName.Name = StringResolver.gp(-1796225319);
+            this.itemGroupName.Name = StringDecryptor.Get(-1796225319);
             this.itemGroupName.OldValue = null;
             this.itemGroupName.Size = new System.Drawing.Size(771, 13);
             this.itemGroupName.TabIndex = 87;
             this.itemGroupName.TargetTranslatorTextBox = null;
-            this.itemGroupName.Value = resources.GetObject(StringResolver.gp(-1796225335));
+            this.itemGroupName.Value = resources.GetObject(StringDecryptor.Get(-1796225335));
             // 
             // lblInputType
             // 
-            this.lblInputType.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblInputType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblInputType.Location = new System.Drawing.Point(12, 294);
-            this.lblInputType.Name = StringResolver.gp(-1796225293);
+            this.lblInputType.Name = StringDecryptor.Get(-1796225293);
             this.lblInputType.Size = new System.Drawing.Size(80, 28);
             this.lblInputType.TabIndex = 82;
-            this.lblInputType.Text = StringResolver.gp(-1796225310);
+            this.lblInputType.Text = StringDecryptor.Get(-1796225310);
             this.lblInputType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblInputType.TextStringID = 364;
             // 
@@ -696,22 +696,22 @@ namespace RALNOBEX.Invoices
             // 
             this.AccountSearch.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.AccountSearch.DisabledForeColor = System.Drawing.Color.Empty;
-            this.AccountSearch.FieldDisplay = StringResolver.gp(-1796225403);
+            this.AccountSearch.FieldDisplay = StringDecryptor.Get(-1796225403);
             this.AccountSearch.FieldName = string.Empty;
-            this.AccountSearch.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.AccountSearch.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.AccountSearch.FoundIsValid = true;
             this.AccountSearch.Location = new System.Drawing.Point(99, 298);
             this.AccountSearch.MaxLength = 32;
-            this.AccountSearch.Name = StringResolver.gp(-1796225354);
+            this.AccountSearch.Name = StringDecryptor.Get(-1796225354);
             this.AccountSearch.OldValue = null;
             this.AccountSearch.Size = new System.Drawing.Size(118, 20);
             this.AccountSearch.TabIndex = 13;
-            this.AccountSearch.TableName = StringResolver.gp(-1796298587);
+            this.AccountSearch.TableName = StringDecryptor.Get(-1796298587);
             this.AccountSearch.TargetTranslatorTextBox = null;
             this.AccountSearch.TextDisplay = this.accountName;
             this.AccountSearch.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.AccountSearch.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.AccountSearch.Value = resources.GetObject(StringResolver.gp(-1796225367));
+            this.AccountSearch.Value = resources.GetObject(StringDecryptor.Get(-1796225367));
             this.AccountSearch.Validated += new System.EventHandler(this.OnAccountChanged);
             // 
             // accountName
@@ -720,25 +720,25 @@ namespace RALNOBEX.Invoices
             this.accountName.BackColor = System.Drawing.SystemColors.Control;
             this.accountName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.accountName.Enabled = false;
-            this.accountName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.accountName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.accountName.ForeColor = System.Drawing.Color.Blue;
             this.accountName.Location = new System.Drawing.Point(223, 301);
-            this.accountName.Name = StringResolver.gp(-1796225198);
+            this.accountName.Name = StringDecryptor.Get(-1796225198);
             this.accountName.OldValue = null;
             this.accountName.Size = new System.Drawing.Size(771, 13);
             this.accountName.TabIndex = 86;
             this.accountName.TargetTranslatorTextBox = null;
-            this.accountName.Value = resources.GetObject(StringResolver.gp(-1796225214));
+            this.accountName.Value = resources.GetObject(StringDecryptor.Get(-1796225214));
             // 
             // lblQuantity
             // 
             this.lblQuantity.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblQuantity.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblQuantity.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblQuantity.Location = new System.Drawing.Point(12, 505);
-            this.lblQuantity.Name = StringResolver.gp(-1796326110);
+            this.lblQuantity.Name = StringDecryptor.Get(-1796326110);
             this.lblQuantity.Size = new System.Drawing.Size(47, 28);
             this.lblQuantity.TabIndex = 101;
-            this.lblQuantity.Text = StringResolver.gp(-1796225172);
+            this.lblQuantity.Text = StringDecryptor.Get(-1796225172);
             this.lblQuantity.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblQuantity.TextStringID = 377;
             // 
@@ -746,27 +746,27 @@ namespace RALNOBEX.Invoices
             // 
             this.numQuantity.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.numQuantity.BackColor = System.Drawing.Color.White;
-            this.numQuantity.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.numQuantity.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.numQuantity.ForeColor = System.Drawing.Color.Black;
             this.numQuantity.Location = new System.Drawing.Point(99, 509);
-            this.numQuantity.Name = StringResolver.gp(-1796325898);
+            this.numQuantity.Name = StringDecryptor.Get(-1796325898);
             this.numQuantity.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.numQuantity.OldValue = null;
             this.numQuantity.Size = new System.Drawing.Size(108, 20);
             this.numQuantity.TabIndex = 17;
             this.numQuantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numQuantity.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.numQuantity.Value = resources.GetObject(StringResolver.gp(-1796325915));
+            this.numQuantity.Value = resources.GetObject(StringDecryptor.Get(-1796325915));
             // 
             // lblPrice
             // 
             this.lblPrice.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblPrice.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblPrice.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblPrice.Location = new System.Drawing.Point(720, 505);
-            this.lblPrice.Name = StringResolver.gp(-1796225257);
+            this.lblPrice.Name = StringDecryptor.Get(-1796225257);
             this.lblPrice.Size = new System.Drawing.Size(160, 28);
             this.lblPrice.TabIndex = 101;
-            this.lblPrice.Text = StringResolver.gp(-1796328792);
+            this.lblPrice.Text = StringDecryptor.Get(-1796328792);
             this.lblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblPrice.TextStringID = 338;
             // 
@@ -774,10 +774,10 @@ namespace RALNOBEX.Invoices
             // 
             this.numPrice.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.numPrice.BackColor = System.Drawing.Color.White;
-            this.numPrice.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.numPrice.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.numPrice.ForeColor = System.Drawing.Color.Black;
             this.numPrice.Location = new System.Drawing.Point(886, 509);
-            this.numPrice.Name = StringResolver.gp(-1796225278);
+            this.numPrice.Name = StringDecryptor.Get(-1796225278);
             this.numPrice.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.numPrice.OldValue = null;
             this.numPrice.ReadOnly = true;
@@ -786,17 +786,17 @@ namespace RALNOBEX.Invoices
             this.numPrice.TabStop = false;
             this.numPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPrice.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.numPrice.Value = resources.GetObject(StringResolver.gp(-1796225231));
+            this.numPrice.Value = resources.GetObject(StringDecryptor.Get(-1796225231));
             // 
             // lblDiscount
             // 
             this.lblDiscount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDiscount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDiscount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDiscount.Location = new System.Drawing.Point(720, 537);
-            this.lblDiscount.Name = StringResolver.gp(-1796225066);
+            this.lblDiscount.Name = StringDecryptor.Get(-1796225066);
             this.lblDiscount.Size = new System.Drawing.Size(160, 28);
             this.lblDiscount.TabIndex = 101;
-            this.lblDiscount.Text = StringResolver.gp(-1796225083);
+            this.lblDiscount.Text = StringDecryptor.Get(-1796225083);
             this.lblDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDiscount.TextStringID = 381;
             // 
@@ -804,10 +804,10 @@ namespace RALNOBEX.Invoices
             // 
             this.numDiscount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.numDiscount.BackColor = System.Drawing.Color.White;
-            this.numDiscount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.numDiscount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.numDiscount.ForeColor = System.Drawing.Color.Black;
             this.numDiscount.Location = new System.Drawing.Point(886, 541);
-            this.numDiscount.Name = StringResolver.gp(-1796225136);
+            this.numDiscount.Name = StringDecryptor.Get(-1796225136);
             this.numDiscount.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.numDiscount.OldValue = null;
             this.numDiscount.ReadOnly = true;
@@ -816,17 +816,17 @@ namespace RALNOBEX.Invoices
             this.numDiscount.TabStop = false;
             this.numDiscount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDiscount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.numDiscount.Value = resources.GetObject(StringResolver.gp(-1796225089));
+            this.numDiscount.Value = resources.GetObject(StringDecryptor.Get(-1796225089));
             // 
             // lblSubtotal
             // 
             this.lblSubtotal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSubtotal.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblSubtotal.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblSubtotal.Location = new System.Drawing.Point(720, 569);
-            this.lblSubtotal.Name = StringResolver.gp(-1796327350);
+            this.lblSubtotal.Name = StringDecryptor.Get(-1796327350);
             this.lblSubtotal.Size = new System.Drawing.Size(160, 28);
             this.lblSubtotal.TabIndex = 101;
-            this.lblSubtotal.Text = StringResolver.gp(-1796213468);
+            this.lblSubtotal.Text = StringDecryptor.Get(-1796213468);
             this.lblSubtotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblSubtotal.TextStringID = 481;
             // 
@@ -834,17 +834,17 @@ namespace RALNOBEX.Invoices
             // 
             this.discountNumeric.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.discountNumeric.BackColor = System.Drawing.Color.White;
-            this.discountNumeric.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.discountNumeric.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.discountNumeric.ForeColor = System.Drawing.Color.Black;
             this.discountNumeric.Location = new System.Drawing.Point(886, 573);
-            this.discountNumeric.Name = StringResolver.gp(-1796327396);
+            this.discountNumeric.Name = StringDecryptor.Get(-1796327396);
             this.discountNumeric.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.discountNumeric.OldValue = null;
             this.discountNumeric.Size = new System.Drawing.Size(108, 20);
             this.discountNumeric.TabIndex = 27;
             this.discountNumeric.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.discountNumeric.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.discountNumeric.Value = resources.GetObject(StringResolver.gp(-1796327413));
+            this.discountNumeric.Value = resources.GetObject(StringDecryptor.Get(-1796327413));
             // discountNumeric is one of the few editable amounts in this block. OnDiscountChanged
             // runs only once its value is accepted and focus leaves.
             this.discountNumeric.Validated += new System.EventHandler(this.OnDiscountChanged);
@@ -852,12 +852,12 @@ namespace RALNOBEX.Invoices
             // lblCostPrice
             // 
             this.lblCostPrice.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.lblCostPrice.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblCostPrice.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblCostPrice.Location = new System.Drawing.Point(436, 505);
-            this.lblCostPrice.Name = StringResolver.gp(-1796328642);
+            this.lblCostPrice.Name = StringDecryptor.Get(-1796328642);
             this.lblCostPrice.Size = new System.Drawing.Size(110, 28);
             this.lblCostPrice.TabIndex = 101;
-            this.lblCostPrice.Text = StringResolver.gp(-1796326511);
+            this.lblCostPrice.Text = StringDecryptor.Get(-1796326511);
             this.lblCostPrice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblCostPrice.TextStringID = 353;
             // 
@@ -865,10 +865,10 @@ namespace RALNOBEX.Invoices
             // 
             this.netAmount.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.netAmount.BackColor = System.Drawing.Color.White;
-            this.netAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.netAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.netAmount.ForeColor = System.Drawing.Color.Black;
             this.netAmount.Location = new System.Drawing.Point(552, 509);
-            this.netAmount.Name = StringResolver.gp(-1796328600);
+            this.netAmount.Name = StringDecryptor.Get(-1796328600);
             this.netAmount.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.netAmount.OldValue = null;
             this.netAmount.ReadOnly = true;
@@ -877,17 +877,17 @@ namespace RALNOBEX.Invoices
             this.netAmount.TabStop = false;
             this.netAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.netAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.netAmount.Value = resources.GetObject(StringResolver.gp(-1796328682));
+            this.netAmount.Value = resources.GetObject(StringDecryptor.Get(-1796328682));
             // 
             // lblTaxBase
             // 
             this.lblTaxBase.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.lblTaxBase.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblTaxBase.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblTaxBase.Location = new System.Drawing.Point(436, 537);
-            this.lblTaxBase.Name = StringResolver.gp(-1796225116);
+            this.lblTaxBase.Name = StringDecryptor.Get(-1796225116);
             this.lblTaxBase.Size = new System.Drawing.Size(110, 28);
             this.lblTaxBase.TabIndex = 101;
-            this.lblTaxBase.Text = StringResolver.gp(-1796213297);
+            this.lblTaxBase.Text = StringDecryptor.Get(-1796213297);
             this.lblTaxBase.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblTaxBase.TextStringID = 480;
             // 
@@ -895,10 +895,10 @@ namespace RALNOBEX.Invoices
             // 
             this.grossAmount.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.grossAmount.BackColor = System.Drawing.Color.White;
-            this.grossAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.grossAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.grossAmount.ForeColor = System.Drawing.Color.Black;
             this.grossAmount.Location = new System.Drawing.Point(552, 541);
-            this.grossAmount.Name = StringResolver.gp(-1796225938);
+            this.grossAmount.Name = StringDecryptor.Get(-1796225938);
             this.grossAmount.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.grossAmount.OldValue = null;
             this.grossAmount.ReadOnly = true;
@@ -907,17 +907,17 @@ namespace RALNOBEX.Invoices
             this.grossAmount.TabStop = false;
             this.grossAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.grossAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.grossAmount.Value = resources.GetObject(StringResolver.gp(-1796226019));
+            this.grossAmount.Value = resources.GetObject(StringDecryptor.Get(-1796226019));
             // 
             // lblDiscount2
             // 
             this.lblDiscount2.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.lblDiscount2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDiscount2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDiscount2.Location = new System.Drawing.Point(436, 569);
-            this.lblDiscount2.Name = StringResolver.gp(-1796226046);
+            this.lblDiscount2.Name = StringDecryptor.Get(-1796226046);
             this.lblDiscount2.Size = new System.Drawing.Size(110, 28);
             this.lblDiscount2.TabIndex = 101;
-            this.lblDiscount2.Text = StringResolver.gp(-1796225999);
+            this.lblDiscount2.Text = StringDecryptor.Get(-1796225999);
             this.lblDiscount2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDiscount2.TextStringID = 374;
             // 
@@ -925,17 +925,17 @@ namespace RALNOBEX.Invoices
             // 
             this.ForeignAmountInput.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.ForeignAmountInput.BackColor = System.Drawing.Color.White;
-            this.ForeignAmountInput.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.ForeignAmountInput.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.ForeignAmountInput.ForeColor = System.Drawing.Color.Black;
             this.ForeignAmountInput.Location = new System.Drawing.Point(552, 573);
-            this.ForeignAmountInput.Name = StringResolver.gp(-1796225834);
+            this.ForeignAmountInput.Name = StringDecryptor.Get(-1796225834);
             this.ForeignAmountInput.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.ForeignAmountInput.OldValue = null;
             this.ForeignAmountInput.Size = new System.Drawing.Size(108, 20);
             this.ForeignAmountInput.TabIndex = 26;
             this.ForeignAmountInput.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ForeignAmountInput.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.ForeignAmountInput.Value = resources.GetObject(StringResolver.gp(-1796225851));
+            this.ForeignAmountInput.Value = resources.GetObject(StringDecryptor.Get(-1796225851));
             // OnTaxChanged is attached to ForeignAmountInput's Validated, so it runs after that
             // amount is accepted, not while it is being typed.
             this.ForeignAmountInput.Validated += new System.EventHandler(this.OnTaxChanged);
@@ -943,12 +943,12 @@ namespace RALNOBEX.Invoices
             // lblTotal
             // 
             this.lblTotal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblTotal.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblTotal.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblTotal.Location = new System.Drawing.Point(12, 569);
-            this.lblTotal.Name = StringResolver.gp(-1796225814);
+            this.lblTotal.Name = StringDecryptor.Get(-1796225814);
             this.lblTotal.Size = new System.Drawing.Size(83, 28);
             this.lblTotal.TabIndex = 101;
-            this.lblTotal.Text = StringResolver.gp(-1796225895);
+            this.lblTotal.Text = StringDecryptor.Get(-1796225895);
             this.lblTotal.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTotal.TextStringID = 382;
             // 
@@ -956,10 +956,10 @@ namespace RALNOBEX.Invoices
             // 
             this.numVatRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.numVatRate.BackColor = System.Drawing.Color.White;
-            this.numVatRate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.numVatRate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.numVatRate.ForeColor = System.Drawing.Color.Black;
             this.numVatRate.Location = new System.Drawing.Point(123, 573);
-            this.numVatRate.Name = StringResolver.gp(-1796225866);
+            this.numVatRate.Name = StringDecryptor.Get(-1796225866);
             this.numVatRate.NumericValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.numVatRate.OldValue = null;
             this.numVatRate.Size = new System.Drawing.Size(55, 20);
@@ -967,7 +967,7 @@ namespace RALNOBEX.Invoices
             // No UserTextNumericFormat is set on numVatRate, unlike every other numeric box here,
             // so the control's default format applies.
             this.numVatRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.numVatRate.Value = resources.GetObject(StringResolver.gp(-1796225883));
+            this.numVatRate.Value = resources.GetObject(StringDecryptor.Get(-1796225883));
             // OnAmountChanged runs on numVatRate's Validated, that is, after the value is accepted
             // and focus leaves the box.
             this.numVatRate.Validated += new System.EventHandler(this.OnAmountChanged);
@@ -975,67 +975,67 @@ namespace RALNOBEX.Invoices
             // lblDocumentDate
             // 
             this.lblDocumentDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblDocumentDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDocumentDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDocumentDate.Location = new System.Drawing.Point(12, 601);
-            this.lblDocumentDate.Name = StringResolver.gp(-1796307546);
+            this.lblDocumentDate.Name = StringDecryptor.Get(-1796307546);
             this.lblDocumentDate.Size = new System.Drawing.Size(75, 28);
             this.lblDocumentDate.TabIndex = 99;
-            this.lblDocumentDate.Text = StringResolver.gp(-1796225718);
+            this.lblDocumentDate.Text = StringDecryptor.Get(-1796225718);
             this.lblDocumentDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDocumentDate.TextStringID = 385;
             // 
             // txtNgay_Ct0
             // 
             this.txtNgay_Ct0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.txtNgay_Ct0.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.txtNgay_Ct0.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtNgay_Ct0.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_Ct0.Location = new System.Drawing.Point(99, 605);
-            this.txtNgay_Ct0.Mask = StringResolver.gp(-1796285778);
-            this.txtNgay_Ct0.Name = StringResolver.gp(-1796277487);
+            this.txtNgay_Ct0.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_Ct0.Name = StringDecryptor.Get(-1796277487);
             this.txtNgay_Ct0.OldValue = null;
             this.txtNgay_Ct0.Size = new System.Drawing.Size(79, 20);
             this.txtNgay_Ct0.TabIndex = 28;
-            this.txtNgay_Ct0.Value = resources.GetObject(StringResolver.gp(-1796277441));
+            this.txtNgay_Ct0.Value = resources.GetObject(StringDecryptor.Get(-1796277441));
             // 
             // lblDocumentNo
             // 
             this.lblDocumentNo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblDocumentNo.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDocumentNo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDocumentNo.Location = new System.Drawing.Point(232, 601);
-            this.lblDocumentNo.Name = StringResolver.gp(-1796307530);
+            this.lblDocumentNo.Name = StringDecryptor.Get(-1796307530);
             this.lblDocumentNo.Size = new System.Drawing.Size(80, 28);
             this.lblDocumentNo.TabIndex = 104;
-            this.lblDocumentNo.Text = StringResolver.gp(-1796225683);
+            this.lblDocumentNo.Text = StringDecryptor.Get(-1796225683);
             this.lblDocumentNo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDocumentNo.TextStringID = 386;
             // 
             // txtSo_Ct0
             // 
             this.txtSo_Ct0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.txtSo_Ct0.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.txtSo_Ct0.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtSo_Ct0.Location = new System.Drawing.Point(318, 605);
-            this.txtSo_Ct0.Name = StringResolver.gp(-1796307642);
+            this.txtSo_Ct0.Name = StringDecryptor.Get(-1796307642);
             this.txtSo_Ct0.OldValue = null;
             this.txtSo_Ct0.Size = new System.Drawing.Size(90, 20);
             this.txtSo_Ct0.TabIndex = 29;
             this.txtSo_Ct0.TargetTranslatorTextBox = null;
-            this.txtSo_Ct0.Value = resources.GetObject(StringResolver.gp(-1796307572));
+            this.txtSo_Ct0.Value = resources.GetObject(StringDecryptor.Get(-1796307572));
             // 
             // optInvoiceType
             // 
             this.optInvoiceType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.optInvoiceType.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.optInvoiceType.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
-            this.optInvoiceType.InputMask = StringResolver.gp(-1796225776);
+            this.optInvoiceType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
+            this.optInvoiceType.InputMask = StringDecryptor.Get(-1796225776);
             this.optInvoiceType.Location = new System.Drawing.Point(318, 573);
-            this.optInvoiceType.Name = StringResolver.gp(-1796225786);
+            this.optInvoiceType.Name = StringDecryptor.Get(-1796225786);
             this.optInvoiceType.OldValue = null;
             this.optInvoiceType.Size = new System.Drawing.Size(23, 20);
             this.optInvoiceType.TabIndex = 25;
             this.optInvoiceType.TargetTranslatorTextBox = null;
-            this.optInvoiceType.Text = StringResolver.gp(-1796292400);
+            this.optInvoiceType.Text = StringDecryptor.Get(-1796292400);
             this.optInvoiceType.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.optInvoiceType.Value = StringResolver.gp(-1796292400);
+            this.optInvoiceType.Value = StringDecryptor.Get(-1796292400);
             // Hidden controls cannot take focus, so optInvoiceType's TabIndex 25 is skipped while
             // it stays hidden. lblSerial, which sits next to it, is hidden as well.
             this.optInvoiceType.Visible = false;
@@ -1043,12 +1043,12 @@ namespace RALNOBEX.Invoices
             // lblSerial
             // 
             this.lblSerial.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblSerial.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblSerial.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblSerial.Location = new System.Drawing.Point(232, 569);
-            this.lblSerial.Name = StringResolver.gp(-1796225740);
+            this.lblSerial.Name = StringDecryptor.Get(-1796225740);
             this.lblSerial.Size = new System.Drawing.Size(80, 28);
             this.lblSerial.TabIndex = 104;
-            this.lblSerial.Text = StringResolver.gp(-1796225758);
+            this.lblSerial.Text = StringDecryptor.Get(-1796225758);
             this.lblSerial.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblSerial.TextStringID = 383;
             this.lblSerial.Visible = false;
@@ -1057,24 +1057,24 @@ namespace RALNOBEX.Invoices
             // 
             this.txtSo_Seri0.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.txtSo_Seri0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtSo_Seri0.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.txtSo_Seri0.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtSo_Seri0.Location = new System.Drawing.Point(552, 605);
-            this.txtSo_Seri0.Name = StringResolver.gp(-1796277465);
+            this.txtSo_Seri0.Name = StringDecryptor.Get(-1796277465);
             this.txtSo_Seri0.OldValue = null;
             this.txtSo_Seri0.Size = new System.Drawing.Size(108, 20);
             this.txtSo_Seri0.TabIndex = 30;
             this.txtSo_Seri0.TargetTranslatorTextBox = null;
-            this.txtSo_Seri0.Value = resources.GetObject(StringResolver.gp(-1796277291));
+            this.txtSo_Seri0.Value = resources.GetObject(StringDecryptor.Get(-1796277291));
             // 
             // lblDetail
             // 
             this.lblDetail.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.lblDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.lblDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDetail.Location = new System.Drawing.Point(436, 601);
-            this.lblDetail.Name = StringResolver.gp(-1796307738);
+            this.lblDetail.Name = StringDecryptor.Get(-1796307738);
             this.lblDetail.Size = new System.Drawing.Size(110, 28);
             this.lblDetail.TabIndex = 104;
-            this.lblDetail.Text = StringResolver.gp(-1796225593);
+            this.lblDetail.Text = StringDecryptor.Get(-1796225593);
             this.lblDetail.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDetail.TextStringID = 362;
             // 
@@ -1117,7 +1117,7 @@ namespace RALNOBEX.Invoices
             this.colNumForeignDiscount,
             this.colNumLocalCost,
             this.colNumLocalTotal});
-            this.InvoiceGrid.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.InvoiceGrid.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.InvoiceGrid.IsParentBrowser = false;
             // InvoiceGrid and grdSubDetail have the same Location (0, 326) and Size 1006 x 176,
             // covering the full client width. They are anchored on all four sides, so any extra
@@ -1125,7 +1125,7 @@ namespace RALNOBEX.Invoices
             // px above numQuantity at 509. At the designed height that leaves 688 − 502 = 186 px
             // for the bottom block, and the anchors keep that gap.
             this.InvoiceGrid.Location = new System.Drawing.Point(0, 326);
-            this.InvoiceGrid.Name = StringResolver.gp(-1796281883);
+            this.InvoiceGrid.Name = StringDecryptor.Get(-1796281883);
             this.InvoiceGrid.Size = new System.Drawing.Size(1006, 176);
             this.InvoiceGrid.TabIndex = 15;
             // GridDetail raises CellRightLeaved and CellBottomLeftLeaved. InvoiceGrid routes them
@@ -1136,45 +1136,45 @@ namespace RALNOBEX.Invoices
             // 
             // colSearchItem
             // 
-            this.colSearchItem.DataPropertyName = StringResolver.gp(-1796292487);
+            this.colSearchItem.DataPropertyName = StringDecryptor.Get(-1796292487);
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchItem.DefaultCellStyle = dataGridViewCellStyle1;
             // DestinationFields and SourceFields use the same key, so the looked-up field is
             // written back under the same name. colSearchUnit, colSearchSpec, colSearchWarehouse,
             // colSearchCustomer, colSearchLocation and colLotNumber follow the same rule.
-            this.colSearchItem.DestinationFields = StringResolver.gp(-1796225568);
+            this.colSearchItem.DestinationFields = StringDecryptor.Get(-1796225568);
             // Blue disabled text in the search columns matches the blue used by the header display
             // boxes, so values that are filled in but locked look the same above and inside the
             // grid.
             this.colSearchItem.DisabledForeColor = System.Drawing.Color.Blue;
             this.colSearchItem.EmptyIsValid = true;
-            this.colSearchItem.FirstFilter = StringResolver.gp(-1796328216);
-            this.colSearchItem.HeaderText = StringResolver.gp(-1796329382);
-            this.colSearchItem.Name = StringResolver.gp(-1796281963);
+            this.colSearchItem.FirstFilter = StringDecryptor.Get(-1796328216);
+            this.colSearchItem.HeaderText = StringDecryptor.Get(-1796329382);
+            this.colSearchItem.Name = StringDecryptor.Get(-1796281963);
             this.colSearchItem.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // SortMode Programmatic is set on every column in both grids. Clicking a header does
             // not reorder rows, so row order changes only when code sorts.
             this.colSearchItem.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchItem.SourceFields = StringResolver.gp(-1796225568);
-            this.colSearchItem.TableName = StringResolver.gp(-1796298431);
+            this.colSearchItem.SourceFields = StringDecryptor.Get(-1796225568);
+            this.colSearchItem.TableName = StringDecryptor.Get(-1796298431);
             this.colSearchItem.Width = 36;
             // 
             // colTextItem
             // 
-            this.colTextItem.DataPropertyName = StringResolver.gp(-1796292499);
-            this.colTextItem.HeaderText = StringResolver.gp(-1796329405);
-            this.colTextItem.Name = StringResolver.gp(-1796281977);
+            this.colTextItem.DataPropertyName = StringDecryptor.Get(-1796292499);
+            this.colTextItem.HeaderText = StringDecryptor.Get(-1796329405);
+            this.colTextItem.Name = StringDecryptor.Get(-1796281977);
             this.colTextItem.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colTextItem.Width = 138;
             // 
             // colOptionType
             // 
-            this.colOptionType.DataPropertyName = StringResolver.gp(-1796292607);
+            this.colOptionType.DataPropertyName = StringDecryptor.Get(-1796292607);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colOptionType.DefaultCellStyle = dataGridViewCellStyle2;
             this.colOptionType.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colOptionType.HeaderText = StringResolver.gp(-1796329370);
-            this.colOptionType.Name = StringResolver.gp(-1796281930);
+            this.colOptionType.HeaderText = StringDecryptor.Get(-1796329370);
+            this.colOptionType.Name = StringDecryptor.Get(-1796281930);
             this.colOptionType.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colOptionType.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colOptionType.UserTextLength = EZInstance.TextControlLength.None;
@@ -1183,11 +1183,11 @@ namespace RALNOBEX.Invoices
             // colQuantity
             // 
             this.colQuantity.AllowNegative = false;
-            this.colQuantity.DataPropertyName = StringResolver.gp(-1796225626);
+            this.colQuantity.DataPropertyName = StringDecryptor.Get(-1796225626);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colQuantity.DefaultCellStyle = dataGridViewCellStyle3;
-            this.colQuantity.HeaderText = StringResolver.gp(-1796226471);
-            this.colQuantity.Name = StringResolver.gp(-1796282267);
+            this.colQuantity.HeaderText = StringDecryptor.Get(-1796226471);
+            this.colQuantity.Name = StringDecryptor.Get(-1796282267);
             this.colQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colQuantity.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
             this.colQuantity.Width = 21;
@@ -1195,107 +1195,107 @@ namespace RALNOBEX.Invoices
             // 
             // colSearchUnit
             // 
-            this.colSearchUnit.DataPropertyName = StringResolver.gp(-1796309127);
+            this.colSearchUnit.DataPropertyName = StringDecryptor.Get(-1796309127);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchUnit.DefaultCellStyle = dataGridViewCellStyle4;
-            this.colSearchUnit.DestinationFields = StringResolver.gp(-1796330003);
+            this.colSearchUnit.DestinationFields = StringDecryptor.Get(-1796330003);
             this.colSearchUnit.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchUnit.HeaderText = StringResolver.gp(-1796226445);
-            this.colSearchUnit.Name = StringResolver.gp(-1796281943);
+            this.colSearchUnit.HeaderText = StringDecryptor.Get(-1796226445);
+            this.colSearchUnit.Name = StringDecryptor.Get(-1796281943);
             this.colSearchUnit.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colSearchUnit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchUnit.SourceFields = StringResolver.gp(-1796330003);
-            this.colSearchUnit.TableName = StringResolver.gp(-1796298408);
+            this.colSearchUnit.SourceFields = StringDecryptor.Get(-1796330003);
+            this.colSearchUnit.TableName = StringDecryptor.Get(-1796298408);
             this.colSearchUnit.Width = 36;
             // 
             // colSearchSpec
             // 
-            this.colSearchSpec.DataPropertyName = StringResolver.gp(-1796331174);
+            this.colSearchSpec.DataPropertyName = StringDecryptor.Get(-1796331174);
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchSpec.DefaultCellStyle = dataGridViewCellStyle5;
-            this.colSearchSpec.DestinationFields = StringResolver.gp(-1796331121);
+            this.colSearchSpec.DestinationFields = StringDecryptor.Get(-1796331121);
             this.colSearchSpec.DisabledForeColor = System.Drawing.Color.Blue;
             this.colSearchSpec.EmptyIsValid = true;
-            this.colSearchSpec.HeaderText = StringResolver.gp(-1796327470);
-            this.colSearchSpec.Name = StringResolver.gp(-1796278672);
+            this.colSearchSpec.HeaderText = StringDecryptor.Get(-1796327470);
+            this.colSearchSpec.Name = StringDecryptor.Get(-1796278672);
             this.colSearchSpec.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colSearchSpec.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchSpec.SourceFields = StringResolver.gp(-1796331121);
-            this.colSearchSpec.TableName = StringResolver.gp(-1796298380);
+            this.colSearchSpec.SourceFields = StringDecryptor.Get(-1796331121);
+            this.colSearchSpec.TableName = StringDecryptor.Get(-1796298380);
             this.colSearchSpec.Width = 36;
             // 
             // colSearchWarehouse
             // 
-            this.colSearchWarehouse.DataPropertyName = StringResolver.gp(-1796309179);
+            this.colSearchWarehouse.DataPropertyName = StringDecryptor.Get(-1796309179);
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchWarehouse.DefaultCellStyle = dataGridViewCellStyle6;
-            this.colSearchWarehouse.DestinationFields = StringResolver.gp(-1796331136);
+            this.colSearchWarehouse.DestinationFields = StringDecryptor.Get(-1796331136);
             this.colSearchWarehouse.DisabledForeColor = System.Drawing.Color.Blue;
             this.colSearchWarehouse.EmptyIsValid = true;
-            this.colSearchWarehouse.HeaderText = StringResolver.gp(-1796327652);
-            this.colSearchWarehouse.Name = StringResolver.gp(-1796278726);
+            this.colSearchWarehouse.HeaderText = StringDecryptor.Get(-1796327652);
+            this.colSearchWarehouse.Name = StringDecryptor.Get(-1796278726);
             this.colSearchWarehouse.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colSearchWarehouse.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchWarehouse.SourceFields = StringResolver.gp(-1796331136);
-            this.colSearchWarehouse.TableName = StringResolver.gp(-1796298565);
+            this.colSearchWarehouse.SourceFields = StringDecryptor.Get(-1796331136);
+            this.colSearchWarehouse.TableName = StringDecryptor.Get(-1796298565);
             this.colSearchWarehouse.Width = 36;
             // 
             // colSearchCustomer
             // 
-            this.colSearchCustomer.DataPropertyName = StringResolver.gp(-1796327200);
+            this.colSearchCustomer.DataPropertyName = StringDecryptor.Get(-1796327200);
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchCustomer.DefaultCellStyle = dataGridViewCellStyle7;
-            this.colSearchCustomer.DestinationFields = StringResolver.gp(-1796225528);
+            this.colSearchCustomer.DestinationFields = StringDecryptor.Get(-1796225528);
             this.colSearchCustomer.DisabledForeColor = System.Drawing.Color.Blue;
             this.colSearchCustomer.EmptyIsValid = true;
-            this.colSearchCustomer.HeaderText = StringResolver.gp(-1796225437);
-            this.colSearchCustomer.Name = StringResolver.gp(-1796278532);
+            this.colSearchCustomer.HeaderText = StringDecryptor.Get(-1796225437);
+            this.colSearchCustomer.Name = StringDecryptor.Get(-1796278532);
             this.colSearchCustomer.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colSearchCustomer.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchCustomer.SourceFields = StringResolver.gp(-1796225528);
+            this.colSearchCustomer.SourceFields = StringDecryptor.Get(-1796225528);
             // The table and field keys here match itemGroupSearch in the header, so this column
             // and that box read the same list.
-            this.colSearchCustomer.TableName = StringResolver.gp(-1796298578);
+            this.colSearchCustomer.TableName = StringDecryptor.Get(-1796298578);
             this.colSearchCustomer.Width = 36;
             // 
             // colSearchLocation
             // 
-            this.colSearchLocation.DataPropertyName = StringResolver.gp(-1796216060);
+            this.colSearchLocation.DataPropertyName = StringDecryptor.Get(-1796216060);
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchLocation.DefaultCellStyle = dataGridViewCellStyle8;
-            this.colSearchLocation.DestinationFields = StringResolver.gp(-1796216008);
+            this.colSearchLocation.DestinationFields = StringDecryptor.Get(-1796216008);
             this.colSearchLocation.DisabledForeColor = System.Drawing.Color.Blue;
             this.colSearchLocation.EmptyIsValid = true;
-            this.colSearchLocation.HeaderText = StringResolver.gp(-1796216019);
-            this.colSearchLocation.Name = StringResolver.gp(-1796328733);
+            this.colSearchLocation.HeaderText = StringDecryptor.Get(-1796216019);
+            this.colSearchLocation.Name = StringDecryptor.Get(-1796328733);
             this.colSearchLocation.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colSearchLocation.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchLocation.SourceFields = StringResolver.gp(-1796216008);
-            this.colSearchLocation.TableName = StringResolver.gp(-1796298620);
+            this.colSearchLocation.SourceFields = StringDecryptor.Get(-1796216008);
+            this.colSearchLocation.TableName = StringDecryptor.Get(-1796298620);
             this.colSearchLocation.Width = 36;
             // 
             // colLotNumber
             // 
-            this.colLotNumber.DataPropertyName = StringResolver.gp(-1796292422);
+            this.colLotNumber.DataPropertyName = StringDecryptor.Get(-1796292422);
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colLotNumber.DefaultCellStyle = dataGridViewCellStyle9;
-            this.colLotNumber.DestinationFields = StringResolver.gp(-1796294828);
+            this.colLotNumber.DestinationFields = StringDecryptor.Get(-1796294828);
             this.colLotNumber.DisabledForeColor = System.Drawing.Color.Blue;
             this.colLotNumber.EmptyIsValid = true;
-            this.colLotNumber.HeaderText = StringResolver.gp(-1796325977);
-            this.colLotNumber.Name = StringResolver.gp(-1796328775);
+            this.colLotNumber.HeaderText = StringDecryptor.Get(-1796325977);
+            this.colLotNumber.Name = StringDecryptor.Get(-1796328775);
             this.colLotNumber.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.colLotNumber.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colLotNumber.SourceFields = StringResolver.gp(-1796294828);
+            this.colLotNumber.SourceFields = StringDecryptor.Get(-1796294828);
             this.colLotNumber.Width = 36;
             // 
             // colExpiryDate
             // 
-            this.colExpiryDate.DataPropertyName = StringResolver.gp(-1796292436);
+            this.colExpiryDate.DataPropertyName = StringDecryptor.Get(-1796292436);
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colExpiryDate.DefaultCellStyle = dataGridViewCellStyle10;
-            this.colExpiryDate.HeaderText = StringResolver.gp(-1796326823);
-            this.colExpiryDate.Name = StringResolver.gp(-1796328614);
+            this.colExpiryDate.HeaderText = StringDecryptor.Get(-1796326823);
+            this.colExpiryDate.Name = StringDecryptor.Get(-1796328614);
             // Resizable is False only on colExpiryDate, so the user cannot drag it away from its
             // 62 px width. Most other columns either allow resizing or leave the setting at its
             // default.
@@ -1305,44 +1305,44 @@ namespace RALNOBEX.Invoices
             // 
             // colNumUnitPrice
             // 
-            this.colNumUnitPrice.DataPropertyName = StringResolver.gp(-1796339031);
+            this.colNumUnitPrice.DataPropertyName = StringDecryptor.Get(-1796339031);
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumUnitPrice.DefaultCellStyle = dataGridViewCellStyle11;
-            this.colNumUnitPrice.HeaderText = StringResolver.gp(-1796226455);
-            this.colNumUnitPrice.Name = StringResolver.gp(-1796328583);
+            this.colNumUnitPrice.HeaderText = StringDecryptor.Get(-1796226455);
+            this.colNumUnitPrice.Name = StringDecryptor.Get(-1796328583);
             this.colNumUnitPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumUnitPrice.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colNumUnitPrice.Width = 19;
             // 
             // colNumCost
             // 
-            this.colNumCost.DataPropertyName = StringResolver.gp(-1796338853);
+            this.colNumCost.DataPropertyName = StringDecryptor.Get(-1796338853);
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumCost.DefaultCellStyle = dataGridViewCellStyle12;
-            this.colNumCost.HeaderText = StringResolver.gp(-1796226546);
-            this.colNumCost.Name = StringResolver.gp(-1796226497);
+            this.colNumCost.HeaderText = StringDecryptor.Get(-1796226546);
+            this.colNumCost.Name = StringDecryptor.Get(-1796226497);
             this.colNumCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumCost.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colNumCost.Width = 19;
             // 
             // colNumAmount
             // 
-            this.colNumAmount.DataPropertyName = StringResolver.gp(-1796338870);
+            this.colNumAmount.DataPropertyName = StringDecryptor.Get(-1796338870);
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumAmount.DefaultCellStyle = dataGridViewCellStyle13;
-            this.colNumAmount.HeaderText = StringResolver.gp(-1796226514);
-            this.colNumAmount.Name = StringResolver.gp(-1796226339);
+            this.colNumAmount.HeaderText = StringDecryptor.Get(-1796226514);
+            this.colNumAmount.Name = StringDecryptor.Get(-1796226339);
             this.colNumAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colNumAmount.Width = 19;
             // 
             // colNumTaxRate
             // 
-            this.colNumTaxRate.DataPropertyName = StringResolver.gp(-1796292578);
+            this.colNumTaxRate.DataPropertyName = StringDecryptor.Get(-1796292578);
             dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumTaxRate.DefaultCellStyle = dataGridViewCellStyle14;
-            this.colNumTaxRate.HeaderText = StringResolver.gp(-1796328753);
-            this.colNumTaxRate.Name = StringResolver.gp(-1796326848);
+            this.colNumTaxRate.HeaderText = StringDecryptor.Get(-1796328753);
+            this.colNumTaxRate.Name = StringDecryptor.Get(-1796326848);
             this.colNumTaxRate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumTaxRate.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this.colNumTaxRate.Width = 36;
@@ -1352,11 +1352,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumTaxAmount
             // 
-            this.colNumTaxAmount.DataPropertyName = StringResolver.gp(-1796292578);
+            this.colNumTaxAmount.DataPropertyName = StringDecryptor.Get(-1796292578);
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumTaxAmount.DefaultCellStyle = dataGridViewCellStyle15;
-            this.colNumTaxAmount.HeaderText = StringResolver.gp(-1796226356);
-            this.colNumTaxAmount.Name = StringResolver.gp(-1796282345);
+            this.colNumTaxAmount.HeaderText = StringDecryptor.Get(-1796226356);
+            this.colNumTaxAmount.Name = StringDecryptor.Get(-1796282345);
             this.colNumTaxAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumTaxAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this.colNumTaxAmount.Width = 36;
@@ -1364,11 +1364,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumDiscountRate
             // 
-            this.colNumDiscountRate.DataPropertyName = StringResolver.gp(-1796292553);
+            this.colNumDiscountRate.DataPropertyName = StringDecryptor.Get(-1796292553);
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumDiscountRate.DefaultCellStyle = dataGridViewCellStyle16;
-            this.colNumDiscountRate.HeaderText = StringResolver.gp(-1796328714);
-            this.colNumDiscountRate.Name = StringResolver.gp(-1796326797);
+            this.colNumDiscountRate.HeaderText = StringDecryptor.Get(-1796328714);
+            this.colNumDiscountRate.Name = StringDecryptor.Get(-1796326797);
             this.colNumDiscountRate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumDiscountRate.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
             this.colNumDiscountRate.Width = 38;
@@ -1376,11 +1376,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumDiscountAmount
             // 
-            this.colNumDiscountAmount.DataPropertyName = StringResolver.gp(-1796292567);
+            this.colNumDiscountAmount.DataPropertyName = StringDecryptor.Get(-1796292567);
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumDiscountAmount.DefaultCellStyle = dataGridViewCellStyle17;
-            this.colNumDiscountAmount.HeaderText = StringResolver.gp(-1796328814);
-            this.colNumDiscountAmount.Name = StringResolver.gp(-1796326814);
+            this.colNumDiscountAmount.HeaderText = StringDecryptor.Get(-1796328814);
+            this.colNumDiscountAmount.Name = StringDecryptor.Get(-1796326814);
             this.colNumDiscountAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumDiscountAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
             this.colNumDiscountAmount.Width = 43;
@@ -1388,11 +1388,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumTotal
             // 
-            this.colNumTotal.DataPropertyName = StringResolver.gp(-1796317184);
+            this.colNumTotal.DataPropertyName = StringDecryptor.Get(-1796317184);
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumTotal.DefaultCellStyle = dataGridViewCellStyle18;
-            this.colNumTotal.HeaderText = StringResolver.gp(-1796213270);
-            this.colNumTotal.Name = StringResolver.gp(-1796226182);
+            this.colNumTotal.HeaderText = StringDecryptor.Get(-1796213270);
+            this.colNumTotal.Name = StringDecryptor.Get(-1796226182);
             this.colNumTotal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumTotal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.colNumTotal.Width = 40;
@@ -1400,11 +1400,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumForeignAmount
             // 
-            this.colNumForeignAmount.DataPropertyName = StringResolver.gp(-1796327251);
+            this.colNumForeignAmount.DataPropertyName = StringDecryptor.Get(-1796327251);
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumForeignAmount.DefaultCellStyle = dataGridViewCellStyle19;
-            this.colNumForeignAmount.HeaderText = StringResolver.gp(-1796226195);
-            this.colNumForeignAmount.Name = StringResolver.gp(-1796226290);
+            this.colNumForeignAmount.HeaderText = StringDecryptor.Get(-1796226195);
+            this.colNumForeignAmount.Name = StringDecryptor.Get(-1796226290);
             this.colNumForeignAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumForeignAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colNumForeignAmount.Width = 19;
@@ -1412,11 +1412,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumForeignTotal
             // 
-            this.colNumForeignTotal.DataPropertyName = StringResolver.gp(-1796316941);
+            this.colNumForeignTotal.DataPropertyName = StringDecryptor.Get(-1796316941);
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumForeignTotal.DefaultCellStyle = dataGridViewCellStyle20;
-            this.colNumForeignTotal.HeaderText = StringResolver.gp(-1796226303);
-            this.colNumForeignTotal.Name = StringResolver.gp(-1796226096);
+            this.colNumForeignTotal.HeaderText = StringDecryptor.Get(-1796226303);
+            this.colNumForeignTotal.Name = StringDecryptor.Get(-1796226096);
             this.colNumForeignTotal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumForeignTotal.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.colNumForeignTotal.Width = 40;
@@ -1424,11 +1424,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumForeignCost
             // 
-            this.colNumForeignCost.DataPropertyName = StringResolver.gp(-1796316404);
+            this.colNumForeignCost.DataPropertyName = StringDecryptor.Get(-1796316404);
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumForeignCost.DefaultCellStyle = dataGridViewCellStyle21;
-            this.colNumForeignCost.HeaderText = StringResolver.gp(-1796213353);
-            this.colNumForeignCost.Name = StringResolver.gp(-1796226078);
+            this.colNumForeignCost.HeaderText = StringDecryptor.Get(-1796213353);
+            this.colNumForeignCost.Name = StringDecryptor.Get(-1796226078);
             this.colNumForeignCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumForeignCost.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colNumForeignCost.Width = 19;
@@ -1436,11 +1436,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumForeignTaxAmount
             // 
-            this.colNumForeignTaxAmount.DataPropertyName = StringResolver.gp(-1796292469);
+            this.colNumForeignTaxAmount.DataPropertyName = StringDecryptor.Get(-1796292469);
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumForeignTaxAmount.DefaultCellStyle = dataGridViewCellStyle22;
-            this.colNumForeignTaxAmount.HeaderText = StringResolver.gp(-1796213318);
-            this.colNumForeignTaxAmount.Name = StringResolver.gp(-1796226142);
+            this.colNumForeignTaxAmount.HeaderText = StringDecryptor.Get(-1796213318);
+            this.colNumForeignTaxAmount.Name = StringDecryptor.Get(-1796226142);
             this.colNumForeignTaxAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumForeignTaxAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
             this.colNumForeignTaxAmount.Width = 40;
@@ -1448,11 +1448,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumForeignDiscount
             // 
-            this.colNumForeignDiscount.DataPropertyName = StringResolver.gp(-1796316274);
+            this.colNumForeignDiscount.DataPropertyName = StringDecryptor.Get(-1796316274);
             dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumForeignDiscount.DefaultCellStyle = dataGridViewCellStyle23;
-            this.colNumForeignDiscount.HeaderText = StringResolver.gp(-1796328792);
-            this.colNumForeignDiscount.Name = StringResolver.gp(-1796226987);
+            this.colNumForeignDiscount.HeaderText = StringDecryptor.Get(-1796328792);
+            this.colNumForeignDiscount.Name = StringDecryptor.Get(-1796226987);
             this.colNumForeignDiscount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumForeignDiscount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
             this.colNumForeignDiscount.Width = 40;
@@ -1460,11 +1460,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumLocalCost
             // 
-            this.colNumLocalCost.DataPropertyName = StringResolver.gp(-1796292408);
+            this.colNumLocalCost.DataPropertyName = StringDecryptor.Get(-1796292408);
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumLocalCost.DefaultCellStyle = dataGridViewCellStyle24;
-            this.colNumLocalCost.HeaderText = StringResolver.gp(-1796227004);
-            this.colNumLocalCost.Name = StringResolver.gp(-1796226967);
+            this.colNumLocalCost.HeaderText = StringDecryptor.Get(-1796227004);
+            this.colNumLocalCost.Name = StringDecryptor.Get(-1796226967);
             this.colNumLocalCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumLocalCost.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colNumLocalCost.Width = 19;
@@ -1472,11 +1472,11 @@ namespace RALNOBEX.Invoices
             // 
             // colNumLocalTotal
             // 
-            this.colNumLocalTotal.DataPropertyName = StringResolver.gp(-1796292360);
+            this.colNumLocalTotal.DataPropertyName = StringDecryptor.Get(-1796292360);
             dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colNumLocalTotal.DefaultCellStyle = dataGridViewCellStyle25;
-            this.colNumLocalTotal.HeaderText = StringResolver.gp(-1796227048);
-            this.colNumLocalTotal.Name = StringResolver.gp(-1796227029);
+            this.colNumLocalTotal.HeaderText = StringDecryptor.Get(-1796227048);
+            this.colNumLocalTotal.Name = StringDecryptor.Get(-1796227029);
             this.colNumLocalTotal.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colNumLocalTotal.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
             this.colNumLocalTotal.Width = 40;
@@ -1502,10 +1502,10 @@ namespace RALNOBEX.Invoices
             this.colSearchContraCode,
             this.colSearchOffset,
             this.colSearchOffsetCode});
-            this.grdSubDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.grdSubDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.grdSubDetail.IsParentBrowser = false;
             this.grdSubDetail.Location = new System.Drawing.Point(0, 326);
-            this.grdSubDetail.Name = StringResolver.gp(-1796226736);
+            this.grdSubDetail.Name = StringDecryptor.Get(-1796226736);
             this.grdSubDetail.Size = new System.Drawing.Size(1006, 176);
             this.grdSubDetail.TabIndex = 16;
             // grdSubDetail starts hidden, so at start only InvoiceGrid occupies the shared grid
@@ -1519,126 +1519,126 @@ namespace RALNOBEX.Invoices
             // 
             // colLineNo
             // 
-            this.colLineNo.DataPropertyName = StringResolver.gp(-1796292499);
-            this.colLineNo.HeaderText = StringResolver.gp(-1796328905);
-            this.colLineNo.Name = StringResolver.gp(-1796226689);
+            this.colLineNo.DataPropertyName = StringDecryptor.Get(-1796292499);
+            this.colLineNo.HeaderText = StringDecryptor.Get(-1796328905);
+            this.colLineNo.Name = StringDecryptor.Get(-1796226689);
             this.colLineNo.ReadOnly = true;
             this.colLineNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             this.colLineNo.Width = 227;
             // 
             // colSearchDebit
             // 
-            this.colSearchDebit.DataPropertyName = StringResolver.gp(-1796316198);
+            this.colSearchDebit.DataPropertyName = StringDecryptor.Get(-1796316198);
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchDebit.DefaultCellStyle = dataGridViewCellStyle26;
             this.colSearchDebit.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchDebit.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchDebit.HeaderText = StringResolver.gp(-1796214193);
-            this.colSearchDebit.Name = StringResolver.gp(-1796226605);
+            this.colSearchDebit.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchDebit.HeaderText = StringDecryptor.Get(-1796214193);
+            this.colSearchDebit.Name = StringDecryptor.Get(-1796226605);
             this.colSearchDebit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchDebit.TableName = StringResolver.gp(-1796298596);
+            this.colSearchDebit.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchDebit.Width = 92;
             // 
             // colSearchDebitCode
             // 
-            this.colSearchDebitCode.DataPropertyName = StringResolver.gp(-1796316210);
+            this.colSearchDebitCode.DataPropertyName = StringDecryptor.Get(-1796316210);
             dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchDebitCode.DefaultCellStyle = dataGridViewCellStyle27;
             this.colSearchDebitCode.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchDebitCode.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchDebitCode.HeaderText = StringResolver.gp(-1796214162);
-            this.colSearchDebitCode.Name = StringResolver.gp(-1796226582);
+            this.colSearchDebitCode.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchDebitCode.HeaderText = StringDecryptor.Get(-1796214162);
+            this.colSearchDebitCode.Name = StringDecryptor.Get(-1796226582);
             this.colSearchDebitCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchDebitCode.TableName = StringResolver.gp(-1796298596);
+            this.colSearchDebitCode.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchDebitCode.Width = 92;
             // 
             // colSearchCredit
             // 
-            this.colSearchCredit.DataPropertyName = StringResolver.gp(-1796317108);
+            this.colSearchCredit.DataPropertyName = StringDecryptor.Get(-1796317108);
             dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchCredit.DefaultCellStyle = dataGridViewCellStyle28;
             this.colSearchCredit.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchCredit.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchCredit.HeaderText = StringResolver.gp(-1796226666);
-            this.colSearchCredit.Name = StringResolver.gp(-1796226631);
+            this.colSearchCredit.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchCredit.HeaderText = StringDecryptor.Get(-1796226666);
+            this.colSearchCredit.Name = StringDecryptor.Get(-1796226631);
             this.colSearchCredit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchCredit.TableName = StringResolver.gp(-1796298596);
+            this.colSearchCredit.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchCredit.Width = 92;
             // 
             // colSearchCreditCode
             // 
-            this.colSearchCreditCode.DataPropertyName = StringResolver.gp(-1796317119);
+            this.colSearchCreditCode.DataPropertyName = StringDecryptor.Get(-1796317119);
             dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchCreditCode.DefaultCellStyle = dataGridViewCellStyle29;
             this.colSearchCreditCode.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchCreditCode.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchCreditCode.HeaderText = StringResolver.gp(-1796226651);
-            this.colSearchCreditCode.Name = StringResolver.gp(-1796223420);
+            this.colSearchCreditCode.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchCreditCode.HeaderText = StringDecryptor.Get(-1796226651);
+            this.colSearchCreditCode.Name = StringDecryptor.Get(-1796223420);
             this.colSearchCreditCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchCreditCode.TableName = StringResolver.gp(-1796298596);
+            this.colSearchCreditCode.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchCreditCode.Width = 92;
             // 
             // colSearchContra
             // 
-            this.colSearchContra.DataPropertyName = StringResolver.gp(-1796317158);
+            this.colSearchContra.DataPropertyName = StringDecryptor.Get(-1796317158);
             dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchContra.DefaultCellStyle = dataGridViewCellStyle30;
             this.colSearchContra.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchContra.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchContra.HeaderText = StringResolver.gp(-1796214255);
-            this.colSearchContra.Name = StringResolver.gp(-1796223479);
+            this.colSearchContra.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchContra.HeaderText = StringDecryptor.Get(-1796214255);
+            this.colSearchContra.Name = StringDecryptor.Get(-1796223479);
             this.colSearchContra.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchContra.TableName = StringResolver.gp(-1796298596);
+            this.colSearchContra.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchContra.Width = 92;
             // 
             // colSearchContraCode
             // 
-            this.colSearchContraCode.DataPropertyName = StringResolver.gp(-1796317169);
+            this.colSearchContraCode.DataPropertyName = StringDecryptor.Get(-1796317169);
             dataGridViewCellStyle31.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchContraCode.DefaultCellStyle = dataGridViewCellStyle31;
             this.colSearchContraCode.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchContraCode.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchContraCode.HeaderText = StringResolver.gp(-1796214234);
-            this.colSearchContraCode.Name = StringResolver.gp(-1796223286);
+            this.colSearchContraCode.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchContraCode.HeaderText = StringDecryptor.Get(-1796214234);
+            this.colSearchContraCode.Name = StringDecryptor.Get(-1796223286);
             this.colSearchContraCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchContraCode.TableName = StringResolver.gp(-1796298596);
+            this.colSearchContraCode.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchContraCode.Width = 92;
             // 
             // colSearchOffset
             // 
-            this.colSearchOffset.DataPropertyName = StringResolver.gp(-1796316979);
+            this.colSearchOffset.DataPropertyName = StringDecryptor.Get(-1796316979);
             dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchOffset.DefaultCellStyle = dataGridViewCellStyle32;
             this.colSearchOffset.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchOffset.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchOffset.HeaderText = StringResolver.gp(-1796223242);
-            this.colSearchOffset.Name = StringResolver.gp(-1796223335);
+            this.colSearchOffset.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchOffset.HeaderText = StringDecryptor.Get(-1796223242);
+            this.colSearchOffset.Name = StringDecryptor.Get(-1796223335);
             this.colSearchOffset.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchOffset.TableName = StringResolver.gp(-1796298596);
+            this.colSearchOffset.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchOffset.Width = 92;
             // 
             // colSearchOffsetCode
             // 
-            this.colSearchOffsetCode.DataPropertyName = StringResolver.gp(-1796223355);
+            this.colSearchOffsetCode.DataPropertyName = StringDecryptor.Get(-1796223355);
             dataGridViewCellStyle33.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.colSearchOffsetCode.DefaultCellStyle = dataGridViewCellStyle33;
             this.colSearchOffsetCode.DisabledForeColor = System.Drawing.Color.Blue;
-            this.colSearchOffsetCode.FirstFilter = StringResolver.gp(-1796226812);
-            this.colSearchOffsetCode.HeaderText = StringResolver.gp(-1796223306);
-            this.colSearchOffsetCode.Name = StringResolver.gp(-1796223143);
+            this.colSearchOffsetCode.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.colSearchOffsetCode.HeaderText = StringDecryptor.Get(-1796223306);
+            this.colSearchOffsetCode.Name = StringDecryptor.Get(-1796223143);
             this.colSearchOffsetCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.colSearchOffsetCode.TableName = StringResolver.gp(-1796298596);
+            this.colSearchOffsetCode.TableName = StringDecryptor.Get(-1796298596);
             this.colSearchOffsetCode.Width = 92;
             // 
             // btnAdd
             // 
             this.btnAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAdd.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.btnAdd.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.btnAdd.Location = new System.Drawing.Point(794, 297);
-            this.btnAdd.Name = StringResolver.gp(-1796220943);
+            this.btnAdd.Name = StringDecryptor.Get(-1796220943);
             this.btnAdd.Size = new System.Drawing.Size(200, 23);
             this.btnAdd.TabIndex = 14;
-            this.btnAdd.Text = StringResolver.gp(-1796214017);
+            this.btnAdd.Text = StringDecryptor.Get(-1796214017);
             this.btnAdd.TextStringID = 479;
             this.btnAdd.UseVisualStyleBackColor = true;
             // While btnAdd is hidden it cannot take focus, so its TabIndex 14 is skipped, even
@@ -1651,15 +1651,15 @@ namespace RALNOBEX.Invoices
             // btnDelete
             // 
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDelete.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.btnDelete.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.btnDelete.Location = new System.Drawing.Point(794, 297);
-            this.btnDelete.Name = StringResolver.gp(-1796214122);
+            this.btnDelete.Name = StringDecryptor.Get(-1796214122);
             this.btnDelete.Size = new System.Drawing.Size(200, 23);
             this.btnDelete.TabIndex = 14;
             // TabStop false takes btnDelete out of Tab navigation, so it is reached with the
             // mouse. btnImportTax and btnCurrency are set up the same way.
             this.btnDelete.TabStop = false;
-            this.btnDelete.Text = StringResolver.gp(-1796214017);
+            this.btnDelete.Text = StringDecryptor.Get(-1796214017);
             this.btnDelete.TextStringID = 479;
             this.btnDelete.UseVisualStyleBackColor = true;
             this.btnDelete.Click += new System.EventHandler(this.DistributeCostAllocation);
@@ -1667,17 +1667,17 @@ namespace RALNOBEX.Invoices
             // btnImportTax
             // 
             this.btnImportTax.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnImportTax.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.btnImportTax.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // btnImportTax starts at x 594 and is 200 px wide, so it ends at 794, exactly where
             // btnAdd and btnDelete begin. All three are anchored Top|Right, so the pair stays
             // joined when the form widens. Their top at 297 lines up with AccountSearch at 298 on
             // the same row.
             this.btnImportTax.Location = new System.Drawing.Point(594, 297);
-            this.btnImportTax.Name = StringResolver.gp(-1796214138);
+            this.btnImportTax.Name = StringDecryptor.Get(-1796214138);
             this.btnImportTax.Size = new System.Drawing.Size(200, 23);
             this.btnImportTax.TabIndex = 14;
             this.btnImportTax.TabStop = false;
-            this.btnImportTax.Text = StringResolver.gp(-1796214087);
+            this.btnImportTax.Text = StringDecryptor.Get(-1796214087);
             this.btnImportTax.TextStringID = 478;
             this.btnImportTax.UseVisualStyleBackColor = true;
             this.btnImportTax.Click += new System.EventHandler(this.DistributeImportTax);
@@ -1685,16 +1685,16 @@ namespace RALNOBEX.Invoices
             // btnCurrency
             // 
             this.btnCurrency.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnCurrency.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
+            this.btnCurrency.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // btnCurrency starts at y 665 and is 23 px tall, so it ends at 688, flush with the
             // bottom of the 688 px client area. The Bottom|Right anchor keeps it in that corner as
             // the form grows. It has no TextStringID, unlike the other three buttons.
             this.btnCurrency.Location = new System.Drawing.Point(794, 665);
-            this.btnCurrency.Name = StringResolver.gp(-1796223936);
+            this.btnCurrency.Name = StringDecryptor.Get(-1796223936);
             this.btnCurrency.Size = new System.Drawing.Size(200, 23);
             this.btnCurrency.TabIndex = 14;
             this.btnCurrency.TabStop = false;
-            this.btnCurrency.Text = StringResolver.gp(-1796223889);
+            this.btnCurrency.Text = StringDecryptor.Get(-1796223889);
             this.btnCurrency.UseVisualStyleBackColor = true;
             // EditForeignCurrencyLines is wired to btnCurrency, the only button anchored to the
             // bottom edge.
@@ -1704,20 +1704,20 @@ namespace RALNOBEX.Invoices
             // 
             this.discountTypeOption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.discountTypeOption.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.discountTypeOption.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25f);
-            this.discountTypeOption.InputMask = StringResolver.gp(-1796328637);
+            this.discountTypeOption.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
+            this.discountTypeOption.InputMask = StringDecryptor.Get(-1796328637);
             // discountTypeOption spans x 99 to 122 and numVatRate starts at 123, so the two sit
             // side by side on the same row as lblTotal. Their tab indexes, 23 then 24, follow that
             // left-to-right order.
             this.discountTypeOption.Location = new System.Drawing.Point(99, 573);
-            this.discountTypeOption.Name = StringResolver.gp(-1796223782);
+            this.discountTypeOption.Name = StringDecryptor.Get(-1796223782);
             this.discountTypeOption.OldValue = null;
             this.discountTypeOption.Size = new System.Drawing.Size(23, 20);
             this.discountTypeOption.TabIndex = 23;
             this.discountTypeOption.TargetTranslatorTextBox = null;
-            this.discountTypeOption.Text = StringResolver.gp(-1796289685);
+            this.discountTypeOption.Text = StringDecryptor.Get(-1796289685);
             this.discountTypeOption.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.discountTypeOption.Value = StringResolver.gp(-1796289685);
+            this.discountTypeOption.Value = StringDecryptor.Get(-1796289685);
             // 
             // FormCTMHEditor
             // 
@@ -1786,7 +1786,7 @@ namespace RALNOBEX.Invoices
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.accountName);
-            this.Name = StringResolver.gp(-1796213950);
+            this.Name = StringDecryptor.Get(-1796213950);
             // SetChildIndex with index 0 moves a control to the top of the z-order, so in this run
             // each call lands above every earlier one. After the last call btnImportTax is at
             // index 0, discountTypeOption at 1 and optInvoiceType at 2. TextValidateLastControl is

@@ -407,7 +407,7 @@ namespace RALNOBEX.Invoices
             LocalDetailTable.Rows[0]["gia_nt1"] = 0;
             LocalDetailTable.Rows[0]["gia2_nt"] = 0;
             LocalDetailTable.Rows[0]["m_so_luong1"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331197)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331197)] = 0;
             LocalDetailTable.Rows[0]["so_luong1"] = 0;
             LocalDetailTable.Rows[0]["gia_nt0"] = 0;
             LocalDetailTable.Rows[0]["ck_nt"] = 0;
@@ -531,7 +531,7 @@ namespace RALNOBEX.Invoices
             numQuantity.Value = LocalMasterRow["m_cpmh_nt"];
             netAmount.Value = LocalMasterRow["m_tthue"];
             numPrice.Value = LocalMasterRow["m_thue_db"];
-            txtHan_Tt.Value = LocalMasterRow[StringResolver.gp(-1796315332)];
+            txtHan_Tt.Value = LocalMasterRow[StringDecryptor.Get(-1796315332)];
             grossAmount.Value = LocalMasterRow["m_ck_nt"];
             numDiscount.Value = LocalMasterRow["m_thue_nt"];
             discountTypeOption.Value = LocalMasterRow["ma_tt"];

@@ -30,11 +30,11 @@ namespace RALNOBEX.Invoices
                 // It is multiplied by TaxRate percent and rounded away from zero to
                 // LCAmountDecimals. Lines with another TAX_ID get 0. Example: a base of 1,005 at
                 // 5% is 50.25, which becomes 50 with zero decimals.
-                detailRow["LC_TaxAmount"] = ((string)detailRow["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round((((decimal)detailRow["LC_CashAmount"]) + ((decimal)detailRow[StringResolver.gp(-1796317184)]) + ((decimal)detailRow["LC_OtherAmount"]) + ((decimal)detailRow["LC_TradeDiscount"]) - ((decimal)detailRow["LC_NetSaleAmount"])) * ((decimal)detailRow["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                detailRow["LC_TaxAmount"] = ((string)detailRow["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round((((decimal)detailRow["LC_CashAmount"]) + ((decimal)detailRow[StringDecryptor.Get(-1796317184)]) + ((decimal)detailRow["LC_OtherAmount"]) + ((decimal)detailRow["LC_TradeDiscount"]) - ((decimal)detailRow["LC_NetSaleAmount"])) * ((decimal)detailRow["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                 // FC tax is taken from the already rounded LC tax, so it must follow the LC line.
                 // ExchangeRate is local units per foreign unit and must not be zero. Example: LC
                 // 50 at rate 20 gives FC 2.50.
-                detailRow["FC_TaxAmount"] = ((string)detailRow["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round(((decimal)detailRow["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                detailRow["FC_TaxAmount"] = ((string)detailRow["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round(((decimal)detailRow["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
             }
             else if (triggerFieldIndex == 2)
             {
@@ -48,8 +48,8 @@ namespace RALNOBEX.Invoices
                 {
                     if (row.RowState != DataRowState.Deleted)
                     {
-                        vat1 += ((string)row["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round((((decimal)row["LC_CashAmount"]) + ((decimal)row[StringResolver.gp(-1796317184)]) + ((decimal)row["LC_OtherAmount"]) + ((decimal)row["LC_TradeDiscount"]) - ((decimal)row["LC_NetSaleAmount"])) * ((decimal)row["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
-                        vat2 += ((string)row["TAX_ID"] == StringResolver.gp(-1796289685)) ? ((decimal)row["LC_TaxAmount"]) : 0;
+                        vat1 += ((string)row["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round((((decimal)row["LC_CashAmount"]) + ((decimal)row[StringDecryptor.Get(-1796317184)]) + ((decimal)row["LC_OtherAmount"]) + ((decimal)row["LC_TradeDiscount"]) - ((decimal)row["LC_NetSaleAmount"])) * ((decimal)row["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                        vat2 += ((string)row["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? ((decimal)row["LC_TaxAmount"]) : 0;
                     }
                 }
                 // A zero LC amount is rebuilt from its base without asking. Otherwise the question
@@ -57,7 +57,7 @@ namespace RALNOBEX.Invoices
                 // counting as inside. Only Yes rebuilds the line; No keeps the converted amount.
                 if ((((decimal)detailRow["LC_TaxAmount"]) == 0M) || (((vat2 < (vat1 - EZInstance.VATRange)) || (vat2 > (vat1 + EZInstance.VATRange))) && (MessageBox.Show(EZInstance.GetTextString(0x30), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)))
                 {
-                    detailRow["LC_TaxAmount"] = decimal.Round((((decimal)detailRow["LC_CashAmount"]) + ((decimal)detailRow[StringResolver.gp(-1796317184)]) + ((decimal)detailRow["LC_OtherAmount"]) + ((decimal)detailRow["LC_TradeDiscount"]) - ((decimal)detailRow["LC_NetSaleAmount"])) * ((decimal)detailRow["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    detailRow["LC_TaxAmount"] = decimal.Round((((decimal)detailRow["LC_CashAmount"]) + ((decimal)detailRow[StringDecryptor.Get(-1796317184)]) + ((decimal)detailRow["LC_OtherAmount"]) + ((decimal)detailRow["LC_TradeDiscount"]) - ((decimal)detailRow["LC_NetSaleAmount"])) * ((decimal)detailRow["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero);
                     detailRow["FC_TaxAmount"] = decimal.Round(((decimal)detailRow["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero);
                     flag = true;
                 }
@@ -69,9 +69,9 @@ namespace RALNOBEX.Invoices
                     if (row2.RowState != DataRowState.Deleted)
                     {
                         // Lines with another TAX_ID get a zero rate as well as zero tax.
-                        row2["TaxRate"] = ((string)row2["TAX_ID"] == StringResolver.gp(-1796289685)) ? this.numVatRate.NumericValue : 0M;
-                        row2["LC_TaxAmount"] = ((string)row2["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round((((decimal)row2["LC_CashAmount"]) + ((decimal)row2[StringResolver.gp(-1796317184)]) + ((decimal)row2["LC_OtherAmount"]) + ((decimal)row2["LC_TradeDiscount"]) - ((decimal)row2["LC_NetSaleAmount"])) * ((decimal)row2["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
-                        row2["FC_TaxAmount"] = ((string)row2["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round(((decimal)row2["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                        row2["TaxRate"] = ((string)row2["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? this.numVatRate.NumericValue : 0M;
+                        row2["LC_TaxAmount"] = ((string)row2["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round((((decimal)row2["LC_CashAmount"]) + ((decimal)row2[StringDecryptor.Get(-1796317184)]) + ((decimal)row2["LC_OtherAmount"]) + ((decimal)row2["LC_TradeDiscount"]) - ((decimal)row2["LC_NetSaleAmount"])) * ((decimal)row2["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                        row2["FC_TaxAmount"] = ((string)row2["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round(((decimal)row2["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                     }
                 }
             }
@@ -88,7 +88,7 @@ namespace RALNOBEX.Invoices
                 {
                     if (row3.RowState != DataRowState.Deleted)
                     {
-                        num2 += ((string)row3["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round((((decimal)row3["LC_CashAmount"]) + ((decimal)row3[StringResolver.gp(-1796317184)]) + ((decimal)row3["LC_OtherAmount"]) + ((decimal)row3["LC_TradeDiscount"]) - ((decimal)row3["LC_NetSaleAmount"])) * ((decimal)row3["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                        num2 += ((string)row3["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round((((decimal)row3["LC_CashAmount"]) + ((decimal)row3[StringDecryptor.Get(-1796317184)]) + ((decimal)row3["LC_OtherAmount"]) + ((decimal)row3["LC_TradeDiscount"]) - ((decimal)row3["LC_NetSaleAmount"])) * ((decimal)row3["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                     }
                 }
                 enteredTotalTax = (decimal)this.LocalMasterRow["LC_QrInvoiceTaxAmount"];
@@ -100,8 +100,8 @@ namespace RALNOBEX.Invoices
                     {
                         if (row4.RowState != DataRowState.Deleted)
                         {
-                            row4["LC_TaxAmount"] = ((string)row4["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round((((decimal)row4["LC_CashAmount"]) + ((decimal)row4[StringResolver.gp(-1796317184)]) + ((decimal)row4["LC_OtherAmount"]) + ((decimal)row4["LC_TradeDiscount"]) - ((decimal)row4["LC_NetSaleAmount"])) * ((decimal)row4["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
-                            row4["FC_TaxAmount"] = ((string)row4["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round(((decimal)row4["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                            row4["LC_TaxAmount"] = ((string)row4["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round((((decimal)row4["LC_CashAmount"]) + ((decimal)row4[StringDecryptor.Get(-1796317184)]) + ((decimal)row4["LC_OtherAmount"]) + ((decimal)row4["LC_TradeDiscount"]) - ((decimal)row4["LC_NetSaleAmount"])) * ((decimal)row4["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                            row4["FC_TaxAmount"] = ((string)row4["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round(((decimal)row4["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                         }
                     }
                     flag = true;
@@ -114,8 +114,8 @@ namespace RALNOBEX.Invoices
                         {
                             if (row5.RowState != DataRowState.Deleted)
                             {
-                                row5["LC_TaxAmount"] = ((string)row5["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round((((decimal)row5["LC_CashAmount"]) + ((decimal)row5[StringResolver.gp(-1796317184)]) + ((decimal)row5["LC_OtherAmount"]) + ((decimal)row5["LC_TradeDiscount"]) - ((decimal)row5["LC_NetSaleAmount"])) * ((decimal)row5["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
-                                row5["FC_TaxAmount"] = ((string)row5["TAX_ID"] == StringResolver.gp(-1796289685)) ? decimal.Round(((decimal)row5["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                                row5["LC_TaxAmount"] = ((string)row5["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round((((decimal)row5["LC_CashAmount"]) + ((decimal)row5[StringDecryptor.Get(-1796317184)]) + ((decimal)row5["LC_OtherAmount"]) + ((decimal)row5["LC_TradeDiscount"]) - ((decimal)row5["LC_NetSaleAmount"])) * ((decimal)row5["TaxRate"]) / 100M, this.LCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
+                                row5["FC_TaxAmount"] = ((string)row5["TAX_ID"] == StringDecryptor.Get(-1796289685)) ? decimal.Round(((decimal)row5["LC_TaxAmount"]) / this.ExchangeRate, this.FCAmountDecimals, MidpointRounding.AwayFromZero) : 0;
                             }
                         }
                         flag = true;
@@ -256,51 +256,51 @@ namespace RALNOBEX.Invoices
         private void LoadItemDefaults()
         {
             DataRow detailRow = ((DataRowView)this.InvoiceGrid.CurrentRow.DataBoundItem).Row;
-            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298431), StringResolver.gp(-1796292487), detailRow[StringResolver.gp(-1796292487)].ToString(), null);
+            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), detailRow[StringDecryptor.Get(-1796292487)].ToString(), null);
             if (itemRow == null)
             {
                 this.RecalculateTotals();
                 return;
             }
-            if (detailRow[StringResolver.gp(-1796287784)].ToString() == StringResolver.gp(-1796290526))
+            if (detailRow[StringDecryptor.Get(-1796287784)].ToString() == StringDecryptor.Get(-1796290526))
             {
-                detailRow[StringResolver.gp(-1796309127)] = DBNull.Value;
+                detailRow[StringDecryptor.Get(-1796309127)] = DBNull.Value;
             }
             // Both branches fill the same four column pairs from the same sources, with each pair
             // swapped. A change to one branch needs the mirrored change in the other.
-            if (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065))
+            if (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065))
             {
-                detailRow[StringResolver.gp(-1796316198)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796316210)] = this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
+                detailRow[StringDecryptor.Get(-1796316198)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316210)] = this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
                 // When the searched record's flag field matches, its own pair of accounts is used.
                 // Otherwise Account1331 and the record's main account are used.
-                detailRow[StringResolver.gp(-1796317108)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213425)) : EZInstance.Account1331;
-                detailRow[StringResolver.gp(-1796317119)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213380)) : this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796317158)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796317169)] = EZInstance.Account33332;
-                detailRow[StringResolver.gp(-1796316979)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796316930)] = EZInstance.Account3332;
+                detailRow[StringDecryptor.Get(-1796317108)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213425)) : EZInstance.Account1331;
+                detailRow[StringDecryptor.Get(-1796317119)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213380)) : this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796317158)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796317169)] = EZInstance.Account33332;
+                detailRow[StringDecryptor.Get(-1796316979)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316930)] = EZInstance.Account3332;
             }
             else
             {
-                detailRow[StringResolver.gp(-1796316198)] = this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796316210)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796317108)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213380)) : this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796317119)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213425)) : EZInstance.Account1331;
-                detailRow[StringResolver.gp(-1796317158)] = EZInstance.Account33332;
-                detailRow[StringResolver.gp(-1796317169)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796316979)] = EZInstance.Account3332;
-                detailRow[StringResolver.gp(-1796316930)] = itemRow[StringResolver.gp(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316198)] = this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796316210)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796317108)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213380)) : this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796317119)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213425)) : EZInstance.Account1331;
+                detailRow[StringDecryptor.Get(-1796317158)] = EZInstance.Account33332;
+                detailRow[StringDecryptor.Get(-1796317169)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316979)] = EZInstance.Account3332;
+                detailRow[StringDecryptor.Get(-1796316930)] = itemRow[StringDecryptor.Get(-1796327087)];
             }
             // A missing insurance value counts as 0. A zero value or a disabled option leaves the
             // line's existing value in place.
-            decimal insuranceValue = (itemRow[StringResolver.gp(-1796225626)] == DBNull.Value) ? 0M : (decimal)itemRow[StringResolver.gp(-1796225626)];
+            decimal insuranceValue = (itemRow[StringDecryptor.Get(-1796225626)] == DBNull.Value) ? 0M : (decimal)itemRow[StringDecryptor.Get(-1796225626)];
             if (EZInvoiceParameters.AllowInsurance && insuranceValue != 0M)
             {
-                detailRow[StringResolver.gp(-1796225626)] = insuranceValue;
+                detailRow[StringDecryptor.Get(-1796225626)] = insuranceValue;
             }
             // DBNull counts as 0. Without AllowMultiVAT the line keeps its current TaxRate.
-            decimal itemTaxRate = (itemRow[StringResolver.gp(-1796224114)] == DBNull.Value) ? 0M : (decimal)itemRow[StringResolver.gp(-1796224114)];
+            decimal itemTaxRate = (itemRow[StringDecryptor.Get(-1796224114)] == DBNull.Value) ? 0M : (decimal)itemRow[StringDecryptor.Get(-1796224114)];
             if (EZInvoiceParameters.AllowMultiVAT)
             {
                 detailRow["TaxRate"] = itemTaxRate;
@@ -316,37 +316,37 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private void ApplyItemDefaults(DataRow detailRow)
         {
-            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298431), StringResolver.gp(-1796292487), detailRow[StringResolver.gp(-1796292487)].ToString(), null);
+            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), detailRow[StringDecryptor.Get(-1796292487)].ToString(), null);
             if (itemRow == null)
             {
                 return;
             }
-            if (detailRow[StringResolver.gp(-1796287784)].ToString() == StringResolver.gp(-1796290526))
+            if (detailRow[StringDecryptor.Get(-1796287784)].ToString() == StringDecryptor.Get(-1796290526))
             {
-                detailRow[StringResolver.gp(-1796309127)] = DBNull.Value;
+                detailRow[StringDecryptor.Get(-1796309127)] = DBNull.Value;
             }
-            bool sameInvoiceType = EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065);
+            bool sameInvoiceType = EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065);
             if (sameInvoiceType)
             {
-                detailRow[StringResolver.gp(-1796316198)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796316210)] = this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796317108)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213425)) : EZInstance.Account1331;
-                detailRow[StringResolver.gp(-1796317119)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213380)) : this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796317158)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796317169)] = EZInstance.Account33332;
-                detailRow[StringResolver.gp(-1796316979)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796316930)] = EZInstance.Account3332;
+                detailRow[StringDecryptor.Get(-1796316198)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316210)] = this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796317108)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213425)) : EZInstance.Account1331;
+                detailRow[StringDecryptor.Get(-1796317119)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213380)) : this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796317158)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796317169)] = EZInstance.Account33332;
+                detailRow[StringDecryptor.Get(-1796316979)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316930)] = EZInstance.Account3332;
             }
             else
             {
-                detailRow[StringResolver.gp(-1796316198)] = this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796316210)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796317108)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213380)) : this.AccountSearch.GetFieldData(StringResolver.gp(-1796315715));
-                detailRow[StringResolver.gp(-1796317119)] = (this.AccountSearch.GetFieldData(StringResolver.gp(-1796213414)).ToString() == StringResolver.gp(-1796289685)) ? this.AccountSearch.GetFieldData(StringResolver.gp(-1796213425)) : EZInstance.Account1331;
-                detailRow[StringResolver.gp(-1796317158)] = EZInstance.Account33332;
-                detailRow[StringResolver.gp(-1796317169)] = itemRow[StringResolver.gp(-1796327087)];
-                detailRow[StringResolver.gp(-1796316979)] = EZInstance.Account3332;
-                detailRow[StringResolver.gp(-1796316930)] = itemRow[StringResolver.gp(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316198)] = this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796316210)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796317108)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213380)) : this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796315715));
+                detailRow[StringDecryptor.Get(-1796317119)] = (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213414)).ToString() == StringDecryptor.Get(-1796289685)) ? this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796213425)) : EZInstance.Account1331;
+                detailRow[StringDecryptor.Get(-1796317158)] = EZInstance.Account33332;
+                detailRow[StringDecryptor.Get(-1796317169)] = itemRow[StringDecryptor.Get(-1796327087)];
+                detailRow[StringDecryptor.Get(-1796316979)] = EZInstance.Account3332;
+                detailRow[StringDecryptor.Get(-1796316930)] = itemRow[StringDecryptor.Get(-1796327087)];
             }
         }
 
@@ -364,21 +364,21 @@ namespace RALNOBEX.Invoices
                 return;
             }
             DataRow detailRow = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
-            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298431), StringResolver.gp(-1796292487), detailRow[StringResolver.gp(-1796292487)].ToString(), null);
+            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), detailRow[StringDecryptor.Get(-1796292487)].ToString(), null);
             // Without a first alternative unit there is nothing to choose, so the cell stays
             // locked.
-            if (itemRow == null || string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796331216)].ToString()))
+            if (itemRow == null || string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796331216)].ToString()))
             {
                 this.DetailGridBrowser.CurrentCell.ReadOnly = true;
                 return;
             }
             string[] maskParts = new string[5];
-            maskParts[0] = string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796292607)].ToString()) ? string.Empty : itemRow[StringResolver.gp(-1796292607)].ToString();
+            maskParts[0] = string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796292607)].ToString()) ? string.Empty : itemRow[StringDecryptor.Get(-1796292607)].ToString();
             // Empty alternatives are dropped rather than leaving a bare separator.
-            maskParts[1] = string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796331216)].ToString()) ? string.Empty : StringResolver.gp(-1796284267) + itemRow[StringResolver.gp(-1796331216)].ToString();
-            maskParts[2] = string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796331225)].ToString()) ? string.Empty : StringResolver.gp(-1796284267) + itemRow[StringResolver.gp(-1796331225)].ToString();
-            maskParts[3] = string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796331046)].ToString()) ? string.Empty : StringResolver.gp(-1796284267) + itemRow[StringResolver.gp(-1796331046)].ToString();
-            maskParts[4] = string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796331055)].ToString()) ? string.Empty : StringResolver.gp(-1796284267) + itemRow[StringResolver.gp(-1796331055)].ToString();
+            maskParts[1] = string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796331216)].ToString()) ? string.Empty : StringDecryptor.Get(-1796284267) + itemRow[StringDecryptor.Get(-1796331216)].ToString();
+            maskParts[2] = string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796331225)].ToString()) ? string.Empty : StringDecryptor.Get(-1796284267) + itemRow[StringDecryptor.Get(-1796331225)].ToString();
+            maskParts[3] = string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796331046)].ToString()) ? string.Empty : StringDecryptor.Get(-1796284267) + itemRow[StringDecryptor.Get(-1796331046)].ToString();
+            maskParts[4] = string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796331055)].ToString()) ? string.Empty : StringDecryptor.Get(-1796284267) + itemRow[StringDecryptor.Get(-1796331055)].ToString();
             string inputMask = string.Concat(maskParts);
             ((object)this.DetailGridBrowser.CurrentCell as OptionCell).InputMask = inputMask;
             this.DetailGridBrowser.CurrentCell.ReadOnly = false;
@@ -392,56 +392,56 @@ namespace RALNOBEX.Invoices
         private void RecalculatePrice()
         {
             DataRow detailRow = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
-            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringResolver.gp(-1796298431), StringResolver.gp(-1796292487), detailRow[StringResolver.gp(-1796292487)].ToString(), null);
+            DataRow itemRow = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), detailRow[StringDecryptor.Get(-1796292487)].ToString(), null);
             if (itemRow == null)
             {
                 return;
             }
             if (EZInstance.DoubleQuantityColumns)
             {
-                if (!string.IsNullOrEmpty(itemRow[StringResolver.gp(-1796331216)].ToString()))
+                if (!string.IsNullOrEmpty(itemRow[StringDecryptor.Get(-1796331216)].ToString()))
                 {
                     // In this mode only the first alternative's factor is used. A positive factor
                     // divides and a zero or negative one multiplies by its absolute value, so a
                     // zero factor gives 0 instead of throwing. Example: factor 12 turns 36 into 3,
                     // and factor −12 turns 3 into 36.
-                    detailRow[StringResolver.gp(-1796331186)] = itemRow[StringResolver.gp(-1796331068)];
-                    detailRow[StringResolver.gp(-1796292578)] = decimal.Round((((decimal)detailRow[StringResolver.gp(-1796331186)]) > 0M) ? (((decimal)detailRow[StringResolver.gp(-1796292594)]) / ((decimal)detailRow[StringResolver.gp(-1796331186)])) : (((decimal)detailRow[StringResolver.gp(-1796292594)]) * Math.Abs((decimal)detailRow[StringResolver.gp(-1796331186)])), this.QuantityDecimals, MidpointRounding.AwayFromZero);
+                    detailRow[StringDecryptor.Get(-1796331186)] = itemRow[StringDecryptor.Get(-1796331068)];
+                    detailRow[StringDecryptor.Get(-1796292578)] = decimal.Round((((decimal)detailRow[StringDecryptor.Get(-1796331186)]) > 0M) ? (((decimal)detailRow[StringDecryptor.Get(-1796292594)]) / ((decimal)detailRow[StringDecryptor.Get(-1796331186)])) : (((decimal)detailRow[StringDecryptor.Get(-1796292594)]) * Math.Abs((decimal)detailRow[StringDecryptor.Get(-1796331186)])), this.QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
             }
             else
             {
                 // The factor follows the line's unit: 1 for the base unit, otherwise the matching
                 // alternative's factor. If no unit matches, the previous factor stays.
-                if (detailRow[StringResolver.gp(-1796292607)].Equals(itemRow[StringResolver.gp(-1796292607)]))
+                if (detailRow[StringDecryptor.Get(-1796292607)].Equals(itemRow[StringDecryptor.Get(-1796292607)]))
                 {
-                    detailRow[StringResolver.gp(-1796331186)] = 1;
+                    detailRow[StringDecryptor.Get(-1796331186)] = 1;
                 }
-                else if (detailRow[StringResolver.gp(-1796292607)].Equals(itemRow[StringResolver.gp(-1796331216)]))
+                else if (detailRow[StringDecryptor.Get(-1796292607)].Equals(itemRow[StringDecryptor.Get(-1796331216)]))
                 {
-                    detailRow[StringResolver.gp(-1796331186)] = itemRow[StringResolver.gp(-1796331068)];
+                    detailRow[StringDecryptor.Get(-1796331186)] = itemRow[StringDecryptor.Get(-1796331068)];
                 }
-                else if (detailRow[StringResolver.gp(-1796292607)].Equals(itemRow[StringResolver.gp(-1796331225)]))
+                else if (detailRow[StringDecryptor.Get(-1796292607)].Equals(itemRow[StringDecryptor.Get(-1796331225)]))
                 {
-                    detailRow[StringResolver.gp(-1796331186)] = itemRow[StringResolver.gp(-1796331015)];
+                    detailRow[StringDecryptor.Get(-1796331186)] = itemRow[StringDecryptor.Get(-1796331015)];
                 }
-                else if (detailRow[StringResolver.gp(-1796292607)].Equals(itemRow[StringResolver.gp(-1796331046)]))
+                else if (detailRow[StringDecryptor.Get(-1796292607)].Equals(itemRow[StringDecryptor.Get(-1796331046)]))
                 {
-                    detailRow[StringResolver.gp(-1796331186)] = itemRow[StringResolver.gp(-1796331030)];
+                    detailRow[StringDecryptor.Get(-1796331186)] = itemRow[StringDecryptor.Get(-1796331030)];
                 }
-                else if (detailRow[StringResolver.gp(-1796292607)].Equals(itemRow[StringResolver.gp(-1796331055)]))
+                else if (detailRow[StringDecryptor.Get(-1796292607)].Equals(itemRow[StringDecryptor.Get(-1796331055)]))
                 {
-                    detailRow[StringResolver.gp(-1796331186)] = itemRow[StringResolver.gp(-1796224066)];
+                    detailRow[StringDecryptor.Get(-1796331186)] = itemRow[StringDecryptor.Get(-1796224066)];
                 }
                 // This is the inverse of the double-quantity case: a positive factor multiplies
                 // and a negative one divides by its absolute value. Example: factor 12 turns 3
                 // into 36. A zero factor gives 0, as in the double-quantity case.
-                detailRow[StringResolver.gp(-1796292594)] = decimal.Round((((decimal)detailRow[StringResolver.gp(-1796331186)]) > 0M) ? (((decimal)detailRow[StringResolver.gp(-1796292578)]) * ((decimal)detailRow[StringResolver.gp(-1796331186)])) : (((decimal)detailRow[StringResolver.gp(-1796331186)]) == 0M) ? 0M : (((decimal)detailRow[StringResolver.gp(-1796292578)]) / Math.Abs((decimal)detailRow[StringResolver.gp(-1796331186)])), this.QuantityDecimals, MidpointRounding.AwayFromZero);
+                detailRow[StringDecryptor.Get(-1796292594)] = decimal.Round((((decimal)detailRow[StringDecryptor.Get(-1796331186)]) > 0M) ? (((decimal)detailRow[StringDecryptor.Get(-1796292578)]) * ((decimal)detailRow[StringDecryptor.Get(-1796331186)])) : (((decimal)detailRow[StringDecryptor.Get(-1796331186)]) == 0M) ? 0M : (((decimal)detailRow[StringDecryptor.Get(-1796292578)]) / Math.Abs((decimal)detailRow[StringDecryptor.Get(-1796331186)])), this.QuantityDecimals, MidpointRounding.AwayFromZero);
             }
             object priceDetail = null;
-            detailRow[StringResolver.gp(-1796292553)] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, this.InvoiceCode, this.txtNgay_Ct.Value, this.customerSearch.Value, detailRow[StringResolver.gp(-1796292487)], detailRow[StringResolver.gp(-1796292607)], ref priceDetail);
+            detailRow[StringDecryptor.Get(-1796292553)] = EZInvoiceParameters.EZInvoiceMethod.GetTruePrice(EZInstance.Subsidiary, EZInvoiceParameters.InvoiceType, this.InvoiceCode, this.txtNgay_Ct.Value, this.customerSearch.Value, detailRow[StringDecryptor.Get(-1796292487)], detailRow[StringDecryptor.Get(-1796292607)], ref priceDetail);
             // The LC price comes from the FC price just returned, rounded to LCPriceDecimals.
-            detailRow[StringResolver.gp(-1796330046)] = decimal.Round(((decimal)detailRow[StringResolver.gp(-1796292553)]) * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
+            detailRow[StringDecryptor.Get(-1796330046)] = decimal.Round(((decimal)detailRow[StringDecryptor.Get(-1796292553)]) * this.ExchangeRate, this.LCPriceDecimals, MidpointRounding.AwayFromZero);
             // Commits unit, quantity and prices before CalculateLineAmounts is called.
             detailRow.EndEdit();
             this.CalculateLineAmounts(detailRow, 2);
@@ -454,17 +454,17 @@ namespace RALNOBEX.Invoices
         /// </summary>
         private string GetMasterSerialNumber()
         {
-            if (this.AccountSearch.GetFieldData(StringResolver.gp(-1796327174)).Equals(StringResolver.gp(-1796292400))
-                && this.AccountSearch.GetFieldData(StringResolver.gp(-1796224077)).Equals(StringResolver.gp(-1796289685))
-                && !string.IsNullOrEmpty(this.AccountSearch.GetFieldData(StringResolver.gp(-1796224089)).ToString()))
+            if (this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796327174)).Equals(StringDecryptor.Get(-1796292400))
+                && this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796224077)).Equals(StringDecryptor.Get(-1796289685))
+                && !string.IsNullOrEmpty(this.AccountSearch.GetFieldData(StringDecryptor.Get(-1796224089)).ToString()))
             {
                 // A number is drawn from Cong_So_Tt only while the master field is empty. Later
                 // calls return the stored value, so one invoice keeps one number.
-                if (this.LocalMasterRow[StringResolver.gp(-1796224938)].Equals(DBNull.Value))
+                if (this.LocalMasterRow[StringDecryptor.Get(-1796224938)].Equals(DBNull.Value))
                 {
-                    this.LocalMasterRow[StringResolver.gp(-1796224938)] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
+                    this.LocalMasterRow[StringDecryptor.Get(-1796224938)] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
                 }
-                return this.LocalMasterRow[StringResolver.gp(-1796224938)].ToString();
+                return this.LocalMasterRow[StringDecryptor.Get(-1796224938)].ToString();
             }
             return string.Empty;
         }

@@ -84,7 +84,7 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
             // This runs after InitializeComponent, so it replaces the currency mask set by the
             // designer.
-            txtma_tte.InputMask = StringResolver.gp(-1796329316) + EZInstance.Currencies;
+            txtma_tte.InputMask = StringDecryptor.Get(-1796329316) + EZInstance.Currencies;
         }
 
         /// <summary>

@@ -129,12 +129,12 @@ namespace RALNOBEX.Invoices
             pT_Thu_KhacDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(336, true);
             pT_DK_HHDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(337, true);
             pT_HH_KTDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(483, true);
-            pT_HH_NhapDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(372, false) + StringResolver.gp(-1796224018);
+            pT_HH_NhapDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(372, false) + StringDecryptor.Get(-1796224018);
             qUY_DOI_TPDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(372, false) + "\n" + EZInstance.GetTextString(337, true);
-            qUY_DOI_HHUDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(481, false) + StringResolver.gp(-1796224018);
+            qUY_DOI_HHUDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(481, false) + StringDecryptor.Get(-1796224018);
             k_QuyDoiDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(481, false) + "\n" + EZInstance.GetTextString(337, true);
             gia_Thu_Khac_TPDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(338, true);
-            gia_Thu_Khac_HHUDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(374, false) + StringResolver.gp(-1796224018);
+            gia_Thu_Khac_HHUDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(374, false) + StringDecryptor.Get(-1796224018);
             giaTDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(374, false) + "\n" + EZInstance.GetTextString(337, true);
             dien_GiaiDataGridViewTextBoxColumn.HeaderText = EZInstance.GetTextString(333, true);
             tK_VT.HeaderText = EZInstance.GetTextString(416, false) + "\n" + EZInstance.GetTextString(353, false) + "\n" + EZInstance.GetTextString(638, true);
@@ -741,22 +741,22 @@ namespace RALNOBEX.Invoices
             this.txtBatchCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtBatchCode.CheckTextSearched = false;
             this.txtBatchCode.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtBatchCode.FieldDisplay = StringResolver.gp(-1796225403);
+            this.txtBatchCode.FieldDisplay = StringDecryptor.Get(-1796225403);
             this.txtBatchCode.FieldName = "";
             this.txtBatchCode.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtBatchCode.FoundIsValid = true;
             this.txtBatchCode.Location = new System.Drawing.Point(99, 274);
             this.txtBatchCode.MaxLength = 32;
-            this.txtBatchCode.Name = StringResolver.gp(-1796225354);
+            this.txtBatchCode.Name = StringDecryptor.Get(-1796225354);
             this.txtBatchCode.OldValue = null;
             this.txtBatchCode.ReadOnly = true;
             this.txtBatchCode.Size = new System.Drawing.Size(118, 20);
             this.txtBatchCode.TabIndex = 13;
-            this.txtBatchCode.TableName = StringResolver.gp(-1796298587);
+            this.txtBatchCode.TableName = StringDecryptor.Get(-1796298587);
             this.txtBatchCode.TextDisplay = this.txtBatchCode0;
             this.txtBatchCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtBatchCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtBatchCode.Value = ((object)(resources.GetObject(StringResolver.gp(-1796225367))));
+            this.txtBatchCode.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796225367))));
             // 
             // txtBatchCode0
             // 
@@ -768,21 +768,21 @@ namespace RALNOBEX.Invoices
             this.txtBatchCode0.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtBatchCode0.ForeColor = System.Drawing.Color.Blue;
             this.txtBatchCode0.Location = new System.Drawing.Point(223, 277);
-            this.txtBatchCode0.Name = StringResolver.gp(-1796225198);
+            this.txtBatchCode0.Name = StringDecryptor.Get(-1796225198);
             this.txtBatchCode0.OldValue = null;
             this.txtBatchCode0.Size = new System.Drawing.Size(771, 13);
             this.txtBatchCode0.TabIndex = 86;
-            this.txtBatchCode0.Value = ((object)(resources.GetObject(StringResolver.gp(-1796225214))));
+            this.txtBatchCode0.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796225214))));
             // 
             // lblStaff_Nt
             // 
             this.lblStaff_Nt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblStaff_Nt.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblStaff_Nt.Location = new System.Drawing.Point(12, 529);
-            this.lblStaff_Nt.Name = StringResolver.gp(-1796326110);
+            this.lblStaff_Nt.Name = StringDecryptor.Get(-1796326110);
             this.lblStaff_Nt.Size = new System.Drawing.Size(83, 28);
             this.lblStaff_Nt.TabIndex = 101;
-            this.lblStaff_Nt.Text = StringResolver.gp(-1796225172);
+            this.lblStaff_Nt.Text = StringDecryptor.Get(-1796225172);
             this.lblStaff_Nt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblStaff_Nt.TextStringID = 377;
             // 
@@ -793,7 +793,7 @@ namespace RALNOBEX.Invoices
             this.txtstkn_Nt.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtstkn_Nt.ForeColor = System.Drawing.Color.Black;
             this.txtstkn_Nt.Location = new System.Drawing.Point(99, 533);
-            this.txtstkn_Nt.Name = StringResolver.gp(-1796325898);
+            this.txtstkn_Nt.Name = StringDecryptor.Get(-1796325898);
             this.txtstkn_Nt.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -805,14 +805,14 @@ namespace RALNOBEX.Invoices
             this.txtstkn_Nt.TabIndex = 15;
             this.txtstkn_Nt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtstkn_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtstkn_Nt.Value = ((object)(resources.GetObject(StringResolver.gp(-1796325915))));
+            this.txtstkn_Nt.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796325915))));
             // 
             // lblthkn
             // 
             this.lblthkn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblthkn.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblthkn.Location = new System.Drawing.Point(720, 529);
-            this.lblthkn.Name = StringResolver.gp(-1796225257);
+            this.lblthkn.Name = StringDecryptor.Get(-1796225257);
             this.lblthkn.Size = new System.Drawing.Size(160, 28);
             this.lblthkn.TabIndex = 101;
             this.lblthkn.Text = "Giá thuế khác TP";
@@ -827,7 +827,7 @@ namespace RALNOBEX.Invoices
             this.txtchi_thai_ng.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtchi_thai_ng.ForeColor = System.Drawing.Color.Black;
             this.txtchi_thai_ng.Location = new System.Drawing.Point(886, 533);
-            this.txtchi_thai_ng.Name = StringResolver.gp(-1796225278);
+            this.txtchi_thai_ng.Name = StringDecryptor.Get(-1796225278);
             this.txtchi_thai_ng.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -838,17 +838,17 @@ namespace RALNOBEX.Invoices
             this.txtchi_thai_ng.TabIndex = 17;
             this.txtchi_thai_ng.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtchi_thai_ng.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtchi_thai_ng.Value = ((object)(resources.GetObject(StringResolver.gp(-1796225231))));
+            this.txtchi_thai_ng.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796225231))));
             // 
             // lblchi_thai_Nt
             // 
             this.lblchi_thai_Nt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblchi_thai_Nt.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblchi_thai_Nt.Location = new System.Drawing.Point(720, 561);
-            this.lblchi_thai_Nt.Name = StringResolver.gp(-1796225066);
+            this.lblchi_thai_Nt.Name = StringDecryptor.Get(-1796225066);
             this.lblchi_thai_Nt.Size = new System.Drawing.Size(160, 28);
             this.lblchi_thai_Nt.TabIndex = 101;
-            this.lblchi_thai_Nt.Text = StringResolver.gp(-1796225083);
+            this.lblchi_thai_Nt.Text = StringDecryptor.Get(-1796225083);
             this.lblchi_thai_Nt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblchi_thai_Nt.TextStringID = 381;
             // 
@@ -860,7 +860,7 @@ namespace RALNOBEX.Invoices
             this.txtseri.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtseri.ForeColor = System.Drawing.Color.Black;
             this.txtseri.Location = new System.Drawing.Point(886, 565);
-            this.txtseri.Name = StringResolver.gp(-1796225136);
+            this.txtseri.Name = StringDecryptor.Get(-1796225136);
             this.txtseri.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -871,17 +871,17 @@ namespace RALNOBEX.Invoices
             this.txtseri.TabIndex = 20;
             this.txtseri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtseri.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtseri.Value = ((object)(resources.GetObject(StringResolver.gp(-1796225089))));
+            this.txtseri.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796225089))));
             // 
             // lblNumDel
             // 
             this.lblNumDel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumDel.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblNumDel.Location = new System.Drawing.Point(720, 593);
-            this.lblNumDel.Name = StringResolver.gp(-1796327350);
+            this.lblNumDel.Name = StringDecryptor.Get(-1796327350);
             this.lblNumDel.Size = new System.Drawing.Size(160, 28);
             this.lblNumDel.TabIndex = 101;
-            this.lblNumDel.Text = StringResolver.gp(-1796213468);
+            this.lblNumDel.Text = StringDecryptor.Get(-1796213468);
             this.lblNumDel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblNumDel.TextStringID = 481;
             // 
@@ -893,7 +893,7 @@ namespace RALNOBEX.Invoices
             this.txtquantity.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtquantity.ForeColor = System.Drawing.Color.Black;
             this.txtquantity.Location = new System.Drawing.Point(886, 597);
-            this.txtquantity.Name = StringResolver.gp(-1796327396);
+            this.txtquantity.Name = StringDecryptor.Get(-1796327396);
             this.txtquantity.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -904,17 +904,17 @@ namespace RALNOBEX.Invoices
             this.txtquantity.TabIndex = 25;
             this.txtquantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtquantity.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtquantity.Value = ((object)(resources.GetObject(StringResolver.gp(-1796327413))));
+            this.txtquantity.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796327413))));
             // 
             // lblChietKhauTotal
             // 
             this.lblChietKhauTotal.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.lblChietKhauTotal.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblChietKhauTotal.Location = new System.Drawing.Point(436, 529);
-            this.lblChietKhauTotal.Name = StringResolver.gp(-1796328642);
+            this.lblChietKhauTotal.Name = StringDecryptor.Get(-1796328642);
             this.lblChietKhauTotal.Size = new System.Drawing.Size(110, 28);
             this.lblChietKhauTotal.TabIndex = 101;
-            this.lblChietKhauTotal.Text = StringResolver.gp(-1796326511);
+            this.lblChietKhauTotal.Text = StringDecryptor.Get(-1796326511);
             this.lblChietKhauTotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblChietKhauTotal.TextStringID = 353;
             // 
@@ -926,7 +926,7 @@ namespace RALNOBEX.Invoices
             this.txtT_CK_Nt.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtT_CK_Nt.ForeColor = System.Drawing.Color.Black;
             this.txtT_CK_Nt.Location = new System.Drawing.Point(552, 533);
-            this.txtT_CK_Nt.Name = StringResolver.gp(-1796328600);
+            this.txtT_CK_Nt.Name = StringDecryptor.Get(-1796328600);
             this.txtT_CK_Nt.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -937,17 +937,17 @@ namespace RALNOBEX.Invoices
             this.txtT_CK_Nt.TabIndex = 16;
             this.txtT_CK_Nt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtT_CK_Nt.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtT_CK_Nt.Value = ((object)(resources.GetObject(StringResolver.gp(-1796328682))));
+            this.txtT_CK_Nt.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796328682))));
             // 
             // lblthkn_Nt
             // 
             this.lblthkn_Nt.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.lblthkn_Nt.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblthkn_Nt.Location = new System.Drawing.Point(436, 561);
-            this.lblthkn_Nt.Name = StringResolver.gp(-1796225116);
+            this.lblthkn_Nt.Name = StringDecryptor.Get(-1796225116);
             this.lblthkn_Nt.Size = new System.Drawing.Size(110, 28);
             this.lblthkn_Nt.TabIndex = 101;
-            this.lblthkn_Nt.Text = StringResolver.gp(-1796213297);
+            this.lblthkn_Nt.Text = StringDecryptor.Get(-1796213297);
             this.lblthkn_Nt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblthkn_Nt.TextStringID = 480;
             // 
@@ -959,7 +959,7 @@ namespace RALNOBEX.Invoices
             this.txtmodel.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtmodel.ForeColor = System.Drawing.Color.Black;
             this.txtmodel.Location = new System.Drawing.Point(552, 565);
-            this.txtmodel.Name = StringResolver.gp(-1796225938);
+            this.txtmodel.Name = StringDecryptor.Get(-1796225938);
             this.txtmodel.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -970,17 +970,17 @@ namespace RALNOBEX.Invoices
             this.txtmodel.TabIndex = 19;
             this.txtmodel.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtmodel.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtmodel.Value = ((object)(resources.GetObject(StringResolver.gp(-1796226019))));
+            this.txtmodel.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796226019))));
             // 
             // lblC_INV_SENT
             // 
             this.lblC_INV_SENT.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.lblC_INV_SENT.Font = new System.Drawing.Font("Arial", 8.25F);
             this.lblC_INV_SENT.Location = new System.Drawing.Point(436, 593);
-            this.lblC_INV_SENT.Name = StringResolver.gp(-1796226046);
+            this.lblC_INV_SENT.Name = StringDecryptor.Get(-1796226046);
             this.lblC_INV_SENT.Size = new System.Drawing.Size(110, 28);
             this.lblC_INV_SENT.TabIndex = 101;
-            this.lblC_INV_SENT.Text = StringResolver.gp(-1796225999);
+            this.lblC_INV_SENT.Text = StringDecryptor.Get(-1796225999);
             this.lblC_INV_SENT.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblC_INV_SENT.TextStringID = 374;
             // 
@@ -991,7 +991,7 @@ namespace RALNOBEX.Invoices
             this.txtSE_NO.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtSE_NO.ForeColor = System.Drawing.Color.Black;
             this.txtSE_NO.Location = new System.Drawing.Point(552, 597);
-            this.txtSE_NO.Name = StringResolver.gp(-1796225834);
+            this.txtSE_NO.Name = StringDecryptor.Get(-1796225834);
             this.txtSE_NO.NumericValue = new decimal(new int[] {
                                 0,
                                 0,
@@ -1003,7 +1003,7 @@ namespace RALNOBEX.Invoices
             this.txtSE_NO.TabIndex = 24;
             this.txtSE_NO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtSE_NO.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            this.txtSE_NO.Value = ((object)(resources.GetObject(StringResolver.gp(-1796225851))));
+            this.txtSE_NO.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796225851))));
             // 
             // lblAmount_Nt
             // 
@@ -1540,7 +1540,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_VT
             // 
-            this.tK_VT.DataPropertyName = StringResolver.gp(-1796316198);
+            this.tK_VT.DataPropertyName = StringDecryptor.Get(-1796316198);
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_VT.DefaultCellStyle = dataGridViewCellStyle17;
             this.tK_VT.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1554,7 +1554,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_DT
             // 
-            this.tK_DT.DataPropertyName = StringResolver.gp(-1796316210);
+            this.tK_DT.DataPropertyName = StringDecryptor.Get(-1796316210);
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_DT.DefaultCellStyle = dataGridViewCellStyle18;
             this.tK_DT.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1568,7 +1568,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_CK
             // 
-            this.tK_CK.DataPropertyName = StringResolver.gp(-1796317108);
+            this.tK_CK.DataPropertyName = StringDecryptor.Get(-1796317108);
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_CK.DefaultCellStyle = dataGridViewCellStyle19;
             this.tK_CK.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1582,7 +1582,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_TT
             // 
-            this.tK_TT.DataPropertyName = StringResolver.gp(-1796317119);
+            this.tK_TT.DataPropertyName = StringDecryptor.Get(-1796317119);
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_TT.DefaultCellStyle = dataGridViewCellStyle20;
             this.tK_TT.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1596,7 +1596,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_VT_Cu
             // 
-            this.tK_VT_Cu.DataPropertyName = StringResolver.gp(-1796317158);
+            this.tK_VT_Cu.DataPropertyName = StringDecryptor.Get(-1796317158);
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_VT_Cu.DefaultCellStyle = dataGridViewCellStyle21;
             this.tK_VT_Cu.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1610,7 +1610,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_GV
             // 
-            this.tK_GV.DataPropertyName = StringResolver.gp(-1796317169);
+            this.tK_GV.DataPropertyName = StringDecryptor.Get(-1796317169);
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_GV.DefaultCellStyle = dataGridViewCellStyle22;
             this.tK_GV.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1624,7 +1624,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_INV
             // 
-            this.tK_INV.DataPropertyName = StringResolver.gp(-1796316979);
+            this.tK_INV.DataPropertyName = StringDecryptor.Get(-1796316979);
             dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_INV.DefaultCellStyle = dataGridViewCellStyle23;
             this.tK_INV.DisabledForeColor = System.Drawing.Color.Blue;
@@ -1638,7 +1638,7 @@ namespace RALNOBEX.Invoices
             // 
             // tK_INV_INTRA
             // 
-            this.tK_INV_INTRA.DataPropertyName = StringResolver.gp(-1796223355);
+            this.tK_INV_INTRA.DataPropertyName = StringDecryptor.Get(-1796223355);
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.tK_INV_INTRA.DefaultCellStyle = dataGridViewCellStyle24;
             this.tK_INV_INTRA.DisabledForeColor = System.Drawing.Color.Blue;
@@ -2067,22 +2067,22 @@ namespace RALNOBEX.Invoices
             txtDien_Giai.Value = LocalMasterRow["Ly_do"];
             txtDien_Giai0.Value = LocalMasterRow["Ly_do_nt"];
             txtMa_Khach.Value = LocalMasterRow["Ma_khach"];
-            txtMa_Khach0.Value = LocalMasterRow[StringResolver.gp(-1796282170)];
+            txtMa_Khach0.Value = LocalMasterRow[StringDecryptor.Get(-1796282170)];
             txtMa_Lo.Value = LocalMasterRow["Ma_lo"];
             txtMa_Lo0.Value = LocalMasterRow["TEN_LO"];
-            txtBatchCode.Value = LocalMasterRow[StringResolver.gp(-1796327226)];
-            txtBatchCode0.Value = LocalMasterRow[StringResolver.gp(-1796225403)];
-            txtstkn_Nt.Value = LocalMasterRow[StringResolver.gp(-1796326919)];
-            txtT_CK_Nt.Value = LocalMasterRow[StringResolver.gp(-1796278696)];
-            txtchi_thai_ng.Value = LocalMasterRow[StringResolver.gp(-1796330311)];
+            txtBatchCode.Value = LocalMasterRow[StringDecryptor.Get(-1796327226)];
+            txtBatchCode0.Value = LocalMasterRow[StringDecryptor.Get(-1796225403)];
+            txtstkn_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796326919)];
+            txtT_CK_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796278696)];
+            txtchi_thai_ng.Value = LocalMasterRow[StringDecryptor.Get(-1796330311)];
             txtHan_Tt.Value = LocalMasterRow["Han_tt"];
-            txtmodel.Value = LocalMasterRow[StringResolver.gp(-1796330327)];
-            txtseri.Value = LocalMasterRow[StringResolver.gp(-1796327163)];
-            txtMa_Nt.Value = LocalMasterRow[StringResolver.gp(-1796290930)];
+            txtmodel.Value = LocalMasterRow[StringDecryptor.Get(-1796330327)];
+            txtseri.Value = LocalMasterRow[StringDecryptor.Get(-1796327163)];
+            txtMa_Nt.Value = LocalMasterRow[StringDecryptor.Get(-1796290930)];
             txtT_Tien_Nt0.Value = LocalMasterRow["T_tien_nt0"];
-            txtMau_Ct.Value = LocalMasterRow[StringResolver.gp(-1796315371)];
-            txtSE_NO.Value = LocalMasterRow[StringResolver.gp(-1796286882)];
-            txtquantity.Value = LocalMasterRow[StringResolver.gp(-1796290941)];
+            txtMau_Ct.Value = LocalMasterRow[StringDecryptor.Get(-1796315371)];
+            txtSE_NO.Value = LocalMasterRow[StringDecryptor.Get(-1796286882)];
+            txtquantity.Value = LocalMasterRow[StringDecryptor.Get(-1796290941)];
             txtNgay_Ct0.Value = LocalMasterRow["Ngay_ct0"];
             txtSo_Ct0.Value = LocalMasterRow["So_ct0"];
             txtSo_Seri0.Value = LocalMasterRow["So_seri0"];

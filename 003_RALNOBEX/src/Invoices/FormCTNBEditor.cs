@@ -189,7 +189,7 @@ namespace RALNOBEX.Invoices
             ToolStripMenuItem lo_Menu = new ToolStripMenuItem();
             lo_Menu.AutoSize = true;
 
-            if (this.InvoiceCode == StringResolver.gp(-1796211391))
+            if (this.InvoiceCode == StringDecryptor.Get(-1796211391))
             {
                 lo_Menu.Text = EZInstance.GetTextString(503);
                 lo_Menu.ShortcutKeys = Keys.F6;
@@ -213,7 +213,7 @@ namespace RALNOBEX.Invoices
 
             //Dòng hiện tại đang trống -> Không xử lý
             if ((decimal)lo_CurrentRow["QUANTITY"] == 0 && (decimal)lo_CurrentRow["QUANTITY2"] == 0 &&
-                (decimal)lo_CurrentRow["ORIGINAL_AMOUNT"] == 0 && (decimal)lo_CurrentRow[StringResolver.gp(-1796316391)] == 0) return false;
+                (decimal)lo_CurrentRow["ORIGINAL_AMOUNT"] == 0 && (decimal)lo_CurrentRow[StringDecryptor.Get(-1796316391)] == 0) return false;
 
             //Xử lý để STT tăng liên tục
             int li;
@@ -259,24 +259,24 @@ namespace RALNOBEX.Invoices
             DataRow lo_NewRow = NewDetailRow();
             int li2 = li + 1;
             lo_NewRow["OORDER"] = li2;
-            lo_NewRow["INVOICE_TYPE"] = StringResolver.gp(-1796284839);
-            lo_NewRow[StringResolver.gp(-1796290592)] = txtCurrency.Value;
-            lo_NewRow[StringResolver.gp(-1796290667)] = txtExchange_Rate.Value;
+            lo_NewRow["INVOICE_TYPE"] = StringDecryptor.Get(-1796284839);
+            lo_NewRow[StringDecryptor.Get(-1796290592)] = txtCurrency.Value;
+            lo_NewRow[StringDecryptor.Get(-1796290667)] = txtExchange_Rate.Value;
             // Rates are stored rounded to 9 decimals, away from zero, here and in every other
             // place that writes this column.
-            lo_NewRow[StringResolver.gp(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
-            lo_NewRow[StringResolver.gp(-1796331186)] = 1;
+            lo_NewRow[StringDecryptor.Get(-1796331105)] = decimal.Round(ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            lo_NewRow[StringDecryptor.Get(-1796331186)] = 1;
             lo_NewRow["DEPARTMENT_CODE"] = lo_We;
             lo_NewRow["CONTRACT_CODE"] = lo_Con;
             lo_NewRow["WAREHOUSE_CODE"] = lo_Why;
             lo_NewRow["QUANTITY"] = 0;
             lo_NewRow["SALE_PRICE2"] = 0;
-            lo_NewRow[StringResolver.gp(-1796330046)] = 0;
+            lo_NewRow[StringDecryptor.Get(-1796330046)] = 0;
             lo_NewRow["QUANTITY2"] = 0;
-            lo_NewRow[StringResolver.gp(-1796331197)] = 0;
-            lo_NewRow[StringResolver.gp(-1796331148)] = 0;
+            lo_NewRow[StringDecryptor.Get(-1796331197)] = 0;
+            lo_NewRow[StringDecryptor.Get(-1796331148)] = 0;
             lo_NewRow["ORIGINAL_AMOUNT"] = 0;
-            lo_NewRow[StringResolver.gp(-1796316391)] = 0;
+            lo_NewRow[StringDecryptor.Get(-1796316391)] = 0;
             lo_NewRow["TRAN_DESC_1"] = txtDien_Giai.Value;
             lo_NewRow["TRAN_DESC_2"] = txtDien_Giai_2.Value;
             lo_NewRow["PERCENT_QUALITY"] = 0;
@@ -302,13 +302,13 @@ namespace RALNOBEX.Invoices
             {
                 if (lr_Detail.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(lr_Detail["ACCOUNT_DUE"].ToString()))
                 {
-                    ld_Ton += (decimal)lr_Detail[StringResolver.gp(-1796316391)];
+                    ld_Ton += (decimal)lr_Detail[StringDecryptor.Get(-1796316391)];
                     ld_Ngu += (decimal)lr_Detail["ORIGINAL_AMOUNT"];
                 }
             }
 
             LocalMasterRow["TRAN_TOTAL"] = ld_Ngu;
-            LocalMasterRow[StringResolver.gp(-1796329817)] = ld_Ton;
+            LocalMasterRow[StringDecryptor.Get(-1796329817)] = ld_Ton;
 
             txtNguyen_Te.Value = ld_Ngu;
             txtTong.Value = ld_Ton;
@@ -339,25 +339,25 @@ namespace RALNOBEX.Invoices
                     // A positive conversion factor multiplies and a negative one divides by its
                     // absolute value. Example: factor 12 turns 2 into 24; factor -12 turns 24 into
                     // 2.
-                    pr_Detail["QUANTITY2"] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331186)] > 0 ? ld_Qty * (decimal)pr_Detail[StringResolver.gp(-1796331186)] : ld_Qty / Math.Abs((decimal)pr_Detail[StringResolver.gp(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail["QUANTITY2"] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331186)] > 0 ? ld_Qty * (decimal)pr_Detail[StringDecryptor.Get(-1796331186)] : ld_Qty / Math.Abs((decimal)pr_Detail[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
                 else if (!string.IsNullOrEmpty(pr_Detail["ITEMUNIT_2"].ToString()))
                 {
-                    pr_Detail["QUANTITY"] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331186)] > 0 ? ld_Qty / (decimal)pr_Detail[StringResolver.gp(-1796331186)] : ld_Qty * Math.Abs((decimal)pr_Detail[StringResolver.gp(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail["QUANTITY"] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331186)] > 0 ? ld_Qty / (decimal)pr_Detail[StringDecryptor.Get(-1796331186)] : ld_Qty * Math.Abs((decimal)pr_Detail[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
 
                 pr_Detail["ORIGINAL_AMOUNT"] = decimal.Round(ld_Qty * (decimal)pr_Detail["SALE_PRICE2"], FCAmountDecimals, MidpointRounding.AwayFromZero);
-                pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                pr_Detail[StringResolver.gp(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
-                pr_Detail[StringResolver.gp(-1796331148)] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                pr_Detail[StringDecryptor.Get(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
+                pr_Detail[StringDecryptor.Get(-1796331148)] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
             }
             else if (pi_Calculation == 2)
             {
-                pr_Detail[StringResolver.gp(-1796330046)] = decimal.Round((decimal)pr_Detail["SALE_PRICE2"] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                pr_Detail[StringDecryptor.Get(-1796330046)] = decimal.Round((decimal)pr_Detail["SALE_PRICE2"] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
                 pr_Detail["ORIGINAL_AMOUNT"] = decimal.Round(ld_Qty * (decimal)pr_Detail["SALE_PRICE2"], FCAmountDecimals, MidpointRounding.AwayFromZero);
-                pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                pr_Detail[StringResolver.gp(-1796331197)] = (decimal)pr_Detail["QUANTITY2"] != 0 ? decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero) : 0;
-                pr_Detail[StringResolver.gp(-1796331148)] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                pr_Detail[StringDecryptor.Get(-1796331197)] = (decimal)pr_Detail["QUANTITY2"] != 0 ? decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero) : 0;
+                pr_Detail[StringDecryptor.Get(-1796331148)] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
             }
             else if (pi_Calculation == 3)
             {
@@ -365,22 +365,22 @@ namespace RALNOBEX.Invoices
                 // derived.
                 if (ld_Qty == 0)
                 {
-                    pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
                 }
                 else if ((decimal)pr_Detail["ORIGINAL_AMOUNT"] == 0)
                 {
                     pr_Detail["ORIGINAL_AMOUNT"] = decimal.Round(ld_Qty * (decimal)pr_Detail["SALE_PRICE2"], FCAmountDecimals, MidpointRounding.AwayFromZero);
-                    pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                    pr_Detail[StringResolver.gp(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pr_Detail[StringResolver.gp(-1796331148)] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796331148)] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else if ((decimal)pr_Detail["SALE_PRICE2"] == 0)
                 {
-                    pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
                     pr_Detail["SALE_PRICE2"] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / ld_Qty, FCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pr_Detail[StringResolver.gp(-1796330046)] = decimal.Round((decimal)pr_Detail["SALE_PRICE2"] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pr_Detail[StringResolver.gp(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
-                    pr_Detail[StringResolver.gp(-1796331148)] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796330046)] = decimal.Round((decimal)pr_Detail["SALE_PRICE2"] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
+                    pr_Detail[StringDecryptor.Get(-1796331148)] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
@@ -392,17 +392,17 @@ namespace RALNOBEX.Invoices
 
                     if ((decimal)pr_Detail["ORIGINAL_AMOUNT"] < ld_Ngu - DiffAmountRange || (decimal)pr_Detail["ORIGINAL_AMOUNT"] > ld_Ngu + DiffAmountRange)
                     {
-                        pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
                         pr_Detail["SALE_PRICE2"] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / ld_Qty, FCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pr_Detail[StringResolver.gp(-1796330046)] = decimal.Round((decimal)pr_Detail["SALE_PRICE2"] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pr_Detail[StringResolver.gp(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pr_Detail[StringResolver.gp(-1796331148)] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796330046)] = decimal.Round((decimal)pr_Detail["SALE_PRICE2"] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796331148)] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                     else
                     {
-                        pr_Detail[StringResolver.gp(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
-                        pr_Detail[StringResolver.gp(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
-                        pr_Detail[StringResolver.gp(-1796331148)] = decimal.Round((decimal)pr_Detail[StringResolver.gp(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796316391)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] * GetDetailRateFactor(), LCAmountDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796331197)] = decimal.Round((decimal)pr_Detail["ORIGINAL_AMOUNT"] / (decimal)pr_Detail["QUANTITY2"], FCPriceDecimals, MidpointRounding.AwayFromZero);
+                        pr_Detail[StringDecryptor.Get(-1796331148)] = decimal.Round((decimal)pr_Detail[StringDecryptor.Get(-1796331197)] * GetDetailRateFactor(), LCPriceDecimals, MidpointRounding.AwayFromZero);
                     }
                 }
             }
@@ -472,20 +472,20 @@ namespace RALNOBEX.Invoices
             {
                 if (!string.IsNullOrEmpty(pr_Item["ITEMUNIT_2"].ToString()))
                 {
-                    lr_Detail[StringResolver.gp(-1796331186)] = pr_Item["QUY_DOI_2"];
-                    lr_Detail["QUANTITY"] = decimal.Round((decimal)lr_Detail[StringResolver.gp(-1796331186)] > 0 ? (decimal)lr_Detail["QUANTITY2"] / (decimal)lr_Detail[StringResolver.gp(-1796331186)] : (decimal)lr_Detail["QUANTITY2"] * Math.Abs((decimal)lr_Detail[StringResolver.gp(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                    lr_Detail[StringDecryptor.Get(-1796331186)] = pr_Item["QUY_DOI_2"];
+                    lr_Detail["QUANTITY"] = decimal.Round((decimal)lr_Detail[StringDecryptor.Get(-1796331186)] > 0 ? (decimal)lr_Detail["QUANTITY2"] / (decimal)lr_Detail[StringDecryptor.Get(-1796331186)] : (decimal)lr_Detail["QUANTITY2"] * Math.Abs((decimal)lr_Detail[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
             }
             else
             {
                 // A unit that matches none of the first four item units keeps the factor already
                 // on the row.
-                if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT"])) { lr_Detail[StringResolver.gp(-1796331186)] = 1; }
-                else if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT_2"])) { lr_Detail[StringResolver.gp(-1796331186)] = pr_Item["QUY_DOI_2"]; }
-                else if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT_3"])) { lr_Detail[StringResolver.gp(-1796331186)] = pr_Item["QUY_DOI_3"]; }
-                else if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT_4"])) { lr_Detail[StringResolver.gp(-1796331186)] = pr_Item["QUY_DOI_4"]; }
+                if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT"])) { lr_Detail[StringDecryptor.Get(-1796331186)] = 1; }
+                else if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT_2"])) { lr_Detail[StringDecryptor.Get(-1796331186)] = pr_Item["QUY_DOI_2"]; }
+                else if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT_3"])) { lr_Detail[StringDecryptor.Get(-1796331186)] = pr_Item["QUY_DOI_3"]; }
+                else if (lr_Detail["ITEMUNIT"].Equals(pr_Item["ITEMUNIT_4"])) { lr_Detail[StringDecryptor.Get(-1796331186)] = pr_Item["QUY_DOI_4"]; }
 
-                lr_Detail["QUANTITY2"] = decimal.Round((decimal)lr_Detail[StringResolver.gp(-1796331186)] > 0 ? (decimal)lr_Detail["QUANTITY"] * (decimal)lr_Detail[StringResolver.gp(-1796331186)] : (decimal)lr_Detail["QUANTITY"] / Math.Abs((decimal)lr_Detail[StringResolver.gp(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                lr_Detail["QUANTITY2"] = decimal.Round((decimal)lr_Detail[StringDecryptor.Get(-1796331186)] > 0 ? (decimal)lr_Detail["QUANTITY"] * (decimal)lr_Detail[StringDecryptor.Get(-1796331186)] : (decimal)lr_Detail["QUANTITY"] / Math.Abs((decimal)lr_Detail[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
             }
 
             lr_Detail.EndEdit();
@@ -572,7 +572,7 @@ namespace RALNOBEX.Invoices
             this.DetailGridBrowser.Columns[14].DataPropertyName = EZInstance.DoubleQuantityColumns ? "QUANTITY2" : "QUANTITY";
             this.DetailGridBrowser.Columns[15].Visible = EZInstance.DoubleQuantityColumns;
 
-            if (EZInvoiceParameters.TransactionType == StringResolver.gp(-1796292400))
+            if (EZInvoiceParameters.TransactionType == StringDecryptor.Get(-1796292400))
             {
                 this.DetailGridBrowser.Columns[4].Visible = false;   //ITEMCODE
                 this.DetailGridBrowser.Columns[5].Visible = false;   //ITEMNAME
@@ -636,36 +636,36 @@ namespace RALNOBEX.Invoices
         {
             // The previous number is read before LocalMasterRow is replaced, because Cong_So_Ct
             // derives the next number from it.
-            object lo_SO_CT = LocalMasterRow[StringResolver.gp(-1796290841)];
+            object lo_SO_CT = LocalMasterRow[StringDecryptor.Get(-1796290841)];
 
             LocalMasterRow = NewMasterRow();
-            LocalMasterRow[StringResolver.gp(-1796315663)] = EZInvoiceParameters.InvoiceType;
-            LocalMasterRow[StringResolver.gp(-1796290841)] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], lo_SO_CT);
-            LocalMasterRow[StringResolver.gp(-1796290592)] = EZInstance.DefaultCurrency;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = 1;
-            LocalMasterRow[StringResolver.gp(-1796331105)] = 1;
+            LocalMasterRow[StringDecryptor.Get(-1796315663)] = EZInvoiceParameters.InvoiceType;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], lo_SO_CT);
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = EZInstance.DefaultCurrency;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = 1;
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = 1;
             LocalMasterRow["TRAN_TOTAL"] = 0;
-            LocalMasterRow[StringResolver.gp(-1796329817)] = 0;
+            LocalMasterRow[StringDecryptor.Get(-1796329817)] = 0;
 
             NewDetailTable();
 
             // The lines below expect LocalDetailTable to hold a row at index 0.
             LocalDetailTable.Rows[0]["OORDER"] = 1;
-            LocalDetailTable.Rows[0]["INVOICE_TYPE"] = StringResolver.gp(-1796284839);
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796290592)] = EZInstance.DefaultCurrency;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796290667)] = 1;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331105)] = 1;
+            LocalDetailTable.Rows[0]["INVOICE_TYPE"] = StringDecryptor.Get(-1796284839);
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796290592)] = EZInstance.DefaultCurrency;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796290667)] = 1;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331105)] = 1;
             LocalDetailTable.Rows[0]["ORIGINAL_AMOUNT"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796316391)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796316391)] = 0;
             LocalDetailTable.Rows[0]["TRAN_DESC_1"] = LocalMasterRow["TRAN_DESC_1"];
             LocalDetailTable.Rows[0]["TRAN_DESC_2"] = LocalMasterRow["TRAN_DESC_2"];
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331186)] = 1;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331186)] = 1;
             LocalDetailTable.Rows[0]["QUANTITY"] = 0;
             LocalDetailTable.Rows[0]["SALE_PRICE2"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796330046)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796330046)] = 0;
             LocalDetailTable.Rows[0]["QUANTITY2"] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331197)] = 0;
-            LocalDetailTable.Rows[0][StringResolver.gp(-1796331148)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331197)] = 0;
+            LocalDetailTable.Rows[0][StringDecryptor.Get(-1796331148)] = 0;
 
             LocalDetailTable.Rows[0]["PERCENT_QUALITY"] = 0;
             LocalDetailTable.Rows[0]["PERCENT_WATERING"] = 0;
@@ -709,7 +709,7 @@ namespace RALNOBEX.Invoices
 
             // Only the invoice code matched here gets the default warehouse, and only when one is
             // set.
-            if (InvoiceCode == StringResolver.gp(-1796211391))
+            if (InvoiceCode == StringDecryptor.Get(-1796211391))
             {
                 LocalDetailTable.Rows[0]["WAREHOUSE_CODE"] = string.IsNullOrEmpty(EZInstance.DefaultWarehouse) ? LocalDetailTable.Rows[0]["WAREHOUSE_CODE"] : EZInstance.DefaultWarehouse;
             }
@@ -724,17 +724,17 @@ namespace RALNOBEX.Invoices
             // shown in txtSo_Ct.
             base.RefreshInvoiceNumber();
 
-            object lo_SO_CT = LocalMasterRow[StringResolver.gp(-1796290841)];
-            LocalMasterRow[StringResolver.gp(-1796290841)] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], lo_SO_CT);
-            txtSo_Ct.Value = LocalMasterRow[StringResolver.gp(-1796290841)];
+            object lo_SO_CT = LocalMasterRow[StringDecryptor.Get(-1796290841)];
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], lo_SO_CT);
+            txtSo_Ct.Value = LocalMasterRow[StringDecryptor.Get(-1796290841)];
         }
 
         internal override void LoadMasterValues()
         {
             base.LoadMasterValues();
 
-            txtCurrency.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
-            txtExchange_Rate.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
+            txtCurrency.Value = LocalMasterRow[StringDecryptor.Get(-1796290592)];
+            txtExchange_Rate.Value = LocalMasterRow[StringDecryptor.Get(-1796290667)];
             txtDepartment.Value = LocalMasterRow["DEPARTMENT_CODE"];
             lblDepartment_Name.Value = LocalMasterRow["DEPARTMENT_NAME"];
             txtContract.Value = LocalMasterRow["CONTRACT_CODE"];
@@ -746,7 +746,7 @@ namespace RALNOBEX.Invoices
             txtDien_Giai.Value = LocalMasterRow["TRAN_DESC_1"];
             txtDien_Giai_2.Value = LocalMasterRow["TRAN_DESC_2"];
             txtNguyen_Te.Value = LocalMasterRow["TRAN_TOTAL"];
-            txtTong.Value = LocalMasterRow[StringResolver.gp(-1796329817)];
+            txtTong.Value = LocalMasterRow[StringDecryptor.Get(-1796329817)];
 
             TranCurrencyCode = txtCurrency.Text;
             // The stored rate becomes the book rate only for existing vouchers. The cast requires
@@ -758,7 +758,7 @@ namespace RALNOBEX.Invoices
         {
             DataRow lr_Row = ((DataRowView)DetailGridBrowser.CurrentRow.DataBoundItem).Row;
             // Sets the rate context from the row's currency before the base handling runs.
-            SetDetailCurrency(lr_Row[StringResolver.gp(-1796290592)]);
+            SetDetailCurrency(lr_Row[StringDecryptor.Get(-1796290592)]);
             base.UpdateQtyWarning();
         }
 
@@ -786,7 +786,7 @@ namespace RALNOBEX.Invoices
             }
 
             // For the invoice code matched here, every row with an item must name a warehouse.
-            if (InvoiceCode == StringResolver.gp(-1796211391))
+            if (InvoiceCode == StringDecryptor.Get(-1796211391))
             {
                 foreach (DataRow lr_Detail in this.LocalDetailTable.Rows)
                 {
@@ -836,7 +836,7 @@ namespace RALNOBEX.Invoices
                         if (MessageBox.Show(EZInstance.GetTextString(32), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             object lo_SO_CT1 = txtSo_Ct.Value;
-                            txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], lo_SO_CT1);
+                            txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], lo_SO_CT1);
                         }
                         else return false;
                     }
@@ -846,26 +846,26 @@ namespace RALNOBEX.Invoices
                     if (MessageBox.Show(EZInstance.GetTextString(1554), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         object lo_SO_CT2 = txtSo_Ct.Value;
-                        txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], lo_SO_CT2);
+                        txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], lo_SO_CT2);
                     }
                     else return false;
                 }
                 else
                 {
                     object lo_SO_CT3 = txtSo_Ct.Value;
-                    txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringResolver.gp(-1796290870)], lo_SO_CT3);
+                    txtSo_Ct.Value = dataAccess.Cong_So_Ct(EZInstance.Subsidiary, InvoiceCode, LocalMasterRow[StringDecryptor.Get(-1796290870)], lo_SO_CT3);
                 }
             }
 
             // Commits the pending grid edit before header values are copied and the table is
             // saved.
             this.DetailGridBrowser.EndEdit();
-            LocalMasterRow[StringResolver.gp(-1796284189)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290870)] = txtNgay_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290841)] = txtSo_Ct.Value;
-            LocalMasterRow[StringResolver.gp(-1796290592)] = txtCurrency.Value;
-            LocalMasterRow[StringResolver.gp(-1796290667)] = txtExchange_Rate.Value;
-            LocalMasterRow[StringResolver.gp(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+            LocalMasterRow[StringDecryptor.Get(-1796284189)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290870)] = txtNgay_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290841)] = txtSo_Ct.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290592)] = txtCurrency.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796290667)] = txtExchange_Rate.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
             LocalMasterRow["DEPARTMENT_CODE"] = txtDepartment.Value;
             LocalMasterRow["DEPARTMENT_NAME"] = lblDepartment_Name.Value;
             LocalMasterRow["CONTRACT_CODE"] = txtContract.Value;
@@ -878,11 +878,11 @@ namespace RALNOBEX.Invoices
             LocalMasterRow["TRAN_DESC_2"] = txtDien_Giai_2.Value;
             // The totals come from the boxes CalculateTotals filled above.
             LocalMasterRow["TRAN_TOTAL"] = txtNguyen_Te.Value;
-            LocalMasterRow[StringResolver.gp(-1796329817)] = txtTong.Value;
-            LocalMasterRow[StringResolver.gp(-1796284275)] = txtMa_Loai1.Value;
-            LocalMasterRow[StringResolver.gp(-1796284228)] = txtMa_Loai2.Value;
-            LocalMasterRow[StringResolver.gp(-1796284241)] = txtMa_Loai3.Value;
-            LocalMasterRow[StringResolver.gp(-1796284164)] = EZInstance.UserName;
+            LocalMasterRow[StringDecryptor.Get(-1796329817)] = txtTong.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284275)] = txtMa_Loai1.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284228)] = txtMa_Loai2.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284241)] = txtMa_Loai3.Value;
+            LocalMasterRow[StringDecryptor.Get(-1796284164)] = EZInstance.UserName;
 
             // The base save runs only after the data save succeeds.
             if (dataAccess.Save(EZInvoiceParameters.InvoiceHistory, this.CheckNewRow, EZInstance.Subsidiary, EZInstance.UserName, LocalMasterRow, LocalDetailTable))
@@ -914,11 +914,11 @@ namespace RALNOBEX.Invoices
                     // Only rows still in the old header currency follow the change; rows with
                     // their own currency keep it. Mode 3 keeps each foreign amount and re-derives
                     // the local values.
-                    if (txtCurrency.OldValue.Equals(lr_Detail[StringResolver.gp(-1796290592)]) || txtCurrency.OldValue.ToString() == lr_Detail[StringResolver.gp(-1796290592)].ToString())
+                    if (txtCurrency.OldValue.Equals(lr_Detail[StringDecryptor.Get(-1796290592)]) || txtCurrency.OldValue.ToString() == lr_Detail[StringDecryptor.Get(-1796290592)].ToString())
                     {
-                        lr_Detail[StringResolver.gp(-1796290592)] = txtCurrency.Value;
-                        lr_Detail[StringResolver.gp(-1796290667)] = this.ExchangeRateOfBook;
-                        lr_Detail[StringResolver.gp(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+                        lr_Detail[StringDecryptor.Get(-1796290592)] = txtCurrency.Value;
+                        lr_Detail[StringDecryptor.Get(-1796290667)] = this.ExchangeRateOfBook;
+                        lr_Detail[StringDecryptor.Get(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
                         RecalculateRow(lr_Detail, 3);
                     }
                 }
@@ -941,10 +941,10 @@ namespace RALNOBEX.Invoices
             {
                 if (lr_Detail.RowState != DataRowState.Deleted)
                 {
-                    if (txtCurrency.Value.Equals(lr_Detail[StringResolver.gp(-1796290592)]) || txtCurrency.Value.ToString() == lr_Detail[StringResolver.gp(-1796290592)].ToString())
+                    if (txtCurrency.Value.Equals(lr_Detail[StringDecryptor.Get(-1796290592)]) || txtCurrency.Value.ToString() == lr_Detail[StringDecryptor.Get(-1796290592)].ToString())
                     {
-                        lr_Detail[StringResolver.gp(-1796290667)] = this.ExchangeRateOfBook;
-                        lr_Detail[StringResolver.gp(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+                        lr_Detail[StringDecryptor.Get(-1796290667)] = this.ExchangeRateOfBook;
+                        lr_Detail[StringDecryptor.Get(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
                         // Set inside the loop so each recalculated row uses the new book rate.
                         SetDetailExchangeRate(ExchangeRateOfBook);
                         RecalculateRow(lr_Detail, 3);
@@ -1074,15 +1074,15 @@ namespace RALNOBEX.Invoices
                     // New rows are numbered after the highest OORDER among item rows. Example:
                     // highest 5 with 3 imported rows gives 6, 7, 8.
                     lr_Row["OORDER"] = li_OW + i + 1;
-                    lr_Row["INVOICE_TYPE"] = StringResolver.gp(-1796289685);
+                    lr_Row["INVOICE_TYPE"] = StringDecryptor.Get(-1796289685);
                     lr_Row["ACCOUNT_DUE"] = lf_XKDM.LocalAccount;
                     lr_Row["ITEMCODE"] = lr_CTNBv2["ITEMCODE"];
                     lr_Row["ITEMNAME"] = lr_CTNBv2["ITEMNAME"];
                     lr_Row["ITEMUNIT"] = lr_CTNBv2["ITEMUNIT"];
-                    lr_Row[StringResolver.gp(-1796290592)] = txtCurrency.Value;
-                    lr_Row[StringResolver.gp(-1796290667)] = txtExchange_Rate.Value;
-                    lr_Row[StringResolver.gp(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
-                    lr_Row[StringResolver.gp(-1796331186)] = 1;
+                    lr_Row[StringDecryptor.Get(-1796290592)] = txtCurrency.Value;
+                    lr_Row[StringDecryptor.Get(-1796290667)] = txtExchange_Rate.Value;
+                    lr_Row[StringDecryptor.Get(-1796331105)] = decimal.Round(this.ExchangeRate, 9, MidpointRounding.AwayFromZero);
+                    lr_Row[StringDecryptor.Get(-1796331186)] = 1;
                     lr_Row["DEPARTMENT_CODE"] = txtDepartment.Value;
                     lr_Row["CONTRACT_CODE"] = string.IsNullOrEmpty(lf_XKDM.LocalContract) ? txtContract.Value : lf_XKDM.LocalContract;
                     lr_Row["WAREHOUSE_CODE"] = lf_XKDM.LocalWarehouse;
@@ -1090,12 +1090,12 @@ namespace RALNOBEX.Invoices
                     // amounts start at zero.
                     lr_Row["QUANTITY"] = lr_CTNBv2["QUANTITY2"];
                     lr_Row["SALE_PRICE2"] = 0;
-                    lr_Row[StringResolver.gp(-1796330046)] = 0;
+                    lr_Row[StringDecryptor.Get(-1796330046)] = 0;
                     lr_Row["QUANTITY2"] = lr_CTNBv2["QUANTITY2"];
-                    lr_Row[StringResolver.gp(-1796331197)] = 0;
-                    lr_Row[StringResolver.gp(-1796331148)] = 0;
+                    lr_Row[StringDecryptor.Get(-1796331197)] = 0;
+                    lr_Row[StringDecryptor.Get(-1796331148)] = 0;
                     lr_Row["ORIGINAL_AMOUNT"] = 0;
-                    lr_Row[StringResolver.gp(-1796316391)] = 0;
+                    lr_Row[StringDecryptor.Get(-1796316391)] = 0;
                     lr_Row["TRAN_DESC_1"] = txtDien_Giai.Value;
                     lr_Row["TRAN_DESC_2"] = txtDien_Giai_2.Value;
                     lr_Row["PERCENT_QUALITY"] = 0;
@@ -1122,8 +1122,8 @@ namespace RALNOBEX.Invoices
             if (m.ColumnIndex == 9)
             {
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).TableName = "INVENTORY_LOCATION";
-                ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).IsOutput = lr_Detail["INVOICE_TYPE"].ToString() == StringResolver.gp(-1796289685);
-                ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).InvoicePosted = LocalMasterRow[StringResolver.gp(-1796284202)];
+                ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).IsOutput = lr_Detail["INVOICE_TYPE"].ToString() == StringDecryptor.Get(-1796289685);
+                ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).InvoicePosted = LocalMasterRow[StringDecryptor.Get(-1796284202)];
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).InvoiceDate = (DateTime)txtNgay_Ct.Value;
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).MasterKey = this.SavedMasterOrder;
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).DetailKey = this.SavedDetailOrder;
@@ -1147,7 +1147,7 @@ namespace RALNOBEX.Invoices
             }
 
             // Rows of this type cannot edit the due day or the three percentages.
-            if (lr_Detail["INVOICE_TYPE"].ToString() == StringResolver.gp(-1796289685))
+            if (lr_Detail["INVOICE_TYPE"].ToString() == StringDecryptor.Get(-1796289685))
             {
                 if (m.ColumnIndex == 10 || m.ColumnIndex == 11 || m.ColumnIndex == 12 || m.ColumnIndex == 13) { this.DetailGridBrowser.CurrentCell.ReadOnly = true; }
             }

@@ -194,12 +194,12 @@ namespace RALNOBEX.Invoices
                 DetailGridBrowser.Columns[7].Visible = false;
             }
 
-            if (!EZInvoiceParameters.AllowProductControl || EZInvoiceParameters.InvoiceCode == StringResolver.gp(-1796212528))
+            if (!EZInvoiceParameters.AllowProductControl || EZInvoiceParameters.InvoiceCode == StringDecryptor.Get(-1796212528))
             {
                 DetailGridBrowser.Columns[8].Visible = false;
             }
 
-            if (EZInvoiceParameters.InvoiceCode != StringResolver.gp(-1796212582))
+            if (EZInvoiceParameters.InvoiceCode != StringDecryptor.Get(-1796212582))
             {
                 DetailGridBrowser.Columns[9].Visible = false;
             }
@@ -236,9 +236,9 @@ namespace RALNOBEX.Invoices
             // Column 15 and sub-grid column 2 switch their binding with the double-quantity
             // setting, and column 16 is shown only in that mode. LoadHistory swaps the two
             // quantity boxes on the same flag.
-            DetailGridBrowser.Columns[15].DataPropertyName = EZInstance.DoubleQuantityColumns ? StringResolver.gp(-1796292594) : StringResolver.gp(-1796292578);
+            DetailGridBrowser.Columns[15].DataPropertyName = EZInstance.DoubleQuantityColumns ? StringDecryptor.Get(-1796292594) : StringDecryptor.Get(-1796292578);
             DetailGridBrowser.Columns[16].Visible = EZInstance.DoubleQuantityColumns;
-            DetailSubBrowser.Columns[2].DataPropertyName = EZInstance.DoubleQuantityColumns ? StringResolver.gp(-1796292594) : StringResolver.gp(-1796292578);
+            DetailSubBrowser.Columns[2].DataPropertyName = EZInstance.DoubleQuantityColumns ? StringDecryptor.Get(-1796292594) : StringDecryptor.Get(-1796292578);
 
             if (EZInvoiceParameters.FreeFields <= 0)
             {
@@ -264,7 +264,7 @@ namespace RALNOBEX.Invoices
             }
 
             // The item row is kept only when the voucher code matches or quantity control is on.
-            if (EZInvoiceParameters.InvoiceCode != StringResolver.gp(-1796212591) && EZInvoiceParameters.AllowQuantityControl == false)
+            if (EZInvoiceParameters.InvoiceCode != StringDecryptor.Get(-1796212591) && EZInvoiceParameters.AllowQuantityControl == false)
             {
                 lblItem.Visible = false;
                 txtItem.Visible = false;
@@ -273,10 +273,10 @@ namespace RALNOBEX.Invoices
 
             // This is the same condition the constructor uses to pick the lblSource and lblItem
             // texts.
-            if (EZInvoiceParameters.AllowQuantityControl && EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065))
+            if (EZInvoiceParameters.AllowQuantityControl && EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065))
             {
-                lblItem.Text = StringResolver.gp(-1796211937);
-                lblSource.Text = StringResolver.gp(-1796212604);
+                lblItem.Text = StringDecryptor.Get(-1796211937);
+                lblSource.Text = StringDecryptor.Get(-1796212604);
             }
 
             if (!EZInvoiceParameters.AllowViewPrice)
@@ -343,48 +343,48 @@ namespace RALNOBEX.Invoices
             // it.
             base.LoadHistory();
 
-            txtCurrency.Value = LocalMasterRow[StringResolver.gp(-1796290592)];
-            txtExchangeRate.Value = LocalMasterRow[StringResolver.gp(-1796290667)];
-            txtDepartment.Value = LocalMasterRow[StringResolver.gp(-1796331174)];
-            txtDepartmentName.Value = LocalMasterRow[StringResolver.gp(-1796331121)];
+            txtCurrency.Value = LocalMasterRow[StringDecryptor.Get(-1796290592)];
+            txtExchangeRate.Value = LocalMasterRow[StringDecryptor.Get(-1796290667)];
+            txtDepartment.Value = LocalMasterRow[StringDecryptor.Get(-1796331174)];
+            txtDepartmentName.Value = LocalMasterRow[StringDecryptor.Get(-1796331121)];
 
-            txtContract.Value = LocalMasterRow[StringResolver.gp(-1796309179)];
-            txtContractName.Value = LocalMasterRow[StringResolver.gp(-1796331136)];
+            txtContract.Value = LocalMasterRow[StringDecryptor.Get(-1796309179)];
+            txtContractName.Value = LocalMasterRow[StringDecryptor.Get(-1796331136)];
 
-            txtObject.Value = LocalMasterRow[StringResolver.gp(-1796289932)];
-            txtObjectName.Value = LocalMasterRow[StringResolver.gp(-1796308065)];
-            txtInfo1.Value = LocalMasterRow[StringResolver.gp(-1796327846)];
-            txtInfo2.Value  = LocalMasterRow[StringResolver.gp(-1796327857)];
+            txtObject.Value = LocalMasterRow[StringDecryptor.Get(-1796289932)];
+            txtObjectName.Value = LocalMasterRow[StringDecryptor.Get(-1796308065)];
+            txtInfo1.Value = LocalMasterRow[StringDecryptor.Get(-1796327846)];
+            txtInfo2.Value  = LocalMasterRow[StringDecryptor.Get(-1796327857)];
 
-            txtDescription.Value = LocalMasterRow[StringResolver.gp(-1796282359)];
-            txtDescription2.Value = LocalMasterRow[StringResolver.gp(-1796282170)];
+            txtDescription.Value = LocalMasterRow[StringDecryptor.Get(-1796282359)];
+            txtDescription2.Value = LocalMasterRow[StringDecryptor.Get(-1796282170)];
 
-            txtCategory.Value  = LocalMasterRow[StringResolver.gp(-1796327200)];
-            txtCategoryName.Value  = LocalMasterRow[StringResolver.gp(-1796225528)];
-            txtGroup.Value  = LocalMasterRow[StringResolver.gp(-1796327226)];
-            txtGroupName.Value  = LocalMasterRow[StringResolver.gp(-1796225403)];
-            txtItem.Value  = LocalMasterRow[StringResolver.gp(-1796215528)];
-            txtItemName.Value  = LocalMasterRow[StringResolver.gp(-1796215542)];
+            txtCategory.Value  = LocalMasterRow[StringDecryptor.Get(-1796327200)];
+            txtCategoryName.Value  = LocalMasterRow[StringDecryptor.Get(-1796225528)];
+            txtGroup.Value  = LocalMasterRow[StringDecryptor.Get(-1796327226)];
+            txtGroupName.Value  = LocalMasterRow[StringDecryptor.Get(-1796225403)];
+            txtItem.Value  = LocalMasterRow[StringDecryptor.Get(-1796215528)];
+            txtItemName.Value  = LocalMasterRow[StringDecryptor.Get(-1796215542)];
            
-            txtSource.Value = LocalMasterRow[StringResolver.gp(-1796212475)];
-            txtUnitOption.Value = LocalMasterRow[StringResolver.gp(-1796212426)];
-            txtLotNumber.Value = LocalMasterRow[StringResolver.gp(-1796212435)];
-            txtExpiryDate.Value = LocalMasterRow[StringResolver.gp(-1796212260)];
+            txtSource.Value = LocalMasterRow[StringDecryptor.Get(-1796212475)];
+            txtUnitOption.Value = LocalMasterRow[StringDecryptor.Get(-1796212426)];
+            txtLotNumber.Value = LocalMasterRow[StringDecryptor.Get(-1796212435)];
+            txtExpiryDate.Value = LocalMasterRow[StringDecryptor.Get(-1796212260)];
 
             // The quantity sources swap boxes on the same flag that rebinds grid column 15 in
             // ApplyColumnLayout.
             if (EZInstance.DoubleQuantityColumns)
             {
-                txtQuantity1.Value = LocalMasterRow[StringResolver.gp(-1796212459)];
-                txtQuantity2.Value = LocalMasterRow[StringResolver.gp(-1796212380)];
+                txtQuantity1.Value = LocalMasterRow[StringDecryptor.Get(-1796212459)];
+                txtQuantity2.Value = LocalMasterRow[StringDecryptor.Get(-1796212380)];
             }
             else
             {
-                txtQuantity1.Value = LocalMasterRow[StringResolver.gp(-1796212380)];
-                txtQuantity2.Value = LocalMasterRow[StringResolver.gp(-1796212459)];
+                txtQuantity1.Value = LocalMasterRow[StringDecryptor.Get(-1796212380)];
+                txtQuantity2.Value = LocalMasterRow[StringDecryptor.Get(-1796212459)];
             }
 
-            txtTotalAmount.Value = LocalMasterRow[StringResolver.gp(-1796286898)];
+            txtTotalAmount.Value = LocalMasterRow[StringDecryptor.Get(-1796286898)];
         }
 
 
@@ -528,29 +528,29 @@ namespace RALNOBEX.Invoices
             // txtDescription2
             // 
             txtDescription2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtDescription2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtDescription2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDescription2.Location = new System.Drawing.Point(594, 211);
             txtDescription2.MaxLength = 254;
-            txtDescription2.Name = StringResolver.gp(-1796327915);
+            txtDescription2.Name = StringDecryptor.Get(-1796327915);
             txtDescription2.OldValue = null;
             txtDescription2.ReadOnly = true;
             txtDescription2.Size = new System.Drawing.Size(400, 20);
             txtDescription2.TabIndex = 11;
             txtDescription2.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-            txtDescription2.Value = resources.GetObject(StringResolver.gp(-1796327934));
+            txtDescription2.Value = resources.GetObject(StringDecryptor.Get(-1796327934));
             // 
             // txtDescription
             // 
-            txtDescription.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDescription.Location = new System.Drawing.Point(99, 211);
             txtDescription.MaxLength = 254;
-            txtDescription.Name = StringResolver.gp(-1796327891);
+            txtDescription.Name = StringDecryptor.Get(-1796327891);
             txtDescription.OldValue = null;
             txtDescription.ReadOnly = true;
             txtDescription.Size = new System.Drawing.Size(400, 20);
             txtDescription.TabIndex = 10;
             txtDescription.UserTextLength = EZInstance.TextControlLength.InvoiceDescription;
-            txtDescription.Value = resources.GetObject(StringResolver.gp(-1796327720));
+            txtDescription.Value = resources.GetObject(StringDecryptor.Get(-1796327720));
             // 
             // txtContractName
             // 
@@ -559,14 +559,14 @@ namespace RALNOBEX.Invoices
             txtContractName.BackColor = System.Drawing.SystemColors.Control;
             txtContractName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             txtContractName.Enabled = false;
-            txtContractName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtContractName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtContractName.ForeColor = System.Drawing.Color.Blue;
             txtContractName.Location = new System.Drawing.Point(223, 118);
-            txtContractName.Name = StringResolver.gp(-1796327743);
+            txtContractName.Name = StringDecryptor.Get(-1796327743);
             txtContractName.OldValue = null;
             txtContractName.Size = new System.Drawing.Size(771, 13);
             txtContractName.TabIndex = 86;
-            txtContractName.Value = resources.GetObject(StringResolver.gp(-1796327695));
+            txtContractName.Value = resources.GetObject(StringDecryptor.Get(-1796327695));
             // 
             // txtDepartmentName
             // 
@@ -575,35 +575,35 @@ namespace RALNOBEX.Invoices
             txtDepartmentName.BackColor = System.Drawing.SystemColors.Control;
             txtDepartmentName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             txtDepartmentName.Enabled = false;
-            txtDepartmentName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtDepartmentName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDepartmentName.ForeColor = System.Drawing.Color.Blue;
             txtDepartmentName.Location = new System.Drawing.Point(223, 79);
-            txtDepartmentName.Name = StringResolver.gp(-1796327781);
+            txtDepartmentName.Name = StringDecryptor.Get(-1796327781);
             txtDepartmentName.OldValue = null;
             txtDepartmentName.Size = new System.Drawing.Size(771, 13);
             txtDepartmentName.TabIndex = 87;
-            txtDepartmentName.Value = resources.GetObject(StringResolver.gp(-1796327797));
+            txtDepartmentName.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // lblDescription2
             // 
             lblDescription2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lblDescription2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblDescription2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblDescription2.Location = new System.Drawing.Point(508, 207);
-            lblDescription2.Name = StringResolver.gp(-1796327755);
+            lblDescription2.Name = StringDecryptor.Get(-1796327755);
             lblDescription2.Size = new System.Drawing.Size(80, 28);
             lblDescription2.TabIndex = 80;
-            lblDescription2.Text = StringResolver.gp(-1796282120);
+            lblDescription2.Text = StringDecryptor.Get(-1796282120);
             lblDescription2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblDescription2.TextStringID = 286;
             // 
             // lblDescription
             // 
-            lblDescription.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblDescription.Location = new System.Drawing.Point(12, 207);
-            lblDescription.Name = StringResolver.gp(-1796327774);
+            lblDescription.Name = StringDecryptor.Get(-1796327774);
             lblDescription.Size = new System.Drawing.Size(80, 28);
             lblDescription.TabIndex = 81;
-            lblDescription.Text = StringResolver.gp(-1796282311);
+            lblDescription.Text = StringDecryptor.Get(-1796282311);
             lblDescription.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblDescription.TextStringID = 285;
             // 
@@ -612,31 +612,31 @@ namespace RALNOBEX.Invoices
             txtContract.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtContract.DisabledForeColor = System.Drawing.Color.Empty;
             txtContract.EmptyIsValid = true;
-            txtContract.FieldDisplay = StringResolver.gp(-1796331136);
+            txtContract.FieldDisplay = StringDecryptor.Get(-1796331136);
             txtContract.FieldName = "";
-            txtContract.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtContract.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtContract.FoundIsValid = true;
             txtContract.Location = new System.Drawing.Point(99, 115);
             txtContract.MaxLength = 32;
-            txtContract.Name = StringResolver.gp(-1796327599);
+            txtContract.Name = StringDecryptor.Get(-1796327599);
             txtContract.OldValue = null;
             txtContract.ReadOnly = true;
             txtContract.Size = new System.Drawing.Size(118, 20);
             txtContract.TabIndex = 6;
-            txtContract.TableName = StringResolver.gp(-1796298565);
+            txtContract.TableName = StringDecryptor.Get(-1796298565);
             txtContract.TextDisplay = this.txtContractName;
             txtContract.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtContract.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtContract.Value = resources.GetObject(StringResolver.gp(-1796327616));
+            txtContract.Value = resources.GetObject(StringDecryptor.Get(-1796327616));
             // 
             // lblContract
             // 
-            lblContract.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblContract.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblContract.Location = new System.Drawing.Point(12, 111);
-            lblContract.Name = StringResolver.gp(-1796327571);
+            lblContract.Name = StringDecryptor.Get(-1796327571);
             lblContract.Size = new System.Drawing.Size(80, 28);
             lblContract.TabIndex = 82;
-            lblContract.Text = StringResolver.gp(-1796327652);
+            lblContract.Text = StringDecryptor.Get(-1796327652);
             lblContract.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblContract.TextStringID = 324;
             // 
@@ -645,59 +645,59 @@ namespace RALNOBEX.Invoices
             txtDepartment.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtDepartment.DisabledForeColor = System.Drawing.Color.Empty;
             txtDepartment.EmptyIsValid = true;
-            txtDepartment.FieldDisplay = StringResolver.gp(-1796331121);
+            txtDepartment.FieldDisplay = StringDecryptor.Get(-1796331121);
             txtDepartment.FieldName = "";
-            txtDepartment.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtDepartment.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDepartment.FoundIsValid = true;
             txtDepartment.Location = new System.Drawing.Point(99, 76);
             txtDepartment.MaxLength = 32;
-            txtDepartment.Name = StringResolver.gp(-1796327673);
+            txtDepartment.Name = StringDecryptor.Get(-1796327673);
             txtDepartment.OldValue = null;
             txtDepartment.ReadOnly = true;
             txtDepartment.Size = new System.Drawing.Size(118, 20);
             txtDepartment.TabIndex = 5;
-            txtDepartment.TableName = StringResolver.gp(-1796298380);
+            txtDepartment.TableName = StringDecryptor.Get(-1796298380);
             txtDepartment.TextDisplay = this.txtDepartmentName;
             txtDepartment.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtDepartment.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtDepartment.Value = resources.GetObject(StringResolver.gp(-1796327626));
+            txtDepartment.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             // 
             // lblDepartment
             // 
             lblDepartment.AutoSize = true;
-            lblDepartment.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblDepartment.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblDepartment.Location = new System.Drawing.Point(12, 79);
-            lblDepartment.Name = StringResolver.gp(-1796327645);
+            lblDepartment.Name = StringDecryptor.Get(-1796327645);
             lblDepartment.Size = new System.Drawing.Size(47, 14);
             lblDepartment.TabIndex = 83;
-            lblDepartment.Text = StringResolver.gp(-1796327470);
+            lblDepartment.Text = StringDecryptor.Get(-1796327470);
             lblDepartment.TextStringID = 323;
             // 
             // txtCurrency
             // 
             txtCurrency.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtCurrency.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            txtCurrency.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
-            txtCurrency.InputMask = StringResolver.gp(-1796328419);
+            txtCurrency.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            txtCurrency.InputMask = StringDecryptor.Get(-1796328419);
             txtCurrency.Location = new System.Drawing.Point(909, 50);
-            txtCurrency.Name = StringResolver.gp(-1796328433);
+            txtCurrency.Name = StringDecryptor.Get(-1796328433);
             txtCurrency.OldValue = null;
             txtCurrency.ReadOnly = true;
             txtCurrency.Size = new System.Drawing.Size(28, 20);
             txtCurrency.TabIndex = 3;
-            txtCurrency.Text = StringResolver.gp(-1796328385);
+            txtCurrency.Text = StringDecryptor.Get(-1796328385);
             txtCurrency.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            txtCurrency.Value = StringResolver.gp(-1796328385);
+            txtCurrency.Value = StringDecryptor.Get(-1796328385);
             // 
             // txtExchangeRate
             // 
             txtExchangeRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtExchangeRate.BackColor = System.Drawing.Color.White;
             txtExchangeRate.DisabledBackColor = System.Drawing.Color.Empty;
-            txtExchangeRate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtExchangeRate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtExchangeRate.ForeColor = System.Drawing.Color.Black;
             txtExchangeRate.Location = new System.Drawing.Point(936, 50);
-            txtExchangeRate.Name = StringResolver.gp(-1796328395);
+            txtExchangeRate.Name = StringDecryptor.Get(-1796328395);
             txtExchangeRate.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -709,34 +709,34 @@ namespace RALNOBEX.Invoices
             txtExchangeRate.TabIndex = 4;
             txtExchangeRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtExchangeRate.UserTextNumericFormat = EZInstance.TextNumericFormat.ExchangeRate;
-            txtExchangeRate.Value = resources.GetObject(StringResolver.gp(-1796328411));
+            txtExchangeRate.Value = resources.GetObject(StringDecryptor.Get(-1796328411));
             // 
             // txtInfo2
             // 
             txtInfo2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            txtInfo2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtInfo2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtInfo2.Location = new System.Drawing.Point(594, 179);
             txtInfo2.MaxLength = 128;
-            txtInfo2.Name = StringResolver.gp(-1796279778);
+            txtInfo2.Name = StringDecryptor.Get(-1796279778);
             txtInfo2.OldValue = null;
             txtInfo2.ReadOnly = true;
             txtInfo2.Size = new System.Drawing.Size(400, 20);
             txtInfo2.TabIndex = 9;
             txtInfo2.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            txtInfo2.Value = resources.GetObject(StringResolver.gp(-1796279793));
+            txtInfo2.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
             // 
             // txtInfo1
             // 
-            txtInfo1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtInfo1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtInfo1.Location = new System.Drawing.Point(99, 179);
             txtInfo1.MaxLength = 128;
-            txtInfo1.Name = StringResolver.gp(-1796278851);
+            txtInfo1.Name = StringDecryptor.Get(-1796278851);
             txtInfo1.OldValue = null;
             txtInfo1.ReadOnly = true;
             txtInfo1.Size = new System.Drawing.Size(400, 20);
             txtInfo1.TabIndex = 8;
             txtInfo1.UserTextLength = EZInstance.TextControlLength.ItemDescription;
-            txtInfo1.Value = resources.GetObject(StringResolver.gp(-1796278867));
+            txtInfo1.Value = resources.GetObject(StringDecryptor.Get(-1796278867));
             // 
             // txtObjectName
             // 
@@ -745,24 +745,24 @@ namespace RALNOBEX.Invoices
             txtObjectName.BackColor = System.Drawing.SystemColors.Control;
             txtObjectName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             txtObjectName.Enabled = false;
-            txtObjectName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtObjectName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtObjectName.ForeColor = System.Drawing.Color.Blue;
             txtObjectName.Location = new System.Drawing.Point(223, 150);
-            txtObjectName.Name = StringResolver.gp(-1796279499);
+            txtObjectName.Name = StringDecryptor.Get(-1796279499);
             txtObjectName.OldValue = null;
             txtObjectName.Size = new System.Drawing.Size(771, 13);
             txtObjectName.TabIndex = 97;
-            txtObjectName.Value = resources.GetObject(StringResolver.gp(-1796279515));
+            txtObjectName.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
             // 
             // lblCurrency
             // 
             lblCurrency.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lblCurrency.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblCurrency.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblCurrency.Location = new System.Drawing.Point(823, 46);
-            lblCurrency.Name = StringResolver.gp(-1796328241);
+            lblCurrency.Name = StringDecryptor.Get(-1796328241);
             lblCurrency.Size = new System.Drawing.Size(80, 28);
             lblCurrency.TabIndex = 93;
-            lblCurrency.Text = StringResolver.gp(-1796328193);
+            lblCurrency.Text = StringDecryptor.Get(-1796328193);
             lblCurrency.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblCurrency.TextStringID = 375;
             // 
@@ -770,54 +770,54 @@ namespace RALNOBEX.Invoices
             // 
             txtObject.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtObject.DisabledForeColor = System.Drawing.Color.Empty;
-            txtObject.FieldDisplay = StringResolver.gp(-1796308065);
+            txtObject.FieldDisplay = StringDecryptor.Get(-1796308065);
             txtObject.FieldName = "";
-            txtObject.FirstFilter = StringResolver.gp(-1796328216);
-            txtObject.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtObject.FirstFilter = StringDecryptor.Get(-1796328216);
+            txtObject.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtObject.Location = new System.Drawing.Point(99, 147);
             txtObject.MaxLength = 32;
-            txtObject.Name = StringResolver.gp(-1796328300);
+            txtObject.Name = StringDecryptor.Get(-1796328300);
             txtObject.OldValue = null;
             txtObject.ReadOnly = true;
             txtObject.Size = new System.Drawing.Size(118, 20);
             txtObject.TabIndex = 7;
-            txtObject.TableName = StringResolver.gp(-1796308008);
+            txtObject.TableName = StringDecryptor.Get(-1796308008);
             txtObject.TextDisplay = this.txtObjectName;
             txtObject.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtObject.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtObject.Value = resources.GetObject(StringResolver.gp(-1796328313));
+            txtObject.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             // 
             // lblInfo2
             // 
             lblInfo2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lblInfo2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblInfo2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblInfo2.Location = new System.Drawing.Point(508, 175);
-            lblInfo2.Name = StringResolver.gp(-1796279754);
+            lblInfo2.Name = StringDecryptor.Get(-1796279754);
             lblInfo2.Size = new System.Drawing.Size(80, 28);
             lblInfo2.TabIndex = 95;
-            lblInfo2.Text = StringResolver.gp(-1796279769);
+            lblInfo2.Text = StringDecryptor.Get(-1796279769);
             lblInfo2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblInfo2.TextStringID = 327;
             // 
             // lblInfo1
             // 
-            lblInfo1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblInfo1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblInfo1.Location = new System.Drawing.Point(12, 175);
-            lblInfo1.Name = StringResolver.gp(-1796279721);
+            lblInfo1.Name = StringDecryptor.Get(-1796279721);
             lblInfo1.Size = new System.Drawing.Size(80, 28);
             lblInfo1.TabIndex = 96;
-            lblInfo1.Text = StringResolver.gp(-1796328272);
+            lblInfo1.Text = StringDecryptor.Get(-1796328272);
             lblInfo1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblInfo1.TextStringID = 326;
             // 
             // lblObject
             // 
-            lblObject.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblObject.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblObject.Location = new System.Drawing.Point(12, 143);
-            lblObject.Name = StringResolver.gp(-1796328283);
+            lblObject.Name = StringDecryptor.Get(-1796328283);
             lblObject.Size = new System.Drawing.Size(80, 28);
             lblObject.TabIndex = 94;
-            lblObject.Text = StringResolver.gp(-1796328108);
+            lblObject.Text = StringDecryptor.Get(-1796328108);
             lblObject.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblObject.TextStringID = 325;
             // 
@@ -826,10 +826,10 @@ namespace RALNOBEX.Invoices
             txtTotalAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             txtTotalAmount.BackColor = System.Drawing.Color.White;
             txtTotalAmount.Enabled = false;
-            txtTotalAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtTotalAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtTotalAmount.ForeColor = System.Drawing.Color.Black;
             txtTotalAmount.Location = new System.Drawing.Point(886, 629);
-            txtTotalAmount.Name = StringResolver.gp(-1796326857);
+            txtTotalAmount.Name = StringDecryptor.Get(-1796326857);
             txtTotalAmount.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -840,28 +840,28 @@ namespace RALNOBEX.Invoices
             txtTotalAmount.TabIndex = 50;
             txtTotalAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtTotalAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
-            txtTotalAmount.Value = resources.GetObject(StringResolver.gp(-1796326878));
+            txtTotalAmount.Value = resources.GetObject(StringDecryptor.Get(-1796326878));
             // 
             // lblTotalAmount
             // 
             lblTotalAmount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            lblTotalAmount.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblTotalAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblTotalAmount.Location = new System.Drawing.Point(800, 625);
-            lblTotalAmount.Name = StringResolver.gp(-1796326904);
+            lblTotalAmount.Name = StringDecryptor.Get(-1796326904);
             lblTotalAmount.Size = new System.Drawing.Size(80, 28);
             lblTotalAmount.TabIndex = 101;
-            lblTotalAmount.Text = StringResolver.gp(-1796278709);
+            lblTotalAmount.Text = StringDecryptor.Get(-1796278709);
             lblTotalAmount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblTotalAmount.TextStringID = 291;
             // 
             // lblCategory
             // 
-            lblCategory.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblCategory.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblCategory.Location = new System.Drawing.Point(12, 239);
-            lblCategory.Name = StringResolver.gp(-1796225424);
+            lblCategory.Name = StringDecryptor.Get(-1796225424);
             lblCategory.Size = new System.Drawing.Size(80, 28);
             lblCategory.TabIndex = 83;
-            lblCategory.Text = StringResolver.gp(-1796225437);
+            lblCategory.Text = StringDecryptor.Get(-1796225437);
             lblCategory.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblCategory.TextStringID = 363;
             // 
@@ -870,22 +870,22 @@ namespace RALNOBEX.Invoices
             txtCategory.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtCategory.DisabledForeColor = System.Drawing.Color.Empty;
             txtCategory.EmptyIsValid = true;
-            txtCategory.FieldDisplay = StringResolver.gp(-1796225528);
+            txtCategory.FieldDisplay = StringDecryptor.Get(-1796225528);
             txtCategory.FieldName = "";
-            txtCategory.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtCategory.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtCategory.FoundIsValid = true;
             txtCategory.Location = new System.Drawing.Point(99, 243);
             txtCategory.MaxLength = 32;
-            txtCategory.Name = StringResolver.gp(-1796225475);
+            txtCategory.Name = StringDecryptor.Get(-1796225475);
             txtCategory.OldValue = null;
             txtCategory.ReadOnly = true;
             txtCategory.Size = new System.Drawing.Size(118, 20);
             txtCategory.TabIndex = 12;
-            txtCategory.TableName = StringResolver.gp(-1796298578);
+            txtCategory.TableName = StringDecryptor.Get(-1796298578);
             txtCategory.TextDisplay = this.txtCategoryName;
             txtCategory.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtCategory.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtCategory.Value = resources.GetObject(StringResolver.gp(-1796225492));
+            txtCategory.Value = resources.GetObject(StringDecryptor.Get(-1796225492));
             // 
             // txtCategoryName
             // 
@@ -894,23 +894,23 @@ namespace RALNOBEX.Invoices
             txtCategoryName.BackColor = System.Drawing.SystemColors.Control;
             txtCategoryName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             txtCategoryName.Enabled = false;
-            txtCategoryName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtCategoryName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtCategoryName.ForeColor = System.Drawing.Color.Blue;
             txtCategoryName.Location = new System.Drawing.Point(223, 246);
-            txtCategoryName.Name = StringResolver.gp(-1796225319);
+            txtCategoryName.Name = StringDecryptor.Get(-1796225319);
             txtCategoryName.OldValue = null;
             txtCategoryName.Size = new System.Drawing.Size(771, 13);
             txtCategoryName.TabIndex = 87;
-            txtCategoryName.Value = resources.GetObject(StringResolver.gp(-1796225335));
+            txtCategoryName.Value = resources.GetObject(StringDecryptor.Get(-1796225335));
             // 
             // lblGroup
             // 
-            lblGroup.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblGroup.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblGroup.Location = new System.Drawing.Point(12, 271);
-            lblGroup.Name = StringResolver.gp(-1796225293);
+            lblGroup.Name = StringDecryptor.Get(-1796225293);
             lblGroup.Size = new System.Drawing.Size(80, 28);
             lblGroup.TabIndex = 82;
-            lblGroup.Text = StringResolver.gp(-1796225310);
+            lblGroup.Text = StringDecryptor.Get(-1796225310);
             lblGroup.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblGroup.TextStringID = 364;
             // 
@@ -918,22 +918,22 @@ namespace RALNOBEX.Invoices
             // 
             txtGroup.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtGroup.DisabledForeColor = System.Drawing.Color.Empty;
-            txtGroup.FieldDisplay = StringResolver.gp(-1796225403);
+            txtGroup.FieldDisplay = StringDecryptor.Get(-1796225403);
             txtGroup.FieldName = "";
-            txtGroup.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtGroup.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtGroup.FoundIsValid = true;
             txtGroup.Location = new System.Drawing.Point(99, 275);
             txtGroup.MaxLength = 32;
-            txtGroup.Name = StringResolver.gp(-1796225354);
+            txtGroup.Name = StringDecryptor.Get(-1796225354);
             txtGroup.OldValue = null;
             txtGroup.ReadOnly = true;
             txtGroup.Size = new System.Drawing.Size(118, 20);
             txtGroup.TabIndex = 13;
-            txtGroup.TableName = StringResolver.gp(-1796298587);
+            txtGroup.TableName = StringDecryptor.Get(-1796298587);
             txtGroup.TextDisplay = this.txtGroupName;
             txtGroup.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtGroup.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtGroup.Value = resources.GetObject(StringResolver.gp(-1796225367));
+            txtGroup.Value = resources.GetObject(StringDecryptor.Get(-1796225367));
             // 
             // txtGroupName
             // 
@@ -942,24 +942,24 @@ namespace RALNOBEX.Invoices
             txtGroupName.BackColor = System.Drawing.SystemColors.Control;
             txtGroupName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             txtGroupName.Enabled = false;
-            txtGroupName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtGroupName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtGroupName.ForeColor = System.Drawing.Color.Blue;
             txtGroupName.Location = new System.Drawing.Point(223, 278);
-            txtGroupName.Name = StringResolver.gp(-1796225198);
+            txtGroupName.Name = StringDecryptor.Get(-1796225198);
             txtGroupName.OldValue = null;
             txtGroupName.Size = new System.Drawing.Size(771, 13);
             txtGroupName.TabIndex = 86;
-            txtGroupName.Value = resources.GetObject(StringResolver.gp(-1796225214));
+            txtGroupName.Value = resources.GetObject(StringDecryptor.Get(-1796225214));
             // 
             // lblItem
             // 
             lblItem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            lblItem.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblItem.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblItem.Location = new System.Drawing.Point(12, 625);
-            lblItem.Name = StringResolver.gp(-1796215608);
+            lblItem.Name = StringDecryptor.Get(-1796215608);
             lblItem.Size = new System.Drawing.Size(80, 28);
             lblItem.TabIndex = 99;
-            lblItem.Text = StringResolver.gp(-1796215559);
+            lblItem.Text = StringDecryptor.Get(-1796215559);
             lblItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblItem.TextStringID = 450;
             // 
@@ -994,47 +994,47 @@ namespace RALNOBEX.Invoices
             TyLeChietKhau,
             ChietKhauMuaHang,
             NumericTk_Ck});
-            grdDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            grdDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             grdDetail.IsParentBrowser = false;
             grdDetail.Location = new System.Drawing.Point(0, 334);
-            grdDetail.Name = StringResolver.gp(-1796281883);
+            grdDetail.Name = StringDecryptor.Get(-1796281883);
             grdDetail.Size = new System.Drawing.Size(1006, 284);
             grdDetail.TabIndex = 14;
             // 
             // SearchMa_Kho
             // 
-            SearchMa_Kho.DataPropertyName = StringResolver.gp(-1796292487);
+            SearchMa_Kho.DataPropertyName = StringDecryptor.Get(-1796292487);
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Kho.DefaultCellStyle = dataGridViewCellStyle2;
-            SearchMa_Kho.DestinationFields = StringResolver.gp(-1796326330);
+            SearchMa_Kho.DestinationFields = StringDecryptor.Get(-1796326330);
             SearchMa_Kho.DisabledForeColor = System.Drawing.Color.Blue;
             SearchMa_Kho.EmptyIsValid = true;
-            SearchMa_Kho.HeaderText = StringResolver.gp(-1796329382);
-            SearchMa_Kho.Name = StringResolver.gp(-1796281963);
+            SearchMa_Kho.HeaderText = StringDecryptor.Get(-1796329382);
+            SearchMa_Kho.Name = StringDecryptor.Get(-1796281963);
             SearchMa_Kho.ReadOnly = true;
             SearchMa_Kho.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Kho.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Kho.SourceFields = StringResolver.gp(-1796326330);
-            SearchMa_Kho.TableName = StringResolver.gp(-1796298431);
+            SearchMa_Kho.SourceFields = StringDecryptor.Get(-1796326330);
+            SearchMa_Kho.TableName = StringDecryptor.Get(-1796298431);
             SearchMa_Kho.Width = 44;
             // 
             // MoTaMaKhoVi
             // 
-            MoTaMaKhoVi.DataPropertyName = StringResolver.gp(-1796292499);
-            MoTaMaKhoVi.HeaderText = StringResolver.gp(-1796329405);
-            MoTaMaKhoVi.Name = StringResolver.gp(-1796281977);
+            MoTaMaKhoVi.DataPropertyName = StringDecryptor.Get(-1796292499);
+            MoTaMaKhoVi.HeaderText = StringDecryptor.Get(-1796329405);
+            MoTaMaKhoVi.Name = StringDecryptor.Get(-1796281977);
             MoTaMaKhoVi.ReadOnly = true;
             MoTaMaKhoVi.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             MoTaMaKhoVi.Width = 165;
             // 
             // CheckSelect
             // 
-            CheckSelect.DataPropertyName = StringResolver.gp(-1796292607);
+            CheckSelect.DataPropertyName = StringDecryptor.Get(-1796292607);
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             CheckSelect.DefaultCellStyle = dataGridViewCellStyle3;
             CheckSelect.DisabledForeColor = System.Drawing.Color.Blue;
-            CheckSelect.HeaderText = StringResolver.gp(-1796329370);
-            CheckSelect.Name = StringResolver.gp(-1796281930);
+            CheckSelect.HeaderText = StringDecryptor.Get(-1796329370);
+            CheckSelect.Name = StringDecryptor.Get(-1796281930);
             CheckSelect.ReadOnly = true;
             CheckSelect.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             CheckSelect.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1043,11 +1043,11 @@ namespace RALNOBEX.Invoices
             // 
             // SoLuongNhap
             // 
-            SoLuongNhap.DataPropertyName = StringResolver.gp(-1796225626);
+            SoLuongNhap.DataPropertyName = StringDecryptor.Get(-1796225626);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             SoLuongNhap.DefaultCellStyle = dataGridViewCellStyle4;
-            SoLuongNhap.HeaderText = StringResolver.gp(-1796226471);
-            SoLuongNhap.Name = StringResolver.gp(-1796282156);
+            SoLuongNhap.HeaderText = StringDecryptor.Get(-1796226471);
+            SoLuongNhap.Name = StringDecryptor.Get(-1796282156);
             SoLuongNhap.ReadOnly = true;
             SoLuongNhap.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SoLuongNhap.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1057,118 +1057,118 @@ namespace RALNOBEX.Invoices
             // 
             // SearchMa_Vt
             // 
-            SearchMa_Vt.DataPropertyName = StringResolver.gp(-1796309127);
+            SearchMa_Vt.DataPropertyName = StringDecryptor.Get(-1796309127);
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Vt.DefaultCellStyle = dataGridViewCellStyle5;
-            SearchMa_Vt.DestinationFields = StringResolver.gp(-1796330003);
+            SearchMa_Vt.DestinationFields = StringDecryptor.Get(-1796330003);
             SearchMa_Vt.DisabledForeColor = System.Drawing.Color.Blue;
-            SearchMa_Vt.HeaderText = StringResolver.gp(-1796226445);
-            SearchMa_Vt.Name = StringResolver.gp(-1796281943);
+            SearchMa_Vt.HeaderText = StringDecryptor.Get(-1796226445);
+            SearchMa_Vt.Name = StringDecryptor.Get(-1796281943);
             SearchMa_Vt.ReadOnly = true;
             SearchMa_Vt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Vt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Vt.SourceFields = StringResolver.gp(-1796330003);
-            SearchMa_Vt.TableName = StringResolver.gp(-1796298408);
+            SearchMa_Vt.SourceFields = StringDecryptor.Get(-1796330003);
+            SearchMa_Vt.TableName = StringDecryptor.Get(-1796298408);
             SearchMa_Vt.Width = 44;
             // 
             // SearchMa_Dvcs
             // 
-            SearchMa_Dvcs.DataPropertyName = StringResolver.gp(-1796331174);
+            SearchMa_Dvcs.DataPropertyName = StringDecryptor.Get(-1796331174);
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Dvcs.DefaultCellStyle = dataGridViewCellStyle6;
-            SearchMa_Dvcs.DestinationFields = StringResolver.gp(-1796331121);
+            SearchMa_Dvcs.DestinationFields = StringDecryptor.Get(-1796331121);
             SearchMa_Dvcs.DisabledForeColor = System.Drawing.Color.Blue;
             SearchMa_Dvcs.EmptyIsValid = true;
-            SearchMa_Dvcs.HeaderText = StringResolver.gp(-1796327470);
-            SearchMa_Dvcs.Name = StringResolver.gp(-1796278672);
+            SearchMa_Dvcs.HeaderText = StringDecryptor.Get(-1796327470);
+            SearchMa_Dvcs.Name = StringDecryptor.Get(-1796278672);
             SearchMa_Dvcs.ReadOnly = true;
             SearchMa_Dvcs.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Dvcs.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Dvcs.SourceFields = StringResolver.gp(-1796331121);
-            SearchMa_Dvcs.TableName = StringResolver.gp(-1796298380);
+            SearchMa_Dvcs.SourceFields = StringDecryptor.Get(-1796331121);
+            SearchMa_Dvcs.TableName = StringDecryptor.Get(-1796298380);
             SearchMa_Dvcs.Width = 44;
             // 
             // SearchMa_Kh
             // 
-            SearchMa_Kh.DataPropertyName = StringResolver.gp(-1796309179);
+            SearchMa_Kh.DataPropertyName = StringDecryptor.Get(-1796309179);
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Kh.DefaultCellStyle = dataGridViewCellStyle7;
-            SearchMa_Kh.DestinationFields = StringResolver.gp(-1796331136);
+            SearchMa_Kh.DestinationFields = StringDecryptor.Get(-1796331136);
             SearchMa_Kh.DisabledForeColor = System.Drawing.Color.Blue;
             SearchMa_Kh.EmptyIsValid = true;
-            SearchMa_Kh.HeaderText = StringResolver.gp(-1796327652);
-            SearchMa_Kh.Name = StringResolver.gp(-1796278726);
+            SearchMa_Kh.HeaderText = StringDecryptor.Get(-1796327652);
+            SearchMa_Kh.Name = StringDecryptor.Get(-1796278726);
             SearchMa_Kh.ReadOnly = true;
             SearchMa_Kh.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Kh.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Kh.SourceFields = StringResolver.gp(-1796331136);
-            SearchMa_Kh.TableName = StringResolver.gp(-1796298565);
+            SearchMa_Kh.SourceFields = StringDecryptor.Get(-1796331136);
+            SearchMa_Kh.TableName = StringDecryptor.Get(-1796298565);
             SearchMa_Kh.Width = 44;
             // 
             // SearchMa_Bp
             // 
-            SearchMa_Bp.DataPropertyName = StringResolver.gp(-1796327200);
+            SearchMa_Bp.DataPropertyName = StringDecryptor.Get(-1796327200);
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Bp.DefaultCellStyle = dataGridViewCellStyle8;
-            SearchMa_Bp.DestinationFields = StringResolver.gp(-1796225528);
+            SearchMa_Bp.DestinationFields = StringDecryptor.Get(-1796225528);
             SearchMa_Bp.DisabledForeColor = System.Drawing.Color.Blue;
             SearchMa_Bp.EmptyIsValid = true;
-            SearchMa_Bp.HeaderText = StringResolver.gp(-1796225437);
-            SearchMa_Bp.Name = StringResolver.gp(-1796278532);
+            SearchMa_Bp.HeaderText = StringDecryptor.Get(-1796225437);
+            SearchMa_Bp.Name = StringDecryptor.Get(-1796278532);
             SearchMa_Bp.ReadOnly = true;
             SearchMa_Bp.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Bp.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Bp.SourceFields = StringResolver.gp(-1796225528);
-            SearchMa_Bp.TableName = StringResolver.gp(-1796298578);
+            SearchMa_Bp.SourceFields = StringDecryptor.Get(-1796225528);
+            SearchMa_Bp.TableName = StringDecryptor.Get(-1796298578);
             SearchMa_Bp.Width = 44;
             // 
             // SearchMa_Hd
             // 
-            SearchMa_Hd.DataPropertyName = StringResolver.gp(-1796216060);
+            SearchMa_Hd.DataPropertyName = StringDecryptor.Get(-1796216060);
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Hd.DefaultCellStyle = dataGridViewCellStyle9;
-            SearchMa_Hd.DestinationFields = StringResolver.gp(-1796216008);
+            SearchMa_Hd.DestinationFields = StringDecryptor.Get(-1796216008);
             SearchMa_Hd.DisabledForeColor = System.Drawing.Color.Blue;
             SearchMa_Hd.EmptyIsValid = true;
-            SearchMa_Hd.HeaderText = StringResolver.gp(-1796216019);
-            SearchMa_Hd.Name = StringResolver.gp(-1796328733);
+            SearchMa_Hd.HeaderText = StringDecryptor.Get(-1796216019);
+            SearchMa_Hd.Name = StringDecryptor.Get(-1796328733);
             SearchMa_Hd.ReadOnly = true;
             SearchMa_Hd.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Hd.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Hd.SourceFields = StringResolver.gp(-1796216008);
-            SearchMa_Hd.TableName = StringResolver.gp(-1796298620);
+            SearchMa_Hd.SourceFields = StringDecryptor.Get(-1796216008);
+            SearchMa_Hd.TableName = StringDecryptor.Get(-1796298620);
             SearchMa_Hd.Width = 44;
             // 
             // MoTaMaQuay
             // 
-            MoTaMaQuay.DataPropertyName = StringResolver.gp(-1796241224);
-            MoTaMaQuay.HeaderText = StringResolver.gp(-1796241247);
-            MoTaMaQuay.Name = StringResolver.gp(-1796282345);
+            MoTaMaQuay.DataPropertyName = StringDecryptor.Get(-1796241224);
+            MoTaMaQuay.HeaderText = StringDecryptor.Get(-1796241247);
+            MoTaMaQuay.Name = StringDecryptor.Get(-1796282345);
             MoTaMaQuay.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             MoTaMaQuay.Width = 44;
             // 
             // SearchMa_Lo
             // 
-            SearchMa_Lo.DataPropertyName = StringResolver.gp(-1796292422);
+            SearchMa_Lo.DataPropertyName = StringDecryptor.Get(-1796292422);
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchMa_Lo.DefaultCellStyle = dataGridViewCellStyle10;
             SearchMa_Lo.DisabledForeColor = System.Drawing.Color.Blue;
             SearchMa_Lo.EmptyIsValid = true;
-            SearchMa_Lo.HeaderText = StringResolver.gp(-1796325977);
-            SearchMa_Lo.Name = StringResolver.gp(-1796328775);
+            SearchMa_Lo.HeaderText = StringDecryptor.Get(-1796325977);
+            SearchMa_Lo.Name = StringDecryptor.Get(-1796328775);
             SearchMa_Lo.ReadOnly = true;
             SearchMa_Lo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SearchMa_Lo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchMa_Lo.TableName = StringResolver.gp(-1796295005);
+            SearchMa_Lo.TableName = StringDecryptor.Get(-1796295005);
             SearchMa_Lo.Width = 44;
             // 
             // GhanVaoMayTinh
             // 
-            GhanVaoMayTinh.DataPropertyName = StringResolver.gp(-1796292436);
+            GhanVaoMayTinh.DataPropertyName = StringDecryptor.Get(-1796292436);
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             GhanVaoMayTinh.DefaultCellStyle = dataGridViewCellStyle11;
-            GhanVaoMayTinh.HeaderText = StringResolver.gp(-1796326823);
-            GhanVaoMayTinh.Name = StringResolver.gp(-1796328614);
+            GhanVaoMayTinh.HeaderText = StringDecryptor.Get(-1796326823);
+            GhanVaoMayTinh.Name = StringDecryptor.Get(-1796328614);
             GhanVaoMayTinh.ReadOnly = true;
             GhanVaoMayTinh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             GhanVaoMayTinh.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1176,11 +1176,11 @@ namespace RALNOBEX.Invoices
             // 
             // SoLuongThanhToan
             // 
-            SoLuongThanhToan.DataPropertyName = StringResolver.gp(-1796339031);
+            SoLuongThanhToan.DataPropertyName = StringDecryptor.Get(-1796339031);
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             SoLuongThanhToan.DefaultCellStyle = dataGridViewCellStyle12;
-            SoLuongThanhToan.HeaderText = StringResolver.gp(-1796226455);
-            SoLuongThanhToan.Name = StringResolver.gp(-1796328583);
+            SoLuongThanhToan.HeaderText = StringDecryptor.Get(-1796226455);
+            SoLuongThanhToan.Name = StringDecryptor.Get(-1796328583);
             SoLuongThanhToan.ReadOnly = true;
             SoLuongThanhToan.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             SoLuongThanhToan.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1188,11 +1188,11 @@ namespace RALNOBEX.Invoices
             // 
             // SoLuong1
             // 
-            SoLuong1.DataPropertyName = StringResolver.gp(-1796338853);
+            SoLuong1.DataPropertyName = StringDecryptor.Get(-1796338853);
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             SoLuong1.DefaultCellStyle = dataGridViewCellStyle13;
-            SoLuong1.HeaderText = StringResolver.gp(-1796226546);
-            SoLuong1.Name = StringResolver.gp(-1796226497);
+            SoLuong1.HeaderText = StringDecryptor.Get(-1796226546);
+            SoLuong1.Name = StringDecryptor.Get(-1796226497);
             SoLuong1.ReadOnly = true;
             SoLuong1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             SoLuong1.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1200,11 +1200,11 @@ namespace RALNOBEX.Invoices
             // 
             // So_Luong2
             // 
-            So_Luong2.DataPropertyName = StringResolver.gp(-1796338870);
+            So_Luong2.DataPropertyName = StringDecryptor.Get(-1796338870);
             dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             So_Luong2.DefaultCellStyle = dataGridViewCellStyle14;
-            So_Luong2.HeaderText = StringResolver.gp(-1796226514);
-            So_Luong2.Name = StringResolver.gp(-1796226339);
+            So_Luong2.HeaderText = StringDecryptor.Get(-1796226514);
+            So_Luong2.Name = StringDecryptor.Get(-1796226339);
             So_Luong2.ReadOnly = true;
             So_Luong2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             So_Luong2.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
@@ -1212,11 +1212,11 @@ namespace RALNOBEX.Invoices
             // 
             // TyLeCkMuaHang
             // 
-            TyLeCkMuaHang.DataPropertyName = StringResolver.gp(-1796292578);
+            TyLeCkMuaHang.DataPropertyName = StringDecryptor.Get(-1796292578);
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             TyLeCkMuaHang.DefaultCellStyle = dataGridViewCellStyle15;
-            TyLeCkMuaHang.HeaderText = StringResolver.gp(-1796328753);
-            TyLeCkMuaHang.Name = StringResolver.gp(-1796326848);
+            TyLeCkMuaHang.HeaderText = StringDecryptor.Get(-1796328753);
+            TyLeCkMuaHang.Name = StringDecryptor.Get(-1796326848);
             TyLeCkMuaHang.ReadOnly = true;
             TyLeCkMuaHang.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             TyLeCkMuaHang.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
@@ -1225,11 +1225,11 @@ namespace RALNOBEX.Invoices
             // 
             // TyLeChietKhau
             // 
-            TyLeChietKhau.DataPropertyName = StringResolver.gp(-1796292578);
+            TyLeChietKhau.DataPropertyName = StringDecryptor.Get(-1796292578);
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             TyLeChietKhau.DefaultCellStyle = dataGridViewCellStyle16;
-            TyLeChietKhau.HeaderText = StringResolver.gp(-1796226356);
-            TyLeChietKhau.Name = StringResolver.gp(-1796282217);
+            TyLeChietKhau.HeaderText = StringDecryptor.Get(-1796226356);
+            TyLeChietKhau.Name = StringDecryptor.Get(-1796282217);
             TyLeChietKhau.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             TyLeChietKhau.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             TyLeChietKhau.Width = 50;
@@ -1237,11 +1237,11 @@ namespace RALNOBEX.Invoices
             // 
             // ChietKhauMuaHang
             // 
-            ChietKhauMuaHang.DataPropertyName = StringResolver.gp(-1796292553);
+            ChietKhauMuaHang.DataPropertyName = StringDecryptor.Get(-1796292553);
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             ChietKhauMuaHang.DefaultCellStyle = dataGridViewCellStyle17;
-            ChietKhauMuaHang.HeaderText = StringResolver.gp(-1796328714);
-            ChietKhauMuaHang.Name = StringResolver.gp(-1796326797);
+            ChietKhauMuaHang.HeaderText = StringDecryptor.Get(-1796328714);
+            ChietKhauMuaHang.Name = StringDecryptor.Get(-1796326797);
             ChietKhauMuaHang.ReadOnly = true;
             ChietKhauMuaHang.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             ChietKhauMuaHang.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
@@ -1250,11 +1250,11 @@ namespace RALNOBEX.Invoices
             // 
             // NumericTk_Ck
             // 
-            NumericTk_Ck.DataPropertyName = StringResolver.gp(-1796315293);
+            NumericTk_Ck.DataPropertyName = StringDecryptor.Get(-1796315293);
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             NumericTk_Ck.DefaultCellStyle = dataGridViewCellStyle18;
-            NumericTk_Ck.HeaderText = StringResolver.gp(-1796328814);
-            NumericTk_Ck.Name = StringResolver.gp(-1796326814);
+            NumericTk_Ck.HeaderText = StringDecryptor.Get(-1796328814);
+            NumericTk_Ck.Name = StringDecryptor.Get(-1796326814);
             NumericTk_Ck.ReadOnly = true;
             NumericTk_Ck.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             NumericTk_Ck.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -1281,28 +1281,28 @@ namespace RALNOBEX.Invoices
             SearchSoSerie,
             SearchNgaySeri});
             grdSubDetail.FirstColumnIndex = -1;
-            grdSubDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            grdSubDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             grdSubDetail.IsParentBrowser = false;
             grdSubDetail.Location = new System.Drawing.Point(0, 334);
-            grdSubDetail.Name = StringResolver.gp(-1796226736);
+            grdSubDetail.Name = StringDecryptor.Get(-1796226736);
             grdSubDetail.Size = new System.Drawing.Size(1006, 284);
             grdSubDetail.TabIndex = 15;
             grdSubDetail.Visible = false;
             // 
             // MoTaMaVt
             // 
-            MoTaMaVt.DataPropertyName = StringResolver.gp(-1796292499);
-            MoTaMaVt.HeaderText = StringResolver.gp(-1796328905);
-            MoTaMaVt.Name = StringResolver.gp(-1796226689);
+            MoTaMaVt.DataPropertyName = StringDecryptor.Get(-1796292499);
+            MoTaMaVt.HeaderText = StringDecryptor.Get(-1796328905);
+            MoTaMaVt.Name = StringDecryptor.Get(-1796226689);
             MoTaMaVt.ReadOnly = true;
             MoTaMaVt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             MoTaMaVt.Width = 455;
             // 
             // SoLuongThem
             // 
-            SoLuongThem.DataPropertyName = StringResolver.gp(-1796292607);
-            SoLuongThem.HeaderText = StringResolver.gp(-1796328742);
-            SoLuongThem.Name = StringResolver.gp(-1796226631);
+            SoLuongThem.DataPropertyName = StringDecryptor.Get(-1796292607);
+            SoLuongThem.HeaderText = StringDecryptor.Get(-1796328742);
+            SoLuongThem.Name = StringDecryptor.Get(-1796226631);
             SoLuongThem.ReadOnly = true;
             SoLuongThem.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             SoLuongThem.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1310,11 +1310,11 @@ namespace RALNOBEX.Invoices
             // 
             // GridCoppyDetail_SoLuong
             // 
-            GridCoppyDetail_SoLuong.DataPropertyName = StringResolver.gp(-1796292578);
+            GridCoppyDetail_SoLuong.DataPropertyName = StringDecryptor.Get(-1796292578);
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             GridCoppyDetail_SoLuong.DefaultCellStyle = dataGridViewCellStyle19;
-            GridCoppyDetail_SoLuong.HeaderText = StringResolver.gp(-1796328753);
-            GridCoppyDetail_SoLuong.Name = StringResolver.gp(-1796282267);
+            GridCoppyDetail_SoLuong.HeaderText = StringDecryptor.Get(-1796328753);
+            GridCoppyDetail_SoLuong.Name = StringDecryptor.Get(-1796282267);
             GridCoppyDetail_SoLuong.ReadOnly = true;
             GridCoppyDetail_SoLuong.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             GridCoppyDetail_SoLuong.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
@@ -1322,11 +1322,11 @@ namespace RALNOBEX.Invoices
             // 
             // ThanhTienHDnocoGTGT
             // 
-            ThanhTienHDnocoGTGT.DataPropertyName = StringResolver.gp(-1796292553);
+            ThanhTienHDnocoGTGT.DataPropertyName = StringDecryptor.Get(-1796292553);
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             ThanhTienHDnocoGTGT.DefaultCellStyle = dataGridViewCellStyle20;
-            ThanhTienHDnocoGTGT.HeaderText = StringResolver.gp(-1796328714);
-            ThanhTienHDnocoGTGT.Name = StringResolver.gp(-1796223420);
+            ThanhTienHDnocoGTGT.HeaderText = StringDecryptor.Get(-1796328714);
+            ThanhTienHDnocoGTGT.Name = StringDecryptor.Get(-1796223420);
             ThanhTienHDnocoGTGT.ReadOnly = true;
             ThanhTienHDnocoGTGT.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             ThanhTienHDnocoGTGT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
@@ -1334,11 +1334,11 @@ namespace RALNOBEX.Invoices
             // 
             // ThanhTienHDCoGTGT
             // 
-            ThanhTienHDCoGTGT.DataPropertyName = StringResolver.gp(-1796315293);
+            ThanhTienHDCoGTGT.DataPropertyName = StringDecryptor.Get(-1796315293);
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             ThanhTienHDCoGTGT.DefaultCellStyle = dataGridViewCellStyle21;
-            ThanhTienHDCoGTGT.HeaderText = StringResolver.gp(-1796328814);
-            ThanhTienHDCoGTGT.Name = StringResolver.gp(-1796223479);
+            ThanhTienHDCoGTGT.HeaderText = StringDecryptor.Get(-1796328814);
+            ThanhTienHDCoGTGT.Name = StringDecryptor.Get(-1796223479);
             ThanhTienHDCoGTGT.ReadOnly = true;
             ThanhTienHDCoGTGT.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             ThanhTienHDCoGTGT.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
@@ -1346,13 +1346,13 @@ namespace RALNOBEX.Invoices
             // 
             // GridCoppyDetail
             // 
-            GridCoppyDetail.DataPropertyName = StringResolver.gp(-1796327276);
+            GridCoppyDetail.DataPropertyName = StringDecryptor.Get(-1796327276);
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             GridCoppyDetail.DefaultCellStyle = dataGridViewCellStyle22;
             GridCoppyDetail.DisabledForeColor = System.Drawing.Color.Blue;
             GridCoppyDetail.HeaderText = string.Empty;
-            GridCoppyDetail.InputMask = StringResolver.gp(-1796328637);
-            GridCoppyDetail.Name = StringResolver.gp(-1796223286);
+            GridCoppyDetail.InputMask = StringDecryptor.Get(-1796328637);
+            GridCoppyDetail.Name = StringDecryptor.Get(-1796223286);
             GridCoppyDetail.ReadOnly = true;
             GridCoppyDetail.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             GridCoppyDetail.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
@@ -1361,30 +1361,30 @@ namespace RALNOBEX.Invoices
             // 
             // SearchSoSerie
             // 
-            SearchSoSerie.DataPropertyName = StringResolver.gp(-1796316198);
+            SearchSoSerie.DataPropertyName = StringDecryptor.Get(-1796316198);
             dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchSoSerie.DefaultCellStyle = dataGridViewCellStyle23;
             SearchSoSerie.DisabledForeColor = System.Drawing.Color.Blue;
-            SearchSoSerie.FirstFilter = StringResolver.gp(-1796226812);
-            SearchSoSerie.HeaderText = StringResolver.gp(-1796241076);
-            SearchSoSerie.Name = StringResolver.gp(-1796226605);
+            SearchSoSerie.FirstFilter = StringDecryptor.Get(-1796226812);
+            SearchSoSerie.HeaderText = StringDecryptor.Get(-1796241076);
+            SearchSoSerie.Name = StringDecryptor.Get(-1796226605);
             SearchSoSerie.ReadOnly = true;
             SearchSoSerie.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchSoSerie.TableName = StringResolver.gp(-1796298596);
+            SearchSoSerie.TableName = StringDecryptor.Get(-1796298596);
             SearchSoSerie.Width = 77;
             // 
             // SearchNgaySeri
             // 
-            SearchNgaySeri.DataPropertyName = StringResolver.gp(-1796316210);
+            SearchNgaySeri.DataPropertyName = StringDecryptor.Get(-1796316210);
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             SearchNgaySeri.DefaultCellStyle = dataGridViewCellStyle24;
             SearchNgaySeri.DisabledForeColor = System.Drawing.Color.Blue;
-            SearchNgaySeri.FirstFilter = StringResolver.gp(-1796226812);
-            SearchNgaySeri.HeaderText = StringResolver.gp(-1796241041);
-            SearchNgaySeri.Name = StringResolver.gp(-1796226582);
+            SearchNgaySeri.FirstFilter = StringDecryptor.Get(-1796226812);
+            SearchNgaySeri.HeaderText = StringDecryptor.Get(-1796241041);
+            SearchNgaySeri.Name = StringDecryptor.Get(-1796226582);
             SearchNgaySeri.ReadOnly = true;
             SearchNgaySeri.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            SearchNgaySeri.TableName = StringResolver.gp(-1796298596);
+            SearchNgaySeri.TableName = StringDecryptor.Get(-1796298596);
             SearchNgaySeri.Width = 77;
             // 
             // txtItem
@@ -1392,22 +1392,22 @@ namespace RALNOBEX.Invoices
             txtItem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             txtItem.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtItem.DisabledForeColor = System.Drawing.Color.Empty;
-            txtItem.FieldDisplay = StringResolver.gp(-1796330003);
+            txtItem.FieldDisplay = StringDecryptor.Get(-1796330003);
             txtItem.FieldName = "";
-            txtItem.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtItem.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtItem.FoundIsValid = true;
             txtItem.Location = new System.Drawing.Point(99, 629);
             txtItem.MaxLength = 32;
-            txtItem.Name = StringResolver.gp(-1796215667);
+            txtItem.Name = StringDecryptor.Get(-1796215667);
             txtItem.OldValue = null;
             txtItem.ReadOnly = true;
             txtItem.Size = new System.Drawing.Size(118, 20);
             txtItem.TabIndex = 16;
-            txtItem.TableName = StringResolver.gp(-1796298408);
+            txtItem.TableName = StringDecryptor.Get(-1796298408);
             txtItem.TextDisplay = this.txtItemName;
             txtItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtItem.Value = resources.GetObject(StringResolver.gp(-1796215622));
+            txtItem.Value = resources.GetObject(StringDecryptor.Get(-1796215622));
             // 
             // txtItemName
             // 
@@ -1416,55 +1416,55 @@ namespace RALNOBEX.Invoices
             txtItemName.BackColor = System.Drawing.SystemColors.Control;
             txtItemName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             txtItemName.Enabled = false;
-            txtItemName.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtItemName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtItemName.ForeColor = System.Drawing.Color.Blue;
             txtItemName.Location = new System.Drawing.Point(223, 632);
-            txtItemName.Name = StringResolver.gp(-1796215643);
+            txtItemName.Name = StringDecryptor.Get(-1796215643);
             txtItemName.OldValue = null;
             txtItemName.Size = new System.Drawing.Size(543, 13);
             txtItemName.TabIndex = 86;
-            txtItemName.Value = resources.GetObject(StringResolver.gp(-1796215469));
+            txtItemName.Value = resources.GetObject(StringDecryptor.Get(-1796215469));
             // 
             // lblQuantity1
             // 
-            lblQuantity1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblQuantity1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblQuantity1.Location = new System.Drawing.Point(508, 303);
-            lblQuantity1.Name = StringResolver.gp(-1796240944);
+            lblQuantity1.Name = StringDecryptor.Get(-1796240944);
             lblQuantity1.Size = new System.Drawing.Size(80, 28);
             lblQuantity1.TabIndex = 120;
-            lblQuantity1.Text = StringResolver.gp(-1796328753);
+            lblQuantity1.Text = StringDecryptor.Get(-1796328753);
             lblQuantity1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblQuantity1.TextStringID = 335;
             // 
             // lblQuantity2
             // 
-            lblQuantity2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblQuantity2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblQuantity2.Location = new System.Drawing.Point(808, 303);
-            lblQuantity2.Name = StringResolver.gp(-1796240900);
+            lblQuantity2.Name = StringDecryptor.Get(-1796240900);
             lblQuantity2.Size = new System.Drawing.Size(80, 28);
             lblQuantity2.TabIndex = 121;
-            lblQuantity2.Text = StringResolver.gp(-1796226356);
+            lblQuantity2.Text = StringDecryptor.Get(-1796226356);
             lblQuantity2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblQuantity2.TextStringID = 1799;
             // 
             // txtUnitOption
             // 
-            txtUnitOption.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtUnitOption.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtUnitOption.InputMask = string.Empty;
             txtUnitOption.Location = new System.Drawing.Point(449, 307);
-            txtUnitOption.Name = StringResolver.gp(-1796240917);
+            txtUnitOption.Name = StringDecryptor.Get(-1796240917);
             txtUnitOption.OldValue = null;
             txtUnitOption.ReadOnly = true;
             txtUnitOption.Size = new System.Drawing.Size(50, 20);
             txtUnitOption.TabIndex = 115;
             txtUnitOption.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            txtUnitOption.Value = resources.GetObject(StringResolver.gp(-1796240995));
+            txtUnitOption.Value = resources.GetObject(StringDecryptor.Get(-1796240995));
             // 
             // txtQuantity1
             // 
-            txtQuantity1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtQuantity1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtQuantity1.Location = new System.Drawing.Point(594, 307);
-            txtQuantity1.Name = StringResolver.gp(-1796241015);
+            txtQuantity1.Name = StringDecryptor.Get(-1796241015);
             txtQuantity1.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -1476,13 +1476,13 @@ namespace RALNOBEX.Invoices
             txtQuantity1.TabIndex = 116;
             txtQuantity1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtQuantity1.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
-            txtQuantity1.Value = resources.GetObject(StringResolver.gp(-1796240971));
+            txtQuantity1.Value = resources.GetObject(StringDecryptor.Get(-1796240971));
             // 
             // txtQuantity2
             // 
-            txtQuantity2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtQuantity2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtQuantity2.Location = new System.Drawing.Point(894, 307);
-            txtQuantity2.Name = StringResolver.gp(-1796237733);
+            txtQuantity2.Name = StringDecryptor.Get(-1796237733);
             txtQuantity2.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -1494,16 +1494,16 @@ namespace RALNOBEX.Invoices
             txtQuantity2.TabIndex = 117;
             txtQuantity2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtQuantity2.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
-            txtQuantity2.Value = resources.GetObject(StringResolver.gp(-1796237754));
+            txtQuantity2.Value = resources.GetObject(StringDecryptor.Get(-1796237754));
             // 
             // lblUnit
             // 
-            lblUnit.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblUnit.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblUnit.Location = new System.Drawing.Point(363, 303);
-            lblUnit.Name = StringResolver.gp(-1796237713);
+            lblUnit.Name = StringDecryptor.Get(-1796237713);
             lblUnit.Size = new System.Drawing.Size(80, 28);
             lblUnit.TabIndex = 119;
-            lblUnit.Text = StringResolver.gp(-1796328742);
+            lblUnit.Text = StringDecryptor.Get(-1796328742);
             lblUnit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblUnit.TextStringID = 334;
             // 
@@ -1512,75 +1512,75 @@ namespace RALNOBEX.Invoices
             txtSource.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             txtSource.DisabledForeColor = System.Drawing.Color.Empty;
             txtSource.FieldName = "";
-            txtSource.FirstFilter = StringResolver.gp(-1796328216);
-            txtSource.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtSource.FirstFilter = StringDecryptor.Get(-1796328216);
+            txtSource.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtSource.FoundIsValid = true;
             txtSource.Location = new System.Drawing.Point(99, 307);
             txtSource.MaxLength = 32;
-            txtSource.Name = StringResolver.gp(-1796237727);
+            txtSource.Name = StringDecryptor.Get(-1796237727);
             txtSource.OldValue = null;
             txtSource.ReadOnly = true;
             txtSource.Size = new System.Drawing.Size(118, 20);
             txtSource.TabIndex = 114;
-            txtSource.TableName = StringResolver.gp(-1796298431);
+            txtSource.TableName = StringDecryptor.Get(-1796298431);
             txtSource.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtSource.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            txtSource.Value = resources.GetObject(StringResolver.gp(-1796237807));
+            txtSource.Value = resources.GetObject(StringDecryptor.Get(-1796237807));
             // 
             // lblSource
             // 
-            lblSource.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblSource.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblSource.Location = new System.Drawing.Point(12, 303);
-            lblSource.Name = StringResolver.gp(-1796237765);
+            lblSource.Name = StringDecryptor.Get(-1796237765);
             lblSource.Size = new System.Drawing.Size(80, 28);
             lblSource.TabIndex = 118;
-            lblSource.Text = StringResolver.gp(-1796237781);
+            lblSource.Text = StringDecryptor.Get(-1796237781);
             lblSource.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // txtLotNumber
             // 
             txtLotNumber.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            txtLotNumber.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtLotNumber.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtLotNumber.Location = new System.Drawing.Point(365, 629);
-            txtLotNumber.Name = StringResolver.gp(-1796237591);
+            txtLotNumber.Name = StringDecryptor.Get(-1796237591);
             txtLotNumber.OldValue = null;
             txtLotNumber.ReadOnly = true;
             txtLotNumber.Size = new System.Drawing.Size(118, 20);
             txtLotNumber.TabIndex = 30;
-            txtLotNumber.Value = resources.GetObject(StringResolver.gp(-1796237640));
+            txtLotNumber.Value = resources.GetObject(StringDecryptor.Get(-1796237640));
             // 
             // txtExpiryDate
             // 
-            txtExpiryDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            txtExpiryDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtExpiryDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             txtExpiryDate.Location = new System.Drawing.Point(630, 629);
-            txtExpiryDate.Mask = StringResolver.gp(-1796285778);
-            txtExpiryDate.Name = StringResolver.gp(-1796237664);
+            txtExpiryDate.Mask = StringDecryptor.Get(-1796285778);
+            txtExpiryDate.Name = StringDecryptor.Get(-1796237664);
             txtExpiryDate.OldValue = null;
             txtExpiryDate.ReadOnly = true;
             txtExpiryDate.Size = new System.Drawing.Size(80, 20);
             txtExpiryDate.TabIndex = 40;
-            txtExpiryDate.Value = resources.GetObject(StringResolver.gp(-1796237489));
+            txtExpiryDate.Value = resources.GetObject(StringDecryptor.Get(-1796237489));
             // 
             // lblExpiryDate
             // 
-            lblExpiryDate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblExpiryDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblExpiryDate.Location = new System.Drawing.Point(509, 625);
-            lblExpiryDate.Name = StringResolver.gp(-1796237452);
+            lblExpiryDate.Name = StringDecryptor.Get(-1796237452);
             lblExpiryDate.Size = new System.Drawing.Size(115, 28);
             lblExpiryDate.TabIndex = 124;
-            lblExpiryDate.Text = StringResolver.gp(-1796326823);
+            lblExpiryDate.Text = StringDecryptor.Get(-1796326823);
             lblExpiryDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblExpiryDate.TextStringID = 360;
             // 
             // lblLotNumber
             // 
-            lblLotNumber.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            lblLotNumber.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblLotNumber.Location = new System.Drawing.Point(244, 625);
-            lblLotNumber.Name = StringResolver.gp(-1796237469);
+            lblLotNumber.Name = StringDecryptor.Get(-1796237469);
             lblLotNumber.Size = new System.Drawing.Size(115, 28);
             lblLotNumber.TabIndex = 125;
-            lblLotNumber.Text = StringResolver.gp(-1796325977);
+            lblLotNumber.Text = StringDecryptor.Get(-1796325977);
             lblLotNumber.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             lblLotNumber.TextStringID = 359;
             // 
@@ -1632,7 +1632,7 @@ namespace RALNOBEX.Invoices
             this.Controls.Add(lblDepartment);
             this.Controls.Add(grdDetail);
             this.Controls.Add(grdSubDetail);
-            this.Name = StringResolver.gp(-1796238147);
+            this.Name = StringDecryptor.Get(-1796238147);
             this.Controls.SetChildIndex(TextValidateLastControl, 0);
             this.Controls.SetChildIndex(this.grdSubDetail, 0);
             this.Controls.SetChildIndex(this.grdDetail, 0);
@@ -1697,9 +1697,9 @@ namespace RALNOBEX.Invoices
             InitializeComponent();
 
             // Each of these header texts joins two text strings with a fixed separator.
-            SearchMa_Kho.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(644, true);
-            MoTaMaKhoVi.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(1184, true);
-            CheckSelect.HeaderText = EZInstance.GetTextString(340, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(334, true);
+            SearchMa_Kho.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true);
+            MoTaMaKhoVi.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true);
+            CheckSelect.HeaderText = EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(334, true);
             
             SearchMa_Vt.HeaderText = EZInstance.GetTextString(365, true);
             SearchMa_Dvcs.HeaderText = EZInstance.GetTextString(323, true);
@@ -1723,16 +1723,16 @@ namespace RALNOBEX.Invoices
             ThanhTienHDnocoGTGT.HeaderText = EZInstance.GetTextString(336, true);
             ThanhTienHDCoGTGT.HeaderText = EZInstance.GetTextString(337, true);
 
-            SearchSoSerie.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(638, true);
-            SearchNgaySeri.HeaderText = EZInstance.GetTextString(416, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(639, true);
+            SearchSoSerie.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true);
+            SearchNgaySeri.HeaderText = EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true);
 
             SoLuongNhap.HeaderText = EZInstance.GetTextString(1698, true);
             TyLeChietKhau.HeaderText = EZInstance.GetTextString(1799, true);
 
             // EZInvoiceParameters is read here, so it must be set before the form is constructed.
-            lblSource.Text = EZInvoiceParameters.AllowQuantityControl && (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065)) ?
+            lblSource.Text = EZInvoiceParameters.AllowQuantityControl && (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065)) ?
                     EZInstance.GetTextString(1867, true) : EZInstance.GetTextString(1869, true);
-            lblItem.Text = EZInvoiceParameters.AllowQuantityControl && (EZInvoiceParameters.InvoiceType == StringResolver.gp(-1796291065)) ?
+            lblItem.Text = EZInvoiceParameters.AllowQuantityControl && (EZInvoiceParameters.InvoiceType == StringDecryptor.Get(-1796291065)) ?
                     EZInstance.GetTextString(507, true) : EZInstance.GetTextString(450, true);
         }
 

@@ -398,11 +398,11 @@ namespace RALNOBEX.Invoices
 			this.OtherItem.AutoSize = true;
 			this.OtherItem.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
 			this.OtherItem.Location = new System.Drawing.Point(6, 43);
-			this.OtherItem.Name = StringResolver.gp(-1796325693);
+			this.OtherItem.Name = StringDecryptor.Get(-1796325693);
 			this.OtherItem.Size = new System.Drawing.Size(55, 18);
 			this.OtherItem.TabIndex = 1;
 			this.OtherItem.TabStop = true;
-			this.OtherItem.Text = StringResolver.gp(-1796283758);
+			this.OtherItem.Text = StringDecryptor.Get(-1796283758);
 			this.OtherItem.TextStringID = 266;
 			this.OtherItem.UseVisualStyleBackColor = true;
 			// 
@@ -411,7 +411,7 @@ namespace RALNOBEX.Invoices
 			this.AllItem.AutoSize = true;
 			this.AllItem.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
 			this.AllItem.Location = new System.Drawing.Point(116, 43);
-			this.AllItem.Name = StringResolver.gp(-1796325650);
+			this.AllItem.Name = StringDecryptor.Get(-1796325650);
 			this.AllItem.Size = new System.Drawing.Size(55, 18);
 			this.AllItem.TabIndex = 3;
 			this.AllItem.TabStop = true;

@@ -153,7 +153,7 @@ namespace RALNOBEX.Invoices
             this.textCurrency.Name = "textCurrency";
             this.textCurrency.Size = new System.Drawing.Size(100, 20);
             this.textCurrency.TabIndex = 2;
-            this.textCurrency.TableName = StringLookup.gp(-1796298389);
+            this.textCurrency.TableName = StringDecryptor.Get(-1796298389);
             // lblRate
             this.lblRate.Location = new System.Drawing.Point(12, 90);
             this.lblRate.Name = "lblRate";

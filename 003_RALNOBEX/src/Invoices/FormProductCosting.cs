@@ -77,16 +77,16 @@ namespace RALNOBEX.Invoices
         void SetColumnHeaders() 
         {
             // Composite headers join two text-table entries with a resolved separator.
-            colItemCode.HeaderText = EZInstance.GetTextString(463, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(644, true);
-            colItemDescription.HeaderText = EZInstance.GetTextString(463, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(1184, true);
+            colItemCode.HeaderText = EZInstance.GetTextString(463, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true);
+            colItemDescription.HeaderText = EZInstance.GetTextString(463, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true);
             colPurchaseCost.HeaderText = EZInstance.GetTextString(546, true);
             colOtherCost.HeaderText = EZInstance.GetTextString(547, true);
             colQuantity.HeaderText = EZInstance.GetTextString(548, true);
             colUnitPrice.HeaderText = EZInstance.GetTextString(336, true);
             colAmount.HeaderText = EZInstance.GetTextString(549, true);
-            colConversionQuantity.HeaderText = EZInstance.GetTextString(551, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(335, true);
-            colMultiplier.HeaderText = EZInstance.GetTextString(551, false) + StringResolver.gp(-1796224018);
-            colChildCost.HeaderText = EZInstance.GetTextString(551, false) + StringResolver.gp(-1796290763) + EZInstance.GetTextString(968, true);
+            colConversionQuantity.HeaderText = EZInstance.GetTextString(551, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(335, true);
+            colMultiplier.HeaderText = EZInstance.GetTextString(551, false) + StringDecryptor.Get(-1796224018);
+            colChildCost.HeaderText = EZInstance.GetTextString(551, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(968, true);
             colSemifinished.HeaderText = EZInstance.GetTextString(504, true);
             colDetailPurchaseCost.HeaderText = EZInstance.GetTextString(552, true);
             colDetailOtherCost.HeaderText = EZInstance.GetTextString(464, true);
@@ -131,7 +131,7 @@ namespace RALNOBEX.Invoices
             if (_currentRowIndex != rowIndex) 
             {
                 _currentRowIndex = rowIndex;
-                object itemCode = ((DataRowView)GridTable.Rows[_currentRowIndex].DataBoundItem).Row[StringResolver.gp(-1796216060)];
+                object itemCode = ((DataRowView)GridTable.Rows[_currentRowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796216060)];
                 // A null or DBNull item code gives an empty string here, which clears the detail
                 // grid instead of querying.
                 if (!string.IsNullOrEmpty(itemCode.ToString()))
@@ -208,12 +208,12 @@ namespace RALNOBEX.Invoices
         {
             // Captures the bound row's stored value rather than the cell text. The cast needs a
             // non-null decimal in that field.
-            _amountBeforeEdit = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringResolver.gp(-1796235091)];
+            _amountBeforeEdit = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796235091)];
         }
 
         void GridDetail_CellEndEdit(object sender, DataGridViewCellEventArgs e) 
         {
-            _amountAfterEdit = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringResolver.gp(-1796235091)];
+            _amountAfterEdit = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796235091)];
             // Index 5 is colDetailChildCost, the only detail column not set ReadOnly. It must
             // change if the detail columns are reordered. Nothing happens unless the stored value
             // actually changed.
@@ -225,14 +225,14 @@ namespace RALNOBEX.Invoices
                 // same. On No, the old value is written back to the row.
                 if (MessageBox.Show(EZInstance.GetTextString(77), EZInstance.SoftwareName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) 
                 {
-                    ((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringResolver.gp(-1796234913)] = (decimal)((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringResolver.gp(-1796234913)] + _amountBeforeEdit - _amountAfterEdit;
-                    ((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringResolver.gp(-1796235091)] = (decimal)((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringResolver.gp(-1796235091)] - _amountBeforeEdit + _amountAfterEdit;
-                    ((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringResolver.gp(-1796234913)] = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringResolver.gp(-1796234913)] + _amountBeforeEdit - _amountAfterEdit;
+                    ((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-1796234913)] = (decimal)((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-1796234913)] + _amountBeforeEdit - _amountAfterEdit;
+                    ((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-1796235091)] = (decimal)((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-1796235091)] - _amountBeforeEdit + _amountAfterEdit;
+                    ((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796234913)] = (decimal)((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796234913)] + _amountBeforeEdit - _amountAfterEdit;
                     // Runs after the in-memory rows are adjusted, using the edited row's key field
                     // and the final amount.
-                    _dataAccess.ReAllocation(EZInstance.Subsidiary, UserDefined1, UserDefined2, ((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringResolver.gp(-1796216060)], ((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringResolver.gp(-1796241224)], _amountAfterEdit);
+                    _dataAccess.ReAllocation(EZInstance.Subsidiary, UserDefined1, UserDefined2, ((DataRowView)GridTable.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-1796216060)], ((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796241224)], _amountAfterEdit);
                 }
-                else ((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringResolver.gp(-1796235091)] = _amountBeforeEdit;
+                else ((DataRowView)GridDetail.Rows[e.RowIndex].DataBoundItem).Row[StringDecryptor.Get(-1796235091)] = _amountBeforeEdit;
             }
         }
 
@@ -300,89 +300,89 @@ namespace RALNOBEX.Invoices
             this.SuspendLayout();
 
             // this.TextValidateLastControl.
-            this.TextValidateLastControl.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 
             // ItemCode.
             this.ItemCode.CharacterCasing = CharacterCasing.Upper;
             this.ItemCode.CheckTextSearched = false;
             this.ItemCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.ItemCode.EmptyIsValid = true;
-            this.ItemCode.FieldDisplay = StringResolver.gp(-1796216008);
+            this.ItemCode.FieldDisplay = StringDecryptor.Get(-1796216008);
             this.ItemCode.FieldName = string.Empty;
-            this.ItemCode.FirstFilter = StringResolver.gp(-1796234925);
-            this.ItemCode.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.ItemCode.FirstFilter = StringDecryptor.Get(-1796234925);
+            this.ItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.ItemCode.FoundIsValid = true;
             this.ItemCode.Location = new System.Drawing.Point(94, 20);
             this.ItemCode.MaxLength = 32;
-            this.ItemCode.Name = StringResolver.gp(-1796213193);
+            this.ItemCode.Name = StringDecryptor.Get(-1796213193);
             this.ItemCode.OldValue = null;
             this.ItemCode.Size = new System.Drawing.Size(111, 20);
             this.ItemCode.TabIndex = 87;
-            this.ItemCode.TableName = StringResolver.gp(-1796298620);
+            this.ItemCode.TableName = StringDecryptor.Get(-1796298620);
             this.ItemCode.TextDisplay = this.ItemDescription;
             this.ItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.ItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.ItemCode.Value = resources.GetObject(StringResolver.gp(-1796213210));
+            this.ItemCode.Value = resources.GetObject(StringDecryptor.Get(-1796213210));
 
             // ItemDescription.
             this.ItemDescription.BackColor = System.Drawing.SystemColors.Control;
             this.ItemDescription.BorderStyle = BorderStyle.None;
             this.ItemDescription.CheckTextSearched = false;
             this.ItemDescription.Enabled = false;
-            this.ItemDescription.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.ItemDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.ItemDescription.ForeColor = System.Drawing.Color.Blue;
             this.ItemDescription.Location = new System.Drawing.Point(211, 23);
-            this.ItemDescription.Name = StringResolver.gp(-1796213037);
+            this.ItemDescription.Name = StringDecryptor.Get(-1796213037);
             this.ItemDescription.OldValue = null;
             this.ItemDescription.Size = new System.Drawing.Size(313, 13);
             this.ItemDescription.TabIndex = 89;
             this.ItemDescription.UserTextLength = EZInstance.TextControlLength.None;
             this.ItemDescription.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.ItemDescription.Value = resources.GetObject(StringResolver.gp(-1796213053));              
+            this.ItemDescription.Value = resources.GetObject(StringDecryptor.Get(-1796213053));              
 
             // label1.
-            this.label1.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.label1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.label1.Location = new System.Drawing.Point(12, 16);
-            this.label1.Name = StringResolver.gp(-1796213244);
+            this.label1.Name = StringDecryptor.Get(-1796213244);
             this.label1.Size = new System.Drawing.Size(76, 28);
             this.label1.TabIndex = 88;
-            this.label1.Text = StringResolver.gp(-1796234897);
+            this.label1.Text = StringDecryptor.Get(-1796234897);
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;            
             this.label1.TextStringID = 540;
 
             // btnLoad. The buttons are wired by their texts, as the plain copy FormProductCosting.2.cs
             // shows them: 543 the average costing, 542 the allocations' delete, 541 the load.
             this.btnLoad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnLoad.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.btnLoad.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.btnLoad.Location = new System.Drawing.Point(864, 19);
-            this.btnLoad.Name = StringResolver.gp(-1796234988);
+            this.btnLoad.Name = StringDecryptor.Get(-1796234988);
             this.btnLoad.Size = new System.Drawing.Size(140, 23);
             this.btnLoad.TabIndex = 90;
-            this.btnLoad.Text = StringResolver.gp(-1796235006);
+            this.btnLoad.Text = StringDecryptor.Get(-1796235006);
             this.btnLoad.TextStringID = 543;
             this.btnLoad.UseVisualStyleBackColor = true;
             this.btnLoad.Click += new System.EventHandler(this.UpdateCosting_Click);
             
             // btnUpdate.
             this.btnUpdate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnUpdate.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.btnUpdate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.btnUpdate.Location = new System.Drawing.Point(718, 19);
-            this.btnUpdate.Name = StringResolver.gp(-1796234971);
+            this.btnUpdate.Name = StringDecryptor.Get(-1796234971);
             this.btnUpdate.Size = new System.Drawing.Size(140, 23);
             this.btnUpdate.TabIndex = 90;
-            this.btnUpdate.Text = StringResolver.gp(-1796234797);
+            this.btnUpdate.Text = StringDecryptor.Get(-1796234797);
             this.btnUpdate.TextStringID = 542;
             this.btnUpdate.UseVisualStyleBackColor = true;
             this.btnUpdate.Click += new System.EventHandler(this.btnReversal_Click);
 
             // btnReversal.
             this.btnReversal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnReversal.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.btnReversal.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.btnReversal.Location = new System.Drawing.Point(572, 19);
-            this.btnReversal.Name = StringResolver.gp(-1796234768);
+            this.btnReversal.Name = StringDecryptor.Get(-1796234768);
             this.btnReversal.Size = new System.Drawing.Size(140, 23);
             this.btnReversal.TabIndex = 90;
-            this.btnReversal.Text = StringResolver.gp(-1796234850);
+            this.btnReversal.Text = StringDecryptor.Get(-1796234850);
             this.btnReversal.TextStringID = 541;
             this.btnReversal.UseVisualStyleBackColor = true;
             this.btnReversal.Click += new System.EventHandler(this.LoadData_Click);
@@ -390,18 +390,18 @@ namespace RALNOBEX.Invoices
             // label2.
             this.label2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.label2.BorderStyle = BorderStyle.Fixed3D;
-            this.label2.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.label2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.label2.Location = new System.Drawing.Point(-2, 55);
-            this.label2.Name = StringResolver.gp(-1796234872);
+            this.label2.Name = StringDecryptor.Get(-1796234872);
             this.label2.Size = new System.Drawing.Size(1019, 2);
             this.label2.TabIndex = 91;
-            this.label2.Text = StringResolver.gp(-1796234897);
+            this.label2.Text = StringDecryptor.Get(-1796234897);
 
             // splitContainer1.
             this.splitContainer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.splitContainer1.IsSplitterFixed = true;
             this.splitContainer1.Location = new System.Drawing.Point(0, 57);
-            this.splitContainer1.Name = StringResolver.gp(-1796234828);
+            this.splitContainer1.Name = StringDecryptor.Get(-1796234828);
             this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer1.Panel1.Controls.Add(this.GridTable);
             this.splitContainer1.Panel2.Controls.Add(this.GridDetail);
@@ -433,14 +433,14 @@ namespace RALNOBEX.Invoices
             this.GridTable.Dock = DockStyle.Fill;
             dynamicFontColor1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColor1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColor1.DynamicFontColorCondition = StringResolver.gp(-1796220232);
-            dynamicFontColor1.DynamicFontStyle = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            dynamicFontColor1.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            dynamicFontColor1.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             this.GridTable.DynamicFontColors.Add(dynamicFontColor1);
-            this.GridTable.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.GridTable.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.GridTable.FullRowSelect = true;
             this.GridTable.IsParentBrowser = false;
             this.GridTable.Location = new System.Drawing.Point(0, 0);
-            this.GridTable.Name = StringResolver.gp(-1796282242);
+            this.GridTable.Name = StringDecryptor.Get(-1796282242);
             this.GridTable.ReadOnly = true;
             this.GridTable.Size = new System.Drawing.Size(1016, 394);
             this.GridTable.TabIndex = 0;
@@ -448,102 +448,102 @@ namespace RALNOBEX.Invoices
             this.GridTable.Sorted += new System.EventHandler(this.GridTable_Sorted);
             
             // colItemCode.
-            this.colItemCode.DataPropertyName = StringResolver.gp(-1796216060);
-            this.colItemCode.HeaderText = StringResolver.gp(-1796231586);
-            this.colItemCode.Name = StringResolver.gp(-1796282267);
+            this.colItemCode.DataPropertyName = StringDecryptor.Get(-1796216060);
+            this.colItemCode.HeaderText = StringDecryptor.Get(-1796231586);
+            this.colItemCode.Name = StringDecryptor.Get(-1796282267);
             this.colItemCode.ReadOnly = true;
             this.colItemCode.Width = 77;
 
             // colItemDescription.
-            this.colItemDescription.DataPropertyName = StringResolver.gp(-1796216008);
-            this.colItemDescription.HeaderText = StringResolver.gp(-1796231613);
-            this.colItemDescription.Name = StringResolver.gp(-1796282345);
+            this.colItemDescription.DataPropertyName = StringDecryptor.Get(-1796216008);
+            this.colItemDescription.HeaderText = StringDecryptor.Get(-1796231613);
+            this.colItemDescription.Name = StringDecryptor.Get(-1796282345);
             this.colItemDescription.ReadOnly = true;
             this.colItemDescription.Width = 195;
 
             // colPurchaseCost.
-            this.colPurchaseCost.DataPropertyName = StringResolver.gp(-1796231582);
+            this.colPurchaseCost.DataPropertyName = StringDecryptor.Get(-1796231582);
             cellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colPurchaseCost.DefaultCellStyle = cellStyle1;
-            this.colPurchaseCost.HeaderText = StringResolver.gp(-1796231657);
-            this.colPurchaseCost.Name = StringResolver.gp(-1796282156);
+            this.colPurchaseCost.HeaderText = StringDecryptor.Get(-1796231657);
+            this.colPurchaseCost.Name = StringDecryptor.Get(-1796282156);
             this.colPurchaseCost.ReadOnly = true;
             this.colPurchaseCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colPurchaseCost.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.colPurchaseCost.Width = 103;
 
             // colOtherCost.
-            this.colOtherCost.DataPropertyName = StringResolver.gp(-1796231630);
+            this.colOtherCost.DataPropertyName = StringDecryptor.Get(-1796231630);
             cellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colOtherCost.DefaultCellStyle = cellStyle2;
-            this.colOtherCost.HeaderText = StringResolver.gp(-1796231642);
-            this.colOtherCost.Name = StringResolver.gp(-1796282217);
+            this.colOtherCost.HeaderText = StringDecryptor.Get(-1796231642);
+            this.colOtherCost.Name = StringDecryptor.Get(-1796282217);
             this.colOtherCost.ReadOnly = true;
             this.colOtherCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colOtherCost.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.colOtherCost.Width = 103;
 
             // colQuantity.
-            this.colQuantity.DataPropertyName = StringResolver.gp(-1796231427);
+            this.colQuantity.DataPropertyName = StringDecryptor.Get(-1796231427);
             cellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colQuantity.DefaultCellStyle = cellStyle3;
-            this.colQuantity.HeaderText = StringResolver.gp(-1796231446);
-            this.colQuantity.Name = StringResolver.gp(-1796282208);
+            this.colQuantity.HeaderText = StringDecryptor.Get(-1796231446);
+            this.colQuantity.Name = StringDecryptor.Get(-1796282208);
             this.colQuantity.ReadOnly = true;
             this.colQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colQuantity.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this.colQuantity.Width = 77;
 
             // colUnitPrice.
-            this.colUnitPrice.DataPropertyName = StringResolver.gp(-1796331148);
+            this.colUnitPrice.DataPropertyName = StringDecryptor.Get(-1796331148);
             cellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colUnitPrice.DefaultCellStyle = cellStyle4;
-            this.colUnitPrice.HeaderText = StringResolver.gp(-1796328714);
-            this.colUnitPrice.Name = StringResolver.gp(-1796282011);
+            this.colUnitPrice.HeaderText = StringDecryptor.Get(-1796328714);
+            this.colUnitPrice.Name = StringDecryptor.Get(-1796282011);
             this.colUnitPrice.ReadOnly = true;
             this.colUnitPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colUnitPrice.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalPrice;
             this.colUnitPrice.Width = 103;
 
             // colAmount.
-            this.colAmount.DataPropertyName = StringResolver.gp(-1796234913);
+            this.colAmount.DataPropertyName = StringDecryptor.Get(-1796234913);
             cellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colAmount.DefaultCellStyle = cellStyle5;
-            this.colAmount.HeaderText = StringResolver.gp(-1796231489);
-            this.colAmount.Name = StringResolver.gp(-1796282066);
+            this.colAmount.HeaderText = StringDecryptor.Get(-1796231489);
+            this.colAmount.Name = StringDecryptor.Get(-1796282066);
             this.colAmount.ReadOnly = true;
             this.colAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.colAmount.Width = 103;
 
             // colConversionQuantity.
-            this.colConversionQuantity.DataPropertyName = StringResolver.gp(-1796231334);
+            this.colConversionQuantity.DataPropertyName = StringDecryptor.Get(-1796231334);
             cellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colConversionQuantity.DefaultCellStyle = cellStyle6;
-            this.colConversionQuantity.HeaderText = StringResolver.gp(-1796231349);
-            this.colConversionQuantity.Name = StringResolver.gp(-1796281869);
+            this.colConversionQuantity.HeaderText = StringDecryptor.Get(-1796231349);
+            this.colConversionQuantity.Name = StringDecryptor.Get(-1796281869);
             this.colConversionQuantity.ReadOnly = true;
             this.colConversionQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colConversionQuantity.UserTextNumericFormat = EZInstance.TextNumericFormat.Quantity;
             this.colConversionQuantity.Width = 77;
 
             // colMultiplier.
-            this.colMultiplier.DataPropertyName = StringResolver.gp(-1796231326);
+            this.colMultiplier.DataPropertyName = StringDecryptor.Get(-1796231326);
             cellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colMultiplier.DefaultCellStyle = cellStyle7;
-            this.colMultiplier.HeaderText = StringResolver.gp(-1796231403);
-            this.colMultiplier.Name = StringResolver.gp(-1796281963);
+            this.colMultiplier.HeaderText = StringDecryptor.Get(-1796231403);
+            this.colMultiplier.Name = StringDecryptor.Get(-1796281963);
             this.colMultiplier.ReadOnly = true;
             this.colMultiplier.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colMultiplier.UserTextNumericFormat = EZInstance.TextNumericFormat.Percent;
             this.colMultiplier.Width = 32;
 
             // colChildCost.
-            this.colChildCost.DataPropertyName = StringResolver.gp(-1796235091);
+            this.colChildCost.DataPropertyName = StringDecryptor.Get(-1796235091);
             cellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colChildCost.DefaultCellStyle = cellStyle8;
-            this.colChildCost.HeaderText = StringResolver.gp(-1796231411);
-            this.colChildCost.Name = StringResolver.gp(-1796281977);
+            this.colChildCost.HeaderText = StringDecryptor.Get(-1796231411);
+            this.colChildCost.Name = StringDecryptor.Get(-1796281977);
             this.colChildCost.ReadOnly = true;
             this.colChildCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colChildCost.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -565,28 +565,28 @@ namespace RALNOBEX.Invoices
                 this.colDetailChildCost
             });
             this.GridDetail.Dock = DockStyle.Fill;
-            this.GridDetail.Font = new System.Drawing.Font(StringResolver.gp(-1796285428), 8.25F);
+            this.GridDetail.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.GridDetail.IsParentBrowser = false;
             this.GridDetail.Location = new System.Drawing.Point(0, 0);
-            this.GridDetail.Name = StringResolver.gp(-1796281883);
+            this.GridDetail.Name = StringDecryptor.Get(-1796281883);
             this.GridDetail.Size = new System.Drawing.Size(1016, 246);
             this.GridDetail.TabIndex = 0;
             this.GridDetail.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.GridDetail_CellBeginEdit);
             this.GridDetail.CellEndEdit += new DataGridViewCellEventHandler(this.GridDetail_CellEndEdit);
 
             // colSemifinished.
-            this.colSemifinished.DataPropertyName = StringResolver.gp(-1796241236);
-            this.colSemifinished.HeaderText = StringResolver.gp(-1796241247);
-            this.colSemifinished.Name = StringResolver.gp(-1796281930);
+            this.colSemifinished.DataPropertyName = StringDecryptor.Get(-1796241236);
+            this.colSemifinished.HeaderText = StringDecryptor.Get(-1796241247);
+            this.colSemifinished.Name = StringDecryptor.Get(-1796281930);
             this.colSemifinished.ReadOnly = true;
             this.colSemifinished.Width = 263;
 
             // colDetailPurchaseCost.
-            this.colDetailPurchaseCost.DataPropertyName = StringResolver.gp(-1796231582);
+            this.colDetailPurchaseCost.DataPropertyName = StringDecryptor.Get(-1796231582);
             cellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colDetailPurchaseCost.DefaultCellStyle = cellStyle9;
-            this.colDetailPurchaseCost.HeaderText = StringResolver.gp(-1796231386);
-            this.colDetailPurchaseCost.Name = StringResolver.gp(-1796281943);
+            this.colDetailPurchaseCost.HeaderText = StringDecryptor.Get(-1796231386);
+            this.colDetailPurchaseCost.Name = StringDecryptor.Get(-1796281943);
             this.colDetailPurchaseCost.ReadOnly = true;
             this.colDetailPurchaseCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colDetailPurchaseCost.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -594,11 +594,11 @@ namespace RALNOBEX.Invoices
             this.colDetailPurchaseCost.ZeroIsValid = true;
 
             // colDetailOtherCost.
-            this.colDetailOtherCost.DataPropertyName = StringResolver.gp(-1796231630);
+            this.colDetailOtherCost.DataPropertyName = StringDecryptor.Get(-1796231630);
             cellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colDetailOtherCost.DefaultCellStyle = cellStyle10;
-            this.colDetailOtherCost.HeaderText = StringResolver.gp(-1796216414);
-            this.colDetailOtherCost.Name = StringResolver.gp(-1796278672);
+            this.colDetailOtherCost.HeaderText = StringDecryptor.Get(-1796216414);
+            this.colDetailOtherCost.Name = StringDecryptor.Get(-1796278672);
             this.colDetailOtherCost.ReadOnly = true;
             this.colDetailOtherCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colDetailOtherCost.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -606,11 +606,11 @@ namespace RALNOBEX.Invoices
             this.colDetailOtherCost.ZeroIsValid = true;
 
             // colDetailUnitPrice.
-            this.colDetailUnitPrice.DataPropertyName = StringResolver.gp(-1796331148);
+            this.colDetailUnitPrice.DataPropertyName = StringDecryptor.Get(-1796331148);
             cellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colDetailUnitPrice.DefaultCellStyle = cellStyle11;
-            this.colDetailUnitPrice.HeaderText = StringResolver.gp(-1796328714);
-            this.colDetailUnitPrice.Name = StringResolver.gp(-1796278726);
+            this.colDetailUnitPrice.HeaderText = StringDecryptor.Get(-1796328714);
+            this.colDetailUnitPrice.Name = StringDecryptor.Get(-1796278726);
             this.colDetailUnitPrice.ReadOnly = true;
             this.colDetailUnitPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colDetailUnitPrice.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalPrice;
@@ -618,11 +618,11 @@ namespace RALNOBEX.Invoices
             this.colDetailUnitPrice.ZeroIsValid = true;
 
             // colDetailAmount.
-            this.colDetailAmount.DataPropertyName = StringResolver.gp(-1796234913);
+            this.colDetailAmount.DataPropertyName = StringDecryptor.Get(-1796234913);
             cellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colDetailAmount.DefaultCellStyle = cellStyle12;
-            this.colDetailAmount.HeaderText = StringResolver.gp(-1796231211);
-            this.colDetailAmount.Name = StringResolver.gp(-1796278532);
+            this.colDetailAmount.HeaderText = StringDecryptor.Get(-1796231211);
+            this.colDetailAmount.Name = StringDecryptor.Get(-1796278532);
             this.colDetailAmount.ReadOnly = true;
             this.colDetailAmount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colDetailAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
@@ -630,11 +630,11 @@ namespace RALNOBEX.Invoices
             this.colDetailAmount.ZeroIsValid = true;
 
             // colDetailChildCost.
-            this.colDetailChildCost.DataPropertyName = StringResolver.gp(-1796235091);
+            this.colDetailChildCost.DataPropertyName = StringDecryptor.Get(-1796235091);
             cellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colDetailChildCost.DefaultCellStyle = cellStyle13;
-            this.colDetailChildCost.HeaderText = StringResolver.gp(-1796231227);
-            this.colDetailChildCost.Name = StringResolver.gp(-1796328733);
+            this.colDetailChildCost.HeaderText = StringDecryptor.Get(-1796231227);
+            this.colDetailChildCost.Name = StringDecryptor.Get(-1796328733);
             this.colDetailChildCost.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.colDetailChildCost.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
             this.colDetailChildCost.Width = 142;
@@ -653,8 +653,8 @@ namespace RALNOBEX.Invoices
 
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MinimumSize = new System.Drawing.Size(1022, 726);
-            this.Name = StringResolver.gp(-1796231186);
-            this.Text = StringResolver.gp(-1796231273);
+            this.Name = StringDecryptor.Get(-1796231186);
+            this.Text = StringDecryptor.Get(-1796231273);
             this.TextStringID = 539;
 
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);

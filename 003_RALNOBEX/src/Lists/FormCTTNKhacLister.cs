@@ -58,7 +58,7 @@ namespace RALNOBEX.Lists
             this.ClientSize = new System.Drawing.Size(794, 532);
             LocalDynamicFontColor.DynamicBackColor = System.Drawing.Color.White;
             LocalDynamicFontColor.DynamicFontColor = System.Drawing.Color.Red;
-            LocalDynamicFontColor.DynamicFontColorCondition = StringLookup.gp(-1796228110);
+            LocalDynamicFontColor.DynamicFontColorCondition = StringDecryptor.Get(-1796228110);
             LocalDynamicFontColor.DynamicFontStyle = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.DynamicFontColors.Add(LocalDynamicFontColor);
             this.Name = "FormCTTNKhacLister";
@@ -76,15 +76,15 @@ namespace RALNOBEX.Lists
             // header spans two lines. This list is filled before the base call so the columns are
             // built from it.
             LocalColNames = new object[][]   {
-				new object[] {"Ngay_ct",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(284,true),StringLookup.gp(-1796284090), null },
-				new object[] {"So_ct",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(270,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Loai_VT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(644,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Loai_CT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(1184,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Kieu",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(2090,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Tkg",EZInstance.GetTextString(2234,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Tkc",EZInstance.GetTextString(2233,true),StringLookup.gp(-1796289685), null },
-                new object[] {"Sotien_qd", EZInstance.GetTextString(1226, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-				new object[] {"Dien_giai", EZInstance.GetTextString(1225, true), StringLookup.gp(-1796289685), null},
+				new object[] {"Ngay_ct",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(284,true),StringDecryptor.Get(-1796284090), null },
+				new object[] {"So_ct",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(270,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Loai_VT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(644,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Loai_CT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(1184,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Kieu",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(2090,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Tkg",EZInstance.GetTextString(2234,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Tkc",EZInstance.GetTextString(2233,true),StringDecryptor.Get(-1796289685), null },
+                new object[] {"Sotien_qd", EZInstance.GetTextString(1226, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+				new object[] {"Dien_giai", EZInstance.GetTextString(1225, true), StringDecryptor.Get(-1796289685), null},
 			};
 
 			base.OnGenerateColumns();

@@ -69,13 +69,13 @@ namespace RALNOBEX.Lists
             // header spans two lines. This list is filled before the base call so the columns are
             // built from it.
             LocalColNames = new object[][]   {
-				new object[] {"Tu_ngay",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(284,true),StringLookup.gp(-1796284090), null },
-				new object[] {"Ma_bh",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(270,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Loai_VT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(644,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Loai_CT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(1184,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Kieu",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(2090,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Ma_tke",EZInstance.GetTextString(2117,true),StringLookup.gp(-1796289685), null },
-				new object[] {"Dien_giai",EZInstance.GetTextString(1225,true),StringLookup.gp(-1796289685), null } 
+				new object[] {"Tu_ngay",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(284,true),StringDecryptor.Get(-1796284090), null },
+				new object[] {"Ma_bh",EZInstance.GetTextString(464,false) + "\n"+ EZInstance.GetTextString(270,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Loai_VT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(644,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Loai_CT",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(1184,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Kieu",EZInstance.GetTextString(322,false) + "\n"+ EZInstance.GetTextString(2090,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Ma_tke",EZInstance.GetTextString(2117,true),StringDecryptor.Get(-1796289685), null },
+				new object[] {"Dien_giai",EZInstance.GetTextString(1225,true),StringDecryptor.Get(-1796289685), null } 
 			};
             base.OnGenerateColumns();
         }

@@ -88,39 +88,39 @@ namespace RALNOBEX.Lists
             // 
             GBox1.Controls.Add(RdCopyMain);
             GBox1.Controls.Add(RdCopySub);
-            GBox1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            GBox1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             GBox1.Location = new System.Drawing.Point(12, 12);
-            GBox1.Name = StringLookup.gp(-1796259582);
+            GBox1.Name = StringDecryptor.Get(-1796259582);
             GBox1.OptionBox = true;
             GBox1.Size = new System.Drawing.Size(430, 62);
             GBox1.TabIndex = 0;
             GBox1.TabStop = false;
-            GBox1.Text = StringLookup.gp(-1796259533);
+            GBox1.Text = StringDecryptor.Get(-1796259533);
             GBox1.TextStringID = 1532;
             // 
             // RdCopyMain
             // 
             RdCopyMain.AutoSize = true;
-            RdCopyMain.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            RdCopyMain.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             RdCopyMain.Location = new System.Drawing.Point(240, 24);
-            RdCopyMain.Name = StringLookup.gp(-1796259372);
+            RdCopyMain.Name = StringDecryptor.Get(-1796259372);
             RdCopyMain.Size = new System.Drawing.Size(63, 18);
             RdCopyMain.TabIndex = 1;
             RdCopyMain.TabStop = true;
-            RdCopyMain.Text = StringLookup.gp(-1796259390);
+            RdCopyMain.Text = StringDecryptor.Get(-1796259390);
             RdCopyMain.TextStringID = 1534;
             RdCopyMain.UseVisualStyleBackColor = true;
             // 
             // RdCopySub
             // 
             RdCopySub.AutoSize = true;
-            RdCopySub.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            RdCopySub.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             RdCopySub.Location = new System.Drawing.Point(101, 24);
-            RdCopySub.Name = StringLookup.gp(-1796259345);
+            RdCopySub.Name = StringDecryptor.Get(-1796259345);
             RdCopySub.Size = new System.Drawing.Size(75, 18);
             RdCopySub.TabIndex = 0;
             RdCopySub.TabStop = true;
-            RdCopySub.Text = StringLookup.gp(-1796259427);
+            RdCopySub.Text = StringDecryptor.Get(-1796259427);
             RdCopySub.TextStringID = 1533;
             RdCopySub.UseVisualStyleBackColor = true;
             // 
@@ -132,13 +132,13 @@ namespace RALNOBEX.Lists
             GBox2.Controls.Add(txtSourceYear);
             GBox2.Controls.Add(LblTahun);
             GBox2.Controls.Add(LblMaSpMe);
-            GBox2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            GBox2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             GBox2.Location = new System.Drawing.Point(12, 80);
-            GBox2.Name = StringLookup.gp(-1796259456);
+            GBox2.Name = StringDecryptor.Get(-1796259456);
             GBox2.Size = new System.Drawing.Size(207, 128);
             GBox2.TabIndex = 1;
             GBox2.TabStop = false;
-            GBox2.Text = StringLookup.gp(-1796259405);
+            GBox2.Text = StringDecryptor.Get(-1796259405);
             GBox2.TextStringID = 1535;
             // 
             // txtMainKey
@@ -147,20 +147,20 @@ namespace RALNOBEX.Lists
             txtMainKey.CheckTextSearched = false;
             txtMainKey.DisabledForeColor = System.Drawing.Color.Blue;
             txtMainKey.EmptyIsValid = true;
-            txtMainKey.FieldName = StringLookup.gp(-1796258388);
-            txtMainKey.FirstFilter = StringLookup.gp(-1796259418);
-            txtMainKey.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            txtMainKey.FieldName = StringDecryptor.Get(-1796258388);
+            txtMainKey.FirstFilter = StringDecryptor.Get(-1796259418);
+            txtMainKey.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtMainKey.Location = new System.Drawing.Point(101, 90);
-            txtMainKey.Name = StringLookup.gp(-1796256174);
+            txtMainKey.Name = StringDecryptor.Get(-1796256174);
 
             txtMainKey.OldValue = null;
             txtMainKey.Size = new System.Drawing.Size(100, 20);
             txtMainKey.TabIndex = 2;
-            txtMainKey.TableName = StringLookup.gp(-1796298620);
+            txtMainKey.TableName = StringDecryptor.Get(-1796298620);
             txtMainKey.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtMainKey.UserTextLength = EZInstance.TextControlLength.None;
             txtMainKey.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            txtMainKey.Value = resources.GetObject(StringLookup.gp(-1796256190));
+            txtMainKey.Value = resources.GetObject(StringDecryptor.Get(-1796256190));
             // 
             // txtSourcePsId
             // 
@@ -168,37 +168,37 @@ namespace RALNOBEX.Lists
             txtSourcePsId.CheckTextSearched = false;
             txtSourcePsId.DisabledForeColor = System.Drawing.Color.Blue;
             txtSourcePsId.EmptyIsValid = true;
-            txtSourcePsId.FieldName = StringLookup.gp(-1796258388);
-            txtSourcePsId.FirstFilter = StringLookup.gp(-1796256148);
-            txtSourcePsId.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            txtSourcePsId.FieldName = StringDecryptor.Get(-1796258388);
+            txtSourcePsId.FirstFilter = StringDecryptor.Get(-1796256148);
+            txtSourcePsId.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtSourcePsId.Location = new System.Drawing.Point(101, 58);
-            txtSourcePsId.Name = StringLookup.gp(-1796256232);
+            txtSourcePsId.Name = StringDecryptor.Get(-1796256232);
 
             txtSourcePsId.OldValue = null;
             txtSourcePsId.Size = new System.Drawing.Size(100, 20);
             txtSourcePsId.TabIndex = 1;
-            txtSourcePsId.TableName = StringLookup.gp(-1796298620);
+            txtSourcePsId.TableName = StringDecryptor.Get(-1796298620);
             txtSourcePsId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtSourcePsId.UserTextLength = EZInstance.TextControlLength.None;
             txtSourcePsId.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            txtSourcePsId.Value = resources.GetObject(StringLookup.gp(-1796256249));
+            txtSourcePsId.Value = resources.GetObject(StringDecryptor.Get(-1796256249));
             // 
             // lblMainKey
             // 
-            lblMainKey.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            lblMainKey.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblMainKey.Location = new System.Drawing.Point(6, 86);
-            lblMainKey.Name = StringLookup.gp(-1796256212);
+            lblMainKey.Name = StringDecryptor.Get(-1796256212);
             lblMainKey.Size = new System.Drawing.Size(88, 28);
             lblMainKey.TabIndex = 0;
-            lblMainKey.Text = StringLookup.gp(-1796216019);
+            lblMainKey.Text = StringDecryptor.Get(-1796216019);
             lblMainKey.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblMainKey.TextStringID = 463;
             // 
             // txtSourceYear
             // 
-            txtSourceYear.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            txtSourceYear.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtSourceYear.Location = new System.Drawing.Point(101, 26);
-            txtSourceYear.Name = StringLookup.gp(-1796256036);
+            txtSourceYear.Name = StringDecryptor.Get(-1796256036);
             txtSourceYear.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -209,27 +209,27 @@ namespace RALNOBEX.Lists
             txtSourceYear.TabIndex = 0;
             txtSourceYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtSourceYear.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
-            txtSourceYear.Value = resources.GetObject(StringLookup.gp(-1796256054));
+            txtSourceYear.Value = resources.GetObject(StringDecryptor.Get(-1796256054));
             // 
             // LblTahun
             // 
-            LblTahun.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            LblTahun.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             LblTahun.Location = new System.Drawing.Point(6, 54);
-            LblTahun.Name = StringLookup.gp(-1796256014);
+            LblTahun.Name = StringDecryptor.Get(-1796256014);
             LblTahun.Size = new System.Drawing.Size(88, 28);
             LblTahun.TabIndex = 0;
-            LblTahun.Text = StringLookup.gp(-1796234897);
+            LblTahun.Text = StringDecryptor.Get(-1796234897);
             LblTahun.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             LblTahun.TextStringID = 540;
             // 
             // LblMaSpMe
             // 
-            LblMaSpMe.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            LblMaSpMe.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             LblMaSpMe.Location = new System.Drawing.Point(6, 22);
-            LblMaSpMe.Name = StringLookup.gp(-1796256031);
+            LblMaSpMe.Name = StringDecryptor.Get(-1796256031);
             LblMaSpMe.Size = new System.Drawing.Size(88, 28);
             LblMaSpMe.TabIndex = 0;
-            LblMaSpMe.Text = StringLookup.gp(-1796236323);
+            LblMaSpMe.Text = StringDecryptor.Get(-1796236323);
             LblMaSpMe.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             LblMaSpMe.TextStringID = 1025;
             // 
@@ -241,13 +241,13 @@ namespace RALNOBEX.Lists
             GBox3.Controls.Add(lblDestinationMainKey);
             GBox3.Controls.Add(lblDestinationYear);
             GBox3.Controls.Add(lblSourceYear);
-            GBox3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            GBox3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             GBox3.Location = new System.Drawing.Point(235, 80);
-            GBox3.Name = StringLookup.gp(-1796256113);
+            GBox3.Name = StringDecryptor.Get(-1796256113);
             GBox3.Size = new System.Drawing.Size(207, 128);
             GBox3.TabIndex = 2;
             GBox3.TabStop = false;
-            GBox3.Text = StringLookup.gp(-1796256128);
+            GBox3.Text = StringDecryptor.Get(-1796256128);
             GBox3.TextStringID = 1536;
             // 
             // txtDestinationMainKey
@@ -256,20 +256,20 @@ namespace RALNOBEX.Lists
             txtDestinationMainKey.CheckTextSearched = false;
             txtDestinationMainKey.DisabledForeColor = System.Drawing.Color.Blue;
             txtDestinationMainKey.EmptyIsValid = true;
-            txtDestinationMainKey.FieldName = StringLookup.gp(-1796258388);
-            txtDestinationMainKey.FirstFilter = StringLookup.gp(-1796259418);
-            txtDestinationMainKey.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            txtDestinationMainKey.FieldName = StringDecryptor.Get(-1796258388);
+            txtDestinationMainKey.FirstFilter = StringDecryptor.Get(-1796259418);
+            txtDestinationMainKey.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDestinationMainKey.Location = new System.Drawing.Point(101, 90);
-            txtDestinationMainKey.Name = StringLookup.gp(-1796256075);
+            txtDestinationMainKey.Name = StringDecryptor.Get(-1796256075);
 
             txtDestinationMainKey.OldValue = null;
             txtDestinationMainKey.Size = new System.Drawing.Size(100, 20);
             txtDestinationMainKey.TabIndex = 2;
-            txtDestinationMainKey.TableName = StringLookup.gp(-1796298620);
+            txtDestinationMainKey.TableName = StringDecryptor.Get(-1796298620);
             txtDestinationMainKey.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtDestinationMainKey.UserTextLength = EZInstance.TextControlLength.None;
             txtDestinationMainKey.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            txtDestinationMainKey.Value = resources.GetObject(StringLookup.gp(-1796256089));
+            txtDestinationMainKey.Value = resources.GetObject(StringDecryptor.Get(-1796256089));
             // 
             // txtDestinationPsId
             // 
@@ -277,26 +277,26 @@ namespace RALNOBEX.Lists
             txtDestinationPsId.CheckTextSearched = false;
             txtDestinationPsId.DisabledForeColor = System.Drawing.Color.Blue;
             txtDestinationPsId.EmptyIsValid = true;
-            txtDestinationPsId.FieldName = StringLookup.gp(-1796258388);
-            txtDestinationPsId.FirstFilter = StringLookup.gp(-1796256148);
-            txtDestinationPsId.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            txtDestinationPsId.FieldName = StringDecryptor.Get(-1796258388);
+            txtDestinationPsId.FirstFilter = StringDecryptor.Get(-1796256148);
+            txtDestinationPsId.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDestinationPsId.Location = new System.Drawing.Point(101, 58);
-            txtDestinationPsId.Name = StringLookup.gp(-1796255917);
+            txtDestinationPsId.Name = StringDecryptor.Get(-1796255917);
 
             txtDestinationPsId.OldValue = null;
             txtDestinationPsId.Size = new System.Drawing.Size(100, 20);
             txtDestinationPsId.TabIndex = 1;
-            txtDestinationPsId.TableName = StringLookup.gp(-1796298620);
+            txtDestinationPsId.TableName = StringDecryptor.Get(-1796298620);
             txtDestinationPsId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtDestinationPsId.UserTextLength = EZInstance.TextControlLength.None;
             txtDestinationPsId.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            txtDestinationPsId.Value = resources.GetObject(StringLookup.gp(-1796255936));
+            txtDestinationPsId.Value = resources.GetObject(StringDecryptor.Get(-1796255936));
             // 
             // txtDestinationYear
             // 
-            txtDestinationYear.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            txtDestinationYear.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             txtDestinationYear.Location = new System.Drawing.Point(101, 26);
-            txtDestinationYear.Name = StringLookup.gp(-1796255893);
+            txtDestinationYear.Name = StringDecryptor.Get(-1796255893);
             txtDestinationYear.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -307,50 +307,50 @@ namespace RALNOBEX.Lists
             txtDestinationYear.TabIndex = 0;
             txtDestinationYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtDestinationYear.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
-            txtDestinationYear.Value = resources.GetObject(StringLookup.gp(-1796255973));
+            txtDestinationYear.Value = resources.GetObject(StringDecryptor.Get(-1796255973));
             // 
             // lblDestinationMainKey
             // 
-            lblDestinationMainKey.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            lblDestinationMainKey.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblDestinationMainKey.Location = new System.Drawing.Point(6, 86);
-            lblDestinationMainKey.Name = StringLookup.gp(-1796255995);
+            lblDestinationMainKey.Name = StringDecryptor.Get(-1796255995);
             lblDestinationMainKey.Size = new System.Drawing.Size(88, 28);
             lblDestinationMainKey.TabIndex = 0;
-            lblDestinationMainKey.Text = StringLookup.gp(-1796216019);
+            lblDestinationMainKey.Text = StringDecryptor.Get(-1796216019);
             lblDestinationMainKey.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblDestinationMainKey.TextStringID = 463;
             // 
             // lblDestinationYear
             // 
-            lblDestinationYear.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            lblDestinationYear.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblDestinationYear.Location = new System.Drawing.Point(6, 22);
-            lblDestinationYear.Name = StringLookup.gp(-1796255945);
+            lblDestinationYear.Name = StringDecryptor.Get(-1796255945);
             lblDestinationYear.Size = new System.Drawing.Size(88, 28);
             lblDestinationYear.TabIndex = 0;
-            lblDestinationYear.Text = StringLookup.gp(-1796236323);
+            lblDestinationYear.Text = StringDecryptor.Get(-1796236323);
             lblDestinationYear.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblDestinationYear.TextStringID = 1025;
             // 
             // lblSourceYear
             // 
-            lblSourceYear.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            lblSourceYear.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             lblSourceYear.Location = new System.Drawing.Point(6, 54);
-            lblSourceYear.Name = StringLookup.gp(-1796255961);
+            lblSourceYear.Name = StringDecryptor.Get(-1796255961);
             lblSourceYear.Size = new System.Drawing.Size(88, 28);
             lblSourceYear.TabIndex = 0;
-            lblSourceYear.Text = StringLookup.gp(-1796234897);
+            lblSourceYear.Text = StringDecryptor.Get(-1796234897);
             lblSourceYear.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             lblSourceYear.TextStringID = 540;
             // 
             // cmdOK
             // 
             cmdOK.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            cmdOK.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            cmdOK.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             cmdOK.Location = new System.Drawing.Point(196, 221);
-            cmdOK.Name = StringLookup.gp(-1796285526);
+            cmdOK.Name = StringDecryptor.Get(-1796285526);
             cmdOK.Size = new System.Drawing.Size(120, 23);
             cmdOK.TabIndex = 3;
-            cmdOK.Text = StringLookup.gp(-1796280524);
+            cmdOK.Text = StringDecryptor.Get(-1796280524);
             cmdOK.TextStringID = 593;
             
             
@@ -361,12 +361,12 @@ namespace RALNOBEX.Lists
             // 
             cmdCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            cmdCancel.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            cmdCancel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             cmdCancel.Location = new System.Drawing.Point(322, 221);
-            cmdCancel.Name = StringLookup.gp(-1796285551);
+            cmdCancel.Name = StringDecryptor.Get(-1796285551);
             cmdCancel.Size = new System.Drawing.Size(120, 23);
             cmdCancel.TabIndex = 4;
-            cmdCancel.Text = StringLookup.gp(-1796212791);
+            cmdCancel.Text = StringDecryptor.Get(-1796212791);
             cmdCancel.TextStringID = 274;
             
             
@@ -384,8 +384,8 @@ namespace RALNOBEX.Lists
             Controls.Add(GBox1);
             MaximizeBox = false;
             MinimizeBox = false;
-            Name = StringLookup.gp(-1796255788);
-            Text = StringLookup.gp(-1796255807);
+            Name = StringDecryptor.Get(-1796255788);
+            Text = StringDecryptor.Get(-1796255807);
             TextStringID = 1531;
             
             GBox1.ResumeLayout(false);

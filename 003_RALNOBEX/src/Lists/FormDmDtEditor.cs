@@ -96,38 +96,38 @@ namespace RALNOBEX.Lists
 
 		public override void OnShow()
 		{
-			this.txtCode.Value = this.LocalCurrentRow[ae.gp(-1796289932)];
-			this.txtLocalName.Value = this.LocalCurrentRow[ae.gp(-1796308065)];
-			this.txtForeignName.Value = this.LocalCurrentRow[ae.gp(-1796255665)];
-			this.txtLocalLine2.Value = this.LocalCurrentRow[ae.gp(-1796327857)];
-			this.txtForeignLine2.Value = this.LocalCurrentRow[ae.gp(-1796255618)];
-			this.txtLocalLine3.Value = this.LocalCurrentRow[ae.gp(-1796327837)];
-			this.txtForeignLine3.Value = this.LocalCurrentRow[ae.gp(-1796255634)];
-			this.txtRow1Left.Value = this.LocalCurrentRow[ae.gp(-1796308017)];
-			this.txtRow1Middle.Value = this.LocalCurrentRow[ae.gp(-1796255714)];
-			this.txtRow1Right.Value = this.LocalCurrentRow[ae.gp(-1796327212)];
-			this.txtRow2Left.Value = this.LocalCurrentRow[ae.gp(-1796286952)];
-			this.txtRow3Left.Value = this.LocalCurrentRow[ae.gp(-1796255726)];
-			this.txtRow2Wide.Value = this.LocalCurrentRow[ae.gp(-1796255738)];
-			this.txtRow3Middle.Value = this.LocalCurrentRow[ae.gp(-1796255685)];
-			this.txtRow3Right.Value = this.LocalCurrentRow[ae.gp(-1796255700)];
-			this.txtTaxCode.Value = this.LocalCurrentRow[ae.gp(-1796287028)];
-			this.txtRow4Left.Value = this.LocalCurrentRow[ae.gp(-1796255711)];
-			this.txtRow4Middle.Value = this.LocalCurrentRow[ae.gp(-1796255536)];
-			this.txtRow4Right.Value = this.LocalCurrentRow[ae.gp(-1796255549)];
-			this.txtOption1.Value = this.LocalCurrentRow[ae.gp(-1796255502)];
-			this.txtOption2.Value = this.LocalCurrentRow[ae.gp(-1796315767)];
-			this.txtAmount.Value = this.LocalCurrentRow[ae.gp(-1796330029)];
-			this.txtCount.Value = this.LocalCurrentRow[ae.gp(-1796315332)];
-			this.txtGroupCode.Value = this.LocalCurrentRow[ae.gp(-1796255516)];
-			this.txtGroupName.Value = this.LocalCurrentRow[ae.gp(-1796255593)];
-			this.txtMa_Loai1.Value = this.LocalCurrentRow[ae.gp(-1796284275)];
-			this.txtMa_Loai2.Value = this.LocalCurrentRow[ae.gp(-1796284228)];
-			this.txtMa_Loai3.Value = this.LocalCurrentRow[ae.gp(-1796284241)];
+			this.txtCode.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796289932)];
+			this.txtLocalName.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796308065)];
+			this.txtForeignName.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255665)];
+			this.txtLocalLine2.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796327857)];
+			this.txtForeignLine2.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255618)];
+			this.txtLocalLine3.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796327837)];
+			this.txtForeignLine3.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255634)];
+			this.txtRow1Left.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796308017)];
+			this.txtRow1Middle.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255714)];
+			this.txtRow1Right.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796327212)];
+			this.txtRow2Left.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796286952)];
+			this.txtRow3Left.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255726)];
+			this.txtRow2Wide.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255738)];
+			this.txtRow3Middle.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255685)];
+			this.txtRow3Right.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255700)];
+			this.txtTaxCode.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796287028)];
+			this.txtRow4Left.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255711)];
+			this.txtRow4Middle.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255536)];
+			this.txtRow4Right.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255549)];
+			this.txtOption1.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255502)];
+			this.txtOption2.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796315767)];
+			this.txtAmount.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796330029)];
+			this.txtCount.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796315332)];
+			this.txtGroupCode.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255516)];
+			this.txtGroupName.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796255593)];
+			this.txtMa_Loai1.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284275)];
+			this.txtMa_Loai2.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284228)];
+			this.txtMa_Loai3.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284241)];
 			
 			// If no stored picture is returned, the default image set in InitializeComponent stays
 			// in place.
-			Bitmap picture = NorvaVel.NorvaVel.GetPicture(this.LocalFormLister.LocalTableName, this.LocalFormLister.LocalKeyField, this.LocalCurrentRow[this.LocalFormLister.LocalKeyField], ae.gp(-1796322936), ae.gp(-1796322887));
+			Bitmap picture = NorvaVel.NorvaVel.GetPicture(this.LocalFormLister.LocalTableName, this.LocalFormLister.LocalKeyField, this.LocalCurrentRow[this.LocalFormLister.LocalKeyField], StringDecryptor.Get(-1796322936), StringDecryptor.Get(-1796322887));
 			if(picture != null)
 			{
 				this.picPicture.BackgroundImage = (Image) picture;
@@ -143,14 +143,14 @@ namespace RALNOBEX.Lists
 			if(this.NewChecked && this.LocalCurrentRow == null && this.LocalFormLister.ParentCurrentRow != null)
 			{
 				this.txtGroupCode.Text = this.LocalFormLister.ParentCurrentRow[this.LocalFormLister.ParentFieldName].ToString();
-				this.txtGroupName.Text = this.LocalFormLister.ParentCurrentRow[ae.gp(-1796255593)].ToString();
+				this.txtGroupName.Text = this.LocalFormLister.ParentCurrentRow[StringDecryptor.Get(-1796255593)].ToString();
 			}
 			
 			// A new record with a current row present is a copy. It gets a fresh code derived from
 			// the copied one, limited to 32 characters to match txtCode.MaxLength.
 			if(this.NewChecked && this.LocalCurrentRow != null)
 			{
-				this.txtCode.Value = ez.NewDictionaryCode(ae.gp(-1796308008), ae.gp(-1796255609), 32, this.LocalCurrentRow[ae.gp(-1796289932)]);
+				this.txtCode.Value = ez.NewDictionaryCode(StringDecryptor.Get(-1796308008), StringDecryptor.Get(-1796255609), 32, this.LocalCurrentRow[StringDecryptor.Get(-1796289932)]);
 			}
 			
 			base.OnReset();
@@ -161,7 +161,7 @@ namespace RALNOBEX.Lists
 			this.pictureChanged = true;
 			OpenFileDialog dialog = new OpenFileDialog();
 			dialog.InitialDirectory = string.Empty;
-			dialog.Filter = ae.gp(-1796255557);
+			dialog.Filter = StringDecryptor.Get(-1796255557);
 			dialog.CheckFileExists = true;
 			dialog.ShowDialog();
 			this.pictureFileName = dialog.FileName;
@@ -210,34 +210,34 @@ namespace RALNOBEX.Lists
 			
 			// These columns must stay in step with the reads in OnShow. A column read there but
 			// not written here would lose its edits on save.
-			row[ae.gp(-1796289932)] = this.txtCode.Value;
-			row[ae.gp(-1796308065)] = this.txtLocalName.Value;
-			row[ae.gp(-1796255665)] = this.txtForeignName.Value;
-			row[ae.gp(-1796327857)] = this.txtLocalLine2.Value;
-			row[ae.gp(-1796255618)] = this.txtForeignLine2.Value;
-			row[ae.gp(-1796327837)] = this.txtLocalLine3.Value;
-			row[ae.gp(-1796255634)] = this.txtForeignLine3.Value;
-			row[ae.gp(-1796308017)] = this.txtRow1Left.Value;
-			row[ae.gp(-1796255714)] = this.txtRow1Middle.Value;
-			row[ae.gp(-1796327212)] = this.txtRow1Right.Value;
-			row[ae.gp(-1796286952)] = this.txtRow2Left.Value;
-			row[ae.gp(-1796255726)] = this.txtRow3Left.Value;
-			row[ae.gp(-1796255738)] = this.txtRow2Wide.Value;
-			row[ae.gp(-1796255685)] = this.txtRow3Middle.Value;
-			row[ae.gp(-1796255700)] = this.txtRow3Right.Value;
-			row[ae.gp(-1796287028)] = this.txtTaxCode.Value;
-			row[ae.gp(-1796255711)] = this.txtRow4Left.Value;
-			row[ae.gp(-1796255536)] = this.txtRow4Middle.Value;
-			row[ae.gp(-1796255549)] = this.txtRow4Right.Value;
-			row[ae.gp(-1796255502)] = this.txtOption1.Value;
-			row[ae.gp(-1796315767)] = this.txtOption2.Value;
-			row[ae.gp(-1796330029)] = this.txtAmount.Value;
-			row[ae.gp(-1796315332)] = this.txtCount.Value;
-			row[ae.gp(-1796255516)] = this.txtGroupCode.Value;
-			row[ae.gp(-1796255593)] = this.txtGroupName.Value;
-			row[ae.gp(-1796284275)] = this.txtMa_Loai1.Value;
-			row[ae.gp(-1796284228)] = this.txtMa_Loai2.Value;
-			row[ae.gp(-1796284241)] = this.txtMa_Loai3.Value;
+			row[StringDecryptor.Get(-1796289932)] = this.txtCode.Value;
+			row[StringDecryptor.Get(-1796308065)] = this.txtLocalName.Value;
+			row[StringDecryptor.Get(-1796255665)] = this.txtForeignName.Value;
+			row[StringDecryptor.Get(-1796327857)] = this.txtLocalLine2.Value;
+			row[StringDecryptor.Get(-1796255618)] = this.txtForeignLine2.Value;
+			row[StringDecryptor.Get(-1796327837)] = this.txtLocalLine3.Value;
+			row[StringDecryptor.Get(-1796255634)] = this.txtForeignLine3.Value;
+			row[StringDecryptor.Get(-1796308017)] = this.txtRow1Left.Value;
+			row[StringDecryptor.Get(-1796255714)] = this.txtRow1Middle.Value;
+			row[StringDecryptor.Get(-1796327212)] = this.txtRow1Right.Value;
+			row[StringDecryptor.Get(-1796286952)] = this.txtRow2Left.Value;
+			row[StringDecryptor.Get(-1796255726)] = this.txtRow3Left.Value;
+			row[StringDecryptor.Get(-1796255738)] = this.txtRow2Wide.Value;
+			row[StringDecryptor.Get(-1796255685)] = this.txtRow3Middle.Value;
+			row[StringDecryptor.Get(-1796255700)] = this.txtRow3Right.Value;
+			row[StringDecryptor.Get(-1796287028)] = this.txtTaxCode.Value;
+			row[StringDecryptor.Get(-1796255711)] = this.txtRow4Left.Value;
+			row[StringDecryptor.Get(-1796255536)] = this.txtRow4Middle.Value;
+			row[StringDecryptor.Get(-1796255549)] = this.txtRow4Right.Value;
+			row[StringDecryptor.Get(-1796255502)] = this.txtOption1.Value;
+			row[StringDecryptor.Get(-1796315767)] = this.txtOption2.Value;
+			row[StringDecryptor.Get(-1796330029)] = this.txtAmount.Value;
+			row[StringDecryptor.Get(-1796315332)] = this.txtCount.Value;
+			row[StringDecryptor.Get(-1796255516)] = this.txtGroupCode.Value;
+			row[StringDecryptor.Get(-1796255593)] = this.txtGroupName.Value;
+			row[StringDecryptor.Get(-1796284275)] = this.txtMa_Loai1.Value;
+			row[StringDecryptor.Get(-1796284228)] = this.txtMa_Loai2.Value;
+			row[StringDecryptor.Get(-1796284241)] = this.txtMa_Loai3.Value;
 			
 			// The e-invoice provider is updated before the local save, and only in printed type 3
 			// with token/HSM setting 1 for this one TVAN code. If the provider rejects the record,
@@ -246,7 +246,7 @@ namespace RALNOBEX.Lists
 			if(EZInstance.InvoiceTypePrinted == 3 && EZInstance.InvoiceTokenOrHsm == 1)
 			{
 				string message = string.Empty;
-				if(EZInstance.TVANCode == ae.gp(-1796291305))
+				if(EZInstance.TVANCode == StringDecryptor.Get(-1796291305))
 				{
 					if(!VNPTInvoiceHSM.UpdateCus(row, out message))
 					{
@@ -276,7 +276,7 @@ namespace RALNOBEX.Lists
 			// The picture is written after the row is saved because it is keyed on the row's key
 			// field value. For a new record that value exists only once the row holds it.
 			if(this.pictureChanged)
-				ez.SetPicture(this.LocalFormLister.LocalTableName, this.LocalFormLister.LocalKeyField, this.LocalCurrentRow[this.LocalFormLister.LocalKeyField], ae.gp(-1796322936), ae.gp(-1796322887), this.pictureFileName);
+				ez.SetPicture(this.LocalFormLister.LocalTableName, this.LocalFormLister.LocalKeyField, this.LocalCurrentRow[this.LocalFormLister.LocalKeyField], StringDecryptor.Get(-1796322936), StringDecryptor.Get(-1796322887), this.pictureFileName);
 			this.pictureChanged = false;
 			
 			this.txtCode.Focus();
@@ -390,21 +390,21 @@ namespace RALNOBEX.Lists
 			// 
 			// txtMa_Loai3
 			// 
-			this.txtMa_Loai3.FirstFilter = ae.gp(-1796255267);
+			this.txtMa_Loai3.FirstFilter = StringDecryptor.Get(-1796255267);
 			this.txtMa_Loai3.Location = new System.Drawing.Point(590, 518);
 			this.txtMa_Loai3.Size = new System.Drawing.Size(232, 20);
 			this.txtMa_Loai3.TabIndex = 22;
 			// 
 			// txtMa_Loai2
 			// 
-			this.txtMa_Loai2.FirstFilter = ae.gp(-1796255288);
+			this.txtMa_Loai2.FirstFilter = StringDecryptor.Get(-1796255288);
 			this.txtMa_Loai2.Location = new System.Drawing.Point(357, 518);
 			this.txtMa_Loai2.Size = new System.Drawing.Size(231, 20);
 			this.txtMa_Loai2.TabIndex = 21;
 			// 
 			// txtMa_Loai1
 			// 
-			this.txtMa_Loai1.FirstFilter = ae.gp(-1796255241);
+			this.txtMa_Loai1.FirstFilter = StringDecryptor.Get(-1796255241);
 			this.txtMa_Loai1.Location = new System.Drawing.Point(123, 518);
 			this.txtMa_Loai1.Size = new System.Drawing.Size(232, 20);
 			this.txtMa_Loai1.TabIndex = 20;
@@ -415,32 +415,32 @@ namespace RALNOBEX.Lists
 			// 
 			// TextValidateLastControl
 			// 
-			this.TextValidateLastControl.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			// 
 			// txtCode
 			// 
 			this.txtCode.CharacterCasing = CharacterCasing.Upper;
 			this.txtCode.DisabledForeColor = Color.Empty;
-			this.txtCode.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtCode.Location = new System.Drawing.Point(123, 35);
 			this.txtCode.MaxLength = 32;
-			this.txtCode.Name = ae.gp(-1796328300);
+			this.txtCode.Name = StringDecryptor.Get(-1796328300);
 			this.txtCode.OldValue = null;
 			this.txtCode.Size = new System.Drawing.Size(100, 20);
 			this.txtCode.TabIndex = 0;
 			this.txtCode.TargetTranslatorTextBox = null;
 			this.txtCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.txtCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtCode.Value = resources.GetObject(ae.gp(-1796328313));
+			this.txtCode.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
 			// 
 			// lblCode
 			// 
-			this.lblCode.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblCode.Location = new System.Drawing.Point(12, 31);
-			this.lblCode.Name = ae.gp(-1796328283);
+			this.lblCode.Name = StringDecryptor.Get(-1796328283);
 			this.lblCode.Size = new System.Drawing.Size(92, 28);
 			this.lblCode.TabIndex = 0;
-			this.lblCode.Text = ae.gp(-1796220308);
+			this.lblCode.Text = StringDecryptor.Get(-1796220308);
 			this.lblCode.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblCode.TextStringID = 427;
 			// 
@@ -449,27 +449,27 @@ namespace RALNOBEX.Lists
 			this.txtLocalName.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtLocalName.ButtonTranslatorIsShowed = true;
 			this.txtLocalName.DisabledForeColor = Color.Empty;
-			this.txtLocalName.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtLocalName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtLocalName.Location = new System.Drawing.Point(6, 26);
 			this.txtLocalName.MaxLength = 128;
-			this.txtLocalName.Name = ae.gp(-1796279499);
+			this.txtLocalName.Name = StringDecryptor.Get(-1796279499);
 			this.txtLocalName.OldValue = null;
 			this.txtLocalName.Size = new System.Drawing.Size(336, 20);
 			this.txtLocalName.TabIndex = 0;
 			this.txtLocalName.TargetTranslatorTextBox = txtForeignName;
 			this.txtLocalName.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtLocalName.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtLocalName.Value = resources.GetObject(ae.gp(-1796279515));
+			this.txtLocalName.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
 			// 
 			// txtForeignName
 			// 
 			this.txtForeignName.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtForeignName.ButtonTranslatorIsShowed = true;
 			this.txtForeignName.DisabledForeColor = Color.Empty;
-			this.txtForeignName.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtForeignName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtForeignName.Location = new System.Drawing.Point(6, 26);
 			this.txtForeignName.MaxLength = 128;
-			this.txtForeignName.Name = ae.gp(-1796255262);
+			this.txtForeignName.Name = StringDecryptor.Get(-1796255262);
 			this.txtForeignName.OldValue = null;
 			this.txtForeignName.Size = new System.Drawing.Size(336, 20);
 			this.txtForeignName.TabIndex = 0;
@@ -477,16 +477,16 @@ namespace RALNOBEX.Lists
 			this.txtForeignName.TranslatorReversed = true;
 			this.txtForeignName.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtForeignName.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtForeignName.Value = resources.GetObject(ae.gp(-1796255344));
+			this.txtForeignName.Value = resources.GetObject(StringDecryptor.Get(-1796255344));
 			// 
 			// lblName
 			// 
-			this.lblName.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblName.Location = new System.Drawing.Point(12, 86);
-			this.lblName.Name = ae.gp(-1796279345);
+			this.lblName.Name = StringDecryptor.Get(-1796279345);
 			this.lblName.Size = new System.Drawing.Size(92, 28);
 			this.lblName.TabIndex = 2;
-			this.lblName.Text = ae.gp(-1796230172);
+			this.lblName.Text = StringDecryptor.Get(-1796230172);
 			this.lblName.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblName.TextStringID = 566;
 			// 
@@ -494,37 +494,37 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtOption2.CharacterCasing = CharacterCasing.Upper;
 			this.txtOption2.DisabledForeColor = Color.Empty;
-			this.txtOption2.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
-			this.txtOption2.InputMask = ae.gp(-1796255304);
+			this.txtOption2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.txtOption2.InputMask = StringDecryptor.Get(-1796255304);
 			this.txtOption2.Location = new System.Drawing.Point(123, 390);
-			this.txtOption2.Name = ae.gp(-1796255316);
+			this.txtOption2.Name = StringDecryptor.Get(-1796255316);
 			this.txtOption2.OldValue = null;
 			this.txtOption2.Size = new System.Drawing.Size(23, 20);
 			this.txtOption2.TabIndex = 16;
 			this.txtOption2.TargetTranslatorTextBox = null;
-			this.txtOption2.Text = ae.gp(-1796290526);
+			this.txtOption2.Text = StringDecryptor.Get(-1796290526);
 			this.txtOption2.TextAlign = HorizontalAlignment.Center;
-			this.txtOption2.Value = ae.gp(-1796290526);
+			this.txtOption2.Value = StringDecryptor.Get(-1796290526);
 			// 
 			// lblOption2
 			// 
-			this.lblOption2.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblOption2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblOption2.Location = new System.Drawing.Point(12, 386);
-			this.lblOption2.Name = ae.gp(-1796252067);
+			this.lblOption2.Name = StringDecryptor.Get(-1796252067);
 			this.lblOption2.Size = new System.Drawing.Size(92, 28);
 			this.lblOption2.TabIndex = 4;
-			this.lblOption2.Text = ae.gp(-1796252086);
+			this.lblOption2.Text = StringDecryptor.Get(-1796252086);
 			this.lblOption2.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblOption2.TextStringID = 1037;
 			// 
 			// lblOption1
 			// 
-			this.lblOption1.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblOption1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblOption1.Location = new System.Drawing.Point(12, 354);
-			this.lblOption1.Name = ae.gp(-1796252055);
+			this.lblOption1.Name = StringDecryptor.Get(-1796252055);
 			this.lblOption1.Size = new System.Drawing.Size(92, 28);
 			this.lblOption1.TabIndex = 4;
-			this.lblOption1.Text = ae.gp(-1796252138);
+			this.lblOption1.Text = StringDecryptor.Get(-1796252138);
 			this.lblOption1.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblOption1.TextStringID = 1035;
 			// 
@@ -532,26 +532,26 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtOption1.CharacterCasing = CharacterCasing.Upper;
 			this.txtOption1.DisabledForeColor = Color.Empty;
-			this.txtOption1.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
-			this.txtOption1.InputMask = ae.gp(-1796227609);
+			this.txtOption1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.txtOption1.InputMask = StringDecryptor.Get(-1796227609);
 			this.txtOption1.Location = new System.Drawing.Point(123, 358);
-			this.txtOption1.Name = ae.gp(-1796252115);
+			this.txtOption1.Name = StringDecryptor.Get(-1796252115);
 			this.txtOption1.OldValue = null;
 			this.txtOption1.Size = new System.Drawing.Size(23, 20);
 			this.txtOption1.TabIndex = 15;
 			this.txtOption1.TargetTranslatorTextBox = null;
-			this.txtOption1.Text = ae.gp(-1796291065);
+			this.txtOption1.Text = StringDecryptor.Get(-1796291065);
 			this.txtOption1.TextAlign = HorizontalAlignment.Center;
-			this.txtOption1.Value = ae.gp(-1796291065);
+			this.txtOption1.Value = StringDecryptor.Get(-1796291065);
 			// 
 			// lblGroup
 			// 
-			this.lblGroup.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblGroup.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblGroup.Location = new System.Drawing.Point(12, 482);
-			this.lblGroup.Name = ae.gp(-1796251942);
+			this.lblGroup.Name = StringDecryptor.Get(-1796251942);
 			this.lblGroup.Size = new System.Drawing.Size(92, 28);
 			this.lblGroup.TabIndex = 4;
-			this.lblGroup.Text = ae.gp(-1796251960);
+			this.lblGroup.Text = StringDecryptor.Get(-1796251960);
 			this.lblGroup.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblGroup.TextStringID = 1040;
 			// 
@@ -559,37 +559,37 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtGroupCode.CharacterCasing = CharacterCasing.Upper;
 			this.txtGroupCode.DisabledForeColor = Color.Empty;
-			this.txtGroupCode.FieldDisplay = ae.gp(-1796255593);
+			this.txtGroupCode.FieldDisplay = StringDecryptor.Get(-1796255593);
 			this.txtGroupCode.FieldName = string.Empty;
-			this.txtGroupCode.FirstFilter = ae.gp(-1796251929);
-			this.txtGroupCode.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtGroupCode.FirstFilter = StringDecryptor.Get(-1796251929);
+			this.txtGroupCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtGroupCode.Location = new System.Drawing.Point(123, 486);
 			this.txtGroupCode.MaxLength = 32;
-			this.txtGroupCode.Name = ae.gp(-1796252018);
+			this.txtGroupCode.Name = StringDecryptor.Get(-1796252018);
 			this.txtGroupCode.OldValue = null;
 			this.txtGroupCode.Size = new System.Drawing.Size(100, 20);
 			this.txtGroupCode.TabIndex = 19;
-			this.txtGroupCode.TableName = ae.gp(-1796298605);
+			this.txtGroupCode.TableName = StringDecryptor.Get(-1796298605);
 			this.txtGroupCode.TargetTranslatorTextBox = null;
 			this.txtGroupCode.TextDisplay = txtGroupName;
 			this.txtGroupCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.txtGroupCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtGroupCode.Value = resources.GetObject(ae.gp(-1796251972));
+			this.txtGroupCode.Value = resources.GetObject(StringDecryptor.Get(-1796251972));
 			// 
 			// txtGroupName
 			// 
 			this.txtGroupName.BackColor = SystemColors.Control;
 			this.txtGroupName.BorderStyle = BorderStyle.None;
 			this.txtGroupName.Enabled = false;
-			this.txtGroupName.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtGroupName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtGroupName.ForeColor = Color.Blue;
 			this.txtGroupName.Location = new System.Drawing.Point(229, 489);
-			this.txtGroupName.Name = ae.gp(-1796251996);
+			this.txtGroupName.Name = StringDecryptor.Get(-1796251996);
 			this.txtGroupName.OldValue = null;
 			this.txtGroupName.Size = new System.Drawing.Size(347, 13);
 			this.txtGroupName.TabIndex = 13;
 			this.txtGroupName.TargetTranslatorTextBox = null;
-			this.txtGroupName.Value = resources.GetObject(ae.gp(-1796251821));
+			this.txtGroupName.Value = resources.GetObject(StringDecryptor.Get(-1796251821));
 			// 
 			// pnlPicture
 			// 
@@ -597,7 +597,7 @@ namespace RALNOBEX.Lists
 			this.pnlPicture.BorderStyle = BorderStyle.Fixed3D;
 			this.pnlPicture.Controls.Add(this.picPicture);
 			this.pnlPicture.Location = new System.Drawing.Point(594, 320);
-			this.pnlPicture.Name = ae.gp(-1796251784);
+			this.pnlPicture.Name = StringDecryptor.Get(-1796251784);
 			this.pnlPicture.Size = new System.Drawing.Size(227, 193);
 			this.pnlPicture.TabIndex = 12;
 			// 
@@ -606,7 +606,7 @@ namespace RALNOBEX.Lists
 			this.picPicture.BackgroundImage = (Image)(c.cz());
 			this.picPicture.BackgroundImageLayout = ImageLayout.Stretch;
 			this.picPicture.Location = new System.Drawing.Point(3, 3);
-			this.picPicture.Name = ae.gp(-1796251799);
+			this.picPicture.Name = StringDecryptor.Get(-1796251799);
 			this.picPicture.Size = new System.Drawing.Size(217, 183);
 			this.picPicture.SizeMode = PictureBoxSizeMode.StretchImage;
 			this.picPicture.TabIndex = 0;
@@ -615,25 +615,25 @@ namespace RALNOBEX.Lists
 			// 
 			// lblOption2Hint
 			// 
-			this.lblOption2Hint.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblOption2Hint.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblOption2Hint.ForeColor = Color.Blue;
 			this.lblOption2Hint.Location = new System.Drawing.Point(152, 386);
-			this.lblOption2Hint.Name = ae.gp(-1796251882);
+			this.lblOption2Hint.Name = StringDecryptor.Get(-1796251882);
 			this.lblOption2Hint.Size = new System.Drawing.Size(191, 28);
 			this.lblOption2Hint.TabIndex = 33;
-			this.lblOption2Hint.Text = ae.gp(-1796251900);
+			this.lblOption2Hint.Text = StringDecryptor.Get(-1796251900);
 			this.lblOption2Hint.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblOption2Hint.TextStringID = 1038;
 			// 
 			// lblOption1Hint
 			// 
-			this.lblOption1Hint.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblOption1Hint.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblOption1Hint.ForeColor = Color.Blue;
 			this.lblOption1Hint.Location = new System.Drawing.Point(152, 354);
-			this.lblOption1Hint.Name = ae.gp(-1796251649);
+			this.lblOption1Hint.Name = StringDecryptor.Get(-1796251649);
 			this.lblOption1Hint.Size = new System.Drawing.Size(191, 28);
 			this.lblOption1Hint.TabIndex = 33;
-			this.lblOption1Hint.Text = ae.gp(-1796251667);
+			this.lblOption1Hint.Text = StringDecryptor.Get(-1796251667);
 			this.lblOption1Hint.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblOption1Hint.TextStringID = 1036;
 			// 
@@ -642,13 +642,13 @@ namespace RALNOBEX.Lists
 			this.grpLocal.Controls.Add(this.txtLocalLine3);
 			this.grpLocal.Controls.Add(this.txtLocalLine2);
 			this.grpLocal.Controls.Add(this.txtLocalName);
-			this.grpLocal.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.grpLocal.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.grpLocal.Location = new System.Drawing.Point(117, 64);
-			this.grpLocal.Name = ae.gp(-1796284340);
+			this.grpLocal.Name = StringDecryptor.Get(-1796284340);
 			this.grpLocal.Size = new System.Drawing.Size(348, 118);
 			this.grpLocal.TabIndex = 1;
 			this.grpLocal.TabStop = false;
-			this.grpLocal.Text = ae.gp(-1796251742);
+			this.grpLocal.Text = StringDecryptor.Get(-1796251742);
 			this.grpLocal.TextStringID = 622;
 			// 
 			// txtLocalLine3
@@ -656,27 +656,27 @@ namespace RALNOBEX.Lists
 			this.txtLocalLine3.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtLocalLine3.ButtonTranslatorIsShowed = true;
 			this.txtLocalLine3.DisabledForeColor = Color.Empty;
-			this.txtLocalLine3.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtLocalLine3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtLocalLine3.Location = new System.Drawing.Point(6, 90);
 			this.txtLocalLine3.MaxLength = 128;
-			this.txtLocalLine3.Name = ae.gp(-1796252599);
+			this.txtLocalLine3.Name = StringDecryptor.Get(-1796252599);
 			this.txtLocalLine3.OldValue = null;
 			this.txtLocalLine3.Size = new System.Drawing.Size(336, 20);
 			this.txtLocalLine3.TabIndex = 2;
 			this.txtLocalLine3.TargetTranslatorTextBox = txtForeignLine3;
 			this.txtLocalLine3.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtLocalLine3.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtLocalLine3.Value = resources.GetObject(ae.gp(-1796252554));
+			this.txtLocalLine3.Value = resources.GetObject(StringDecryptor.Get(-1796252554));
 			// 
 			// txtForeignLine3
 			// 
 			this.txtForeignLine3.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtForeignLine3.ButtonTranslatorIsShowed = true;
 			this.txtForeignLine3.DisabledForeColor = Color.Empty;
-			this.txtForeignLine3.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtForeignLine3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtForeignLine3.Location = new System.Drawing.Point(6, 90);
 			this.txtForeignLine3.MaxLength = 128;
-			this.txtForeignLine3.Name = ae.gp(-1796252575);
+			this.txtForeignLine3.Name = StringDecryptor.Get(-1796252575);
 			this.txtForeignLine3.OldValue = null;
 			this.txtForeignLine3.Size = new System.Drawing.Size(336, 20);
 			this.txtForeignLine3.TabIndex = 2;
@@ -684,34 +684,34 @@ namespace RALNOBEX.Lists
 			this.txtForeignLine3.TranslatorReversed = true;
 			this.txtForeignLine3.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtForeignLine3.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtForeignLine3.Value = resources.GetObject(ae.gp(-1796252660));
+			this.txtForeignLine3.Value = resources.GetObject(StringDecryptor.Get(-1796252660));
 			// 
 			// txtLocalLine2
 			// 
 			this.txtLocalLine2.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtLocalLine2.ButtonTranslatorIsShowed = true;
 			this.txtLocalLine2.DisabledForeColor = Color.Empty;
-			this.txtLocalLine2.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtLocalLine2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtLocalLine2.Location = new System.Drawing.Point(6, 58);
 			this.txtLocalLine2.MaxLength = 128;
-			this.txtLocalLine2.Name = ae.gp(-1796279778);
+			this.txtLocalLine2.Name = StringDecryptor.Get(-1796279778);
 			this.txtLocalLine2.OldValue = null;
 			this.txtLocalLine2.Size = new System.Drawing.Size(336, 20);
 			this.txtLocalLine2.TabIndex = 1;
 			this.txtLocalLine2.TargetTranslatorTextBox = txtForeignLine2;
 			this.txtLocalLine2.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtLocalLine2.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtLocalLine2.Value = resources.GetObject(ae.gp(-1796279793));
+			this.txtLocalLine2.Value = resources.GetObject(StringDecryptor.Get(-1796279793));
 			// 
 			// txtForeignLine2
 			// 
 			this.txtForeignLine2.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtForeignLine2.ButtonTranslatorIsShowed = true;
 			this.txtForeignLine2.DisabledForeColor = Color.Empty;
-			this.txtForeignLine2.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtForeignLine2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtForeignLine2.Location = new System.Drawing.Point(6, 58);
 			this.txtForeignLine2.MaxLength = 128;
-			this.txtForeignLine2.Name = ae.gp(-1796252619);
+			this.txtForeignLine2.Name = StringDecryptor.Get(-1796252619);
 			this.txtForeignLine2.OldValue = null;
 			this.txtForeignLine2.Size = new System.Drawing.Size(336, 20);
 			this.txtForeignLine2.TabIndex = 1;
@@ -719,53 +719,53 @@ namespace RALNOBEX.Lists
 			this.txtForeignLine2.TranslatorReversed = true;
 			this.txtForeignLine2.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtForeignLine2.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtForeignLine2.Value = resources.GetObject(ae.gp(-1796252640));
+			this.txtForeignLine2.Value = resources.GetObject(StringDecryptor.Get(-1796252640));
 			// 
 			// lblLine2
 			// 
-			this.lblLine2.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblLine2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblLine2.Location = new System.Drawing.Point(12, 118);
-			this.lblLine2.Name = ae.gp(-1796279754);
+			this.lblLine2.Name = StringDecryptor.Get(-1796279754);
 			this.lblLine2.Size = new System.Drawing.Size(92, 28);
 			this.lblLine2.TabIndex = 4;
-			this.lblLine2.Text = ae.gp(-1796279769);
+			this.lblLine2.Text = StringDecryptor.Get(-1796279769);
 			this.lblLine2.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblLine2.TextStringID = 327;
 			// 
 			// lblLine3
 			// 
-			this.lblLine3.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblLine3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblLine3.Location = new System.Drawing.Point(12, 150);
-			this.lblLine3.Name = ae.gp(-1796252471);
+			this.lblLine3.Name = StringDecryptor.Get(-1796252471);
 			this.lblLine3.Size = new System.Drawing.Size(92, 28);
 			this.lblLine3.TabIndex = 4;
-			this.lblLine3.Text = ae.gp(-1796252426);
+			this.lblLine3.Text = StringDecryptor.Get(-1796252426);
 			this.lblLine3.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblLine3.TextStringID = 1030;
 			// 
 			// txtRow1Left
 			// 
 			this.txtRow1Left.DisabledForeColor = Color.Empty;
-			this.txtRow1Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow1Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow1Left.Location = new System.Drawing.Point(123, 198);
 			this.txtRow1Left.MaxLength = 128;
-			this.txtRow1Left.Name = ae.gp(-1796328164);
+			this.txtRow1Left.Name = StringDecryptor.Get(-1796328164);
 			this.txtRow1Left.OldValue = null;
 			this.txtRow1Left.Size = new System.Drawing.Size(160, 20);
 			this.txtRow1Left.TabIndex = 3;
 			this.txtRow1Left.TargetTranslatorTextBox = null;
 			this.txtRow1Left.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow1Left.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow1Left.Value = resources.GetObject(ae.gp(-1796328180));
+			this.txtRow1Left.Value = resources.GetObject(StringDecryptor.Get(-1796328180));
 			// 
 			// lblRow1Left
 			// 
-			this.lblRow1Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow1Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow1Left.Location = new System.Drawing.Point(12, 194);
-			this.lblRow1Left.Name = ae.gp(-1796328067);
+			this.lblRow1Left.Name = StringDecryptor.Get(-1796328067);
 			this.lblRow1Left.Size = new System.Drawing.Size(92, 28);
 			this.lblRow1Left.TabIndex = 4;
-			this.lblRow1Left.Text = ae.gp(-1796280201);
+			this.lblRow1Left.Text = StringDecryptor.Get(-1796280201);
 			this.lblRow1Left.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblRow1Left.TextStringID = 1031;
 			// 
@@ -774,60 +774,60 @@ namespace RALNOBEX.Lists
 			this.grpForeign.Controls.Add(this.txtForeignLine3);
 			this.grpForeign.Controls.Add(this.txtForeignLine2);
 			this.grpForeign.Controls.Add(this.txtForeignName);
-			this.grpForeign.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.grpForeign.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.grpForeign.Location = new System.Drawing.Point(473, 64);
-			this.grpForeign.Name = ae.gp(-1796326564);
+			this.grpForeign.Name = StringDecryptor.Get(-1796326564);
 			this.grpForeign.Size = new System.Drawing.Size(348, 118);
 			this.grpForeign.TabIndex = 2;
 			this.grpForeign.TabStop = false;
-			this.grpForeign.Text = ae.gp(-1796252529);
+			this.grpForeign.Text = StringDecryptor.Get(-1796252529);
 			this.grpForeign.TextStringID = 623;
 			// 
 			// lblRow1Right
 			// 
-			this.lblRow1Right.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow1Right.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow1Right.Location = new System.Drawing.Point(564, 194);
-			this.lblRow1Right.Name = ae.gp(-1796252492);
+			this.lblRow1Right.Name = StringDecryptor.Get(-1796252492);
 			this.lblRow1Right.Size = new System.Drawing.Size(92, 28);
 			this.lblRow1Right.TabIndex = 4;
-			this.lblRow1Right.Text = ae.gp(-1796327212);
+			this.lblRow1Right.Text = StringDecryptor.Get(-1796327212);
 			this.lblRow1Right.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow1Right.TextStringID = 1033;
 			// 
 			// txtRow1Right
 			// 
 			this.txtRow1Right.DisabledForeColor = Color.Empty;
-			this.txtRow1Right.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow1Right.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow1Right.Location = new System.Drawing.Point(662, 198);
 			this.txtRow1Right.MaxLength = 128;
-			this.txtRow1Right.Name = ae.gp(-1796252507);
+			this.txtRow1Right.Name = StringDecryptor.Get(-1796252507);
 			this.txtRow1Right.OldValue = null;
 			this.txtRow1Right.Size = new System.Drawing.Size(160, 20);
 			this.txtRow1Right.TabIndex = 5;
 			this.txtRow1Right.TargetTranslatorTextBox = null;
 			this.txtRow1Right.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow1Right.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow1Right.Value = resources.GetObject(ae.gp(-1796252334));
+			this.txtRow1Right.Value = resources.GetObject(StringDecryptor.Get(-1796252334));
 			// 
 			// lblRow2Left
 			// 
-			this.lblRow2Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow2Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow2Left.Location = new System.Drawing.Point(12, 226);
-			this.lblRow2Left.Name = ae.gp(-1796328083);
+			this.lblRow2Left.Name = StringDecryptor.Get(-1796328083);
 			this.lblRow2Left.Size = new System.Drawing.Size(92, 28);
 			this.lblRow2Left.TabIndex = 4;
-			this.lblRow2Left.Text = ae.gp(-1796286952);
+			this.lblRow2Left.Text = StringDecryptor.Get(-1796286952);
 			this.lblRow2Left.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblRow2Left.TextStringID = 329;
 			// 
 			// lblRow1Middle
 			// 
-			this.lblRow1Middle.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow1Middle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow1Middle.Location = new System.Drawing.Point(295, 194);
-			this.lblRow1Middle.Name = ae.gp(-1796252291);
+			this.lblRow1Middle.Name = StringDecryptor.Get(-1796252291);
 			this.lblRow1Middle.Size = new System.Drawing.Size(92, 28);
 			this.lblRow1Middle.TabIndex = 4;
-			this.lblRow1Middle.Text = ae.gp(-1796277807);
+			this.lblRow1Middle.Text = StringDecryptor.Get(-1796277807);
 			this.lblRow1Middle.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow1Middle.TextStringID = 1032;
 			// 
@@ -835,84 +835,84 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtRow2Left.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtRow2Left.DisabledForeColor = Color.Empty;
-			this.txtRow2Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow2Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow2Left.Location = new System.Drawing.Point(123, 230);
 			this.txtRow2Left.MaxLength = 128;
-			this.txtRow2Left.Name = ae.gp(-1796328138);
+			this.txtRow2Left.Name = StringDecryptor.Get(-1796328138);
 			this.txtRow2Left.OldValue = null;
 			this.txtRow2Left.Size = new System.Drawing.Size(160, 20);
 			this.txtRow2Left.TabIndex = 6;
 			this.txtRow2Left.TargetTranslatorTextBox = null;
 			this.txtRow2Left.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow2Left.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow2Left.Value = resources.GetObject(ae.gp(-1796328151));
+			this.txtRow2Left.Value = resources.GetObject(StringDecryptor.Get(-1796328151));
 			// 
 			// txtRow1Middle
 			// 
 			this.txtRow1Middle.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtRow1Middle.DisabledForeColor = Color.Empty;
-			this.txtRow1Middle.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow1Middle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow1Middle.Location = new System.Drawing.Point(395, 198);
 			this.txtRow1Middle.MaxLength = 128;
-			this.txtRow1Middle.Name = ae.gp(-1796252308);
+			this.txtRow1Middle.Name = StringDecryptor.Get(-1796252308);
 			this.txtRow1Middle.OldValue = null;
 			this.txtRow1Middle.Size = new System.Drawing.Size(160, 20);
 			this.txtRow1Middle.TabIndex = 4;
 			this.txtRow1Middle.TargetTranslatorTextBox = null;
 			this.txtRow1Middle.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow1Middle.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow1Middle.Value = resources.GetObject(ae.gp(-1796252385));
+			this.txtRow1Middle.Value = resources.GetObject(StringDecryptor.Get(-1796252385));
 			// 
 			// lblRow3Left
 			// 
-			this.lblRow3Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow3Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow3Left.Location = new System.Drawing.Point(12, 258);
-			this.lblRow3Left.Name = ae.gp(-1796252408);
+			this.lblRow3Left.Name = StringDecryptor.Get(-1796252408);
 			this.lblRow3Left.Size = new System.Drawing.Size(92, 28);
 			this.lblRow3Left.TabIndex = 41;
-			this.lblRow3Left.Text = ae.gp(-1796300605);
+			this.lblRow3Left.Text = StringDecryptor.Get(-1796300605);
 			this.lblRow3Left.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblRow3Left.TextStringID = 471;
 			// 
 			// txtRow3Left
 			// 
 			this.txtRow3Left.DisabledForeColor = Color.Empty;
-			this.txtRow3Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow3Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow3Left.Location = new System.Drawing.Point(123, 262);
 			this.txtRow3Left.MaxLength = 32;
-			this.txtRow3Left.Name = ae.gp(-1796252357);
+			this.txtRow3Left.Name = StringDecryptor.Get(-1796252357);
 			this.txtRow3Left.OldValue = null;
 			this.txtRow3Left.Size = new System.Drawing.Size(160, 20);
 			this.txtRow3Left.TabIndex = 8;
 			this.txtRow3Left.TargetTranslatorTextBox = null;
 			this.txtRow3Left.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.txtRow3Left.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow3Left.Value = resources.GetObject(ae.gp(-1796252374));
+			this.txtRow3Left.Value = resources.GetObject(StringDecryptor.Get(-1796252374));
 			// 
 			// txtRow2Wide
 			// 
 			this.txtRow2Wide.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtRow2Wide.DisabledForeColor = Color.Empty;
-			this.txtRow2Wide.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow2Wide.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow2Wide.Location = new System.Drawing.Point(395, 230);
 			this.txtRow2Wide.MaxLength = 128;
-			this.txtRow2Wide.Name = ae.gp(-1796252201);
+			this.txtRow2Wide.Name = StringDecryptor.Get(-1796252201);
 			this.txtRow2Wide.OldValue = null;
 			this.txtRow2Wide.Size = new System.Drawing.Size(427, 20);
 			this.txtRow2Wide.TabIndex = 7;
 			this.txtRow2Wide.TargetTranslatorTextBox = null;
 			this.txtRow2Wide.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow2Wide.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow2Wide.Value = resources.GetObject(ae.gp(-1796252217));
+			this.txtRow2Wide.Value = resources.GetObject(StringDecryptor.Get(-1796252217));
 			// 
 			// lblRow2Wide
 			// 
-			this.lblRow2Wide.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow2Wide.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow2Wide.Location = new System.Drawing.Point(295, 226);
-			this.lblRow2Wide.Name = ae.gp(-1796252175);
+			this.lblRow2Wide.Name = StringDecryptor.Get(-1796252175);
 			this.lblRow2Wide.Size = new System.Drawing.Size(92, 28);
 			this.lblRow2Wide.TabIndex = 41;
-			this.lblRow2Wide.Text = ae.gp(-1796252191);
+			this.lblRow2Wide.Text = StringDecryptor.Get(-1796252191);
 			this.lblRow2Wide.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow2Wide.TextStringID = 609;
 			// 
@@ -920,26 +920,26 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtRow3Middle.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtRow3Middle.DisabledForeColor = Color.Empty;
-			this.txtRow3Middle.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow3Middle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow3Middle.Location = new System.Drawing.Point(395, 262);
 			this.txtRow3Middle.MaxLength = 128;
-			this.txtRow3Middle.Name = ae.gp(-1796252226);
+			this.txtRow3Middle.Name = StringDecryptor.Get(-1796252226);
 			this.txtRow3Middle.OldValue = null;
 			this.txtRow3Middle.Size = new System.Drawing.Size(160, 20);
 			this.txtRow3Middle.TabIndex = 9;
 			this.txtRow3Middle.TargetTranslatorTextBox = null;
 			this.txtRow3Middle.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow3Middle.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow3Middle.Value = resources.GetObject(ae.gp(-1796252242));
+			this.txtRow3Middle.Value = resources.GetObject(StringDecryptor.Get(-1796252242));
 			// 
 			// lblRow3Middle
 			// 
-			this.lblRow3Middle.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow3Middle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow3Middle.Location = new System.Drawing.Point(295, 258);
-			this.lblRow3Middle.Name = ae.gp(-1796253096);
+			this.lblRow3Middle.Name = StringDecryptor.Get(-1796253096);
 			this.lblRow3Middle.Size = new System.Drawing.Size(92, 28);
 			this.lblRow3Middle.TabIndex = 41;
-			this.lblRow3Middle.Text = ae.gp(-1796253112);
+			this.lblRow3Middle.Text = StringDecryptor.Get(-1796253112);
 			this.lblRow3Middle.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow3Middle.TextStringID = 1034;
 			// 
@@ -947,35 +947,35 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtTaxCode.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtTaxCode.DisabledForeColor = Color.Empty;
-			this.txtTaxCode.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtTaxCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtTaxCode.Location = new System.Drawing.Point(123, 326);
 			this.txtTaxCode.MaxLength = 20;
-			this.txtTaxCode.Name = ae.gp(-1796253064);
+			this.txtTaxCode.Name = StringDecryptor.Get(-1796253064);
 			this.txtTaxCode.OldValue = null;
 			this.txtTaxCode.Size = new System.Drawing.Size(160, 20);
 			this.txtTaxCode.TabIndex = 14;
 			this.txtTaxCode.TargetTranslatorTextBox = null;
 			this.txtTaxCode.UserTextLength = EZInstance.TextControlLength.ItemUnit;
 			this.txtTaxCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtTaxCode.Value = resources.GetObject(ae.gp(-1796253079));
+			this.txtTaxCode.Value = resources.GetObject(StringDecryptor.Get(-1796253079));
 			this.txtTaxCode.Validating += new CancelEventHandler(txtTaxCode_Validating);
 			// 
 			// lblTaxCode
 			// 
-			this.lblTaxCode.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblTaxCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblTaxCode.Location = new System.Drawing.Point(12, 322);
-			this.lblTaxCode.Name = ae.gp(-1796253168);
+			this.lblTaxCode.Name = StringDecryptor.Get(-1796253168);
 			this.lblTaxCode.Size = new System.Drawing.Size(92, 28);
 			this.lblTaxCode.TabIndex = 41;
-			this.lblTaxCode.Text = ae.gp(-1796280315);
+			this.lblTaxCode.Text = StringDecryptor.Get(-1796280315);
 			this.lblTaxCode.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblTaxCode.TextStringID = 567;
 			// 
 			// txtAmount
 			// 
-			this.txtAmount.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtAmount.Location = new System.Drawing.Point(123, 422);
-			this.txtAmount.Name = ae.gp(-1796253183);
+			this.txtAmount.Name = StringDecryptor.Get(-1796253183);
 			this.txtAmount.NumericValue = new decimal(new int[] {
 								0,
 								0,
@@ -986,35 +986,35 @@ namespace RALNOBEX.Lists
 			this.txtAmount.TabIndex = 17;
 			this.txtAmount.TextAlign = HorizontalAlignment.Right;
 			this.txtAmount.UserTextNumericFormat = EZInstance.TextNumericFormat.LocalAmount;
-			this.txtAmount.Value = resources.GetObject(ae.gp(-1796253137));
+			this.txtAmount.Value = resources.GetObject(StringDecryptor.Get(-1796253137));
 			// 
 			// lblAmount
 			// 
-			this.lblAmount.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblAmount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblAmount.Location = new System.Drawing.Point(12, 418);
-			this.lblAmount.Name = ae.gp(-1796252969);
+			this.lblAmount.Name = StringDecryptor.Get(-1796252969);
 			this.lblAmount.Size = new System.Drawing.Size(92, 28);
 			this.lblAmount.TabIndex = 42;
-			this.lblAmount.Text = ae.gp(-1796252987);
+			this.lblAmount.Text = StringDecryptor.Get(-1796252987);
 			this.lblAmount.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblAmount.TextStringID = 1039;
 			// 
 			// lblCount
 			// 
-			this.lblCount.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblCount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblCount.Location = new System.Drawing.Point(12, 450);
-			this.lblCount.Name = ae.gp(-1796327003);
+			this.lblCount.Name = StringDecryptor.Get(-1796327003);
 			this.lblCount.Size = new System.Drawing.Size(92, 28);
 			this.lblCount.TabIndex = 42;
-			this.lblCount.Text = ae.gp(-1796225451);
+			this.lblCount.Text = StringDecryptor.Get(-1796225451);
 			this.lblCount.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblCount.TextStringID = 378;
 			// 
 			// txtCount
 			// 
-			this.txtCount.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtCount.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtCount.Location = new System.Drawing.Point(123, 454);
-			this.txtCount.Name = ae.gp(-1796327029);
+			this.txtCount.Name = StringDecryptor.Get(-1796327029);
 			this.txtCount.NumericScaleOnFocus = 0;
 			this.txtCount.NumericScaleOnLostFocus = 0;
 			this.txtCount.NumericValue = new decimal(new int[] {
@@ -1026,28 +1026,28 @@ namespace RALNOBEX.Lists
 			this.txtCount.Size = new System.Drawing.Size(100, 20);
 			this.txtCount.TabIndex = 18;
 			this.txtCount.TextAlign = HorizontalAlignment.Right;
-			this.txtCount.Value = resources.GetObject(ae.gp(-1796326981));
+			this.txtCount.Value = resources.GetObject(StringDecryptor.Get(-1796326981));
 			// 
 			// txtRow3Right
 			// 
 			this.txtRow3Right.DisabledForeColor = Color.Empty;
-			this.txtRow3Right.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow3Right.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow3Right.Location = new System.Drawing.Point(662, 262);
-			this.txtRow3Right.Name = ae.gp(-1796252954);
+			this.txtRow3Right.Name = StringDecryptor.Get(-1796252954);
 			this.txtRow3Right.OldValue = null;
 			this.txtRow3Right.Size = new System.Drawing.Size(160, 20);
 			this.txtRow3Right.TabIndex = 10;
 			this.txtRow3Right.TargetTranslatorTextBox = null;
-			this.txtRow3Right.Value = resources.GetObject(ae.gp(-1796253034));
+			this.txtRow3Right.Value = resources.GetObject(StringDecryptor.Get(-1796253034));
 			// 
 			// lblRow3Right
 			// 
-			this.lblRow3Right.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow3Right.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow3Right.Location = new System.Drawing.Point(564, 258);
-			this.lblRow3Right.Name = ae.gp(-1796253056);
+			this.lblRow3Right.Name = StringDecryptor.Get(-1796253056);
 			this.lblRow3Right.Size = new System.Drawing.Size(92, 28);
 			this.lblRow3Right.TabIndex = 45;
-			this.lblRow3Right.Text = ae.gp(-1796299954);
+			this.lblRow3Right.Text = StringDecryptor.Get(-1796299954);
 			this.lblRow3Right.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow3Right.TextStringID = 473;
 			// 
@@ -1055,81 +1055,81 @@ namespace RALNOBEX.Lists
 			// 
 			this.txtRow4Middle.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
 			this.txtRow4Middle.DisabledForeColor = Color.Empty;
-			this.txtRow4Middle.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow4Middle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow4Middle.Location = new System.Drawing.Point(395, 294);
 			this.txtRow4Middle.MaxLength = 128;
-			this.txtRow4Middle.Name = ae.gp(-1796277946);
+			this.txtRow4Middle.Name = StringDecryptor.Get(-1796277946);
 			this.txtRow4Middle.OldValue = null;
 			this.txtRow4Middle.Size = new System.Drawing.Size(160, 20);
 			this.txtRow4Middle.TabIndex = 12;
 			this.txtRow4Middle.TargetTranslatorTextBox = null;
 			this.txtRow4Middle.UserTextLength = EZInstance.TextControlLength.ItemDescription;
 			this.txtRow4Middle.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow4Middle.Value = resources.GetObject(ae.gp(-1796277900));
+			this.txtRow4Middle.Value = resources.GetObject(StringDecryptor.Get(-1796277900));
 			// 
 			// lblRow4Right
 			// 
-			this.lblRow4Right.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow4Right.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow4Right.Location = new System.Drawing.Point(564, 290);
-			this.lblRow4Right.Name = ae.gp(-1796278023);
+			this.lblRow4Right.Name = StringDecryptor.Get(-1796278023);
 			this.lblRow4Right.Size = new System.Drawing.Size(92, 28);
 			this.lblRow4Right.TabIndex = 45;
-			this.lblRow4Right.Text = ae.gp(-1796278041);
+			this.lblRow4Right.Text = StringDecryptor.Get(-1796278041);
 			this.lblRow4Right.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow4Right.TextStringID = 2353;
 			// 
 			// lblRow4Middle
 			// 
-			this.lblRow4Middle.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow4Middle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow4Middle.Location = new System.Drawing.Point(295, 290);
-			this.lblRow4Middle.Name = ae.gp(-1796277988);
+			this.lblRow4Middle.Name = StringDecryptor.Get(-1796277988);
 			this.lblRow4Middle.Size = new System.Drawing.Size(92, 28);
 			this.lblRow4Middle.TabIndex = 41;
-			this.lblRow4Middle.Text = ae.gp(-1796278006);
+			this.lblRow4Middle.Text = StringDecryptor.Get(-1796278006);
 			this.lblRow4Middle.TextAlign = ContentAlignment.MiddleRight;
 			this.lblRow4Middle.TextStringID = 2352;
 			// 
 			// txtRow4Right
 			// 
 			this.txtRow4Right.DisabledForeColor = Color.Empty;
-			this.txtRow4Right.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow4Right.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow4Right.Location = new System.Drawing.Point(662, 294);
-			this.txtRow4Right.Name = ae.gp(-1796278237);
+			this.txtRow4Right.Name = StringDecryptor.Get(-1796278237);
 			this.txtRow4Right.OldValue = null;
 			this.txtRow4Right.Size = new System.Drawing.Size(160, 20);
 			this.txtRow4Right.TabIndex = 13;
 			this.txtRow4Right.TargetTranslatorTextBox = null;
-			this.txtRow4Right.Value = resources.GetObject(ae.gp(-1796278063));
+			this.txtRow4Right.Value = resources.GetObject(StringDecryptor.Get(-1796278063));
 			// 
 			// txtRow4Left
 			// 
 			this.txtRow4Left.DisabledForeColor = Color.Empty;
-			this.txtRow4Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.txtRow4Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.txtRow4Left.Location = new System.Drawing.Point(123, 294);
 			this.txtRow4Left.MaxLength = 32;
-			this.txtRow4Left.Name = ae.gp(-1796277817);
+			this.txtRow4Left.Name = StringDecryptor.Get(-1796277817);
 			this.txtRow4Left.OldValue = null;
 			this.txtRow4Left.Size = new System.Drawing.Size(160, 20);
 			this.txtRow4Left.TabIndex = 11;
 			this.txtRow4Left.TargetTranslatorTextBox = null;
 			this.txtRow4Left.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.txtRow4Left.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.txtRow4Left.Value = resources.GetObject(ae.gp(-1796277771));
+			this.txtRow4Left.Value = resources.GetObject(StringDecryptor.Get(-1796277771));
 			// 
 			// lblRow4Left
 			// 
-			this.lblRow4Left.Font = new System.Drawing.Font(ae.gp(-1796285428), 8.25F);
+			this.lblRow4Left.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.lblRow4Left.Location = new System.Drawing.Point(12, 290);
-			this.lblRow4Left.Name = ae.gp(-1796277859);
+			this.lblRow4Left.Name = StringDecryptor.Get(-1796277859);
 			this.lblRow4Left.Size = new System.Drawing.Size(92, 28);
 			this.lblRow4Left.TabIndex = 41;
-			this.lblRow4Left.Text = ae.gp(-1796277877);
+			this.lblRow4Left.Text = StringDecryptor.Get(-1796277877);
 			this.lblRow4Left.TextAlign = ContentAlignment.MiddleLeft;
 			this.lblRow4Left.TextStringID = 2351;
 			// 
 			// FormDmDtEditor
 			// 
-			this.AddTitleText = ae.gp(-1796253008);
+			this.AddTitleText = StringDecryptor.Get(-1796253008);
 			this.ClientSize = new System.Drawing.Size(833, 550);
 			this.Controls.Add(this.txtCount);
 			this.Controls.Add(this.lblCount);
@@ -1176,12 +1176,12 @@ namespace RALNOBEX.Lists
 			this.Controls.Add(this.txtRow4Middle);
 			this.Controls.Add(this.lblRow1Right);
 			this.Controls.Add(this.lblRow2Left);
-			this.EditTitleText = ae.gp(-1796252857);
-			this.FirstFreeCode = ae.gp(-1796252828);
-			this.Name = ae.gp(-1796252902);
-			this.SecondFreeCode = ae.gp(-1796252921);
-			this.Text = ae.gp(-1796253008);
-			this.ThirdFreeCode = ae.gp(-1796252867);
+			this.EditTitleText = StringDecryptor.Get(-1796252857);
+			this.FirstFreeCode = StringDecryptor.Get(-1796252828);
+			this.Name = StringDecryptor.Get(-1796252902);
+			this.SecondFreeCode = StringDecryptor.Get(-1796252921);
+			this.Text = StringDecryptor.Get(-1796253008);
+			this.ThirdFreeCode = StringDecryptor.Get(-1796252867);
 			this.Controls.SetChildIndex(this.lblRow2Left, 0);
 			this.Controls.SetChildIndex(this.lblRow1Right, 0);
 			this.Controls.SetChildIndex(this.txtRow4Middle, 0);

@@ -63,14 +63,14 @@ namespace RALNOBEX.Lists
             // meaning no format. Captions are "group: column", built from two text strings.
             this.ColNames = new object[][]
             {
-                new object[] {"CUST_CODE", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null },
-                new object[] {"CUST_NAME", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(1184, true), StringLookup.gp(-1796289685), null },
-                new object[] {"CONT_NO", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(327, true), StringLookup.gp(-1796289685), null },
-                new object[] {"CONT_NAME", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(328, true), StringLookup.gp(-1796289685), null },
-                new object[] {"CONT_ANNO", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(329, true), StringLookup.gp(-1796289685), null },
-                new object[] {"TYPE", EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(1060, true), StringLookup.gp(-1796284090), null },
-                new object[] {"GRII_TYPE", EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(270, true), StringLookup.gp(-1796289685), null },
-                new object[] {"LETTER_NO", EZInstance.GetTextString(1054, true), StringLookup.gp(-1796284090), null },
+                new object[] {"CUST_CODE", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"CUST_NAME", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"CONT_NO", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(327, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"CONT_NAME", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(328, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"CONT_ANNO", EZInstance.GetTextString(322, false)  + ": " + EZInstance.GetTextString(329, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"TYPE", EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(1060, true), StringDecryptor.Get(-1796284090), null },
+                new object[] {"GRII_TYPE", EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(270, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"LETTER_NO", EZInstance.GetTextString(1054, true), StringDecryptor.Get(-1796284090), null },
             };
 
             // The columns must be assigned before the base call.
@@ -170,46 +170,46 @@ namespace RALNOBEX.Lists
             // Parameters are refreshed first, and the values below are then written over them.
             UpdateParameters();
             // Customer master data is read using the row's CUST_CODE.
-            DataRow dr = NorvaVel.NorvaVel.SelectDataRow(false, "CUST_MSTR", StringLookup.gp(-1796250987), ar_CurrentRow["CUST_CODE"].ToString(), null);
-            StimulReport[StringLookup.gp(-1796250999)] = dr["CUST_NAME"].ToString();
-            StimulReport[StringLookup.gp(-1796250955)] = dr["CUST_ADDR"].ToString();
+            DataRow dr = NorvaVel.NorvaVel.SelectDataRow(false, "CUST_MSTR", StringDecryptor.Get(-1796250987), ar_CurrentRow["CUST_CODE"].ToString(), null);
+            StimulReport[StringDecryptor.Get(-1796250999)] = dr["CUST_NAME"].ToString();
+            StimulReport[StringDecryptor.Get(-1796250955)] = dr["CUST_ADDR"].ToString();
             // A DBNull date becomes an empty string. Other dates use the current culture's short
             // date format.
-            StimulReport[StringLookup.gp(-1796250801)] = (dr[StringLookup.gp(-1796250766)] == DBNull.Value) ? string.Empty : ((DateTime)dr[StringLookup.gp(-1796250766)]).ToShortDateString();
-            StimulReport[StringLookup.gp(-1796250782)] = dr[StringLookup.gp(-1796250874)].ToString();
-            StimulReport[StringLookup.gp(-1796250823)] = dr[StringLookup.gp(-1796250845)].ToString();
-            StimulReport[StringLookup.gp(-1796250672)] = dr["CONT_NO"].ToString();
-            StimulReport[StringLookup.gp(-1796250629)] = dr[StringLookup.gp(-1796250653)].ToString();
-            StimulReport[StringLookup.gp(-1796250731)] = (dr[StringLookup.gp(-1796250697)] == DBNull.Value) ? string.Empty : ((DateTime)dr[StringLookup.gp(-1796250697)]).ToShortDateString();
-            StimulReport[StringLookup.gp(-1796250717)] = dr[StringLookup.gp(-1796251582)].ToString();
-            StimulReport[StringLookup.gp(-1796251535)] = dr[StringLookup.gp(-1796251625)].ToString();
-            StimulReport[StringLookup.gp(-1796251642)] = dr[StringLookup.gp(-1796228995)].ToString();
-            StimulReport[StringLookup.gp(-1796251601)] = (dr[StringLookup.gp(-1796251442)] == DBNull.Value) ? string.Empty : ((DateTime)dr[StringLookup.gp(-1796251442)]).ToShortDateString();
-            StimulReport[StringLookup.gp(-1796251398)] = dr[StringLookup.gp(-1796251494)].ToString();
+            StimulReport[StringDecryptor.Get(-1796250801)] = (dr[StringDecryptor.Get(-1796250766)] == DBNull.Value) ? string.Empty : ((DateTime)dr[StringDecryptor.Get(-1796250766)]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796250782)] = dr[StringDecryptor.Get(-1796250874)].ToString();
+            StimulReport[StringDecryptor.Get(-1796250823)] = dr[StringDecryptor.Get(-1796250845)].ToString();
+            StimulReport[StringDecryptor.Get(-1796250672)] = dr["CONT_NO"].ToString();
+            StimulReport[StringDecryptor.Get(-1796250629)] = dr[StringDecryptor.Get(-1796250653)].ToString();
+            StimulReport[StringDecryptor.Get(-1796250731)] = (dr[StringDecryptor.Get(-1796250697)] == DBNull.Value) ? string.Empty : ((DateTime)dr[StringDecryptor.Get(-1796250697)]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796250717)] = dr[StringDecryptor.Get(-1796251582)].ToString();
+            StimulReport[StringDecryptor.Get(-1796251535)] = dr[StringDecryptor.Get(-1796251625)].ToString();
+            StimulReport[StringDecryptor.Get(-1796251642)] = dr[StringDecryptor.Get(-1796228995)].ToString();
+            StimulReport[StringDecryptor.Get(-1796251601)] = (dr[StringDecryptor.Get(-1796251442)] == DBNull.Value) ? string.Empty : ((DateTime)dr[StringDecryptor.Get(-1796251442)]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796251398)] = dr[StringDecryptor.Get(-1796251494)].ToString();
 
             StimulReport["PL_NO"] = ar_CurrentRow["GRII_TYPE"].ToString();
             // "B" maps to report string 2262 and "R" to 2263. Any other value, including DBNull,
             // maps to 2264.
             StimulReport["PL_TYPE"] = (ar_CurrentRow["TRAN_TYPE"].Equals("B")) ? EZInstance.GetReportString(2262) : ((ar_CurrentRow["TRAN_TYPE"].Equals("R")) ? EZInstance.GetReportString(2263) : EZInstance.GetReportString(2264));
-            StimulReport[StringLookup.gp(-1796246219)] = (ar_CurrentRow[StringLookup.gp(-1796246520)] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow[StringLookup.gp(-1796246520)]).ToShortDateString();
-            StimulReport[StringLookup.gp(-1796246052)] = (ar_CurrentRow["LETTER_NO"] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow["LETTER_NO"]).ToShortDateString();
-            StimulReport[StringLookup.gp(-1796246073)] = (ar_CurrentRow[StringLookup.gp(-1796246490)] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow[StringLookup.gp(-1796246490)]).ToShortDateString();
-            StimulReport[StringLookup.gp(-1796246038)] = (ar_CurrentRow[StringLookup.gp(-1796246318)] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow[StringLookup.gp(-1796246318)]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796246219)] = (ar_CurrentRow[StringDecryptor.Get(-1796246520)] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow[StringDecryptor.Get(-1796246520)]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796246052)] = (ar_CurrentRow["LETTER_NO"] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow["LETTER_NO"]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796246073)] = (ar_CurrentRow[StringDecryptor.Get(-1796246490)] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow[StringDecryptor.Get(-1796246490)]).ToShortDateString();
+            StimulReport[StringDecryptor.Get(-1796246038)] = (ar_CurrentRow[StringDecryptor.Get(-1796246318)] == DBNull.Value) ? string.Empty : ((DateTime)ar_CurrentRow[StringDecryptor.Get(-1796246318)]).ToShortDateString();
 
             StimulReport["AGRII_CODE"] = ar_CurrentRow["EM_NAME"].ToString();
             StimulReport["ENAME"] = ar_CurrentRow["EXNAME"].ToString();
-            StimulReport[StringLookup.gp(-1796246950)] = ar_CurrentRow["LOCS"].ToString();
-            StimulReport[StringLookup.gp(-1796246974)] = ar_CurrentRow["EVENT_DESC"].ToString();
+            StimulReport[StringDecryptor.Get(-1796246950)] = ar_CurrentRow["LOCS"].ToString();
+            StimulReport[StringDecryptor.Get(-1796246974)] = ar_CurrentRow["EVENT_DESC"].ToString();
             // A missing amount is printed as 0, not left empty.
-            StimulReport[StringLookup.gp(-1796246930)] = (ar_CurrentRow["BL_AMOUNT"] != DBNull.Value) ? (decimal)ar_CurrentRow["BL_AMOUNT"] : 0;
+            StimulReport[StringDecryptor.Get(-1796246930)] = (ar_CurrentRow["BL_AMOUNT"] != DBNull.Value) ? (decimal)ar_CurrentRow["BL_AMOUNT"] : 0;
             StimulReport["DIV_RATE"] = ar_CurrentRow["CM_RATE"].ToString();
             StimulReport["FL_AMOUNT"] = ar_CurrentRow["CH_AMOUNT"].ToString();
             StimulReport["WH_NAME"] = (ar_CurrentRow["CH_DESC"]);
-            StimulReport[StringLookup.gp(-1796246841)] = ar_CurrentRow["CH_NUMBER"].ToString();
-            StimulReport[StringLookup.gp(-1796246808)] = ar_CurrentRow[StringLookup.gp(-1796250944)].ToString();
+            StimulReport[StringDecryptor.Get(-1796246841)] = ar_CurrentRow["CH_NUMBER"].ToString();
+            StimulReport[StringDecryptor.Get(-1796246808)] = ar_CurrentRow[StringDecryptor.Get(-1796250944)].ToString();
 
             // Report strings and three formats of TYPE are joined with the same separator.
-            StimulReport["SIGNATURE"] = EZInstance.GetReportString(284) + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796251138), ar_CurrentRow["TYPE"]) + StringLookup.gp(-1796285374) + EZInstance.GetReportString(1362).ToLower() + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796251149), ar_CurrentRow["TYPE"]) + StringLookup.gp(-1796285374) + EZInstance.GetReportString(1363) + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796251164), ar_CurrentRow["TYPE"]);
+            StimulReport["SIGNATURE"] = EZInstance.GetReportString(284) + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796251138), ar_CurrentRow["TYPE"]) + StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1362).ToLower() + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796251149), ar_CurrentRow["TYPE"]) + StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1363) + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796251164), ar_CurrentRow["TYPE"]);
             // All parameters must be set before printing, because the report reads them when it is
             // rendered.
             OnPrint(pb_Printed, ar_PrinterSettings);
@@ -232,13 +232,13 @@ namespace RALNOBEX.Lists
             // 
             this.ClientSize = new System.Drawing.Size(786, 528);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = StringLookup.gp(-1796246172);
-            this.LocalTableName = StringLookup.gp(-1796246157);
-            this.Name = StringLookup.gp(-1796246894);
-            this.OrderFieldNames = StringLookup.gp(-1796246172);
-            this.ReportFile = StringLookup.gp(-1796246851);
+            this.LocalFieldName = StringDecryptor.Get(-1796246172);
+            this.LocalTableName = StringDecryptor.Get(-1796246157);
+            this.Name = StringDecryptor.Get(-1796246894);
+            this.OrderFieldNames = StringDecryptor.Get(-1796246172);
+            this.ReportFile = StringDecryptor.Get(-1796246851);
             this.ShowPMSubContractButton = true;
-            this.Text = StringLookup.gp(-1796246864);
+            this.Text = StringDecryptor.Get(-1796246864);
             this.TextStringID = 2256;
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -40,11 +40,11 @@ namespace RALNOBEX.Lists
             // 
             this.ClientSize = new System.Drawing.Size(786, 528);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = StringLookup.gp(-1796250178);
+            this.LocalFieldName = StringDecryptor.Get(-1796250178);
             this.LocalTableName = "CHEQ_RECV";
             this.Name = "FormDmHdLister";
-            this.OrderFieldNames = StringLookup.gp(-1796250178);
-            this.Text = StringLookup.gp(-1796246670);
+            this.OrderFieldNames = StringDecryptor.Get(-1796250178);
+            this.Text = StringDecryptor.Get(-1796246670);
             this.TextStringID = 1058;
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -68,7 +68,7 @@ namespace RALNOBEX.Lists
         {
             if (this.bOneRowOnly == true)
             {
-                if (this.LocalCurrentRow[StringLookup.gp(-1796327149)].ToString() != StringLookup.gp(-1796291009))
+                if (this.LocalCurrentRow[StringDecryptor.Get(-1796327149)].ToString() != StringDecryptor.Get(-1796291009))
                 {
                     this.LocalFormEditor = new FormDmHdVtEditor();
                 }
@@ -93,16 +93,16 @@ namespace RALNOBEX.Lists
             // format.
             this.ColNames = new object[][]
             {
-                new object[] {StringLookup.gp(-1796309179), EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null },
-                new object[] {StringLookup.gp(-1796331136), EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(1184, true), StringLookup.gp(-1796289685), null },
-                new object[] {"TRAN_DATE", EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(1059, true), StringLookup.gp(-1796289685), null },
-                new object[] {"TRAN_NO", EZInstance.GetTextString(1060, true), StringLookup.gp(-1796289685), null },
-                new object[] {StringLookup.gp(-1796315715), EZInstance.GetTextString(416, true), StringLookup.gp(-1796289685), null },
-                new object[] {"BP_NO", EZInstance.GetTextString(325, true), StringLookup.gp(-1796289685), null },
-                new object[] {"AMOUNT", EZInstance.GetTextString(1050, false) + ": " + EZInstance.DefaultCurrency, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] {"FOREIGN_AMT", EZInstance.GetTextString(1050, false) + ": " + EZInstance.GetTextString(320, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] {"AMOUNT1", EZInstance.GetTextString(1908, false) + ": " + EZInstance.DefaultCurrency, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] {"FOREIGN_AMT1", EZInstance.GetTextString(1908, false) + ": " + EZInstance.GetTextString(320, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount }
+                new object[] {StringDecryptor.Get(-1796309179), EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {StringDecryptor.Get(-1796331136), EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"TRAN_DATE", EZInstance.GetTextString(324, false)  + ": " + EZInstance.GetTextString(1059, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"TRAN_NO", EZInstance.GetTextString(1060, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {StringDecryptor.Get(-1796315715), EZInstance.GetTextString(416, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"BP_NO", EZInstance.GetTextString(325, true), StringDecryptor.Get(-1796289685), null },
+                new object[] {"AMOUNT", EZInstance.GetTextString(1050, false) + ": " + EZInstance.DefaultCurrency, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] {"FOREIGN_AMT", EZInstance.GetTextString(1050, false) + ": " + EZInstance.GetTextString(320, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] {"AMOUNT1", EZInstance.GetTextString(1908, false) + ": " + EZInstance.DefaultCurrency, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] {"FOREIGN_AMT1", EZInstance.GetTextString(1908, false) + ": " + EZInstance.GetTextString(320, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount }
             };
 
             base.OnFillData();

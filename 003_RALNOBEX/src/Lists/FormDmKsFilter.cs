@@ -58,24 +58,24 @@ namespace RALNOBEX.Lists
             // txtNgay_Ct2
             // 
             this.txtNgay_Ct2.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.txtNgay_Ct2.Font = new global::System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtNgay_Ct2.Font = new global::System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtNgay_Ct2.InsertKeyMode = global::System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_Ct2.Location = new global::System.Drawing.Point(162, 41);
-            this.txtNgay_Ct2.Mask = StringLookup.gp(-1796285778);
-            this.txtNgay_Ct2.Name = StringLookup.gp(-1796281751);
+            this.txtNgay_Ct2.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_Ct2.Name = StringDecryptor.Get(-1796281751);
             this.txtNgay_Ct2.OldValue = null;
             this.txtNgay_Ct2.Size = new global::System.Drawing.Size(100, 20);
             this.txtNgay_Ct2.TabIndex = 0;
-            this.txtNgay_Ct2.Value = ((object)(resources.GetObject(StringLookup.gp(-1796281833))));
+            this.txtNgay_Ct2.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796281833))));
             // 
             // lblNgay_Ct2
             // 
-            this.lblNgay_Ct2.Font = new global::System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblNgay_Ct2.Font = new global::System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblNgay_Ct2.Location = new global::System.Drawing.Point(58, 37);
-            this.lblNgay_Ct2.Name = StringLookup.gp(-1796281793);
+            this.lblNgay_Ct2.Name = StringDecryptor.Get(-1796281793);
             this.lblNgay_Ct2.Size = new global::System.Drawing.Size(98, 28);
             this.lblNgay_Ct2.TabIndex = 4;
-            this.lblNgay_Ct2.Text = StringLookup.gp(-1796245076);
+            this.lblNgay_Ct2.Text = StringDecryptor.Get(-1796245076);
             this.lblNgay_Ct2.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
             this.lblNgay_Ct2.TextStringID = 1096;
             // 
@@ -83,12 +83,12 @@ namespace RALNOBEX.Lists
             // 
             this.cmdCancel.Anchor = ((global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Right));
             this.cmdCancel.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            this.cmdCancel.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.cmdCancel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.cmdCancel.Location = new global::System.Drawing.Point(187, 116);
-            this.cmdCancel.Name = StringLookup.gp(-1796285551);
+            this.cmdCancel.Name = StringDecryptor.Get(-1796285551);
             this.cmdCancel.Size = new global::System.Drawing.Size(120, 23);
             this.cmdCancel.TabIndex = 2;
-            this.cmdCancel.Text = StringLookup.gp(-1796285567);
+            this.cmdCancel.Text = StringDecryptor.Get(-1796285567);
             this.cmdCancel.TextStringID = 274;
             this.cmdCancel.UseVisualStyleBackColor = true;
             this.cmdCancel.Click += new System.EventHandler(this.Cancel_Click);
@@ -96,12 +96,12 @@ namespace RALNOBEX.Lists
             // cmdDone
             // 
             this.cmdDone.Anchor = ((global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Right));
-            this.cmdDone.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.cmdDone.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.cmdDone.Location = new global::System.Drawing.Point(61, 116);
-            this.cmdDone.Name = StringLookup.gp(-1796285526);
+            this.cmdDone.Name = StringDecryptor.Get(-1796285526);
             this.cmdDone.Size = new global::System.Drawing.Size(120, 23);
             this.cmdDone.TabIndex = 1;
-            this.cmdDone.Text = StringLookup.gp(-1796286370);
+            this.cmdDone.Text = StringDecryptor.Get(-1796286370);
             this.cmdDone.TextStringID = 275;
             this.cmdDone.UseVisualStyleBackColor = true;
             this.cmdDone.Click += new System.EventHandler(this.Done_Click);
@@ -110,9 +110,9 @@ namespace RALNOBEX.Lists
             // 
             this.grpNgay_Ct2.Controls.Add((global::System.Windows.Forms.Control)this.txtNgay_Ct2);
             this.grpNgay_Ct2.Controls.Add((global::System.Windows.Forms.Control)this.lblNgay_Ct2);
-            this.grpNgay_Ct2.Font = new global::System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.grpNgay_Ct2.Font = new global::System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.grpNgay_Ct2.Location = new global::System.Drawing.Point(12, 12);
-            this.grpNgay_Ct2.Name = StringLookup.gp(-1796284340);
+            this.grpNgay_Ct2.Name = StringDecryptor.Get(-1796284340);
             this.grpNgay_Ct2.Size = new global::System.Drawing.Size(344, 89);
             this.grpNgay_Ct2.TabIndex = 0;
             this.grpNgay_Ct2.TabStop = false;
@@ -128,8 +128,8 @@ namespace RALNOBEX.Lists
             this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = StringLookup.gp(-1796274609);
-            this.Text = StringLookup.gp(-1796274568);
+            this.Name = StringDecryptor.Get(-1796274609);
+            this.Text = StringDecryptor.Get(-1796274568);
             this.TextStringID = 1095;
             this.Controls.SetChildIndex((global::System.Windows.Forms.Control)this.grpNgay_Ct2, 0);
             this.Controls.SetChildIndex((global::System.Windows.Forms.Control)this.cmdDone, 0);

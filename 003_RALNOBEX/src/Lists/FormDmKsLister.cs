@@ -45,12 +45,12 @@ namespace RALNOBEX.Lists
             // OnDone.
             ColNames = new object[][]
                 {
-                    new object[]{StringLookup.gp(-1796308187), EZInstance.GetTextString(1094, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796247124), EZInstance.GetTextString(1069, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(313, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796247136), EZInstance.GetTextString(1069, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796243888), EZInstance.GetTextString(1071, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(313, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796245123), EZInstance.GetTextString(1071, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796282359), EZInstance.GetTextString(345, true), StringLookup.gp(-1796289685), null}
+                    new object[]{StringDecryptor.Get(-1796308187), EZInstance.GetTextString(1094, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796247124), EZInstance.GetTextString(1069, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796247136), EZInstance.GetTextString(1069, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796243888), EZInstance.GetTextString(1071, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796245123), EZInstance.GetTextString(1071, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796282359), EZInstance.GetTextString(345, true), StringDecryptor.Get(-1796289685), null}
                 };
 
             base.OnFillData();
@@ -107,12 +107,12 @@ namespace RALNOBEX.Lists
                 //Find a oldest code
                 foreach (DataGridViewRow loRow in LocalGridBrowser.SelectedRows)
                 {
-                    if ((loDataOldRow == null) || (loDataOldRow[StringLookup.gp(-1796308187)].ToString().CompareTo(((DataRowView)loRow.DataBoundItem).Row[StringLookup.gp(-1796308187)].ToString()) == 1))
+                    if ((loDataOldRow == null) || (loDataOldRow[StringDecryptor.Get(-1796308187)].ToString().CompareTo(((DataRowView)loRow.DataBoundItem).Row[StringDecryptor.Get(-1796308187)].ToString()) == 1))
                         loDataOldRow = ((DataRowView)loRow.DataBoundItem).Row;
                 }
 
                 //Transersoldest code
-                poDmKs.Ket_Chuyen(EZInstance.Subsidiary, poFormFilter.Ngay_Ct2, loDataOldRow[StringLookup.gp(-1796291017)], EZInstance.UserName);
+                poDmKs.Ket_Chuyen(EZInstance.Subsidiary, poFormFilter.Ngay_Ct2, loDataOldRow[StringDecryptor.Get(-1796291017)], EZInstance.UserName);
 
                 // Each pass picks the smallest order value strictly greater than the last one
                 // carried. A row whose order value equals one already carried is never picked, and
@@ -125,30 +125,30 @@ namespace RALNOBEX.Lists
                     //Find next oldest code
                     foreach (DataGridViewRow loRow in LocalGridBrowser.SelectedRows)
                     {
-                        if ((lsOldCode == null) || (lsOldCode.CompareTo(((DataRowView)loRow.DataBoundItem).Row[StringLookup.gp(-1796308187)].ToString()) == 1))
+                        if ((lsOldCode == null) || (lsOldCode.CompareTo(((DataRowView)loRow.DataBoundItem).Row[StringDecryptor.Get(-1796308187)].ToString()) == 1))
                         {
-                            if (((DataRowView)loRow.DataBoundItem).Row[StringLookup.gp(-1796308187)].ToString().CompareTo(loDataOldRow[StringLookup.gp(-1796308187)].ToString()) == 1)
+                            if (((DataRowView)loRow.DataBoundItem).Row[StringDecryptor.Get(-1796308187)].ToString().CompareTo(loDataOldRow[StringDecryptor.Get(-1796308187)].ToString()) == 1)
                             {
-                                lsOldCode = ((DataRowView)loRow.DataBoundItem).Row[StringLookup.gp(-1796308187)].ToString();
+                                lsOldCode = ((DataRowView)loRow.DataBoundItem).Row[StringDecryptor.Get(-1796308187)].ToString();
                                 loDataRow = ((DataRowView)loRow.DataBoundItem).Row;
                             }
                         }
                     }
 
                     //Check if lsOldCode is null, break while
-                    if ((lsOldCode == null) || (lsOldCode.CompareTo(loDataOldRow[StringLookup.gp(-1796308187)].ToString()) != 1))
+                    if ((lsOldCode == null) || (lsOldCode.CompareTo(loDataOldRow[StringDecryptor.Get(-1796308187)].ToString()) != 1))
                         break;
 
                     loDataOldRow = loDataRow;
 
                     //Transer
-                    poDmKs.Ket_Chuyen(EZInstance.Subsidiary, poFormFilter.Ngay_Ct2, loDataOldRow[StringLookup.gp(-1796291017)], EZInstance.UserName);
+                    poDmKs.Ket_Chuyen(EZInstance.Subsidiary, poFormFilter.Ngay_Ct2, loDataOldRow[StringDecryptor.Get(-1796291017)], EZInstance.UserName);
                 }
             }
             else
             {
                 // With no selection, only the grid's current row is carried forward.
-                object lsMa_Ky = ((DataRowView)LocalGridBrowser.CurrentRow.DataBoundItem).Row[StringLookup.gp(-1796291017)];
+                object lsMa_Ky = ((DataRowView)LocalGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-1796291017)];
 
                 poDmKs.Ket_Chuyen(EZInstance.Subsidiary, poFormFilter.Ngay_Ct2, lsMa_Ky, EZInstance.UserName);
             }
@@ -185,14 +185,14 @@ namespace RALNOBEX.Lists
             // 
             this.ClientSize = new global::System.Drawing.Size(847, 528);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = StringLookup.gp(-1796291017);
-            this.LocalTableName = StringLookup.gp(-1796274587);
-            this.Name = StringLookup.gp(-1796274664);
-            this.OrderFieldNames = StringLookup.gp(-1796308187);
+            this.LocalFieldName = StringDecryptor.Get(-1796291017);
+            this.LocalTableName = StringDecryptor.Get(-1796274587);
+            this.Name = StringDecryptor.Get(-1796274664);
+            this.OrderFieldNames = StringDecryptor.Get(-1796308187);
             this.ShowDoneButton = true;
             this.ShowFreeFields = false;
             this.ShowMergeButton = false;
-            this.Text = StringLookup.gp(-1796274683);
+            this.Text = StringDecryptor.Get(-1796274683);
             this.TextStringID = 794;
             this.UserLastKey = global::System.Windows.Forms.Keys.Tab;
             this.ResumeLayout(false);

@@ -74,21 +74,21 @@ namespace RALNOBEX.Lists
             // 
             // txtMa_Loai3
             // 
-            this.txtMa_Loai3.FirstFilter = StringLookup.gp(-1796274468);
+            this.txtMa_Loai3.FirstFilter = StringDecryptor.Get(-1796274468);
             this.txtMa_Loai3.Location = new global::System.Drawing.Point(396, 68);
             this.txtMa_Loai3.Size = new global::System.Drawing.Size(133, 20);
             this.txtMa_Loai3.TabIndex = 5;
             // 
             // txtMa_Loai2
             // 
-            this.txtMa_Loai2.FirstFilter = StringLookup.gp(-1796274485);
+            this.txtMa_Loai2.FirstFilter = StringDecryptor.Get(-1796274485);
             this.txtMa_Loai2.Location = new global::System.Drawing.Point(259, 68);
             this.txtMa_Loai2.Size = new global::System.Drawing.Size(134, 20);
             this.txtMa_Loai2.TabIndex = 4;
             // 
             // txtMa_Loai1
             // 
-            this.txtMa_Loai1.FirstFilter = StringLookup.gp(-1796274442);
+            this.txtMa_Loai1.FirstFilter = StringDecryptor.Get(-1796274442);
             this.txtMa_Loai1.Location = new global::System.Drawing.Point(123, 68);
             this.txtMa_Loai1.Size = new global::System.Drawing.Size(133, 20);
             this.txtMa_Loai1.TabIndex = 3;
@@ -99,32 +99,32 @@ namespace RALNOBEX.Lists
             // 
             // TextValidateLastControl
             // 
-            this.TextValidateLastControl.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             // 
             // txtMa_Loai
             // 
             this.txtMa_Loai.CharacterCasing = global::System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_Loai.CheckTextSearched = false;
             this.txtMa_Loai.DisabledForeColor = global::System.Drawing.Color.Empty;
-            this.txtMa_Loai.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtMa_Loai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Loai.Location = new global::System.Drawing.Point(123, 35);
             this.txtMa_Loai.MaxLength = 32;
-            this.txtMa_Loai.Name = StringLookup.gp(-1796274459);
+            this.txtMa_Loai.Name = StringDecryptor.Get(-1796274459);
             this.txtMa_Loai.OldValue = null;
             this.txtMa_Loai.Size = new global::System.Drawing.Size(133, 20);
             this.txtMa_Loai.TabIndex = 1;
             this.txtMa_Loai.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.txtMa_Loai.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.txtMa_Loai.Value = ((object)(resources.GetObject(StringLookup.gp(-1796274542))));
+            this.txtMa_Loai.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796274542))));
             // 
             // label3
             // 
-            this.label3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.label3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.label3.Location = new global::System.Drawing.Point(12, 31);
-            this.label3.Name = StringLookup.gp(-1796274499);
+            this.label3.Name = StringDecryptor.Get(-1796274499);
             this.label3.Size = new global::System.Drawing.Size(105, 28);
             this.label3.TabIndex = 0;
-            this.label3.Text = StringLookup.gp(-1796274518);
+            this.label3.Text = StringDecryptor.Get(-1796274518);
             this.label3.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             this.label3.TextStringID = 1796;
             // 
@@ -134,25 +134,25 @@ namespace RALNOBEX.Lists
                         | global::System.Windows.Forms.AnchorStyles.Right)));
             this.txtDien_Giaii.CheckTextSearched = false;
             this.txtDien_Giaii.DisabledForeColor = global::System.Drawing.Color.Empty;
-            this.txtDien_Giaii.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtDien_Giaii.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtDien_Giaii.Location = new global::System.Drawing.Point(123, 69);
             this.txtDien_Giaii.MaxLength = 128;
-            this.txtDien_Giaii.Name = StringLookup.gp(-1796274355);
+            this.txtDien_Giaii.Name = StringDecryptor.Get(-1796274355);
             this.txtDien_Giaii.OldValue = null;
             this.txtDien_Giaii.Size = new global::System.Drawing.Size(406, 20);
             this.txtDien_Giaii.TabIndex = 5;
             this.txtDien_Giaii.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemDescription;
             this.txtDien_Giaii.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.txtDien_Giaii.Value = ((object)(resources.GetObject(StringLookup.gp(-1796274309))));
+            this.txtDien_Giaii.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796274309))));
             // 
             // lblDien_Giai
             // 
-            this.lblDien_Giai.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblDien_Giai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblDien_Giai.Location = new global::System.Drawing.Point(12, 65);
-            this.lblDien_Giai.Name = StringLookup.gp(-1796274333);
+            this.lblDien_Giai.Name = StringDecryptor.Get(-1796274333);
             this.lblDien_Giai.Size = new global::System.Drawing.Size(105, 28);
             this.lblDien_Giai.TabIndex = 4;
-            this.lblDien_Giai.Text = StringLookup.gp(-1796274415);
+            this.lblDien_Giai.Text = StringDecryptor.Get(-1796274415);
             this.lblDien_Giai.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDien_Giai.TextStringID = 1797;
             // 
@@ -161,35 +161,35 @@ namespace RALNOBEX.Lists
             this.txtS_Phan_Loai.CharacterCasing = global::System.Windows.Forms.CharacterCasing.Upper;
             this.txtS_Phan_Loai.CheckTextSearched = false;
             this.txtS_Phan_Loai.DisabledForeColor = global::System.Drawing.Color.Empty;
-            this.txtS_Phan_Loai.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtS_Phan_Loai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtS_Phan_Loai.Location = new global::System.Drawing.Point(500, 35);
             this.txtS_Phan_Loai.MaxLength = 32;
-            this.txtS_Phan_Loai.Name = StringLookup.gp(-1796274386);
+            this.txtS_Phan_Loai.Name = StringDecryptor.Get(-1796274386);
             this.txtS_Phan_Loai.OldValue = null;
             this.txtS_Phan_Loai.ReadOnly = true;
             this.txtS_Phan_Loai.Size = new global::System.Drawing.Size(29, 20);
             this.txtS_Phan_Loai.TabIndex = 3;
             this.txtS_Phan_Loai.TabStop = false;
-            this.txtS_Phan_Loai.Text = StringLookup.gp(-1796259601);
+            this.txtS_Phan_Loai.Text = StringDecryptor.Get(-1796259601);
             this.txtS_Phan_Loai.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Center;
             this.txtS_Phan_Loai.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.txtS_Phan_Loai.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.txtS_Phan_Loai.Value = StringLookup.gp(-1796259601);
+            this.txtS_Phan_Loai.Value = StringDecryptor.Get(-1796259601);
             // 
             // lblCap
             // 
-            this.lblCap.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblCap.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblCap.Location = new global::System.Drawing.Point(389, 31);
-            this.lblCap.Name = StringLookup.gp(-1796274400);
+            this.lblCap.Name = StringDecryptor.Get(-1796274400);
             this.lblCap.Size = new global::System.Drawing.Size(105, 28);
             this.lblCap.TabIndex = 2;
-            this.lblCap.Text = StringLookup.gp(-1796274222);
+            this.lblCap.Text = StringDecryptor.Get(-1796274222);
             this.lblCap.TextAlign = global::System.Drawing.ContentAlignment.MiddleRight;
             this.lblCap.TextStringID = 1059;
             // 
             // FormDmLoaiEditor
             // 
-            this.AddTitleText = StringLookup.gp(-1796274235);
+            this.AddTitleText = StringDecryptor.Get(-1796274235);
             this.ClientSize = new global::System.Drawing.Size(546, 102);
             this.Controls.Add((global::System.Windows.Forms.Control)this.lblDien_Giai);
             this.Controls.Add((global::System.Windows.Forms.Control)this.lblCap);
@@ -197,13 +197,13 @@ namespace RALNOBEX.Lists
             this.Controls.Add((global::System.Windows.Forms.Control)this.txtDien_Giaii);
             this.Controls.Add((global::System.Windows.Forms.Control)this.txtS_Phan_Loai);
             this.Controls.Add((global::System.Windows.Forms.Control)this.txtMa_Loai);
-            this.EditTitleText = StringLookup.gp(-1796274280);
-            this.FirstFreeCode = StringLookup.gp(-1796274247);
-            this.Name = StringLookup.gp(-1796274257);
-            this.SecondFreeCode = StringLookup.gp(-1796275114);
+            this.EditTitleText = StringDecryptor.Get(-1796274280);
+            this.FirstFreeCode = StringDecryptor.Get(-1796274247);
+            this.Name = StringDecryptor.Get(-1796274257);
+            this.SecondFreeCode = StringDecryptor.Get(-1796275114);
             this.ShowFreeFields = false;
-            this.Text = StringLookup.gp(-1796274235);
-            this.ThirdFreeCode = StringLookup.gp(-1796275124);
+            this.Text = StringDecryptor.Get(-1796274235);
+            this.ThirdFreeCode = StringDecryptor.Get(-1796275124);
             this.Controls.SetChildIndex((global::System.Windows.Forms.Control)this.TextValidateLastControl, 0);
             this.Controls.SetChildIndex((global::System.Windows.Forms.Control)this.lblPhan_Loai, 0);
             this.Controls.SetChildIndex((global::System.Windows.Forms.Control)this.txtMa_Loai1, 0);
@@ -226,8 +226,8 @@ namespace RALNOBEX.Lists
         public override void OnShow()
         {
             // The fields are loaded from LocalCurrentRow before the base class shows the form.
-            txtMa_Loai.Value = LocalCurrentRow[StringLookup.gp(-1796302378)];
-            txtDien_Giaii.Value = LocalCurrentRow[StringLookup.gp(-1796275134)];
+            txtMa_Loai.Value = LocalCurrentRow[StringDecryptor.Get(-1796302378)];
+            txtDien_Giaii.Value = LocalCurrentRow[StringDecryptor.Get(-1796275134)];
 
             base.OnShow();
         }
@@ -259,11 +259,11 @@ namespace RALNOBEX.Lists
             else
                 laRow = LocalCurrentRow;
 
-            laRow[StringLookup.gp(-1796302378)] = txtMa_Loai.Value;
-            laRow[StringLookup.gp(-1796275134)] = txtDien_Giaii.Value;
+            laRow[StringDecryptor.Get(-1796302378)] = txtMa_Loai.Value;
+            laRow[StringDecryptor.Get(-1796275134)] = txtDien_Giaii.Value;
             // The classification always comes from UserDefined1, never from the screen, so an edit
             // cannot move a row to another classification.
-            laRow[StringLookup.gp(-1796289135)] = UserDefined1;
+            laRow[StringDecryptor.Get(-1796289135)] = UserDefined1;
 
             DmLoaiDataAccess loLoaiData = new DmLoaiDataAccess();
 

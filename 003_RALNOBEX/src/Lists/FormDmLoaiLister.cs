@@ -45,9 +45,9 @@ namespace RALNOBEX.Lists
         {
             ColNames = new object[][]
                 {
-                    new object[]{StringLookup.gp(-1796302378), EZInstance.GetTextString(271, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796275134), EZInstance.GetTextString(271, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, true), StringLookup.gp(-1796289685), null},
-                    new object[]{StringLookup.gp(-1796289135), EZInstance.GetTextString(271, false) + StringLookup.gp(-1796224025), StringLookup.gp(-1796289685), null}
+                    new object[]{StringDecryptor.Get(-1796302378), EZInstance.GetTextString(271, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796275134), EZInstance.GetTextString(271, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-1796289685), null},
+                    new object[]{StringDecryptor.Get(-1796289135), EZInstance.GetTextString(271, false) + StringDecryptor.Get(-1796224025), StringDecryptor.Get(-1796289685), null}
                 };
 
             base.OnFillData();
@@ -91,12 +91,12 @@ namespace RALNOBEX.Lists
             // 
             this.ClientSize = new global::System.Drawing.Size(786, 528);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = StringLookup.gp(-1796275083);
-            this.LocalTableName = StringLookup.gp(-1796282386);
-            this.Name = StringLookup.gp(-1796275097);
-            this.OrderFieldNames = StringLookup.gp(-1796275083);
+            this.LocalFieldName = StringDecryptor.Get(-1796275083);
+            this.LocalTableName = StringDecryptor.Get(-1796282386);
+            this.Name = StringDecryptor.Get(-1796275097);
+            this.OrderFieldNames = StringDecryptor.Get(-1796275083);
             this.ShowFreeFields = false;
-            this.Text = StringLookup.gp(-1796275186);
+            this.Text = StringDecryptor.Get(-1796275186);
             this.TextStringID = 1798;
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -49,11 +49,11 @@ namespace RALNOBEX.Lists
 		{
 			ColNames = new[]
 			               	{
-			               		new object[] {StringLookup.gp(-1796247124), EZInstance.GetTextString(1069, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(313, true), StringLookup.gp(-1796289685), null},
-			               		new object[] {StringLookup.gp(-1796247136), EZInstance.GetTextString(1069, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, true), StringLookup.gp(-1796289685), null},
-			               		new object[] {StringLookup.gp(-1796282359), EZInstance.GetTextString(345, true), StringLookup.gp(-1796289685), null},
-			               		new object[] {StringLookup.gp(-1796216060), EZInstance.GetTextString(954, true), StringLookup.gp(-1796289685), null},
-			               		new object[] {StringLookup.gp(-1796243888), EZInstance.GetTextString(1071, true), StringLookup.gp(-1796289685), null}
+			               		new object[] {StringDecryptor.Get(-1796247124), EZInstance.GetTextString(1069, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313, true), StringDecryptor.Get(-1796289685), null},
+			               		new object[] {StringDecryptor.Get(-1796247136), EZInstance.GetTextString(1069, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-1796289685), null},
+			               		new object[] {StringDecryptor.Get(-1796282359), EZInstance.GetTextString(345, true), StringDecryptor.Get(-1796289685), null},
+			               		new object[] {StringDecryptor.Get(-1796216060), EZInstance.GetTextString(954, true), StringDecryptor.Get(-1796289685), null},
+			               		new object[] {StringDecryptor.Get(-1796243888), EZInstance.GetTextString(1071, true), StringDecryptor.Get(-1796289685), null}
 			               	};
 			base.OnFillData();
 		}
@@ -126,7 +126,7 @@ namespace RALNOBEX.Lists
 			{
 				foreach (DataGridViewRow loRow in LocalGridBrowser.SelectedRows)
 				{
-					lmMaXuLy = ((DataRowView) (loRow.DataBoundItem)).Row[StringLookup.gp(-1796291017)];
+					lmMaXuLy = ((DataRowView) (loRow.DataBoundItem)).Row[StringDecryptor.Get(-1796291017)];
 
 					loDataAccess.PhanBo_HSCT(EZInstance.Subsidiary, UserDefined1, UserDefined2, lmMaXuLy,
 					                         EZInstance.UserName);
@@ -135,7 +135,7 @@ namespace RALNOBEX.Lists
 			else
 			{
 				lmMaXuLy =
-					((DataRowView) (LocalGridBrowser.CurrentRow.DataBoundItem)).Row[StringLookup.gp(-1796291017)];
+					((DataRowView) (LocalGridBrowser.CurrentRow.DataBoundItem)).Row[StringDecryptor.Get(-1796291017)];
 
 				loDataAccess.PhanBo_HSCT(EZInstance.Subsidiary, UserDefined1, UserDefined2, lmMaXuLy, EZInstance.UserName);
 			}
@@ -170,14 +170,14 @@ namespace RALNOBEX.Lists
 			// 
 			ClientSize = new Size(794, 532);
 			LocalFieldCount = 0;
-			LocalFieldName = StringLookup.gp(-1796291017);
-			LocalTableName = StringLookup.gp(-1796243849);
-			Name = StringLookup.gp(-1796262882);
-			OrderFieldNames = StringLookup.gp(-1796291017);
+			LocalFieldName = StringDecryptor.Get(-1796291017);
+			LocalTableName = StringDecryptor.Get(-1796243849);
+			Name = StringDecryptor.Get(-1796262882);
+			OrderFieldNames = StringDecryptor.Get(-1796291017);
 			ShowDoneButton = true;
 			ShowFreeFields = false;
 			ShowMergeButton = false;
-			Text = StringLookup.gp(-1796262905);
+			Text = StringDecryptor.Get(-1796262905);
 			TextStringID = 1163;
 			UserLastKey = Keys.Tab;
 			ResumeLayout(false);

@@ -80,7 +80,7 @@ namespace RALNOBEX.Lists
             this.txtMa_BP.EmptyIsValid = true;
             this.txtMa_BP.FieldDisplay = "Ten_BP";
             this.txtMa_BP.FieldName = string.Empty;
-            this.txtMa_BP.FirstFilter = StringLookup.gp(-1796234925);
+            this.txtMa_BP.FirstFilter = StringDecryptor.Get(-1796234925);
             this.txtMa_BP.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_BP.FoundIsValid = true;
             this.txtMa_BP.Location = new System.Drawing.Point(97, 67);
@@ -89,7 +89,7 @@ namespace RALNOBEX.Lists
             this.txtMa_BP.OldValue = null;
             this.txtMa_BP.Size = new System.Drawing.Size(111, 20);
             this.txtMa_BP.TabIndex = 1;
-            this.txtMa_BP.TableName = StringLookup.gp(-1796298620);
+            this.txtMa_BP.TableName = StringDecryptor.Get(-1796298620);
             this.txtMa_BP.TargetTranslatorTextBox = null;
             this.txtMa_BP.TextDisplay = this.txtTen_BP;
             this.txtMa_BP.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -150,7 +150,7 @@ namespace RALNOBEX.Lists
             this.txtMa_BP_KhuVuc.OldValue = null;
             this.txtMa_BP_KhuVuc.Size = new System.Drawing.Size(111, 20);
             this.txtMa_BP_KhuVuc.TabIndex = 0;
-            this.txtMa_BP_KhuVuc.TableName = StringLookup.gp(-1796298276);
+            this.txtMa_BP_KhuVuc.TableName = StringDecryptor.Get(-1796298276);
             this.txtMa_BP_KhuVuc.TargetTranslatorTextBox = null;
             this.txtMa_BP_KhuVuc.TextDisplay = this.txtTen_BP_KhuVuc;
             this.txtMa_BP_KhuVuc.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -279,7 +279,7 @@ namespace RALNOBEX.Lists
             this.txtMa_CN_SX.OldValue = null;
             this.txtMa_CN_SX.Size = new System.Drawing.Size(111, 20);
             this.txtMa_CN_SX.TabIndex = 5;
-            this.txtMa_CN_SX.TableName = StringLookup.gp(-1796298276);
+            this.txtMa_CN_SX.TableName = StringDecryptor.Get(-1796298276);
             this.txtMa_CN_SX.TargetTranslatorTextBox = null;
             this.txtMa_CN_SX.TextDisplay = this.txtTen_CN_SX;
             this.txtMa_CN_SX.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -308,7 +308,7 @@ namespace RALNOBEX.Lists
             this.lblCN_SX.Name = "TextLabel12";
             this.lblCN_SX.Size = new System.Drawing.Size(84, 28);
             this.lblCN_SX.TabIndex = 83;
-            this.lblCN_SX.Text = StringLookup.gp(-1796265809);
+            this.lblCN_SX.Text = StringDecryptor.Get(-1796265809);
             this.lblCN_SX.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblCN_SX.TextStringID = 1159;
             // 
@@ -327,7 +327,7 @@ namespace RALNOBEX.Lists
             this.txtMa_Plant_NCC.OldValue = null;
             this.txtMa_Plant_NCC.Size = new System.Drawing.Size(111, 20);
             this.txtMa_Plant_NCC.TabIndex = 6;
-            this.txtMa_Plant_NCC.TableName = StringLookup.gp(-1796298276);
+            this.txtMa_Plant_NCC.TableName = StringDecryptor.Get(-1796298276);
             this.txtMa_Plant_NCC.TargetTranslatorTextBox = null;
             this.txtMa_Plant_NCC.TextDisplay = this.txtTen_Plant_NCC;
             this.txtMa_Plant_NCC.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -356,7 +356,7 @@ namespace RALNOBEX.Lists
             this.lblPlant_NCC.Name = "TextLabel58";
             this.lblPlant_NCC.Size = new System.Drawing.Size(84, 28);
             this.lblPlant_NCC.TabIndex = 83;
-            this.lblPlant_NCC.Text = StringLookup.gp(-1796265809);
+            this.lblPlant_NCC.Text = StringDecryptor.Get(-1796265809);
             this.lblPlant_NCC.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPlant_NCC.TextStringID = 1159;
             // 
@@ -375,7 +375,7 @@ namespace RALNOBEX.Lists
             this.txtMa_Plant_SX.OldValue = null;
             this.txtMa_Plant_SX.Size = new System.Drawing.Size(111, 20);
             this.txtMa_Plant_SX.TabIndex = 7;
-            this.txtMa_Plant_SX.TableName = StringLookup.gp(-1796298276);
+            this.txtMa_Plant_SX.TableName = StringDecryptor.Get(-1796298276);
             this.txtMa_Plant_SX.TargetTranslatorTextBox = null;
             this.txtMa_Plant_SX.TextDisplay = this.txtTen_Plant_SX;
             this.txtMa_Plant_SX.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -412,7 +412,7 @@ namespace RALNOBEX.Lists
             this.txtMa_Plant.OldValue = null;
             this.txtMa_Plant.Size = new System.Drawing.Size(111, 20);
             this.txtMa_Plant.TabIndex = 8;
-            this.txtMa_Plant.TableName = StringLookup.gp(-1796298276);
+            this.txtMa_Plant.TableName = StringDecryptor.Get(-1796298276);
             this.txtMa_Plant.TargetTranslatorTextBox = null;
             this.txtMa_Plant.TextDisplay = this.txtTen_Plant;
             this.txtMa_Plant.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -441,7 +441,7 @@ namespace RALNOBEX.Lists
             this.lblPlant_SX.Name = "TextLabel59";
             this.lblPlant_SX.Size = new System.Drawing.Size(84, 28);
             this.lblPlant_SX.TabIndex = 83;
-            this.lblPlant_SX.Text = StringLookup.gp(-1796265809);
+            this.lblPlant_SX.Text = StringDecryptor.Get(-1796265809);
             this.lblPlant_SX.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPlant_SX.TextStringID = 1159;
             // 
@@ -452,7 +452,7 @@ namespace RALNOBEX.Lists
             this.lblPlant.Name = "TextLabel13";
             this.lblPlant.Size = new System.Drawing.Size(84, 28);
             this.lblPlant.TabIndex = 83;
-            this.lblPlant.Text = StringLookup.gp(-1796265809);
+            this.lblPlant.Text = StringDecryptor.Get(-1796265809);
             this.lblPlant.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPlant.TextStringID = 1159;
             // 
@@ -471,7 +471,7 @@ namespace RALNOBEX.Lists
             this.txtMa_Plant_CL.OldValue = null;
             this.txtMa_Plant_CL.Size = new System.Drawing.Size(111, 20);
             this.txtMa_Plant_CL.TabIndex = 9;
-            this.txtMa_Plant_CL.TableName = StringLookup.gp(-1796298276);
+            this.txtMa_Plant_CL.TableName = StringDecryptor.Get(-1796298276);
             this.txtMa_Plant_CL.TargetTranslatorTextBox = null;
             this.txtMa_Plant_CL.TextDisplay = this.txtTen_Plant_CL;
             this.txtMa_Plant_CL.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -500,7 +500,7 @@ namespace RALNOBEX.Lists
             this.lblPlant_CL.Name = "TextLabel13";
             this.lblPlant_CL.Size = new System.Drawing.Size(84, 28);
             this.lblPlant_CL.TabIndex = 83;
-            this.lblPlant_CL.Text = StringLookup.gp(-1796265809);
+            this.lblPlant_CL.Text = StringDecryptor.Get(-1796265809);
             this.lblPlant_CL.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPlant_CL.TextStringID = 1159;
             // 

@@ -113,7 +113,7 @@ namespace RALNOBEX.Lists
             loCurrentRow["Ma_Plant_CL"] = this.txtMa_Plant_CL.Value;
             // Every save writes this fixed PM_Code, for new and edited rows alike.
             loCurrentRow["PM_Code"] = "OPEX";
-            loCurrentRow["Record_State"] = StringLookup.gp(-1796292400);
+            loCurrentRow["Record_State"] = StringDecryptor.Get(-1796292400);
 
             // Any result other than exactly one affected row counts as a failure.
             if (this.m_da.SaveRow(this.NewChecked, loCurrentRow) != 1)

@@ -32,25 +32,25 @@ namespace RALNOBEX.Lists
         {
             // Every column read here is written back in OnSave; adding a field means changing both
             // lists.
-            txtMa_Tk.Value = LocalCurrentRow[d.dv(-2038261083)];
-            txtTen_Tk.Value = LocalCurrentRow[d.dv(-2038266403)];
-            txtTen_Tke.Value = LocalCurrentRow[d.dv(-2038266422)];
-            txtTinh_Chat.Value = LocalCurrentRow[d.dv(-2038421516)];
-            txtMa_Tk_Nt.Value = LocalCurrentRow[d.dv(-2038421536)];
-            txtSo_Du_No.Value = LocalCurrentRow[d.dv(-2038421540)];
-            txtSo_Du_No_Dn.Value = LocalCurrentRow[d.dv(-2038421560)];
-            txtLoai_Tk_Ktoan.Value = LocalCurrentRow[d.dv(-2038421564)];
-            txtLa_Tk_Ngoai_Bang.Value = LocalCurrentRow[d.dv(-2038219258)];
-            txtTk_Vcht.Value = LocalCurrentRow[d.dv(-2038234429)];
-            txtTk_Qlkh.Value = LocalCurrentRow[d.dv(-2038421968)];
-            txtTinh_Chat_Tscd.Value = LocalCurrentRow[d.dv(-2038421972)];
-            txtTk_Cn_Nt.Value = LocalCurrentRow[d.dv(-2038421992)];
-            txtCap.Value = LocalCurrentRow[d.dv(-2038220698)];
-            txtMa_Tk_Cha.Value = LocalCurrentRow[d.dv(-2038421996)];
-            txtTen_Tk_Cha.Value = LocalCurrentRow[d.dv(-2038422016)];
-            txtMa_Loai1.Value = LocalCurrentRow[d.dv(-2038291571)];
-            txtMa_Loai2.Value = LocalCurrentRow[d.dv(-2038291460)];
-            txtMa_Loai3.Value = LocalCurrentRow[d.dv(-2038291477)];
+            txtMa_Tk.Value = LocalCurrentRow[StringDecryptor.Get(-2038261083)];
+            txtTen_Tk.Value = LocalCurrentRow[StringDecryptor.Get(-2038266403)];
+            txtTen_Tke.Value = LocalCurrentRow[StringDecryptor.Get(-2038266422)];
+            txtTinh_Chat.Value = LocalCurrentRow[StringDecryptor.Get(-2038421516)];
+            txtMa_Tk_Nt.Value = LocalCurrentRow[StringDecryptor.Get(-2038421536)];
+            txtSo_Du_No.Value = LocalCurrentRow[StringDecryptor.Get(-2038421540)];
+            txtSo_Du_No_Dn.Value = LocalCurrentRow[StringDecryptor.Get(-2038421560)];
+            txtLoai_Tk_Ktoan.Value = LocalCurrentRow[StringDecryptor.Get(-2038421564)];
+            txtLa_Tk_Ngoai_Bang.Value = LocalCurrentRow[StringDecryptor.Get(-2038219258)];
+            txtTk_Vcht.Value = LocalCurrentRow[StringDecryptor.Get(-2038234429)];
+            txtTk_Qlkh.Value = LocalCurrentRow[StringDecryptor.Get(-2038421968)];
+            txtTinh_Chat_Tscd.Value = LocalCurrentRow[StringDecryptor.Get(-2038421972)];
+            txtTk_Cn_Nt.Value = LocalCurrentRow[StringDecryptor.Get(-2038421992)];
+            txtCap.Value = LocalCurrentRow[StringDecryptor.Get(-2038220698)];
+            txtMa_Tk_Cha.Value = LocalCurrentRow[StringDecryptor.Get(-2038421996)];
+            txtTen_Tk_Cha.Value = LocalCurrentRow[StringDecryptor.Get(-2038422016)];
+            txtMa_Loai1.Value = LocalCurrentRow[StringDecryptor.Get(-2038291571)];
+            txtMa_Loai2.Value = LocalCurrentRow[StringDecryptor.Get(-2038291460)];
+            txtMa_Loai3.Value = LocalCurrentRow[StringDecryptor.Get(-2038291477)];
 
             // Fields are filled before the base OnShow runs.
             base.OnShow();
@@ -92,7 +92,7 @@ namespace RALNOBEX.Lists
                 DataTable dt = NorvaVel.NorvaVel.CheckInUsed(LocalFieldName, txtMa_Tk_Cha.Text);
                 // The in-use result is keyed, and one known row is dropped before counting, so
                 // that entry alone never blocks the save.
-                DataRow dr = dt.Rows.Find(d.dv(-2038272382));
+                DataRow dr = dt.Rows.Find(StringDecryptor.Get(-2038272382));
                 if (dr != null)
                 {
                     dt.Rows.Remove(dr);
@@ -120,25 +120,25 @@ namespace RALNOBEX.Lists
                 row = LocalCurrentRow;
             }
 
-            row[d.dv(-2038261083)] = txtMa_Tk.Value;
-            row[d.dv(-2038266403)] = txtTen_Tk.Value;
-            row[d.dv(-2038266422)] = txtTen_Tke.Value;
-            row[d.dv(-2038421516)] = txtTinh_Chat.Value;
-            row[d.dv(-2038421536)] = txtMa_Tk_Nt.Value;
-            row[d.dv(-2038421540)] = txtSo_Du_No.Value;
-            row[d.dv(-2038421560)] = txtSo_Du_No_Dn.Value;
-            row[d.dv(-2038421564)] = txtLoai_Tk_Ktoan.Value;
-            row[d.dv(-2038219258)] = txtLa_Tk_Ngoai_Bang.Value;
-            row[d.dv(-2038234429)] = txtTk_Vcht.Value;
-            row[d.dv(-2038421968)] = txtTk_Qlkh.Value;
-            row[d.dv(-2038421972)] = txtTinh_Chat_Tscd.Value;
-            row[d.dv(-2038421992)] = txtTk_Cn_Nt.Value;
-            row[d.dv(-2038220698)] = txtCap.Value;
-            row[d.dv(-2038421996)] = txtMa_Tk_Cha.Value;
-            row[d.dv(-2038422016)] = txtTen_Tk_Cha.Value;
-            row[d.dv(-2038291571)] = txtMa_Loai1.Value;
-            row[d.dv(-2038291460)] = txtMa_Loai2.Value;
-            row[d.dv(-2038291477)] = txtMa_Loai3.Value;
+            row[StringDecryptor.Get(-2038261083)] = txtMa_Tk.Value;
+            row[StringDecryptor.Get(-2038266403)] = txtTen_Tk.Value;
+            row[StringDecryptor.Get(-2038266422)] = txtTen_Tke.Value;
+            row[StringDecryptor.Get(-2038421516)] = txtTinh_Chat.Value;
+            row[StringDecryptor.Get(-2038421536)] = txtMa_Tk_Nt.Value;
+            row[StringDecryptor.Get(-2038421540)] = txtSo_Du_No.Value;
+            row[StringDecryptor.Get(-2038421560)] = txtSo_Du_No_Dn.Value;
+            row[StringDecryptor.Get(-2038421564)] = txtLoai_Tk_Ktoan.Value;
+            row[StringDecryptor.Get(-2038219258)] = txtLa_Tk_Ngoai_Bang.Value;
+            row[StringDecryptor.Get(-2038234429)] = txtTk_Vcht.Value;
+            row[StringDecryptor.Get(-2038421968)] = txtTk_Qlkh.Value;
+            row[StringDecryptor.Get(-2038421972)] = txtTinh_Chat_Tscd.Value;
+            row[StringDecryptor.Get(-2038421992)] = txtTk_Cn_Nt.Value;
+            row[StringDecryptor.Get(-2038220698)] = txtCap.Value;
+            row[StringDecryptor.Get(-2038421996)] = txtMa_Tk_Cha.Value;
+            row[StringDecryptor.Get(-2038422016)] = txtTen_Tk_Cha.Value;
+            row[StringDecryptor.Get(-2038291571)] = txtMa_Loai1.Value;
+            row[StringDecryptor.Get(-2038291460)] = txtMa_Loai2.Value;
+            row[StringDecryptor.Get(-2038291477)] = txtMa_Loai3.Value;
 
             NorvaVel.DmTkDataAccess dm = new NorvaVel.DmTkDataAccess();
             // A true result from ShowMessage means the save failed, so the form stays open with

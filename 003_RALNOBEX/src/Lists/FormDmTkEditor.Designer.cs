@@ -185,10 +185,10 @@ namespace RALNOBEX.Lists {
             // 
             this.labelControl.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.labelControl.Location = new System.Drawing.Point(12, 127);
-            this.labelControl.Name = d.dv(-2038421802);
+            this.labelControl.Name = StringDecryptor.Get(-2038421802);
             this.labelControl.Size = new System.Drawing.Size(108, 28);
             this.labelControl.TabIndex = 4;
-            this.labelControl.Text = d.dv(-2038421819);
+            this.labelControl.Text = StringDecryptor.Get(-2038421819);
             this.labelControl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl.TextStringID = 1200;
             // 
@@ -197,23 +197,23 @@ namespace RALNOBEX.Lists {
             this.txtTinh_Chat.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTinh_Chat.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtTinh_Chat.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.txtTinh_Chat.InputMask = d.dv(-2038423280);
+            this.txtTinh_Chat.InputMask = StringDecryptor.Get(-2038423280);
             this.txtTinh_Chat.Location = new System.Drawing.Point(123, 131);
-            this.txtTinh_Chat.Name = d.dv(-2038423282);
+            this.txtTinh_Chat.Name = StringDecryptor.Get(-2038423282);
             this.txtTinh_Chat.OldValue = null;
             this.txtTinh_Chat.Size = new System.Drawing.Size(23, 20);
             this.txtTinh_Chat.TabIndex = 3;
             this.txtTinh_Chat.TargetTranslatorTextBox = null;
-            this.txtTinh_Chat.Text = d.dv(-2038291498);
+            this.txtTinh_Chat.Text = StringDecryptor.Get(-2038291498);
             this.txtTinh_Chat.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtTinh_Chat.Value = d.dv(-2038291498);
+            this.txtTinh_Chat.Value = StringDecryptor.Get(-2038291498);
             // 
             // txtMa_Tk_Cha
             // 
             this.txtMa_Tk_Cha.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_Tk_Cha.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_Tk_Cha.EmptyIsValid = true;
-            this.txtMa_Tk_Cha.FieldDisplay = d.dv(-2038266403);
+            this.txtMa_Tk_Cha.FieldDisplay = StringDecryptor.Get(-2038266403);
             this.txtMa_Tk_Cha.FieldName = "";
             this.txtMa_Tk_Cha.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.txtMa_Tk_Cha.FoundIsValid = true;
@@ -527,16 +527,16 @@ namespace RALNOBEX.Lists {
             this.txtMa_Tk_Nt.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_Tk_Nt.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_Tk_Nt.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.txtMa_Tk_Nt.InputMask = d.dv(-2038232060);
+            this.txtMa_Tk_Nt.InputMask = StringDecryptor.Get(-2038232060);
             this.txtMa_Tk_Nt.Location = new System.Drawing.Point(123, 163);
             this.txtMa_Tk_Nt.Name = "txtMa_Tk_Nt";
             this.txtMa_Tk_Nt.OldValue = null;
             this.txtMa_Tk_Nt.Size = new System.Drawing.Size(23, 20);
             this.txtMa_Tk_Nt.TabIndex = 4;
             this.txtMa_Tk_Nt.TargetTranslatorTextBox = null;
-            this.txtMa_Tk_Nt.Text = d.dv(-2038287639);
+            this.txtMa_Tk_Nt.Text = StringDecryptor.Get(-2038287639);
             this.txtMa_Tk_Nt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtMa_Tk_Nt.Value = d.dv(-2038287639);
+            this.txtMa_Tk_Nt.Value = StringDecryptor.Get(-2038287639);
             // 
             // labelControl13
             // 

@@ -296,10 +296,10 @@ namespace RALNOBEX.Lists
             this.dataGridViewTextBoxColumn2,
             this.dataGridViewTextBoxColumn3,
             this.dataGridViewTextBoxColumn4});
-            this.gridControl1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.gridControl1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gridControl1.IsParentBrowser = false;
             this.gridControl1.Location = new System.Drawing.Point(0, 157);
-            this.gridControl1.Name = StringLookup.gp(-1796281883);
+            this.gridControl1.Name = StringDecryptor.Get(-1796281883);
             this.gridControl1.ReadOnly = true;
             this.gridControl1.Size = new System.Drawing.Size(576, 195);
             this.gridControl1.TabIndex = 4;
@@ -308,56 +308,56 @@ namespace RALNOBEX.Lists
             // dataGridViewTextBoxColumn1
             // 
             this.dataGridViewTextBoxColumn1.DataPropertyName = "Ngay_Ps";
-            this.dataGridViewTextBoxColumn1.HeaderText = StringLookup.gp(-1796282258);
-            this.dataGridViewTextBoxColumn1.Name = StringLookup.gp(-1796282267);
+            this.dataGridViewTextBoxColumn1.HeaderText = StringDecryptor.Get(-1796282258);
+            this.dataGridViewTextBoxColumn1.Name = StringDecryptor.Get(-1796282267);
             this.dataGridViewTextBoxColumn1.ReadOnly = true;
             this.dataGridViewTextBoxColumn1.Width = 62;
             // 
             // dataGridViewTextBoxColumn2
             // 
             this.dataGridViewTextBoxColumn2.DataPropertyName = "Ma_So";
-            this.dataGridViewTextBoxColumn2.HeaderText = StringLookup.gp(-1796327470);
-            this.dataGridViewTextBoxColumn2.Name = StringLookup.gp(-1796282345);
+            this.dataGridViewTextBoxColumn2.HeaderText = StringDecryptor.Get(-1796327470);
+            this.dataGridViewTextBoxColumn2.Name = StringDecryptor.Get(-1796282345);
             this.dataGridViewTextBoxColumn2.ReadOnly = true;
             this.dataGridViewTextBoxColumn2.Width = 70;
             // 
             // dataGridViewTextBoxColumn3
             // 
             this.dataGridViewTextBoxColumn3.DataPropertyName = "Ten_So";
-            this.dataGridViewTextBoxColumn3.HeaderText = StringLookup.gp(-1796259180);
-            this.dataGridViewTextBoxColumn3.Name = StringLookup.gp(-1796282156);
+            this.dataGridViewTextBoxColumn3.HeaderText = StringDecryptor.Get(-1796259180);
+            this.dataGridViewTextBoxColumn3.Name = StringDecryptor.Get(-1796282156);
             this.dataGridViewTextBoxColumn3.ReadOnly = true;
             this.dataGridViewTextBoxColumn3.Width = 301;
             // 
             // dataGridViewTextBoxColumn4
             // 
             this.dataGridViewTextBoxColumn4.DataPropertyName = "Ma_Bp";
-            this.dataGridViewTextBoxColumn4.HeaderText = StringLookup.gp(-1796222209);
-            this.dataGridViewTextBoxColumn4.Name = StringLookup.gp(-1796282217);
+            this.dataGridViewTextBoxColumn4.HeaderText = StringDecryptor.Get(-1796222209);
+            this.dataGridViewTextBoxColumn4.Name = StringDecryptor.Get(-1796282217);
             this.dataGridViewTextBoxColumn4.ReadOnly = true;
             this.dataGridViewTextBoxColumn4.Resizable = DataGridViewTriState.True;
             // 
             // txtNgay_Ps
             // 
             this.txtNgay_Ps.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.txtNgay_Ps.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtNgay_Ps.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtNgay_Ps.InsertKeyMode = InsertKeyMode.Overwrite;
             this.txtNgay_Ps.Location = new System.Drawing.Point(116, 27);
-            this.txtNgay_Ps.Mask = StringLookup.gp(-1796285778);
-            this.txtNgay_Ps.Name = StringLookup.gp(-1796283636);
+            this.txtNgay_Ps.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_Ps.Name = StringDecryptor.Get(-1796283636);
             this.txtNgay_Ps.OldValue = null;
             this.txtNgay_Ps.Size = new System.Drawing.Size(79, 20);
             this.txtNgay_Ps.TabIndex = 0;
-            this.txtNgay_Ps.Value = resources.GetObject(StringLookup.gp(-1796283587));
+            this.txtNgay_Ps.Value = resources.GetObject(StringDecryptor.Get(-1796283587));
             // 
             // lblNgay_Ps
             // 
-            this.lblNgay_Ps.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblNgay_Ps.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblNgay_Ps.Location = new System.Drawing.Point(13, 31);
-            this.lblNgay_Ps.Name = StringLookup.gp(-1796283584);
+            this.lblNgay_Ps.Name = StringDecryptor.Get(-1796283584);
             this.lblNgay_Ps.Size = new System.Drawing.Size(97, 28);
             this.lblNgay_Ps.TabIndex = 42;
-            this.lblNgay_Ps.Text = StringLookup.gp(-1796421492);
+            this.lblNgay_Ps.Text = StringDecryptor.Get(-1796421492);
             this.lblNgay_Ps.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNgay_Ps.TextStringID = 1224;
             // 
@@ -369,14 +369,14 @@ namespace RALNOBEX.Lists
             this.Ten_So.CheckTextSearched = false;
             this.Ten_So.DisabledForeColor = System.Drawing.Color.Blue;
             this.Ten_So.Enabled = false;
-            this.Ten_So.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ten_So.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ten_So.ForeColor = System.Drawing.Color.Blue;
             this.Ten_So.Location = new System.Drawing.Point(222, 70);
-            this.Ten_So.Name = StringLookup.gp(-1796327781);
+            this.Ten_So.Name = StringDecryptor.Get(-1796327781);
             this.Ten_So.OldValue = null;
             this.Ten_So.Size = new System.Drawing.Size(342, 13);
             this.Ten_So.TabIndex = 103;
-            this.Ten_So.Value = resources.GetObject(StringLookup.gp(-1796327797));
+            this.Ten_So.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // Ma_So
             // 
@@ -385,47 +385,47 @@ namespace RALNOBEX.Lists
             this.Ma_So.DisabledForeColor = System.Drawing.Color.Empty;
             this.Ma_So.FieldDisplay = "Ten_So";
             this.Ma_So.FieldName = string.Empty;
-            this.Ma_So.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ma_So.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ma_So.Location = new System.Drawing.Point(116, 67);
             this.Ma_So.MaxLength = 32;
-            this.Ma_So.Name = StringLookup.gp(-1796327673);
+            this.Ma_So.Name = StringDecryptor.Get(-1796327673);
             this.Ma_So.OldValue = null;
             this.Ma_So.ReadOnly = true;
             this.Ma_So.Size = new System.Drawing.Size(100, 20);
             this.Ma_So.TabIndex = 1;
-            this.Ma_So.TableName = StringLookup.gp(-1796298380);
+            this.Ma_So.TableName = StringDecryptor.Get(-1796298380);
             this.Ma_So.TextDisplay = this.Ten_So;
             this.Ma_So.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.Ma_So.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.Ma_So.Value = resources.GetObject(StringLookup.gp(-1796327626));
+            this.Ma_So.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             // 
             // lblMa_So
             // 
-            this.lblMa_So.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblMa_So.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblMa_So.Location = new System.Drawing.Point(13, 63);
-            this.lblMa_So.Name = StringLookup.gp(-1796327645);
+            this.lblMa_So.Name = StringDecryptor.Get(-1796327645);
             this.lblMa_So.Size = new System.Drawing.Size(97, 28);
             this.lblMa_So.TabIndex = 102;
-            this.lblMa_So.Text = StringLookup.gp(-1796327470);
+            this.lblMa_So.Text = StringDecryptor.Get(-1796327470);
             this.lblMa_So.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_So.TextStringID = 323;
             // 
             // lblGt_Tich_Luy
             // 
-            this.lblGt_Tich_Luy.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblGt_Tich_Luy.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblGt_Tich_Luy.Location = new System.Drawing.Point(13, 126);
-            this.lblGt_Tich_Luy.Name = StringLookup.gp(-1796421273);
+            this.lblGt_Tich_Luy.Name = StringDecryptor.Get(-1796421273);
             this.lblGt_Tich_Luy.Size = new System.Drawing.Size(97, 28);
             this.lblGt_Tich_Luy.TabIndex = 106;
-            this.lblGt_Tich_Luy.Text = StringLookup.gp(-1796421355);
+            this.lblGt_Tich_Luy.Text = StringDecryptor.Get(-1796421355);
             this.lblGt_Tich_Luy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblGt_Tich_Luy.TextStringID = 1227;
             // 
             // numericControl1
             // 
-            this.numericControl1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.numericControl1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.numericControl1.Location = new System.Drawing.Point(116, 130);
-            this.numericControl1.Name = StringLookup.gp(-1796421334);
+            this.numericControl1.Name = StringDecryptor.Get(-1796421334);
             this.numericControl1.NumericScaleOnFocus = 0;
             this.numericControl1.NumericScaleOnLostFocus = 0;
             this.numericControl1.NumericValue = new decimal(new int[] {
@@ -438,7 +438,7 @@ namespace RALNOBEX.Lists
             this.numericControl1.Size = new System.Drawing.Size(100, 20);
             this.numericControl1.TabIndex = 3;
             this.numericControl1.TextAlign = HorizontalAlignment.Right;
-            this.numericControl1.Value = resources.GetObject(StringLookup.gp(-1796421160));
+            this.numericControl1.Value = resources.GetObject(StringDecryptor.Get(-1796421160));
             // 
             // Ten_Bp
             // 
@@ -448,51 +448,51 @@ namespace RALNOBEX.Lists
             this.Ten_Bp.CheckTextSearched = false;
             this.Ten_Bp.DisabledForeColor = System.Drawing.Color.Blue;
             this.Ten_Bp.Enabled = false;
-            this.Ten_Bp.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ten_Bp.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ten_Bp.ForeColor = System.Drawing.Color.Blue;
             this.Ten_Bp.Location = new System.Drawing.Point(222, 102);
-            this.Ten_Bp.Name = StringLookup.gp(-1796417916);
+            this.Ten_Bp.Name = StringDecryptor.Get(-1796417916);
             this.Ten_Bp.OldValue = null;
             this.Ten_Bp.Size = new System.Drawing.Size(342, 13);
             this.Ten_Bp.TabIndex = 103;
-            this.Ten_Bp.Value = resources.GetObject(StringLookup.gp(-1796417869));
+            this.Ten_Bp.Value = resources.GetObject(StringDecryptor.Get(-1796417869));
             // 
             // Ma_Bp
             // 
             this.Ma_Bp.CharacterCasing = CharacterCasing.Upper;
             this.Ma_Bp.CheckTextSearched = false;
             this.Ma_Bp.DisabledForeColor = System.Drawing.Color.Empty;
-            this.Ma_Bp.FieldDisplay = StringLookup.gp(-1796316299);
+            this.Ma_Bp.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.Ma_Bp.FieldName = string.Empty;
-            this.Ma_Bp.FirstFilter = StringLookup.gp(-1796226812);
-            this.Ma_Bp.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ma_Bp.FirstFilter = StringDecryptor.Get(-1796226812);
+            this.Ma_Bp.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ma_Bp.Location = new System.Drawing.Point(116, 99);
             this.Ma_Bp.MaxLength = 32;
-            this.Ma_Bp.Name = StringLookup.gp(-1796417704);
+            this.Ma_Bp.Name = StringDecryptor.Get(-1796417704);
             this.Ma_Bp.OldValue = null;
             this.Ma_Bp.ReadOnly = true;
             this.Ma_Bp.Size = new System.Drawing.Size(100, 20);
             this.Ma_Bp.TabIndex = 2;
-            this.Ma_Bp.TableName = StringLookup.gp(-1796298596);
+            this.Ma_Bp.TableName = StringDecryptor.Get(-1796298596);
             this.Ma_Bp.TextDisplay = this.Ten_Bp;
             this.Ma_Bp.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.Ma_Bp.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.Ma_Bp.Value = resources.GetObject(StringLookup.gp(-1796417717));
+            this.Ma_Bp.Value = resources.GetObject(StringDecryptor.Get(-1796417717));
             // 
             // lblMa_Bp
             // 
-            this.lblMa_Bp.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.lblMa_Bp.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.lblMa_Bp.Location = new System.Drawing.Point(13, 95);
-            this.lblMa_Bp.Name = StringLookup.gp(-1796417676);
+            this.lblMa_Bp.Name = StringDecryptor.Get(-1796417676);
             this.lblMa_Bp.Size = new System.Drawing.Size(97, 28);
             this.lblMa_Bp.TabIndex = 102;
-            this.lblMa_Bp.Text = StringLookup.gp(-1796222209);
+            this.lblMa_Bp.Text = StringDecryptor.Get(-1796222209);
             this.lblMa_Bp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Bp.TextStringID = 416;
             // 
             // FormDmTsBpEditor
             // 
-            this.AddTitleText = StringLookup.gp(-1796417689);
+            this.AddTitleText = StringDecryptor.Get(-1796417689);
             this.ClientSize = new System.Drawing.Size(576, 375);
             this.Controls.Add(this.lblMa_So);
             this.Controls.Add(this.lblNgay_Ps);
@@ -505,12 +505,12 @@ namespace RALNOBEX.Lists
             this.Controls.Add(this.numericControl1);
             this.Controls.Add(this.Ten_Bp);
             this.Controls.Add(this.Ten_So);
-            this.EditTitleText = StringLookup.gp(-1796417689);
-            this.Name = StringLookup.gp(-1796417552);
+            this.EditTitleText = StringDecryptor.Get(-1796417689);
+            this.Name = StringDecryptor.Get(-1796417552);
             this.ShowDeleteButton = true;
             this.ShowEditButton = true;
             this.ShowFreeFields = false;
-            this.Text = StringLookup.gp(-1796417689);
+            this.Text = StringDecryptor.Get(-1796417689);
             this.Controls.SetChildIndex(this.Ten_So, 0);
             this.Controls.SetChildIndex(this.Ten_Bp, 0);
             this.Controls.SetChildIndex(this.numericControl1, 0);

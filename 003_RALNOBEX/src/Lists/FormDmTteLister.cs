@@ -26,12 +26,12 @@ namespace RALNOBEX.Lists
             this.SuspendLayout();
             this.ClientSize = new System.Drawing.Size(786, 528);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = StringLookup.gp(-1796320582);
-            this.LocalTableName = StringLookup.gp(-1796298389);
-            this.Name = StringLookup.gp(-1796416751);
-            this.OrderFieldNames = StringLookup.gp(-1796320582);
+            this.LocalFieldName = StringDecryptor.Get(-1796320582);
+            this.LocalTableName = StringDecryptor.Get(-1796298389);
+            this.Name = StringDecryptor.Get(-1796416751);
+            this.OrderFieldNames = StringDecryptor.Get(-1796320582);
             this.ShowFreeFields = false;
-            this.Text = StringLookup.gp(-1796416709);
+            this.Text = StringDecryptor.Get(-1796416709);
             this.TextStringID = 1263;
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -46,37 +46,37 @@ namespace RALNOBEX.Lists
             {
                 new object[]
                 {
-                    StringLookup.gp(-1796290592),
-                    EZInstance.GetTextString(375, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796290592),
+                    EZInstance.GetTextString(375, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796320418),
-                    EZInstance.GetTextString(375, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796320418),
+                    EZInstance.GetTextString(375, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796416253),
-                    EZInstance.GetTextString(461, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(284, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796416253),
+                    EZInstance.GetTextString(461, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796290667),
-                    EZInstance.GetTextString(461, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(968, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796290667),
+                    EZInstance.GetTextString(461, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(968, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.ExchangeRate
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796416208),
-                    EZInstance.GetTextString(461, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1059, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796416208),
+                    EZInstance.GetTextString(461, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1059, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 }
             };

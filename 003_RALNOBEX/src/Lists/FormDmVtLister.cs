@@ -61,10 +61,10 @@ namespace RALNOBEX.Lists
       this.DynamicLanguageColumns.Clear();
       this.DynamicLanguageColumns.Add(
         new PublicClass.InterfaceLanguageField(
-          EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796292499)));
+          EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796292499)));
       this.DynamicLanguageColumns.Add(
         new PublicClass.InterfaceLanguageField(
-          EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796220081)));
+          EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796220081)));
       // The same setting picks the editor in OnAdd and OnEdit. The column set and the editor form
       // therefore switch together.
       if (!EZInstance.UsedTwoSalePrice)
@@ -76,158 +76,158 @@ namespace RALNOBEX.Lists
         {
           new object[6]
           {
-            StringLookup.gp(-1796292487),
-            EZInstance.GetTextString(340, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796292487),
+            EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796292499),
+            StringDecryptor.Get(-1796292499),
             string.Concat(new string[5]
             {
               EZInstance.GetTextString(340, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(1184, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(622, true)
             }),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             250
           },
           new object[6]
           {
-            StringLookup.gp(-1796220081),
+            StringDecryptor.Get(-1796220081),
             string.Concat(new string[5]
             {
               EZInstance.GetTextString(340, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(1184, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(623, true)
             }),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             250
           },
           new object[6]
           {
-            StringLookup.gp(-1796292607),
-            EZInstance.GetTextString(340, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(334, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796292607),
+            EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(334, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             40
           },
           new object[6]
           {
-            StringLookup.gp(-1796273834),
+            StringDecryptor.Get(-1796273834),
             EZInstance.GetTextString(673, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796327087),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(340, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327087),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(340, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796327075),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(403, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327075),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(403, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796327099),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1371, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327099),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1371, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796327047),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(354, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327047),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(354, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796224100),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1913, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796224100),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1913, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796216060),
+            StringDecryptor.Get(-1796216060),
             EZInstance.GetTextString(463, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796239322),
+            StringDecryptor.Get(-1796239322),
             EZInstance.GetTextString(980, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796213454),
-            EZInstance.GetTextString(336, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1914, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796213454),
+            EZInstance.GetTextString(336, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1914, true),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.ForeignPrice,
             false,
             90
           },
           new object[6]
           {
-            StringLookup.gp(-1796215594),
-            EZInstance.GetTextString(336, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1915, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796215594),
+            EZInstance.GetTextString(336, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1915, true),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.ForeignPrice,
             false,
             90
           },
           new object[6]
           {
-            StringLookup.gp(-1796224114),
+            StringDecryptor.Get(-1796224114),
             EZInstance.GetTextString(569, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.Percent,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796292454),
+            StringDecryptor.Get(-1796292454),
             EZInstance.GetTextString(354, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.Percent,
             false,
             70
@@ -243,167 +243,167 @@ namespace RALNOBEX.Lists
         {
           new object[6]
           {
-            StringLookup.gp(-1796292487),
-            EZInstance.GetTextString(340, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796292487),
+            EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796292499),
+            StringDecryptor.Get(-1796292499),
             string.Concat(new string[5]
             {
               EZInstance.GetTextString(340, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(1184, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(622, true)
             }),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             250
           },
           new object[6]
           {
-            StringLookup.gp(-1796220081),
+            StringDecryptor.Get(-1796220081),
             string.Concat(new string[5]
             {
               EZInstance.GetTextString(340, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(1184, false),
-              StringLookup.gp(-1796290763),
+              StringDecryptor.Get(-1796290763),
               EZInstance.GetTextString(623, true)
             }),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             250
           },
           new object[6]
           {
-            StringLookup.gp(-1796292607),
-            EZInstance.GetTextString(340, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(334, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796292607),
+            EZInstance.GetTextString(340, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(334, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             40
           },
           new object[6]
           {
-            StringLookup.gp(-1796273834),
+            StringDecryptor.Get(-1796273834),
             EZInstance.GetTextString(673, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796327087),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(340, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327087),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(340, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796327075),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(403, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327075),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(403, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796327099),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1371, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327099),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1371, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796327047),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(354, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796327047),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(354, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796224100),
-            EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1913, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796224100),
+            EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1913, true),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796216060),
+            StringDecryptor.Get(-1796216060),
             EZInstance.GetTextString(463, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796239322),
+            StringDecryptor.Get(-1796239322),
             EZInstance.GetTextString(980, true),
-            StringLookup.gp(-1796289685),
+            StringDecryptor.Get(-1796289685),
             null,
             false,
             80
           },
           new object[6]
           {
-            StringLookup.gp(-1796213454),
-            EZInstance.GetTextString(336, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1914, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796213454),
+            EZInstance.GetTextString(336, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1914, true),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.ForeignPrice,
             false,
             90
           },
           new object[6]
           {
-            StringLookup.gp(-1796215594),
-            EZInstance.GetTextString(336, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1915, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796215594),
+            EZInstance.GetTextString(336, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1915, true),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.ForeignPrice,
             false,
             90
           },
           new object[6]
           {
-            StringLookup.gp(-1796412766),
-            EZInstance.GetTextString(336, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1557, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796412766),
+            EZInstance.GetTextString(336, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1557, true),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.ForeignPrice,
             false,
             90
           },
           new object[6]
           {
-            StringLookup.gp(-1796224114),
+            StringDecryptor.Get(-1796224114),
             EZInstance.GetTextString(569, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.Percent,
             false,
             70
           },
           new object[6]
           {
-            StringLookup.gp(-1796292454),
+            StringDecryptor.Get(-1796292454),
             EZInstance.GetTextString(354, true),
-            StringLookup.gp(-1796284839),
+            StringDecryptor.Get(-1796284839),
             EZInstance.TextNumericFormat.Percent,
             false,
             70
@@ -443,11 +443,11 @@ namespace RALNOBEX.Lists
       this.SuspendLayout();
       this.ClientSize = new Size(786, 528);
       this.LocalFieldCount = 0;
-      this.LocalFieldName = StringLookup.gp(-1796412379);
-      this.LocalTableName = StringLookup.gp(-1796298431);
-      this.Name = StringLookup.gp(-1796413211);
-      this.OrderFieldNames = StringLookup.gp(-1796412379);
-      this.Text = StringLookup.gp(-1796413298);
+      this.LocalFieldName = StringDecryptor.Get(-1796412379);
+      this.LocalTableName = StringDecryptor.Get(-1796298431);
+      this.Name = StringDecryptor.Get(-1796413211);
+      this.OrderFieldNames = StringDecryptor.Get(-1796412379);
+      this.Text = StringDecryptor.Get(-1796413298);
       this.TextStringID = 1283;
       this.ResumeLayout(false);
       this.PerformLayout();

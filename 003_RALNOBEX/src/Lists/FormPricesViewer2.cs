@@ -76,46 +76,46 @@ namespace RALNOBEX.Lists
         public FormPricesViewer2(DataRow po_Row, object pi_Gia_Mua1)
         {
             InitializeComponent();
-            intseq = po_Row[StringLookup.gp(-1796291017)];
-            txtITM_CD.Value = po_Row[StringLookup.gp(-1796292487)];
-            txtITM_NM.Value = po_Row[StringLookup.gp(-1796292499)];
-            txtUNIT.Value = po_Row[StringLookup.gp(-1796292607)];
-            txtDisRate2.Value = po_Row[StringLookup.gp(-1796331216)];
-            txtDisRate4.Value = po_Row[StringLookup.gp(-1796331225)];
-            txtDisRate3.Value = po_Row[StringLookup.gp(-1796331046)];
-            txtDisRate1.Value = po_Row[StringLookup.gp(-1796331055)];
-            nudPRC_KH1.Value = po_Row[StringLookup.gp(-1796213454)];
-            nudDis_Amt11.Value = po_Row[StringLookup.gp(-1796411441)];
-            nudDis_Amt4.Value = po_Row[StringLookup.gp(-1796411407)];
-            nudDis_Amt8.Value = po_Row[StringLookup.gp(-1796411501)];
-            nudDis_Amt12.Value = po_Row[StringLookup.gp(-1796411467)];
-            nudPRC.Value = po_Row[StringLookup.gp(-1796215594)];
-            nudDis_Amt5.Value = po_Row[StringLookup.gp(-1796411394)];
-            nudDis_Amt2.Value = po_Row[StringLookup.gp(-1796411424)];
-            nudDis_Amt10.Value = po_Row[StringLookup.gp(-1796411518)];
-            nudDis_Amt7.Value = po_Row[StringLookup.gp(-1796411484)];
-            nudW_PRC.Value = po_Row[StringLookup.gp(-1796412766)];
-            nudDis_Amt1.Value = po_Row[StringLookup.gp(-1796412587)];
-            nudDis_Amt9.Value = po_Row[StringLookup.gp(-1796412603)];
-            nudDis_Amt6.Value = po_Row[StringLookup.gp(-1796412555)];
-            nudDis_Amt3.Value = po_Row[StringLookup.gp(-1796412571)];
+            intseq = po_Row[StringDecryptor.Get(-1796291017)];
+            txtITM_CD.Value = po_Row[StringDecryptor.Get(-1796292487)];
+            txtITM_NM.Value = po_Row[StringDecryptor.Get(-1796292499)];
+            txtUNIT.Value = po_Row[StringDecryptor.Get(-1796292607)];
+            txtDisRate2.Value = po_Row[StringDecryptor.Get(-1796331216)];
+            txtDisRate4.Value = po_Row[StringDecryptor.Get(-1796331225)];
+            txtDisRate3.Value = po_Row[StringDecryptor.Get(-1796331046)];
+            txtDisRate1.Value = po_Row[StringDecryptor.Get(-1796331055)];
+            nudPRC_KH1.Value = po_Row[StringDecryptor.Get(-1796213454)];
+            nudDis_Amt11.Value = po_Row[StringDecryptor.Get(-1796411441)];
+            nudDis_Amt4.Value = po_Row[StringDecryptor.Get(-1796411407)];
+            nudDis_Amt8.Value = po_Row[StringDecryptor.Get(-1796411501)];
+            nudDis_Amt12.Value = po_Row[StringDecryptor.Get(-1796411467)];
+            nudPRC.Value = po_Row[StringDecryptor.Get(-1796215594)];
+            nudDis_Amt5.Value = po_Row[StringDecryptor.Get(-1796411394)];
+            nudDis_Amt2.Value = po_Row[StringDecryptor.Get(-1796411424)];
+            nudDis_Amt10.Value = po_Row[StringDecryptor.Get(-1796411518)];
+            nudDis_Amt7.Value = po_Row[StringDecryptor.Get(-1796411484)];
+            nudW_PRC.Value = po_Row[StringDecryptor.Get(-1796412766)];
+            nudDis_Amt1.Value = po_Row[StringDecryptor.Get(-1796412587)];
+            nudDis_Amt9.Value = po_Row[StringDecryptor.Get(-1796412603)];
+            nudDis_Amt6.Value = po_Row[StringDecryptor.Get(-1796412555)];
+            nudDis_Amt3.Value = po_Row[StringDecryptor.Get(-1796412571)];
             nudGB.Value = pi_Gia_Mua1;
             // From here the lower group reads the same columns as the upper group, in the same
             // order, so both groups start equal. The one exception is nudGB.
-            nudW_PRC3.Value = po_Row[StringLookup.gp(-1796411441)];
-            nudW_POS.Value = po_Row[StringLookup.gp(-1796411407)];
-            nudPRC_KH2.Value = po_Row[StringLookup.gp(-1796411501)];
-            nudW_PRC11.Value = po_Row[StringLookup.gp(-1796411467)];
-            nudW_PRC4.Value = po_Row[StringLookup.gp(-1796215594)];
-            nudW_PRC1.Value = po_Row[StringLookup.gp(-1796411394)];
-            nudW_PRC7.Value = po_Row[StringLookup.gp(-1796411424)];
-            nudW_PRC9.Value = po_Row[StringLookup.gp(-1796411518)];
-            nudW_PRC2.Value = po_Row[StringLookup.gp(-1796411484)];
-            nudW_PRC5.Value = po_Row[StringLookup.gp(-1796412766)];
-            nudW_PRC6.Value = po_Row[StringLookup.gp(-1796412587)];
-            nudW_PRC8.Value = po_Row[StringLookup.gp(-1796412603)];
-            nudW_PRC10.Value = po_Row[StringLookup.gp(-1796412555)];
-            nudW_PRC12.Value = po_Row[StringLookup.gp(-1796412571)];
+            nudW_PRC3.Value = po_Row[StringDecryptor.Get(-1796411441)];
+            nudW_POS.Value = po_Row[StringDecryptor.Get(-1796411407)];
+            nudPRC_KH2.Value = po_Row[StringDecryptor.Get(-1796411501)];
+            nudW_PRC11.Value = po_Row[StringDecryptor.Get(-1796411467)];
+            nudW_PRC4.Value = po_Row[StringDecryptor.Get(-1796215594)];
+            nudW_PRC1.Value = po_Row[StringDecryptor.Get(-1796411394)];
+            nudW_PRC7.Value = po_Row[StringDecryptor.Get(-1796411424)];
+            nudW_PRC9.Value = po_Row[StringDecryptor.Get(-1796411518)];
+            nudW_PRC2.Value = po_Row[StringDecryptor.Get(-1796411484)];
+            nudW_PRC5.Value = po_Row[StringDecryptor.Get(-1796412766)];
+            nudW_PRC6.Value = po_Row[StringDecryptor.Get(-1796412587)];
+            nudW_PRC8.Value = po_Row[StringDecryptor.Get(-1796412603)];
+            nudW_PRC10.Value = po_Row[StringDecryptor.Get(-1796412555)];
+            nudW_PRC12.Value = po_Row[StringDecryptor.Get(-1796412571)];
             // Each rate caption heads one column of tier fields at the same x position. An empty
             // caption locks that column. These checks read the captions filled above, so they must
             // stay after those assignments.

@@ -345,21 +345,21 @@ namespace RALNOBEX.Lists
             // 
             // txtMa_Loai3
             // 
-            this.txtMa_Loai3.FirstFilter = StringLookup.gp(-1796417111);
+            this.txtMa_Loai3.FirstFilter = StringDecryptor.Get(-1796417111);
             this.txtMa_Loai3.Location = new System.Drawing.Point(664, 611);
             this.txtMa_Loai3.Size = new System.Drawing.Size(268, 20);
             this.txtMa_Loai3.TabIndex = 41;
             // 
             // txtMa_Loai2
             // 
-            this.txtMa_Loai2.FirstFilter = StringLookup.gp(-1796413868);
+            this.txtMa_Loai2.FirstFilter = StringDecryptor.Get(-1796413868);
             this.txtMa_Loai2.Location = new System.Drawing.Point(393, 611);
             this.txtMa_Loai2.Size = new System.Drawing.Size(269, 20);
             this.txtMa_Loai2.TabIndex = 40;
             // 
             // txtMa_Loai1
             // 
-            this.txtMa_Loai1.FirstFilter = StringLookup.gp(-1796413885);
+            this.txtMa_Loai1.FirstFilter = StringDecryptor.Get(-1796413885);
             this.txtMa_Loai1.Location = new System.Drawing.Point(122, 611);
             this.txtMa_Loai1.Size = new System.Drawing.Size(269, 20);
             this.txtMa_Loai1.TabIndex = 39;
@@ -519,14 +519,14 @@ namespace RALNOBEX.Lists
             this.txtFree_TySo1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtFree_TySo1.Location = new System.Drawing.Point(123, 163);
             this.txtFree_TySo1.MaxLength = 20;
-            this.txtFree_TySo1.Name = StringLookup.gp(-1796221097);
+            this.txtFree_TySo1.Name = StringDecryptor.Get(-1796221097);
             this.txtFree_TySo1.OldValue = null;
             this.txtFree_TySo1.Size = new System.Drawing.Size(140, 20);
             this.txtFree_TySo1.TabIndex = 7;
             this.txtFree_TySo1.TargetTranslatorTextBox = null;
             this.txtFree_TySo1.UserTextLength = EZInstance.TextControlLength.ItemUnit;
             this.txtFree_TySo1.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtFree_TySo1.Value = ((object)(resources.GetObject(StringLookup.gp(-1796212206))));
+            this.txtFree_TySo1.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796212206))));
             // 
             // lblMa_Loai
             // 
@@ -535,7 +535,7 @@ namespace RALNOBEX.Lists
             this.lblMa_Loai.Name = "lblMa_Loai";
             this.lblMa_Loai.Size = new System.Drawing.Size(109, 28);
             this.lblMa_Loai.TabIndex = 4;
-            this.lblMa_Loai.Text = StringLookup.gp(-1796413740);
+            this.lblMa_Loai.Text = StringDecryptor.Get(-1796413740);
             this.lblMa_Loai.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Loai.TextStringID = 1273;
             // 
@@ -545,14 +545,14 @@ namespace RALNOBEX.Lists
             this.txtFree_TySo2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtFree_TySo2.Location = new System.Drawing.Point(123, 195);
             this.txtFree_TySo2.MaxLength = 20;
-            this.txtFree_TySo2.Name = StringLookup.gp(-1796221080);
+            this.txtFree_TySo2.Name = StringDecryptor.Get(-1796221080);
             this.txtFree_TySo2.OldValue = null;
             this.txtFree_TySo2.Size = new System.Drawing.Size(140, 20);
             this.txtFree_TySo2.TabIndex = 11;
             this.txtFree_TySo2.TargetTranslatorTextBox = null;
             this.txtFree_TySo2.UserTextLength = EZInstance.TextControlLength.ItemUnit;
             this.txtFree_TySo2.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtFree_TySo2.Value = ((object)(resources.GetObject(StringLookup.gp(-1796413709))));
+            this.txtFree_TySo2.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796413709))));
             // 
             // lblMa_Vi_Tri
             // 
@@ -561,7 +561,7 @@ namespace RALNOBEX.Lists
             this.lblMa_Vi_Tri.Name = "lblMa_Vi_Tri";
             this.lblMa_Vi_Tri.Size = new System.Drawing.Size(109, 28);
             this.lblMa_Vi_Tri.TabIndex = 4;
-            this.lblMa_Vi_Tri.Text = StringLookup.gp(-1796413740);
+            this.lblMa_Vi_Tri.Text = StringDecryptor.Get(-1796413740);
             this.lblMa_Vi_Tri.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_Vi_Tri.TextStringID = 1273;
             // 
@@ -571,14 +571,14 @@ namespace RALNOBEX.Lists
             this.txtFree_TySo3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtFree_TySo3.Location = new System.Drawing.Point(123, 227);
             this.txtFree_TySo3.MaxLength = 20;
-            this.txtFree_TySo3.Name = StringLookup.gp(-1796413807);
+            this.txtFree_TySo3.Name = StringDecryptor.Get(-1796413807);
             this.txtFree_TySo3.OldValue = null;
             this.txtFree_TySo3.Size = new System.Drawing.Size(140, 20);
             this.txtFree_TySo3.TabIndex = 15;
             this.txtFree_TySo3.TargetTranslatorTextBox = null;
             this.txtFree_TySo3.UserTextLength = EZInstance.TextControlLength.ItemUnit;
             this.txtFree_TySo3.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtFree_TySo3.Value = ((object)(resources.GetObject(StringLookup.gp(-1796413821))));
+            this.txtFree_TySo3.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796413821))));
             // 
             // lblMa_VuViec
             // 
@@ -587,7 +587,7 @@ namespace RALNOBEX.Lists
             this.lblMa_VuViec.Name = "lblMa_VuViec";
             this.lblMa_VuViec.Size = new System.Drawing.Size(109, 28);
             this.lblMa_VuViec.TabIndex = 4;
-            this.lblMa_VuViec.Text = StringLookup.gp(-1796413740);
+            this.lblMa_VuViec.Text = StringDecryptor.Get(-1796413740);
             this.lblMa_VuViec.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_VuViec.TextStringID = 1273;
             // 
@@ -614,7 +614,7 @@ namespace RALNOBEX.Lists
             this.txtMa_ThueXNK.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_ThueXNK.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_ThueXNK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.txtMa_ThueXNK.InputMask = StringLookup.gp(-1796413575);
+            this.txtMa_ThueXNK.InputMask = StringDecryptor.Get(-1796413575);
             this.txtMa_ThueXNK.Location = new System.Drawing.Point(123, 323);
             this.txtMa_ThueXNK.Name = "txtMa_ThueXNK";
             this.txtMa_ThueXNK.OldValue = null;
@@ -643,7 +643,7 @@ namespace RALNOBEX.Lists
             this.lblMa_ThueGTGT.Name = "lblMa_ThueGTGT";
             this.lblMa_ThueGTGT.Size = new System.Drawing.Size(109, 28);
             this.lblMa_ThueGTGT.TabIndex = 4;
-            this.lblMa_ThueGTGT.Text = StringLookup.gp(-1796252138);
+            this.lblMa_ThueGTGT.Text = StringDecryptor.Get(-1796252138);
             this.lblMa_ThueGTGT.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_ThueGTGT.TextStringID = 1035;
             // 
@@ -652,7 +652,7 @@ namespace RALNOBEX.Lists
             this.txtMa_ThueGTGT.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_ThueGTGT.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_ThueGTGT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.txtMa_ThueGTGT.InputMask = StringLookup.gp(-1796227609);
+            this.txtMa_ThueGTGT.InputMask = StringDecryptor.Get(-1796227609);
             this.txtMa_ThueGTGT.Location = new System.Drawing.Point(123, 291);
             this.txtMa_ThueGTGT.Name = "txtMa_ThueGTGT";
             this.txtMa_ThueGTGT.OldValue = null;
@@ -679,14 +679,14 @@ namespace RALNOBEX.Lists
             this.nmrMa_Gia.TabIndex = 6;
             this.nmrMa_Gia.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrMa_Gia.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrMa_Gia.Value = ((object)(resources.GetObject(StringLookup.gp(-1796413475))));
+            this.nmrMa_Gia.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796413475))));
             // 
             // nmrFree_TySo1
             // 
             this.nmrFree_TySo1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TySo1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TySo1.Location = new System.Drawing.Point(508, 163);
-            this.nmrFree_TySo1.Name = StringLookup.gp(-1796413500);
+            this.nmrFree_TySo1.Name = StringDecryptor.Get(-1796413500);
             this.nmrFree_TySo1.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -697,14 +697,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TySo1.TabIndex = 8;
             this.nmrFree_TySo1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TySo1.UserTextNumericFormat = EZInstance.TextNumericFormat.RatioQuantity;
-            this.nmrFree_TySo1.Value = ((object)(resources.GetObject(StringLookup.gp(-1796413452))));
+            this.nmrFree_TySo1.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796413452))));
             // 
             // nmrFree_TyGia1
             // 
             this.nmrFree_TyGia1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TyGia1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TyGia1.Location = new System.Drawing.Point(650, 163);
-            this.nmrFree_TyGia1.Name = StringLookup.gp(-1796413538);
+            this.nmrFree_TyGia1.Name = StringDecryptor.Get(-1796413538);
             this.nmrFree_TyGia1.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -715,14 +715,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TyGia1.TabIndex = 9;
             this.nmrFree_TyGia1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TyGia1.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_TyGia1.Value = ((object)(resources.GetObject(StringLookup.gp(-1796413556))));
+            this.nmrFree_TyGia1.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796413556))));
             // 
             // nmrFree_DDio1
             // 
             this.nmrFree_DDio1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_DDio1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_DDio1.Location = new System.Drawing.Point(792, 163);
-            this.nmrFree_DDio1.Name = StringLookup.gp(-1796413516);
+            this.nmrFree_DDio1.Name = StringDecryptor.Get(-1796413516);
             this.nmrFree_DDio1.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -733,14 +733,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_DDio1.TabIndex = 10;
             this.nmrFree_DDio1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_DDio1.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_DDio1.Value = ((object)(resources.GetObject(StringLookup.gp(-1796413534))));
+            this.nmrFree_DDio1.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796413534))));
             // 
             // nmrFree_TyGia2
             // 
             this.nmrFree_TyGia2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TyGia2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TyGia2.Location = new System.Drawing.Point(650, 195);
-            this.nmrFree_TyGia2.Name = StringLookup.gp(-1796414390);
+            this.nmrFree_TyGia2.Name = StringDecryptor.Get(-1796414390);
             this.nmrFree_TyGia2.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -751,14 +751,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TyGia2.TabIndex = 13;
             this.nmrFree_TyGia2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TyGia2.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_TyGia2.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414344))));
+            this.nmrFree_TyGia2.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414344))));
             // 
             // nmrFree_TySo2
             // 
             this.nmrFree_TySo2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TySo2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TySo2.Location = new System.Drawing.Point(508, 195);
-            this.nmrFree_TySo2.Name = StringLookup.gp(-1796414368);
+            this.nmrFree_TySo2.Name = StringDecryptor.Get(-1796414368);
             this.nmrFree_TySo2.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -769,14 +769,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TySo2.TabIndex = 12;
             this.nmrFree_TySo2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TySo2.UserTextNumericFormat = EZInstance.TextNumericFormat.RatioQuantity;
-            this.nmrFree_TySo2.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414448))));
+            this.nmrFree_TySo2.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414448))));
             // 
             // nmrFree_DDio2
             // 
             this.nmrFree_DDio2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_DDio2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_DDio2.Location = new System.Drawing.Point(792, 195);
-            this.nmrFree_DDio2.Name = StringLookup.gp(-1796414406);
+            this.nmrFree_DDio2.Name = StringDecryptor.Get(-1796414406);
             this.nmrFree_DDio2.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -787,14 +787,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_DDio2.TabIndex = 14;
             this.nmrFree_DDio2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_DDio2.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_DDio2.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414424))));
+            this.nmrFree_DDio2.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414424))));
             // 
             // nmrFree_TyGia3
             // 
             this.nmrFree_TyGia3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TyGia3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TyGia3.Location = new System.Drawing.Point(650, 227);
-            this.nmrFree_TyGia3.Name = StringLookup.gp(-1796414256);
+            this.nmrFree_TyGia3.Name = StringDecryptor.Get(-1796414256);
             this.nmrFree_TyGia3.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -805,14 +805,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TyGia3.TabIndex = 17;
             this.nmrFree_TyGia3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TyGia3.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_TyGia3.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414210))));
+            this.nmrFree_TyGia3.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414210))));
             // 
             // nmrFree_TySo3
             // 
             this.nmrFree_TySo3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TySo3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TySo3.Location = new System.Drawing.Point(508, 227);
-            this.nmrFree_TySo3.Name = StringLookup.gp(-1796414234);
+            this.nmrFree_TySo3.Name = StringDecryptor.Get(-1796414234);
             this.nmrFree_TySo3.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -823,14 +823,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TySo3.TabIndex = 16;
             this.nmrFree_TySo3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TySo3.UserTextNumericFormat = EZInstance.TextNumericFormat.RatioQuantity;
-            this.nmrFree_TySo3.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414314))));
+            this.nmrFree_TySo3.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414314))));
             // 
             // nmrFree_DDio3
             // 
             this.nmrFree_DDio3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_DDio3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_DDio3.Location = new System.Drawing.Point(792, 227);
-            this.nmrFree_DDio3.Name = StringLookup.gp(-1796414336);
+            this.nmrFree_DDio3.Name = StringDecryptor.Get(-1796414336);
             this.nmrFree_DDio3.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -841,7 +841,7 @@ namespace RALNOBEX.Lists
             this.nmrFree_DDio3.TabIndex = 18;
             this.nmrFree_DDio3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_DDio3.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_DDio3.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414290))));
+            this.nmrFree_DDio3.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414290))));
             // 
             // nmrTi_Le_Nhap
             // 
@@ -869,7 +869,7 @@ namespace RALNOBEX.Lists
             this.lblHDSD2.Name = "lblHDSD2";
             this.lblHDSD2.Size = new System.Drawing.Size(109, 28);
             this.lblHDSD2.TabIndex = 4;
-            this.lblHDSD2.Text = StringLookup.gp(-1796414188);
+            this.lblHDSD2.Text = StringDecryptor.Get(-1796414188);
             this.lblHDSD2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblHDSD2.TextStringID = 1274;
             // 
@@ -878,10 +878,10 @@ namespace RALNOBEX.Lists
             this.lblHDSD3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHDSD3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblHDSD3.Location = new System.Drawing.Point(688, 287);
-            this.lblHDSD3.Name = StringLookup.gp(-1796414173);
+            this.lblHDSD3.Name = StringDecryptor.Get(-1796414173);
             this.lblHDSD3.Size = new System.Drawing.Size(98, 28);
             this.lblHDSD3.TabIndex = 4;
-            this.lblHDSD3.Text = StringLookup.gp(-1796414001);
+            this.lblHDSD3.Text = StringDecryptor.Get(-1796414001);
             this.lblHDSD3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblHDSD3.TextStringID = 1275;
             // 
@@ -939,9 +939,9 @@ namespace RALNOBEX.Lists
             // 
             this.txtMa_QuyCachTS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_QuyCachTS.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_QuyCachTS.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtMa_QuyCachTS.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtMa_QuyCachTS.FieldName = string.Empty;
-            this.txtMa_QuyCachTS.FirstFilter = StringLookup.gp(-1796226812);
+            this.txtMa_QuyCachTS.FirstFilter = StringDecryptor.Get(-1796226812);
             this.txtMa_QuyCachTS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_QuyCachTS.Location = new System.Drawing.Point(123, 355);
             this.txtMa_QuyCachTS.MaxLength = 32;
@@ -949,7 +949,7 @@ namespace RALNOBEX.Lists
             this.txtMa_QuyCachTS.OldValue = null;
             this.txtMa_QuyCachTS.Size = new System.Drawing.Size(140, 20);
             this.txtMa_QuyCachTS.TabIndex = 31;
-            this.txtMa_QuyCachTS.TableName = StringLookup.gp(-1796298596);
+            this.txtMa_QuyCachTS.TableName = StringDecryptor.Get(-1796298596);
             this.txtMa_QuyCachTS.TargetTranslatorTextBox = null;
             this.txtMa_QuyCachTS.TextDisplay = this.txtMa_QuyCachTS_TextDisplay;
             this.txtMa_QuyCachTS.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -978,7 +978,7 @@ namespace RALNOBEX.Lists
             this.lblMa_QuyCachTS.Name = "lblMa_QuyCachTS";
             this.lblMa_QuyCachTS.Size = new System.Drawing.Size(109, 28);
             this.lblMa_QuyCachTS.TabIndex = 4;
-            this.lblMa_QuyCachTS.Text = StringLookup.gp(-1796414764);
+            this.lblMa_QuyCachTS.Text = StringDecryptor.Get(-1796414764);
             this.lblMa_QuyCachTS.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_QuyCachTS.TextStringID = 1278;
             // 
@@ -987,10 +987,10 @@ namespace RALNOBEX.Lists
             this.lblFree_TyLe1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFree_TyLe1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblFree_TyLe1.Location = new System.Drawing.Point(397, 159);
-            this.lblFree_TyLe1.Name = StringLookup.gp(-1796414737);
+            this.lblFree_TyLe1.Name = StringDecryptor.Get(-1796414737);
             this.lblFree_TyLe1.Size = new System.Drawing.Size(109, 28);
             this.lblFree_TyLe1.TabIndex = 4;
-            this.lblFree_TyLe1.Text = StringLookup.gp(-1796243672);
+            this.lblFree_TyLe1.Text = StringDecryptor.Get(-1796243672);
             this.lblFree_TyLe1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblFree_TyLe1.TextStringID = 1075;
             // 
@@ -999,10 +999,10 @@ namespace RALNOBEX.Lists
             this.lblFree_TyLe2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFree_TyLe2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblFree_TyLe2.Location = new System.Drawing.Point(397, 191);
-            this.lblFree_TyLe2.Name = StringLookup.gp(-1796414817);
+            this.lblFree_TyLe2.Name = StringDecryptor.Get(-1796414817);
             this.lblFree_TyLe2.Size = new System.Drawing.Size(109, 28);
             this.lblFree_TyLe2.TabIndex = 4;
-            this.lblFree_TyLe2.Text = StringLookup.gp(-1796243672);
+            this.lblFree_TyLe2.Text = StringDecryptor.Get(-1796243672);
             this.lblFree_TyLe2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblFree_TyLe2.TextStringID = 1075;
             // 
@@ -1014,7 +1014,7 @@ namespace RALNOBEX.Lists
             this.lblGia_Nhap.Name = "lblGia_Nhap";
             this.lblGia_Nhap.Size = new System.Drawing.Size(109, 28);
             this.lblGia_Nhap.TabIndex = 4;
-            this.lblGia_Nhap.Text = StringLookup.gp(-1796243672);
+            this.lblGia_Nhap.Text = StringDecryptor.Get(-1796243672);
             this.lblGia_Nhap.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblGia_Nhap.TextStringID = 1075;
             // 
@@ -1025,7 +1025,7 @@ namespace RALNOBEX.Lists
             this.lblMa_XuatXu.Name = "lblMa_XuatXu";
             this.lblMa_XuatXu.Size = new System.Drawing.Size(109, 28);
             this.lblMa_XuatXu.TabIndex = 4;
-            this.lblMa_XuatXu.Text = StringLookup.gp(-1796414802);
+            this.lblMa_XuatXu.Text = StringDecryptor.Get(-1796414802);
             this.lblMa_XuatXu.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_XuatXu.TextStringID = 1279;
             // 
@@ -1033,9 +1033,9 @@ namespace RALNOBEX.Lists
             // 
             this.txtMa_XuatXu.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_XuatXu.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_XuatXu.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtMa_XuatXu.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtMa_XuatXu.FieldName = string.Empty;
-            this.txtMa_XuatXu.FirstFilter = StringLookup.gp(-1796226812);
+            this.txtMa_XuatXu.FirstFilter = StringDecryptor.Get(-1796226812);
             this.txtMa_XuatXu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_XuatXu.Location = new System.Drawing.Point(123, 387);
             this.txtMa_XuatXu.MaxLength = 32;
@@ -1043,7 +1043,7 @@ namespace RALNOBEX.Lists
             this.txtMa_XuatXu.OldValue = null;
             this.txtMa_XuatXu.Size = new System.Drawing.Size(140, 20);
             this.txtMa_XuatXu.TabIndex = 32;
-            this.txtMa_XuatXu.TableName = StringLookup.gp(-1796298596);
+            this.txtMa_XuatXu.TableName = StringDecryptor.Get(-1796298596);
             this.txtMa_XuatXu.TargetTranslatorTextBox = null;
             this.txtMa_XuatXu.TextDisplay = this.txtMa_XuatXu_TextDisplay;
             this.txtMa_XuatXu.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -1080,22 +1080,22 @@ namespace RALNOBEX.Lists
             // 
             this.txtCopyRight_Info.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCopyRight_Info.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtCopyRight_Info.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtCopyRight_Info.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtCopyRight_Info.FieldName = string.Empty;
-            this.txtCopyRight_Info.FirstFilter = StringLookup.gp(-1796226812);
+            this.txtCopyRight_Info.FirstFilter = StringDecryptor.Get(-1796226812);
             this.txtCopyRight_Info.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtCopyRight_Info.Location = new System.Drawing.Point(123, 419);
             this.txtCopyRight_Info.MaxLength = 32;
-            this.txtCopyRight_Info.Name = StringLookup.gp(-1796420422);
+            this.txtCopyRight_Info.Name = StringDecryptor.Get(-1796420422);
             this.txtCopyRight_Info.OldValue = null;
             this.txtCopyRight_Info.Size = new System.Drawing.Size(140, 20);
             this.txtCopyRight_Info.TabIndex = 33;
-            this.txtCopyRight_Info.TableName = StringLookup.gp(-1796298596);
+            this.txtCopyRight_Info.TableName = StringDecryptor.Get(-1796298596);
             this.txtCopyRight_Info.TargetTranslatorTextBox = null;
             this.txtCopyRight_Info.TextDisplay = this.txtCopyRight_Info_TextDisplay;
             this.txtCopyRight_Info.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtCopyRight_Info.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtCopyRight_Info.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414520))));
+            this.txtCopyRight_Info.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414520))));
             // 
             // txtCopyRight_Info_TextDisplay
             // 
@@ -1105,12 +1105,12 @@ namespace RALNOBEX.Lists
             this.txtCopyRight_Info_TextDisplay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtCopyRight_Info_TextDisplay.ForeColor = System.Drawing.Color.Blue;
             this.txtCopyRight_Info_TextDisplay.Location = new System.Drawing.Point(269, 423);
-            this.txtCopyRight_Info_TextDisplay.Name = StringLookup.gp(-1796414475);
+            this.txtCopyRight_Info_TextDisplay.Name = StringDecryptor.Get(-1796414475);
             this.txtCopyRight_Info_TextDisplay.OldValue = null;
             this.txtCopyRight_Info_TextDisplay.Size = new System.Drawing.Size(369, 13);
             this.txtCopyRight_Info_TextDisplay.TabIndex = 13;
             this.txtCopyRight_Info_TextDisplay.TargetTranslatorTextBox = null;
-            this.txtCopyRight_Info_TextDisplay.Value = ((object)(resources.GetObject(StringLookup.gp(-1796414496))));
+            this.txtCopyRight_Info_TextDisplay.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796414496))));
             // 
             // lblLink_Images
             // 
@@ -1127,9 +1127,9 @@ namespace RALNOBEX.Lists
             // 
             this.txtMa_LoaiTS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_LoaiTS.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_LoaiTS.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtMa_LoaiTS.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtMa_LoaiTS.FieldName = string.Empty;
-            this.txtMa_LoaiTS.FirstFilter = StringLookup.gp(-1796226812);
+            this.txtMa_LoaiTS.FirstFilter = StringDecryptor.Get(-1796226812);
             this.txtMa_LoaiTS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_LoaiTS.Location = new System.Drawing.Point(123, 451);
             this.txtMa_LoaiTS.MaxLength = 32;
@@ -1137,7 +1137,7 @@ namespace RALNOBEX.Lists
             this.txtMa_LoaiTS.OldValue = null;
             this.txtMa_LoaiTS.Size = new System.Drawing.Size(140, 20);
             this.txtMa_LoaiTS.TabIndex = 34;
-            this.txtMa_LoaiTS.TableName = StringLookup.gp(-1796298596);
+            this.txtMa_LoaiTS.TableName = StringDecryptor.Get(-1796298596);
             this.txtMa_LoaiTS.TargetTranslatorTextBox = null;
             this.txtMa_LoaiTS.TextDisplay = this.txtMa_LoaiTS_TextDisplay;
             this.txtMa_LoaiTS.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -1174,9 +1174,9 @@ namespace RALNOBEX.Lists
             // 
             this.txtMa_TonKho.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_TonKho.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_TonKho.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtMa_TonKho.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtMa_TonKho.FieldName = string.Empty;
-            this.txtMa_TonKho.FirstFilter = StringLookup.gp(-1796226812);
+            this.txtMa_TonKho.FirstFilter = StringDecryptor.Get(-1796226812);
             this.txtMa_TonKho.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_TonKho.Location = new System.Drawing.Point(123, 483);
             this.txtMa_TonKho.MaxLength = 32;
@@ -1184,7 +1184,7 @@ namespace RALNOBEX.Lists
             this.txtMa_TonKho.OldValue = null;
             this.txtMa_TonKho.Size = new System.Drawing.Size(140, 20);
             this.txtMa_TonKho.TabIndex = 35;
-            this.txtMa_TonKho.TableName = StringLookup.gp(-1796298596);
+            this.txtMa_TonKho.TableName = StringDecryptor.Get(-1796298596);
             this.txtMa_TonKho.TargetTranslatorTextBox = null;
             this.txtMa_TonKho.TextDisplay = this.txtMa_TonKho_TextDisplay;
             this.txtMa_TonKho.UserTextLength = EZInstance.TextControlLength.ItemCode;
@@ -1221,9 +1221,9 @@ namespace RALNOBEX.Lists
             // 
             this.txtMa_XuatKho.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_XuatKho.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_XuatKho.FieldDisplay = StringLookup.gp(-1796220381);
+            this.txtMa_XuatKho.FieldDisplay = StringDecryptor.Get(-1796220381);
             this.txtMa_XuatKho.FieldName = string.Empty;
-            this.txtMa_XuatKho.FirstFilter = StringLookup.gp(-1796415323);
+            this.txtMa_XuatKho.FirstFilter = StringDecryptor.Get(-1796415323);
             this.txtMa_XuatKho.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_XuatKho.Location = new System.Drawing.Point(123, 515);
             this.txtMa_XuatKho.MaxLength = 32;
@@ -1268,9 +1268,9 @@ namespace RALNOBEX.Lists
             // 
             this.txtMa_NhapKho.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMa_NhapKho.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtMa_NhapKho.FieldDisplay = StringLookup.gp(-1796216008);
+            this.txtMa_NhapKho.FieldDisplay = StringDecryptor.Get(-1796216008);
             this.txtMa_NhapKho.FieldName = string.Empty;
-            this.txtMa_NhapKho.FirstFilter = StringLookup.gp(-1796415156);
+            this.txtMa_NhapKho.FirstFilter = StringDecryptor.Get(-1796415156);
             this.txtMa_NhapKho.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtMa_NhapKho.Location = new System.Drawing.Point(123, 547);
             this.txtMa_NhapKho.MaxLength = 32;
@@ -1413,14 +1413,14 @@ namespace RALNOBEX.Lists
             this.txtFree_MaDanhMuc1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtFree_MaDanhMuc1.Location = new System.Drawing.Point(123, 259);
             this.txtFree_MaDanhMuc1.MaxLength = 20;
-            this.txtFree_MaDanhMuc1.Name = StringLookup.gp(-1796415008);
+            this.txtFree_MaDanhMuc1.Name = StringDecryptor.Get(-1796415008);
             this.txtFree_MaDanhMuc1.OldValue = null;
             this.txtFree_MaDanhMuc1.Size = new System.Drawing.Size(140, 20);
             this.txtFree_MaDanhMuc1.TabIndex = 19;
             this.txtFree_MaDanhMuc1.TargetTranslatorTextBox = null;
             this.txtFree_MaDanhMuc1.UserTextLength = EZInstance.TextControlLength.ItemUnit;
             this.txtFree_MaDanhMuc1.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtFree_MaDanhMuc1.Value = ((object)(resources.GetObject(StringLookup.gp(-1796415086))));
+            this.txtFree_MaDanhMuc1.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796415086))));
             // 
             // lblGia_Nhap2
             // 
@@ -1430,7 +1430,7 @@ namespace RALNOBEX.Lists
             this.lblGia_Nhap2.Name = "lblGia_Nhap2";
             this.lblGia_Nhap2.Size = new System.Drawing.Size(109, 28);
             this.lblGia_Nhap2.TabIndex = 4;
-            this.lblGia_Nhap2.Text = StringLookup.gp(-1796243672);
+            this.lblGia_Nhap2.Text = StringDecryptor.Get(-1796243672);
             this.lblGia_Nhap2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblGia_Nhap2.TextStringID = 1075;
             // 
@@ -1441,7 +1441,7 @@ namespace RALNOBEX.Lists
             this.lblMa_HanMucKho.Name = "lblMa_HanMucKho";
             this.lblMa_HanMucKho.Size = new System.Drawing.Size(109, 28);
             this.lblMa_HanMucKho.TabIndex = 4;
-            this.lblMa_HanMucKho.Text = StringLookup.gp(-1796413740);
+            this.lblMa_HanMucKho.Text = StringDecryptor.Get(-1796413740);
             this.lblMa_HanMucKho.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblMa_HanMucKho.TextStringID = 1273;
             // 
@@ -1450,7 +1450,7 @@ namespace RALNOBEX.Lists
             this.nmrFree_TyGia4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TyGia4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TyGia4.Location = new System.Drawing.Point(650, 259);
-            this.nmrFree_TyGia4.Name = StringLookup.gp(-1796415072);
+            this.nmrFree_TyGia4.Name = StringDecryptor.Get(-1796415072);
             this.nmrFree_TyGia4.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -1461,14 +1461,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TyGia4.TabIndex = 21;
             this.nmrFree_TyGia4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TyGia4.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_TyGia4.Value = ((object)(resources.GetObject(StringLookup.gp(-1796411826))));
+            this.nmrFree_TyGia4.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796411826))));
             // 
             // nmrFree_TySo4
             // 
             this.nmrFree_TySo4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TySo4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TySo4.Location = new System.Drawing.Point(508, 259);
-            this.nmrFree_TySo4.Name = StringLookup.gp(-1796411786);
+            this.nmrFree_TySo4.Name = StringDecryptor.Get(-1796411786);
             this.nmrFree_TySo4.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -1479,14 +1479,14 @@ namespace RALNOBEX.Lists
             this.nmrFree_TySo4.TabIndex = 20;
             this.nmrFree_TySo4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TySo4.UserTextNumericFormat = EZInstance.TextNumericFormat.RatioQuantity;
-            this.nmrFree_TySo4.Value = ((object)(resources.GetObject(StringLookup.gp(-1796411802))));
+            this.nmrFree_TySo4.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796411802))));
             // 
             // nmrFree_TySo5
             // 
             this.nmrFree_TySo5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.nmrFree_TySo5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.nmrFree_TySo5.Location = new System.Drawing.Point(792, 259);
-            this.nmrFree_TySo5.Name = StringLookup.gp(-1796411888);
+            this.nmrFree_TySo5.Name = StringDecryptor.Get(-1796411888);
             this.nmrFree_TySo5.NumericValue = new decimal(new int[] {
             0,
             0,
@@ -1497,17 +1497,17 @@ namespace RALNOBEX.Lists
             this.nmrFree_TySo5.TabIndex = 22;
             this.nmrFree_TySo5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nmrFree_TySo5.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignPrice;
-            this.nmrFree_TySo5.Value = ((object)(resources.GetObject(StringLookup.gp(-1796411842))));
+            this.nmrFree_TySo5.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796411842))));
             // 
             // lblGia_Ban6
             // 
             this.lblGia_Ban6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGia_Ban6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblGia_Ban6.Location = new System.Drawing.Point(587, 319);
-            this.lblGia_Ban6.Name = StringLookup.gp(-1796411866);
+            this.lblGia_Ban6.Name = StringDecryptor.Get(-1796411866);
             this.lblGia_Ban6.Size = new System.Drawing.Size(98, 28);
             this.lblGia_Ban6.TabIndex = 4;
-            this.lblGia_Ban6.Text = StringLookup.gp(-1796327303);
+            this.lblGia_Ban6.Text = StringDecryptor.Get(-1796327303);
             this.lblGia_Ban6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblGia_Ban6.TextStringID = 354;
             // 
@@ -1536,10 +1536,10 @@ namespace RALNOBEX.Lists
             this.lblGia_Ban7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGia_Ban7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblGia_Ban7.Location = new System.Drawing.Point(772, 319);
-            this.lblGia_Ban7.Name = StringLookup.gp(-1796411676);
+            this.lblGia_Ban7.Name = StringDecryptor.Get(-1796411676);
             this.lblGia_Ban7.Size = new System.Drawing.Size(98, 28);
             this.lblGia_Ban7.TabIndex = 4;
-            this.lblGia_Ban7.Text = StringLookup.gp(-1796226471);
+            this.lblGia_Ban7.Text = StringDecryptor.Get(-1796226471);
             this.lblGia_Ban7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblGia_Ban7.TextStringID = 1698;
             // 
@@ -1568,7 +1568,7 @@ namespace RALNOBEX.Lists
             this.cbShowTS.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.cbShowTS.DisabledForeColor = System.Drawing.Color.Empty;
             this.cbShowTS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.cbShowTS.InputMask = StringLookup.gp(-1796328637);
+            this.cbShowTS.InputMask = StringDecryptor.Get(-1796328637);
             this.cbShowTS.Location = new System.Drawing.Point(508, 323);
             this.cbShowTS.Name = "cbShowTS";
             this.cbShowTS.OldValue = null;
@@ -1581,7 +1581,7 @@ namespace RALNOBEX.Lists
             // 
             // FormDmVtEditor
             // 
-            this.AddTitleText = StringLookup.gp(-1796411736);
+            this.AddTitleText = StringDecryptor.Get(-1796411736);
             this.ClientSize = new System.Drawing.Size(944, 643);
             this.Controls.Add(this.cbShowTS);
             this.Controls.Add(this.lblMa_Vatu2);
@@ -1662,12 +1662,12 @@ namespace RALNOBEX.Lists
             this.Controls.Add(this.txtMa_DonViTinh2);
             this.Controls.Add(this.txtMa_DonViTinh);
             this.Controls.Add(this.txtMa_VatTu);
-            this.EditTitleText = StringLookup.gp(-1796411535);
-            this.FirstFreeCode = StringLookup.gp(-1796411648);
+            this.EditTitleText = StringDecryptor.Get(-1796411535);
+            this.FirstFreeCode = StringDecryptor.Get(-1796411648);
             this.Name = "FormDmVtEditor";
-            this.SecondFreeCode = StringLookup.gp(-1796411613);
-            this.Text = StringLookup.gp(-1796411736);
-            this.ThirdFreeCode = StringLookup.gp(-1796411431);
+            this.SecondFreeCode = StringDecryptor.Get(-1796411613);
+            this.Text = StringDecryptor.Get(-1796411736);
+            this.ThirdFreeCode = StringDecryptor.Get(-1796411431);
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);
             this.Controls.SetChildIndex(this.lblPhan_Loai, 0);
             this.Controls.SetChildIndex(this.txtMa_Loai1, 0);
@@ -1764,26 +1764,26 @@ namespace RALNOBEX.Lists
             txtTen_VatTu.Value = LocalCurrentRow["TEN_VT"];
             txtTen_VatTu2.Value = LocalCurrentRow["TEN_VT2"];
             txtMa_DonViTinh.Value = LocalCurrentRow["MA_DVT"];
-            txtMa_DonViTinh2.Value = LocalCurrentRow[StringLookup.gp(-1796327188)];
+            txtMa_DonViTinh2.Value = LocalCurrentRow[StringDecryptor.Get(-1796327188)];
             nmrHeSoQuyDoi.Value = LocalCurrentRow["HESOQD"];
-            nmrMa_Gia.Value = LocalCurrentRow[StringLookup.gp(-1796215594)];
+            nmrMa_Gia.Value = LocalCurrentRow[StringDecryptor.Get(-1796215594)];
 
-            txtFree_TySo1.Value = LocalCurrentRow[StringLookup.gp(-1796331216)];
-            nmrFree_TySo1.Value = LocalCurrentRow[StringLookup.gp(-1796331068)];
-            nmrFree_TyGia1.Value = LocalCurrentRow[StringLookup.gp(-1796411441)];
-            nmrFree_DDio1.Value = LocalCurrentRow[StringLookup.gp(-1796411394)];
-            txtFree_TySo2.Value = LocalCurrentRow[StringLookup.gp(-1796331225)];
-            nmrFree_TySo2.Value = LocalCurrentRow[StringLookup.gp(-1796331015)];
-            nmrFree_TyGia2.Value = LocalCurrentRow[StringLookup.gp(-1796411407)];
-            nmrFree_DDio2.Value = LocalCurrentRow[StringLookup.gp(-1796411424)];
-            txtFree_TySo3.Value = LocalCurrentRow[StringLookup.gp(-1796331046)];
-            nmrFree_TySo3.Value = LocalCurrentRow[StringLookup.gp(-1796331030)];
-            nmrFree_TyGia3.Value = LocalCurrentRow[StringLookup.gp(-1796411501)];
-            nmrFree_DDio3.Value = LocalCurrentRow[StringLookup.gp(-1796411518)];
-            txtFree_MaDanhMuc1.Value = LocalCurrentRow[StringLookup.gp(-1796331055)];
-            nmrFree_TySo4.Value = LocalCurrentRow[StringLookup.gp(-1796224066)];
-            nmrFree_TyGia4.Value = LocalCurrentRow[StringLookup.gp(-1796411467)];
-            nmrFree_TySo5.Value = LocalCurrentRow[StringLookup.gp(-1796411484)];
+            txtFree_TySo1.Value = LocalCurrentRow[StringDecryptor.Get(-1796331216)];
+            nmrFree_TySo1.Value = LocalCurrentRow[StringDecryptor.Get(-1796331068)];
+            nmrFree_TyGia1.Value = LocalCurrentRow[StringDecryptor.Get(-1796411441)];
+            nmrFree_DDio1.Value = LocalCurrentRow[StringDecryptor.Get(-1796411394)];
+            txtFree_TySo2.Value = LocalCurrentRow[StringDecryptor.Get(-1796331225)];
+            nmrFree_TySo2.Value = LocalCurrentRow[StringDecryptor.Get(-1796331015)];
+            nmrFree_TyGia2.Value = LocalCurrentRow[StringDecryptor.Get(-1796411407)];
+            nmrFree_DDio2.Value = LocalCurrentRow[StringDecryptor.Get(-1796411424)];
+            txtFree_TySo3.Value = LocalCurrentRow[StringDecryptor.Get(-1796331046)];
+            nmrFree_TySo3.Value = LocalCurrentRow[StringDecryptor.Get(-1796331030)];
+            nmrFree_TyGia3.Value = LocalCurrentRow[StringDecryptor.Get(-1796411501)];
+            nmrFree_DDio3.Value = LocalCurrentRow[StringDecryptor.Get(-1796411518)];
+            txtFree_MaDanhMuc1.Value = LocalCurrentRow[StringDecryptor.Get(-1796331055)];
+            nmrFree_TySo4.Value = LocalCurrentRow[StringDecryptor.Get(-1796224066)];
+            nmrFree_TyGia4.Value = LocalCurrentRow[StringDecryptor.Get(-1796411467)];
+            nmrFree_TySo5.Value = LocalCurrentRow[StringDecryptor.Get(-1796411484)];
 
             nmrTi_Le_Nhap.Value = LocalCurrentRow["TI_LE_VANCHUYEN_BAOHIEM"];
             nmrHDSD.Value = LocalCurrentRow["HDSD"];
@@ -1795,19 +1795,19 @@ namespace RALNOBEX.Lists
             txtMa_ThueXNK.Value = LocalCurrentRow["THUE_XNK"];
 
             txtMa_QuyCachTS.Value = LocalCurrentRow["MA_QUA2"];
-            txtMa_QuyCachTS_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796412299)];
+            txtMa_QuyCachTS_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796412299)];
             txtMa_XuatXu.Value = LocalCurrentRow["MA_NUOC"];
-            txtMa_XuatXu_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796412315)];
-            txtCopyRight_Info.Value = LocalCurrentRow[StringLookup.gp(-1796327099)];
-            txtCopyRight_Info_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796412395)];
+            txtMa_XuatXu_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796412315)];
+            txtCopyRight_Info.Value = LocalCurrentRow[StringDecryptor.Get(-1796327099)];
+            txtCopyRight_Info_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796412395)];
             txtMa_LoaiTS.Value = LocalCurrentRow["MA_LTS"];
-            txtMa_LoaiTS_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796412411)];
+            txtMa_LoaiTS_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796412411)];
             txtMa_TonKho.Value = LocalCurrentRow["MA_TON_KHO"];
-            txtMa_TonKho_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796412363)];
+            txtMa_TonKho_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796412363)];
             txtMa_XuatKho.Value = LocalCurrentRow["MA_RA"];
-            txtMa_XuatKho_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796220381)];
+            txtMa_XuatKho_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796220381)];
             txtMa_NhapKho.Value = LocalCurrentRow["MA_NX"];
-            txtMa_NhapKho_TextDisplay.Value = LocalCurrentRow[StringLookup.gp(-1796216008)];
+            txtMa_NhapKho_TextDisplay.Value = LocalCurrentRow[StringDecryptor.Get(-1796216008)];
             txtMa_HanMucKho.Value = LocalCurrentRow["MA_TK"];
             txtMa_HanMucKho_TextDisplay.Value = LocalCurrentRow["TEN_TK"];
             txtMa_Loai1.Value = LocalCurrentRow["MA_LOAI2"];
@@ -1834,11 +1834,11 @@ namespace RALNOBEX.Lists
                 nmrTi_Le_Nhap.Value = 0;
                 cbShowTS.Value = "1";
                 txtMa_XuatKho.Text = LocalFormLister.ParentCurrentRow[LocalFormLister.ParentFieldName].ToString();
-                txtMa_XuatKho_TextDisplay.Text = LocalFormLister.ParentCurrentRow[StringLookup.gp(-1796220381)].ToString();
+                txtMa_XuatKho_TextDisplay.Text = LocalFormLister.ParentCurrentRow[StringDecryptor.Get(-1796220381)].ToString();
             }
             if (NewChecked && LocalCurrentRow != null)
             {
-                txtMa_VatTu.Value = NorvaVel.NorvaVel.NewDictionaryCode(StringLookup.gp(-1796298431), StringLookup.gp(-1796412379), 32, LocalCurrentRow["MA_VT"]);
+                txtMa_VatTu.Value = NorvaVel.NorvaVel.NewDictionaryCode(StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796412379), 32, LocalCurrentRow["MA_VT"]);
             }
             base.OnReset();
         }
@@ -1912,26 +1912,26 @@ namespace RALNOBEX.Lists
             LocalRow["TEN_VT"] = txtTen_VatTu.Value;
             LocalRow["TEN_VT2"] = txtTen_VatTu2.Value;
             LocalRow["MA_DVT"] = txtMa_DonViTinh.Value;
-            LocalRow[StringLookup.gp(-1796327188)] = txtMa_DonViTinh2.Value;
+            LocalRow[StringDecryptor.Get(-1796327188)] = txtMa_DonViTinh2.Value;
             LocalRow["HESOQD"] = nmrHeSoQuyDoi.Value;
-            LocalRow[StringLookup.gp(-1796215594)] = nmrMa_Gia.Value;
+            LocalRow[StringDecryptor.Get(-1796215594)] = nmrMa_Gia.Value;
 
-            LocalRow[StringLookup.gp(-1796331216)] = txtFree_TySo1.Value;
-            LocalRow[StringLookup.gp(-1796331068)] = nmrFree_TySo1.Value;
-            LocalRow[StringLookup.gp(-1796411441)] = nmrFree_TyGia1.Value;
-            LocalRow[StringLookup.gp(-1796411394)] = nmrFree_DDio1.Value;
-            LocalRow[StringLookup.gp(-1796331225)] = txtFree_TySo2.Value;
-            LocalRow[StringLookup.gp(-1796331015)] = nmrFree_TySo2.Value;
-            LocalRow[StringLookup.gp(-1796411407)] = nmrFree_TyGia2.Value;
-            LocalRow[StringLookup.gp(-1796411424)] = nmrFree_DDio2.Value;
-            LocalRow[StringLookup.gp(-1796331046)] = txtFree_TySo3.Value;
-            LocalRow[StringLookup.gp(-1796331030)] = nmrFree_TySo3.Value;
-            LocalRow[StringLookup.gp(-1796411501)] = nmrFree_TyGia3.Value;
-            LocalRow[StringLookup.gp(-1796411518)] = nmrFree_DDio3.Value;
-            LocalRow[StringLookup.gp(-1796331055)] = txtFree_MaDanhMuc1.Value;
-            LocalRow[StringLookup.gp(-1796224066)] = nmrFree_TySo4.Value;
-            LocalRow[StringLookup.gp(-1796411467)] = nmrFree_TyGia4.Value;
-            LocalRow[StringLookup.gp(-1796411484)] = nmrFree_TySo5.Value;
+            LocalRow[StringDecryptor.Get(-1796331216)] = txtFree_TySo1.Value;
+            LocalRow[StringDecryptor.Get(-1796331068)] = nmrFree_TySo1.Value;
+            LocalRow[StringDecryptor.Get(-1796411441)] = nmrFree_TyGia1.Value;
+            LocalRow[StringDecryptor.Get(-1796411394)] = nmrFree_DDio1.Value;
+            LocalRow[StringDecryptor.Get(-1796331225)] = txtFree_TySo2.Value;
+            LocalRow[StringDecryptor.Get(-1796331015)] = nmrFree_TySo2.Value;
+            LocalRow[StringDecryptor.Get(-1796411407)] = nmrFree_TyGia2.Value;
+            LocalRow[StringDecryptor.Get(-1796411424)] = nmrFree_DDio2.Value;
+            LocalRow[StringDecryptor.Get(-1796331046)] = txtFree_TySo3.Value;
+            LocalRow[StringDecryptor.Get(-1796331030)] = nmrFree_TySo3.Value;
+            LocalRow[StringDecryptor.Get(-1796411501)] = nmrFree_TyGia3.Value;
+            LocalRow[StringDecryptor.Get(-1796411518)] = nmrFree_DDio3.Value;
+            LocalRow[StringDecryptor.Get(-1796331055)] = txtFree_MaDanhMuc1.Value;
+            LocalRow[StringDecryptor.Get(-1796224066)] = nmrFree_TySo4.Value;
+            LocalRow[StringDecryptor.Get(-1796411467)] = nmrFree_TyGia4.Value;
+            LocalRow[StringDecryptor.Get(-1796411484)] = nmrFree_TySo5.Value;
 
             LocalRow["TI_LE_VANCHUYEN_BAOHIEM"] = nmrTi_Le_Nhap.Value;
             LocalRow["HDSD"] = nmrHDSD.Value;
@@ -1943,19 +1943,19 @@ namespace RALNOBEX.Lists
             LocalRow["THUE_XNK"] = txtMa_ThueXNK.Value;
 
             LocalRow["MA_QUA2"] = txtMa_QuyCachTS.Value;
-            LocalRow[StringLookup.gp(-1796412299)] = txtMa_QuyCachTS_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796412299)] = txtMa_QuyCachTS_TextDisplay.Value;
             LocalRow["MA_NUOC"] = txtMa_XuatXu.Value;
-            LocalRow[StringLookup.gp(-1796412315)] = txtMa_XuatXu_TextDisplay.Value;
-            LocalRow[StringLookup.gp(-1796327099)] = txtCopyRight_Info.Value;
-            LocalRow[StringLookup.gp(-1796412395)] = txtCopyRight_Info_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796412315)] = txtMa_XuatXu_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796327099)] = txtCopyRight_Info.Value;
+            LocalRow[StringDecryptor.Get(-1796412395)] = txtCopyRight_Info_TextDisplay.Value;
             LocalRow["MA_LTS"] = txtMa_LoaiTS.Value;
-            LocalRow[StringLookup.gp(-1796412411)] = txtMa_LoaiTS_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796412411)] = txtMa_LoaiTS_TextDisplay.Value;
             LocalRow["MA_TON_KHO"] = txtMa_TonKho.Value;
-            LocalRow[StringLookup.gp(-1796412363)] = txtMa_TonKho_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796412363)] = txtMa_TonKho_TextDisplay.Value;
             LocalRow["MA_RA"] = txtMa_XuatKho.Value;
-            LocalRow[StringLookup.gp(-1796220381)] = txtMa_XuatKho_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796220381)] = txtMa_XuatKho_TextDisplay.Value;
             LocalRow["MA_NX"] = txtMa_NhapKho.Value;
-            LocalRow[StringLookup.gp(-1796216008)] = txtMa_NhapKho_TextDisplay.Value;
+            LocalRow[StringDecryptor.Get(-1796216008)] = txtMa_NhapKho_TextDisplay.Value;
             LocalRow["MA_TK"] = txtMa_HanMucKho.Value;
             LocalRow["TEN_TK"] = txtMa_HanMucKho_TextDisplay.Value;
             LocalRow["MA_LOAI2"] = txtMa_Loai1.Value;
@@ -1988,23 +1988,23 @@ namespace RALNOBEX.Lists
         {
             if (keyData == (Keys.Control | Keys.T) && ActiveControl == txtMa_NhapKho)
             {
-                string strSQL = StringLookup.gp(-1796412199) + txtMa_NhapKho.Text.Trim().Replace("'", "''").ToUpper() + StringLookup.gp(-1796309618);
-                strSQL += StringLookup.gp(-1796314838);
-                strSQL += StringLookup.gp(-1796412187) + txtTen_VatTu.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796412288) + txtTen_VatTu2.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796412245) + txtMa_DonViTinh.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796412071) + txtMa_DonViTinh2.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796412091) + txtMa_NhapKho.Text.Trim().Replace("'", "''").ToUpper() + "'";
-                strSQL += StringLookup.gp(-1796314654);
-                strSQL += StringLookup.gp(-1796314727);
-                strSQL += StringLookup.gp(-1796314838);
-                strSQL += StringLookup.gp(-1796412054) + txtMa_NhapKho.Text.Trim().Replace("'", "''").ToUpper();
-                strSQL += StringLookup.gp(-1796313200) + txtTen_VatTu.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796313200) + txtTen_VatTu2.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796313200) + txtMa_DonViTinh.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796313200) + txtMa_DonViTinh2.Text.Trim().Replace("'", "''");
-                strSQL += StringLookup.gp(-1796411905) + EZInstance.ProcessCode.Replace("'", "''") + StringLookup.gp(-1796411927);
-                strSQL += StringLookup.gp(-1796314654);
+                string strSQL = StringDecryptor.Get(-1796412199) + txtMa_NhapKho.Text.Trim().Replace("'", "''").ToUpper() + StringDecryptor.Get(-1796309618);
+                strSQL += StringDecryptor.Get(-1796314838);
+                strSQL += StringDecryptor.Get(-1796412187) + txtTen_VatTu.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796412288) + txtTen_VatTu2.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796412245) + txtMa_DonViTinh.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796412071) + txtMa_DonViTinh2.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796412091) + txtMa_NhapKho.Text.Trim().Replace("'", "''").ToUpper() + "'";
+                strSQL += StringDecryptor.Get(-1796314654);
+                strSQL += StringDecryptor.Get(-1796314727);
+                strSQL += StringDecryptor.Get(-1796314838);
+                strSQL += StringDecryptor.Get(-1796412054) + txtMa_NhapKho.Text.Trim().Replace("'", "''").ToUpper();
+                strSQL += StringDecryptor.Get(-1796313200) + txtTen_VatTu.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796313200) + txtTen_VatTu2.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796313200) + txtMa_DonViTinh.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796313200) + txtMa_DonViTinh2.Text.Trim().Replace("'", "''");
+                strSQL += StringDecryptor.Get(-1796411905) + EZInstance.ProcessCode.Replace("'", "''") + StringDecryptor.Get(-1796411927);
+                strSQL += StringDecryptor.Get(-1796314654);
                 NorvaVel.NorvaVel.RunSQLCommand(strSQL);
                 txtMa_NhapKho.Value = txtMa_NhapKho.Text.ToUpper();
                 txtMa_NhapKho_TextDisplay.Value = txtTen_VatTu.Value;

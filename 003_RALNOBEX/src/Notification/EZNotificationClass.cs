@@ -26,7 +26,7 @@ namespace RALNOBEX.Notification
         /// </summary>
         public static void Support()
         {
-            System.Diagnostics.Process.Start(d.dv(-2038364127));
+            System.Diagnostics.Process.Start(StringDecryptor.Get(-2038364127));
         }
     }
 }

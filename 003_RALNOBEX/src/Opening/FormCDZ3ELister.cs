@@ -63,7 +63,7 @@ namespace RALNOBEX.Opening
         protected override void OnRefresh()
         {
             // The Z3 list type that FormProductMain gives FormCDZ30Lister, narrowed to the product.
-            LocalTable = moCDZDataAccess.GetDataTable(EZInstance.Subsidiary, ((DateTime)UserDefined1).AddDays(-1), StringExtension.StartDecode(164), UserDefined3);
+            LocalTable = moCDZDataAccess.GetDataTable(EZInstance.Subsidiary, ((DateTime)UserDefined1).AddDays(-1), StringDecryptor.Get(164), UserDefined3);
             base.OnRefresh();
         }
     }

@@ -101,123 +101,123 @@ namespace RALNOBEX.ReportForms
             m_ItemName.CheckTextSearched = false;
             m_ItemName.DisabledForeColor = System.Drawing.Color.Blue;
             m_ItemName.Enabled = false;
-            m_ItemName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_ItemName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_ItemName.ForeColor = System.Drawing.Color.Blue;
             m_ItemName.Location = new System.Drawing.Point(229, 14);
-            m_ItemName.Name = StringLookup.gp(-1796325551);
+            m_ItemName.Name = StringDecryptor.Get(-1796325551);
             m_ItemName.OldValue = null;
             m_ItemName.Size = new System.Drawing.Size(458, 13);
             m_ItemName.TabIndex = 7;
             m_ItemName.UserTextLength = EZInstance.TextControlLength.None;
             m_ItemName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            m_ItemName.Value = resources.GetObject(StringLookup.gp(-1796325567));
+            m_ItemName.Value = resources.GetObject(StringDecryptor.Get(-1796325567));
 
             m_ItemCode.CharacterCasing = CharacterCasing.Upper;
             m_ItemCode.CheckTextSearched = false;
             m_ItemCode.DisabledForeColor = System.Drawing.Color.Empty;
             m_ItemCode.EmptyIsValid = true;
-            m_ItemCode.FieldDisplay = StringLookup.gp(-1796292499);
+            m_ItemCode.FieldDisplay = StringDecryptor.Get(-1796292499);
             m_ItemCode.FieldName = string.Empty;
-            m_ItemCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_ItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_ItemCode.FoundIsValid = true;
             m_ItemCode.Location = new System.Drawing.Point(123, 10);
             m_ItemCode.MaxLength = 32;
-            m_ItemCode.Name = StringLookup.gp(-1796325525);
+            m_ItemCode.Name = StringDecryptor.Get(-1796325525);
             m_ItemCode.OldValue = null;
             m_ItemCode.Size = new System.Drawing.Size(100, 20);
             m_ItemCode.TabIndex = 0;
-            m_ItemCode.TableName = StringLookup.gp(-1796298431);
+            m_ItemCode.TableName = StringDecryptor.Get(-1796298431);
             m_ItemCode.TextDisplay = m_ItemName;
             m_ItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_ItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_ItemCode.Value = resources.GetObject(StringLookup.gp(-1796325606));
+            m_ItemCode.Value = resources.GetObject(StringDecryptor.Get(-1796325606));
             m_ItemCode.Validated += new EventHandler(FieldData_Validated);
 
-            m_lblItemCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_lblItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_lblItemCode.Location = new System.Drawing.Point(12, 6);
-            m_lblItemCode.Name = StringLookup.gp(-1796325625);
+            m_lblItemCode.Name = StringDecryptor.Get(-1796325625);
             m_lblItemCode.Size = new System.Drawing.Size(100, 28);
             m_lblItemCode.TabIndex = 87;
-            m_lblItemCode.Text = StringLookup.gp(-1796326006);
+            m_lblItemCode.Text = StringDecryptor.Get(-1796326006);
             m_lblItemCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblItemCode.TextStringID = 357;
 
-            m_Copies.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_Copies.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_Copies.Location = new System.Drawing.Point(123, 42);
-            m_Copies.Name = StringLookup.gp(-1796429056);
+            m_Copies.Name = StringDecryptor.Get(-1796429056);
             m_Copies.NumericValue = new Decimal(new Int32[4] { 1, 0, 0, 0 });
             m_Copies.OldValue = null;
             m_Copies.Size = new System.Drawing.Size(100, 20);
             m_Copies.TabIndex = 1;
-            m_Copies.Text = StringLookup.gp(-1796429008);
+            m_Copies.Text = StringDecryptor.Get(-1796429008);
             m_Copies.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             m_Copies.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
             m_Copies.Value = (object)new Decimal(new Int32[4] { 1, 0, 0, 0 });
             m_Copies.Validated += new EventHandler(m_Copies_Validated);
 
-            m_lblCopies.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_lblCopies.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_lblCopies.Location = new System.Drawing.Point(12, 38);
-            m_lblCopies.Name = StringLookup.gp(-1796429017);
+            m_lblCopies.Name = StringDecryptor.Get(-1796429017);
             m_lblCopies.Size = new System.Drawing.Size(100, 28);
             m_lblCopies.TabIndex = 87;
-            m_lblCopies.Text = StringLookup.gp(-1796428841);
+            m_lblCopies.Text = StringDecryptor.Get(-1796428841);
             m_lblCopies.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblCopies.TextStringID = 1307;
 
-            m_btnAll.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_btnAll.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_btnAll.Location = new System.Drawing.Point(523, 41);
-            m_btnAll.Name = StringLookup.gp(-1796428804);
+            m_btnAll.Name = StringDecryptor.Get(-1796428804);
             m_btnAll.Size = new System.Drawing.Size(155, 23);
             m_btnAll.TabIndex = 4;
-            m_btnAll.Text = StringLookup.gp(-1796428821);
+            m_btnAll.Text = StringDecryptor.Get(-1796428821);
             m_btnAll.TextStringID = 1309;
             m_btnAll.UseVisualStyleBackColor = true;
             m_btnAll.Click += new EventHandler(m_btnAll_Click);
 
-            m_lblNumber.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_lblNumber.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_lblNumber.Location = new System.Drawing.Point(308, 38);
-            m_lblNumber.Name = StringLookup.gp(-1796428918);
+            m_lblNumber.Name = StringDecryptor.Get(-1796428918);
             m_lblNumber.Size = new System.Drawing.Size(100, 28);
             m_lblNumber.TabIndex = 87;
-            m_lblNumber.Text = StringLookup.gp(-1796428871);
+            m_lblNumber.Text = StringDecryptor.Get(-1796428871);
             m_lblNumber.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblNumber.TextStringID = 1308;
 
-            m_Number.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_Number.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_Number.Location = new System.Drawing.Point(417, 42);
-            m_Number.Name = StringLookup.gp(-1796429744);
+            m_Number.Name = StringDecryptor.Get(-1796429744);
             m_Number.NumericValue = new Decimal(new Int32[4] { 1, 0, 0, 0 });
             m_Number.OldValue = null;
             m_Number.Size = new System.Drawing.Size(100, 20);
             m_Number.TabIndex = 3;
-            m_Number.Text = StringLookup.gp(-1796429008);
+            m_Number.Text = StringDecryptor.Get(-1796429008);
             m_Number.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             m_Number.UserTextNumericFormat = EZInstance.TextNumericFormat.IntNumber;
             m_Number.Value = (object)new Decimal(new Int32[4] { 1, 0, 0, 0 });
 
-            m_btnPNFilter.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_btnPNFilter.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_btnPNFilter.Location = new System.Drawing.Point(684, 41);
-            m_btnPNFilter.Name = StringLookup.gp(-1796429697);
+            m_btnPNFilter.Name = StringDecryptor.Get(-1796429697);
             m_btnPNFilter.Size = new System.Drawing.Size(155, 23);
             m_btnPNFilter.TabIndex = 5;
-            m_btnPNFilter.Text = StringLookup.gp(-1796429715);
+            m_btnPNFilter.Text = StringDecryptor.Get(-1796429715);
             m_btnPNFilter.TextStringID = 1310;
             m_btnPNFilter.UseVisualStyleBackColor = true;
             m_btnPNFilter.Click += new EventHandler(m_btnPNFilter_Click);
 
-            m_btnHDFilter.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            m_btnHDFilter.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             m_btnHDFilter.Location = new System.Drawing.Point(845, 41);
-            m_btnHDFilter.Name = StringLookup.gp(-1796429820);
+            m_btnHDFilter.Name = StringDecryptor.Get(-1796429820);
             m_btnHDFilter.Size = new System.Drawing.Size(155, 23);
             m_btnHDFilter.TabIndex = 6;
-            m_btnHDFilter.Text = StringLookup.gp(-1796429774);
+            m_btnHDFilter.Text = StringDecryptor.Get(-1796429774);
             m_btnHDFilter.TextStringID = 1310;
             m_btnHDFilter.UseVisualStyleBackColor = true;
             m_btnHDFilter.Click += new EventHandler(m_btnHDFilter_Click);
 
             base.CheckDetailMost = true;
             ClientSize = new System.Drawing.Size(1006, 688);
-            Name = StringLookup.gp(-1796429613);
+            Name = StringDecryptor.Get(-1796429613);
             base.UserLastKey = Keys.LButton | Keys.ShiftKey | Keys.Control;
             Controls.SetChildIndex(ReportContainer, 0);
             ReportContainer.Panel1.ResumeLayout(false);
@@ -239,9 +239,9 @@ namespace RALNOBEX.ReportForms
                 return;
             }
             DataRow row = ((DataRowView)base.DataGridBrowser.CurrentRow.DataBoundItem).Row;
-            m_ItemCode.Value = row[StringLookup.gp(-1796292487)];
-            m_ItemName.Value = row[StringLookup.gp(-1796292499)];
-            m_Copies.Value = row[StringLookup.gp(-1796429574)];
+            m_ItemCode.Value = row[StringDecryptor.Get(-1796292487)];
+            m_ItemName.Value = row[StringDecryptor.Get(-1796292499)];
+            m_Copies.Value = row[StringDecryptor.Get(-1796429574)];
         }
 
         private bool CheckFormLoaded()
@@ -257,23 +257,23 @@ namespace RALNOBEX.ReportForms
         private DataTable MakeLocalTable()
         {
             DataTable localTable = new DataTable();
-            DataColumn column = new DataColumn(StringLookup.gp(-1796292487), typeof(string));
+            DataColumn column = new DataColumn(StringDecryptor.Get(-1796292487), typeof(string));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796292499), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796292499), typeof(string));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796220081), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796220081), typeof(string));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796292607), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796292607), typeof(string));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796327188), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796327188), typeof(string));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796213454), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796213454), typeof(decimal));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796215594), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796215594), typeof(decimal));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796412766), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796412766), typeof(decimal));
             localTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796429574), typeof(int));
+            column = new DataColumn(StringDecryptor.Get(-1796429574), typeof(int));
             localTable.Columns.Add(column);
             return localTable;
         }
@@ -286,7 +286,7 @@ namespace RALNOBEX.ReportForms
         {
             foreach (DataRow row in LocalTable.Rows)
             {
-                if (row[StringLookup.gp(-1796292487)].Equals(pk_ItemCode))
+                if (row[StringDecryptor.Get(-1796292487)].Equals(pk_ItemCode))
                 {
                     return row;
                 }
@@ -310,7 +310,7 @@ namespace RALNOBEX.ReportForms
             this.SetFormLoaded(true);
             // Selecting the text lets the next code typed replace it.
             this.m_ItemCode.SelectAll();
-            DataRow dataRow = NorvaVel.NorvaVel.SelectDataRow(false, StringLookup.gp(-1796298431), StringLookup.gp(-1796292487), pk_ItemCode.ToString(), null);
+            DataRow dataRow = NorvaVel.NorvaVel.SelectDataRow(false, StringDecryptor.Get(-1796298431), StringDecryptor.Get(-1796292487), pk_ItemCode.ToString(), null);
             if (dataRow == null)
             {
                 System.Windows.Forms.MessageBox.Show(EZInstance.GetTextString(43), EZInstance.SoftwareName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
@@ -323,27 +323,27 @@ namespace RALNOBEX.ReportForms
             if (this.FindItemRow(pk_ItemCode) != null)
             {
                 dataRow2 = this.FindItemRow(pk_ItemCode);
-                dataRow2[StringLookup.gp(-1796429574)] = (int)dataRow2[StringLookup.gp(-1796429574)] + 1;
+                dataRow2[StringDecryptor.Get(-1796429574)] = (int)dataRow2[StringDecryptor.Get(-1796429574)] + 1;
             }
             else
             {
                 dataRow2 = this.LocalTable.NewRow();
-                dataRow2[StringLookup.gp(-1796292487)] = pk_ItemCode;
-                dataRow2[StringLookup.gp(-1796292499)] = dataRow[StringLookup.gp(-1796292499)];
-                dataRow2[StringLookup.gp(-1796220081)] = dataRow[StringLookup.gp(-1796220081)];
-                dataRow2[StringLookup.gp(-1796292607)] = dataRow[StringLookup.gp(-1796292607)];
-                dataRow2[StringLookup.gp(-1796327188)] = dataRow[StringLookup.gp(-1796327188)];
-                dataRow2[StringLookup.gp(-1796213454)] = dataRow[StringLookup.gp(-1796213454)];
-                dataRow2[StringLookup.gp(-1796215594)] = dataRow[StringLookup.gp(-1796215594)];
-                dataRow2[StringLookup.gp(-1796412766)] = dataRow[StringLookup.gp(-1796412766)];
-                dataRow2[StringLookup.gp(-1796429574)] = 1;
+                dataRow2[StringDecryptor.Get(-1796292487)] = pk_ItemCode;
+                dataRow2[StringDecryptor.Get(-1796292499)] = dataRow[StringDecryptor.Get(-1796292499)];
+                dataRow2[StringDecryptor.Get(-1796220081)] = dataRow[StringDecryptor.Get(-1796220081)];
+                dataRow2[StringDecryptor.Get(-1796292607)] = dataRow[StringDecryptor.Get(-1796292607)];
+                dataRow2[StringDecryptor.Get(-1796327188)] = dataRow[StringDecryptor.Get(-1796327188)];
+                dataRow2[StringDecryptor.Get(-1796213454)] = dataRow[StringDecryptor.Get(-1796213454)];
+                dataRow2[StringDecryptor.Get(-1796215594)] = dataRow[StringDecryptor.Get(-1796215594)];
+                dataRow2[StringDecryptor.Get(-1796412766)] = dataRow[StringDecryptor.Get(-1796412766)];
+                dataRow2[StringDecryptor.Get(-1796429574)] = 1;
                 this.LocalTable.Rows.Add(dataRow2);
             }
             System.Windows.Forms.BindingSource bindingSource = base.DataGridBrowser.DataSource as System.Windows.Forms.BindingSource;
             // Moving the binding position makes that row current, which raises CellEnter and
             // reloads the code, name and count boxes from it. This assumes the grid is bound
             // through a BindingSource.
-            bindingSource.Position = bindingSource.Find(StringLookup.gp(-1796292487), pk_ItemCode);
+            bindingSource.Position = bindingSource.Find(StringDecryptor.Get(-1796292487), pk_ItemCode);
             return true;
         }
 
@@ -361,8 +361,8 @@ namespace RALNOBEX.ReportForms
                 return false;
             }
             DataRow dataRow = ((DataRowView)base.DataGridBrowser.CurrentRow.DataBoundItem).Row;
-            dataRow[StringLookup.gp(-1796429574)] = pi_LabelCount;
-            if ((int)dataRow[StringLookup.gp(-1796429574)] == 0)
+            dataRow[StringDecryptor.Get(-1796429574)] = pi_LabelCount;
+            if ((int)dataRow[StringDecryptor.Get(-1796429574)] == 0)
             {
                 this.LocalTable.Rows.Remove(dataRow);
             }
@@ -382,54 +382,54 @@ namespace RALNOBEX.ReportForms
                 {
                 new object[]
                 {
-                    StringLookup.gp(-1796292487),
-                    EZInstance.GetTextString(340,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(644,true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796292487),
+                    EZInstance.GetTextString(340,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(644,true),
+                    StringDecryptor.Get(-1796289685),
                     null,
                     false,
                     80
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796292499),
-                    EZInstance.GetTextString(340,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1184,true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796292499),
+                    EZInstance.GetTextString(340,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1184,true),
+                    StringDecryptor.Get(-1796289685),
                     null,
                     false,
                     250
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796292607),
-                    EZInstance.GetTextString(340,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(334,true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796292607),
+                    EZInstance.GetTextString(340,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(334,true),
+                    StringDecryptor.Get(-1796289685),
                     null,
                     false,
                     60
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796213454),
-                    EZInstance.GetTextString(1943,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1914,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796213454),
+                    EZInstance.GetTextString(1943,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1914,true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalPrice,
                     false,
                     90
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796215594),
-                    EZInstance.GetTextString(1943,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1915,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796215594),
+                    EZInstance.GetTextString(1943,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1915,true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalPrice,
                     false,
                     90
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796429574),
+                    StringDecryptor.Get(-1796429574),
                     EZInstance.GetTextString(1307,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.IntNumber,
                     false,
                     90
@@ -442,63 +442,63 @@ namespace RALNOBEX.ReportForms
                 {
                 new object[]
                 {
-                    StringLookup.gp(-1796292487),
-                    EZInstance.GetTextString(340,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(644,true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796292487),
+                    EZInstance.GetTextString(340,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(644,true),
+                    StringDecryptor.Get(-1796289685),
                     null,
                     false,
                     80
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796292499),
-                    EZInstance.GetTextString(340,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1184,true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796292499),
+                    EZInstance.GetTextString(340,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1184,true),
+                    StringDecryptor.Get(-1796289685),
                     null,
                     false,
                     250
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796292607),
-                    EZInstance.GetTextString(340,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(334,true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796292607),
+                    EZInstance.GetTextString(340,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(334,true),
+                    StringDecryptor.Get(-1796289685),
                     null,
                     false,
                     60
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796213454),
-                    EZInstance.GetTextString(1943,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1914,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796213454),
+                    EZInstance.GetTextString(1943,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1914,true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalPrice,
                     false,
                     90
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796215594),
-                    EZInstance.GetTextString(1943,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1915,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796215594),
+                    EZInstance.GetTextString(1943,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1915,true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalPrice,
                     false,
                     90
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796412766),
-                    EZInstance.GetTextString(1943,false)+StringLookup.gp(-1796290763)+EZInstance.GetTextString(1591,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796412766),
+                    EZInstance.GetTextString(1943,false)+StringDecryptor.Get(-1796290763)+EZInstance.GetTextString(1591,true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalPrice,
                     false,
                     90
                 },
                 new object[]
                 {
-                    StringLookup.gp(-1796429574),
+                    StringDecryptor.Get(-1796429574),
                     EZInstance.GetTextString(1307,true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.IntNumber,
                     false,
                     90
@@ -545,19 +545,19 @@ namespace RALNOBEX.ReportForms
         private DataTable GetClickLocalTable()
         {
             DataTable dataTable = new DataTable();
-            DataColumn column = new DataColumn(StringLookup.gp(-1796292487), typeof(string));
+            DataColumn column = new DataColumn(StringDecryptor.Get(-1796292487), typeof(string));
             dataTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796292499), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796292499), typeof(string));
             dataTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796220081), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796220081), typeof(string));
             dataTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796292607), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796292607), typeof(string));
             dataTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796327188), typeof(string));
+            column = new DataColumn(StringDecryptor.Get(-1796327188), typeof(string));
             dataTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796215594), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796215594), typeof(decimal));
             dataTable.Columns.Add(column);
-            column = new DataColumn(StringLookup.gp(-1796412766), typeof(decimal));
+            column = new DataColumn(StringDecryptor.Get(-1796412766), typeof(decimal));
             dataTable.Columns.Add(column);
             if (LocalTable.Rows.Count == 0)
             {
@@ -566,16 +566,16 @@ namespace RALNOBEX.ReportForms
             foreach (DataRow row in LocalTable.Rows)
             {
                 // The count is read as int, so every row must hold an integer count here.
-                for (int i = 0; i < (int)row[StringLookup.gp(-1796429574)]; i++)
+                for (int i = 0; i < (int)row[StringDecryptor.Get(-1796429574)]; i++)
                 {
                     DataRow dataRow = dataTable.NewRow();
-                    dataRow[StringLookup.gp(-1796292487)] = row[StringLookup.gp(-1796292487)];
-                    dataRow[StringLookup.gp(-1796292499)] = row[StringLookup.gp(-1796292499)];
-                    dataRow[StringLookup.gp(-1796220081)] = row[StringLookup.gp(-1796220081)];
-                    dataRow[StringLookup.gp(-1796292607)] = row[StringLookup.gp(-1796292607)];
-                    dataRow[StringLookup.gp(-1796327188)] = row[StringLookup.gp(-1796327188)];
-                    dataRow[StringLookup.gp(-1796215594)] = row[StringLookup.gp(-1796215594)];
-                    dataRow[StringLookup.gp(-1796412766)] = row[StringLookup.gp(-1796412766)];
+                    dataRow[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                    dataRow[StringDecryptor.Get(-1796292499)] = row[StringDecryptor.Get(-1796292499)];
+                    dataRow[StringDecryptor.Get(-1796220081)] = row[StringDecryptor.Get(-1796220081)];
+                    dataRow[StringDecryptor.Get(-1796292607)] = row[StringDecryptor.Get(-1796292607)];
+                    dataRow[StringDecryptor.Get(-1796327188)] = row[StringDecryptor.Get(-1796327188)];
+                    dataRow[StringDecryptor.Get(-1796215594)] = row[StringDecryptor.Get(-1796215594)];
+                    dataRow[StringDecryptor.Get(-1796412766)] = row[StringDecryptor.Get(-1796412766)];
                     dataTable.Rows.Add(dataRow);
                 }
             }
@@ -653,15 +653,15 @@ namespace RALNOBEX.ReportForms
                 foreach (DataRow row in dataTable.Rows)
                 {
                     DataRow dataRow = this.LocalTable.NewRow();
-                    dataRow[StringLookup.gp(-1796292487)] = row[StringLookup.gp(-1796292487)];
-                    dataRow[StringLookup.gp(-1796292499)] = row[StringLookup.gp(-1796292499)];
-                    dataRow[StringLookup.gp(-1796220081)] = row[StringLookup.gp(-1796220081)];
-                    dataRow[StringLookup.gp(-1796292607)] = row[StringLookup.gp(-1796292607)];
-                    dataRow[StringLookup.gp(-1796327188)] = row[StringLookup.gp(-1796327188)];
-                    dataRow[StringLookup.gp(-1796213454)] = row[StringLookup.gp(-1796213454)];
-                    dataRow[StringLookup.gp(-1796215594)] = row[StringLookup.gp(-1796215594)];
-                    dataRow[StringLookup.gp(-1796412766)] = row[StringLookup.gp(-1796412766)];
-                    dataRow[StringLookup.gp(-1796429574)] = m_Number.Value;
+                    dataRow[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                    dataRow[StringDecryptor.Get(-1796292499)] = row[StringDecryptor.Get(-1796292499)];
+                    dataRow[StringDecryptor.Get(-1796220081)] = row[StringDecryptor.Get(-1796220081)];
+                    dataRow[StringDecryptor.Get(-1796292607)] = row[StringDecryptor.Get(-1796292607)];
+                    dataRow[StringDecryptor.Get(-1796327188)] = row[StringDecryptor.Get(-1796327188)];
+                    dataRow[StringDecryptor.Get(-1796213454)] = row[StringDecryptor.Get(-1796213454)];
+                    dataRow[StringDecryptor.Get(-1796215594)] = row[StringDecryptor.Get(-1796215594)];
+                    dataRow[StringDecryptor.Get(-1796412766)] = row[StringDecryptor.Get(-1796412766)];
+                    dataRow[StringDecryptor.Get(-1796429574)] = m_Number.Value;
                     LocalTable.Rows.Add(dataRow);
                 }
             }
@@ -688,15 +688,15 @@ namespace RALNOBEX.ReportForms
                 foreach (DataRow row in localTable.Rows)
                 {
                     DataRow dataRow = this.LocalTable.NewRow();
-                    dataRow[StringLookup.gp(-1796292487)] = row[StringLookup.gp(-1796292487)];
-                    dataRow[StringLookup.gp(-1796292499)] = row[StringLookup.gp(-1796292499)];
-                    dataRow[StringLookup.gp(-1796220081)] = row[StringLookup.gp(-1796220081)];
-                    dataRow[StringLookup.gp(-1796292607)] = row[StringLookup.gp(-1796292607)];
-                    dataRow[StringLookup.gp(-1796327188)] = row[StringLookup.gp(-1796327188)];
-                    dataRow[StringLookup.gp(-1796213454)] = row[StringLookup.gp(-1796213454)];
-                    dataRow[StringLookup.gp(-1796215594)] = row[StringLookup.gp(-1796215594)];
-                    dataRow[StringLookup.gp(-1796412766)] = row[StringLookup.gp(-1796412766)];
-                    dataRow[StringLookup.gp(-1796429574)] = row[StringLookup.gp(-1796429574)];
+                    dataRow[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                    dataRow[StringDecryptor.Get(-1796292499)] = row[StringDecryptor.Get(-1796292499)];
+                    dataRow[StringDecryptor.Get(-1796220081)] = row[StringDecryptor.Get(-1796220081)];
+                    dataRow[StringDecryptor.Get(-1796292607)] = row[StringDecryptor.Get(-1796292607)];
+                    dataRow[StringDecryptor.Get(-1796327188)] = row[StringDecryptor.Get(-1796327188)];
+                    dataRow[StringDecryptor.Get(-1796213454)] = row[StringDecryptor.Get(-1796213454)];
+                    dataRow[StringDecryptor.Get(-1796215594)] = row[StringDecryptor.Get(-1796215594)];
+                    dataRow[StringDecryptor.Get(-1796412766)] = row[StringDecryptor.Get(-1796412766)];
+                    dataRow[StringDecryptor.Get(-1796429574)] = row[StringDecryptor.Get(-1796429574)];
                     LocalTable.Rows.Add(dataRow);
                 }
             }
@@ -721,15 +721,15 @@ namespace RALNOBEX.ReportForms
                 foreach (DataRow row in localTable.Rows)
                 {
                     DataRow dataRow = this.LocalTable.NewRow();
-                    dataRow[StringLookup.gp(-1796292487)] = row[StringLookup.gp(-1796292487)];
-                    dataRow[StringLookup.gp(-1796292499)] = row[StringLookup.gp(-1796292499)];
-                    dataRow[StringLookup.gp(-1796220081)] = row[StringLookup.gp(-1796220081)];
-                    dataRow[StringLookup.gp(-1796292607)] = row[StringLookup.gp(-1796292607)];
-                    dataRow[StringLookup.gp(-1796327188)] = row[StringLookup.gp(-1796327188)];
-                    dataRow[StringLookup.gp(-1796213454)] = row[StringLookup.gp(-1796213454)];
-                    dataRow[StringLookup.gp(-1796215594)] = row[StringLookup.gp(-1796215594)];
-                    dataRow[StringLookup.gp(-1796412766)] = row[StringLookup.gp(-1796412766)];
-                    dataRow[StringLookup.gp(-1796429574)] = row[StringLookup.gp(-1796429574)];
+                    dataRow[StringDecryptor.Get(-1796292487)] = row[StringDecryptor.Get(-1796292487)];
+                    dataRow[StringDecryptor.Get(-1796292499)] = row[StringDecryptor.Get(-1796292499)];
+                    dataRow[StringDecryptor.Get(-1796220081)] = row[StringDecryptor.Get(-1796220081)];
+                    dataRow[StringDecryptor.Get(-1796292607)] = row[StringDecryptor.Get(-1796292607)];
+                    dataRow[StringDecryptor.Get(-1796327188)] = row[StringDecryptor.Get(-1796327188)];
+                    dataRow[StringDecryptor.Get(-1796213454)] = row[StringDecryptor.Get(-1796213454)];
+                    dataRow[StringDecryptor.Get(-1796215594)] = row[StringDecryptor.Get(-1796215594)];
+                    dataRow[StringDecryptor.Get(-1796412766)] = row[StringDecryptor.Get(-1796412766)];
+                    dataRow[StringDecryptor.Get(-1796429574)] = row[StringDecryptor.Get(-1796429574)];
                     LocalTable.Rows.Add(dataRow);
                 }
             }

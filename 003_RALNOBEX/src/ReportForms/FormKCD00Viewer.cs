@@ -171,7 +171,7 @@ namespace RALNOBEX.ReportForms
             this.textItem.CheckTextSearched = false;
             this.textItem.DisabledForeColor = Color.Empty;
             this.textItem.EmptyIsValid = true;
-            this.textItem.FieldDisplay = StringLookup.gp(-1796316299);
+            this.textItem.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.textItem.FieldName = string.Empty;
             this.textItem.Font = new Font("Microsoft Sans Serif", 8.25f);
             this.textItem.FoundIsValid = true;
@@ -204,7 +204,7 @@ namespace RALNOBEX.ReportForms
             this.textDetailLevel.OldValue = null;
             this.textDetailLevel.Size = new Size(0x16, 20);
             this.textDetailLevel.TabIndex = 4;
-            this.textDetailLevel.Text = StringLookup.gp(-1796290526);
+            this.textDetailLevel.Text = StringDecryptor.Get(-1796290526);
             this.textDetailLevel.TextAlign = HorizontalAlignment.Right;
             this.textDetailLevel.Value = resources.GetObject("textDetailLevel.Value");
             this.textDetailLevel.ZeroIsShown = true;
@@ -234,9 +234,9 @@ namespace RALNOBEX.ReportForms
             this.textPayable.OldValue = null;
             this.textPayable.Size = new Size(0x16, 20);
             this.textPayable.TabIndex = 12;
-            this.textPayable.Text = StringLookup.gp(-1796290526);
+            this.textPayable.Text = StringDecryptor.Get(-1796290526);
             this.textPayable.TextAlign = HorizontalAlignment.Center;
-            this.textPayable.Value = StringLookup.gp(-1796290526);
+            this.textPayable.Value = StringDecryptor.Get(-1796290526);
             this.labelPayable.Font = new Font("Microsoft Sans Serif", 8.25f);
             this.labelPayable.Location = new Point(12, 0x86);
             this.labelPayable.Name = "labelPayable";
@@ -309,9 +309,9 @@ namespace RALNOBEX.ReportForms
             this.textChangedUntil.OldValue = null;
             this.textChangedUntil.Size = new Size(0x16, 20);
             this.textChangedUntil.TabIndex = 9;
-            this.textChangedUntil.Text = StringLookup.gp(-1796290526);
+            this.textChangedUntil.Text = StringDecryptor.Get(-1796290526);
             this.textChangedUntil.TextAlign = HorizontalAlignment.Center;
-            this.textChangedUntil.Value = StringLookup.gp(-1796290526);
+            this.textChangedUntil.Value = StringDecryptor.Get(-1796290526);
             this.labelChanged.Font = new Font("Microsoft Sans Serif", 8.25f);
             this.labelChanged.ImageAlign = ContentAlignment.MiddleLeft;
             this.labelChanged.Location = new Point(12, 0x66);
@@ -345,10 +345,10 @@ namespace RALNOBEX.ReportForms
             // Cleared first because this method runs more than once per form; without the clear,
             // each run would append duplicate language entries.
             this.DynamicLanguageColumns.Clear();
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796316299)));
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796316314)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796316299)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796316314)));
             // Joins caption parts, so each header reads as subject, measure and side.
-            string separator = StringLookup.gp(-1796290763);
+            string separator = StringDecryptor.Get(-1796290763);
             string companyCaption = EZInstance.GetTextString(0x1a0, false) + separator + EZInstance.GetTextString(0x139, true);
             string localNameCaption = EZInstance.GetTextString(0x1a0, false) + separator + EZInstance.GetTextString(0x4a0, false) + separator + EZInstance.GetTextString(0x26e, true);
             string foreignNameCaption = EZInstance.GetTextString(0x1a0, false) + separator + EZInstance.GetTextString(0x4a0, false) + separator + EZInstance.GetTextString(0x26f, true);
@@ -367,46 +367,46 @@ namespace RALNOBEX.ReportForms
                 // entries are shared text columns; the rest are decimal amounts in pairs.
                 this.LocalColNames = new object[][] {
                     new object[] { "Subsidiaries", companyCaption, "System.String", null, false, 60 },
-                    new object[] { StringLookup.gp(-1796316299), localNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796316314), foreignNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796330195), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425969), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796231630), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796234913), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425984), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425931), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 }
+                    new object[] { StringDecryptor.Get(-1796316299), localNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796316314), foreignNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796330195), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425969), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796231630), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796234913), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425984), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425931), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 }
                 };
                 // Same order as LocalColNames but with foreign field keys and the foreign amount
                 // format. Keep positions aligned with the local set.
                 this.ForeignColNames = new object[][] {
                     new object[] { "Subsidiaries", companyCaption, "System.String", null, false, 60 },
-                    new object[] { StringLookup.gp(-1796316299), localNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796316314), foreignNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796425946), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425770), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425786), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425735), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425752), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425832), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
+                    new object[] { StringDecryptor.Get(-1796316299), localNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796316314), foreignNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796425946), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425770), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425786), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425735), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425752), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425832), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
                 };
                 // The local amount entries followed by the foreign ones, with the same field keys
                 // as the two single-currency sets. A change to either set must be repeated here.
                 this.BothCurrColNames = new object[][] {
                     new object[] { "Subsidiaries", companyCaption, "System.String", null, false, 60 },
-                    new object[] { StringLookup.gp(-1796316299), localNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796316314), foreignNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796330195), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425969), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796231630), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796234913), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425984), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425931), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425946), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425770), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425786), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425735), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425752), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425832), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
+                    new object[] { StringDecryptor.Get(-1796316299), localNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796316314), foreignNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796330195), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425969), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796231630), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796234913), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425984), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425931), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425946), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425770), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425786), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425735), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425752), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425832), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
                 };
             }
             else
@@ -415,54 +415,54 @@ namespace RALNOBEX.ReportForms
                 // pair.
                 this.LocalColNames = new object[][] {
                     new object[] { "Subsidiaries", companyCaption, "System.String", null, false, 60 },
-                    new object[] { StringLookup.gp(-1796316299), localNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796316314), foreignNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796330195), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425969), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796231630), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796234913), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425848), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425795), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425984), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425931), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 }
+                    new object[] { StringDecryptor.Get(-1796316299), localNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796316314), foreignNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796330195), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425969), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796231630), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796234913), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425848), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425795), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425984), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425931), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 }
                 };
                 // Foreign counterpart of the long local set, with the same insertion point for the
                 // 0x7ac pair.
                 this.ForeignColNames = new object[][] {
                     new object[] { "Subsidiaries", companyCaption, "System.String", null, false, 60 },
-                    new object[] { StringLookup.gp(-1796316299), localNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796316314), foreignNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796425946), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425770), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425786), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425735), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425810), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796426658), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425752), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425832), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
+                    new object[] { StringDecryptor.Get(-1796316299), localNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796316314), foreignNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796425946), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425770), EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425786), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425735), EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425810), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796426658), EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425752), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425832), EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
                 };
                 // Long local entries followed by long foreign entries, 19 in all. Keep them in
                 // step with the two sets above.
                 this.BothCurrColNames = new object[][] {
                     new object[] { "Subsidiaries", companyCaption, "System.String", null, false, 60 },
-                    new object[] { StringLookup.gp(-1796316299), localNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796316314), foreignNameCaption, "", null, false, 250 },
-                    new object[] { StringLookup.gp(-1796330195), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425969), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796231630), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796234913), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425848), localCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425795), localCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425984), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425931), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425946), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425770), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425786), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425735), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425810), foreignCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796426658), foreignCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425752), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
-                    new object[] { StringLookup.gp(-1796425832), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
+                    new object[] { StringDecryptor.Get(-1796316299), localNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796316314), foreignNameCaption, "", null, false, 250 },
+                    new object[] { StringDecryptor.Get(-1796330195), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425969), localCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796231630), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796234913), localCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425848), localCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425795), localCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425984), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425931), localCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.LocalAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425946), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425770), foreignCurrency + separator + EZInstance.GetTextString(0x6b0, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425786), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425735), foreignCurrency + separator + EZInstance.GetTextString(0x223, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425810), foreignCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796426658), foreignCurrency + separator + EZInstance.GetTextString(0x7ac, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425752), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27e, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 },
+                    new object[] { StringDecryptor.Get(-1796425832), foreignCurrency + separator + EZInstance.GetTextString(0x782, false) + separator + EZInstance.GetTextString(0x27f, true), "System.Decimal", EZInstance.TextNumericFormat.ForeignAmount, false, 110 }
                 };
             }
             // Called last so the base class sees the arrays assigned above.
@@ -519,12 +519,12 @@ namespace RALNOBEX.ReportForms
                 {
                     // Either a matching customer code or the receivable option text sends the user
                     // to FormKTH01Viewer; all other type-2 rows go to FormKTH02CNViewer.
-                    if ((code.ToString() == StringLookup.gp(-1796292400)) || (this.textPayable.Text == StringLookup.gp(-1796291065)))
+                    if ((code.ToString() == StringDecryptor.Get(-1796292400)) || (this.textPayable.Text == StringDecryptor.Get(-1796291065)))
                     {
                         FormKTH01Viewer viewer = new FormKTH01Viewer(this.textStartDate.Value, this.textEndDate.Value, string.Empty, subsidiary, this.textDetailLevel.Value, string.Empty, "1", string.Empty, string.Empty, this.CurrencyIndex);
                         viewer.TitleText = EZInstance.GetTextString(0x52b);
                         viewer.ReportTitle = EZInstance.GetReportString(0x52b);
-                        viewer.ReportFile = StringLookup.gp(-1796426685);
+                        viewer.ReportFile = StringDecryptor.Get(-1796426685);
                         viewer.Show();
                     }
                     else
@@ -532,7 +532,7 @@ namespace RALNOBEX.ReportForms
                         FormKTH02CNViewer creditNoteViewer = new FormKTH02CNViewer(this.textStartDate.Value, this.textEndDate.Value, subsidiary, string.Empty, string.Empty, string.Empty, string.Empty, this.CurrencyIndex);
                         creditNoteViewer.TitleText = EZInstance.GetTextString(0x309);
                         creditNoteViewer.ReportTitle = EZInstance.GetReportString(0x309);
-                        creditNoteViewer.ReportFile = StringLookup.gp(-1796426633);
+                        creditNoteViewer.ReportFile = StringDecryptor.Get(-1796426633);
                         creditNoteViewer.Show();
                     }
                 }
@@ -541,7 +541,7 @@ namespace RALNOBEX.ReportForms
                     FormKCT01NBViewer noteViewer = new FormKCT01NBViewer(this.textStartDate.Value, this.textEndDate.Value, string.Empty, subsidiary, string.Empty, "1", string.Empty, string.Empty, this.CurrencyIndex);
                     noteViewer.TitleText = EZInstance.GetTextString(0x6eb);
                     noteViewer.ReportTitle = EZInstance.GetReportString(0x6eb);
-                    noteViewer.ReportFile = StringLookup.gp(-1796426645);
+                    noteViewer.ReportFile = StringDecryptor.Get(-1796426645);
                     noteViewer.Show();
                 }
             }
@@ -564,7 +564,7 @@ namespace RALNOBEX.ReportForms
             {
                 // The header shows the merged display names followed by the entered code in
                 // parentheses.
-                this.StimulReport["ItemsString"] = EZInstance.GetReportString(0x1a0) + "(조회): " + EZInstance.MergeReportString(this.textItemDisplay.Value, this.textItem.GetFieldData(StringLookup.gp(-1796316314))) + "(" + this.textItem.Value + ")";
+                this.StimulReport["ItemsString"] = EZInstance.GetReportString(0x1a0) + "(조회): " + EZInstance.MergeReportString(this.textItemDisplay.Value, this.textItem.GetFieldData(StringDecryptor.Get(-1796316314))) + "(" + this.textItem.Value + ")";
             }
         }
     }

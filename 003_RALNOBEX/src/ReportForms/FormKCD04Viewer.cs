@@ -78,16 +78,16 @@ namespace RALNOBEX.ReportForms
             // The list is cleared first so a repeated column build does not add the two language
             // entries twice. Their keys match the second and third rows of the table below.
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796216008)));
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796265429)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796216008)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796265429)));
             // Each row holds the field name, a header of text strings joined with "/", the width
             // as a string, and a numeric format or null for text columns. For example,
             // "LDiscAmt_Write" gets the header text 989 + "/" + text 1326 and a width of 160.
             object[][] localColNames =
                 {
-                     new object[] { StringLookup.gp(-1796216060), EZInstance.GetTextString(954,false) + "/" + EZInstance.GetTextString(644,true), "200", null },
-                     new object[] { StringLookup.gp(-1796216008), EZInstance.GetTextString(954,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(622,true), "140", null },
-                     new object[] { StringLookup.gp(-1796265429), EZInstance.GetTextString(954,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(623,true), "140", null },
+                     new object[] { StringDecryptor.Get(-1796216060), EZInstance.GetTextString(954,false) + "/" + EZInstance.GetTextString(644,true), "200", null },
+                     new object[] { StringDecryptor.Get(-1796216008), EZInstance.GetTextString(954,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(622,true), "140", null },
+                     new object[] { StringDecryptor.Get(-1796265429), EZInstance.GetTextString(954,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(623,true), "140", null },
                      new object[] { "LDiscAmt_Write", EZInstance.GetTextString(989,false) + "/" + EZInstance.GetTextString(1326,true), "160", EZInstance.TextNumericFormat.LocalAmount },
                      new object[] { "LDiscAmt_Erase", EZInstance.GetTextString(989,false) + "/" + EZInstance.GetTextString(1327,true), "160", EZInstance.TextNumericFormat.LocalAmount },
                      new object[] { "LDiscAmt_Diff", EZInstance.GetTextString(989,false) + "/" + EZInstance.GetTextString(1328,true), "160", EZInstance.TextNumericFormat.LocalAmount },
@@ -140,7 +140,7 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("ACCOUNTKCD04CCNOBF8", m_srhCCNoBF8.Text);
             // The header line reads: start label, separator, start date, separator, end label,
             // separator, end date. {0:d} uses the current culture's short date pattern.
-            DateTimeString = EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) + string.Format("{0:d}", m_txtStartDate.Value) + StringLookup.gp(-1796285374) + EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) + string.Format("{0:d}", m_txtEndDate.Value);
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) + string.Format("{0:d}", m_txtStartDate.Value) + StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) + string.Format("{0:d}", m_txtEndDate.Value);
             NorvaVel.ReportDataAccess tbaClass = new NorvaVel.ReportDataAccess();
             // The result also depends on the subsidiaries and default language held in EZInstance,
             // not only on the screen filters.
@@ -155,11 +155,11 @@ namespace RALNOBEX.ReportForms
             // parameter unset. Each one appears as "label: merged text ~ code ; ".
             if (!string.IsNullOrEmpty(m_srhCCNoFrom.Value.ToString()))
             {
-                StimulReport["RCCNoFromDisp"] = EZInstance.GetReportString(954) + ": " + EZInstance.MergeReportString(m_srhCCNoFromDisp.Value, m_srhCCNoFrom.GetFieldData(StringLookup.gp(-1796265429))) + " ~ " + m_srhCCNoFrom.Value + " ; ";
+                StimulReport["RCCNoFromDisp"] = EZInstance.GetReportString(954) + ": " + EZInstance.MergeReportString(m_srhCCNoFromDisp.Value, m_srhCCNoFrom.GetFieldData(StringDecryptor.Get(-1796265429))) + " ~ " + m_srhCCNoFrom.Value + " ; ";
             }
             if (!string.IsNullOrEmpty(m_srhCCNoTo.Value.ToString()))
             {
-                StimulReport["RCCNoToDisp"] = EZInstance.GetReportString(1333) + ": " + EZInstance.MergeReportString(m_srhCCNoToDisp.Value, m_srhCCNoTo.GetFieldData(StringLookup.gp(-1796265429))) + " ~ " + m_srhCCNoTo.Value + " ; ";
+                StimulReport["RCCNoToDisp"] = EZInstance.GetReportString(1333) + ": " + EZInstance.MergeReportString(m_srhCCNoToDisp.Value, m_srhCCNoTo.GetFieldData(StringDecryptor.Get(-1796265429))) + " ~ " + m_srhCCNoTo.Value + " ; ";
             }
         }
         protected override void Dispose(bool disposing)
@@ -257,14 +257,14 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoToDisp.CheckTextSearched = false;
             m_srhCCNoToDisp.DisabledForeColor = System.Drawing.Color.Blue;
             m_srhCCNoToDisp.Enabled = false;
-            m_srhCCNoToDisp.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoToDisp.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoToDisp.ForeColor = System.Drawing.Color.Blue;
             m_srhCCNoToDisp.Location = new System.Drawing.Point(229, 46);
-            m_srhCCNoToDisp.Name = StringLookup.gp(-1796213037);
+            m_srhCCNoToDisp.Name = StringDecryptor.Get(-1796213037);
             m_srhCCNoToDisp.OldValue = null;
             m_srhCCNoToDisp.Size = new System.Drawing.Size(250, 13);
             m_srhCCNoToDisp.TabIndex = 90;
-            m_srhCCNoToDisp.Value = resources.GetObject(StringLookup.gp(-1796213053));
+            m_srhCCNoToDisp.Value = resources.GetObject(StringDecryptor.Get(-1796213053));
             // 
             // m_srhCCNoTo
             // 
@@ -272,31 +272,31 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoTo.CheckTextSearched = false;
             m_srhCCNoTo.DisabledForeColor = System.Drawing.Color.Empty;
             m_srhCCNoTo.EmptyIsValid = true;
-            m_srhCCNoTo.FieldDisplay = StringLookup.gp(-1796216008);
+            m_srhCCNoTo.FieldDisplay = StringDecryptor.Get(-1796216008);
             m_srhCCNoTo.FieldName = string.Empty;
-            m_srhCCNoTo.FirstFilter = StringLookup.gp(-1796415156);
-            m_srhCCNoTo.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoTo.FirstFilter = StringDecryptor.Get(-1796415156);
+            m_srhCCNoTo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoTo.FoundIsValid = true;
             m_srhCCNoTo.Location = new System.Drawing.Point(123, 42);
             m_srhCCNoTo.MaxLength = 32;
-            m_srhCCNoTo.Name = StringLookup.gp(-1796213193);
+            m_srhCCNoTo.Name = StringDecryptor.Get(-1796213193);
             m_srhCCNoTo.OldValue = null;
             m_srhCCNoTo.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoTo.TabIndex = 1;
-            m_srhCCNoTo.TableName = StringLookup.gp(-1796298620);
+            m_srhCCNoTo.TableName = StringDecryptor.Get(-1796298620);
             m_srhCCNoTo.TextDisplay = m_srhCCNoToDisp;
             m_srhCCNoTo.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoTo.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoTo.Value = resources.GetObject(StringLookup.gp(-1796213210));
+            m_srhCCNoTo.Value = resources.GetObject(StringDecryptor.Get(-1796213210));
             // 
             // m_lblCCNoTo
             // 
-            m_lblCCNoTo.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoTo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoTo.Location = new System.Drawing.Point(12, 38);
-            m_lblCCNoTo.Name = StringLookup.gp(-1796213244);
+            m_lblCCNoTo.Name = StringDecryptor.Get(-1796213244);
             m_lblCCNoTo.Size = new System.Drawing.Size(100, 28);
             m_lblCCNoTo.TabIndex = 89;
-            m_lblCCNoTo.Text = StringLookup.gp(-1796426903);
+            m_lblCCNoTo.Text = StringDecryptor.Get(-1796426903);
             m_lblCCNoTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblCCNoTo.TextStringID = 1333;
             // 
@@ -308,14 +308,14 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoFromDisp.CheckTextSearched = false;
             m_srhCCNoFromDisp.DisabledForeColor = System.Drawing.Color.Blue;
             m_srhCCNoFromDisp.Enabled = false;
-            m_srhCCNoFromDisp.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoFromDisp.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoFromDisp.ForeColor = System.Drawing.Color.Blue;
             m_srhCCNoFromDisp.Location = new System.Drawing.Point(229, 14);
-            m_srhCCNoFromDisp.Name = StringLookup.gp(-1796261638);
+            m_srhCCNoFromDisp.Name = StringDecryptor.Get(-1796261638);
             m_srhCCNoFromDisp.OldValue = null;
             m_srhCCNoFromDisp.Size = new System.Drawing.Size(670, 13);
             m_srhCCNoFromDisp.TabIndex = 95;
-            m_srhCCNoFromDisp.Value = resources.GetObject(StringLookup.gp(-1796261655));
+            m_srhCCNoFromDisp.Value = resources.GetObject(StringDecryptor.Get(-1796261655));
             // 
             // m_srhCCNoFrom
             // 
@@ -323,79 +323,79 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoFrom.CheckTextSearched = false;
             m_srhCCNoFrom.DisabledForeColor = System.Drawing.Color.Empty;
             m_srhCCNoFrom.EmptyIsValid = true;
-            m_srhCCNoFrom.FieldDisplay = StringLookup.gp(-1796216008);
+            m_srhCCNoFrom.FieldDisplay = StringDecryptor.Get(-1796216008);
             m_srhCCNoFrom.FieldName = string.Empty;
-            m_srhCCNoFrom.FirstFilter = StringLookup.gp(-1796426992);
-            m_srhCCNoFrom.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoFrom.FirstFilter = StringDecryptor.Get(-1796426992);
+            m_srhCCNoFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoFrom.FoundIsValid = true;
             m_srhCCNoFrom.Location = new System.Drawing.Point(123, 10);
             m_srhCCNoFrom.MaxLength = 32;
-            m_srhCCNoFrom.Name = StringLookup.gp(-1796261852);
+            m_srhCCNoFrom.Name = StringDecryptor.Get(-1796261852);
             m_srhCCNoFrom.OldValue = null;
             m_srhCCNoFrom.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoFrom.TabIndex = 0;
-            m_srhCCNoFrom.TableName = StringLookup.gp(-1796298620);
+            m_srhCCNoFrom.TableName = StringDecryptor.Get(-1796298620);
             m_srhCCNoFrom.TextDisplay = m_srhCCNoFromDisp;
             m_srhCCNoFrom.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoFrom.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoFrom.Value = resources.GetObject(StringLookup.gp(-1796261678));
+            m_srhCCNoFrom.Value = resources.GetObject(StringDecryptor.Get(-1796261678));
             // 
             // m_lblCCNoFrom
             // 
-            m_lblCCNoFrom.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoFrom.Location = new System.Drawing.Point(12, 6);
-            m_lblCCNoFrom.Name = StringLookup.gp(-1796261746);
+            m_lblCCNoFrom.Name = StringDecryptor.Get(-1796261746);
             m_lblCCNoFrom.Size = new System.Drawing.Size(100, 28);
             m_lblCCNoFrom.TabIndex = 94;
-            m_lblCCNoFrom.Text = StringLookup.gp(-1796247331);
+            m_lblCCNoFrom.Text = StringDecryptor.Get(-1796247331);
             m_lblCCNoFrom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblCCNoFrom.TextStringID = 954;
             // 
             // m_txtEndDate
             // 
             m_txtEndDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            m_txtEndDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_txtEndDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_txtEndDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             m_txtEndDate.Location = new System.Drawing.Point(630, 170);
-            m_txtEndDate.Mask = StringLookup.gp(-1796285778);
-            m_txtEndDate.Name = StringLookup.gp(-1796281751);
+            m_txtEndDate.Mask = StringDecryptor.Get(-1796285778);
+            m_txtEndDate.Name = StringDecryptor.Get(-1796281751);
             m_txtEndDate.OldValue = null;
             m_txtEndDate.Size = new System.Drawing.Size(100, 20);
             m_txtEndDate.TabIndex = 14;
-            m_txtEndDate.Value = resources.GetObject(StringLookup.gp(-1796281833));
+            m_txtEndDate.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // 
             // m_lblEndDate
             // 
-            m_lblEndDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblEndDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblEndDate.Location = new System.Drawing.Point(524, 166);
-            m_lblEndDate.Name = StringLookup.gp(-1796281793);
+            m_lblEndDate.Name = StringDecryptor.Get(-1796281793);
             m_lblEndDate.Size = new System.Drawing.Size(100, 28);
             m_lblEndDate.TabIndex = 97;
-            m_lblEndDate.Text = StringLookup.gp(-1796281811);
+            m_lblEndDate.Text = StringDecryptor.Get(-1796281811);
             m_lblEndDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblEndDate.TextStringID = 272;
             // 
             // m_txtStartDate
             // 
             m_txtStartDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            m_txtStartDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_txtStartDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_txtStartDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             m_txtStartDate.Location = new System.Drawing.Point(381, 170);
-            m_txtStartDate.Mask = StringLookup.gp(-1796285778);
-            m_txtStartDate.Name = StringLookup.gp(-1796281644);
+            m_txtStartDate.Mask = StringDecryptor.Get(-1796285778);
+            m_txtStartDate.Name = StringDecryptor.Get(-1796281644);
             m_txtStartDate.OldValue = null;
             m_txtStartDate.Size = new System.Drawing.Size(100, 20);
             m_txtStartDate.TabIndex = 13;
-            m_txtStartDate.Value = resources.GetObject(StringLookup.gp(-1796281662));
+            m_txtStartDate.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
             // 
             // m_lblStartDate
             // 
-            m_lblStartDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblStartDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblStartDate.Location = new System.Drawing.Point(270, 166);
-            m_lblStartDate.Name = StringLookup.gp(-1796281622);
+            m_lblStartDate.Name = StringDecryptor.Get(-1796281622);
             m_lblStartDate.Size = new System.Drawing.Size(100, 28);
             m_lblStartDate.TabIndex = 98;
-            m_lblStartDate.Text = StringLookup.gp(-1796281704);
+            m_lblStartDate.Text = StringDecryptor.Get(-1796281704);
             m_lblStartDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblStartDate.TextStringID = 273;
             // 
@@ -404,29 +404,29 @@ namespace RALNOBEX.ReportForms
             m_srhDBDateBF.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhDBDateBF.CheckTextSearched = false;
             m_srhDBDateBF.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhDBDateBF.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhDBDateBF.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhDBDateBF.FieldName = string.Empty;
-            m_srhDBDateBF.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhDBDateBF.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhDBDateBF.FoundIsValid = true;
             m_srhDBDateBF.Location = new System.Drawing.Point(381, 106);
             m_srhDBDateBF.MaxLength = 32;
-            m_srhDBDateBF.Name = StringLookup.gp(-1796426948);
+            m_srhDBDateBF.Name = StringDecryptor.Get(-1796426948);
             m_srhDBDateBF.OldValue = null;
             m_srhDBDateBF.Size = new System.Drawing.Size(100, 20);
             m_srhDBDateBF.TabIndex = 7;
-            m_srhDBDateBF.TableName = StringLookup.gp(-1796298596);
+            m_srhDBDateBF.TableName = StringDecryptor.Get(-1796298596);
             m_srhDBDateBF.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhDBDateBF.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhDBDateBF.Value = resources.GetObject(StringLookup.gp(-1796426964));
+            m_srhDBDateBF.Value = resources.GetObject(StringDecryptor.Get(-1796426964));
             // 
             // m_lblDBDateBF
             // 
-            m_lblDBDateBF.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblDBDateBF.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblDBDateBF.Location = new System.Drawing.Point(252, 102);
-            m_lblDBDateBF.Name = StringLookup.gp(-1796426794);
+            m_lblDBDateBF.Name = StringDecryptor.Get(-1796426794);
             m_lblDBDateBF.Size = new System.Drawing.Size(123, 28);
             m_lblDBDateBF.TabIndex = 108;
-            m_lblDBDateBF.Text = StringLookup.gp(-1796426810);
+            m_lblDBDateBF.Text = StringDecryptor.Get(-1796426810);
             m_lblDBDateBF.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblDBDateBF.TextStringID = 1432;
             // 
@@ -435,29 +435,29 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF3.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF3.CheckTextSearched = false;
             m_srhCCNoBF3.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF3.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF3.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF3.FieldName = string.Empty;
-            m_srhCCNoBF3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF3.FoundIsValid = true;
             m_srhCCNoBF3.Location = new System.Drawing.Point(123, 106);
             m_srhCCNoBF3.MaxLength = 32;
-            m_srhCCNoBF3.Name = StringLookup.gp(-1796426776);
+            m_srhCCNoBF3.Name = StringDecryptor.Get(-1796426776);
             m_srhCCNoBF3.OldValue = null;
             m_srhCCNoBF3.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF3.TabIndex = 6;
-            m_srhCCNoBF3.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF3.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF3.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF3.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF3.Value = resources.GetObject(StringLookup.gp(-1796426856));
+            m_srhCCNoBF3.Value = resources.GetObject(StringDecryptor.Get(-1796426856));
             // 
             // m_lblCCNoBF3
             // 
-            m_lblCCNoBF3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF3.Location = new System.Drawing.Point(12, 102);
-            m_lblCCNoBF3.Name = StringLookup.gp(-1796426878);
+            m_lblCCNoBF3.Name = StringDecryptor.Get(-1796426878);
             m_lblCCNoBF3.Size = new System.Drawing.Size(100, 28);
             m_lblCCNoBF3.TabIndex = 106;
-            m_lblCCNoBF3.Text = StringLookup.gp(-1796426830);
+            m_lblCCNoBF3.Text = StringDecryptor.Get(-1796426830);
             m_lblCCNoBF3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblCCNoBF3.TextStringID = 1431;
             // 
@@ -466,29 +466,29 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF2.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF2.CheckTextSearched = false;
             m_srhCCNoBF2.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF2.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF2.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF2.FieldName = string.Empty;
-            m_srhCCNoBF2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF2.FoundIsValid = true;
             m_srhCCNoBF2.Location = new System.Drawing.Point(630, 74);
             m_srhCCNoBF2.MaxLength = 32;
-            m_srhCCNoBF2.Name = StringLookup.gp(-1796427683);
+            m_srhCCNoBF2.Name = StringDecryptor.Get(-1796427683);
             m_srhCCNoBF2.OldValue = null;
             m_srhCCNoBF2.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF2.TabIndex = 5;
-            m_srhCCNoBF2.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF2.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF2.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF2.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF2.Value = resources.GetObject(StringLookup.gp(-1796427699));
+            m_srhCCNoBF2.Value = resources.GetObject(StringDecryptor.Get(-1796427699));
             // 
             // m_lblCCNoBF2
             // 
-            m_lblCCNoBF2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF2.Location = new System.Drawing.Point(514, 70);
-            m_lblCCNoBF2.Name = StringLookup.gp(-1796427657);
+            m_lblCCNoBF2.Name = StringDecryptor.Get(-1796427657);
             m_lblCCNoBF2.Size = new System.Drawing.Size(110, 28);
             m_lblCCNoBF2.TabIndex = 107;
-            m_lblCCNoBF2.Text = StringLookup.gp(-1796427673);
+            m_lblCCNoBF2.Text = StringDecryptor.Get(-1796427673);
             m_lblCCNoBF2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblCCNoBF2.TextStringID = 1430;
             // 
@@ -497,29 +497,29 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF1.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF1.CheckTextSearched = false;
             m_srhCCNoBF1.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF1.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF1.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF1.FieldName = string.Empty;
-            m_srhCCNoBF1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF1.FoundIsValid = true;
             m_srhCCNoBF1.Location = new System.Drawing.Point(381, 74);
             m_srhCCNoBF1.MaxLength = 32;
-            m_srhCCNoBF1.Name = StringLookup.gp(-1796427759);
+            m_srhCCNoBF1.Name = StringDecryptor.Get(-1796427759);
             m_srhCCNoBF1.OldValue = null;
             m_srhCCNoBF1.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF1.TabIndex = 4;
-            m_srhCCNoBF1.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF1.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF1.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF1.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF1.Value = resources.GetObject(StringLookup.gp(-1796427775));
+            m_srhCCNoBF1.Value = resources.GetObject(StringDecryptor.Get(-1796427775));
             // 
             // m_lblCCNoBF1
             // 
-            m_lblCCNoBF1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF1.Location = new System.Drawing.Point(252, 70);
-            m_lblCCNoBF1.Name = StringLookup.gp(-1796427733);
+            m_lblCCNoBF1.Name = StringDecryptor.Get(-1796427733);
             m_lblCCNoBF1.Size = new System.Drawing.Size(123, 28);
             m_lblCCNoBF1.TabIndex = 104;
-            m_lblCCNoBF1.Text = StringLookup.gp(-1796427557);
+            m_lblCCNoBF1.Text = StringDecryptor.Get(-1796427557);
             m_lblCCNoBF1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblCCNoBF1.TextStringID = 1429;
             // 
@@ -528,41 +528,41 @@ namespace RALNOBEX.ReportForms
             m_srhOrderBy.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhOrderBy.CheckTextSearched = false;
             m_srhOrderBy.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhOrderBy.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhOrderBy.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhOrderBy.FieldName = string.Empty;
-            m_srhOrderBy.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhOrderBy.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhOrderBy.FoundIsValid = true;
             m_srhOrderBy.Location = new System.Drawing.Point(123, 74);
             m_srhOrderBy.MaxLength = 32;
-            m_srhOrderBy.Name = StringLookup.gp(-1796427578);
+            m_srhOrderBy.Name = StringDecryptor.Get(-1796427578);
             m_srhOrderBy.OldValue = null;
             m_srhOrderBy.Size = new System.Drawing.Size(100, 20);
             m_srhOrderBy.TabIndex = 3;
-            m_srhOrderBy.TableName = StringLookup.gp(-1796298596);
+            m_srhOrderBy.TableName = StringDecryptor.Get(-1796298596);
             m_srhOrderBy.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhOrderBy.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhOrderBy.Value = resources.GetObject(StringLookup.gp(-1796427530));
+            m_srhOrderBy.Value = resources.GetObject(StringDecryptor.Get(-1796427530));
             // 
             // m_lblOrderBy
             // 
-            m_lblOrderBy.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblOrderBy.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblOrderBy.Location = new System.Drawing.Point(12, 70);
-            m_lblOrderBy.Name = StringLookup.gp(-1796427552);
+            m_lblOrderBy.Name = StringDecryptor.Get(-1796427552);
             m_lblOrderBy.Size = new System.Drawing.Size(100, 28);
             m_lblOrderBy.TabIndex = 105;
-            m_lblOrderBy.Text = StringLookup.gp(-1796427632);
+            m_lblOrderBy.Text = StringDecryptor.Get(-1796427632);
             m_lblOrderBy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblOrderBy.TextStringID = 1428;
             // 
             // m_lblOptionDesc
             // 
-            m_lblOptionDesc.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblOptionDesc.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblOptionDesc.ForeColor = System.Drawing.Color.Blue;
             m_lblOptionDesc.Location = new System.Drawing.Point(658, 39);
-            m_lblOptionDesc.Name = StringLookup.gp(-1796213179);
+            m_lblOptionDesc.Name = StringDecryptor.Get(-1796213179);
             m_lblOptionDesc.Size = new System.Drawing.Size(210, 28);
             m_lblOptionDesc.TabIndex = 131;
-            m_lblOptionDesc.Text = StringLookup.gp(-1796427609);
+            m_lblOptionDesc.Text = StringDecryptor.Get(-1796427609);
             m_lblOptionDesc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblOptionDesc.TextStringID = 1599;
             // 
@@ -571,25 +571,25 @@ namespace RALNOBEX.ReportForms
             m_optOption.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_optOption.CheckTextSearched = false;
             m_optOption.DisabledForeColor = System.Drawing.Color.Blue;
-            m_optOption.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            m_optOption.InputMask = StringLookup.gp(-1796278353);
+            m_optOption.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            m_optOption.InputMask = StringDecryptor.Get(-1796278353);
             m_optOption.Location = new System.Drawing.Point(630, 43);
-            m_optOption.Name = StringLookup.gp(-1796213687);
+            m_optOption.Name = StringDecryptor.Get(-1796213687);
             m_optOption.OldValue = null;
             m_optOption.Size = new System.Drawing.Size(22, 20);
             m_optOption.TabIndex = 2;
-            m_optOption.Text = StringLookup.gp(-1796291065);
+            m_optOption.Text = StringDecryptor.Get(-1796291065);
             m_optOption.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            m_optOption.Value = StringLookup.gp(-1796291065);
+            m_optOption.Value = StringDecryptor.Get(-1796291065);
             // 
             // m_lblOption
             // 
-            m_lblOption.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblOption.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblOption.Location = new System.Drawing.Point(514, 39);
-            m_lblOption.Name = StringLookup.gp(-1796216397);
+            m_lblOption.Name = StringDecryptor.Get(-1796216397);
             m_lblOption.Size = new System.Drawing.Size(110, 28);
             m_lblOption.TabIndex = 130;
-            m_lblOption.Text = StringLookup.gp(-1796213657);
+            m_lblOption.Text = StringDecryptor.Get(-1796213657);
             m_lblOption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblOption.TextStringID = 476;
             // 
@@ -598,60 +598,60 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF8.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF8.CheckTextSearched = false;
             m_srhCCNoBF8.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF8.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF8.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF8.FieldName = string.Empty;
-            m_srhCCNoBF8.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF8.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF8.FoundIsValid = true;
             m_srhCCNoBF8.Location = new System.Drawing.Point(123, 170);
             m_srhCCNoBF8.MaxLength = 32;
-            m_srhCCNoBF8.Name = StringLookup.gp(-1796427406);
+            m_srhCCNoBF8.Name = StringDecryptor.Get(-1796427406);
             m_srhCCNoBF8.OldValue = null;
             m_srhCCNoBF8.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF8.TabIndex = 12;
-            m_srhCCNoBF8.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF8.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF8.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF8.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF8.Value = resources.GetObject(StringLookup.gp(-1796427422));
+            m_srhCCNoBF8.Value = resources.GetObject(StringDecryptor.Get(-1796427422));
             // 
             // m_srhCCNoBF5
             // 
             m_srhCCNoBF5.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF5.CheckTextSearched = false;
             m_srhCCNoBF5.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF5.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF5.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF5.FieldName = string.Empty;
-            m_srhCCNoBF5.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF5.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF5.FoundIsValid = true;
             m_srhCCNoBF5.Location = new System.Drawing.Point(123, 138);
             m_srhCCNoBF5.MaxLength = 32;
-            m_srhCCNoBF5.Name = StringLookup.gp(-1796427508);
+            m_srhCCNoBF5.Name = StringDecryptor.Get(-1796427508);
             m_srhCCNoBF5.OldValue = null;
             m_srhCCNoBF5.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF5.TabIndex = 9;
-            m_srhCCNoBF5.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF5.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF5.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF5.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF5.Value = resources.GetObject(StringLookup.gp(-1796427460));
+            m_srhCCNoBF5.Value = resources.GetObject(StringDecryptor.Get(-1796427460));
             // 
             // m_lblCCNoBF8
             // 
-            m_lblCCNoBF8.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF8.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF8.Location = new System.Drawing.Point(12, 166);
-            m_lblCCNoBF8.Name = StringLookup.gp(-1796427482);
+            m_lblCCNoBF8.Name = StringDecryptor.Get(-1796427482);
             m_lblCCNoBF8.Size = new System.Drawing.Size(110, 28);
             m_lblCCNoBF8.TabIndex = 128;
-            m_lblCCNoBF8.Text = StringLookup.gp(-1796427306);
+            m_lblCCNoBF8.Text = StringDecryptor.Get(-1796427306);
             m_lblCCNoBF8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblCCNoBF8.TextStringID = 1438;
             // 
             // m_lblCCNoBF5
             // 
-            m_lblCCNoBF5.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF5.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF5.Location = new System.Drawing.Point(12, 134);
-            m_lblCCNoBF5.Name = StringLookup.gp(-1796427283);
+            m_lblCCNoBF5.Name = StringDecryptor.Get(-1796427283);
             m_lblCCNoBF5.Size = new System.Drawing.Size(100, 28);
             m_lblCCNoBF5.TabIndex = 129;
-            m_lblCCNoBF5.Text = StringLookup.gp(-1796427363);
+            m_lblCCNoBF5.Text = StringDecryptor.Get(-1796427363);
             m_lblCCNoBF5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             m_lblCCNoBF5.TextStringID = 1600;
             // 
@@ -660,29 +660,29 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF7.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF7.CheckTextSearched = false;
             m_srhCCNoBF7.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF7.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF7.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF7.FieldName = string.Empty;
-            m_srhCCNoBF7.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF7.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF7.FoundIsValid = true;
             m_srhCCNoBF7.Location = new System.Drawing.Point(630, 138);
             m_srhCCNoBF7.MaxLength = 32;
-            m_srhCCNoBF7.Name = StringLookup.gp(-1796427332);
+            m_srhCCNoBF7.Name = StringDecryptor.Get(-1796427332);
             m_srhCCNoBF7.OldValue = null;
             m_srhCCNoBF7.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF7.TabIndex = 11;
-            m_srhCCNoBF7.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF7.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF7.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF7.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF7.Value = resources.GetObject(StringLookup.gp(-1796427348));
+            m_srhCCNoBF7.Value = resources.GetObject(StringDecryptor.Get(-1796427348));
             // 
             // m_lblCCNoBF7
             // 
-            m_lblCCNoBF7.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF7.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF7.Location = new System.Drawing.Point(514, 134);
-            m_lblCCNoBF7.Name = StringLookup.gp(-1796424106);
+            m_lblCCNoBF7.Name = StringDecryptor.Get(-1796424106);
             m_lblCCNoBF7.Size = new System.Drawing.Size(110, 28);
             m_lblCCNoBF7.TabIndex = 125;
-            m_lblCCNoBF7.Text = StringLookup.gp(-1796424122);
+            m_lblCCNoBF7.Text = StringDecryptor.Get(-1796424122);
             m_lblCCNoBF7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblCCNoBF7.TextStringID = 1437;
             // 
@@ -691,29 +691,29 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF6.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF6.CheckTextSearched = false;
             m_srhCCNoBF6.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF6.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF6.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF6.FieldName = string.Empty;
-            m_srhCCNoBF6.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF6.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF6.FoundIsValid = true;
             m_srhCCNoBF6.Location = new System.Drawing.Point(381, 138);
             m_srhCCNoBF6.MaxLength = 32;
-            m_srhCCNoBF6.Name = StringLookup.gp(-1796424084);
+            m_srhCCNoBF6.Name = StringDecryptor.Get(-1796424084);
             m_srhCCNoBF6.OldValue = null;
             m_srhCCNoBF6.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF6.TabIndex = 10;
-            m_srhCCNoBF6.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF6.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF6.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF6.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF6.Value = resources.GetObject(StringLookup.gp(-1796424164));
+            m_srhCCNoBF6.Value = resources.GetObject(StringDecryptor.Get(-1796424164));
             // 
             // m_lblCCNoBF6
             // 
-            m_lblCCNoBF6.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF6.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF6.Location = new System.Drawing.Point(252, 134);
-            m_lblCCNoBF6.Name = StringLookup.gp(-1796424186);
+            m_lblCCNoBF6.Name = StringDecryptor.Get(-1796424186);
             m_lblCCNoBF6.Size = new System.Drawing.Size(123, 28);
             m_lblCCNoBF6.TabIndex = 127;
-            m_lblCCNoBF6.Text = StringLookup.gp(-1796424138);
+            m_lblCCNoBF6.Text = StringDecryptor.Get(-1796424138);
             m_lblCCNoBF6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblCCNoBF6.TextStringID = 1287;
             // 
@@ -722,29 +722,29 @@ namespace RALNOBEX.ReportForms
             m_srhCCNoBF4.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             m_srhCCNoBF4.CheckTextSearched = false;
             m_srhCCNoBF4.DisabledForeColor = System.Drawing.Color.Empty;
-            m_srhCCNoBF4.FieldDisplay = StringLookup.gp(-1796316299);
+            m_srhCCNoBF4.FieldDisplay = StringDecryptor.Get(-1796316299);
             m_srhCCNoBF4.FieldName = string.Empty;
-            m_srhCCNoBF4.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_srhCCNoBF4.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_srhCCNoBF4.FoundIsValid = true;
             m_srhCCNoBF4.Location = new System.Drawing.Point(630, 106);
             m_srhCCNoBF4.MaxLength = 32;
-            m_srhCCNoBF4.Name = StringLookup.gp(-1796423977);
+            m_srhCCNoBF4.Name = StringDecryptor.Get(-1796423977);
             m_srhCCNoBF4.OldValue = null;
             m_srhCCNoBF4.Size = new System.Drawing.Size(100, 20);
             m_srhCCNoBF4.TabIndex = 8;
-            m_srhCCNoBF4.TableName = StringLookup.gp(-1796298596);
+            m_srhCCNoBF4.TableName = StringDecryptor.Get(-1796298596);
             m_srhCCNoBF4.UserTextLength = EZInstance.TextControlLength.ItemCode;
             m_srhCCNoBF4.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            m_srhCCNoBF4.Value = resources.GetObject(StringLookup.gp(-1796423993));
+            m_srhCCNoBF4.Value = resources.GetObject(StringDecryptor.Get(-1796423993));
             // 
             // m_lblCCNoBF4
             // 
-            m_lblCCNoBF4.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            m_lblCCNoBF4.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             m_lblCCNoBF4.Location = new System.Drawing.Point(514, 102);
-            m_lblCCNoBF4.Name = StringLookup.gp(-1796423951);
+            m_lblCCNoBF4.Name = StringDecryptor.Get(-1796423951);
             m_lblCCNoBF4.Size = new System.Drawing.Size(110, 28);
             m_lblCCNoBF4.TabIndex = 126;
-            m_lblCCNoBF4.Text = StringLookup.gp(-1796423967);
+            m_lblCCNoBF4.Text = StringDecryptor.Get(-1796423967);
             m_lblCCNoBF4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             m_lblCCNoBF4.TextStringID = 1286;
             // 
@@ -754,10 +754,10 @@ namespace RALNOBEX.ReportForms
             ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColor.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColor.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColor.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-            dynamicFontColor.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            dynamicFontColor.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            dynamicFontColor.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             DynamicFontColors.Add(dynamicFontColor);
-            this.Name = StringLookup.gp(-1796424052);
+            this.Name = StringDecryptor.Get(-1796424052);
             ReportContainer.Panel1.ResumeLayout(false);
             ReportContainer.Panel1.PerformLayout();
             ReportContainer.ResumeLayout(false);

@@ -56,8 +56,8 @@ public class FormKCT04AMHViewer : FormReportViewer
 	public FormKCT04AMHViewer()
 	{
 		InitializeComponent();
-		txtTk.Value = StringLookup.gp(-1796294513);
-		txtTenTk.Value = txtTk.GetFieldData(StringLookup.gp(-1796316299));
+		txtTk.Value = StringDecryptor.Get(-1796294513);
+		txtTenTk.Value = txtTk.GetFieldData(StringDecryptor.Get(-1796316299));
 		txtNgayCt1.Value = EZInstance.StartWorkingDate;
 		txtNgayCt2.Value = EZInstance.EndWorkingDate;
 	}
@@ -73,10 +73,10 @@ public class FormKCT04AMHViewer : FormReportViewer
 		txtMaHd.Value = ps_Ma_Hd;
 		txtMaNhDt.Value = ps_Ma_Nh_Dt;
 		txtMaNhaDt.Value = ps_Ma_Dt;
-		txtTenTk.Value = txtTk.GetFieldData(StringLookup.gp(-1796316299));
+		txtTenTk.Value = txtTk.GetFieldData(StringDecryptor.Get(-1796316299));
 		txtTenBp.Value = txtMaBp.GetFieldData("TEN_BP");
 		txtTenHd.Value = txtMaHd.GetFieldData("TEN_HD");
-		txtTenNhDt.Value = txtMaNhDt.GetFieldData(StringLookup.gp(-1796255593));
+		txtTenNhDt.Value = txtMaNhDt.GetFieldData(StringDecryptor.Get(-1796255593));
 		txtTenNhaDt.Value = txtMaNhaDt.GetFieldData("TEN_NH_KH");
 		OnMakeReport();
 	}
@@ -159,7 +159,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		txtTk.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 		txtTk.CheckTextSearched = false;
 		txtTk.DisabledForeColor = System.Drawing.Color.Empty;
-		txtTk.FieldDisplay = StringLookup.gp(-1796316299);
+		txtTk.FieldDisplay = StringDecryptor.Get(-1796316299);
 		txtTk.FieldName = string.Empty;
 		txtTk.Font = new System.Drawing.Font("Tahoma", 8.25f);
 		txtTk.FoundIsValid = true;
@@ -234,7 +234,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		txtMaNhDt.CheckTextSearched = false;
 		txtMaNhDt.DisabledForeColor = System.Drawing.Color.Empty;
 		txtMaNhDt.EmptyIsValid = true;
-		txtMaNhDt.FieldDisplay = StringLookup.gp(-1796255593);
+		txtMaNhDt.FieldDisplay = StringDecryptor.Get(-1796255593);
 		txtMaNhDt.FieldName = string.Empty;
 		txtMaNhDt.Font = new System.Drawing.Font("Tahoma", 8.25f);
 		txtMaNhDt.FoundIsValid = true;
@@ -425,71 +425,71 @@ public class FormKCT04AMHViewer : FormReportViewer
 	protected override void OnGenerateColumns()
 	{
 		DynamicLanguageColumns.Clear();
-		DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796282359)));
-		DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796282170)));
+		DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796282359)));
+		DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796282170)));
 		LocalColNames = new object[9][]
 		{
 			new object[4]
 			{
-				StringLookup.gp(-1796284189),
+				StringDecryptor.Get(-1796284189),
 				EZInstance.GetTextString(496, true),
-				StringLookup.gp(-1796284090),
+				StringDecryptor.Get(-1796284090),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796290870),
-				EZInstance.GetTextString(495, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(284, true),
-				StringLookup.gp(-1796284090),
+				StringDecryptor.Get(-1796290870),
+				EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
+				StringDecryptor.Get(-1796284090),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796290841),
-				EZInstance.GetTextString(495, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(270, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796290841),
+				EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796282359),
-				EZInstance.GetTextString(345, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796282359),
+				EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796282170),
-				EZInstance.GetTextString(345, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796282170),
+				EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796230777),
+				StringDecryptor.Get(-1796230777),
 				EZInstance.GetTextString(1325, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796231630),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(638, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796231630),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.LocalAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796234913),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(639, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796234913),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.LocalAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796289932),
+				StringDecryptor.Get(-1796289932),
 				EZInstance.GetTextString(325, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796289685),
 				null
 			}
 		};
@@ -497,65 +497,65 @@ public class FormKCT04AMHViewer : FormReportViewer
 		{
 			new object[4]
 			{
-				StringLookup.gp(-1796284189),
+				StringDecryptor.Get(-1796284189),
 				EZInstance.GetTextString(496, true),
-				StringLookup.gp(-1796284090),
+				StringDecryptor.Get(-1796284090),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796290870),
-				EZInstance.GetTextString(495, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(284, true),
-				StringLookup.gp(-1796284090),
+				StringDecryptor.Get(-1796290870),
+				EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
+				StringDecryptor.Get(-1796284090),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796290841),
-				EZInstance.GetTextString(495, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(270, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796290841),
+				EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796282359),
-				EZInstance.GetTextString(345, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796282359),
+				EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796282170),
-				EZInstance.GetTextString(345, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796282170),
+				EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796230777),
+				StringDecryptor.Get(-1796230777),
 				EZInstance.GetTextString(1325, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796425786),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(638, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796425786),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.ForeignAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796425735),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(639, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796425735),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.ForeignAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796289932),
+				StringDecryptor.Get(-1796289932),
 				EZInstance.GetTextString(325, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796289685),
 				null
 			}
 		};
@@ -563,79 +563,79 @@ public class FormKCT04AMHViewer : FormReportViewer
 		{
 			new object[4]
 			{
-				StringLookup.gp(-1796284189),
+				StringDecryptor.Get(-1796284189),
 				EZInstance.GetTextString(496, true),
-				StringLookup.gp(-1796284090),
+				StringDecryptor.Get(-1796284090),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796290870),
-				EZInstance.GetTextString(495, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(284, true),
-				StringLookup.gp(-1796284090),
+				StringDecryptor.Get(-1796290870),
+				EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
+				StringDecryptor.Get(-1796284090),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796290841),
-				EZInstance.GetTextString(495, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(270, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796290841),
+				EZInstance.GetTextString(495, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796282359),
-				EZInstance.GetTextString(345, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796282359),
+				EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796282170),
-				EZInstance.GetTextString(345, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796282170),
+				EZInstance.GetTextString(345, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796230777),
+				StringDecryptor.Get(-1796230777),
 				EZInstance.GetTextString(1325, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796231630),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.DefaultCurrency + StringLookup.gp(-1796290763) + EZInstance.GetTextString(638, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796231630),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.DefaultCurrency + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.LocalAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796234913),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.DefaultCurrency + StringLookup.gp(-1796290763) + EZInstance.GetTextString(639, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796234913),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.DefaultCurrency + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.LocalAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796425786),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(320, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(638, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796425786),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(320, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.ForeignAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796425735),
-				EZInstance.GetTextString(464, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(320, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(639, true),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796425735),
+				EZInstance.GetTextString(464, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(320, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639, true),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.ForeignAmount
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796289932),
+				StringDecryptor.Get(-1796289932),
 				EZInstance.GetTextString(325, true),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796289685),
 				null
 			}
 		};
@@ -646,7 +646,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 	{
 		EZInstance.StartWorkingDate = (DateTime)txtNgayCt1.Value;
 		EZInstance.EndWorkingDate = (DateTime)txtNgayCt2.Value;
-		DateTimeString = EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796265110), txtNgayCt1.Value) + StringLookup.gp(-1796285374) + EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796265110), txtNgayCt2.Value);
+		DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796265110), txtNgayCt1.Value) + StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796265110), txtNgayCt2.Value);
 		NorvaVel.ReportDataAccess reportDataAccess = new NorvaVel.ReportDataAccess();
 		LocalTable = reportDataAccess.KCT04A_Get(EZInstance.Subsidiaries, txtNgayCt1.Value, txtNgayCt2.Value, txtTk.Value, txtMaBp.Value, txtMaHd.Value, txtMaNhDt.Value, txtMaNhaDt.Value, txtDonViTien.Value, EZInstance.DefLanguage, CurrencyIndex);
 		base.OnMakeReport();
@@ -661,7 +661,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		}
 		else
 		{
-			StimulReport["C_TEN_TK"] = EZInstance.GetReportString(416) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTenTk.Value, txtTk.GetFieldData(StringLookup.gp(-1796316314))) + StringLookup.gp(-1796317646) + txtTk.Value + StringLookup.gp(-1796286286);
+			StimulReport["C_TEN_TK"] = EZInstance.GetReportString(416) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTenTk.Value, txtTk.GetFieldData(StringDecryptor.Get(-1796316314))) + StringDecryptor.Get(-1796317646) + txtTk.Value + StringDecryptor.Get(-1796286286);
 		}
 		if (string.IsNullOrEmpty(txtMaBp.Value.ToString()))
 		{
@@ -669,7 +669,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		}
 		else
 		{
-			StimulReport["C_TEN_BP"] = EZInstance.GetReportString(323) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTenBp.Value, txtMaBp.GetFieldData(StringLookup.gp(-1796259264))) + StringLookup.gp(-1796317646) + txtMaBp.Value + StringLookup.gp(-1796286286);
+			StimulReport["C_TEN_BP"] = EZInstance.GetReportString(323) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTenBp.Value, txtMaBp.GetFieldData(StringDecryptor.Get(-1796259264))) + StringDecryptor.Get(-1796317646) + txtMaBp.Value + StringDecryptor.Get(-1796286286);
 		}
 		if (string.IsNullOrEmpty(txtMaHd.Value.ToString()))
 		{
@@ -677,7 +677,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		}
 		else
 		{
-			StimulReport["C_TEN_HD"] = EZInstance.GetReportString(324) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTenHd.Value, txtMaHd.GetFieldData("TEN_HD")) + StringLookup.gp(-1796317646) + txtMaHd.Value + StringLookup.gp(-1796286286);
+			StimulReport["C_TEN_HD"] = EZInstance.GetReportString(324) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTenHd.Value, txtMaHd.GetFieldData("TEN_HD")) + StringDecryptor.Get(-1796317646) + txtMaHd.Value + StringDecryptor.Get(-1796286286);
 		}
 		if (string.IsNullOrEmpty(txtMaNhDt.Value.ToString()))
 		{
@@ -685,7 +685,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		}
 		else
 		{
-			StimulReport["C_TEN_NH_DT"] = EZInstance.GetReportString(1040) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTenNhDt.Value, txtMaNhDt.GetFieldData(StringLookup.gp(-1796426413))) + StringLookup.gp(-1796317646) + txtMaNhDt.Value + StringLookup.gp(-1796286286);
+			StimulReport["C_TEN_NH_DT"] = EZInstance.GetReportString(1040) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTenNhDt.Value, txtMaNhDt.GetFieldData(StringDecryptor.Get(-1796426413))) + StringDecryptor.Get(-1796317646) + txtMaNhDt.Value + StringDecryptor.Get(-1796286286);
 		}
 		if (string.IsNullOrEmpty(txtMaNhaDt.Value.ToString()))
 		{
@@ -693,7 +693,7 @@ public class FormKCT04AMHViewer : FormReportViewer
 		}
 		else
 		{
-			StimulReport["C_TEN_NHA_DT"] = EZInstance.GetReportString(325) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTenNhaDt.Value, txtMaNhaDt.GetFieldData(StringLookup.gp(-1796255665))) + StringLookup.gp(-1796317646) + txtMaNhaDt.Value + StringLookup.gp(-1796286286);
+			StimulReport["C_TEN_NHA_DT"] = EZInstance.GetReportString(325) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTenNhaDt.Value, txtMaNhaDt.GetFieldData(StringDecryptor.Get(-1796255665))) + StringDecryptor.Get(-1796317646) + txtMaNhaDt.Value + StringDecryptor.Get(-1796286286);
 		}
 	}
 }

@@ -48,13 +48,13 @@ namespace RALNOBEX.ReportForms
         {
             // Restores the account code saved under this report file and index by OnMakeReport, so
             // the last inquiry is shown again on the next opening.
-            this.txtInquiry.Value = NorvaVel.NorvaVel.GetBuffer(this.ReportFile + d.dv(-2038257854) + this.ReportIndex + d.dv(-2038415121));
+            this.txtInquiry.Value = NorvaVel.NorvaVel.GetBuffer(this.ReportFile + StringDecryptor.Get(-2038257854) + this.ReportIndex + StringDecryptor.Get(-2038415121));
             // An empty restored value falls back to a fixed default code so that the required
             // account box is never blank.
-            this.txtInquiry.Text = (string.IsNullOrEmpty(this.txtInquiry.Text) ? d.dv(-2038278207) : this.txtInquiry.Text);
+            this.txtInquiry.Text = (string.IsNullOrEmpty(this.txtInquiry.Text) ? StringDecryptor.Get(-2038278207) : this.txtInquiry.Text);
             // The name is looked up after the code is set, so the display box matches the restored
             // code.
-            this.txtNameInquiry.Value = this.txtInquiry.GetFieldData(d.dv(-2038266403));
+            this.txtNameInquiry.Value = this.txtInquiry.GetFieldData(StringDecryptor.Get(-2038266403));
             base.OnShown(e);
         }
         /// <summary>
@@ -66,31 +66,31 @@ namespace RALNOBEX.ReportForms
             // Cleared first because columns are regenerated, and adding again would duplicate the
             // language fields.
             this.DynamicLanguageColumns.Clear();
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, d.dv(-2038298747)));
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, d.dv(-2038197677)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-2038298747)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-2038197677)));
             this.LocalColNames = new object[9][]
             {
-                new object[] { d.dv(-2038286771), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(644, true), d.dv(-2038289322), null },
-                new object[] { d.dv(-2038298747), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(622, true), d.dv(-2038259760), null },
-                new object[] { d.dv(-2038197677), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(623, true), d.dv(-2038259760), null },
-                new object[] { d.dv(-2038250832), EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407395), EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038217022), EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038216777), EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407414), EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407417), EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                new object[] { StringDecryptor.Get(-2038286771), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null },
+                new object[] { StringDecryptor.Get(-2038298747), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(622, true), StringDecryptor.Get(-2038259760), null },
+                new object[] { StringDecryptor.Get(-2038197677), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(623, true), StringDecryptor.Get(-2038259760), null },
+                new object[] { StringDecryptor.Get(-2038250832), EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407395), EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038217022), EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038216777), EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407414), EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407417), EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
             };
             this.ForeignColNames = new object[9][]
             {
-                new object[] { d.dv(-2038286771), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(644, true), d.dv(-2038289322), null },
-                new object[] { d.dv(-2038298747), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(622, true), d.dv(-2038259760), null },
-                new object[] { d.dv(-2038197677), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(623, true), d.dv(-2038259760), null },
-                new object[] { d.dv(-2038407308), EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407324), EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407340), EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407357), EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407246), EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407262), EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount }
+                new object[] { StringDecryptor.Get(-2038286771), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null },
+                new object[] { StringDecryptor.Get(-2038298747), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(622, true), StringDecryptor.Get(-2038259760), null },
+                new object[] { StringDecryptor.Get(-2038197677), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(623, true), StringDecryptor.Get(-2038259760), null },
+                new object[] { StringDecryptor.Get(-2038407308), EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407324), EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407340), EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407357), EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407246), EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407262), EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount }
             };
             string text = EZInstance.DefaultCurrency;
             // In the both-currency layout the first nine columns match LocalColNames, with the
@@ -98,21 +98,21 @@ namespace RALNOBEX.ReportForms
             // amounts, giving 3 + 6 + 6 = 15 columns.
             this.BothCurrColNames = new object[15][]
             {
-                new object[] { d.dv(-2038286771), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(644, true), d.dv(-2038289322), null },
-                new object[] { d.dv(-2038298747), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(622, true), d.dv(-2038259760), null },
-                new object[] { d.dv(-2038197677), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(623, true), d.dv(-2038259760), null },
-                new object[] { d.dv(-2038250832), text + d.dv(-2038289375) + EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407395), text + d.dv(-2038289375) + EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038217022), text + d.dv(-2038289375) + EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038216777), text + d.dv(-2038289375) + EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407414), text + d.dv(-2038289375) + EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407417), text + d.dv(-2038289375) + EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { d.dv(-2038407308), EZInstance.GetTextString(320, false) + d.dv(-2038289375) + EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407324), EZInstance.GetTextString(320, false) + d.dv(-2038289375) + EZInstance.GetTextString(989, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407340), EZInstance.GetTextString(320, false) + d.dv(-2038289375) + EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407357), EZInstance.GetTextString(320, false) + d.dv(-2038289375) + EZInstance.GetTextString(464, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407246), EZInstance.GetTextString(320, false) + d.dv(-2038289375) + EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(638, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[] { d.dv(-2038407262), EZInstance.GetTextString(320, false) + d.dv(-2038289375) + EZInstance.GetTextString(1332, false) + d.dv(-2038289375) + EZInstance.GetTextString(639, true), d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount }
+                new object[] { StringDecryptor.Get(-2038286771), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null },
+                new object[] { StringDecryptor.Get(-2038298747), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(622, true), StringDecryptor.Get(-2038259760), null },
+                new object[] { StringDecryptor.Get(-2038197677), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(623, true), StringDecryptor.Get(-2038259760), null },
+                new object[] { StringDecryptor.Get(-2038250832), text + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407395), text + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038217022), text + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038216777), text + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407414), text + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407417), text + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { StringDecryptor.Get(-2038407308), EZInstance.GetTextString(320, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407324), EZInstance.GetTextString(320, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(989, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407340), EZInstance.GetTextString(320, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407357), EZInstance.GetTextString(320, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(464, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407246), EZInstance.GetTextString(320, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(638, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[] { StringDecryptor.Get(-2038407262), EZInstance.GetTextString(320, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1332, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(639, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount }
             };
             // The base call runs last, because it reads the arrays built above.
             base.OnGenerateColumns();
@@ -121,12 +121,12 @@ namespace RALNOBEX.ReportForms
         {
             // The account is saved under the same key that OnShown reads, so the two must stay in
             // step.
-            NorvaVel.NorvaVel.SetBuffer(this.ReportFile + d.dv(-2038257854) + this.ReportIndex + d.dv(-2038415121), this.txtInquiry.Text);
+            NorvaVel.NorvaVel.SetBuffer(this.ReportFile + StringDecryptor.Get(-2038257854) + this.ReportIndex + StringDecryptor.Get(-2038415121), this.txtInquiry.Text);
             // The chosen period is written back to the shared working dates, so other forms opened
             // later start from this range.
             EZInstance.StartWorkingDate = (DateTime)this.dtpRangeFrom.Value;
             EZInstance.EndWorkingDate = (DateTime)this.dtpRangeTo.Value;
-            this.DateTimeString = EZInstance.GetReportString(273) + d.dv(-2038285090) + string.Format(d.dv(-2038185342), this.dtpRangeFrom.Value) + d.dv(-2038285090) + EZInstance.GetReportString(1322) + d.dv(-2038285090) + string.Format(d.dv(-2038185342), this.dtpRangeTo.Value);
+            this.DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), this.dtpRangeFrom.Value) + StringDecryptor.Get(-2038285090) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), this.dtpRangeTo.Value);
             NorvaVel.ReportDataAccess reportDataAccess = new NorvaVel.ReportDataAccess();
             // The grid is filled from KTH02_Get, while printing uses KCT04_Get per line. Filters
             // added here must be added to both calls to keep screen and print in agreement.
@@ -139,7 +139,7 @@ namespace RALNOBEX.ReportForms
             // row must come from LocalTable's view.
             DataRow dataRow = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row;
             // Rows with an empty code, such as total rows, have no detail to open.
-            if (string.IsNullOrEmpty(dataRow[d.dv(-2038286771)].ToString()))
+            if (string.IsNullOrEmpty(dataRow[StringDecryptor.Get(-2038286771)].ToString()))
             {
                 return;
             }
@@ -148,14 +148,14 @@ namespace RALNOBEX.ReportForms
             // The row type decides which side comes from the row. For the matching type the row
             // code is the customer and the sub-line filter supplies the item; otherwise the row
             // code is the item and the subsidiary filter supplies the customer.
-            if (dataRow[d.dv(-2038289289)].ToString() == d.dv(-2038289322))
+            if (dataRow[StringDecryptor.Get(-2038289289)].ToString() == StringDecryptor.Get(-2038289322))
             {
-                customerCode = dataRow[d.dv(-2038286771)];
+                customerCode = dataRow[StringDecryptor.Get(-2038286771)];
                 itemCode = this.txtSubLine.Value;
             }
             else
             {
-                itemCode = dataRow[d.dv(-2038286771)];
+                itemCode = dataRow[StringDecryptor.Get(-2038286771)];
                 customerCode = this.txtSubsidiary.Value;
             }
             // The detail view gets the same period, account, item and currency settings as this
@@ -194,11 +194,11 @@ namespace RALNOBEX.ReportForms
                         // Only rows whose type column holds the same code as the currency option's
                         // default value are printed; every other row type is skipped without
                         // notice.
-                        if (((DataRowView)dataGridViewRow.DataBoundItem).Row[d.dv(-2038289289)].ToString() == d.dv(-2038291498))
+                        if (((DataRowView)dataGridViewRow.DataBoundItem).Row[StringDecryptor.Get(-2038289289)].ToString() == StringDecryptor.Get(-2038291498))
                         {
-                            object customerCode = ((DataRowView)dataGridViewRow.DataBoundItem).Row[d.dv(-2038286771)];
-                            object subName = ((DataRowView)dataGridViewRow.DataBoundItem).Row[d.dv(-2038298747)];
-                            object customerName = ((DataRowView)dataGridViewRow.DataBoundItem).Row[d.dv(-2038197677)];
+                            object customerCode = ((DataRowView)dataGridViewRow.DataBoundItem).Row[StringDecryptor.Get(-2038286771)];
+                            object subName = ((DataRowView)dataGridViewRow.DataBoundItem).Row[StringDecryptor.Get(-2038298747)];
+                            object customerName = ((DataRowView)dataGridViewRow.DataBoundItem).Row[StringDecryptor.Get(-2038197677)];
                             // Each call re-queries the data and replaces the report's data store,
                             // so the lines print one after another, and each document holds a
                             // single line.
@@ -209,11 +209,11 @@ namespace RALNOBEX.ReportForms
                 }
                 // The single-row path applies the same row-type filter as the batch path, so
                 // selecting a row of another type prints nothing.
-                if (((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038289289)].ToString() == d.dv(-2038291498))
+                if (((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038289289)].ToString() == StringDecryptor.Get(-2038291498))
                 {
-                    object customerCode = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038286771)];
-                    object subName = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038298747)];
-                    object customerName = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[d.dv(-2038197677)];
+                    object customerCode = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038286771)];
+                    object subName = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038298747)];
+                    object customerName = ((DataRowView)this.DataGridBrowser.CurrentRow.DataBoundItem).Row[StringDecryptor.Get(-2038197677)];
                     // A null printer tells PrintReport to use the report's own print call rather
                     // than the chosen settings.
                     this.PrintReport(pb_Printed, null, customerCode, subName, customerName);
@@ -237,11 +237,11 @@ namespace RALNOBEX.ReportForms
             // are written last, so they are the values in force when the report prints.
             this.UpdateParameters();
             this.OnSendParameters();
-            this.StimulReport[d.dv(-2038185225)] = this.DateTimeString;
-            this.StimulReport[d.dv(-2038407633)] = EZInstance.GetReportString(416) + d.dv(-2038296952) + EZInstance.MergeReportString(this.txtNameInquiry.Value, this.txtInquiry.GetFieldData(d.dv(-2038266422))) + d.dv(-2038263073) + this.txtInquiry.Value + d.dv(-2038284382);
+            this.StimulReport[StringDecryptor.Get(-2038185225)] = this.DateTimeString;
+            this.StimulReport[StringDecryptor.Get(-2038407633)] = EZInstance.GetReportString(416) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(this.txtNameInquiry.Value, this.txtInquiry.GetFieldData(StringDecryptor.Get(-2038266422))) + StringDecryptor.Get(-2038263073) + this.txtInquiry.Value + StringDecryptor.Get(-2038284382);
             // The line header is built from the row's own code and names, not from the filter
             // boxes, so each document in a batch shows its own line.
-            this.StimulReport[d.dv(-2038407479)] = EZInstance.GetReportString(325) + d.dv(-2038296952) + EZInstance.MergeReportString(subName, customerName) + d.dv(-2038263073) + customerCode + d.dv(-2038284382);
+            this.StimulReport[StringDecryptor.Get(-2038407479)] = EZInstance.GetReportString(325) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(subName, customerName) + StringDecryptor.Get(-2038263073) + customerCode + StringDecryptor.Get(-2038284382);
             if (printed)
             {
                 if (printer == null)
@@ -316,44 +316,44 @@ namespace RALNOBEX.ReportForms
             this.ReportContainer.Panel1.Controls.Add(this.txtInquiry);
             this.ReportContainer.Panel1.Controls.Add(this.lblInquiry);
             this.ReportContainer.SplitterDistance = 200;
-            this.TextValidateLastControl.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.TextValidateLastControl.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtNameInquiry.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.txtNameInquiry.BackColor = SystemColors.Control;
             this.txtNameInquiry.BorderStyle = BorderStyle.None;
             this.txtNameInquiry.CheckTextSearched = false;
             this.txtNameInquiry.Enabled = false;
-            this.txtNameInquiry.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtNameInquiry.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtNameInquiry.ForeColor = Color.Blue;
             this.txtNameInquiry.Location = new Point(229, 46);
-            this.txtNameInquiry.Name = d.dv(-2038229594);
+            this.txtNameInquiry.Name = StringDecryptor.Get(-2038229594);
             this.txtNameInquiry.OldValue = null;
             this.txtNameInquiry.Size = new Size(458, 13);
             this.txtNameInquiry.TabIndex = 1;
-            this.txtNameInquiry.Value = componentResourceManager.GetObject(d.dv(-2038229610));
+            this.txtNameInquiry.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038229610));
             this.txtInquiry.CharacterCasing = CharacterCasing.Upper;
             this.txtInquiry.CheckTextSearched = false;
             this.txtInquiry.DisabledForeColor = Color.Empty;
-            this.txtInquiry.FieldDisplay = d.dv(-2038266403);
+            this.txtInquiry.FieldDisplay = StringDecryptor.Get(-2038266403);
             this.txtInquiry.FieldName = string.Empty;
-            this.txtInquiry.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtInquiry.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtInquiry.FoundIsValid = true;
             this.txtInquiry.Location = new Point(123, 42);
             this.txtInquiry.MaxLength = 32;
-            this.txtInquiry.Name = d.dv(-2038229508);
+            this.txtInquiry.Name = StringDecryptor.Get(-2038229508);
             this.txtInquiry.OldValue = null;
             this.txtInquiry.Size = new Size(100, 20);
             this.txtInquiry.TabIndex = 3;
-            this.txtInquiry.TableName = d.dv(-2038272382);
+            this.txtInquiry.TableName = StringDecryptor.Get(-2038272382);
             this.txtInquiry.TextDisplay = this.txtNameInquiry;
             this.txtInquiry.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtInquiry.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtInquiry.Value = componentResourceManager.GetObject(d.dv(-2038229528));
-            this.lblInquiry.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtInquiry.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038229528));
+            this.lblInquiry.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblInquiry.Location = new Point(12, 38);
-            this.lblInquiry.Name = d.dv(-2038229542);
+            this.lblInquiry.Name = StringDecryptor.Get(-2038229542);
             this.lblInquiry.Size = new Size(100, 28);
             this.lblInquiry.TabIndex = 87;
-            this.lblInquiry.Text = d.dv(-2038229546);
+            this.lblInquiry.Text = StringDecryptor.Get(-2038229546);
             this.lblInquiry.TextAlign = ContentAlignment.MiddleLeft;
             this.lblInquiry.TextStringID = 416;
             this.txtNameSubLine.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
@@ -361,115 +361,115 @@ namespace RALNOBEX.ReportForms
             this.txtNameSubLine.BorderStyle = BorderStyle.None;
             this.txtNameSubLine.CheckTextSearched = false;
             this.txtNameSubLine.Enabled = false;
-            this.txtNameSubLine.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtNameSubLine.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtNameSubLine.ForeColor = Color.Blue;
             this.txtNameSubLine.Location = new Point(229, 174);
-            this.txtNameSubLine.Name = d.dv(-2038296441);
+            this.txtNameSubLine.Name = StringDecryptor.Get(-2038296441);
             this.txtNameSubLine.OldValue = null;
             this.txtNameSubLine.Size = new Size(458, 13);
             this.txtNameSubLine.TabIndex = 3;
-            this.txtNameSubLine.Value = componentResourceManager.GetObject(d.dv(-2038296329));
+            this.txtNameSubLine.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038296329));
             this.txtSubLine.CharacterCasing = CharacterCasing.Upper;
             this.txtSubLine.CheckTextSearched = false;
             this.txtSubLine.DisabledForeColor = Color.Empty;
             this.txtSubLine.EmptyIsValid = true;
-            this.txtSubLine.FieldDisplay = d.dv(-2038298747);
+            this.txtSubLine.FieldDisplay = StringDecryptor.Get(-2038298747);
             this.txtSubLine.FieldName = string.Empty;
-            this.txtSubLine.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtSubLine.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtSubLine.FoundIsValid = true;
             this.txtSubLine.Location = new Point(123, 170);
             this.txtSubLine.MaxLength = 32;
-            this.txtSubLine.Name = d.dv(-2038249337);
+            this.txtSubLine.Name = StringDecryptor.Get(-2038249337);
             this.txtSubLine.OldValue = null;
             this.txtSubLine.Size = new Size(100, 20);
             this.txtSubLine.TabIndex = 7;
-            this.txtSubLine.TableName = d.dv(-2038298694);
+            this.txtSubLine.TableName = StringDecryptor.Get(-2038298694);
             this.txtSubLine.TextDisplay = this.txtNameSubLine;
             this.txtSubLine.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtSubLine.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtSubLine.Value = componentResourceManager.GetObject(d.dv(-2038249226));
-            this.lblSubLine.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtSubLine.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038249226));
+            this.lblSubLine.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblSubLine.Location = new Point(12, 166);
-            this.lblSubLine.Name = d.dv(-2038249272);
+            this.lblSubLine.Name = StringDecryptor.Get(-2038249272);
             this.lblSubLine.Size = new Size(100, 28);
             this.lblSubLine.TabIndex = 94;
-            this.lblSubLine.Text = d.dv(-2038249273);
+            this.lblSubLine.Text = StringDecryptor.Get(-2038249273);
             this.lblSubLine.TextAlign = ContentAlignment.MiddleLeft;
             this.lblSubLine.TextStringID = 325;
-            this.lblSubsidiary.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.lblSubsidiary.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblSubsidiary.Location = new Point(12, 134);
-            this.lblSubsidiary.Name = d.dv(-2038407650);
+            this.lblSubsidiary.Name = StringDecryptor.Get(-2038407650);
             this.lblSubsidiary.Size = new Size(100, 28);
             this.lblSubsidiary.TabIndex = 94;
-            this.lblSubsidiary.Text = d.dv(-2038196292);
+            this.lblSubsidiary.Text = StringDecryptor.Get(-2038196292);
             this.lblSubsidiary.TextAlign = ContentAlignment.MiddleLeft;
             this.lblSubsidiary.TextStringID = 1040;
             this.txtSubsidiary.CharacterCasing = CharacterCasing.Upper;
             this.txtSubsidiary.CheckTextSearched = false;
             this.txtSubsidiary.DisabledForeColor = Color.Empty;
             this.txtSubsidiary.EmptyIsValid = true;
-            this.txtSubsidiary.FieldDisplay = d.dv(-2038196321);
+            this.txtSubsidiary.FieldDisplay = StringDecryptor.Get(-2038196321);
             this.txtSubsidiary.FieldName = string.Empty;
-            this.txtSubsidiary.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtSubsidiary.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtSubsidiary.FoundIsValid = true;
             this.txtSubsidiary.Location = new Point(123, 138);
             this.txtSubsidiary.MaxLength = 32;
-            this.txtSubsidiary.Name = d.dv(-2038196234);
+            this.txtSubsidiary.Name = StringDecryptor.Get(-2038196234);
             this.txtSubsidiary.OldValue = null;
             this.txtSubsidiary.Size = new Size(100, 20);
             this.txtSubsidiary.TabIndex = 6;
-            this.txtSubsidiary.TableName = d.dv(-2038272259);
+            this.txtSubsidiary.TableName = StringDecryptor.Get(-2038272259);
             this.txtSubsidiary.TextDisplay = this.txtNameSubsidiary;
             this.txtSubsidiary.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtSubsidiary.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtSubsidiary.Value = componentResourceManager.GetObject(d.dv(-2038196264));
+            this.txtSubsidiary.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038196264));
             this.txtNameSubsidiary.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.txtNameSubsidiary.BackColor = SystemColors.Control;
             this.txtNameSubsidiary.BorderStyle = BorderStyle.None;
             this.txtNameSubsidiary.CheckTextSearched = false;
             this.txtNameSubsidiary.Enabled = false;
-            this.txtNameSubsidiary.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtNameSubsidiary.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtNameSubsidiary.ForeColor = Color.Blue;
             this.txtNameSubsidiary.Location = new Point(229, 142);
-            this.txtNameSubsidiary.Name = d.dv(-2038196288);
+            this.txtNameSubsidiary.Name = StringDecryptor.Get(-2038196288);
             this.txtNameSubsidiary.OldValue = null;
             this.txtNameSubsidiary.Size = new Size(458, 13);
             this.txtNameSubsidiary.TabIndex = 5;
-            this.txtNameSubsidiary.Value = componentResourceManager.GetObject(d.dv(-2038196685));
+            this.txtNameSubsidiary.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038196685));
             this.dtpRangeTo.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.dtpRangeTo.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.dtpRangeTo.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.dtpRangeTo.InsertKeyMode = InsertKeyMode.Overwrite;
             this.dtpRangeTo.Location = new Point(351, 10);
-            this.dtpRangeTo.Mask = d.dv(-2038285314);
-            this.dtpRangeTo.Name = d.dv(-2038290059);
+            this.dtpRangeTo.Mask = StringDecryptor.Get(-2038285314);
+            this.dtpRangeTo.Name = StringDecryptor.Get(-2038290059);
             this.dtpRangeTo.OldValue = null;
             this.dtpRangeTo.Size = new Size(100, 20);
             this.dtpRangeTo.TabIndex = 1;
-            this.dtpRangeTo.Value = componentResourceManager.GetObject(d.dv(-2038290073));
-            this.lblPeriodTo.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.dtpRangeTo.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038290073));
+            this.lblPeriodTo.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblPeriodTo.Location = new Point(245, 6);
-            this.lblPeriodTo.Name = d.dv(-2038290097);
+            this.lblPeriodTo.Name = StringDecryptor.Get(-2038290097);
             this.lblPeriodTo.Size = new Size(100, 28);
             this.lblPeriodTo.TabIndex = 97;
-            this.lblPeriodTo.Text = d.dv(-2038289999);
+            this.lblPeriodTo.Text = StringDecryptor.Get(-2038289999);
             this.lblPeriodTo.TextAlign = ContentAlignment.MiddleRight;
             this.lblPeriodTo.TextStringID = 272;
             this.dtpRangeFrom.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.dtpRangeFrom.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.dtpRangeFrom.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.dtpRangeFrom.InsertKeyMode = InsertKeyMode.Overwrite;
             this.dtpRangeFrom.Location = new Point(123, 10);
-            this.dtpRangeFrom.Mask = d.dv(-2038285314);
-            this.dtpRangeFrom.Name = d.dv(-2038290024);
+            this.dtpRangeFrom.Mask = StringDecryptor.Get(-2038285314);
+            this.dtpRangeFrom.Name = StringDecryptor.Get(-2038290024);
             this.dtpRangeFrom.OldValue = null;
             this.dtpRangeFrom.Size = new Size(100, 20);
             this.dtpRangeFrom.TabIndex = 0;
-            this.dtpRangeFrom.Value = componentResourceManager.GetObject(d.dv(-2038290038));
-            this.lblPeriodFrom.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.dtpRangeFrom.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038290038));
+            this.lblPeriodFrom.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblPeriodFrom.Location = new Point(12, 6);
-            this.lblPeriodFrom.Name = d.dv(-2038289934);
+            this.lblPeriodFrom.Name = StringDecryptor.Get(-2038289934);
             this.lblPeriodFrom.Size = new Size(100, 28);
             this.lblPeriodFrom.TabIndex = 98;
-            this.lblPeriodFrom.Text = d.dv(-2038289948);
+            this.lblPeriodFrom.Text = StringDecryptor.Get(-2038289948);
             this.lblPeriodFrom.TextAlign = ContentAlignment.MiddleLeft;
             this.lblPeriodFrom.TextStringID = 273;
             this.txtNameItem.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
@@ -477,108 +477,108 @@ namespace RALNOBEX.ReportForms
             this.txtNameItem.BorderStyle = BorderStyle.None;
             this.txtNameItem.CheckTextSearched = false;
             this.txtNameItem.Enabled = false;
-            this.txtNameItem.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtNameItem.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtNameItem.ForeColor = Color.Blue;
             this.txtNameItem.Location = new Point(229, 78);
-            this.txtNameItem.Name = d.dv(-2038247765);
+            this.txtNameItem.Name = StringDecryptor.Get(-2038247765);
             this.txtNameItem.OldValue = null;
             this.txtNameItem.Size = new Size(458, 13);
             this.txtNameItem.TabIndex = 102;
-            this.txtNameItem.Value = componentResourceManager.GetObject(d.dv(-2038247781));
+            this.txtNameItem.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038247781));
             this.txtNameSubLineItem.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.txtNameSubLineItem.BackColor = SystemColors.Control;
             this.txtNameSubLineItem.BorderStyle = BorderStyle.None;
             this.txtNameSubLineItem.CheckTextSearched = false;
             this.txtNameSubLineItem.Enabled = false;
-            this.txtNameSubLineItem.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtNameSubLineItem.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtNameSubLineItem.ForeColor = Color.Blue;
             this.txtNameSubLineItem.Location = new Point(229, 110);
-            this.txtNameSubLineItem.Name = d.dv(-2038247851);
+            this.txtNameSubLineItem.Name = StringDecryptor.Get(-2038247851);
             this.txtNameSubLineItem.OldValue = null;
             this.txtNameSubLineItem.Size = new Size(458, 13);
             this.txtNameSubLineItem.TabIndex = 101;
-            this.txtNameSubLineItem.Value = componentResourceManager.GetObject(d.dv(-2038247867));
+            this.txtNameSubLineItem.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038247867));
             this.txtItem.CharacterCasing = CharacterCasing.Upper;
             this.txtItem.CheckTextSearched = false;
             this.txtItem.DisabledForeColor = Color.Empty;
             this.txtItem.EmptyIsValid = true;
-            this.txtItem.FieldDisplay = d.dv(-2038249204);
+            this.txtItem.FieldDisplay = StringDecryptor.Get(-2038249204);
             this.txtItem.FieldName = string.Empty;
-            this.txtItem.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtItem.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtItem.FoundIsValid = true;
             this.txtItem.Location = new Point(123, 74);
             this.txtItem.MaxLength = 32;
-            this.txtItem.Name = d.dv(-2038249095);
+            this.txtItem.Name = StringDecryptor.Get(-2038249095);
             this.txtItem.OldValue = null;
             this.txtItem.Size = new Size(100, 20);
             this.txtItem.TabIndex = 4;
-            this.txtItem.TableName = d.dv(-2038273766);
+            this.txtItem.TableName = StringDecryptor.Get(-2038273766);
             this.txtItem.TextDisplay = this.txtNameItem;
             this.txtItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtItem.Value = componentResourceManager.GetObject(d.dv(-2038249112));
-            this.lblItem.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtItem.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038249112));
+            this.lblItem.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblItem.Location = new Point(12, 70);
-            this.lblItem.Name = d.dv(-2038249123);
+            this.lblItem.Name = StringDecryptor.Get(-2038249123);
             this.lblItem.Size = new Size(100, 28);
             this.lblItem.TabIndex = 104;
-            this.lblItem.Text = d.dv(-2038249140);
+            this.lblItem.Text = StringDecryptor.Get(-2038249140);
             this.lblItem.TextAlign = ContentAlignment.MiddleLeft;
             this.lblItem.TextStringID = 323;
             this.txtSubLineItem.CharacterCasing = CharacterCasing.Upper;
             this.txtSubLineItem.CheckTextSearched = false;
             this.txtSubLineItem.DisabledForeColor = Color.Empty;
             this.txtSubLineItem.EmptyIsValid = true;
-            this.txtSubLineItem.FieldDisplay = d.dv(-2038247707);
+            this.txtSubLineItem.FieldDisplay = StringDecryptor.Get(-2038247707);
             this.txtSubLineItem.FieldName = string.Empty;
-            this.txtSubLineItem.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtSubLineItem.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.txtSubLineItem.FoundIsValid = true;
             this.txtSubLineItem.Location = new Point(123, 106);
             this.txtSubLineItem.MaxLength = 32;
-            this.txtSubLineItem.Name = d.dv(-2038247726);
+            this.txtSubLineItem.Name = StringDecryptor.Get(-2038247726);
             this.txtSubLineItem.OldValue = null;
             this.txtSubLineItem.Size = new Size(100, 20);
             this.txtSubLineItem.TabIndex = 5;
-            this.txtSubLineItem.TableName = d.dv(-2038272283);
+            this.txtSubLineItem.TableName = StringDecryptor.Get(-2038272283);
             this.txtSubLineItem.TextDisplay = this.txtNameSubLineItem;
             this.txtSubLineItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtSubLineItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtSubLineItem.Value = componentResourceManager.GetObject(d.dv(-2038247743));
-            this.lblSubLineItem.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.txtSubLineItem.Value = componentResourceManager.GetObject(StringDecryptor.Get(-2038247743));
+            this.lblSubLineItem.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblSubLineItem.Location = new Point(12, 102);
-            this.lblSubLineItem.Name = d.dv(-2038249162);
+            this.lblSubLineItem.Name = StringDecryptor.Get(-2038249162);
             this.lblSubLineItem.Size = new Size(100, 28);
             this.lblSubLineItem.TabIndex = 103;
-            this.lblSubLineItem.Text = d.dv(-2038249179);
+            this.lblSubLineItem.Text = StringDecryptor.Get(-2038249179);
             this.lblSubLineItem.TextAlign = ContentAlignment.MiddleLeft;
             this.lblSubLineItem.TextStringID = 324;
-            this.lblDefForeignCurrDesc.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.lblDefForeignCurrDesc.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblDefForeignCurrDesc.ForeColor = Color.Blue;
             this.lblDefForeignCurrDesc.Location = new Point(612, 6);
-            this.lblDefForeignCurrDesc.Name = d.dv(-2038413613);
+            this.lblDefForeignCurrDesc.Name = StringDecryptor.Get(-2038413613);
             this.lblDefForeignCurrDesc.Size = new Size(241, 28);
             this.lblDefForeignCurrDesc.TabIndex = 116;
-            this.lblDefForeignCurrDesc.Text = d.dv(-2038415304);
+            this.lblDefForeignCurrDesc.Text = StringDecryptor.Get(-2038415304);
             this.lblDefForeignCurrDesc.TextAlign = ContentAlignment.MiddleLeft;
             this.lblDefForeignCurrDesc.TextStringID = 1776;
             this.optDefForeignCurrCode.CharacterCasing = CharacterCasing.Upper;
             this.optDefForeignCurrCode.CheckTextSearched = false;
-            this.optDefForeignCurrCode.Font = new Font(d.dv(-2038286064), 8.25f);
-            this.optDefForeignCurrCode.InputMask = d.dv(-2038225422);
+            this.optDefForeignCurrCode.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
+            this.optDefForeignCurrCode.InputMask = StringDecryptor.Get(-2038225422);
             this.optDefForeignCurrCode.Location = new Point(584, 10);
-            this.optDefForeignCurrCode.Name = d.dv(-2038415005);
+            this.optDefForeignCurrCode.Name = StringDecryptor.Get(-2038415005);
             this.optDefForeignCurrCode.OldValue = null;
             this.optDefForeignCurrCode.Size = new Size(22, 20);
             this.optDefForeignCurrCode.TabIndex = 2;
-            this.optDefForeignCurrCode.Text = d.dv(-2038291498);
+            this.optDefForeignCurrCode.Text = StringDecryptor.Get(-2038291498);
             this.optDefForeignCurrCode.TextAlign = HorizontalAlignment.Center;
-            this.optDefForeignCurrCode.Value = d.dv(-2038291498);
-            this.lblDefForeignCurrCode.Font = new Font(d.dv(-2038286064), 8.25f);
+            this.optDefForeignCurrCode.Value = StringDecryptor.Get(-2038291498);
+            this.lblDefForeignCurrCode.Font = new Font(StringDecryptor.Get(-2038286064), 8.25f);
             this.lblDefForeignCurrCode.Location = new Point(478, 6);
-            this.lblDefForeignCurrCode.Name = d.dv(-2038415020);
+            this.lblDefForeignCurrCode.Name = StringDecryptor.Get(-2038415020);
             this.lblDefForeignCurrCode.Size = new Size(100, 28);
             this.lblDefForeignCurrCode.TabIndex = 115;
-            this.lblDefForeignCurrCode.Text = d.dv(-2038415275);
+            this.lblDefForeignCurrCode.Text = StringDecryptor.Get(-2038415275);
             this.lblDefForeignCurrCode.TextAlign = ContentAlignment.MiddleRight;
             this.lblDefForeignCurrCode.TextStringID = 1474;
             base.ClientSize = new Size(1006, 688);
@@ -586,10 +586,10 @@ namespace RALNOBEX.ReportForms
             {
                 DynamicBackColor = Color.White,
                 DynamicFontColor = Color.Black,
-                DynamicFontColorCondition = d.dv(-2038227842),
-                DynamicFontStyle = new Font(d.dv(-2038286064), 8.25f, FontStyle.Bold)
+                DynamicFontColorCondition = StringDecryptor.Get(-2038227842),
+                DynamicFontStyle = new Font(StringDecryptor.Get(-2038286064), 8.25f, FontStyle.Bold)
             });
-            base.Name = d.dv(-2038414406);
+            base.Name = StringDecryptor.Get(-2038414406);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);

@@ -117,7 +117,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// TextValidateLastControl
 			// 
-			this.TextValidateLastControl.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			// 
 			// TextAccountSetName
 			// 
@@ -127,7 +127,7 @@ namespace RALNOBEX.ReportForms
 			this.TextAccountSetName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextAccountSetName.CheckTextSearched = false;
 			this.TextAccountSetName.Enabled = false;
-			this.TextAccountSetName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextAccountSetName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextAccountSetName.ForeColor = System.Drawing.Color.Blue;
 			this.TextAccountSetName.Location = new System.Drawing.Point (229, 46);
 			this.TextAccountSetName.Name = "TextAccountSetName";
@@ -143,7 +143,7 @@ namespace RALNOBEX.ReportForms
 			this.AccountSetCode.DisabledForeColor = System.Drawing.Color.Empty;
 			this.AccountSetCode.FieldDisplay = "Account_Set_Name";
 			this.AccountSetCode.FieldName = string.Empty;
-			this.AccountSetCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.AccountSetCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.AccountSetCode.FoundIsValid = true;
 			this.AccountSetCode.Location = new System.Drawing.Point (123, 42);
 			this.AccountSetCode.MaxLength = 32;
@@ -159,7 +159,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelAccountSetCode
 			// 
-			this.LabelAccountSetCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelAccountSetCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelAccountSetCode.Location = new System.Drawing.Point (12, 38);
 			this.LabelAccountSetCode.Name = "LabelAccountSetCode";
 			this.LabelAccountSetCode.Size = new System.Drawing.Size (100, 28);
@@ -176,7 +176,7 @@ namespace RALNOBEX.ReportForms
 			this.TextAccountCode.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextAccountCode.CheckTextSearched = false;
 			this.TextAccountCode.Enabled = false;
-			this.TextAccountCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextAccountCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextAccountCode.ForeColor = System.Drawing.Color.Blue;
 			this.TextAccountCode.Location = new System.Drawing.Point (229, 174);
 			this.TextAccountCode.Name = "TextAccountCode";
@@ -193,7 +193,7 @@ namespace RALNOBEX.ReportForms
 			this.AccountCode.EmptyIsValid = true;
 			this.AccountCode.FieldDisplay = "Account_Name";
 			this.AccountCode.FieldName = string.Empty;
-			this.AccountCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.AccountCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.AccountCode.FoundIsValid = true;
 			this.AccountCode.Location = new System.Drawing.Point (123, 170);
 			this.AccountCode.MaxLength = 32;
@@ -209,7 +209,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelAccountCode
 			// 
-			this.LabelAccountCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelAccountCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelAccountCode.Location = new System.Drawing.Point (12, 166);
 			this.LabelAccountCode.Name = "LabelAccountCode";
 			this.LabelAccountCode.Size = new System.Drawing.Size (100, 28);
@@ -220,7 +220,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelCostCenterCode
 			// 
-			this.LabelCostCenterCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelCostCenterCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelCostCenterCode.Location = new System.Drawing.Point (12, 134);
 			this.LabelCostCenterCode.Name = "LabelCostCenterCode";
 			this.LabelCostCenterCode.Size = new System.Drawing.Size (100, 28);
@@ -237,7 +237,7 @@ namespace RALNOBEX.ReportForms
 			this.CostCenterCode.EmptyIsValid = true;
 			this.CostCenterCode.FieldDisplay = "Cost_Center_Name";
 			this.CostCenterCode.FieldName = string.Empty;
-			this.CostCenterCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.CostCenterCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.CostCenterCode.FoundIsValid = true;
 			this.CostCenterCode.Location = new System.Drawing.Point (123, 138);
 			this.CostCenterCode.MaxLength = 32;
@@ -259,7 +259,7 @@ namespace RALNOBEX.ReportForms
 			this.TextCostCenterName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextCostCenterName.CheckTextSearched = false;
 			this.TextCostCenterName.Enabled = false;
-			this.TextCostCenterName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextCostCenterName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextCostCenterName.ForeColor = System.Drawing.Color.Blue;
 			this.TextCostCenterName.Location = new System.Drawing.Point (229, 142);
 			this.TextCostCenterName.Name = "TextCostCenterName";
@@ -271,7 +271,7 @@ namespace RALNOBEX.ReportForms
 			// EndWorkingDate
 			// 
 			this.EndWorkingDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-			this.EndWorkingDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.EndWorkingDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.EndWorkingDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.EndWorkingDate.Location = new System.Drawing.Point (351, 10);
 			this.EndWorkingDate.Mask = "##/##/####";
@@ -283,7 +283,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelEndWorkingDate
 			// 
-			this.LabelEndWorkingDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelEndWorkingDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelEndWorkingDate.Location = new System.Drawing.Point (245, 6);
 			this.LabelEndWorkingDate.Name = "LabelEndWorkingDate";
 			this.LabelEndWorkingDate.Size = new System.Drawing.Size (100, 28);
@@ -295,7 +295,7 @@ namespace RALNOBEX.ReportForms
 			// StartWorkingDate
 			// 
 			this.StartWorkingDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-			this.StartWorkingDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.StartWorkingDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.StartWorkingDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.StartWorkingDate.Location = new System.Drawing.Point (123, 10);
 			this.StartWorkingDate.Mask = "##/##/####";
@@ -307,7 +307,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelStartWorkingDate
 			// 
-			this.LabelStartWorkingDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelStartWorkingDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelStartWorkingDate.Location = new System.Drawing.Point (12, 6);
 			this.LabelStartWorkingDate.Name = "LabelStartWorkingDate";
 			this.LabelStartWorkingDate.Size = new System.Drawing.Size (100, 28);
@@ -324,7 +324,7 @@ namespace RALNOBEX.ReportForms
 			this.TextAllocationCode.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextAllocationCode.CheckTextSearched = false;
 			this.TextAllocationCode.Enabled = false;
-			this.TextAllocationCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextAllocationCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextAllocationCode.ForeColor = System.Drawing.Color.Blue;
 			this.TextAllocationCode.Location = new System.Drawing.Point (229, 78);
 			this.TextAllocationCode.Name = "TextAllocationCode";
@@ -341,7 +341,7 @@ namespace RALNOBEX.ReportForms
 			this.TextSubsidiaryName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextSubsidiaryName.CheckTextSearched = false;
 			this.TextSubsidiaryName.Enabled = false;
-			this.TextSubsidiaryName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextSubsidiaryName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextSubsidiaryName.ForeColor = System.Drawing.Color.Blue;
 			this.TextSubsidiaryName.Location = new System.Drawing.Point (229, 110);
 			this.TextSubsidiaryName.Name = "TextSubsidiaryName";
@@ -358,7 +358,7 @@ namespace RALNOBEX.ReportForms
 			this.Allocation_Code.EmptyIsValid = true;
 			this.Allocation_Code.FieldDisplay = "Allocation_Name";
 			this.Allocation_Code.FieldName = string.Empty;
-			this.Allocation_Code.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.Allocation_Code.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.Allocation_Code.FoundIsValid = true;
 			this.Allocation_Code.Location = new System.Drawing.Point (123, 74);
 			this.Allocation_Code.MaxLength = 32;
@@ -374,7 +374,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelAllocation_Code
 			// 
-			this.LabelAllocation_Code.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelAllocation_Code.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelAllocation_Code.Location = new System.Drawing.Point (12, 70);
 			this.LabelAllocation_Code.Name = "LabelAllocation_Code";
 			this.LabelAllocation_Code.Size = new System.Drawing.Size (100, 28);
@@ -391,7 +391,7 @@ namespace RALNOBEX.ReportForms
 			this.SubsidiaryCode.EmptyIsValid = true;
 			this.SubsidiaryCode.FieldDisplay = "Subsidiary_Name";
 			this.SubsidiaryCode.FieldName = string.Empty;
-			this.SubsidiaryCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.SubsidiaryCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.SubsidiaryCode.FoundIsValid = true;
 			this.SubsidiaryCode.Location = new System.Drawing.Point (123, 106);
 			this.SubsidiaryCode.MaxLength = 32;
@@ -407,7 +407,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelSubsidiaryCode
 			// 
-			this.LabelSubsidiaryCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelSubsidiaryCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelSubsidiaryCode.Location = new System.Drawing.Point (12, 102);
 			this.LabelSubsidiaryCode.Name = "LabelSubsidiaryCode";
 			this.LabelSubsidiaryCode.Size = new System.Drawing.Size (100, 28);
@@ -418,7 +418,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelTransYear
 			// 
-			this.LabelTransYear.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelTransYear.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelTransYear.ForeColor = System.Drawing.Color.Blue;
 			this.LabelTransYear.Location = new System.Drawing.Point (612, 6);
 			this.LabelTransYear.Name = "LabelTransYear";
@@ -432,7 +432,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			this.TransMonth.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.TransMonth.CheckTextSearched = false;
-			this.TransMonth.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TransMonth.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TransMonth.InputMask = "00";
 			this.TransMonth.Location = new System.Drawing.Point (584, 10);
 			this.TransMonth.Name = "TransMonth";
@@ -445,7 +445,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// LabelTransMonth
 			// 
-			this.LabelTransMonth.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelTransMonth.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelTransMonth.Location = new System.Drawing.Point (478, 6);
 			this.LabelTransMonth.Name = "LabelTransMonth";
 			this.LabelTransMonth.Size = new System.Drawing.Size (100, 28);
@@ -460,7 +460,7 @@ namespace RALNOBEX.ReportForms
 			dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
 			dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
 			dynamicFontColorClass1.DynamicFontColorCondition = "[Sum_Balance] < 0";
-			dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+			dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(dynamicFontColorClass1);
 			this.Name = "FormKCT04TViewer";
 			this.ReportContainer.Panel1.ResumeLayout(false);

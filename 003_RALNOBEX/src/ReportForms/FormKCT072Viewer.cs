@@ -30,9 +30,9 @@ namespace RALNOBEX.ReportForms
             InitializeComponent();
             edtNgay_Ct1.Value = EZInstance.StartWorkingDate;
             edtNgay_Ct2.Value = EZInstance.EndWorkingDate;
-            txtTK.Value = StringLookup.gp(-1796454716);
+            txtTK.Value = StringDecryptor.Get(-1796454716);
             // Runs after the account code is set, because the name is looked up from that code.
-            txtTEN_TK.Value = txtTK.GetFieldData(StringLookup.gp(-1796316299));
+            txtTEN_TK.Value = txtTK.GetFieldData(StringDecryptor.Get(-1796316299));
         }
 
         public FormKCT072Viewer(object pd_Ngay_Ct1, object pd_Ngay_Ct2)
@@ -40,8 +40,8 @@ namespace RALNOBEX.ReportForms
             InitializeComponent();
             edtNgay_Ct1.Value = pd_Ngay_Ct1;
             edtNgay_Ct2.Value = pd_Ngay_Ct2;
-            txtTK.Value = StringLookup.gp(-1796454716);
-            txtTEN_TK.Value = txtTK.GetFieldData(StringLookup.gp(-1796316299));
+            txtTK.Value = StringDecryptor.Get(-1796454716);
+            txtTEN_TK.Value = txtTK.GetFieldData(StringDecryptor.Get(-1796316299));
 
             // This constructor builds the report straight away, before OnLoad has run and added
             // the lookup button to the grid. It also stores the passed dates as the shared working
@@ -147,7 +147,7 @@ namespace RALNOBEX.ReportForms
             this.txtTK.CharacterCasing = CharacterCasing.Upper;
             this.txtTK.CheckTextSearched = false;
             this.txtTK.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtTK.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtTK.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtTK.FieldName = string.Empty;
             this.txtTK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.txtTK.FoundIsValid = true;
@@ -157,7 +157,7 @@ namespace RALNOBEX.ReportForms
             this.txtTK.OldValue = null;
             this.txtTK.Size = new System.Drawing.Size(100, 20);
             this.txtTK.TabIndex = 0;
-            this.txtTK.TableName = StringLookup.gp(-1796298596);
+            this.txtTK.TableName = StringDecryptor.Get(-1796298596);
             this.txtTK.TextDisplay = this.txtTEN_TK;
             this.txtTK.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtTK.UserTrimMode = EZInstance.TextControlTrimMode.All;
@@ -302,9 +302,9 @@ namespace RALNOBEX.ReportForms
             EZInstance.StartWorkingDate = (System.DateTime)edtNgay_Ct1.Value;
             EZInstance.EndWorkingDate = (System.DateTime)edtNgay_Ct2.Value;
 
-            DateTimeString = EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) +
-                string.Format("{0}", edtNgay_Ct1.Value) + StringLookup.gp(-1796285374) +
-                EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) +
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) +
+                string.Format("{0}", edtNgay_Ct1.Value) + StringDecryptor.Get(-1796285374) +
+                EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) +
                 string.Format("{0}", edtNgay_Ct2.Value);
 
             // Start at 0 so the totals stay 0 if KCT072_Get leaves them unset.

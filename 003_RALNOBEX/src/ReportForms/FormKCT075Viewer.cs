@@ -70,121 +70,121 @@ namespace RALNOBEX.ReportForms
 			ReportContainer.Panel1.Controls.Add(LabelOption);
 			ReportContainer.Panel1.Controls.Add(LabelAccountCode);
 			//------------------
-			LabelOptionDescription.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelOptionDescription.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelOptionDescription.ForeColor = Color.Blue;
 			LabelOptionDescription.Location = new Point(151, 38);
-			LabelOptionDescription.Name = StringLookup.gp(-1796425241);
+			LabelOptionDescription.Name = StringDecryptor.Get(-1796425241);
 			LabelOptionDescription.Size = new Size(670, 28);
 			LabelOptionDescription.TabIndex = 92;
-			LabelOptionDescription.Text = StringLookup.gp(-1796425324);
+			LabelOptionDescription.Text = StringDecryptor.Get(-1796425324);
 			LabelOptionDescription.TextAlign = ContentAlignment.MiddleLeft;
 			LabelOptionDescription.TextStringID = 667;
 			//------------------
 			TextUC.CharacterCasing = CharacterCasing.Upper;
 			TextUC.CheckTextSearched = false;
-			TextUC.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
-			TextUC.InputMask = StringLookup.gp(-1796454883);
+			TextUC.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
+			TextUC.InputMask = StringDecryptor.Get(-1796454883);
 			TextUC.Location = new Point(123, 42);
-			TextUC.Name = StringLookup.gp(-1796454895);
+			TextUC.Name = StringDecryptor.Get(-1796454895);
 			TextUC.OldValue = null;
 			TextUC.Size = new Size(22, 20);
 			TextUC.TabIndex = 1;
-			TextUC.Text = StringLookup.gp(-1796292400);
+			TextUC.Text = StringDecryptor.Get(-1796292400);
 			TextUC.TextAlign = HorizontalAlignment.Center;
 			TextUC.UserTextLength = EZInstance.TextControlLength.None;
 			TextUC.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-			TextUC.Value = StringLookup.gp(-1796292400);
+			TextUC.Value = StringDecryptor.Get(-1796292400);
 			//------------------
 			TextAccountName.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			TextAccountName.BackColor = SystemColors.Control;
 			TextAccountName.BorderStyle = BorderStyle.None;
 			TextAccountName.CheckTextSearched = false;
 			TextAccountName.Enabled = false;
-			TextAccountName.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextAccountName.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextAccountName.ForeColor = Color.Blue;
 			TextAccountName.Location = new Point(229, 14);
-			TextAccountName.Name = StringLookup.gp(-1796222449);
+			TextAccountName.Name = StringDecryptor.Get(-1796222449);
 			TextAccountName.OldValue = null;
 			TextAccountName.Size = new Size(670, 13);
 			TextAccountName.TabIndex = 91;
 			TextAccountName.UserTextLength = EZInstance.TextControlLength.None;
 			TextAccountName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-			TextAccountName.Value = resources.GetObject(StringLookup.gp(-1796222401));
+			TextAccountName.Value = resources.GetObject(StringDecryptor.Get(-1796222401));
 			//------------------
 			TextAccountCode.CharacterCasing = CharacterCasing.Upper;
 			TextAccountCode.CheckTextSearched = false;
 			TextAccountCode.DisabledForeColor = Color.Empty;
 			TextAccountCode.FieldDisplay = "Account_Description";
 			TextAccountCode.FieldName = string.Empty;
-			TextAccountCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextAccountCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextAccountCode.FoundIsValid = true;
 			TextAccountCode.Location = new Point(123, 10);
 			TextAccountCode.MaxLength = 32;
-			TextAccountCode.Name = StringLookup.gp(-1796222423);
+			TextAccountCode.Name = StringDecryptor.Get(-1796222423);
 			TextAccountCode.OldValue = null;
 			TextAccountCode.Size = new Size(100, 20);
 			TextAccountCode.TabIndex = 0;
-			TextAccountCode.TableName = StringLookup.gp(-1796298596);
+			TextAccountCode.TableName = StringDecryptor.Get(-1796298596);
 			TextAccountCode.TextDisplay = TextAccountName;
 			TextAccountCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			TextAccountCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			TextAccountCode.Value = resources.GetObject(StringLookup.gp(-1796222243));
+			TextAccountCode.Value = resources.GetObject(StringDecryptor.Get(-1796222243));
 			//------------------
-			LabelOption.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelOption.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelOption.Location = new Point(12, 38);
-			LabelOption.Name = StringLookup.gp(-1796454911);
+			LabelOption.Name = StringDecryptor.Get(-1796454911);
 			LabelOption.Size = new Size(100, 28);
 			LabelOption.TabIndex = 88;
-			LabelOption.Text = StringLookup.gp(-1796230656);
+			LabelOption.Text = StringDecryptor.Get(-1796230656);
 			LabelOption.TextAlign = ContentAlignment.MiddleLeft;
 			LabelOption.TextStringID = 574;
 			//------------------
-			LabelAccountCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelAccountCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelAccountCode.Location = new Point(12, 6);
-			LabelAccountCode.Name = StringLookup.gp(-1796222261);
+			LabelAccountCode.Name = StringDecryptor.Get(-1796222261);
 			LabelAccountCode.Size = new Size(100, 28);
 			LabelAccountCode.TabIndex = 87;
-			LabelAccountCode.Text = StringLookup.gp(-1796222209);
+			LabelAccountCode.Text = StringDecryptor.Get(-1796222209);
 			LabelAccountCode.TextAlign = ContentAlignment.MiddleLeft;
 			LabelAccountCode.TextStringID = 416;
 			//------------------
 			TextEndDate.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-			TextEndDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextEndDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextEndDate.InsertKeyMode = InsertKeyMode.Overwrite;
 			TextEndDate.Location = new Point(351, 74);
-			TextEndDate.Mask = StringLookup.gp(-1796285778);
-			TextEndDate.Name = StringLookup.gp(-1796281751);
+			TextEndDate.Mask = StringDecryptor.Get(-1796285778);
+			TextEndDate.Name = StringDecryptor.Get(-1796281751);
 			TextEndDate.OldValue = null;
 			TextEndDate.Size = new Size(100, 20);
 			TextEndDate.TabIndex = 3;
-			TextEndDate.Value = resources.GetObject(StringLookup.gp(-1796281833));
+			TextEndDate.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
 			//------------------
-			LabelEndDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelEndDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelEndDate.Location = new Point(245, 70);
-			LabelEndDate.Name = StringLookup.gp(-1796281793);
+			LabelEndDate.Name = StringDecryptor.Get(-1796281793);
 			LabelEndDate.Size = new Size(100, 28);
 			LabelEndDate.TabIndex = 97;
-			LabelEndDate.Text = StringLookup.gp(-1796281811);
+			LabelEndDate.Text = StringDecryptor.Get(-1796281811);
 			LabelEndDate.TextAlign = ContentAlignment.MiddleRight;
 			LabelEndDate.TextStringID = 272;
 			//------------------
 			TextStartDate.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-			TextStartDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextStartDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextStartDate.InsertKeyMode = InsertKeyMode.Overwrite;
 			TextStartDate.Location = new Point(123, 74);
-			TextStartDate.Mask = StringLookup.gp(-1796285778);
-			TextStartDate.Name = StringLookup.gp(-1796281644);
+			TextStartDate.Mask = StringDecryptor.Get(-1796285778);
+			TextStartDate.Name = StringDecryptor.Get(-1796281644);
 			TextStartDate.OldValue = null;
 			TextStartDate.Size = new Size(100, 20);
 			TextStartDate.TabIndex = 2;
-			TextStartDate.Value = resources.GetObject(StringLookup.gp(-1796281662));
+			TextStartDate.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
 			//------------------
-			LabelStartDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelStartDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelStartDate.Location = new Point(12, 70);
-			LabelStartDate.Name = StringLookup.gp(-1796281622);
+			LabelStartDate.Name = StringDecryptor.Get(-1796281622);
 			LabelStartDate.Size = new Size(100, 28);
 			LabelStartDate.TabIndex = 98;
-			LabelStartDate.Text = StringLookup.gp(-1796281704);
+			LabelStartDate.Text = StringDecryptor.Get(-1796281704);
 			LabelStartDate.TextAlign = ContentAlignment.MiddleLeft;
 			LabelStartDate.TextStringID = 273;
 			//------------------
@@ -192,15 +192,15 @@ namespace RALNOBEX.ReportForms
 			ClientSize = new Size(1006, 688);
 			dynamicFontColorClass1.DynamicBackColor = Color.White;
 			dynamicFontColorClass1.DynamicFontColor = Color.Black;
-			dynamicFontColorClass1.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-			dynamicFontColorClass1.DynamicFontStyle = new Font(StringLookup.gp(-1796285428), 8.25f, FontStyle.Bold);
+			dynamicFontColorClass1.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+			dynamicFontColorClass1.DynamicFontStyle = new Font(StringDecryptor.Get(-1796285428), 8.25f, FontStyle.Bold);
 			dynamicFontColorClass2.DynamicBackColor = Color.White;
 			dynamicFontColorClass2.DynamicFontColor = Color.Red;
-			dynamicFontColorClass2.DynamicFontColorCondition = StringLookup.gp(-1796454863);
-			dynamicFontColorClass2.DynamicFontStyle = new Font(StringLookup.gp(-1796285428), 8.25f);
+			dynamicFontColorClass2.DynamicFontColorCondition = StringDecryptor.Get(-1796454863);
+			dynamicFontColorClass2.DynamicFontStyle = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			DynamicFontColors.Add(dynamicFontColorClass1);
 			DynamicFontColors.Add(dynamicFontColorClass2);
-			this.Name = StringLookup.gp(-1796454513);
+			this.Name = StringDecryptor.Get(-1796454513);
 			ShowEditVATButton = true;
 			this.Controls.SetChildIndex(ReportContainer, 0);
 			this.Controls.SetChildIndex(TextValidateLastControl, 0);
@@ -273,22 +273,22 @@ namespace RALNOBEX.ReportForms
 			//------------
 			object[][] arrColumnName= 
 			{
-				new object[]{"NBr"                            , EZInstance.GetTextString(1094, true)                                                 , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{"Account_Code"                   , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(644, true)  , StringLookup.gp(-1796289685), null},
-				new object[]{"RefNo"                          , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(1979, true) , StringLookup.gp(-1796289685), null},
-				new object[]{"RefID"                          , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(562, true)  , StringLookup.gp(-1796289685), null},
-				new object[]{"RefDetailID"                    , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(270, true)  , StringLookup.gp(-1796289685), null},
-				new object[]{StringLookup.gp(-1796286994)     , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(284, true)  , StringLookup.gp(-1796284090), null},
-				new object[]{"Account_Name"                   , EZInstance.GetTextString(1339, true)                                                 , StringLookup.gp(-1796289685), null},
-				new object[]{"Account_Code_2"                 , EZInstance.GetTextString(567, true)                                                  , StringLookup.gp(-1796289685), null},
-				new object[]{"Account_Category"               , EZInstance.GetTextString(568, true)                                                  , StringLookup.gp(-1796289685), null},
-				new object[]{"DebitFirst"                     , EZInstance.GetTextString(1340, true)                                                 , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-				new object[]{"KCT075_Ty_Le"                   , EZInstance.GetTextString(569, true)                                                  , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Percent},
-				new object[]{"CreditLast"                     , EZInstance.GetTextString(374, true)                                                  , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-				new object[]{"Reciprocal_Account_Code"        , EZInstance.GetTextString(495, false) + "\n" + EZInstance.GetTextString(644, true)   , StringLookup.gp(-1796289685), null},
-				new object[]{"InvoiceIndex"                   , EZInstance.GetTextString(495, false) + "\n" + EZInstance.GetTextString(284, true)   , StringLookup.gp(-1796284090), null},
-				new object[]{"Reciprocal_Account_Description" , EZInstance.GetTextString(495, false) + "\n" + EZInstance.GetTextString(270, true)   , StringLookup.gp(-1796289685), null},
-				new object[]{"Note_Other"                     , EZInstance.GetTextString(330, true)                                                  , StringLookup.gp(-1796289685), null}
+				new object[]{"NBr"                            , EZInstance.GetTextString(1094, true)                                                 , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{"Account_Code"                   , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(644, true)  , StringDecryptor.Get(-1796289685), null},
+				new object[]{"RefNo"                          , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(1979, true) , StringDecryptor.Get(-1796289685), null},
+				new object[]{"RefID"                          , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(562, true)  , StringDecryptor.Get(-1796289685), null},
+				new object[]{"RefDetailID"                    , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(270, true)  , StringDecryptor.Get(-1796289685), null},
+				new object[]{StringDecryptor.Get(-1796286994)     , EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(284, true)  , StringDecryptor.Get(-1796284090), null},
+				new object[]{"Account_Name"                   , EZInstance.GetTextString(1339, true)                                                 , StringDecryptor.Get(-1796289685), null},
+				new object[]{"Account_Code_2"                 , EZInstance.GetTextString(567, true)                                                  , StringDecryptor.Get(-1796289685), null},
+				new object[]{"Account_Category"               , EZInstance.GetTextString(568, true)                                                  , StringDecryptor.Get(-1796289685), null},
+				new object[]{"DebitFirst"                     , EZInstance.GetTextString(1340, true)                                                 , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+				new object[]{"KCT075_Ty_Le"                   , EZInstance.GetTextString(569, true)                                                  , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Percent},
+				new object[]{"CreditLast"                     , EZInstance.GetTextString(374, true)                                                  , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+				new object[]{"Reciprocal_Account_Code"        , EZInstance.GetTextString(495, false) + "\n" + EZInstance.GetTextString(644, true)   , StringDecryptor.Get(-1796289685), null},
+				new object[]{"InvoiceIndex"                   , EZInstance.GetTextString(495, false) + "\n" + EZInstance.GetTextString(284, true)   , StringDecryptor.Get(-1796284090), null},
+				new object[]{"Reciprocal_Account_Description" , EZInstance.GetTextString(495, false) + "\n" + EZInstance.GetTextString(270, true)   , StringDecryptor.Get(-1796289685), null},
+				new object[]{"Note_Other"                     , EZInstance.GetTextString(330, true)                                                  , StringDecryptor.Get(-1796289685), null}
 			};                                                                                                                                                          
 			//------------
 			LocalColNames = arrColumnName;

@@ -58,55 +58,55 @@ namespace RALNOBEX.ReportForms
 			TextAccountName.BorderStyle = BorderStyle.None;
 			TextAccountName.CheckTextSearched = false;
 			TextAccountName.Enabled = false;
-			TextAccountName.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextAccountName.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextAccountName.ForeColor = Color.Blue;
 			TextAccountName.Location = new Point(214, 6);
-			TextAccountName.Name = StringLookup.gp(-1796222449);
+			TextAccountName.Name = StringDecryptor.Get(-1796222449);
 			TextAccountName.OldValue = null;
 			TextAccountName.Size = new Size(670, 13);
 			TextAccountName.TabIndex = 91;
-			TextAccountName.Value = resources.GetObject(StringLookup.gp(-1796222401));
+			TextAccountName.Value = resources.GetObject(StringDecryptor.Get(-1796222401));
 			//------------------
-			TextEndDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextEndDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextEndDate.InsertKeyMode = InsertKeyMode.Overwrite;
 			TextEndDate.Location = new Point(316, 10);
-			TextEndDate.Mask = StringLookup.gp(-1796285778);
-			TextEndDate.Name = StringLookup.gp(-1796281751);
+			TextEndDate.Mask = StringDecryptor.Get(-1796285778);
+			TextEndDate.Name = StringDecryptor.Get(-1796281751);
 			TextEndDate.OldValue = null;
 			TextEndDate.Size = new Size(100, 20);
 			TextEndDate.TabIndex = 3;
-			TextEndDate.Value = resources.GetObject(StringLookup.gp(-1796281833));
+			TextEndDate.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
 			//------------------
-			LabelEndDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelEndDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelEndDate.Location = new Point(220, 6);
-			LabelEndDate.Name = StringLookup.gp(-1796281793);
+			LabelEndDate.Name = StringDecryptor.Get(-1796281793);
 			LabelEndDate.Size = new Size(90, 28);
 			LabelEndDate.TabIndex = 97;
-			LabelEndDate.Text = StringLookup.gp(-1796281811);
+			LabelEndDate.Text = StringDecryptor.Get(-1796281811);
 			LabelEndDate.TextAlign = ContentAlignment.MiddleRight;
 			LabelEndDate.TextStringID = 272;
 			//------------------
-			TextStartDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			TextStartDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			TextStartDate.InsertKeyMode = InsertKeyMode.Overwrite;
 			TextStartDate.Location = new Point(108, 10);
-			TextStartDate.Mask = StringLookup.gp(-1796285778);
-			TextStartDate.Name = StringLookup.gp(-1796281644);
+			TextStartDate.Mask = StringDecryptor.Get(-1796285778);
+			TextStartDate.Name = StringDecryptor.Get(-1796281644);
 			TextStartDate.OldValue = null;
 			TextStartDate.Size = new Size(100, 20);
 			TextStartDate.TabIndex = 2;
-			TextStartDate.Value = resources.GetObject(StringLookup.gp(-1796281662));
+			TextStartDate.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
 			//------------------
-			LabelStartDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+			LabelStartDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 			LabelStartDate.Location = new Point(12, 6);
-			LabelStartDate.Name = StringLookup.gp(-1796281622);
+			LabelStartDate.Name = StringDecryptor.Get(-1796281622);
 			LabelStartDate.Size = new Size(90, 28);
 			LabelStartDate.TabIndex = 98;
-			LabelStartDate.Text = StringLookup.gp(-1796281704);
+			LabelStartDate.Text = StringDecryptor.Get(-1796281704);
 			LabelStartDate.TextAlign = ContentAlignment.MiddleLeft;
 			LabelStartDate.TextStringID = 273;
 			//------------------
 			ClientSize = new Size(1006, 688);
-			this.Name = StringLookup.gp(-1796454474);
+			this.Name = StringDecryptor.Get(-1796454474);
 			ReportContainer.Panel1.ResumeLayout(false);
 			ReportContainer.Panel1.PerformLayout();
 			ReportContainer.ResumeLayout(false);
@@ -136,17 +136,17 @@ namespace RALNOBEX.ReportForms
 			//------------
 			object[][] arrColumnName= 
 			{
-				new object[]{"InvoiceIndex" ,EZInstance.GetTextString(1672, true), StringLookup.gp(-1796284090), null},
-				new object[]{"DRDocNo" ,  EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(1059, true)  , StringLookup.gp(-1796289685), null},
-				new object[]{"VoucherIndex" ,  EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(1979, true) , StringLookup.gp(-1796289685), null},
-				new object[]{"RefDate" ,  EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(562, true) , StringLookup.gp(-1796289685), null},
-				new object[]{"AccoutCode" ,  EZInstance.GetTextString(2083, true)  , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{"TaxPercent" ,EZInstance.GetTextString(1406, true)                            , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{"AccountCode" , EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2085, true) , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{"TaxAmount" ,EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2086, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{StringLookup.gp(-1796455300) ,EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2087, true) , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{StringLookup.gp(-1796455315) ,EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2088, true)                          , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
-				new object[]{"UnknowningAmount" ,EZInstance.GetTextString(1412, true) , StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{"InvoiceIndex" ,EZInstance.GetTextString(1672, true), StringDecryptor.Get(-1796284090), null},
+				new object[]{"DRDocNo" ,  EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(1059, true)  , StringDecryptor.Get(-1796289685), null},
+				new object[]{"VoucherIndex" ,  EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(1979, true) , StringDecryptor.Get(-1796289685), null},
+				new object[]{"RefDate" ,  EZInstance.GetTextString(1920, false) + "\n" + EZInstance.GetTextString(562, true) , StringDecryptor.Get(-1796289685), null},
+				new object[]{"AccoutCode" ,  EZInstance.GetTextString(2083, true)  , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{"TaxPercent" ,EZInstance.GetTextString(1406, true)                            , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{"AccountCode" , EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2085, true) , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{"TaxAmount" ,EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2086, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{StringDecryptor.Get(-1796455300) ,EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2087, true) , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{StringDecryptor.Get(-1796455315) ,EZInstance.GetTextString(2084, false) + "\n" + EZInstance.GetTextString(2088, true)                          , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
+				new object[]{"UnknowningAmount" ,EZInstance.GetTextString(1412, true) , StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber},
 			};                                                                                                                                                          
 			//------------
 			LocalColNames = arrColumnName;

@@ -74,39 +74,39 @@ public class FormKNS15Viewer : FormReportViewer
 		textDisplayGroup.BorderStyle = BorderStyle.None;
 		textDisplayGroup.CheckTextSearched = false;
 		textDisplayGroup.Enabled = false;
-		textDisplayGroup.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		textDisplayGroup.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		textDisplayGroup.ForeColor = Color.Blue;
 		textDisplayGroup.Location = new Point(229, 45);
-		textDisplayGroup.Name = StringLookup.gp(-1796327781);
+		textDisplayGroup.Name = StringDecryptor.Get(-1796327781);
 		textDisplayGroup.OldValue = null;
 		textDisplayGroup.Size = new Size(458, 13);
 		textDisplayGroup.TabIndex = 4;
-		textDisplayGroup.Value = resources.GetObject(StringLookup.gp(-1796327797));
+		textDisplayGroup.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
 		textSearchGroup.CharacterCasing = CharacterCasing.Upper;
 		textSearchGroup.CheckTextSearched = false;
 		textSearchGroup.DisabledForeColor = Color.Empty;
 		textSearchGroup.EmptyIsValid = true;
-		textSearchGroup.FieldDisplay = StringLookup.gp(-1796331121);
+		textSearchGroup.FieldDisplay = StringDecryptor.Get(-1796331121);
 		textSearchGroup.FieldName = string.Empty;
-		textSearchGroup.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		textSearchGroup.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		textSearchGroup.FoundIsValid = true;
 		textSearchGroup.Location = new Point(123, 42);
 		textSearchGroup.MaxLength = 32;
-		textSearchGroup.Name = StringLookup.gp(-1796327673);
+		textSearchGroup.Name = StringDecryptor.Get(-1796327673);
 		textSearchGroup.OldValue = null;
 		textSearchGroup.Size = new Size(100, 20);
 		textSearchGroup.TabIndex = 3;
-		textSearchGroup.TableName = StringLookup.gp(-1796298380);
+		textSearchGroup.TableName = StringDecryptor.Get(-1796298380);
 		textSearchGroup.TextDisplay = textDisplayGroup;
 		textSearchGroup.UserTextLength = EZInstance.TextControlLength.ItemCode;
 		textSearchGroup.UserTrimMode = EZInstance.TextControlTrimMode.All;
-		textSearchGroup.Value = resources.GetObject(StringLookup.gp(-1796327626));
-		labelGroup.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		textSearchGroup.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
+		labelGroup.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		labelGroup.Location = new Point(12, 38);
-		labelGroup.Name = StringLookup.gp(-1796327645);
+		labelGroup.Name = StringDecryptor.Get(-1796327645);
 		labelGroup.Size = new Size(100, 28);
 		labelGroup.TabIndex = 2;
-		labelGroup.Text = StringLookup.gp(-1796327470);
+		labelGroup.Text = StringDecryptor.Get(-1796327470);
 		labelGroup.TextAlign = ContentAlignment.MiddleLeft;
 		labelGroup.TextStringID = 323;
 		textDisplayItem.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -114,53 +114,53 @@ public class FormKNS15Viewer : FormReportViewer
 		textDisplayItem.BorderStyle = BorderStyle.None;
 		textDisplayItem.CheckTextSearched = false;
 		textDisplayItem.Enabled = false;
-		textDisplayItem.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		textDisplayItem.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		textDisplayItem.ForeColor = Color.Blue;
 		textDisplayItem.Location = new Point(229, 77);
-		textDisplayItem.Name = StringLookup.gp(-1796327494);
+		textDisplayItem.Name = StringDecryptor.Get(-1796327494);
 		textDisplayItem.OldValue = null;
 		textDisplayItem.Size = new Size(458, 13);
 		textDisplayItem.TabIndex = 10;
-		textDisplayItem.Value = resources.GetObject(StringLookup.gp(-1796327510));
+		textDisplayItem.Value = resources.GetObject(StringDecryptor.Get(-1796327510));
 		textSearchItem.CharacterCasing = CharacterCasing.Upper;
 		textSearchItem.CheckTextSearched = false;
 		textSearchItem.DisabledForeColor = Color.Empty;
 		textSearchItem.EmptyIsValid = true;
-		textSearchItem.FieldDisplay = StringLookup.gp(-1796331095);
+		textSearchItem.FieldDisplay = StringDecryptor.Get(-1796331095);
 		textSearchItem.FieldName = string.Empty;
-		textSearchItem.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		textSearchItem.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		textSearchItem.FoundIsValid = true;
 		textSearchItem.Location = new Point(123, 74);
 		textSearchItem.MaxLength = 32;
-		textSearchItem.Name = StringLookup.gp(-1796327522);
+		textSearchItem.Name = StringDecryptor.Get(-1796327522);
 		textSearchItem.OldValue = null;
 		textSearchItem.Size = new Size(100, 20);
 		textSearchItem.TabIndex = 9;
-		textSearchItem.TableName = StringLookup.gp(-1796298298);
+		textSearchItem.TableName = StringDecryptor.Get(-1796298298);
 		textSearchItem.TextDisplay = textDisplayItem;
 		textSearchItem.UserTextLength = EZInstance.TextControlLength.ItemCode;
 		textSearchItem.UserTrimMode = EZInstance.TextControlTrimMode.All;
-		textSearchItem.Value = resources.GetObject(StringLookup.gp(-1796327535));
-		labelItem.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		textSearchItem.Value = resources.GetObject(StringDecryptor.Get(-1796327535));
+		labelItem.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		labelItem.Location = new Point(12, 70);
-		labelItem.Name = StringLookup.gp(-1796327425);
+		labelItem.Name = StringDecryptor.Get(-1796327425);
 		labelItem.Size = new Size(100, 28);
 		labelItem.TabIndex = 8;
-		labelItem.Text = StringLookup.gp(-1796327442);
+		labelItem.Text = StringDecryptor.Get(-1796327442);
 		labelItem.TextAlign = ContentAlignment.MiddleLeft;
 		labelItem.TextStringID = 322;
-		labelYear.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		labelYear.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		labelYear.Location = new Point(12, 6);
-		labelYear.Name = StringLookup.gp(-1796454230);
+		labelYear.Name = StringDecryptor.Get(-1796454230);
 		labelYear.Size = new Size(100, 28);
 		labelYear.TabIndex = 0;
-		labelYear.Text = StringLookup.gp(-1796236323);
+		labelYear.Text = StringDecryptor.Get(-1796236323);
 		labelYear.TextAlign = ContentAlignment.MiddleLeft;
 		labelYear.TextStringID = 1025;
 		numericYear.AllowNegative = false;
-		numericYear.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+		numericYear.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
 		numericYear.Location = new Point(123, 10);
-		numericYear.Name = StringLookup.gp(-1796236292);
+		numericYear.Name = StringDecryptor.Get(-1796236292);
 		numericYear.NumericPrecision = 4;
 		numericYear.NumericScaleOnFocus = 0;
 		numericYear.NumericScaleOnLostFocus = 0;
@@ -169,11 +169,11 @@ public class FormKNS15Viewer : FormReportViewer
 		numericYear.Size = new Size(65, 20);
 		numericYear.TabIndex = 1;
 		numericYear.TextAlign = HorizontalAlignment.Right;
-		numericYear.Value = resources.GetObject(StringLookup.gp(-1796236306));
+		numericYear.Value = resources.GetObject(StringDecryptor.Get(-1796236306));
 		numericYear.ZeroIsValid = false;
 		CheckDetailMost = true;
 		ClientSize = new Size(1006, 688);
-		Name = StringLookup.gp(-1796454052);
+		Name = StringDecryptor.Get(-1796454052);
 		ReportContainer.Panel1.ResumeLayout(false);
 		ReportContainer.Panel1.PerformLayout();
 		ReportContainer.ResumeLayout(false);
@@ -190,149 +190,149 @@ public class FormKNS15Viewer : FormReportViewer
 		{
 			new object[4]
 			{
-				StringLookup.gp(-1796331083),
-				EZInstance.GetTextString(322, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796331083),
+				EZInstance.GetTextString(322, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796331095),
-				EZInstance.GetTextString(322, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796331095),
+				EZInstance.GetTextString(322, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796331121),
-				EZInstance.GetTextString(322, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(323),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796331121),
+				EZInstance.GetTextString(322, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(323),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796227760),
-				EZInstance.GetTextString(322, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(2090),
-				StringLookup.gp(-1796289685),
+				StringDecryptor.Get(-1796227760),
+				EZInstance.GetTextString(322, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(2090),
+				StringDecryptor.Get(-1796289685),
 				null
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796235797),
+				StringDecryptor.Get(-1796235797),
 				EZInstance.GetTextString(2138),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796235898),
+				StringDecryptor.Get(-1796235898),
 				EZInstance.GetTextString(2139),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796235871),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796236119),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796235871),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796236119),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236730),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235937),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236730),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235937),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236689),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235947),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236689),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235947),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236780),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235957),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236780),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235957),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236739),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235967),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236739),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235967),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236766),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235913),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236766),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235913),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236597),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235923),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236597),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235923),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236560),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235933),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236560),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235933),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236647),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796236007),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236647),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796236007),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236610),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796236017),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236610),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796236017),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236633),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796236027),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236633),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796236027),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236468),
-				EZInstance.GetTextString(2140, false) + StringLookup.gp(-1796235973),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796236468),
+				EZInstance.GetTextString(2140, false) + StringDecryptor.Get(-1796235973),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236427),
+				StringDecryptor.Get(-1796236427),
 				EZInstance.GetTextString(2141),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796236528),
+				StringDecryptor.Get(-1796236528),
 				EZInstance.GetTextString(2142),
-				StringLookup.gp(-1796284839),
+				StringDecryptor.Get(-1796284839),
 				EZInstance.TextNumericFormat.Quantity
 			},
 			new object[4]
 			{
-				StringLookup.gp(-1796235783),
+				StringDecryptor.Get(-1796235783),
 				EZInstance.GetTextString(2143),
-				StringLookup.gp(-1796301466),
+				StringDecryptor.Get(-1796301466),
 				null
 			}
 		};
@@ -351,7 +351,7 @@ public class FormKNS15Viewer : FormReportViewer
 		EZInstance.StartWorkingDate = startWorkingDate;
 		EZInstance.EndWorkingDate = endWorkingDate;
 		// OnSendParameters passes DateTimeString to the report, so it must be set here first.
-		DateTimeString = EZInstance.GetReportString(1025) + StringLookup.gp(-1796285374) + numericYear.NumericValue;
+		DateTimeString = EZInstance.GetReportString(1025) + StringDecryptor.Get(-1796285374) + numericYear.NumericValue;
 		ReportDataAccess dataAccess = new ReportDataAccess();
 		// Group and item may be left empty (EmptyIsValid), and their values go through unchanged,
 		// so empty means no filter for that field.
@@ -361,16 +361,16 @@ public class FormKNS15Viewer : FormReportViewer
 
 	protected override void OnSendParameters()
 	{
-		StimulReport[StringLookup.gp(-1796265193)] = (object)DateTimeString;
+		StimulReport[StringDecryptor.Get(-1796265193)] = (object)DateTimeString;
 		// The group line is sent only when a group is picked. It shows the entered code and the
 		// looked-up name.
 		if (!string.IsNullOrEmpty(textSearchGroup.Value.ToString()))
 		{
-			StimulReport[StringLookup.gp(-1796426623)] = (object)(EZInstance.GetReportString(323) + StringLookup.gp(-1796304519) + textSearchGroup.Text + StringLookup.gp(-1796317510) + textDisplayGroup.Text);
+			StimulReport[StringDecryptor.Get(-1796426623)] = (object)(EZInstance.GetReportString(323) + StringDecryptor.Get(-1796304519) + textSearchGroup.Text + StringDecryptor.Get(-1796317510) + textDisplayGroup.Text);
 		}
 		if (!string.IsNullOrEmpty(textSearchItem.Value.ToString()))
 		{
-			StimulReport[StringLookup.gp(-1796429282)] = (object)(EZInstance.GetReportString(322) + StringLookup.gp(-1796304519) + textSearchItem.Text + StringLookup.gp(-1796317510) + textDisplayItem.Text);
+			StimulReport[StringDecryptor.Get(-1796429282)] = (object)(EZInstance.GetReportString(322) + StringDecryptor.Get(-1796304519) + textSearchItem.Text + StringDecryptor.Get(-1796317510) + textDisplayItem.Text);
 		}
 	}
 }

@@ -72,14 +72,14 @@ namespace RALNOBEX.ReportForms
             this.lblFromItemNameDisplay.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.lblFromItemNameDisplay.CheckTextSearched = false;
             this.lblFromItemNameDisplay.Enabled = false;
-            this.lblFromItemNameDisplay.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblFromItemNameDisplay.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblFromItemNameDisplay.ForeColor = System.Drawing.Color.Blue;
             this.lblFromItemNameDisplay.Location = new System.Drawing.Point(229, 45);
-            this.lblFromItemNameDisplay.Name = StringLookup.gp(-1796327781);
+            this.lblFromItemNameDisplay.Name = StringDecryptor.Get(-1796327781);
             this.lblFromItemNameDisplay.OldValue = null;
             this.lblFromItemNameDisplay.Size = new System.Drawing.Size(458, 13);
             this.lblFromItemNameDisplay.TabIndex = 6;
-            this.lblFromItemNameDisplay.Value = resources.GetObject(StringLookup.gp(-1796327797));
+            this.lblFromItemNameDisplay.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // txtFromItemCode
             // 
@@ -89,28 +89,28 @@ namespace RALNOBEX.ReportForms
             this.txtFromItemCode.EmptyIsValid = true;
             this.txtFromItemCode.FieldDisplay = "FinanceCode";
             this.txtFromItemCode.FieldName = string.Empty;
-            this.txtFromItemCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtFromItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtFromItemCode.FoundIsValid = true;
             this.txtFromItemCode.Location = new System.Drawing.Point(123, 42);
             this.txtFromItemCode.MaxLength = 32;
-            this.txtFromItemCode.Name = StringLookup.gp(-1796327673);
+            this.txtFromItemCode.Name = StringDecryptor.Get(-1796327673);
             this.txtFromItemCode.OldValue = null;
             this.txtFromItemCode.Size = new System.Drawing.Size(100, 20);
             this.txtFromItemCode.TabIndex = 4;
-            this.txtFromItemCode.TableName = StringLookup.gp(-1796298380);
+            this.txtFromItemCode.TableName = StringDecryptor.Get(-1796298380);
             this.txtFromItemCode.TextDisplay = this.lblFromItemNameDisplay;
             this.txtFromItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtFromItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtFromItemCode.Value = resources.GetObject(StringLookup.gp(-1796327626));
+            this.txtFromItemCode.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             // 
             // lblFromItemCode
             // 
-            this.lblFromItemCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblFromItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblFromItemCode.Location = new System.Drawing.Point(12, 38);
-            this.lblFromItemCode.Name = StringLookup.gp(-1796327645);
+            this.lblFromItemCode.Name = StringDecryptor.Get(-1796327645);
             this.lblFromItemCode.Size = new System.Drawing.Size(100, 28);
             this.lblFromItemCode.TabIndex = 3;
-            this.lblFromItemCode.Text = StringLookup.gp(-1796327470);
+            this.lblFromItemCode.Text = StringDecryptor.Get(-1796327470);
             this.lblFromItemCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblFromItemCode.TextStringID = 323;
             // 
@@ -121,14 +121,14 @@ namespace RALNOBEX.ReportForms
             this.lblToItemNameDisplay.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.lblToItemNameDisplay.CheckTextSearched = false;
             this.lblToItemNameDisplay.Enabled = false;
-            this.lblToItemNameDisplay.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblToItemNameDisplay.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblToItemNameDisplay.ForeColor = System.Drawing.Color.Blue;
             this.lblToItemNameDisplay.Location = new System.Drawing.Point(229, 77);
-            this.lblToItemNameDisplay.Name = StringLookup.gp(-1796327494);
+            this.lblToItemNameDisplay.Name = StringDecryptor.Get(-1796327494);
             this.lblToItemNameDisplay.OldValue = null;
             this.lblToItemNameDisplay.Size = new System.Drawing.Size(458, 13);
             this.lblToItemNameDisplay.TabIndex = 10;
-            this.lblToItemNameDisplay.Value = resources.GetObject(StringLookup.gp(-1796327510));
+            this.lblToItemNameDisplay.Value = resources.GetObject(StringDecryptor.Get(-1796327510));
             // 
             // txtToItemCode
             // 
@@ -138,48 +138,48 @@ namespace RALNOBEX.ReportForms
             this.txtToItemCode.EmptyIsValid = true;
             this.txtToItemCode.FieldDisplay = "ItemName";
             this.txtToItemCode.FieldName = string.Empty;
-            this.txtToItemCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemCode.FoundIsValid = true;
             this.txtToItemCode.Location = new System.Drawing.Point(123, 74);
             this.txtToItemCode.MaxLength = 32;
-            this.txtToItemCode.Name = StringLookup.gp(-1796327522);
+            this.txtToItemCode.Name = StringDecryptor.Get(-1796327522);
             this.txtToItemCode.OldValue = null;
             this.txtToItemCode.Size = new System.Drawing.Size(100, 20);
             this.txtToItemCode.TabIndex = 9;
-            this.txtToItemCode.TableName = StringLookup.gp(-1796298298);
+            this.txtToItemCode.TableName = StringDecryptor.Get(-1796298298);
             this.txtToItemCode.TextDisplay = this.lblToItemNameDisplay;
             this.txtToItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtToItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtToItemCode.Value = resources.GetObject(StringLookup.gp(-1796327535));
+            this.txtToItemCode.Value = resources.GetObject(StringDecryptor.Get(-1796327535));
             // 
             // lblToItemCode
             // 
-            this.lblToItemCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblToItemCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblToItemCode.Location = new System.Drawing.Point(12, 70);
-            this.lblToItemCode.Name = StringLookup.gp(-1796327425);
+            this.lblToItemCode.Name = StringDecryptor.Get(-1796327425);
             this.lblToItemCode.Size = new System.Drawing.Size(100, 28);
             this.lblToItemCode.TabIndex = 8;
-            this.lblToItemCode.Text = StringLookup.gp(-1796327442);
+            this.lblToItemCode.Text = StringDecryptor.Get(-1796327442);
             this.lblToItemCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblToItemCode.TextStringID = 322;
             // 
             // label1
             // 
-            this.label1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.label1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.label1.Location = new System.Drawing.Point(12, 6);
-            this.label1.Name = StringLookup.gp(-1796236502);
+            this.label1.Name = StringDecryptor.Get(-1796236502);
             this.label1.Size = new System.Drawing.Size(100, 28);
             this.label1.TabIndex = 0;
-            this.label1.Text = StringLookup.gp(-1796233190);
+            this.label1.Text = StringDecryptor.Get(-1796233190);
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label1.TextStringID = 1362;
             // 
             // txtNum2
             // 
             this.txtNum2.AllowNegative = false;
-            this.txtNum2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtNum2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtNum2.Location = new System.Drawing.Point(158, 10);
-            this.txtNum2.Name = StringLookup.gp(-1796236292);
+            this.txtNum2.Name = StringDecryptor.Get(-1796236292);
             this.txtNum2.NumericPrecision = 4;
             this.txtNum2.NumericScaleOnFocus = 0;
             this.txtNum2.NumericScaleOnLostFocus = 0;
@@ -188,15 +188,15 @@ namespace RALNOBEX.ReportForms
             this.txtNum2.Size = new System.Drawing.Size(65, 20);
             this.txtNum2.TabIndex = 2;
             this.txtNum2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNum2.Value = resources.GetObject(StringLookup.gp(-1796236306));
+            this.txtNum2.Value = resources.GetObject(StringDecryptor.Get(-1796236306));
             this.txtNum2.ZeroIsValid = false;
             // 
             // txtNum1
             // 
             this.txtNum1.AllowNegative = false;
-            this.txtNum1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtNum1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtNum1.Location = new System.Drawing.Point(123, 10);
-            this.txtNum1.Name = StringLookup.gp(-1796234045);
+            this.txtNum1.Name = StringDecryptor.Get(-1796234045);
             this.txtNum1.NumericPrecision = 2;
             this.txtNum1.NumericScaleOnFocus = 0;
             this.txtNum1.NumericScaleOnLostFocus = 0;
@@ -205,14 +205,14 @@ namespace RALNOBEX.ReportForms
             this.txtNum1.Size = new System.Drawing.Size(29, 20);
             this.txtNum1.TabIndex = 1;
             this.txtNum1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNum1.Value = resources.GetObject(StringLookup.gp(-1796233998));
+            this.txtNum1.Value = resources.GetObject(StringDecryptor.Get(-1796233998));
             this.txtNum1.ZeroIsValid = false;
             // 
             // FormKNS18Viewer
             // 
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);
-            this.Name = StringLookup.gp(-1796454010);
+            this.Name = StringDecryptor.Get(-1796454010);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);
@@ -231,39 +231,39 @@ namespace RALNOBEX.ReportForms
                 new object[] { "ItemName",      EZInstance.GetTextString(322, false) + "/" + EZInstance.GetTextString(1184, true), "system.string", null },
                 new object[] { "FinanceCode",   EZInstance.GetTextString(322, false) + "/" + EZInstance.GetTextString(323, true), "system.string", null },
                 new object[] { "databaseCode",  EZInstance.GetTextString(322, false) + "/" + EZInstance.GetTextString(2090, true), "system.string", null },
-                new object[] { StringLookup.gp(-1796454074), StringLookup.gp(-1796291065), "system.string", null },
-                new object[] { StringLookup.gp(-1796454020), StringLookup.gp(-1796289148), "system.string", null },
-                new object[] { StringLookup.gp(-1796454030), StringLookup.gp(-1796291009), "system.string", null },
-                new object[] { StringLookup.gp(-1796454040), StringLookup.gp(-1796290518), "system.string", null },
-                new object[] { StringLookup.gp(-1796454114), StringLookup.gp(-1796219288), "system.string", null },
-                new object[] { StringLookup.gp(-1796454124), StringLookup.gp(-1796232514), "system.string", null },
-                new object[] { StringLookup.gp(-1796454134), StringLookup.gp(-1796219280), "system.string", null },
-                new object[] { StringLookup.gp(-1796454144), StringLookup.gp(-1796232542), "system.string", null },
-                new object[] { StringLookup.gp(-1796453968), StringLookup.gp(-1796315388), "system.string", null },
-                new object[] { StringLookup.gp(-1796453978), StringLookup.gp(-1796323660), "system.string", null },
-                new object[] { StringLookup.gp(-1796450724), StringLookup.gp(-1796323667), "system.string", null },
-                new object[] { StringLookup.gp(-1796450734), StringLookup.gp(-1796232334), "system.string", null },
-                new object[] { StringLookup.gp(-1796450744), StringLookup.gp(-1796232351), "system.string", null },
-                new object[] { StringLookup.gp(-1796450690), StringLookup.gp(-1796232436), "system.string", null },
-                new object[] { StringLookup.gp(-1796450700), StringLookup.gp(-1796232389), "system.string", null },
-                new object[] { StringLookup.gp(-1796450710), StringLookup.gp(-1796232410), "system.string", null },
-                new object[] { StringLookup.gp(-1796450720), StringLookup.gp(-1796232235), "system.string", null },
-                new object[] { StringLookup.gp(-1796450794), StringLookup.gp(-1796232256), "system.string", null },
-                new object[] { StringLookup.gp(-1796450804), StringLookup.gp(-1796232209), "system.string", null },
-                new object[] { StringLookup.gp(-1796450814), StringLookup.gp(-1796323678), "system.string", null },
-                new object[] { StringLookup.gp(-1796450760), StringLookup.gp(-1796323493), "system.string", null },
-                new object[] { StringLookup.gp(-1796450770), StringLookup.gp(-1796323504), "system.string", null },
-                new object[] { StringLookup.gp(-1796450780), StringLookup.gp(-1796323511), "system.string", null },
-                new object[] { StringLookup.gp(-1796450598), StringLookup.gp(-1796323414), "system.string", null },
-                new object[] { StringLookup.gp(-1796450608), StringLookup.gp(-1796323458), "system.string", null },
-                new object[] { StringLookup.gp(-1796450618), StringLookup.gp(-1796323465), "system.string", null },
-                new object[] { StringLookup.gp(-1796450564), StringLookup.gp(-1796323421), "system.string", null },
-                new object[] { StringLookup.gp(-1796450574), StringLookup.gp(-1796233142), "system.string", null },
-                new object[] { StringLookup.gp(-1796450584), StringLookup.gp(-1796233095), "system.string", null },
-                new object[] { StringLookup.gp(-1796450658), StringLookup.gp(-1796323476), "system.string", null },
-                new object[] { StringLookup.gp(-1796450668), StringLookup.gp(-1796323483), "system.string", null },
-                new object[] { "Col_01",        EZInstance.GetTextString(2156, false) + "/" + EZInstance.GetTextString(2157, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-                new object[] { "Col_02",        EZInstance.GetTextString(2156, false) + "/" + EZInstance.GetTextString(2144, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity }
+                new object[] { StringDecryptor.Get(-1796454074), StringDecryptor.Get(-1796291065), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454020), StringDecryptor.Get(-1796289148), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454030), StringDecryptor.Get(-1796291009), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454040), StringDecryptor.Get(-1796290518), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454114), StringDecryptor.Get(-1796219288), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454124), StringDecryptor.Get(-1796232514), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454134), StringDecryptor.Get(-1796219280), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796454144), StringDecryptor.Get(-1796232542), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796453968), StringDecryptor.Get(-1796315388), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796453978), StringDecryptor.Get(-1796323660), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450724), StringDecryptor.Get(-1796323667), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450734), StringDecryptor.Get(-1796232334), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450744), StringDecryptor.Get(-1796232351), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450690), StringDecryptor.Get(-1796232436), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450700), StringDecryptor.Get(-1796232389), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450710), StringDecryptor.Get(-1796232410), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450720), StringDecryptor.Get(-1796232235), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450794), StringDecryptor.Get(-1796232256), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450804), StringDecryptor.Get(-1796232209), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450814), StringDecryptor.Get(-1796323678), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450760), StringDecryptor.Get(-1796323493), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450770), StringDecryptor.Get(-1796323504), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450780), StringDecryptor.Get(-1796323511), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450598), StringDecryptor.Get(-1796323414), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450608), StringDecryptor.Get(-1796323458), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450618), StringDecryptor.Get(-1796323465), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450564), StringDecryptor.Get(-1796323421), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450574), StringDecryptor.Get(-1796233142), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450584), StringDecryptor.Get(-1796233095), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450658), StringDecryptor.Get(-1796323476), "system.string", null },
+                new object[] { StringDecryptor.Get(-1796450668), StringDecryptor.Get(-1796323483), "system.string", null },
+                new object[] { "Col_01",        EZInstance.GetTextString(2156, false) + "/" + EZInstance.GetTextString(2157, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+                new object[] { "Col_02",        EZInstance.GetTextString(2156, false) + "/" + EZInstance.GetTextString(2144, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity }
             };
 
             base.OnGenerateColumns();
@@ -282,7 +282,7 @@ namespace RALNOBEX.ReportForms
             EZInstance.StartWorkingDate = fromDate;
             EZInstance.EndWorkingDate = toDate;
 
-            DateTimeString = EZInstance.GetReportString(1362) + StringLookup.gp(-1796285374) + txtNum1.NumericValue + StringLookup.gp(-1796285374) + EZInstance.GetReportString(1363) + StringLookup.gp(-1796285374) + txtNum2.NumericValue;
+            DateTimeString = EZInstance.GetReportString(1362) + StringDecryptor.Get(-1796285374) + txtNum1.NumericValue + StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1363) + StringDecryptor.Get(-1796285374) + txtNum2.NumericValue;
 
             var DataAccess = new NorvaVel.ReportDataAccess();
             LocalTable = DataAccess.KNS18_Get(EZInstance.Subsidiaries, fromDate, toDate, txtFromItemCode.Value, txtToItemCode.Value, CurrencyIndex, EZInstance.DefLanguage, EZInstance.UserName);

@@ -46,22 +46,22 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(786, 528);
             fontColorBold.DynamicBackColor = System.Drawing.Color.White;
             fontColorBold.DynamicFontColor = System.Drawing.Color.Black;
-            fontColorBold.DynamicFontColorCondition = ae.gm(-421852955);
-            fontColorBold.DynamicFontStyle = new System.Drawing.Font(ae.gm(-421840322), 8.25F, System.Drawing.FontStyle.Bold);
+            fontColorBold.DynamicFontColorCondition = StringDecryptor.Get(-421852955);
+            fontColorBold.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F, System.Drawing.FontStyle.Bold);
             fontColorItalic.DynamicBackColor = System.Drawing.Color.White;
             fontColorItalic.DynamicFontColor = System.Drawing.Color.Black;
-            fontColorItalic.DynamicFontColorCondition = ae.gm(-422036908);
-            fontColorItalic.DynamicFontStyle = new System.Drawing.Font(ae.gm(-421840322), 8.25F, 
+            fontColorItalic.DynamicFontColorCondition = StringDecryptor.Get(-422036908);
+            fontColorItalic.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F, 
                 System.Drawing.FontStyle.Italic);
             this.DynamicFontColors.Add(fontColorBold);
             this.DynamicFontColors.Add(fontColorItalic);
             this.LocalFieldCount = 0;
-            this.LocalFieldName = ae.gm(-422036789);
-            this.LocalTableName = ae.gm(-422051594);
-            this.Name = ae.gm(-422051589);
-            this.OrderFieldNames = ae.gm(-422036789);
+            this.LocalFieldName = StringDecryptor.Get(-422036789);
+            this.LocalTableName = StringDecryptor.Get(-422051594);
+            this.Name = StringDecryptor.Get(-422051589);
+            this.OrderFieldNames = StringDecryptor.Get(-422036789);
             this.ShowMergeButton = false;
-            this.Text = ae.gm(-422051822);
+            this.Text = StringDecryptor.Get(-422051822);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -104,20 +104,20 @@ namespace RALNOBEX.ReportForms
             // carry an IntNumber format, the rest pass null.
             object[][] oArrayNames = new object[][]
             {
-                new object[]{ae.gm(-422036789), ae.gm(-422051798), ae.gm(-421841349), 
+                new object[]{StringDecryptor.Get(-422036789), StringDecryptor.Get(-422051798), StringDecryptor.Get(-421841349), 
                     EZInstance.TextNumericFormat.IntNumber},
-                new object[] { ae.gm(-421851164), ae.gm(-422051721), 
-                    ae.gm(-421820563), null },
-                new object[] { ae.gm(-421828374), ae.gm(-422050920), 
-                    ae.gm(-421843596), null },
-                new object[] { ae.gm(-422036942), ae.gm(-422050885), 
-                    ae.gm(-421841349), EZInstance.TextNumericFormat.IntNumber},
-                new object[] { ae.gm(-422036737), ae.gm(-422050854), 
-                    ae.gm(-421843596), null },
-                new object[] { ae.gm(-421810774), ae.gm(-421917311), 
-                    ae.gm(-421843596), null },
-                new object[] { ae.gm(-422036960), ae.gm(-421824114), 
-                    ae.gm(-421823952), null }
+                new object[] { StringDecryptor.Get(-421851164), StringDecryptor.Get(-422051721), 
+                    StringDecryptor.Get(-421820563), null },
+                new object[] { StringDecryptor.Get(-421828374), StringDecryptor.Get(-422050920), 
+                    StringDecryptor.Get(-421843596), null },
+                new object[] { StringDecryptor.Get(-422036942), StringDecryptor.Get(-422050885), 
+                    StringDecryptor.Get(-421841349), EZInstance.TextNumericFormat.IntNumber},
+                new object[] { StringDecryptor.Get(-422036737), StringDecryptor.Get(-422050854), 
+                    StringDecryptor.Get(-421843596), null },
+                new object[] { StringDecryptor.Get(-421810774), StringDecryptor.Get(-421917311), 
+                    StringDecryptor.Get(-421843596), null },
+                new object[] { StringDecryptor.Get(-422036960), StringDecryptor.Get(-421824114), 
+                    StringDecryptor.Get(-421823952), null }
             };
 
             // ColNames must be set before the base call, which builds the grid from it.

@@ -63,47 +63,47 @@ namespace RALNOBEX.ReportForms
         	// 
         	// txtEndDate
         	// 
-        	this.txtEndDate.Font = new System.Drawing.Font(ae.gm(-421840322), 8.25F);
+        	this.txtEndDate.Font = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F);
         	this.txtEndDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
         	this.txtEndDate.Location = new System.Drawing.Point(108, 3);
-        	this.txtEndDate.Mask = ae.gm(-421838884);
-        	this.txtEndDate.Name = ae.gm(-421851680);
+        	this.txtEndDate.Mask = StringDecryptor.Get(-421838884);
+        	this.txtEndDate.Name = StringDecryptor.Get(-421851680);
         	this.txtEndDate.OldValue = null;
         	this.txtEndDate.Size = new System.Drawing.Size(100, 20);
         	this.txtEndDate.TabIndex = 0;
-        	this.txtEndDate.Value = resources.GetObject(ae.gm(-421851886));
+        	this.txtEndDate.Value = resources.GetObject(StringDecryptor.Get(-421851886));
         	// 
         	// labEndDate
         	// 
         	this.labEndDate.AutoSize = true;
-        	this.labEndDate.Font = new System.Drawing.Font(ae.gm(-421840322), 8.25F);
+        	this.labEndDate.Font = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F);
         	this.labEndDate.Location = new System.Drawing.Point(12, 6);
-        	this.labEndDate.Name = ae.gm(-421851894);
+        	this.labEndDate.Name = StringDecryptor.Get(-421851894);
         	this.labEndDate.Size = new System.Drawing.Size(49, 14);
         	this.labEndDate.TabIndex = 97;
-        	this.labEndDate.Text = ae.gm(-422050835);
+        	this.labEndDate.Text = StringDecryptor.Get(-422050835);
         	// 
         	// txtStartDate
         	// 
-        	this.txtStartDate.Font = new System.Drawing.Font(ae.gm(-421840322), 8.25F);
+        	this.txtStartDate.Font = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F);
         	this.txtStartDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
         	this.txtStartDate.Location = new System.Drawing.Point(108, 24);
-        	this.txtStartDate.Mask = ae.gm(-421838884);
-        	this.txtStartDate.Name = ae.gm(-421851821);
+        	this.txtStartDate.Mask = StringDecryptor.Get(-421838884);
+        	this.txtStartDate.Name = StringDecryptor.Get(-421851821);
         	this.txtStartDate.OldValue = null;
         	this.txtStartDate.Size = new System.Drawing.Size(100, 20);
         	this.txtStartDate.TabIndex = 1;
-        	this.txtStartDate.Value = resources.GetObject(ae.gm(-421851827));
+        	this.txtStartDate.Value = resources.GetObject(StringDecryptor.Get(-421851827));
         	// 
         	// labStartDate
         	// 
         	this.labStartDate.AutoSize = true;
-        	this.labStartDate.Font = new System.Drawing.Font(ae.gm(-421840322), 8.25F);
+        	this.labStartDate.Font = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F);
         	this.labStartDate.Location = new System.Drawing.Point(12, 27);
-        	this.labStartDate.Name = ae.gm(-421851803);
+        	this.labStartDate.Name = StringDecryptor.Get(-421851803);
         	this.labStartDate.Size = new System.Drawing.Size(76, 14);
         	this.labStartDate.TabIndex = 98;
-        	this.labStartDate.Text = ae.gm(-421922974);
+        	this.labStartDate.Text = StringDecryptor.Get(-421922974);
         	// 
         	// FormKQT01AViewer
         	// 
@@ -112,17 +112,17 @@ namespace RALNOBEX.ReportForms
         	PublicClass.DynamicFontColorClass fontColorItalic = new PublicClass.DynamicFontColorClass();
         	fontColorBold.DynamicBackColor = System.Drawing.Color.White;
         	fontColorBold.DynamicFontColor = System.Drawing.Color.Black;
-        	fontColorBold.DynamicFontColorCondition = ae.gm(-421852955);
-        	fontColorBold.DynamicFontStyle = new System.Drawing.Font(ae.gm(-421840322), 8.25F, 
+        	fontColorBold.DynamicFontColorCondition = StringDecryptor.Get(-421852955);
+        	fontColorBold.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-421840322), 8.25F, 
                 System.Drawing.FontStyle.Bold);
         	fontColorItalic.DynamicBackColor = System.Drawing.Color.White;
         	fontColorItalic.DynamicFontColor = System.Drawing.Color.Black;
-        	fontColorItalic.DynamicFontColorCondition = ae.gm(-422036908);
-        	fontColorItalic.DynamicFontStyle = new System.Drawing.Font((ae.gm(-421840322)), 8.25F, 
+        	fontColorItalic.DynamicFontColorCondition = StringDecryptor.Get(-422036908);
+        	fontColorItalic.DynamicFontStyle = new System.Drawing.Font((StringDecryptor.Get(-421840322)), 8.25F, 
                 System.Drawing.FontStyle.Italic);
         	this.DynamicFontColors.Add(fontColorBold);
         	this.DynamicFontColors.Add(fontColorItalic);
-        	this.Name = ae.gm(-422051068);
+        	this.Name = StringDecryptor.Get(-422051068);
         	this.UserLastKey = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.ShiftKey | 
         	System.Windows.Forms.Keys.Alt)));
         	this.ReportContainer.Panel1.ResumeLayout(false);
@@ -145,14 +145,14 @@ namespace RALNOBEX.ReportForms
             // the LocalAmount format.
             object[][] oArrayNames = new object[][]
             {
-                new object[]{ae.gm(-421851164), ae.gm(-422051721), ae.gm(-421820563), null},
-                new object[]{ae.gm(-421828374), ae.gm(-422050920), ae.gm(-421843596), null},
-                new object[]{ae.gm(-421810791), ae.gm(-422035851), 
-                    ae.gm(-421843596), null},
-                new object[]{ae.gm(-421810803), ae.gm(-422051021), 
-                    ae.gm(-421841349), EZInstance.TextNumericFormat.LocalAmount},
-                new object[]{ae.gm(-421810767), ae.gm(-422050978), 
-                    ae.gm(-421841349), EZInstance.TextNumericFormat.LocalAmount}
+                new object[]{StringDecryptor.Get(-421851164), StringDecryptor.Get(-422051721), StringDecryptor.Get(-421820563), null},
+                new object[]{StringDecryptor.Get(-421828374), StringDecryptor.Get(-422050920), StringDecryptor.Get(-421843596), null},
+                new object[]{StringDecryptor.Get(-421810791), StringDecryptor.Get(-422035851), 
+                    StringDecryptor.Get(-421843596), null},
+                new object[]{StringDecryptor.Get(-421810803), StringDecryptor.Get(-422051021), 
+                    StringDecryptor.Get(-421841349), EZInstance.TextNumericFormat.LocalAmount},
+                new object[]{StringDecryptor.Get(-421810767), StringDecryptor.Get(-422050978), 
+                    StringDecryptor.Get(-421841349), EZInstance.TextNumericFormat.LocalAmount}
             };
 
             // LocalColNames must be set before the base call builds the columns.
@@ -171,10 +171,10 @@ namespace RALNOBEX.ReportForms
             EZInstance.EndWorkingDate = (System.DateTime)txtEndDate.Value;
             // The period text is built here, before the data is read, so that OnSendParameters can
             // pass it to the printed report.
-            this.DateTimeString = ae.gm(-421979731) +
-                    string.Format(ae.gm(-421979708), txtStartDate.Value) +
-                    ae.gm(-421979663) +
-                    string.Format(ae.gm(-421979708), txtEndDate.Value);
+            this.DateTimeString = StringDecryptor.Get(-421979731) +
+                    string.Format(StringDecryptor.Get(-421979708), txtStartDate.Value) +
+                    StringDecryptor.Get(-421979663) +
+                    string.Format(StringDecryptor.Get(-421979708), txtEndDate.Value);
             NorvaVel.ReportDataAccess da = new NorvaVel.ReportDataAccess();
             // Data covers all subsidiaries over the picked period, with the enterprise opening
             // date and default language also passed in.
@@ -203,9 +203,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnSendParameters()
         {
             //Report properties
-            this.StimulReport[ae.gm(-421979884)] = this.DateTimeString;
+            this.StimulReport[StringDecryptor.Get(-421979884)] = this.DateTimeString;
             // The printed report receives the default currency as a parameter.
-            this.StimulReport[ae.gm(-422050945)] = 
+            this.StimulReport[StringDecryptor.Get(-422050945)] = 
                 EZInstance.DefaultCurrency;
         }
         #endregion

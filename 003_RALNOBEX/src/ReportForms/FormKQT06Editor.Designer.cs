@@ -126,7 +126,7 @@ namespace RALNOBEX.ReportForms
             this.txtSoChungTu.TabIndex = 1;
             this.txtSoChungTu.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtSoChungTu.UserTrimMode = EZInstance.TextControlTrimMode.None;
-            this.txtSoChungTu.Value = resources.GetObject(StringLookup.gp(-1796245220));
+            this.txtSoChungTu.Value = resources.GetObject(StringDecryptor.Get(-1796245220));
 
             this.lblSoChungTu.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblSoChungTu.Location = new System.Drawing.Point(337, 31);
@@ -149,7 +149,7 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Bao_Cao.TabIndex = 2;
             this.txtMa_Bao_Cao.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtMa_Bao_Cao.UserTrimMode = EZInstance.TextControlTrimMode.None;
-            this.txtMa_Bao_Cao.Value = resources.GetObject(StringLookup.gp(-1796327720));
+            this.txtMa_Bao_Cao.Value = resources.GetObject(StringDecryptor.Get(-1796327720));
 
             this.lblMa_Bao_Cao.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblMa_Bao_Cao.Location = new System.Drawing.Point(12, 63);
@@ -172,7 +172,7 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Bao_Cao.TabIndex = 3;
             this.txtTen_Bao_Cao.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtTen_Bao_Cao.UserTrimMode = EZInstance.TextControlTrimMode.None;
-            this.txtTen_Bao_Cao.Value = resources.GetObject(StringLookup.gp(-1796327934));
+            this.txtTen_Bao_Cao.Value = resources.GetObject(StringDecryptor.Get(-1796327934));
 
             this.lblTen_Bao_Cao.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblTen_Bao_Cao.Location = new System.Drawing.Point(12, 95);
@@ -197,7 +197,7 @@ namespace RALNOBEX.ReportForms
             this.txtNgay_CT.Size = new System.Drawing.Size(133, 20);
             this.txtNgay_CT.TabIndex = 0;
             this.txtNgay_CT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNgay_CT.Value = resources.GetObject(StringLookup.gp(-1796450547));
+            this.txtNgay_CT.Value = resources.GetObject(StringDecryptor.Get(-1796450547));
 
             this.lblNgay_CT.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblNgay_CT.Location = new System.Drawing.Point(12, 31);
@@ -219,7 +219,7 @@ namespace RALNOBEX.ReportForms
             this.txtNguoi_LH.TabIndex = 4;
             this.txtNguoi_LH.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtNguoi_LH.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtNguoi_LH.Value = resources.GetObject(StringLookup.gp(-1796449478));
+            this.txtNguoi_LH.Value = resources.GetObject(StringDecryptor.Get(-1796449478));
 
             this.lblNguoi_LH.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblNguoi_LH.Location = new System.Drawing.Point(12, 127);
@@ -241,7 +241,7 @@ namespace RALNOBEX.ReportForms
             this.txtDia_Chi.TabIndex = 5;
             this.txtDia_Chi.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtDia_Chi.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtDia_Chi.Value = resources.GetObject(StringLookup.gp(-1796449381));
+            this.txtDia_Chi.Value = resources.GetObject(StringDecryptor.Get(-1796449381));
 
             this.lblDia_Chi.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblDia_Chi.Location = new System.Drawing.Point(337, 127);
@@ -264,7 +264,7 @@ namespace RALNOBEX.ReportForms
             this.txtSo_May_Le.TabIndex = 6;
             this.txtSo_May_Le.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtSo_May_Le.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtSo_May_Le.Value = resources.GetObject(StringLookup.gp(-1796450348));
+            this.txtSo_May_Le.Value = resources.GetObject(StringDecryptor.Get(-1796450348));
 
             this.txtSo_May_Chinh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
             this.txtSo_May_Chinh.CheckTextSearched = false;
@@ -278,7 +278,7 @@ namespace RALNOBEX.ReportForms
             this.txtSo_May_Chinh.TabIndex = 7;
             this.txtSo_May_Chinh.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtSo_May_Chinh.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtSo_May_Chinh.Value = resources.GetObject(StringLookup.gp(-1796450183));
+            this.txtSo_May_Chinh.Value = resources.GetObject(StringDecryptor.Get(-1796450183));
 
             this.lblSo_May_Le.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblSo_May_Le.Location = new System.Drawing.Point(12, 159);
@@ -469,7 +469,7 @@ namespace RALNOBEX.ReportForms
             this.txtNam_CT.Size = new System.Drawing.Size(133, 20);
             this.txtNam_CT.TabIndex = 12;
             this.txtNam_CT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNam_CT.Value = resources.GetObject(StringLookup.gp(-1796451788));
+            this.txtNam_CT.Value = resources.GetObject(StringDecryptor.Get(-1796451788));
 
             this.lblNam_CT.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.lblNam_CT.Location = new System.Drawing.Point(337, 351);
@@ -494,7 +494,7 @@ namespace RALNOBEX.ReportForms
             this.txtLan_Dang_Ky_Thong_Bao.Size = new System.Drawing.Size(109, 20);
             this.txtLan_Dang_Ky_Thong_Bao.TabIndex = 14;
             this.txtLan_Dang_Ky_Thong_Bao.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtLan_Dang_Ky_Thong_Bao.Value = resources.GetObject(StringLookup.gp(-1796225883));
+            this.txtLan_Dang_Ky_Thong_Bao.Value = resources.GetObject(StringDecryptor.Get(-1796225883));
 
             this.txtCo_Bo_Phan.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCo_Bo_Phan.CheckTextSearched = false;

@@ -10,23 +10,23 @@ namespace RALNOBEX.ReportForms
         /// Resolved once per type. OnShow and OnSave index rows by these same keys, so a column
         /// must be renamed here for both.
         /// </summary>
-        private static readonly string ColNgay_CT = StringLookup.gp(-1796452274);
-        private static readonly string ColSoChungTu = StringLookup.gp(-1796308187);
-        private static readonly string ColMa_Bao_Cao = StringLookup.gp(-1796282359);
-        private static readonly string ColTen_Bao_Cao = StringLookup.gp(-1796282170);
-        private static readonly string ColNguoi_LH = StringLookup.gp(-1796449630);
-        private static readonly string ColDia_Chi = StringLookup.gp(-1796449451);
-        private static readonly string ColSo_May_Le = StringLookup.gp(-1796452286);
-        private static readonly string ColSo_May_Chinh = StringLookup.gp(-1796449468);
-        private static readonly string ColMa_So_Thue = StringLookup.gp(-1796449420);
-        private static readonly string ColKy_Hieu_HD_DT = StringLookup.gp(-1796227570);
-        private static readonly string ColTu_Ngay = StringLookup.gp(-1796227496);
-        private static readonly string ColKy_Hieu_HD_SDT = StringLookup.gp(-1796449431);
-        private static readonly string ColNam_CT = StringLookup.gp(-1796452343);
-        private static readonly string ColCo_Bo_Phan = StringLookup.gp(-1796290930);
-        private static readonly string ColLan_Dang_Ky_Thong_Bao = StringLookup.gp(-1796292408);
-        private static readonly string ColIS_BAN = StringLookup.gp(-1796452293);
-        private static readonly string ColIS_NHA_MANG = StringLookup.gp(-1796283972);
+        private static readonly string ColNgay_CT = StringDecryptor.Get(-1796452274);
+        private static readonly string ColSoChungTu = StringDecryptor.Get(-1796308187);
+        private static readonly string ColMa_Bao_Cao = StringDecryptor.Get(-1796282359);
+        private static readonly string ColTen_Bao_Cao = StringDecryptor.Get(-1796282170);
+        private static readonly string ColNguoi_LH = StringDecryptor.Get(-1796449630);
+        private static readonly string ColDia_Chi = StringDecryptor.Get(-1796449451);
+        private static readonly string ColSo_May_Le = StringDecryptor.Get(-1796452286);
+        private static readonly string ColSo_May_Chinh = StringDecryptor.Get(-1796449468);
+        private static readonly string ColMa_So_Thue = StringDecryptor.Get(-1796449420);
+        private static readonly string ColKy_Hieu_HD_DT = StringDecryptor.Get(-1796227570);
+        private static readonly string ColTu_Ngay = StringDecryptor.Get(-1796227496);
+        private static readonly string ColKy_Hieu_HD_SDT = StringDecryptor.Get(-1796449431);
+        private static readonly string ColNam_CT = StringDecryptor.Get(-1796452343);
+        private static readonly string ColCo_Bo_Phan = StringDecryptor.Get(-1796290930);
+        private static readonly string ColLan_Dang_Ky_Thong_Bao = StringDecryptor.Get(-1796292408);
+        private static readonly string ColIS_BAN = StringDecryptor.Get(-1796452293);
+        private static readonly string ColIS_NHA_MANG = StringDecryptor.Get(-1796283972);
 
         public FormKQT06Editor()
         {

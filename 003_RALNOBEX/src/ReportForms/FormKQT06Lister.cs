@@ -27,16 +27,16 @@ namespace RALNOBEX.ReportForms
             {
                 DynamicBackColor = System.Drawing.Color.White,
                 DynamicFontColor = System.Drawing.Color.Black,
-                DynamicFontColorCondition = StringLookup.gp(-1796283972),
-                DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25f, System.Drawing.FontStyle.Bold)
+                DynamicFontColorCondition = StringDecryptor.Get(-1796283972),
+                DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f, System.Drawing.FontStyle.Bold)
             });
             this.LocalFieldCount = 0;
-            this.LocalFieldName = StringLookup.gp(-1796452274);
-            this.LocalTableName = StringLookup.gp(-1796446496);
-            this.Name = StringLookup.gp(-1796447681);
-            this.OrderFieldNames = StringLookup.gp(-1796452274);
+            this.LocalFieldName = StringDecryptor.Get(-1796452274);
+            this.LocalTableName = StringDecryptor.Get(-1796446496);
+            this.Name = StringDecryptor.Get(-1796447681);
+            this.OrderFieldNames = StringDecryptor.Get(-1796452274);
             this.ShowMergeButton = false;
-            this.Text = StringLookup.gp(-1796446530);
+            this.Text = StringDecryptor.Get(-1796446530);
             this.TextStringID = 0x5be;
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -60,23 +60,23 @@ namespace RALNOBEX.ReportForms
         {
             // Cleared first so that repeated fills do not stack duplicate language column entries.
             this.DynamicLanguageColumns.Clear();
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796282359)));
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796282170)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796282359)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796282170)));
             // Each row gives a field name, a heading built from text strings joined by one
             // separator, a format key, and a numeric format or null. The field names of the third
             // and fourth rows are the same lookups registered as local- and foreign-language
             // columns just above.
             this.ColNames = new object[][] { 
-                new object[] { StringLookup.gp(-1796452274), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x692, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber }, 
-                new object[] { StringLookup.gp(-1796308187), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x54c, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796282359), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x56b, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x26e, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796282170), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x56b, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x26f, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796449630), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x22f, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x161, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796449451), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x22f, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x23a, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796452343), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x542, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber }, 
-                new object[] { StringLookup.gp(-1796452286), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x543, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796449468), EZInstance.GetTextString(0x546, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(0x54f, true), StringLookup.gp(-1796289685), null }, 
-                new object[] { StringLookup.gp(-1796452293), EZInstance.GetTextString(0x544, true), StringLookup.gp(-1796301466), null }
+                new object[] { StringDecryptor.Get(-1796452274), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x692, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber }, 
+                new object[] { StringDecryptor.Get(-1796308187), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x54c, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796282359), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x56b, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x26e, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796282170), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x56b, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x26f, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796449630), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x22f, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x161, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796449451), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x22f, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x23a, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796452343), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x542, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber }, 
+                new object[] { StringDecryptor.Get(-1796452286), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x543, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796449468), EZInstance.GetTextString(0x546, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(0x54f, true), StringDecryptor.Get(-1796289685), null }, 
+                new object[] { StringDecryptor.Get(-1796452293), EZInstance.GetTextString(0x544, true), StringDecryptor.Get(-1796301466), null }
              };
             // Called only after the columns are defined, so the base fill sees this column list.
             base.OnFillData();

@@ -45,10 +45,10 @@ namespace RALNOBEX.ReportForms
             txtMa_Dt_Du.Value = ps_Ma_Dt_Du;
             // The captions are filled from each code's lookup record. OnSendParameters prints
             // these txtTen_ values beside the codes.
-            txtTen_Tk.Value = txtTk.GetFieldData(StringLookup.gp(-1796316299));
-            txtTen_Tk_Du.Value = txtTk_Du.GetFieldData(StringLookup.gp(-1796316299));
-            txtTen_Dt.Value = txtMa_Dt.GetFieldData(StringLookup.gp(-1796308065));
-            txtTen_Dt_Du.Value = txtMa_Dt_Du.GetFieldData(StringLookup.gp(-1796308065));
+            txtTen_Tk.Value = txtTk.GetFieldData(StringDecryptor.Get(-1796316299));
+            txtTen_Tk_Du.Value = txtTk_Du.GetFieldData(StringDecryptor.Get(-1796316299));
+            txtTen_Dt.Value = txtMa_Dt.GetFieldData(StringDecryptor.Get(-1796308065));
+            txtTen_Dt_Du.Value = txtMa_Dt_Du.GetFieldData(StringDecryptor.Get(-1796308065));
             // Builds the report only after every filter above is in place.
             OnMakeReport();
         }
@@ -117,47 +117,47 @@ namespace RALNOBEX.ReportForms
             // 
             // txtNgay_Ct2
             // 
-            this.txtNgay_Ct2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtNgay_Ct2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtNgay_Ct2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_Ct2.Location = new System.Drawing.Point(351, 202);
-            this.txtNgay_Ct2.Mask = StringLookup.gp(-1796285778);
-            this.txtNgay_Ct2.Name = StringLookup.gp(-1796281751);
+            this.txtNgay_Ct2.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_Ct2.Name = StringDecryptor.Get(-1796281751);
             this.txtNgay_Ct2.OldValue = null;
             this.txtNgay_Ct2.Size = new System.Drawing.Size(100, 20);
             this.txtNgay_Ct2.TabIndex = 7;
-            this.txtNgay_Ct2.Value = resources.GetObject(StringLookup.gp(-1796281833));
+            this.txtNgay_Ct2.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // 
             // labNgay_Ct2
             // 
-            this.labNgay_Ct2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labNgay_Ct2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labNgay_Ct2.Location = new System.Drawing.Point(245, 198);
-            this.labNgay_Ct2.Name = StringLookup.gp(-1796281793);
+            this.labNgay_Ct2.Name = StringDecryptor.Get(-1796281793);
             this.labNgay_Ct2.Size = new System.Drawing.Size(100, 28);
             this.labNgay_Ct2.TabIndex = 116;
-            this.labNgay_Ct2.Text = StringLookup.gp(-1796281811);
+            this.labNgay_Ct2.Text = StringDecryptor.Get(-1796281811);
             this.labNgay_Ct2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labNgay_Ct2.TextStringID = 272;
             // 
             // txtNgay_Ct1
             // 
-            this.txtNgay_Ct1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtNgay_Ct1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtNgay_Ct1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtNgay_Ct1.Location = new System.Drawing.Point(123, 202);
-            this.txtNgay_Ct1.Mask = StringLookup.gp(-1796285778);
-            this.txtNgay_Ct1.Name = StringLookup.gp(-1796281644);
+            this.txtNgay_Ct1.Mask = StringDecryptor.Get(-1796285778);
+            this.txtNgay_Ct1.Name = StringDecryptor.Get(-1796281644);
             this.txtNgay_Ct1.OldValue = null;
             this.txtNgay_Ct1.Size = new System.Drawing.Size(100, 20);
             this.txtNgay_Ct1.TabIndex = 6;
-            this.txtNgay_Ct1.Value = resources.GetObject(StringLookup.gp(-1796281662));
+            this.txtNgay_Ct1.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
             // 
             // labNgay_Ct1
             // 
-            this.labNgay_Ct1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labNgay_Ct1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labNgay_Ct1.Location = new System.Drawing.Point(12, 198);
-            this.labNgay_Ct1.Name = StringLookup.gp(-1796281622);
+            this.labNgay_Ct1.Name = StringDecryptor.Get(-1796281622);
             this.labNgay_Ct1.Size = new System.Drawing.Size(100, 28);
             this.labNgay_Ct1.TabIndex = 117;
-            this.labNgay_Ct1.Text = StringLookup.gp(-1796281704);
+            this.labNgay_Ct1.Text = StringDecryptor.Get(-1796281704);
             this.labNgay_Ct1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNgay_Ct1.TextStringID = 273;
             // 
@@ -169,14 +169,14 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Dt_Du.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTen_Dt_Du.CheckTextSearched = false;
             this.txtTen_Dt_Du.Enabled = false;
-            this.txtTen_Dt_Du.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtTen_Dt_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Dt_Du.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Dt_Du.Location = new System.Drawing.Point(229, 174);
-            this.txtTen_Dt_Du.Name = StringLookup.gp(-1796423794);
+            this.txtTen_Dt_Du.Name = StringDecryptor.Get(-1796423794);
             this.txtTen_Dt_Du.OldValue = null;
             this.txtTen_Dt_Du.Size = new System.Drawing.Size(670, 13);
             this.txtTen_Dt_Du.TabIndex = 114;
-            this.txtTen_Dt_Du.Value = resources.GetObject(StringLookup.gp(-1796423747));
+            this.txtTen_Dt_Du.Value = resources.GetObject(StringDecryptor.Get(-1796423747));
             // 
             // txtTen_Dt
             // 
@@ -186,14 +186,14 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Dt.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTen_Dt.CheckTextSearched = false;
             this.txtTen_Dt.Enabled = false;
-            this.txtTen_Dt.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtTen_Dt.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Dt.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Dt.Location = new System.Drawing.Point(229, 46);
-            this.txtTen_Dt.Name = StringLookup.gp(-1796279499);
+            this.txtTen_Dt.Name = StringDecryptor.Get(-1796279499);
             this.txtTen_Dt.OldValue = null;
             this.txtTen_Dt.Size = new System.Drawing.Size(670, 13);
             this.txtTen_Dt.TabIndex = 115;
-            this.txtTen_Dt.Value = resources.GetObject(StringLookup.gp(-1796279515));
+            this.txtTen_Dt.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
             // 
             // txtMa_Dt_Du
             // 
@@ -201,30 +201,30 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Dt_Du.CheckTextSearched = false;
             this.txtMa_Dt_Du.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_Dt_Du.EmptyIsValid = true;
-            this.txtMa_Dt_Du.FieldDisplay = StringLookup.gp(-1796308065);
+            this.txtMa_Dt_Du.FieldDisplay = StringDecryptor.Get(-1796308065);
             this.txtMa_Dt_Du.FieldName = string.Empty;
-            this.txtMa_Dt_Du.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtMa_Dt_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Dt_Du.FoundIsValid = true;
             this.txtMa_Dt_Du.Location = new System.Drawing.Point(123, 170);
             this.txtMa_Dt_Du.MaxLength = 32;
-            this.txtMa_Dt_Du.Name = StringLookup.gp(-1796423688);
+            this.txtMa_Dt_Du.Name = StringDecryptor.Get(-1796423688);
             this.txtMa_Dt_Du.OldValue = null;
             this.txtMa_Dt_Du.Size = new System.Drawing.Size(100, 20);
             this.txtMa_Dt_Du.TabIndex = 5;
-            this.txtMa_Dt_Du.TableName = StringLookup.gp(-1796308008);
+            this.txtMa_Dt_Du.TableName = StringDecryptor.Get(-1796308008);
             this.txtMa_Dt_Du.TextDisplay = this.txtTen_Dt_Du;
             this.txtMa_Dt_Du.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Dt_Du.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtMa_Dt_Du.Value = resources.GetObject(StringLookup.gp(-1796423706));
+            this.txtMa_Dt_Du.Value = resources.GetObject(StringDecryptor.Get(-1796423706));
             // 
             // labMa_Dt_Du
             // 
-            this.labMa_Dt_Du.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labMa_Dt_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labMa_Dt_Du.Location = new System.Drawing.Point(12, 166);
-            this.labMa_Dt_Du.Name = StringLookup.gp(-1796426740);
+            this.labMa_Dt_Du.Name = StringDecryptor.Get(-1796426740);
             this.labMa_Dt_Du.Size = new System.Drawing.Size(100, 28);
             this.labMa_Dt_Du.TabIndex = 113;
-            this.labMa_Dt_Du.Text = StringLookup.gp(-1796423901);
+            this.labMa_Dt_Du.Text = StringDecryptor.Get(-1796423901);
             this.labMa_Dt_Du.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labMa_Dt_Du.TextStringID = 1335;
             // 
@@ -234,42 +234,42 @@ namespace RALNOBEX.ReportForms
             this.txtMa_Dt.CheckTextSearched = false;
             this.txtMa_Dt.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_Dt.EmptyIsValid = true;
-            this.txtMa_Dt.FieldDisplay = StringLookup.gp(-1796308065);
+            this.txtMa_Dt.FieldDisplay = StringDecryptor.Get(-1796308065);
             this.txtMa_Dt.FieldName = string.Empty;
-            this.txtMa_Dt.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtMa_Dt.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Dt.FoundIsValid = true;
             this.txtMa_Dt.Location = new System.Drawing.Point(123, 42);
             this.txtMa_Dt.MaxLength = 32;
-            this.txtMa_Dt.Name = StringLookup.gp(-1796328300);
+            this.txtMa_Dt.Name = StringDecryptor.Get(-1796328300);
             this.txtMa_Dt.OldValue = null;
             this.txtMa_Dt.Size = new System.Drawing.Size(100, 20);
             this.txtMa_Dt.TabIndex = 1;
-            this.txtMa_Dt.TableName = StringLookup.gp(-1796308008);
+            this.txtMa_Dt.TableName = StringDecryptor.Get(-1796308008);
             this.txtMa_Dt.TextDisplay = this.txtTen_Dt;
             this.txtMa_Dt.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_Dt.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtMa_Dt.Value = resources.GetObject(StringLookup.gp(-1796328313));
+            this.txtMa_Dt.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             // 
             // labMa_Dt
             // 
-            this.labMa_Dt.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labMa_Dt.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labMa_Dt.Location = new System.Drawing.Point(12, 38);
-            this.labMa_Dt.Name = StringLookup.gp(-1796328283);
+            this.labMa_Dt.Name = StringDecryptor.Get(-1796328283);
             this.labMa_Dt.Size = new System.Drawing.Size(100, 28);
             this.labMa_Dt.TabIndex = 112;
-            this.labMa_Dt.Text = StringLookup.gp(-1796328108);
+            this.labMa_Dt.Text = StringDecryptor.Get(-1796328108);
             this.labMa_Dt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labMa_Dt.TextStringID = 325;
             // 
             // labNo_Co2
             // 
-            this.labNo_Co2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labNo_Co2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labNo_Co2.ForeColor = System.Drawing.Color.Blue;
             this.labNo_Co2.Location = new System.Drawing.Point(151, 70);
-            this.labNo_Co2.Name = StringLookup.gp(-1796213179);
+            this.labNo_Co2.Name = StringDecryptor.Get(-1796213179);
             this.labNo_Co2.Size = new System.Drawing.Size(670, 28);
             this.labNo_Co2.TabIndex = 111;
-            this.labNo_Co2.Text = StringLookup.gp(-1796213131);
+            this.labNo_Co2.Text = StringDecryptor.Get(-1796213131);
             this.labNo_Co2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labNo_Co2.TextStringID = 500;
             // 
@@ -277,16 +277,16 @@ namespace RALNOBEX.ReportForms
             // 
             this.txtNo_Co.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNo_Co.CheckTextSearched = false;
-            this.txtNo_Co.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            this.txtNo_Co.InputMask = StringLookup.gp(-1796325423);
+            this.txtNo_Co.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            this.txtNo_Co.InputMask = StringDecryptor.Get(-1796325423);
             this.txtNo_Co.Location = new System.Drawing.Point(123, 74);
-            this.txtNo_Co.Name = StringLookup.gp(-1796213166);
+            this.txtNo_Co.Name = StringDecryptor.Get(-1796213166);
             this.txtNo_Co.OldValue = null;
             this.txtNo_Co.Size = new System.Drawing.Size(22, 20);
             this.txtNo_Co.TabIndex = 2;
-            this.txtNo_Co.Text = StringLookup.gp(-1796325435);
+            this.txtNo_Co.Text = StringDecryptor.Get(-1796325435);
             this.txtNo_Co.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtNo_Co.Value = StringLookup.gp(-1796325435);
+            this.txtNo_Co.Value = StringDecryptor.Get(-1796325435);
             // 
             // txtTen_Tk_Du
             // 
@@ -296,14 +296,14 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Tk_Du.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTen_Tk_Du.CheckTextSearched = false;
             this.txtTen_Tk_Du.Enabled = false;
-            this.txtTen_Tk_Du.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtTen_Tk_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Tk_Du.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Tk_Du.Location = new System.Drawing.Point(229, 142);
-            this.txtTen_Tk_Du.Name = StringLookup.gp(-1796222136);
+            this.txtTen_Tk_Du.Name = StringDecryptor.Get(-1796222136);
             this.txtTen_Tk_Du.OldValue = null;
             this.txtTen_Tk_Du.Size = new System.Drawing.Size(670, 13);
             this.txtTen_Tk_Du.TabIndex = 109;
-            this.txtTen_Tk_Du.Value = resources.GetObject(StringLookup.gp(-1796222089));
+            this.txtTen_Tk_Du.Value = resources.GetObject(StringDecryptor.Get(-1796222089));
             // 
             // txtTen_Tk
             // 
@@ -313,14 +313,14 @@ namespace RALNOBEX.ReportForms
             this.txtTen_Tk.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTen_Tk.CheckTextSearched = false;
             this.txtTen_Tk.Enabled = false;
-            this.txtTen_Tk.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtTen_Tk.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Tk.ForeColor = System.Drawing.Color.Blue;
             this.txtTen_Tk.Location = new System.Drawing.Point(229, 14);
-            this.txtTen_Tk.Name = StringLookup.gp(-1796222449);
+            this.txtTen_Tk.Name = StringDecryptor.Get(-1796222449);
             this.txtTen_Tk.OldValue = null;
             this.txtTen_Tk.Size = new System.Drawing.Size(670, 13);
             this.txtTen_Tk.TabIndex = 110;
-            this.txtTen_Tk.Value = resources.GetObject(StringLookup.gp(-1796222401));
+            this.txtTen_Tk.Value = resources.GetObject(StringDecryptor.Get(-1796222401));
             // 
             // txtTk_Du
             // 
@@ -328,70 +328,70 @@ namespace RALNOBEX.ReportForms
             this.txtTk_Du.CheckTextSearched = false;
             this.txtTk_Du.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtTk_Du.EmptyIsValid = true;
-            this.txtTk_Du.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtTk_Du.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtTk_Du.FieldName = string.Empty;
-            this.txtTk_Du.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtTk_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTk_Du.FoundIsValid = true;
             this.txtTk_Du.Location = new System.Drawing.Point(123, 138);
             this.txtTk_Du.MaxLength = 32;
-            this.txtTk_Du.Name = StringLookup.gp(-1796222292);
+            this.txtTk_Du.Name = StringDecryptor.Get(-1796222292);
             this.txtTk_Du.OldValue = null;
             this.txtTk_Du.Size = new System.Drawing.Size(100, 20);
             this.txtTk_Du.TabIndex = 4;
-            this.txtTk_Du.TableName = StringLookup.gp(-1796298596);
+            this.txtTk_Du.TableName = StringDecryptor.Get(-1796298596);
             this.txtTk_Du.TextDisplay = this.txtTen_Tk_Du;
             this.txtTk_Du.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtTk_Du.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtTk_Du.Value = resources.GetObject(StringLookup.gp(-1796222113));
+            this.txtTk_Du.Value = resources.GetObject(StringDecryptor.Get(-1796222113));
             // 
             // txtTk
             // 
             this.txtTk.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTk.CheckTextSearched = false;
             this.txtTk.DisabledForeColor = System.Drawing.Color.Empty;
-            this.txtTk.FieldDisplay = StringLookup.gp(-1796316299);
+            this.txtTk.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.txtTk.FieldName = string.Empty;
-            this.txtTk.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtTk.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTk.FoundIsValid = true;
             this.txtTk.Location = new System.Drawing.Point(123, 10);
             this.txtTk.MaxLength = 32;
-            this.txtTk.Name = StringLookup.gp(-1796222423);
+            this.txtTk.Name = StringDecryptor.Get(-1796222423);
             this.txtTk.OldValue = null;
             this.txtTk.Size = new System.Drawing.Size(100, 20);
             this.txtTk.TabIndex = 0;
-            this.txtTk.TableName = StringLookup.gp(-1796298596);
+            this.txtTk.TableName = StringDecryptor.Get(-1796298596);
             this.txtTk.TextDisplay = this.txtTen_Tk;
             this.txtTk.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtTk.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtTk.Value = resources.GetObject(StringLookup.gp(-1796222243));
+            this.txtTk.Value = resources.GetObject(StringDecryptor.Get(-1796222243));
             // 
             // labTk_Du
             // 
-            this.labTk_Du.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labTk_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labTk_Du.Location = new System.Drawing.Point(12, 134);
-            this.labTk_Du.Name = StringLookup.gp(-1796222236);
+            this.labTk_Du.Name = StringDecryptor.Get(-1796222236);
             this.labTk_Du.Size = new System.Drawing.Size(100, 28);
             this.labTk_Du.TabIndex = 108;
-            this.labTk_Du.Text = StringLookup.gp(-1796222313);
+            this.labTk_Du.Text = StringDecryptor.Get(-1796222313);
             this.labTk_Du.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTk_Du.TextStringID = 417;
             // 
             // labTk
             // 
-            this.labTk.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labTk.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labTk.Location = new System.Drawing.Point(12, 6);
-            this.labTk.Name = StringLookup.gp(-1796222261);
+            this.labTk.Name = StringDecryptor.Get(-1796222261);
             this.labTk.Size = new System.Drawing.Size(100, 28);
             this.labTk.TabIndex = 106;
-            this.labTk.Text = StringLookup.gp(-1796222209);
+            this.labTk.Text = StringDecryptor.Get(-1796222209);
             this.labTk.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labTk.TextStringID = 416;
             // 
             // txtBac_Tk
             // 
-            this.txtBac_Tk.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.txtBac_Tk.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtBac_Tk.Location = new System.Drawing.Point(123, 106);
-            this.txtBac_Tk.Name = StringLookup.gp(-1796429585);
+            this.txtBac_Tk.Name = StringDecryptor.Get(-1796429585);
             this.txtBac_Tk.NumericPrecision = 2;
             this.txtBac_Tk.NumericScaleOnFocus = 0;
             this.txtBac_Tk.NumericScaleOnLostFocus = 0;
@@ -405,30 +405,30 @@ namespace RALNOBEX.ReportForms
             this.txtBac_Tk.OldValue = null;
             this.txtBac_Tk.Size = new System.Drawing.Size(22, 20);
             this.txtBac_Tk.TabIndex = 3;
-            this.txtBac_Tk.Text = StringLookup.gp(-1796290526);
+            this.txtBac_Tk.Text = StringDecryptor.Get(-1796290526);
             this.txtBac_Tk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtBac_Tk.Value = resources.GetObject(StringLookup.gp(-1796429665));
+            this.txtBac_Tk.Value = resources.GetObject(StringDecryptor.Get(-1796429665));
             this.txtBac_Tk.ZeroIsShown = true;
             // 
             // labBac_Tk
             // 
-            this.labBac_Tk.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labBac_Tk.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labBac_Tk.Location = new System.Drawing.Point(12, 70);
-            this.labBac_Tk.Name = StringLookup.gp(-1796234872);
+            this.labBac_Tk.Name = StringDecryptor.Get(-1796234872);
             this.labBac_Tk.Size = new System.Drawing.Size(100, 28);
             this.labBac_Tk.TabIndex = 107;
-            this.labBac_Tk.Text = StringLookup.gp(-1796216414);
+            this.labBac_Tk.Text = StringDecryptor.Get(-1796216414);
             this.labBac_Tk.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBac_Tk.TextStringID = 464;
             // 
             // labBac_Tk3
             // 
-            this.labBac_Tk3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.labBac_Tk3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labBac_Tk3.Location = new System.Drawing.Point(12, 102);
-            this.labBac_Tk3.Name = StringLookup.gp(-1796429687);
+            this.labBac_Tk3.Name = StringDecryptor.Get(-1796429687);
             this.labBac_Tk3.Size = new System.Drawing.Size(100, 28);
             this.labBac_Tk3.TabIndex = 107;
-            this.labBac_Tk3.Text = StringLookup.gp(-1796429639);
+            this.labBac_Tk3.Text = StringDecryptor.Get(-1796429639);
             this.labBac_Tk3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labBac_Tk3.TextStringID = 1311;
             // 
@@ -437,10 +437,10 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             DynamicFontColor1.DynamicBackColor = System.Drawing.Color.White;
             DynamicFontColor1.DynamicFontColor = System.Drawing.Color.Black;
-            DynamicFontColor1.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-            DynamicFontColor1.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            DynamicFontColor1.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            DynamicFontColor1.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(DynamicFontColor1);
-            this.Name = StringLookup.gp(-1796465723);
+            this.Name = StringDecryptor.Get(-1796465723);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);
@@ -453,19 +453,19 @@ namespace RALNOBEX.ReportForms
             DynamicLanguageColumns.Clear();
 
             //Add language column
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796316299)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796316299)));
             // The local entry uses the same field key as the account name lookups, and the foreign
             // entry uses the key OnSendParameters reads for the merged account name.
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796316314)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796316314)));
 
             //Generate local column names
             Object[][] aLocalColNames =
             {
-                new object[]{ StringLookup.gp(-1796315715), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763)+ EZInstance.GetTextString(313,true), StringLookup.gp(-1796289685), null },
-                new object[]{ StringLookup.gp(-1796316299), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(622,true), StringLookup.gp(-1796317901), null },
-                new object[]{ StringLookup.gp(-1796316314), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(623,true), StringLookup.gp(-1796317901), null },
-                new object[]{ StringLookup.gp(-1796231630), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(638,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[]{ StringLookup.gp(-1796234913), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(639,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount }
+                new object[]{ StringDecryptor.Get(-1796315715), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763)+ EZInstance.GetTextString(313,true), StringDecryptor.Get(-1796289685), null },
+                new object[]{ StringDecryptor.Get(-1796316299), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622,true), StringDecryptor.Get(-1796317901), null },
+                new object[]{ StringDecryptor.Get(-1796316314), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623,true), StringDecryptor.Get(-1796317901), null },
+                new object[]{ StringDecryptor.Get(-1796231630), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[]{ StringDecryptor.Get(-1796234913), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount }
             };
             // Each entry holds a field, a header caption, a format key and a numeric format, which
             // is null for text columns. The first three entries are the same in all three sets.
@@ -474,11 +474,11 @@ namespace RALNOBEX.ReportForms
             //Generate foreign column names
             Object[][] aForeignColNames =
             {
-                new object[]{ StringLookup.gp(-1796315715), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(313,true), StringLookup.gp(-1796289685), null },
-                new object[]{ StringLookup.gp(-1796316299), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(622,true), StringLookup.gp(-1796317901), null },
-                new object[]{ StringLookup.gp(-1796316314), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(623,true), StringLookup.gp(-1796317901), null },
-                new object[]{ StringLookup.gp(-1796425786), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(638,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[]{ StringLookup.gp(-1796425735), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(639,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount }
+                new object[]{ StringDecryptor.Get(-1796315715), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313,true), StringDecryptor.Get(-1796289685), null },
+                new object[]{ StringDecryptor.Get(-1796316299), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622,true), StringDecryptor.Get(-1796317901), null },
+                new object[]{ StringDecryptor.Get(-1796316314), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623,true), StringDecryptor.Get(-1796317901), null },
+                new object[]{ StringDecryptor.Get(-1796425786), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[]{ StringDecryptor.Get(-1796425735), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount }
             };
             // Amount columns here read different fields from the local set, with the foreign
             // format.
@@ -487,13 +487,13 @@ namespace RALNOBEX.ReportForms
             //Generate both currencies columns
             Object[][] aBothCurrColNames =
             {
-                new object[]{ StringLookup.gp(-1796315715), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(313,true), StringLookup.gp(-1796289685), null },
-                new object[]{ StringLookup.gp(-1796316299), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(622,true), StringLookup.gp(-1796317901), null },
-                new object[]{ StringLookup.gp(-1796316314), EZInstance.GetTextString(416, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false)+StringLookup.gp(-1796290763) + EZInstance.GetTextString(623,true), StringLookup.gp(-1796317901), null },
-                new object[]{ StringLookup.gp(-1796231630), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) +EZInstance.DefaultCurrency + StringLookup.gp(-1796290763) + EZInstance.GetTextString(638,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[]{ StringLookup.gp(-1796234913), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) +EZInstance.DefaultCurrency + StringLookup.gp(-1796290763) + EZInstance.GetTextString(639,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[]{ StringLookup.gp(-1796425786), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) +EZInstance.GetTextString(320, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(638,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount },
-                new object[]{ StringLookup.gp(-1796425735), EZInstance.GetTextString(464, false)+StringLookup.gp(-1796290763) +EZInstance.GetTextString(320, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(639,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount }
+                new object[]{ StringDecryptor.Get(-1796315715), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313,true), StringDecryptor.Get(-1796289685), null },
+                new object[]{ StringDecryptor.Get(-1796316299), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622,true), StringDecryptor.Get(-1796317901), null },
+                new object[]{ StringDecryptor.Get(-1796316314), EZInstance.GetTextString(416, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false)+StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623,true), StringDecryptor.Get(-1796317901), null },
+                new object[]{ StringDecryptor.Get(-1796231630), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) +EZInstance.DefaultCurrency + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[]{ StringDecryptor.Get(-1796234913), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) +EZInstance.DefaultCurrency + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[]{ StringDecryptor.Get(-1796425786), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) +EZInstance.GetTextString(320, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(638,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount },
+                new object[]{ StringDecryptor.Get(-1796425735), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-1796290763) +EZInstance.GetTextString(320, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(639,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount }
             };
             // Both sets of amount columns appear here. Their headers carry the default currency or
             // text 320 so the two can be told apart.
@@ -512,10 +512,10 @@ namespace RALNOBEX.ReportForms
             EZInstance.EndWorkingDate = (DateTime)txtNgay_Ct2.Value;
 
             //Set datetime filter string
-            DateTimeString = EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) +
-            string.Format(StringLookup.gp(-1796265110), txtNgay_Ct1.Value) + StringLookup.gp(-1796285374) +
-            EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) +
-            string.Format(StringLookup.gp(-1796265110), txtNgay_Ct2.Value);
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) +
+            string.Format(StringDecryptor.Get(-1796265110), txtNgay_Ct1.Value) + StringDecryptor.Get(-1796285374) +
+            EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) +
+            string.Format(StringDecryptor.Get(-1796265110), txtNgay_Ct2.Value);
 
             //Get data
             NorvaVel.ReportDataAccess dataAccess = new NorvaVel.ReportDataAccess();
@@ -534,7 +534,7 @@ namespace RALNOBEX.ReportForms
         protected override void OnShowDetail() //Dblclick on a row
         {
             DataRow dataRow = ((DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
-            Object Ngay_Ct = dataRow[StringLookup.gp(-1796315715)];
+            Object Ngay_Ct = dataRow[StringDecryptor.Get(-1796315715)];
             // A DBNull value gives an empty string, so rows with no value in this column open
             // nothing.
             if (string.IsNullOrEmpty(Ngay_Ct.ToString())) return;
@@ -545,7 +545,7 @@ namespace RALNOBEX.ReportForms
                 Ngay_Ct, txtNo_Co.Value, txtMa_Dt.Value, txtMa_Dt_Du.Value, CurrencyIndex);
             formKCT01.TitleText = EZInstance.GetTextString(1336);
             formKCT01.ReportTitle = EZInstance.GetReportString(1336);
-            formKCT01.ReportFile = StringLookup.gp(-1796465681);
+            formKCT01.ReportFile = StringDecryptor.Get(-1796465681);
             formKCT01.Show();
         }
 
@@ -553,13 +553,13 @@ namespace RALNOBEX.ReportForms
         {
             // DateTimeString is only built in OnMakeReport, so this relies on a report having been
             // made first.
-            StimulReport[StringLookup.gp(-1796265193)] = DateTimeString;
+            StimulReport[StringDecryptor.Get(-1796265193)] = DateTimeString;
             // The account caption is always sent. The partner and offsetting captions below are
             // sent only when their filter has a value.
-            StimulReport[StringLookup.gp(-1796426723)] = EZInstance.GetReportString(416) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTen_Tk.Value, txtTk.GetFieldData(StringLookup.gp(-1796316314))) + StringLookup.gp(-1796317646) + txtTk.Value + StringLookup.gp(-1796286286);
-            if (!string.IsNullOrEmpty(txtMa_Dt.Value.ToString())) StimulReport[StringLookup.gp(-1796426429)] = EZInstance.GetReportString(325) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTen_Dt.Value, txtMa_Dt.GetFieldData(StringLookup.gp(-1796255665))) + StringLookup.gp(-1796317646) + txtMa_Dt.Value + StringLookup.gp(-1796286286);
-            if (!string.IsNullOrEmpty(txtTk_Du.Value.ToString())) StimulReport[StringLookup.gp(-1796424577)] = EZInstance.GetReportString(417) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTen_Tk_Du.Value, txtTk_Du.GetFieldData(StringLookup.gp(-1796316314))) + StringLookup.gp(-1796317646) + txtTk_Du.Value + StringLookup.gp(-1796286286);
-            if (!string.IsNullOrEmpty(txtMa_Dt_Du.Value.ToString())) StimulReport[StringLookup.gp(-1796424600)] = EZInstance.GetReportString(1335) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(txtTen_Dt_Du.Value, txtMa_Dt_Du.GetFieldData(StringLookup.gp(-1796255665))) + StringLookup.gp(-1796317646) + txtMa_Dt_Du.Value + StringLookup.gp(-1796286286);
+            StimulReport[StringDecryptor.Get(-1796426723)] = EZInstance.GetReportString(416) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTen_Tk.Value, txtTk.GetFieldData(StringDecryptor.Get(-1796316314))) + StringDecryptor.Get(-1796317646) + txtTk.Value + StringDecryptor.Get(-1796286286);
+            if (!string.IsNullOrEmpty(txtMa_Dt.Value.ToString())) StimulReport[StringDecryptor.Get(-1796426429)] = EZInstance.GetReportString(325) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTen_Dt.Value, txtMa_Dt.GetFieldData(StringDecryptor.Get(-1796255665))) + StringDecryptor.Get(-1796317646) + txtMa_Dt.Value + StringDecryptor.Get(-1796286286);
+            if (!string.IsNullOrEmpty(txtTk_Du.Value.ToString())) StimulReport[StringDecryptor.Get(-1796424577)] = EZInstance.GetReportString(417) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTen_Tk_Du.Value, txtTk_Du.GetFieldData(StringDecryptor.Get(-1796316314))) + StringDecryptor.Get(-1796317646) + txtTk_Du.Value + StringDecryptor.Get(-1796286286);
+            if (!string.IsNullOrEmpty(txtMa_Dt_Du.Value.ToString())) StimulReport[StringDecryptor.Get(-1796424600)] = EZInstance.GetReportString(1335) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(txtTen_Dt_Du.Value, txtMa_Dt_Du.GetFieldData(StringDecryptor.Get(-1796255665))) + StringDecryptor.Get(-1796317646) + txtMa_Dt_Du.Value + StringDecryptor.Get(-1796286286);
         }
 
         private TextDate txtNgay_Ct2;

@@ -14,33 +14,33 @@ namespace RALNOBEX.ReportForms
 
             DAT_FromDate.Value = EZInstance.StartWorkingDate;
             DAT_ToDate.Value = EZInstance.EndWorkingDate;
-            TXT_AccGroupNo.Value = StringLookup.gp(-1796289685);
+            TXT_AccGroupNo.Value = StringDecryptor.Get(-1796289685);
         }
 
         protected override void OnShown(EventArgs e)
         {
-            TXT_SortedBy.Value = NorvaVel.NorvaVel.GetBuffer(StringLookup.gp(-1796463268));
+            TXT_SortedBy.Value = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-1796463268));
             // Falls back to a default sort order when nothing was saved yet.
-            TXT_SortedBy.Text = string.IsNullOrEmpty(TXT_SortedBy.Text) ? StringLookup.gp(-1796463287) : TXT_SortedBy.Text;
+            TXT_SortedBy.Text = string.IsNullOrEmpty(TXT_SortedBy.Text) ? StringDecryptor.Get(-1796463287) : TXT_SortedBy.Text;
             base.OnShown(e);
         }
 
         protected override void OnGenerateColumns()
         {
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796316299)));
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796316314)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796316299)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796316314)));
 
             LocalColNames = new[]
             {
-                new object[] {StringLookup.gp(-1796315715), EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(313, true), StringLookup.gp(-1796289685), null, false, 60},
-                new object[] {StringLookup.gp(-1796316299), EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true), StringLookup.gp(-1796289685), null, false, 250},
-                new object[] {StringLookup.gp(-1796316314), EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true), StringLookup.gp(-1796289685), null, false, 250},
-                new object[] {StringLookup.gp(-1796455570), EZInstance.GetTextString(21, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-                new object[] {"BegBalanceBeg", EZInstance.GetTextString(1954, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-                new object[] {"BegBalanceEnd", EZInstance.GetTextString(1743, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-                new object[] {"EndBalanceBeg", EZInstance.GetTextString(1744, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-                new object[] {"EndBalanceEnd", EZInstance.GetTextString(1745, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110}
+                new object[] {StringDecryptor.Get(-1796315715), EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313, true), StringDecryptor.Get(-1796289685), null, false, 60},
+                new object[] {StringDecryptor.Get(-1796316299), EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true), StringDecryptor.Get(-1796289685), null, false, 250},
+                new object[] {StringDecryptor.Get(-1796316314), EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true), StringDecryptor.Get(-1796289685), null, false, 250},
+                new object[] {StringDecryptor.Get(-1796455570), EZInstance.GetTextString(21, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+                new object[] {"BegBalanceBeg", EZInstance.GetTextString(1954, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+                new object[] {"BegBalanceEnd", EZInstance.GetTextString(1743, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+                new object[] {"EndBalanceBeg", EZInstance.GetTextString(1744, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+                new object[] {"EndBalanceEnd", EZInstance.GetTextString(1745, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110}
             };
 
             base.OnGenerateColumns();
@@ -50,13 +50,13 @@ namespace RALNOBEX.ReportForms
         {
             // Saved under the same key that OnShown reads, so the sort order is restored on the
             // next open.
-            NorvaVel.NorvaVel.SetBuffer(StringLookup.gp(-1796463268), TXT_SortedBy.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-1796463268), TXT_SortedBy.Text);
 
             // The chosen range is written back to the shared working dates, so the next open of
             // this form starts from it.
             EZInstance.StartWorkingDate = (DateTime) DAT_FromDate.Value;
             EZInstance.EndWorkingDate = (DateTime) DAT_ToDate.Value;
-            DateTimeString = EZInstance.GetReportString(273) + "\r\n" + string.Format(StringLookup.gp(-1796265110), DAT_FromDate.Value) + "\r\n" + EZInstance.GetReportString(1322) + "\r\n" + string.Format(StringLookup.gp(-1796265110), DAT_ToDate.Value);
+            DateTimeString = EZInstance.GetReportString(273) + "\r\n" + string.Format(StringDecryptor.Get(-1796265110), DAT_FromDate.Value) + "\r\n" + EZInstance.GetReportString(1322) + "\r\n" + string.Format(StringDecryptor.Get(-1796265110), DAT_ToDate.Value);
 
             var dtColName = new DataTable();
             var crpAccess = new ReportDataAccess();
@@ -69,18 +69,18 @@ namespace RALNOBEX.ReportForms
             // dropped, and one column is added per account row that the query returns.
             LocalColNames = new[]
             {
-                new object[] {StringLookup.gp(-1796315715), EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(313, true), StringLookup.gp(-1796289685), null, false, 60},
-                new object[] {StringLookup.gp(-1796316299), EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true), StringLookup.gp(-1796289685), null, false, 250},
-                new object[] {StringLookup.gp(-1796316314), EZInstance.GetTextString(416, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true), StringLookup.gp(-1796289685), null, false, 250},
-                new object[] {StringLookup.gp(-1796455570), EZInstance.GetTextString(21, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110}
+                new object[] {StringDecryptor.Get(-1796315715), EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(313, true), StringDecryptor.Get(-1796289685), null, false, 60},
+                new object[] {StringDecryptor.Get(-1796316299), EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true), StringDecryptor.Get(-1796289685), null, false, 250},
+                new object[] {StringDecryptor.Get(-1796316314), EZInstance.GetTextString(416, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true), StringDecryptor.Get(-1796289685), null, false, 250},
+                new object[] {StringDecryptor.Get(-1796455570), EZInstance.GetTextString(21, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110}
             };
 
             for (int i = 0; i < dtColName.Rows.Count; i++)
             {
-                string sRowNo = dtColName.Rows[i][StringLookup.gp(-1796317186)].ToString();
-                string sFieldName = dtColName.Rows[i][StringLookup.gp(-1796315715)].ToString();
+                string sRowNo = dtColName.Rows[i][StringDecryptor.Get(-1796317186)].ToString();
+                string sFieldName = dtColName.Rows[i][StringDecryptor.Get(-1796315715)].ToString();
 
-                LocalColNames = PublicClass.InsertArray(LocalColNames, new object[] { sRowNo, EZInstance.GetTextString(1936, false) + StringLookup.gp(-1796290763) + sFieldName, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110});
+                LocalColNames = PublicClass.InsertArray(LocalColNames, new object[] { sRowNo, EZInstance.GetTextString(1936, false) + StringDecryptor.Get(-1796290763) + sFieldName, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110});
             }
 
             // Columns are rebuilt before base.OnMakeReport so the grid matches the freshly loaded
@@ -91,17 +91,17 @@ namespace RALNOBEX.ReportForms
 
         protected override void OnPrint(bool pb_Printed)
         {
-            var dyRpt = new DynamicReportClass(DynamicReportClass.ReportPaperSizeEnum.A4Landscape, ReportTitle.ToUpper(), ReportSerial, LocalTable, DataGridBrowser, StringLookup.gp(-1796455650));
+            var dyRpt = new DynamicReportClass(DynamicReportClass.ReportPaperSizeEnum.A4Landscape, ReportTitle.ToUpper(), ReportSerial, LocalTable, DataGridBrowser, StringDecryptor.Get(-1796455650));
             dyRpt.CreateDateTimeTextbox(DateTimeString);
 
             dyRpt.HeaderBand.Height = 2;
             // Width 8.31 covers the first two columns, 1.2 + 7.11.
             dyRpt.CreateHeaderTextbox(EZInstance.GetReportString(416), 0.0, 0.0, 8.31, 0.5);
-            dyRpt.CreateColumn(EZInstance.GetReportString(313), "0", StringLookup.gp(-1796463250), 0.0, 0.5, 1.2, 1.0, StiTextHorAlignment.Left, null);
-            dyRpt.CreateColumn(EZInstance.GetReportString(1184), StringLookup.gp(-1796284074), EZInstance.MergeReportString(true, StringLookup.gp(-1796463329), StringLookup.gp(-1796463352)), 1.2, 0.5, 7.11, 1d, StiTextHorAlignment.Left, null);
+            dyRpt.CreateColumn(EZInstance.GetReportString(313), "0", StringDecryptor.Get(-1796463250), 0.0, 0.5, 1.2, 1.0, StiTextHorAlignment.Left, null);
+            dyRpt.CreateColumn(EZInstance.GetReportString(1184), StringDecryptor.Get(-1796284074), EZInstance.MergeReportString(true, StringDecryptor.Get(-1796463329), StringDecryptor.Get(-1796463352)), 1.2, 0.5, 7.11, 1d, StiTextHorAlignment.Left, null);
             // Starts at 8.31 = 1.2 + 7.11 and is 1.5 high, so it covers both header rows beside
             // the caption above the first two columns.
-            dyRpt.CreateColumn(EZInstance.GetReportString(21), StringLookup.gp(-1796291065), StringLookup.gp(-1796455455), 8.31, 0.0, 2.77, 1.5, StiTextHorAlignment.Right, dyRpt.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
+            dyRpt.CreateColumn(EZInstance.GetReportString(21), StringDecryptor.Get(-1796291065), StringDecryptor.Get(-1796455455), 8.31, 0.0, 2.77, 1.5, StiTextHorAlignment.Right, dyRpt.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
 
             // This caption spans the six account columns on page one: 6 × 2.77 = 16.62, starting
             // at 11.08.
@@ -118,7 +118,7 @@ namespace RALNOBEX.ReportForms
                 // Six columns fit beside the fixed ones: 11.08 + 6 × 2.77 = 27.70.
                 if (i < 6)
                 {
-                    dyRpt.CreateColumn(EZInstance.MergeReportString(LocalFieldTable.Rows[i][StringLookup.gp(-1796316299)].ToString(), LocalFieldTable.Rows[i][StringLookup.gp(-1796316314)].ToString()), (i + 2).ToString(), "(" + LocalFieldTable.Rows[i][StringLookup.gp(-1796317186)].ToString() + StringLookup.gp(-1796296240), 11.08 + (i * 2.77), 0.5, 2.77, 1d, StiTextHorAlignment.Right, dyRpt.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
+                    dyRpt.CreateColumn(EZInstance.MergeReportString(LocalFieldTable.Rows[i][StringDecryptor.Get(-1796316299)].ToString(), LocalFieldTable.Rows[i][StringDecryptor.Get(-1796316314)].ToString()), (i + 2).ToString(), "(" + LocalFieldTable.Rows[i][StringDecryptor.Get(-1796317186)].ToString() + StringDecryptor.Get(-1796296240), 11.08 + (i * 2.77), 0.5, 2.77, 1d, StiTextHorAlignment.Right, dyRpt.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
                 }
                 else
                 {
@@ -131,7 +131,7 @@ namespace RALNOBEX.ReportForms
                     }
                     iHeaderRow++;
 
-                    dyRpt.CreateColumn(EZInstance.MergeReportString(LocalFieldTable.Rows[i][StringLookup.gp(-1796316299)].ToString(), LocalFieldTable.Rows[i][StringLookup.gp(-1796316314)].ToString()), (i + 2).ToString(), "(" + LocalFieldTable.Rows[i][StringLookup.gp(-1796317186)].ToString() + StringLookup.gp(-1796296240), iHeaderRow * 2.77, 0.5, 2.77, 1d, StiTextHorAlignment.Right, dyRpt.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
+                    dyRpt.CreateColumn(EZInstance.MergeReportString(LocalFieldTable.Rows[i][StringDecryptor.Get(-1796316299)].ToString(), LocalFieldTable.Rows[i][StringDecryptor.Get(-1796316314)].ToString()), (i + 2).ToString(), "(" + LocalFieldTable.Rows[i][StringDecryptor.Get(-1796317186)].ToString() + StringDecryptor.Get(-1796296240), iHeaderRow * 2.77, 0.5, 2.77, 1d, StiTextHorAlignment.Right, dyRpt.CreateNumberFormat(EZInstance.TextNumericFormat.LocalAmount));
                     // Closing the block resets the counter, so the next spill column opens a new
                     // page. Ten columns fill 27.70, the same right edge as page one.
                     if (iHeaderRow == 9 || i == LocalFieldTable.Rows.Count - 1)

@@ -89,55 +89,55 @@ namespace RALNOBEX.ReportForms
             LocalColNames = new object[][] {
                  new object[] {"TXARTICLECODE",   //傳票單號
                     EZInstance.GetTextString(463, false) + "\r\n" + EZInstance.GetTextString(644, true), // 單號
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796289685),
                     null},
                 new object[] {"FORMNAME",         //種類
                     EZInstance.GetTextString(463, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(622, true),  //種類
-                    StringLookup.gp(-1796317901),
+                    StringDecryptor.Get(-1796317901),
                     null},
                 new object[] {"FOREIGNFORMNAME",  //種類(外文)
                     EZInstance.GetTextString(463, false) + "\r\n" + EZInstance.GetTextString(1184, false) + "\r\n" + EZInstance.GetTextString(623, true),  //種類(外文)
-                    StringLookup.gp(-1796317901),
+                    StringDecryptor.Get(-1796317901),
                     null},
                 new object[] {"TXDATE",           //日期
                     EZInstance.GetTextString(463, false) + "\r\n" + EZInstance.GetTextString(334, true),    //日期
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796289685),
                     null},
                 new object[] {"TXQTY",            //數量
                     EZInstance.GetTextString(548, true), //數量
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.Quantity},
                 new object[] {"LB1DBQTY1",        // 借貸起始數量
                     EZInstance.GetTextString(913, false) + "\r\n" + EZInstance.GetTextString(1897, false) + "\r\n" + EZInstance.GetTextString(335, true), // 借方數量
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.NormQuantity},  // 數量
                 new object[] {"LB1DBLOCALAMT1",   // 借貸起始金額
                     EZInstance.GetTextString(913, false) + "\r\n" + EZInstance.GetTextString(1897, false) + "\r\n" + EZInstance.GetTextString(536, true),  // 借方金額
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.LocalAmount},     // 本幣金額         
                 new object[] {"LB1CRQTY1",        // 貸方起始數量   
                     EZInstance.GetTextString(913, false) + "\r\n" + EZInstance.GetTextString(447, false) + "\r\n" + EZInstance.GetTextString(335, true), // 貸方數量
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.NormQuantity},    // 數量
                 new object[] {"LB1CRLOCALAMT1",   // 貸方起始金額       
                     EZInstance.GetTextString(913, false) + "\r\n" + EZInstance.GetTextString(447, false) + "\r\n" + EZInstance.GetTextString(536, true), // 貸方金額
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.LocalAmount},     // 本幣金額
                 new object[] {"LB1DBQTY2",        // 借貸終止數量
                     EZInstance.GetTextString(1950, false) + "\r\n" + EZInstance.GetTextString(1897, false) + "\r\n" + EZInstance.GetTextString(335, true), // 借方數量
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.NormQuantity},    // 數量
                 new object[] {"LB1DBLOCALAMT2",   // 借貸終止金額
                     EZInstance.GetTextString(1950, false) + "\r\n" + EZInstance.GetTextString(1897, false) + "\r\n" + EZInstance.GetTextString(536, true),  //借方金額
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.LocalAmount},     // 本幣金額          
                 new object[] {"LB1CRQTY2",        // 貸方終止數量
                     EZInstance.GetTextString(1950, false) + "\r\n" + EZInstance.GetTextString(447, false) + "\r\n" + EZInstance.GetTextString(335, true), // 貸方數量
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.NormQuantity},    // 數量
                 new object[] {"LB1CRLOCALAMT2",   // 貸方終止金額       
                     EZInstance.GetTextString(1950, false) + "\r\n" + EZInstance.GetTextString(447, false) + "\r\n" + EZInstance.GetTextString(536, true),  //貸方金額
-                    StringLookup.gp(-1796284839), 
+                    StringDecryptor.Get(-1796284839), 
                     EZInstance.TextNumericFormat.LocalAmount}      // 本幣金額
             };
 
@@ -190,15 +190,15 @@ namespace RALNOBEX.ReportForms
             // parameter unset. Value.ToString() needs a non-null Value.
             if (!String.IsNullOrEmpty(TxtFormType.Value.ToString()))
                 StimulReport["LB1ID1"] = EZInstance.GetReportString(540) + "：" + EZInstance.MergeReportString(LB1ID1.Value, TxtFormType.GetFieldData("FOREIGNFORMNAME")) 
-                    + "~" + TxtFormType.Value + StringLookup.gp(-1796286286);
+                    + "~" + TxtFormType.Value + StringDecryptor.Get(-1796286286);
 
             if (!String.IsNullOrEmpty(TxtFieldMarkCode.Value.ToString()))
             StimulReport["Cus1"] = EZInstance.GetReportString(463) + "：" + EZInstance.MergeReportString(Cus1.Value, TxtFieldMarkCode.GetFieldData("FOREIGNFORMNAME")) 
-                + "~" + TxtFieldMarkCode.Value + StringLookup.gp(-1796286286);
+                + "~" + TxtFieldMarkCode.Value + StringDecryptor.Get(-1796286286);
 
             if (!String.IsNullOrEmpty(TxtPaymentOrderCode.Value.ToString()))
             StimulReport["CURR1"] = EZInstance.GetReportString(504) + "：" + EZInstance.MergeReportString(CURR1.Value, TxtPaymentOrderCode.GetFieldData("FoundText1")) 
-                + "~" + TxtPaymentOrderCode.Value + StringLookup.gp(-1796286286);
+                + "~" + TxtPaymentOrderCode.Value + StringDecryptor.Get(-1796286286);
 
             if (!String.IsNullOrEmpty(TxtCashFlowType.Value.ToString()))
             {
@@ -206,10 +206,10 @@ namespace RALNOBEX.ReportForms
                 // TableName other than "B002" takes the B002_C branch.
                 if (TxtCashFlowType.TableName == "B002")
                 StimulReport["GLID1"] = EZInstance.GetReportString(978) + "：" + EZInstance.MergeReportString(GLID1.Value, TxtCashFlowType.GetFieldData("FORMCODE"))
-                    + "~" + TxtCashFlowType.Value + StringLookup.gp(-1796286286);
+                    + "~" + TxtCashFlowType.Value + StringDecryptor.Get(-1796286286);
                 else
                     StimulReport["GLID1"] = EZInstance.GetReportString(978) + "：" + EZInstance.MergeReportString(GLID1.Value, TxtCashFlowType.GetFieldData("B002_C"))
-                        + "~" + TxtCashFlowType.Value + StringLookup.gp(-1796286286);
+                        + "~" + TxtCashFlowType.Value + StringDecryptor.Get(-1796286286);
             }
         }
 
@@ -281,14 +281,14 @@ namespace RALNOBEX.ReportForms
             this.Cus1.CheckTextSearched = false;
             this.Cus1.DisabledForeColor = System.Drawing.Color.Blue;
             this.Cus1.Enabled = false;
-            this.Cus1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Cus1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Cus1.ForeColor = System.Drawing.Color.Blue;
             this.Cus1.Location = new System.Drawing.Point(229, 142);
-            this.Cus1.Name = StringLookup.gp(-1796213037);
+            this.Cus1.Name = StringDecryptor.Get(-1796213037);
             this.Cus1.OldValue = null;
             this.Cus1.Size = new System.Drawing.Size(670, 13);
             this.Cus1.TabIndex = 90;
-            this.Cus1.Value = resources.GetObject(StringLookup.gp(-1796213053));
+            this.Cus1.Value = resources.GetObject(StringDecryptor.Get(-1796213053));
             // 
             // TxtFieldMarkCode
             // 
@@ -298,29 +298,29 @@ namespace RALNOBEX.ReportForms
             this.TxtFieldMarkCode.EmptyIsValid = true;
             this.TxtFieldMarkCode.FieldDisplay = "FORMNAME";
             this.TxtFieldMarkCode.FieldName = string.Empty;
-            this.TxtFieldMarkCode.FirstFilter = StringLookup.gp(-1796415156);
-            this.TxtFieldMarkCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TxtFieldMarkCode.FirstFilter = StringDecryptor.Get(-1796415156);
+            this.TxtFieldMarkCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TxtFieldMarkCode.FoundIsValid = true;
             this.TxtFieldMarkCode.Location = new System.Drawing.Point(123, 138);
             this.TxtFieldMarkCode.MaxLength = 32;
-            this.TxtFieldMarkCode.Name = StringLookup.gp(-1796213193);
+            this.TxtFieldMarkCode.Name = StringDecryptor.Get(-1796213193);
             this.TxtFieldMarkCode.OldValue = null;
             this.TxtFieldMarkCode.Size = new System.Drawing.Size(100, 20);
             this.TxtFieldMarkCode.TabIndex = 4;
-            this.TxtFieldMarkCode.TableName = StringLookup.gp(-1796298620);
+            this.TxtFieldMarkCode.TableName = StringDecryptor.Get(-1796298620);
             this.TxtFieldMarkCode.TextDisplay = this.Cus1;
             this.TxtFieldMarkCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TxtFieldMarkCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TxtFieldMarkCode.Value = resources.GetObject(StringLookup.gp(-1796213210));
+            this.TxtFieldMarkCode.Value = resources.GetObject(StringDecryptor.Get(-1796213210));
             // 
             // LblFieldMarkCode
             // 
-            this.LblFieldMarkCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblFieldMarkCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblFieldMarkCode.Location = new System.Drawing.Point(12, 134);
-            this.LblFieldMarkCode.Name = StringLookup.gp(-1796213244);
+            this.LblFieldMarkCode.Name = StringDecryptor.Get(-1796213244);
             this.LblFieldMarkCode.Size = new System.Drawing.Size(100, 28);
             this.LblFieldMarkCode.TabIndex = 89;
-            this.LblFieldMarkCode.Text = StringLookup.gp(-1796216019);
+            this.LblFieldMarkCode.Text = StringDecryptor.Get(-1796216019);
             this.LblFieldMarkCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblFieldMarkCode.TextStringID = 463;
             // 
@@ -332,14 +332,14 @@ namespace RALNOBEX.ReportForms
             this.LB1ID1.CheckTextSearched = false;
             this.LB1ID1.DisabledForeColor = System.Drawing.Color.Blue;
             this.LB1ID1.Enabled = false;
-            this.LB1ID1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LB1ID1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LB1ID1.ForeColor = System.Drawing.Color.Blue;
             this.LB1ID1.Location = new System.Drawing.Point(229, 110);
-            this.LB1ID1.Name = StringLookup.gp(-1796261638);
+            this.LB1ID1.Name = StringDecryptor.Get(-1796261638);
             this.LB1ID1.OldValue = null;
             this.LB1ID1.Size = new System.Drawing.Size(670, 13);
             this.LB1ID1.TabIndex = 95;
-            this.LB1ID1.Value = resources.GetObject(StringLookup.gp(-1796261655));
+            this.LB1ID1.Value = resources.GetObject(StringDecryptor.Get(-1796261655));
             // 
             // TxtFormType
             // 
@@ -349,88 +349,88 @@ namespace RALNOBEX.ReportForms
             this.TxtFormType.EmptyIsValid = true;
             this.TxtFormType.FieldDisplay = "FORMNAME";
             this.TxtFormType.FieldName = string.Empty;
-            this.TxtFormType.FirstFilter = StringLookup.gp(-1796426992);
-            this.TxtFormType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TxtFormType.FirstFilter = StringDecryptor.Get(-1796426992);
+            this.TxtFormType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TxtFormType.FoundIsValid = true;
             this.TxtFormType.Location = new System.Drawing.Point(123, 106);
             this.TxtFormType.MaxLength = 32;
-            this.TxtFormType.Name = StringLookup.gp(-1796261852);
+            this.TxtFormType.Name = StringDecryptor.Get(-1796261852);
             this.TxtFormType.OldValue = null;
             this.TxtFormType.Size = new System.Drawing.Size(100, 20);
             this.TxtFormType.TabIndex = 3;
-            this.TxtFormType.TableName = StringLookup.gp(-1796298620);
+            this.TxtFormType.TableName = StringDecryptor.Get(-1796298620);
             this.TxtFormType.TextDisplay = this.LB1ID1;
             this.TxtFormType.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TxtFormType.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TxtFormType.Value = resources.GetObject(StringLookup.gp(-1796261678));
+            this.TxtFormType.Value = resources.GetObject(StringDecryptor.Get(-1796261678));
             // 
             // LblFormType
             // 
-            this.LblFormType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblFormType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblFormType.Location = new System.Drawing.Point(12, 102);
-            this.LblFormType.Name = StringLookup.gp(-1796261746);
+            this.LblFormType.Name = StringDecryptor.Get(-1796261746);
             this.LblFormType.Size = new System.Drawing.Size(100, 28);
             this.LblFormType.TabIndex = 94;
-            this.LblFormType.Text = StringLookup.gp(-1796234897);
+            this.LblFormType.Text = StringDecryptor.Get(-1796234897);
             this.LblFormType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblFormType.TextStringID = 540;
             // 
             // TxtLB1Date2
             // 
             this.TxtLB1Date2.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.TxtLB1Date2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TxtLB1Date2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TxtLB1Date2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.TxtLB1Date2.Location = new System.Drawing.Point(351, 170);
-            this.TxtLB1Date2.Mask = StringLookup.gp(-1796285778);
-            this.TxtLB1Date2.Name = StringLookup.gp(-1796281751);
+            this.TxtLB1Date2.Mask = StringDecryptor.Get(-1796285778);
+            this.TxtLB1Date2.Name = StringDecryptor.Get(-1796281751);
             this.TxtLB1Date2.OldValue = null;
             this.TxtLB1Date2.Size = new System.Drawing.Size(100, 20);
             this.TxtLB1Date2.TabIndex = 6;
-            this.TxtLB1Date2.Value = resources.GetObject(StringLookup.gp(-1796281833));
+            this.TxtLB1Date2.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // 
             // LblLB1Date2
             // 
-            this.LblLB1Date2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblLB1Date2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblLB1Date2.Location = new System.Drawing.Point(245, 166);
-            this.LblLB1Date2.Name = StringLookup.gp(-1796281793);
+            this.LblLB1Date2.Name = StringDecryptor.Get(-1796281793);
             this.LblLB1Date2.Size = new System.Drawing.Size(100, 28);
             this.LblLB1Date2.TabIndex = 97;
-            this.LblLB1Date2.Text = StringLookup.gp(-1796281811);
+            this.LblLB1Date2.Text = StringDecryptor.Get(-1796281811);
             this.LblLB1Date2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblLB1Date2.TextStringID = 272;
             // 
             // TxtLB1Date1
             // 
             this.TxtLB1Date1.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.TxtLB1Date1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TxtLB1Date1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TxtLB1Date1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.TxtLB1Date1.Location = new System.Drawing.Point(123, 170);
-            this.TxtLB1Date1.Mask = StringLookup.gp(-1796285778);
-            this.TxtLB1Date1.Name = StringLookup.gp(-1796281644);
+            this.TxtLB1Date1.Mask = StringDecryptor.Get(-1796285778);
+            this.TxtLB1Date1.Name = StringDecryptor.Get(-1796281644);
             this.TxtLB1Date1.OldValue = null;
             this.TxtLB1Date1.Size = new System.Drawing.Size(100, 20);
             this.TxtLB1Date1.TabIndex = 5;
-            this.TxtLB1Date1.Value = resources.GetObject(StringLookup.gp(-1796281662));
+            this.TxtLB1Date1.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
             // 
             // LblLB1Date1
             // 
-            this.LblLB1Date1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblLB1Date1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblLB1Date1.Location = new System.Drawing.Point(12, 166);
-            this.LblLB1Date1.Name = StringLookup.gp(-1796281622);
+            this.LblLB1Date1.Name = StringDecryptor.Get(-1796281622);
             this.LblLB1Date1.Size = new System.Drawing.Size(100, 28);
             this.LblLB1Date1.TabIndex = 98;
-            this.LblLB1Date1.Text = StringLookup.gp(-1796281704);
+            this.LblLB1Date1.Text = StringDecryptor.Get(-1796281704);
             this.LblLB1Date1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblLB1Date1.TextStringID = 273;
             // 
             // LblPaymentOrderCode
             // 
-            this.LblPaymentOrderCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblPaymentOrderCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblPaymentOrderCode.Location = new System.Drawing.Point(12, 6);
-            this.LblPaymentOrderCode.Name = StringLookup.gp(-1796235441);
+            this.LblPaymentOrderCode.Name = StringDecryptor.Get(-1796235441);
             this.LblPaymentOrderCode.Size = new System.Drawing.Size(100, 28);
             this.LblPaymentOrderCode.TabIndex = 89;
-            this.LblPaymentOrderCode.Text = StringLookup.gp(-1796241247);
+            this.LblPaymentOrderCode.Text = StringDecryptor.Get(-1796241247);
             this.LblPaymentOrderCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblPaymentOrderCode.TextStringID = 504;
             // 
@@ -439,21 +439,21 @@ namespace RALNOBEX.ReportForms
             this.TxtPaymentOrderCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TxtPaymentOrderCode.CheckTextSearched = false;
             this.TxtPaymentOrderCode.DisabledForeColor = System.Drawing.Color.Empty;
-            this.TxtPaymentOrderCode.FieldDisplay = StringLookup.gp(-1796241236);
+            this.TxtPaymentOrderCode.FieldDisplay = StringDecryptor.Get(-1796241236);
             this.TxtPaymentOrderCode.FieldName = string.Empty;
-            this.TxtPaymentOrderCode.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TxtPaymentOrderCode.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TxtPaymentOrderCode.FoundIsValid = true;
             this.TxtPaymentOrderCode.Location = new System.Drawing.Point(123, 10);
             this.TxtPaymentOrderCode.MaxLength = 32;
-            this.TxtPaymentOrderCode.Name = StringLookup.gp(-1796235394);
+            this.TxtPaymentOrderCode.Name = StringDecryptor.Get(-1796235394);
             this.TxtPaymentOrderCode.OldValue = null;
             this.TxtPaymentOrderCode.Size = new System.Drawing.Size(100, 20);
             this.TxtPaymentOrderCode.TabIndex = 0;
-            this.TxtPaymentOrderCode.TableName = StringLookup.gp(-1796298276);
+            this.TxtPaymentOrderCode.TableName = StringDecryptor.Get(-1796298276);
             this.TxtPaymentOrderCode.TextDisplay = this.CURR1;
             this.TxtPaymentOrderCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TxtPaymentOrderCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TxtPaymentOrderCode.Value = resources.GetObject(StringLookup.gp(-1796235407));
+            this.TxtPaymentOrderCode.Value = resources.GetObject(StringDecryptor.Get(-1796235407));
             // 
             // CURR1
             // 
@@ -463,24 +463,24 @@ namespace RALNOBEX.ReportForms
             this.CURR1.CheckTextSearched = false;
             this.CURR1.DisabledForeColor = System.Drawing.Color.Blue;
             this.CURR1.Enabled = false;
-            this.CURR1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.CURR1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.CURR1.ForeColor = System.Drawing.Color.Blue;
             this.CURR1.Location = new System.Drawing.Point(229, 14);
-            this.CURR1.Name = StringLookup.gp(-1796235494);
+            this.CURR1.Name = StringDecryptor.Get(-1796235494);
             this.CURR1.OldValue = null;
             this.CURR1.Size = new System.Drawing.Size(670, 13);
             this.CURR1.TabIndex = 90;
-            this.CURR1.Value = resources.GetObject(StringLookup.gp(-1796235510));
+            this.CURR1.Value = resources.GetObject(StringDecryptor.Get(-1796235510));
             // 
             // LblSearchTypeNote
             // 
-            this.LblSearchTypeNote.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblSearchTypeNote.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblSearchTypeNote.ForeColor = System.Drawing.Color.Blue;
             this.LblSearchTypeNote.Location = new System.Drawing.Point(152, 38);
-            this.LblSearchTypeNote.Name = StringLookup.gp(-1796256583);
+            this.LblSearchTypeNote.Name = StringDecryptor.Get(-1796256583);
             this.LblSearchTypeNote.Size = new System.Drawing.Size(458, 28);
             this.LblSearchTypeNote.TabIndex = 104;
-            this.LblSearchTypeNote.Text = StringLookup.gp(-1796256604);
+            this.LblSearchTypeNote.Text = StringDecryptor.Get(-1796256604);
             this.LblSearchTypeNote.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblSearchTypeNote.TextStringID = 1009;
             // 
@@ -491,14 +491,14 @@ namespace RALNOBEX.ReportForms
             this.GLID1.CheckTextSearched = false;
             this.GLID1.DisabledForeColor = System.Drawing.Color.Blue;
             this.GLID1.Enabled = false;
-            this.GLID1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.GLID1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.GLID1.ForeColor = System.Drawing.Color.Blue;
             this.GLID1.Location = new System.Drawing.Point(229, 78);
-            this.GLID1.Name = StringLookup.gp(-1796256558);
+            this.GLID1.Name = StringDecryptor.Get(-1796256558);
             this.GLID1.OldValue = null;
             this.GLID1.Size = new System.Drawing.Size(458, 13);
             this.GLID1.TabIndex = 103;
-            this.GLID1.Value = resources.GetObject(StringLookup.gp(-1796256575));
+            this.GLID1.Value = resources.GetObject(StringDecryptor.Get(-1796256575));
             // 
             // TxtCashFlowType
             // 
@@ -508,29 +508,29 @@ namespace RALNOBEX.ReportForms
             this.TxtCashFlowType.EmptyIsValid = true;
             this.TxtCashFlowType.FieldDisplay = "FORMNAME";
             this.TxtCashFlowType.FieldName = string.Empty;
-            this.TxtCashFlowType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TxtCashFlowType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TxtCashFlowType.FoundIsValid = true;
             this.TxtCashFlowType.Location = new System.Drawing.Point(123, 74);
             this.TxtCashFlowType.MaxLength = 32;
-            this.TxtCashFlowType.Name = StringLookup.gp(-1796256708);
+            this.TxtCashFlowType.Name = StringDecryptor.Get(-1796256708);
             this.TxtCashFlowType.OldValue = null;
             this.TxtCashFlowType.Size = new System.Drawing.Size(100, 20);
             this.TxtCashFlowType.TabIndex = 2;
-            this.TxtCashFlowType.TableName = StringLookup.gp(-1796298620);
+            this.TxtCashFlowType.TableName = StringDecryptor.Get(-1796298620);
             this.TxtCashFlowType.TextDisplay = this.GLID1;
             this.TxtCashFlowType.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TxtCashFlowType.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TxtCashFlowType.Value = resources.GetObject(StringLookup.gp(-1796256726));
+            this.TxtCashFlowType.Value = resources.GetObject(StringDecryptor.Get(-1796256726));
             // 
             // TxtSearchType
             // 
             this.TxtSearchType.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TxtSearchType.CheckTextSearched = false;
             this.TxtSearchType.DisabledForeColor = System.Drawing.Color.Empty;
-            this.TxtSearchType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            this.TxtSearchType.InputMask = StringLookup.gp(-1796256744);
+            this.TxtSearchType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            this.TxtSearchType.InputMask = StringDecryptor.Get(-1796256744);
             this.TxtSearchType.Location = new System.Drawing.Point(123, 42);
-            this.TxtSearchType.Name = StringLookup.gp(-1796256754);
+            this.TxtSearchType.Name = StringDecryptor.Get(-1796256754);
             this.TxtSearchType.OldValue = null;
             this.TxtSearchType.Size = new System.Drawing.Size(23, 20);
             this.TxtSearchType.TabIndex = 1;
@@ -539,23 +539,23 @@ namespace RALNOBEX.ReportForms
             // 
             // LblSearchType
             // 
-            this.LblSearchType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblSearchType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblSearchType.Location = new System.Drawing.Point(12, 38);
-            this.LblSearchType.Name = StringLookup.gp(-1796256691);
+            this.LblSearchType.Name = StringDecryptor.Get(-1796256691);
             this.LblSearchType.Size = new System.Drawing.Size(100, 28);
             this.LblSearchType.TabIndex = 102;
-            this.LblSearchType.Text = StringLookup.gp(-1796256645);
+            this.LblSearchType.Text = StringDecryptor.Get(-1796256645);
             this.LblSearchType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblSearchType.TextStringID = 976;
             // 
             // LblCashFlowType
             // 
-            this.LblCashFlowType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LblCashFlowType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LblCashFlowType.Location = new System.Drawing.Point(12, 70);
-            this.LblCashFlowType.Name = StringLookup.gp(-1796256538);
+            this.LblCashFlowType.Name = StringDecryptor.Get(-1796256538);
             this.LblCashFlowType.Size = new System.Drawing.Size(100, 28);
             this.LblCashFlowType.TabIndex = 101;
-            this.LblCashFlowType.Text = StringLookup.gp(-1796256620);
+            this.LblCashFlowType.Text = StringDecryptor.Get(-1796256620);
             this.LblCashFlowType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LblCashFlowType.TextStringID = 978;
             // 
@@ -565,10 +565,10 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            dynamicFontColorClass1.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
-            this.Name = StringLookup.gp(-1796464111);
+            this.Name = StringDecryptor.Get(-1796464111);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);

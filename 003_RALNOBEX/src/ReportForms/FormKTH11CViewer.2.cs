@@ -56,10 +56,10 @@ namespace RALNOBEX.ReportForms
             InitializeComponent();
 
             // Object
-            TextPS_Tk.Value = StringDecoder.Decode(-2038280057);
+            TextPS_Tk.Value = StringDecryptor.Get(-2038280057);
 
             // Bien
-            TextPS_Ten_Tk.Value = TextPS_Tk.GetFieldData(StringDecoder.Decode(-2038266403));
+            TextPS_Ten_Tk.Value = TextPS_Tk.GetFieldData(StringDecryptor.Get(-2038266403));
 
             // Date time
             TextPD_Ngay_Ct1.Value = EZInstance.StartWorkingDate;
@@ -91,11 +91,11 @@ namespace RALNOBEX.ReportForms
             TextPS_Ma_Dt.Value = ps_Ma_Dt;
 
             // Variant
-            TextPS_Ten_Tk.Value = TextPS_Tk.GetFieldData(StringDecoder.Decode(-2038266403));
-            TextPS_Ten_Bp.Value = TextPS_Ma_Bp.GetFieldData(StringDecoder.Decode(-2038249204));
-            TextPS_Ten_Hd.Value = TextPS_Ma_Hd.GetFieldData(StringDecoder.Decode(-2038247707));
-            TextPS_Ten_Nh.Value = TextPS_Ma_Nh.GetFieldData(StringDecoder.Decode(-2038196321));
-            TextPS_Ten_Dt.Value = TextPS_Ma_Dt.GetFieldData(StringDecoder.Decode(-2038298747));
+            TextPS_Ten_Tk.Value = TextPS_Tk.GetFieldData(StringDecryptor.Get(-2038266403));
+            TextPS_Ten_Bp.Value = TextPS_Ma_Bp.GetFieldData(StringDecryptor.Get(-2038249204));
+            TextPS_Ten_Hd.Value = TextPS_Ma_Hd.GetFieldData(StringDecryptor.Get(-2038247707));
+            TextPS_Ten_Nh.Value = TextPS_Ma_Nh.GetFieldData(StringDecryptor.Get(-2038196321));
+            TextPS_Ten_Dt.Value = TextPS_Ma_Dt.GetFieldData(StringDecryptor.Get(-2038298747));
 
             // This constructor is the drill-down entry point. It builds the report at once from
             // the passed filters, so the form opens already filled and the user does not press a
@@ -125,30 +125,30 @@ namespace RALNOBEX.ReportForms
             // The list is rebuilt on every call, so repeated column generation does not add
             // duplicate language columns.
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecoder.Decode(-2038247707)));
-            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecoder.Decode(-2038195995)));
+            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-2038247707)));
+            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-2038195995)));
 
             #endregion
             #region LOCAL LANGUAGE
 
             LocalColNames = new object[][]
             {
-                new object[] {StringDecoder.Decode(-2038239190), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038247707), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 622, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038239190), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038247707), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 622, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038195995), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 623, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038195995), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 623, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038286771), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038298747), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038298699), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 328, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038286771), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038298747), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038298699), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 328, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038258079), EZInstance.GetTextString( 1050, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
-                new object[] {StringDecoder.Decode(-2038258150), EZInstance.GetTextString( 552, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038258079), EZInstance.GetTextString( 1050, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038258150), EZInstance.GetTextString( 552, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
 
-                new object[] {StringDecoder.Decode(-2038217022), EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
-                new object[] {StringDecoder.Decode(-2038216777), EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038217022), EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038216777), EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
 
-                new object[] {StringDecoder.Decode(-2038266644), EZInstance.GetTextString( 554, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038266644), EZInstance.GetTextString( 554, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
             };
 
             #endregion
@@ -156,22 +156,22 @@ namespace RALNOBEX.ReportForms
 
             ForeignColNames = new object[][]
             {
-                new object[] {StringDecoder.Decode(-2038239190), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038247707), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 622, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038239190), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038247707), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 622, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038195995), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 623, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038195995), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 623, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038286771), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038298747), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038298699), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 328, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038286771), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038298747), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038298699), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 328, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038217628), EZInstance.GetTextString( 1050, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
-                new object[] {StringDecoder.Decode(-2038248753), EZInstance.GetTextString( 552, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038217628), EZInstance.GetTextString( 1050, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038248753), EZInstance.GetTextString( 552, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
 
-                new object[] {StringDecoder.Decode(-2038407340), EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
-                new object[] {StringDecoder.Decode(-2038407357), EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038407340), EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038407357), EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
 
-                new object[] {StringDecoder.Decode(-2038266664), EZInstance.GetTextString( 554, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038266664), EZInstance.GetTextString( 554, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
             };
 
             #endregion
@@ -182,30 +182,30 @@ namespace RALNOBEX.ReportForms
             // can be told apart.
             BothCurrColNames = new object[][]
             {
-                new object[] {StringDecoder.Decode(-2038239190), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038247707), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 622, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038239190), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038247707), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 622, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038195995), EZInstance.GetTextString( 324, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 623, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038195995), EZInstance.GetTextString( 324, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 623, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038286771), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038298747), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1184, true ), StringDecoder.Decode(-2038289322), null},
-                new object[] {StringDecoder.Decode(-2038298699), EZInstance.GetTextString( 325, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 328, true ), StringDecoder.Decode(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038286771), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 644, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038298747), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1184, true ), StringDecryptor.Get(-2038289322), null},
+                new object[] {StringDecryptor.Get(-2038298699), EZInstance.GetTextString( 325, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 328, true ), StringDecryptor.Get(-2038289322), null},
 
-                new object[] {StringDecoder.Decode(-2038258079), EZInstance.DefaultCurrency + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1050, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
-                new object[] {StringDecoder.Decode(-2038258150), EZInstance.DefaultCurrency + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 552, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038258079), EZInstance.DefaultCurrency + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1050, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038258150), EZInstance.DefaultCurrency + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 552, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
 
-                new object[] {StringDecoder.Decode(-2038217022), EZInstance.DefaultCurrency + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
-                new object[] {StringDecoder.Decode(-2038216777), EZInstance.DefaultCurrency + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038217022), EZInstance.DefaultCurrency + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038216777), EZInstance.DefaultCurrency + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
 
-                new object[] {StringDecoder.Decode(-2038266644), EZInstance.DefaultCurrency + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 554, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
+                new object[] {StringDecryptor.Get(-2038266644), EZInstance.DefaultCurrency + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 554, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount},
 
-                new object[] {StringDecoder.Decode(-2038217628), EZInstance.GetTextString( 320, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1050, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
-                new object[] {StringDecoder.Decode(-2038248753), EZInstance.GetTextString( 320, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 552, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038217628), EZInstance.GetTextString( 320, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1050, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038248753), EZInstance.GetTextString( 320, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 552, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
 
-                new object[] {StringDecoder.Decode(-2038407340), EZInstance.GetTextString( 320, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
-                new object[] {StringDecoder.Decode(-2038407357), EZInstance.GetTextString( 320, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038407340), EZInstance.GetTextString( 320, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1923, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038407357), EZInstance.GetTextString( 320, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 464, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 1924, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
 
-                new object[] {StringDecoder.Decode(-2038266664), EZInstance.GetTextString( 320, false ) + StringDecoder.Decode(-2038289375) + EZInstance.GetTextString( 554, true ), StringDecoder.Decode(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
+                new object[] {StringDecryptor.Get(-2038266664), EZInstance.GetTextString( 320, false ) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString( 554, true ), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount},
             };
 
             #endregion
@@ -224,14 +224,14 @@ namespace RALNOBEX.ReportForms
 
             // The heading is built from the same two date values that go to the query, so the
             // printed period always matches the data.
-            DateTimeString = EZInstance.GetReportString(273) + StringDecoder.Decode(-2038285090) + string.Format(StringDecoder.Decode(-2038185342), TextPD_Ngay_Ct1.Value) + StringDecoder.Decode(-2038285090) +
-                             EZInstance.GetReportString(1322) + StringDecoder.Decode(-2038285090) + string.Format(StringDecoder.Decode(-2038185342), TextPD_Ngay_Ct2.Value);
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), TextPD_Ngay_Ct1.Value) + StringDecryptor.Get(-2038285090) +
+                             EZInstance.GetReportString(1322) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), TextPD_Ngay_Ct2.Value);
 
             // DATA ACCESS
             ReportDataAccess DataAccess = new ReportDataAccess();
 
             // FIND DATA
-            LocalTable = DataAccess.KTH11_Get(EZInstance.Subsidiaries, TextPD_Ngay_Ct1.Value, TextPD_Ngay_Ct2.Value, StringDecoder.Decode(-2038289322), TextPS_Tk.Value, TextPS_Ma_Bp.Value, TextPS_Ma_Hd.Value, TextPS_Ma_Nh.Value, TextPS_Ma_Dt.Value, EZInstance.DefLanguage, CurrencyIndex);
+            LocalTable = DataAccess.KTH11_Get(EZInstance.Subsidiaries, TextPD_Ngay_Ct1.Value, TextPD_Ngay_Ct2.Value, StringDecryptor.Get(-2038289322), TextPS_Tk.Value, TextPS_Ma_Bp.Value, TextPS_Ma_Hd.Value, TextPS_Ma_Nh.Value, TextPS_Ma_Dt.Value, EZInstance.DefLanguage, CurrencyIndex);
 
             // The base call runs after LocalTable is set, because it renders whatever table is
             // current at that moment.
@@ -248,7 +248,7 @@ namespace RALNOBEX.ReportForms
             DataRow Row = ((DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
 
             // DATA
-            object DataValue = Row[StringDecoder.Decode(-2038239190)];
+            object DataValue = Row[StringDecryptor.Get(-2038239190)];
             // Only a null reference stops here. A DBNull cell is not null, so it passes on to the
             // detail form.
             if (DataValue == null) { return; }
@@ -260,7 +260,7 @@ namespace RALNOBEX.ReportForms
             FormKCT04MH.ReportTitle = EZInstance.GetReportString(1391);
             // The title, report title and report file are set before Show, because the detail form
             // reads them as it opens.
-            FormKCT04MH.ReportFile = StringDecoder.Decode(-2038393494);
+            FormKCT04MH.ReportFile = StringDecryptor.Get(-2038393494);
             FormKCT04MH.Show();
         }
 
@@ -271,57 +271,57 @@ namespace RALNOBEX.ReportForms
         protected override void OnSendParameters()
         {
             // SEND PARAMETER TO STIMULSOFT REPORT
-            StimulReport[StringDecoder.Decode(-2038185225)] = DateTimeString;
+            StimulReport[StringDecryptor.Get(-2038185225)] = DateTimeString;
 
             // SEND PARAMETER TO STIMULSOFT REPORT
             if (string.IsNullOrEmpty(TextPS_Tk.Value.ToString()))
             {
-                StimulReport[StringDecoder.Decode(-2038407633)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407633)] = string.Empty;
             }
             else
             {
                 // The caption is made of the label text, then a merged local and foreign name,
                 // then the code inside delimiters. The same pattern is used for each of the other
                 // filters below.
-                StimulReport[StringDecoder.Decode(-2038407633)] = EZInstance.GetReportString(416) + StringDecoder.Decode(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Tk.Value, TextPS_Tk.GetFieldData(StringDecoder.Decode(-2038266422))) + StringDecoder.Decode(-2038263073) + TextPS_Tk.Value + StringDecoder.Decode(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407633)] = EZInstance.GetReportString(416) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Tk.Value, TextPS_Tk.GetFieldData(StringDecryptor.Get(-2038266422))) + StringDecryptor.Get(-2038263073) + TextPS_Tk.Value + StringDecryptor.Get(-2038284382);
             }
 
             if (string.IsNullOrEmpty(TextPS_Ma_Bp.Value.ToString()))
             {
-                StimulReport[StringDecoder.Decode(-2038407541)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407541)] = string.Empty;
             }
             else
             {
-                StimulReport[StringDecoder.Decode(-2038407541)] = EZInstance.GetReportString(323) + StringDecoder.Decode(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Bp.Value, TextPS_Ma_Bp.GetFieldData(StringDecoder.Decode(-2038187450))) + StringDecoder.Decode(-2038263073) + TextPS_Ma_Bp.Value + StringDecoder.Decode(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407541)] = EZInstance.GetReportString(323) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Bp.Value, TextPS_Ma_Bp.GetFieldData(StringDecryptor.Get(-2038187450))) + StringDecryptor.Get(-2038263073) + TextPS_Ma_Bp.Value + StringDecryptor.Get(-2038284382);
             }
 
             if (string.IsNullOrEmpty(TextPS_Ma_Hd.Value.ToString()))
             {
-                StimulReport[StringDecoder.Decode(-2038407432)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407432)] = string.Empty;
             }
             else
             {
                 // The contract caption takes its second name from the field that is used as the
                 // key column in the grids. The other filters use their own lookup fields.
-                StimulReport[StringDecoder.Decode(-2038407432)] = EZInstance.GetReportString(324) + StringDecoder.Decode(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Hd.Value, TextPS_Ma_Hd.GetFieldData(StringDecoder.Decode(-2038195995))) + StringDecoder.Decode(-2038263073) + TextPS_Ma_Hd.Value + StringDecoder.Decode(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407432)] = EZInstance.GetReportString(324) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Hd.Value, TextPS_Ma_Hd.GetFieldData(StringDecryptor.Get(-2038195995))) + StringDecryptor.Get(-2038263073) + TextPS_Ma_Hd.Value + StringDecryptor.Get(-2038284382);
             }
 
             if (string.IsNullOrEmpty(TextPS_Ma_Nh.Value.ToString()))
             {
-                StimulReport[StringDecoder.Decode(-2038407434)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407434)] = string.Empty;
             }
             else
             {
-                StimulReport[StringDecoder.Decode(-2038407434)] = EZInstance.GetReportString(1040) + StringDecoder.Decode(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Nh.Value, TextPS_Ma_Nh.GetFieldData(StringDecoder.Decode(-2038407463))) + StringDecoder.Decode(-2038263073) + TextPS_Ma_Nh.Value + StringDecoder.Decode(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407434)] = EZInstance.GetReportString(1040) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Nh.Value, TextPS_Ma_Nh.GetFieldData(StringDecryptor.Get(-2038407463))) + StringDecryptor.Get(-2038263073) + TextPS_Ma_Nh.Value + StringDecryptor.Get(-2038284382);
             }
 
             if (string.IsNullOrEmpty(TextPS_Ma_Dt.Value.ToString()))
             {
-                StimulReport[StringDecoder.Decode(-2038407479)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407479)] = string.Empty;
             }
             else
             {
-                StimulReport[StringDecoder.Decode(-2038407479)] = EZInstance.GetReportString(325) + StringDecoder.Decode(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Dt.Value, TextPS_Ma_Dt.GetFieldData(StringDecoder.Decode(-2038197677))) + StringDecoder.Decode(-2038263073) + TextPS_Ma_Dt.Value + StringDecoder.Decode(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407479)] = EZInstance.GetReportString(325) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(TextPS_Ten_Dt.Value, TextPS_Ma_Dt.GetFieldData(StringDecryptor.Get(-2038197677))) + StringDecryptor.Get(-2038263073) + TextPS_Ma_Dt.Value + StringDecryptor.Get(-2038284382);
             }
         }
 

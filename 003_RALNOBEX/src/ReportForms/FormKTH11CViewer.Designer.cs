@@ -74,44 +74,44 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ten_Tk.CheckTextSearched = false;
             this.TextPS_Ten_Tk.DisabledForeColor = Color.Blue;
             this.TextPS_Ten_Tk.Enabled = false;
-            this.TextPS_Ten_Tk.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ten_Tk.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ten_Tk.ForeColor = System.Drawing.Color.Blue;
             this.TextPS_Ten_Tk.Location = new System.Drawing.Point(229, 46);
-            this.TextPS_Ten_Tk.Name = StringDecoder.Decode(-2038229594);
+            this.TextPS_Ten_Tk.Name = StringDecryptor.Get(-2038229594);
             this.TextPS_Ten_Tk.OldValue = null;
             this.TextPS_Ten_Tk.Size = new System.Drawing.Size(458, 13);
             this.TextPS_Ten_Tk.TabIndex = 1;
-            this.TextPS_Ten_Tk.Value = resources.GetObject( StringDecoder.Decode(-2038229610) );
+            this.TextPS_Ten_Tk.Value = resources.GetObject( StringDecryptor.Get(-2038229610) );
             // 
             // TextPS_Tk
             // 
             this.TextPS_Tk.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TextPS_Tk.CheckTextSearched = false;
             this.TextPS_Tk.DisabledForeColor = Color.Empty;
-            this.TextPS_Tk.FieldDisplay = StringDecoder.Decode(-2038266403);
+            this.TextPS_Tk.FieldDisplay = StringDecryptor.Get(-2038266403);
             this.TextPS_Tk.FieldName = string.Empty;
-            this.TextPS_Tk.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Tk.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Tk.FoundIsValid = true;
             this.TextPS_Tk.Location = new System.Drawing.Point(123, 42);
             this.TextPS_Tk.MaxLength = 32;
-            this.TextPS_Tk.Name = StringDecoder.Decode(-2038229508);
+            this.TextPS_Tk.Name = StringDecryptor.Get(-2038229508);
             this.TextPS_Tk.OldValue = null;
             this.TextPS_Tk.Size = new System.Drawing.Size(100, 20);
             this.TextPS_Tk.TabIndex = 2;
-            this.TextPS_Tk.TableName = StringDecoder.Decode(-2038272382);
+            this.TextPS_Tk.TableName = StringDecryptor.Get(-2038272382);
             this.TextPS_Tk.TextDisplay = this.TextPS_Ten_Tk;
             this.TextPS_Tk.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TextPS_Tk.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TextPS_Tk.Value = resources.GetObject( StringDecoder.Decode(-2038229528) );
+            this.TextPS_Tk.Value = resources.GetObject( StringDecryptor.Get(-2038229528) );
             // 
             // lblStartWorkingDate
             // 
-            this.lblStartWorkingDate.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblStartWorkingDate.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblStartWorkingDate.Location = new System.Drawing.Point(12, 38);
-            this.lblStartWorkingDate.Name = StringDecoder.Decode(-2038229542);
+            this.lblStartWorkingDate.Name = StringDecryptor.Get(-2038229542);
             this.lblStartWorkingDate.Size = new System.Drawing.Size(100, 28);
             this.lblStartWorkingDate.TabIndex = 87;
-            this.lblStartWorkingDate.Text = StringDecoder.Decode(-2038229546);
+            this.lblStartWorkingDate.Text = StringDecryptor.Get(-2038229546);
             this.lblStartWorkingDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblStartWorkingDate.TextStringID = 416;
             // 
@@ -123,14 +123,14 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ten_Dt.CheckTextSearched = false;
             this.TextPS_Ten_Dt.DisabledForeColor = Color.Blue;
             this.TextPS_Ten_Dt.Enabled = false;
-            this.TextPS_Ten_Dt.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ten_Dt.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ten_Dt.ForeColor = System.Drawing.Color.Blue;
             this.TextPS_Ten_Dt.Location = new System.Drawing.Point(229, 174);
-            this.TextPS_Ten_Dt.Name = StringDecoder.Decode(-2038296441);
+            this.TextPS_Ten_Dt.Name = StringDecryptor.Get(-2038296441);
             this.TextPS_Ten_Dt.OldValue = null;
             this.TextPS_Ten_Dt.Size = new System.Drawing.Size(458, 13);
             this.TextPS_Ten_Dt.TabIndex = 3;
-            this.TextPS_Ten_Dt.Value = resources.GetObject( StringDecoder.Decode(-2038296329) );
+            this.TextPS_Ten_Dt.Value = resources.GetObject( StringDecryptor.Get(-2038296329) );
             // 
             // TextPS_Ma_Dt
             // 
@@ -138,41 +138,41 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ma_Dt.CheckTextSearched = false;
             this.TextPS_Ma_Dt.DisabledForeColor = Color.Empty;
             this.TextPS_Ma_Dt.EmptyIsValid = true;
-            this.TextPS_Ma_Dt.FieldDisplay = StringDecoder.Decode(-2038298747);
+            this.TextPS_Ma_Dt.FieldDisplay = StringDecryptor.Get(-2038298747);
             this.TextPS_Ma_Dt.FieldName = string.Empty;
-            this.TextPS_Ma_Dt.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ma_Dt.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ma_Dt.FoundIsValid = true;
             this.TextPS_Ma_Dt.Location = new System.Drawing.Point(123, 170);
             this.TextPS_Ma_Dt.MaxLength = 32;
-            this.TextPS_Ma_Dt.Name = StringDecoder.Decode(-2038249337);
+            this.TextPS_Ma_Dt.Name = StringDecryptor.Get(-2038249337);
             this.TextPS_Ma_Dt.OldValue = null;
             this.TextPS_Ma_Dt.Size = new System.Drawing.Size(100, 20);
             this.TextPS_Ma_Dt.TabIndex = 6;
-            this.TextPS_Ma_Dt.TableName = StringDecoder.Decode(-2038298694);
+            this.TextPS_Ma_Dt.TableName = StringDecryptor.Get(-2038298694);
             this.TextPS_Ma_Dt.TextDisplay = this.TextPS_Ten_Dt;
             this.TextPS_Ma_Dt.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TextPS_Ma_Dt.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TextPS_Ma_Dt.Value = resources.GetObject( StringDecoder.Decode(-2038249226) );
+            this.TextPS_Ma_Dt.Value = resources.GetObject( StringDecryptor.Get(-2038249226) );
             // 
             // lblPS_Ma_Dt
             // 
-            this.lblPS_Ma_Dt.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblPS_Ma_Dt.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblPS_Ma_Dt.Location = new System.Drawing.Point(12, 166);
-            this.lblPS_Ma_Dt.Name = StringDecoder.Decode(-2038249272);
+            this.lblPS_Ma_Dt.Name = StringDecryptor.Get(-2038249272);
             this.lblPS_Ma_Dt.Size = new System.Drawing.Size(100, 28);
             this.lblPS_Ma_Dt.TabIndex = 94;
-            this.lblPS_Ma_Dt.Text = StringDecoder.Decode(-2038249273);
+            this.lblPS_Ma_Dt.Text = StringDecryptor.Get(-2038249273);
             this.lblPS_Ma_Dt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPS_Ma_Dt.TextStringID = 325;
             // 
             // lblPS_Ma_Nh
             // 
-            this.lblPS_Ma_Nh.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblPS_Ma_Nh.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblPS_Ma_Nh.Location = new System.Drawing.Point(12, 134);
-            this.lblPS_Ma_Nh.Name = StringDecoder.Decode(-2038407650);
+            this.lblPS_Ma_Nh.Name = StringDecryptor.Get(-2038407650);
             this.lblPS_Ma_Nh.Size = new System.Drawing.Size(100, 28);
             this.lblPS_Ma_Nh.TabIndex = 94;
-            this.lblPS_Ma_Nh.Text = StringDecoder.Decode(-2038196292);
+            this.lblPS_Ma_Nh.Text = StringDecryptor.Get(-2038196292);
             this.lblPS_Ma_Nh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPS_Ma_Nh.TextStringID = 1040;
             // 
@@ -182,21 +182,21 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ma_Nh.CheckTextSearched = false;
             this.TextPS_Ma_Nh.DisabledForeColor = Color.Empty;
             this.TextPS_Ma_Nh.EmptyIsValid = true;
-            this.TextPS_Ma_Nh.FieldDisplay = StringDecoder.Decode(-2038196321);
+            this.TextPS_Ma_Nh.FieldDisplay = StringDecryptor.Get(-2038196321);
             this.TextPS_Ma_Nh.FieldName = string.Empty;
-            this.TextPS_Ma_Nh.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ma_Nh.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ma_Nh.FoundIsValid = true;
             this.TextPS_Ma_Nh.Location = new System.Drawing.Point(123, 138);
             this.TextPS_Ma_Nh.MaxLength = 32;
-            this.TextPS_Ma_Nh.Name = StringDecoder.Decode(-2038196234);
+            this.TextPS_Ma_Nh.Name = StringDecryptor.Get(-2038196234);
             this.TextPS_Ma_Nh.OldValue = null;
             this.TextPS_Ma_Nh.Size = new System.Drawing.Size(100, 20);
             this.TextPS_Ma_Nh.TabIndex = 5;
-            this.TextPS_Ma_Nh.TableName = StringDecoder.Decode(-2038272259);
+            this.TextPS_Ma_Nh.TableName = StringDecryptor.Get(-2038272259);
             this.TextPS_Ma_Nh.TextDisplay = this.TextPS_Ten_Nh;
             this.TextPS_Ma_Nh.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TextPS_Ma_Nh.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TextPS_Ma_Nh.Value = resources.GetObject( StringDecoder.Decode(-2038196264) );
+            this.TextPS_Ma_Nh.Value = resources.GetObject( StringDecryptor.Get(-2038196264) );
             // 
             // TextPS_Ten_Nh
             // 
@@ -206,60 +206,60 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ten_Nh.CheckTextSearched = false;
             this.TextPS_Ten_Nh.DisabledForeColor = Color.Blue;
             this.TextPS_Ten_Nh.Enabled = false;
-            this.TextPS_Ten_Nh.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ten_Nh.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ten_Nh.ForeColor = System.Drawing.Color.Blue;
             this.TextPS_Ten_Nh.Location = new System.Drawing.Point(229, 142);
-            this.TextPS_Ten_Nh.Name = StringDecoder.Decode(-2038196288);
+            this.TextPS_Ten_Nh.Name = StringDecryptor.Get(-2038196288);
             this.TextPS_Ten_Nh.OldValue = null;
             this.TextPS_Ten_Nh.Size = new System.Drawing.Size(458, 13);
             this.TextPS_Ten_Nh.TabIndex = 5;
-            this.TextPS_Ten_Nh.Value = resources.GetObject( StringDecoder.Decode(-2038196685) );
+            this.TextPS_Ten_Nh.Value = resources.GetObject( StringDecryptor.Get(-2038196685) );
             // 
             // TextPD_Ngay_Ct2
             // 
             this.TextPD_Ngay_Ct2.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.TextPD_Ngay_Ct2.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPD_Ngay_Ct2.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPD_Ngay_Ct2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.TextPD_Ngay_Ct2.Location = new System.Drawing.Point(351, 10);
-            this.TextPD_Ngay_Ct2.Mask = StringDecoder.Decode(-2038285314);
-            this.TextPD_Ngay_Ct2.Name = StringDecoder.Decode(-2038290059);
+            this.TextPD_Ngay_Ct2.Mask = StringDecryptor.Get(-2038285314);
+            this.TextPD_Ngay_Ct2.Name = StringDecryptor.Get(-2038290059);
             this.TextPD_Ngay_Ct2.OldValue = null;
             this.TextPD_Ngay_Ct2.Size = new System.Drawing.Size(100, 20);
             this.TextPD_Ngay_Ct2.TabIndex = 1;
-            this.TextPD_Ngay_Ct2.Value = resources.GetObject( StringDecoder.Decode(-2038290073) );
+            this.TextPD_Ngay_Ct2.Value = resources.GetObject( StringDecryptor.Get(-2038290073) );
             // 
             // lblchonngay_2
             // 
-            this.lblchonngay_2.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblchonngay_2.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblchonngay_2.Location = new System.Drawing.Point(245, 6);
-            this.lblchonngay_2.Name = StringDecoder.Decode(-2038290097);
+            this.lblchonngay_2.Name = StringDecryptor.Get(-2038290097);
             this.lblchonngay_2.Size = new System.Drawing.Size(100, 28);
             this.lblchonngay_2.TabIndex = 97;
-            this.lblchonngay_2.Text = StringDecoder.Decode(-2038289999);
+            this.lblchonngay_2.Text = StringDecryptor.Get(-2038289999);
             this.lblchonngay_2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblchonngay_2.TextStringID = 272;
             // 
             // TextPD_Ngay_Ct1
             // 
             this.TextPD_Ngay_Ct1.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.TextPD_Ngay_Ct1.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPD_Ngay_Ct1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPD_Ngay_Ct1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.TextPD_Ngay_Ct1.Location = new System.Drawing.Point(123, 10);
-            this.TextPD_Ngay_Ct1.Mask = StringDecoder.Decode(-2038285314);
-            this.TextPD_Ngay_Ct1.Name = StringDecoder.Decode(-2038290024);
+            this.TextPD_Ngay_Ct1.Mask = StringDecryptor.Get(-2038285314);
+            this.TextPD_Ngay_Ct1.Name = StringDecryptor.Get(-2038290024);
             this.TextPD_Ngay_Ct1.OldValue = null;
             this.TextPD_Ngay_Ct1.Size = new System.Drawing.Size(100, 20);
             this.TextPD_Ngay_Ct1.TabIndex = 0;
-            this.TextPD_Ngay_Ct1.Value = resources.GetObject( StringDecoder.Decode(-2038290038) );
+            this.TextPD_Ngay_Ct1.Value = resources.GetObject( StringDecryptor.Get(-2038290038) );
             // 
             // lblchonngay_1
             // 
-            this.lblchonngay_1.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblchonngay_1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblchonngay_1.Location = new System.Drawing.Point(12, 6);
-            this.lblchonngay_1.Name = StringDecoder.Decode(-2038289934);
+            this.lblchonngay_1.Name = StringDecryptor.Get(-2038289934);
             this.lblchonngay_1.Size = new System.Drawing.Size(100, 28);
             this.lblchonngay_1.TabIndex = 98;
-            this.lblchonngay_1.Text = StringDecoder.Decode(-2038289948);
+            this.lblchonngay_1.Text = StringDecryptor.Get(-2038289948);
             this.lblchonngay_1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblchonngay_1.TextStringID = 273;
             // 
@@ -271,14 +271,14 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ten_Bp.CheckTextSearched = false;
             this.TextPS_Ten_Bp.DisabledForeColor = Color.Blue;
             this.TextPS_Ten_Bp.Enabled = false;
-            this.TextPS_Ten_Bp.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ten_Bp.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ten_Bp.ForeColor = System.Drawing.Color.Blue;
             this.TextPS_Ten_Bp.Location = new System.Drawing.Point(229, 78);
-            this.TextPS_Ten_Bp.Name = StringDecoder.Decode(-2038247765);
+            this.TextPS_Ten_Bp.Name = StringDecryptor.Get(-2038247765);
             this.TextPS_Ten_Bp.OldValue = null;
             this.TextPS_Ten_Bp.Size = new System.Drawing.Size(458, 13);
             this.TextPS_Ten_Bp.TabIndex = 102;
-            this.TextPS_Ten_Bp.Value = resources.GetObject( StringDecoder.Decode(-2038247781) );
+            this.TextPS_Ten_Bp.Value = resources.GetObject( StringDecryptor.Get(-2038247781) );
             // 
             // TextPS_Ten_Hd
             // 
@@ -288,14 +288,14 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ten_Hd.CheckTextSearched = false;
             this.TextPS_Ten_Hd.DisabledForeColor = Color.Blue;
             this.TextPS_Ten_Hd.Enabled = false;
-            this.TextPS_Ten_Hd.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ten_Hd.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ten_Hd.ForeColor = System.Drawing.Color.Blue;
             this.TextPS_Ten_Hd.Location = new System.Drawing.Point(229, 110);
-            this.TextPS_Ten_Hd.Name = StringDecoder.Decode(-2038247851);
+            this.TextPS_Ten_Hd.Name = StringDecryptor.Get(-2038247851);
             this.TextPS_Ten_Hd.OldValue = null;
             this.TextPS_Ten_Hd.Size = new System.Drawing.Size(458, 13);
             this.TextPS_Ten_Hd.TabIndex = 101;
-            this.TextPS_Ten_Hd.Value = resources.GetObject( StringDecoder.Decode(-2038247867) );
+            this.TextPS_Ten_Hd.Value = resources.GetObject( StringDecryptor.Get(-2038247867) );
             // 
             // TextPS_Ma_Bp
             // 
@@ -303,30 +303,30 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ma_Bp.CheckTextSearched = false;
             this.TextPS_Ma_Bp.DisabledForeColor = Color.Empty;
             this.TextPS_Ma_Bp.EmptyIsValid = true;
-            this.TextPS_Ma_Bp.FieldDisplay = StringDecoder.Decode(-2038249204);
+            this.TextPS_Ma_Bp.FieldDisplay = StringDecryptor.Get(-2038249204);
             this.TextPS_Ma_Bp.FieldName = string.Empty;
-            this.TextPS_Ma_Bp.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ma_Bp.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ma_Bp.FoundIsValid = true;
             this.TextPS_Ma_Bp.Location = new System.Drawing.Point(123, 74);
             this.TextPS_Ma_Bp.MaxLength = 32;
-            this.TextPS_Ma_Bp.Name = StringDecoder.Decode(-2038249095);
+            this.TextPS_Ma_Bp.Name = StringDecryptor.Get(-2038249095);
             this.TextPS_Ma_Bp.OldValue = null;
             this.TextPS_Ma_Bp.Size = new System.Drawing.Size(100, 20);
             this.TextPS_Ma_Bp.TabIndex = 3;
-            this.TextPS_Ma_Bp.TableName = StringDecoder.Decode(-2038273766);
+            this.TextPS_Ma_Bp.TableName = StringDecryptor.Get(-2038273766);
             this.TextPS_Ma_Bp.TextDisplay = this.TextPS_Ten_Bp;
             this.TextPS_Ma_Bp.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TextPS_Ma_Bp.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TextPS_Ma_Bp.Value = resources.GetObject( StringDecoder.Decode(-2038249112) );
+            this.TextPS_Ma_Bp.Value = resources.GetObject( StringDecryptor.Get(-2038249112) );
             // 
             // lblPS_Ma_Bp
             // 
-            this.lblPS_Ma_Bp.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblPS_Ma_Bp.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblPS_Ma_Bp.Location = new System.Drawing.Point(12, 70);
-            this.lblPS_Ma_Bp.Name = StringDecoder.Decode(-2038249123);
+            this.lblPS_Ma_Bp.Name = StringDecryptor.Get(-2038249123);
             this.lblPS_Ma_Bp.Size = new System.Drawing.Size(100, 28);
             this.lblPS_Ma_Bp.TabIndex = 104;
-            this.lblPS_Ma_Bp.Text = StringDecoder.Decode(-2038249140);
+            this.lblPS_Ma_Bp.Text = StringDecryptor.Get(-2038249140);
             this.lblPS_Ma_Bp.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPS_Ma_Bp.TextStringID = 323;
             // 
@@ -336,30 +336,30 @@ namespace RALNOBEX.ReportForms
             this.TextPS_Ma_Hd.CheckTextSearched = false;
             this.TextPS_Ma_Hd.DisabledForeColor = Color.Empty;
             this.TextPS_Ma_Hd.EmptyIsValid = true;
-            this.TextPS_Ma_Hd.FieldDisplay = StringDecoder.Decode(-2038247707);
+            this.TextPS_Ma_Hd.FieldDisplay = StringDecryptor.Get(-2038247707);
             this.TextPS_Ma_Hd.FieldName = string.Empty;
-            this.TextPS_Ma_Hd.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.TextPS_Ma_Hd.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.TextPS_Ma_Hd.FoundIsValid = true;
             this.TextPS_Ma_Hd.Location = new System.Drawing.Point(123, 106);
             this.TextPS_Ma_Hd.MaxLength = 32;
-            this.TextPS_Ma_Hd.Name = StringDecoder.Decode(-2038247726);
+            this.TextPS_Ma_Hd.Name = StringDecryptor.Get(-2038247726);
             this.TextPS_Ma_Hd.OldValue = null;
             this.TextPS_Ma_Hd.Size = new System.Drawing.Size(100, 20);
             this.TextPS_Ma_Hd.TabIndex = 4;
-            this.TextPS_Ma_Hd.TableName = StringDecoder.Decode(-2038272283);
+            this.TextPS_Ma_Hd.TableName = StringDecryptor.Get(-2038272283);
             this.TextPS_Ma_Hd.TextDisplay = this.TextPS_Ten_Hd;
             this.TextPS_Ma_Hd.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TextPS_Ma_Hd.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TextPS_Ma_Hd.Value = resources.GetObject( StringDecoder.Decode(-2038247743) );
+            this.TextPS_Ma_Hd.Value = resources.GetObject( StringDecryptor.Get(-2038247743) );
             // 
             // lblPS_Ma_Hd
             // 
-            this.lblPS_Ma_Hd.Font = new System.Drawing.Font(StringDecoder.Decode(-2038286064), 8.25F);
+            this.lblPS_Ma_Hd.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.lblPS_Ma_Hd.Location = new System.Drawing.Point(12, 102);
-            this.lblPS_Ma_Hd.Name = StringDecoder.Decode(-2038249162);
+            this.lblPS_Ma_Hd.Name = StringDecryptor.Get(-2038249162);
             this.lblPS_Ma_Hd.Size = new System.Drawing.Size(100, 28);
             this.lblPS_Ma_Hd.TabIndex = 103;
-            this.lblPS_Ma_Hd.Text = StringDecoder.Decode(-2038249179);
+            this.lblPS_Ma_Hd.Text = StringDecryptor.Get(-2038249179);
             this.lblPS_Ma_Hd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblPS_Ma_Hd.TextStringID = 324;
             // 
@@ -369,11 +369,11 @@ namespace RALNOBEX.ReportForms
 
             DynamicFontColor1.DynamicBackColor = Color.White;
             DynamicFontColor1.DynamicFontColor = Color.Black;
-            DynamicFontColor1.DynamicFontColorCondition = StringDecoder.Decode(-2038227842);
-            DynamicFontColor1.DynamicFontStyle = new Font(StringDecoder.Decode(-2038286064), 8.25F, System.Drawing.FontStyle.Bold);
+            DynamicFontColor1.DynamicFontColorCondition = StringDecryptor.Get(-2038227842);
+            DynamicFontColor1.DynamicFontStyle = new Font(StringDecryptor.Get(-2038286064), 8.25F, System.Drawing.FontStyle.Bold);
             DynamicFontColors.Add(DynamicFontColor1);
 
-            this.Name = StringDecoder.Decode(-2038390913);
+            this.Name = StringDecryptor.Get(-2038390913);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);

@@ -109,14 +109,14 @@ namespace RALNOBEX.ReportForms
             this.TK_Name.CheckTextSearched = false;
             this.TK_Name.DisabledForeColor = System.Drawing.Color.Blue;
             this.TK_Name.Enabled = false;
-            this.TK_Name.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TK_Name.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TK_Name.ForeColor = System.Drawing.Color.Blue;
             this.TK_Name.Location = new System.Drawing.Point(229, 46);
-            this.TK_Name.Name = StringLookup.gp(-1796222449);
+            this.TK_Name.Name = StringDecryptor.Get(-1796222449);
             this.TK_Name.OldValue = null;
             this.TK_Name.Size = new System.Drawing.Size(458, 13);
             this.TK_Name.TabIndex = 1;
-            this.TK_Name.Value = resources.GetObject(StringLookup.gp(-1796222401));
+            this.TK_Name.Value = resources.GetObject(StringDecryptor.Get(-1796222401));
             // 
             // TK
             // 
@@ -125,28 +125,28 @@ namespace RALNOBEX.ReportForms
             this.TK.DisabledForeColor = System.Drawing.Color.Empty;
             this.TK.FieldDisplay = EZInstance.ADFieldNames.TK_Name;
             this.TK.FieldName = string.Empty;
-            this.TK.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.TK.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.TK.FoundIsValid = true;
             this.TK.Location = new System.Drawing.Point(123, 42);
             this.TK.MaxLength = 32;
-            this.TK.Name = StringLookup.gp(-1796222423);
+            this.TK.Name = StringDecryptor.Get(-1796222423);
             this.TK.OldValue = null;
             this.TK.Size = new System.Drawing.Size(100, 20);
             this.TK.TabIndex = 2;
-            this.TK.TableName = StringLookup.gp(-1796298596);
+            this.TK.TableName = StringDecryptor.Get(-1796298596);
             this.TK.TextDisplay = this.TK_Name;
             this.TK.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.TK.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.TK.Value = resources.GetObject(StringLookup.gp(-1796222243));
+            this.TK.Value = resources.GetObject(StringDecryptor.Get(-1796222243));
             // 
             // LBL_TK
             // 
-            this.LBL_TK.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_TK.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_TK.Location = new System.Drawing.Point(12, 38);
-            this.LBL_TK.Name = StringLookup.gp(-1796222261);
+            this.LBL_TK.Name = StringDecryptor.Get(-1796222261);
             this.LBL_TK.Size = new System.Drawing.Size(100, 28);
             this.LBL_TK.TabIndex = 87;
-            this.LBL_TK.Text = StringLookup.gp(-1796222209);
+            this.LBL_TK.Text = StringDecryptor.Get(-1796222209);
             this.LBL_TK.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LBL_TK.TextStringID = 416;
             // 
@@ -158,14 +158,14 @@ namespace RALNOBEX.ReportForms
             this.MA_DT_Name.CheckTextSearched = false;
             this.MA_DT_Name.DisabledForeColor = System.Drawing.Color.Blue;
             this.MA_DT_Name.Enabled = false;
-            this.MA_DT_Name.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.MA_DT_Name.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.MA_DT_Name.ForeColor = System.Drawing.Color.Blue;
             this.MA_DT_Name.Location = new System.Drawing.Point(229, 174);
-            this.MA_DT_Name.Name = StringLookup.gp(-1796279499);
+            this.MA_DT_Name.Name = StringDecryptor.Get(-1796279499);
             this.MA_DT_Name.OldValue = null;
             this.MA_DT_Name.Size = new System.Drawing.Size(458, 13);
             this.MA_DT_Name.TabIndex = 3;
-            this.MA_DT_Name.Value = resources.GetObject(StringLookup.gp(-1796279515));
+            this.MA_DT_Name.Value = resources.GetObject(StringDecryptor.Get(-1796279515));
             // 
             // MA_DT
             // 
@@ -175,39 +175,39 @@ namespace RALNOBEX.ReportForms
             this.MA_DT.EmptyIsValid = true;
             this.MA_DT.FieldDisplay = EZInstance.ADFieldNames.Ma_Dt_Name;
             this.MA_DT.FieldName = string.Empty;
-            this.MA_DT.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.MA_DT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.MA_DT.FoundIsValid = true;
             this.MA_DT.Location = new System.Drawing.Point(123, 170);
             this.MA_DT.MaxLength = 32;
-            this.MA_DT.Name = StringLookup.gp(-1796328300);
+            this.MA_DT.Name = StringDecryptor.Get(-1796328300);
             this.MA_DT.OldValue = null;
             this.MA_DT.Size = new System.Drawing.Size(100, 20);
             this.MA_DT.TabIndex = 6;
-            this.MA_DT.TableName = StringLookup.gp(-1796308008);
+            this.MA_DT.TableName = StringDecryptor.Get(-1796308008);
             this.MA_DT.TextDisplay = this.MA_DT_Name;
             this.MA_DT.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.MA_DT.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.MA_DT.Value = resources.GetObject(StringLookup.gp(-1796328313));
+            this.MA_DT.Value = resources.GetObject(StringDecryptor.Get(-1796328313));
             // 
             // LBL_MA_DT
             // 
-            this.LBL_MA_DT.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_MA_DT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_MA_DT.Location = new System.Drawing.Point(12, 166);
-            this.LBL_MA_DT.Name = StringLookup.gp(-1796328283);
+            this.LBL_MA_DT.Name = StringDecryptor.Get(-1796328283);
             this.LBL_MA_DT.Size = new System.Drawing.Size(100, 28);
             this.LBL_MA_DT.TabIndex = 94;
-            this.LBL_MA_DT.Text = StringLookup.gp(-1796328108);
+            this.LBL_MA_DT.Text = StringDecryptor.Get(-1796328108);
             this.LBL_MA_DT.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LBL_MA_DT.TextStringID = 325;
             // 
             // LBL_MA_NH_DT
             // 
-            this.LBL_MA_NH_DT.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_MA_NH_DT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_MA_NH_DT.Location = new System.Drawing.Point(12, 134);
-            this.LBL_MA_NH_DT.Name = StringLookup.gp(-1796426740);
+            this.LBL_MA_NH_DT.Name = StringDecryptor.Get(-1796426740);
             this.LBL_MA_NH_DT.Size = new System.Drawing.Size(100, 28);
             this.LBL_MA_NH_DT.TabIndex = 94;
-            this.LBL_MA_NH_DT.Text = StringLookup.gp(-1796251960);
+            this.LBL_MA_NH_DT.Text = StringDecryptor.Get(-1796251960);
             this.LBL_MA_NH_DT.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LBL_MA_NH_DT.TextStringID = 1040;
             // 
@@ -219,19 +219,19 @@ namespace RALNOBEX.ReportForms
             this.MA_NH_DT.EmptyIsValid = true;
             this.MA_NH_DT.FieldDisplay = EZInstance.SQLFieldNames.Ma_Nh_Dt_Name;
             this.MA_NH_DT.FieldName = string.Empty;
-            this.MA_NH_DT.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.MA_NH_DT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.MA_NH_DT.FoundIsValid = true;
             this.MA_NH_DT.Location = new System.Drawing.Point(123, 138);
             this.MA_NH_DT.MaxLength = 32;
-            this.MA_NH_DT.Name = StringLookup.gp(-1796252018);
+            this.MA_NH_DT.Name = StringDecryptor.Get(-1796252018);
             this.MA_NH_DT.OldValue = null;
             this.MA_NH_DT.Size = new System.Drawing.Size(100, 20);
             this.MA_NH_DT.TabIndex = 5;
-            this.MA_NH_DT.TableName = StringLookup.gp(-1796298605);
+            this.MA_NH_DT.TableName = StringDecryptor.Get(-1796298605);
             this.MA_NH_DT.TextDisplay = this.MA_NH_DT_Name;
             this.MA_NH_DT.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.MA_NH_DT.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.MA_NH_DT.Value = resources.GetObject(StringLookup.gp(-1796251972));
+            this.MA_NH_DT.Value = resources.GetObject(StringDecryptor.Get(-1796251972));
             // 
             // MA_NH_DT_Name
             // 
@@ -241,60 +241,60 @@ namespace RALNOBEX.ReportForms
             this.MA_NH_DT_Name.CheckTextSearched = false;
             this.MA_NH_DT_Name.DisabledForeColor = System.Drawing.Color.Blue;
             this.MA_NH_DT_Name.Enabled = false;
-            this.MA_NH_DT_Name.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.MA_NH_DT_Name.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.MA_NH_DT_Name.ForeColor = System.Drawing.Color.Blue;
             this.MA_NH_DT_Name.Location = new System.Drawing.Point(229, 142);
-            this.MA_NH_DT_Name.Name = StringLookup.gp(-1796251996);
+            this.MA_NH_DT_Name.Name = StringDecryptor.Get(-1796251996);
             this.MA_NH_DT_Name.OldValue = null;
             this.MA_NH_DT_Name.Size = new System.Drawing.Size(458, 13);
             this.MA_NH_DT_Name.TabIndex = 5;
-            this.MA_NH_DT_Name.Value = resources.GetObject(StringLookup.gp(-1796251821));
+            this.MA_NH_DT_Name.Value = resources.GetObject(StringDecryptor.Get(-1796251821));
             // 
             // Ngay_Ct2
             // 
             this.Ngay_Ct2.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.Ngay_Ct2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ngay_Ct2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ngay_Ct2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.Ngay_Ct2.Location = new System.Drawing.Point(351, 10);
-            this.Ngay_Ct2.Mask = StringLookup.gp(-1796285778);
-            this.Ngay_Ct2.Name = StringLookup.gp(-1796281751);
+            this.Ngay_Ct2.Mask = StringDecryptor.Get(-1796285778);
+            this.Ngay_Ct2.Name = StringDecryptor.Get(-1796281751);
             this.Ngay_Ct2.OldValue = null;
             this.Ngay_Ct2.Size = new System.Drawing.Size(100, 20);
             this.Ngay_Ct2.TabIndex = 1;
-            this.Ngay_Ct2.Value = resources.GetObject(StringLookup.gp(-1796281833));
+            this.Ngay_Ct2.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // 
             // LBL_Ngay_Ct2
             // 
-            this.LBL_Ngay_Ct2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_Ngay_Ct2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_Ngay_Ct2.Location = new System.Drawing.Point(245, 6);
-            this.LBL_Ngay_Ct2.Name = StringLookup.gp(-1796281793);
+            this.LBL_Ngay_Ct2.Name = StringDecryptor.Get(-1796281793);
             this.LBL_Ngay_Ct2.Size = new System.Drawing.Size(100, 28);
             this.LBL_Ngay_Ct2.TabIndex = 97;
-            this.LBL_Ngay_Ct2.Text = StringLookup.gp(-1796281811);
+            this.LBL_Ngay_Ct2.Text = StringDecryptor.Get(-1796281811);
             this.LBL_Ngay_Ct2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LBL_Ngay_Ct2.TextStringID = 272;
             // 
             // Ngay_Ct1
             // 
             this.Ngay_Ct1.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.Ngay_Ct1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ngay_Ct1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ngay_Ct1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.Ngay_Ct1.Location = new System.Drawing.Point(123, 10);
-            this.Ngay_Ct1.Mask = StringLookup.gp(-1796285778);
-            this.Ngay_Ct1.Name = StringLookup.gp(-1796281644);
+            this.Ngay_Ct1.Mask = StringDecryptor.Get(-1796285778);
+            this.Ngay_Ct1.Name = StringDecryptor.Get(-1796281644);
             this.Ngay_Ct1.OldValue = null;
             this.Ngay_Ct1.Size = new System.Drawing.Size(100, 20);
             this.Ngay_Ct1.TabIndex = 0;
-            this.Ngay_Ct1.Value = resources.GetObject(StringLookup.gp(-1796281662));
+            this.Ngay_Ct1.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
             // 
             // LBL_Ngay_Ct1
             // 
-            this.LBL_Ngay_Ct1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_Ngay_Ct1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_Ngay_Ct1.Location = new System.Drawing.Point(12, 6);
-            this.LBL_Ngay_Ct1.Name = StringLookup.gp(-1796281622);
+            this.LBL_Ngay_Ct1.Name = StringDecryptor.Get(-1796281622);
             this.LBL_Ngay_Ct1.Size = new System.Drawing.Size(100, 28);
             this.LBL_Ngay_Ct1.TabIndex = 98;
-            this.LBL_Ngay_Ct1.Text = StringLookup.gp(-1796281704);
+            this.LBL_Ngay_Ct1.Text = StringDecryptor.Get(-1796281704);
             this.LBL_Ngay_Ct1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LBL_Ngay_Ct1.TextStringID = 273;
             // 
@@ -306,14 +306,14 @@ namespace RALNOBEX.ReportForms
             this.Ma_BP_Name.CheckTextSearched = false;
             this.Ma_BP_Name.DisabledForeColor = System.Drawing.Color.Blue;
             this.Ma_BP_Name.Enabled = false;
-            this.Ma_BP_Name.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ma_BP_Name.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ma_BP_Name.ForeColor = System.Drawing.Color.Blue;
             this.Ma_BP_Name.Location = new System.Drawing.Point(229, 78);
-            this.Ma_BP_Name.Name = StringLookup.gp(-1796327781);
+            this.Ma_BP_Name.Name = StringDecryptor.Get(-1796327781);
             this.Ma_BP_Name.OldValue = null;
             this.Ma_BP_Name.Size = new System.Drawing.Size(458, 13);
             this.Ma_BP_Name.TabIndex = 102;
-            this.Ma_BP_Name.Value = resources.GetObject(StringLookup.gp(-1796327797));
+            this.Ma_BP_Name.Value = resources.GetObject(StringDecryptor.Get(-1796327797));
             // 
             // Ma_Hd_Name
             // 
@@ -323,14 +323,14 @@ namespace RALNOBEX.ReportForms
             this.Ma_Hd_Name.CheckTextSearched = false;
             this.Ma_Hd_Name.DisabledForeColor = System.Drawing.Color.Blue;
             this.Ma_Hd_Name.Enabled = false;
-            this.Ma_Hd_Name.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ma_Hd_Name.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ma_Hd_Name.ForeColor = System.Drawing.Color.Blue;
             this.Ma_Hd_Name.Location = new System.Drawing.Point(229, 110);
-            this.Ma_Hd_Name.Name = StringLookup.gp(-1796327743);
+            this.Ma_Hd_Name.Name = StringDecryptor.Get(-1796327743);
             this.Ma_Hd_Name.OldValue = null;
             this.Ma_Hd_Name.Size = new System.Drawing.Size(458, 13);
             this.Ma_Hd_Name.TabIndex = 101;
-            this.Ma_Hd_Name.Value = resources.GetObject(StringLookup.gp(-1796327695));
+            this.Ma_Hd_Name.Value = resources.GetObject(StringDecryptor.Get(-1796327695));
             // 
             // Ma_BP
             // 
@@ -340,28 +340,28 @@ namespace RALNOBEX.ReportForms
             this.Ma_BP.EmptyIsValid = true;
             this.Ma_BP.FieldDisplay = EZInstance.SQLFieldNames.Ma_BP_Name;
             this.Ma_BP.FieldName = string.Empty;
-            this.Ma_BP.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ma_BP.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ma_BP.FoundIsValid = true;
             this.Ma_BP.Location = new System.Drawing.Point(123, 74);
             this.Ma_BP.MaxLength = 32;
-            this.Ma_BP.Name = StringLookup.gp(-1796327673);
+            this.Ma_BP.Name = StringDecryptor.Get(-1796327673);
             this.Ma_BP.OldValue = null;
             this.Ma_BP.Size = new System.Drawing.Size(100, 20);
             this.Ma_BP.TabIndex = 3;
-            this.Ma_BP.TableName = StringLookup.gp(-1796298380);
+            this.Ma_BP.TableName = StringDecryptor.Get(-1796298380);
             this.Ma_BP.TextDisplay = this.Ma_BP_Name;
             this.Ma_BP.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.Ma_BP.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.Ma_BP.Value = resources.GetObject(StringLookup.gp(-1796327626));
+            this.Ma_BP.Value = resources.GetObject(StringDecryptor.Get(-1796327626));
             // 
             // LBL_Ma_BP
             // 
-            this.LBL_Ma_BP.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_Ma_BP.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_Ma_BP.Location = new System.Drawing.Point(12, 70);
-            this.LBL_Ma_BP.Name = StringLookup.gp(-1796327645);
+            this.LBL_Ma_BP.Name = StringDecryptor.Get(-1796327645);
             this.LBL_Ma_BP.Size = new System.Drawing.Size(100, 28);
             this.LBL_Ma_BP.TabIndex = 104;
-            this.LBL_Ma_BP.Text = StringLookup.gp(-1796327470);
+            this.LBL_Ma_BP.Text = StringDecryptor.Get(-1796327470);
             this.LBL_Ma_BP.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LBL_Ma_BP.TextStringID = 323;
             // 
@@ -373,28 +373,28 @@ namespace RALNOBEX.ReportForms
             this.Ma_Hd.EmptyIsValid = true;
             this.Ma_Hd.FieldDisplay = EZInstance.SQLFieldNames.Ma_Hd_Name;
             this.Ma_Hd.FieldName = string.Empty;
-            this.Ma_Hd.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.Ma_Hd.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.Ma_Hd.FoundIsValid = true;
             this.Ma_Hd.Location = new System.Drawing.Point(123, 106);
             this.Ma_Hd.MaxLength = 32;
-            this.Ma_Hd.Name = StringLookup.gp(-1796327599);
+            this.Ma_Hd.Name = StringDecryptor.Get(-1796327599);
             this.Ma_Hd.OldValue = null;
             this.Ma_Hd.Size = new System.Drawing.Size(100, 20);
             this.Ma_Hd.TabIndex = 4;
-            this.Ma_Hd.TableName = StringLookup.gp(-1796298565);
+            this.Ma_Hd.TableName = StringDecryptor.Get(-1796298565);
             this.Ma_Hd.TextDisplay = this.Ma_Hd_Name;
             this.Ma_Hd.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.Ma_Hd.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.Ma_Hd.Value = resources.GetObject(StringLookup.gp(-1796327616));
+            this.Ma_Hd.Value = resources.GetObject(StringDecryptor.Get(-1796327616));
             // 
             // LBL_Ma_Hd
             // 
-            this.LBL_Ma_Hd.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            this.LBL_Ma_Hd.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.LBL_Ma_Hd.Location = new System.Drawing.Point(12, 102);
-            this.LBL_Ma_Hd.Name = StringLookup.gp(-1796327571);
+            this.LBL_Ma_Hd.Name = StringDecryptor.Get(-1796327571);
             this.LBL_Ma_Hd.Size = new System.Drawing.Size(100, 28);
             this.LBL_Ma_Hd.TabIndex = 103;
-            this.LBL_Ma_Hd.Text = StringLookup.gp(-1796327652);
+            this.LBL_Ma_Hd.Text = StringDecryptor.Get(-1796327652);
             this.LBL_Ma_Hd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LBL_Ma_Hd.TextStringID = 324;
             // 
@@ -403,10 +403,10 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            dynamicFontColorClass1.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            dynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
-            this.Name = StringLookup.gp(-1796464182);
+            this.Name = StringDecryptor.Get(-1796464182);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);
@@ -490,7 +490,7 @@ namespace RALNOBEX.ReportForms
 				new object [] { EZInstance.SQLFieldNames.So_Ct_Goc, EZInstance.GetTextString(325, false) + "_" + EZInstance.GetTextString(328, true), EZInstance.TextDataTypes.Varchar, null },
 				new object [] { EZInstance.SQLFieldNames.Tk_No, EZInstance.GetTextString(1050, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] { EZInstance.SQLFieldNames.Tk_Co, EZInstance.GetTextString(552, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
-				new object [] { StringLookup.gp(-1796231630), EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
+				new object [] { StringDecryptor.Get(-1796231630), EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] { EZInstance.SQLFieldNames.Ma_Dt_Name, EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1924, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] { EZInstance.SQLFieldNames.DienGiai, EZInstance.GetTextString(554, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount }};
             #endregion
@@ -505,9 +505,9 @@ namespace RALNOBEX.ReportForms
 				new object [] { EZInstance.SQLFieldNames.So_Ct_Goc, EZInstance.GetTextString(325, false) + "_" + EZInstance.GetTextString(328, true), EZInstance.TextDataTypes.Varchar, null },
 				new object [] { EZInstance.SQLFieldNames.Nt_Tk_No, EZInstance.GetTextString(1050, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
 				new object [] { EZInstance.SQLFieldNames.Nt_Tk_Co, EZInstance.GetTextString(552, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
-				new object [] { StringLookup.gp(-1796425786), EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
-				new object [] { StringLookup.gp(-1796425735), EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1924, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
-				new object [] { StringLookup.gp(-1796287748), EZInstance.GetTextString(554, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount }};
+				new object [] { StringDecryptor.Get(-1796425786), EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
+				new object [] { StringDecryptor.Get(-1796425735), EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1924, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
+				new object [] { StringDecryptor.Get(-1796287748), EZInstance.GetTextString(554, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount }};
             #endregion
 
             #region "Total Currency Columns Name"
@@ -520,14 +520,14 @@ namespace RALNOBEX.ReportForms
 				new object [] {EZInstance.SQLFieldNames.So_Ct_Goc, EZInstance.GetTextString(325, false) + "_" + EZInstance.GetTextString(328, true), EZInstance.TextDataTypes.Varchar, null },
 				new object [] {EZInstance.SQLFieldNames.Tk_No, EZInstance.DefaultCurrency + "_" + EZInstance.GetTextString(1050, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] {EZInstance.SQLFieldNames.Tk_Co, EZInstance.DefaultCurrency + "_" + EZInstance.GetTextString(552, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
-				new object [] {StringLookup.gp(-1796231630), EZInstance.DefaultCurrency + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
+				new object [] {StringDecryptor.Get(-1796231630), EZInstance.DefaultCurrency + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] {EZInstance.SQLFieldNames.Ma_Dt_Name, EZInstance.DefaultCurrency + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1924, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] {EZInstance.SQLFieldNames.DienGiai, EZInstance.DefaultCurrency + "_" + EZInstance.GetTextString(554, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.LocalAmount },
 				new object [] { EZInstance.SQLFieldNames.Nt_Tk_No, EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(1050, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
 				new object [] { EZInstance.SQLFieldNames.Nt_Tk_Co, EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(552, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
-				new object [] { StringLookup.gp(-1796425786), EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
-				new object [] { StringLookup.gp(-1796425735), EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1924, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
-				new object [] { StringLookup.gp(-1796287748), EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(554, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount }};
+				new object [] { StringDecryptor.Get(-1796425786), EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1923, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
+				new object [] { StringDecryptor.Get(-1796425735), EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(464, false) + "_" + EZInstance.GetTextString(1924, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount },
+				new object [] { StringDecryptor.Get(-1796287748), EZInstance.GetTextString(320, false) + "_" + EZInstance.GetTextString(554, true), EZInstance.TextDataTypes.Amount, EZInstance.TextNumericFormat.ForeignAmount }};
             #endregion
 
             // Runs after all three arrays are assigned, so the base sees this report's layouts.
@@ -552,8 +552,8 @@ namespace RALNOBEX.ReportForms
             #region "Set DateTimeString"
             // Reads as label 273, the start date, label 1322, then the end date, each joined by
             // the same separator and with dates in the system date format.
-            DateTimeString = EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) + string.Format(EZInstance.SysDataFormat.DateFormat, Ngay_Ct1.Value) + 
-                             StringLookup.gp(-1796285374) + EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) + string.Format(EZInstance.SysDataFormat.DateFormat, Ngay_Ct2.Value);
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) + string.Format(EZInstance.SysDataFormat.DateFormat, Ngay_Ct1.Value) + 
+                             StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) + string.Format(EZInstance.SysDataFormat.DateFormat, Ngay_Ct2.Value);
             #endregion
 
             ReportDataAccess objRDA = new ReportDataAccess();
@@ -599,13 +599,13 @@ namespace RALNOBEX.ReportForms
             // Each filter prints only when its code is non-empty, as "label: names [code] ". With
             // TK "1111" the line ends in " [1111] ". Value must not be null here, because ToString
             // runs before the empty test.
-            StimulReport[EZInstance.SQLFieldNames.Tk] = string.IsNullOrEmpty(TK.Value.ToString())    ? string.Empty : EZInstance.GetReportString(416) + ": " + EZInstance.MergeReportString(TK_Name.Value, TK.GetFieldData(StringLookup.gp(-1796316314))) + " [" + TK.Value + "] ";
-            StimulReport[EZInstance.SQLFieldNames.Ma_BP] = string.IsNullOrEmpty(Ma_BP.Value.ToString())  ? string.Empty : EZInstance.GetReportString(323) + ": " + EZInstance.MergeReportString(Ma_BP_Name.Value, Ma_BP.GetFieldData(StringLookup.gp(-1796259264))) + " [" + Ma_BP.Value + "] ";
+            StimulReport[EZInstance.SQLFieldNames.Tk] = string.IsNullOrEmpty(TK.Value.ToString())    ? string.Empty : EZInstance.GetReportString(416) + ": " + EZInstance.MergeReportString(TK_Name.Value, TK.GetFieldData(StringDecryptor.Get(-1796316314))) + " [" + TK.Value + "] ";
+            StimulReport[EZInstance.SQLFieldNames.Ma_BP] = string.IsNullOrEmpty(Ma_BP.Value.ToString())  ? string.Empty : EZInstance.GetReportString(323) + ": " + EZInstance.MergeReportString(Ma_BP_Name.Value, Ma_BP.GetFieldData(StringDecryptor.Get(-1796259264))) + " [" + Ma_BP.Value + "] ";
             // The contract line merges with Ten_Bp_Name, the same field paired with Ma_Hd_Name for
             // the foreign interface language in OnGenerateColumns.
             StimulReport[EZInstance.SQLFieldNames.Ma_Hd] = string.IsNullOrEmpty(Ma_Hd.Value.ToString())  ? string.Empty : EZInstance.GetReportString(324) + ": " + EZInstance.MergeReportString(Ma_Hd_Name.Value, Ma_Hd.GetFieldData(EZInstance.SQLFieldNames.Ten_Bp_Name)) + " [" + Ma_Hd.Value + "] ";
-            StimulReport[EZInstance.SQLFieldNames.Ma_Nh_Dt] = string.IsNullOrEmpty(MA_NH_DT.Value.ToString())  ? string.Empty : EZInstance.GetReportString(1040) + ": " + EZInstance.MergeReportString(MA_NH_DT_Name.Value, MA_NH_DT.GetFieldData(StringLookup.gp(-1796426413))) + " [" + MA_NH_DT.Value + "] ";
-            StimulReport[EZInstance.SQLFieldNames.Ma_Dt] = string.IsNullOrEmpty(MA_DT.Value.ToString())  ? string.Empty : EZInstance.GetReportString(325) + ": " + EZInstance.MergeReportString(MA_DT_Name.Value, MA_DT.GetFieldData(StringLookup.gp(-1796255665))) + " [" + MA_DT.Value + "] ";
+            StimulReport[EZInstance.SQLFieldNames.Ma_Nh_Dt] = string.IsNullOrEmpty(MA_NH_DT.Value.ToString())  ? string.Empty : EZInstance.GetReportString(1040) + ": " + EZInstance.MergeReportString(MA_NH_DT_Name.Value, MA_NH_DT.GetFieldData(StringDecryptor.Get(-1796426413))) + " [" + MA_NH_DT.Value + "] ";
+            StimulReport[EZInstance.SQLFieldNames.Ma_Dt] = string.IsNullOrEmpty(MA_DT.Value.ToString())  ? string.Empty : EZInstance.GetReportString(325) + ": " + EZInstance.MergeReportString(MA_DT_Name.Value, MA_DT.GetFieldData(StringDecryptor.Get(-1796255665))) + " [" + MA_DT.Value + "] ";
         }
         #endregion
     }

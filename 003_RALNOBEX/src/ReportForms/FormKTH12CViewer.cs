@@ -24,7 +24,7 @@ namespace RALNOBEX.ReportForms
 
             // The code must be set before the name lookup below, because GetFieldData reads the
             // record that matches the current value.
-            tk_search.Value = StringLookup.gp(-1796294513);
+            tk_search.Value = StringDecryptor.Get(-1796294513);
             txtA0.Value = tk_search.GetFieldData("Ten_Tk");
 
             // txt_Ngay2 is the start of the range (next to the "From" label) and txt_Ngay1 is the

@@ -250,13 +250,13 @@ namespace RALNOBEX.ReportForms
             this.TextICLocationName.Font = new System.Drawing.Font("魚ヶ 峺朔む", 8.25F);
             this.TextICLocationName.ForeColor = System.Drawing.Color.Blue;
             this.TextICLocationName.Location = new System.Drawing.Point(229, 110);
-            this.TextICLocationName.Name = StringLookup.gp(-1796251996);
+            this.TextICLocationName.Name = StringDecryptor.Get(-1796251996);
             this.TextICLocationName.OldValue = null;
             this.TextICLocationName.Size = new System.Drawing.Size(458, 13);
             this.TextICLocationName.TabIndex = 5;
             this.TextICLocationName.UserTextLength = EZInstance.TextControlLength.None;
             this.TextICLocationName.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.TextICLocationName.Value = resources.GetObject(StringLookup.gp(-1796251821));
+            this.TextICLocationName.Value = resources.GetObject(StringDecryptor.Get(-1796251821));
             // 
             // TextStartWorkingDate
             // 
@@ -390,28 +390,28 @@ namespace RALNOBEX.ReportForms
             // third value, and a numeric format (null for text columns).
             this.LocalColNames = new object[][]
                 {
-                    new object[] {"DB_InvoiceID", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null},
+                    new object[] {"DB_InvoiceID", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null},
                     new object[] {"DB_CTName", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(622, true), "DB_Classify", null},
                     new object[] {"DB_FTName", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(623, true), "DB_Classify", null},
-                    new object[] {"DB_CTIncreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTDecreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTIncreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTDecreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTIncreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTDecreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTIncreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTDecreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTIncreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTDecreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTIncreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTDecreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
                 };
 
             this.ForeignColNames = new object[][]
                 {
-                    new object[] {"DB_InvoiceID", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null},
+                    new object[] {"DB_InvoiceID", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null},
                     new object[] {"DB_CTName", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(622, true), "DB_Classify", null},
                     new object[] {"DB_FTName", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(623, true), "DB_Classify", null},
-                    new object[] {"DB_FTIncreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTDecreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTIncreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTDecreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTIncreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTDecreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTIncreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTDecreaseWarehousesAmount", EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTIncreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTDecreaseMaterialWarehouseAmount", EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTIncreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTDecreaseProductWarehouseAmount", EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
                 };
 
             // In both-currency mode the local and foreign amount columns would otherwise share
@@ -419,21 +419,21 @@ namespace RALNOBEX.ReportForms
             // ones with text string 320.
             this.BothCurrColNames = new object[][]
                 {
-                    new object[] {"DB_InvoiceID", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null},
+                    new object[] {"DB_InvoiceID", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null},
                     new object[] {"DB_CTName", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(622, true), "DB_Classify", null},
                     new object[] {"DB_FTName", EZInstance.GetTextString(325, false) + "/" + EZInstance.GetTextString(1184, false) + "/" + EZInstance.GetTextString(623, true), "DB_Classify", null},
-                    new object[] {"DB_CTIncreaseWarehousesAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTDecreaseWarehousesAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTIncreaseMaterialWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTDecreaseMaterialWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTIncreaseProductWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_CTDecreaseProductWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
-                    new object[] {"DB_FTIncreaseWarehousesAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTDecreaseWarehousesAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTIncreaseMaterialWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTDecreaseMaterialWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTIncreaseProductWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
-                    new object[] {"DB_FTDecreaseProductWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_CTIncreaseWarehousesAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTDecreaseWarehousesAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTIncreaseMaterialWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTDecreaseMaterialWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTIncreaseProductWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_CTDecreaseProductWarehouseAmount", EZInstance.DefaultCurrency + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount},
+                    new object[] {"DB_FTIncreaseWarehousesAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTDecreaseWarehousesAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(989, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTIncreaseMaterialWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTDecreaseMaterialWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(464, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTIncreaseProductWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(638, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
+                    new object[] {"DB_FTDecreaseProductWarehouseAmount", EZInstance.GetTextString(320, false) + "/" + EZInstance.GetTextString(1332, false) + "/" + EZInstance.GetTextString(639, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.ForeignAmount},
                 };
 
             base.OnGenerateColumns();
@@ -474,7 +474,7 @@ namespace RALNOBEX.ReportForms
             // DB_InvoiceID holds a different kind of ID depending on DB_Classify. When it matches
             // the same lookup value used for the DB_InvoiceID column, it is a location ID;
             // otherwise it is a supplier ID. The filter it does not supply is taken from the form.
-            if (curRow["DB_Classify"].ToString() == StringLookup.gp(-1796289685))
+            if (curRow["DB_Classify"].ToString() == StringDecryptor.Get(-1796289685))
             {
                 locationValue = curRow["DB_InvoiceID"];
                 supplierValue = this.TextSupplier.Value;

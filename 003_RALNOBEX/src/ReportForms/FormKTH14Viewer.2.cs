@@ -36,37 +36,37 @@ namespace RALNOBEX.ReportForms
             // Both language columns are registered first so the base class can show the customer
             // name in whichever interface language is active.
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, d.dv(-2038234522)));
-            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, d.dv(-2038185021)));
+            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-2038234522)));
+            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-2038185021)));
             // Each entry is field name, header text, a format or alignment value, and a numeric
             // format for amounts, with null for the text columns. The first three entries, the
             // customer key and the two language names, are identical in all three layouts so the
             // detail drill-down can always read the key from the row.
             LocalColNames = new object[][]
                 {
-                    new object[]{d.dv(-2038234518), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+EZInstance.GetTextString(644, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038234522), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+ EZInstance.GetTextString(1184, false) + d.dv(-2038289375)+ EZInstance.GetTextString(622, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038185021), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+ EZInstance.GetTextString(1184, false) + d.dv(-2038289375)+ EZInstance.GetTextString(623, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038250832), EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038407395), EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038217022), EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038216777), EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038407414), EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038407417),EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038234518), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038234522), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(622, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038185021), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(623, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038250832), EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038407395), EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038217022), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038216777), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038407414), EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038407417),EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
                 };
             // Same shape as the local layout, but the six amount columns read the foreign fields
             // and use the foreign numeric format.
             ForeignColNames = new object[][]
                 {
-                    new object[]{d.dv(-2038234518), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+EZInstance.GetTextString(644, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038234522), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+ EZInstance.GetTextString(1184, false) + d.dv(-2038289375)+ EZInstance.GetTextString(622, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038185021), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+ EZInstance.GetTextString(1184, false) + d.dv(-2038289375)+ EZInstance.GetTextString(623, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038407308), EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407324), EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407340), EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407357), EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407246), EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407262), EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038234518), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038234522), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(622, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038185021), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(623, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038407308), EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407324), EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407340), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407357), EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407246), EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407262), EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
                 };
 
             // Holds both sets of six amount columns: local ones headed with the default currency
@@ -74,23 +74,23 @@ namespace RALNOBEX.ReportForms
             // appear together.
             BothCurrColNames = new object[][]
                 {
-                    new object[]{d.dv(-2038234518),EZInstance.GetTextString(954, false)+d.dv(-2038289375)+EZInstance.GetTextString(644, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038234522), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+ EZInstance.GetTextString(1184, false) + d.dv(-2038289375)+ EZInstance.GetTextString(622, true), d.dv(-2038289322), null},
-                    new object[]{d.dv(-2038185021), EZInstance.GetTextString(954, false)+d.dv(-2038289375)+ EZInstance.GetTextString(1184, false) + d.dv(-2038289375)+ EZInstance.GetTextString(623, true), d.dv(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038234518),EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038234522), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(622, true), StringDecryptor.Get(-2038289322), null},
+                    new object[]{StringDecryptor.Get(-2038185021), EZInstance.GetTextString(954, false)+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(623, true), StringDecryptor.Get(-2038289322), null},
 
-                    new object[]{d.dv(-2038250832), EZInstance.DefaultCurrency+d.dv(-2038289375)+ EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038407395), EZInstance.DefaultCurrency+d.dv(-2038289375)+ EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038217022), EZInstance.DefaultCurrency+d.dv(-2038289375)+ EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038216777), EZInstance.DefaultCurrency+d.dv(-2038289375)+ EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038407414), EZInstance.DefaultCurrency+d.dv(-2038289375)+EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
-                    new object[]{d.dv(-2038407417), EZInstance.DefaultCurrency+d.dv(-2038289375)+EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038250832), EZInstance.DefaultCurrency+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038407395), EZInstance.DefaultCurrency+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038217022), EZInstance.DefaultCurrency+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038216777), EZInstance.DefaultCurrency+StringDecryptor.Get(-2038289375)+ EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038407414), EZInstance.DefaultCurrency+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
+                    new object[]{StringDecryptor.Get(-2038407417), EZInstance.DefaultCurrency+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },
 
-                    new object[]{d.dv(-2038407308), EZInstance.GetTextString(320, false)+d.dv(-2038289375)+EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407324), EZInstance.GetTextString(320, false)+d.dv(-2038289375)+EZInstance.GetTextString(989, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407340), EZInstance.GetTextString(320, false)+d.dv(-2038289375)+EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407357), EZInstance.GetTextString(320, false)+d.dv(-2038289375)+EZInstance.GetTextString(464, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407246), EZInstance.GetTextString(320, false)+d.dv(-2038289375)+EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(638, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
-                    new object[]{d.dv(-2038407262), EZInstance.GetTextString(320, false)+d.dv(-2038289375)+EZInstance.GetTextString(1332, false)+d.dv(-2038289375)+EZInstance.GetTextString(639, true),d.dv(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407308), EZInstance.GetTextString(320, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407324), EZInstance.GetTextString(320, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(989, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407340), EZInstance.GetTextString(320, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407357), EZInstance.GetTextString(320, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(464, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407246), EZInstance.GetTextString(320, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(638, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
+                    new object[]{StringDecryptor.Get(-2038407262), EZInstance.GetTextString(320, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(1332, false)+StringDecryptor.Get(-2038289375)+EZInstance.GetTextString(639, true),StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.ForeignAmount },
                 };
 
             // The three layouts must be ready before the base call, which picks one of them by the
@@ -108,7 +108,7 @@ namespace RALNOBEX.ReportForms
             EZInstance.EndWorkingDate = (DateTime)FormDateEnd.Value;
             // The caption is built once here and stored, because OnSendParameters passes this
             // stored string to the printed report rather than rebuilding it from the date boxes.
-            DateTimeString = EZInstance.GetReportString(273) + d.dv(-2038285090) + string.Format(d.dv(-2038185342), FormDateStart.Value) + d.dv(-2038285090) + EZInstance.GetReportString(1322) + d.dv(-2038285090) + string.Format(d.dv(-2038185342), FormDateEnd.Value);
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), FormDateStart.Value) + StringDecryptor.Get(-2038285090) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), FormDateEnd.Value);
 
             ReportDataAccess dtaDataTable = new ReportDataAccess();
             // The query receives both ends of each range exactly as typed; either end may be empty
@@ -135,7 +135,7 @@ namespace RALNOBEX.ReportForms
             var r = ((DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
             // A row with an empty customer key has nothing to drill into, so it opens no detail;
             // such rows are likely subtotal or total lines rather than a customer.
-            if (string.IsNullOrEmpty(r[d.dv(-2038234518)].ToString())) return;
+            if (string.IsNullOrEmpty(r[StringDecryptor.Get(-2038234518)].ToString())) return;
 
             // The detail form gets only the range start from the first customer box; the clicked
             // row's customer key takes the place of the second box, so the journal detail narrows
@@ -144,13 +144,13 @@ namespace RALNOBEX.ReportForms
             var osfrmDetail = new FormKCT13Viewer(FormDateStart.Value,
                                                     FormDateEnd.Value,
                                                     FormLDCCode.Value,
-                                                    (r[d.dv(-2038234518)]),
+                                                    (r[StringDecryptor.Get(-2038234518)]),
                                                     FormLDUContraCode.Value,
                                                     FormLDUContraCode2.Value,
                                                     CurrencyIndex);
             osfrmDetail.TitleText = EZInstance.GetTextString(1364);
             osfrmDetail.ReportTitle = EZInstance.GetReportString(1364);
-            osfrmDetail.ReportFile = d.dv(-2038390963);
+            osfrmDetail.ReportFile = StringDecryptor.Get(-2038390963);
             osfrmDetail.Show();
         }
 
@@ -161,37 +161,37 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnSendParameters()
         {
-            StimulReport[d.dv(-2038185225)] = DateTimeString;
+            StimulReport[StringDecryptor.Get(-2038185225)] = DateTimeString;
 
             if (string.IsNullOrEmpty(FormLDCCode.Value.ToString()))
-                StimulReport[d.dv(-2038407633)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407633)] = string.Empty;
             else
-                StimulReport[d.dv(-2038407633)] = EZInstance.GetReportString(416) + d.dv(-2038296952)
-                                                                        + EZInstance.MergeReportString(FormLDCCodeTitle.Value,FormLDCCode.GetFieldData(d.dv(-2038266422))) + d.dv(-2038263073)
-                                                                        + FormLDCCode.Value + d.dv(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407633)] = EZInstance.GetReportString(416) + StringDecryptor.Get(-2038296952)
+                                                                        + EZInstance.MergeReportString(FormLDCCodeTitle.Value,FormLDCCode.GetFieldData(StringDecryptor.Get(-2038266422))) + StringDecryptor.Get(-2038263073)
+                                                                        + FormLDCCode.Value + StringDecryptor.Get(-2038284382);
 
             // The second customer box reads its name from a different field than the first because
             // it is bound to a different lookup table.
             if (string.IsNullOrEmpty(FormLDCCode1.Value.ToString()))
-                StimulReport[d.dv(-2038409019)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038409019)] = string.Empty;
             else
-                StimulReport[d.dv(-2038409019)] = EZInstance.GetReportString(954) + d.dv(-2038296952)
-                                                                        + EZInstance.MergeReportString(FormLDCCode1Title.Value,FormLDCCode1.GetFieldData(d.dv(-2038185021))) + d.dv(-2038263073)
-                                                                        + FormLDCCode1.Value + d.dv(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038409019)] = EZInstance.GetReportString(954) + StringDecryptor.Get(-2038296952)
+                                                                        + EZInstance.MergeReportString(FormLDCCode1Title.Value,FormLDCCode1.GetFieldData(StringDecryptor.Get(-2038185021))) + StringDecryptor.Get(-2038263073)
+                                                                        + FormLDCCode1.Value + StringDecryptor.Get(-2038284382);
 
             if (string.IsNullOrEmpty(FormLDUContraCode.Value.ToString()))
-                StimulReport[d.dv(-2038407434)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407434)] = string.Empty;
             else
-                StimulReport[d.dv(-2038407434)] = EZInstance.GetReportString(1040) + d.dv(-2038296952)
-                                                                        + EZInstance.MergeReportString(FormLDUContraCodeTitle.Value,FormLDUContraCode.GetFieldData(d.dv(-2038407463))) + d.dv(-2038263073)
-                                                                        + FormLDUContraCode.Value + d.dv(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407434)] = EZInstance.GetReportString(1040) + StringDecryptor.Get(-2038296952)
+                                                                        + EZInstance.MergeReportString(FormLDUContraCodeTitle.Value,FormLDUContraCode.GetFieldData(StringDecryptor.Get(-2038407463))) + StringDecryptor.Get(-2038263073)
+                                                                        + FormLDUContraCode.Value + StringDecryptor.Get(-2038284382);
 
             if (string.IsNullOrEmpty(FormLDUContraCode2.Value.ToString()))
-                StimulReport[d.dv(-2038407479)] = string.Empty;
+                StimulReport[StringDecryptor.Get(-2038407479)] = string.Empty;
             else
-                StimulReport[d.dv(-2038407479)] = EZInstance.GetReportString(325) + d.dv(-2038296952)
-                                                                        + EZInstance.MergeReportString(FormLDUContraCode2Title.Value,FormLDUContraCode2.GetFieldData(d.dv(-2038197677))) + d.dv(-2038263073)
-                                                                        + FormLDUContraCode2.Value + d.dv(-2038284382);
+                StimulReport[StringDecryptor.Get(-2038407479)] = EZInstance.GetReportString(325) + StringDecryptor.Get(-2038296952)
+                                                                        + EZInstance.MergeReportString(FormLDUContraCode2Title.Value,FormLDUContraCode2.GetFieldData(StringDecryptor.Get(-2038197677))) + StringDecryptor.Get(-2038263073)
+                                                                        + FormLDUContraCode2.Value + StringDecryptor.Get(-2038284382);
         }
         #endregion
 
@@ -285,16 +285,16 @@ namespace RALNOBEX.ReportForms
             this.FormLDCCodeTitle.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.FormLDCCodeTitle.CheckTextSearched = false;
             this.FormLDCCodeTitle.Enabled = false;
-            this.FormLDCCodeTitle.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDCCodeTitle.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDCCodeTitle.ForeColor = System.Drawing.Color.Blue;
             this.FormLDCCodeTitle.Location = new System.Drawing.Point(229, 46);
-            this.FormLDCCodeTitle.Name = d.dv(-2038229594);
+            this.FormLDCCodeTitle.Name = StringDecryptor.Get(-2038229594);
             this.FormLDCCodeTitle.OldValue = null;
             this.FormLDCCodeTitle.Size = new System.Drawing.Size(458, 13);
             this.FormLDCCodeTitle.TabIndex = 1;
             this.FormLDCCodeTitle.UserTextLength = EZInstance.TextControlLength.None;
             this.FormLDCCodeTitle.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.FormLDCCodeTitle.Value = ((object)(componentManager.GetObject(d.dv(-2038229610))));
+            this.FormLDCCodeTitle.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038229610))));
             //
             // FormLDCCode
             //
@@ -302,30 +302,30 @@ namespace RALNOBEX.ReportForms
             this.FormLDCCode.CheckTextSearched = false;
             this.FormLDCCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.FormLDCCode.EmptyIsValid = true;
-            this.FormLDCCode.FieldDisplay = d.dv(-2038266403);
+            this.FormLDCCode.FieldDisplay = StringDecryptor.Get(-2038266403);
             this.FormLDCCode.FieldName = string.Empty;
-            this.FormLDCCode.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDCCode.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDCCode.FoundIsValid = true;
             this.FormLDCCode.Location = new System.Drawing.Point(123, 42);
             this.FormLDCCode.MaxLength = 32;
-            this.FormLDCCode.Name = d.dv(-2038229508);
+            this.FormLDCCode.Name = StringDecryptor.Get(-2038229508);
             this.FormLDCCode.OldValue = null;
             this.FormLDCCode.Size = new System.Drawing.Size(100, 20);
             this.FormLDCCode.TabIndex = 2;
-            this.FormLDCCode.TableName = d.dv(-2038272382);
+            this.FormLDCCode.TableName = StringDecryptor.Get(-2038272382);
             this.FormLDCCode.TextDisplay = this.FormLDCCodeTitle;
             this.FormLDCCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.FormLDCCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.FormLDCCode.Value = ((object)(componentManager.GetObject(d.dv(-2038229528))));
+            this.FormLDCCode.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038229528))));
             //
             // FormLDCCodeLabel
             //
-            this.FormLDCCodeLabel.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDCCodeLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDCCodeLabel.Location = new System.Drawing.Point(12, 38);
-            this.FormLDCCodeLabel.Name = d.dv(-2038229542);
+            this.FormLDCCodeLabel.Name = StringDecryptor.Get(-2038229542);
             this.FormLDCCodeLabel.Size = new System.Drawing.Size(100, 28);
             this.FormLDCCodeLabel.TabIndex = 87;
-            this.FormLDCCodeLabel.Text = d.dv(-2038229546);
+            this.FormLDCCodeLabel.Text = StringDecryptor.Get(-2038229546);
             this.FormLDCCodeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FormLDCCodeLabel.TextStringID = 416;
             //
@@ -336,16 +336,16 @@ namespace RALNOBEX.ReportForms
             this.FormLDUContraCode2Title.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.FormLDUContraCode2Title.CheckTextSearched = false;
             this.FormLDUContraCode2Title.Enabled = false;
-            this.FormLDUContraCode2Title.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDUContraCode2Title.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDUContraCode2Title.ForeColor = System.Drawing.Color.Blue;
             this.FormLDUContraCode2Title.Location = new System.Drawing.Point(229, 142);
-            this.FormLDUContraCode2Title.Name = d.dv(-2038296441);
+            this.FormLDUContraCode2Title.Name = StringDecryptor.Get(-2038296441);
             this.FormLDUContraCode2Title.OldValue = null;
             this.FormLDUContraCode2Title.Size = new System.Drawing.Size(458, 13);
             this.FormLDUContraCode2Title.TabIndex = 3;
             this.FormLDUContraCode2Title.UserTextLength = EZInstance.TextControlLength.None;
             this.FormLDUContraCode2Title.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.FormLDUContraCode2Title.Value = ((object)(componentManager.GetObject(d.dv(-2038296329))));
+            this.FormLDUContraCode2Title.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038296329))));
             //
             // FormLDUContraCode2
             //
@@ -353,41 +353,41 @@ namespace RALNOBEX.ReportForms
             this.FormLDUContraCode2.CheckTextSearched = false;
             this.FormLDUContraCode2.DisabledForeColor = System.Drawing.Color.Empty;
             this.FormLDUContraCode2.EmptyIsValid = true;
-            this.FormLDUContraCode2.FieldDisplay = d.dv(-2038298747);
+            this.FormLDUContraCode2.FieldDisplay = StringDecryptor.Get(-2038298747);
             this.FormLDUContraCode2.FieldName = string.Empty;
-            this.FormLDUContraCode2.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDUContraCode2.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDUContraCode2.FoundIsValid = true;
             this.FormLDUContraCode2.Location = new System.Drawing.Point(123, 138);
             this.FormLDUContraCode2.MaxLength = 32;
-            this.FormLDUContraCode2.Name = d.dv(-2038249337);
+            this.FormLDUContraCode2.Name = StringDecryptor.Get(-2038249337);
             this.FormLDUContraCode2.OldValue = null;
             this.FormLDUContraCode2.Size = new System.Drawing.Size(100, 20);
             this.FormLDUContraCode2.TabIndex = 6;
-            this.FormLDUContraCode2.TableName = d.dv(-2038298694);
+            this.FormLDUContraCode2.TableName = StringDecryptor.Get(-2038298694);
             this.FormLDUContraCode2.TextDisplay = this.FormLDUContraCode2Title;
             this.FormLDUContraCode2.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.FormLDUContraCode2.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.FormLDUContraCode2.Value = ((object)(componentManager.GetObject(d.dv(-2038249226))));
+            this.FormLDUContraCode2.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038249226))));
             //
             // FormLDUContraCode2Label
             //
-            this.FormLDUContraCode2Label.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDUContraCode2Label.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDUContraCode2Label.Location = new System.Drawing.Point(12, 134);
-            this.FormLDUContraCode2Label.Name = d.dv(-2038249272);
+            this.FormLDUContraCode2Label.Name = StringDecryptor.Get(-2038249272);
             this.FormLDUContraCode2Label.Size = new System.Drawing.Size(100, 28);
             this.FormLDUContraCode2Label.TabIndex = 94;
-            this.FormLDUContraCode2Label.Text = d.dv(-2038249273);
+            this.FormLDUContraCode2Label.Text = StringDecryptor.Get(-2038249273);
             this.FormLDUContraCode2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FormLDUContraCode2Label.TextStringID = 325;
             //
             // FormLDUContraCodeLabel
             //
-            this.FormLDUContraCodeLabel.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDUContraCodeLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDUContraCodeLabel.Location = new System.Drawing.Point(12, 102);
-            this.FormLDUContraCodeLabel.Name = d.dv(-2038407650);
+            this.FormLDUContraCodeLabel.Name = StringDecryptor.Get(-2038407650);
             this.FormLDUContraCodeLabel.Size = new System.Drawing.Size(100, 28);
             this.FormLDUContraCodeLabel.TabIndex = 94;
-            this.FormLDUContraCodeLabel.Text = d.dv(-2038196292);
+            this.FormLDUContraCodeLabel.Text = StringDecryptor.Get(-2038196292);
             this.FormLDUContraCodeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FormLDUContraCodeLabel.TextStringID = 1040;
             //
@@ -397,21 +397,21 @@ namespace RALNOBEX.ReportForms
             this.FormLDUContraCode.CheckTextSearched = false;
             this.FormLDUContraCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.FormLDUContraCode.EmptyIsValid = true;
-            this.FormLDUContraCode.FieldDisplay = d.dv(-2038196321);
+            this.FormLDUContraCode.FieldDisplay = StringDecryptor.Get(-2038196321);
             this.FormLDUContraCode.FieldName = string.Empty;
-            this.FormLDUContraCode.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDUContraCode.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDUContraCode.FoundIsValid = true;
             this.FormLDUContraCode.Location = new System.Drawing.Point(123, 106);
             this.FormLDUContraCode.MaxLength = 32;
-            this.FormLDUContraCode.Name = d.dv(-2038196234);
+            this.FormLDUContraCode.Name = StringDecryptor.Get(-2038196234);
             this.FormLDUContraCode.OldValue = null;
             this.FormLDUContraCode.Size = new System.Drawing.Size(100, 20);
             this.FormLDUContraCode.TabIndex = 5;
-            this.FormLDUContraCode.TableName = d.dv(-2038272259);
+            this.FormLDUContraCode.TableName = StringDecryptor.Get(-2038272259);
             this.FormLDUContraCode.TextDisplay = this.FormLDUContraCodeTitle;
             this.FormLDUContraCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.FormLDUContraCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.FormLDUContraCode.Value = ((object)(componentManager.GetObject(d.dv(-2038196264))));
+            this.FormLDUContraCode.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038196264))));
             //
             // FormLDUContraCodeTitle
             //
@@ -420,62 +420,62 @@ namespace RALNOBEX.ReportForms
             this.FormLDUContraCodeTitle.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.FormLDUContraCodeTitle.CheckTextSearched = false;
             this.FormLDUContraCodeTitle.Enabled = false;
-            this.FormLDUContraCodeTitle.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDUContraCodeTitle.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDUContraCodeTitle.ForeColor = System.Drawing.Color.Blue;
             this.FormLDUContraCodeTitle.Location = new System.Drawing.Point(229, 110);
-            this.FormLDUContraCodeTitle.Name = d.dv(-2038196288);
+            this.FormLDUContraCodeTitle.Name = StringDecryptor.Get(-2038196288);
             this.FormLDUContraCodeTitle.OldValue = null;
             this.FormLDUContraCodeTitle.Size = new System.Drawing.Size(458, 13);
             this.FormLDUContraCodeTitle.TabIndex = 5;
             this.FormLDUContraCodeTitle.UserTextLength = EZInstance.TextControlLength.None;
             this.FormLDUContraCodeTitle.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.FormLDUContraCodeTitle.Value = ((object)(componentManager.GetObject(d.dv(-2038196685))));
+            this.FormLDUContraCodeTitle.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038196685))));
             //
             // FormDateEnd
             //
             this.FormDateEnd.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.FormDateEnd.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormDateEnd.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormDateEnd.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.FormDateEnd.Location = new System.Drawing.Point(351, 10);
-            this.FormDateEnd.Mask = d.dv(-2038285314);
-            this.FormDateEnd.Name = d.dv(-2038290059);
+            this.FormDateEnd.Mask = StringDecryptor.Get(-2038285314);
+            this.FormDateEnd.Name = StringDecryptor.Get(-2038290059);
             this.FormDateEnd.OldValue = null;
             this.FormDateEnd.Size = new System.Drawing.Size(100, 20);
             this.FormDateEnd.TabIndex = 1;
-            this.FormDateEnd.Value = ((object)(componentManager.GetObject(d.dv(-2038290073))));
+            this.FormDateEnd.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038290073))));
             //
             // FormDateEndLabel
             //
-            this.FormDateEndLabel.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormDateEndLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormDateEndLabel.Location = new System.Drawing.Point(245, 6);
-            this.FormDateEndLabel.Name = d.dv(-2038290097);
+            this.FormDateEndLabel.Name = StringDecryptor.Get(-2038290097);
             this.FormDateEndLabel.Size = new System.Drawing.Size(100, 28);
             this.FormDateEndLabel.TabIndex = 97;
-            this.FormDateEndLabel.Text = d.dv(-2038289999);
+            this.FormDateEndLabel.Text = StringDecryptor.Get(-2038289999);
             this.FormDateEndLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.FormDateEndLabel.TextStringID = 272;
             //
             // FormDateStart
             //
             this.FormDateStart.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.FormDateStart.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormDateStart.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormDateStart.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.FormDateStart.Location = new System.Drawing.Point(123, 10);
-            this.FormDateStart.Mask = d.dv(-2038285314);
-            this.FormDateStart.Name = d.dv(-2038290024);
+            this.FormDateStart.Mask = StringDecryptor.Get(-2038285314);
+            this.FormDateStart.Name = StringDecryptor.Get(-2038290024);
             this.FormDateStart.OldValue = null;
             this.FormDateStart.Size = new System.Drawing.Size(100, 20);
             this.FormDateStart.TabIndex = 0;
-            this.FormDateStart.Value = ((object)(componentManager.GetObject(d.dv(-2038290038))));
+            this.FormDateStart.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038290038))));
             //
             // FormDateStartLabel
             //
-            this.FormDateStartLabel.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormDateStartLabel.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormDateStartLabel.Location = new System.Drawing.Point(12, 6);
-            this.FormDateStartLabel.Name = d.dv(-2038289934);
+            this.FormDateStartLabel.Name = StringDecryptor.Get(-2038289934);
             this.FormDateStartLabel.Size = new System.Drawing.Size(100, 28);
             this.FormDateStartLabel.TabIndex = 98;
-            this.FormDateStartLabel.Text = d.dv(-2038289948);
+            this.FormDateStartLabel.Text = StringDecryptor.Get(-2038289948);
             this.FormDateStartLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FormDateStartLabel.TextStringID = 273;
             //
@@ -486,16 +486,16 @@ namespace RALNOBEX.ReportForms
             this.FormLDCCode1Title.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.FormLDCCode1Title.CheckTextSearched = false;
             this.FormLDCCode1Title.Enabled = false;
-            this.FormLDCCode1Title.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDCCode1Title.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDCCode1Title.ForeColor = System.Drawing.Color.Blue;
             this.FormLDCCode1Title.Location = new System.Drawing.Point(229, 78);
-            this.FormLDCCode1Title.Name = d.dv(-2038232797);
+            this.FormLDCCode1Title.Name = StringDecryptor.Get(-2038232797);
             this.FormLDCCode1Title.OldValue = null;
             this.FormLDCCode1Title.Size = new System.Drawing.Size(458, 13);
             this.FormLDCCode1Title.TabIndex = 102;
             this.FormLDCCode1Title.UserTextLength = EZInstance.TextControlLength.None;
             this.FormLDCCode1Title.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.FormLDCCode1Title.Value = ((object)(componentManager.GetObject(d.dv(-2038232813))));
+            this.FormLDCCode1Title.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038232813))));
             //
             // FormLDCCode1
             //
@@ -503,31 +503,31 @@ namespace RALNOBEX.ReportForms
             this.FormLDCCode1.CheckTextSearched = false;
             this.FormLDCCode1.DisabledForeColor = System.Drawing.Color.Empty;
             this.FormLDCCode1.EmptyIsValid = true;
-            this.FormLDCCode1.FieldDisplay = d.dv(-2038234522);
+            this.FormLDCCode1.FieldDisplay = StringDecryptor.Get(-2038234522);
             this.FormLDCCode1.FieldName = string.Empty;
-            this.FormLDCCode1.FirstFilter = d.dv(-2038400586);
-            this.FormLDCCode1.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDCCode1.FirstFilter = StringDecryptor.Get(-2038400586);
+            this.FormLDCCode1.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDCCode1.FoundIsValid = true;
             this.FormLDCCode1.Location = new System.Drawing.Point(123, 74);
             this.FormLDCCode1.MaxLength = 32;
-            this.FormLDCCode1.Name = d.dv(-2038231345);
+            this.FormLDCCode1.Name = StringDecryptor.Get(-2038231345);
             this.FormLDCCode1.OldValue = null;
             this.FormLDCCode1.Size = new System.Drawing.Size(100, 20);
             this.FormLDCCode1.TabIndex = 3;
-            this.FormLDCCode1.TableName = d.dv(-2038272278);
+            this.FormLDCCode1.TableName = StringDecryptor.Get(-2038272278);
             this.FormLDCCode1.TextDisplay = this.FormLDCCode1Title;
             this.FormLDCCode1.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.FormLDCCode1.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.FormLDCCode1.Value = ((object)(componentManager.GetObject(d.dv(-2038232770))));
+            this.FormLDCCode1.Value = ((object)(componentManager.GetObject(StringDecryptor.Get(-2038232770))));
             //
             // FormLDCCode1Label
             //
-            this.FormLDCCode1Label.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25F);
+            this.FormLDCCode1Label.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F);
             this.FormLDCCode1Label.Location = new System.Drawing.Point(12, 70);
-            this.FormLDCCode1Label.Name = d.dv(-2038231344);
+            this.FormLDCCode1Label.Name = StringDecryptor.Get(-2038231344);
             this.FormLDCCode1Label.Size = new System.Drawing.Size(100, 28);
             this.FormLDCCode1Label.TabIndex = 104;
-            this.FormLDCCode1Label.Text = d.dv(-2038172637);
+            this.FormLDCCode1Label.Text = StringDecryptor.Get(-2038172637);
             this.FormLDCCode1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FormLDCCode1Label.TextStringID = 954;
             //
@@ -536,10 +536,10 @@ namespace RALNOBEX.ReportForms
             this.ClientSize = new System.Drawing.Size(1006, 688);
             xDynamicFontColors0.DynamicBackColor = System.Drawing.Color.White;
             xDynamicFontColors0.DynamicFontColor = System.Drawing.Color.Black;
-            xDynamicFontColors0.DynamicFontColorCondition = d.dv(-2038227842);
-            xDynamicFontColors0.DynamicFontStyle = new System.Drawing.Font(d.dv(-2038286064), 8.25F, System.Drawing.FontStyle.Bold);
+            xDynamicFontColors0.DynamicFontColorCondition = StringDecryptor.Get(-2038227842);
+            xDynamicFontColors0.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(xDynamicFontColors0);
-            this.Name = d.dv(-2038390865);
+            this.Name = StringDecryptor.Get(-2038390865);
             this.Controls.SetChildIndex(this.ReportContainer, 0);
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);
             this.ReportContainer.Panel1.ResumeLayout(false);

@@ -113,48 +113,48 @@ namespace RALNOBEX.ReportForms
 			// ocbTo
 			// 
 			ocbTo.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-		    ocbTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbTo.InsertKeyMode = InsertKeyMode.Overwrite;
 			ocbTo.Location = new Point(391, 10);
-		    ocbTo.Mask = d.dv(-2038285314);
-		    ocbTo.Name = d.dv(-2038290059);
+		    ocbTo.Mask = StringDecryptor.Get(-2038285314);
+		    ocbTo.Name = StringDecryptor.Get(-2038290059);
 			ocbTo.OldValue = null;
 			ocbTo.Size = new Size(100, 20);
 		    ocbTo.TabIndex = 1;
-			ocbTo.Value = resources.GetObject(d.dv(-2038290073));
+			ocbTo.Value = resources.GetObject(StringDecryptor.Get(-2038290073));
 			// 
 			// lblTo
 			// 
-		    lblTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblTo.Location = new Point(276, 6);
-		    lblTo.Name = d.dv(-2038290097);
+		    lblTo.Name = StringDecryptor.Get(-2038290097);
 		    lblTo.Size = new Size(110, 28);
 		    lblTo.TabIndex = 97;
-		    lblTo.Text = d.dv(-2038289999);
+		    lblTo.Text = StringDecryptor.Get(-2038289999);
 		    lblTo.TextAlign = ContentAlignment.MiddleRight;
 			lblTo.TextStringID = 272;
 			// 
 			// ocbFrom
 			// 
 			ocbFrom.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-		    ocbFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbFrom.InsertKeyMode = InsertKeyMode.Overwrite;
 			ocbFrom.Location = new Point(128, 10);
-		    ocbFrom.Mask = d.dv(-2038285314);
-		    ocbFrom.Name = d.dv(-2038290024);
+		    ocbFrom.Mask = StringDecryptor.Get(-2038285314);
+		    ocbFrom.Name = StringDecryptor.Get(-2038290024);
 			ocbFrom.OldValue = null;
 			ocbFrom.Size = new Size(100, 20);
 		    ocbFrom.TabIndex = 0;
-			ocbFrom.Value = resources.GetObject(d.dv(-2038290038));
+			ocbFrom.Value = resources.GetObject(StringDecryptor.Get(-2038290038));
 			// 
 			// lblFrom
 			// 
-		    lblFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblFrom.Location = new Point(12, 6);
-		    lblFrom.Name = d.dv(-2038289934);
+		    lblFrom.Name = StringDecryptor.Get(-2038289934);
 		    lblFrom.Size = new Size(110, 28);
 		    lblFrom.TabIndex = 98;
-		    lblFrom.Text = d.dv(-2038289948);
+		    lblFrom.Text = StringDecryptor.Get(-2038289948);
 		    lblFrom.TextAlign = ContentAlignment.MiddleLeft;
 			lblFrom.TextStringID = 273;
 			// 
@@ -163,29 +163,29 @@ namespace RALNOBEX.ReportForms
 			ocbCustomerFrom.CharacterCasing = CharacterCasing.Upper;
 			ocbCustomerFrom.CheckTextSearched = false;
 			ocbCustomerFrom.DisabledForeColor = Color.Empty;
-		    ocbCustomerFrom.FieldDisplay = d.dv(-2038266403);
+		    ocbCustomerFrom.FieldDisplay = StringDecryptor.Get(-2038266403);
 		    ocbCustomerFrom.FieldName = string.Empty;
-		    ocbCustomerFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbCustomerFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbCustomerFrom.FoundIsValid = true;
 			ocbCustomerFrom.Location = new Point(391, 42);
 			ocbCustomerFrom.MaxLength = 32;
-		    ocbCustomerFrom.Name = d.dv(-2038414050);
+		    ocbCustomerFrom.Name = StringDecryptor.Get(-2038414050);
 			ocbCustomerFrom.OldValue = null;
 			ocbCustomerFrom.Size = new Size(100, 20);
 		    ocbCustomerFrom.TabIndex = 3;
-		    ocbCustomerFrom.TableName = d.dv(-2038272382);
+		    ocbCustomerFrom.TableName = StringDecryptor.Get(-2038272382);
 			ocbCustomerFrom.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			ocbCustomerFrom.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			ocbCustomerFrom.Value = resources.GetObject(d.dv(-2038414066));
+			ocbCustomerFrom.Value = resources.GetObject(StringDecryptor.Get(-2038414066));
 			// 
 			// lblCustomerFrom
 			// 
-		    lblCustomerFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblCustomerFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblCustomerFrom.Location = new Point(276, 38);
-		    lblCustomerFrom.Name = d.dv(-2038413889);
+		    lblCustomerFrom.Name = StringDecryptor.Get(-2038413889);
 		    lblCustomerFrom.Size = new Size(110, 28);
 		    lblCustomerFrom.TabIndex = 115;
-		    lblCustomerFrom.Text = d.dv(-2038413905);
+		    lblCustomerFrom.Text = StringDecryptor.Get(-2038413905);
 		    lblCustomerFrom.TextAlign = ContentAlignment.MiddleRight;
 			lblCustomerFrom.TextStringID = 1600;
 			// 
@@ -194,41 +194,41 @@ namespace RALNOBEX.ReportForms
 			ocbCustomerTo.CharacterCasing = CharacterCasing.Upper;
 			ocbCustomerTo.CheckTextSearched = false;
 			ocbCustomerTo.DisabledForeColor = Color.Empty;
-		    ocbCustomerTo.FieldDisplay = d.dv(-2038266403);
+		    ocbCustomerTo.FieldDisplay = StringDecryptor.Get(-2038266403);
 		    ocbCustomerTo.FieldName = string.Empty;
-		    ocbCustomerTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbCustomerTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbCustomerTo.FoundIsValid = true;
 			ocbCustomerTo.Location = new Point(128, 42);
 			ocbCustomerTo.MaxLength = 32;
-		    ocbCustomerTo.Name = d.dv(-2038414235);
+		    ocbCustomerTo.Name = StringDecryptor.Get(-2038414235);
 			ocbCustomerTo.OldValue = null;
 			ocbCustomerTo.Size = new Size(100, 20);
 		    ocbCustomerTo.TabIndex = 2;
-		    ocbCustomerTo.TableName = d.dv(-2038272382);
+		    ocbCustomerTo.TableName = StringDecryptor.Get(-2038272382);
 			ocbCustomerTo.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			ocbCustomerTo.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			ocbCustomerTo.Value = resources.GetObject(d.dv(-2038414251));
+			ocbCustomerTo.Value = resources.GetObject(StringDecryptor.Get(-2038414251));
 			// 
 			// lblCustomerTo
 			// 
-		    lblCustomerTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblCustomerTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblCustomerTo.Location = new Point(12, 38);
-		    lblCustomerTo.Name = d.dv(-2038414149);
+		    lblCustomerTo.Name = StringDecryptor.Get(-2038414149);
 		    lblCustomerTo.Size = new Size(110, 28);
 		    lblCustomerTo.TabIndex = 114;
-		    lblCustomerTo.Text = d.dv(-2038414165);
+		    lblCustomerTo.Text = StringDecryptor.Get(-2038414165);
 		    lblCustomerTo.TextAlign = ContentAlignment.MiddleLeft;
 			lblCustomerTo.TextStringID = 1286;
 			// 
 			// ocbAllSubsidiaries
 			// 
-		    ocbAllSubsidiaries.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbAllSubsidiaries.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 		    ocbAllSubsidiaries.ForeColor = System.Drawing.Color.Blue;
 			ocbAllSubsidiaries.Location = new Point(669, 102);
-		    ocbAllSubsidiaries.Name = d.dv(-2038231407);
+		    ocbAllSubsidiaries.Name = StringDecryptor.Get(-2038231407);
 			ocbAllSubsidiaries.Size = new Size(210, 28);
 		    ocbAllSubsidiaries.TabIndex = 118;
-		    ocbAllSubsidiaries.Text = d.dv(-2038408459);
+		    ocbAllSubsidiaries.Text = StringDecryptor.Get(-2038408459);
 		    ocbAllSubsidiaries.TextAlign = ContentAlignment.MiddleLeft;
 			ocbAllSubsidiaries.TextStringID = 1599;
 			// 
@@ -237,36 +237,36 @@ namespace RALNOBEX.ReportForms
 			obtIncludeSumOnly.CharacterCasing = CharacterCasing.Upper;
 			obtIncludeSumOnly.CheckTextSearched = false;
 		    obtIncludeSumOnly.DisabledForeColor = System.Drawing.Color.Blue;
-		    obtIncludeSumOnly.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
-			obtIncludeSumOnly.InputMask = d.dv(-2038294659);
+		    obtIncludeSumOnly.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
+			obtIncludeSumOnly.InputMask = StringDecryptor.Get(-2038294659);
 			obtIncludeSumOnly.Location = new Point(641, 106);
-			obtIncludeSumOnly.Name = d.dv(-2038232931);
+			obtIncludeSumOnly.Name = StringDecryptor.Get(-2038232931);
 			obtIncludeSumOnly.OldValue = null;
 			obtIncludeSumOnly.Size = new Size(22, 20);
 		    obtIncludeSumOnly.TabIndex = 8;
-		    obtIncludeSumOnly.Text = d.dv(-2038295480);
+		    obtIncludeSumOnly.Text = StringDecryptor.Get(-2038295480);
 			obtIncludeSumOnly.TextAlign = HorizontalAlignment.Center;
-		    obtIncludeSumOnly.Value = d.dv(-2038295480);
+		    obtIncludeSumOnly.Value = StringDecryptor.Get(-2038295480);
 			// 
 			// lblIncludeSumOnly
 			// 
-		    lblIncludeSumOnly.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblIncludeSumOnly.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblIncludeSumOnly.Location = new Point(525, 102);
-		    lblIncludeSumOnly.Name = d.dv(-2038231485);
+		    lblIncludeSumOnly.Name = StringDecryptor.Get(-2038231485);
 			lblIncludeSumOnly.Size = new Size(110, 28);
 		    lblIncludeSumOnly.TabIndex = 117;
-		    lblIncludeSumOnly.Text = d.dv(-2038232833);
+		    lblIncludeSumOnly.Text = StringDecryptor.Get(-2038232833);
 		    lblIncludeSumOnly.TextAlign = ContentAlignment.MiddleRight;
 			lblIncludeSumOnly.TextStringID = 476;
 			// 
 			// lblDepartmentFrom
 			// 
-		    lblDepartmentFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblDepartmentFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblDepartmentFrom.Location = new Point(12, 70);
-		    lblDepartmentFrom.Name = d.dv(-2038414316);
+		    lblDepartmentFrom.Name = StringDecryptor.Get(-2038414316);
 		    lblDepartmentFrom.Size = new Size(110, 28);
 		    lblDepartmentFrom.TabIndex = 114;
-		    lblDepartmentFrom.Text = d.dv(-2038414332);
+		    lblDepartmentFrom.Text = StringDecryptor.Get(-2038414332);
 		    lblDepartmentFrom.TextAlign = ContentAlignment.MiddleLeft;
 			lblDepartmentFrom.TextStringID = 1287;
 			// 
@@ -275,29 +275,29 @@ namespace RALNOBEX.ReportForms
 			ocbDepartmentFrom.CharacterCasing = CharacterCasing.Upper;
 			ocbDepartmentFrom.CheckTextSearched = false;
 			ocbDepartmentFrom.DisabledForeColor = Color.Empty;
-		    ocbDepartmentFrom.FieldDisplay = d.dv(-2038266403);
+		    ocbDepartmentFrom.FieldDisplay = StringDecryptor.Get(-2038266403);
 		    ocbDepartmentFrom.FieldName = string.Empty;
-		    ocbDepartmentFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbDepartmentFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbDepartmentFrom.FoundIsValid = true;
 			ocbDepartmentFrom.Location = new Point(128, 74);
 			ocbDepartmentFrom.MaxLength = 32;
-		    ocbDepartmentFrom.Name = d.dv(-2038414274);
+		    ocbDepartmentFrom.Name = StringDecryptor.Get(-2038414274);
 			ocbDepartmentFrom.OldValue = null;
 			ocbDepartmentFrom.Size = new Size(100, 20);
 		    ocbDepartmentFrom.TabIndex = 4;
-		    ocbDepartmentFrom.TableName = d.dv(-2038272382);
+		    ocbDepartmentFrom.TableName = StringDecryptor.Get(-2038272382);
 			ocbDepartmentFrom.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			ocbDepartmentFrom.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			ocbDepartmentFrom.Value = resources.GetObject(d.dv(-2038414290));
+			ocbDepartmentFrom.Value = resources.GetObject(StringDecryptor.Get(-2038414290));
 			// 
 			// lblItemCustomerFrom
 			// 
-		    lblItemCustomerFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblItemCustomerFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblItemCustomerFrom.Location = new Point(276, 70);
-		    lblItemCustomerFrom.Name = d.dv(-2038390891);
+		    lblItemCustomerFrom.Name = StringDecryptor.Get(-2038390891);
 		    lblItemCustomerFrom.Size = new Size(110, 28);
 		    lblItemCustomerFrom.TabIndex = 115;
-		    lblItemCustomerFrom.Text = d.dv(-2038390907);
+		    lblItemCustomerFrom.Text = StringDecryptor.Get(-2038390907);
 		    lblItemCustomerFrom.TextAlign = ContentAlignment.MiddleRight;
 			lblItemCustomerFrom.TextStringID = 1285;
 			// 
@@ -306,29 +306,29 @@ namespace RALNOBEX.ReportForms
 			ocbItemCustomerFrom.CharacterCasing = CharacterCasing.Upper;
 			ocbItemCustomerFrom.CheckTextSearched = false;
 			ocbItemCustomerFrom.DisabledForeColor = Color.Empty;
-		    ocbItemCustomerFrom.FieldDisplay = d.dv(-2038266403);
+		    ocbItemCustomerFrom.FieldDisplay = StringDecryptor.Get(-2038266403);
 		    ocbItemCustomerFrom.FieldName = string.Empty;
-		    ocbItemCustomerFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbItemCustomerFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbItemCustomerFrom.FoundIsValid = true;
 			ocbItemCustomerFrom.Location = new Point(391, 74);
 			ocbItemCustomerFrom.MaxLength = 32;
-		    ocbItemCustomerFrom.Name = d.dv(-2038390816);
+		    ocbItemCustomerFrom.Name = StringDecryptor.Get(-2038390816);
 			ocbItemCustomerFrom.OldValue = null;
 			ocbItemCustomerFrom.Size = new Size(100, 20);
 		    ocbItemCustomerFrom.TabIndex = 5;
-		    ocbItemCustomerFrom.TableName = d.dv(-2038272382);
+		    ocbItemCustomerFrom.TableName = StringDecryptor.Get(-2038272382);
 			ocbItemCustomerFrom.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			ocbItemCustomerFrom.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			ocbItemCustomerFrom.Value = resources.GetObject(d.dv(-2038390832));
+			ocbItemCustomerFrom.Value = resources.GetObject(StringDecryptor.Get(-2038390832));
 			// 
 			// lblEmployeeFrom
 			// 
-		    lblEmployeeFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblEmployeeFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblEmployeeFrom.Location = new Point(12, 102);
-		    lblEmployeeFrom.Name = d.dv(-2038413852);
+		    lblEmployeeFrom.Name = StringDecryptor.Get(-2038413852);
 		    lblEmployeeFrom.Size = new Size(110, 28);
 		    lblEmployeeFrom.TabIndex = 114;
-		    lblEmployeeFrom.Text = d.dv(-2038413868);
+		    lblEmployeeFrom.Text = StringDecryptor.Get(-2038413868);
 		    lblEmployeeFrom.TextAlign = ContentAlignment.MiddleLeft;
 			lblEmployeeFrom.TextStringID = 1437;
 			// 
@@ -337,29 +337,29 @@ namespace RALNOBEX.ReportForms
 			ocbEmployeeFrom.CharacterCasing = CharacterCasing.Upper;
 			ocbEmployeeFrom.CheckTextSearched = false;
 			ocbEmployeeFrom.DisabledForeColor = Color.Empty;
-		    ocbEmployeeFrom.FieldDisplay = d.dv(-2038266403);
+		    ocbEmployeeFrom.FieldDisplay = StringDecryptor.Get(-2038266403);
 		    ocbEmployeeFrom.FieldName = string.Empty;
-		    ocbEmployeeFrom.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbEmployeeFrom.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbEmployeeFrom.FoundIsValid = true;
 			ocbEmployeeFrom.Location = new Point(128, 106);
 			ocbEmployeeFrom.MaxLength = 32;
-		    ocbEmployeeFrom.Name = d.dv(-2038413938);
+		    ocbEmployeeFrom.Name = StringDecryptor.Get(-2038413938);
 			ocbEmployeeFrom.OldValue = null;
 			ocbEmployeeFrom.Size = new Size(100, 20);
 		    ocbEmployeeFrom.TabIndex = 6;
-		    ocbEmployeeFrom.TableName = d.dv(-2038272382);
+		    ocbEmployeeFrom.TableName = StringDecryptor.Get(-2038272382);
 			ocbEmployeeFrom.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			ocbEmployeeFrom.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			ocbEmployeeFrom.Value = resources.GetObject(d.dv(-2038413826));
+			ocbEmployeeFrom.Value = resources.GetObject(StringDecryptor.Get(-2038413826));
 			// 
 			// lblItemCustomerTo
 			// 
-		    lblItemCustomerTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    lblItemCustomerTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			lblItemCustomerTo.Location = new Point(276, 102);
-		    lblItemCustomerTo.Name = d.dv(-2038413964);
+		    lblItemCustomerTo.Name = StringDecryptor.Get(-2038413964);
 		    lblItemCustomerTo.Size = new Size(110, 28);
 		    lblItemCustomerTo.TabIndex = 115;
-		    lblItemCustomerTo.Text = d.dv(-2038413980);
+		    lblItemCustomerTo.Text = StringDecryptor.Get(-2038413980);
 		    lblItemCustomerTo.TextAlign = ContentAlignment.MiddleRight;
 			lblItemCustomerTo.TextStringID = 1438;
 			// 
@@ -368,27 +368,27 @@ namespace RALNOBEX.ReportForms
 			ocbItemCustomerTo.CharacterCasing = CharacterCasing.Upper;
 			ocbItemCustomerTo.CheckTextSearched = false;
 			ocbItemCustomerTo.DisabledForeColor = Color.Empty;
-		    ocbItemCustomerTo.FieldDisplay = d.dv(-2038266403);
+		    ocbItemCustomerTo.FieldDisplay = StringDecryptor.Get(-2038266403);
 		    ocbItemCustomerTo.FieldName = string.Empty;
-		    ocbItemCustomerTo.Font = new System.Drawing.Font(d.dv(-2038286064), 8.25f);
+		    ocbItemCustomerTo.Font = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f);
 			ocbItemCustomerTo.FoundIsValid = true;
 			ocbItemCustomerTo.Location = new Point(391, 106);
 			ocbItemCustomerTo.MaxLength = 32;
-		    ocbItemCustomerTo.Name = d.dv(-2038414024);
+		    ocbItemCustomerTo.Name = StringDecryptor.Get(-2038414024);
 			ocbItemCustomerTo.OldValue = null;
 			ocbItemCustomerTo.Size = new Size(100, 20);
 		    ocbItemCustomerTo.TabIndex = 7;
-		    ocbItemCustomerTo.TableName = d.dv(-2038272382);
+		    ocbItemCustomerTo.TableName = StringDecryptor.Get(-2038272382);
 			ocbItemCustomerTo.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			ocbItemCustomerTo.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			ocbItemCustomerTo.Value = resources.GetObject(d.dv(-2038414040));
+			ocbItemCustomerTo.Value = resources.GetObject(StringDecryptor.Get(-2038414040));
             ClientSize = new System.Drawing.Size(1006, 688);
             f.DynamicBackColor = System.Drawing.Color.White;
             f.DynamicFontColor = System.Drawing.Color.Black;
-            f.DynamicFontColorCondition = d.dv(-2038227842);
-            f.DynamicFontStyle = new System.Drawing.Font(d.dv(-2038286064), 8.25f, System.Drawing.FontStyle.Bold);
+            f.DynamicFontColorCondition = StringDecryptor.Get(-2038227842);
+            f.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-2038286064), 8.25f, System.Drawing.FontStyle.Bold);
             DynamicFontColors.Add(f);
-            Name = d.dv(-2038390842);
+            Name = StringDecryptor.Get(-2038390842);
 			ReportContainer.Panel1.ResumeLayout(false);
 			ReportContainer.Panel1.PerformLayout();
 			ReportContainer.ResumeLayout(false);
@@ -407,12 +407,12 @@ namespace RALNOBEX.ReportForms
         {
             // An empty buffer, as on first use, falls back to the fixed default instead of leaving
             // the box blank.
-            ocbCustomerTo.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391252)).ToString())) ? d.dv(-2038408705) : NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391252));
-            ocbCustomerFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391268)).ToString())) ? d.dv(-2038279957) : NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391268));
-            ocbDepartmentFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391284)).ToString())) ? d.dv(-2038408759) : NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391284));
-            ocbItemCustomerFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391172)).ToString())) ? d.dv(-2038391188) : NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391172));
-            ocbEmployeeFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391194)).ToString())) ? d.dv(-2038409165) : NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391194));
-            ocbItemCustomerTo.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391210)).ToString())) ? d.dv(-2038409187) : NorvaVel.NorvaVel.GetBuffer(d.dv(-2038391210));
+            ocbCustomerTo.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391252)).ToString())) ? StringDecryptor.Get(-2038408705) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391252));
+            ocbCustomerFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391268)).ToString())) ? StringDecryptor.Get(-2038279957) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391268));
+            ocbDepartmentFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391284)).ToString())) ? StringDecryptor.Get(-2038408759) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391284));
+            ocbItemCustomerFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391172)).ToString())) ? StringDecryptor.Get(-2038391188) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391172));
+            ocbEmployeeFrom.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391194)).ToString())) ? StringDecryptor.Get(-2038409165) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391194));
+            ocbItemCustomerTo.Value = (string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391210)).ToString())) ? StringDecryptor.Get(-2038409187) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391210));
 
             // Runs after the values are set, so the base class sees the restored filters.
             base.OnShown(e);
@@ -430,7 +430,7 @@ namespace RALNOBEX.ReportForms
 			(
 	            new PublicClass.InterfaceLanguageField
 		        (
-			        EZInstance.InterfaceLanguageEnum.LocalLanguage, d.dv(-2038247707)
+			        EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-2038247707)
 		        )
 			);
 
@@ -438,7 +438,7 @@ namespace RALNOBEX.ReportForms
 			(
 	            new PublicClass.InterfaceLanguageField
 		        (
-			        EZInstance.InterfaceLanguageEnum.ForeignLanguage, d.dv(-2038195995)
+			        EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-2038195995)
 		        )
 			);
 
@@ -447,38 +447,38 @@ namespace RALNOBEX.ReportForms
             // are amounts shown as LocalAmount.
             LocalColNames = new object[][] {    // row#
 
-                        new object[] { d.dv(-2038239190), EZInstance.GetTextString(324, false) + d.dv(-2038289375) + EZInstance.GetTextString(644, true), d.dv(-2038289322), null },   // 0
+                        new object[] { StringDecryptor.Get(-2038239190), EZInstance.GetTextString(324, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null },   // 0
                         new object[] { 
-                        d.dv(-2038247707), 
+                        StringDecryptor.Get(-2038247707), 
                         (
                         EZInstance.GetTextString(324, false) + 
-                        d.dv(-2038289375) + 
+                        StringDecryptor.Get(-2038289375) + 
                         EZInstance.GetTextString(1184, false) + 
-                        d.dv(-2038289375) + 
+                        StringDecryptor.Get(-2038289375) + 
                         EZInstance.GetTextString(622, true)
                         ), // 1
-                        d.dv(-2038289322), null }, 
+                        StringDecryptor.Get(-2038289322), null }, 
                         new object[] { 
-                        d.dv(-2038195995), 
+                        StringDecryptor.Get(-2038195995), 
                         (
                         EZInstance.GetTextString(324, false) + 
-                        d.dv(-2038289375) + 
+                        StringDecryptor.Get(-2038289375) + 
                         EZInstance.GetTextString(1184, false) + 
-                        d.dv(-2038289375) + 
+                        StringDecryptor.Get(-2038289375) + 
                         EZInstance.GetTextString(623, true)
                         ), // 2
-                        d.dv(-2038289322), null },   
-			            new object[] { d.dv(-2038286771), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(644, true), d.dv(-2038289322), null },		// 3
-                        new object[] { d.dv(-2038298747), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, true), d.dv(-2038289322), null },		// 4
-                        new object[] { d.dv(-2038298699), EZInstance.GetTextString(325, false) + d.dv(-2038289375) + EZInstance.GetTextString(328, true), d.dv(-2038289322), null },		// 5
-			            new object[] { d.dv(-2038393754), EZInstance.GetTextString(1371, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 6
-                        new object[] { d.dv(-2038391226), EZInstance.GetTextString(570, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 7
-                        new object[] { d.dv(-2038391115), EZInstance.GetTextString(354, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 8
-                        new object[] { d.dv(-2038393847), EZInstance.GetTextString(403, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 9
-                        new object[] { d.dv(-2038391132), EZInstance.GetTextString(1574, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 10
-                        new object[] { d.dv(-2038393736), EZInstance.GetTextString(338, false) + d.dv(-2038289375) + EZInstance.GetTextString(1934, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 11
-                        new object[] { d.dv(-2038393737), EZInstance.GetTextString(338, false) + d.dv(-2038289375) + EZInstance.GetTextString(1935, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 12
-                        new object[] { d.dv(-2038393771), EZInstance.GetTextString(1372, true), d.dv(-2038287639), EZInstance.TextNumericFormat.LocalAmount }		// 13
+                        StringDecryptor.Get(-2038289322), null },   
+			            new object[] { StringDecryptor.Get(-2038286771), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-2038289322), null },		// 3
+                        new object[] { StringDecryptor.Get(-2038298747), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, true), StringDecryptor.Get(-2038289322), null },		// 4
+                        new object[] { StringDecryptor.Get(-2038298699), EZInstance.GetTextString(325, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(328, true), StringDecryptor.Get(-2038289322), null },		// 5
+			            new object[] { StringDecryptor.Get(-2038393754), EZInstance.GetTextString(1371, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 6
+                        new object[] { StringDecryptor.Get(-2038391226), EZInstance.GetTextString(570, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 7
+                        new object[] { StringDecryptor.Get(-2038391115), EZInstance.GetTextString(354, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 8
+                        new object[] { StringDecryptor.Get(-2038393847), EZInstance.GetTextString(403, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 9
+                        new object[] { StringDecryptor.Get(-2038391132), EZInstance.GetTextString(1574, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 10
+                        new object[] { StringDecryptor.Get(-2038393736), EZInstance.GetTextString(338, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1934, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 11
+                        new object[] { StringDecryptor.Get(-2038393737), EZInstance.GetTextString(338, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1935, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount },		// 12
+                        new object[] { StringDecryptor.Get(-2038393771), EZInstance.GetTextString(1372, true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }		// 13
 
 		           };
 
@@ -496,20 +496,20 @@ namespace RALNOBEX.ReportForms
 
             // Saves the box Text under the same keys OnShown reads, so the next opening restores
             // these filters.
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038391252), ocbCustomerTo.Text);
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038391268), ocbCustomerFrom.Text);
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038391284), ocbDepartmentFrom.Text);
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038391172), ocbItemCustomerFrom.Text);
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038391194), ocbEmployeeFrom.Text);
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038391210), ocbItemCustomerTo.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391252), ocbCustomerTo.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391268), ocbCustomerFrom.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391284), ocbDepartmentFrom.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391172), ocbItemCustomerFrom.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391194), ocbEmployeeFrom.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391210), ocbItemCustomerTo.Text);
 
             // Built here because OnSendParameters only passes this value on, so it holds the range
             // of the latest run.
             DateTimeString = (
-                            EZInstance.GetReportString(273) + d.dv(-2038285090) +
-                            String.Format(d.dv(-2038185342), ocbFrom.Value) + d.dv(-2038285090) +
-                            EZInstance.GetReportString(1322) + d.dv(-2038285090) +
-                            String.Format(d.dv(-2038185342), ocbTo.Value)
+                            EZInstance.GetReportString(273) + StringDecryptor.Get(-2038285090) +
+                            String.Format(StringDecryptor.Get(-2038185342), ocbFrom.Value) + StringDecryptor.Get(-2038285090) +
+                            EZInstance.GetReportString(1322) + StringDecryptor.Get(-2038285090) +
+                            String.Format(StringDecryptor.Get(-2038185342), ocbTo.Value)
                             );
 
 
@@ -539,7 +539,7 @@ namespace RALNOBEX.ReportForms
         {
             // Sends the period text built in OnMakeReport to the printed report under this
             // parameter name.
-            StimulReport[d.dv(-2038185225)] = DateTimeString;
+            StimulReport[StringDecryptor.Get(-2038185225)] = DateTimeString;
         }
 	}
 }

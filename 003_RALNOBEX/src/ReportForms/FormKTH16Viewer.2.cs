@@ -36,15 +36,15 @@ namespace RALNOBEX.ReportForms
         protected override void OnShown(EventArgs e)
         {
             // *** Start: Runtime Values Setting ***
-			this.txtFromCode1.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391149)).ToString()) ? EncodedStrings.Decode(-2038408705) : NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391149));
+			this.txtFromCode1.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391149)).ToString()) ? StringDecryptor.Get(-2038408705) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391149));
 			// Each code box takes its value saved by the last run of OnMakeReport, or a fixed
 			// default when that saved text is empty. The buffer keys here must match the SetBuffer
 			// keys used there, one pair per box.
-			this.txtToCode1.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391165)).ToString()) ? EncodedStrings.Decode(-2038279957) : NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391165));
-			this.txtFromCode2.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391053)).ToString()) ? EncodedStrings.Decode(-2038408759) : NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391053));
-			this.txtToCode2.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391069)).ToString()) ? EncodedStrings.Decode(-2038391188) : NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391069));
-			this.txtFromCode3.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391085)).ToString()) ? EncodedStrings.Decode(-2038409165) : NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391085));
-			this.txtToCode3.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391101)).ToString()) ? EncodedStrings.Decode(-2038409187) : NorvaVel.NorvaVel.GetBuffer(EncodedStrings.Decode(-2038391101));
+			this.txtToCode1.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391165)).ToString()) ? StringDecryptor.Get(-2038279957) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391165));
+			this.txtFromCode2.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391053)).ToString()) ? StringDecryptor.Get(-2038408759) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391053));
+			this.txtToCode2.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391069)).ToString()) ? StringDecryptor.Get(-2038391188) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391069));
+			this.txtFromCode3.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391085)).ToString()) ? StringDecryptor.Get(-2038409165) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391085));
+			this.txtToCode3.Value = string.IsNullOrEmpty(NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391101)).ToString()) ? StringDecryptor.Get(-2038409187) : NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038391101));
             // *** End: Runtime Values Setting ***
 
             base.OnShown(e);
@@ -55,25 +55,25 @@ namespace RALNOBEX.ReportForms
             // The list is cleared before adding, so running this again does not duplicate entries.
             // Both keys also appear as the first element of rows in LocalColNames below.
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, EncodedStrings.Decode(-2038249204)));
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, EncodedStrings.Decode(-2038187450)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-2038249204)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-2038187450)));
 
             // Generate Columns
             LocalColNames = new object[][]
             {    
-                 new object[] { EncodedStrings.Decode(-2038248770), EZInstance.GetTextString(323,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(644,true), EncodedStrings.Decode(-2038289322), null }
+                 new object[] { StringDecryptor.Get(-2038248770), EZInstance.GetTextString(323,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644,true), StringDecryptor.Get(-2038289322), null }
 
                 
-                ,new object[] { EncodedStrings.Decode(-2038249204), EZInstance.GetTextString(323,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(1184,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(622,true), EncodedStrings.Decode(-2038289322), null }
-                ,new object[] { EncodedStrings.Decode(-2038187450), EZInstance.GetTextString(323,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(1184,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(623,true), EncodedStrings.Decode(-2038289322), null }
-                ,new object[] { EncodedStrings.Decode(-2038393754), EZInstance.GetTextString(1371,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038391226), EZInstance.GetTextString(570,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038391115), EZInstance.GetTextString(354,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038393847), EZInstance.GetTextString(403,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038391132), EZInstance.GetTextString(1574,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038393736), EZInstance.GetTextString(338,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(1934,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038393737), EZInstance.GetTextString(338,false) + EncodedStrings.Decode(-2038289375) + EZInstance.GetTextString(1935,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
-                ,new object[] { EncodedStrings.Decode(-2038393771), EZInstance.GetTextString(1372,true), EncodedStrings.Decode(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038249204), EZInstance.GetTextString(323,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(622,true), StringDecryptor.Get(-2038289322), null }
+                ,new object[] { StringDecryptor.Get(-2038187450), EZInstance.GetTextString(323,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(623,true), StringDecryptor.Get(-2038289322), null }
+                ,new object[] { StringDecryptor.Get(-2038393754), EZInstance.GetTextString(1371,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038391226), EZInstance.GetTextString(570,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038391115), EZInstance.GetTextString(354,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038393847), EZInstance.GetTextString(403,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038391132), EZInstance.GetTextString(1574,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038393736), EZInstance.GetTextString(338,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1934,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038393737), EZInstance.GetTextString(338,false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1935,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
+                ,new object[] { StringDecryptor.Get(-2038393771), EZInstance.GetTextString(1372,true), StringDecryptor.Get(-2038287639), EZInstance.TextNumericFormat.LocalAmount }
             };
 
             // The base reads LocalColNames, so it must run after the array is built. Each row is
@@ -90,15 +90,15 @@ namespace RALNOBEX.ReportForms
 			EZInstance.EndWorkingDate = (DateTime)txtToDate.Value;
 			// These keys are the ones OnShown reads back. The boxes are saved before the query
 			// runs, so the next opening restores them even if loading fails.
-			NorvaVel.NorvaVel.SetBuffer(EncodedStrings.Decode(-2038391149), txtFromCode1.Text);
-			NorvaVel.NorvaVel.SetBuffer(EncodedStrings.Decode(-2038391165), txtToCode1.Text);
-			NorvaVel.NorvaVel.SetBuffer(EncodedStrings.Decode(-2038391053), txtFromCode2.Text);
-			NorvaVel.NorvaVel.SetBuffer(EncodedStrings.Decode(-2038391069), txtToCode2.Text);
-			NorvaVel.NorvaVel.SetBuffer(EncodedStrings.Decode(-2038391085), txtFromCode3.Text);
-			NorvaVel.NorvaVel.SetBuffer(EncodedStrings.Decode(-2038391101), txtToCode3.Text);
+			NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391149), txtFromCode1.Text);
+			NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391165), txtToCode1.Text);
+			NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391053), txtFromCode2.Text);
+			NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391069), txtToCode2.Text);
+			NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391085), txtFromCode3.Text);
+			NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038391101), txtToCode3.Text);
             // End: Save Control Data in Buffer
             
-			DateTimeString = EZInstance.GetReportString(273) + EncodedStrings.Decode(-2038285090) + string.Format(EncodedStrings.Decode(-2038185342), txtFromDate.Value) + EncodedStrings.Decode(-2038285090) + EZInstance.GetReportString(1322) + EncodedStrings.Decode(-2038285090) + string.Format(EncodedStrings.Decode(-2038185342), txtToDate.Value);
+			DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), txtFromDate.Value) + StringDecryptor.Get(-2038285090) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), txtToDate.Value);
 
             ReportDataAccess ReportAccess = new ReportDataAccess();
 			// The Value of each box is passed, not its Text. The from/to pairs go in order 1 to 3,
@@ -116,7 +116,7 @@ namespace RALNOBEX.ReportForms
         {
 			// DateTimeString is only set in OnMakeReport, so this relies on that method having run
 			// first.
-			StimulReport[EncodedStrings.Decode(-2038185225)] = DateTimeString;
+			StimulReport[StringDecryptor.Get(-2038185225)] = DateTimeString;
         }
     }
 }

@@ -28,8 +28,8 @@ namespace RALNOBEX.ReportForms
         {
             //Set languages
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.Get(-1796233246)));
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.Get(-1796417602)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796233246)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796417602)));
             
             // Each row holds a column name, its header text, a third setting and a numeric format
             // or null. Two column names come from the same lookups as the language columns above,
@@ -37,26 +37,26 @@ namespace RALNOBEX.ReportForms
             LocalColNames = new[]
             {
                 new object[] { "TRANSAC_DATE", EZInstance.GetTextString(421, true), "", null },
-                new object[] { "SORT_SEQNO", EZInstance.GetTextString(284, true), StringLookup.Get(-1796284090), null },
+                new object[] { "SORT_SEQNO", EZInstance.GetTextString(284, true), StringDecryptor.Get(-1796284090), null },
                 new object[] { "VCHER_NO",  EZInstance.GetTextString(1397, false) + "/" + EZInstance.GetTextString(644, true), "", null },
-                new object[] { StringLookup.Get(-1796233246), $"{EZInstance.GetTextString(1397, false)}/{EZInstance.GetTextString(1184, false)}/{EZInstance.GetTextString(622, true)}", 
-                    StringLookup.Get(-1796317901), null },
-                new object[] { StringLookup.Get(-1796417602), $"{EZInstance.GetTextString(1397, false)}/{EZInstance.GetTextString(1184, false)}/{EZInstance.GetTextString(623, true)}", 
-                    StringLookup.Get(-1796317901), null },
+                new object[] { StringDecryptor.Get(-1796233246), $"{EZInstance.GetTextString(1397, false)}/{EZInstance.GetTextString(1184, false)}/{EZInstance.GetTextString(622, true)}", 
+                    StringDecryptor.Get(-1796317901), null },
+                new object[] { StringDecryptor.Get(-1796417602), $"{EZInstance.GetTextString(1397, false)}/{EZInstance.GetTextString(1184, false)}/{EZInstance.GetTextString(623, true)}", 
+                    StringDecryptor.Get(-1796317901), null },
                 new object[] { "USER_NAME1", EZInstance.GetTextString(1235, true), "", null },
-                new object[] { "BUSI_INFO", EZInstance.GetTextString(1243, true), StringLookup.Get(-1796284090), null },
+                new object[] { "BUSI_INFO", EZInstance.GetTextString(1243, true), StringDecryptor.Get(-1796284090), null },
                 new object[] { "MEMO1", EZInstance.GetTextString(313, true), "", null },
-                new object[] { "RECED_AMOUNT_LC", EZInstance.GetTextString(1394, true), StringLookup.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount  },
+                new object[] { "RECED_AMOUNT_LC", EZInstance.GetTextString(1394, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount  },
                 new object[] { "RECED_COUNT", $"{EZInstance.GetTextString(1757, false)}/{EZInstance.GetTextString(1965, true)}", 
-                    StringLookup.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber },
+                    StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber },
                 new object[] { "RECED_AMOUNT", $"{EZInstance.GetTextString(1757, false)}/{EZInstance.GetTextString(1362, true)}", 
-                    StringLookup.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                    StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
                 new object[] { "CRE_AMOUNT", $"{EZInstance.GetTextString(1757, false)}/{EZInstance.GetTextString(1964, true)}", 
-                    StringLookup.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                    StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
                 new object[] { "BEFORE_BALANCE", $"{EZInstance.GetTextString(1966, false)}/{EZInstance.GetTextString(270, true)}", 
                     "", null },
                 new object[] { "BAL_PBALANCE", $"{EZInstance.GetTextString(1966, false)}/{EZInstance.GetTextString(284, true)}", 
-                    StringLookup.Get(-1796284090), null },
+                    StringDecryptor.Get(-1796284090), null },
                 new object[] { "ALC_KEY_OBJ", EZInstance.GetTextString(1225, true), "", null },
             };
             // Called only after both column lists above are filled.
@@ -74,7 +74,7 @@ namespace RALNOBEX.ReportForms
             EZInstance.StartWorkingDate = (DateTime)odtpDataReferenceStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)odtpDataReferenceEndDate.Value;
             // 인수 조건이 변경될 수 있으므로 stiReport["DateTimeString"] 부분은 생성자에 넣지 마세요.
-            DateTimeString = $"{EZInstance.GetReportString(273)}{StringLookup.Get(-1796285374)}{odtpDataReferenceStartDate.Value:d}{StringLookup.Get(-1796285374)}{EZInstance.GetReportString(1322)}{StringLookup.Get(-1796285374)}{odtpDataReferenceEndDate.Value:d}";
+            DateTimeString = $"{EZInstance.GetReportString(273)}{StringDecryptor.Get(-1796285374)}{odtpDataReferenceStartDate.Value:d}{StringDecryptor.Get(-1796285374)}{EZInstance.GetReportString(1322)}{StringDecryptor.Get(-1796285374)}{odtpDataReferenceEndDate.Value:d}";
             var dataAccess = new NorvaVel.ReportDataAccess();
             // LocalTable must be filled before the base call below runs.
             LocalTable = dataAccess.KTS01_Get(EZInstance.Subsidiaries, 
@@ -94,12 +94,12 @@ namespace RALNOBEX.ReportForms
             // A caption is set only when its filter has a value. An empty filter leaves that
             // report parameter as it was. The receipt flag gets no caption here.
             if ( !string.IsNullOrEmpty(otbTRANS_CODE.Value.ToString()) )
-                StimulReport["TRANS_CODE"] = $"{EZInstance.GetReportString(323)}: {EZInstance.MergeReportString(odtbTRANS_CODE.Value, otbTRANS_CODE.GetFieldData("TransItemName"))} / {otbTRANS_CODE.Value}{StringLookup.Get(-1796286286)}";
+                StimulReport["TRANS_CODE"] = $"{EZInstance.GetReportString(323)}: {EZInstance.MergeReportString(odtbTRANS_CODE.Value, otbTRANS_CODE.GetFieldData("TransItemName"))} / {otbTRANS_CODE.Value}{StringDecryptor.Get(-1796286286)}";
             if ( !string.IsNullOrEmpty(otbCUST_NAME.Value.ToString()) )
-                StimulReport["CUST_NAME"] = $"{EZInstance.GetReportString(1238)}: {EZInstance.MergeReportString(odtbCUST_NAME.Value, otbCUST_NAME.GetFieldData("Name"))} / {otbCUST_NAME.Value}{StringLookup.Get(-1796286286)}";
+                StimulReport["CUST_NAME"] = $"{EZInstance.GetReportString(1238)}: {EZInstance.MergeReportString(odtbCUST_NAME.Value, otbCUST_NAME.GetFieldData("Name"))} / {otbCUST_NAME.Value}{StringDecryptor.Get(-1796286286)}";
             // The display field comes from the same lookup as the foreign language column name.
             if ( !string.IsNullOrEmpty(otbWORK_USER_NAME.Value.ToString()) )
-                StimulReport["WORK_USER_NAME"] = $"{EZInstance.GetReportString(1397)}: {EZInstance.MergeReportString(odtbWORK_USER_NAME.Value, otbWORK_USER_NAME.GetFieldData(StringLookup.Get(-1796417602)))} / {otbWORK_USER_NAME.Value}{StringLookup.Get(-1796286286)}";
+                StimulReport["WORK_USER_NAME"] = $"{EZInstance.GetReportString(1397)}: {EZInstance.MergeReportString(odtbWORK_USER_NAME.Value, otbWORK_USER_NAME.GetFieldData(StringDecryptor.Get(-1796417602)))} / {otbWORK_USER_NAME.Value}{StringDecryptor.Get(-1796286286)}";
         }
     }
 }

@@ -54,23 +54,23 @@ namespace RALNOBEX.ReportForms
             // Clearing first keeps the list from growing if columns are generated more than once.
             DynamicLanguageColumns.Clear();
             DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, "AcctGroupNameLoc"));
-            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796417602)));
+            DynamicLanguageColumns.Add(new InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796417602)));
 
             // 일반적으로 사용되는 컬럼들
             LocalColNames = new object[][]
             {
-                new object[] {StringLookup.gp(-1796233269), EZInstance.GetTextString(1397, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null, },
-                new object[] {"AcctGroupNameLoc", EZInstance.GetTextString(1397, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true), StringLookup.gp(-1796317901), null, },
-                new object[] {StringLookup.gp(-1796417602), EZInstance.GetTextString(1397, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true), StringLookup.gp(-1796317901), null, },
-                new object[] {StringLookup.gp(-1796234180), EZInstance.GetTextString(1243, true), StringLookup.gp(-1796284090), null, },
-                new object[] {StringLookup.gp(-1796460313), EZInstance.GetTextString(552, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1249, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
-                new object[] {StringLookup.gp(-1796460259), EZInstance.GetTextString(552, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1757, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
-                new object[] {StringLookup.gp(-1796460274), EZInstance.GetTextString(552, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(414, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
-                new object[] {StringLookup.gp(-1796421197), EZInstance.GetTextString(1227, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.IntNumber, },
-                new object[] {StringLookup.gp(-1796316238), EZInstance.GetTextString(1400, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
-                new object[] {StringLookup.gp(-1796460285), EZInstance.GetTextString(554, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1249, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
-                new object[] {StringLookup.gp(-1796460404), EZInstance.GetTextString(554, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1757, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
-                new object[] {StringLookup.gp(-1796460236), EZInstance.GetTextString(554, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(414, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796233269), EZInstance.GetTextString(1397, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null, },
+                new object[] {"AcctGroupNameLoc", EZInstance.GetTextString(1397, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true), StringDecryptor.Get(-1796317901), null, },
+                new object[] {StringDecryptor.Get(-1796417602), EZInstance.GetTextString(1397, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true), StringDecryptor.Get(-1796317901), null, },
+                new object[] {StringDecryptor.Get(-1796234180), EZInstance.GetTextString(1243, true), StringDecryptor.Get(-1796284090), null, },
+                new object[] {StringDecryptor.Get(-1796460313), EZInstance.GetTextString(552, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1249, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796460259), EZInstance.GetTextString(552, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1757, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796460274), EZInstance.GetTextString(552, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(414, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796421197), EZInstance.GetTextString(1227, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.IntNumber, },
+                new object[] {StringDecryptor.Get(-1796316238), EZInstance.GetTextString(1400, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796460285), EZInstance.GetTextString(554, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1249, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796460404), EZInstance.GetTextString(554, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1757, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
+                new object[] {StringDecryptor.Get(-1796460236), EZInstance.GetTextString(554, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(414, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, },
             };
 
             // 부모 클래스
@@ -87,16 +87,16 @@ namespace RALNOBEX.ReportForms
 
             // This is built here rather than when parameters are sent, because OnSendParameters
             // only copies DateTimeString into the report.
-            this.DateTimeString = this.EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) +
-                                  string.Format(StringLookup.gp(-1796265110), this.dateFrom.Value) + StringLookup.gp(-1796285374) + this.EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) +
-                                  string.Format(StringLookup.gp(-1796265110), this.dateTo.Value);
+            this.DateTimeString = this.EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) +
+                                  string.Format(StringDecryptor.Get(-1796265110), this.dateFrom.Value) + StringDecryptor.Get(-1796285374) + this.EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) +
+                                  string.Format(StringDecryptor.Get(-1796265110), this.dateTo.Value);
 
             var de = new ReportDataAccess();
 
             // LocalTable must be filled before base.OnMakeReport runs, since the base report is
             // built from it. The option flag is passed as typed, a single upper-case letter
             // defaulting to "Y".
-            this.LocalTable = de.KTS02_Get(this.EZInstance.Subsidiaries, this.dateFrom.Value, this.dateTo.Value, this.searchDept.Value, this.searchOffice.Value, this.searchAcctGroup.Value, this.optionFlag.Value, StringLookup.gp(-1796289685), this.EZInstance.DefLanguage);
+            this.LocalTable = de.KTS02_Get(this.EZInstance.Subsidiaries, this.dateFrom.Value, this.dateTo.Value, this.searchDept.Value, this.searchOffice.Value, this.searchAcctGroup.Value, this.optionFlag.Value, StringDecryptor.Get(-1796289685), this.EZInstance.DefLanguage);
 
             // 부모 클래스
             base.OnMakeReport();
@@ -105,15 +105,15 @@ namespace RALNOBEX.ReportForms
         // 필터(시작~종료)값을 보고서 변수에 대입
         protected override void OnSendParameters()
         {
-            base.StimulReport[StringLookup.gp(-1796265193)] = this.DateTimeString;
-            this.StimulReport[StringLookup.gp(-1796460247)] = this.dateFrom.Value;
-            this.StimulReport[StringLookup.gp(-1796460072)] = this.dateTo.Value;
+            base.StimulReport[StringDecryptor.Get(-1796265193)] = this.DateTimeString;
+            this.StimulReport[StringDecryptor.Get(-1796460247)] = this.dateFrom.Value;
+            this.StimulReport[StringDecryptor.Get(-1796460072)] = this.dateTo.Value;
 
             // A filter line is set only when that search box has a value, so an empty box leaves
             // the report variable untouched. ToString throws if Value is null rather than empty.
-            if (!string.IsNullOrEmpty(this.searchDept.Value.ToString())) this.StimulReport[StringLookup.gp(-1796426623)] = this.EZInstance.GetReportString(323) + StringLookup.gp(-1796304519) + this.EZInstance.MergeReportString(this.textDeptName.Value, this.searchDept.GetFieldData("ItemCode")) + StringLookup.gp(-1796317646) + this.searchDept.Value + StringLookup.gp(-1796286286);
-            if (!string.IsNullOrEmpty(this.searchOffice.Value.ToString())) this.StimulReport[StringLookup.gp(-1796460207)] = this.EZInstance.GetReportString(1238) + StringLookup.gp(-1796304519) + this.EZInstance.MergeReportString(this.textOfficeName.Value, this.searchOffice.GetFieldData("Desc")) + StringLookup.gp(-1796317646) + this.searchOffice.Value + StringLookup.gp(-1796286286);
-            if (!string.IsNullOrEmpty(this.searchAcctGroup.Value.ToString())) this.StimulReport[StringLookup.gp(-1796460085)] = this.EZInstance.GetReportString(1397) + StringLookup.gp(-1796304519) + this.EZInstance.MergeReportString(this.textAcctGroupName.Value, this.searchAcctGroup.GetFieldData(StringLookup.gp(-1796417602))) + StringLookup.gp(-1796317646) + this.searchAcctGroup.Value + StringLookup.gp(-1796286286);
+            if (!string.IsNullOrEmpty(this.searchDept.Value.ToString())) this.StimulReport[StringDecryptor.Get(-1796426623)] = this.EZInstance.GetReportString(323) + StringDecryptor.Get(-1796304519) + this.EZInstance.MergeReportString(this.textDeptName.Value, this.searchDept.GetFieldData("ItemCode")) + StringDecryptor.Get(-1796317646) + this.searchDept.Value + StringDecryptor.Get(-1796286286);
+            if (!string.IsNullOrEmpty(this.searchOffice.Value.ToString())) this.StimulReport[StringDecryptor.Get(-1796460207)] = this.EZInstance.GetReportString(1238) + StringDecryptor.Get(-1796304519) + this.EZInstance.MergeReportString(this.textOfficeName.Value, this.searchOffice.GetFieldData("Desc")) + StringDecryptor.Get(-1796317646) + this.searchOffice.Value + StringDecryptor.Get(-1796286286);
+            if (!string.IsNullOrEmpty(this.searchAcctGroup.Value.ToString())) this.StimulReport[StringDecryptor.Get(-1796460085)] = this.EZInstance.GetReportString(1397) + StringDecryptor.Get(-1796304519) + this.EZInstance.MergeReportString(this.textAcctGroupName.Value, this.searchAcctGroup.GetFieldData(StringDecryptor.Get(-1796417602))) + StringDecryptor.Get(-1796317646) + this.searchAcctGroup.Value + StringDecryptor.Get(-1796286286);
         }
 
         // 자원 정리
@@ -385,7 +385,7 @@ namespace RALNOBEX.ReportForms
             this.labelOptionDesc.Name = "qnx";
             this.labelOptionDesc.Size = new System.Drawing.Size(300, 28);
             this.labelOptionDesc.TabIndex = 15;
-            this.labelOptionDesc.Text = StringLookup.gp(-1796460497);
+            this.labelOptionDesc.Text = StringDecryptor.Get(-1796460497);
             this.labelOptionDesc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelOptionDesc.TextStringID = 1834;
             // 
@@ -411,7 +411,7 @@ namespace RALNOBEX.ReportForms
             this.labelOption.Name = "qnz";
             this.labelOption.Size = new System.Drawing.Size(100, 28);
             this.labelOption.TabIndex = 13;
-            this.labelOption.Text = StringLookup.gp(-1796459645);
+            this.labelOption.Text = StringDecryptor.Get(-1796459645);
             this.labelOption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelOption.TextStringID = 1835;
             // 

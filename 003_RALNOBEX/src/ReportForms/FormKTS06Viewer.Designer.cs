@@ -35,19 +35,19 @@ namespace RALNOBEX.ReportForms {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            System.Drawing.Font labelControl1TextStringIDFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font labelControl2TextStringIDFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textBusinessNameFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textBusinessFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textWareFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textWareNameFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font labelControl4TextStringIDFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textSubsidiariesFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textSubsidiariesNameFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font labelControl5TextStringIDFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textBeginDateFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font labelControl6TextStringIDFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-            System.Drawing.Font textEndDateFont = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+            System.Drawing.Font labelControl1TextStringIDFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font labelControl2TextStringIDFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textBusinessNameFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textBusinessFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textWareFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textWareNameFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font labelControl4TextStringIDFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textSubsidiariesFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textSubsidiariesNameFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font labelControl5TextStringIDFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textBeginDateFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font labelControl6TextStringIDFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+            System.Drawing.Font textEndDateFont = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormKTS06Viewer));
             PublicClass.DynamicFontColorClass visibleDynamic = new PublicClass.DynamicFontColorClass();
             this.labelControl1 = new RALNOBEX.Controls.LabelControl();
@@ -282,7 +282,7 @@ namespace RALNOBEX.ReportForms {
             visibleDynamic.DynamicBackColor = System.Drawing.Color.White;
             visibleDynamic.DynamicFontColor = System.Drawing.Color.Black;
             visibleDynamic.DynamicFontColorCondition = "BREAK_TYPE_NO";
-            visibleDynamic.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            visibleDynamic.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(visibleDynamic);
             this.CheckDetailMost = true;
             this.ClientSize = new System.Drawing.Size(1006, 688);

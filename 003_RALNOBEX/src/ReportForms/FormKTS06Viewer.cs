@@ -25,13 +25,13 @@ namespace RALNOBEX.ReportForms {
             // Each row is field name, header text, display format and numeric format; only the
             // amount columns carry a numeric format, the text columns pass null.
             this.LocalColNames = new object[][] {
-                new object[] { "COMP_GUBUN", EZInstance.GetTextString(1397, false) + " " + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null },
-                new object[] { "TM_WARENAME", EZInstance.GetTextString(1397, false) + " " + EZInstance.GetTextString(1184, false) + " " + EZInstance.GetTextString(622, true), StringLookup.gp(-1796317901), null },
-                new object[] { "TM_WARENAME_EN", EZInstance.GetTextString(1397, false) + " " + EZInstance.GetTextString(1184, false) + " " + EZInstance.GetTextString(623, true), StringLookup.gp(-1796317901), null },
-                new object[] { "CODE_NAME", EZInstance.GetTextString(284, true), StringLookup.gp(-1796284090), null },
-                new object[] { "ST_AMOUNT", EZInstance.GetTextString(968, false) + " " + EZInstance.GetTextString(1249, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { "INVALID_IN_AMOUNT", EZInstance.GetTextString(968, false) + " " + EZInstance.GetTextString(1757, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
-                new object[] { "REMAIN_AMOUNT", EZInstance.GetTextString(968, false) + " " + EZInstance.GetTextString(414, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { "COMP_GUBUN", EZInstance.GetTextString(1397, false) + " " + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null },
+                new object[] { "TM_WARENAME", EZInstance.GetTextString(1397, false) + " " + EZInstance.GetTextString(1184, false) + " " + EZInstance.GetTextString(622, true), StringDecryptor.Get(-1796317901), null },
+                new object[] { "TM_WARENAME_EN", EZInstance.GetTextString(1397, false) + " " + EZInstance.GetTextString(1184, false) + " " + EZInstance.GetTextString(623, true), StringDecryptor.Get(-1796317901), null },
+                new object[] { "CODE_NAME", EZInstance.GetTextString(284, true), StringDecryptor.Get(-1796284090), null },
+                new object[] { "ST_AMOUNT", EZInstance.GetTextString(968, false) + " " + EZInstance.GetTextString(1249, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { "INVALID_IN_AMOUNT", EZInstance.GetTextString(968, false) + " " + EZInstance.GetTextString(1757, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
+                new object[] { "REMAIN_AMOUNT", EZInstance.GetTextString(968, false) + " " + EZInstance.GetTextString(414, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount },
             };
 
             base.OnGenerateColumns();

@@ -85,28 +85,28 @@ namespace RALNOBEX.ReportForms
             // numeric format. With limit1=90 and limit2=180, the Qua1 headers read "91-180".
             LocalColNames = new[]
             {
-                    new object[] {"MaDonVi", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"ColVieTen", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(1184, false) + "." + EZInstance.GetTextString(622, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"ColEngTen", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(1184, false) + "." + EZInstance.GetTextString(623, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"MaKhach", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(334, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Cuoi_NT", EZInstance.GetTextString(1944, false) + "." + EZInstance.GetTextString(359, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Cuoi", EZInstance.GetTextString(1944, false) + "." + EZInstance.GetTextString(360, true), StringLookup.gp(-1796284090), null},
-                    new object[] {"PS_CT", EZInstance.GetTextString(1944, false) + "." + EZInstance.GetTextString(1843, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity},
-                    new object[] {"Qua_Hsc_Nt", StringLookup.gp(-1796356203) + so_ngay1 + "." + EZInstance.GetTextString(359, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua_Hsc", StringLookup.gp(-1796356203) + so_ngay1 + "." + EZInstance.GetTextString(360, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua_PS", StringLookup.gp(-1796356203) + so_ngay1 + "." + EZInstance.GetTextString(1843, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity},
-                    new object[] {"Qua1_Hsc_Nt", (so_ngay1 + 1) + "-" + so_ngay2 + "." + EZInstance.GetTextString(359, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua1_Hsc", (so_ngay1 + 1) + "-" + so_ngay2 + "." + EZInstance.GetTextString(360, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua1_PS", (so_ngay1 + 1) + "-" + so_ngay2 + "." + EZInstance.GetTextString(1843, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity},
-                    new object[] {"Qua2_Hsc_Nt", (so_ngay2 + 1) + "-" + so_ngay3 + "." + EZInstance.GetTextString(359, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua2_Hsc", (so_ngay2 + 1) + "-" + so_ngay3 + "." + EZInstance.GetTextString(360, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua2_PS", (so_ngay2 + 1) + "-" + so_ngay3 + "." + EZInstance.GetTextString(1843, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity},
-                    new object[] {"Qua3_Hsc_Nt", (so_ngay3 + 1) + "-" + so_ngay4 + "." + EZInstance.GetTextString(359, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua3_Hsc", (so_ngay3 + 1) + "-" + so_ngay4 + "." + EZInstance.GetTextString(360, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"Qua3_PS", (so_ngay3 + 1) + "-" + so_ngay4 + "." + EZInstance.GetTextString(1843, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity},
-                    new object[] {"QuaTren1_Hsc_Nt", EZInstance.GetTextString(1980, false) + StringLookup.gp(-1796285374) + so_ngay4 + "." + EZInstance.GetTextString(359, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"QuaTren1_Hsc", EZInstance.GetTextString(1980, false) + StringLookup.gp(-1796285374) + so_ngay4 + "." + EZInstance.GetTextString(360, true), StringLookup.gp(-1796289685), null},
-                    new object[] {"QuaTren1_PS", EZInstance.GetTextString(1980, false) + StringLookup.gp(-1796285374) + so_ngay4 + "." + EZInstance.GetTextString(1843, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity}
+                    new object[] {"MaDonVi", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"ColVieTen", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(1184, false) + "." + EZInstance.GetTextString(622, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"ColEngTen", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(1184, false) + "." + EZInstance.GetTextString(623, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"MaKhach", EZInstance.GetTextString(340, false) + "." + EZInstance.GetTextString(334, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Cuoi_NT", EZInstance.GetTextString(1944, false) + "." + EZInstance.GetTextString(359, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Cuoi", EZInstance.GetTextString(1944, false) + "." + EZInstance.GetTextString(360, true), StringDecryptor.Get(-1796284090), null},
+                    new object[] {"PS_CT", EZInstance.GetTextString(1944, false) + "." + EZInstance.GetTextString(1843, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity},
+                    new object[] {"Qua_Hsc_Nt", StringDecryptor.Get(-1796356203) + so_ngay1 + "." + EZInstance.GetTextString(359, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua_Hsc", StringDecryptor.Get(-1796356203) + so_ngay1 + "." + EZInstance.GetTextString(360, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua_PS", StringDecryptor.Get(-1796356203) + so_ngay1 + "." + EZInstance.GetTextString(1843, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity},
+                    new object[] {"Qua1_Hsc_Nt", (so_ngay1 + 1) + "-" + so_ngay2 + "." + EZInstance.GetTextString(359, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua1_Hsc", (so_ngay1 + 1) + "-" + so_ngay2 + "." + EZInstance.GetTextString(360, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua1_PS", (so_ngay1 + 1) + "-" + so_ngay2 + "." + EZInstance.GetTextString(1843, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity},
+                    new object[] {"Qua2_Hsc_Nt", (so_ngay2 + 1) + "-" + so_ngay3 + "." + EZInstance.GetTextString(359, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua2_Hsc", (so_ngay2 + 1) + "-" + so_ngay3 + "." + EZInstance.GetTextString(360, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua2_PS", (so_ngay2 + 1) + "-" + so_ngay3 + "." + EZInstance.GetTextString(1843, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity},
+                    new object[] {"Qua3_Hsc_Nt", (so_ngay3 + 1) + "-" + so_ngay4 + "." + EZInstance.GetTextString(359, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua3_Hsc", (so_ngay3 + 1) + "-" + so_ngay4 + "." + EZInstance.GetTextString(360, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"Qua3_PS", (so_ngay3 + 1) + "-" + so_ngay4 + "." + EZInstance.GetTextString(1843, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity},
+                    new object[] {"QuaTren1_Hsc_Nt", EZInstance.GetTextString(1980, false) + StringDecryptor.Get(-1796285374) + so_ngay4 + "." + EZInstance.GetTextString(359, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"QuaTren1_Hsc", EZInstance.GetTextString(1980, false) + StringDecryptor.Get(-1796285374) + so_ngay4 + "." + EZInstance.GetTextString(360, true), StringDecryptor.Get(-1796289685), null},
+                    new object[] {"QuaTren1_PS", EZInstance.GetTextString(1980, false) + StringDecryptor.Get(-1796285374) + so_ngay4 + "." + EZInstance.GetTextString(1843, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity}
             };
 
             // The base builds the grid from LocalColNames, so this call has to come after the
@@ -162,18 +162,18 @@ namespace RALNOBEX.ReportForms
             // Add the selected values in sub and parent folder.
             if (!string.IsNullOrEmpty(DEMaKhach.Value.ToString()))
                 StimulReport["DETK"] = EZInstance.GetReportString(365) + " : " +
-                    EZInstance.MergeReportString(DEMaKhachView.Value, DEMaKhach.GetFieldData(StringLookup.gp(-1796244658)))
-                    + " - " + DEMaKhach.Value + StringLookup.gp(-1796286286);
+                    EZInstance.MergeReportString(DEMaKhachView.Value, DEMaKhach.GetFieldData(StringDecryptor.Get(-1796244658)))
+                    + " - " + DEMaKhach.Value + StringDecryptor.Get(-1796286286);
             // Each filter caption is set only when that filter has a value, so an empty filter
             // leaves its report variable untouched.
             if (!string.IsNullOrEmpty(CodeKhach.Value.ToString()))
                 StimulReport["CodeKhach"] = EZInstance.GetReportString(426) + " : " +
-                    EZInstance.MergeReportString(CodeKhachView.Value, CodeKhach.GetFieldData(StringLookup.gp(-1796273847)))
-                    + " - " + CodeKhach.Value + StringLookup.gp(-1796286286);
+                    EZInstance.MergeReportString(CodeKhachView.Value, CodeKhach.GetFieldData(StringDecryptor.Get(-1796273847)))
+                    + " - " + CodeKhach.Value + StringDecryptor.Get(-1796286286);
             if (!string.IsNullOrEmpty(DETKhach.Value.ToString()))
                 StimulReport["MaKhach"] = EZInstance.GetReportString(340) + " : " +
                     EZInstance.MergeReportString(DETKView.Value, DETKhach.GetFieldData("ColEngTen"))
-                    + " - " + DETKhach.Value + StringLookup.gp(-1796286286);
+                    + " - " + DETKhach.Value + StringDecryptor.Get(-1796286286);
         }
         #endregion
 

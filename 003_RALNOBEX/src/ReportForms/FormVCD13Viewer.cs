@@ -100,7 +100,7 @@ namespace RALNOBEX.ReportForms
 			// 
 			// TextValidateLastControl
 			// 
-			this.TextValidateLastControl.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			// 
 			// TextViewItemName
 			// 
@@ -110,14 +110,14 @@ namespace RALNOBEX.ReportForms
 			this.TextViewItemName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextViewItemName.CheckTextSearched = false;
 			this.TextViewItemName.Enabled = false;
-			this.TextViewItemName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextViewItemName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextViewItemName.ForeColor = System.Drawing.Color.Blue;
 			this.TextViewItemName.Location = new System.Drawing.Point(229, 77);
-			this.TextViewItemName.Name = StringLookup.gp(-1796325551);
+			this.TextViewItemName.Name = StringDecryptor.Get(-1796325551);
 			this.TextViewItemName.OldValue = null;
 			this.TextViewItemName.Size = new System.Drawing.Size(458, 13);
 			this.TextViewItemName.TabIndex = 8;
-			this.TextViewItemName.Value = resources.GetObject(StringLookup.gp(-1796325567));
+			this.TextViewItemName.Value = resources.GetObject(StringDecryptor.Get(-1796325567));
 			// 
 			// TextSearchItemID
 			// 
@@ -125,78 +125,78 @@ namespace RALNOBEX.ReportForms
 			this.TextSearchItemID.CheckTextSearched = false;
 			this.TextSearchItemID.DisabledForeColor = System.Drawing.Color.Empty;
 			this.TextSearchItemID.EmptyIsValid = true;
-			this.TextSearchItemID.FieldDisplay = StringLookup.gp(-1796292499);
+			this.TextSearchItemID.FieldDisplay = StringDecryptor.Get(-1796292499);
 			this.TextSearchItemID.FieldName = string.Empty;
-			this.TextSearchItemID.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextSearchItemID.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextSearchItemID.FoundIsValid = true;
 			this.TextSearchItemID.Location = new System.Drawing.Point(123, 74);
 			this.TextSearchItemID.MaxLength = 32;
-			this.TextSearchItemID.Name = StringLookup.gp(-1796325525);
+			this.TextSearchItemID.Name = StringDecryptor.Get(-1796325525);
 			this.TextSearchItemID.OldValue = null;
 			this.TextSearchItemID.Size = new System.Drawing.Size(100, 20);
 			this.TextSearchItemID.TabIndex = 7;
-			this.TextSearchItemID.TableName = StringLookup.gp(-1796298431);
+			this.TextSearchItemID.TableName = StringDecryptor.Get(-1796298431);
 			this.TextSearchItemID.TextDisplay = this.TextViewItemName;
 			this.TextSearchItemID.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.TextSearchItemID.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.TextSearchItemID.Value = resources.GetObject(StringLookup.gp(-1796325606));
+			this.TextSearchItemID.Value = resources.GetObject(StringDecryptor.Get(-1796325606));
 			// 
 			// LabelItemID
 			// 
-			this.LabelItemID.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelItemID.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelItemID.Location = new System.Drawing.Point(12, 70);
-			this.LabelItemID.Name = StringLookup.gp(-1796325625);
+			this.LabelItemID.Name = StringDecryptor.Get(-1796325625);
 			this.LabelItemID.Size = new System.Drawing.Size(100, 28);
 			this.LabelItemID.TabIndex = 6;
-			this.LabelItemID.Text = StringLookup.gp(-1796328946);
+			this.LabelItemID.Text = StringDecryptor.Get(-1796328946);
 			this.LabelItemID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.LabelItemID.TextStringID = 332;
 			// 
 			// TextToDate
 			// 
 			this.TextToDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-			this.TextToDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextToDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextToDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.TextToDate.Location = new System.Drawing.Point(351, 106);
-			this.TextToDate.Mask = StringLookup.gp(-1796285778);
-			this.TextToDate.Name = StringLookup.gp(-1796281751);
+			this.TextToDate.Mask = StringDecryptor.Get(-1796285778);
+			this.TextToDate.Name = StringDecryptor.Get(-1796281751);
 			this.TextToDate.OldValue = null;
 			this.TextToDate.Size = new System.Drawing.Size(100, 20);
 			this.TextToDate.TabIndex = 12;
-			this.TextToDate.Value = resources.GetObject(StringLookup.gp(-1796281833));
+			this.TextToDate.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
 			// 
 			// LabelToDate
 			// 
-			this.LabelToDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelToDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelToDate.Location = new System.Drawing.Point(245, 102);
-			this.LabelToDate.Name = StringLookup.gp(-1796281793);
+			this.LabelToDate.Name = StringDecryptor.Get(-1796281793);
 			this.LabelToDate.Size = new System.Drawing.Size(100, 28);
 			this.LabelToDate.TabIndex = 11;
-			this.LabelToDate.Text = StringLookup.gp(-1796281811);
+			this.LabelToDate.Text = StringDecryptor.Get(-1796281811);
 			this.LabelToDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.LabelToDate.TextStringID = 272;
 			// 
 			// TextFromDate
 			// 
 			this.TextFromDate.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-			this.TextFromDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextFromDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextFromDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.TextFromDate.Location = new System.Drawing.Point(123, 106);
-			this.TextFromDate.Mask = StringLookup.gp(-1796285778);
-			this.TextFromDate.Name = StringLookup.gp(-1796281644);
+			this.TextFromDate.Mask = StringDecryptor.Get(-1796285778);
+			this.TextFromDate.Name = StringDecryptor.Get(-1796281644);
 			this.TextFromDate.OldValue = null;
 			this.TextFromDate.Size = new System.Drawing.Size(100, 20);
 			this.TextFromDate.TabIndex = 10;
-			this.TextFromDate.Value = resources.GetObject(StringLookup.gp(-1796281662));
+			this.TextFromDate.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
 			// 
 			// LabelFromDate
 			// 
-			this.LabelFromDate.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelFromDate.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelFromDate.Location = new System.Drawing.Point(12, 102);
-			this.LabelFromDate.Name = StringLookup.gp(-1796281622);
+			this.LabelFromDate.Name = StringDecryptor.Get(-1796281622);
 			this.LabelFromDate.Size = new System.Drawing.Size(100, 28);
 			this.LabelFromDate.TabIndex = 9;
-			this.LabelFromDate.Text = StringLookup.gp(-1796281704);
+			this.LabelFromDate.Text = StringDecryptor.Get(-1796281704);
 			this.LabelFromDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.LabelFromDate.TextStringID = 273;
 			// 
@@ -207,14 +207,14 @@ namespace RALNOBEX.ReportForms
 			this.TextViewClassName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextViewClassName.CheckTextSearched = false;
 			this.TextViewClassName.Enabled = false;
-			this.TextViewClassName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextViewClassName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextViewClassName.ForeColor = System.Drawing.Color.Blue;
 			this.TextViewClassName.Location = new System.Drawing.Point(229, 13);
-			this.TextViewClassName.Name = StringLookup.gp(-1796222057);
+			this.TextViewClassName.Name = StringDecryptor.Get(-1796222057);
 			this.TextViewClassName.OldValue = null;
 			this.TextViewClassName.Size = new System.Drawing.Size(458, 13);
 			this.TextViewClassName.TabIndex = 2;
-			this.TextViewClassName.Value = resources.GetObject(StringLookup.gp(-1796222076));
+			this.TextViewClassName.Value = resources.GetObject(StringDecryptor.Get(-1796222076));
 			// 
 			// TextSearchClassID
 			// 
@@ -222,41 +222,41 @@ namespace RALNOBEX.ReportForms
 			this.TextSearchClassID.CheckTextSearched = false;
 			this.TextSearchClassID.DisabledForeColor = System.Drawing.Color.Empty;
 			this.TextSearchClassID.EmptyIsValid = true;
-			this.TextSearchClassID.FieldDisplay = StringLookup.gp(-1796330003);
+			this.TextSearchClassID.FieldDisplay = StringDecryptor.Get(-1796330003);
 			this.TextSearchClassID.FieldName = string.Empty;
-			this.TextSearchClassID.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextSearchClassID.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextSearchClassID.FoundIsValid = true;
 			this.TextSearchClassID.Location = new System.Drawing.Point(123, 10);
 			this.TextSearchClassID.MaxLength = 32;
-			this.TextSearchClassID.Name = StringLookup.gp(-1796222033);
+			this.TextSearchClassID.Name = StringDecryptor.Get(-1796222033);
 			this.TextSearchClassID.OldValue = null;
 			this.TextSearchClassID.Size = new System.Drawing.Size(100, 20);
 			this.TextSearchClassID.TabIndex = 1;
-			this.TextSearchClassID.TableName = StringLookup.gp(-1796298408);
+			this.TextSearchClassID.TableName = StringDecryptor.Get(-1796298408);
 			this.TextSearchClassID.TextDisplay = this.TextViewClassName;
 			this.TextSearchClassID.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.TextSearchClassID.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.TextSearchClassID.Value = resources.GetObject(StringLookup.gp(-1796222881));
+			this.TextSearchClassID.Value = resources.GetObject(StringDecryptor.Get(-1796222881));
 			// 
 			// LabelClassID
 			// 
-			this.LabelClassID.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelClassID.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelClassID.Location = new System.Drawing.Point(12, 6);
-			this.LabelClassID.Name = StringLookup.gp(-1796222903);
+			this.LabelClassID.Name = StringDecryptor.Get(-1796222903);
 			this.LabelClassID.Size = new System.Drawing.Size(100, 28);
 			this.LabelClassID.TabIndex = 0;
-			this.LabelClassID.Text = StringLookup.gp(-1796220293);
+			this.LabelClassID.Text = StringDecryptor.Get(-1796220293);
 			this.LabelClassID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.LabelClassID.TextStringID = 425;
 			// 
 			// LabelBPartnerID
 			// 
-			this.LabelBPartnerID.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelBPartnerID.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelBPartnerID.Location = new System.Drawing.Point(12, 38);
-			this.LabelBPartnerID.Name = StringLookup.gp(-1796328283);
+			this.LabelBPartnerID.Name = StringDecryptor.Get(-1796328283);
 			this.LabelBPartnerID.Size = new System.Drawing.Size(100, 28);
 			this.LabelBPartnerID.TabIndex = 3;
-			this.LabelBPartnerID.Text = StringLookup.gp(-1796458363);
+			this.LabelBPartnerID.Text = StringDecryptor.Get(-1796458363);
 			this.LabelBPartnerID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.LabelBPartnerID.TextStringID = 426;
 			// 
@@ -267,14 +267,14 @@ namespace RALNOBEX.ReportForms
 			this.TextViewBPartnerName.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.TextViewBPartnerName.CheckTextSearched = false;
 			this.TextViewBPartnerName.Enabled = false;
-			this.TextViewBPartnerName.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextViewBPartnerName.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextViewBPartnerName.ForeColor = System.Drawing.Color.Blue;
 			this.TextViewBPartnerName.Location = new System.Drawing.Point(229, 45);
-			this.TextViewBPartnerName.Name = StringLookup.gp(-1796220401);
+			this.TextViewBPartnerName.Name = StringDecryptor.Get(-1796220401);
 			this.TextViewBPartnerName.OldValue = null;
 			this.TextViewBPartnerName.Size = new System.Drawing.Size(458, 13);
 			this.TextViewBPartnerName.TabIndex = 5;
-			this.TextViewBPartnerName.Value = resources.GetObject(StringLookup.gp(-1796220358));
+			this.TextViewBPartnerName.Value = resources.GetObject(StringDecryptor.Get(-1796220358));
 			// 
 			// TextSearchBPartnerID
 			// 
@@ -282,31 +282,31 @@ namespace RALNOBEX.ReportForms
 			this.TextSearchBPartnerID.CheckTextSearched = false;
 			this.TextSearchBPartnerID.DisabledForeColor = System.Drawing.Color.Empty;
 			this.TextSearchBPartnerID.EmptyIsValid = true;
-			this.TextSearchBPartnerID.FieldDisplay = StringLookup.gp(-1796220381);
+			this.TextSearchBPartnerID.FieldDisplay = StringDecryptor.Get(-1796220381);
 			this.TextSearchBPartnerID.FieldName = string.Empty;
-			this.TextSearchBPartnerID.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.TextSearchBPartnerID.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.TextSearchBPartnerID.FoundIsValid = true;
 			this.TextSearchBPartnerID.Location = new System.Drawing.Point(123, 42);
 			this.TextSearchBPartnerID.MaxLength = 32;
-			this.TextSearchBPartnerID.Name = StringLookup.gp(-1796220205);
+			this.TextSearchBPartnerID.Name = StringDecryptor.Get(-1796220205);
 			this.TextSearchBPartnerID.OldValue = null;
 			this.TextSearchBPartnerID.Size = new System.Drawing.Size(100, 20);
 			this.TextSearchBPartnerID.TabIndex = 4;
-			this.TextSearchBPartnerID.TableName = StringLookup.gp(-1796298420);
+			this.TextSearchBPartnerID.TableName = StringDecryptor.Get(-1796298420);
 			this.TextSearchBPartnerID.TextDisplay = this.TextViewBPartnerName;
 			this.TextSearchBPartnerID.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.TextSearchBPartnerID.UserTrimMode = EZInstance.TextControlTrimMode.All;
-			this.TextSearchBPartnerID.Value = resources.GetObject(StringLookup.gp(-1796220223));
+			this.TextSearchBPartnerID.Value = resources.GetObject(StringDecryptor.Get(-1796220223));
 			// 
 			// LabelReportType
 			// 
-			this.LabelReportType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelReportType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelReportType.ForeColor = System.Drawing.Color.Blue;
 			this.LabelReportType.Location = new System.Drawing.Point(691, 102);
-			this.LabelReportType.Name = StringLookup.gp(-1796457880);
+			this.LabelReportType.Name = StringDecryptor.Get(-1796457880);
 			this.LabelReportType.Size = new System.Drawing.Size(150, 28);
 			this.LabelReportType.TabIndex = 15;
-			this.LabelReportType.Text = StringLookup.gp(-1796457957);
+			this.LabelReportType.Text = StringDecryptor.Get(-1796457957);
 			this.LabelReportType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.LabelReportType.TextStringID = 1387;
 			// 
@@ -314,25 +314,25 @@ namespace RALNOBEX.ReportForms
 			// 
 			this.OptionReportType.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.OptionReportType.CheckTextSearched = false;
-			this.OptionReportType.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
-			this.OptionReportType.InputMask = StringLookup.gp(-1796328637);
+			this.OptionReportType.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
+			this.OptionReportType.InputMask = StringDecryptor.Get(-1796328637);
 			this.OptionReportType.Location = new System.Drawing.Point(663, 106);
-			this.OptionReportType.Name = StringLookup.gp(-1796457977);
+			this.OptionReportType.Name = StringDecryptor.Get(-1796457977);
 			this.OptionReportType.OldValue = null;
 			this.OptionReportType.Size = new System.Drawing.Size(22, 20);
 			this.OptionReportType.TabIndex = 14;
-			this.OptionReportType.Text = StringLookup.gp(-1796289685);
+			this.OptionReportType.Text = StringDecryptor.Get(-1796289685);
 			this.OptionReportType.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.OptionReportType.Value = StringLookup.gp(-1796289685);
+			this.OptionReportType.Value = StringDecryptor.Get(-1796289685);
 			// 
 			// LabelOption
 			// 
-			this.LabelOption.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F);
+			this.LabelOption.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
 			this.LabelOption.Location = new System.Drawing.Point(457, 102);
-			this.LabelOption.Name = StringLookup.gp(-1796457927);
+			this.LabelOption.Name = StringDecryptor.Get(-1796457927);
 			this.LabelOption.Size = new System.Drawing.Size(200, 28);
 			this.LabelOption.TabIndex = 13;
-			this.LabelOption.Text = StringLookup.gp(-1796457941);
+			this.LabelOption.Text = StringDecryptor.Get(-1796457941);
 			this.LabelOption.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.LabelOption.TextStringID = 1386;
 			// 
@@ -341,10 +341,10 @@ namespace RALNOBEX.ReportForms
 			this.ClientSize = new System.Drawing.Size(1006, 688);
 	DynamicFontColorClass1.DynamicBackColor = System.Drawing.Color.White;
 	DynamicFontColorClass1.DynamicFontColor = System.Drawing.Color.Black;
-	DynamicFontColorClass1.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-	DynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+	DynamicFontColorClass1.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+	DynamicFontColorClass1.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
 			this.DynamicFontColors.Add(DynamicFontColorClass1);
-			this.Name = StringLookup.gp(-1796356772);
+			this.Name = StringDecryptor.Get(-1796356772);
 			this.ReportContainer.Panel1.ResumeLayout(false);
 			this.ReportContainer.Panel1.PerformLayout();
 			this.ReportContainer.ResumeLayout(false);
@@ -357,77 +357,77 @@ namespace RALNOBEX.ReportForms
             // Cleared first so that generating the columns again does not add the language columns
             // twice.
             DynamicLanguageColumns.Clear();
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796330003)));
-            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796244658)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796330003)));
+            DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796244658)));
             // Each entry holds a column key, a caption joined from text strings with a separator,
             // a third setting, and a numeric format that is null for the three text columns. The
             // value columns come in pairs per movement category: quantity (text 335, Quantity
             // format), then amount (text 337, LocalAmount format).
             LocalColNames = new object[][] {
 				new object[] {
-                    StringLookup.gp(-1796309127),
-                    EZInstance.GetTextString(365, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(644, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796309127),
+                    EZInstance.GetTextString(365, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 },
                 new object[] {
-                    StringLookup.gp(-1796330003), 
-                    EZInstance.GetTextString(365, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(622, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796330003), 
+                    EZInstance.GetTextString(365, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(622, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 },
                 new object[] { 
-                    StringLookup.gp(-1796244658), 
-                    EZInstance.GetTextString(365, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(1184, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(623, true),
-                    StringLookup.gp(-1796289685),
+                    StringDecryptor.Get(-1796244658), 
+                    EZInstance.GetTextString(365, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(623, true),
+                    StringDecryptor.Get(-1796289685),
                     null
                 },
 				new object[] {
-                    StringLookup.gp(-1796235797),
-                    EZInstance.GetTextString(1406, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(335, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796235797),
+                    EZInstance.GetTextString(1406, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(335, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.Quantity
                 },
 				new object[] {
-                    StringLookup.gp(-1796231582),
-                    EZInstance.GetTextString(1406, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(337, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796231582),
+                    EZInstance.GetTextString(1406, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalAmount
                 },
 				new object[] {
-                    StringLookup.gp(-1796457842),
-                    EZInstance.GetTextString(412, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(335, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796457842),
+                    EZInstance.GetTextString(412, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(335, true),
+                    StringDecryptor.Get(-1796284839),
 					EZInstance.TextNumericFormat.Quantity
                 },
 				new object[] {
-                    StringLookup.gp(-1796457721),
-                    EZInstance.GetTextString(412, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(337, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796457721),
+                    EZInstance.GetTextString(412, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalAmount
                 },
 				new object[] {
-                    StringLookup.gp(-1796432737),
-                    EZInstance.GetTextString(1901, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(335, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796432737),
+                    EZInstance.GetTextString(1901, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(335, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.Quantity
                 },
 				new object[] {
-                    StringLookup.gp(-1796432751),
-                    EZInstance.GetTextString(1901, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(337, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796432751),
+                    EZInstance.GetTextString(1901, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalAmount
                 },
 				new object[] {
-                    StringLookup.gp(-1796236528),
-                    EZInstance.GetTextString(1412, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(335, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796236528),
+                    EZInstance.GetTextString(1412, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(335, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.Quantity
                 },
 				new object[] {
-                    StringLookup.gp(-1796235091),
-                    EZInstance.GetTextString(1412, false) + StringLookup.gp(-1796290763) + EZInstance.GetTextString(337, true),
-                    StringLookup.gp(-1796284839),
+                    StringDecryptor.Get(-1796235091),
+                    EZInstance.GetTextString(1412, false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(337, true),
+                    StringDecryptor.Get(-1796284839),
                     EZInstance.TextNumericFormat.LocalAmount
                 }
             };
@@ -444,7 +444,7 @@ namespace RALNOBEX.ReportForms
 
             // Kept in a field because OnSendParameters sends this caption, so it only reflects the
             // current range after this method has run.
-            DateTimeString = EZInstance.GetReportString(273) + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796265110), TextFromDate.Value) + StringLookup.gp(-1796285374) + EZInstance.GetReportString(1322) + StringLookup.gp(-1796285374) + string.Format(StringLookup.gp(-1796265110), TextToDate.Value);
+            DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796265110), TextFromDate.Value) + StringDecryptor.Get(-1796285374) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-1796285374) + string.Format(StringDecryptor.Get(-1796265110), TextToDate.Value);
 
             NorvaVel.ReportDataAccess ReportDataAccess = new NorvaVel.ReportDataAccess();
             
@@ -460,7 +460,7 @@ namespace RALNOBEX.ReportForms
 			// The detail follows the grid's current row, read through its bound DataRowView.
 			DataRow DataRowView = ((DataRowView)DataGridBrowser.CurrentRow.DataBoundItem).Row;
 
-            object ClassID = DataRowView[StringLookup.gp(-1796309127)];
+            object ClassID = DataRowView[StringDecryptor.Get(-1796309127)];
             
             // The key is the same one as the first column in LocalColNames. A DBNull value gives
             // an empty string from ToString, so rows with no class, as well as rows with an empty
@@ -474,18 +474,18 @@ namespace RALNOBEX.ReportForms
 
 			Form.TitleText = EZInstance.GetTextString(1844);
 			Form.ReportTitle = EZInstance.GetReportString(1844);
-			Form.ReportFile = StringLookup.gp(-1796356794);
+			Form.ReportFile = StringDecryptor.Get(-1796356794);
 			Form.Show();
 		}
 
 		protected override void OnSendParameters()
 		{
-		    StimulReport[StringLookup.gp(-1796265193)] = DateTimeString;
+		    StimulReport[StringDecryptor.Get(-1796265193)] = DateTimeString;
 		   // Each filter caption is set only when its filter has a value. An empty filter leaves
 		   // that report parameter as the report itself defines it.
-		   if (!string.IsNullOrEmpty(TextSearchClassID.Value.ToString())) StimulReport[StringLookup.gp(-1796226445)] = EZInstance.GetReportString(365) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(TextViewClassName.Value, TextSearchClassID.GetFieldData(StringLookup.gp(-1796244658))) + StringLookup.gp(-1796317646) + TextSearchClassID.Value + StringLookup.gp(-1796286286);
-		   if (!string.IsNullOrEmpty(TextSearchBPartnerID.Value.ToString())) StimulReport[StringLookup.gp(-1796429202)] = EZInstance.GetReportString(426) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(TextViewBPartnerName.Value, TextSearchBPartnerID.GetFieldData(StringLookup.gp(-1796273847))) + StringLookup.gp(-1796317646) + TextSearchBPartnerID.Value + StringLookup.gp(-1796286286);
-		   if (!string.IsNullOrEmpty(TextSearchItemID.Value.ToString())) StimulReport[StringLookup.gp(-1796457658)] = EZInstance.GetReportString(340) + StringLookup.gp(-1796304519) + EZInstance.MergeReportString(TextViewItemName.Value, TextSearchItemID.GetFieldData(StringLookup.gp(-1796220081))) + StringLookup.gp(-1796317646) + TextSearchItemID.Value + StringLookup.gp(-1796286286);
+		   if (!string.IsNullOrEmpty(TextSearchClassID.Value.ToString())) StimulReport[StringDecryptor.Get(-1796226445)] = EZInstance.GetReportString(365) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(TextViewClassName.Value, TextSearchClassID.GetFieldData(StringDecryptor.Get(-1796244658))) + StringDecryptor.Get(-1796317646) + TextSearchClassID.Value + StringDecryptor.Get(-1796286286);
+		   if (!string.IsNullOrEmpty(TextSearchBPartnerID.Value.ToString())) StimulReport[StringDecryptor.Get(-1796429202)] = EZInstance.GetReportString(426) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(TextViewBPartnerName.Value, TextSearchBPartnerID.GetFieldData(StringDecryptor.Get(-1796273847))) + StringDecryptor.Get(-1796317646) + TextSearchBPartnerID.Value + StringDecryptor.Get(-1796286286);
+		   if (!string.IsNullOrEmpty(TextSearchItemID.Value.ToString())) StimulReport[StringDecryptor.Get(-1796457658)] = EZInstance.GetReportString(340) + StringDecryptor.Get(-1796304519) + EZInstance.MergeReportString(TextViewItemName.Value, TextSearchItemID.GetFieldData(StringDecryptor.Get(-1796220081))) + StringDecryptor.Get(-1796317646) + TextSearchItemID.Value + StringDecryptor.Get(-1796286286);
 		}
 	}
 	

@@ -116,7 +116,7 @@ namespace RALNOBEX.ReportForms
             // Ten_Nh_Vt_E has no control of its own. It is taken from a field of the record that
             // Ma_Nh_VtControl's lookup found, so it follows whatever code is in that box when the
             // dialog is confirmed.
-            Ten_Nh_Vt_E = Ma_Nh_VtControl.GetFieldData(StringLookup.gp(-1796273847));
+            Ten_Nh_Vt_E = Ma_Nh_VtControl.GetFieldData(StringDecryptor.Get(-1796273847));
             Tk_No = Tk_NoControl.Value;
             Ten_Tk_No = Ten_Tk_NoControl.Value;
             Tk_Co = Tk_CoControl.Value;

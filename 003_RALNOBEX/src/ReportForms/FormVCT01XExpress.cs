@@ -816,7 +816,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.lblTienNt2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.lblTienNt2.Location = new System.Drawing.Point(236, 79);
-            this.lblTienNt2.Name = StringLookup.gp(-1796326430);
+            this.lblTienNt2.Name = StringDecryptor.Get(-1796326430);
             this.lblTienNt2.Size = new System.Drawing.Size(108, 28);
             this.lblTienNt2.TabIndex = 8;
             this.lblTienNt2.Text = "lbl_5989";

@@ -100,11 +100,11 @@ namespace RALNOBEX.ReportForms
 			txtDateTo.Value = EZInstance.EZInstance.EndWorkingDate;
 			// Each buffer key here must match the key used for the same account in OnMakeReport,
 			// or the saved account will never be read back.
-			account621 = NorvaVel.NorvaVel.GetBuffer (StringLookup.gp (-1796357735)).ToString ();
-			account627 = NorvaVel.NorvaVel.GetBuffer (StringLookup.gp (-1796357755)).ToString ();
-			account632 = NorvaVel.NorvaVel.GetBuffer (StringLookup.gp (-1796357711)).ToString ();
-			account641 = NorvaVel.NorvaVel.GetBuffer (StringLookup.gp (-1796354467)).ToString ();
-			account642 = NorvaVel.NorvaVel.GetBuffer (StringLookup.gp (-1796354487)).ToString ();
+			account621 = NorvaVel.NorvaVel.GetBuffer (StringDecryptor.Get(-1796357735)).ToString ();
+			account627 = NorvaVel.NorvaVel.GetBuffer (StringDecryptor.Get(-1796357755)).ToString ();
+			account632 = NorvaVel.NorvaVel.GetBuffer (StringDecryptor.Get(-1796357711)).ToString ();
+			account641 = NorvaVel.NorvaVel.GetBuffer (StringDecryptor.Get(-1796354467)).ToString ();
+			account642 = NorvaVel.NorvaVel.GetBuffer (StringDecryptor.Get(-1796354487)).ToString ();
 		}
 
 		/// <summary>
@@ -220,48 +220,48 @@ namespace RALNOBEX.ReportForms
             // 
             // txtDateTo
             // 
-            this.txtDateTo.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtDateTo.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtDateTo.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateTo.Location = new System.Drawing.Point (351, 10);
-            this.txtDateTo.Mask = StringLookup.gp (-1796285778);
-            this.txtDateTo.Name = StringLookup.gp (-1796281751);
+            this.txtDateTo.Mask = StringDecryptor.Get(-1796285778);
+            this.txtDateTo.Name = StringDecryptor.Get(-1796281751);
             this.txtDateTo.OldValue = null;
             this.txtDateTo.Size = new System.Drawing.Size (100, 20);
             this.txtDateTo.TabIndex = 3;
             // Placeholder only; both constructors set the real dates.
-            this.txtDateTo.Value = resources.GetObject (StringLookup.gp (-1796281833));
+            this.txtDateTo.Value = resources.GetObject (StringDecryptor.Get(-1796281833));
             // 
             // lblDateTo
             // 
-            this.lblDateTo.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblDateTo.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblDateTo.Location = new System.Drawing.Point (245, 6);
-            this.lblDateTo.Name = StringLookup.gp (-1796281793);
+            this.lblDateTo.Name = StringDecryptor.Get(-1796281793);
             this.lblDateTo.Size = new System.Drawing.Size (100, 28);
             this.lblDateTo.TabIndex = 2;
-            this.lblDateTo.Text = StringLookup.gp (-1796281811);
+            this.lblDateTo.Text = StringDecryptor.Get(-1796281811);
             this.lblDateTo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblDateTo.TextStringID = 272;
             // 
             // txtDateFrom
             // 
-            this.txtDateFrom.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtDateFrom.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtDateFrom.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateFrom.Location = new System.Drawing.Point (123, 10);
-            this.txtDateFrom.Mask = StringLookup.gp (-1796285778);
-            this.txtDateFrom.Name = StringLookup.gp (-1796281644);
+            this.txtDateFrom.Mask = StringDecryptor.Get(-1796285778);
+            this.txtDateFrom.Name = StringDecryptor.Get(-1796281644);
             this.txtDateFrom.OldValue = null;
             this.txtDateFrom.Size = new System.Drawing.Size (100, 20);
             this.txtDateFrom.TabIndex = 1;
-            this.txtDateFrom.Value = resources.GetObject (StringLookup.gp (-1796281662));
+            this.txtDateFrom.Value = resources.GetObject (StringDecryptor.Get(-1796281662));
             // 
             // lblDateFrom
             // 
-            this.lblDateFrom.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblDateFrom.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblDateFrom.Location = new System.Drawing.Point (12, 6);
-            this.lblDateFrom.Name = StringLookup.gp (-1796281622);
+            this.lblDateFrom.Name = StringDecryptor.Get(-1796281622);
             this.lblDateFrom.Size = new System.Drawing.Size (100, 28);
             this.lblDateFrom.TabIndex = 0;
-            this.lblDateFrom.Text = StringLookup.gp (-1796281704);
+            this.lblDateFrom.Text = StringDecryptor.Get(-1796281704);
             this.lblDateFrom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDateFrom.TextStringID = 273;
             // 
@@ -273,14 +273,14 @@ namespace RALNOBEX.ReportForms
             this.txtObjectName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtObjectName.CheckTextSearched = false;
             this.txtObjectName.Enabled = false;
-            this.txtObjectName.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtObjectName.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtObjectName.ForeColor = System.Drawing.Color.Blue;
             this.txtObjectName.Location = new System.Drawing.Point (229, 142);
-            this.txtObjectName.Name = StringLookup.gp (-1796279499);
+            this.txtObjectName.Name = StringDecryptor.Get(-1796279499);
             this.txtObjectName.OldValue = null;
             this.txtObjectName.Size = new System.Drawing.Size (670, 13);
             this.txtObjectName.TabIndex = 15;
-            this.txtObjectName.Value = resources.GetObject (StringLookup.gp (-1796279515));
+            this.txtObjectName.Value = resources.GetObject (StringDecryptor.Get(-1796279515));
             // 
             // txtObjectCode
             // 
@@ -288,32 +288,32 @@ namespace RALNOBEX.ReportForms
             this.txtObjectCode.CheckTextSearched = false;
             this.txtObjectCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtObjectCode.EmptyIsValid = true;
-            this.txtObjectCode.FieldDisplay = StringLookup.gp (-1796308065);
+            this.txtObjectCode.FieldDisplay = StringDecryptor.Get(-1796308065);
             this.txtObjectCode.FieldName = string.Empty;
-            this.txtObjectCode.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtObjectCode.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtObjectCode.FoundIsValid = true;
             this.txtObjectCode.Location = new System.Drawing.Point (123, 138);
             this.txtObjectCode.MaxLength = 32;
-            this.txtObjectCode.Name = StringLookup.gp (-1796328300);
+            this.txtObjectCode.Name = StringDecryptor.Get(-1796328300);
             this.txtObjectCode.OldValue = null;
             this.txtObjectCode.Size = new System.Drawing.Size (100, 20);
             this.txtObjectCode.TabIndex = 14;
-            this.txtObjectCode.TableName = StringLookup.gp (-1796308008);
+            this.txtObjectCode.TableName = StringDecryptor.Get(-1796308008);
             // A found code shows its name in the disabled txtObjectName box. OnSendParameters
             // reads that box for the heading.
             this.txtObjectCode.TextDisplay = this.txtObjectName;
             this.txtObjectCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtObjectCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtObjectCode.Value = resources.GetObject (StringLookup.gp (-1796328313));
+            this.txtObjectCode.Value = resources.GetObject (StringDecryptor.Get(-1796328313));
             // 
             // lblObject
             // 
-            this.lblObject.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblObject.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblObject.Location = new System.Drawing.Point (12, 134);
-            this.lblObject.Name = StringLookup.gp (-1796328283);
+            this.lblObject.Name = StringDecryptor.Get(-1796328283);
             this.lblObject.Size = new System.Drawing.Size (100, 28);
             this.lblObject.TabIndex = 13;
-            this.lblObject.Text = StringLookup.gp (-1796220308);
+            this.lblObject.Text = StringDecryptor.Get(-1796220308);
             this.lblObject.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblObject.TextStringID = 427;
             // 
@@ -325,14 +325,14 @@ namespace RALNOBEX.ReportForms
             this.txtWarehouseName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtWarehouseName.CheckTextSearched = false;
             this.txtWarehouseName.Enabled = false;
-            this.txtWarehouseName.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtWarehouseName.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtWarehouseName.ForeColor = System.Drawing.Color.Blue;
             this.txtWarehouseName.Location = new System.Drawing.Point (229, 78);
-            this.txtWarehouseName.Name = StringLookup.gp (-1796222057);
+            this.txtWarehouseName.Name = StringDecryptor.Get(-1796222057);
             this.txtWarehouseName.OldValue = null;
             this.txtWarehouseName.Size = new System.Drawing.Size (670, 13);
             this.txtWarehouseName.TabIndex = 9;
-            this.txtWarehouseName.Value = resources.GetObject (StringLookup.gp (-1796222076));
+            this.txtWarehouseName.Value = resources.GetObject (StringDecryptor.Get(-1796222076));
             // 
             // txtWarehouseCode
             // 
@@ -340,42 +340,42 @@ namespace RALNOBEX.ReportForms
             this.txtWarehouseCode.CheckTextSearched = false;
             this.txtWarehouseCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtWarehouseCode.EmptyIsValid = true;
-            this.txtWarehouseCode.FieldDisplay = StringLookup.gp (-1796330003);
+            this.txtWarehouseCode.FieldDisplay = StringDecryptor.Get(-1796330003);
             this.txtWarehouseCode.FieldName = string.Empty;
-            this.txtWarehouseCode.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtWarehouseCode.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtWarehouseCode.FoundIsValid = true;
             this.txtWarehouseCode.Location = new System.Drawing.Point (123, 74);
             this.txtWarehouseCode.MaxLength = 32;
-            this.txtWarehouseCode.Name = StringLookup.gp (-1796222033);
+            this.txtWarehouseCode.Name = StringDecryptor.Get(-1796222033);
             this.txtWarehouseCode.OldValue = null;
             this.txtWarehouseCode.Size = new System.Drawing.Size (100, 20);
             this.txtWarehouseCode.TabIndex = 8;
-            this.txtWarehouseCode.TableName = StringLookup.gp (-1796298408);
+            this.txtWarehouseCode.TableName = StringDecryptor.Get(-1796298408);
             // Warehouse name box is filled by the lookup, the same way as the partner.
             this.txtWarehouseCode.TextDisplay = this.txtWarehouseName;
             this.txtWarehouseCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtWarehouseCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtWarehouseCode.Value = resources.GetObject (StringLookup.gp (-1796222881));
+            this.txtWarehouseCode.Value = resources.GetObject (StringDecryptor.Get(-1796222881));
             // 
             // lblWarehouse
             // 
-            this.lblWarehouse.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblWarehouse.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblWarehouse.Location = new System.Drawing.Point (12, 70);
-            this.lblWarehouse.Name = StringLookup.gp (-1796222903);
+            this.lblWarehouse.Name = StringDecryptor.Get(-1796222903);
             this.lblWarehouse.Size = new System.Drawing.Size (100, 28);
             this.lblWarehouse.TabIndex = 7;
-            this.lblWarehouse.Text = StringLookup.gp (-1796220293);
+            this.lblWarehouse.Text = StringDecryptor.Get(-1796220293);
             this.lblWarehouse.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblWarehouse.TextStringID = 425;
             // 
             // lblItem
             // 
-            this.lblItem.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblItem.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblItem.Location = new System.Drawing.Point (12, 102);
-            this.lblItem.Name = StringLookup.gp (-1796325625);
+            this.lblItem.Name = StringDecryptor.Get(-1796325625);
             this.lblItem.Size = new System.Drawing.Size (100, 28);
             this.lblItem.TabIndex = 10;
-            this.lblItem.Text = StringLookup.gp (-1796328946);
+            this.lblItem.Text = StringDecryptor.Get(-1796328946);
             this.lblItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblItem.TextStringID = 332;
             // 
@@ -385,22 +385,22 @@ namespace RALNOBEX.ReportForms
             this.txtItemCode.CheckTextSearched = false;
             this.txtItemCode.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtItemCode.EmptyIsValid = true;
-            this.txtItemCode.FieldDisplay = StringLookup.gp (-1796292499);
+            this.txtItemCode.FieldDisplay = StringDecryptor.Get(-1796292499);
             this.txtItemCode.FieldName = string.Empty;
-            this.txtItemCode.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtItemCode.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtItemCode.FoundIsValid = true;
             this.txtItemCode.Location = new System.Drawing.Point (123, 106);
             this.txtItemCode.MaxLength = 32;
-            this.txtItemCode.Name = StringLookup.gp (-1796325525);
+            this.txtItemCode.Name = StringDecryptor.Get(-1796325525);
             this.txtItemCode.OldValue = null;
             this.txtItemCode.Size = new System.Drawing.Size (100, 20);
             this.txtItemCode.TabIndex = 11;
-            this.txtItemCode.TableName = StringLookup.gp (-1796298431);
+            this.txtItemCode.TableName = StringDecryptor.Get(-1796298431);
             // Item name box is filled by the lookup, the same way as the partner.
             this.txtItemCode.TextDisplay = this.txtItemName;
             this.txtItemCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtItemCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtItemCode.Value = resources.GetObject (StringLookup.gp (-1796325606));
+            this.txtItemCode.Value = resources.GetObject (StringDecryptor.Get(-1796325606));
             // 
             // txtItemName
             // 
@@ -410,24 +410,24 @@ namespace RALNOBEX.ReportForms
             this.txtItemName.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtItemName.CheckTextSearched = false;
             this.txtItemName.Enabled = false;
-            this.txtItemName.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.txtItemName.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.txtItemName.ForeColor = System.Drawing.Color.Blue;
             this.txtItemName.Location = new System.Drawing.Point (229, 110);
-            this.txtItemName.Name = StringLookup.gp (-1796325551);
+            this.txtItemName.Name = StringDecryptor.Get(-1796325551);
             this.txtItemName.OldValue = null;
             this.txtItemName.Size = new System.Drawing.Size (670, 13);
             this.txtItemName.TabIndex = 12;
-            this.txtItemName.Value = resources.GetObject (StringLookup.gp (-1796325567));
+            this.txtItemName.Value = resources.GetObject (StringDecryptor.Get(-1796325567));
             // 
             // lblReportTypeNote
             // 
-            this.lblReportTypeNote.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblReportTypeNote.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblReportTypeNote.ForeColor = System.Drawing.Color.Blue;
             this.lblReportTypeNote.Location = new System.Drawing.Point (151, 38);
-            this.lblReportTypeNote.Name = StringLookup.gp (-1796424375);
+            this.lblReportTypeNote.Name = StringDecryptor.Get(-1796424375);
             this.lblReportTypeNote.Size = new System.Drawing.Size (840, 28);
             this.lblReportTypeNote.TabIndex = 6;
-            this.lblReportTypeNote.Text = StringLookup.gp (-1796358021);
+            this.lblReportTypeNote.Text = StringDecryptor.Get(-1796358021);
             this.lblReportTypeNote.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblReportTypeNote.TextStringID = 1850;
             // 
@@ -435,27 +435,27 @@ namespace RALNOBEX.ReportForms
             // 
             this.txtReportType.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtReportType.CheckTextSearched = false;
-            this.txtReportType.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
-            this.txtReportType.InputMask = StringLookup.gp (-1796357822);
+            this.txtReportType.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
+            this.txtReportType.InputMask = StringDecryptor.Get(-1796357822);
             this.txtReportType.Location = new System.Drawing.Point (123, 42);
-            this.txtReportType.Name = StringLookup.gp (-1796424231);
+            this.txtReportType.Name = StringDecryptor.Get(-1796424231);
             this.txtReportType.OldValue = null;
             this.txtReportType.Size = new System.Drawing.Size (22, 20);
             this.txtReportType.TabIndex = 5;
-            this.txtReportType.Text = StringLookup.gp (-1796291065);
+            this.txtReportType.Text = StringDecryptor.Get(-1796291065);
             this.txtReportType.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // Text and Value share one key so the shown option and the value sent to the query
             // agree on first display.
-            this.txtReportType.Value = StringLookup.gp (-1796291065);
+            this.txtReportType.Value = StringDecryptor.Get(-1796291065);
             // 
             // lblReportType
             // 
-            this.lblReportType.Font = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F);
+            this.lblReportType.Font = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F);
             this.lblReportType.Location = new System.Drawing.Point (12, 38);
-            this.lblReportType.Name = StringLookup.gp (-1796424250);
+            this.lblReportType.Name = StringDecryptor.Get(-1796424250);
             this.lblReportType.Size = new System.Drawing.Size (100, 28);
             this.lblReportType.TabIndex = 4;
-            this.lblReportType.Text = StringLookup.gp (-1796459645);
+            this.lblReportType.Text = StringDecryptor.Get(-1796459645);
             this.lblReportType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblReportType.TextStringID = 1835;
             // 
@@ -466,10 +466,10 @@ namespace RALNOBEX.ReportForms
             fontDynamicColor.DynamicBackColor = System.Drawing.Color.White;
             fontDynamicColor.DynamicFontColor = System.Drawing.Color.Black;
             // Rows matching this condition are drawn bold in black on white.
-            fontDynamicColor.DynamicFontColorCondition = StringLookup.gp (-1796220232);
-            fontDynamicColor.DynamicFontStyle = new System.Drawing.Font (StringLookup.gp (-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
+            fontDynamicColor.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            fontDynamicColor.DynamicFontStyle = new System.Drawing.Font (StringDecryptor.Get(-1796285428), 8.25F, System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add (fontDynamicColor);
-            this.Name = StringLookup.gp (-1796354443);
+            this.Name = StringDecryptor.Get(-1796354443);
             // Closes the suspend calls made before the controls were added; the order mirrors the
             // Suspend order in reverse.
             this.ReportContainer.Panel1.ResumeLayout(false);
@@ -489,14 +489,14 @@ namespace RALNOBEX.ReportForms
 			DynamicLanguageColumns.Clear ();
 			// Local-language and foreign-language item name columns. The grid shows whichever
 			// matches the interface language.
-			DynamicLanguageColumns.Add (new PublicClass.InterfaceLanguageField (EZInstance.EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp (-1796292499)));
-			DynamicLanguageColumns.Add (new PublicClass.InterfaceLanguageField (EZInstance.EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp (-1796220081)));
+			DynamicLanguageColumns.Add (new PublicClass.InterfaceLanguageField (EZInstance.EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796292499)));
+			DynamicLanguageColumns.Add (new PublicClass.InterfaceLanguageField (EZInstance.EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796220081)));
 			// Each row is: field, caption, a third setting, and a numeric format. The format is
 			// null for text columns and a TextNumericFormat for quantity, price and amount
 			// columns. Captions built from several text strings are joined with the same separator
 			// key. Changing a field name here needs the matching column in the data VCT01X_Get
 			// returns.
-			LocalColNames = new object[][]{new object[]{StringLookup.gp (-1796290870), EZInstance.EZInstance.GetTextString (495, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (284, true), StringLookup.gp (-1796284090), null}, new object[]{StringLookup.gp (-1796290841), EZInstance.EZInstance.GetTextString (495, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (270, true), StringLookup.gp (-1796289685), null}, new object[]{StringLookup.gp (-1796292487), EZInstance.EZInstance.GetTextString (340, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (644, true), StringLookup.gp (-1796289685), null}, new object[]{StringLookup.gp (-1796292499), EZInstance.EZInstance.GetTextString (340, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (1184, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (622, true), StringLookup.gp (-1796289685), null}, new object[]{StringLookup.gp (-1796220081), EZInstance.EZInstance.GetTextString (340, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (1184, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (623, true), StringLookup.gp (-1796289685), null}, new object[]{StringLookup.gp (-1796292607), EZInstance.EZInstance.GetTextString (340, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (334, true), StringLookup.gp (-1796289685), null}, new object[]{StringLookup.gp (-1796292594), EZInstance.EZInstance.GetTextString (335, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.Quantity}, new object[]{StringLookup.gp (-1796331148), EZInstance.EZInstance.GetTextString (336, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalPrice}, new object[]{StringLookup.gp (-1796316391), EZInstance.EZInstance.GetTextString (337, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringLookup.gp (-1796354532), EZInstance.EZInstance.GetTextString (1326, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringLookup.gp (-1796354541), EZInstance.EZInstance.GetTextString (1329, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringLookup.gp (-1796354554), EZInstance.EZInstance.GetTextString (403, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringLookup.gp (-1796354499), EZInstance.EZInstance.GetTextString (338, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (1934, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringLookup.gp (-1796354512), EZInstance.EZInstance.GetTextString (338, false) + StringLookup.gp (-1796290763) + EZInstance.EZInstance.GetTextString (1935, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringLookup.gp (-1796220064), EZInstance.EZInstance.GetTextString (424, true), StringLookup.gp (-1796284839), EZInstance.TextNumericFormat.LocalAmount}};
+			LocalColNames = new object[][]{new object[]{StringDecryptor.Get(-1796290870), EZInstance.EZInstance.GetTextString (495, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (284, true), StringDecryptor.Get(-1796284090), null}, new object[]{StringDecryptor.Get(-1796290841), EZInstance.EZInstance.GetTextString (495, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (270, true), StringDecryptor.Get(-1796289685), null}, new object[]{StringDecryptor.Get(-1796292487), EZInstance.EZInstance.GetTextString (340, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (644, true), StringDecryptor.Get(-1796289685), null}, new object[]{StringDecryptor.Get(-1796292499), EZInstance.EZInstance.GetTextString (340, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (622, true), StringDecryptor.Get(-1796289685), null}, new object[]{StringDecryptor.Get(-1796220081), EZInstance.EZInstance.GetTextString (340, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (1184, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (623, true), StringDecryptor.Get(-1796289685), null}, new object[]{StringDecryptor.Get(-1796292607), EZInstance.EZInstance.GetTextString (340, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (334, true), StringDecryptor.Get(-1796289685), null}, new object[]{StringDecryptor.Get(-1796292594), EZInstance.EZInstance.GetTextString (335, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity}, new object[]{StringDecryptor.Get(-1796331148), EZInstance.EZInstance.GetTextString (336, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalPrice}, new object[]{StringDecryptor.Get(-1796316391), EZInstance.EZInstance.GetTextString (337, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringDecryptor.Get(-1796354532), EZInstance.EZInstance.GetTextString (1326, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringDecryptor.Get(-1796354541), EZInstance.EZInstance.GetTextString (1329, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringDecryptor.Get(-1796354554), EZInstance.EZInstance.GetTextString (403, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringDecryptor.Get(-1796354499), EZInstance.EZInstance.GetTextString (338, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (1934, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringDecryptor.Get(-1796354512), EZInstance.EZInstance.GetTextString (338, false) + StringDecryptor.Get(-1796290763) + EZInstance.EZInstance.GetTextString (1935, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}, new object[]{StringDecryptor.Get(-1796220064), EZInstance.EZInstance.GetTextString (424, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount}};
 			// Must come after LocalColNames is set, since the base builds the columns from it.
 			base.OnGenerateColumns ();
 		}
@@ -508,11 +508,11 @@ namespace RALNOBEX.ReportForms
 		{
 			// Saved before the query so the accounts persist even if loading fails later.
 			// ToString() needs every account field to be non-null.
-			NorvaVel.NorvaVel.SetBuffer (StringLookup.gp (-1796357735), account621.ToString ());
-			NorvaVel.NorvaVel.SetBuffer (StringLookup.gp (-1796357755), account627.ToString ());
-			NorvaVel.NorvaVel.SetBuffer (StringLookup.gp (-1796357711), account632.ToString ());
-			NorvaVel.NorvaVel.SetBuffer (StringLookup.gp (-1796354467), account641.ToString ());
-			NorvaVel.NorvaVel.SetBuffer (StringLookup.gp (-1796354487), account642.ToString ());
+			NorvaVel.NorvaVel.SetBuffer (StringDecryptor.Get(-1796357735), account621.ToString ());
+			NorvaVel.NorvaVel.SetBuffer (StringDecryptor.Get(-1796357755), account627.ToString ());
+			NorvaVel.NorvaVel.SetBuffer (StringDecryptor.Get(-1796357711), account632.ToString ());
+			NorvaVel.NorvaVel.SetBuffer (StringDecryptor.Get(-1796354467), account641.ToString ());
+			NorvaVel.NorvaVel.SetBuffer (StringDecryptor.Get(-1796354487), account642.ToString ());
 
 			// Changes the application-wide working period, not just this form. Other forms opened
 			// afterwards start from these dates. Both date boxes must hold DateTime values here or
@@ -521,7 +521,7 @@ namespace RALNOBEX.ReportForms
 			EZInstance.EZInstance.EndWorkingDate = (DateTime)txtDateTo.Value;
 			// Heading text in the form: label, from-date, label, to-date. Both dates use one
 			// format key.
-			DateTimeString = EZInstance.EZInstance.GetReportString (273) + StringLookup.gp (-1796285374) + string.Format (StringLookup.gp (-1796265110), txtDateFrom.Value) + StringLookup.gp (-1796285374) + EZInstance.EZInstance.GetReportString (1322) + StringLookup.gp (-1796285374) + string.Format (StringLookup.gp (-1796265110), txtDateTo.Value);
+			DateTimeString = EZInstance.EZInstance.GetReportString (273) + StringDecryptor.Get(-1796285374) + string.Format (StringDecryptor.Get(-1796265110), txtDateFrom.Value) + StringDecryptor.Get(-1796285374) + EZInstance.EZInstance.GetReportString (1322) + StringDecryptor.Get(-1796285374) + string.Format (StringDecryptor.Get(-1796265110), txtDateTo.Value);
 			ReportDataAccess reportDataAccess;
 			reportDataAccess = new ReportDataAccess ();
 			// Arguments are positional and must stay in the order VCT01X_Get expects. Unset
@@ -539,24 +539,24 @@ namespace RALNOBEX.ReportForms
 		/// </summary>
 		protected override void OnSendParameters ()
 		{
-			StimulReport [StringLookup.gp (-1796265193)] = DateTimeString;
+			StimulReport [StringDecryptor.Get(-1796265193)] = DateTimeString;
 			// Heading shape: label, separator, merged local/foreign name, then the code between
 			// two delimiters.
 			if (!string.IsNullOrEmpty (txtWarehouseCode.Value.ToString ())) {
-				StimulReport [StringLookup.gp (-1796226445)] = EZInstance.EZInstance.GetReportString (365) + StringLookup.gp (-1796304519) + EZInstance.EZInstance.MergeReportString (txtWarehouseName.Value, txtWarehouseCode.GetFieldData (StringLookup.gp (-1796244658))) + StringLookup.gp (-1796317646) + txtWarehouseCode.Value + StringLookup.gp (-1796286286);
+				StimulReport [StringDecryptor.Get(-1796226445)] = EZInstance.EZInstance.GetReportString (365) + StringDecryptor.Get(-1796304519) + EZInstance.EZInstance.MergeReportString (txtWarehouseName.Value, txtWarehouseCode.GetFieldData (StringDecryptor.Get(-1796244658))) + StringDecryptor.Get(-1796317646) + txtWarehouseCode.Value + StringDecryptor.Get(-1796286286);
 			}
 			// Item group has no lookup box on this form. Its names come from the fields set by the
 			// constructor or the expression dialog.
 			if (!string.IsNullOrEmpty (itemGroupCode.ToString ())) {
-				StimulReport [StringLookup.gp (-1796429202)] = EZInstance.EZInstance.GetReportString (426) + StringLookup.gp (-1796304519) + EZInstance.EZInstance.MergeReportString (itemGroupName, itemGroupNameForeign) + StringLookup.gp (-1796317646) + itemGroupCode + StringLookup.gp (-1796286286);
+				StimulReport [StringDecryptor.Get(-1796429202)] = EZInstance.EZInstance.GetReportString (426) + StringDecryptor.Get(-1796304519) + EZInstance.EZInstance.MergeReportString (itemGroupName, itemGroupNameForeign) + StringDecryptor.Get(-1796317646) + itemGroupCode + StringDecryptor.Get(-1796286286);
 			}
 			if (!string.IsNullOrEmpty (txtObjectCode.Value.ToString ())) {
 				// Foreign name is read from the lookup's current record with GetFieldData, so it
 				// is only present when the code was found by lookup.
-				StimulReport [StringLookup.gp (-1796426429)] = EZInstance.EZInstance.GetReportString (325) + StringLookup.gp (-1796304519) + EZInstance.EZInstance.MergeReportString (txtObjectName.Value, txtObjectCode.GetFieldData (StringLookup.gp (-1796255665))) + StringLookup.gp (-1796317646) + txtObjectCode.Value + StringLookup.gp (-1796286286);
+				StimulReport [StringDecryptor.Get(-1796426429)] = EZInstance.EZInstance.GetReportString (325) + StringDecryptor.Get(-1796304519) + EZInstance.EZInstance.MergeReportString (txtObjectName.Value, txtObjectCode.GetFieldData (StringDecryptor.Get(-1796255665))) + StringDecryptor.Get(-1796317646) + txtObjectCode.Value + StringDecryptor.Get(-1796286286);
 			}
 			if (!string.IsNullOrEmpty (txtItemCode.Value.ToString ())) {
-				StimulReport [StringLookup.gp (-1796457658)] = EZInstance.EZInstance.GetReportString (340) + StringLookup.gp (-1796304519) + EZInstance.EZInstance.MergeReportString (txtItemName.Value, txtItemCode.GetFieldData (StringLookup.gp (-1796220081))) + StringLookup.gp (-1796317646) + txtItemCode.Value + StringLookup.gp (-1796286286);
+				StimulReport [StringDecryptor.Get(-1796457658)] = EZInstance.EZInstance.GetReportString (340) + StringDecryptor.Get(-1796304519) + EZInstance.EZInstance.MergeReportString (txtItemName.Value, txtItemCode.GetFieldData (StringDecryptor.Get(-1796220081))) + StringDecryptor.Get(-1796317646) + txtItemCode.Value + StringDecryptor.Get(-1796286286);
 			}
 		}
 

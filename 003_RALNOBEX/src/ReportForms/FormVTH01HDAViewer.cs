@@ -77,12 +77,12 @@ namespace RALNOBEX.ReportForms
 				new object[]{"Ma_Nx", EZInstance.GetTextString(340,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(622,true), "System.String", null, false, 250},
 				new object[]{"Ma_Nx_t", EZInstance.GetTextString(340,false) + "/" + EZInstance.GetTextString(1184,false) + "/" + EZInstance.GetTextString(623,true), "System.String", null, false, 250},
 				new object[]{"So_Ct", EZInstance.GetTextString(340,false) + "/" + EZInstance.GetTextString(334,true), "System.String", null, false, 40},
-				new object[]{"Ngay_Ct", EZInstance.GetTextString(335,true), StringLookup.gp(-1796284839), null, false, 90},
-				new object[]{"Tien_Nt", EZInstance.GetTextString(1371,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-				new object[]{"Tien_Ts_Nt", EZInstance.GetTextString(570,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-				new object[]{"Tien_Hang", EZInstance.GetTextString(354,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-				new object[]{"Tien_Gg", EZInstance.GetTextString(403,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
-				new object[]{"Thanh_Toan", EZInstance.GetTextString(1372,true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110}
+				new object[]{"Ngay_Ct", EZInstance.GetTextString(335,true), StringDecryptor.Get(-1796284839), null, false, 90},
+				new object[]{"Tien_Nt", EZInstance.GetTextString(1371,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+				new object[]{"Tien_Ts_Nt", EZInstance.GetTextString(570,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+				new object[]{"Tien_Hang", EZInstance.GetTextString(354,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+				new object[]{"Tien_Gg", EZInstance.GetTextString(403,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110},
+				new object[]{"Thanh_Toan", EZInstance.GetTextString(1372,true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.LocalAmount, false, 110}
 												};
 
             base.OnGenerateColumns();
@@ -98,8 +98,8 @@ namespace RALNOBEX.ReportForms
 
             // This is the header range text, built from the two report labels and the two dates.
             // Each date is formatted with the same lookup string.
-            this.DateTimeString = EZInstance.GetReportString(273) + "/" + string.Format(StringLookup.gp(-1796265110), this.txt_Tu_Ngay.Value)
-            + "/" + EZInstance.GetReportString(1322) + "/" + string.Format(StringLookup.gp(-1796265110), this.txt_Den_Ngay.Value);
+            this.DateTimeString = EZInstance.GetReportString(273) + "/" + string.Format(StringDecryptor.Get(-1796265110), this.txt_Tu_Ngay.Value)
+            + "/" + EZInstance.GetReportString(1322) + "/" + string.Format(StringDecryptor.Get(-1796265110), this.txt_Den_Ngay.Value);
             NorvaVel.ReportDataAccess ReportData = new NorvaVel.ReportDataAccess();
             // The arguments are positional, so the order of sv fields and form values must match
             // VTH01HDA_Get exactly.
@@ -139,7 +139,7 @@ namespace RALNOBEX.ReportForms
 
             frmVCT01HDViewer.TitleText = EZInstance.GetTextString(1423);
             frmVCT01HDViewer.ReportTitle = EZInstance.GetReportString(1423);
-            frmVCT01HDViewer.ReportFile = StringLookup.gp(-1796354979);
+            frmVCT01HDViewer.ReportFile = StringDecryptor.Get(-1796354979);
             frmVCT01HDViewer.Show();
         }
 

@@ -115,7 +115,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_001_Map_001_TextDisplay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_001_Map_001_TextDisplay.ForeColor = System.Drawing.Color.Blue;
             this.Par_DATA_Auto_001_Map_001_TextDisplay.Location = new System.Drawing.Point(229, 173);
-            this.Par_DATA_Auto_001_Map_001_TextDisplay.Name = StringLookup.gp(-1796325551);
+            this.Par_DATA_Auto_001_Map_001_TextDisplay.Name = StringDecryptor.Get(-1796325551);
             this.Par_DATA_Auto_001_Map_001_TextDisplay.OldValue = null;
             this.Par_DATA_Auto_001_Map_001_TextDisplay.Size = new System.Drawing.Size(670, 13);
             this.Par_DATA_Auto_001_Map_001_TextDisplay.TabIndex = 7;
@@ -133,7 +133,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_001_Map_001.FoundIsValid = true;
             this.Par_DATA_Auto_001_Map_001.Location = new System.Drawing.Point(123, 170);
             this.Par_DATA_Auto_001_Map_001.MaxLength = 32;
-            this.Par_DATA_Auto_001_Map_001.Name = StringLookup.gp(-1796325525);
+            this.Par_DATA_Auto_001_Map_001.Name = StringDecryptor.Get(-1796325525);
             this.Par_DATA_Auto_001_Map_001.OldValue = null;
             this.Par_DATA_Auto_001_Map_001.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_001_Map_001.TabIndex = 8;
@@ -147,7 +147,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_001.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_001.Location = new System.Drawing.Point(12, 166);
-            this.Label_001.Name = StringLookup.gp(-1796325625);
+            this.Label_001.Name = StringDecryptor.Get(-1796325625);
             this.Label_001.Size = new System.Drawing.Size(100, 28);
             this.Label_001.TabIndex = 87;
             this.Label_001.Text = "LABEL001";
@@ -160,8 +160,8 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_003_Map_001.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_003_Map_001.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.Par_DATA_Auto_003_Map_001.Location = new System.Drawing.Point(351, 10);
-            this.Par_DATA_Auto_003_Map_001.Mask = StringLookup.gp(-1796285778);
-            this.Par_DATA_Auto_003_Map_001.Name = StringLookup.gp(-1796281751);
+            this.Par_DATA_Auto_003_Map_001.Mask = StringDecryptor.Get(-1796285778);
+            this.Par_DATA_Auto_003_Map_001.Name = StringDecryptor.Get(-1796281751);
             this.Par_DATA_Auto_003_Map_001.OldValue = null;
             this.Par_DATA_Auto_003_Map_001.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_003_Map_001.TabIndex = 1;
@@ -171,7 +171,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_002.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_002.Location = new System.Drawing.Point(245, 6);
-            this.Label_002.Name = StringLookup.gp(-1796281793);
+            this.Label_002.Name = StringDecryptor.Get(-1796281793);
             this.Label_002.Size = new System.Drawing.Size(100, 28);
             this.Label_002.TabIndex = 97;
             this.Label_002.Text = "LABEL002";
@@ -184,8 +184,8 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_003_Map_002.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_003_Map_002.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.Par_DATA_Auto_003_Map_002.Location = new System.Drawing.Point(123, 10);
-            this.Par_DATA_Auto_003_Map_002.Mask = StringLookup.gp(-1796285778);
-            this.Par_DATA_Auto_003_Map_002.Name = StringLookup.gp(-1796281644);
+            this.Par_DATA_Auto_003_Map_002.Mask = StringDecryptor.Get(-1796285778);
+            this.Par_DATA_Auto_003_Map_002.Name = StringDecryptor.Get(-1796281644);
             this.Par_DATA_Auto_003_Map_002.OldValue = null;
             this.Par_DATA_Auto_003_Map_002.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_003_Map_002.TabIndex = 0;
@@ -195,7 +195,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_003.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_003.Location = new System.Drawing.Point(12, 6);
-            this.Label_003.Name = StringLookup.gp(-1796281622);
+            this.Label_003.Name = StringDecryptor.Get(-1796281622);
             this.Label_003.Size = new System.Drawing.Size(100, 28);
             this.Label_003.TabIndex = 98;
             this.Label_003.Text = "LABEL003";
@@ -213,7 +213,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_008_Map_002_TextDisplay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_008_Map_002_TextDisplay.ForeColor = System.Drawing.Color.Blue;
             this.Par_DATA_Auto_008_Map_002_TextDisplay.Location = new System.Drawing.Point(229, 109);
-            this.Par_DATA_Auto_008_Map_002_TextDisplay.Name = StringLookup.gp(-1796279499);
+            this.Par_DATA_Auto_008_Map_002_TextDisplay.Name = StringDecryptor.Get(-1796279499);
             this.Par_DATA_Auto_008_Map_002_TextDisplay.OldValue = null;
             this.Par_DATA_Auto_008_Map_002_TextDisplay.Size = new System.Drawing.Size(670, 13);
             this.Par_DATA_Auto_008_Map_002_TextDisplay.TabIndex = 5;
@@ -231,7 +231,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_008_Map_002.FoundIsValid = true;
             this.Par_DATA_Auto_008_Map_002.Location = new System.Drawing.Point(123, 106);
             this.Par_DATA_Auto_008_Map_002.MaxLength = 32;
-            this.Par_DATA_Auto_008_Map_002.Name = StringLookup.gp(-1796328300);
+            this.Par_DATA_Auto_008_Map_002.Name = StringDecryptor.Get(-1796328300);
             this.Par_DATA_Auto_008_Map_002.OldValue = null;
             this.Par_DATA_Auto_008_Map_002.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_008_Map_002.TabIndex = 6;
@@ -245,7 +245,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_004.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_004.Location = new System.Drawing.Point(12, 102);
-            this.Label_004.Name = StringLookup.gp(-1796328283);
+            this.Label_004.Name = StringDecryptor.Get(-1796328283);
             this.Label_004.Size = new System.Drawing.Size(100, 28);
             this.Label_004.TabIndex = 105;
             this.Label_004.Text = "LABEL024";
@@ -263,7 +263,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_004_Map_002_TextDisplay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_004_Map_002_TextDisplay.ForeColor = System.Drawing.Color.Blue;
             this.Par_DATA_Auto_004_Map_002_TextDisplay.Location = new System.Drawing.Point(229, 77);
-            this.Par_DATA_Auto_004_Map_002_TextDisplay.Name = StringLookup.gp(-1796251996);
+            this.Par_DATA_Auto_004_Map_002_TextDisplay.Name = StringDecryptor.Get(-1796251996);
             this.Par_DATA_Auto_004_Map_002_TextDisplay.OldValue = null;
             this.Par_DATA_Auto_004_Map_002_TextDisplay.Size = new System.Drawing.Size(670, 13);
             this.Par_DATA_Auto_004_Map_002_TextDisplay.TabIndex = 9;
@@ -281,7 +281,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_004_Map_002.FoundIsValid = true;
             this.Par_DATA_Auto_004_Map_002.Location = new System.Drawing.Point(123, 74);
             this.Par_DATA_Auto_004_Map_002.MaxLength = 32;
-            this.Par_DATA_Auto_004_Map_002.Name = StringLookup.gp(-1796252018);
+            this.Par_DATA_Auto_004_Map_002.Name = StringDecryptor.Get(-1796252018);
             this.Par_DATA_Auto_004_Map_002.OldValue = null;
             this.Par_DATA_Auto_004_Map_002.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_004_Map_002.TabIndex = 5;
@@ -295,7 +295,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_005.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_005.Location = new System.Drawing.Point(12, 70);
-            this.Label_005.Name = StringLookup.gp(-1796251942);
+            this.Label_005.Name = StringDecryptor.Get(-1796251942);
             this.Label_005.Size = new System.Drawing.Size(100, 28);
             this.Label_005.TabIndex = 108;
             this.Label_005.Text = "LABEL045";
@@ -313,7 +313,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_011_Map_002_TextDisplay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_011_Map_002_TextDisplay.ForeColor = System.Drawing.Color.Blue;
             this.Par_DATA_Auto_011_Map_002_TextDisplay.Location = new System.Drawing.Point(229, 141);
-            this.Par_DATA_Auto_011_Map_002_TextDisplay.Name = StringLookup.gp(-1796220401);
+            this.Par_DATA_Auto_011_Map_002_TextDisplay.Name = StringDecryptor.Get(-1796220401);
             this.Par_DATA_Auto_011_Map_002_TextDisplay.OldValue = null;
             this.Par_DATA_Auto_011_Map_002_TextDisplay.Size = new System.Drawing.Size(670, 13);
             this.Par_DATA_Auto_011_Map_002_TextDisplay.TabIndex = 110;
@@ -331,7 +331,7 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_011_Map_002.FoundIsValid = true;
             this.Par_DATA_Auto_011_Map_002.Location = new System.Drawing.Point(123, 138);
             this.Par_DATA_Auto_011_Map_002.MaxLength = 32;
-            this.Par_DATA_Auto_011_Map_002.Name = StringLookup.gp(-1796220205);
+            this.Par_DATA_Auto_011_Map_002.Name = StringDecryptor.Get(-1796220205);
             this.Par_DATA_Auto_011_Map_002.OldValue = null;
             this.Par_DATA_Auto_011_Map_002.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_011_Map_002.TabIndex = 7;
@@ -345,7 +345,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_006.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_006.Location = new System.Drawing.Point(12, 134);
-            this.Label_006.Name = StringLookup.gp(-1796220183);
+            this.Label_006.Name = StringDecryptor.Get(-1796220183);
             this.Label_006.Size = new System.Drawing.Size(100, 28);
             this.Label_006.TabIndex = 111;
             this.Label_006.Text = "LABEL010";
@@ -357,17 +357,17 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_002_Map_002.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.Par_DATA_Auto_002_Map_002.CheckTextSearched = false;
             this.Par_DATA_Auto_002_Map_002.DisabledForeColor = System.Drawing.Color.Empty;
-            this.Par_DATA_Auto_002_Map_002.FieldDisplay = StringLookup.gp(-1796316299);
+            this.Par_DATA_Auto_002_Map_002.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.Par_DATA_Auto_002_Map_002.FieldName = string.Empty;
             this.Par_DATA_Auto_002_Map_002.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Auto_002_Map_002.FoundIsValid = true;
             this.Par_DATA_Auto_002_Map_002.Location = new System.Drawing.Point(351, 42);
             this.Par_DATA_Auto_002_Map_002.MaxLength = 32;
-            this.Par_DATA_Auto_002_Map_002.Name = StringLookup.gp(-1796427406);
+            this.Par_DATA_Auto_002_Map_002.Name = StringDecryptor.Get(-1796427406);
             this.Par_DATA_Auto_002_Map_002.OldValue = null;
             this.Par_DATA_Auto_002_Map_002.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Auto_002_Map_002.TabIndex = 3;
-            this.Par_DATA_Auto_002_Map_002.TableName = StringLookup.gp(-1796298596);
+            this.Par_DATA_Auto_002_Map_002.TableName = StringDecryptor.Get(-1796298596);
             this.Par_DATA_Auto_002_Map_002.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.Par_DATA_Auto_002_Map_002.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.Par_DATA_Auto_002_Map_002.Value = resources.GetObject("Par_DATA_Auto_002_Map_002.Value");
@@ -376,7 +376,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_007.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_007.Location = new System.Drawing.Point(12, 38);
-            this.Label_007.Name = StringLookup.gp(-1796424106);
+            this.Label_007.Name = StringDecryptor.Get(-1796424106);
             this.Label_007.Size = new System.Drawing.Size(100, 28);
             this.Label_007.TabIndex = 114;
             this.Label_007.Text = "LABEL369";
@@ -388,17 +388,17 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Var_001_Map_002.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.Par_DATA_Var_001_Map_002.CheckTextSearched = false;
             this.Par_DATA_Var_001_Map_002.DisabledForeColor = System.Drawing.Color.Empty;
-            this.Par_DATA_Var_001_Map_002.FieldDisplay = StringLookup.gp(-1796316299);
+            this.Par_DATA_Var_001_Map_002.FieldDisplay = StringDecryptor.Get(-1796316299);
             this.Par_DATA_Var_001_Map_002.FieldName = string.Empty;
             this.Par_DATA_Var_001_Map_002.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Par_DATA_Var_001_Map_002.FoundIsValid = true;
             this.Par_DATA_Var_001_Map_002.Location = new System.Drawing.Point(123, 42);
             this.Par_DATA_Var_001_Map_002.MaxLength = 32;
-            this.Par_DATA_Var_001_Map_002.Name = StringLookup.gp(-1796427332);
+            this.Par_DATA_Var_001_Map_002.Name = StringDecryptor.Get(-1796427332);
             this.Par_DATA_Var_001_Map_002.OldValue = null;
             this.Par_DATA_Var_001_Map_002.Size = new System.Drawing.Size(100, 20);
             this.Par_DATA_Var_001_Map_002.TabIndex = 2;
-            this.Par_DATA_Var_001_Map_002.TableName = StringLookup.gp(-1796298596);
+            this.Par_DATA_Var_001_Map_002.TableName = StringDecryptor.Get(-1796298596);
             this.Par_DATA_Var_001_Map_002.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.Par_DATA_Var_001_Map_002.UserTrimMode = EZInstance.TextControlTrimMode.All;
             this.Par_DATA_Var_001_Map_002.Value = resources.GetObject("Par_DATA_Var_001_Map_002.Value");
@@ -407,7 +407,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_008.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_008.Location = new System.Drawing.Point(245, 38);
-            this.Label_008.Name = StringLookup.gp(-1796427482);
+            this.Label_008.Name = StringDecryptor.Get(-1796427482);
             this.Label_008.Size = new System.Drawing.Size(100, 28);
             this.Label_008.TabIndex = 115;
             this.Label_008.Text = "LABEL370";
@@ -419,7 +419,7 @@ namespace RALNOBEX.ReportForms
             this.Label_009.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_009.ForeColor = System.Drawing.Color.Blue;
             this.Label_009.Location = new System.Drawing.Point(607, 38);
-            this.Label_009.Name = StringLookup.gp(-1796213179);
+            this.Label_009.Name = StringDecryptor.Get(-1796213179);
             this.Label_009.Size = new System.Drawing.Size(332, 28);
             this.Label_009.TabIndex = 118;
             this.Label_009.Text = "LABEL017";
@@ -432,9 +432,9 @@ namespace RALNOBEX.ReportForms
             this.Par_DATA_Auto_006_Map_001.CheckTextSearched = false;
             this.Par_DATA_Auto_006_Map_001.DisabledForeColor = System.Drawing.Color.Blue;
             this.Par_DATA_Auto_006_Map_001.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.Par_DATA_Auto_006_Map_001.InputMask = StringLookup.gp(-1796278353);
+            this.Par_DATA_Auto_006_Map_001.InputMask = StringDecryptor.Get(-1796278353);
             this.Par_DATA_Auto_006_Map_001.Location = new System.Drawing.Point(579, 42);
-            this.Par_DATA_Auto_006_Map_001.Name = StringLookup.gp(-1796213687);
+            this.Par_DATA_Auto_006_Map_001.Name = StringDecryptor.Get(-1796213687);
             this.Par_DATA_Auto_006_Map_001.OldValue = null;
             this.Par_DATA_Auto_006_Map_001.Size = new System.Drawing.Size(22, 20);
             this.Par_DATA_Auto_006_Map_001.TabIndex = 4;
@@ -446,7 +446,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.Label_010.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.Label_010.Location = new System.Drawing.Point(450, 38);
-            this.Label_010.Name = StringLookup.gp(-1796216397);
+            this.Label_010.Name = StringDecryptor.Get(-1796216397);
             this.Label_010.Size = new System.Drawing.Size(100, 28);
             this.Label_010.TabIndex = 117;
             this.Label_010.Text = "LABEL234";

@@ -46,14 +46,14 @@ namespace RALNOBEX.ReportForms
                 {
                     "Par_DATA_Auto_003_Map_002",
                     EZInstance.GetTextString(325, false) + ".\"" + EZInstance.GetTextString(1184, false) + ".\"" + EZInstance.GetTextString(622, true),
-                    StringLookup.gp(-1796317901),
+                    StringDecryptor.Get(-1796317901),
                     null
                 },
                 new object[]
                 {
                     "Par_DATA_Auto_003_Map_001",
                     EZInstance.GetTextString(325, false) + ".\"" + EZInstance.GetTextString(1184, false) + ".\"" + EZInstance.GetTextString(623, true),
-                    StringLookup.gp(-1796317901),
+                    StringDecryptor.Get(-1796317901),
                     null
                 },
                 new object[]
@@ -137,7 +137,7 @@ namespace RALNOBEX.ReportForms
             NorvaVel.NorvaVel.SetBuffer("Parameter:ItemClass", this.Par_DATA_Auto_002_Map_002.Text);
             // OnSendParameters passes this string to the report, so it must be built before that
             // runs. Both dates use the same format string.
-            this.DateTimeString = EZInstance.GetReportString(273) + "\":" + string.Format(StringLookup.gp(-1796265110), this.Par_DATA_Auto_003_Map_002.Value) + "\":" + EZInstance.GetReportString(1322) + "\":" + string.Format(StringLookup.gp(-1796265110), this.Par_DATA_Auto_003_Map_001.Value);
+            this.DateTimeString = EZInstance.GetReportString(273) + "\":" + string.Format(StringDecryptor.Get(-1796265110), this.Par_DATA_Auto_003_Map_002.Value) + "\":" + EZInstance.GetReportString(1322) + "\":" + string.Format(StringDecryptor.Get(-1796265110), this.Par_DATA_Auto_003_Map_001.Value);
             NorvaVel.ReportDataAccess reportDataAccess = new NorvaVel.ReportDataAccess();
             // The arguments are positional: start and end dates, then filters 004, 008, 011, 001,
             // customer, item class and option 006. Keep this order matched to VTH02B_Get.
@@ -154,19 +154,19 @@ namespace RALNOBEX.ReportForms
             if (!string.IsNullOrEmpty(this.Par_DATA_Auto_004_Map_002.Value.ToString()))
             {
                 // The caption is the label text, then the merged display text, then the code.
-                this.StimulReport["StimulExpressionVariable3"] = EZInstance.GetReportString(1040) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_004_Map_002_TextDisplay.Value, this.Par_DATA_Auto_004_Map_002.GetFieldData("Par_DATA_Auto_008_Map_002_TextDisplay")) + "\",\"" + this.Par_DATA_Auto_004_Map_002.Value + StringLookup.gp(-1796286286);
+                this.StimulReport["StimulExpressionVariable3"] = EZInstance.GetReportString(1040) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_004_Map_002_TextDisplay.Value, this.Par_DATA_Auto_004_Map_002.GetFieldData("Par_DATA_Auto_008_Map_002_TextDisplay")) + "\",\"" + this.Par_DATA_Auto_004_Map_002.Value + StringDecryptor.Get(-1796286286);
             }
             if (!string.IsNullOrEmpty(this.Par_DATA_Auto_008_Map_002.Value.ToString()))
             {
-                this.StimulReport["StimulExpressionVariable4"] = EZInstance.GetReportString(325) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_008_Map_002_TextDisplay.Value, this.Par_DATA_Auto_008_Map_002.GetFieldData("Par_DATA_Auto_003_Map_001")) + "\",\"" + this.Par_DATA_Auto_008_Map_002.Value + StringLookup.gp(-1796286286);
+                this.StimulReport["StimulExpressionVariable4"] = EZInstance.GetReportString(325) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_008_Map_002_TextDisplay.Value, this.Par_DATA_Auto_008_Map_002.GetFieldData("Par_DATA_Auto_003_Map_001")) + "\",\"" + this.Par_DATA_Auto_008_Map_002.Value + StringDecryptor.Get(-1796286286);
             }
             if (!string.IsNullOrEmpty(this.Par_DATA_Auto_011_Map_002.Value.ToString()))
             {
-                this.StimulReport["StimulExpressionVariable5"] = EZInstance.GetReportString(426) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_011_Map_002_TextDisplay.Value, this.Par_DATA_Auto_011_Map_002.GetFieldData("Par_DATA_Auto_011_Map_002_TextDisplay")) + "\",\"" + this.Par_DATA_Auto_011_Map_002.Value + StringLookup.gp(-1796286286);
+                this.StimulReport["StimulExpressionVariable5"] = EZInstance.GetReportString(426) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_011_Map_002_TextDisplay.Value, this.Par_DATA_Auto_011_Map_002.GetFieldData("Par_DATA_Auto_011_Map_002_TextDisplay")) + "\",\"" + this.Par_DATA_Auto_011_Map_002.Value + StringDecryptor.Get(-1796286286);
             }
             if (!string.IsNullOrEmpty(this.Par_DATA_Auto_001_Map_001.Value.ToString()))
             {
-                this.StimulReport["StimulExpressionVariable7"] = EZInstance.GetReportString(340) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_001_Map_001_TextDisplay.Value, this.Par_DATA_Auto_001_Map_001.GetFieldData("Par_DATA_Auto_001_Map_001_TextDisplay")) + "\",\"" + this.Par_DATA_Auto_001_Map_001.Value + StringLookup.gp(-1796286286);
+                this.StimulReport["StimulExpressionVariable7"] = EZInstance.GetReportString(340) + "\":\"" + EZInstance.MergeReportString(this.Par_DATA_Auto_001_Map_001_TextDisplay.Value, this.Par_DATA_Auto_001_Map_001.GetFieldData("Par_DATA_Auto_001_Map_001_TextDisplay")) + "\",\"" + this.Par_DATA_Auto_001_Map_001.Value + StringDecryptor.Get(-1796286286);
             }
         }
     }

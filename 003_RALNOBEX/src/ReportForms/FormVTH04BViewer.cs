@@ -460,17 +460,17 @@ namespace RALNOBEX.ReportForms
             {
                 // The header reads "<label> :<name> [<code>]". The name comes from the display box
                 // merged with the looked-up field.
-                StimulReport[StringLookup.gp(-1796226445)] = EZInstance.GetReportString(365) + " :" + EZInstance.MergeReportString(txtTenCt.Value, txtMaCt.GetFieldData("Ten_Ct")) + " ["
+                StimulReport[StringDecryptor.Get(-1796226445)] = EZInstance.GetReportString(365) + " :" + EZInstance.MergeReportString(txtTenCt.Value, txtMaCt.GetFieldData("Ten_Ct")) + " ["
                                                              + txtMaCt.Value + "]";
             }
             if (!string.IsNullOrEmpty(txtMaBp.Value.ToString()))
             {
-                StimulReport[StringLookup.gp(-1796429202)] = EZInstance.GetReportString(426) + " :" + EZInstance.MergeReportString(txtTenBp.Value, txtMaBp.GetFieldData("Ten_Bp")) + " ["
+                StimulReport[StringDecryptor.Get(-1796429202)] = EZInstance.GetReportString(426) + " :" + EZInstance.MergeReportString(txtTenBp.Value, txtMaBp.GetFieldData("Ten_Bp")) + " ["
                                                              + txtMaBp.Value + "]";
             }
             if (!string.IsNullOrEmpty(txtTk1.Value.ToString()))
             {
-                StimulReport[StringLookup.gp(-1796457658)] = EZInstance.GetReportString(340) + " :" + EZInstance.MergeReportString(txtTenTk1.Value, txtTk1.GetFieldData("Ten_Tk")) + " ["
+                StimulReport[StringDecryptor.Get(-1796457658)] = EZInstance.GetReportString(340) + " :" + EZInstance.MergeReportString(txtTenTk1.Value, txtTk1.GetFieldData("Ten_Tk")) + " ["
                                                              + txtTk1.Value + "]";
             }
         }

@@ -503,7 +503,7 @@ namespace RALNOBEX.ReportForms
             txtTk_Co = new TextSearch();
             txtTen_Tk_Co = new TextControl();
             SuspendLayout();
-            lblSo_Ct1.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblSo_Ct1.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblSo_Ct1.Location = new Point(12, 47);
             lblSo_Ct1.Name = "lblSo_Ct1";
             lblSo_Ct1.Size = new Size(108, 28);
@@ -514,7 +514,7 @@ namespace RALNOBEX.ReportForms
             txtSo_Ct1.CharacterCasing = CharacterCasing.Upper;
             txtSo_Ct1.CheckTextSearched = false;
             txtSo_Ct1.DisabledForeColor = Color.Blue;
-            txtSo_Ct1.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtSo_Ct1.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtSo_Ct1.Location = new Point(126, 51);
             txtSo_Ct1.MaxLength = 20;
             txtSo_Ct1.Name = "txtSo_Ct1";
@@ -524,7 +524,7 @@ namespace RALNOBEX.ReportForms
             txtSo_Ct1.UserTextLength = EZInstance.TextControlLength.InvoiceNumber;
             txtSo_Ct1.UserTrimMode = EZInstance.TextControlTrimMode.All;
             txtSo_Ct1.Value = resources.GetObject("txtSo_Ct1.Value");
-            lblSo_Ct2.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblSo_Ct2.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblSo_Ct2.Location = new Point(236, 47);
             lblSo_Ct2.Name = "lblSo_Ct2";
             lblSo_Ct2.Size = new Size(108, 28);
@@ -535,7 +535,7 @@ namespace RALNOBEX.ReportForms
             txtSo_Ct2.CharacterCasing = CharacterCasing.Upper;
             txtSo_Ct2.CheckTextSearched = false;
             txtSo_Ct2.DisabledForeColor = Color.Blue;
-            txtSo_Ct2.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtSo_Ct2.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtSo_Ct2.Location = new Point(350, 51);
             txtSo_Ct2.MaxLength = 20;
             txtSo_Ct2.Name = "txtSo_Ct2";
@@ -545,7 +545,7 @@ namespace RALNOBEX.ReportForms
             txtSo_Ct2.UserTextLength = EZInstance.TextControlLength.InvoiceNumber;
             txtSo_Ct2.UserTrimMode = EZInstance.TextControlTrimMode.All;
             txtSo_Ct2.Value = resources.GetObject("txtSo_Ct2.Value");
-            nudTTien_Nt1.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            nudTTien_Nt1.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             nudTTien_Nt1.Location = new Point(126, 83);
             nudTTien_Nt1.Name = "nudTTien_Nt1";
             TextNumeric textNumeric = nudTTien_Nt1;
@@ -557,7 +557,7 @@ namespace RALNOBEX.ReportForms
             nudTTien_Nt1.TextAlign = HorizontalAlignment.Right;
             nudTTien_Nt1.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
             nudTTien_Nt1.Value = resources.GetObject("nudTTien_Nt1.Value");
-            nudTTien_Nt2.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            nudTTien_Nt2.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             nudTTien_Nt2.Location = new Point(350, 83);
             nudTTien_Nt2.Name = "nudTTien_Nt2";
             TextNumeric textNumeric2 = nudTTien_Nt2;
@@ -569,7 +569,7 @@ namespace RALNOBEX.ReportForms
             nudTTien_Nt2.TextAlign = HorizontalAlignment.Right;
             nudTTien_Nt2.UserTextNumericFormat = EZInstance.TextNumericFormat.ForeignAmount;
             nudTTien_Nt2.Value = resources.GetObject("nudTTien_Nt2.Value");
-            lblTTien_Nt1.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblTTien_Nt1.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblTTien_Nt1.Location = new Point(12, 79);
             lblTTien_Nt1.Name = "lblTTien_Nt1";
             lblTTien_Nt1.Size = new Size(108, 28);
@@ -577,7 +577,7 @@ namespace RALNOBEX.ReportForms
             lblTTien_Nt1.Text = "Tổng tiền";
             lblTTien_Nt1.TextAlign = ContentAlignment.MiddleLeft;
             lblTTien_Nt1.TextStringID = 1434;
-            lblTTien_Nt2.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblTTien_Nt2.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblTTien_Nt2.Location = new Point(236, 79);
             lblTTien_Nt2.Name = "lblTTien_Nt2";
             lblTTien_Nt2.Size = new Size(108, 28);
@@ -587,7 +587,7 @@ namespace RALNOBEX.ReportForms
             lblTTien_Nt2.TextStringID = 342;
             lblLine.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             lblLine.BorderStyle = BorderStyle.Fixed3D;
-            lblLine.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblLine.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblLine.Location = new Point(12, 114);
             lblLine.Name = "lblLine";
             lblLine.Size = new Size(647, 2);
@@ -598,7 +598,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Hd.CheckTextSearched = false;
             txtTen_Hd.DisabledForeColor = Color.Blue;
             txtTen_Hd.Enabled = false;
-            txtTen_Hd.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Hd.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Hd.ForeColor = Color.Blue;
             txtTen_Hd.Location = new Point(232, 130);
             txtTen_Hd.Name = "txtTen_Hd";
@@ -612,7 +612,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Hd.EmptyIsValid = true;
             txtMa_Hd.FieldDisplay = "Ten_Hd";
             txtMa_Hd.FieldName = string.Empty;
-            txtMa_Hd.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtMa_Hd.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtMa_Hd.Location = new Point(126, 126);
             txtMa_Hd.MaxLength = 32;
             txtMa_Hd.Name = "txtMa_Hd";
@@ -624,7 +624,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Hd.UserTextLength = EZInstance.TextControlLength.ItemCode;
             txtMa_Hd.UserTrimMode = EZInstance.TextControlTrimMode.All;
             txtMa_Hd.Value = resources.GetObject("txtMa_Hd.Value");
-            lblMa_Hd.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblMa_Hd.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblMa_Hd.Location = new Point(12, 122);
             lblMa_Hd.Name = "lblMa_Hd";
             lblMa_Hd.Size = new Size(108, 28);
@@ -632,7 +632,7 @@ namespace RALNOBEX.ReportForms
             lblMa_Hd.Text = "Mã HĐ";
             lblMa_Hd.TextAlign = ContentAlignment.MiddleLeft;
             lblMa_Hd.TextStringID = 324;
-            lblMa_Bp.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblMa_Bp.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblMa_Bp.Location = new Point(12, 154);
             lblMa_Bp.Name = "lblMa_Bp";
             lblMa_Bp.Size = new Size(108, 28);
@@ -646,7 +646,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Bp.EmptyIsValid = true;
             txtMa_Bp.FieldDisplay = "Ten_Bp";
             txtMa_Bp.FieldName = string.Empty;
-            txtMa_Bp.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtMa_Bp.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtMa_Bp.Location = new Point(126, 158);
             txtMa_Bp.MaxLength = 32;
             txtMa_Bp.Name = "txtMa_Bp";
@@ -664,7 +664,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Bp.CheckTextSearched = false;
             txtTen_Bp.DisabledForeColor = Color.Blue;
             txtTen_Bp.Enabled = false;
-            txtTen_Bp.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Bp.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Bp.ForeColor = Color.Blue;
             txtTen_Bp.Location = new Point(232, 162);
             txtTen_Bp.Name = "txtTen_Bp";
@@ -672,7 +672,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Bp.Size = new Size(427, 13);
             txtTen_Bp.TabIndex = 96;
             txtTen_Bp.Value = resources.GetObject("txtTen_Bp.Value");
-            lblMa_Sp.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblMa_Sp.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblMa_Sp.Location = new Point(12, 186);
             lblMa_Sp.Name = "lblMa_Sp";
             lblMa_Sp.Size = new Size(108, 28);
@@ -686,7 +686,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Sp.EmptyIsValid = true;
             txtMa_Sp.FieldDisplay = "Ten_Sp";
             txtMa_Sp.FieldName = string.Empty;
-            txtMa_Sp.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtMa_Sp.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtMa_Sp.Location = new Point(126, 190);
             txtMa_Sp.MaxLength = 32;
             txtMa_Sp.Name = "txtMa_Sp";
@@ -704,7 +704,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Sp.CheckTextSearched = false;
             txtTen_Sp.DisabledForeColor = Color.Blue;
             txtTen_Sp.Enabled = false;
-            txtTen_Sp.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Sp.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Sp.ForeColor = Color.Blue;
             txtTen_Sp.Location = new Point(232, 194);
             txtTen_Sp.Name = "txtTen_Sp";
@@ -712,7 +712,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Sp.Size = new Size(427, 13);
             txtTen_Sp.TabIndex = 96;
             txtTen_Sp.Value = resources.GetObject("txtTen_Sp.Value");
-            lblMa_Km.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblMa_Km.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblMa_Km.Location = new Point(12, 218);
             lblMa_Km.Name = "lblMa_Km";
             lblMa_Km.Size = new Size(108, 28);
@@ -726,7 +726,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Km.EmptyIsValid = true;
             txtMa_Km.FieldDisplay = "Ten_Km";
             txtMa_Km.FieldName = string.Empty;
-            txtMa_Km.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtMa_Km.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtMa_Km.Location = new Point(126, 222);
             txtMa_Km.MaxLength = 32;
             txtMa_Km.Name = "txtMa_Km";
@@ -744,7 +744,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Km.CheckTextSearched = false;
             txtTen_Km.DisabledForeColor = Color.Blue;
             txtTen_Km.Enabled = false;
-            txtTen_Km.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Km.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Km.ForeColor = Color.Blue;
             txtTen_Km.Location = new Point(232, 226);
             txtTen_Km.Name = "txtTen_Km";
@@ -755,7 +755,7 @@ namespace RALNOBEX.ReportForms
             txtDien_Giai.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             txtDien_Giai.CheckTextSearched = false;
             txtDien_Giai.DisabledForeColor = Color.Blue;
-            txtDien_Giai.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtDien_Giai.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtDien_Giai.Location = new Point(126, 350);
             txtDien_Giai.MaxLength = 254;
             txtDien_Giai.Name = "txtDien_Giai";
@@ -767,7 +767,7 @@ namespace RALNOBEX.ReportForms
             txtDesc_EN.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             txtDesc_EN.CheckTextSearched = false;
             txtDesc_EN.DisabledForeColor = Color.Blue;
-            txtDesc_EN.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtDesc_EN.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtDesc_EN.Location = new Point(126, 382);
             txtDesc_EN.MaxLength = 254;
             txtDesc_EN.Name = "txtDesc_EN";
@@ -779,7 +779,7 @@ namespace RALNOBEX.ReportForms
             txtOng_Ba.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             txtOng_Ba.CheckTextSearched = false;
             txtOng_Ba.DisabledForeColor = Color.Blue;
-            txtOng_Ba.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtOng_Ba.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtOng_Ba.Location = new Point(126, 414);
             txtOng_Ba.MaxLength = 128;
             txtOng_Ba.Name = "txtOng_Ba";
@@ -788,7 +788,7 @@ namespace RALNOBEX.ReportForms
             txtOng_Ba.TabIndex = 14;
             txtOng_Ba.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             txtOng_Ba.Value = resources.GetObject("txtOng_Ba.Value");
-            lblDien_Giai.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblDien_Giai.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblDien_Giai.Location = new Point(12, 346);
             lblDien_Giai.Name = "lblDien_Giai";
             lblDien_Giai.Size = new Size(108, 28);
@@ -796,7 +796,7 @@ namespace RALNOBEX.ReportForms
             lblDien_Giai.Text = "Diễn giải";
             lblDien_Giai.TextAlign = ContentAlignment.MiddleLeft;
             lblDien_Giai.TextStringID = 285;
-            lblDesc_EN.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblDesc_EN.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblDesc_EN.Location = new Point(12, 378);
             lblDesc_EN.Name = "lblDesc_EN";
             lblDesc_EN.Size = new Size(108, 28);
@@ -804,7 +804,7 @@ namespace RALNOBEX.ReportForms
             lblDesc_EN.Text = "Diễn giải (Tiếng Anh)";
             lblDesc_EN.TextAlign = ContentAlignment.MiddleLeft;
             lblDesc_EN.TextStringID = 286;
-            lblOng_Ba.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblOng_Ba.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblOng_Ba.Location = new Point(12, 410);
             lblOng_Ba.Name = "lblOng_Ba";
             lblOng_Ba.Size = new Size(108, 28);
@@ -814,14 +814,14 @@ namespace RALNOBEX.ReportForms
             lblOng_Ba.TextStringID = 326;
             lblLine2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             lblLine2.BorderStyle = BorderStyle.Fixed3D;
-            lblLine2.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblLine2.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblLine2.Location = new Point(12, 445);
             lblLine2.Name = "lblLine2";
             lblLine2.Size = new Size(647, 2);
             lblLine2.TabIndex = 99;
             btnClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             btnClose.DialogResult = DialogResult.Cancel;
-            btnClose.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            btnClose.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             btnClose.Location = new Point(539, 459);
             btnClose.Name = "btnClose";
             btnClose.Size = new Size(120, 23);
@@ -831,7 +831,7 @@ namespace RALNOBEX.ReportForms
             btnClose.UseVisualStyleBackColor = true;
             btnClose.Click += new EventHandler(btnClose_Click);
             btnOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            btnOK.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            btnOK.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             btnOK.Location = new Point(413, 459);
             btnOK.Name = "btnOK";
             btnOK.Size = new Size(120, 23);
@@ -844,7 +844,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Ct_List.CharacterCasing = CharacterCasing.Upper;
             txtMa_Ct_List.CheckTextSearched = false;
             txtMa_Ct_List.DisabledForeColor = Color.Blue;
-            txtMa_Ct_List.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtMa_Ct_List.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtMa_Ct_List.Location = new Point(126, 19);
             txtMa_Ct_List.MaxLength = 128;
             txtMa_Ct_List.Name = "txtMa_Ct_List";
@@ -854,7 +854,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Ct_List.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             txtMa_Ct_List.UserTrimMode = EZInstance.TextControlTrimMode.All;
             txtMa_Ct_List.Value = resources.GetObject("txtMa_Ct_List.Value");
-            lblMa_Ct_List.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblMa_Ct_List.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblMa_Ct_List.Location = new Point(12, 15);
             lblMa_Ct_List.Name = "lblMa_Ct_List";
             lblMa_Ct_List.Size = new Size(108, 28);
@@ -862,7 +862,7 @@ namespace RALNOBEX.ReportForms
             lblMa_Ct_List.Text = "Mã CT";
             lblMa_Ct_List.TextAlign = ContentAlignment.MiddleLeft;
             lblMa_Ct_List.TextStringID = 1433;
-            lblMa_Nx.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblMa_Nx.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblMa_Nx.Location = new Point(12, 250);
             lblMa_Nx.Name = "lblMa_Nx";
             lblMa_Nx.Size = new Size(108, 28);
@@ -876,7 +876,7 @@ namespace RALNOBEX.ReportForms
             txtMa_Nx.EmptyIsValid = true;
             txtMa_Nx.FieldDisplay = "Ten_Nx";
             txtMa_Nx.FieldName = string.Empty;
-            txtMa_Nx.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtMa_Nx.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtMa_Nx.Location = new Point(126, 254);
             txtMa_Nx.MaxLength = 32;
             txtMa_Nx.Name = "txtMa_Nx";
@@ -894,7 +894,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Nx.CheckTextSearched = false;
             txtTen_Nx.DisabledForeColor = Color.Blue;
             txtTen_Nx.Enabled = false;
-            txtTen_Nx.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Nx.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Nx.ForeColor = Color.Blue;
             txtTen_Nx.Location = new Point(232, 258);
             txtTen_Nx.Name = "txtTen_Nx";
@@ -902,7 +902,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Nx.Size = new Size(427, 13);
             txtTen_Nx.TabIndex = 96;
             txtTen_Nx.Value = resources.GetObject("txtTen_Nx.Value");
-            lblTk_No.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblTk_No.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblTk_No.Location = new Point(12, 282);
             lblTk_No.Name = "lblTk_No";
             lblTk_No.Size = new Size(108, 28);
@@ -916,7 +916,7 @@ namespace RALNOBEX.ReportForms
             txtTk_No.EmptyIsValid = true;
             txtTk_No.FieldDisplay = "Ten_Tk_No";
             txtTk_No.FieldName = string.Empty;
-            txtTk_No.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTk_No.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTk_No.Location = new Point(126, 286);
             txtTk_No.MaxLength = 32;
             txtTk_No.Name = "txtTk_No";
@@ -934,7 +934,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Tk_No.CheckTextSearched = false;
             txtTen_Tk_No.DisabledForeColor = Color.Blue;
             txtTen_Tk_No.Enabled = false;
-            txtTen_Tk_No.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Tk_No.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Tk_No.ForeColor = Color.Blue;
             txtTen_Tk_No.Location = new Point(232, 290);
             txtTen_Tk_No.Name = "txtTen_Tk_No";
@@ -942,7 +942,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Tk_No.Size = new Size(427, 13);
             txtTen_Tk_No.TabIndex = 96;
             txtTen_Tk_No.Value = resources.GetObject("txtTen_Tk_No.Value");
-            lblTk_Co.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lblTk_Co.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lblTk_Co.Location = new Point(12, 314);
             lblTk_Co.Name = "lblTk_Co";
             lblTk_Co.Size = new Size(108, 28);
@@ -956,7 +956,7 @@ namespace RALNOBEX.ReportForms
             txtTk_Co.EmptyIsValid = true;
             txtTk_Co.FieldDisplay = "Ten_Tk_No";
             txtTk_Co.FieldName = string.Empty;
-            txtTk_Co.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTk_Co.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTk_Co.Location = new Point(126, 318);
             txtTk_Co.MaxLength = 32;
             txtTk_Co.Name = "txtTk_Co";
@@ -974,7 +974,7 @@ namespace RALNOBEX.ReportForms
             txtTen_Tk_Co.CheckTextSearched = false;
             txtTen_Tk_Co.DisabledForeColor = Color.Blue;
             txtTen_Tk_Co.Enabled = false;
-            txtTen_Tk_Co.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            txtTen_Tk_Co.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             txtTen_Tk_Co.ForeColor = Color.Blue;
             txtTen_Tk_Co.Location = new Point(232, 322);
             txtTen_Tk_Co.Name = "txtTen_Tk_Co";

@@ -111,7 +111,7 @@ namespace RALNOBEX.ReportForms
             this.textControl1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textControl1.CheckTextSearched = false;
             this.textControl1.Enabled = false;
-            this.textControl1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textControl1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textControl1.ForeColor = System.Drawing.Color.Blue;
             this.textControl1.Location = new System.Drawing.Point(229, 78);
             this.textControl1.Name = "textControl1";
@@ -128,7 +128,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch1.EmptyIsValid = true;
             this.textSearch1.FieldDisplay = "ItemGCode";
             this.textSearch1.FieldName = "";
-            this.textSearch1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textSearch1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textSearch1.FoundIsValid = true;
             this.textSearch1.Location = new System.Drawing.Point(123, 74);
             this.textSearch1.MaxLength = 32;
@@ -145,7 +145,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelControl1
             // 
-            this.labelControl1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelControl1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelControl1.Location = new System.Drawing.Point(12, 70);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(100, 28);
@@ -157,7 +157,7 @@ namespace RALNOBEX.ReportForms
             // textDate2
             // 
             this.textDate2.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.textDate2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textDate2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textDate2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.textDate2.Location = new System.Drawing.Point(351, 138);
             this.textDate2.Mask = "00/00/0000";
@@ -169,7 +169,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelControl2
             // 
-            this.labelControl2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelControl2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelControl2.Location = new System.Drawing.Point(245, 134);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(100, 28);
@@ -181,7 +181,7 @@ namespace RALNOBEX.ReportForms
             // textDate1
             // 
             this.textDate1.DateTimeFormat = RALNOBEX.Controls.TextDate.DateTimeFormatType.Date;
-            this.textDate1.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textDate1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textDate1.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.textDate1.Location = new System.Drawing.Point(123, 138);
             this.textDate1.Mask = "00/00/0000";
@@ -193,7 +193,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelControl3
             // 
-            this.labelControl3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelControl3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelControl3.Location = new System.Drawing.Point(12, 134);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(100, 28);
@@ -210,7 +210,7 @@ namespace RALNOBEX.ReportForms
             this.textControl2.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textControl2.CheckTextSearched = false;
             this.textControl2.Enabled = false;
-            this.textControl2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textControl2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textControl2.ForeColor = System.Drawing.Color.Blue;
             this.textControl2.Location = new System.Drawing.Point(229, 14);
             this.textControl2.Name = "textControl2";
@@ -227,7 +227,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch2.EmptyIsValid = true;
             this.textSearch2.FieldDisplay = "GroupCode";
             this.textSearch2.FieldName = "";
-            this.textSearch2.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textSearch2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textSearch2.FoundIsValid = true;
             this.textSearch2.Location = new System.Drawing.Point(123, 10);
             this.textSearch2.MaxLength = 32;
@@ -243,7 +243,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelControl4
             // 
-            this.labelControl4.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelControl4.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelControl4.Location = new System.Drawing.Point(12, 6);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(100, 28);
@@ -254,7 +254,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelControl6
             // 
-            this.labelControl6.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelControl6.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelControl6.Location = new System.Drawing.Point(12, 38);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(100, 28);
@@ -271,7 +271,7 @@ namespace RALNOBEX.ReportForms
             this.textControl3.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textControl3.CheckTextSearched = false;
             this.textControl3.Enabled = false;
-            this.textControl3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textControl3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textControl3.ForeColor = System.Drawing.Color.Blue;
             this.textControl3.Location = new System.Drawing.Point(229, 46);
             this.textControl3.Name = "textControl3";
@@ -288,7 +288,7 @@ namespace RALNOBEX.ReportForms
             this.textSearch3.EmptyIsValid = true;
             this.textSearch3.FieldDisplay = "GroupDesc";
             this.textSearch3.FieldName = "";
-            this.textSearch3.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textSearch3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textSearch3.FoundIsValid = true;
             this.textSearch3.Location = new System.Drawing.Point(123, 42);
             this.textSearch3.MaxLength = 32;
@@ -304,7 +304,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelWCD01D7
             // 
-            this.labelWCD01D7.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelWCD01D7.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelWCD01D7.Location = new System.Drawing.Point(245, 103);
             this.labelWCD01D7.Name = "labelWCD01D7";
             this.labelWCD01D7.Size = new System.Drawing.Size(100, 28);
@@ -315,7 +315,7 @@ namespace RALNOBEX.ReportForms
             // 
             // labelControl5
             // 
-            this.labelControl5.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.labelControl5.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.labelControl5.Location = new System.Drawing.Point(12, 102);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(100, 28);
@@ -328,7 +328,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.textWCD01D8.CheckTextSearched = false;
             this.textWCD01D8.DisabledForeColor = System.Drawing.Color.Empty;
-            this.textWCD01D8.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textWCD01D8.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textWCD01D8.Location = new System.Drawing.Point(351, 107);
             this.textWCD01D8.MaxLength = 20;
             this.textWCD01D8.Name = "textWCD01D8";
@@ -343,7 +343,7 @@ namespace RALNOBEX.ReportForms
             // 
             this.textWCD01D4.CheckTextSearched = false;
             this.textWCD01D4.DisabledForeColor = System.Drawing.Color.Empty;
-            this.textWCD01D4.Font = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)));
+            this.textWCD01D4.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)));
             this.textWCD01D4.Location = new System.Drawing.Point(123, 106);
             this.textWCD01D4.MaxLength = 20;
             this.textWCD01D4.Name = "textWCD01D4";
@@ -360,7 +360,7 @@ namespace RALNOBEX.ReportForms
             dynamicFontColorClass.DynamicBackColor = System.Drawing.Color.White;
             dynamicFontColorClass.DynamicFontColor = System.Drawing.Color.Black;
             dynamicFontColorClass.DynamicFontColorCondition = "Yes";
-            dynamicFontColorClass.DynamicFontStyle = new System.Drawing.Font(StringLookup.gp(-1796285428), ((float)(8.25F)), System.Drawing.FontStyle.Bold);
+            dynamicFontColorClass.DynamicFontStyle = new System.Drawing.Font(StringDecryptor.Get(-1796285428), ((float)(8.25F)), System.Drawing.FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass);
             this.Name = "FormWCD01DViewer";
             this.ReportContainer.Panel1.ResumeLayout(false);
@@ -392,14 +392,14 @@ namespace RALNOBEX.ReportForms
 					new object[] { "ItemGCode", EZInstance.GetTextString(340, false) + " / " + EZInstance.GetTextString(1184, false) + " / " + EZInstance.GetTextString(622, true), "R", null }, 
 					new object[] { "ForeignName", EZInstance.GetTextString(340, false) + " / " + EZInstance.GetTextString(1184, false) + " / " + EZInstance.GetTextString(623, true), "R", null },                    
 					new object[] { "ItemNCode", EZInstance.GetTextString(340, false) + " / " + EZInstance.GetTextString(334, true), "L", null },
-					new object[] { "ItemQuantity", EZInstance.GetTextString(1406, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS", EZInstance.GetTextString(1406, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantity2", EZInstance.GetTextString(412, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS2", EZInstance.GetTextString(412, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantity3", EZInstance.GetTextString(1901, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS3", EZInstance.GetTextString(1901, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-                    new object[] { "ItemQuantity4", EZInstance.GetTextString(1412, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS4", EZInstance.GetTextString(1412, false) + " / ", StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity }};
+					new object[] { "ItemQuantity", EZInstance.GetTextString(1406, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS", EZInstance.GetTextString(1406, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantity2", EZInstance.GetTextString(412, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS2", EZInstance.GetTextString(412, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantity3", EZInstance.GetTextString(1901, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS3", EZInstance.GetTextString(1901, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+                    new object[] { "ItemQuantity4", EZInstance.GetTextString(1412, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS4", EZInstance.GetTextString(1412, false) + " / ", StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity }};
             this.LocalColNames = loColumn;
             base.OnGenerateColumns();
         }
@@ -415,14 +415,14 @@ namespace RALNOBEX.ReportForms
 					new object[] { "ItemGCode", EZInstance.GetTextString(340, false) + " / " + EZInstance.GetTextString(1184, false) + " / " + EZInstance.GetTextString(622, true), "R", null }, 
 					new object[] { "ForeignName", EZInstance.GetTextString(340, false) + " / " + EZInstance.GetTextString(1184, false) + " / " + EZInstance.GetTextString(623, true), "R", null },                    
 					new object[] { "ItemNCode", EZInstance.GetTextString(340, false) + " / " + EZInstance.GetTextString(334, true), "L", null },
-					new object[] { "ItemQuantity", EZInstance.GetTextString(1406, false) + " / " + textWCD01D4.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS", EZInstance.GetTextString(1406, false) + " / " + textWCD01D8.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantity2", EZInstance.GetTextString(412, false) + " / " + textWCD01D4.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS2", EZInstance.GetTextString(412, false) + " / " + textWCD01D8.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantity3", EZInstance.GetTextString(1901, false) + " / " + textWCD01D4.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS3", EZInstance.GetTextString(1901, false) + " / " + textWCD01D8.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-                    new object[] { "ItemQuantity4", EZInstance.GetTextString(1412, false) + " / " + textWCD01D4.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-					new object[] { "ItemQuantityCS4", EZInstance.GetTextString(1412, false) + " / " + textWCD01D8.Text, StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity }};
+					new object[] { "ItemQuantity", EZInstance.GetTextString(1406, false) + " / " + textWCD01D4.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS", EZInstance.GetTextString(1406, false) + " / " + textWCD01D8.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantity2", EZInstance.GetTextString(412, false) + " / " + textWCD01D4.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS2", EZInstance.GetTextString(412, false) + " / " + textWCD01D8.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantity3", EZInstance.GetTextString(1901, false) + " / " + textWCD01D4.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS3", EZInstance.GetTextString(1901, false) + " / " + textWCD01D8.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+                    new object[] { "ItemQuantity4", EZInstance.GetTextString(1412, false) + " / " + textWCD01D4.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+					new object[] { "ItemQuantityCS4", EZInstance.GetTextString(1412, false) + " / " + textWCD01D8.Text, StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity }};
             this.LocalColNames = loColumn;
             // Only the column setup is re-run here, so the new headers apply before the data is
             // loaded.

@@ -49,33 +49,33 @@ namespace RALNOBEX.ReportForms
             DynamicLanguageColumns.Clear();
             // These two fields are the keys of the second and third column entries below.
             DynamicLanguageColumns.Add(new InterfaceLanguageField(
-                EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp(-1796292499)));
+                EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-1796292499)));
             DynamicLanguageColumns.Add(new InterfaceLanguageField(
-                EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp(-1796220081)));
+                EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-1796220081)));
 
             // Each entry holds a field key, a header built from text IDs joined with ": ", a third
             // value, and a numeric format. The format is null for text columns and Quantity for
             // the four figure columns.
             object[][] names =
             {
-                new object[] {StringLookup.gp(-1796292487), EZInstance.GetTextString(340, false) + @": " +
+                new object[] {StringDecryptor.Get(-1796292487), EZInstance.GetTextString(340, false) + @": " +
                  EZInstance.GetTextString(340, false) + @": " + EZInstance.GetTextString(644, true), @"*", null},
-                new object[] {StringLookup.gp(-1796292499), EZInstance.GetTextString(340, false) + @": " +
+                new object[] {StringDecryptor.Get(-1796292499), EZInstance.GetTextString(340, false) + @": " +
                  EZInstance.GetTextString(1184, false) + @": " + EZInstance.GetTextString(622, true),
-                 StringLookup.gp(-1796317901), null},
-                new object[] {StringLookup.gp(-1796220081), EZInstance.GetTextString(340, false) + @": " +
+                 StringDecryptor.Get(-1796317901), null},
+                new object[] {StringDecryptor.Get(-1796220081), EZInstance.GetTextString(340, false) + @": " +
                  EZInstance.GetTextString(1184, false) + @": " + EZInstance.GetTextString(623, true),
-                 StringLookup.gp(-1796317901), null},
-                new object[] {StringLookup.gp(-1796292607), EZInstance.GetTextString(340, false) + @": " +
+                 StringDecryptor.Get(-1796317901), null},
+                new object[] {StringDecryptor.Get(-1796292607), EZInstance.GetTextString(340, false) + @": " +
                  EZInstance.GetTextString(340, false) + @": " + EZInstance.GetTextString(334, true), @"*", null},
-                new object[] {StringLookup.gp(-1796235797), EZInstance.GetTextString(335, false) + @": " +
-                 EZInstance.GetTextString(1406, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-                new object[] {StringLookup.gp(-1796457842), EZInstance.GetTextString(335, false) + @": " +
-                 EZInstance.GetTextString(412, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-                new object[] {StringLookup.gp(-1796432737), EZInstance.GetTextString(335, false) + @": " +
-                 EZInstance.GetTextString(1901, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity },
-                new object[] {StringLookup.gp(-1796236528), EZInstance.GetTextString(335, false) + @": " +
-                 EZInstance.GetTextString(1412, true), StringLookup.gp(-1796284839), EZInstance.TextNumericFormat.Quantity }
+                new object[] {StringDecryptor.Get(-1796235797), EZInstance.GetTextString(335, false) + @": " +
+                 EZInstance.GetTextString(1406, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+                new object[] {StringDecryptor.Get(-1796457842), EZInstance.GetTextString(335, false) + @": " +
+                 EZInstance.GetTextString(412, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+                new object[] {StringDecryptor.Get(-1796432737), EZInstance.GetTextString(335, false) + @": " +
+                 EZInstance.GetTextString(1901, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity },
+                new object[] {StringDecryptor.Get(-1796236528), EZInstance.GetTextString(335, false) + @": " +
+                 EZInstance.GetTextString(1412, true), StringDecryptor.Get(-1796284839), EZInstance.TextNumericFormat.Quantity }
             };
             // Assigned before the base call so that the base sees this list.
             LocalColNames = names;
@@ -109,8 +109,8 @@ namespace RALNOBEX.ReportForms
         protected override void OnShowDetail()
         {
             var currentRow = ((DataRowView) DataGridBrowser.CurrentRow.DataBoundItem).Row;
-            object materialGroupCode = currentRow[StringLookup.gp(-1796292487)];
-            object materialGroupName = currentRow[StringLookup.gp(-1796283972)];
+            object materialGroupCode = currentRow[StringDecryptor.Get(-1796292487)];
+            object materialGroupName = currentRow[StringDecryptor.Get(-1796283972)];
             if (materialGroupName.ToString() == @"*")
                 return;
             var form = new FormWCT01Viewer(dtp_StartWorkingDate.Value, dtp_EndWorkingDate.Value, tsh_SubsidiaryCode.Value,
@@ -133,17 +133,17 @@ namespace RALNOBEX.ReportForms
             if (!string.IsNullOrEmpty(tsh_SubsidiaryCode.Value.ToString()))
                 StimulReport[@"Criteria1"] = EZInstance.GetReportString(365) + @": "
                                              + EZInstance.MergeReportString(tdt_SubsidiaryName.Value,
-                                                 tsh_SubsidiaryCode.GetFieldData(StringLookup.gp(-1796244658))) + @" [ "
+                                                 tsh_SubsidiaryCode.GetFieldData(StringDecryptor.Get(-1796244658))) + @" [ "
                                              + tsh_SubsidiaryCode.Value + @" ]";
             if (!string.IsNullOrEmpty(tsh_DepartmentCode.Value.ToString()))
                 StimulReport[@"Criteria2"] = EZInstance.GetReportString(426) + @": "
                                              + EZInstance.MergeReportString(tdt_DepartmentName.Value,
-                                                 tsh_DepartmentCode.GetFieldData(StringLookup.gp(-1796273847))) + @" [ "
+                                                 tsh_DepartmentCode.GetFieldData(StringDecryptor.Get(-1796273847))) + @" [ "
                                              + tsh_DepartmentCode.Value + @" ]";
             if (!string.IsNullOrEmpty(tsh_MaterialGroupCode.Value.ToString()))
                 StimulReport[@"Criteria3"] = EZInstance.GetReportString(340) + @": "
                                              + EZInstance.MergeReportString(tdt_MaterialGroupCode.Value,
-                                                 tsh_MaterialGroupCode.GetFieldData(StringLookup.gp(-1796220081))) + @" [ "
+                                                 tsh_MaterialGroupCode.GetFieldData(StringDecryptor.Get(-1796220081))) + @" [ "
                                              + tsh_MaterialGroupCode.Value + @" ]";
         }
 
@@ -204,81 +204,81 @@ namespace RALNOBEX.ReportForms
             tdt_MaterialGroupCode.CheckTextSearched = false;
             tdt_MaterialGroupCode.DisabledForeColor = Color.Blue;
             tdt_MaterialGroupCode.Enabled = false;
-            tdt_MaterialGroupCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            tdt_MaterialGroupCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             tdt_MaterialGroupCode.ForeColor = Color.Blue;
             tdt_MaterialGroupCode.Location = new Point(229, 78);
-            tdt_MaterialGroupCode.Name = StringLookup.gp(-1796325551);
+            tdt_MaterialGroupCode.Name = StringDecryptor.Get(-1796325551);
             tdt_MaterialGroupCode.OldValue = null;
             tdt_MaterialGroupCode.Size = new Size(670, 13);
             tdt_MaterialGroupCode.TabIndex = 5;
-            tdt_MaterialGroupCode.Value = resources.GetObject(StringLookup.gp(-1796325567));
+            tdt_MaterialGroupCode.Value = resources.GetObject(StringDecryptor.Get(-1796325567));
             // tsh_MaterialGroupCode
             tsh_MaterialGroupCode.CharacterCasing = CharacterCasing.Upper;
             tsh_MaterialGroupCode.CheckTextSearched = false;
             tsh_MaterialGroupCode.DisabledForeColor = Color.Empty;
             tsh_MaterialGroupCode.EmptyIsValid = true;
-            tsh_MaterialGroupCode.FieldDisplay = StringLookup.gp(-1796292499);
+            tsh_MaterialGroupCode.FieldDisplay = StringDecryptor.Get(-1796292499);
             tsh_MaterialGroupCode.FieldName = string.Empty;
-            tsh_MaterialGroupCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            tsh_MaterialGroupCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             tsh_MaterialGroupCode.FoundIsValid = true;
             tsh_MaterialGroupCode.Location = new Point(123, 74);
             tsh_MaterialGroupCode.MaxLength = 32;
-            tsh_MaterialGroupCode.Name = StringLookup.gp(-1796325525);
+            tsh_MaterialGroupCode.Name = StringDecryptor.Get(-1796325525);
             tsh_MaterialGroupCode.OldValue = null;
             tsh_MaterialGroupCode.Size = new Size(100, 20);
             tsh_MaterialGroupCode.TabIndex = 4;
-            tsh_MaterialGroupCode.TableName = StringLookup.gp(-1796298431);
+            tsh_MaterialGroupCode.TableName = StringDecryptor.Get(-1796298431);
             tsh_MaterialGroupCode.TextDisplay = tdt_MaterialGroupCode;
             tsh_MaterialGroupCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             tsh_MaterialGroupCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            tsh_MaterialGroupCode.Value = resources.GetObject(StringLookup.gp(-1796325606));
+            tsh_MaterialGroupCode.Value = resources.GetObject(StringDecryptor.Get(-1796325606));
             // lbl_MaterialGroupCode
-            lbl_MaterialGroupCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lbl_MaterialGroupCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lbl_MaterialGroupCode.Location = new Point(12, 70);
-            lbl_MaterialGroupCode.Name = StringLookup.gp(-1796325625);
+            lbl_MaterialGroupCode.Name = StringDecryptor.Get(-1796325625);
             lbl_MaterialGroupCode.Size = new Size(100, 28);
             lbl_MaterialGroupCode.TabIndex = 87;
-            lbl_MaterialGroupCode.Text = StringLookup.gp(-1796328946);
+            lbl_MaterialGroupCode.Text = StringDecryptor.Get(-1796328946);
             lbl_MaterialGroupCode.TextAlign = ContentAlignment.MiddleLeft;
             lbl_MaterialGroupCode.TextStringID = 332;
             // dtp_EndWorkingDate
             dtp_EndWorkingDate.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            dtp_EndWorkingDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            dtp_EndWorkingDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             dtp_EndWorkingDate.InsertKeyMode = InsertKeyMode.Overwrite;
             dtp_EndWorkingDate.Location = new Point(351, 106);
-            dtp_EndWorkingDate.Mask = StringLookup.gp(-1796285778);
-            dtp_EndWorkingDate.Name = StringLookup.gp(-1796281751);
+            dtp_EndWorkingDate.Mask = StringDecryptor.Get(-1796285778);
+            dtp_EndWorkingDate.Name = StringDecryptor.Get(-1796281751);
             dtp_EndWorkingDate.OldValue = null;
             dtp_EndWorkingDate.Size = new Size(100, 20);
             dtp_EndWorkingDate.TabIndex = 7;
-            dtp_EndWorkingDate.Value = resources.GetObject(StringLookup.gp(-1796281833));
+            dtp_EndWorkingDate.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // lbl_EndWorkingDate
-            lbl_EndWorkingDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lbl_EndWorkingDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lbl_EndWorkingDate.Location = new Point(245, 102);
-            lbl_EndWorkingDate.Name = StringLookup.gp(-1796281793);
+            lbl_EndWorkingDate.Name = StringDecryptor.Get(-1796281793);
             lbl_EndWorkingDate.Size = new Size(100, 28);
             lbl_EndWorkingDate.TabIndex = 97;
-            lbl_EndWorkingDate.Text = StringLookup.gp(-1796281811);
+            lbl_EndWorkingDate.Text = StringDecryptor.Get(-1796281811);
             lbl_EndWorkingDate.TextAlign = ContentAlignment.MiddleRight;
             lbl_EndWorkingDate.TextStringID = 272;
             // dtp_StartWorkingDate
             dtp_StartWorkingDate.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            dtp_StartWorkingDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            dtp_StartWorkingDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             dtp_StartWorkingDate.InsertKeyMode = InsertKeyMode.Overwrite;
             dtp_StartWorkingDate.Location = new Point(123, 106);
-            dtp_StartWorkingDate.Mask = StringLookup.gp(-1796285778);
-            dtp_StartWorkingDate.Name = StringLookup.gp(-1796281644);
+            dtp_StartWorkingDate.Mask = StringDecryptor.Get(-1796285778);
+            dtp_StartWorkingDate.Name = StringDecryptor.Get(-1796281644);
             dtp_StartWorkingDate.OldValue = null;
             dtp_StartWorkingDate.Size = new Size(100, 20);
             dtp_StartWorkingDate.TabIndex = 6;
-            dtp_StartWorkingDate.Value = resources.GetObject(StringLookup.gp(-1796281662));
+            dtp_StartWorkingDate.Value = resources.GetObject(StringDecryptor.Get(-1796281662));
             // lbl_StartWorkingDate
-            lbl_StartWorkingDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lbl_StartWorkingDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lbl_StartWorkingDate.Location = new Point(12, 102);
-            lbl_StartWorkingDate.Name = StringLookup.gp(-1796281622);
+            lbl_StartWorkingDate.Name = StringDecryptor.Get(-1796281622);
             lbl_StartWorkingDate.Size = new Size(100, 28);
             lbl_StartWorkingDate.TabIndex = 98;
-            lbl_StartWorkingDate.Text = StringLookup.gp(-1796281704);
+            lbl_StartWorkingDate.Text = StringDecryptor.Get(-1796281704);
             lbl_StartWorkingDate.TextAlign = ContentAlignment.MiddleLeft;
             lbl_StartWorkingDate.TextStringID = 273;
             // tdt_SubsidiaryName
@@ -288,50 +288,50 @@ namespace RALNOBEX.ReportForms
             tdt_SubsidiaryName.CheckTextSearched = false;
             tdt_SubsidiaryName.DisabledForeColor = Color.Blue;
             tdt_SubsidiaryName.Enabled = false;
-            tdt_SubsidiaryName.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            tdt_SubsidiaryName.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             tdt_SubsidiaryName.ForeColor = Color.Blue;
             tdt_SubsidiaryName.Location = new Point(229, 14);
-            tdt_SubsidiaryName.Name = StringLookup.gp(-1796222057);
+            tdt_SubsidiaryName.Name = StringDecryptor.Get(-1796222057);
             tdt_SubsidiaryName.OldValue = null;
             tdt_SubsidiaryName.Size = new Size(670, 13);
             tdt_SubsidiaryName.TabIndex = 1;
-            tdt_SubsidiaryName.Value = resources.GetObject(StringLookup.gp(-1796222076));
+            tdt_SubsidiaryName.Value = resources.GetObject(StringDecryptor.Get(-1796222076));
             // tsh_SubsidiaryCode
             tsh_SubsidiaryCode.CharacterCasing = CharacterCasing.Upper;
             tsh_SubsidiaryCode.CheckTextSearched = false;
             tsh_SubsidiaryCode.DisabledForeColor = Color.Empty;
             tsh_SubsidiaryCode.EmptyIsValid = true;
-            tsh_SubsidiaryCode.FieldDisplay = StringLookup.gp(-1796330003);
+            tsh_SubsidiaryCode.FieldDisplay = StringDecryptor.Get(-1796330003);
             tsh_SubsidiaryCode.FieldName = string.Empty;
-            tsh_SubsidiaryCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            tsh_SubsidiaryCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             tsh_SubsidiaryCode.FoundIsValid = true;
             tsh_SubsidiaryCode.Location = new Point(123, 10);
             tsh_SubsidiaryCode.MaxLength = 32;
-            tsh_SubsidiaryCode.Name = StringLookup.gp(-1796222033);
+            tsh_SubsidiaryCode.Name = StringDecryptor.Get(-1796222033);
             tsh_SubsidiaryCode.OldValue = null;
             tsh_SubsidiaryCode.Size = new Size(100, 20);
             tsh_SubsidiaryCode.TabIndex = 0;
-            tsh_SubsidiaryCode.TableName = StringLookup.gp(-1796298408);
+            tsh_SubsidiaryCode.TableName = StringDecryptor.Get(-1796298408);
             tsh_SubsidiaryCode.TextDisplay = tdt_SubsidiaryName;
             tsh_SubsidiaryCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             tsh_SubsidiaryCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            tsh_SubsidiaryCode.Value = resources.GetObject(StringLookup.gp(-1796222881));
+            tsh_SubsidiaryCode.Value = resources.GetObject(StringDecryptor.Get(-1796222881));
             // lbl_SubsidiaryCode
-            lbl_SubsidiaryCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lbl_SubsidiaryCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lbl_SubsidiaryCode.Location = new Point(12, 6);
-            lbl_SubsidiaryCode.Name = StringLookup.gp(-1796222903);
+            lbl_SubsidiaryCode.Name = StringDecryptor.Get(-1796222903);
             lbl_SubsidiaryCode.Size = new Size(100, 28);
             lbl_SubsidiaryCode.TabIndex = 108;
-            lbl_SubsidiaryCode.Text = StringLookup.gp(-1796220293);
+            lbl_SubsidiaryCode.Text = StringDecryptor.Get(-1796220293);
             lbl_SubsidiaryCode.TextAlign = ContentAlignment.MiddleLeft;
             lbl_SubsidiaryCode.TextStringID = 425;
             // lbl_DepartmentCode
-            lbl_DepartmentCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            lbl_DepartmentCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             lbl_DepartmentCode.Location = new Point(12, 38);
-            lbl_DepartmentCode.Name = StringLookup.gp(-1796328283);
+            lbl_DepartmentCode.Name = StringDecryptor.Get(-1796328283);
             lbl_DepartmentCode.Size = new Size(100, 28);
             lbl_DepartmentCode.TabIndex = 105;
-            lbl_DepartmentCode.Text = StringLookup.gp(-1796220265);
+            lbl_DepartmentCode.Text = StringDecryptor.Get(-1796220265);
             lbl_DepartmentCode.TextAlign = ContentAlignment.MiddleLeft;
             lbl_DepartmentCode.TextStringID = 426;
             // tdt_DepartmentName
@@ -341,42 +341,42 @@ namespace RALNOBEX.ReportForms
             tdt_DepartmentName.CheckTextSearched = false;
             tdt_DepartmentName.DisabledForeColor = Color.Blue;
             tdt_DepartmentName.Enabled = false;
-            tdt_DepartmentName.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            tdt_DepartmentName.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             tdt_DepartmentName.ForeColor = Color.Blue;
             tdt_DepartmentName.Location = new Point(229, 46);
-            tdt_DepartmentName.Name = StringLookup.gp(-1796220401);
+            tdt_DepartmentName.Name = StringDecryptor.Get(-1796220401);
             tdt_DepartmentName.OldValue = null;
             tdt_DepartmentName.Size = new Size(670, 13);
             tdt_DepartmentName.TabIndex = 3;
-            tdt_DepartmentName.Value = resources.GetObject(StringLookup.gp(-1796220358));
+            tdt_DepartmentName.Value = resources.GetObject(StringDecryptor.Get(-1796220358));
             // tsh_DepartmentCode
             tsh_DepartmentCode.CharacterCasing = CharacterCasing.Upper;
             tsh_DepartmentCode.CheckTextSearched = false;
             tsh_DepartmentCode.DisabledForeColor = Color.Empty;
             tsh_DepartmentCode.EmptyIsValid = true;
-            tsh_DepartmentCode.FieldDisplay = StringLookup.gp(-1796220381);
+            tsh_DepartmentCode.FieldDisplay = StringDecryptor.Get(-1796220381);
             tsh_DepartmentCode.FieldName = string.Empty;
-            tsh_DepartmentCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            tsh_DepartmentCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             tsh_DepartmentCode.FoundIsValid = true;
             tsh_DepartmentCode.Location = new Point(123, 42);
             tsh_DepartmentCode.MaxLength = 32;
-            tsh_DepartmentCode.Name = StringLookup.gp(-1796220205);
+            tsh_DepartmentCode.Name = StringDecryptor.Get(-1796220205);
             tsh_DepartmentCode.OldValue = null;
             tsh_DepartmentCode.Size = new Size(100, 20);
             tsh_DepartmentCode.TabIndex = 2;
-            tsh_DepartmentCode.TableName = StringLookup.gp(-1796298420);
+            tsh_DepartmentCode.TableName = StringDecryptor.Get(-1796298420);
             tsh_DepartmentCode.TextDisplay = tdt_DepartmentName;
             tsh_DepartmentCode.UserTextLength = EZInstance.TextControlLength.ItemCode;
             tsh_DepartmentCode.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            tsh_DepartmentCode.Value = resources.GetObject(StringLookup.gp(-1796220223));
+            tsh_DepartmentCode.Value = resources.GetObject(StringDecryptor.Get(-1796220223));
             // FormWCD01Viewer
             ClientSize = new Size(1006, 688);
             dynamicFontColor.DynamicBackColor = Color.White;
             dynamicFontColor.DynamicFontColor = Color.Black;
-            dynamicFontColor.DynamicFontColorCondition = StringLookup.gp(-1796220232);
-            dynamicFontColor.DynamicFontStyle = new Font(StringLookup.gp(-1796285428), 8.25f, FontStyle.Bold);
+            dynamicFontColor.DynamicFontColorCondition = StringDecryptor.Get(-1796220232);
+            dynamicFontColor.DynamicFontStyle = new Font(StringDecryptor.Get(-1796285428), 8.25f, FontStyle.Bold);
             DynamicFontColors.Add(dynamicFontColor);
-            Name = StringLookup.gp(-1796356058);
+            Name = StringDecryptor.Get(-1796356058);
             ReportContainer.Panel1.ResumeLayout(false);
             ReportContainer.Panel1.PerformLayout();
             ReportContainer.ResumeLayout(false);

@@ -39,15 +39,15 @@ namespace RALNOBEX.ReportForms
 		protected override void OnGenerateColumns()
 		{
 			DynamicLanguageColumns.Clear();
-			DynamicLanguageColumns.Add( new PublicClass.InterfaceLanguageField( EZInstance.InterfaceLanguageEnum.LocalLanguage, StringLookup.gp( -1796292499 ) ) );			
-			DynamicLanguageColumns.Add( new PublicClass.InterfaceLanguageField( EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringLookup.gp( -1796220081 ) ) );			
+			DynamicLanguageColumns.Add( new PublicClass.InterfaceLanguageField( EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get( -1796292499 ) ) );			
+			DynamicLanguageColumns.Add( new PublicClass.InterfaceLanguageField( EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get( -1796220081 ) ) );			
 
 			LocalColNames = new object[][] { 
-				new object[] { StringLookup.gp( -1796292487 ), EZInstance.GetTextString( 340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 644, true), StringLookup.gp( -1796289685 ), null, false, 80 },
-				new object[] { StringLookup.gp( -1796292499 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 622, true), StringLookup.gp( -1796317901 ), null, false, 250 },
-				new object[] { StringLookup.gp( -1796220081 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 623, true), StringLookup.gp( -1796317901 ), null, false, 250 },
-				new object[] { StringLookup.gp( -1796292607 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 334, true), StringLookup.gp( -1796289685 ), null, false, 40 },
-				new object[] { StringLookup.gp( -1796236528 ), EZInstance.GetTextString( 443, true ), StringLookup.gp( -1796284839 ), EZInstance.TextNumericFormat.Quantity, false, 90 }
+				new object[] { StringDecryptor.Get( -1796292487 ), EZInstance.GetTextString( 340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 644, true), StringDecryptor.Get( -1796289685 ), null, false, 80 },
+				new object[] { StringDecryptor.Get( -1796292499 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 622, true), StringDecryptor.Get( -1796317901 ), null, false, 250 },
+				new object[] { StringDecryptor.Get( -1796220081 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 623, true), StringDecryptor.Get( -1796317901 ), null, false, 250 },
+				new object[] { StringDecryptor.Get( -1796292607 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 334, true), StringDecryptor.Get( -1796289685 ), null, false, 40 },
+				new object[] { StringDecryptor.Get( -1796236528 ), EZInstance.GetTextString( 443, true ), StringDecryptor.Get( -1796284839 ), EZInstance.TextNumericFormat.Quantity, false, 90 }
 			};
 
 			base.OnGenerateColumns();
@@ -58,7 +58,7 @@ namespace RALNOBEX.ReportForms
 			// Stored back so the next viewer opens with this date, as in the constructor. The cast
 			// throws if no date is entered.
 			EZInstance.EndWorkingDate = (DateTime)text_EndWorkingDate.Value;
-			DateTimeString = EZInstance.GetReportString( 272 ) + StringLookup.gp( -1796304519 ) + string.Format( "{0:dd/MM/yyyy}", text_EndWorkingDate.Value );
+			DateTimeString = EZInstance.GetReportString( 272 ) + StringDecryptor.Get( -1796304519 ) + string.Format( "{0:dd/MM/yyyy}", text_EndWorkingDate.Value );
 
 			System.Data.DataTable lp_daSQL4 = new System.Data.DataTable();
 			ReportDataAccess cp_DataAccess = new ReportDataAccess();
@@ -70,10 +70,10 @@ namespace RALNOBEX.ReportForms
 			// Rebuilt on every run: four fixed columns, then one quantity column per flagged field
 			// row, then a final quantity column.
 			LocalColNames = new object[][] { 
-				new object[] { StringLookup.gp( -1796292487 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 644, true), StringLookup.gp( -1796289685 ), null, false, 80 },
-				new object[] { StringLookup.gp( -1796292499 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 622, true), StringLookup.gp( -1796317901 ), null, false, 250 },
-				new object[] { StringLookup.gp( -1796220081 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 623, true), StringLookup.gp( -1796317901 ), null, false, 250 },
-				new object[] { StringLookup.gp( -1796292607 ), EZInstance.GetTextString(  340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringLookup.gp( -1796290763 ) + EZInstance.GetTextString( 334, true), StringLookup.gp( -1796289685 ), null, false, 40 },
+				new object[] { StringDecryptor.Get( -1796292487 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 644, true), StringDecryptor.Get( -1796289685 ), null, false, 80 },
+				new object[] { StringDecryptor.Get( -1796292499 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 622, true), StringDecryptor.Get( -1796317901 ), null, false, 250 },
+				new object[] { StringDecryptor.Get( -1796220081 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 1184, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 623, true), StringDecryptor.Get( -1796317901 ), null, false, 250 },
+				new object[] { StringDecryptor.Get( -1796292607 ), EZInstance.GetTextString(  340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 340, false ) + StringDecryptor.Get( -1796290763 ) + EZInstance.GetTextString( 334, true), StringDecryptor.Get( -1796289685 ), null, false, 40 },
 			};
 
 			// WCD02A_FieldTable
@@ -81,16 +81,16 @@ namespace RALNOBEX.ReportForms
 			{
 				// Only rows whose flag equals 1 get a grid column. The cast throws unless the
 				// value is a boxed int.
-				if( (int) lp_daSQL4.Rows[i1][StringLookup.gp( -1796426674 )] == 1 )
+				if( (int) lp_daSQL4.Rows[i1][StringDecryptor.Get( -1796426674 )] == 1 )
 				{
-					string ls_FieldPrefix = lp_daSQL4.Rows[i1][StringLookup.gp( -1796317186 )].ToString();
-					string ls_FieldText = lp_daSQL4.Rows[i1][StringLookup.gp( -1796309127 )].ToString();
+					string ls_FieldPrefix = lp_daSQL4.Rows[i1][StringDecryptor.Get( -1796317186 )].ToString();
+					string ls_FieldText = lp_daSQL4.Rows[i1][StringDecryptor.Get( -1796309127 )].ToString();
 
-					LocalColNames = PublicClass.InsertArray( LocalColNames, new object[] { ls_FieldPrefix, EZInstance.GetTextString( 335, false ) + StringLookup.gp( -1796290763 ) + ls_FieldText, StringLookup.gp( -1796284839 ), EZInstance.TextNumericFormat.Quantity, false, 90 } );
+					LocalColNames = PublicClass.InsertArray( LocalColNames, new object[] { ls_FieldPrefix, EZInstance.GetTextString( 335, false ) + StringDecryptor.Get( -1796290763 ) + ls_FieldText, StringDecryptor.Get( -1796284839 ), EZInstance.TextNumericFormat.Quantity, false, 90 } );
 				}
 			}
 
-			LocalColNames = PublicClass.InsertArray( LocalColNames, new object[] { StringLookup.gp( -1796236528 ), EZInstance.GetTextString( 21, true ), StringLookup.gp( -1796284839 ), EZInstance.TextNumericFormat.Quantity, false, 90 } );
+			LocalColNames = PublicClass.InsertArray( LocalColNames, new object[] { StringDecryptor.Get( -1796236528 ), EZInstance.GetTextString( 21, true ), StringDecryptor.Get( -1796284839 ), EZInstance.TextNumericFormat.Quantity, false, 90 } );
 			
 			// Columns are generated again before the base run, so the grid matches the field set
 			// just loaded.
@@ -100,16 +100,16 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnPrint( bool pb_Printed )
 		{
-			DynamicReportClass cp_DynamicReport = new DynamicReportClass( DynamicReportClass.ReportPaperSizeEnum.A4Landscape, ReportTitle.ToUpper(), ReportSerial, LocalTable, DataGridBrowser, StringLookup.gp( -1796463554 ) );
+			DynamicReportClass cp_DynamicReport = new DynamicReportClass( DynamicReportClass.ReportPaperSizeEnum.A4Landscape, ReportTitle.ToUpper(), ReportSerial, LocalTable, DataGridBrowser, StringDecryptor.Get( -1796463554 ) );
 			cp_DynamicReport.CreateDateTimeTextbox( DateTimeString );
 
 			cp_DynamicReport.HeaderBand.Height = 1.5;
 			// The width 11.08 equals the three fixed columns below it: 2.5 + 7.38 + 1.2.
 			cp_DynamicReport.CreateHeaderTextbox( EZInstance.GetReportString( 340 ), 0, 0, 11.08, 0.5 );
 
-			cp_DynamicReport.CreateColumn( EZInstance.GetReportString( 644 ), StringLookup.gp( -1796262037 ), StringLookup.gp( -1796457560 ), 0, 0.5, 2.5, 0.5, StiTextHorAlignment.Left, null );
-			StiText lp_Text = cp_DynamicReport.CreateColumn( EZInstance.GetReportString( 1184 ), StringLookup.gp( -1796284074 ), EZInstance.MergeReportString( true, StringLookup.gp( -1796458412 ), StringLookup.gp( -1796458431 ) ), 2.5, 0.5, 7.38, 0.5, StiTextHorAlignment.Left, null );
-			cp_DynamicReport.CreateColumn( EZInstance.GetReportString( 334 ), StringLookup.gp( -1796289685 ), StringLookup.gp( -1796462800 ), 9.88, 0.5, 1.2, 0.5, StiTextHorAlignment.Left, null );
+			cp_DynamicReport.CreateColumn( EZInstance.GetReportString( 644 ), StringDecryptor.Get( -1796262037 ), StringDecryptor.Get( -1796457560 ), 0, 0.5, 2.5, 0.5, StiTextHorAlignment.Left, null );
+			StiText lp_Text = cp_DynamicReport.CreateColumn( EZInstance.GetReportString( 1184 ), StringDecryptor.Get( -1796284074 ), EZInstance.MergeReportString( true, StringDecryptor.Get( -1796458412 ), StringDecryptor.Get( -1796458431 ) ), 2.5, 0.5, 7.38, 0.5, StiTextHorAlignment.Left, null );
+			cp_DynamicReport.CreateColumn( EZInstance.GetReportString( 334 ), StringDecryptor.Get( -1796289685 ), StringDecryptor.Get( -1796462800 ), 9.88, 0.5, 1.2, 0.5, StiTextHorAlignment.Left, null );
 			lp_Text.Border.Side = StiBorderSides.None;
 
 			cp_DynamicReport.PrintCreator( 2.0, false );
@@ -125,7 +125,7 @@ namespace RALNOBEX.ReportForms
 			{
 				if( i1 < 6 )
 				{
-					cp_DynamicReport.CreateColumn( EZInstance.MergeReportString( LocalFieldTable.Rows[i1][StringLookup.gp( -1796330003 )].ToString(), LocalFieldTable.Rows[i1][StringLookup.gp( -1796244658 )].ToString() ), (i1 + 1).ToString(), StringLookup.gp( -1796455543 ) + LocalFieldTable.Rows[i1][StringLookup.gp( -1796317186 )].ToString() + StringLookup.gp( -1796296240 ), 11.08 + i1 * 2.77, 0, 2.77, 1, StiTextHorAlignment.Right, cp_DynamicReport.CreateNumberFormat( EZInstance.TextNumericFormat.Quantity ) );
+					cp_DynamicReport.CreateColumn( EZInstance.MergeReportString( LocalFieldTable.Rows[i1][StringDecryptor.Get( -1796330003 )].ToString(), LocalFieldTable.Rows[i1][StringDecryptor.Get( -1796244658 )].ToString() ), (i1 + 1).ToString(), StringDecryptor.Get( -1796455543 ) + LocalFieldTable.Rows[i1][StringDecryptor.Get( -1796317186 )].ToString() + StringDecryptor.Get( -1796296240 ), 11.08 + i1 * 2.77, 0, 2.77, 1, StiTextHorAlignment.Right, cp_DynamicReport.CreateNumberFormat( EZInstance.TextNumericFormat.Quantity ) );
 				}
 				else
 				{
@@ -141,7 +141,7 @@ namespace RALNOBEX.ReportForms
 
 					li_i++;
 
-					cp_DynamicReport.CreateColumn( EZInstance.MergeReportString( LocalFieldTable.Rows[i1][StringLookup.gp( -1796330003 )].ToString(), LocalFieldTable.Rows[i1][StringLookup.gp( -1796244658 )].ToString() ), (i1 + 1).ToString(), StringLookup.gp( -1796455543 ) + LocalFieldTable.Rows[i1][StringLookup.gp( -1796317186 )].ToString() + StringLookup.gp( -1796296240 ), li_i * 2.77, 0, 2.77, 1, StiTextHorAlignment.Right, cp_DynamicReport.CreateNumberFormat( EZInstance.TextNumericFormat.Quantity ) );
+					cp_DynamicReport.CreateColumn( EZInstance.MergeReportString( LocalFieldTable.Rows[i1][StringDecryptor.Get( -1796330003 )].ToString(), LocalFieldTable.Rows[i1][StringDecryptor.Get( -1796244658 )].ToString() ), (i1 + 1).ToString(), StringDecryptor.Get( -1796455543 ) + LocalFieldTable.Rows[i1][StringDecryptor.Get( -1796317186 )].ToString() + StringDecryptor.Get( -1796296240 ), li_i * 2.77, 0, 2.77, 1, StiTextHorAlignment.Right, cp_DynamicReport.CreateNumberFormat( EZInstance.TextNumericFormat.Quantity ) );
 
 					// Resetting after the tenth column, or after the last row, makes the next
 					// extra row start a fresh page.
@@ -170,10 +170,10 @@ namespace RALNOBEX.ReportForms
 		private  void NameText_BeforePrint( object sender, System.EventArgs e )
 		{
 			// Real Start Text Position
-			( sender as StiText ).Left = 2.5 + ( (int) ( sender as StiText ).Report.DataSources[0][StringLookup.gp( -1796284526 )] - 1 ) * 0.3;
+			( sender as StiText ).Left = 2.5 + ( (int) ( sender as StiText ).Report.DataSources[0][StringDecryptor.Get( -1796284526 )] - 1 ) * 0.3;
 
 			// Real Width Text Position
-			( sender as StiText ).Width = 7.38 - ( (int) ( sender as StiText ).Report.DataSources[0][StringLookup.gp( -1796284526 )] - 1 ) * 0.3;
+			( sender as StiText ).Width = 7.38 - ( (int) ( sender as StiText ).Report.DataSources[0][StringDecryptor.Get( -1796284526 )] - 1 ) * 0.3;
 		}
 		
 		protected override void Dispose( bool disposing )

@@ -35,47 +35,47 @@ namespace RALNOBEX.ReportForms
             // The two language columns are registered so the base viewer can show one and hide the
             // other according to the interface language. Their keys must match the column names in
             // LocalColNames.
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, d.dv(-2038260912)));
-            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, d.dv(-2038227895)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.LocalLanguage, StringDecryptor.Get(-2038260912)));
+            this.DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, StringDecryptor.Get(-2038227895)));
 
             // ColName, ColDisplay, ColWidth, ColFmt, ColAlign
             this.LocalColNames = new object[][] {
                 new object[] { 
-                    d.dv(-2038260892),
-                    EZInstance.GetTextString(340, false) + d.dv(-2038289375) + EZInstance.GetTextString(340, false) + d.dv(-2038289375) + EZInstance.GetTextString(644, true),
-                    d.dv(-2038289322)
+                    StringDecryptor.Get(-2038260892),
+                    EZInstance.GetTextString(340, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(340, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(644, true),
+                    StringDecryptor.Get(-2038289322)
                 },
                 new object[] { 
-                    d.dv(-2038260912),
-                    EZInstance.GetTextString(340, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(622, true),
-                    d.dv(-2038259760)
+                    StringDecryptor.Get(-2038260912),
+                    EZInstance.GetTextString(340, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(622, true),
+                    StringDecryptor.Get(-2038259760)
                 },
                 new object[] { 
-                    d.dv(-2038227895),
-                    EZInstance.GetTextString(340, false) + d.dv(-2038289375) + EZInstance.GetTextString(1184, false) + d.dv(-2038289375) + EZInstance.GetTextString(623, true),
-                    d.dv(-2038259760)
+                    StringDecryptor.Get(-2038227895),
+                    EZInstance.GetTextString(340, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1184, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(623, true),
+                    StringDecryptor.Get(-2038259760)
                 },
                 new object[] { 
-                    d.dv(-2038260915),
-                    EZInstance.GetTextString(340, false) + d.dv(-2038289375) + EZInstance.GetTextString(340, false) + d.dv(-2038289375) + EZInstance.GetTextString(334, true),
-                    d.dv(-2038289322)
+                    StringDecryptor.Get(-2038260915),
+                    EZInstance.GetTextString(340, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(340, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(334, true),
+                    StringDecryptor.Get(-2038289322)
                 },
                 new object[] { 
-                    d.dv(-2038373187),
-                    EZInstance.GetTextString(443, false) + d.dv(-2038289375) + EZInstance.GetTextString(1973, true),
-                    d.dv(-2038287639),
+                    StringDecryptor.Get(-2038373187),
+                    EZInstance.GetTextString(443, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1973, true),
+                    StringDecryptor.Get(-2038287639),
                     EZInstance.TextNumericFormat.Quantity
                 },
                 new object[] { 
-                    d.dv(-2038373202),
-                    EZInstance.GetTextString(443, false) + d.dv(-2038289375) + EZInstance.GetTextString(1950, true),
-                    d.dv(-2038287639),
+                    StringDecryptor.Get(-2038373202),
+                    EZInstance.GetTextString(443, false) + StringDecryptor.Get(-2038289375) + EZInstance.GetTextString(1950, true),
+                    StringDecryptor.Get(-2038287639),
                     EZInstance.TextNumericFormat.Quantity
                 },
                 new object[] { 
-                    d.dv(-2038373217),
+                    StringDecryptor.Get(-2038373217),
                     EZInstance.GetTextString(1386, true),
-                    d.dv(-2038287639),
+                    StringDecryptor.Get(-2038287639),
                     EZInstance.TextNumericFormat.Quantity
                 }
             };
@@ -93,8 +93,8 @@ namespace RALNOBEX.ReportForms
 
             // report header
             base.DateTimeString =
-                EZInstance.GetReportString(272) + d.dv(-2038296952)
-                + string.Format(d.dv(-2038185342), this.TextDateEnd.Value);
+                EZInstance.GetReportString(272) + StringDecryptor.Get(-2038296952)
+                + string.Format(StringDecryptor.Get(-2038185342), this.TextDateEnd.Value);
 
             // call report
             ReportDataAccess obj = new ReportDataAccess();
@@ -115,22 +115,22 @@ namespace RALNOBEX.ReportForms
         protected override void OnSendParameters()
         {
             // send parameters
-            base.StimulReport[d.dv(-2038185225)] = base.DateTimeString;
+            base.StimulReport[StringDecryptor.Get(-2038185225)] = base.DateTimeString;
 
             // Each filter line goes to the report only when its search box is non-empty, so an
             // empty filter leaves that report variable at its template value. Value.ToString() is
             // called directly, so Value must not be null here.
             if (!string.IsNullOrEmpty(this.TextSearchFromItemCode.Value.ToString()))
             {
-                base.StimulReport[d.dv(-2038225758)] = EZInstance.GetReportString(365) + d.dv(-2038296952) + EZInstance.MergeReportString(this.TextDisplayFromItemCode.Value, this.TextSearchFromItemCode.GetFieldData(d.dv(-2038172826))) + d.dv(-2038263073) + this.TextSearchFromItemCode.Value + d.dv(-2038284382);
+                base.StimulReport[StringDecryptor.Get(-2038225758)] = EZInstance.GetReportString(365) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(this.TextDisplayFromItemCode.Value, this.TextSearchFromItemCode.GetFieldData(StringDecryptor.Get(-2038172826))) + StringDecryptor.Get(-2038263073) + this.TextSearchFromItemCode.Value + StringDecryptor.Get(-2038284382);
             }
             if (!string.IsNullOrEmpty(this.TextSearchToItemCode.Value.ToString()))
             {
-                base.StimulReport[d.dv(-2038411204)] = EZInstance.GetReportString(426) + d.dv(-2038296952) + EZInstance.MergeReportString(this.TextDisplayToItemCode.Value, this.TextSearchToItemCode.GetFieldData(d.dv(-2038174413))) + d.dv(-2038263073) + this.TextSearchToItemCode.Value + d.dv(-2038284382);
+                base.StimulReport[StringDecryptor.Get(-2038411204)] = EZInstance.GetReportString(426) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(this.TextDisplayToItemCode.Value, this.TextSearchToItemCode.GetFieldData(StringDecryptor.Get(-2038174413))) + StringDecryptor.Get(-2038263073) + this.TextSearchToItemCode.Value + StringDecryptor.Get(-2038284382);
             }
             if (!string.IsNullOrEmpty(this.TextSearchLocationCode.Value.ToString()))
             {
-                base.StimulReport[d.dv(-2038396198)] = EZInstance.GetReportString(340) + d.dv(-2038296952) + EZInstance.MergeReportString(this.TextDisplayLocationCode.Value, this.TextSearchLocationCode.GetFieldData(d.dv(-2038227895))) + d.dv(-2038263073) + this.TextSearchLocationCode.Value + d.dv(-2038284382);
+                base.StimulReport[StringDecryptor.Get(-2038396198)] = EZInstance.GetReportString(340) + StringDecryptor.Get(-2038296952) + EZInstance.MergeReportString(this.TextDisplayLocationCode.Value, this.TextSearchLocationCode.GetFieldData(StringDecryptor.Get(-2038227895))) + StringDecryptor.Get(-2038263073) + this.TextSearchLocationCode.Value + StringDecryptor.Get(-2038284382);
             }
         }
 

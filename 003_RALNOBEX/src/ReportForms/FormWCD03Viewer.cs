@@ -44,10 +44,10 @@ namespace RALNOBEX.ReportForms
             // format. Only the quantity columns get a format.
             this.LocalColNames = new object[][]
             {
-                new object[] {StringLookup.gp(-1796292487), EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(644, true), StringLookup.gp(-1796289685), null},
-                new object[] {"Local_Name", EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(1184) + " " + EZInstance.GetTextString(622, true), StringLookup.gp(-1796317901), null},
-                new object[] {"Name", EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(1184) + " " + EZInstance.GetTextString(623, true), StringLookup.gp(-1796317901), null},
-                new object[] {"Local_Address", EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(334, true), StringLookup.gp(-1796289685), null},
+                new object[] {StringDecryptor.Get(-1796292487), EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(644, true), StringDecryptor.Get(-1796289685), null},
+                new object[] {"Local_Name", EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(1184) + " " + EZInstance.GetTextString(622, true), StringDecryptor.Get(-1796317901), null},
+                new object[] {"Name", EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(1184) + " " + EZInstance.GetTextString(623, true), StringDecryptor.Get(-1796317901), null},
+                new object[] {"Local_Address", EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(340) + " " + EZInstance.GetTextString(334, true), StringDecryptor.Get(-1796289685), null},
 
                 new object[] {"First_Qty", EZInstance.GetTextString(443) + " " + EZInstance.GetTextString(1973, true), "200", EZInstance.TextNumericFormat.Quantity},
                 new object[] {"Last_Qty", EZInstance.GetTextString(443) + " " + EZInstance.GetTextString(1950, true), "200", EZInstance.TextNumericFormat.Quantity},
@@ -86,12 +86,12 @@ namespace RALNOBEX.ReportForms
             {
                 // The caption reads as the label, then ": ", then the merged name, then the code
                 // in brackets.
-                this.StimulReport["P_Filter1"] = EZInstance.GetReportString(365) + ": " + EZInstance.MergeReportString(this.txtToItemGroupCode_Name.Value, this.txtToItemGroupCode_Code30.GetFieldData(StringLookup.gp(-1796244658))) + " [" + this.txtToItemGroupCode_Code30.Value + "] ";
+                this.StimulReport["P_Filter1"] = EZInstance.GetReportString(365) + ": " + EZInstance.MergeReportString(this.txtToItemGroupCode_Name.Value, this.txtToItemGroupCode_Code30.GetFieldData(StringDecryptor.Get(-1796244658))) + " [" + this.txtToItemGroupCode_Code30.Value + "] ";
             }
 
             if (!string.IsNullOrEmpty(this.txtToItemSubGroupCode_Code30.Value.ToString()))
             {
-                this.StimulReport["P_Filter2"] = EZInstance.GetReportString(426) + ": " + EZInstance.MergeReportString(this.txtToItemSubGroupCode_Name.Value, this.txtToItemSubGroupCode_Code30.GetFieldData(StringLookup.gp(-1796273847))) + " [" + this.txtToItemSubGroupCode_Code30.Value + "] ";
+                this.StimulReport["P_Filter2"] = EZInstance.GetReportString(426) + ": " + EZInstance.MergeReportString(this.txtToItemSubGroupCode_Name.Value, this.txtToItemSubGroupCode_Code30.GetFieldData(StringDecryptor.Get(-1796273847))) + " [" + this.txtToItemSubGroupCode_Code30.Value + "] ";
             }
 
             if (!string.IsNullOrEmpty(this.txtToItemCode_Code30.Value.ToString()))
@@ -150,14 +150,14 @@ namespace RALNOBEX.ReportForms
             this.txtToItemCode_Name.BorderStyle = BorderStyle.None;
             this.txtToItemCode_Name.CheckTextSearched = false;
             this.txtToItemCode_Name.Enabled = false;
-            this.txtToItemCode_Name.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemCode_Name.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemCode_Name.ForeColor = Color.Blue;
             this.txtToItemCode_Name.Location = new Point(229, 78);
-            this.txtToItemCode_Name.Name = StringLookup.gp(-1796325551);
+            this.txtToItemCode_Name.Name = StringDecryptor.Get(-1796325551);
             this.txtToItemCode_Name.OldValue = null;
             this.txtToItemCode_Name.Size = new Size(670, 13);
             this.txtToItemCode_Name.TabIndex = 5;
-            this.txtToItemCode_Name.Value = resources.GetObject(StringLookup.gp(-1796325567));
+            this.txtToItemCode_Name.Value = resources.GetObject(StringDecryptor.Get(-1796325567));
             // 
             // txtToItemCode_Code30
             // 
@@ -167,51 +167,51 @@ namespace RALNOBEX.ReportForms
             this.txtToItemCode_Code30.EmptyIsValid = true;
             this.txtToItemCode_Code30.FieldDisplay = "Local_Name";
             this.txtToItemCode_Code30.FieldName = string.Empty;
-            this.txtToItemCode_Code30.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemCode_Code30.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemCode_Code30.FoundIsValid = true;
             this.txtToItemCode_Code30.Location = new Point(123, 74);
             this.txtToItemCode_Code30.MaxLength = 32;
-            this.txtToItemCode_Code30.Name = StringLookup.gp(-1796325525);
+            this.txtToItemCode_Code30.Name = StringDecryptor.Get(-1796325525);
             this.txtToItemCode_Code30.OldValue = null;
             this.txtToItemCode_Code30.Size = new Size(100, 20);
             this.txtToItemCode_Code30.TabIndex = 4;
-            this.txtToItemCode_Code30.TableName = StringLookup.gp(-1796298431);
+            this.txtToItemCode_Code30.TableName = StringDecryptor.Get(-1796298431);
             this.txtToItemCode_Code30.TextDisplay = this.txtToItemCode_Name;
             this.txtToItemCode_Code30.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtToItemCode_Code30.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtToItemCode_Code30.Value = resources.GetObject(StringLookup.gp(-1796325606));
+            this.txtToItemCode_Code30.Value = resources.GetObject(StringDecryptor.Get(-1796325606));
             // 
             // lblToItemCode
             // 
-            this.lblToItemCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblToItemCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblToItemCode.Location = new Point(12, 70);
-            this.lblToItemCode.Name = StringLookup.gp(-1796325625);
+            this.lblToItemCode.Name = StringDecryptor.Get(-1796325625);
             this.lblToItemCode.Size = new Size(100, 28);
             this.lblToItemCode.TabIndex = 87;
-            this.lblToItemCode.Text = StringLookup.gp(-1796328946);
+            this.lblToItemCode.Text = StringDecryptor.Get(-1796328946);
             this.lblToItemCode.TextAlign = ContentAlignment.MiddleLeft;
             this.lblToItemCode.TextStringID = 332;
             // 
             // txtDate
             // 
-            this.txtDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtDate.InsertKeyMode = InsertKeyMode.Overwrite;
             this.txtDate.Location = new Point(123, 106);
-            this.txtDate.Mask = StringLookup.gp(-1796285778);
-            this.txtDate.Name = StringLookup.gp(-1796281751);
+            this.txtDate.Mask = StringDecryptor.Get(-1796285778);
+            this.txtDate.Name = StringDecryptor.Get(-1796281751);
             this.txtDate.OldValue = null;
             this.txtDate.Size = new Size(100, 20);
             this.txtDate.TabIndex = 7;
-            this.txtDate.Value = resources.GetObject(StringLookup.gp(-1796281833));
+            this.txtDate.Value = resources.GetObject(StringDecryptor.Get(-1796281833));
             // 
             // lblDate
             // 
-            this.lblDate.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblDate.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDate.Location = new Point(12, 102);
-            this.lblDate.Name = StringLookup.gp(-1796281793);
+            this.lblDate.Name = StringDecryptor.Get(-1796281793);
             this.lblDate.Size = new Size(100, 28);
             this.lblDate.TabIndex = 97;
-            this.lblDate.Text = StringLookup.gp(-1796281811);
+            this.lblDate.Text = StringDecryptor.Get(-1796281811);
             this.lblDate.TextAlign = ContentAlignment.MiddleLeft;
             this.lblDate.TextStringID = 272;
             // 
@@ -222,14 +222,14 @@ namespace RALNOBEX.ReportForms
             this.txtToItemGroupCode_Name.BorderStyle = BorderStyle.None;
             this.txtToItemGroupCode_Name.CheckTextSearched = false;
             this.txtToItemGroupCode_Name.Enabled = false;
-            this.txtToItemGroupCode_Name.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemGroupCode_Name.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemGroupCode_Name.ForeColor = Color.Blue;
             this.txtToItemGroupCode_Name.Location = new Point(229, 14);
-            this.txtToItemGroupCode_Name.Name = StringLookup.gp(-1796222057);
+            this.txtToItemGroupCode_Name.Name = StringDecryptor.Get(-1796222057);
             this.txtToItemGroupCode_Name.OldValue = null;
             this.txtToItemGroupCode_Name.Size = new Size(670, 13);
             this.txtToItemGroupCode_Name.TabIndex = 1;
-            this.txtToItemGroupCode_Name.Value = resources.GetObject(StringLookup.gp(-1796222076));
+            this.txtToItemGroupCode_Name.Value = resources.GetObject(StringDecryptor.Get(-1796222076));
             // 
             // txtToItemGroupCode_Code30
             // 
@@ -237,41 +237,41 @@ namespace RALNOBEX.ReportForms
             this.txtToItemGroupCode_Code30.CheckTextSearched = false;
             this.txtToItemGroupCode_Code30.DisabledForeColor = Color.Empty;
             this.txtToItemGroupCode_Code30.EmptyIsValid = true;
-            this.txtToItemGroupCode_Code30.FieldDisplay = StringLookup.gp(-1796330003);
+            this.txtToItemGroupCode_Code30.FieldDisplay = StringDecryptor.Get(-1796330003);
             this.txtToItemGroupCode_Code30.FieldName = string.Empty;
-            this.txtToItemGroupCode_Code30.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemGroupCode_Code30.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemGroupCode_Code30.FoundIsValid = true;
             this.txtToItemGroupCode_Code30.Location = new Point(123, 10);
             this.txtToItemGroupCode_Code30.MaxLength = 32;
-            this.txtToItemGroupCode_Code30.Name = StringLookup.gp(-1796222033);
+            this.txtToItemGroupCode_Code30.Name = StringDecryptor.Get(-1796222033);
             this.txtToItemGroupCode_Code30.OldValue = null;
             this.txtToItemGroupCode_Code30.Size = new Size(100, 20);
             this.txtToItemGroupCode_Code30.TabIndex = 0;
-            this.txtToItemGroupCode_Code30.TableName = StringLookup.gp(-1796298408);
+            this.txtToItemGroupCode_Code30.TableName = StringDecryptor.Get(-1796298408);
             this.txtToItemGroupCode_Code30.TextDisplay = this.txtToItemGroupCode_Name;
             this.txtToItemGroupCode_Code30.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtToItemGroupCode_Code30.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtToItemGroupCode_Code30.Value = resources.GetObject(StringLookup.gp(-1796222881));
+            this.txtToItemGroupCode_Code30.Value = resources.GetObject(StringDecryptor.Get(-1796222881));
             // 
             // lblToItemGroupCode
             // 
-            this.lblToItemGroupCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblToItemGroupCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblToItemGroupCode.Location = new Point(12, 6);
-            this.lblToItemGroupCode.Name = StringLookup.gp(-1796222903);
+            this.lblToItemGroupCode.Name = StringDecryptor.Get(-1796222903);
             this.lblToItemGroupCode.Size = new Size(100, 28);
             this.lblToItemGroupCode.TabIndex = 108;
-            this.lblToItemGroupCode.Text = StringLookup.gp(-1796220293);
+            this.lblToItemGroupCode.Text = StringDecryptor.Get(-1796220293);
             this.lblToItemGroupCode.TextAlign = ContentAlignment.MiddleLeft;
             this.lblToItemGroupCode.TextStringID = 425;
             // 
             // lblToItemSubGroupCode
             // 
-            this.lblToItemSubGroupCode.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.lblToItemSubGroupCode.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblToItemSubGroupCode.Location = new Point(12, 38);
-            this.lblToItemSubGroupCode.Name = StringLookup.gp(-1796328283);
+            this.lblToItemSubGroupCode.Name = StringDecryptor.Get(-1796328283);
             this.lblToItemSubGroupCode.Size = new Size(100, 28);
             this.lblToItemSubGroupCode.TabIndex = 105;
-            this.lblToItemSubGroupCode.Text = StringLookup.gp(-1796220265);
+            this.lblToItemSubGroupCode.Text = StringDecryptor.Get(-1796220265);
             this.lblToItemSubGroupCode.TextAlign = ContentAlignment.MiddleLeft;
             this.lblToItemSubGroupCode.TextStringID = 426;
             // 
@@ -282,14 +282,14 @@ namespace RALNOBEX.ReportForms
             this.txtToItemSubGroupCode_Name.BorderStyle = BorderStyle.None;
             this.txtToItemSubGroupCode_Name.CheckTextSearched = false;
             this.txtToItemSubGroupCode_Name.Enabled = false;
-            this.txtToItemSubGroupCode_Name.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemSubGroupCode_Name.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemSubGroupCode_Name.ForeColor = Color.Blue;
             this.txtToItemSubGroupCode_Name.Location = new Point(229, 46);
-            this.txtToItemSubGroupCode_Name.Name = StringLookup.gp(-1796220401);
+            this.txtToItemSubGroupCode_Name.Name = StringDecryptor.Get(-1796220401);
             this.txtToItemSubGroupCode_Name.OldValue = null;
             this.txtToItemSubGroupCode_Name.Size = new Size(670, 13);
             this.txtToItemSubGroupCode_Name.TabIndex = 3;
-            this.txtToItemSubGroupCode_Name.Value = resources.GetObject(StringLookup.gp(-1796220358));
+            this.txtToItemSubGroupCode_Name.Value = resources.GetObject(StringDecryptor.Get(-1796220358));
             // 
             // txtToItemSubGroupCode_Code30
             // 
@@ -297,31 +297,31 @@ namespace RALNOBEX.ReportForms
             this.txtToItemSubGroupCode_Code30.CheckTextSearched = false;
             this.txtToItemSubGroupCode_Code30.DisabledForeColor = Color.Empty;
             this.txtToItemSubGroupCode_Code30.EmptyIsValid = true;
-            this.txtToItemSubGroupCode_Code30.FieldDisplay = StringLookup.gp(-1796220381);
+            this.txtToItemSubGroupCode_Code30.FieldDisplay = StringDecryptor.Get(-1796220381);
             this.txtToItemSubGroupCode_Code30.FieldName = string.Empty;
-            this.txtToItemSubGroupCode_Code30.Font = new Font(StringLookup.gp(-1796285428), 8.25f);
+            this.txtToItemSubGroupCode_Code30.Font = new Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtToItemSubGroupCode_Code30.FoundIsValid = true;
             this.txtToItemSubGroupCode_Code30.Location = new Point(123, 42);
             this.txtToItemSubGroupCode_Code30.MaxLength = 32;
-            this.txtToItemSubGroupCode_Code30.Name = StringLookup.gp(-1796220205);
+            this.txtToItemSubGroupCode_Code30.Name = StringDecryptor.Get(-1796220205);
             this.txtToItemSubGroupCode_Code30.OldValue = null;
             this.txtToItemSubGroupCode_Code30.Size = new Size(100, 20);
             this.txtToItemSubGroupCode_Code30.TabIndex = 2;
-            this.txtToItemSubGroupCode_Code30.TableName = StringLookup.gp(-1796298420);
+            this.txtToItemSubGroupCode_Code30.TableName = StringDecryptor.Get(-1796298420);
             this.txtToItemSubGroupCode_Code30.TextDisplay = this.txtToItemSubGroupCode_Name;
             this.txtToItemSubGroupCode_Code30.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtToItemSubGroupCode_Code30.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtToItemSubGroupCode_Code30.Value = resources.GetObject(StringLookup.gp(-1796220223));
+            this.txtToItemSubGroupCode_Code30.Value = resources.GetObject(StringDecryptor.Get(-1796220223));
             // 
             // FormWCD03Viewer
             // 
             this.ClientSize = new Size(1006, 688);
             dynamicFontColorClass1.DynamicBackColor = Color.White;
             dynamicFontColorClass1.DynamicFontColor = Color.Black;
-            dynamicFontColorClass1.DynamicFontColorCondition = StringLookup.gp(-1796283972);
-            dynamicFontColorClass1.DynamicFontStyle = new Font(StringLookup.gp(-1796285428), 8.25f, FontStyle.Bold);
+            dynamicFontColorClass1.DynamicFontColorCondition = StringDecryptor.Get(-1796283972);
+            dynamicFontColorClass1.DynamicFontStyle = new Font(StringDecryptor.Get(-1796285428), 8.25f, FontStyle.Bold);
             this.DynamicFontColors.Add(dynamicFontColorClass1);
-            this.Name = StringLookup.gp(-1796355920);
+            this.Name = StringDecryptor.Get(-1796355920);
             this.ReportContainer.Panel1.ResumeLayout(false);
             this.ReportContainer.Panel1.PerformLayout();
             this.ReportContainer.ResumeLayout(false);

@@ -205,7 +205,7 @@ namespace RALNOBEX.ReportForms
             this.Ten_Nh_Dt = (object)this.txtTenHD.Value;
             this.Ma_Nh_Vt = (object)this.txtMaHD.Value;
             this.Ten_Nh_Vt = (object)this.txtTienTTDesc.Value;
-            this.Ten_Nh_Vt_E = (object)this.txtMaHD.GetFieldData(StringLookup.gp(-1796273847));
+            this.Ten_Nh_Vt_E = (object)this.txtMaHD.GetFieldData(StringDecryptor.Get(-1796273847));
             this.Dien_Giai = (object)this.txtTTParValue.Value;
             this.Desc_EN = (object)this.txtTienTGTTePayment.Value;
             this.Ong_Ba = (object)this.txtTTPayment.Value;

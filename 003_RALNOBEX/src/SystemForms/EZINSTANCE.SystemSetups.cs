@@ -48,18 +48,18 @@ namespace RALNOBEX.SystemForms
             var currentCulture = Thread.CurrentThread.CurrentCulture;
             // A fixed culture replaces the user's own for the whole import, so dates and numbers
             // in every sheet are parsed one way whatever the machine's regional settings are.
-            Thread.CurrentThread.CurrentCulture = new CultureInfo(StringTable.gp(-1796283914));
-            Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = StringTable.gp(-1796289963);
-            Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = StringTable.gp(-1796290763);
-            Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = StringTable.gp(-1796284267);
-            Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = StringTable.gp(-1796286544);
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecryptor.Get(-1796283914));
+            Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = StringDecryptor.Get(-1796289963);
+            Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = StringDecryptor.Get(-1796290763);
+            Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = StringDecryptor.Get(-1796284267);
+            Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = StringDecryptor.Get(-1796286544);
             // Pattern 1 puts the negative sign in front of the number, as in "-n", so a value such
             // as -12.5 is read with a leading sign.
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberNegativePattern = 1;
             // Currency uses the same decimal and group separators as plain numbers, so an amount
             // reads the same whether it is parsed as a number or as currency.
-            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = StringTable.gp(-1796290763);
-            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = StringTable.gp(-1796284267);
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = StringDecryptor.Get(-1796290763);
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = StringDecryptor.Get(-1796284267);
             // Each file is checked and imported in this fixed order, which is not the order of the
             // field numbers. A path that no longer exists shows its own message and returns at
             // once. Imports that already ran in this call stay done, and every later one is
@@ -102,7 +102,7 @@ namespace RALNOBEX.SystemForms
                 }
                 // The same importer serves both this field and ColumnText7. Each call passes its
                 // own table key and the path from its own field.
-                ImportWorkbook(StringTable.gp(-1796289685), ColumnText8.Text);
+                ImportWorkbook(StringDecryptor.Get(-1796289685), ColumnText8.Text);
             }
             if (!string.IsNullOrEmpty(ColumnText7.Text))
             {
@@ -111,7 +111,7 @@ namespace RALNOBEX.SystemForms
                     MessageBox.Show(EZInstance.GetTextString(1724), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
-                ImportWorkbook(StringTable.gp(-1796292400), ColumnText7.Text);
+                ImportWorkbook(StringDecryptor.Get(-1796292400), ColumnText7.Text);
             }
             if (!string.IsNullOrEmpty(ColumnText21.Text))
             {
@@ -180,7 +180,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!File.Exists(ColumnText27.Text))
                 {
-                    MessageBox.Show(StringTable.gp(-1796472969), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(StringDecryptor.Get(-1796472969), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 ImportWorkbook2();
@@ -270,7 +270,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!File.Exists(ColumnText28.Text))
                 {
-                    MessageBox.Show(StringTable.gp(-1796473054), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(StringDecryptor.Get(-1796473054), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 ImportWorkbookRows();
@@ -364,7 +364,7 @@ namespace RALNOBEX.SystemForms
             var openFileDialog = new OpenFileDialog();
             // An empty initial directory leaves the choice of starting folder to the dialog.
             openFileDialog.InitialDirectory = string.Empty;
-            openFileDialog.Filter = StringTable.gp(-1796262235);
+            openFileDialog.Filter = StringDecryptor.Get(-1796262235);
             // The dialog itself refuses a name that does not point to an existing file. A path
             // typed straight into a box is still checked again on install.
             openFileDialog.CheckFileExists = true;
@@ -375,7 +375,7 @@ namespace RALNOBEX.SystemForms
         }
         private void OnLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(StringTable.gp(-1796472955));
+            Process.Start(StringDecryptor.Get(-1796472955));
         }
         protected override void Dispose(bool disposing)
         {

@@ -442,7 +442,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -450,7 +450,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -458,7 +458,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -474,7 +474,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -482,7 +482,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedMoney",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(325, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(325, true),
 					"NumericControl",
 					null,
 					false,
@@ -490,7 +490,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -498,7 +498,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestMoney",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(325, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(325, true),
 					"NumericControl",
 					null,
 					false,
@@ -528,7 +528,7 @@ namespace RALNOBEX.SystemForms
 				// and "<= 3" and lands in the "<= 5" branch. A SelectedIndex of -1 also lands in
 				// this branch. Each row gives the field name, header text, control type, numeric
 				// format (or null), a flag and a column width. Most headers join two EZInstance
-				// text entries with StringTable.gp(-1796290763).
+				// text entries with StringDecryptor.Get(-1796290763).
 				LocalColNames = new object[][] { new object[]{
 					"VoucherNumber",
 					EZInstance.GetTextString(496, true),
@@ -539,7 +539,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -547,7 +547,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -555,7 +555,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -571,7 +571,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -579,7 +579,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedMoney",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(325, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(325, true),
 					"NumericControl",
 					null,
 					false,
@@ -587,7 +587,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -595,7 +595,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestMoney",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(325, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(325, true),
 					"NumericControl",
 					null,
 					false,
@@ -632,7 +632,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -640,7 +640,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -648,7 +648,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -664,7 +664,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -672,7 +672,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedMoney",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(363, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(363, true),
 					"NumericControl",
 					null,
 					false,
@@ -680,7 +680,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -688,7 +688,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestMoney",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(325, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(325, true),
 					"NumericControl",
 					null,
 					false,
@@ -725,7 +725,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -733,7 +733,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -741,7 +741,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -757,7 +757,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -765,7 +765,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedAssistanceQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(463, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(463, true),
 					"NumericControl",
 					null,
 					false,
@@ -773,7 +773,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -781,7 +781,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestAssistanceQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(463, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(463, true),
 					"NumericControl",
 					null,
 					false,
@@ -818,7 +818,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -826,7 +826,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -834,7 +834,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -850,7 +850,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -858,7 +858,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedPercentAss",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(323, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(323, true),
 					"NumericControl",
 					null,
 					false,
@@ -866,7 +866,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -874,7 +874,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestPercentAss",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(323, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(323, true),
 					"NumericControl",
 					null,
 					false,
@@ -911,7 +911,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -919,7 +919,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -927,7 +927,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -943,7 +943,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQuantity",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -951,7 +951,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedQAssistance",
-					EZInstance.GetTextString(638,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(324, true),
+					EZInstance.GetTextString(638,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(324, true),
 					"NumericControl",
 					null,
 					false,
@@ -959,7 +959,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(416, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(416, true),
 					"NumericControl",
 					null,
 					false,
@@ -967,7 +967,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQAssistance",
-					EZInstance.GetTextString(347,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(324, true),
+					EZInstance.GetTextString(347,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(324, true),
 					"NumericControl",
 					null,
 					false,
@@ -1005,7 +1005,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -1013,7 +1013,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -1021,7 +1021,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -1045,7 +1045,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"PickedQuantity",
-					EZInstance.GetTextString(1897,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1896, true),
+					EZInstance.GetTextString(1897,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1896, true),
 					"NumericControl",
 					null,
 					false,
@@ -1053,7 +1053,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"InputQuantity",
-					EZInstance.GetTextString(1897,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1799, true),
+					EZInstance.GetTextString(1897,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1799, true),
 					"NumericControl",
 					null,
 					false,
@@ -1061,7 +1061,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestU1U2",
-					EZInstance.GetTextString(1075,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1898, true),
+					EZInstance.GetTextString(1075,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1898, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.RatioQuantity,
 					false,
@@ -1069,7 +1069,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"InputU1U2",
-					EZInstance.GetTextString(1075,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1899, true),
+					EZInstance.GetTextString(1075,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1899, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.RatioQuantity,
 					false,
@@ -1077,7 +1077,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"RequestQuantity",
-					EZInstance.GetTextString(335,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(335, true),
+					EZInstance.GetTextString(335,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(335, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.Quantity,
 					false,
@@ -1085,7 +1085,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"InputQuantity",
-					EZInstance.GetTextString(335,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1799, true),
+					EZInstance.GetTextString(335,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1799, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.Quantity,
 					false,
@@ -1122,7 +1122,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -1130,7 +1130,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -1138,7 +1138,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -1154,7 +1154,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LoadedAmount",
-					EZInstance.GetTextString(579,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(464, true),
+					EZInstance.GetTextString(579,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(464, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.LocalAmount,
 					false,
@@ -1162,7 +1162,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"WriteOffAmount",
-					EZInstance.GetTextString(579,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(324, true),
+					EZInstance.GetTextString(579,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(324, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.LocalAmount,
 					false,
@@ -1192,7 +1192,7 @@ namespace RALNOBEX.SystemForms
 				// columns. ItemName is narrowed to 250 here to make room for them.
 				LocalColNames = new object[][] { new object[]{
 					"SourceItemCode",
-					EZInstance.GetTextString(340,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(340,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"TextControl",
 					null,
 					false,
@@ -1200,7 +1200,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"SourceSerialCodeName",
-					EZInstance.GetTextString(340,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1184, true),
+					EZInstance.GetTextString(340,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1184, true),
 					"TextControl",
 					null,
 					false,
@@ -1208,7 +1208,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"SourceStorageItemBalance",
-					EZInstance.GetTextString(340,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(422, true),
+					EZInstance.GetTextString(340,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(422, true),
 					"TextControl",
 					null,
 					false,
@@ -1224,7 +1224,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"ReferenceNumber",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(644, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(644, true),
 					"NumericControl",
 					null,
 					false,
@@ -1232,7 +1232,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalMoney",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(284, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(284, true),
 					"TextControl",
 					null,
 					false,
@@ -1240,7 +1240,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"LocalRate",
-					EZInstance.GetTextString(495,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(270, true),
+					EZInstance.GetTextString(495,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(270, true),
 					"NumericControl",
 					null,
 					false,
@@ -1256,7 +1256,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"InputQuantity",
-					EZInstance.GetTextString(335,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1406, true),
+					EZInstance.GetTextString(335,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1406, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.Quantity,
 					false,
@@ -1264,7 +1264,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"InboundQuantity",
-					EZInstance.GetTextString(335,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(412, true),
+					EZInstance.GetTextString(335,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(412, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.Quantity,
 					false,
@@ -1272,7 +1272,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"U1U2Quantity",
-					EZInstance.GetTextString(335,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1901, true),
+					EZInstance.GetTextString(335,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1901, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.Quantity,
 					false,
@@ -1280,7 +1280,7 @@ namespace RALNOBEX.SystemForms
 				},
 				new object[]{
 					"OutputQuantity",
-					EZInstance.GetTextString(335,false) + StringTable.gp(-1796290763) + EZInstance.GetTextString(1412, true),
+					EZInstance.GetTextString(335,false) + StringDecryptor.Get(-1796290763) + EZInstance.GetTextString(1412, true),
 					"NumericControl",
 					EZInstance.TextNumericFormat.Quantity,
 					false,

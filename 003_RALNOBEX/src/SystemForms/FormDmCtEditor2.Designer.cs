@@ -21,20 +21,20 @@ namespace RALNOBEX.SystemForms
 
         public override void OnShow()
         {
-            txtMa_Hop_Dong1.Value = LocalCurrentRow[StringTable.gp(-1796281552)];
-            txtMa_Don_Gia_HD1.Value = LocalCurrentRow[StringTable.gp(-1796281563)];
-            txtTen_Khach_Hang.Value = LocalCurrentRow[StringTable.gp(-1796277724)];
-            txtTen_Tat.Value = LocalCurrentRow[StringTable.gp(-1796277544)];
-            txtMa_Hop_Dong2.Value = LocalCurrentRow[StringTable.gp(-1796315754)];
-            txtMa_Don_Gia_HD2.Value = LocalCurrentRow[StringTable.gp(-1796315675)];
-            numSo_Ngay_Cho_Phep_Vuot_Tra_Ve.Value = LocalCurrentRow[StringTable.gp(-1796316534)];
-            gbxTypeMp_Sx_Or_Kd.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796342175)].ToString());
-            gbxCanLuuCont.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796342258)].ToString());
-            gbxMa_Phong_Or_Khoa.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796315726)].ToString());
-            gbxThongBaoHuyKQ.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796316588)].ToString());
-            gbxMa_Mau_Don_Thuoc.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796315742)].ToString());
-            gbxKetThuc.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796316439)].ToString());
-            gbxEnumCtSang.Value = Convert.ToInt16(LocalCurrentRow[StringTable.gp(-1796316425)].ToString());
+            txtMa_Hop_Dong1.Value = LocalCurrentRow[StringDecryptor.Get(-1796281552)];
+            txtMa_Don_Gia_HD1.Value = LocalCurrentRow[StringDecryptor.Get(-1796281563)];
+            txtTen_Khach_Hang.Value = LocalCurrentRow[StringDecryptor.Get(-1796277724)];
+            txtTen_Tat.Value = LocalCurrentRow[StringDecryptor.Get(-1796277544)];
+            txtMa_Hop_Dong2.Value = LocalCurrentRow[StringDecryptor.Get(-1796315754)];
+            txtMa_Don_Gia_HD2.Value = LocalCurrentRow[StringDecryptor.Get(-1796315675)];
+            numSo_Ngay_Cho_Phep_Vuot_Tra_Ve.Value = LocalCurrentRow[StringDecryptor.Get(-1796316534)];
+            gbxTypeMp_Sx_Or_Kd.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796342175)].ToString());
+            gbxCanLuuCont.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796342258)].ToString());
+            gbxMa_Phong_Or_Khoa.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796315726)].ToString());
+            gbxThongBaoHuyKQ.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796316588)].ToString());
+            gbxMa_Mau_Don_Thuoc.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796315742)].ToString());
+            gbxKetThuc.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796316439)].ToString());
+            gbxEnumCtSang.Value = Convert.ToInt16(LocalCurrentRow[StringDecryptor.Get(-1796316425)].ToString());
             base.OnShow();
         }
 
@@ -55,29 +55,29 @@ namespace RALNOBEX.SystemForms
                 MessageBox.Show(EZInstance.GetTextString(191), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            int countHopDong = txtMa_Hop_Dong2.Text.Length - txtMa_Hop_Dong2.Text.Replace(StringTable.gp(-1796321070), string.Empty).Length;
-            int countDonGia = txtMa_Don_Gia_HD2.Text.Length - txtMa_Don_Gia_HD2.Text.Replace(StringTable.gp(-1796321070), string.Empty).Length;
-            int countKhachHang = txtTen_Khach_Hang.Text.Length - txtTen_Khach_Hang.Text.Replace(StringTable.gp(-1796321070), string.Empty).Length;
-            int countTenTat = txtTen_Tat.Text.Length - txtTen_Tat.Text.Replace(StringTable.gp(-1796321070), string.Empty).Length;
+            int countHopDong = txtMa_Hop_Dong2.Text.Length - txtMa_Hop_Dong2.Text.Replace(StringDecryptor.Get(-1796321070), string.Empty).Length;
+            int countDonGia = txtMa_Don_Gia_HD2.Text.Length - txtMa_Don_Gia_HD2.Text.Replace(StringDecryptor.Get(-1796321070), string.Empty).Length;
+            int countKhachHang = txtTen_Khach_Hang.Text.Length - txtTen_Khach_Hang.Text.Replace(StringDecryptor.Get(-1796321070), string.Empty).Length;
+            int countTenTat = txtTen_Tat.Text.Length - txtTen_Tat.Text.Replace(StringDecryptor.Get(-1796321070), string.Empty).Length;
             if (countHopDong != countDonGia || countHopDong != countKhachHang || countHopDong != countTenTat)
             {
                 MessageBox.Show(EZInstance.GetTextString(192), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            LocalCurrentRow[StringTable.gp(-1796281552)] = txtMa_Hop_Dong1.Value;
-            LocalCurrentRow[StringTable.gp(-1796281563)] = txtMa_Don_Gia_HD1.Value;
-            LocalCurrentRow[StringTable.gp(-1796277724)] = txtTen_Khach_Hang.Value;
-            LocalCurrentRow[StringTable.gp(-1796277544)] = txtTen_Tat.Value;
-            LocalCurrentRow[StringTable.gp(-1796315754)] = txtMa_Hop_Dong2.Value;
-            LocalCurrentRow[StringTable.gp(-1796315675)] = txtMa_Don_Gia_HD2.Value;
-            LocalCurrentRow[StringTable.gp(-1796316534)] = numSo_Ngay_Cho_Phep_Vuot_Tra_Ve.Value;
-            LocalCurrentRow[StringTable.gp(-1796342175)] = gbxTypeMp_Sx_Or_Kd.Value;
-            LocalCurrentRow[StringTable.gp(-1796342258)] = gbxCanLuuCont.Value;
-            LocalCurrentRow[StringTable.gp(-1796315726)] = gbxMa_Phong_Or_Khoa.Value;
-            LocalCurrentRow[StringTable.gp(-1796316588)] = gbxThongBaoHuyKQ.Value;
-            LocalCurrentRow[StringTable.gp(-1796315742)] = gbxMa_Mau_Don_Thuoc.Value;
-            LocalCurrentRow[StringTable.gp(-1796316439)] = gbxKetThuc.Value;
-            LocalCurrentRow[StringTable.gp(-1796316425)] = gbxEnumCtSang.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796281552)] = txtMa_Hop_Dong1.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796281563)] = txtMa_Don_Gia_HD1.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796277724)] = txtTen_Khach_Hang.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796277544)] = txtTen_Tat.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796315754)] = txtMa_Hop_Dong2.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796315675)] = txtMa_Don_Gia_HD2.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796316534)] = numSo_Ngay_Cho_Phep_Vuot_Tra_Ve.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796342175)] = gbxTypeMp_Sx_Or_Kd.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796342258)] = gbxCanLuuCont.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796315726)] = gbxMa_Phong_Or_Khoa.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796316588)] = gbxThongBaoHuyKQ.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796315742)] = gbxMa_Mau_Don_Thuoc.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796316439)] = gbxKetThuc.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796316425)] = gbxEnumCtSang.Value;
             NorvaVel.DmCtDataAccess dataAccess = new NorvaVel.DmCtDataAccess();
             if (ShowMessage(LocalCurrentRow, dataAccess.SaveRow(NewChecked, LocalCurrentRow)))
             {

@@ -769,7 +769,7 @@ namespace RALNOBEX.SystemForms
             this.GroupBox17.Size = new global::System.Drawing.Size(210, 95);
             this.GroupBox17.TabIndex = 6;
             this.GroupBox17.TabStop = false;
-            this.GroupBox17.Text = StringTable.gp(-1796327470);
+            this.GroupBox17.Text = StringDecryptor.Get(-1796327470);
             this.GroupBox17.TextStringID = 323;
             // 
             // rioKhong_Dung
@@ -992,7 +992,7 @@ namespace RALNOBEX.SystemForms
             this.rioChu0.Size = new global::System.Drawing.Size(71, 18);
             this.rioChu0.TabIndex = 0;
             this.rioChu0.TabStop = true;
-            this.rioChu0.Text = StringTable.gp(-1796345409);
+            this.rioChu0.Text = StringDecryptor.Get(-1796345409);
             this.rioChu0.TextStringID = 1585;
             this.rioChu0.UseVisualStyleBackColor = true;
             // 
@@ -1007,7 +1007,7 @@ namespace RALNOBEX.SystemForms
             this.GroupBox16.Size = new global::System.Drawing.Size(210, 67);
             this.GroupBox16.TabIndex = 14;
             this.GroupBox16.TabStop = false;
-            this.GroupBox16.Text = StringTable.gp(-1796341919);
+            this.GroupBox16.Text = StringDecryptor.Get(-1796341919);
             this.GroupBox16.TextStringID = 642;
             // 
             // rioKhong_Doi_Ten_Nx

@@ -75,8 +75,8 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         public override void OnShow()
         {
-            txtMa_Ct.Value = LocalCurrentRow[StringTable.GetString(-1796281552)];
-            txtTen_Ct.Value = LocalCurrentRow[StringTable.GetString(-1796281563)];
+            txtMa_Ct.Value = LocalCurrentRow[StringDecryptor.Get(-1796281552)];
+            txtTen_Ct.Value = LocalCurrentRow[StringDecryptor.Get(-1796281563)];
 
             txtCk_1.Value = LocalCurrentRow["Ck_1"];
             txtTen_Ct_2.Value = LocalCurrentRow["Ten_Ct_2"];
@@ -165,8 +165,8 @@ namespace RALNOBEX.SystemForms
             
             // The row is written only after every check passes, so rejected input leaves it
             // unchanged.
-            LocalCurrentRow[StringTable.GetString(-1796281552)] = txtMa_Ct.Value;
-            LocalCurrentRow[StringTable.GetString(-1796281563)] = txtTen_Ct.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796281552)] = txtMa_Ct.Value;
+            LocalCurrentRow[StringDecryptor.Get(-1796281563)] = txtTen_Ct.Value;
 
             LocalCurrentRow["Ck_1"] = txtCk_1.Value;
             LocalCurrentRow["Ten_Ct_2"] = txtTen_Ct_2.Value;
@@ -274,21 +274,21 @@ namespace RALNOBEX.SystemForms
             // 
             // txtMa_Loai3
             // 
-            txtMa_Loai3.FirstFilter = StringTable.GetString(-1796420034);
+            txtMa_Loai3.FirstFilter = StringDecryptor.Get(-1796420034);
             txtMa_Loai3.Location = new Point(438, 552);
             txtMa_Loai3.Size = new Size(155, 20);
             txtMa_Loai3.TabIndex = 15;
             // 
             // txtMa_Loai2
             // 
-            txtMa_Loai2.FirstFilter = StringTable.GetString(-1796420051);
+            txtMa_Loai2.FirstFilter = StringDecryptor.Get(-1796420051);
             txtMa_Loai2.Location = new Point(280, 552);
             txtMa_Loai2.Size = new Size(156, 20);
             txtMa_Loai2.TabIndex = 14;
             // 
             // txtMa_Loai1
             // 
-            txtMa_Loai1.FirstFilter = StringTable.GetString(-1796419880);
+            txtMa_Loai1.FirstFilter = StringDecryptor.Get(-1796419880);
             txtMa_Loai1.Location = new Point(123, 552);
             txtMa_Loai1.Size = new Size(155, 20);
             txtMa_Loai1.TabIndex = 13;
@@ -925,7 +925,7 @@ namespace RALNOBEX.SystemForms
             // 
             // FormDmCtEditor5
             // 
-            AddTitleText = StringTable.GetString(-1796345426);
+            AddTitleText = StringDecryptor.Get(-1796345426);
             ClientSize = new Size(884, 586);
             Controls.Add(grbNop_Sua);
             Controls.Add(grbDong_tien);
@@ -937,13 +937,13 @@ namespace RALNOBEX.SystemForms
             Controls.Add(grbHien_thi);
             Controls.Add(grbPhan_Bo);
             Controls.Add(grbDuoc_sua);
-            EditTitleText = StringTable.GetString(-1796345426);
+            EditTitleText = StringDecryptor.Get(-1796345426);
             FirstFreeCode = "Ct_1;Ct_2;Ck_3";
             Name = "FormDmCtEditor5";
             SecondFreeCode = "Ck_2;Ck_3;Ct_1";
             ShowAddButton = false;
             ShowFreeFields = false;
-            Text = StringTable.GetString(-1796345426);
+            Text = StringDecryptor.Get(-1796345426);
             TextStringID = 620;
             ThirdFreeCode = "Ck_3;Ck_2;Ct_1";
             Controls.SetChildIndex(grbDuoc_sua, 0);

@@ -83,23 +83,23 @@ namespace RALNOBEX.SystemForms
         public override void OnShow()
         {
             // Get Values
-            this.txtTen_Ct.Value = this.LocalCurrentRow[StringTable.gp(-1796281552)];
-            this.txtMa_Ct.Value = this.LocalCurrentRow[StringTable.gp(-1796281563)];
-            this.txtTen_Day_Du.Value = this.LocalCurrentRow[StringTable.gp(-1796277724)];
-            this.txtCTDC.Value = this.LocalCurrentRow[StringTable.gp(-1796277544)];
-            this.txtPTTK.Value = this.LocalCurrentRow[StringTable.gp(-1796315754)];
-            this.txtMaGL.Value = this.LocalCurrentRow[StringTable.gp(-1796315675)];
-            this.numSoChiTietBIN.Value = this.LocalCurrentRow[StringTable.gp(-1796316534)];
+            this.txtTen_Ct.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796281552)];
+            this.txtMa_Ct.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796281563)];
+            this.txtTen_Day_Du.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796277724)];
+            this.txtCTDC.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796277544)];
+            this.txtPTTK.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796315754)];
+            this.txtMaGL.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796315675)];
+            this.numSoChiTietBIN.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796316534)];
 
             // Each option group holds a number, so a stored value that is not numeric throws
             // FormatException and one outside the Int16 range throws OverflowException.
-            this.gBoxControl2.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796342175)].ToString());
-            this.gBoxControl3.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796342258)].ToString());
-            this.gBoxControl9.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796315726)].ToString());
-            this.gBoxControl4.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796316588)].ToString());
-            this.gBoxControl5.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796315742)].ToString());
-            this.gBoxControl8.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796316602)].ToString());
-            this.gBoxControl6.Value = Convert.ToInt16(this.LocalCurrentRow[StringTable.gp(-1796316475)].ToString());
+            this.gBoxControl2.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796342175)].ToString());
+            this.gBoxControl3.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796342258)].ToString());
+            this.gBoxControl9.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796315726)].ToString());
+            this.gBoxControl4.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796316588)].ToString());
+            this.gBoxControl5.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796315742)].ToString());
+            this.gBoxControl8.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796316602)].ToString());
+            this.gBoxControl6.Value = Convert.ToInt16(this.LocalCurrentRow[StringDecryptor.Get(-1796316475)].ToString());
             base.OnShow();
 
         }
@@ -141,21 +141,21 @@ namespace RALNOBEX.SystemForms
                 return false;
             }
             // Update
-            this.LocalCurrentRow[StringTable.gp(-1796281552)] = this.txtTen_Ct.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796281563)] = this.txtMa_Ct.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796277724)] = this.txtTen_Day_Du.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796277544)] = this.txtCTDC.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796315754)] = this.txtPTTK.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796315675)] = this.txtMaGL.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796316534)] = this.numSoChiTietBIN.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796281552)] = this.txtTen_Ct.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796281563)] = this.txtMa_Ct.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796277724)] = this.txtTen_Day_Du.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796277544)] = this.txtCTDC.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796315754)] = this.txtPTTK.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796315675)] = this.txtMaGL.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796316534)] = this.numSoChiTietBIN.Value;
 
-            this.LocalCurrentRow[StringTable.gp(-1796342175)] = this.gBoxControl2.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796342258)] = this.gBoxControl3.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796315726)] = this.gBoxControl9.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796316588)] = this.gBoxControl4.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796315742)] = this.gBoxControl5.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796316602)] = this.gBoxControl8.Value;
-            this.LocalCurrentRow[StringTable.gp(-1796316475)] = this.gBoxControl6.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796342175)] = this.gBoxControl2.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796342258)] = this.gBoxControl3.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796315726)] = this.gBoxControl9.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796316588)] = this.gBoxControl4.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796315742)] = this.gBoxControl5.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796316602)] = this.gBoxControl8.Value;
+            this.LocalCurrentRow[StringDecryptor.Get(-1796316475)] = this.gBoxControl6.Value;
             DmCtDataAccess EZDmCtDataAccess = new DmCtDataAccess();
             // When ShowMessage returns true the save fails, and the table's changes are not
             // accepted.
@@ -274,7 +274,7 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl1.Controls.Add(this.labelControl2);
             this.gBoxControl1.Controls.Add(this.txtTen_Ct);
             this.gBoxControl1.Controls.Add(this.labelControl3);
-            this.gBoxControl1.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl1.Location = new System.Drawing.Point(12, 28);
             this.gBoxControl1.Name = "gBoxControl1";
             this.gBoxControl1.Size = new System.Drawing.Size(860, 95);
@@ -288,7 +288,7 @@ namespace RALNOBEX.SystemForms
             this.txtMa_Ct.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtMa_Ct.CheckTextSearched = false;
             this.txtMa_Ct.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtMa_Ct.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.txtMa_Ct.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMa_Ct.Location = new System.Drawing.Point(137, 59);
             this.txtMa_Ct.MaxLength = 128;
             this.txtMa_Ct.Name = "txtMa_Ct";
@@ -301,7 +301,7 @@ namespace RALNOBEX.SystemForms
             // 
             // labelControl2
             // 
-            this.labelControl2.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl2.Location = new System.Drawing.Point(6, 55);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(125, 28);
@@ -315,7 +315,7 @@ namespace RALNOBEX.SystemForms
             this.txtTen_Ct.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtTen_Ct.CheckTextSearched = false;
             this.txtTen_Ct.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtTen_Ct.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.txtTen_Ct.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Ct.Location = new System.Drawing.Point(137, 27);
             this.txtTen_Ct.MaxLength = 128;
             this.txtTen_Ct.Name = "txtTen_Ct";
@@ -328,7 +328,7 @@ namespace RALNOBEX.SystemForms
             // 
             // labelControl3
             // 
-            this.labelControl3.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl3.Location = new System.Drawing.Point(6, 23);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(125, 28);
@@ -343,7 +343,7 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl2.Controls.Add(this.rdoKhac);
             this.gBoxControl2.Controls.Add(this.rdoNhap);
             this.gBoxControl2.Controls.Add(this.rdoXuat);
-            this.gBoxControl2.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl2.Location = new System.Drawing.Point(12, 262);
             this.gBoxControl2.Name = "gBoxControl2";
             this.gBoxControl2.OptionBox = true;
@@ -356,7 +356,7 @@ namespace RALNOBEX.SystemForms
             // rdoKetchuyen
             // 
             this.rdoKetchuyen.AutoSize = true;
-            this.rdoKetchuyen.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoKetchuyen.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoKetchuyen.Location = new System.Drawing.Point(154, 43);
             this.rdoKetchuyen.Name = "rdoKetchuyen";
             this.rdoKetchuyen.Size = new System.Drawing.Size(87, 18);
@@ -368,7 +368,7 @@ namespace RALNOBEX.SystemForms
             // rdoKhac
             // 
             this.rdoKhac.AutoSize = true;
-            this.rdoKhac.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoKhac.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoKhac.Location = new System.Drawing.Point(154, 19);
             this.rdoKhac.Name = "rdoKhac";
             this.rdoKhac.Size = new System.Drawing.Size(79, 18);
@@ -380,7 +380,7 @@ namespace RALNOBEX.SystemForms
             // rdoNhap
             // 
             this.rdoNhap.AutoSize = true;
-            this.rdoNhap.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoNhap.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoNhap.Location = new System.Drawing.Point(12, 43);
             this.rdoNhap.Name = "rdoNhap";
             this.rdoNhap.Size = new System.Drawing.Size(72, 18);
@@ -393,7 +393,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoXuat.AutoSize = true;
             this.rdoXuat.Checked = true;
-            this.rdoXuat.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoXuat.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoXuat.Location = new System.Drawing.Point(12, 19);
             this.rdoXuat.Name = "rdoXuat";
             this.rdoXuat.Size = new System.Drawing.Size(63, 18);
@@ -407,7 +407,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.gBoxControl3.Controls.Add(this.rdoSo_Cai);
             this.gBoxControl3.Controls.Add(this.rdoTheo_CT);
-            this.gBoxControl3.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl3.Location = new System.Drawing.Point(332, 262);
             this.gBoxControl3.Name = "gBoxControl3";
             this.gBoxControl3.OptionBox = true;
@@ -420,7 +420,7 @@ namespace RALNOBEX.SystemForms
             // rdoSo_Cai
             // 
             this.rdoSo_Cai.AutoSize = true;
-            this.rdoSo_Cai.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoSo_Cai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoSo_Cai.Location = new System.Drawing.Point(12, 43);
             this.rdoSo_Cai.Name = "rdoSo_Cai";
             this.rdoSo_Cai.Size = new System.Drawing.Size(72, 18);
@@ -433,7 +433,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoTheo_CT.AutoSize = true;
             this.rdoTheo_CT.Checked = true;
-            this.rdoTheo_CT.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoTheo_CT.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoTheo_CT.Location = new System.Drawing.Point(12, 19);
             this.rdoTheo_CT.Name = "rdoTheo_CT";
             this.rdoTheo_CT.Size = new System.Drawing.Size(70, 18);
@@ -448,7 +448,7 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl4.Controls.Add(this.rdoCo_So_Du);
             this.gBoxControl4.Controls.Add(this.rdoCo_No);
             this.gBoxControl4.Controls.Add(this.rdoCo_Ca_Hai);
-            this.gBoxControl4.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl4.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl4.Location = new System.Drawing.Point(12, 335);
             this.gBoxControl4.Name = "gBoxControl4";
             this.gBoxControl4.OptionBox = true;
@@ -461,7 +461,7 @@ namespace RALNOBEX.SystemForms
             // rdoCo_So_Du
             // 
             this.rdoCo_So_Du.AutoSize = true;
-            this.rdoCo_So_Du.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_So_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_So_Du.Location = new System.Drawing.Point(26, 67);
             this.rdoCo_So_Du.Name = "rdoCo_So_Du";
             this.rdoCo_So_Du.Size = new System.Drawing.Size(57, 18);
@@ -473,7 +473,7 @@ namespace RALNOBEX.SystemForms
             // rdoCo_No
             // 
             this.rdoCo_No.AutoSize = true;
-            this.rdoCo_No.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_No.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_No.Location = new System.Drawing.Point(26, 43);
             this.rdoCo_No.Name = "rdoCo_No";
             this.rdoCo_No.Size = new System.Drawing.Size(70, 18);
@@ -486,7 +486,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoCo_Ca_Hai.AutoSize = true;
             this.rdoCo_Ca_Hai.Checked = true;
-            this.rdoCo_Ca_Hai.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_Ca_Hai.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_Ca_Hai.Location = new System.Drawing.Point(26, 19);
             this.rdoCo_Ca_Hai.Name = "rdoCo_Ca_Hai";
             this.rdoCo_Ca_Hai.Size = new System.Drawing.Size(56, 18);
@@ -501,7 +501,7 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl5.Controls.Add(this.rdoCo_So_Du2);
             this.gBoxControl5.Controls.Add(this.rdoCo_No2);
             this.gBoxControl5.Controls.Add(this.rdoCo_Ca_Hai2);
-            this.gBoxControl5.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl5.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl5.Location = new System.Drawing.Point(446, 335);
             this.gBoxControl5.Name = "gBoxControl5";
             this.gBoxControl5.OptionBox = true;
@@ -514,9 +514,9 @@ namespace RALNOBEX.SystemForms
             // rdoCo_So_Du2
             // 
             this.rdoCo_So_Du2.AutoSize = true;
-            this.rdoCo_So_Du2.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_So_Du2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_So_Du2.Location = new System.Drawing.Point(26, 67);
-            this.rdoCo_So_Du2.Name = StringTable.gp(-1796325676);
+            this.rdoCo_So_Du2.Name = StringDecryptor.Get(-1796325676);
             this.rdoCo_So_Du2.Size = new System.Drawing.Size(57, 18);
             this.rdoCo_So_Du2.TabIndex = 2;
             this.rdoCo_So_Du2.Text = "Số Dư";
@@ -526,9 +526,9 @@ namespace RALNOBEX.SystemForms
             // rdoCo_No2
             // 
             this.rdoCo_No2.AutoSize = true;
-            this.rdoCo_No2.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_No2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_No2.Location = new System.Drawing.Point(26, 43);
-            this.rdoCo_No2.Name = StringTable.gp(-1796325693);
+            this.rdoCo_No2.Name = StringDecryptor.Get(-1796325693);
             this.rdoCo_No2.Size = new System.Drawing.Size(70, 18);
             this.rdoCo_No2.TabIndex = 1;
             this.rdoCo_No2.Text = "Nợ";
@@ -539,9 +539,9 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoCo_Ca_Hai2.AutoSize = true;
             this.rdoCo_Ca_Hai2.Checked = true;
-            this.rdoCo_Ca_Hai2.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_Ca_Hai2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_Ca_Hai2.Location = new System.Drawing.Point(26, 19);
-            this.rdoCo_Ca_Hai2.Name = StringTable.gp(-1796344877);
+            this.rdoCo_Ca_Hai2.Name = StringDecryptor.Get(-1796344877);
             this.rdoCo_Ca_Hai2.Size = new System.Drawing.Size(56, 18);
             this.rdoCo_Ca_Hai2.TabIndex = 0;
             this.rdoCo_Ca_Hai2.TabStop = true;
@@ -561,13 +561,13 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl7.Controls.Add(this.labelControl5);
             this.gBoxControl7.Controls.Add(this.txtTen_Day_Du);
             this.gBoxControl7.Controls.Add(this.labelControl1);
-            this.gBoxControl7.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl7.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl7.Location = new System.Drawing.Point(12, 129);
-            this.gBoxControl7.Name = StringTable.gp(-1796345751);
+            this.gBoxControl7.Name = StringDecryptor.Get(-1796345751);
             this.gBoxControl7.Size = new System.Drawing.Size(860, 127);
             this.gBoxControl7.TabIndex = 1;
             this.gBoxControl7.TabStop = false;
-            this.gBoxControl7.Text = StringTable.gp(-1796345831);
+            this.gBoxControl7.Text = StringDecryptor.Get(-1796345831);
             this.gBoxControl7.TextStringID = 624;
             // 
             // txtMaGL
@@ -576,7 +576,7 @@ namespace RALNOBEX.SystemForms
             this.txtMaGL.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtMaGL.CheckTextSearched = false;
             this.txtMaGL.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtMaGL.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.txtMaGL.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtMaGL.Location = new System.Drawing.Point(432, 91);
             this.txtMaGL.MaxLength = 128;
             this.txtMaGL.Name = "txtMaGL";
@@ -589,7 +589,7 @@ namespace RALNOBEX.SystemForms
             // 
             // labelControl7
             // 
-            this.labelControl7.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl7.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl7.Location = new System.Drawing.Point(312, 87);
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Size = new System.Drawing.Size(114, 28);
@@ -601,9 +601,9 @@ namespace RALNOBEX.SystemForms
             // numSoChiTietBIN
             // 
             this.numSoChiTietBIN.AllowNegative = false;
-            this.numSoChiTietBIN.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.numSoChiTietBIN.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.numSoChiTietBIN.Location = new System.Drawing.Point(807, 91);
-            this.numSoChiTietBIN.Name = StringTable.gp(-1796345798);
+            this.numSoChiTietBIN.Name = StringDecryptor.Get(-1796345798);
             this.numSoChiTietBIN.NumericScaleOnFocus = 0;
             this.numSoChiTietBIN.NumericScaleOnLostFocus = 0;
             this.numSoChiTietBIN.NumericValue = new decimal(new int[] {
@@ -625,7 +625,7 @@ namespace RALNOBEX.SystemForms
             this.txtPTTK.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPTTK.CheckTextSearched = false;
             this.txtPTTK.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtPTTK.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.txtPTTK.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtPTTK.Location = new System.Drawing.Point(137, 91);
             this.txtPTTK.MaxLength = 128;
             this.txtPTTK.Name = "txtPTTK";
@@ -638,7 +638,7 @@ namespace RALNOBEX.SystemForms
             // 
             // labelControl6
             // 
-            this.labelControl6.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl6.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl6.Location = new System.Drawing.Point(624, 87);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(177, 28);
@@ -649,7 +649,7 @@ namespace RALNOBEX.SystemForms
             // 
             // labelControl4
             // 
-            this.labelControl4.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl4.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl4.Location = new System.Drawing.Point(6, 87);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(125, 28);
@@ -663,7 +663,7 @@ namespace RALNOBEX.SystemForms
             this.txtCTDC.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtCTDC.CheckTextSearched = false;
             this.txtCTDC.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtCTDC.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.txtCTDC.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtCTDC.Location = new System.Drawing.Point(137, 59);
             this.txtCTDC.MaxLength = 128;
             this.txtCTDC.Name = "txtCTDC";
@@ -676,7 +676,7 @@ namespace RALNOBEX.SystemForms
             // 
             // labelControl5
             // 
-            this.labelControl5.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl5.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl5.Location = new System.Drawing.Point(6, 55);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(125, 28);
@@ -690,20 +690,20 @@ namespace RALNOBEX.SystemForms
             this.txtTen_Day_Du.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtTen_Day_Du.CheckTextSearched = false;
             this.txtTen_Day_Du.DisabledForeColor = System.Drawing.Color.Blue;
-            this.txtTen_Day_Du.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.txtTen_Day_Du.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.txtTen_Day_Du.Location = new System.Drawing.Point(137, 27);
             this.txtTen_Day_Du.MaxLength = 128;
-            this.txtTen_Day_Du.Name = StringTable.gp(-1796279014);
+            this.txtTen_Day_Du.Name = StringDecryptor.Get(-1796279014);
             this.txtTen_Day_Du.OldValue = null;
             this.txtTen_Day_Du.Size = new System.Drawing.Size(717, 20);
             this.txtTen_Day_Du.TabIndex = 0;
             this.txtTen_Day_Du.UserTextLength = EZInstance.TextControlLength.ItemDescription;
             this.txtTen_Day_Du.UserTrimMode = EZInstance.TextControlTrimMode.All;
-            this.txtTen_Day_Du.Value = ((object)(resources.GetObject(StringTable.gp(-1796279027))));
+            this.txtTen_Day_Du.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796279027))));
             // 
             // labelControl1
             // 
-            this.labelControl1.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.labelControl1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.labelControl1.Location = new System.Drawing.Point(6, 23);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(125, 28);
@@ -717,22 +717,22 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl8.Controls.Add(this.rdoCo_So_Du3);
             this.gBoxControl8.Controls.Add(this.rdoCo_No3);
             this.gBoxControl8.Controls.Add(this.rdoCo_Ca_Hai3);
-            this.gBoxControl8.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl8.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl8.Location = new System.Drawing.Point(12, 436);
-            this.gBoxControl8.Name = StringTable.gp(-1796344833);
+            this.gBoxControl8.Name = StringDecryptor.Get(-1796344833);
             this.gBoxControl8.OptionBox = true;
             this.gBoxControl8.Size = new System.Drawing.Size(426, 95);
             this.gBoxControl8.TabIndex = 7;
             this.gBoxControl8.TabStop = false;
-            this.gBoxControl8.Text = StringTable.gp(-1796225437);
+            this.gBoxControl8.Text = StringDecryptor.Get(-1796225437);
             this.gBoxControl8.TextStringID = 363;
             // 
             // rdoCo_So_Du3
             // 
             this.rdoCo_So_Du3.AutoSize = true;
-            this.rdoCo_So_Du3.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_So_Du3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_So_Du3.Location = new System.Drawing.Point(26, 67);
-            this.rdoCo_So_Du3.Name = StringTable.gp(-1796345667);
+            this.rdoCo_So_Du3.Name = StringDecryptor.Get(-1796345667);
             this.rdoCo_So_Du3.Size = new System.Drawing.Size(57, 18);
             this.rdoCo_So_Du3.TabIndex = 2;
             this.rdoCo_So_Du3.Text = "Số Dư";
@@ -742,9 +742,9 @@ namespace RALNOBEX.SystemForms
             // rdoCo_No3
             // 
             this.rdoCo_No3.AutoSize = true;
-            this.rdoCo_No3.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_No3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_No3.Location = new System.Drawing.Point(26, 43);
-            this.rdoCo_No3.Name = StringTable.gp(-1796344851);
+            this.rdoCo_No3.Name = StringDecryptor.Get(-1796344851);
             this.rdoCo_No3.Size = new System.Drawing.Size(70, 18);
             this.rdoCo_No3.TabIndex = 1;
             this.rdoCo_No3.Text = "Nợ";
@@ -755,9 +755,9 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoCo_Ca_Hai3.AutoSize = true;
             this.rdoCo_Ca_Hai3.Checked = true;
-            this.rdoCo_Ca_Hai3.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoCo_Ca_Hai3.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoCo_Ca_Hai3.Location = new System.Drawing.Point(26, 19);
-            this.rdoCo_Ca_Hai3.Name = StringTable.gp(-1796344935);
+            this.rdoCo_Ca_Hai3.Name = StringDecryptor.Get(-1796344935);
             this.rdoCo_Ca_Hai3.Size = new System.Drawing.Size(56, 18);
             this.rdoCo_Ca_Hai3.TabIndex = 0;
             this.rdoCo_Ca_Hai3.TabStop = true;
@@ -770,20 +770,20 @@ namespace RALNOBEX.SystemForms
             this.gBoxControl9.Controls.Add(this.rdoNk_Qua_VP);
             this.gBoxControl9.Controls.Add(this.rdoNVL_Quy);
             this.gBoxControl9.Controls.Add(this.rdoNK_Qua_Kho);
-            this.gBoxControl9.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl9.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl9.Location = new System.Drawing.Point(526, 262);
-            this.gBoxControl9.Name = StringTable.gp(-1796345528);
+            this.gBoxControl9.Name = StringDecryptor.Get(-1796345528);
             this.gBoxControl9.OptionBox = true;
             this.gBoxControl9.Size = new System.Drawing.Size(346, 67);
             this.gBoxControl9.TabIndex = 4;
             this.gBoxControl9.TabStop = false;
-            this.gBoxControl9.Text = StringTable.gp(-1796345488);
+            this.gBoxControl9.Text = StringDecryptor.Get(-1796345488);
             this.gBoxControl9.TextStringID = 1584;
             // 
             // rdoNk_Qua_VP
             // 
             this.rdoNk_Qua_VP.AutoSize = true;
-            this.rdoNk_Qua_VP.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoNk_Qua_VP.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoNk_Qua_VP.Location = new System.Drawing.Point(165, 19);
             this.rdoNk_Qua_VP.Name = "rdoNk_Qua_VP";
             this.rdoNk_Qua_VP.Size = new System.Drawing.Size(104, 18);
@@ -795,7 +795,7 @@ namespace RALNOBEX.SystemForms
             // rdoNVL_Quy
             // 
             this.rdoNVL_Quy.AutoSize = true;
-            this.rdoNVL_Quy.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoNVL_Quy.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoNVL_Quy.Location = new System.Drawing.Point(12, 43);
             this.rdoNVL_Quy.Name = "rdoNVL_Quy";
             this.rdoNVL_Quy.Size = new System.Drawing.Size(127, 18);
@@ -808,7 +808,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoNK_Qua_Kho.AutoSize = true;
             this.rdoNK_Qua_Kho.Checked = true;
-            this.rdoNK_Qua_Kho.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoNK_Qua_Kho.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoNK_Qua_Kho.Location = new System.Drawing.Point(12, 19);
             this.rdoNK_Qua_Kho.Name = "rdoNK_Qua_Kho";
             this.rdoNK_Qua_Kho.Size = new System.Drawing.Size(71, 18);
@@ -822,7 +822,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.gBoxControl6.Controls.Add(this.rdoChonHinhThucXL_Khong);
             this.gBoxControl6.Controls.Add(this.rdoChonHinhThucXL_Cong);
-            this.gBoxControl6.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.gBoxControl6.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.gBoxControl6.Location = new System.Drawing.Point(446, 436);
             this.gBoxControl6.Name = "gBoxControl6";
             this.gBoxControl6.OptionBox = true;
@@ -836,7 +836,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.rdoChonHinhThucXL_Khong.AutoSize = true;
             this.rdoChonHinhThucXL_Khong.Checked = true;
-            this.rdoChonHinhThucXL_Khong.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoChonHinhThucXL_Khong.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoChonHinhThucXL_Khong.Location = new System.Drawing.Point(23, 19);
             this.rdoChonHinhThucXL_Khong.Name = "rdoChonHinhThucXL_Khong";
             this.rdoChonHinhThucXL_Khong.Size = new System.Drawing.Size(56, 18);
@@ -849,7 +849,7 @@ namespace RALNOBEX.SystemForms
             // rdoChonHinhThucXL_Cong
             // 
             this.rdoChonHinhThucXL_Cong.AutoSize = true;
-            this.rdoChonHinhThucXL_Cong.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25F);
+            this.rdoChonHinhThucXL_Cong.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25F);
             this.rdoChonHinhThucXL_Cong.Location = new System.Drawing.Point(23, 43);
             this.rdoChonHinhThucXL_Cong.Name = "rdoChonHinhThucXL_Cong";
             this.rdoChonHinhThucXL_Cong.Size = new System.Drawing.Size(38, 18);

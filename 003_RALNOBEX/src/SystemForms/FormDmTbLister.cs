@@ -816,9 +816,9 @@ namespace RALNOBEX.SystemForms
             this.btnXoa.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnXoa.Name = "btnXoa";
             this.btnXoa.Size = new System.Drawing.Size(23, 22);
-            this.btnXoa.Text = StringTable.gp(-1796306300);
+            this.btnXoa.Text = StringDecryptor.Get(-1796306300);
             this.btnXoa.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btnXoa.ToolTipText = StringTable.gp(-1796306246);
+            this.btnXoa.ToolTipText = StringDecryptor.Get(-1796306246);
             this.btnXoa.Click += new System.EventHandler(this.btnXoa_Click);
             // 
             // tssep1
@@ -896,8 +896,8 @@ namespace RALNOBEX.SystemForms
             this.btnDesign.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDesign.Name = "btnDesign";
             this.btnDesign.Size = new System.Drawing.Size(23, 22);
-            this.btnDesign.Text = StringTable.gp(-1796234335);
-            this.btnDesign.ToolTipText = StringTable.gp(-1796283879);
+            this.btnDesign.Text = StringDecryptor.Get(-1796234335);
+            this.btnDesign.ToolTipText = StringDecryptor.Get(-1796283879);
             this.btnDesign.Click += new System.EventHandler(this.btnDesign_Click);
             // 
             // toolStripSeparator2
@@ -1449,7 +1449,7 @@ namespace RALNOBEX.SystemForms
             this.labelControl24.Name = "labelControl24";
             this.labelControl24.Size = new System.Drawing.Size(110, 32);
             this.labelControl24.TabIndex = 2;
-            this.labelControl24.Text = StringTable.gp(-1796373619);
+            this.labelControl24.Text = StringDecryptor.Get(-1796373619);
             this.labelControl24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl24.TextStringID = 1684;
             // 
@@ -1473,7 +1473,7 @@ namespace RALNOBEX.SystemForms
             this.txtTaxRate.TabIndex = 5;
             this.txtTaxRate.Text = "0";
             this.txtTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtTaxRate.Value = ((object)(resources.GetObject(StringTable.gp(-1796374433))));
+            this.txtTaxRate.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796374433))));
             this.txtTaxRate.ZeroIsShown = true;
             // 
             // labelControl25
@@ -1484,7 +1484,7 @@ namespace RALNOBEX.SystemForms
             this.labelControl25.Name = "labelControl25";
             this.labelControl25.Size = new System.Drawing.Size(110, 32);
             this.labelControl25.TabIndex = 1;
-            this.labelControl25.Text = StringTable.gp(-1796374417);
+            this.labelControl25.Text = StringDecryptor.Get(-1796374417);
             this.labelControl25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl25.TextStringID = 1683;
             // 
@@ -1575,9 +1575,9 @@ namespace RALNOBEX.SystemForms
             this.txtUser_Name.Size = new System.Drawing.Size(58, 20);
             this.txtUser_Name.TabIndex = 6;
             this.txtUser_Name.TargetTranslatorTextBox = null;
-            this.txtUser_Name.Text = StringTable.gp(-1796283666);
+            this.txtUser_Name.Text = StringDecryptor.Get(-1796283666);
             this.txtUser_Name.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtUser_Name.Value = StringTable.gp(-1796283666);
+            this.txtUser_Name.Value = StringDecryptor.Get(-1796283666);
             // 
             // txtTax_Code
             // 
@@ -1594,7 +1594,7 @@ namespace RALNOBEX.SystemForms
             this.txtTax_Code.TargetTranslatorTextBox = null;
             this.txtTax_Code.UserTextLength = RALNOBEX.EZInstance.TextControlLength.ItemCode;
             this.txtTax_Code.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.txtTax_Code.Value = ((object)(resources.GetObject(StringTable.gp(-1796374357))));
+            this.txtTax_Code.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796374357))));
             // 
             // labelControl10
             // 
@@ -1634,7 +1634,7 @@ namespace RALNOBEX.SystemForms
             this.txtMa_Nt.TargetTranslatorTextBox = null;
             this.txtMa_Nt.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
             this.txtMa_Nt.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.txtMa_Nt.Value = ((object)(resources.GetObject(StringTable.gp(-1796374255))));
+            this.txtMa_Nt.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796374255))));
             // 
             // txtFull_Name
             // 
@@ -1675,7 +1675,7 @@ namespace RALNOBEX.SystemForms
             this.labelControl11.Name = "labelControl11";
             this.labelControl11.Size = new System.Drawing.Size(94, 28);
             this.labelControl11.TabIndex = 21;
-            this.labelControl11.Text = StringTable.gp(-1796374085);
+            this.labelControl11.Text = StringDecryptor.Get(-1796374085);
             this.labelControl11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl11.TextStringID = 2052;
             // 
@@ -1702,7 +1702,7 @@ namespace RALNOBEX.SystemForms
             this.labelControl12.Name = "labelControl12";
             this.labelControl12.Size = new System.Drawing.Size(94, 28);
             this.labelControl12.TabIndex = 24;
-            this.labelControl12.Text = StringTable.gp(-1796370924);
+            this.labelControl12.Text = StringDecryptor.Get(-1796370924);
             this.labelControl12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl12.TextStringID = 2053;
             // 
@@ -1720,7 +1720,7 @@ namespace RALNOBEX.SystemForms
             this.txtInvoice_No.TargetTranslatorTextBox = null;
             this.txtInvoice_No.UserTextLength = RALNOBEX.EZInstance.TextControlLength.InvoiceNumber;
             this.txtInvoice_No.UserTrimMode = RALNOBEX.EZInstance.TextControlTrimMode.All;
-            this.txtInvoice_No.Value = ((object)(resources.GetObject(StringTable.gp(-1796370892))));
+            this.txtInvoice_No.Value = ((object)(resources.GetObject(StringDecryptor.Get(-1796370892))));
             // 
             // FormEInvoicing
             // 
@@ -1958,7 +1958,7 @@ namespace RALNOBEX.SystemForms
 				
 				CurrentReport().Compile();
 				
-                CurrentReport()["assemblyReportTitle"] = StringTable.gp(-1796370760);
+                CurrentReport()["assemblyReportTitle"] = StringDecryptor.Get(-1796370760);
                 
 				// Format_DateTime is true only for ShowDateTime values 1 and 3.
 				CurrentReport()["Format_DateTime"] = (EZInstance.ShowDateTime == 1) || (EZInstance.ShowDateTime == 3);
@@ -2155,7 +2155,7 @@ namespace RALNOBEX.SystemForms
 				
                 if (CurrentReport().Dictionary.Variables.Contains("EInvoiceSendDates")) 
                 {
-                    CurrentReport()["EInvoiceSendDates"] = StringTable.gp(-1796370599);
+                    CurrentReport()["EInvoiceSendDates"] = StringDecryptor.Get(-1796370599);
                 }
 				
                 if (CurrentReport().Dictionary.Variables.Contains("EInvoiceSendTaxCodes")) 
@@ -2178,8 +2178,8 @@ namespace RALNOBEX.SystemForms
                 DataRow0["EInvoiceSendTaxCodes"] = DataRow["TAXCODES"];
                 DataTable.Rows.Add(DataRow0);
 				
-                CurrentReport().RegData(StringTable.gp(-1796330297), DataTable);
-                CurrentReport().RegData(StringTable.gp(-1796330246), DataTable);
+                CurrentReport().RegData(StringDecryptor.Get(-1796330297), DataTable);
+                CurrentReport().RegData(StringDecryptor.Get(-1796330246), DataTable);
 				
 				// A null PrinterSettings selects the parameterless Print path.
 				ReportPreview(IsPrint, (System.Drawing.Printing.PrinterSettings)null);
@@ -2414,7 +2414,7 @@ namespace RALNOBEX.SystemForms
 			
 			txtTen_Kh.Value = DBNull.Value;
 			
-			txtMa_Tt.Value = StringTable.gp(-1796371437);
+			txtMa_Tt.Value = StringDecryptor.Get(-1796371437);
 			
 			// These defaults keep Thue_ts at or below Chiet_khau_ts, which the save check
 			// requires.

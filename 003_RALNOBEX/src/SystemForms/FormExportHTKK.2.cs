@@ -11,10 +11,10 @@ namespace RALNOBEX.SystemForms
     public partial class FormExportHTKK : FormControl
     {
         private int _iRowIndex;
-        string _strTab = d.dv(-2038279047);
-        string _strTab2 = d.dv(-2038279055);
-        string _strTab3 = d.dv(-2038279062);
-        string _strCRLF = d.dv(-2038279068);
+        string _strTab = StringDecryptor.Get(-2038279047);
+        string _strTab2 = StringDecryptor.Get(-2038279055);
+        string _strTab3 = StringDecryptor.Get(-2038279062);
+        string _strCRLF = StringDecryptor.Get(-2038279068);
         private bool _bIsFirstRow = true;
         private TextNumeric TextTotalDeduction;
         private TextNumeric TextPersonalDeduction;
@@ -75,36 +75,36 @@ namespace RALNOBEX.SystemForms
             // The settlement date defaults to 1 January of the year before the start date; for
             // example, a start date in 2024 gives 1 January 2023.
             TextDate.Value = new DateTime(((DateTime)TextStartDate.Value).Year - 1, 1, 1);
-            TextGoodsService.Value = d.dv(-2038278603);
+            TextGoodsService.Value = StringDecryptor.Get(-2038278603);
 
-            TextLocation.Value = d.dv(-2038412202);
+            TextLocation.Value = StringDecryptor.Get(-2038412202);
 
-            TextCompanyTaxCode.Value = TextGoodsService.GetFieldData(d.dv(-2038266403));
-            TextLocationName.Value = TextLocation.GetFieldData(d.dv(-2038266403));
+            TextCompanyTaxCode.Value = TextGoodsService.GetFieldData(StringDecryptor.Get(-2038266403));
+            TextLocationName.Value = TextLocation.GetFieldData(StringDecryptor.Get(-2038266403));
             object oTempValue = null;
-            oTempValue = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038388625));
+            oTempValue = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038388625));
             TextExemptTaxIncome.Value = oTempValue;
-            oTempValue = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038388654));
+            oTempValue = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038388654));
             TextExemptTaxWorker.Value = oTempValue;
-            oTempValue = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038388668));
+            oTempValue = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038388668));
             TextTotalDeduction.Value = oTempValue;
 
-            oTempValue = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038388553));
+            oTempValue = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038388553));
             TextPaidTaxAmount.Value = oTempValue;
 
             // The same stored value prefills both fields, and the two Validating handlers below
             // keep them equal after every edit.
-            oTempValue = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038386760));
+            oTempValue = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038386760));
             TextNumWorker.Value = oTempValue;
             TextPersonalDeduction.Value = oTempValue;
 
-            oTempValue = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038386773));
+            oTempValue = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038386773));
             TextExemptTaxAmount.Value = oTempValue;
 
-            TextFolder.Value = NorvaVel.NorvaVel.GetBuffer(d.dv(-2038356748));
+            TextFolder.Value = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(-2038356748));
 
-            TextCompanyName.Value = d.dv(-2038389115);
-            TextCompanyTaxCode2.Value = d.dv(-2038389115);
+            TextCompanyName.Value = StringDecryptor.Get(-2038389115);
+            TextCompanyTaxCode2.Value = StringDecryptor.Get(-2038389115);
         }
 
 
@@ -126,12 +126,12 @@ namespace RALNOBEX.SystemForms
             // The entered deduction figures are saved as buffers before the export runs, so the
             // constructor can prefill them next time. This step fails if any of the values is
             // null.
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038388625), TextExemptTaxIncome.Value.ToString());
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038388654), TextExemptTaxWorker.Value.ToString());
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038388668), TextTotalDeduction.Value.ToString());
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038388553), TextPaidTaxAmount.Value.ToString());
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038386760), TextNumWorker.Value.ToString());
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038386773), TextExemptTaxAmount.Value.ToString());
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038388625), TextExemptTaxIncome.Value.ToString());
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038388654), TextExemptTaxWorker.Value.ToString());
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038388668), TextTotalDeduction.Value.ToString());
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038388553), TextPaidTaxAmount.Value.ToString());
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038386760), TextNumWorker.Value.ToString());
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038386773), TextExemptTaxAmount.Value.ToString());
 
             ReportDataAccess oReportDataAccess = new ReportDataAccess();
             object oNumType = string.Empty;
@@ -140,79 +140,79 @@ namespace RALNOBEX.SystemForms
                                       TextNumWorker.Value, TextExemptTaxAmount.Value,
                                       ref oNumType, EZInstance.DefLanguage);
 
-            string strContent = d.dv(-2038356772) + _strCRLF;
+            string strContent = StringDecryptor.Get(-2038356772) + _strCRLF;
 
-            strContent = strContent + d.dv(-2038279075) + _strCRLF;
-            strContent = strContent + d.dv(-2038279020) + _strCRLF;
-            strContent = strContent + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent = strContent + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent = strContent + StringDecryptor.Get(-2038279075) + _strCRLF;
+            strContent = strContent + StringDecryptor.Get(-2038279020) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
-            strContent = strContent + _strTab3 + d.dv(-2038356216) + _strCRLF;
-            strContent = strContent + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent = strContent + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent = strContent + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent = strContent + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038356216) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
             // An extra attribute is inserted into this tag only when the data call returns a
             // non-blank oNumType.
-            strContent = strContent + _strTab3 + d.dv(-2038356147)
-                        + (string.IsNullOrEmpty(oNumType.ToString().Trim()) ? string.Empty : d.dv(-2038409797))
-                        + d.dv(-2038356086) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038356147)
+                        + (string.IsNullOrEmpty(oNumType.ToString().Trim()) ? string.Empty : StringDecryptor.Get(-2038409797))
+                        + StringDecryptor.Get(-2038356086) + _strCRLF;
 
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258285), d.dv(-2038355973), d.dv(-2038356031));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038258292), d.dv(-2038356429), d.dv(-2038356031));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258515), d.dv(-2038356359), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258299), d.dv(-2038356309), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038258178), d.dv(-2038356239), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038258522), d.dv(-2038356281), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038215604), d.dv(-2038357747), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038215489), d.dv(-2038357677), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038258185), d.dv(-2038357607), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258208), d.dv(-2038357521), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038258215), d.dv(-2038357963), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258529), d.dv(-2038357893), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038357827), d.dv(-2038357833), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, true, d.dv(-2038258552), d.dv(-2038357763), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258559), d.dv(-2038357821), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258438), d.dv(-2038357243), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038357177), d.dv(-2038357072), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038357114), d.dv(-2038356993), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038357455), d.dv(-2038357462), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038357396), d.dv(-2038357402), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038357332), d.dv(-2038357338), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038258222), d.dv(-2038357268), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038354638), d.dv(-2038354645), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038354575), d.dv(-2038354582), d.dv(-2038356293));
-            strContent = strContent + BuildSummaryItem(dtTable1, false, d.dv(-2038354512), d.dv(-2038354519), d.dv(-2038356293));
-            strContent = strContent + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent = strContent + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent = strContent + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent = strContent + _strTab2 + d.dv(-2038278965) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354433) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354891) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354841) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354786) + DateTime.Today.ToShortDateString() + d.dv(-2038356086) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354726) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354159) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354104) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354044) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354369) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354326) + _strCRLF;
-            strContent = strContent + _strTab3 + d.dv(-2038354267) + _strCRLF;
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258285), StringDecryptor.Get(-2038355973), StringDecryptor.Get(-2038356031));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038258292), StringDecryptor.Get(-2038356429), StringDecryptor.Get(-2038356031));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258515), StringDecryptor.Get(-2038356359), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258299), StringDecryptor.Get(-2038356309), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038258178), StringDecryptor.Get(-2038356239), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038258522), StringDecryptor.Get(-2038356281), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038215604), StringDecryptor.Get(-2038357747), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038215489), StringDecryptor.Get(-2038357677), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038258185), StringDecryptor.Get(-2038357607), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258208), StringDecryptor.Get(-2038357521), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038258215), StringDecryptor.Get(-2038357963), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258529), StringDecryptor.Get(-2038357893), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038357827), StringDecryptor.Get(-2038357833), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, true, StringDecryptor.Get(-2038258552), StringDecryptor.Get(-2038357763), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258559), StringDecryptor.Get(-2038357821), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258438), StringDecryptor.Get(-2038357243), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038357177), StringDecryptor.Get(-2038357072), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038357114), StringDecryptor.Get(-2038356993), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038357455), StringDecryptor.Get(-2038357462), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038357396), StringDecryptor.Get(-2038357402), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038357332), StringDecryptor.Get(-2038357338), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038258222), StringDecryptor.Get(-2038357268), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038354638), StringDecryptor.Get(-2038354645), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038354575), StringDecryptor.Get(-2038354582), StringDecryptor.Get(-2038356293));
+            strContent = strContent + BuildSummaryItem(dtTable1, false, StringDecryptor.Get(-2038354512), StringDecryptor.Get(-2038354519), StringDecryptor.Get(-2038356293));
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354433) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354891) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354841) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354786) + DateTime.Today.ToShortDateString() + StringDecryptor.Get(-2038356086) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354726) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354159) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354104) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354044) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354369) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354326) + _strCRLF;
+            strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354267) + _strCRLF;
             // A range spanning several months that ends on month 3, 6, 9 or 12 is treated as a
             // quarter; any other range, including a single month, takes the monthly branch. This
             // test must stay identical to the one in GetPeriodName and in the 06 summary below, or
             // the file name and the period flag inside the file will disagree.
             if (((DateTime)TextStartDate.Value).Month != ((DateTime)TextEndDate.Value).Month && ((DateTime)TextEndDate.Value).Month % 3 == 0)
             {
-                strContent = strContent + _strTab3 + d.dv(-2038354224) + _strCRLF;
+                strContent = strContent + _strTab3 + StringDecryptor.Get(-2038354224) + _strCRLF;
             }
             else
             {
-                strContent = strContent + _strTab3 + d.dv(-2038355699) + _strCRLF;
+                strContent = strContent + _strTab3 + StringDecryptor.Get(-2038355699) + _strCRLF;
             }
-            strContent = strContent + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent = strContent + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent = strContent + d.dv(-2038258411) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent = strContent + StringDecryptor.Get(-2038258411) + _strCRLF;
 
             // These values are passed by reference and filled by each data-access call with the
             // row count and the total amount. They are reset to 0 before each later call so that
@@ -224,9 +224,9 @@ namespace RALNOBEX.SystemForms
                                 TextEndDate.Value, TextGoodsService.Value, TextMonthMark.Value, ref oTab7Rows, ref oTab7Amount,
                                 EZInstance.DefLanguage);
 
-            string strContent1 = d.dv(-2038356772) + _strCRLF;
-            strContent1 = strContent1 + d.dv(-2038279075) + _strCRLF;
-            strContent1 = strContent1 + d.dv(-2038279020) + _strCRLF;
+            string strContent1 = StringDecryptor.Get(-2038356772) + _strCRLF;
+            strContent1 = strContent1 + StringDecryptor.Get(-2038279075) + _strCRLF;
+            strContent1 = strContent1 + StringDecryptor.Get(-2038279020) + _strCRLF;
 
             // Each appendix file restarts its cell row counter at 7. Every section adds one per
             // emitted row, and the extra 4 between sections skips the header rows between tables
@@ -234,38 +234,38 @@ namespace RALNOBEX.SystemForms
             // cell address written afterwards.
             _iRowIndex = 7;
             _bIsFirstRow = true;
-            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, d.dv(-2038295480), 2);
+            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, StringDecryptor.Get(-2038295480), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, d.dv(-2038215326), 2);
+            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, StringDecryptor.Get(-2038215326), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, d.dv(-2038295408), 2);
+            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, StringDecryptor.Get(-2038295408), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, d.dv(-2038229291), 2);
+            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, StringDecryptor.Get(-2038229291), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, d.dv(-2038230602), 2);
+            strContent1 = strContent1 + BuildAppendixSection(true, dtTable2, StringDecryptor.Get(-2038230602), 2);
 
-            strContent1 = strContent1 + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent1 = strContent1 + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent1 = strContent1 + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent1 = strContent1 + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
             // The totals rows in this appendix sit 13 rows below the last section row, and the two
             // totals occupy consecutive rows. For example, if the last data row was 30, the row
             // count goes to row 43 and the amount to row 44.
             _iRowIndex = _iRowIndex + 13;
-            strContent1 = strContent1 + _strTab3 + d.dv(-2038355526) + _iRowIndex.ToString().Trim() + d.dv(-2038355551)
-                        + (_iRowIndex + 6).ToString().Trim() + d.dv(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Rows)
-                        + d.dv(-2038253509) + _strCRLF;
+            strContent1 = strContent1 + _strTab3 + StringDecryptor.Get(-2038355526) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355551)
+                        + (_iRowIndex + 6).ToString().Trim() + StringDecryptor.Get(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Rows)
+                        + StringDecryptor.Get(-2038253509) + _strCRLF;
             _iRowIndex = _iRowIndex + 1;
 
-            strContent1 = strContent1 + _strTab3 + d.dv(-2038355526) + _iRowIndex.ToString().Trim() + d.dv(-2038355551)
-                        + (_iRowIndex + 7).ToString().Trim() + d.dv(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Amount)
-                        + d.dv(-2038253509) + _strCRLF;
-            strContent1 = strContent1 + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent1 = strContent1 + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent1 = strContent1 + d.dv(-2038258411) + _strCRLF;
+            strContent1 = strContent1 + _strTab3 + StringDecryptor.Get(-2038355526) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355551)
+                        + (_iRowIndex + 7).ToString().Trim() + StringDecryptor.Get(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Amount)
+                        + StringDecryptor.Get(-2038253509) + _strCRLF;
+            strContent1 = strContent1 + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent1 = strContent1 + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent1 = strContent1 + StringDecryptor.Get(-2038258411) + _strCRLF;
 
             oTab7Rows = 0;
             oTab7Amount = 0;
@@ -274,60 +274,60 @@ namespace RALNOBEX.SystemForms
                                 TextEndDate.Value, TextLocation.Value, TextMonthMark.Value, ref oTab7Rows, ref oTab7Amount,
                                 EZInstance.DefLanguage);
 
-            string strContent2 = d.dv(-2038356772) + _strCRLF;
-            strContent2 = strContent2 + d.dv(-2038279075) + _strCRLF;
-            strContent2 = strContent2 + d.dv(-2038279020) + _strCRLF;
+            string strContent2 = StringDecryptor.Get(-2038356772) + _strCRLF;
+            strContent2 = strContent2 + StringDecryptor.Get(-2038279075) + _strCRLF;
+            strContent2 = strContent2 + StringDecryptor.Get(-2038279020) + _strCRLF;
 
             _iRowIndex = 7;
             _bIsFirstRow = true;
-            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, d.dv(-2038295480), 2);
+            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, StringDecryptor.Get(-2038295480), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, d.dv(-2038295408), 2);
+            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, StringDecryptor.Get(-2038295408), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, d.dv(-2038229291), 2);
+            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, StringDecryptor.Get(-2038229291), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, d.dv(-2038215326), 2);
+            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, StringDecryptor.Get(-2038215326), 2);
             _iRowIndex = _iRowIndex + 4;
             _bIsFirstRow = true;
-            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, d.dv(-2038230602), 2);
+            strContent2 = strContent2 + BuildAppendixSection(false, dtTable3, StringDecryptor.Get(-2038230602), 2);
 
-            strContent2 = strContent2 + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent2 = strContent2 + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent2 = strContent2 + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent2 = strContent2 + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
             // This appendix places its three totals rows 4 rows below the last section, with a
             // different column offset (+10, +11, +12) from the one used in the other appendix.
             _iRowIndex = _iRowIndex + 4;
-            strContent2 = strContent2 + _strTab3 + d.dv(-2038355562) + _iRowIndex.ToString().Trim() + d.dv(-2038355459)
-                        + (_iRowIndex + 10).ToString().Trim() + d.dv(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Rows)
-                        + d.dv(-2038253509) + _strCRLF;
+            strContent2 = strContent2 + _strTab3 + StringDecryptor.Get(-2038355562) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355459)
+                        + (_iRowIndex + 10).ToString().Trim() + StringDecryptor.Get(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Rows)
+                        + StringDecryptor.Get(-2038253509) + _strCRLF;
             _iRowIndex = _iRowIndex + 1;
-            strContent2 = strContent2 + _strTab3 + d.dv(-2038355562) + _iRowIndex.ToString().Trim() + d.dv(-2038355459)
-                        + (_iRowIndex + 11).ToString().Trim() + d.dv(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Amount)
-                        + d.dv(-2038253509) + _strCRLF;
+            strContent2 = strContent2 + _strTab3 + StringDecryptor.Get(-2038355562) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355459)
+                        + (_iRowIndex + 11).ToString().Trim() + StringDecryptor.Get(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Amount)
+                        + StringDecryptor.Get(-2038253509) + _strCRLF;
             _iRowIndex = _iRowIndex + 1;
-            strContent2 = strContent2 + _strTab3 + d.dv(-2038355562) + _iRowIndex.ToString().Trim() + d.dv(-2038355459)
-                        + (_iRowIndex + 12).ToString().Trim() + d.dv(-2038258083) + _strCRLF;
-            strContent2 = strContent2 + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent2 = strContent2 + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent2 = strContent2 + d.dv(-2038258411) + _strCRLF;
+            strContent2 = strContent2 + _strTab3 + StringDecryptor.Get(-2038355562) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355459)
+                        + (_iRowIndex + 12).ToString().Trim() + StringDecryptor.Get(-2038258083) + _strCRLF;
+            strContent2 = strContent2 + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent2 = strContent2 + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent2 = strContent2 + StringDecryptor.Get(-2038258411) + _strCRLF;
 
-            string strFileName0571 = TextFolder.Text + d.dv(-2038291842) + EZInstance.TaxCodeOfEnterprise
-                    + d.dv(-2038355487) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + d.dv(-2038257751);
+            string strFileName0571 = TextFolder.Text + StringDecryptor.Get(-2038291842) + EZInstance.TaxCodeOfEnterprise
+                    + StringDecryptor.Get(-2038355487) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + StringDecryptor.Get(-2038257751);
 
             File.WriteAllText(strFileName0571, strContent);
 
 
-            string strFileName0572 = TextFolder.Text + d.dv(-2038291842) + EZInstance.TaxCodeOfEnterprise
-                      + d.dv(-2038355503) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + d.dv(-2038257751);
+            string strFileName0572 = TextFolder.Text + StringDecryptor.Get(-2038291842) + EZInstance.TaxCodeOfEnterprise
+                      + StringDecryptor.Get(-2038355503) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + StringDecryptor.Get(-2038257751);
 
 
             File.WriteAllText(strFileName0572, strContent1);
 
-            string strFileName0573 = TextFolder.Text + d.dv(-2038291842) + EZInstance.TaxCodeOfEnterprise
-                      + d.dv(-2038355517) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + d.dv(-2038257751);
+            string strFileName0573 = TextFolder.Text + StringDecryptor.Get(-2038291842) + EZInstance.TaxCodeOfEnterprise
+                      + StringDecryptor.Get(-2038355517) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + StringDecryptor.Get(-2038257751);
 
             File.WriteAllText(strFileName0573, strContent2);
 
@@ -335,57 +335,57 @@ namespace RALNOBEX.SystemForms
                                       TextExemptTaxIncome.Value, TextPersonalDeduction.Value, TextExemptTaxWorker.Value,
                                       TextTotalDeduction.Value, TextPaidTaxAmount.Value, EZInstance.DefLanguage);
 
-            string strContent3 = d.dv(-2038356772) + _strCRLF;
+            string strContent3 = StringDecryptor.Get(-2038356772) + _strCRLF;
 
-            strContent3 = strContent3 + d.dv(-2038279075) + _strCRLF;
-            strContent3 = strContent3 + d.dv(-2038279020) + _strCRLF;
-            strContent3 = strContent3 + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent3 = strContent3 + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent3 = strContent3 + StringDecryptor.Get(-2038279075) + _strCRLF;
+            strContent3 = strContent3 + StringDecryptor.Get(-2038279020) + _strCRLF;
+            strContent3 = strContent3 + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent3 = strContent3 + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038355915) + _strCRLF;
-            strContent3 = strContent3 + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent3 = strContent3 + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent3 = strContent3 + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent3 = strContent3 + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038355915) + _strCRLF;
+            strContent3 = strContent3 + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent3 = strContent3 + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent3 = strContent3 + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent3 = strContent3 + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258278), d.dv(-2038355850), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038355786), d.dv(-2038355808), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, true, d.dv(-2038258285), d.dv(-2038355721), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258292), d.dv(-2038355138), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, true, d.dv(-2038258515), d.dv(-2038355195), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258299), d.dv(-2038355124), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, true, d.dv(-2038258178), d.dv(-2038355053), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258522), d.dv(-2038354982), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038215604), d.dv(-2038355423), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038355352), d.dv(-2038355358), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038215489), d.dv(-2038355287), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038355216), d.dv(-2038355222), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258185), d.dv(-2038360783), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258208), d.dv(-2038360712), d.dv(-2038355779));
-            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, d.dv(-2038258215), d.dv(-2038360753), d.dv(-2038355779));
-            strContent3 = strContent3 + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent3 = strContent3 + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent3 = strContent3 + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent3 = strContent3 + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258278), StringDecryptor.Get(-2038355850), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038355786), StringDecryptor.Get(-2038355808), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, true, StringDecryptor.Get(-2038258285), StringDecryptor.Get(-2038355721), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258292), StringDecryptor.Get(-2038355138), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, true, StringDecryptor.Get(-2038258515), StringDecryptor.Get(-2038355195), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258299), StringDecryptor.Get(-2038355124), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, true, StringDecryptor.Get(-2038258178), StringDecryptor.Get(-2038355053), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258522), StringDecryptor.Get(-2038354982), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038215604), StringDecryptor.Get(-2038355423), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038355352), StringDecryptor.Get(-2038355358), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038215489), StringDecryptor.Get(-2038355287), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038355216), StringDecryptor.Get(-2038355222), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258185), StringDecryptor.Get(-2038360783), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258208), StringDecryptor.Get(-2038360712), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + BuildSummaryItem(dtTable4, false, StringDecryptor.Get(-2038258215), StringDecryptor.Get(-2038360753), StringDecryptor.Get(-2038355779));
+            strContent3 = strContent3 + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent3 = strContent3 + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent3 = strContent3 + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent3 = strContent3 + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038360682) + _strCRLF;
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038360619) + _strCRLF;
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038361066) + _strCRLF;
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038361003) + DateTime.Today.ToShortDateString() + d.dv(-2038253509) + _strCRLF;
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038360942) + _strCRLF;
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038360882) + _strCRLF;
-            strContent3 = strContent3 + _strTab3 + d.dv(-2038360199) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360682) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360619) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038361066) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038361003) + DateTime.Today.ToShortDateString() + StringDecryptor.Get(-2038253509) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360942) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360882) + _strCRLF;
+            strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360199) + _strCRLF;
             if (((DateTime)TextStartDate.Value).Month != ((DateTime)TextEndDate.Value).Month && ((DateTime)TextEndDate.Value).Month % 3 == 0)
             {
-                strContent3 = strContent3 + _strTab3 + d.dv(-2038360140) + _strCRLF;
+                strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360140) + _strCRLF;
             }
             else
             {
-                strContent3 = strContent3 + _strTab3 + d.dv(-2038360096) + _strCRLF;
+                strContent3 = strContent3 + _strTab3 + StringDecryptor.Get(-2038360096) + _strCRLF;
             }
-            strContent3 = strContent3 + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent3 = strContent3 + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent3 = strContent3 + d.dv(-2038258411) + _strCRLF;
+            strContent3 = strContent3 + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent3 = strContent3 + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent3 = strContent3 + StringDecryptor.Get(-2038258411) + _strCRLF;
 
 
             oTab7Rows = 0;
@@ -395,38 +395,38 @@ namespace RALNOBEX.SystemForms
                                 TextEndDate.Value, TextGoodsService.Value, TextMonthMark.Value, ref oTab7Rows, ref oTab7Amount,
                                 EZInstance.DefLanguage);
 
-            string strContent4 = d.dv(-2038356772) + _strCRLF;
-            strContent4 = strContent4 + d.dv(-2038279075) + _strCRLF;
-            strContent4 = strContent4 + d.dv(-2038279020) + _strCRLF;
+            string strContent4 = StringDecryptor.Get(-2038356772) + _strCRLF;
+            strContent4 = strContent4 + StringDecryptor.Get(-2038279075) + _strCRLF;
+            strContent4 = strContent4 + StringDecryptor.Get(-2038279020) + _strCRLF;
 
             _iRowIndex = 7;
             _bIsFirstRow = true;
-            strContent4 = strContent4 + BuildAppendixSection(true, dtTable5, d.dv(-2038295480), 2);
-            strContent4 = strContent4 + _strTab + d.dv(-2038278925) + _strCRLF;
-            strContent4 = strContent4 + _strTab2 + d.dv(-2038278965) + _strCRLF;
+            strContent4 = strContent4 + BuildAppendixSection(true, dtTable5, StringDecryptor.Get(-2038295480), 2);
+            strContent4 = strContent4 + _strTab + StringDecryptor.Get(-2038278925) + _strCRLF;
+            strContent4 = strContent4 + _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
 
             // Only one section is written here, so the totals follow directly 4 rows after it.
             _iRowIndex = _iRowIndex + 4;
-            strContent4 = strContent4 + _strTab3 + d.dv(-2038355526) + _iRowIndex.ToString().Trim() + d.dv(-2038355551)
-                        + (_iRowIndex + 10).ToString().Trim() + d.dv(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Rows)
-                        + d.dv(-2038253509) + _strCRLF;
+            strContent4 = strContent4 + _strTab3 + StringDecryptor.Get(-2038355526) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355551)
+                        + (_iRowIndex + 10).ToString().Trim() + StringDecryptor.Get(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Rows)
+                        + StringDecryptor.Get(-2038253509) + _strCRLF;
 
             _iRowIndex = _iRowIndex + 1;
-            strContent4 = strContent4 + _strTab3 + d.dv(-2038355526) + _iRowIndex.ToString().Trim() + d.dv(-2038355551)
-                        + (_iRowIndex + 11).ToString().Trim() + d.dv(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Amount)
-                        + d.dv(-2038253509) + _strCRLF;
-            strContent4 = strContent4 + _strTab2 + d.dv(-2038278280) + _strCRLF;
-            strContent4 = strContent4 + _strTab + d.dv(-2038278281) + _strCRLF;
-            strContent4 = strContent4 + d.dv(-2038258411) + _strCRLF;
+            strContent4 = strContent4 + _strTab3 + StringDecryptor.Get(-2038355526) + _iRowIndex.ToString().Trim() + StringDecryptor.Get(-2038355551)
+                        + (_iRowIndex + 11).ToString().Trim() + StringDecryptor.Get(-2038258113) + PublicClass.ConvertHTKKTString(oTab7Amount)
+                        + StringDecryptor.Get(-2038253509) + _strCRLF;
+            strContent4 = strContent4 + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
+            strContent4 = strContent4 + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
+            strContent4 = strContent4 + StringDecryptor.Get(-2038258411) + _strCRLF;
 
 
-            string strFileName05671 = TextFolder.Text + d.dv(-2038291842) + EZInstance.TaxCodeOfEnterprise
-                    + d.dv(-2038360548) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + d.dv(-2038257751);
+            string strFileName05671 = TextFolder.Text + StringDecryptor.Get(-2038291842) + EZInstance.TaxCodeOfEnterprise
+                    + StringDecryptor.Get(-2038360548) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + StringDecryptor.Get(-2038257751);
 
             File.WriteAllText(strFileName05671, strContent3);
 
-            string strFileName05672 = TextFolder.Text + d.dv(-2038291842) + EZInstance.TaxCodeOfEnterprise
-                                        + d.dv(-2038360564) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + d.dv(-2038257751);
+            string strFileName05672 = TextFolder.Text + StringDecryptor.Get(-2038291842) + EZInstance.TaxCodeOfEnterprise
+                                        + StringDecryptor.Get(-2038360564) + GetPeriodName(TextStartDate.Value, TextEndDate.Value) + StringDecryptor.Get(-2038257751);
 
             File.WriteAllText(strFileName05672, strContent4);
 
@@ -445,7 +445,7 @@ namespace RALNOBEX.SystemForms
 
             foreach (DataRow row in dtTable1.Rows)
             {
-                if (isInCome && row[d.dv(-2038390556)].Equals(oCode) || row[d.dv(-2038390573)].Equals(oCode))
+                if (isInCome && row[StringDecryptor.Get(-2038390556)].Equals(oCode) || row[StringDecryptor.Get(-2038390573)].Equals(oCode))
                 {
                     dtRow = row;
                     break;
@@ -458,8 +458,8 @@ namespace RALNOBEX.SystemForms
             }
 
             return _strTab3 + strExcelField
-                        + d.dv(-2038360450) + PublicClass.ConvertHTKKTNumber(isInCome ? dtRow[d.dv(-2038266823)] : dtRow[d.dv(-2038266085)])
-                        + d.dv(-2038409450) + strChiTieu + _strCRLF;
+                        + StringDecryptor.Get(-2038360450) + PublicClass.ConvertHTKKTNumber(isInCome ? dtRow[StringDecryptor.Get(-2038266823)] : dtRow[StringDecryptor.Get(-2038266085)])
+                        + StringDecryptor.Get(-2038409450) + strChiTieu + _strCRLF;
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace RALNOBEX.SystemForms
         private string BuildAppendixSection(bool isInCome, DataTable dtTable1, object oFormCode, object oSection)
         {
 
-            string strContent = _strTab + d.dv(-2038360468) + _strCRLF;
+            string strContent = _strTab + StringDecryptor.Get(-2038360468) + _strCRLF;
             bool bNotFound = true;
 
             DataRow dtRow = null;
@@ -480,8 +480,8 @@ namespace RALNOBEX.SystemForms
             for (i = 0; i < dtTable1.Rows.Count; i++)
             {
                 dtRow = dtTable1.Rows[i];
-                if (dtRow[d.dv(-2038188391)].Equals(oFormCode)
-                    && dtRow[d.dv(-2038407204)].Equals(oSection)
+                if (dtRow[StringDecryptor.Get(-2038188391)].Equals(oFormCode)
+                    && dtRow[StringDecryptor.Get(-2038407204)].Equals(oSection)
                 )
 
                 {
@@ -500,8 +500,8 @@ namespace RALNOBEX.SystemForms
                 for (i = 0; i < dtTable1.Rows.Count; i++)
                 {
                     dtRow = dtTable1.Rows[i];
-                    if (dtRow[d.dv(-2038188391)].Equals(oFormCode)
-                        && dtRow[d.dv(-2038407204)].Equals(oSection)
+                    if (dtRow[StringDecryptor.Get(-2038188391)].Equals(oFormCode)
+                        && dtRow[StringDecryptor.Get(-2038407204)].Equals(oSection)
                     )
                     {
                         _iRowIndex = _iRowIndex + 1;
@@ -511,7 +511,7 @@ namespace RALNOBEX.SystemForms
             }
 
 
-            strContent = strContent + _strTab + d.dv(-2038278281) + _strCRLF;
+            strContent = strContent + _strTab + StringDecryptor.Get(-2038278281) + _strCRLF;
 
             return strContent;
         }
@@ -533,24 +533,24 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private string BuildEmptyRow(bool isInCome)
         {
-            string strContent = _strTab2 + d.dv(-2038278965) + _strCRLF;
-            strContent = strContent + BuildCell(d.dv(-2038360508), d.dv(-2038360405), d.dv(-2038360432));
-            strContent = strContent + BuildCell(d.dv(-2038360376), d.dv(-2038361793), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038361747), d.dv(-2038361772), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038361672), d.dv(-2038361681), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038361709), d.dv(-2038361606), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038355562), d.dv(-2038257717), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038257988), d.dv(-2038361618), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038258025), d.dv(-2038361646), d.dv(-2038361821));
-            strContent = strContent + BuildCell(d.dv(-2038355526), d.dv(-2038355551), d.dv(-2038361657));
+            string strContent = _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038360508), StringDecryptor.Get(-2038360405), StringDecryptor.Get(-2038360432));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038360376), StringDecryptor.Get(-2038361793), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361747), StringDecryptor.Get(-2038361772), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361672), StringDecryptor.Get(-2038361681), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361709), StringDecryptor.Get(-2038361606), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038355562), StringDecryptor.Get(-2038257717), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038257988), StringDecryptor.Get(-2038361618), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038258025), StringDecryptor.Get(-2038361646), StringDecryptor.Get(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038355526), StringDecryptor.Get(-2038355551), StringDecryptor.Get(-2038361657));
 
             strContent = strContent + (!isInCome ? string.Empty :
-                         BuildCell(d.dv(-2038362110), d.dv(-2038362007), d.dv(-2038361657)));
+                         BuildCell(StringDecryptor.Get(-2038362110), StringDecryptor.Get(-2038362007), StringDecryptor.Get(-2038361657)));
 
-            strContent = strContent + BuildCell(d.dv(-2038362018), d.dv(-2038362043), d.dv(-2038361657));
-            strContent = strContent + BuildCell(d.dv(-2038361942), d.dv(-2038361967), d.dv(-2038361821));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038362018), StringDecryptor.Get(-2038362043), StringDecryptor.Get(-2038361657));
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361942), StringDecryptor.Get(-2038361967), StringDecryptor.Get(-2038361821));
 
-            strContent = strContent + _strTab2 + d.dv(-2038278280) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
             return strContent;
         }
 
@@ -561,37 +561,37 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private string BuildDataRow(bool isInCome, DataRow dtRow)
         {
-            string strValueOpen = d.dv(-2038361878);
-            string strValueClose = d.dv(-2038361919);
+            string strValueOpen = StringDecryptor.Get(-2038361878);
+            string strValueClose = StringDecryptor.Get(-2038361919);
 
-            string strContent = _strTab2 + d.dv(-2038278965) + _strCRLF;
-            strContent = strContent + BuildCell(d.dv(-2038360508), d.dv(-2038360405),
-                                        d.dv(-2038361978) + (_bIsFirstRow ? d.dv(-2038272797) : d.dv(-2038295480)) + d.dv(-2038361821));
+            string strContent = _strTab2 + StringDecryptor.Get(-2038278965) + _strCRLF;
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038360508), StringDecryptor.Get(-2038360405),
+                                        StringDecryptor.Get(-2038361978) + (_bIsFirstRow ? StringDecryptor.Get(-2038272797) : StringDecryptor.Get(-2038295480)) + StringDecryptor.Get(-2038361821));
 
-            strContent = strContent + BuildCell(d.dv(-2038360376), d.dv(-2038361793),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038188171)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038360376), StringDecryptor.Get(-2038361793),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038188171)]) + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038361747), d.dv(-2038361772),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038299345)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361747), StringDecryptor.Get(-2038361772),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038299345)]) + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038361672), d.dv(-2038361681),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038293904)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361672), StringDecryptor.Get(-2038361681),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038293904)]) + strValueClose);
 
             // This cast throws if the date column is DBNull.
-            strContent = strContent + BuildCell(d.dv(-2038361709), d.dv(-2038361606),
-                                        strValueOpen + ((DateTime)dtRow[d.dv(-2038286681)]).ToShortDateString() + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361709), StringDecryptor.Get(-2038361606),
+                                        strValueOpen + ((DateTime)dtRow[StringDecryptor.Get(-2038286681)]).ToShortDateString() + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038355562), d.dv(-2038257717),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038188435)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038355562), StringDecryptor.Get(-2038257717),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038188435)]) + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038257988), d.dv(-2038361618),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038286665)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038257988), StringDecryptor.Get(-2038361618),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038286665)]) + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038258025), d.dv(-2038361646),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038289496)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038258025), StringDecryptor.Get(-2038361646),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038289496)]) + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038355526), d.dv(-2038355551),
-                                        strValueOpen + PublicClass.ConvertHTKKTNumber(dtRow[d.dv(-2038266823)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038355526), StringDecryptor.Get(-2038355551),
+                                        strValueOpen + PublicClass.ConvertHTKKTNumber(dtRow[StringDecryptor.Get(-2038266823)]) + strValueClose);
 
             if (isInCome)
             {
@@ -599,23 +599,23 @@ namespace RALNOBEX.SystemForms
                 // that case a non-null, non-zero amount is truncated to an integer, and a null or
                 // zero amount writes the fixed fallback value instead. For any other type the cell
                 // is left blank.
-                string strTaxValue = dtRow[d.dv(-2038261516)].ToString() == d.dv(-2038289322)
-                    ? (dtRow[d.dv(-2038261542)] != DBNull.Value && (decimal)dtRow[d.dv(-2038261542)] != (decimal)0
-                        ? PublicClass.ConvertHTKKTString((int)((decimal)dtRow[d.dv(-2038261542)]))
-                        : d.dv(-2038272797))
+                string strTaxValue = dtRow[StringDecryptor.Get(-2038261516)].ToString() == StringDecryptor.Get(-2038289322)
+                    ? (dtRow[StringDecryptor.Get(-2038261542)] != DBNull.Value && (decimal)dtRow[StringDecryptor.Get(-2038261542)] != (decimal)0
+                        ? PublicClass.ConvertHTKKTString((int)((decimal)dtRow[StringDecryptor.Get(-2038261542)]))
+                        : StringDecryptor.Get(-2038272797))
                     : string.Empty;
 
-                strContent = strContent + BuildCell(d.dv(-2038362110), d.dv(-2038362007),
+                strContent = strContent + BuildCell(StringDecryptor.Get(-2038362110), StringDecryptor.Get(-2038362007),
                                             strValueOpen + strTaxValue + strValueClose);
             }
 
-            strContent = strContent + BuildCell(d.dv(-2038362018), d.dv(-2038362043),
-                                        strValueOpen + PublicClass.ConvertHTKKTNumber(dtRow[d.dv(-2038266085)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038362018), StringDecryptor.Get(-2038362043),
+                                        strValueOpen + PublicClass.ConvertHTKKTNumber(dtRow[StringDecryptor.Get(-2038266085)]) + strValueClose);
 
-            strContent = strContent + BuildCell(d.dv(-2038361942), d.dv(-2038361967),
-                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[d.dv(-2038279131)]) + strValueClose);
+            strContent = strContent + BuildCell(StringDecryptor.Get(-2038361942), StringDecryptor.Get(-2038361967),
+                                        strValueOpen + PublicClass.ConvertHTKKTString(dtRow[StringDecryptor.Get(-2038279131)]) + strValueClose);
 
-            strContent = strContent + _strTab2 + d.dv(-2038278280) + _strCRLF;
+            strContent = strContent + _strTab2 + StringDecryptor.Get(-2038278280) + _strCRLF;
             _bIsFirstRow = false;
             return strContent;
         }
@@ -635,11 +635,11 @@ namespace RALNOBEX.SystemForms
             {
                 if (dtdateTo.Month % 3 == 0)
                 {
-                    return d.dv(-2038361301) + (dtdateTo.Month / 3).ToString().Trim() + dtdateTo.ToString(d.dv(-2038257833));
+                    return StringDecryptor.Get(-2038361301) + (dtdateTo.Month / 3).ToString().Trim() + dtdateTo.ToString(StringDecryptor.Get(-2038257833));
                 }
             }
 
-            return GetMonthName(dtdateTo.Month) + dtdateTo.ToString(d.dv(-2038257833));
+            return GetMonthName(dtdateTo.Month) + dtdateTo.ToString(StringDecryptor.Get(-2038257833));
         }
 
         /// <summary>
@@ -650,7 +650,7 @@ namespace RALNOBEX.SystemForms
         {
             if (iMonth < 10)
             {
-                return d.dv(-2038272797) + iMonth.ToString().Trim();
+                return StringDecryptor.Get(-2038272797) + iMonth.ToString().Trim();
 
             }
 
@@ -663,9 +663,9 @@ namespace RALNOBEX.SystemForms
             // inside the chosen folder. All output paths are built as folder plus separator plus
             // tax code, so without that subfolder every WriteAllText call would fail.
             if (string.IsNullOrEmpty(EZInstance.TaxCodeOfEnterprise) ||
-                !Directory.Exists(TextFolder.Text + d.dv(-2038291842) + EZInstance.TaxCodeOfEnterprise))
+                !Directory.Exists(TextFolder.Text + StringDecryptor.Get(-2038291842) + EZInstance.TaxCodeOfEnterprise))
             {
-                MessageBox.Show(EZInstance.GetTextString(193) + d.dv(-2038285090) + EZInstance.SoftwareName + d.dv(-2038272105),
+                MessageBox.Show(EZInstance.GetTextString(193) + StringDecryptor.Get(-2038285090) + EZInstance.SoftwareName + StringDecryptor.Get(-2038272105),
                     EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
@@ -688,17 +688,17 @@ namespace RALNOBEX.SystemForms
             // the thread culture is replaced with a fixed one for the duration of the export. If
             // the culture is not set first, the output would depend on the user's regional
             // settings.
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(d.dv(-2038289355));
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(StringDecryptor.Get(-2038289355));
             try
             {
 
-            System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = d.dv(-2038287134);
-            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = d.dv(-2038289375);
-            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = d.dv(-2038291563);
-            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = d.dv(-2038287112);
+            System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = StringDecryptor.Get(-2038287134);
+            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = StringDecryptor.Get(-2038289375);
+            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = StringDecryptor.Get(-2038291563);
+            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = StringDecryptor.Get(-2038287112);
             System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberNegativePattern = 1;
-            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = d.dv(-2038289375);
-            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = d.dv(-2038291563);
+            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = StringDecryptor.Get(-2038289375);
+            System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = StringDecryptor.Get(-2038291563);
 
             if (ChkOut.Checked)
             {
@@ -730,7 +730,7 @@ namespace RALNOBEX.SystemForms
 
             // The folder is remembered only after a successful pass through both exports; an early
             // return or an exception skips this step.
-            NorvaVel.NorvaVel.SetBuffer(d.dv(-2038356748), TextFolder.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(-2038356748), TextFolder.Text);
 
             MessageBox.Show(EZInstance.EndMessage, EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 

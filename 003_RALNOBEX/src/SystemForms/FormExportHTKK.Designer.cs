@@ -141,7 +141,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.TextGoodsService.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TextGoodsService.DisabledForeColor = System.Drawing.Color.Empty;
-            this.TextGoodsService.FieldDisplay = d.dv(-2038266403);
+            this.TextGoodsService.FieldDisplay = StringDecryptor.Get(-2038266403);
             this.TextGoodsService.FieldName = "";
             this.TextGoodsService.Font = new System.Drawing.Font("Arial", 8.25F);
             this.TextGoodsService.FoundIsValid = true;
@@ -183,7 +183,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.TextLocation.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.TextLocation.DisabledForeColor = System.Drawing.Color.Empty;
-            this.TextLocation.FieldDisplay = d.dv(-2038266403);
+            this.TextLocation.FieldDisplay = StringDecryptor.Get(-2038266403);
             this.TextLocation.FieldName = "";
             this.TextLocation.Font = new System.Drawing.Font("Arial", 8.25F);
             this.TextLocation.FoundIsValid = true;

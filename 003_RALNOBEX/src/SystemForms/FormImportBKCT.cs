@@ -228,7 +228,7 @@ namespace RALNOBEX.SystemForms
 				Excel.Workbook workbook = app.Workbooks.Open(this.textBoxFileName.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 				Excel.Sheets worksheets = workbook.Sheets;
 				Excel._Worksheet worksheet = (Excel.Worksheet)worksheets.get_Item(1);
-				if (!(bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Hidden || !(bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Locked || !(bool)((Excel.Range)worksheet.Columns[StringTable.gp(-1796284074), Type.Missing]).Hidden || !(bool)((Excel.Range)worksheet.Columns[StringTable.gp(-1796284074), Type.Missing]).Locked)
+				if (!(bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Hidden || !(bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Locked || !(bool)((Excel.Range)worksheet.Columns[StringDecryptor.Get(-1796284074), Type.Missing]).Hidden || !(bool)((Excel.Range)worksheet.Columns[StringDecryptor.Get(-1796284074), Type.Missing]).Locked)
 				{
 					worksheet = (Excel.Worksheet)worksheets.get_Item(2);
 				}
@@ -253,12 +253,12 @@ namespace RALNOBEX.SystemForms
 							flag = false;
 							break;
 						}
-						str3 = (array.GetValue(1, 1) != null) && !string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 1).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						str4 = (array.GetValue(1, 2) != null) && !string.IsNullOrEmpty(array.GetValue(1, 2).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 2).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						str5 = (array.GetValue(1, 6) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 6).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						str2 = (array.GetValue(1, 7) != null) && !string.IsNullOrEmpty(array.GetValue(1, 7).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 7).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						cs_query_head = cs_query_head + StringTable.gp(-1796366835);
-						string[] textArray1 = new string[9] { cs_query_head, str3, ",", str4, ",", str5, ",", str2, StringTable.gp(-1796286286) };
+						str3 = (array.GetValue(1, 1) != null) && !string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 1).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						str4 = (array.GetValue(1, 2) != null) && !string.IsNullOrEmpty(array.GetValue(1, 2).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 2).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						str5 = (array.GetValue(1, 6) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 6).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						str2 = (array.GetValue(1, 7) != null) && !string.IsNullOrEmpty(array.GetValue(1, 7).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 7).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						cs_query_head = cs_query_head + StringDecryptor.Get(-1796366835);
+						string[] textArray1 = new string[9] { cs_query_head, str3, ",", str4, ",", str5, ",", str2, StringDecryptor.Get(-1796286286) };
 						cs_query_head = string.Concat(textArray1);
 						if (num2 == 300)
 						{
@@ -275,7 +275,7 @@ namespace RALNOBEX.SystemForms
 				Thread.CurrentThread.CurrentCulture = current;
 				if (!string.IsNullOrEmpty(str3.ToString()))
 				{
-					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-1796285374) + num.ToString() + StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
 				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -289,16 +289,16 @@ namespace RALNOBEX.SystemForms
 
 		private string ImportBKCT_Import_ByType_XNK(string cs_query_head)
 		{
-			string str = this.gboxLayout.Value == 0 ? StringTable.gp(-1796282359) : StringTable.gp(-1796282170);
-			string str2 = this.groupControl1.Value == 0 ? StringTable.gp(-1796282359) : StringTable.gp(-1796282170);
-			cs_query_head = cs_query_head + StringTable.gp(-1796366649) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796366622);
-			cs_query_head = cs_query_head + StringTable.gp(-1796366501) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796366525);
-			cs_query_head = cs_query_head + StringTable.gp(-1796366541) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796366378);
-			cs_query_head = cs_query_head + StringTable.gp(-1796366541) + str2 + StringTable.gp(-1796366453) + str + StringTable.gp(-1796366404);
-			cs_query_head = cs_query_head + StringTable.gp(-1796366541) + str2 + StringTable.gp(-1796367348) + str + StringTable.gp(-1796367359);
-			cs_query_head = cs_query_head + StringTable.gp(-1796367215) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367180);
-			cs_query_head = cs_query_head + StringTable.gp(-1796366980) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367005);
-			cs_query_head = cs_query_head + StringTable.gp(-1796367061);
+			string str = this.gboxLayout.Value == 0 ? StringDecryptor.Get(-1796282359) : StringDecryptor.Get(-1796282170);
+			string str2 = this.groupControl1.Value == 0 ? StringDecryptor.Get(-1796282359) : StringDecryptor.Get(-1796282170);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366649) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796366622);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366501) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796366525);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366541) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796366378);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366541) + str2 + StringDecryptor.Get(-1796366453) + str + StringDecryptor.Get(-1796366404);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366541) + str2 + StringDecryptor.Get(-1796367348) + str + StringDecryptor.Get(-1796367359);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796367215) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367180);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366980) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367005);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796367061);
 			NorvaVel.NorvaVel.RunSQLCommand(cs_query_head);
 			cs_query_head = string.Empty;
 			cs_query_head = cs_query_head + "insert into tmpValuesInTable (IDKeyName1";
@@ -331,12 +331,12 @@ namespace RALNOBEX.SystemForms
 				Excel.Workbook workbook = app.Workbooks.Open(this.textBoxFileName.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 				Excel.Sheets worksheets = workbook.Sheets;
 				Excel._Worksheet worksheet = (Excel.Worksheet)worksheets.get_Item(1);
-				if ((bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Hidden && (bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Locked && (bool)((Excel.Range)worksheet.Columns[StringTable.gp(-1796284074), Type.Missing]).Hidden && (bool)((Excel.Range)worksheet.Columns[StringTable.gp(-1796284074), Type.Missing]).Locked)
+				if ((bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Hidden && (bool)((Excel.Range)worksheet.Columns["A", Type.Missing]).Locked && (bool)((Excel.Range)worksheet.Columns[StringDecryptor.Get(-1796284074), Type.Missing]).Hidden && (bool)((Excel.Range)worksheet.Columns[StringDecryptor.Get(-1796284074), Type.Missing]).Locked)
 				{
 					worksheet = (Excel.Worksheet)worksheets.get_Item(2);
 				}
 				cs_query_head = "insert into tmpValuesInTable (IDKeyName1";
-				cs_query_head = cs_query_head + StringTable.gp(-1796366897);
+				cs_query_head = cs_query_head + StringDecryptor.Get(-1796366897);
 				while (flag)
 				{
 					num++;
@@ -356,10 +356,10 @@ namespace RALNOBEX.SystemForms
 							flag = false;
 							break;
 						}
-						str = (array.GetValue(1, 1) != null) && !string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 1).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						str2 = (array.GetValue(1, 5) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 5).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						str3 = (array.GetValue(1, 6) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? (StringTable.gp(-1796434079) + array.GetValue(1, 6).ToString().Trim().Replace("'", "’") + "'") : "NULL";
-						cs_query_head = cs_query_head + StringTable.gp(-1796366932);
+						str = (array.GetValue(1, 1) != null) && !string.IsNullOrEmpty(array.GetValue(1, 1).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 1).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						str2 = (array.GetValue(1, 5) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 5).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						str3 = (array.GetValue(1, 6) != null) && !string.IsNullOrEmpty(array.GetValue(1, 6).ToString().Trim()) ? (StringDecryptor.Get(-1796434079) + array.GetValue(1, 6).ToString().Trim().Replace("'", "’") + "'") : "NULL";
+						cs_query_head = cs_query_head + StringDecryptor.Get(-1796366932);
 						string[] textArray1 = new string[7]
 						{
 							cs_query_head,
@@ -368,7 +368,7 @@ namespace RALNOBEX.SystemForms
 							str2,
 							",",
 							str3,
-							StringTable.gp(-1796286286)
+							StringDecryptor.Get(-1796286286)
 						};
 						cs_query_head = string.Concat(textArray1);
 						if (num2 == 300)
@@ -386,7 +386,7 @@ namespace RALNOBEX.SystemForms
 				Thread.CurrentThread.CurrentCulture = current;
 				if (!string.IsNullOrEmpty(str.ToString()))
 				{
-					MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + num.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-1796285374) + num.ToString() + StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
 				MessageBox.Show(EZInstance.GetTextString(230), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -400,19 +400,19 @@ namespace RALNOBEX.SystemForms
 
 		private string ImportBKCT_Import_ByType_XK(string cs_query_head)
 		{
-			string str = this.gboxLayout.Value == 0 ? StringTable.gp(-1796282359) : StringTable.gp(-1796282170);
-			string str2 = this.groupControl1.Value == 0 ? StringTable.gp(-1796282359) : StringTable.gp(-1796282170);
-			cs_query_head += StringTable.gp(-1796367764) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367852);
-			cs_query_head += StringTable.gp(-1796367839) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367671);
-			cs_query_head += StringTable.gp(-1796367726) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367686);
-			cs_query_head += StringTable.gp(-1796366541) + str2 + StringTable.gp(-1796366610) + str + "," + str2 + StringTable.gp(-1796366453) + str + "," + str2 + StringTable.gp(-1796367348) + str + StringTable.gp(-1796367545);
-			cs_query_head += StringTable.gp(-1796367215) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367180);
-			cs_query_head += StringTable.gp(-1796366980) + str2 + StringTable.gp(-1796366610) + str + StringTable.gp(-1796367005);
-			cs_query_head += StringTable.gp(-1796367061);
+			string str = this.gboxLayout.Value == 0 ? StringDecryptor.Get(-1796282359) : StringDecryptor.Get(-1796282170);
+			string str2 = this.groupControl1.Value == 0 ? StringDecryptor.Get(-1796282359) : StringDecryptor.Get(-1796282170);
+			cs_query_head += StringDecryptor.Get(-1796367764) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367852);
+			cs_query_head += StringDecryptor.Get(-1796367839) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367671);
+			cs_query_head += StringDecryptor.Get(-1796367726) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367686);
+			cs_query_head += StringDecryptor.Get(-1796366541) + str2 + StringDecryptor.Get(-1796366610) + str + "," + str2 + StringDecryptor.Get(-1796366453) + str + "," + str2 + StringDecryptor.Get(-1796367348) + str + StringDecryptor.Get(-1796367545);
+			cs_query_head += StringDecryptor.Get(-1796367215) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367180);
+			cs_query_head += StringDecryptor.Get(-1796366980) + str2 + StringDecryptor.Get(-1796366610) + str + StringDecryptor.Get(-1796367005);
+			cs_query_head += StringDecryptor.Get(-1796367061);
 			NorvaVel.NorvaVel.RunSQLCommand(cs_query_head);
 			cs_query_head = string.Empty;
 			cs_query_head = cs_query_head + "insert into tmpValuesInTable (IDKeyName1";
-			cs_query_head = cs_query_head + StringTable.gp(-1796366897);
+			cs_query_head = cs_query_head + StringDecryptor.Get(-1796366897);
 			return cs_query_head;
 		}
 

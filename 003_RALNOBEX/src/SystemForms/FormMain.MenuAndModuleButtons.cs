@@ -27,7 +27,7 @@ namespace RALNOBEX.SystemForms
 		{
 			// The target text is resolved at run time by d.dv and handed to the shell, which opens
 			// it with whatever program is registered for it.
-			System.Diagnostics.Process.Start(d.dv(-2038364127));
+			System.Diagnostics.Process.Start(StringDecryptor.Get(-2038364127));
 		}
 		private void ShowUpdateTT45(object sender, System.EventArgs e)
 		{
@@ -165,7 +165,7 @@ namespace RALNOBEX.SystemForms
 			// The sender must be a MenuItemControl, or the cast throws. Substring(4) drops the
 			// first four characters of its caption and throws if the caption is shorter than four
 			// characters. The same rule holds for every report handler below.
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038364097));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038364097));
 			aForm.Show();
 		}
 		private void StaffDayOffCount(object sender, System.EventArgs e)
@@ -184,69 +184,69 @@ namespace RALNOBEX.SystemForms
 		{
 			// The same lister class serves PSAInvoice as well. Only the resolved argument decides
 			// which kind of voucher it lists.
-			RALNOBEX.Invoices.FormCTBGLister aForm = new RALNOBEX.Invoices.FormCTBGLister(d.dv(-2038221665));
+			RALNOBEX.Invoices.FormCTBGLister aForm = new RALNOBEX.Invoices.FormCTBGLister(StringDecryptor.Get(-2038221665));
 			aForm.Show();
 		}
 		private void PSAInvoice(object sender, System.EventArgs e)
 		{
-			RALNOBEX.Invoices.FormCTBGLister aForm = new RALNOBEX.Invoices.FormCTBGLister(d.dv(-2038221660));
+			RALNOBEX.Invoices.FormCTBGLister aForm = new RALNOBEX.Invoices.FormCTBGLister(StringDecryptor.Get(-2038221660));
 			aForm.Show();
 		}
 		private void PSInvoice(object sender, System.EventArgs e)
 		{
 			// The same lister class is used by PurchaseInvoices with another argument, so a change
 			// to FormCTDHLister affects both menus.
-			RALNOBEX.Invoices.FormCTDHLister aForm = new RALNOBEX.Invoices.FormCTDHLister(d.dv(-2038228224));
+			RALNOBEX.Invoices.FormCTDHLister aForm = new RALNOBEX.Invoices.FormCTDHLister(StringDecryptor.Get(-2038228224));
 			aForm.Show();
 		}
 		private void PurchaseInvoices(object sender, System.EventArgs e)
 		{
-			RALNOBEX.Invoices.FormCTDHLister aForm = new RALNOBEX.Invoices.FormCTDHLister(d.dv(-2038227718));
+			RALNOBEX.Invoices.FormCTDHLister aForm = new RALNOBEX.Invoices.FormCTDHLister(StringDecryptor.Get(-2038227718));
 			aForm.Show();
 		}
 		private void PMStockInRepo(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038272168));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038272168));
 			aForm.Show();
 		}
 		private void PMDebtRepo(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038258622));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038258622));
 			aForm.Show();
 		}
 		private void PMAccountDetail(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038257800));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038257800));
 			aForm.Show();
 		}
 		private void PMStockLedger(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038258271));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038258271));
 			aForm.Show();
 		}
 		private void PMAccountingRepo(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038258241));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038258241));
 			aForm.Show();
 		}
 		private void PRetailer(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038258299));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038258299));
 			aForm.Show();
 		}
 		private void PMPayrollRepo(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038258185));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038258185));
 			aForm.Show();
 		}
 		private void PMAssetsRepo(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038258559));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038258559));
 			aForm.Show();
 		}
 		private void PMCalculatorRepo(object sender, System.EventArgs e)
 		{
-			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), d.dv(-2038364120));
+			RALNOBEX.ReportForms.FormReportLister aForm = new RALNOBEX.ReportForms.FormReportLister(((RALNOBEX.Controls.MenuItemControl)sender).Text.Substring(4), StringDecryptor.Get(-2038364120));
 			aForm.Show();
 		}
 		/// <summary>
@@ -427,8 +427,8 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl4.Visible = false;
 					this.mainButtonControl3.Visible = false;
 					this.ShowExtraButtons(false);
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038272168);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038272168);
 					break;
 				case 2:
 					this.PlaceButtonsInEightRows();
@@ -478,8 +478,8 @@ namespace RALNOBEX.SystemForms
 					this.buttonSendData.MenuItemNumber = 371;
 					this.buttonReceiveData.MenuItemNumber = 374;
 					this.SetInputDataFunction(true);
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038258241);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038258241);
 					break;
 				case 3:
 					this.PlaceButtonsInEightRows();
@@ -520,8 +520,8 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl4.MenuItemNumber = 441;
 					this.mainButtonControl3.MenuItemNumber = 321;
 					this.ShowExtraButtons(false);
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038257800);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038257800);
 					break;
 				case 4:
 					this.PlaceButtonsInEightRows();
@@ -564,8 +564,8 @@ namespace RALNOBEX.SystemForms
 					this.SetInputDataFunction(true);
 					this.mainButtonControl6.Visible = false;
 					this.label1.Visible = false;
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038258271);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038258271);
 					break;
 				case 5:
 					// Six buttons including label1. The column starts at 260, between the eight-row
@@ -603,8 +603,8 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl4.Visible = false;
 					this.mainButtonControl3.Visible = false;
 					this.ShowExtraButtons(false);
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038258299);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038258299);
 					break;
 				case 6:
 					this.PlaceButtonsInEightRows();
@@ -642,11 +642,11 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl3.MenuItemNumber = 456;
 					this.SetInputDataFunction(true);
 					this.ShowExtraButtons(false);
-					toolTipText = d.dv(-2038364052);
+					toolTipText = StringDecryptor.Get(-2038364052);
 					// Only here does mainButtonControl5 get an image that differs from buttonUserManagement's. The tooltip text
 					// also differs from the other modules.
 					buttonImage = c.dj();
-					reportCode = d.dv(-2038272168);
+					reportCode = StringDecryptor.Get(-2038272168);
 					break;
 				case 7:
 					// Four buttons including label1, starting at 308. Each step adds 49: 308, 357,
@@ -675,8 +675,8 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl4.Visible = false;
 					this.mainButtonControl3.Visible = false;
 					this.ShowExtraButtons(false);
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038364120);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038364120);
 					break;
 				case 8:
 					this.PlaceButtonsInEightRows();
@@ -724,8 +724,8 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl4.InputDataFunction = false;
 					this.mainButtonControl3.InputDataFunction = false;
 					this.ShowExtraButtons(false);
-					toolTipText = d.dv(-2038364036);
-					reportCode = d.dv(-2038258559);
+					toolTipText = StringDecryptor.Get(-2038364036);
+					reportCode = StringDecryptor.Get(-2038258559);
 					break;
 				default:
 					return;

@@ -154,8 +154,8 @@ namespace RALNOBEX.SystemForms
         {
             if (drwValue != null)
             {
-                txtMa_Scaps.Value = drwValue[StringTable.gp(-1796316391)];
-                txtHs_Tc.Value = drwValue[StringTable.gp(-1796401550)];
+                txtMa_Scaps.Value = drwValue[StringDecryptor.Get(-1796316391)];
+                txtHs_Tc.Value = drwValue[StringDecryptor.Get(-1796401550)];
             }
             else
             {
@@ -187,25 +187,25 @@ namespace RALNOBEX.SystemForms
                 DetailsTable = objDmCdDataAccess.GetDetailDataTable(Get_Season());
                 DataRow drwCurrent = (grdMaster.CurrentRow.DataBoundItem as DataRowView).Row;
 
-                txtUserID.Value = drwCurrent[StringTable.gp(-1796284164)];
+                txtUserID.Value = drwCurrent[StringDecryptor.Get(-1796284164)];
 
-                txtNgay_Ps.Value = drwCurrent[StringTable.gp(-1796284189)];
-                txtNgay_Ad.Value = drwCurrent[StringTable.gp(-1796401774)];
+                txtNgay_Ps.Value = drwCurrent[StringDecryptor.Get(-1796284189)];
+                txtNgay_Ad.Value = drwCurrent[StringDecryptor.Get(-1796401774)];
 
-                txtSl_Hau.Value = drwCurrent[StringTable.gp(-1796224773)];
-                txtSl_Trung.Value = drwCurrent[StringTable.gp(-1796401788)];
-                txtTl_Trung.Value = drwCurrent[StringTable.gp(-1796221482)];
-                txtWt_Chet.Value = drwCurrent[StringTable.gp(-1796324294)];
-                txtWt_Hau.Value = drwCurrent[StringTable.gp(-1796324346)];
-                txtWt_Thuc_An.Value = drwCurrent[StringTable.gp(-1796421197)];
-                txtDm_Trung.Value = drwCurrent[StringTable.gp(-1796453467)];
-                txtDm_Du.Value = drwCurrent[StringTable.gp(-1796454295)];
-                txtDm_Thuc_An.Value = drwCurrent[StringTable.gp(-1796454311)];
-                txtDm_Chet.Value = drwCurrent[StringTable.gp(-1796454371)];
-                txtDm_Ca.Value = drwCurrent[StringTable.gp(-1796454323)];
-                txtDm_Vd.Value = drwCurrent[StringTable.gp(-1796454383)];
-                txtDm_Thoi.Value = drwCurrent[StringTable.gp(-1796454335)];
-                txtDm_Vv.Value = drwCurrent[StringTable.gp(-1796454395)];
+                txtSl_Hau.Value = drwCurrent[StringDecryptor.Get(-1796224773)];
+                txtSl_Trung.Value = drwCurrent[StringDecryptor.Get(-1796401788)];
+                txtTl_Trung.Value = drwCurrent[StringDecryptor.Get(-1796221482)];
+                txtWt_Chet.Value = drwCurrent[StringDecryptor.Get(-1796324294)];
+                txtWt_Hau.Value = drwCurrent[StringDecryptor.Get(-1796324346)];
+                txtWt_Thuc_An.Value = drwCurrent[StringDecryptor.Get(-1796421197)];
+                txtDm_Trung.Value = drwCurrent[StringDecryptor.Get(-1796453467)];
+                txtDm_Du.Value = drwCurrent[StringDecryptor.Get(-1796454295)];
+                txtDm_Thuc_An.Value = drwCurrent[StringDecryptor.Get(-1796454311)];
+                txtDm_Chet.Value = drwCurrent[StringDecryptor.Get(-1796454371)];
+                txtDm_Ca.Value = drwCurrent[StringDecryptor.Get(-1796454323)];
+                txtDm_Vd.Value = drwCurrent[StringDecryptor.Get(-1796454383)];
+                txtDm_Thoi.Value = drwCurrent[StringDecryptor.Get(-1796454335)];
+                txtDm_Vv.Value = drwCurrent[StringDecryptor.Get(-1796454395)];
 
                 grdDetails.DataSource = new BindingSource(DetailsTable, DetailsTable.TableName);
             }
@@ -247,7 +247,7 @@ namespace RALNOBEX.SystemForms
             if (grdMaster.Rows.Count == 0 || grdMaster.CurrentRow == null || grdMaster.CurrentRow.DataBoundItem == null) return;
             // The field is set directly, skipping Set_Season's change check, so the details always
             // reload from storage and unsaved detail edits are dropped.
-            objSo_Tt = (grdMaster.CurrentRow.DataBoundItem as DataRowView).Row[StringTable.gp(-1796291017)];
+            objSo_Tt = (grdMaster.CurrentRow.DataBoundItem as DataRowView).Row[StringDecryptor.Get(-1796291017)];
             RetrieveDetails();
         }
         #endregion
@@ -262,13 +262,13 @@ namespace RALNOBEX.SystemForms
             if (btnSave.Enabled == false) return;
             if (txtNgay_Ps.Value == DBNull.Value)
                 {
-                    MessageBox.Show(StringTable.gp(-1796401735), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(StringDecryptor.Get(-1796401735), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
 
                 if (txtNgay_Ad.Value == DBNull.Value)
                 {
-                    MessageBox.Show(StringTable.gp(-1796402562), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(StringDecryptor.Get(-1796402562), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
 
@@ -277,13 +277,13 @@ namespace RALNOBEX.SystemForms
                 // relies on the DBNull checks above.
                 if ((DateTime)txtNgay_Ps.Value <= EZInstance.EndingDateOfEnterprise)
                 {
-                    MessageBox.Show(StringTable.gp(-1796402677) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(StringDecryptor.Get(-1796402677) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
 
                 if ((DateTime)txtNgay_Ad.Value <= EZInstance.EndingDateOfEnterprise)
                 {
-                    MessageBox.Show(StringTable.gp(-1796402476) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(StringDecryptor.Get(-1796402476) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString(), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
 
@@ -295,8 +295,8 @@ namespace RALNOBEX.SystemForms
                 if (Get_blnAdding())
                 {
                     drwCurrent = MasterTable.NewRow();
-                    drwCurrent[StringTable.gp(-1796291017)] = Get_Season();
-                    drwCurrent[StringTable.gp(-1796284164)] = EZInstance.UserName;
+                    drwCurrent[StringDecryptor.Get(-1796291017)] = Get_Season();
+                    drwCurrent[StringDecryptor.Get(-1796284164)] = EZInstance.UserName;
                 }
                 else
                 {
@@ -304,23 +304,23 @@ namespace RALNOBEX.SystemForms
                     drwCurrent.BeginEdit();
                 }
 
-                drwCurrent[StringTable.gp(-1796284189)] = txtNgay_Ps.Value;
-                drwCurrent[StringTable.gp(-1796401774)] = txtNgay_Ad.Value;
-                drwCurrent[StringTable.gp(-1796224773)] = txtSl_Hau.Value;
-                drwCurrent[StringTable.gp(-1796401788)] = txtSl_Trung.Value;
-                drwCurrent[StringTable.gp(-1796221482)] = txtTl_Trung.Value;
-                drwCurrent[StringTable.gp(-1796324294)] = txtWt_Chet.Value;
-                drwCurrent[StringTable.gp(-1796324346)] = txtWt_Hau.Value;
-                drwCurrent[StringTable.gp(-1796421197)] = txtWt_Thuc_An.Value;
+                drwCurrent[StringDecryptor.Get(-1796284189)] = txtNgay_Ps.Value;
+                drwCurrent[StringDecryptor.Get(-1796401774)] = txtNgay_Ad.Value;
+                drwCurrent[StringDecryptor.Get(-1796224773)] = txtSl_Hau.Value;
+                drwCurrent[StringDecryptor.Get(-1796401788)] = txtSl_Trung.Value;
+                drwCurrent[StringDecryptor.Get(-1796221482)] = txtTl_Trung.Value;
+                drwCurrent[StringDecryptor.Get(-1796324294)] = txtWt_Chet.Value;
+                drwCurrent[StringDecryptor.Get(-1796324346)] = txtWt_Hau.Value;
+                drwCurrent[StringDecryptor.Get(-1796421197)] = txtWt_Thuc_An.Value;
 
-                drwCurrent[StringTable.gp(-1796453467)] = txtDm_Trung.Value;
-                drwCurrent[StringTable.gp(-1796454295)] = txtDm_Du.Value;
-                drwCurrent[StringTable.gp(-1796454311)] = txtDm_Thuc_An.Value;
-                drwCurrent[StringTable.gp(-1796454371)] = txtDm_Chet.Value;
-                drwCurrent[StringTable.gp(-1796454323)] = txtDm_Ca.Value;
-                drwCurrent[StringTable.gp(-1796454383)] = txtDm_Vd.Value;
-                drwCurrent[StringTable.gp(-1796454335)] = txtDm_Thoi.Value;
-                drwCurrent[StringTable.gp(-1796454395)] = txtDm_Vv.Value;
+                drwCurrent[StringDecryptor.Get(-1796453467)] = txtDm_Trung.Value;
+                drwCurrent[StringDecryptor.Get(-1796454295)] = txtDm_Du.Value;
+                drwCurrent[StringDecryptor.Get(-1796454311)] = txtDm_Thuc_An.Value;
+                drwCurrent[StringDecryptor.Get(-1796454371)] = txtDm_Chet.Value;
+                drwCurrent[StringDecryptor.Get(-1796454323)] = txtDm_Ca.Value;
+                drwCurrent[StringDecryptor.Get(-1796454383)] = txtDm_Vd.Value;
+                drwCurrent[StringDecryptor.Get(-1796454335)] = txtDm_Thoi.Value;
+                drwCurrent[StringDecryptor.Get(-1796454395)] = txtDm_Vv.Value;
 
 
                 #endregion
@@ -330,7 +330,7 @@ namespace RALNOBEX.SystemForms
                 if (!objDmCdDataAccess.Save(Get_blnAdding(), drwCurrent, DetailsTable))
                 {
                     drwCurrent.CancelEdit();
-                    MessageBox.Show(StringTable.gp(-1796402459), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(StringDecryptor.Get(-1796402459), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return;
                 }
                 #endregion
@@ -369,7 +369,7 @@ namespace RALNOBEX.SystemForms
             {
                 drwCurrent = DetailsTable.NewRow();
                 // Each detail row takes its own number from the same counter as batch keys.
-                drwCurrent[StringTable.gp(-1796308187)] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
+                drwCurrent[StringDecryptor.Get(-1796308187)] = NorvaVel.NorvaVel.Cong_So_Tt(EZInstance.Subsidiary);
             }
             else
             {
@@ -379,8 +379,8 @@ namespace RALNOBEX.SystemForms
                 drwCurrent = (grdDetails.CurrentRow.DataBoundItem as DataRowView).Row;
             }
 
-            drwCurrent[StringTable.gp(-1796316391)] = txtMa_Scaps.Value;
-            drwCurrent[StringTable.gp(-1796401550)] = txtHs_Tc.Value;
+            drwCurrent[StringDecryptor.Get(-1796316391)] = txtMa_Scaps.Value;
+            drwCurrent[StringDecryptor.Get(-1796401550)] = txtHs_Tc.Value;
 
             if (Get_blnAddingDetails())
             {
@@ -433,7 +433,7 @@ namespace RALNOBEX.SystemForms
         private void grdMaster_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (grdMaster.Rows.Count == 0 || grdMaster.CurrentRow == null || grdMaster.CurrentRow.DataBoundItem == null) return;
-            Set_Season((grdMaster.CurrentRow.DataBoundItem as DataRowView).Row[StringTable.gp(-1796291017)]);
+            Set_Season((grdMaster.CurrentRow.DataBoundItem as DataRowView).Row[StringDecryptor.Get(-1796291017)]);
         }
 
         private void grdMaster_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -64,10 +64,10 @@ namespace RALNOBEX.SystemForms
 
             // ערך בופר
             // el valeur Buffer
-            this.textProduct.Value = NorvaVel.NorvaVel.GetBuffer(StringExtension.StartDecode(105));
+            this.textProduct.Value = NorvaVel.NorvaVel.GetBuffer(StringDecryptor.Get(105));
             // The name label is filled once here for the restored product. Later changes refresh
             // it through textProduct_Validated.
-            this.labelProductName.Text = this.textProduct.GetFieldData(StringExtension.StartDecode(106)).ToString();
+            this.labelProductName.Text = this.textProduct.GetFieldData(StringDecryptor.Get(106)).ToString();
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace RALNOBEX.SystemForms
 
             // ערך בופר
             // el valeur Buffer
-            NorvaVel.NorvaVel.SetBuffer(StringExtension.StartDecode(105), this.textProduct.Text);
+            NorvaVel.NorvaVel.SetBuffer(StringDecryptor.Get(105), this.textProduct.Text);
 
             // Only the components container is released here. Child controls are released by
             // base.Dispose.
@@ -137,112 +137,112 @@ namespace RALNOBEX.SystemForms
             // 
             // TextValidateLastControl
             // 
-            TextValidateLastControl.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
 
             // 
             // groupEndDate
             // 
             this.groupEndDate.Controls.Add(this.textEndDate);
-            this.groupEndDate.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.groupEndDate.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.groupEndDate.Location = new System.Drawing.Point(40, 85);
-            this.groupEndDate.Name = StringExtension.StartDecode(109);
+            this.groupEndDate.Name = StringDecryptor.Get(109);
             this.groupEndDate.Size = new System.Drawing.Size(168, 54);
             this.groupEndDate.TabIndex = 1;
             this.groupEndDate.TabStop = false;
-            this.groupEndDate.Text = StringExtension.StartDecode(110);
+            this.groupEndDate.Text = StringDecryptor.Get(110);
             this.groupEndDate.TextStringID = 272;
             // 
             // textEndDate
             // 
             this.textEndDate.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.textEndDate.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.textEndDate.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.textEndDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.textEndDate.Location = new System.Drawing.Point(38, 20);
-            this.textEndDate.Mask = StringExtension.StartDecode(108);
-            this.textEndDate.Name = StringExtension.StartDecode(112);
+            this.textEndDate.Mask = StringDecryptor.Get(108);
+            this.textEndDate.Name = StringDecryptor.Get(112);
             this.textEndDate.OldValue = null;
             this.textEndDate.Size = new System.Drawing.Size(92, 20);
             this.textEndDate.TabIndex = 0;
-            this.textEndDate.Value = resources.GetObject(StringExtension.StartDecode(111));
+            this.textEndDate.Value = resources.GetObject(StringDecryptor.Get(111));
             // 
             // groupStartDate
             // 
             this.groupStartDate.Controls.Add(this.textStartDate);
-            this.groupStartDate.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.groupStartDate.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.groupStartDate.Location = new System.Drawing.Point(40, 25);
-            this.groupStartDate.Name = StringExtension.StartDecode(113);
+            this.groupStartDate.Name = StringDecryptor.Get(113);
             this.groupStartDate.Size = new System.Drawing.Size(168, 54);
             this.groupStartDate.TabIndex = 0;
             this.groupStartDate.TabStop = false;
-            this.groupStartDate.Text = StringExtension.StartDecode(114);
+            this.groupStartDate.Text = StringDecryptor.Get(114);
             this.groupStartDate.TextStringID = 273;
             // 
             // textStartDate
             // 
             this.textStartDate.DateTimeFormat = TextDate.DateTimeFormatType.Date;
-            this.textStartDate.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.textStartDate.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.textStartDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.textStartDate.Location = new System.Drawing.Point(38, 20);
-            this.textStartDate.Mask = StringExtension.StartDecode(108);
-            this.textStartDate.Name = StringExtension.StartDecode(115);
+            this.textStartDate.Mask = StringDecryptor.Get(108);
+            this.textStartDate.Name = StringDecryptor.Get(115);
             this.textStartDate.OldValue = null;
             this.textStartDate.Size = new System.Drawing.Size(92, 20);
             this.textStartDate.TabIndex = 0;
-            this.textStartDate.Value = resources.GetObject(StringExtension.StartDecode(116));
+            this.textStartDate.Value = resources.GetObject(StringDecryptor.Get(116));
             // 
             // buttonOpeningZ3
             // 
-            this.buttonOpeningZ3.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonOpeningZ3.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonOpeningZ3.Location = new System.Drawing.Point(40, 190);
-            this.buttonOpeningZ3.Name = StringExtension.StartDecode(117);
+            this.buttonOpeningZ3.Name = StringDecryptor.Get(117);
             this.buttonOpeningZ3.Size = new System.Drawing.Size(190, 114);
             this.buttonOpeningZ3.TabIndex = 4;
-            this.buttonOpeningZ3.Text = StringExtension.StartDecode(118);
+            this.buttonOpeningZ3.Text = StringDecryptor.Get(118);
             this.buttonOpeningZ3.TextDoubleRows = true;
             this.buttonOpeningZ3.TextStringID = 699;
-            this.toolTip.SetToolTip(this.buttonOpeningZ3, StringExtension.StartDecode(119));
+            this.toolTip.SetToolTip(this.buttonOpeningZ3, StringDecryptor.Get(119));
             this.buttonOpeningZ3.UseVisualStyleBackColor = true;
             this.buttonOpeningZ3.Click += new System.EventHandler(this.buttonOpeningZ3_Click);
             // 
             // buttonOpeningZ1
             // 
-            this.buttonOpeningZ1.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonOpeningZ1.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonOpeningZ1.Location = new System.Drawing.Point(40, 376);
-            this.buttonOpeningZ1.Name = StringExtension.StartDecode(120);
+            this.buttonOpeningZ1.Name = StringDecryptor.Get(120);
             this.buttonOpeningZ1.Size = new System.Drawing.Size(190, 114);
             this.buttonOpeningZ1.TabIndex = 5;
-            this.buttonOpeningZ1.Text = StringExtension.StartDecode(121);
+            this.buttonOpeningZ1.Text = StringDecryptor.Get(121);
             this.buttonOpeningZ1.TextDoubleRows = true;
             this.buttonOpeningZ1.TextStringID = 700;
-            this.toolTip.SetToolTip(this.buttonOpeningZ1, StringExtension.StartDecode(122));
+            this.toolTip.SetToolTip(this.buttonOpeningZ1, StringDecryptor.Get(122));
             this.buttonOpeningZ1.UseVisualStyleBackColor = true;
             this.buttonOpeningZ1.Click += new System.EventHandler(this.buttonOpeningZ1_Click);
             // 
             // buttonSoldDetails
             // 
-            this.buttonSoldDetails.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonSoldDetails.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonSoldDetails.Location = new System.Drawing.Point(564, 190);
-            this.buttonSoldDetails.Name = StringExtension.StartDecode(123);
+            this.buttonSoldDetails.Name = StringDecryptor.Get(123);
             this.buttonSoldDetails.Size = new System.Drawing.Size(190, 114);
             this.buttonSoldDetails.TabIndex = 6;
-            this.buttonSoldDetails.Text = StringExtension.StartDecode(124);
+            this.buttonSoldDetails.Text = StringDecryptor.Get(124);
             this.buttonSoldDetails.TextDoubleRows = true;
             this.buttonSoldDetails.TextStringID = 707;
-            this.toolTip.SetToolTip(this.buttonSoldDetails, StringExtension.StartDecode(125));
+            this.toolTip.SetToolTip(this.buttonSoldDetails, StringDecryptor.Get(125));
             this.buttonSoldDetails.UseVisualStyleBackColor = true;
             this.buttonSoldDetails.Click += new System.EventHandler(this.buttonSoldDetails_Click);
             // 
             // buttonOpeningZ3E
             // 
-            this.buttonOpeningZ3E.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonOpeningZ3E.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonOpeningZ3E.Location = new System.Drawing.Point(564, 376);
-            this.buttonOpeningZ3E.Name = StringExtension.StartDecode(126);
+            this.buttonOpeningZ3E.Name = StringDecryptor.Get(126);
             this.buttonOpeningZ3E.Size = new System.Drawing.Size(190, 114);
             this.buttonOpeningZ3E.TabIndex = 7;
-            this.buttonOpeningZ3E.Text = StringExtension.StartDecode(127);
+            this.buttonOpeningZ3E.Text = StringDecryptor.Get(127);
             this.buttonOpeningZ3E.TextDoubleRows = true;
             this.buttonOpeningZ3E.TextStringID = 708;
-            this.toolTip.SetToolTip(this.buttonOpeningZ3E, StringExtension.StartDecode(128));
+            this.toolTip.SetToolTip(this.buttonOpeningZ3E, StringDecryptor.Get(128));
             this.buttonOpeningZ3E.UseVisualStyleBackColor = true;
             this.buttonOpeningZ3E.Click += new System.EventHandler(this.buttonOpeningZ3E_Click);
             // 
@@ -250,25 +250,25 @@ namespace RALNOBEX.SystemForms
             // 
             this.groupCompMethod.Controls.Add(this.radioMethodB);
             this.groupCompMethod.Controls.Add(this.radioMethodA);
-            this.groupCompMethod.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.groupCompMethod.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.groupCompMethod.Location = new System.Drawing.Point(214, 25);
-            this.groupCompMethod.Name = StringExtension.StartDecode(129);
+            this.groupCompMethod.Name = StringDecryptor.Get(129);
             this.groupCompMethod.OptionBox = true;
             this.groupCompMethod.Size = new System.Drawing.Size(366, 114);
             this.groupCompMethod.TabIndex = 2;
             this.groupCompMethod.TabStop = false;
-            this.groupCompMethod.Text = StringExtension.StartDecode(130);
+            this.groupCompMethod.Text = StringDecryptor.Get(130);
             this.groupCompMethod.TextStringID = 695;
             // 
             // radioMethodB
             // 
             this.radioMethodB.AutoSize = true;
-            this.radioMethodB.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.radioMethodB.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.radioMethodB.Location = new System.Drawing.Point(45, 63);
-            this.radioMethodB.Name = StringExtension.StartDecode(131);
+            this.radioMethodB.Name = StringDecryptor.Get(131);
             this.radioMethodB.Size = new System.Drawing.Size(225, 18);
             this.radioMethodB.TabIndex = 1;
-            this.radioMethodB.Text = StringExtension.StartDecode(132);
+            this.radioMethodB.Text = StringDecryptor.Get(132);
             this.radioMethodB.TextStringID = 697;
             this.radioMethodB.UseVisualStyleBackColor = true;
             // 
@@ -276,97 +276,97 @@ namespace RALNOBEX.SystemForms
             // 
             this.radioMethodA.AutoSize = true;
             this.radioMethodA.Checked = true;
-            this.radioMethodA.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.radioMethodA.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.radioMethodA.Location = new System.Drawing.Point(45, 39);
-            this.radioMethodA.Name = StringExtension.StartDecode(133);
+            this.radioMethodA.Name = StringDecryptor.Get(133);
             this.radioMethodA.Size = new System.Drawing.Size(167, 18);
             this.radioMethodA.TabIndex = 0;
             this.radioMethodA.TabStop = true;
-            this.radioMethodA.Text = StringExtension.StartDecode(134);
+            this.radioMethodA.Text = StringDecryptor.Get(134);
             this.radioMethodA.TextStringID = 696;
             this.radioMethodA.UseVisualStyleBackColor = true;
             // 
             // buttonListCHSP
             // 
-            this.buttonListCHSP.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonListCHSP.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonListCHSP.Location = new System.Drawing.Point(302, 190);
-            this.buttonListCHSP.Name = StringExtension.StartDecode(135);
+            this.buttonListCHSP.Name = StringDecryptor.Get(135);
             this.buttonListCHSP.Size = new System.Drawing.Size(190, 45);
             this.buttonListCHSP.TabIndex = 8;
-            this.buttonListCHSP.Text = StringExtension.StartDecode(136);
+            this.buttonListCHSP.Text = StringDecryptor.Get(136);
             this.buttonListCHSP.TextDoubleRows = true;
             this.buttonListCHSP.TextStringID = 701;
-            this.toolTip.SetToolTip(this.buttonListCHSP, StringExtension.StartDecode(137));
+            this.toolTip.SetToolTip(this.buttonListCHSP, StringDecryptor.Get(137));
             this.buttonListCHSP.UseVisualStyleBackColor = true;
             this.buttonListCHSP.Click += new System.EventHandler(this.buttonListCHSP_Click);
             // 
             // buttonListTTSP
             // 
-            this.buttonListTTSP.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonListTTSP.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonListTTSP.Location = new System.Drawing.Point(302, 241);
-            this.buttonListTTSP.Name = StringExtension.StartDecode(138);
+            this.buttonListTTSP.Name = StringDecryptor.Get(138);
             this.buttonListTTSP.Size = new System.Drawing.Size(190, 45);
             this.buttonListTTSP.TabIndex = 9;
-            this.buttonListTTSP.Text = StringExtension.StartDecode(139);
+            this.buttonListTTSP.Text = StringDecryptor.Get(139);
             this.buttonListTTSP.TextDoubleRows = true;
             this.buttonListTTSP.TextStringID = 702;
-            this.toolTip.SetToolTip(this.buttonListTTSP, StringExtension.StartDecode(140));
+            this.toolTip.SetToolTip(this.buttonListTTSP, StringDecryptor.Get(140));
             this.buttonListTTSP.UseVisualStyleBackColor = true;
             this.buttonListTTSP.Click += new System.EventHandler(this.buttonListTTSP_Click);
             // 
             // buttonListHSSP
             // 
-            this.buttonListHSSP.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonListHSSP.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonListHSSP.Location = new System.Drawing.Point(302, 292);
-            this.buttonListHSSP.Name = StringExtension.StartDecode(141);
+            this.buttonListHSSP.Name = StringDecryptor.Get(141);
             this.buttonListHSSP.Size = new System.Drawing.Size(190, 45);
             this.buttonListHSSP.TabIndex = 10;
-            this.buttonListHSSP.Text = StringExtension.StartDecode(142);
+            this.buttonListHSSP.Text = StringDecryptor.Get(142);
             this.buttonListHSSP.TextDoubleRows = true;
             this.buttonListHSSP.TextStringID = 703;
-            this.toolTip.SetToolTip(this.buttonListHSSP, StringExtension.StartDecode(143));
+            this.toolTip.SetToolTip(this.buttonListHSSP, StringDecryptor.Get(143));
             this.buttonListHSSP.UseVisualStyleBackColor = true;
             this.buttonListHSSP.Click += new System.EventHandler(this.buttonListHSSP_Click);
             // 
             // buttonListTLSP
             // 
-            this.buttonListTLSP.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonListTLSP.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonListTLSP.Location = new System.Drawing.Point(302, 343);
-            this.buttonListTLSP.Name = StringExtension.StartDecode(144);
+            this.buttonListTLSP.Name = StringDecryptor.Get(144);
             this.buttonListTLSP.Size = new System.Drawing.Size(190, 45);
             this.buttonListTLSP.TabIndex = 11;
-            this.buttonListTLSP.Text = StringExtension.StartDecode(145);
+            this.buttonListTLSP.Text = StringDecryptor.Get(145);
             this.buttonListTLSP.TextDoubleRows = true;
             this.buttonListTLSP.TextStringID = 704;
-            this.toolTip.SetToolTip(this.buttonListTLSP, StringExtension.StartDecode(146));
+            this.toolTip.SetToolTip(this.buttonListTLSP, StringDecryptor.Get(146));
             this.buttonListTLSP.UseVisualStyleBackColor = true;
             this.buttonListTLSP.Click += new System.EventHandler(this.buttonListTLSP_Click);
             // 
             // buttonListDMSP
             // 
-            this.buttonListDMSP.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonListDMSP.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonListDMSP.Location = new System.Drawing.Point(302, 394);
-            this.buttonListDMSP.Name = StringExtension.StartDecode(147);
+            this.buttonListDMSP.Name = StringDecryptor.Get(147);
             this.buttonListDMSP.Size = new System.Drawing.Size(190, 45);
             this.buttonListDMSP.TabIndex = 12;
-            this.buttonListDMSP.Text = StringExtension.StartDecode(148);
+            this.buttonListDMSP.Text = StringDecryptor.Get(148);
             this.buttonListDMSP.TextDoubleRows = true;
             this.buttonListDMSP.TextStringID = 705;
-            this.toolTip.SetToolTip(this.buttonListDMSP, StringExtension.StartDecode(149));
+            this.toolTip.SetToolTip(this.buttonListDMSP, StringDecryptor.Get(149));
             this.buttonListDMSP.UseVisualStyleBackColor = true;
             this.buttonListDMSP.Click += new System.EventHandler(this.buttonListDMSP_Click);
             // 
             // buttonCosting
             // 
-            this.buttonCosting.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.buttonCosting.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.buttonCosting.Location = new System.Drawing.Point(302, 445);
-            this.buttonCosting.Name = StringExtension.StartDecode(150);
+            this.buttonCosting.Name = StringDecryptor.Get(150);
             this.buttonCosting.Size = new System.Drawing.Size(190, 45);
             this.buttonCosting.TabIndex = 13;
-            this.buttonCosting.Text = StringExtension.StartDecode(151);
+            this.buttonCosting.Text = StringDecryptor.Get(151);
             this.buttonCosting.TextDoubleRows = true;
             this.buttonCosting.TextStringID = 706;
-            this.toolTip.SetToolTip(this.buttonCosting, StringExtension.StartDecode(152));
+            this.toolTip.SetToolTip(this.buttonCosting, StringDecryptor.Get(152));
             this.buttonCosting.UseVisualStyleBackColor = true;
             this.buttonCosting.Click += new System.EventHandler(this.buttonCosting_Click);
             // 
@@ -374,22 +374,22 @@ namespace RALNOBEX.SystemForms
             // 
             this.groupProduct.Controls.Add(this.labelProductName);
             this.groupProduct.Controls.Add(this.textProduct);
-            this.groupProduct.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.groupProduct.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.groupProduct.Location = new System.Drawing.Point(586, 25);
-            this.groupProduct.Name = StringExtension.StartDecode(153);
+            this.groupProduct.Name = StringDecryptor.Get(153);
             this.groupProduct.Size = new System.Drawing.Size(168, 114);
             this.groupProduct.TabIndex = 3;
             this.groupProduct.TabStop = false;
-            this.groupProduct.Text = StringExtension.StartDecode(154);
+            this.groupProduct.Text = StringDecryptor.Get(154);
             this.groupProduct.TextStringID = 698;
             // 
             // labelProductName
             // 
             this.labelProductName.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelProductName.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.labelProductName.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.labelProductName.ForeColor = System.Drawing.Color.Blue;
             this.labelProductName.Location = new System.Drawing.Point(8, 74);
-            this.labelProductName.Name = StringExtension.StartDecode(155);
+            this.labelProductName.Name = StringDecryptor.Get(155);
             this.labelProductName.Size = new System.Drawing.Size(152, 32);
             this.labelProductName.TabIndex = 1;
             // 
@@ -397,19 +397,19 @@ namespace RALNOBEX.SystemForms
             // 
             this.textProduct.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.textProduct.CheckTextSearched = false;
-            this.textProduct.FieldDisplay = StringExtension.StartDecode(106);
+            this.textProduct.FieldDisplay = StringDecryptor.Get(106);
             this.textProduct.FieldName = string.Empty;
-            this.textProduct.FirstFilter = StringExtension.StartDecode(156);
-            this.textProduct.Font = new System.Drawing.Font(StringExtension.StartDecode(107), 8.25F);
+            this.textProduct.FirstFilter = StringDecryptor.Get(156);
+            this.textProduct.Font = new System.Drawing.Font(StringDecryptor.Get(107), 8.25F);
             this.textProduct.Location = new System.Drawing.Point(34, 46);
-            this.textProduct.Name = StringExtension.StartDecode(157);
+            this.textProduct.Name = StringDecryptor.Get(157);
             this.textProduct.OldValue = null;
             this.textProduct.Size = new System.Drawing.Size(100, 20);
             this.textProduct.TabIndex = 0;
-            this.textProduct.TableName = StringExtension.StartDecode(158);
+            this.textProduct.TableName = StringDecryptor.Get(158);
             this.textProduct.UserTextLength = EZInstance.TextControlLength.None;
             this.textProduct.UserTrimMode = EZInstance.TextControlTrimMode.Right;
-            this.textProduct.Value = resources.GetObject(StringExtension.StartDecode(159));
+            this.textProduct.Value = resources.GetObject(StringDecryptor.Get(159));
             this.textProduct.Validated += new System.EventHandler(this.textProduct_Validated);
             // 
             // toolTip
@@ -437,8 +437,8 @@ namespace RALNOBEX.SystemForms
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(802, 566);
-            this.Name = StringExtension.StartDecode(160);
-            this.Text = StringExtension.StartDecode(161);
+            this.Name = StringDecryptor.Get(160);
+            this.Text = StringDecryptor.Get(161);
             this.TextStringID = 694;
             this.Controls.SetChildIndex(this.TextValidateLastControl, 0);
             this.Controls.SetChildIndex(this.groupEndDate, 0);
@@ -510,7 +510,7 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
@@ -519,14 +519,14 @@ namespace RALNOBEX.SystemForms
             // the ending date is 31 December, the user is told 1 January.
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
             // Show is used instead of ShowDialog, so several report windows can stay open while
             // this form remains usable.
-            FormCDZ30Lister vTCDZ3Lister = new FormCDZ30Lister(false, this.textStartDate.Value, this.textEndDate.Value, StringExtension.StartDecode(164));
+            FormCDZ30Lister vTCDZ3Lister = new FormCDZ30Lister(false, this.textStartDate.Value, this.textEndDate.Value, StringDecryptor.Get(164));
 
             vTCDZ3Lister.Show();
         }
@@ -554,18 +554,18 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
-            FormCDZ1Lister vTCDZ1Lister = new FormCDZ1Lister(true, true, this.textStartDate.Value, this.textEndDate.Value, StringExtension.StartDecode(165));
+            FormCDZ1Lister vTCDZ1Lister = new FormCDZ1Lister(true, true, this.textStartDate.Value, this.textEndDate.Value, StringDecryptor.Get(165));
 
             vTCDZ1Lister.Show();
         }
@@ -593,13 +593,13 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
@@ -615,7 +615,7 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private void textProduct_Validated(object sender, EventArgs e)
         {
-            this.labelProductName.Text = this.textProduct.GetFieldData(StringExtension.StartDecode(106)).ToString();
+            this.labelProductName.Text = this.textProduct.GetFieldData(StringDecryptor.Get(106)).ToString();
         }
 
         /// <summary>
@@ -641,13 +641,13 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
@@ -680,13 +680,13 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
@@ -716,19 +716,19 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
             // Receives the same extra string argument as buttonOpeningZ1_Click.
-            FormDmPBTTSPLister vTDmPBTTSPLister = new FormDmPBTTSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringExtension.StartDecode(165));
+            FormDmPBTTSPLister vTDmPBTTSPLister = new FormDmPBTTSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringDecryptor.Get(165));
 
             vTDmPBTTSPLister.Show();
         }
@@ -752,18 +752,18 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
-            FormDmPBHSSPLister vTDmPBHSSPLister = new FormDmPBHSSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringExtension.StartDecode(166));
+            FormDmPBHSSPLister vTDmPBHSSPLister = new FormDmPBHSSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringDecryptor.Get(166));
 
             vTDmPBHSSPLister.Show();
         }
@@ -787,20 +787,20 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
             // Receives the same extra string argument as buttonOpeningZ3_Click.
-            FormDmPBTLSPLister vTDmPBTLSPLister = new FormDmPBTLSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringExtension.StartDecode(164));
+            FormDmPBTLSPLister vTDmPBTLSPLister = new FormDmPBTLSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringDecryptor.Get(164));
 
             vTDmPBTLSPLister.Show();
         }
@@ -824,18 +824,18 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
 
-            FormDmPBDMSPLister vTDmPBDMSPLister = new FormDmPBDMSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringExtension.StartDecode(167));
+            FormDmPBDMSPLister vTDmPBDMSPLister = new FormDmPBDMSPLister(this.textStartDate.Value, this.textEndDate.Value, this.textProduct.Value, StringDecryptor.Get(167));
 
             vTDmPBDMSPLister.Show();
         }
@@ -863,13 +863,13 @@ namespace RALNOBEX.SystemForms
             // لا يجوز ان يكون تاريخ بداية التعامل اقل من تاريخ فتح الملف
             if ((DateTime)this.textStartDate.Value < EZInstance.OpeningDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.OpeningDateOfEnterprise.ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }
             if ((DateTime)this.textStartDate.Value <= EZInstance.EndingDateOfEnterprise)
             {
-                MessageBox.Show(EZInstance.GetTextString(136) + StringExtension.StartDecode(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringExtension.StartDecode(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(EZInstance.GetTextString(136) + StringDecryptor.Get(162) + EZInstance.EndingDateOfEnterprise.AddDays(1).ToShortDateString() + StringDecryptor.Get(163), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return;
             }

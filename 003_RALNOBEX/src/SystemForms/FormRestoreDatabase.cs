@@ -121,54 +121,54 @@ namespace RALNOBEX.SystemForms
             // 
             // TextValidateLastControl
             // 
-            this.TextValidateLastControl.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.TextValidateLastControl.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             // 
             // lblDescription
             // 
             this.lblDescription.BackColor = System.Drawing.Color.White;
-            this.lblDescription.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.lblDescription.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblDescription.ForeColor = System.Drawing.Color.Blue;
             this.lblDescription.Location = new System.Drawing.Point(64, 44);
-            this.lblDescription.Name = StringTable.gp(-1796353314);
+            this.lblDescription.Name = StringDecryptor.Get(-1796353314);
             this.lblDescription.Size = new System.Drawing.Size(359, 28);
             this.lblDescription.TabIndex = 0;
-            this.lblDescription.Text = StringTable.gp(-1796353330);
+            this.lblDescription.Text = StringDecryptor.Get(-1796353330);
             this.lblDescription.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblDescription.TextStringID = 177;
             // 
             // lblBackupFile
             // 
-            this.lblBackupFile.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.lblBackupFile.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblBackupFile.Location = new System.Drawing.Point(12, 102);
-            this.lblBackupFile.Name = StringTable.gp(-1796353361);
+            this.lblBackupFile.Name = StringDecryptor.Get(-1796353361);
             this.lblBackupFile.Size = new System.Drawing.Size(88, 28);
             this.lblBackupFile.TabIndex = 1;
-            this.lblBackupFile.Text = StringTable.gp(-1796398479);
+            this.lblBackupFile.Text = StringDecryptor.Get(-1796398479);
             this.lblBackupFile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblBackupFile.TextStringID = 711;
             // 
             // txtBackupFile
             // 
             this.txtBackupFile.ButtonIsShowed = true;
-            this.txtBackupFile.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.txtBackupFile.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.txtBackupFile.Location = new System.Drawing.Point(106, 106);
-            this.txtBackupFile.Name = StringTable.gp(-1796398582);
+            this.txtBackupFile.Name = StringDecryptor.Get(-1796398582);
             this.txtBackupFile.OldValue = null;
             this.txtBackupFile.Size = new System.Drawing.Size(317, 20);
             this.txtBackupFile.TabIndex = 0;
-            this.txtBackupFile.Value = resources.GetObject(StringTable.gp(-1796398537));
+            this.txtBackupFile.Value = resources.GetObject(StringDecryptor.Get(-1796398537));
             this.txtBackupFile.ButtonInTextboxClicked += new System.EventHandler(this.txtBackupFile_ButtonInTextboxClicked);
             this.txtBackupFile.TextChanged += new System.EventHandler(this.txtBackupFile_TextChanged);
             // 
             // btnRestore
             // 
             this.btnRestore.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.btnRestore.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.btnRestore.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.btnRestore.Location = new System.Drawing.Point(177, 377);
-            this.btnRestore.Name = StringTable.gp(-1796285526);
+            this.btnRestore.Name = StringDecryptor.Get(-1796285526);
             this.btnRestore.Size = new System.Drawing.Size(120, 23);
             this.btnRestore.TabIndex = 2;
-            this.btnRestore.Text = StringTable.gp(-1796280524);
+            this.btnRestore.Text = StringDecryptor.Get(-1796280524);
             this.btnRestore.TextStringID = 593;
             this.btnRestore.UseVisualStyleBackColor = true;
             this.btnRestore.Click += new System.EventHandler(this.btnRestore_Click);
@@ -177,12 +177,12 @@ namespace RALNOBEX.SystemForms
             // 
             this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.btnCancel.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.btnCancel.Location = new System.Drawing.Point(303, 377);
-            this.btnCancel.Name = StringTable.gp(-1796283695);
+            this.btnCancel.Name = StringDecryptor.Get(-1796283695);
             this.btnCancel.Size = new System.Drawing.Size(120, 23);
             this.btnCancel.TabIndex = 3;
-            this.btnCancel.Text = StringTable.gp(-1796285567);
+            this.btnCancel.Text = StringDecryptor.Get(-1796285567);
             this.btnCancel.TextStringID = 274;
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -190,9 +190,9 @@ namespace RALNOBEX.SystemForms
             // lblLine1
             // 
             this.lblLine1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblLine1.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.lblLine1.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblLine1.Location = new System.Drawing.Point(-1, 81);
-            this.lblLine1.Name = StringTable.gp(-1796234872);
+            this.lblLine1.Name = StringDecryptor.Get(-1796234872);
             this.lblLine1.Size = new System.Drawing.Size(437, 2);
             this.lblLine1.TabIndex = 3;
             // 
@@ -200,9 +200,9 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblHeader.BackColor = System.Drawing.Color.White;
             this.lblHeader.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lblHeader.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.lblHeader.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblHeader.Location = new System.Drawing.Point(0, 0);
-            this.lblHeader.Name = StringTable.gp(-1796213563);
+            this.lblHeader.Name = StringDecryptor.Get(-1796213563);
             this.lblHeader.Size = new System.Drawing.Size(435, 81);
             this.lblHeader.TabIndex = 4;
             // 
@@ -210,13 +210,13 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblTitle.BackColor = System.Drawing.Color.White;
             this.lblTitle.FollowedSystemFont = false;
-            this.lblTitle.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f, System.Drawing.FontStyle.Bold);
+            this.lblTitle.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f, System.Drawing.FontStyle.Bold);
             this.lblTitle.ForeColor = System.Drawing.Color.Blue;
             this.lblTitle.Location = new System.Drawing.Point(32, 12);
-            this.lblTitle.Name = StringTable.gp(-1796352191);
+            this.lblTitle.Name = StringDecryptor.Get(-1796352191);
             this.lblTitle.Size = new System.Drawing.Size(391, 28);
             this.lblTitle.TabIndex = 32;
-            this.lblTitle.Text = StringTable.gp(-1796398374);
+            this.lblTitle.Text = StringDecryptor.Get(-1796398374);
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTitle.TextStringID = 710;
             // 
@@ -229,19 +229,19 @@ namespace RALNOBEX.SystemForms
             this.gbBackupInfo.Controls.Add(this.lblBackupDatabaseValue);
             this.gbBackupInfo.Controls.Add(this.lblBackupServerCaption);
             this.gbBackupInfo.Controls.Add(this.lblBackupDatabaseCaption);
-            this.gbBackupInfo.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.gbBackupInfo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.gbBackupInfo.Location = new System.Drawing.Point(4, 263);
-            this.gbBackupInfo.Name = StringTable.gp(-1796284340);
+            this.gbBackupInfo.Name = StringDecryptor.Get(-1796284340);
             this.gbBackupInfo.Size = new System.Drawing.Size(426, 100);
             this.gbBackupInfo.TabIndex = 37;
             this.gbBackupInfo.TabStop = false;
-            this.gbBackupInfo.Text = StringTable.gp(-1796398459);
+            this.gbBackupInfo.Text = StringDecryptor.Get(-1796398459);
             // 
             // lblBackupDateValue
             // 
             this.lblBackupDateValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBackupDateValue.Location = new System.Drawing.Point(120, 66);
-            this.lblBackupDateValue.Name = StringTable.gp(-1796398408);
+            this.lblBackupDateValue.Name = StringDecryptor.Get(-1796398408);
             this.lblBackupDateValue.Size = new System.Drawing.Size(300, 22);
             this.lblBackupDateValue.TabIndex = 1;
             this.lblBackupDateValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -250,7 +250,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblBackupServerValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBackupServerValue.Location = new System.Drawing.Point(120, 43);
-            this.lblBackupServerValue.Name = StringTable.gp(-1796398428);
+            this.lblBackupServerValue.Name = StringDecryptor.Get(-1796398428);
             this.lblBackupServerValue.Size = new System.Drawing.Size(300, 22);
             this.lblBackupServerValue.TabIndex = 1;
             this.lblBackupServerValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -259,17 +259,17 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblBackupDateCaption.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBackupDateCaption.Location = new System.Drawing.Point(6, 66);
-            this.lblBackupDateCaption.Name = StringTable.gp(-1796398256);
+            this.lblBackupDateCaption.Name = StringDecryptor.Get(-1796398256);
             this.lblBackupDateCaption.Size = new System.Drawing.Size(108, 22);
             this.lblBackupDateCaption.TabIndex = 1;
-            this.lblBackupDateCaption.Text = StringTable.gp(-1796352939);
+            this.lblBackupDateCaption.Text = StringDecryptor.Get(-1796352939);
             this.lblBackupDateCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBackupDatabaseValue
             // 
             this.lblBackupDatabaseValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBackupDatabaseValue.Location = new System.Drawing.Point(120, 20);
-            this.lblBackupDatabaseValue.Name = StringTable.gp(-1796398212);
+            this.lblBackupDatabaseValue.Name = StringDecryptor.Get(-1796398212);
             this.lblBackupDatabaseValue.Size = new System.Drawing.Size(300, 22);
             this.lblBackupDatabaseValue.TabIndex = 1;
             this.lblBackupDatabaseValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -278,20 +278,20 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblBackupServerCaption.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBackupServerCaption.Location = new System.Drawing.Point(6, 43);
-            this.lblBackupServerCaption.Name = StringTable.gp(-1796398227);
+            this.lblBackupServerCaption.Name = StringDecryptor.Get(-1796398227);
             this.lblBackupServerCaption.Size = new System.Drawing.Size(108, 22);
             this.lblBackupServerCaption.TabIndex = 1;
-            this.lblBackupServerCaption.Text = StringTable.gp(-1796365203);
+            this.lblBackupServerCaption.Text = StringDecryptor.Get(-1796365203);
             this.lblBackupServerCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBackupDatabaseCaption
             // 
             this.lblBackupDatabaseCaption.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblBackupDatabaseCaption.Location = new System.Drawing.Point(6, 20);
-            this.lblBackupDatabaseCaption.Name = StringTable.gp(-1796398311);
+            this.lblBackupDatabaseCaption.Name = StringDecryptor.Get(-1796398311);
             this.lblBackupDatabaseCaption.Size = new System.Drawing.Size(108, 22);
             this.lblBackupDatabaseCaption.TabIndex = 1;
-            this.lblBackupDatabaseCaption.Text = StringTable.gp(-1796296217);
+            this.lblBackupDatabaseCaption.Text = StringDecryptor.Get(-1796296217);
             this.lblBackupDatabaseCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // gbDatabaseInfo
@@ -303,19 +303,19 @@ namespace RALNOBEX.SystemForms
             this.gbDatabaseInfo.Controls.Add(this.lblDatabaseValue);
             this.gbDatabaseInfo.Controls.Add(this.lblServerCaption);
             this.gbDatabaseInfo.Controls.Add(this.lblDatabaseCaption);
-            this.gbDatabaseInfo.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.gbDatabaseInfo.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.gbDatabaseInfo.Location = new System.Drawing.Point(4, 157);
-            this.gbDatabaseInfo.Name = StringTable.gp(-1796284293);
+            this.gbDatabaseInfo.Name = StringDecryptor.Get(-1796284293);
             this.gbDatabaseInfo.Size = new System.Drawing.Size(426, 100);
             this.gbDatabaseInfo.TabIndex = 36;
             this.gbDatabaseInfo.TabStop = false;
-            this.gbDatabaseInfo.Text = StringTable.gp(-1796398330);
+            this.gbDatabaseInfo.Text = StringDecryptor.Get(-1796398330);
             // 
             // lblUserValue
             // 
             this.lblUserValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblUserValue.Location = new System.Drawing.Point(120, 66);
-            this.lblUserValue.Name = StringTable.gp(-1796352011);
+            this.lblUserValue.Name = StringDecryptor.Get(-1796352011);
             this.lblUserValue.Size = new System.Drawing.Size(300, 22);
             this.lblUserValue.TabIndex = 1;
             this.lblUserValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -324,7 +324,7 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblServerValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblServerValue.Location = new System.Drawing.Point(120, 43);
-            this.lblServerValue.Name = StringTable.gp(-1796398287);
+            this.lblServerValue.Name = StringDecryptor.Get(-1796398287);
             this.lblServerValue.Size = new System.Drawing.Size(300, 22);
             this.lblServerValue.TabIndex = 1;
             this.lblServerValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -333,17 +333,17 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblUserCaption.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblUserCaption.Location = new System.Drawing.Point(6, 66);
-            this.lblUserCaption.Name = StringTable.gp(-1796352087);
+            this.lblUserCaption.Name = StringDecryptor.Get(-1796352087);
             this.lblUserCaption.Size = new System.Drawing.Size(108, 22);
             this.lblUserCaption.TabIndex = 1;
-            this.lblUserCaption.Text = StringTable.gp(-1796352939);
+            this.lblUserCaption.Text = StringDecryptor.Get(-1796352939);
             this.lblUserCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblDatabaseValue
             // 
             this.lblDatabaseValue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblDatabaseValue.Location = new System.Drawing.Point(120, 20);
-            this.lblDatabaseValue.Name = StringTable.gp(-1796352955);
+            this.lblDatabaseValue.Name = StringDecryptor.Get(-1796352955);
             this.lblDatabaseValue.Size = new System.Drawing.Size(300, 22);
             this.lblDatabaseValue.TabIndex = 1;
             this.lblDatabaseValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -352,28 +352,28 @@ namespace RALNOBEX.SystemForms
             // 
             this.lblServerCaption.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblServerCaption.Location = new System.Drawing.Point(6, 43);
-            this.lblServerCaption.Name = StringTable.gp(-1796398115);
+            this.lblServerCaption.Name = StringDecryptor.Get(-1796398115);
             this.lblServerCaption.Size = new System.Drawing.Size(108, 22);
             this.lblServerCaption.TabIndex = 1;
-            this.lblServerCaption.Text = StringTable.gp(-1796365203);
+            this.lblServerCaption.Text = StringDecryptor.Get(-1796365203);
             this.lblServerCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblDatabaseCaption
             // 
             this.lblDatabaseCaption.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblDatabaseCaption.Location = new System.Drawing.Point(6, 20);
-            this.lblDatabaseCaption.Name = StringTable.gp(-1796353014);
+            this.lblDatabaseCaption.Name = StringDecryptor.Get(-1796353014);
             this.lblDatabaseCaption.Size = new System.Drawing.Size(108, 22);
             this.lblDatabaseCaption.TabIndex = 1;
-            this.lblDatabaseCaption.Text = StringTable.gp(-1796296217);
+            this.lblDatabaseCaption.Text = StringDecryptor.Get(-1796296217);
             this.lblDatabaseCaption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblLine2
             // 
             this.lblLine2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblLine2.Font = new System.Drawing.Font(StringTable.gp(-1796285428), 8.25f);
+            this.lblLine2.Font = new System.Drawing.Font(StringDecryptor.Get(-1796285428), 8.25f);
             this.lblLine2.Location = new System.Drawing.Point(-1, 149);
-            this.lblLine2.Name = StringTable.gp(-1796347308);
+            this.lblLine2.Name = StringDecryptor.Get(-1796347308);
             this.lblLine2.Size = new System.Drawing.Size(437, 2);
             this.lblLine2.TabIndex = 38;
             // 
@@ -395,8 +395,8 @@ namespace RALNOBEX.SystemForms
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = StringTable.gp(-1796398135);
-            this.Text = StringTable.gp(-1796398097);
+            this.Name = StringDecryptor.Get(-1796398135);
+            this.Text = StringDecryptor.Get(-1796398097);
             this.TextStringID = 709;
             this.Controls.SetChildIndex(this.txtBackupFile, 0);
             this.Controls.SetChildIndex(this.btnRestore, 0);
@@ -427,7 +427,7 @@ namespace RALNOBEX.SystemForms
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
             openFileDialog1.InitialDirectory = String.Empty;
-            openFileDialog1.Filter = StringTable.gp(-1796398014);
+            openFileDialog1.Filter = StringDecryptor.Get(-1796398014);
             openFileDialog1.CheckFileExists = true;
             openFileDialog1.ShowDialog();
 
@@ -513,19 +513,19 @@ namespace RALNOBEX.SystemForms
             if (string.IsNullOrEmpty(EZInstance.ServerUserName) &&
                  string.IsNullOrEmpty(EZInstance.ServerPassword))
             {
-                sConnectString = StringTable.gp(-1796321176) + 
-                    EZInstance.ServerName + StringTable.gp(-1796321269);
+                sConnectString = StringDecryptor.Get(-1796321176) + 
+                    EZInstance.ServerName + StringDecryptor.Get(-1796321269);
             }
             else
             {
-                sConnectString = StringTable.gp(-1796321176) + EZInstance.ServerName +
-                                StringTable.gp(-1796398066) + EZInstance.ServerUserName +
-                                StringTable.gp(-1796321043) + EZInstance.ServerPassword + 
-                                StringTable.gp(-1796321126);
+                sConnectString = StringDecryptor.Get(-1796321176) + EZInstance.ServerName +
+                                StringDecryptor.Get(-1796398066) + EZInstance.ServerUserName +
+                                StringDecryptor.Get(-1796321043) + EZInstance.ServerPassword + 
+                                StringDecryptor.Get(-1796321126);
             }
 
-            sCommandString = StringTable.gp(-1796398018)
-                             + EZInstance.DatabaseName + StringTable.gp(-1796290806);
+            sCommandString = StringDecryptor.Get(-1796398018)
+                             + EZInstance.DatabaseName + StringDecryptor.Get(-1796290806);
 
             SqlConnection ora = new SqlConnection(sConnectString);
             ora.Open();
@@ -550,7 +550,7 @@ namespace RALNOBEX.SystemForms
             // same connection.
             for (int inp = 0; inp < asa.Count; inp++)
             {
-                cmd = new SqlCommand(String.Format(StringTable.gp(-1796397942),
+                cmd = new SqlCommand(String.Format(StringDecryptor.Get(-1796397942),
                                              asa[inp]), ora);
                 cmd.ExecuteNonQuery();
             }
@@ -589,20 +589,20 @@ namespace RALNOBEX.SystemForms
                 // phu vu can cu cho viec Lấy Rename file Dat va File Log,
                 // trong tap tin backup de Move chung vao noi khac.
 
-                cmd.CommandText = StringTable.gp(-1796397891) + sFilePath + StringTable.gp(-1796290806);
+                cmd.CommandText = StringDecryptor.Get(-1796397891) + sFilePath + StringDecryptor.Get(-1796290806);
                 adapter.Fill(table);
 
                 // If no row matches a type, its logical name stays empty. If several rows match,
                 // the last one wins.
                 foreach (DataRow dRow in table.Rows)
                 {
-                    if (dRow[StringTable.gp(-1796289135)].ToString() == StringTable.gp(-1796284090))
+                    if (dRow[StringDecryptor.Get(-1796289135)].ToString() == StringDecryptor.Get(-1796284090))
                     {
-                        sLogicalName_DAT = dRow[StringTable.gp(-1796397742)].ToString().Trim();
+                        sLogicalName_DAT = dRow[StringDecryptor.Get(-1796397742)].ToString().Trim();
                     }
-                    else if (dRow[StringTable.gp(-1796289135)].ToString() == StringTable.gp(-1796301466))
+                    else if (dRow[StringDecryptor.Get(-1796289135)].ToString() == StringDecryptor.Get(-1796301466))
                     {
-                        sLogicalName_LOG = dRow[StringTable.gp(-1796397742)].ToString().Trim();
+                        sLogicalName_LOG = dRow[StringDecryptor.Get(-1796397742)].ToString().Trim();
                     }
                 }
 
@@ -610,32 +610,32 @@ namespace RALNOBEX.SystemForms
                 // phu vu can cu cho viec Run file Restore, de lay ten file tren may.
 
                 table.Clear();
-                cmd.CommandText = StringTable.gp(-1796397760) + EZInstance.DatabaseName.ToUpper() + StringTable.gp(-1796290806);
+                cmd.CommandText = StringDecryptor.Get(-1796397760) + EZInstance.DatabaseName.ToUpper() + StringDecryptor.Get(-1796290806);
                 adapter.Fill(table);
 
                 // The same rule applies here. A missing type leaves its physical path empty in the
                 // restore command.
                 foreach (DataRow dRow in table.Rows)
                 {
-                    if (dRow[StringTable.gp(-1796397595)].ToString() == StringTable.gp(-1796291065))
+                    if (dRow[StringDecryptor.Get(-1796397595)].ToString() == StringDecryptor.Get(-1796291065))
                     {
-                        sPhysicalName_DAT = dRow[StringTable.gp(-1796290814)].ToString().Trim();
+                        sPhysicalName_DAT = dRow[StringDecryptor.Get(-1796290814)].ToString().Trim();
                     }
-                    else if (dRow[StringTable.gp(-1796397595)].ToString() == StringTable.gp(-1796289148))
+                    else if (dRow[StringDecryptor.Get(-1796397595)].ToString() == StringDecryptor.Get(-1796289148))
                     {
-                        sPhysicalName_LOG = dRow[StringTable.gp(-1796290814)].ToString().Trim();
+                        sPhysicalName_LOG = dRow[StringDecryptor.Get(-1796290814)].ToString().Trim();
                     }
                 }
 
                 // Thuc hien Restore thong qua tap tin backup(.bak).
 
-                cmd.CommandText = StringTable.gp(-1796397674) + EZInstance.DatabaseName +
-                    StringTable.gp(-1796397634) + sFilePath +
-                    StringTable.gp(-1796397653) + sLogicalName_DAT +
-                    StringTable.gp(-1796398516) + sPhysicalName_DAT +
-                    StringTable.gp(-1796398527) + sLogicalName_LOG +
-                    StringTable.gp(-1796398516) + sPhysicalName_LOG +
-                    StringTable.gp(-1796290806);
+                cmd.CommandText = StringDecryptor.Get(-1796397674) + EZInstance.DatabaseName +
+                    StringDecryptor.Get(-1796397634) + sFilePath +
+                    StringDecryptor.Get(-1796397653) + sLogicalName_DAT +
+                    StringDecryptor.Get(-1796398516) + sPhysicalName_DAT +
+                    StringDecryptor.Get(-1796398527) + sLogicalName_LOG +
+                    StringDecryptor.Get(-1796398516) + sPhysicalName_LOG +
+                    StringDecryptor.Get(-1796290806);
 
                 cmd.ExecuteNonQuery();
                 // This is set only after the restore command returns without an exception. Callers

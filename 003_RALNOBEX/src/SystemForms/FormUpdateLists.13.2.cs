@@ -64,15 +64,15 @@ namespace RALNOBEX.SystemForms
                 sheets = workbook.Sheets;
                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1);
 
-                sql = sql + d.dv(-2038204207);
-                sql = sql + d.dv(-2037988743);
+                sql = sql + StringDecryptor.Get(-2038204207);
+                sql = sql + StringDecryptor.Get(-2037988743);
 
                 while (reading)
                 {
                     rowIndex = rowIndex + 1;
                     batchCount = batchCount + 1;
 
-                    range = worksheet.get_Range(d.dv(-2038183524) + rowIndex.ToString(), d.dv(-2038291938) + rowIndex.ToString());
+                    range = worksheet.get_Range(StringDecryptor.Get(-2038183524) + rowIndex.ToString(), StringDecryptor.Get(-2038291938) + rowIndex.ToString());
 
                     rowValues = (Array)range.Cells.Value;
 
@@ -88,31 +88,31 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    value1 = (rowValues.GetValue(1, 1) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 1).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(rowValues.GetValue(1, 1).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + d.dv(-2038287408);
-                    value2 = (rowValues.GetValue(1, 2) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 2).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 2).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value3 = (rowValues.GetValue(1, 3) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 3).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 3).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value4 = (rowValues.GetValue(1, 4) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 4).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 4).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value5 = (rowValues.GetValue(1, 5) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 5).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 5).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value6 = (rowValues.GetValue(1, 6) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 6).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 6).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value7 = (rowValues.GetValue(1, 7) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 7).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 7).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value8 = (rowValues.GetValue(1, 8) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 8).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 8).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value9 = (rowValues.GetValue(1, 9) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 9).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 9).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value10 = (rowValues.GetValue(1, 10) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 10).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 10));
-                    value11 = (rowValues.GetValue(1, 11) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 11).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 11).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value12 = (rowValues.GetValue(1, 12) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 12).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 12).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value13 = (rowValues.GetValue(1, 13) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 13).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 13).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value14 = (rowValues.GetValue(1, 14) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 14).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 14));
-                    value15 = (rowValues.GetValue(1, 15) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 15).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 15));
-                    value16 = (rowValues.GetValue(1, 16) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 16).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 16));
+                    value1 = (rowValues.GetValue(1, 1) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 1).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038287408) + Convert.ToDateTime(rowValues.GetValue(1, 1).ToString()).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + StringDecryptor.Get(-2038287408);
+                    value2 = (rowValues.GetValue(1, 2) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 2).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value3 = (rowValues.GetValue(1, 3) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 3).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value4 = (rowValues.GetValue(1, 4) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 4).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value5 = (rowValues.GetValue(1, 5) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 5).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value6 = (rowValues.GetValue(1, 6) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 6).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value7 = (rowValues.GetValue(1, 7) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 7).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value8 = (rowValues.GetValue(1, 8) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 8).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value9 = (rowValues.GetValue(1, 9) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 9).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value10 = (rowValues.GetValue(1, 10) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 10).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 10));
+                    value11 = (rowValues.GetValue(1, 11) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 11).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 11).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value12 = (rowValues.GetValue(1, 12) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 12).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 12).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value13 = (rowValues.GetValue(1, 13) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 13).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 13).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value14 = (rowValues.GetValue(1, 14) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 14).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 14));
+                    value15 = (rowValues.GetValue(1, 15) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 15).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 15));
+                    value16 = (rowValues.GetValue(1, 16) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 16).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 16));
 
-                    sql = sql + d.dv(-2037986048);
-                    sql = sql + value1 + d.dv(-2038299456) + value2 + d.dv(-2038299456) + value3 + d.dv(-2038299456) + value4 + d.dv(-2038299456) + value5 + d.dv(-2038299456) + value6 + d.dv(-2038299456) + value7 + d.dv(-2038299456) + value8 + d.dv(-2038299456) + value9 + d.dv(-2038299456) + value10 + d.dv(-2038299456) + value11 + d.dv(-2038299456) + value12 + d.dv(-2038299456) + value13 + d.dv(-2038299456) + value14 + d.dv(-2038299456) + value15 + d.dv(-2038299456) + value16 + d.dv(-2038284382);
+                    sql = sql + StringDecryptor.Get(-2037986048);
+                    sql = sql + value1 + StringDecryptor.Get(-2038299456) + value2 + StringDecryptor.Get(-2038299456) + value3 + StringDecryptor.Get(-2038299456) + value4 + StringDecryptor.Get(-2038299456) + value5 + StringDecryptor.Get(-2038299456) + value6 + StringDecryptor.Get(-2038299456) + value7 + StringDecryptor.Get(-2038299456) + value8 + StringDecryptor.Get(-2038299456) + value9 + StringDecryptor.Get(-2038299456) + value10 + StringDecryptor.Get(-2038299456) + value11 + StringDecryptor.Get(-2038299456) + value12 + StringDecryptor.Get(-2038299456) + value13 + StringDecryptor.Get(-2038299456) + value14 + StringDecryptor.Get(-2038299456) + value15 + StringDecryptor.Get(-2038299456) + value16 + StringDecryptor.Get(-2038284382);
 
                     if (batchCount >= this.vvv)
                     {
                         nextRowIndex = rowIndex + 1;
 
-                        range = worksheet.get_Range(d.dv(-2038183524) + nextRowIndex.ToString(), d.dv(-2038291914) + nextRowIndex.ToString());
+                        range = worksheet.get_Range(StringDecryptor.Get(-2038183524) + nextRowIndex.ToString(), StringDecryptor.Get(-2038291914) + nextRowIndex.ToString());
 
                         nextRowValues = (Array)range.Cells.Value;
 
@@ -128,7 +128,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(value1.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038029577) + EZInstance.GetTextString(231) + d.dv(-2038285090) + rowValues.GetValue(1, 1).ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-2038285090) + rowIndex.ToString() + StringDecryptor.Get(-2038029577) + EZInstance.GetTextString(231) + StringDecryptor.Get(-2038285090) + rowValues.GetValue(1, 1).ToString() + StringDecryptor.Get(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
                 excelApp.Workbooks.Close();
@@ -145,88 +145,88 @@ namespace RALNOBEX.SystemForms
 
         private string vwr(string sql)
         {
-            sql = sql + d.dv(-2037985821);
-            sql = sql + d.dv(-2038002386);
-            sql = sql + d.dv(-2037986095);
-            sql = sql + d.dv(-2038002439);
-            sql = sql + d.dv(-2037985354);
-            sql = sql + d.dv(-2038001718);
-            sql = sql + d.dv(-2037985788);
-            sql = sql + d.dv(-2037994809);
-            sql = sql + d.dv(-2038002159);
-            sql = sql + d.dv(-2038002034);
-            sql = sql + d.dv(-2037999712);
-            sql = sql + d.dv(-2038003371);
+            sql = sql + StringDecryptor.Get(-2037985821);
+            sql = sql + StringDecryptor.Get(-2038002386);
+            sql = sql + StringDecryptor.Get(-2037986095);
+            sql = sql + StringDecryptor.Get(-2038002439);
+            sql = sql + StringDecryptor.Get(-2037985354);
+            sql = sql + StringDecryptor.Get(-2038001718);
+            sql = sql + StringDecryptor.Get(-2037985788);
+            sql = sql + StringDecryptor.Get(-2037994809);
+            sql = sql + StringDecryptor.Get(-2038002159);
+            sql = sql + StringDecryptor.Get(-2038002034);
+            sql = sql + StringDecryptor.Get(-2037999712);
+            sql = sql + StringDecryptor.Get(-2038003371);
 
-            sql = sql + d.dv(-2038310719) + EZInstance.Subsidiary + d.dv(-2038287408);
-            sql = sql + d.dv(-2038017948) + EZInstance.UserName + d.dv(-2038287408);
-            sql = sql + d.dv(-2038003673) + EZInstance.DefaultCurrency + d.dv(-2038287408);
+            sql = sql + StringDecryptor.Get(-2038310719) + EZInstance.Subsidiary + StringDecryptor.Get(-2038287408);
+            sql = sql + StringDecryptor.Get(-2038017948) + EZInstance.UserName + StringDecryptor.Get(-2038287408);
+            sql = sql + StringDecryptor.Get(-2038003673) + EZInstance.DefaultCurrency + StringDecryptor.Get(-2038287408);
 
-            sql = sql + d.dv(-2037986373);
-            sql = sql + d.dv(-2037999998);
-            sql = sql + d.dv(-2038003625);
-            sql = sql + d.dv(-2038003558);
-            sql = sql + d.dv(-2038003490);
-            sql = sql + d.dv(-2038003520);
-            sql = sql + d.dv(-2038210372);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038310003);
-            sql = sql + d.dv(-2038002921);
-            sql = sql + d.dv(-2038002768);
-            sql = sql + d.dv(-2038003520);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038002726);
-            sql = sql + d.dv(-2038002739);
-            sql = sql + d.dv(-2038001590);
-            sql = sql + d.dv(-2038392811);
-            sql = sql + d.dv(-2038003147);
-            sql = sql + d.dv(-2038003079);
-            sql = sql + d.dv(-2038003136);
-            sql = sql + d.dv(-2038003021);
-            sql = sql + d.dv(-2038210372);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038000773);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038000806);
-            sql = sql + d.dv(-2038000711);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038264186);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038314105);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038315671);
-            sql = sql + d.dv(-2038002952);
-            sql = sql + d.dv(-2038003021);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2037975775);
-            sql = sql + d.dv(-2037975787);
-            sql = sql + d.dv(-2037985555);
-            sql = sql + d.dv(-2037987293);
-            sql = sql + d.dv(-2037975130);
-            sql = sql + d.dv(-2037975442);
-            sql = sql + d.dv(-2037992214);
-            sql = sql + d.dv(-2038017167);
-            sql = sql + d.dv(-2037976812);
-            sql = sql + d.dv(-2037976623);
-            sql = sql + d.dv(-2038003625);
-            sql = sql + d.dv(-2037976633);
-            sql = sql + d.dv(-2038003490);
-            sql = sql + d.dv(-2037977064);
-            sql = sql + d.dv(-2038210372);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2037976975);
-            sql = sql + d.dv(-2037977064);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038002726);
-            sql = sql + d.dv(-2038002739);
-            sql = sql + d.dv(-2037976922);
-            sql = sql + d.dv(-2037976958);
-            sql = sql + d.dv(-2038359310);
+            sql = sql + StringDecryptor.Get(-2037986373);
+            sql = sql + StringDecryptor.Get(-2037999998);
+            sql = sql + StringDecryptor.Get(-2038003625);
+            sql = sql + StringDecryptor.Get(-2038003558);
+            sql = sql + StringDecryptor.Get(-2038003490);
+            sql = sql + StringDecryptor.Get(-2038003520);
+            sql = sql + StringDecryptor.Get(-2038210372);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038310003);
+            sql = sql + StringDecryptor.Get(-2038002921);
+            sql = sql + StringDecryptor.Get(-2038002768);
+            sql = sql + StringDecryptor.Get(-2038003520);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038002726);
+            sql = sql + StringDecryptor.Get(-2038002739);
+            sql = sql + StringDecryptor.Get(-2038001590);
+            sql = sql + StringDecryptor.Get(-2038392811);
+            sql = sql + StringDecryptor.Get(-2038003147);
+            sql = sql + StringDecryptor.Get(-2038003079);
+            sql = sql + StringDecryptor.Get(-2038003136);
+            sql = sql + StringDecryptor.Get(-2038003021);
+            sql = sql + StringDecryptor.Get(-2038210372);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038000773);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038000806);
+            sql = sql + StringDecryptor.Get(-2038000711);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038264186);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038314105);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038315671);
+            sql = sql + StringDecryptor.Get(-2038002952);
+            sql = sql + StringDecryptor.Get(-2038003021);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2037975775);
+            sql = sql + StringDecryptor.Get(-2037975787);
+            sql = sql + StringDecryptor.Get(-2037985555);
+            sql = sql + StringDecryptor.Get(-2037987293);
+            sql = sql + StringDecryptor.Get(-2037975130);
+            sql = sql + StringDecryptor.Get(-2037975442);
+            sql = sql + StringDecryptor.Get(-2037992214);
+            sql = sql + StringDecryptor.Get(-2038017167);
+            sql = sql + StringDecryptor.Get(-2037976812);
+            sql = sql + StringDecryptor.Get(-2037976623);
+            sql = sql + StringDecryptor.Get(-2038003625);
+            sql = sql + StringDecryptor.Get(-2037976633);
+            sql = sql + StringDecryptor.Get(-2038003490);
+            sql = sql + StringDecryptor.Get(-2037977064);
+            sql = sql + StringDecryptor.Get(-2038210372);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2037976975);
+            sql = sql + StringDecryptor.Get(-2037977064);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038002726);
+            sql = sql + StringDecryptor.Get(-2038002739);
+            sql = sql + StringDecryptor.Get(-2037976922);
+            sql = sql + StringDecryptor.Get(-2037976958);
+            sql = sql + StringDecryptor.Get(-2038359310);
 
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
 
-            sql = d.dv(-2038204207);
-            sql = sql + d.dv(-2037988743);
+            sql = StringDecryptor.Get(-2038204207);
+            sql = sql + StringDecryptor.Get(-2037988743);
 
             return sql;
         }
@@ -281,15 +281,15 @@ namespace RALNOBEX.SystemForms
                 sheets = workbook.Sheets;
                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1);
 
-                sql = sql + d.dv(-2038204207);
-                sql = sql + d.dv(-2037982817);
+                sql = sql + StringDecryptor.Get(-2038204207);
+                sql = sql + StringDecryptor.Get(-2037982817);
 
                 while (reading)
                 {
                     rowIndex = rowIndex + 1;
                     batchCount = batchCount + 1;
 
-                    range = worksheet.get_Range(d.dv(-2038183524) + rowIndex.ToString(), d.dv(-2038287639) + rowIndex.ToString());
+                    range = worksheet.get_Range(StringDecryptor.Get(-2038183524) + rowIndex.ToString(), StringDecryptor.Get(-2038287639) + rowIndex.ToString());
 
                     rowValues = (Array)range.Cells.Value;
 
@@ -305,29 +305,29 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    value1 = (rowValues.GetValue(1, 1) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 1).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(rowValues.GetValue(1, 1).ToString()).ToShortDateString() + d.dv(-2038287408);
-                    value2 = (rowValues.GetValue(1, 2) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 2).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 2).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value3 = (rowValues.GetValue(1, 3) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 3).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 3).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value4 = (rowValues.GetValue(1, 4) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 4).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 4).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value5 = (rowValues.GetValue(1, 5) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 5).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 5).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value6 = (rowValues.GetValue(1, 6) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 6).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 6).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value7 = (rowValues.GetValue(1, 7) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 7).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 7).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value8 = (rowValues.GetValue(1, 8) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 8).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 8).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value9 = (rowValues.GetValue(1, 9) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 9).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 9).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value10 = (rowValues.GetValue(1, 10) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 10).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 10).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value11 = (rowValues.GetValue(1, 11) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 11).ToString().Trim())) ? d.dv(-2038239481) : d.dv(-2038359641) + rowValues.GetValue(1, 11).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    value12 = (rowValues.GetValue(1, 12) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 12).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 12));
-                    value13 = (rowValues.GetValue(1, 13) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 13).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 13));
-                    value14 = (rowValues.GetValue(1, 14) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 14).ToString().Trim())) ? d.dv(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 14));
+                    value1 = (rowValues.GetValue(1, 1) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 1).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038287408) + Convert.ToDateTime(rowValues.GetValue(1, 1).ToString()).ToShortDateString() + StringDecryptor.Get(-2038287408);
+                    value2 = (rowValues.GetValue(1, 2) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 2).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value3 = (rowValues.GetValue(1, 3) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 3).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value4 = (rowValues.GetValue(1, 4) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 4).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value5 = (rowValues.GetValue(1, 5) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 5).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value6 = (rowValues.GetValue(1, 6) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 6).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value7 = (rowValues.GetValue(1, 7) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 7).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value8 = (rowValues.GetValue(1, 8) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 8).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value9 = (rowValues.GetValue(1, 9) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 9).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value10 = (rowValues.GetValue(1, 10) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 10).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 10).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value11 = (rowValues.GetValue(1, 11) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 11).ToString().Trim())) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + rowValues.GetValue(1, 11).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    value12 = (rowValues.GetValue(1, 12) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 12).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 12));
+                    value13 = (rowValues.GetValue(1, 13) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 13).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 13));
+                    value14 = (rowValues.GetValue(1, 14) == null || String.IsNullOrEmpty(rowValues.GetValue(1, 14).ToString().Trim())) ? StringDecryptor.Get(-2038272797) : ToSqlNumber(rowValues.GetValue(1, 14));
 
-                    sql = sql + d.dv(-2037983161);
-                    sql = sql + value1 + d.dv(-2038299456) + value2 + d.dv(-2038299456) + value3 + d.dv(-2038299456) + value4 + d.dv(-2038299456) + value5 + d.dv(-2038299456) + value6 + d.dv(-2038299456) + value7 + d.dv(-2038299456) + value8 + d.dv(-2038299456) + value9 + d.dv(-2038299456) + value10 + d.dv(-2038299456) + value11 + d.dv(-2038299456) + value12 + d.dv(-2038299456) + value13 + d.dv(-2038299456) + value14 + d.dv(-2038284382);
+                    sql = sql + StringDecryptor.Get(-2037983161);
+                    sql = sql + value1 + StringDecryptor.Get(-2038299456) + value2 + StringDecryptor.Get(-2038299456) + value3 + StringDecryptor.Get(-2038299456) + value4 + StringDecryptor.Get(-2038299456) + value5 + StringDecryptor.Get(-2038299456) + value6 + StringDecryptor.Get(-2038299456) + value7 + StringDecryptor.Get(-2038299456) + value8 + StringDecryptor.Get(-2038299456) + value9 + StringDecryptor.Get(-2038299456) + value10 + StringDecryptor.Get(-2038299456) + value11 + StringDecryptor.Get(-2038299456) + value12 + StringDecryptor.Get(-2038299456) + value13 + StringDecryptor.Get(-2038299456) + value14 + StringDecryptor.Get(-2038284382);
 
                     if (batchCount >= this.vvv)
                     {
                         nextRowIndex = rowIndex + 1;
 
-                        range = worksheet.get_Range(d.dv(-2038183524) + nextRowIndex.ToString(), d.dv(-2038291914) + nextRowIndex.ToString());
+                        range = worksheet.get_Range(StringDecryptor.Get(-2038183524) + nextRowIndex.ToString(), StringDecryptor.Get(-2038291914) + nextRowIndex.ToString());
 
                         nextRowValues = (Array)range.Cells.Value;
 
@@ -343,7 +343,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!String.IsNullOrEmpty(value1.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + d.dv(-2038285090) + rowIndex.ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-2038285090) + rowIndex.ToString() + StringDecryptor.Get(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
                 excelApp.Workbooks.Close();
@@ -360,88 +360,88 @@ namespace RALNOBEX.SystemForms
 
         private string vws(string sql)
         {
-            sql = sql + d.dv(-2037982411);
-            sql = sql + d.dv(-2037982263);
-            sql = sql + d.dv(-2037988052);
-            sql = sql + d.dv(-2038002439);
-            sql = sql + d.dv(-2037987921);
-            sql = sql + d.dv(-2038001718);
-            sql = sql + d.dv(-2037994851);
-            sql = sql + d.dv(-2037994809);
-            sql = sql + d.dv(-2037988310);
-            sql = sql + d.dv(-2037988194);
-            sql = sql + d.dv(-2037999712);
-            sql = sql + d.dv(-2038003371);
+            sql = sql + StringDecryptor.Get(-2037982411);
+            sql = sql + StringDecryptor.Get(-2037982263);
+            sql = sql + StringDecryptor.Get(-2037988052);
+            sql = sql + StringDecryptor.Get(-2038002439);
+            sql = sql + StringDecryptor.Get(-2037987921);
+            sql = sql + StringDecryptor.Get(-2038001718);
+            sql = sql + StringDecryptor.Get(-2037994851);
+            sql = sql + StringDecryptor.Get(-2037994809);
+            sql = sql + StringDecryptor.Get(-2037988310);
+            sql = sql + StringDecryptor.Get(-2037988194);
+            sql = sql + StringDecryptor.Get(-2037999712);
+            sql = sql + StringDecryptor.Get(-2038003371);
 
-            sql = sql + d.dv(-2038310719) + EZInstance.Subsidiary + d.dv(-2038287408);
-            sql = sql + d.dv(-2038017948) + EZInstance.UserName + d.dv(-2038287408);
-            sql = sql + d.dv(-2038003673) + EZInstance.DefaultCurrency + d.dv(-2038287408);
+            sql = sql + StringDecryptor.Get(-2038310719) + EZInstance.Subsidiary + StringDecryptor.Get(-2038287408);
+            sql = sql + StringDecryptor.Get(-2038017948) + EZInstance.UserName + StringDecryptor.Get(-2038287408);
+            sql = sql + StringDecryptor.Get(-2038003673) + EZInstance.DefaultCurrency + StringDecryptor.Get(-2038287408);
 
-            sql = sql + d.dv(-2037986408);
-            sql = sql + d.dv(-2038003603);
-            sql = sql + d.dv(-2038003625);
-            sql = sql + d.dv(-2038003558);
-            sql = sql + d.dv(-2038003490);
-            sql = sql + d.dv(-2038003520);
-            sql = sql + d.dv(-2038210372);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038310003);
-            sql = sql + d.dv(-2038002921);
-            sql = sql + d.dv(-2038002768);
-            sql = sql + d.dv(-2038003520);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038002726);
-            sql = sql + d.dv(-2038002739);
-            sql = sql + d.dv(-2038001590);
-            sql = sql + d.dv(-2038392811);
-            sql = sql + d.dv(-2038003147);
-            sql = sql + d.dv(-2038003079);
-            sql = sql + d.dv(-2038003136);
-            sql = sql + d.dv(-2038003021);
-            sql = sql + d.dv(-2038210372);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038000773);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038000806);
-            sql = sql + d.dv(-2038000711);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038264186);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2038314105);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038315671);
-            sql = sql + d.dv(-2038002952);
-            sql = sql + d.dv(-2038003021);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2037975775);
-            sql = sql + d.dv(-2037975787);
-            sql = sql + d.dv(-2037987397);
-            sql = sql + d.dv(-2037987670);
-            sql = sql + d.dv(-2037988877);
-            sql = sql + d.dv(-2037989198);
-            sql = sql + d.dv(-2037992214);
-            sql = sql + d.dv(-2038017167);
-            sql = sql + d.dv(-2037976812);
-            sql = sql + d.dv(-2037976623);
-            sql = sql + d.dv(-2038003625);
-            sql = sql + d.dv(-2037976633);
-            sql = sql + d.dv(-2038003490);
-            sql = sql + d.dv(-2037977064);
-            sql = sql + d.dv(-2038210372);
-            sql = sql + d.dv(-2038264237);
-            sql = sql + d.dv(-2037976975);
-            sql = sql + d.dv(-2037977064);
-            sql = sql + d.dv(-2038264181);
-            sql = sql + d.dv(-2038002726);
-            sql = sql + d.dv(-2038002739);
-            sql = sql + d.dv(-2037976922);
-            sql = sql + d.dv(-2037976958);
-            sql = sql + d.dv(-2038359310);
+            sql = sql + StringDecryptor.Get(-2037986408);
+            sql = sql + StringDecryptor.Get(-2038003603);
+            sql = sql + StringDecryptor.Get(-2038003625);
+            sql = sql + StringDecryptor.Get(-2038003558);
+            sql = sql + StringDecryptor.Get(-2038003490);
+            sql = sql + StringDecryptor.Get(-2038003520);
+            sql = sql + StringDecryptor.Get(-2038210372);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038310003);
+            sql = sql + StringDecryptor.Get(-2038002921);
+            sql = sql + StringDecryptor.Get(-2038002768);
+            sql = sql + StringDecryptor.Get(-2038003520);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038002726);
+            sql = sql + StringDecryptor.Get(-2038002739);
+            sql = sql + StringDecryptor.Get(-2038001590);
+            sql = sql + StringDecryptor.Get(-2038392811);
+            sql = sql + StringDecryptor.Get(-2038003147);
+            sql = sql + StringDecryptor.Get(-2038003079);
+            sql = sql + StringDecryptor.Get(-2038003136);
+            sql = sql + StringDecryptor.Get(-2038003021);
+            sql = sql + StringDecryptor.Get(-2038210372);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038000773);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038000806);
+            sql = sql + StringDecryptor.Get(-2038000711);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038264186);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2038314105);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038315671);
+            sql = sql + StringDecryptor.Get(-2038002952);
+            sql = sql + StringDecryptor.Get(-2038003021);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2037975775);
+            sql = sql + StringDecryptor.Get(-2037975787);
+            sql = sql + StringDecryptor.Get(-2037987397);
+            sql = sql + StringDecryptor.Get(-2037987670);
+            sql = sql + StringDecryptor.Get(-2037988877);
+            sql = sql + StringDecryptor.Get(-2037989198);
+            sql = sql + StringDecryptor.Get(-2037992214);
+            sql = sql + StringDecryptor.Get(-2038017167);
+            sql = sql + StringDecryptor.Get(-2037976812);
+            sql = sql + StringDecryptor.Get(-2037976623);
+            sql = sql + StringDecryptor.Get(-2038003625);
+            sql = sql + StringDecryptor.Get(-2037976633);
+            sql = sql + StringDecryptor.Get(-2038003490);
+            sql = sql + StringDecryptor.Get(-2037977064);
+            sql = sql + StringDecryptor.Get(-2038210372);
+            sql = sql + StringDecryptor.Get(-2038264237);
+            sql = sql + StringDecryptor.Get(-2037976975);
+            sql = sql + StringDecryptor.Get(-2037977064);
+            sql = sql + StringDecryptor.Get(-2038264181);
+            sql = sql + StringDecryptor.Get(-2038002726);
+            sql = sql + StringDecryptor.Get(-2038002739);
+            sql = sql + StringDecryptor.Get(-2037976922);
+            sql = sql + StringDecryptor.Get(-2037976958);
+            sql = sql + StringDecryptor.Get(-2038359310);
 
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
 
-            sql = d.dv(-2038204207);
-            sql = sql + d.dv(-2037982817);
+            sql = StringDecryptor.Get(-2038204207);
+            sql = sql + StringDecryptor.Get(-2037982817);
 
             return sql;
         }

@@ -37,7 +37,7 @@ namespace RALNOBEX.SystemForms
             }
             if (_xlExcel == null)
             {
-                MessageBox.Show(d.dv(-2038310932), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(StringDecryptor.Get(-2038310932), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
 
@@ -77,8 +77,8 @@ namespace RALNOBEX.SystemForms
                 var sheets = workbook.Sheets;
                 var worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1);
 
-                sql += d.dv(-2038204207);
-                sql += d.dv(-2037986427);
+                sql += StringDecryptor.Get(-2038204207);
+                sql += StringDecryptor.Get(-2037986427);
 
                 while (gottoend)
                 {
@@ -89,7 +89,7 @@ namespace RALNOBEX.SystemForms
 
                     // Only the first two cells decide whether the row counts. The other cells may
                     // be blank and then become the null or zero fallbacks below.
-                    xlRange = worksheet.get_Range(d.dv(-2038183524) + rows.ToString(), d.dv(-2038287639) + rows.ToString());
+                    xlRange = worksheet.get_Range(StringDecryptor.Get(-2038183524) + rows.ToString(), StringDecryptor.Get(-2038287639) + rows.ToString());
                     xlListItem = (Array)xlRange.Cells.Value;
 
                     if (xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ||
@@ -104,27 +104,27 @@ namespace RALNOBEX.SystemForms
                     }
                     // Text cells are trimmed and run through Replace before being wrapped, so a
                     // value cannot break out of its literal.
-                    column1 = xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 1).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
+                    column1 = xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 1).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
                     // The second cell must convert to a date under the current culture. Otherwise
                     // Convert.ToDateTime throws and the row number is reported. The output uses
                     // the current culture's short date format.
-                    column2 = xlListItem.GetValue(1, 2) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 2).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(xlListItem.GetValue(1, 2).ToString()).ToShortDateString() + d.dv(-2038287408);
-                    column3 = xlListItem.GetValue(1, 3) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 3).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 3).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column4 = xlListItem.GetValue(1, 4) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 4).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 4).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column5 = xlListItem.GetValue(1, 5) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 5).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 5).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column6 = xlListItem.GetValue(1, 6) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 6).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 6).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column7 = xlListItem.GetValue(1, 7) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 7).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 7).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column8 = xlListItem.GetValue(1, 8) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 8).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 8).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column9 = xlListItem.GetValue(1, 9) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 9).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 9).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column10 = xlListItem.GetValue(1, 10) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 10).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 10).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column11 = xlListItem.GetValue(1, 11) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 11).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 11).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
+                    column2 = xlListItem.GetValue(1, 2) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 2).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038287408) + Convert.ToDateTime(xlListItem.GetValue(1, 2).ToString()).ToShortDateString() + StringDecryptor.Get(-2038287408);
+                    column3 = xlListItem.GetValue(1, 3) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 3).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column4 = xlListItem.GetValue(1, 4) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 4).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column5 = xlListItem.GetValue(1, 5) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 5).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column6 = xlListItem.GetValue(1, 6) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 6).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column7 = xlListItem.GetValue(1, 7) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 7).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column8 = xlListItem.GetValue(1, 8) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 8).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column9 = xlListItem.GetValue(1, 9) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 9).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column10 = xlListItem.GetValue(1, 10) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 10).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 10).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column11 = xlListItem.GetValue(1, 11) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 11).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 11).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
                     // Numeric cells are written with an invariant decimal point. Blank cells get a
                     // separate fallback value from the text columns.
-                    column12 = xlListItem.GetValue(1, 12) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 12).ToString().Trim()) ? d.dv(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 12).ToString().Trim());
-                    column13 = xlListItem.GetValue(1, 13) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 13).ToString().Trim()) ? d.dv(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 13).ToString().Trim());
-                    column14 = xlListItem.GetValue(1, 14) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 14).ToString().Trim()) ? d.dv(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 14).ToString().Trim());
-                    sql += d.dv(-2037986649);
-                    sql += column1 + d.dv(-2038299456) + column2 + d.dv(-2038299456) + column3 + d.dv(-2038299456) + column4 + d.dv(-2038299456) + column5 + d.dv(-2038299456) + column6 + d.dv(-2038299456) + column7 + d.dv(-2038299456) + column8 + d.dv(-2038299456) + column9 + d.dv(-2038299456) + column10 + d.dv(-2038299456) + column11 + d.dv(-2038299456) + column12 + d.dv(-2038299456) + column13 + d.dv(-2038299456) + column14 + d.dv(-2038284382);
+                    column12 = xlListItem.GetValue(1, 12) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 12).ToString().Trim()) ? StringDecryptor.Get(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 12).ToString().Trim());
+                    column13 = xlListItem.GetValue(1, 13) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 13).ToString().Trim()) ? StringDecryptor.Get(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 13).ToString().Trim());
+                    column14 = xlListItem.GetValue(1, 14) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 14).ToString().Trim()) ? StringDecryptor.Get(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 14).ToString().Trim());
+                    sql += StringDecryptor.Get(-2037986649);
+                    sql += column1 + StringDecryptor.Get(-2038299456) + column2 + StringDecryptor.Get(-2038299456) + column3 + StringDecryptor.Get(-2038299456) + column4 + StringDecryptor.Get(-2038299456) + column5 + StringDecryptor.Get(-2038299456) + column6 + StringDecryptor.Get(-2038299456) + column7 + StringDecryptor.Get(-2038299456) + column8 + StringDecryptor.Get(-2038299456) + column9 + StringDecryptor.Get(-2038299456) + column10 + StringDecryptor.Get(-2038299456) + column11 + StringDecryptor.Get(-2038299456) + column12 + StringDecryptor.Get(-2038299456) + column13 + StringDecryptor.Get(-2038299456) + column14 + StringDecryptor.Get(-2038284382);
 
                     // Reaching vvv rows only makes the batch eligible for a flush. The flush waits
                     // until the next row starts a new first-two-cell group, so a batch can grow
@@ -134,7 +134,7 @@ namespace RALNOBEX.SystemForms
                         number = rows + 1;
                         // Only cells 1 and 2 of the next row are compared, so this range can be
                         // narrower than the data range.
-                        xlRange = worksheet.get_Range(d.dv(-2038183524) + number.ToString(), d.dv(-2038291914) + number.ToString());
+                        xlRange = worksheet.get_Range(StringDecryptor.Get(-2038183524) + number.ToString(), StringDecryptor.Get(-2038291914) + number.ToString());
                         xlListItemNextOne = (Array)xlRange.Cells.Value;
 
                         // A flush happens when the next row is blank or differs in either of the
@@ -162,7 +162,7 @@ namespace RALNOBEX.SystemForms
                 {
                     // rows is the sheet row being handled when the exception was thrown. This
                     // includes a failure while flushing the batch that this row completed.
-                    MessageBox.Show(d.dv(-2038312813) + rows.ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(StringDecryptor.Get(-2038312813) + rows.ToString() + StringDecryptor.Get(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     _xlExcel.Workbooks.Close();
                     _xlExcel.Quit();
                     return false;
@@ -179,88 +179,88 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         string vwt(string sql)
         {
-            sql += d.dv(-2037959403);
-            sql += d.dv(-2037959653);
-            sql += d.dv(-2037958804);
-            sql += d.dv(-2037958691);
-            sql += d.dv(-2037987921);
-            sql += d.dv(-2038001718);
-            sql += d.dv(-2037994851);
-            sql += d.dv(-2037959034);
-            sql += d.dv(-2037958958);
-            sql += d.dv(-2037960259);
-            sql += d.dv(-2037999712);
-            sql += d.dv(-2037960529);
+            sql += StringDecryptor.Get(-2037959403);
+            sql += StringDecryptor.Get(-2037959653);
+            sql += StringDecryptor.Get(-2037958804);
+            sql += StringDecryptor.Get(-2037958691);
+            sql += StringDecryptor.Get(-2037987921);
+            sql += StringDecryptor.Get(-2038001718);
+            sql += StringDecryptor.Get(-2037994851);
+            sql += StringDecryptor.Get(-2037959034);
+            sql += StringDecryptor.Get(-2037958958);
+            sql += StringDecryptor.Get(-2037960259);
+            sql += StringDecryptor.Get(-2037999712);
+            sql += StringDecryptor.Get(-2037960529);
             // Subsidiary, user name and currency are inserted as they are, without the Replace
             // used for cell text.
-            sql += d.dv(-2038310719) + EZInstance.Subsidiary + d.dv(-2038287408);
-            sql += d.dv(-2038017948) + EZInstance.UserName + d.dv(-2038287408);
-            sql += d.dv(-2038003673) + EZInstance.DefaultCurrency + d.dv(-2038287408);
-            sql += d.dv(-2038003625);
-            sql += d.dv(-2037959813);
-            sql += d.dv(-2038003490);
-            sql += d.dv(-2037959754);
-            sql += d.dv(-2038210372);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038310003);
-            sql += d.dv(-2037959689);
-            sql += d.dv(-2037960187);
-            sql += d.dv(-2037959754);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038002726);
-            sql += d.dv(-2038002739);
-            sql += d.dv(-2038001590);
-            sql += d.dv(-2038392811);
-            sql += d.dv(-2038003147);
-            sql += d.dv(-2038003079);
-            sql += d.dv(-2038003136);
-            sql += d.dv(-2038003021);
-            sql += d.dv(-2038210372);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038000773);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038000806);
-            sql += d.dv(-2038000711);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038264186);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038314105);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038315671);
-            sql += d.dv(-2038002952);
-            sql += d.dv(-2038003021);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2037975775);
-            sql += d.dv(-2037975787);
-            sql += d.dv(-2037987397);
-            sql += d.dv(-2037960044);
-            sql += d.dv(-2037988877);
-            sql += d.dv(-2037989198);
-            sql += d.dv(-2037992214);
-            sql += d.dv(-2038017167);
-            sql += d.dv(-2037957160);
-            sql += d.dv(-2037976623);
-            sql += d.dv(-2038003625);
-            sql += d.dv(-2037976633);
-            sql += d.dv(-2038003490);
-            sql += d.dv(-2037977064);
-            sql += d.dv(-2038210372);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2037976975);
-            sql += d.dv(-2037977064);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038002726);
-            sql += d.dv(-2038002739);
-            sql += d.dv(-2037976922);
-            sql += d.dv(-2037976958);
-            sql += d.dv(-2038359310);
+            sql += StringDecryptor.Get(-2038310719) + EZInstance.Subsidiary + StringDecryptor.Get(-2038287408);
+            sql += StringDecryptor.Get(-2038017948) + EZInstance.UserName + StringDecryptor.Get(-2038287408);
+            sql += StringDecryptor.Get(-2038003673) + EZInstance.DefaultCurrency + StringDecryptor.Get(-2038287408);
+            sql += StringDecryptor.Get(-2038003625);
+            sql += StringDecryptor.Get(-2037959813);
+            sql += StringDecryptor.Get(-2038003490);
+            sql += StringDecryptor.Get(-2037959754);
+            sql += StringDecryptor.Get(-2038210372);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038310003);
+            sql += StringDecryptor.Get(-2037959689);
+            sql += StringDecryptor.Get(-2037960187);
+            sql += StringDecryptor.Get(-2037959754);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038002726);
+            sql += StringDecryptor.Get(-2038002739);
+            sql += StringDecryptor.Get(-2038001590);
+            sql += StringDecryptor.Get(-2038392811);
+            sql += StringDecryptor.Get(-2038003147);
+            sql += StringDecryptor.Get(-2038003079);
+            sql += StringDecryptor.Get(-2038003136);
+            sql += StringDecryptor.Get(-2038003021);
+            sql += StringDecryptor.Get(-2038210372);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038000773);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038000806);
+            sql += StringDecryptor.Get(-2038000711);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038264186);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038314105);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038315671);
+            sql += StringDecryptor.Get(-2038002952);
+            sql += StringDecryptor.Get(-2038003021);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2037975775);
+            sql += StringDecryptor.Get(-2037975787);
+            sql += StringDecryptor.Get(-2037987397);
+            sql += StringDecryptor.Get(-2037960044);
+            sql += StringDecryptor.Get(-2037988877);
+            sql += StringDecryptor.Get(-2037989198);
+            sql += StringDecryptor.Get(-2037992214);
+            sql += StringDecryptor.Get(-2038017167);
+            sql += StringDecryptor.Get(-2037957160);
+            sql += StringDecryptor.Get(-2037976623);
+            sql += StringDecryptor.Get(-2038003625);
+            sql += StringDecryptor.Get(-2037976633);
+            sql += StringDecryptor.Get(-2038003490);
+            sql += StringDecryptor.Get(-2037977064);
+            sql += StringDecryptor.Get(-2038210372);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2037976975);
+            sql += StringDecryptor.Get(-2037977064);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038002726);
+            sql += StringDecryptor.Get(-2038002739);
+            sql += StringDecryptor.Get(-2037976922);
+            sql += StringDecryptor.Get(-2037976958);
+            sql += StringDecryptor.Get(-2038359310);
             // Runs the whole batch, including every row since the previous flush, as one
             // transaction.
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
             // Must stay identical to the header built before the row loop, since later rows are
             // appended straight after it.
-            sql = d.dv(-2038204207);
-            sql += d.dv(-2037986427);
+            sql = StringDecryptor.Get(-2038204207);
+            sql += StringDecryptor.Get(-2037986427);
             return sql;
         }
         /// <summary>
@@ -316,8 +316,8 @@ namespace RALNOBEX.SystemForms
                 var sheets = workbook.Sheets;
                 var worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1);
 
-                sql += d.dv(-2038204207);
-                sql += d.dv(-2037957470);
+                sql += StringDecryptor.Get(-2038204207);
+                sql += StringDecryptor.Get(-2037957470);
 
                 while (gottoend)
                 {
@@ -326,7 +326,7 @@ namespace RALNOBEX.SystemForms
                     // pending.
                     isTransaction++;
 
-                    xlRange = worksheet.get_Range(d.dv(-2038183524) + rows.ToString(), d.dv(-2038291506) + rows.ToString());
+                    xlRange = worksheet.get_Range(StringDecryptor.Get(-2038183524) + rows.ToString(), StringDecryptor.Get(-2038291506) + rows.ToString());
                     xlListItem = (Array)xlRange.Cells.Value;
 
                     if (xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ||
@@ -340,30 +340,30 @@ namespace RALNOBEX.SystemForms
                     }
                     // The date is in the first cell here. If it fails to convert, the catch reports
                     // the row number.
-                    column1 = xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038287408) + Convert.ToDateTime(xlListItem.GetValue(1, 1).ToString()).ToShortDateString() + d.dv(-2038287408);
-                    column2 = xlListItem.GetValue(1, 2) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 2).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 2).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column3 = xlListItem.GetValue(1, 3) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 3).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 3).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column4 = xlListItem.GetValue(1, 4) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 4).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 4).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column5 = xlListItem.GetValue(1, 5) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 5).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 5).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column6 = xlListItem.GetValue(1, 6) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 6).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 6).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column7 = xlListItem.GetValue(1, 7) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 7).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 7).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column8 = xlListItem.GetValue(1, 8) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 8).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 8).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column9 = xlListItem.GetValue(1, 9) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 9).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 9).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
-                    column10 = xlListItem.GetValue(1, 10) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 10).ToString().Trim()) ? d.dv(-2038239481) : d.dv(-2038359641) + xlListItem.GetValue(1, 10).ToString().Trim().Replace(d.dv(-2038287408), d.dv(-2038287416)) + d.dv(-2038287408);
+                    column1 = xlListItem.GetValue(1, 1) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 1).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038287408) + Convert.ToDateTime(xlListItem.GetValue(1, 1).ToString()).ToShortDateString() + StringDecryptor.Get(-2038287408);
+                    column2 = xlListItem.GetValue(1, 2) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 2).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column3 = xlListItem.GetValue(1, 3) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 3).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column4 = xlListItem.GetValue(1, 4) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 4).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column5 = xlListItem.GetValue(1, 5) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 5).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column6 = xlListItem.GetValue(1, 6) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 6).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column7 = xlListItem.GetValue(1, 7) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 7).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column8 = xlListItem.GetValue(1, 8) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 8).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column9 = xlListItem.GetValue(1, 9) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 9).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
+                    column10 = xlListItem.GetValue(1, 10) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 10).ToString().Trim()) ? StringDecryptor.Get(-2038239481) : StringDecryptor.Get(-2038359641) + xlListItem.GetValue(1, 10).ToString().Trim().Replace(StringDecryptor.Get(-2038287408), StringDecryptor.Get(-2038287416)) + StringDecryptor.Get(-2038287408);
                     // The last three columns are numeric, written with invariant formatting. Blank
                     // cells use the numeric fallback.
-                    column11 = xlListItem.GetValue(1, 11) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 11).ToString().Trim()) ? d.dv(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 11).ToString().Trim());
-                    column12 = xlListItem.GetValue(1, 12) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 12).ToString().Trim()) ? d.dv(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 12).ToString().Trim());
-                    column13 = xlListItem.GetValue(1, 13) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 13).ToString().Trim()) ? d.dv(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 13).ToString().Trim());
-                    sql += d.dv(-2037956777);
-                    sql += column1 + d.dv(-2038299456) + column2 + d.dv(-2038299456) + column3 + d.dv(-2038299456) + column4 + d.dv(-2038299456) + column5 + d.dv(-2038299456) + column6 + d.dv(-2038299456) + column7 + d.dv(-2038299456) + column8 + d.dv(-2038299456) + column9 + d.dv(-2038299456) + column10 + d.dv(-2038299456) + column11 + d.dv(-2038299456) + column12 + d.dv(-2038299456) + column13 + d.dv(-2038284382);
+                    column11 = xlListItem.GetValue(1, 11) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 11).ToString().Trim()) ? StringDecryptor.Get(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 11).ToString().Trim());
+                    column12 = xlListItem.GetValue(1, 12) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 12).ToString().Trim()) ? StringDecryptor.Get(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 12).ToString().Trim());
+                    column13 = xlListItem.GetValue(1, 13) == null || string.IsNullOrEmpty(xlListItem.GetValue(1, 13).ToString().Trim()) ? StringDecryptor.Get(-2038272797) : NumericLiteral(xlListItem.GetValue(1, 13).ToString().Trim());
+                    sql += StringDecryptor.Get(-2037956777);
+                    sql += column1 + StringDecryptor.Get(-2038299456) + column2 + StringDecryptor.Get(-2038299456) + column3 + StringDecryptor.Get(-2038299456) + column4 + StringDecryptor.Get(-2038299456) + column5 + StringDecryptor.Get(-2038299456) + column6 + StringDecryptor.Get(-2038299456) + column7 + StringDecryptor.Get(-2038299456) + column8 + StringDecryptor.Get(-2038299456) + column9 + StringDecryptor.Get(-2038299456) + column10 + StringDecryptor.Get(-2038299456) + column11 + StringDecryptor.Get(-2038299456) + column12 + StringDecryptor.Get(-2038299456) + column13 + StringDecryptor.Get(-2038284382);
 
                     // Batches grow past vvv until the first two cells change, so rows sharing them
                     // stay in one transaction.
                     if (isTransaction >= vvv)
                     {
                         number = rows + 1;
-                        xlRange = worksheet.get_Range(d.dv(-2038183524) + number.ToString(), d.dv(-2038291914) + number.ToString());
+                        xlRange = worksheet.get_Range(StringDecryptor.Get(-2038183524) + number.ToString(), StringDecryptor.Get(-2038291914) + number.ToString());
                         xlListItemNextOne = (Array)xlRange.Cells.Value;
 
                         // Compares the raw trimmed text of the two key cells, so dates that
@@ -385,7 +385,7 @@ namespace RALNOBEX.SystemForms
                 // returns false.
                 if (rows > 2)
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + d.dv(-2038285090) + rows.ToString() + d.dv(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-2038285090) + rows.ToString() + StringDecryptor.Get(-2038272105), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     _xlExcel.Workbooks.Close();
                     _xlExcel.Quit();
                     return false;
@@ -402,88 +402,88 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         string vwu(string sql)
         {
-            sql += d.dv(-2037982411);
-            sql += d.dv(-2038002386);
-            sql += d.dv(-2037988052);
-            sql += d.dv(-2038002439);
-            sql += d.dv(-2037987921);
-            sql += d.dv(-2038001718);
-            sql += d.dv(-2037994851);
-            sql += d.dv(-2037994809);
-            sql += d.dv(-2038002159);
-            sql += d.dv(-2037956658);
-            sql += d.dv(-2037999712);
-            sql += d.dv(-2038003371);
-            sql += d.dv(-2038310719) + EZInstance.Subsidiary + d.dv(-2038287408);
-            sql += d.dv(-2038017948) + EZInstance.UserName + d.dv(-2038287408);
-            sql += d.dv(-2038003673) + EZInstance.DefaultCurrency + d.dv(-2038287408);
-            sql += d.dv(-2037956971);
-            sql += d.dv(-2037999998);
-            sql += d.dv(-2038003625);
-            sql += d.dv(-2038003558);
-            sql += d.dv(-2038003490);
-            sql += d.dv(-2038003520);
-            sql += d.dv(-2038210372);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038310003);
-            sql += d.dv(-2038002921);
-            sql += d.dv(-2038002768);
-            sql += d.dv(-2038003520);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038002726);
-            sql += d.dv(-2038002739);
-            sql += d.dv(-2038001590);
-            sql += d.dv(-2038392811);
-            sql += d.dv(-2038003147);
-            sql += d.dv(-2038003079);
-            sql += d.dv(-2038003136);
-            sql += d.dv(-2038003021);
-            sql += d.dv(-2038210372);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038000773);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038000806);
-            sql += d.dv(-2038000711);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038264186);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2038314105);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038315671);
-            sql += d.dv(-2038002952);
-            sql += d.dv(-2038003021);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2037975775);
-            sql += d.dv(-2037975787);
-            sql += d.dv(-2037987397);
-            sql += d.dv(-2037987670);
-            sql += d.dv(-2037975130);
-            sql += d.dv(-2037975442);
-            sql += d.dv(-2037992214);
-            sql += d.dv(-2038017167);
-            sql += d.dv(-2037976812);
-            sql += d.dv(-2037976623);
-            sql += d.dv(-2038003625);
-            sql += d.dv(-2037976633);
-            sql += d.dv(-2038003490);
-            sql += d.dv(-2037977064);
-            sql += d.dv(-2038210372);
-            sql += d.dv(-2038264237);
-            sql += d.dv(-2037976975);
-            sql += d.dv(-2037977064);
-            sql += d.dv(-2038264181);
-            sql += d.dv(-2038002726);
-            sql += d.dv(-2038002739);
-            sql += d.dv(-2037976922);
-            sql += d.dv(-2037976958);
-            sql += d.dv(-2038359310);
+            sql += StringDecryptor.Get(-2037982411);
+            sql += StringDecryptor.Get(-2038002386);
+            sql += StringDecryptor.Get(-2037988052);
+            sql += StringDecryptor.Get(-2038002439);
+            sql += StringDecryptor.Get(-2037987921);
+            sql += StringDecryptor.Get(-2038001718);
+            sql += StringDecryptor.Get(-2037994851);
+            sql += StringDecryptor.Get(-2037994809);
+            sql += StringDecryptor.Get(-2038002159);
+            sql += StringDecryptor.Get(-2037956658);
+            sql += StringDecryptor.Get(-2037999712);
+            sql += StringDecryptor.Get(-2038003371);
+            sql += StringDecryptor.Get(-2038310719) + EZInstance.Subsidiary + StringDecryptor.Get(-2038287408);
+            sql += StringDecryptor.Get(-2038017948) + EZInstance.UserName + StringDecryptor.Get(-2038287408);
+            sql += StringDecryptor.Get(-2038003673) + EZInstance.DefaultCurrency + StringDecryptor.Get(-2038287408);
+            sql += StringDecryptor.Get(-2037956971);
+            sql += StringDecryptor.Get(-2037999998);
+            sql += StringDecryptor.Get(-2038003625);
+            sql += StringDecryptor.Get(-2038003558);
+            sql += StringDecryptor.Get(-2038003490);
+            sql += StringDecryptor.Get(-2038003520);
+            sql += StringDecryptor.Get(-2038210372);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038310003);
+            sql += StringDecryptor.Get(-2038002921);
+            sql += StringDecryptor.Get(-2038002768);
+            sql += StringDecryptor.Get(-2038003520);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038002726);
+            sql += StringDecryptor.Get(-2038002739);
+            sql += StringDecryptor.Get(-2038001590);
+            sql += StringDecryptor.Get(-2038392811);
+            sql += StringDecryptor.Get(-2038003147);
+            sql += StringDecryptor.Get(-2038003079);
+            sql += StringDecryptor.Get(-2038003136);
+            sql += StringDecryptor.Get(-2038003021);
+            sql += StringDecryptor.Get(-2038210372);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038000773);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038000806);
+            sql += StringDecryptor.Get(-2038000711);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038264186);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2038314105);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038315671);
+            sql += StringDecryptor.Get(-2038002952);
+            sql += StringDecryptor.Get(-2038003021);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2037975775);
+            sql += StringDecryptor.Get(-2037975787);
+            sql += StringDecryptor.Get(-2037987397);
+            sql += StringDecryptor.Get(-2037987670);
+            sql += StringDecryptor.Get(-2037975130);
+            sql += StringDecryptor.Get(-2037975442);
+            sql += StringDecryptor.Get(-2037992214);
+            sql += StringDecryptor.Get(-2038017167);
+            sql += StringDecryptor.Get(-2037976812);
+            sql += StringDecryptor.Get(-2037976623);
+            sql += StringDecryptor.Get(-2038003625);
+            sql += StringDecryptor.Get(-2037976633);
+            sql += StringDecryptor.Get(-2038003490);
+            sql += StringDecryptor.Get(-2037977064);
+            sql += StringDecryptor.Get(-2038210372);
+            sql += StringDecryptor.Get(-2038264237);
+            sql += StringDecryptor.Get(-2037976975);
+            sql += StringDecryptor.Get(-2037977064);
+            sql += StringDecryptor.Get(-2038264181);
+            sql += StringDecryptor.Get(-2038002726);
+            sql += StringDecryptor.Get(-2038002739);
+            sql += StringDecryptor.Get(-2037976922);
+            sql += StringDecryptor.Get(-2037976958);
+            sql += StringDecryptor.Get(-2038359310);
             // One transaction per batch, so a failing statement affects only the rows gathered
             // since the last flush.
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
             // Must equal the header built before the loop, since row values are appended directly
             // after it.
-            sql = d.dv(-2038204207);
-            sql += d.dv(-2037957470);
+            sql = StringDecryptor.Get(-2038204207);
+            sql += StringDecryptor.Get(-2037957470);
             return sql;
         }
         /// <summary>

@@ -46,20 +46,20 @@ namespace RALNOBEX.SystemForms
                 CultureInfo currentCulture = Thread.CurrentThread.CurrentCulture;
                 // Every import below runs under this fixed culture, so parsing of dates and
                 // numbers in the files does not depend on the user's regional settings.
-                Thread.CurrentThread.CurrentCulture = new CultureInfo(d.dv(-2038289355));
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(StringDecryptor.Get(-2038289355));
                 // The date pattern and separators are set explicitly on top of the fixed culture,
                 // so imported text is read with exactly these formats.
-                Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = d.dv(-2038287134);
-                Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = d.dv(-2038289375);
-                Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = d.dv(-2038291563);
-                Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = d.dv(-2038287112);
+                Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = StringDecryptor.Get(-2038287134);
+                Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = StringDecryptor.Get(-2038289375);
+                Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = StringDecryptor.Get(-2038291563);
+                Thread.CurrentThread.CurrentCulture.NumberFormat.NegativeSign = StringDecryptor.Get(-2038287112);
                 // Pattern 1 is the .NET NumberNegativePattern value for a leading sign with no
                 // space, as in "-1.5".
                 Thread.CurrentThread.CurrentCulture.NumberFormat.NumberNegativePattern = 1;
                 // The currency separators are given the same strings as the number separators, so
                 // amounts and plain numbers parse alike.
-                Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = d.dv(-2038289375);
-                Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = d.dv(-2038291563);
+                Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = StringDecryptor.Get(-2038289375);
+                Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = StringDecryptor.Get(-2038291563);
                 // Each list is checked and imported in this fixed order, and an empty box skips
                 // only its own list. A missing file stops at once. Lists imported earlier in this
                 // click stay imported, and later ones are not reached.
@@ -101,7 +101,7 @@ namespace RALNOBEX.SystemForms
                     }
                     // vtz and vtx share one import routine. The first argument selects the target,
                     // and the second is the path taken from the box.
-                    this.vvw(d.dv(-2038289322), this.vtz.Text);
+                    this.vvw(StringDecryptor.Get(-2038289322), this.vtz.Text);
                 }
                 if (!string.IsNullOrEmpty(this.vtx.Text))
                 {
@@ -112,7 +112,7 @@ namespace RALNOBEX.SystemForms
                     }
                     // This call uses the same routine as the vtz import, with a different first
                     // argument.
-                    this.vvw(d.dv(-2038291498), this.vtx.Text);
+                    this.vvw(StringDecryptor.Get(-2038291498), this.vtx.Text);
                 }
                 if (!string.IsNullOrEmpty(this.vva.Text))
                 {
@@ -183,7 +183,7 @@ namespace RALNOBEX.SystemForms
                 {
                     if (!File.Exists(this.vvr.Text))
                     {
-                        MessageBox.Show(d.dv(-2037962118), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(StringDecryptor.Get(-2037962118), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                     this.vwg();
@@ -275,7 +275,7 @@ namespace RALNOBEX.SystemForms
                 {
                     if (!File.Exists(this.vvu.Text))
                     {
-                        MessageBox.Show(d.dv(-2037962067), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(StringDecryptor.Get(-2037962067), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                     this.vwt();
@@ -377,7 +377,7 @@ namespace RALNOBEX.SystemForms
             OpenFileDialog dialog = new OpenFileDialog();
             // An empty initial directory leaves the starting folder to the dialog's own default.
             dialog.InitialDirectory = string.Empty;
-            dialog.Filter = d.dv(-2038183598);
+            dialog.Filter = StringDecryptor.Get(-2038183598);
             // The dialog accepts only files that exist at the moment of picking. The update button
             // still checks again later.
             dialog.CheckFileExists = true;
@@ -393,7 +393,7 @@ namespace RALNOBEX.SystemForms
         /// </summary>
         private void LinkLabelTemplates_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(d.dv(-2037962036));
+            Process.Start(StringDecryptor.Get(-2037962036));
         }
     }
 }

@@ -82,7 +82,7 @@ namespace RALNOBEX.SystemForms
                     temp_index++;
                     // The read range must reach column 14, the last one used below. With fewer
                     // columns GetValue throws.
-                    range1 = (Microsoft.Office.Interop.Excel.Range)w.get_Range("A" + index_row.ToString(), StringTable.gp(-1796284839) + index_row.ToString());
+                    range1 = (Microsoft.Office.Interop.Excel.Range)w.get_Range("A" + index_row.ToString(), StringDecryptor.Get(-1796284839) + index_row.ToString());
                     // For a multi-cell range Excel returns a 1-based two-dimensional array, so
                     // GetValue(1, c) is column c of this row.
                     cell_values = (Array)range1.Cells.get_Value(Type.Missing);
@@ -137,9 +137,9 @@ namespace RALNOBEX.SystemForms
 
                     // Columns 12 to 14 are written unquoted through SqlNumber. An empty one takes
                     // the fixed table text instead.
-                    ucode = cell_values.GetValue(1, 12) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 12).ToString().Trim()) ? StringTable.gp(-1796290526) : SqlNumber(cell_values.GetValue(1, 12));
-                    website = cell_values.GetValue(1, 13) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 13).ToString().Trim()) ? StringTable.gp(-1796290526) : SqlNumber(cell_values.GetValue(1, 13));
-                    stt = cell_values.GetValue(1, 14) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 14).ToString().Trim()) ? StringTable.gp(-1796290526) : SqlNumber(cell_values.GetValue(1, 14));
+                    ucode = cell_values.GetValue(1, 12) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 12).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : SqlNumber(cell_values.GetValue(1, 12));
+                    website = cell_values.GetValue(1, 13) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 13).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : SqlNumber(cell_values.GetValue(1, 13));
+                    stt = cell_values.GetValue(1, 14) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 14).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : SqlNumber(cell_values.GetValue(1, 14));
 
                     sql_queries += "INSERT INTO [" + "Lists]" + Environment.NewLine;
                     sql_queries += "SELECT" + Environment.NewLine;
@@ -175,7 +175,7 @@ namespace RALNOBEX.SystemForms
                     // Batches sent before this row are already committed and stay in the database.
                     // Only the pending script text is discarded. The message shows the row number
                     // reached and its first cell.
-                    MessageBox.Show(EZInstance.GetTextString(230) + ": " + index_row + "_" + EZInstance.GetTextString(231) + ": " + cell_values.GetValue(1, 1) + StringTable.gp(-1796297751),
+                    MessageBox.Show(EZInstance.GetTextString(230) + ": " + index_row + "_" + EZInstance.GetTextString(231) + ": " + cell_values.GetValue(1, 1) + StringDecryptor.Get(-1796297751),
                         EZInstance.SoftwareName,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -203,9 +203,9 @@ namespace RALNOBEX.SystemForms
                                     -1796571406, -1796571304, -1796485977, -1796483563, -1796571711, -1796598998);
             // Each instance value is quote-doubled before going between the single quotes closed
             // here.
-            sql_update += StringTable.gp(-1796550485) + SqlEscape(EZInstance.Subsidiary) + "'";
-            sql_update += StringTable.gp(-1796556467) + SqlEscape(EZInstance.UserName) + "'";
-            sql_update += StringTable.gp(-1796599688) + SqlEscape(EZInstance.DefaultCurrency) + "'";
+            sql_update += StringDecryptor.Get(-1796550485) + SqlEscape(EZInstance.Subsidiary) + "'";
+            sql_update += StringDecryptor.Get(-1796556467) + SqlEscape(EZInstance.UserName) + "'";
+            sql_update += StringDecryptor.Get(-1796599688) + SqlEscape(EZInstance.DefaultCurrency) + "'";
             sql_update += JoinTexts(-1796483243, -1796572513, -1796599768, -1796599561, -1796599629, -1796599647,
                                     -1796243176, -1796314838, -1796550161, -1796599448, -1796599343, -1796599647,
                                     -1796314654, -1796599369, -1796599390, -1796573145, -1796461427, -1796596150,
@@ -267,12 +267,12 @@ namespace RALNOBEX.SystemForms
                 Microsoft.Office.Interop.Excel.Worksheet w = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1);
 
                 sql_queries += "BEGIN TRANSACTION" + Environment.NewLine;
-                sql_queries += StringTable.gp(-1796483210);
+                sql_queries += StringDecryptor.Get(-1796483210);
                 while (continue_read)
                 {
                     index_row++;
                     temp_index++;
-                    range1 = (Microsoft.Office.Interop.Excel.Range)w.get_Range("A" + index_row.ToString(), StringTable.gp(-1796284050) + index_row.ToString());
+                    range1 = (Microsoft.Office.Interop.Excel.Range)w.get_Range("A" + index_row.ToString(), StringDecryptor.Get(-1796284050) + index_row.ToString());
                     cell_values = (Array)range1.Cells.get_Value(Type.Missing);
                     if (cell_values.GetValue(1, 1) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 1).ToString().Trim()) ||
                         cell_values.GetValue(1, 2) == null || string.IsNullOrEmpty(cell_values.GetValue(1, 2).ToString().Trim()))
@@ -301,11 +301,11 @@ namespace RALNOBEX.SystemForms
                         }
                         else
                         {
-                            row_values += ", " + (string.IsNullOrEmpty(text) ? StringTable.gp(-1796290526) : SqlNumber(value));
+                            row_values += ", " + (string.IsNullOrEmpty(text) ? StringDecryptor.Get(-1796290526) : SqlNumber(value));
                         }
                     }
 
-                    sql_queries += StringTable.gp(-1796484031);
+                    sql_queries += StringDecryptor.Get(-1796484031);
                     sql_queries += row_values + Environment.NewLine;
                     if (temp_index >= BatchSize)
                     {
@@ -327,7 +327,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(item_dates.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + ": " + index_row + "_" + EZInstance.GetTextString(231) + ": " + cell_values.GetValue(1, 1) + StringTable.gp(-1796297751),
+                    MessageBox.Show(EZInstance.GetTextString(230) + ": " + index_row + "_" + EZInstance.GetTextString(231) + ": " + cell_values.GetValue(1, 1) + StringDecryptor.Get(-1796297751),
                         EZInstance.SoftwareName,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -352,9 +352,9 @@ namespace RALNOBEX.SystemForms
         {
             sql_update += JoinTexts(-1796483940, -1796597949, -1796483698, -1796598634, -1796484565, -1796598361,
                                     -1796484227, -1796571304, -1796599186, -1796599069, -1796571711, -1796598998);
-            sql_update += StringTable.gp(-1796550485) + SqlEscape(EZInstance.Subsidiary) + "'";
-            sql_update += StringTable.gp(-1796556467) + SqlEscape(EZInstance.UserName) + "'";
-            sql_update += StringTable.gp(-1796599688) + SqlEscape(EZInstance.DefaultCurrency) + "'";
+            sql_update += StringDecryptor.Get(-1796550485) + SqlEscape(EZInstance.Subsidiary) + "'";
+            sql_update += StringDecryptor.Get(-1796556467) + SqlEscape(EZInstance.UserName) + "'";
+            sql_update += StringDecryptor.Get(-1796599688) + SqlEscape(EZInstance.DefaultCurrency) + "'";
             sql_update += JoinTexts(-1796484159, -1796599806, -1796599768, -1796599561, -1796599629, -1796599647,
                                     -1796243176, -1796314838, -1796550161, -1796599448, -1796599343, -1796599647,
                                     -1796314654, -1796599369, -1796599390, -1796573145, -1796461427, -1796596150,
@@ -368,7 +368,7 @@ namespace RALNOBEX.SystemForms
             sql_update += "COMMIT TRANSACTION";
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql_update);
             sql_update = "BEGIN TRANSACTION" + Environment.NewLine;
-            sql_update += StringTable.gp(-1796483210);
+            sql_update += StringDecryptor.Get(-1796483210);
             return sql_update;
         }
 
@@ -381,7 +381,7 @@ namespace RALNOBEX.SystemForms
             string text = string.Empty;
             foreach (int key in keys)
             {
-                text += StringTable.gp(key);
+                text += StringDecryptor.Get(key);
             }
             return text;
         }

@@ -74,15 +74,15 @@ namespace RALNOBEX.SystemForms
                 Sheets sheets1 = xorkbook1.Sheets;
                 Worksheet worksheet1 = (Worksheet)sheets1.get_Item(1);
 
-                sqlUpdateParams += StringTable.gp(-1796212235);
-                sqlUpdateParams += StringTable.gp(-1796570608);
+                sqlUpdateParams += StringDecryptor.Get(-1796212235);
+                sqlUpdateParams += StringDecryptor.Get(-1796570608);
 
                 while (flag)
                 {
                     row++;
                     intProc++;
 
-                    range = (Microsoft.Office.Interop.Excel.Range)worksheet1.get_Range(StringTable.gp(-1796262037) + row.ToString(), StringTable.gp(-1796554705) + row.ToString());
+                    range = (Microsoft.Office.Interop.Excel.Range)worksheet1.get_Range(StringDecryptor.Get(-1796262037) + row.ToString(), StringDecryptor.Get(-1796554705) + row.ToString());
                     values = (Array)range.Cells.get_Value(Type.Missing);
                     if (values.GetValue(1, 1) == null || string.IsNullOrEmpty(values.GetValue(1, 1).ToString().Trim()) ||
                        (values.GetValue(1, 4) == null || string.IsNullOrEmpty(values.GetValue(1, 4).ToString().Trim())))
@@ -96,74 +96,74 @@ namespace RALNOBEX.SystemForms
                     }
 
 
-                    ParMaNhaCungCap = StringTable.gp(-1796434079) + values.GetValue(1, 1).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParTenNhaCungCap = values.GetValue(1, 2) == null || string.IsNullOrEmpty(values.GetValue(1, 2).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParMaCha = values.GetValue(1, 3) == null || string.IsNullOrEmpty(values.GetValue(1, 3).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParMaHang = StringTable.gp(-1796434079) + values.GetValue(1, 4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParTenHang = values.GetValue(1, 5) == null || string.IsNullOrEmpty(values.GetValue(1, 5).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParMaDvt = values.GetValue(1, 6) == null || string.IsNullOrEmpty(values.GetValue(1, 6).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParNuocSx = values.GetValue(1, 7) == null || string.IsNullOrEmpty(values.GetValue(1, 7).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParHoatChat = values.GetValue(1, 8) == null || string.IsNullOrEmpty(values.GetValue(1, 8).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParHamLuong = values.GetValue(1, 9) == null || string.IsNullOrEmpty(values.GetValue(1, 9).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParDonGiaNhap = values.GetValue(1, 10) == null || string.IsNullOrEmpty(values.GetValue(1, 10).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 10).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParMaSoThue = values.GetValue(1, 11) == null || string.IsNullOrEmpty(values.GetValue(1, 11).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 11).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParNhomThue = values.GetValue(1, 12) == null || string.IsNullOrEmpty(values.GetValue(1, 12).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 12).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParTrongLuong = values.GetValue(1, 13) == null || string.IsNullOrEmpty(values.GetValue(1, 13).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 13).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParThanhTien = values.GetValue(1, 14) == null || string.IsNullOrEmpty(values.GetValue(1, 14).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 14).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParThanhTienVAT = values.GetValue(1, 15) == null || string.IsNullOrEmpty(values.GetValue(1, 15).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 15).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParHanSuDung = values.GetValue(1, 16) == null || string.IsNullOrEmpty(values.GetValue(1, 16).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 16).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParSoDangKy = values.GetValue(1, 17) == null || string.IsNullOrEmpty(values.GetValue(1, 17).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 17).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParDacTinhKyThuat = values.GetValue(1, 18) == null || string.IsNullOrEmpty(values.GetValue(1, 18).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 18).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParSttTheoFile = values.GetValue(1, 19) == null || string.IsNullOrEmpty(values.GetValue(1, 19).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 19).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParGhiChu = values.GetValue(1, 20) == null || string.IsNullOrEmpty(values.GetValue(1, 20).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 20).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParMaBienBan = values.GetValue(1, 21) == null || string.IsNullOrEmpty(values.GetValue(1, 21).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 21).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParTenBienBan = values.GetValue(1, 22) == null || string.IsNullOrEmpty(values.GetValue(1, 22).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 22).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParNgayBienBan = values.GetValue(1, 23) == null || string.IsNullOrEmpty(values.GetValue(1, 23).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 23).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParSoLuong = values.GetValue(1, 24) == null || string.IsNullOrEmpty(values.GetValue(1, 24).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 24).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParDonGia = values.GetValue(1, 25) == null || string.IsNullOrEmpty(values.GetValue(1, 25).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 25).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParThanhTienBienBan = values.GetValue(1, 26) == null || string.IsNullOrEmpty(values.GetValue(1, 26).ToString().Trim()) ? StringTable.gp(-1796290526) : StringTable.gp(-1796434079) + values.GetValue(1, 26).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParThanhTienVATBienBan = values.GetValue(1, 27) == null || string.IsNullOrEmpty(values.GetValue(1, 27).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 27).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParHanDung = values.GetValue(1, 28) == null || string.IsNullOrEmpty(values.GetValue(1, 28).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 28).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParGhiChuBienBan = values.GetValue(1, 29) == null || string.IsNullOrEmpty(values.GetValue(1, 29).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 29).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ParMaSuDung = values.GetValue(1, 30) == null || string.IsNullOrEmpty(values.GetValue(1, 30).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values.GetValue(1, 30).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                    ParMaNhaCungCap = StringDecryptor.Get(-1796434079) + values.GetValue(1, 1).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParTenNhaCungCap = values.GetValue(1, 2) == null || string.IsNullOrEmpty(values.GetValue(1, 2).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParMaCha = values.GetValue(1, 3) == null || string.IsNullOrEmpty(values.GetValue(1, 3).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParMaHang = StringDecryptor.Get(-1796434079) + values.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParTenHang = values.GetValue(1, 5) == null || string.IsNullOrEmpty(values.GetValue(1, 5).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParMaDvt = values.GetValue(1, 6) == null || string.IsNullOrEmpty(values.GetValue(1, 6).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParNuocSx = values.GetValue(1, 7) == null || string.IsNullOrEmpty(values.GetValue(1, 7).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParHoatChat = values.GetValue(1, 8) == null || string.IsNullOrEmpty(values.GetValue(1, 8).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParHamLuong = values.GetValue(1, 9) == null || string.IsNullOrEmpty(values.GetValue(1, 9).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParDonGiaNhap = values.GetValue(1, 10) == null || string.IsNullOrEmpty(values.GetValue(1, 10).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 10).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParMaSoThue = values.GetValue(1, 11) == null || string.IsNullOrEmpty(values.GetValue(1, 11).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 11).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParNhomThue = values.GetValue(1, 12) == null || string.IsNullOrEmpty(values.GetValue(1, 12).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 12).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParTrongLuong = values.GetValue(1, 13) == null || string.IsNullOrEmpty(values.GetValue(1, 13).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 13).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParThanhTien = values.GetValue(1, 14) == null || string.IsNullOrEmpty(values.GetValue(1, 14).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 14).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParThanhTienVAT = values.GetValue(1, 15) == null || string.IsNullOrEmpty(values.GetValue(1, 15).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 15).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParHanSuDung = values.GetValue(1, 16) == null || string.IsNullOrEmpty(values.GetValue(1, 16).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 16).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParSoDangKy = values.GetValue(1, 17) == null || string.IsNullOrEmpty(values.GetValue(1, 17).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 17).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParDacTinhKyThuat = values.GetValue(1, 18) == null || string.IsNullOrEmpty(values.GetValue(1, 18).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 18).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParSttTheoFile = values.GetValue(1, 19) == null || string.IsNullOrEmpty(values.GetValue(1, 19).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 19).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParGhiChu = values.GetValue(1, 20) == null || string.IsNullOrEmpty(values.GetValue(1, 20).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 20).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParMaBienBan = values.GetValue(1, 21) == null || string.IsNullOrEmpty(values.GetValue(1, 21).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 21).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParTenBienBan = values.GetValue(1, 22) == null || string.IsNullOrEmpty(values.GetValue(1, 22).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 22).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParNgayBienBan = values.GetValue(1, 23) == null || string.IsNullOrEmpty(values.GetValue(1, 23).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 23).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParSoLuong = values.GetValue(1, 24) == null || string.IsNullOrEmpty(values.GetValue(1, 24).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 24).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParDonGia = values.GetValue(1, 25) == null || string.IsNullOrEmpty(values.GetValue(1, 25).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 25).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParThanhTienBienBan = values.GetValue(1, 26) == null || string.IsNullOrEmpty(values.GetValue(1, 26).ToString().Trim()) ? StringDecryptor.Get(-1796290526) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 26).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParThanhTienVATBienBan = values.GetValue(1, 27) == null || string.IsNullOrEmpty(values.GetValue(1, 27).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 27).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParHanDung = values.GetValue(1, 28) == null || string.IsNullOrEmpty(values.GetValue(1, 28).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 28).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParGhiChuBienBan = values.GetValue(1, 29) == null || string.IsNullOrEmpty(values.GetValue(1, 29).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 29).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ParMaSuDung = values.GetValue(1, 30) == null || string.IsNullOrEmpty(values.GetValue(1, 30).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values.GetValue(1, 30).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
 
-                    sqlUpdateParams += StringTable.gp(-1796570139);
-                    sqlUpdateParams += ParMaNhaCungCap + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParTenNhaCungCap + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParMaCha + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParMaHang + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParTenHang + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParMaDvt + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParNuocSx + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParHoatChat + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParHamLuong + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParDonGiaNhap + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParMaSoThue + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParNhomThue + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParTrongLuong + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParThanhTien + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParThanhTienVAT + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParHanSuDung + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParSoDangKy + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParDacTinhKyThuat + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParSttTheoFile + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParGhiChu + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParMaBienBan + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParTenBienBan + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParNgayBienBan + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParSoLuong + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParDonGia + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParThanhTienBienBan + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParThanhTienVATBienBan + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParHanDung + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParGhiChuBienBan + StringTable.gp(-1796308180);
-                    sqlUpdateParams += ParMaSuDung + StringTable.gp(-1796286286);
+                    sqlUpdateParams += StringDecryptor.Get(-1796570139);
+                    sqlUpdateParams += ParMaNhaCungCap + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParTenNhaCungCap + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParMaCha + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParMaHang + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParTenHang + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParMaDvt + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParNuocSx + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParHoatChat + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParHamLuong + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParDonGiaNhap + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParMaSoThue + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParNhomThue + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParTrongLuong + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParThanhTien + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParThanhTienVAT + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParHanSuDung + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParSoDangKy + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParDacTinhKyThuat + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParSttTheoFile + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParGhiChu + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParMaBienBan + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParTenBienBan + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParNgayBienBan + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParSoLuong + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParDonGia + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParThanhTienBienBan + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParThanhTienVATBienBan + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParHanDung + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParGhiChuBienBan + StringDecryptor.Get(-1796308180);
+                    sqlUpdateParams += ParMaSuDung + StringDecryptor.Get(-1796286286);
                     
 
                     if (intProc >= BatchSize)
                     {
                         nextRow = row + 1;
-                        range = (Microsoft.Office.Interop.Excel.Range)worksheet1.get_Range(StringTable.gp(-1796262037) + nextRow.ToString(), StringTable.gp(-1796284090) + nextRow.ToString());
+                        range = (Microsoft.Office.Interop.Excel.Range)worksheet1.get_Range(StringDecryptor.Get(-1796262037) + nextRow.ToString(), StringDecryptor.Get(-1796284090) + nextRow.ToString());
                         nextValues = (Array)range.Cells.get_Value(Type.Missing);
                         if (nextValues.GetValue(1, 1) == null || string.IsNullOrEmpty(nextValues.GetValue(1, 1).ToString().Trim()) || 
                             values.GetValue(1, 1).ToString().Trim() != nextValues.GetValue(1, 1).ToString().Trim())
@@ -178,7 +178,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(ParMaNhaCungCap.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + row.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-1796285374) + row.ToString() + StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 app.Workbooks.Close();
                 app.Quit();
@@ -193,70 +193,70 @@ namespace RALNOBEX.SystemForms
 
         private string RunTransactionalBatch(string target, string sqlString)
         {
-            sqlString += StringTable.gp(-1796552377);
-            sqlString += StringTable.gp(-1796552388);
-            sqlString += StringTable.gp(-1796552246);
-            sqlString += StringTable.gp(-1796552196);
-            sqlString += StringTable.gp(-1796548782);
-            sqlString += StringTable.gp(-1796548674);
-            sqlString += StringTable.gp(-1796549382);
-            sqlString += StringTable.gp(-1796549127);
-            sqlString += StringTable.gp(-1796571002);
-            sqlString += StringTable.gp(-1796549815);
-            sqlString += StringTable.gp(-1796549660);
-            sqlString += StringTable.gp(-1796549750);
-            sqlString += StringTable.gp(-1796549708);
-            sqlString += StringTable.gp(-1796550560);
-            sqlString += StringTable.gp(-1796550451);
-            sqlString += StringTable.gp(-1796550485) + EZInstance.Subsidiary + StringTable.gp(-1796290806);
-            sqlString += StringTable.gp(-1796550319);
-            sqlString += StringTable.gp(-1796550372);
-            sqlString += StringTable.gp(-1796550358);
-            sqlString += StringTable.gp(-1796550184);
-            sqlString += StringTable.gp(-1796243176);
-            sqlString += StringTable.gp(-1796314838);
-            sqlString += StringTable.gp(-1796550161);
-            sqlString += StringTable.gp(-1796550235);
-            sqlString += StringTable.gp(-1796546971);
-            sqlString += StringTable.gp(-1796550184);
-            sqlString += StringTable.gp(-1796314654);
-            sqlString += StringTable.gp(-1796547038);
-            sqlString += StringTable.gp(-1796546863);
-            sqlString += StringTable.gp(-1796546823);
-            sqlString += StringTable.gp(-1796546939);
-            sqlString += StringTable.gp(-1796546733);
-            sqlString += StringTable.gp(-1796546690);
-            sqlString += StringTable.gp(-1796243176);
-            sqlString += StringTable.gp(-1796314838);
-            sqlString += StringTable.gp(-1796546797);
-            sqlString += StringTable.gp(-1796546618);
-            sqlString += StringTable.gp(-1796546690);
-            sqlString += StringTable.gp(-1796314654);
-            sqlString += StringTable.gp(-1796546685);
-            sqlString += StringTable.gp(-1796546641);
-            sqlString += StringTable.gp(-1796547500);
-            sqlString += StringTable.gp(-1796547392);
-            sqlString += StringTable.gp(-1796547308);
-            sqlString += StringTable.gp(-1796547142);
-            sqlString += StringTable.gp(-1796547900);
-            sqlString += StringTable.gp(-1796547747);
-            sqlString += StringTable.gp(-1796570674) + target + StringTable.gp(-1796567342);
-            sqlString += StringTable.gp(-1796548334);
-            sqlString += StringTable.gp(-1796548141);
-            sqlString += StringTable.gp(-1796567409);
-            sqlString += StringTable.gp(-1796567086);
-            sqlString += StringTable.gp(-1796544611);
-            sqlString += StringTable.gp(-1796567870);
-            sqlString += StringTable.gp(-1796543702);
-            sqlString += StringTable.gp(-1796543542);
-            sqlString += StringTable.gp(-1796543506);
-            sqlString += StringTable.gp(-1796543597);
+            sqlString += StringDecryptor.Get(-1796552377);
+            sqlString += StringDecryptor.Get(-1796552388);
+            sqlString += StringDecryptor.Get(-1796552246);
+            sqlString += StringDecryptor.Get(-1796552196);
+            sqlString += StringDecryptor.Get(-1796548782);
+            sqlString += StringDecryptor.Get(-1796548674);
+            sqlString += StringDecryptor.Get(-1796549382);
+            sqlString += StringDecryptor.Get(-1796549127);
+            sqlString += StringDecryptor.Get(-1796571002);
+            sqlString += StringDecryptor.Get(-1796549815);
+            sqlString += StringDecryptor.Get(-1796549660);
+            sqlString += StringDecryptor.Get(-1796549750);
+            sqlString += StringDecryptor.Get(-1796549708);
+            sqlString += StringDecryptor.Get(-1796550560);
+            sqlString += StringDecryptor.Get(-1796550451);
+            sqlString += StringDecryptor.Get(-1796550485) + EZInstance.Subsidiary + StringDecryptor.Get(-1796290806);
+            sqlString += StringDecryptor.Get(-1796550319);
+            sqlString += StringDecryptor.Get(-1796550372);
+            sqlString += StringDecryptor.Get(-1796550358);
+            sqlString += StringDecryptor.Get(-1796550184);
+            sqlString += StringDecryptor.Get(-1796243176);
+            sqlString += StringDecryptor.Get(-1796314838);
+            sqlString += StringDecryptor.Get(-1796550161);
+            sqlString += StringDecryptor.Get(-1796550235);
+            sqlString += StringDecryptor.Get(-1796546971);
+            sqlString += StringDecryptor.Get(-1796550184);
+            sqlString += StringDecryptor.Get(-1796314654);
+            sqlString += StringDecryptor.Get(-1796547038);
+            sqlString += StringDecryptor.Get(-1796546863);
+            sqlString += StringDecryptor.Get(-1796546823);
+            sqlString += StringDecryptor.Get(-1796546939);
+            sqlString += StringDecryptor.Get(-1796546733);
+            sqlString += StringDecryptor.Get(-1796546690);
+            sqlString += StringDecryptor.Get(-1796243176);
+            sqlString += StringDecryptor.Get(-1796314838);
+            sqlString += StringDecryptor.Get(-1796546797);
+            sqlString += StringDecryptor.Get(-1796546618);
+            sqlString += StringDecryptor.Get(-1796546690);
+            sqlString += StringDecryptor.Get(-1796314654);
+            sqlString += StringDecryptor.Get(-1796546685);
+            sqlString += StringDecryptor.Get(-1796546641);
+            sqlString += StringDecryptor.Get(-1796547500);
+            sqlString += StringDecryptor.Get(-1796547392);
+            sqlString += StringDecryptor.Get(-1796547308);
+            sqlString += StringDecryptor.Get(-1796547142);
+            sqlString += StringDecryptor.Get(-1796547900);
+            sqlString += StringDecryptor.Get(-1796547747);
+            sqlString += StringDecryptor.Get(-1796570674) + target + StringDecryptor.Get(-1796567342);
+            sqlString += StringDecryptor.Get(-1796548334);
+            sqlString += StringDecryptor.Get(-1796548141);
+            sqlString += StringDecryptor.Get(-1796567409);
+            sqlString += StringDecryptor.Get(-1796567086);
+            sqlString += StringDecryptor.Get(-1796544611);
+            sqlString += StringDecryptor.Get(-1796567870);
+            sqlString += StringDecryptor.Get(-1796543702);
+            sqlString += StringDecryptor.Get(-1796543542);
+            sqlString += StringDecryptor.Get(-1796543506);
+            sqlString += StringDecryptor.Get(-1796543597);
 
             
             NorvaVel.RunSQLCommandWithTransaction(sqlString);
 
-            sqlString = StringTable.gp(-1796212235);
-            sqlString += StringTable.gp(-1796570608);
+            sqlString = StringDecryptor.Get(-1796212235);
+            sqlString += StringDecryptor.Get(-1796570608);
             return sqlString;
         }
         private bool ImportSelectedWorkbook()
@@ -300,16 +300,16 @@ namespace RALNOBEX.SystemForms
             Sheets sheets1 = xorkbook1.Sheets;
             Worksheet worksheet1 = (Worksheet)sheets1.get_Item(1);
 
-            sqlSynchronization += StringTable.gp(-1796212235);
-            sqlSynchronization += StringTable.gp(-1796567880);
-            sqlSynchronization += StringTable.gp(-1796567768);
+            sqlSynchronization += StringDecryptor.Get(-1796212235);
+            sqlSynchronization += StringDecryptor.Get(-1796567880);
+            sqlSynchronization += StringDecryptor.Get(-1796567768);
 
             while (flag1)
             {
                 row++;
                 intProc++;
 
-                range1 = (Microsoft.Office.Interop.Excel.Range)worksheet1.get_Range(StringTable.gp(-1796262037) + row.ToString(), StringTable.gp(-1796431375) + row.ToString());                
+                range1 = (Microsoft.Office.Interop.Excel.Range)worksheet1.get_Range(StringDecryptor.Get(-1796262037) + row.ToString(), StringDecryptor.Get(-1796431375) + row.ToString());                
                 values1 = (Array)range1.Cells.get_Value(Type.Missing);
                 
                 if (values1.GetValue(1, 1) == null || string.IsNullOrEmpty(values1.GetValue(1, 1).ToString().Trim()) || 
@@ -323,26 +323,26 @@ namespace RALNOBEX.SystemForms
                     break;
                 }
 
-                A = StringTable.gp(-1796434079) + values1.GetValue(1, 1).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                B = StringTable.gp(-1796434079) + values1.GetValue(1, 2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                C = values1.GetValue(1, 3) == null || string.IsNullOrEmpty(values1.GetValue(1, 3).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                D = values1.GetValue(1, 4) == null || string.IsNullOrEmpty(values1.GetValue(1, 4).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                E = values1.GetValue(1, 5) == null || string.IsNullOrEmpty(values1.GetValue(1, 5).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                F = values1.GetValue(1, 6) == null || string.IsNullOrEmpty(values1.GetValue(1, 6).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                G = values1.GetValue(1, 7) == null || string.IsNullOrEmpty(values1.GetValue(1, 7).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                H = values1.GetValue(1, 8) == null || string.IsNullOrEmpty(values1.GetValue(1, 8).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                I = values1.GetValue(1, 9) == null || string.IsNullOrEmpty(values1.GetValue(1, 9).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + values1.GetValue(1, 9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
+                A = StringDecryptor.Get(-1796434079) + values1.GetValue(1, 1).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                B = StringDecryptor.Get(-1796434079) + values1.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                C = values1.GetValue(1, 3) == null || string.IsNullOrEmpty(values1.GetValue(1, 3).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                D = values1.GetValue(1, 4) == null || string.IsNullOrEmpty(values1.GetValue(1, 4).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                E = values1.GetValue(1, 5) == null || string.IsNullOrEmpty(values1.GetValue(1, 5).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                F = values1.GetValue(1, 6) == null || string.IsNullOrEmpty(values1.GetValue(1, 6).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                G = values1.GetValue(1, 7) == null || string.IsNullOrEmpty(values1.GetValue(1, 7).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                H = values1.GetValue(1, 8) == null || string.IsNullOrEmpty(values1.GetValue(1, 8).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                I = values1.GetValue(1, 9) == null || string.IsNullOrEmpty(values1.GetValue(1, 9).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + values1.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
 
-                sqlSynchronization += StringTable.gp(-1796567678);
-                sqlSynchronization += A + StringTable.gp(-1796308180);
-                sqlSynchronization += B + StringTable.gp(-1796308180);
-                sqlSynchronization += C + StringTable.gp(-1796308180);
-                sqlSynchronization += D + StringTable.gp(-1796308180);
-                sqlSynchronization += E + StringTable.gp(-1796308180);
-                sqlSynchronization += F + StringTable.gp(-1796308180);
-                sqlSynchronization += G + StringTable.gp(-1796308180);
-                sqlSynchronization += H + StringTable.gp(-1796308180);
-                sqlSynchronization += I + StringTable.gp(-1796286286);
+                sqlSynchronization += StringDecryptor.Get(-1796567678);
+                sqlSynchronization += A + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += B + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += C + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += D + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += E + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += F + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += G + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += H + StringDecryptor.Get(-1796308180);
+                sqlSynchronization += I + StringDecryptor.Get(-1796286286);
 
                 if (intProc == BatchSize)
                 {
@@ -355,7 +355,7 @@ namespace RALNOBEX.SystemForms
         {
             if (!string.IsNullOrEmpty(A.ToString()))
             {
-                MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + row.ToString() + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-1796285374) + row.ToString() + StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             app1.Workbooks.Close();
             app1.Quit();
@@ -369,18 +369,18 @@ namespace RALNOBEX.SystemForms
 
 private string ExecuteSqlBatch(string sqlString)
 {
-sqlString += StringTable.gp(-1796568562);
-sqlString += StringTable.gp(-1796314838);
-sqlString += StringTable.gp(-1796568326);
-sqlString += StringTable.gp(-1796314654);
-sqlString += StringTable.gp(-1796568256);
-sqlString += StringTable.gp(-1796568098);
-sqlString += StringTable.gp(-1796569014);
+sqlString += StringDecryptor.Get(-1796568562);
+sqlString += StringDecryptor.Get(-1796314838);
+sqlString += StringDecryptor.Get(-1796568326);
+sqlString += StringDecryptor.Get(-1796314654);
+sqlString += StringDecryptor.Get(-1796568256);
+sqlString += StringDecryptor.Get(-1796568098);
+sqlString += StringDecryptor.Get(-1796569014);
 
 NorvaVel.RunSQLCommand(sqlString);
-sqlString = StringTable.gp(-1796212235);
-sqlString += StringTable.gp(-1796567880);
-sqlString += StringTable.gp(-1796567768);
+sqlString = StringDecryptor.Get(-1796212235);
+sqlString += StringDecryptor.Get(-1796567880);
+sqlString += StringDecryptor.Get(-1796567768);
 
 return sqlString;
 }

@@ -109,8 +109,8 @@ namespace RALNOBEX.SystemForms
                 workbook = excelApp.Workbooks.Open(ColumnText18.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 sheets = workbook.Sheets;
                 currentsheet = (Worksheet)sheets.get_Item(1);
-                sqlText += StringTable.gp(-1796212235);
-                sqlText += StringTable.gp(-1796480017);
+                sqlText += StringDecryptor.Get(-1796212235);
+                sqlText += StringDecryptor.Get(-1796480017);
                 while (reading)
                 {
                     rowIndex++;
@@ -118,7 +118,7 @@ namespace RALNOBEX.SystemForms
 
                     #region 讀取資料
 
-                    range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + rowIndex, StringTable.gp(-1796301466) + rowIndex);
+                    range = (Excel.Range)currentsheet.get_Range(StringDecryptor.Get(-1796262037) + rowIndex, StringDecryptor.Get(-1796301466) + rowIndex);
                     myvalues = (Array)range.Cells.get_Value(Type.Missing);
 
                     if ((myvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) || (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())))
@@ -130,30 +130,30 @@ namespace RALNOBEX.SystemForms
                         reading = false;
                         break;
                     }
-                    goods_code = (myvalues.GetValue(1, 1) != null && !string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) ? StringTable.gp(-1796290806) + Convert.ToDateTime(myvalues.GetValue(1, 1).ToString()).ToShortDateString() + StringTable.gp(-1796290806) : StringTable.gp(-1796339596);
-                    supp_code = (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    mobile_tel1 = (myvalues.GetValue(1, 3) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 3).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    contact_name = (myvalues.GetValue(1, 4) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 4).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    contact_title = (myvalues.GetValue(1, 5) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 5).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    mbl_country_code = (myvalues.GetValue(1, 6) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 6).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    office_tel_country = (myvalues.GetValue(1, 7) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 7).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    office_tax_qrcode = (myvalues.GetValue(1, 8) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 8).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    office_bldg_num = (myvalues.GetValue(1, 9) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 9).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    office_add_num = (myvalues.GetValue(1, 10) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 10).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 10).ToString().Trim());
-                    office_common_id_type = (myvalues.GetValue(1, 11) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 11).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 11).ToString().Trim());
-                    office_common_id_num = (myvalues.GetValue(1, 12) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 12).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 12).ToString().Trim());
+                    goods_code = (myvalues.GetValue(1, 1) != null && !string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) ? StringDecryptor.Get(-1796290806) + Convert.ToDateTime(myvalues.GetValue(1, 1).ToString()).ToShortDateString() + StringDecryptor.Get(-1796290806) : StringDecryptor.Get(-1796339596);
+                    supp_code = (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    mobile_tel1 = (myvalues.GetValue(1, 3) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 3).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    contact_name = (myvalues.GetValue(1, 4) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 4).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    contact_title = (myvalues.GetValue(1, 5) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 5).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    mbl_country_code = (myvalues.GetValue(1, 6) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 6).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    office_tel_country = (myvalues.GetValue(1, 7) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 7).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    office_tax_qrcode = (myvalues.GetValue(1, 8) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 8).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    office_bldg_num = (myvalues.GetValue(1, 9) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 9).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    office_add_num = (myvalues.GetValue(1, 10) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 10).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 10).ToString().Trim());
+                    office_common_id_type = (myvalues.GetValue(1, 11) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 11).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 11).ToString().Trim());
+                    office_common_id_num = (myvalues.GetValue(1, 12) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 12).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 12).ToString().Trim());
 
                     #endregion 讀取資料
 
-                    sqlText += StringTable.gp(-1796480820);
-                    sqlText += goods_code + StringTable.gp(-1796308180) + supp_code + StringTable.gp(-1796308180) + mobile_tel1 + StringTable.gp(-1796308180) + contact_name + StringTable.gp(-1796308180) + contact_title + StringTable.gp(-1796308180)
-                        + mbl_country_code + StringTable.gp(-1796308180) + office_tel_country + StringTable.gp(-1796308180) + office_tax_qrcode + StringTable.gp(-1796308180) + office_bldg_num + StringTable.gp(-1796308180)
-                        + office_add_num + StringTable.gp(-1796308180) + office_common_id_type + StringTable.gp(-1796308180) + office_common_id_num + StringTable.gp(-1796286286);
+                    sqlText += StringDecryptor.Get(-1796480820);
+                    sqlText += goods_code + StringDecryptor.Get(-1796308180) + supp_code + StringDecryptor.Get(-1796308180) + mobile_tel1 + StringDecryptor.Get(-1796308180) + contact_name + StringDecryptor.Get(-1796308180) + contact_title + StringDecryptor.Get(-1796308180)
+                        + mbl_country_code + StringDecryptor.Get(-1796308180) + office_tel_country + StringDecryptor.Get(-1796308180) + office_tax_qrcode + StringDecryptor.Get(-1796308180) + office_bldg_num + StringDecryptor.Get(-1796308180)
+                        + office_add_num + StringDecryptor.Get(-1796308180) + office_common_id_type + StringDecryptor.Get(-1796308180) + office_common_id_num + StringDecryptor.Get(-1796286286);
 
                     if (batchCount >= BatchSize)
                     {
                         nextRow = rowIndex + 1;
-                        range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + nextRow, StringTable.gp(-1796284090) + nextRow);
+                        range = (Excel.Range)currentsheet.get_Range(StringDecryptor.Get(-1796262037) + nextRow, StringDecryptor.Get(-1796284090) + nextRow);
                         nextvalues = (Array)range.Cells.get_Value(Type.Missing);
                         if (!(nextvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 1).ToString().Trim()) || myvalues.GetValue(1, 1).ToString().Trim() != nextvalues.GetValue(1, 1).ToString().Trim() || nextvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 2).ToString().Trim()) || myvalues.GetValue(1, 2).ToString().Trim() != nextvalues.GetValue(1, 2).ToString().Trim()))
                         {
@@ -170,7 +170,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(goods_code.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + rowIndex + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-1796285374) + rowIndex + StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
@@ -192,18 +192,18 @@ namespace RALNOBEX.SystemForms
         {
             foreach (int id in PrimaryMergeHeadIds)
             {
-                pText += StringTable.gp(id);
+                pText += StringDecryptor.Get(id);
             }
-            pText = pText + StringTable.gp(-1796550485) + EscapeSqlText(EZInstance.Subsidiary) + StringTable.gp(-1796290806);
-            pText = pText + StringTable.gp(-1796556467) + EscapeSqlText(EZInstance.UserName) + StringTable.gp(-1796290806);
+            pText = pText + StringDecryptor.Get(-1796550485) + EscapeSqlText(EZInstance.Subsidiary) + StringDecryptor.Get(-1796290806);
+            pText = pText + StringDecryptor.Get(-1796556467) + EscapeSqlText(EZInstance.UserName) + StringDecryptor.Get(-1796290806);
             foreach (int id in PrimaryMergeTailIds)
             {
-                pText += StringTable.gp(id);
+                pText += StringDecryptor.Get(id);
             }
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(pText);
 
-            pText = StringTable.gp(-1796212235);
-            pText += StringTable.gp(-1796480017);
+            pText = StringDecryptor.Get(-1796212235);
+            pText += StringDecryptor.Get(-1796480017);
 
             return pText;
         }
@@ -257,8 +257,8 @@ namespace RALNOBEX.SystemForms
                 workbook = excelApp.Workbooks.Open(ColumnText19.Text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 sheets = workbook.Sheets;
                 currentsheet = (Worksheet)sheets.get_Item(1);
-                sqlText += StringTable.gp(-1796212235);
-                sqlText += StringTable.gp(-1796474940);
+                sqlText += StringDecryptor.Get(-1796212235);
+                sqlText += StringDecryptor.Get(-1796474940);
                 while (reading)
                 {
                     rowIndex++;
@@ -266,7 +266,7 @@ namespace RALNOBEX.SystemForms
 
                     #region 讀取資料
 
-                    range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + rowIndex, StringTable.gp(-1796554648) + rowIndex);
+                    range = (Excel.Range)currentsheet.get_Range(StringDecryptor.Get(-1796262037) + rowIndex, StringDecryptor.Get(-1796554648) + rowIndex);
                     myvalues = (Array)range.Cells.get_Value(Type.Missing);
 
                     if ((myvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) || (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())))
@@ -278,39 +278,39 @@ namespace RALNOBEX.SystemForms
                         reading = false;
                         break;
                     }
-                    goods_code = (myvalues.GetValue(1, 1) != null && !string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) ? StringTable.gp(-1796290806) + Convert.ToDateTime(myvalues.GetValue(1, 1).ToString()).ToShortDateString() + StringTable.gp(-1796290806) : StringTable.gp(-1796339596);
-                    barcode = (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    adj_price_num = (myvalues.GetValue(1, 3) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 3).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    kind_b_id = (myvalues.GetValue(1, 4) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 4).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    kind_s_id = (myvalues.GetValue(1, 5) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 5).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    goods_name = (myvalues.GetValue(1, 6) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 6).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    supp_code = (myvalues.GetValue(1, 7) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 7).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    adj_cost_num = (myvalues.GetValue(1, 8) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 8).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    moq_num = (myvalues.GetValue(1, 9) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 9).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    taxability = (myvalues.GetValue(1, 10) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 10).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 10).ToString().Trim());
-                    moq_unit_num = (myvalues.GetValue(1, 11) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 11).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 11).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    ra_type = (myvalues.GetValue(1, 12) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 12).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 12).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    mkb_unit_num = (myvalues.GetValue(1, 13) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 13).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + myvalues.GetValue(1, 13).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136)) + StringTable.gp(-1796290806);
-                    unit_convert_num = (myvalues.GetValue(1, 14) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 14).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 14).ToString().Trim());
-                    currency_id = (myvalues.GetValue(1, 15) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 15).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 15).ToString().Trim());
-                    taxability_rat = (myvalues.GetValue(1, 16) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 16).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 16).ToString().Trim());
-                    column17 = (myvalues.GetValue(1, 17) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 17).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 17).ToString().Trim());
-                    column18 = (myvalues.GetValue(1, 18) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 18).ToString().Trim())) ? StringTable.gp(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 18).ToString().Trim());
+                    goods_code = (myvalues.GetValue(1, 1) != null && !string.IsNullOrEmpty(myvalues.GetValue(1, 1).ToString().Trim())) ? StringDecryptor.Get(-1796290806) + Convert.ToDateTime(myvalues.GetValue(1, 1).ToString()).ToShortDateString() + StringDecryptor.Get(-1796290806) : StringDecryptor.Get(-1796339596);
+                    barcode = (myvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 2).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 2).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    adj_price_num = (myvalues.GetValue(1, 3) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 3).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 3).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    kind_b_id = (myvalues.GetValue(1, 4) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 4).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 4).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    kind_s_id = (myvalues.GetValue(1, 5) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 5).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 5).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    goods_name = (myvalues.GetValue(1, 6) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 6).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 6).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    supp_code = (myvalues.GetValue(1, 7) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 7).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 7).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    adj_cost_num = (myvalues.GetValue(1, 8) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 8).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 8).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    moq_num = (myvalues.GetValue(1, 9) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 9).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 9).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    taxability = (myvalues.GetValue(1, 10) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 10).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 10).ToString().Trim());
+                    moq_unit_num = (myvalues.GetValue(1, 11) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 11).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 11).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    ra_type = (myvalues.GetValue(1, 12) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 12).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 12).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    mkb_unit_num = (myvalues.GetValue(1, 13) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 13).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + myvalues.GetValue(1, 13).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136)) + StringDecryptor.Get(-1796290806);
+                    unit_convert_num = (myvalues.GetValue(1, 14) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 14).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 14).ToString().Trim());
+                    currency_id = (myvalues.GetValue(1, 15) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 15).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 15).ToString().Trim());
+                    taxability_rat = (myvalues.GetValue(1, 16) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 16).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 16).ToString().Trim());
+                    column17 = (myvalues.GetValue(1, 17) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 17).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 17).ToString().Trim());
+                    column18 = (myvalues.GetValue(1, 18) == null || string.IsNullOrEmpty(myvalues.GetValue(1, 18).ToString().Trim())) ? StringDecryptor.Get(-1796290526) : ToSqlNumber(myvalues.GetValue(1, 18).ToString().Trim());
 
                     #endregion 讀取資料
 
-                    sqlText += StringTable.gp(-1796475676);
-                    sqlText += goods_code + StringTable.gp(-1796308180) + barcode + StringTable.gp(-1796308180) + adj_price_num + StringTable.gp(-1796308180)
-                        + kind_b_id + StringTable.gp(-1796308180) + kind_s_id + StringTable.gp(-1796308180) + goods_name + StringTable.gp(-1796308180)
-                        + supp_code + StringTable.gp(-1796308180) + adj_cost_num + StringTable.gp(-1796308180) + moq_num + StringTable.gp(-1796308180)
-                        + taxability + StringTable.gp(-1796308180) + moq_unit_num + StringTable.gp(-1796308180) + ra_type + StringTable.gp(-1796308180) + mkb_unit_num + StringTable.gp(-1796308180)
-                        + unit_convert_num + StringTable.gp(-1796308180) + currency_id + StringTable.gp(-1796308180) + taxability_rat + StringTable.gp(-1796308180)
-                        + column17 + StringTable.gp(-1796308180) + column18 + StringTable.gp(-1796286286);
+                    sqlText += StringDecryptor.Get(-1796475676);
+                    sqlText += goods_code + StringDecryptor.Get(-1796308180) + barcode + StringDecryptor.Get(-1796308180) + adj_price_num + StringDecryptor.Get(-1796308180)
+                        + kind_b_id + StringDecryptor.Get(-1796308180) + kind_s_id + StringDecryptor.Get(-1796308180) + goods_name + StringDecryptor.Get(-1796308180)
+                        + supp_code + StringDecryptor.Get(-1796308180) + adj_cost_num + StringDecryptor.Get(-1796308180) + moq_num + StringDecryptor.Get(-1796308180)
+                        + taxability + StringDecryptor.Get(-1796308180) + moq_unit_num + StringDecryptor.Get(-1796308180) + ra_type + StringDecryptor.Get(-1796308180) + mkb_unit_num + StringDecryptor.Get(-1796308180)
+                        + unit_convert_num + StringDecryptor.Get(-1796308180) + currency_id + StringDecryptor.Get(-1796308180) + taxability_rat + StringDecryptor.Get(-1796308180)
+                        + column17 + StringDecryptor.Get(-1796308180) + column18 + StringDecryptor.Get(-1796286286);
 
                     if (batchCount >= BatchSize)
                     {
                         nextRow = rowIndex + 1;
-                        range = (Excel.Range)currentsheet.get_Range(StringTable.gp(-1796262037) + nextRow, StringTable.gp(-1796284090) + nextRow);
+                        range = (Excel.Range)currentsheet.get_Range(StringDecryptor.Get(-1796262037) + nextRow, StringDecryptor.Get(-1796284090) + nextRow);
                         nextvalues = (Array)range.Cells.get_Value(Type.Missing);
                         if (!(nextvalues.GetValue(1, 1) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 1).ToString().Trim()) || myvalues.GetValue(1, 1).ToString().Trim() != nextvalues.GetValue(1, 1).ToString().Trim() || nextvalues.GetValue(1, 2) == null || string.IsNullOrEmpty(nextvalues.GetValue(1, 2).ToString().Trim()) || myvalues.GetValue(1, 2).ToString().Trim() != nextvalues.GetValue(1, 2).ToString().Trim()))
                         {
@@ -327,7 +327,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(goods_code.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230) + StringTable.gp(-1796285374) + rowIndex + StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + StringDecryptor.Get(-1796285374) + rowIndex + StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
@@ -349,18 +349,18 @@ namespace RALNOBEX.SystemForms
         {
             foreach (int id in SecondaryMergeHeadIds)
             {
-                pText += StringTable.gp(id);
+                pText += StringDecryptor.Get(id);
             }
-            pText = pText + StringTable.gp(-1796550485) + EscapeSqlText(EZInstance.Subsidiary) + StringTable.gp(-1796290806);
-            pText = pText + StringTable.gp(-1796556467) + EscapeSqlText(EZInstance.UserName) + StringTable.gp(-1796290806);
+            pText = pText + StringDecryptor.Get(-1796550485) + EscapeSqlText(EZInstance.Subsidiary) + StringDecryptor.Get(-1796290806);
+            pText = pText + StringDecryptor.Get(-1796556467) + EscapeSqlText(EZInstance.UserName) + StringDecryptor.Get(-1796290806);
             foreach (int id in SecondaryMergeTailIds)
             {
-                pText += StringTable.gp(id);
+                pText += StringDecryptor.Get(id);
             }
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(pText);
 
-            pText = StringTable.gp(-1796212235);
-            pText += StringTable.gp(-1796474940);
+            pText = StringDecryptor.Get(-1796212235);
+            pText += StringDecryptor.Get(-1796474940);
             return pText;
         }
 

@@ -41,15 +41,15 @@ namespace RALNOBEX.SystemForms
                 WorkBook = ExcelApp.Workbooks.Open(ColumnText20.Text);
                 sheets = WorkBook.Sheets;
                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1); 
-                SqlString = StringTable.gp(-1796212235) + StringTable.gp(-1796568982) + StringTable.gp(-1796569086) +
-                            StringTable.gp(-1796569049) + StringTable.gp(-1796568755) + StringTable.gp(-1796568798) +
-                            StringTable.gp(-1796568701);
+                SqlString = StringDecryptor.Get(-1796212235) + StringDecryptor.Get(-1796568982) + StringDecryptor.Get(-1796569086) +
+                            StringDecryptor.Get(-1796569049) + StringDecryptor.Get(-1796568755) + StringDecryptor.Get(-1796568798) +
+                            StringDecryptor.Get(-1796568701);
                 
                 while (Continue){
                 RowCount += 1;
                 DataCount += 1;
                 //從左上角開始計算
-                ExcelRange = worksheet.get_Range("A" + RowCount.ToString(), StringTable.gp(-1796284130) + RowCount.ToString());
+                ExcelRange = worksheet.get_Range("A" + RowCount.ToString(), StringDecryptor.Get(-1796284130) + RowCount.ToString());
                 Values = (Array)ExcelRange.Cells.get_Value(Type.Missing);
                 if ((Values.GetValue(1, 1) == null || string.IsNullOrEmpty(Values.GetValue(1, 1).ToString().Trim())) ||
                     (Values.GetValue(1, 2) == null || string.IsNullOrEmpty(Values.GetValue(1, 2).ToString().Trim())))
@@ -59,10 +59,10 @@ namespace RALNOBEX.SystemForms
                     break;
                 }
                 Field[0] = SqlNumber(Values.GetValue(1, 1).ToString().Trim());
-                Field[1] = StringTable.gp(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
-                Field[2] = StringTable.gp(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
-                Field[3] = StringTable.gp(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
-                Field[4] = StringTable.gp(-1796434079) + Values.GetValue(1, 5).ToString().Trim().Replace("'","''") + "'";
+                Field[1] = StringDecryptor.Get(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
+                Field[2] = StringDecryptor.Get(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
+                Field[3] = StringDecryptor.Get(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
+                Field[4] = StringDecryptor.Get(-1796434079) + Values.GetValue(1, 5).ToString().Trim().Replace("'","''") + "'";
                 Field[5] = (Values.GetValue(1, 6) == null || string.IsNullOrEmpty(Values.GetValue(1, 6).ToString().Trim())) ? "NULL" : Values.GetValue(1, 6).ToString().Trim();
                 Field[6] = (Values.GetValue(1, 7) == null || string.IsNullOrEmpty(Values.GetValue(1, 7).ToString().Trim())) ? "NULL" : Values.GetValue(1, 7).ToString().Trim();
                 Field[7] = (Values.GetValue(1, 8) == null || string.IsNullOrEmpty(Values.GetValue(1, 8).ToString().Trim())) ? "NULL" : Values.GetValue(1, 8).ToString().Trim();
@@ -80,7 +80,7 @@ namespace RALNOBEX.SystemForms
                 Field[19] = (Values.GetValue(1, 20) == null || string.IsNullOrEmpty(Values.GetValue(1, 20).ToString().Trim())) ? "NULL" : Values.GetValue(1, 20).ToString().Trim();
                
                 for (int i = 5; i < 20; i++) { if (Field[i] != "NULL") Field[i] = SqlNumber(Field[i]); }
-                SqlString = SqlString + StringTable.gp(-1796565504);
+                SqlString = SqlString + StringDecryptor.Get(-1796565504);
                 SqlString = SqlString + Field[0] + "," + Field[1] + "," + Field[2] + "," + Field[3] +
                                     "," + Field[4] + "," + Field[5] + "," + Field[6] + "," + Field[7] +
                                     "," + Field[8] + "," + Field[9] + "," + Field[10] + "," + Field[11] +
@@ -105,16 +105,16 @@ namespace RALNOBEX.SystemForms
         }
         
         String SaveUpdateBatch(String sql){
-            sql = sql + StringTable.gp(-1796565130) + EZInstance.WorkingYear.ToString() +
-            StringTable.gp(-1796565246) + StringTable.gp(-1796314838) + StringTable.gp(-1796565111) +
-            StringTable.gp(-1796314654) + StringTable.gp(-1796565979) + StringTable.gp(-1796314838) +
-            StringTable.gp(-1796565815) + EZInstance.WorkingYear.ToString() +
-            StringTable.gp(-1796314654) + StringTable.gp(-1796565857) + StringTable.gp(-1796565720) +
-            StringTable.gp(-1796566317);
+            sql = sql + StringDecryptor.Get(-1796565130) + EZInstance.WorkingYear.ToString() +
+            StringDecryptor.Get(-1796565246) + StringDecryptor.Get(-1796314838) + StringDecryptor.Get(-1796565111) +
+            StringDecryptor.Get(-1796314654) + StringDecryptor.Get(-1796565979) + StringDecryptor.Get(-1796314838) +
+            StringDecryptor.Get(-1796565815) + EZInstance.WorkingYear.ToString() +
+            StringDecryptor.Get(-1796314654) + StringDecryptor.Get(-1796565857) + StringDecryptor.Get(-1796565720) +
+            StringDecryptor.Get(-1796566317);
             NorvaVel.NorvaVel.RunSQLCommand(sql);
-            sql = StringTable.gp(-1796212235) + StringTable.gp(-1796568982) + StringTable.gp(-1796566290) +
-                  StringTable.gp(-1796569049) + StringTable.gp(-1796568755) + StringTable.gp(-1796568798) +
-                  StringTable.gp(-1796568701);
+            sql = StringDecryptor.Get(-1796212235) + StringDecryptor.Get(-1796568982) + StringDecryptor.Get(-1796566290) +
+                  StringDecryptor.Get(-1796569049) + StringDecryptor.Get(-1796568755) + StringDecryptor.Get(-1796568798) +
+                  StringDecryptor.Get(-1796568701);
             return sql;
         }
         
@@ -151,9 +151,9 @@ namespace RALNOBEX.SystemForms
                 WorkBook = ExcelApp.Workbooks.Open(ColumnText2.Text);
                 sheets = WorkBook.Sheets;
                 worksheet = (Microsoft.Office.Interop.Excel.Worksheet)sheets.get_Item(1); 
-                SqlString = StringTable.gp(-1796212235) + StringTable.gp(-1796566381) + StringTable.gp(-1796566348) +
-                            StringTable.gp(-1796566220) + StringTable.gp(-1796566137) + StringTable.gp(-1796567017) +
-                            StringTable.gp(-1796566901);
+                SqlString = StringDecryptor.Get(-1796212235) + StringDecryptor.Get(-1796566381) + StringDecryptor.Get(-1796566348) +
+                            StringDecryptor.Get(-1796566220) + StringDecryptor.Get(-1796566137) + StringDecryptor.Get(-1796567017) +
+                            StringDecryptor.Get(-1796566901);
                 while (Continue){
                 RowCount += 1;
                 DataCount += 1;
@@ -173,15 +173,15 @@ namespace RALNOBEX.SystemForms
                 Field[0] = "'" + EZInstance.OpeningDateOfEnterprise.AddDays(-1).ToShortDateString() + "'";
                 }
                 
-                Field[1] = (Values.GetValue(1, 2) == null || string.IsNullOrEmpty(Values.GetValue(1, 2).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
-                Field[2] = (Values.GetValue(1, 3) == null || string.IsNullOrEmpty(Values.GetValue(1, 3).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
-                Field[3] = (Values.GetValue(1, 4) == null || string.IsNullOrEmpty(Values.GetValue(1, 4).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
-                Field[4] = (Values.GetValue(1, 5) == null || string.IsNullOrEmpty(Values.GetValue(1, 5).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 5).ToString().Trim().Replace("'","''") + "'";
-                Field[5] = (Values.GetValue(1, 6) == null || string.IsNullOrEmpty(Values.GetValue(1, 6).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 6).ToString().Trim().Replace("'","''") + "'";
-                Field[6] = (Values.GetValue(1, 7) == null || string.IsNullOrEmpty(Values.GetValue(1, 7).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 7).ToString().Trim().Replace("'","''") + "'";
-                Field[7] = (Values.GetValue(1, 8) == null || string.IsNullOrEmpty(Values.GetValue(1, 8).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 8).ToString().Trim().Replace("'","''") + "'";
+                Field[1] = (Values.GetValue(1, 2) == null || string.IsNullOrEmpty(Values.GetValue(1, 2).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 2).ToString().Trim().Replace("'","''") + "'";
+                Field[2] = (Values.GetValue(1, 3) == null || string.IsNullOrEmpty(Values.GetValue(1, 3).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 3).ToString().Trim().Replace("'","''") + "'";
+                Field[3] = (Values.GetValue(1, 4) == null || string.IsNullOrEmpty(Values.GetValue(1, 4).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 4).ToString().Trim().Replace("'","''") + "'";
+                Field[4] = (Values.GetValue(1, 5) == null || string.IsNullOrEmpty(Values.GetValue(1, 5).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 5).ToString().Trim().Replace("'","''") + "'";
+                Field[5] = (Values.GetValue(1, 6) == null || string.IsNullOrEmpty(Values.GetValue(1, 6).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 6).ToString().Trim().Replace("'","''") + "'";
+                Field[6] = (Values.GetValue(1, 7) == null || string.IsNullOrEmpty(Values.GetValue(1, 7).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 7).ToString().Trim().Replace("'","''") + "'";
+                Field[7] = (Values.GetValue(1, 8) == null || string.IsNullOrEmpty(Values.GetValue(1, 8).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 8).ToString().Trim().Replace("'","''") + "'";
                 Field[8] = (Values.GetValue(1, 9) == null || string.IsNullOrEmpty(Values.GetValue(1, 9).ToString().Trim())) ? "NULL" : Values.GetValue(1, 9).ToString().Trim();
-                Field[9] = (Values.GetValue(1, 10) == null || string.IsNullOrEmpty(Values.GetValue(1, 10).ToString().Trim())) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079) + Values.GetValue(1, 10).ToString().Trim().Replace("'","''") + "'";
+                Field[9] = (Values.GetValue(1, 10) == null || string.IsNullOrEmpty(Values.GetValue(1, 10).ToString().Trim())) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079) + Values.GetValue(1, 10).ToString().Trim().Replace("'","''") + "'";
                 Field[10] = (Values.GetValue(1, 11) == null || string.IsNullOrEmpty(Values.GetValue(1, 11).ToString().Trim())) ? "NULL" : Values.GetValue(1, 11).ToString().Trim();
                 Field[11] = (Values.GetValue(1, 12) == null || string.IsNullOrEmpty(Values.GetValue(1, 12).ToString().Trim())) ? "NULL" : Values.GetValue(1, 12).ToString().Trim();
                 Field[12] = (Values.GetValue(1, 13) == null || string.IsNullOrEmpty(Values.GetValue(1, 13).ToString().Trim())) ? "NULL" : Values.GetValue(1, 13).ToString().Trim();
@@ -190,7 +190,7 @@ namespace RALNOBEX.SystemForms
                 if (Values.GetValue(1, 15) != null && !string.IsNullOrEmpty(Values.GetValue(1, 15).ToString().Trim())){
                 Field[14] = "'" + Convert.ToDateTime(Values.GetValue(1, 15).ToString()).ToShortDateString() + "'";
                 }else{
-                Field[14] = StringTable.gp(-1796339596);
+                Field[14] = StringDecryptor.Get(-1796339596);
                 }
                 
                 Field[15] = (Values.GetValue(1, 16) == null || string.IsNullOrEmpty(Values.GetValue(1, 16).ToString().Trim())) ? "NULL" : Values.GetValue(1, 16).ToString().Trim();
@@ -199,8 +199,8 @@ namespace RALNOBEX.SystemForms
                 Field[18] = (Values.GetValue(1, 19) == null || string.IsNullOrEmpty(Values.GetValue(1, 19).ToString().Trim())) ? "NULL" : Values.GetValue(1, 19).ToString().Trim();
                 
                 foreach (int i in new int[] { 8, 10, 11, 12, 13, 15, 16, 17, 18 }) { if (Field[i] != "NULL") Field[i] = SqlNumber(Field[i]); }
-                SqlString = SqlString + StringTable.gp(-1796566870) + EZInstance.Subsidiary + StringTable.gp(-1796462409);
-                SqlString = SqlString + StringTable.gp(-1796566717) + EZInstance.Subsidiary + StringTable.gp(-1796313212);
+                SqlString = SqlString + StringDecryptor.Get(-1796566870) + EZInstance.Subsidiary + StringDecryptor.Get(-1796462409);
+                SqlString = SqlString + StringDecryptor.Get(-1796566717) + EZInstance.Subsidiary + StringDecryptor.Get(-1796313212);
                 SqlString = SqlString + Field[0] + "," + Field[1] + "," + Field[2] + "," + Field[3] +
                                     "," + Field[4] + "," + Field[5] + "," + Field[6] + "," + Field[7] +
                                     "," + Field[8] + "," + Field[9] + "," + Field[10] + "," + Field[11] +
@@ -213,7 +213,7 @@ namespace RALNOBEX.SystemForms
             catch
             {
                 if (!string.IsNullOrEmpty(Field[9])){
-                    MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + StringTable.gp(-1796541880) + EZInstance.GetTextString(233) + "[" + Convert.ToString(Values.GetValue(1, 10)) + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(EZInstance.GetTextString(230) + "[" + RowCount + StringDecryptor.Get(-1796541880) + EZInstance.GetTextString(233) + "[" + Convert.ToString(Values.GetValue(1, 10)) + "]行資料儲存錯誤，請聯絡系統管理員!", EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 ExcelApp.Workbooks.Close();
                 ExcelApp.Quit();
@@ -227,16 +227,16 @@ namespace RALNOBEX.SystemForms
         
         
         String SaveOpeningBalanceBatch(String sql){
-            sql = sql + StringTable.gp(-1796566619) + EZInstance.ExchangeFormat.ToString() + StringTable.gp(-1796563414) +
-            StringTable.gp(-1796563275) + StringTable.gp(-1796562971) + StringTable.gp(-1796563759);
-            sql = sql + StringTable.gp(-1796563607) + EZInstance.DefaultCurrency +
-            StringTable.gp(-1796564451) + EZInstance.DefaultCurrency +
-            StringTable.gp(-1796564232) + EZInstance.DefaultCurrency +
-            StringTable.gp(-1796564017) + StringTable.gp(-1796563979);
+            sql = sql + StringDecryptor.Get(-1796566619) + EZInstance.ExchangeFormat.ToString() + StringDecryptor.Get(-1796563414) +
+            StringDecryptor.Get(-1796563275) + StringDecryptor.Get(-1796562971) + StringDecryptor.Get(-1796563759);
+            sql = sql + StringDecryptor.Get(-1796563607) + EZInstance.DefaultCurrency +
+            StringDecryptor.Get(-1796564451) + EZInstance.DefaultCurrency +
+            StringDecryptor.Get(-1796564232) + EZInstance.DefaultCurrency +
+            StringDecryptor.Get(-1796564017) + StringDecryptor.Get(-1796563979);
             NorvaVel.NorvaVel.RunSQLCommandWithTransaction(sql);
-            sql = StringTable.gp(-1796212235) + StringTable.gp(-1796566381) + StringTable.gp(-1796566348) +
-                  StringTable.gp(-1796566220) + StringTable.gp(-1796566137) + StringTable.gp(-1796567017) +
-                  StringTable.gp(-1796566901);
+            sql = StringDecryptor.Get(-1796212235) + StringDecryptor.Get(-1796566381) + StringDecryptor.Get(-1796566348) +
+                  StringDecryptor.Get(-1796566220) + StringDecryptor.Get(-1796566137) + StringDecryptor.Get(-1796567017) +
+                  StringDecryptor.Get(-1796566901);
             return sql;
         }
         

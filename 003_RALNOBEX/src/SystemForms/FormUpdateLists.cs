@@ -81,7 +81,7 @@ namespace RALNOBEX.SystemForms
         {
             InitializeComponent();
             this.Text = EZInstance.SoftwareName;
-            UpdateTab.Text = EZInstance.GetTextString(659)+StringTable.gp(-1796540553)+ EZInstance.GetTextString(1712);
+            UpdateTab.Text = EZInstance.GetTextString(659)+StringDecryptor.Get(-1796540553)+ EZInstance.GetTextString(1712);
             LogTab.Text = EZInstance.GetTextString(1882);
         }
 
@@ -120,18 +120,18 @@ namespace RALNOBEX.SystemForms
                 sheets = workbook.Sheets;
                 worksheet = (Excel._Worksheet)sheets.get_Item(1);
 
-                SqlCode = StringTable.gp(-1796212235);
-                SqlCode += StringTable.gp(-1796540563);
-                SqlCode += StringTable.gp(-1796540522);
-                SqlCode += StringTable.gp(-1796541394);
-                SqlCode += StringTable.gp(-1796541272);
+                SqlCode = StringDecryptor.Get(-1796212235);
+                SqlCode += StringDecryptor.Get(-1796540563);
+                SqlCode += StringDecryptor.Get(-1796540522);
+                SqlCode += StringDecryptor.Get(-1796541394);
+                SqlCode += StringDecryptor.Get(-1796541272);
 
                 while (HaveData)
                 {
                     Index ++;
                     Partition ++;
 
-                    Excel.Range range = worksheet.get_Range(StringTable.gp(-1796262037)+Index, StringTable.gp(-1796284130)+Index);
+                    Excel.Range range = worksheet.get_Range(StringDecryptor.Get(-1796262037)+Index, StringDecryptor.Get(-1796284130)+Index);
                     myvalues = (Array)range.Cells.Value;
 
                     if (myvalues.GetValue(1,1) == null || string.IsNullOrEmpty(myvalues.GetValue(1,1).ToString().Trim()) || myvalues.GetValue(1,2) == null || string.IsNullOrEmpty(myvalues.GetValue(1,2).ToString().Trim()))
@@ -144,30 +144,30 @@ namespace RALNOBEX.SystemForms
                         break;
                     }
 
-                    Code = StringTable.gp(-1796434079)+myvalues.GetValue(1,1).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object NameEN = StringTable.gp(-1796434079)+myvalues.GetValue(1,2).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object NameLC = myvalues.GetValue(1,3) == null || string.IsNullOrEmpty(myvalues.GetValue(1,3).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,3).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object NameBackup = myvalues.GetValue(1,4) == null || string.IsNullOrEmpty(myvalues.GetValue(1,4).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,4).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object Name = myvalues.GetValue(1,5) == null || string.IsNullOrEmpty(myvalues.GetValue(1,5).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,5).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object Name2 = myvalues.GetValue(1,6) == null || string.IsNullOrEmpty(myvalues.GetValue(1,6).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,6).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object Name3 = myvalues.GetValue(1,7) == null || string.IsNullOrEmpty(myvalues.GetValue(1,7).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,7).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IParentID = myvalues.GetValue(1,8) == null || string.IsNullOrEmpty(myvalues.GetValue(1,8).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,8).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IBaseQty = myvalues.GetValue(1,9) == null || string.IsNullOrEmpty(myvalues.GetValue(1,9).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,9).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IUnit1 = myvalues.GetValue(1,10) == null || string.IsNullOrEmpty(myvalues.GetValue(1,10).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,10).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IUnit2 = myvalues.GetValue(1,11) == null || string.IsNullOrEmpty(myvalues.GetValue(1,11).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,11).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IUnit3 = myvalues.GetValue(1,12) == null || string.IsNullOrEmpty(myvalues.GetValue(1,12).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,12).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IU1Qty = myvalues.GetValue(1,13) == null || string.IsNullOrEmpty(myvalues.GetValue(1,13).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,13).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IU2Qty = myvalues.GetValue(1,14) == null || string.IsNullOrEmpty(myvalues.GetValue(1,14).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,14).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IU3Qty = myvalues.GetValue(1,15) == null || string.IsNullOrEmpty(myvalues.GetValue(1,15).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,15).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object ILOTShelfLifeYear = myvalues.GetValue(1,16) == null || string.IsNullOrEmpty(myvalues.GetValue(1,16).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,16).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object ISortedNo = myvalues.GetValue(1,17) == null || string.IsNullOrEmpty(myvalues.GetValue(1,17).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,17).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object INew = myvalues.GetValue(1,18) == null || string.IsNullOrEmpty(myvalues.GetValue(1,18).ToString().Trim()) ? StringTable.gp(-1796339596) : StringTable.gp(-1796434079)+myvalues.GetValue(1,18).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object INotShowInTreeView = myvalues.GetValue(1,19) == null || string.IsNullOrEmpty(myvalues.GetValue(1,19).ToString().Trim()) ? StringTable.gp(-1796541059) : StringTable.gp(-1796434079)+myvalues.GetValue(1,19).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
-                    object IShowFocusOnImportInvoice = myvalues.GetValue(1,20) == null || string.IsNullOrEmpty(myvalues.GetValue(1,20).ToString().Trim()) ? StringTable.gp(-1796541073) : StringTable.gp(-1796434079)+myvalues.GetValue(1,20).ToString().Trim().Replace(StringTable.gp(-1796290806), StringTable.gp(-1796288136))+StringTable.gp(-1796290806);
+                    Code = StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,1).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object NameEN = StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,2).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object NameLC = myvalues.GetValue(1,3) == null || string.IsNullOrEmpty(myvalues.GetValue(1,3).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,3).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object NameBackup = myvalues.GetValue(1,4) == null || string.IsNullOrEmpty(myvalues.GetValue(1,4).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,4).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object Name = myvalues.GetValue(1,5) == null || string.IsNullOrEmpty(myvalues.GetValue(1,5).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,5).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object Name2 = myvalues.GetValue(1,6) == null || string.IsNullOrEmpty(myvalues.GetValue(1,6).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,6).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object Name3 = myvalues.GetValue(1,7) == null || string.IsNullOrEmpty(myvalues.GetValue(1,7).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,7).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IParentID = myvalues.GetValue(1,8) == null || string.IsNullOrEmpty(myvalues.GetValue(1,8).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,8).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IBaseQty = myvalues.GetValue(1,9) == null || string.IsNullOrEmpty(myvalues.GetValue(1,9).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,9).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IUnit1 = myvalues.GetValue(1,10) == null || string.IsNullOrEmpty(myvalues.GetValue(1,10).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,10).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IUnit2 = myvalues.GetValue(1,11) == null || string.IsNullOrEmpty(myvalues.GetValue(1,11).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,11).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IUnit3 = myvalues.GetValue(1,12) == null || string.IsNullOrEmpty(myvalues.GetValue(1,12).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,12).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IU1Qty = myvalues.GetValue(1,13) == null || string.IsNullOrEmpty(myvalues.GetValue(1,13).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,13).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IU2Qty = myvalues.GetValue(1,14) == null || string.IsNullOrEmpty(myvalues.GetValue(1,14).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,14).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IU3Qty = myvalues.GetValue(1,15) == null || string.IsNullOrEmpty(myvalues.GetValue(1,15).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,15).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object ILOTShelfLifeYear = myvalues.GetValue(1,16) == null || string.IsNullOrEmpty(myvalues.GetValue(1,16).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,16).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object ISortedNo = myvalues.GetValue(1,17) == null || string.IsNullOrEmpty(myvalues.GetValue(1,17).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,17).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object INew = myvalues.GetValue(1,18) == null || string.IsNullOrEmpty(myvalues.GetValue(1,18).ToString().Trim()) ? StringDecryptor.Get(-1796339596) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,18).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object INotShowInTreeView = myvalues.GetValue(1,19) == null || string.IsNullOrEmpty(myvalues.GetValue(1,19).ToString().Trim()) ? StringDecryptor.Get(-1796541059) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,19).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
+                    object IShowFocusOnImportInvoice = myvalues.GetValue(1,20) == null || string.IsNullOrEmpty(myvalues.GetValue(1,20).ToString().Trim()) ? StringDecryptor.Get(-1796541073) : StringDecryptor.Get(-1796434079)+myvalues.GetValue(1,20).ToString().Trim().Replace(StringDecryptor.Get(-1796290806), StringDecryptor.Get(-1796288136))+StringDecryptor.Get(-1796290806);
 
-                    SqlCode += StringTable.gp(-1796541086);
+                    SqlCode += StringDecryptor.Get(-1796541086);
 
-                    SqlCode += Code+StringTable.gp(-1796308180)+NameEN+StringTable.gp(-1796308180)+NameLC+StringTable.gp(-1796308180)+NameBackup+StringTable.gp(-1796308180)+Name+StringTable.gp(-1796308180)+Name2+StringTable.gp(-1796308180)+Name3+StringTable.gp(-1796308180)+IParentID+StringTable.gp(-1796308180)+IBaseQty+StringTable.gp(-1796308180)+IUnit1+StringTable.gp(-1796308180)+IUnit2+StringTable.gp(-1796308180)+IUnit3+StringTable.gp(-1796308180)+IU1Qty+StringTable.gp(-1796308180)+IU2Qty+StringTable.gp(-1796308180)+IU3Qty+StringTable.gp(-1796308180)+ILOTShelfLifeYear+StringTable.gp(-1796308180)+ISortedNo+StringTable.gp(-1796308180)+INew+StringTable.gp(-1796308180)+INotShowInTreeView+StringTable.gp(-1796308180)+IShowFocusOnImportInvoice+StringTable.gp(-1796286286);
+                    SqlCode += Code+StringDecryptor.Get(-1796308180)+NameEN+StringDecryptor.Get(-1796308180)+NameLC+StringDecryptor.Get(-1796308180)+NameBackup+StringDecryptor.Get(-1796308180)+Name+StringDecryptor.Get(-1796308180)+Name2+StringDecryptor.Get(-1796308180)+Name3+StringDecryptor.Get(-1796308180)+IParentID+StringDecryptor.Get(-1796308180)+IBaseQty+StringDecryptor.Get(-1796308180)+IUnit1+StringDecryptor.Get(-1796308180)+IUnit2+StringDecryptor.Get(-1796308180)+IUnit3+StringDecryptor.Get(-1796308180)+IU1Qty+StringDecryptor.Get(-1796308180)+IU2Qty+StringDecryptor.Get(-1796308180)+IU3Qty+StringDecryptor.Get(-1796308180)+ILOTShelfLifeYear+StringDecryptor.Get(-1796308180)+ISortedNo+StringDecryptor.Get(-1796308180)+INew+StringDecryptor.Get(-1796308180)+INotShowInTreeView+StringDecryptor.Get(-1796308180)+IShowFocusOnImportInvoice+StringDecryptor.Get(-1796286286);
 
                     if (Partition == BatchSize) 
                     {
@@ -181,7 +181,7 @@ namespace RALNOBEX.SystemForms
             {
                 if (!string.IsNullOrEmpty(Code.ToString()))
                 {
-                    MessageBox.Show(EZInstance.GetTextString(230)+StringTable.gp(-1796285374)+Index+StringTable.gp(-1796541880)+EZInstance.GetTextString(231)+StringTable.gp(-1796285374)+myvalues.GetValue(1,1)+StringTable.gp(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(EZInstance.GetTextString(230)+StringDecryptor.Get(-1796285374)+Index+StringDecryptor.Get(-1796541880)+EZInstance.GetTextString(231)+StringDecryptor.Get(-1796285374)+myvalues.GetValue(1,1)+StringDecryptor.Get(-1796297751), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 try
                 {
@@ -202,27 +202,27 @@ namespace RALNOBEX.SystemForms
 
         private string BuildAndRunBatch(string NewInsert)
         {
-            NewInsert += StringTable.gp(-1796541887);
+            NewInsert += StringDecryptor.Get(-1796541887);
 
-            NewInsert += StringTable.gp(-1796314838);
+            NewInsert += StringDecryptor.Get(-1796314838);
 
-            NewInsert += StringTable.gp(-1796541907);
+            NewInsert += StringDecryptor.Get(-1796541907);
 
-            NewInsert += StringTable.gp(-1796314654);
+            NewInsert += StringDecryptor.Get(-1796314654);
 
-            NewInsert += StringTable.gp(-1796541773);
+            NewInsert += StringDecryptor.Get(-1796541773);
 
-            NewInsert += StringTable.gp(-1796541545);
+            NewInsert += StringDecryptor.Get(-1796541545);
 
-            NewInsert += StringTable.gp(-1796542277);
+            NewInsert += StringDecryptor.Get(-1796542277);
 
             NorvaVel.NorvaVel.RunSQLCommand(NewInsert);
 
-            NewInsert = StringTable.gp(-1796212235);
-            NewInsert += StringTable.gp(-1796540563);
-            NewInsert += StringTable.gp(-1796540522);
-            NewInsert += StringTable.gp(-1796541394);
-            NewInsert += StringTable.gp(-1796541272);
+            NewInsert = StringDecryptor.Get(-1796212235);
+            NewInsert += StringDecryptor.Get(-1796540563);
+            NewInsert += StringDecryptor.Get(-1796540522);
+            NewInsert += StringDecryptor.Get(-1796541394);
+            NewInsert += StringDecryptor.Get(-1796541272);
 
             return NewInsert;
         }

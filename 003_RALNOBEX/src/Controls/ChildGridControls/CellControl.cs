@@ -464,7 +464,7 @@ namespace RALNOBEX.Controls.ChildGridControls
 
                 if (value != null && pickerCell == null)
                 {
-                    throw new InvalidCastException(StringLookup.gp(-1796284781));
+                    throw new InvalidCastException(StringDecryptor.Get(-1796284781));
                 }
 
                 base.CellTemplate = value;
@@ -481,7 +481,7 @@ namespace RALNOBEX.Controls.ChildGridControls
                 // Reading a setting with no template throws instead of returning a default.
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().DisabledForeColor;
@@ -501,7 +501,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().EmptyIsValid;
@@ -510,7 +510,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 GetCellTemplate().EmptyIsValid = value;
@@ -557,7 +557,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().FoundIsValid;
@@ -566,7 +566,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 GetCellTemplate().FoundIsValid = value;
@@ -604,7 +604,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().FirstFilter;
@@ -613,7 +613,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 GetCellTemplate().FirstFilter = value;
@@ -651,7 +651,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().UserTrimMode;
@@ -660,7 +660,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 GetCellTemplate().UserTrimMode = value;
@@ -698,7 +698,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().UserTextLength;
@@ -707,7 +707,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 GetCellTemplate().UserTextLength = value;
@@ -745,7 +745,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().TableName;
@@ -754,7 +754,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 GetCellTemplate().TableName = value;
@@ -793,7 +793,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().SourceFields;
@@ -815,7 +815,7 @@ namespace RALNOBEX.Controls.ChildGridControls
             {
                 if (GetCellTemplate() == null)
                 {
-                    throw new InvalidOperationException(StringLookup.gp(-1796287531));
+                    throw new InvalidOperationException(StringDecryptor.Get(-1796287531));
                 }
 
                 return GetCellTemplate().DestinationFields;
@@ -839,7 +839,7 @@ namespace RALNOBEX.Controls.ChildGridControls
         {
             if (cell != null && !cell.GetType().IsAssignableFrom(typeof(SearchCell)))
             {
-                throw new InvalidCastException(StringLookup.gp(-1796284662));
+                throw new InvalidCastException(StringDecryptor.Get(-1796284662));
             }
 
             base.CellTemplate = cell;

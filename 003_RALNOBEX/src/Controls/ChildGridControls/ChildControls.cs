@@ -430,7 +430,7 @@ namespace RALNOBEX.Controls.ChildGridControls{
 				// Null is accepted, which clears the template. Any non-null cell must be a
 				// SearchCell, because every column property casts the template to that type.
 				if (value != null && cell == null) {
-					throw new InvalidCastException(d.dv(-2038284881));
+					throw new InvalidCastException(StringDecryptor.Get(-2038284881));
 				}
 				base.CellTemplate = value;
 			}
@@ -445,7 +445,7 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().DisabledForeColor;
 			}
@@ -463,13 +463,13 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().EmptyIsValid;
 			}
 			set {
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				GetSearchCell().EmptyIsValid = value;
 				// If the cell template has changed then update the
@@ -506,13 +506,13 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().FoundIsValid;
 			}
 			set {
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				GetSearchCell().FoundIsValid = value;
 				// If the cell template has changed then update the
@@ -541,13 +541,13 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().FirstFilter;
 			}
 			set {
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				GetSearchCell().FirstFilter = value;
 				// If the cell template has changed then update the
@@ -576,13 +576,13 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().UserTrimMode;
 			}
 			set {
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				GetSearchCell().UserTrimMode = value;
 				// If the cell template has changed then update the
@@ -611,13 +611,13 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().UserTextLength;
 			}
 			set {
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				GetSearchCell().UserTextLength = value;
 				// If the cell template has changed then update the
@@ -646,13 +646,13 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().TableName;
 			}
 			set {
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				GetSearchCell().TableName = value;
 				// If the cell template has changed then update the
@@ -681,7 +681,7 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().SourceFields;
 			}
@@ -701,7 +701,7 @@ namespace RALNOBEX.Controls.ChildGridControls{
 			get
 			{
 				if (GetSearchCell() == null) {
-					throw new InvalidOperationException(d.dv(-2038288259));
+					throw new InvalidOperationException(StringDecryptor.Get(-2038288259));
 				}
 				return GetSearchCell().DestinationFields;
 			}
@@ -726,7 +726,7 @@ namespace RALNOBEX.Controls.ChildGridControls{
 		{
 			// Ensure that the cell used for the template is a SearchCell.
 			if (cell != null && !cell.GetType().IsAssignableFrom(typeof(SearchCell))) {
-				throw new InvalidCastException(d.dv(-2038285274));
+				throw new InvalidCastException(StringDecryptor.Get(-2038285274));
 			}
 
 			//Set base.
