@@ -178,7 +178,7 @@ namespace RALNOBEX
 
         /// <summary>
         /// Maps a service error code to its readable explanation. Both keys and texts come from
-        /// EncryptedStrings at fill time, so changing an entry means changing the ids passed to
+        /// hidden strings at fill time, so changing an entry means changing the ids passed to
         /// Get.
         /// </summary>
         public static Dictionary<string, string> EInvoiceErrorDictionary

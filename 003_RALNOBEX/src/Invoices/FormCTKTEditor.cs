@@ -275,7 +275,7 @@ namespace RALNOBEX.Invoices
 
         /// <summary>
         /// Unlike the other constructors, this one takes no invoice code. It sets the code from
-        /// StringResolver instead, then fills defaults from the given date and exchange-rate table
+        /// a hidden string instead, then fills defaults from the given date and exchange-rate table
         /// before loading the master fields.
         /// </summary>
         public FormCTKTEditor(DateTime pd_Ngay_Ct, DataTable po_ExchangeRateTable)

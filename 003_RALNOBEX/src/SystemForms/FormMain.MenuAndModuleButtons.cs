@@ -25,7 +25,7 @@ namespace RALNOBEX.SystemForms
 		}
 		private void OpenSupportTicket(object sender, System.EventArgs e)
 		{
-			// The target text is resolved at run time by d.dv and handed to the shell, which opens
+			// The target text is a hidden string, resolved at run time and handed to the shell, which opens
 			// it with whatever program is registered for it.
 			System.Diagnostics.Process.Start(StringDecryptor.Get(-2038364127));
 		}

@@ -177,7 +177,7 @@ namespace RALNOBEX.SystemForms
                     }
                     this.vwf();
                 }
-                // The "file not found" message for vvr comes from d.dv, not from
+                // The "file not found" message for vvr is a hidden string, not from
                 // EZInstance.GetTextString as in most other branches.
                 if (!string.IsNullOrEmpty(this.vvr.Text))
                 {
