@@ -5,7 +5,6 @@ namespace RALNOBEX.Lists
 	using RALNOBEX.Controls;
 	using NorvaVel;
 	using static RALNOBEX.EZInstance;
-	using Library = RALNOBEX.EZInstance;
 
 	/// <summary>
 	/// Summary description for FormDmTsGEditor.
@@ -81,14 +80,14 @@ namespace RALNOBEX.Lists
 			// with message 150.
 			if (txtNgayNH.Value.Equals(System.DBNull.Value))
 			{
-				MessageBox.Show(Library.GetTextString(150), Library.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(EZInstance.GetTextString(150), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 
 			// The payable account is required too. The unit may stay empty and is saved as is.
 			if (txtTDT_TK_NO.Value.Equals(System.DBNull.Value))
 			{
-				MessageBox.Show(Library.GetTextString(151), Library.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(EZInstance.GetTextString(151), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 
@@ -96,7 +95,7 @@ namespace RALNOBEX.Lists
 			// with message 72.
 			if (lo_KetNoiSQL.TaiSanG_Save(MasterKey, txtNgayNH.Value, txtDvt.Value, txtTDT_TK_NO.Value) != 1)
 			{
-				MessageBox.Show(Library.GetTextString(72), Library.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(EZInstance.GetTextString(72), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 
@@ -118,7 +117,7 @@ namespace RALNOBEX.Lists
 			// dialog stays open.
 			if (lo_KetNoiSQL.TaiSanG_Delete(MasterKey) != 1)
 			{
-				MessageBox.Show(Library.GetTextString(73), Library.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(EZInstance.GetTextString(73), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 

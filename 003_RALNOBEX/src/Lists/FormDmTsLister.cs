@@ -4,7 +4,6 @@ namespace RALNOBEX.Lists
 	using RALNOBEX.Controls;
 	using NorvaVel;
 	using static RALNOBEX.EZInstance;
-	using Library = RALNOBEX.EZInstance;
 
 	/// <summary>
 	/// Danh sách các tài sản
@@ -123,22 +122,22 @@ namespace RALNOBEX.Lists
 			// base.OnFillData.
 			ColNames = new object[][] 
 			{
-				new object[] { "DmTs", Library.GetTextString(1397, false) + "\t" + Library.GetTextString(644, true), "", "" },
-				new object[] { "MCT_TK", Library.GetTextString(1397, false) + "\t" + Library.GetTextString(1184, true), "", "" },
-				new object[] { "TenDmTs", Library.GetTextString(1397, false) + "\t" + Library.GetTextString(334, true), "", "" },
-				new object[] { "SoLuongQD", Library.GetTextString(968, false) + "\t" + Library.GetTextString(1249, true), "", TextNumericFormat.LocalAmount },
-				new object[] { "SoLuongDG", Library.GetTextString(968, false) + "\t" + Library.GetTextString(1255, true), "", TextNumericFormat.LocalAmount },
-				new object[] { "NGTien", Library.GetTextString(968, false) + "\t" + Library.GetTextString(414, true), "", TextNumericFormat.LocalAmount },
-				new object[] { "DatePurchased", Library.GetTextString(1235, true), "", "" },
-				new object[] { "DateStartUsed", Library.GetTextString(1236, true), "", "" },
-				new object[] { "DateAccountingEntries", Library.GetTextString(1237, true), "", "" },
-				new object[] { "GM_DD", Library.GetTextString(335, true), "", TextNumericFormat.Quantity },
-				new object[] { "StatusIncrement_ReducedName", Library.GetTextString(1757, false) + "\t" + Library.GetTextString(1918, true), "", "" },
-				new object[] { "OriginalPrice", Library.GetTextString(1757, false) + "\t" + Library.GetTextString(968, true), "", TextNumericFormat.LocalAmount },
-				new object[] { "PriceRemaining", Library.GetTextString(1757, false) + "\t" + Library.GetTextString(1362, true), "", TextNumericFormat.LocalAmount },
-				new object[] { "QLSD", Library.GetTextString(1256, true), "", "" },
-				new object[] { "QLoai", Library.GetTextString(673, true), "", "" },
-				new object[] { "DienGiai", Library.GetTextString(416, true), "", "" },
+				new object[] { "DmTs", EZInstance.GetTextString(1397, false) + "\t" + EZInstance.GetTextString(644, true), "", "" },
+				new object[] { "MCT_TK", EZInstance.GetTextString(1397, false) + "\t" + EZInstance.GetTextString(1184, true), "", "" },
+				new object[] { "TenDmTs", EZInstance.GetTextString(1397, false) + "\t" + EZInstance.GetTextString(334, true), "", "" },
+				new object[] { "SoLuongQD", EZInstance.GetTextString(968, false) + "\t" + EZInstance.GetTextString(1249, true), "", TextNumericFormat.LocalAmount },
+				new object[] { "SoLuongDG", EZInstance.GetTextString(968, false) + "\t" + EZInstance.GetTextString(1255, true), "", TextNumericFormat.LocalAmount },
+				new object[] { "NGTien", EZInstance.GetTextString(968, false) + "\t" + EZInstance.GetTextString(414, true), "", TextNumericFormat.LocalAmount },
+				new object[] { "DatePurchased", EZInstance.GetTextString(1235, true), "", "" },
+				new object[] { "DateStartUsed", EZInstance.GetTextString(1236, true), "", "" },
+				new object[] { "DateAccountingEntries", EZInstance.GetTextString(1237, true), "", "" },
+				new object[] { "GM_DD", EZInstance.GetTextString(335, true), "", TextNumericFormat.Quantity },
+				new object[] { "StatusIncrement_ReducedName", EZInstance.GetTextString(1757, false) + "\t" + EZInstance.GetTextString(1918, true), "", "" },
+				new object[] { "OriginalPrice", EZInstance.GetTextString(1757, false) + "\t" + EZInstance.GetTextString(968, true), "", TextNumericFormat.LocalAmount },
+				new object[] { "PriceRemaining", EZInstance.GetTextString(1757, false) + "\t" + EZInstance.GetTextString(1362, true), "", TextNumericFormat.LocalAmount },
+				new object[] { "QLSD", EZInstance.GetTextString(1256, true), "", "" },
+				new object[] { "QLoai", EZInstance.GetTextString(673, true), "", "" },
+				new object[] { "DienGiai", EZInstance.GetTextString(416, true), "", "" },
 			};
 			base.OnFillData();
 		}
@@ -154,16 +153,16 @@ namespace RALNOBEX.Lists
 			{
 				if (ParentFormLister != null)
 				{
-					LocalDataSet = lo_KetNoiSQL.GetDataSetByParent(Library.Subsidiary, ((FormDmNhTsLister)ParentFormLister).FixedAssetType, ParentCurrentRow[ParentFieldName].ToString());
+					LocalDataSet = lo_KetNoiSQL.GetDataSetByParent(EZInstance.Subsidiary, ((FormDmNhTsLister)ParentFormLister).FixedAssetType, ParentCurrentRow[ParentFieldName].ToString());
 				}
 				else
 				{
-					LocalDataSet = lo_KetNoiSQL.GetDataSetByParent(Library.Subsidiary, FixedAssetType, ParentCurrentRow[ParentFieldName].ToString());
+					LocalDataSet = lo_KetNoiSQL.GetDataSetByParent(EZInstance.Subsidiary, FixedAssetType, ParentCurrentRow[ParentFieldName].ToString());
 				}
 			}
 			else
 			{
-				LocalDataSet = lo_KetNoiSQL.GetDataSet(Library.Subsidiary);
+				LocalDataSet = lo_KetNoiSQL.GetDataSet(EZInstance.Subsidiary);
 			}
 
 			base.OnRefresh();

@@ -6,7 +6,6 @@ using static RALNOBEX.PublicClass;
 using RALNOBEX.Controls;
 using NorvaVel;
 using Stimulsoft.Report;
-using GridContentAlignment = System.Windows.Forms.DataGridViewContentAlignment;
 
 namespace RALNOBEX.ReportForms
 {
@@ -76,31 +75,31 @@ namespace RALNOBEX.ReportForms
                 new object[] { 
                     "SUBSIDIARY_CODE", 
                     EZInstance.GetTextString(416, false) + EZString.dot + EZInstance.GetTextString(313, true), 
-                    GridContentAlignment.MiddleLeft,
+                    DataGridViewContentAlignment.MiddleLeft,
                     null
                 },
                 new object[] { 
                     "DL", 
                     EZInstance.GetTextString(416, false) + EZString.dot + EZInstance.GetTextString(1184, false) + EZString.dot + EZInstance.GetTextString(622, true), 
-                    GridContentAlignment.MiddleLeft,
+                    DataGridViewContentAlignment.MiddleLeft,
                     null
                 },
                 new object[] { 
                     "DF", 
                     EZInstance.GetTextString(416, false) + EZString.dot + EZInstance.GetTextString(1184, false) + EZString.dot + EZInstance.GetTextString(623, true), 
-                    GridContentAlignment.MiddleLeft,
+                    DataGridViewContentAlignment.MiddleLeft,
                     null
                 },
 				new object[] { 
                     "AMOUNT_DEBIT", 
                     EZInstance.GetTextString(1383, true),
-                    GridContentAlignment.MiddleRight, 
+                    DataGridViewContentAlignment.MiddleRight, 
                     EZInstance.TextNumericFormat.LocalAmount
                 },
                 new object[] { 
                     "AMOUNT_CREDIT", 
                     EZInstance.GetTextString(1964, true),
-                    GridContentAlignment.MiddleRight, 
+                    DataGridViewContentAlignment.MiddleRight, 
                     EZInstance.TextNumericFormat.LocalAmount
                 }
             };
