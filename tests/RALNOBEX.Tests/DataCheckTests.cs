@@ -35,7 +35,7 @@ namespace RALNOBEX.Tests
             Run("DELETE FROM ETransaction WHERE InvoiceOrder = 'DC-TEST-1'");
         }
 
-        // H7: a posted voucher with a debit line and no credit line is reported with its difference; the stock
+        // A posted voucher with a debit line and no credit line is reported with its difference; the stock
         // account 152 (no ledger lines) is reported against the seeded stock value.
         [Fact]
         public void DataCheckReportsTheUnbalancedVoucherAndTheStockAccount()
@@ -75,7 +75,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // H8: account T9901 is merged into T9902 from the chart of accounts: its sub-account now hangs under
+        // Account T9901 is merged into T9902 from the chart of accounts: its sub-account now hangs under
         // T9902 and T9901 leaves the chart.
         [Fact]
         public void MergeMovesTheOldCodesUsesToTheNewCode()

@@ -49,7 +49,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // D2: December's straight-line charge of the office building (1,200,000,000 over 240 months),
+        // December's straight-line charge of the office building (1,200,000,000 over 240 months),
         // on top of the 240,000,000 depreciated before; saved, shown again and cleared.
         [Fact]
         public void DepreciationIsTheMonthsStraightLineShare()
@@ -81,7 +81,7 @@ namespace RALNOBEX.Tests
             Assert.Empty(new DmTsDataAccess().GetDepreciation("C001", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)).Rows);
         }
 
-        // D1: paper (VT003): 50 opening at 2.80, 40 received at 3.00 and 25 at 3.00 make 335 / 115 =
+        // Paper (VT003): 50 opening at 2.80, 40 received at 3.00 and 25 at 3.00 make 335 / 115 =
         // 2.9130 a ream; the issue of 10 reams is priced 29.13. The seeded prices are put back after.
         [Fact]
         public void IssuesArePricedAtTheWeightedAverage()
@@ -108,7 +108,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // D3: a posted sale of 8,000,000 (credit 5111) in January 2030 is carried to 911 by the
+        // A posted sale of 8,000,000 (credit 5111) in January 2030 is carried to 911 by the
         // revenue transfer (01: 511 -> 911) on 31 January: debit 5111, credit 911.
         [Fact]
         public void ClosingTransferMovesTheRevenueBalance()
@@ -147,7 +147,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // D9: NV001, hired 2 January 2020, has 12 days plus 2 for ten years' service in 2030; NV002,
+        // NV001, hired 2 January 2020, has 12 days plus 2 for ten years' service in 2030; NV002,
         // hired 10 May 2021, 12 plus 1. The saved rows are the year's leave balances.
         [Fact]
         public void YearlyLeaveAddsADayForEveryFiveYears()

@@ -176,7 +176,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // C13: purchase requests go through the procedures CTNBDataAccess also calls by name
+        // Purchase requests go through the procedures CTNBDataAccess also calls by name
         // (GetMasterTable, Cong_So_Ct, NumberExisted); each caller gets its own vouchers.
         [Fact]
         public void PurchaseRequestSavesThroughTheSharedProcedures()

@@ -55,7 +55,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // C3: the editor stops on hidden strings (StringDecryptor in FormCTBHEditor.InitializeComponent),
+        // The editor stops on hidden strings (StringDecryptor in FormCTBHEditor.InitializeComponent),
         // so the save is checked through the CTBHDataAccess calls the editor makes: the next number,
         // the save of the invoice with its line (totals from the line), post, lock and delete.
         [Fact]

@@ -85,7 +85,7 @@ namespace RALNOBEX.Tests
             }
         }
 
-        // C5: FormCTGTGTEditor stops on hidden strings (StringDecryptor), so its save is checked through the
+        // FormCTGTGTEditor stops on hidden strings (StringDecryptor), so its save is checked through the
         // CTGTGTDataAccess calls it makes: the next number, the save of a new invoice with its line (the
         // register's total from the line), a change of the line, and the delete.
         [Fact]
