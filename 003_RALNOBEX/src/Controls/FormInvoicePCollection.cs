@@ -75,12 +75,12 @@ namespace RALNOBEX.Controls
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void btnOk_Click(object e, EventArgs m)
+        private void btnOk_Click(object sender, EventArgs e)
         {
             this.btnOk_Click();
         }
 
-        private void btnExit_Click(object e, EventArgs m)
+        private void btnExit_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -93,7 +93,7 @@ namespace RALNOBEX.Controls
             this.Close();
         }
 
-        private void cboReport_SelectedIndexChanged(object e, EventArgs m)
+        private void cboReport_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Reads columns EZ2, EZ3, EZ7 and EZ6 straight from the selected row, so a row must be
             // selected and the table must have these columns.

@@ -50,18 +50,18 @@ namespace RALNOBEX.Controls
             Disposed += (s, e) => _searchTimer?.Stop();
         }
 
-        private void TextSearch_Leave(object e, EventArgs m)
+        private void TextSearch_Leave(object sender, EventArgs e)
         {
             _checkTextKeyPressed = false;
             SearchTimer.Stop();
         }
 
-        private void _textSearch_ValidatingTextSearch(object e, CancelEventArgs m)
+        private void _textSearch_ValidatingTextSearch(object sender, CancelEventArgs e)
         {
             if (ReadOnly || _checkEscapeKeyPressed) return;
             if (TableName.Equals(string.Empty))
             {
-                m.Cancel = true;
+                e.Cancel = true;
                 return;
             }
             if (_checkTextChanged && !_checkTextValidatedChange) _textChanged_EditValidated();
@@ -244,7 +244,7 @@ namespace RALNOBEX.Controls
                     }
                     else _checkTextChange = false;
                     _checkTextCancelled = false;
-                    m.Cancel = true;
+                    e.Cancel = true;
                 }
             }
             if (!_currentRowTextSearchedEqualText())
@@ -258,19 +258,19 @@ namespace RALNOBEX.Controls
             if (Text.Equals(string.Empty)) _parentGridCellSetNull();
             else
                 _parentGridCellValueChanged();
-            if (!CheckMovable) m.Cancel = true;
+            if (!CheckMovable) e.Cancel = true;
             SelectionStart = 0;
             SelectionLength = Text.Length;
         }
 
         #region _TextSearch_KeyDown
 
-        private void textSearch_KeyDown(object e, KeyEventArgs m)
+        private void textSearch_KeyDown(object sender, KeyEventArgs e)
         {
             if (TextSearchedGridView.DataSource == null || !TextSearchedGridView.Visible) return;
             _focus = false; _checkTextKeyPressed = true;
             var bm = FindForm().BindingContext[TextSearchedGridView.DataSource, TextSearchedGridView.DataMember] as CurrencyManager;
-            switch (m.KeyCode)
+            switch (e.KeyCode)
             {
                 case Keys.Back:
                 case Keys.Delete:
@@ -304,7 +304,7 @@ namespace RALNOBEX.Controls
                 if (TextDisplay != null && !FieldDisplay.Equals(string.Empty) && TextSearchedRow != null)
                     TextDisplay.Text = TextSearchedRow[FieldDisplay].ToString();
             }
-            m.Handled = true;
+            e.Handled = true;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -318,7 +318,7 @@ namespace RALNOBEX.Controls
 
         #region TextSearch_TextChanged & Search_Enter
 
-        private void TextSearch_TextChanged(object e, EventArgs m)
+        private void TextSearch_TextChanged(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(Text) && TextDisplay != null) TextDisplay.Text = string.Empty;
             if (_checkTextChange || ReadOnly || !Enabled || !FindForm().Visible) return;
@@ -328,7 +328,7 @@ namespace RALNOBEX.Controls
             SearchTimer.Start();
         }
 
-        private void Search_Enter(object e, EventArgs m)
+        private void Search_Enter(object sender, EventArgs e)
         {
             if (!(Parent.Parent is DataGridView) || _checkMovableCell)
             {
@@ -1016,7 +1016,7 @@ namespace RALNOBEX.Controls
 
         #endregion
 
-        private void _searchTimer_TextSearch(object e, EventArgs m)
+        private void _searchTimer_TextSearch(object sender, EventArgs e)
         {
             if (_checkTextKeyPressed || string.IsNullOrEmpty(TableName))
             {

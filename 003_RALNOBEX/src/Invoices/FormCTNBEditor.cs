@@ -894,7 +894,7 @@ namespace RALNOBEX.Invoices
             return false;
         }
 
-        void txtCurrency_Validated(object e, EventArgs m)
+        void txtCurrency_Validated(object sender, EventArgs e)
         {
             // Guards against validation events raised before the parameters and master row are
             // loaded.
@@ -926,7 +926,7 @@ namespace RALNOBEX.Invoices
             CalculateTotals();
         }
 
-        void txtExchange_Rate_Validated(object e, EventArgs m)
+        void txtExchange_Rate_Validated(object sender, EventArgs e)
         {
             if (!txtExchange_Rate.ValueChanged) return;
 
@@ -954,7 +954,7 @@ namespace RALNOBEX.Invoices
             CalculateTotals();
         }
 
-        void txtDepartment_Validated(object e, EventArgs m)
+        void txtDepartment_Validated(object sender, EventArgs e)
         {
             if (!txtDepartment.ValueChanged) return;
 
@@ -973,7 +973,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        void txtContract_Validated(object e, EventArgs m)
+        void txtContract_Validated(object sender, EventArgs e)
         {
             if (!txtContract.ValueChanged) return;
 
@@ -991,7 +991,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        void txtEmployee_ID_Validated(object e, EventArgs m)
+        void txtEmployee_ID_Validated(object sender, EventArgs e)
         {
             if (!txtEmployee_ID.ValueChanged) return;
             // When the lookup's WAREHOUSE_NAME is DBNull, the text shown in lblKho is used
@@ -1000,7 +1000,7 @@ namespace RALNOBEX.Invoices
             txtDien_Giai_3.Value = txtEmployee_ID.GetFieldData("DESCRIPTION_2");
         }
 
-        void txtDien_Giai_Validated(object e, EventArgs m)
+        void txtDien_Giai_Validated(object sender, EventArgs e)
         {
             if (!txtDien_Giai.ValueChanged) return;
 
@@ -1017,7 +1017,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        void txtDien_Giai_2_Validated(object e, EventArgs m)
+        void txtDien_Giai_2_Validated(object sender, EventArgs e)
         {
             if (!txtDien_Giai_2.ValueChanged) return;
 
@@ -1034,7 +1034,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        void ImportItems_Click(object e, EventArgs m)
+        void ImportItems_Click(object sender, EventArgs e)
         {
             FormCTNBXKDMFilter lf_XKDM = new FormCTNBXKDMFilter();
             lf_XKDM.ShowDialog();
@@ -1108,18 +1108,18 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        private void DetailGrid_CellEnter(object e, DataGridViewCellEventArgs m)
+        private void DetailGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             // Precondition: the current row is bound to a DataRowView.
             DataRow lr_Detail = ((DataRowView)this.DetailGridBrowser.CurrentRow.DataBoundItem).Row;
 
-            if (m.ColumnIndex == 6)
+            if (e.ColumnIndex == 6)
             {
                 this.SetItemUnitMask();
             }
             // The lot cell needs the row's item, warehouse and type, plus the voucher's date, keys
             // and posted flag. The cast of txtNgay_Ct.Value requires a date to be set.
-            if (m.ColumnIndex == 9)
+            if (e.ColumnIndex == 9)
             {
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).TableName = "INVENTORY_LOCATION";
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).IsOutput = lr_Detail["INVOICE_TYPE"].ToString() == StringDecryptor.Get(-1796289685);
@@ -1131,7 +1131,7 @@ namespace RALNOBEX.Invoices
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).LocalItemCode = lr_Detail["ITEMCODE"];
                 ((SearchLotNumberCell)this.DetailGridBrowser.CurrentCell).LocalDetailTable = LocalDetailTable;
             }
-            else if (m.ColumnIndex == 15)
+            else if (e.ColumnIndex == 15)
             {
                 // The second quantity is editable only for rows with a second unit; otherwise it
                 // is zeroed and locked.
@@ -1149,42 +1149,42 @@ namespace RALNOBEX.Invoices
             // Rows of this type cannot edit the due day or the three percentages.
             if (lr_Detail["INVOICE_TYPE"].ToString() == StringDecryptor.Get(-1796289685))
             {
-                if (m.ColumnIndex == 10 || m.ColumnIndex == 11 || m.ColumnIndex == 12 || m.ColumnIndex == 13) { this.DetailGridBrowser.CurrentCell.ReadOnly = true; }
+                if (e.ColumnIndex == 10 || e.ColumnIndex == 11 || e.ColumnIndex == 12 || e.ColumnIndex == 13) { this.DetailGridBrowser.CurrentCell.ReadOnly = true; }
             }
         }
 
-        private void DetailGrid_CellEndEdit(object e, DataGridViewCellEventArgs m)
+        private void DetailGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // The totals count only rows with an account, so an account change updates them
             // directly.
-            if (m.ColumnIndex == 1) { CalculateTotals(); return; }
+            if (e.ColumnIndex == 1) { CalculateTotals(); return; }
 
-            else if (m.ColumnIndex == 4)                  //Hàng hóa
+            else if (e.ColumnIndex == 4)                  //Hàng hóa
             {
                 this.ApplyItemInsurance();
             }
-            else if (m.ColumnIndex == 6)                  //DVT
+            else if (e.ColumnIndex == 6)                  //DVT
             {
                 this.ApplyItemUnitConversion();
             }
-            else if (m.ColumnIndex == 14)                 //SOLUONG2
+            else if (e.ColumnIndex == 14)                 //SOLUONG2
             {
                 RecalculateCurrentRow(1);
                 CalculateTotals();
             }
-            else if (m.ColumnIndex == 16)                 //DONGIA2
+            else if (e.ColumnIndex == 16)                 //DONGIA2
             {
                 RecalculateCurrentRow(2);
                 CalculateTotals();
             }
-            else if (m.ColumnIndex == 19)                 //THANHTIEN2
+            else if (e.ColumnIndex == 19)                 //THANHTIEN2
             {
                 RecalculateCurrentRow(3);
                 CalculateTotals();
             }
         }
 
-        void grdDetail_CellBottomLeftLeaved(object e, EventArgs m)
+        void grdDetail_CellBottomLeftLeaved(object sender, EventArgs e)
         {
             // The cursor moves to the next cell when there is a single row, the row has an
             // account, or the active control has text. Otherwise the blank row is dropped and
@@ -1199,7 +1199,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        void grdDetail_CellRightLeaved(object e, EventArgs m)
+        void grdDetail_CellRightLeaved(object sender, EventArgs e)
         {
             // Leaving the last cell adds a row when AddNewDetailRow allows it and jumps to its
             // first cell; otherwise the cursor goes to the first cell of the next row.

@@ -55,12 +55,12 @@ namespace RALNOBEX.Invoices
 			}
 		}
 
-		private void btnJournal_Click(object e, EventArgs m)
+		private void btnJournal_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
 
-		private void btnCreate_Click(object e, EventArgs m)
+		private void btnCreate_Click(object sender, EventArgs e)
 		{
 			DateTime left = new DateTime((int)txtYear.NumericValue, 1, 1);
 			DateTime right = new DateTime((int)txtYear.NumericValue, 12, 31);
@@ -74,7 +74,7 @@ namespace RALNOBEX.Invoices
             gridDayOff.DataSource = new System.Windows.Forms.BindingSource(dayOffTable, string.Empty);
         }
 
-		private void btnSave_Click(object e, EventArgs m)
+		private void btnSave_Click(object sender, EventArgs e)
 		{
 			if (dayOffTable == null)
 			{

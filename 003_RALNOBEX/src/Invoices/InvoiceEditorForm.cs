@@ -269,7 +269,7 @@ e["DSTied"] = 0;
 e["CBSELECTED"] = false;
 }
 }
-private void MasterGrid_CellEnter(object e, DataGridViewCellEventArgs m) {
+private void MasterGrid_CellEnter(object sender, DataGridViewCellEventArgs e) {
 if(GetMasterGrid().CurrentRow == null || GetMasterGrid().CurrentRow.DataBoundItem == null) {
 return;
 }
@@ -280,19 +280,19 @@ private void HeaderCheck_CheckBoxClicked(bool e) {
 // The header passes its new state; SetAllTied takes the state before the click.
 SetAllTied(!e);
 }
-private void MasterGrid_CellContentClick(object e, DataGridViewCellEventArgs m) {
+private void MasterGrid_CellContentClick(object sender, DataGridViewCellEventArgs e) {
 // Column 6 is colMasterSelected. The flag is flipped first, and the old value is then passed, so
 // checking ties every loaded detail line.
-if(m.ColumnIndex == 6) {
+if(e.ColumnIndex == 6) {
 DataRow row = ((DataRowView)GetMasterGrid().CurrentRow.DataBoundItem).Row;
 row["CBSELECTED"] = !(bool) row["CBSELECTED"];
 SetAllTied(!(bool) row["CBSELECTED"]);
 }
 }
-private void DetailGrid_CellContentClick(object e, DataGridViewCellEventArgs m) {
+private void DetailGrid_CellContentClick(object sender, DataGridViewCellEventArgs e) {
 // Column 9 is colDetailSelected. The row still holds the pre-click value at this point, so it is
 // passed as the current state.
-if(m.ColumnIndex == 9) {
+if(e.ColumnIndex == 9) {
 DataRow row = ((DataRowView)GetDetailGrid().CurrentRow.DataBoundItem).Row;
 SetRowTied(row, (bool) row["CBSELECTED"]);
 }
@@ -300,18 +300,18 @@ SetRowTied(row, (bool) row["CBSELECTED"]);
 /// <summary>
 /// Reloads the master list with initialLoad false, and this stays false for the life of the form.
 /// </summary>
-private void BtnSelectAll_Click(object e, EventArgs m) {
+private void BtnSelectAll_Click(object sender, EventArgs e) {
 initialLoad = false;
 LoadMaster();
 }
-private void BtnOk_Click(object e, EventArgs m) {
+private void BtnOk_Click(object sender, EventArgs e) {
 // Saves the current master's lines; lines of earlier masters were saved when the user switched
 // rows.
 SaveSelection();
 CheckAccepted = true;
 Close();
 }
-private void BtnCancel_Click(object e, EventArgs m) {
+private void BtnCancel_Click(object sender, EventArgs e) {
 Close();
 }
 protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {

@@ -123,7 +123,7 @@ namespace RALNOBEX.Opening
             _calculateQuantityOriginal();
         }
 
-        private void txtTotalQuantityItem_Validated(object e, EventArgs m)
+        private void txtTotalQuantityItem_Validated(object sender, EventArgs e)
         {
             if (!txtTotalQuantityItem.ValueChanged)
             {

@@ -72,13 +72,13 @@ namespace RALNOBEX.ReportForms
             this.So_Ngay4 = (int)this.numSo_Ngay4.NumericValue;
         }
 
-        private void btn_OK_Click(object e, EventArgs m)
+        private void btn_OK_Click(object sender, EventArgs e)
         {
             this.Onclick_OK();
             this.Close();
         }
 
-        private void btn_Cancel_Click(object e, EventArgs m)
+        private void btn_Cancel_Click(object sender, EventArgs e)
         {
             // Closes without reading the boxes, so the properties keep their preset values.
             this.Close();
