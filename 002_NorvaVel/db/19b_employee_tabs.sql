@@ -1,4 +1,4 @@
--- NorvaVel database, MariaDB form: an employee's tabs 1 and 2, as DmNvDataAccess sends them after the mend to
+-- NorvaVel database, MariaDB form: an employee's tabs 1 and 2, as DmNvDataAccess sends them from
 -- the built editors' fields. Every statement can run again on a loaded database.
 SET NAMES utf8mb4;
 

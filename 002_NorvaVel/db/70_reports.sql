@@ -56,18 +56,18 @@ DELIMITER ;
 -- The report menus: one row for each report viewer the program builds (RALNOBEX.ReportForms.Form<form>Viewer;
 -- FormDMVT02HD/PNViewer and FormKCT01T21Viewer have no row: other viewers open them with arguments), the report
 -- file named as the form. The group is the
--- code a menu passes to FormReportLister. FormMain's menus pass theirs as hidden strings (d.dv ids below), so
+-- code a menu passes to FormReportLister. FormMain's menus pass theirs as hidden strings (the StringDecryptor.Get ids below), so
 -- each group here is named after the FormMain handler of its menu; the module whose report list shares the code
 -- is given in brackets and decides the reports a group holds:
---   PMStockInRepo    d.dv(-2038272168)  (modules 1 cash/bank and 6 general ledger)  KTH, KQT
---   PMAccountingRepo d.dv(-2038258241)  (module 2 sales)                             VTH, VCT
---   PMAccountDetail  d.dv(-2038257800)  (module 3 purchasing)                        KCT
---   PMStockLedger    d.dv(-2038258271)  (module 4 production and stock)              VCD, KNS
---   PRetailer        d.dv(-2038258299)  (module 5 fixed assets)                      KTS
---   PMCalculatorRepo d.dv(-2038364120)  (module 7 warehouse)                         WCD, WCT
---   PMAssetsRepo     d.dv(-2038258559)  (module 8 system)                            DMVT
---   PMDebtRepo       d.dv(-2038258622)                                               KCD
---   PMPayrollRepo    d.dv(-2038258185), TimeSheetReport d.dv(-2038364097): no report viewer of theirs is in the
+--   PMStockInRepo    -2038272168      (modules 1 cash/bank and 6 general ledger)  KTH, KQT
+--   PMAccountingRepo -2038258241      (module 2 sales)                             VTH, VCT
+--   PMAccountDetail  -2038257800      (module 3 purchasing)                        KCT
+--   PMStockLedger    -2038258271      (module 4 production and stock)              VCD, KNS
+--   PRetailer        -2038258299      (module 5 fixed assets)                      KTS
+--   PMCalculatorRepo -2038364120      (module 7 warehouse)                         WCD, WCT
+--   PMAssetsRepo     -2038258559      (module 8 system)                            DMVT
+--   PMDebtRepo       -2038258622                                                   KCD
+--   PMPayrollRepo    -2038258185, TimeSheetReport -2038364097: no report viewer of theirs is in the
 --   program, so they hold no rows.
 INSERT IGNORE INTO Reports (stt, repo_grp, bar, bar_e, title, title_e, form_file, repo_file, series, on_top, stt0) VALUES
     (1, 'PMStockInRepo', 'KTH01 - General-ledger summaries and balances', 'KTH01 - General-ledger summaries and balances', 'General-ledger summaries and balances', 'General-ledger summaries and balances', 'KTH01', 'KTH01', '', 0, 1),
