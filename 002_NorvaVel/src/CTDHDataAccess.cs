@@ -365,7 +365,7 @@ namespace NorvaVel
                 SqlParameter[] objSqlPara = new SqlParameter[24];
                 objSqlPara[0] = new SqlParameter("@NewChecked", pb_NewChecked);
                 objSqlPara[1] = new SqlParameter("@IDkey", row["IDkey"]);
-                objSqlPara[2] = new SqlParameter("@IDkeyMaster", po_MasterKey);
+                objSqlPara[2] = new SqlParameter("@InvoiceOrder", po_MasterKey);
                 objSqlPara[3] = new SqlParameter("@OrderNumber", row["OrderNumber"]);
                 objSqlPara[4] = new SqlParameter("@InventoryID", row["InventoryID"]);
                 objSqlPara[5] = new SqlParameter("@ItemID", row["ItemID"]);
@@ -388,9 +388,8 @@ namespace NorvaVel
                 objSqlPara[20] = new SqlParameter("@VATOriginalAmount", row["VATOriginalAmount"]);
                 objSqlPara[21] = new SqlParameter("@Notes01", row["Notes01"]);
                 objSqlPara[22] = new SqlParameter("@UserName", ps_UserName);
-                // This is a second parameter with the same name as the one at index 2, this time
-                // declared as output. Its value is read back as the result, and Save treats 1 as
-                // success.
+                // The result comes back through @IDkeyMaster, as in the master row's save. Its
+                // value is read back as the result, and Save treats 1 as success.
                 objSqlPara[23] = new SqlParameter("@IDkeyMaster", System.Data.SqlDbType.BigInt);
 
                 objSqlPara[23].Direction = ParameterDirection.Output;
