@@ -42,7 +42,7 @@ namespace NorvaVel
             try
             {
                 cmd.CommandText = "EXEC [EZRPT_KTH27.0_Get] @ps_Subsidiaries, @pd_Ngay_Ct1, @pd_Ngay_Ct2, @ps_Tk, @ps_Ma_Bp, @ps_Ma_Hd, @ps_Ma_Nh_Dt, @ps_Ma_Dt, @pi_VND_NT, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 // CommandTimeout is in seconds, and 0 means the command waits without limit.
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
@@ -96,7 +96,7 @@ namespace NorvaVel
             try
             {
                 cmd.CommandText = "EXEC [EZRPT_KCD02.0_Get] @ps_Subsidiaries, @pd_Ngay_Ct1, @pd_Ngay_Ct2, @pi_Ngay_Ky, @ps_No_Co, @ps_Tk, @ps_Ma_Bp, @ps_Ma_Hd, @ps_Ma_Nh_Dt, @ps_Ma_Dt, @pi_VND_NT, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
@@ -137,7 +137,7 @@ namespace NorvaVel
             try
             {
                 cmd.CommandText = "EXEC [EZRPT_KTH11.0_Get] @ps_Subsidiaries, @pd_Ngay_Ct1, @pd_Ngay_Ct2, @ps_No_Co, @ps_Tk, @ps_Ma_Bp, @ps_Ma_Hd, @ps_Ma_Nh_Dt, @ps_Ma_Dt, @pi_VND_NT, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
@@ -177,7 +177,7 @@ namespace NorvaVel
             try
             {
                 cmd.CommandText = "EXEC [EZRPT_VCD06.0_Get] @ps_Subsidiaries, @pd_Ngay_Ct1, @pd_Ngay_Ct2, @ps_No_Co, @ps_Tk, @ps_Ma_Bp, @ps_Ma_Hd, @ps_Ma_Nh_Dt, @ps_Ma_Dt, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
@@ -245,7 +245,7 @@ namespace NorvaVel
                     + ", @pi_Tien1, @pi_Tien2, @ps_Ma_Nh_Dt, @ps_Ma_Dt	, @ps_Dien_Giai, @ps_Desc_EN, @ps_Ma_Nh_Vt	, @ps_Ma_Kho"
                     + ", @ps_Ma_Vt, @ps_Ma_Bp, @ps_Ma_Sp, @ps_Ma_Hd, @ps_Ma_Km, @ps_Ma_Nx	, @ps_Tk_No"
                     + ", @ps_Tk_Co, @ps_Ong_Ba, @ps_Kieu_BC, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
@@ -304,7 +304,7 @@ namespace NorvaVel
                     + ", @pi_Tien1, @pi_Tien2, @ps_Ma_Nh_Dt, @ps_Ma_Dt	, @ps_Dien_Giai, @ps_Desc_EN, @ps_Ma_Nh_Vt	, @ps_Ma_Kho"
                     + ", @ps_Ma_Vt, @ps_Ma_Bp, @ps_Ma_Sp, @ps_Ma_Hd, @ps_Ma_Km, @ps_Ma_Nx	, @ps_Tk_No"
                     + ", @ps_Tk_Co, @ps_Ong_Ba, @ps_Kieu_BC, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
@@ -363,7 +363,7 @@ namespace NorvaVel
                     + ", @pi_Tien1, @pi_Tien2, @ps_Ma_Nh_Dt, @ps_Ma_Dt	, @ps_Dien_Giai, @ps_Desc_EN, @ps_Ma_Nh_Vt	, @ps_Ma_Kho"
                     + ", @ps_Ma_Vt, @ps_Ma_Bp, @ps_Ma_Sp, @ps_Ma_Hd, @ps_Ma_Km, @ps_Ma_Nx	, @ps_Tk_No"
                     + ", @ps_Tk_Co, @ps_Ong_Ba, @ps_Kieu_BC, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
@@ -428,7 +428,7 @@ namespace NorvaVel
                     + ", @pi_Tien1, @pi_Tien2, @ps_Ma_Nh_Dt, @ps_Ma_Dt	, @ps_Dien_Giai, @ps_Desc_EN, @ps_Ma_Nh_Vt	, @ps_Ma_Kho"
                     + ", @ps_Ma_Vt, @ps_Ma_Bp, @ps_Ma_NVBH, @ps_Ma_NVGH, @ps_Ma_Hd, @ps_Ma_Km, @ps_Ma_Nx	, @ps_Tk_No"
                     + ", @ps_Tk_Co, @ps_Ong_Ba, @ps_Kieu_BC, @pi_English";
-                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.CommandType = CommandType.Text;
                 cmd.Connection = cnn;
                 cmd.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 cmd.Parameters.AddRange(aprmPara);
