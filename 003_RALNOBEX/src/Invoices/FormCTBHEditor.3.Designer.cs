@@ -1312,7 +1312,7 @@ namespace RALNOBEX.Invoices
 			// 
 			// sl_qd
 			// 
-			this.sl_qd.DataPropertyName = "so_luong";
+			this.sl_qd.DataPropertyName = "so_luong1";
 			dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.sl_qd.DefaultCellStyle = dataGridViewCellStyle14;
 			this.sl_qd.HeaderText = "Quy ra";
