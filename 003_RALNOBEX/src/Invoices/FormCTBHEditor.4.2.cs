@@ -211,10 +211,11 @@ namespace RALNOBEX.Invoices
                 if (!string.IsNullOrEmpty(inventory[Columns.TEN_DVT].ToString()))
                 {
                     detailRow[Columns.TY_GIA_RA] = inventory[Columns.GIA_TRI_QD2];
+                    if (detailRow[Columns.TY_GIA_RA] == DBNull.Value) detailRow[Columns.TY_GIA_RA] = 0;
                     // A positive rate divides and a negative rate multiplies by its absolute
                     // value. For example, SO_LUONG 120 at rate 12 gives 10, and at rate -4 gives
-                    // 480. A zero rate takes the multiply branch and yields 0. The result is
-                    // rounded half away from zero to QuantityDecimals.
+                    // 480. A zero or empty rate takes the multiply branch and yields 0. The result
+                    // is rounded half away from zero to QuantityDecimals.
                     detailRow[Columns.SO_LUONG_VT] = Math.Round((decimal)detailRow[Columns.TY_GIA_RA] > 0 ? (decimal)detailRow[Columns.SO_LUONG] / (decimal)detailRow[Columns.TY_GIA_RA] : (decimal)detailRow[Columns.SO_LUONG] * Math.Abs((decimal)detailRow[Columns.TY_GIA_RA]), QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
             }
@@ -245,9 +246,10 @@ namespace RALNOBEX.Invoices
                     detailRow[Columns.TY_GIA_RA] = inventory[Columns.TL_PB01];
                 }
                 // The inverse of the two-column formula: SO_LUONG is derived from SO_LUONG_VT. For
-                // example, 10 boxes at rate 12 gives 120, and at rate -4 gives 2.5. A zero rate
-                // takes the multiply branch and yields 0. The quantities are cast to decimal, so a
-                // null in these columns throws.
+                // example, 10 boxes at rate 12 gives 120, and at rate -4 gives 2.5. A zero or empty
+                // rate takes the multiply branch and yields 0. The quantities are cast to decimal, so
+                // a null quantity throws.
+                if (detailRow[Columns.TY_GIA_RA] == DBNull.Value) detailRow[Columns.TY_GIA_RA] = 0;
                 detailRow[Columns.SO_LUONG] = Math.Round((decimal)detailRow[Columns.TY_GIA_RA] >= 0 ? (decimal)detailRow[Columns.SO_LUONG_VT] * (decimal)detailRow[Columns.TY_GIA_RA] : (decimal)detailRow[Columns.SO_LUONG_VT] / Math.Abs((decimal)detailRow[Columns.TY_GIA_RA]), QuantityDecimals, MidpointRounding.AwayFromZero);
             }
             if (EZInvoiceParameters.InvoiceType == EZGenerals.EZInvoiceTypes.Sale && EZInvoiceParameters.AllowDiscountAndCommission)

@@ -543,11 +543,12 @@ namespace RALNOBEX.Invoices
 				if (!string.IsNullOrEmpty(drMaster["ma_qd"].ToString()))
 				{
 					drCurrent["he_so"] = drMaster["gia_nt2"];
+					if (drCurrent["he_so"] == DBNull.Value) drCurrent["he_so"] = 0;
                     // This is the inverse of the single-column case: so_luong is the entered
                     // quantity and so_luong1 is derived. With so_luong 24 and he_so 12, so_luong1
-                    // is 2; with he_so -12 it is 288. A zero factor falls to the multiply branch
-                    // and yields 0. Rounding is away from zero, so 2.5 at zero decimals gives 3,
-                    // not 2.
+                    // is 2; with he_so -12 it is 288. A zero or empty factor falls to the multiply
+                    // branch and yields 0. Rounding is away from zero, so 2.5 at zero decimals
+                    // gives 3, not 2.
                     drCurrent["so_luong1"] = Math.Round((decimal)(drCurrent["he_so"]) > 0 ?
                         (decimal)(drCurrent["so_luong"]) / (decimal)(drCurrent["he_so"]) :
                         (decimal)(drCurrent["so_luong"]) * Math.Abs((decimal)(drCurrent["he_so"])), QuantityDecimals, MidpointRounding.AwayFromZero);
@@ -571,8 +572,9 @@ namespace RALNOBEX.Invoices
 
                 // The sign of he_so picks the direction. A positive factor multiplies the entered
                 // quantity; a negative one divides by its magnitude. With so_luong1 2 and he_so
-                // 12, so_luong is 24; with so_luong1 24 and he_so -12, it is 2. A zero factor
-                // takes the multiply branch and yields 0.
+                // 12, so_luong is 24; with so_luong1 24 and he_so -12, it is 2. A zero or empty
+                // factor takes the multiply branch and yields 0.
+                if (drCurrent["he_so"] == DBNull.Value) drCurrent["he_so"] = 0;
                 drCurrent["so_luong"] = Math.Round((decimal)(drCurrent["he_so"]) >= 0 ?
                     (decimal)(drCurrent["so_luong1"]) * (decimal)(drCurrent["he_so"]) :
                     (decimal)(drCurrent["so_luong1"]) / Math.Abs((decimal)(drCurrent["he_so"])), QuantityDecimals, MidpointRounding.AwayFromZero);
