@@ -1297,7 +1297,7 @@ namespace RALNOBEX.Invoices
             // 
             // colSo_Luong_GN
             // 
-            this.colSo_Luong_GN.DataPropertyName = "So_Luong";
+            this.colSo_Luong_GN.DataPropertyName = "Sl_Quy_Ttt";
             dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.colSo_Luong_GN.DefaultCellStyle = dataGridViewCellStyle14;
             this.colSo_Luong_GN.HeaderText = "LBLSO_LUONG_GN";
