@@ -530,10 +530,10 @@ namespace RALNOBEX.Invoices
                 {
                     if (!EZInstance.DoubleQuantityColumns)
                     {
-                        // A positive factor multiplies and a negative one divides by its absolute
-                        // value. For example, factor 12 turns 2 into 24, and factor −12 turns 24
-                        // into 2. A factor of 0 throws DivideByZeroException.
-                        row[StringDecryptor.Get(-2038239213)] = (object)decimal.Round((decimal)row[StringDecryptor.Get(-2038221411)] > new decimal(0) ? quantity * (decimal)row[StringDecryptor.Get(-2038221411)] : quantity / Math.Abs((decimal)row[StringDecryptor.Get(-2038221411)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                        // A factor of zero or more multiplies and a negative one divides by its
+                        // absolute value. For example, factor 12 turns 2 into 24, and factor −12
+                        // turns 24 into 2. A factor of 0 gives 0.
+                        row[StringDecryptor.Get(-2038239213)] = (object)decimal.Round((decimal)row[StringDecryptor.Get(-2038221411)] >= new decimal(0) ? quantity * (decimal)row[StringDecryptor.Get(-2038221411)] : quantity / Math.Abs((decimal)row[StringDecryptor.Get(-2038221411)]), QuantityDecimals, MidpointRounding.AwayFromZero);
                     }
                     else if (!string.IsNullOrEmpty(row[StringDecryptor.Get(-2038221346)].ToString()))
                     {

@@ -181,9 +181,10 @@ namespace RALNOBEX.Invoices
                     if (!string.IsNullOrEmpty(dmvt["Dvt_Qd1"].ToString()))
                     {
                         item["Sl_Quy_Doi"] = dmvt["He_So_3"];
+                        if (item["Sl_Quy_Doi"] == DBNull.Value) item["Sl_Quy_Doi"] = 0;
                         // Sl_Quy_Doi's sign picks the direction. A positive factor divides and a
                         // negative one multiplies by its magnitude: 24 with factor 12 gives 2, and
-                        // 24 with factor -12 gives 288.
+                        // 24 with factor -12 gives 288. A zero or empty factor gives 0.
                         item["Sl_Quy_Ttt"] = decimal.Round(((decimal)item["Sl_Quy_Doi"] > 0 ? (decimal)item["So_Luong"] / (decimal)item["Sl_Quy_Doi"] : (decimal)item["So_Luong"] * Math.Abs((decimal)item["Sl_Quy_Doi"])), QuantityDecimals, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -213,9 +214,11 @@ namespace RALNOBEX.Invoices
                         item["Sl_Quy_Doi"] = dmvt["He_So_8"];
                     }
                     // This is the inverse of the conversion above, back to the base quantity.
-                    // Sl_Quy_Ttt 2 with factor 12 gives 24, and 2 with factor -4 gives 0.5. When
-                    // no unit matched, the factor from the previous pass is reused.
-                    item["So_Luong"] = decimal.Round(((decimal)item["Sl_Quy_Doi"] > 0 ? (decimal)item["Sl_Quy_Ttt"] * (decimal)item["Sl_Quy_Doi"] : (decimal)item["Sl_Quy_Ttt"] / Math.Abs((decimal)item["Sl_Quy_Doi"])), QuantityDecimals, MidpointRounding.AwayFromZero);
+                    // Sl_Quy_Ttt 2 with factor 12 gives 24, and 2 with factor -4 gives 0.5; a zero
+                    // or empty factor gives 0. When no unit matched, the factor from the previous
+                    // pass is reused.
+                    if (item["Sl_Quy_Doi"] == DBNull.Value) item["Sl_Quy_Doi"] = 0;
+                    item["So_Luong"] = decimal.Round(((decimal)item["Sl_Quy_Doi"] >= 0 ? (decimal)item["Sl_Quy_Ttt"] * (decimal)item["Sl_Quy_Doi"] : (decimal)item["Sl_Quy_Ttt"] / Math.Abs((decimal)item["Sl_Quy_Doi"])), QuantityDecimals, MidpointRounding.AwayFromZero);
                 }
                 if (EZInvoiceParameters.InvoiceType == "HBTL" && EZInvoiceParameters.AllowDiscountAndCommission)
                 {

@@ -449,10 +449,10 @@ namespace RALNOBEX.Invoices
                 {
                     if (EZInstance.DoubleQuantityColumns == false)
                     {
-                        // A positive factor multiplies and a negative one divides by its size.
-                        // Example with 2 decimals: quantity 10 with factor 12 gives 120; with
-                        // factor −12 it gives 0.83.
-                        drCur[StringDecryptor.Get(-1796292594)] = decimal.Round((decimal)drCur[StringDecryptor.Get(-1796331186)] > 0 ? dQuantity * (decimal)drCur[StringDecryptor.Get(-1796331186)] : dQuantity / Math.Abs((decimal)drCur[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
+                        // A factor of zero or more multiplies and a negative one divides by its
+                        // size. Example with 2 decimals: quantity 10 with factor 12 gives 120; with
+                        // factor −12 it gives 0.83; with factor 0 it gives 0.
+                        drCur[StringDecryptor.Get(-1796292594)] = decimal.Round((decimal)drCur[StringDecryptor.Get(-1796331186)] >= 0 ? dQuantity * (decimal)drCur[StringDecryptor.Get(-1796331186)] : dQuantity / Math.Abs((decimal)drCur[StringDecryptor.Get(-1796331186)]), QuantityDecimals, MidpointRounding.AwayFromZero);
                     }
                     else if (!string.IsNullOrEmpty(drCur[StringDecryptor.Get(-1796331216)].ToString()))
                     {

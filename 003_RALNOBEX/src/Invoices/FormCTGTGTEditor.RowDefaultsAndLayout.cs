@@ -221,10 +221,11 @@ namespace RALNOBEX.Invoices {
                 // Without an alternate unit Dvt, Quantity is left as entered.
                 if(!string.IsNullOrEmpty(materialInfo["Dvt"].ToString( ))) {
                     detailCurrentRow["Ti_Le_Cv"] = materialInfo["Ti_Le_Cv0"];
+                    if (detailCurrentRow["Ti_Le_Cv"] == DBNull.Value) detailCurrentRow["Ti_Le_Cv"] = 0m;
                     // A positive ratio divides Quantity02 by it, and a non-positive one multiplies
                     // by its absolute value. Example: Quantity02 24 with ratio 12 gives Quantity
-                    // 2, Quantity02 2 with ratio -12 gives 24, and ratio 0 gives 0. The result is
-                    // rounded to QuantityDecimals with halves away from zero.
+                    // 2, Quantity02 2 with ratio -12 gives 24, and ratio 0 (or empty) gives 0. The
+                    // result is rounded to QuantityDecimals with halves away from zero.
                     detailCurrentRow["Quantity"] = decimal.Round((decimal)detailCurrentRow["Ti_Le_Cv"] > 0m ?
                                               (decimal)detailCurrentRow["Quantity02"] / (decimal)detailCurrentRow["Ti_Le_Cv"]
                                               : (decimal)detailCurrentRow["Quantity02"]
@@ -253,11 +254,12 @@ namespace RALNOBEX.Invoices {
                     detailCurrentRow["Ti_Le_Cv"] = materialInfo["Ti_Le_Cv3"];
                 }
 
-                // This is the inverse of the double-quantity branch: a positive ratio multiplies
-                // and a non-positive one divides by its absolute value. Example: Quantity 2 with
-                // ratio 12 gives 24, and Quantity 24 with ratio -12 gives 2. Ti_Le_Cv must not be
-                // zero here, because decimal division by zero throws DivideByZeroException.
-                detailCurrentRow["Quantity02"] = decimal.Round((decimal)detailCurrentRow["Ti_Le_Cv"] > 0m ?
+                // This is the inverse of the double-quantity branch: a ratio of zero or more
+                // multiplies and a negative one divides by its absolute value. Example: Quantity 2
+                // with ratio 12 gives 24, and Quantity 24 with ratio -12 gives 2. A zero or empty
+                // ratio gives 0.
+                if (detailCurrentRow["Ti_Le_Cv"] == DBNull.Value) detailCurrentRow["Ti_Le_Cv"] = 0m;
+                detailCurrentRow["Quantity02"] = decimal.Round((decimal)detailCurrentRow["Ti_Le_Cv"] >= 0m ?
                                          (decimal)detailCurrentRow["Quantity"] * (decimal)detailCurrentRow["Ti_Le_Cv"]
                                          : (decimal)detailCurrentRow["Quantity"]
                                          / Math.Abs((decimal)detailCurrentRow["Ti_Le_Cv"]),
