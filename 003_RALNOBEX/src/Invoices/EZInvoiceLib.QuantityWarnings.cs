@@ -355,7 +355,7 @@ namespace RALNOBEX.Invoices
                 // negated here.
                 ls_Sql = ls_Sql + "	 UNION ALL SELECT NULL AS Item       ,NULL AS Item1      ,NULL AS Stock      ,NULL AS Ou      ,SUM("
                         + (ps_Nh_Ct.ToString() == "1.1.2" ? "-Qty" : "Qty")
-                        + ")  FROM ARInv0	WHERE Ma_HD = N'" + ps_Ma_Vt.ToString().Replace("'", "''") + "'";
+                        + ")  FROM ARInv0	WHERE Ma_HD = N'" + ps_Ma_Hd.ToString().Replace("'", "''") + "'";
                 ls_Sql += "	 UNION ALL SELECT NULL AS Item       ,NULL AS Item1";
                 ls_Sql += "      ,NULL AS Stock      ,NULL AS Ou";
                 ls_Sql = ls_Sql + "      ,gia_tri  FROM DG_HD_Outlay	WHERE item_type = N'" + ps_Ma_Vt.ToString().Replace("'", "''") + "'";
