@@ -519,7 +519,7 @@ namespace RALNOBEX.Invoices
                     {
                         lo_NewRow = ldt_Table.NewRow();
                         lo_NewRow["ma_kho"] = ps_Ma_Kho_N;
-                        lo_NewRow["ma_ke_i"] = lo_Row["ma_ke_i"];
+                        lo_NewRow["ma_ke"] = lo_Row["ma_ke"];
                         lo_NewRow["ma_vt"] = lo_Row["ma_vt"];
                         lo_NewRow["lo_hang"] = lo_Row["lo_hang"];
                         lo_NewRow["han_dung"] = lo_Row["han_dung"];
