@@ -254,15 +254,15 @@ namespace RALNOBEX.Invoices
 
 			DataColumn dc;
 			DataTable warningTable = new DataTable();
-			dc = new DataColumn(EZConstant.WarehouseFromID, typeof(string));
+			dc = new DataColumn(EZInvoiceConstant.DetailKey, typeof(string));
 			warningTable.Columns.Add(dc);
-			dc = new DataColumn(EZConstant.WarehouseToID, typeof(string));
+			dc = new DataColumn(EZInvoiceConstant.TransCode, typeof(string));
 			warningTable.Columns.Add(dc);
-			dc = new DataColumn(EZConstant.ItemID, typeof(string));
+			dc = new DataColumn(EZInvoiceConstant.TransID, typeof(string));
 			warningTable.Columns.Add(dc);
 			dc = new DataColumn(EZConstant.InventoryItemID, typeof(string));
 			warningTable.Columns.Add(dc);
-			dc = new DataColumn(EZConstant.Quantity, typeof(decimal));
+			dc = new DataColumn(EZInvoiceConstant.QuantityPerUnit, typeof(decimal));
 			warningTable.Columns.Add(dc);
 
 
@@ -286,13 +286,13 @@ namespace RALNOBEX.Invoices
 			{
 				s_WarningMessage += "UNION ALL " + EZConstant.LineEnd;
 				
-				s_WarningMessage += "    select " + EZConstant.ValueOpenHint + drtemp[EZConstant.WarehouseFromID].ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint);
+				s_WarningMessage += "    select " + EZConstant.ValueOpenHint + drtemp[EZInvoiceConstant.DetailKey].ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint);
 				s_WarningMessage += EZConstant.ValueCloseHint + ", " + EZConstant.ValueOpenHint;
-				s_WarningMessage += drtemp[EZConstant.WarehouseToID].ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint);
+				s_WarningMessage += drtemp[EZInvoiceConstant.TransCode].ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint);
 				s_WarningMessage += EZConstant.ValueCloseHint + ", " + EZConstant.ValueOpenHint;
-				s_WarningMessage += drtemp[EZConstant.ItemID].ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint);
+				s_WarningMessage += drtemp[EZInvoiceConstant.TransID].ToString().Replace(EZConstant.ValueOpenHint, EZConstant.ValueCloseHint);
 				s_WarningMessage += EZConstant.ValueCloseHint + ", " + EZConstant.Bracket;
-				s_WarningMessage += FormatNumber(drtemp[EZConstant.Quantity], EZInstance.QuantityDecimals) + EZConstant.Bracket2 + EZConstant.LineEnd;
+				s_WarningMessage += FormatNumber(drtemp[EZInvoiceConstant.QuantityPerUnit], EZInstance.QuantityDecimals) + EZConstant.Bracket2 + EZConstant.LineEnd;
 			}
 
 			if (EZInstance.ControlContractPerformance && !string.IsNullOrEmpty(ps_Ma_Hd.ToString()))
