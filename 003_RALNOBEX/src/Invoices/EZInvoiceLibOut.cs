@@ -94,17 +94,17 @@ namespace RALNOBEX.Invoices
             lib_Check_Chonkho += "1 Ty_Gia_Ct";
 
 
-            lib_Check_Chonkho += "FROM ct000 AS c";
-            lib_Check_Chonkho += "INNER JOIN #matmp AS d ON c.Ma_Kho = d.Trans_Code AND c.Ma_Vt = d.Ma_Vt AND c.Lot=d.Lo_Hang";
+            lib_Check_Chonkho += " FROM ct000 AS c";
+            lib_Check_Chonkho += " INNER JOIN #matmp AS d ON c.Ma_Kho = d.Trans_Code AND c.Ma_Vt = d.Ma_Vt AND c.Lot=d.Lo_Hang";
 
-  lib_Check_Chonkho += "WHERE c.ma_ct IN ('";
+  lib_Check_Chonkho += " WHERE c.ma_ct IN ('";
 
                         lib_Check_Chonkho += " GROUP BY c.Ngay_Nx";
             lib_Check_Chonkho += " ,c.Ma_Kho";
             lib_Check_Chonkho += " ,c.Ma_Nt_Cp";
             lib_Check_Chonkho += " ,c.Ty_Gia_Cp";
             lib_Check_Chonkho += " ,c.Ma_Vt";
-            lib_Check_Chonkho += "INNER JOIN #matmp AS d ON c.Ma_Kho = d.Trans_Code AND c.Ma_Vt = d.Ma_Vt AND c.Lot=d.Lo_Hang";
+            lib_Check_Chonkho += " INNER JOIN #matmp AS d ON c.Ma_Kho = d.Trans_Code AND c.Ma_Vt = d.Ma_Vt AND c.Lot=d.Lo_Hang";
 
 
 
