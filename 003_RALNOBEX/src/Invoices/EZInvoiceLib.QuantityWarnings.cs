@@ -454,7 +454,7 @@ namespace RALNOBEX.Invoices
                         // The label and quantity are padded to 20 characters each so they line up
                         // in the message.
                         ps_WarningMessage = ps_Ma_Hd.ToString() + "-" + ls_Item + "; " + ps_Ma_Vt.ToString() + "-" + li_Ou.ToString() + "; " + ("No Contract-Item Qty: ").PadRight(20) + FormatAmount(ld_RefQty, EZInstance.QuantityDecimals).PadLeft(20)
-                            + "; So du Hop dong vat tu: " + ((DateTime)lo_OpenDate).ToShortDateString() + "-" + ((DateTime)lo_CloseDate).ToShortDateString();
+                            + "; So du Hop dong vat tu: " + (lo_OpenDate is DateTime ? ((DateTime)lo_OpenDate).ToShortDateString() : string.Empty) + "-" + (lo_CloseDate is DateTime ? ((DateTime)lo_CloseDate).ToShortDateString() : string.Empty);
                         return false;
                     }
                 }
