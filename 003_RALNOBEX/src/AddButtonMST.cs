@@ -209,13 +209,12 @@ namespace RALNOBEX
 
         private void AddMSTFromInvoice(ProgessMST progess, DataGridView grid, DataTable table)
         {
-            // If the configured column is missing, the fixed names "MST" and "Date" are used
-            // instead.
+            // If the configured column is missing, the fixed name "MST" is used instead.
             string mstColumnName = table.Columns.Contains(EZInstance.EMSTColumnName) ? EZInstance.EMSTColumnName : "MST";
 
-            // Despite its name this column supplies the SellerTaxCode value sent below, and it
-            // also decides whether a row is sent.
-            string taxCodeColumnName = table.Columns.Contains(EZInstance.EMSTColumnName) ? EZInstance.EInvoiceDateColumnName : "Date";
+            // The same tax code column supplies the SellerTaxCode value sent below, and it also
+            // decides whether a row is sent.
+            string taxCodeColumnName = table.Columns.Contains(EZInstance.EMSTColumnName) ? EZInstance.EMSTColumnName : "MST";
 
             XmlDocument doc = new XmlDocument();
             XmlNode voucherNode;
