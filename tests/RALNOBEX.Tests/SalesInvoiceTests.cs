@@ -306,5 +306,32 @@ namespace RALNOBEX.Tests
                 form.Close();
             }
         }
+
+        // The invoice details dialog (FormInvoiceCollection, opened by EZPrintInvoiceLib for an "HD" invoice):
+        // its caller reads the chosen layout's report code as ReportFile and its invoice serial as ReportSerial.
+        [Fact]
+        public void InvoiceDetailsDialogGivesTheLayoutsReportFileAndSerial()
+        {
+            LogOnToCompany();
+            var layouts = new DataTable();
+            foreach (string name in new[] { "_Report_Name", "_Report_Serial", "_Report_Code", "_Report_Title", "_Report_Title_E" })
+            {
+                layouts.Columns.Add(name, typeof(string));
+            }
+            layouts.Rows.Add("Layout 1", "AA/26E", "HDGTGT", "Invoice", "Invoice");
+            var dialog = new FormInvoiceCollection(layouts, "", "", "", "", "", "", "", "", "", DBNull.Value, "", "", "", "", "");
+            try
+            {
+                dialog.Show();
+                Application.DoEvents();
+
+                Assert.Equal("HDGTGT", dialog.ReportFile);
+                Assert.Equal("AA/26E", dialog.ReportSerial);
+            }
+            finally
+            {
+                dialog.Close();
+            }
+        }
     }
 }

@@ -1010,18 +1010,18 @@ namespace RALNOBEX.Controls
         {
             get
             {
-                // Returns the text of Text_ReportSerial, which this handler fills from
-                // _Report_Serial.
-                return Text_ReportSerial.Text;
+                // Returns the text of Text_ReportFile, which this handler fills from _Report_Code
+                // and which the "FT" check reads.
+                return Text_ReportFile.Text;
             }
         }
         public string ReportSerial
         {
             get
             {
-                // Returns the text of Text_ReportFile, which this handler fills from _Report_Code
-                // and which the "FT" check reads.
-                return Text_ReportFile.Text;
+                // Returns the text of Text_ReportSerial, which this handler fills from
+                // _Report_Serial.
+                return Text_ReportSerial.Text;
             }
         }
         public string ReportTitle
