@@ -519,7 +519,7 @@ namespace RALNOBEX.Controls
                         destfs.Write(buffer, 0, n);
                     }
                 }
-                while (n == 4096);  
+                while (n != 0);  
             }
             catch (Exception fe)
             {
