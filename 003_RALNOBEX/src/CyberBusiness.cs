@@ -253,34 +253,34 @@ namespace RALNOBEX
 
                         jobGLXMLDaky = PostString(url, DaKyInput(ketQuaGuiHoaDon.magiaodich, ketQuaTaiXmlChuaKy.maphiengiaodich, ketQuaTaiXmlChuaKy.base64xml), out msg);
                     }
-                    else
-                    {
-                        url = AuthenUrl + "/api/externalService/signAndSendEmail";
+                }
+                else
+                {
+                    url = AuthenUrl + "/api/externalService/signAndSendEmail";
 
-                        jobGLXMLDaky = PostString(url, TaiXmlChuaKyInput(ketQuaGuiHoaDon.magiaodich), out msg);
+                    jobGLXMLDaky = PostString(url, TaiXmlChuaKyInput(ketQuaGuiHoaDon.magiaodich), out msg);
+                }
+
+                if (jobGLXMLDaky != null)
+                {
+                    KetQuaGuiXmlDaKy ketQuaGuiXmlDaKy = JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(jobGLXMLDaky["data"].ToString());
+                    if (ketQuaGuiXmlDaKy == null)
+                    {
+                        msg = C_MESSAGE.ERR_UNKNOW_ERROR;
+
+                        return false;
                     }
 
-                    if (jobGLXMLDaky != null)
+                    if (string.IsNullOrEmpty(ketQuaGuiXmlDaKy.sohoadon))
                     {
-                        KetQuaGuiXmlDaKy ketQuaGuiXmlDaKy = JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(jobGLXMLDaky["data"].ToString());
-                        if (ketQuaGuiXmlDaKy == null)
-                        {
-                            msg = C_MESSAGE.ERR_UNKNOW_ERROR;
+                        msg = ketQuaGuiXmlDaKy.motaketqua;
 
-                            return false;
-                        }
-
-                        if (string.IsNullOrEmpty(ketQuaGuiXmlDaKy.sohoadon))
-                        {
-                            msg = ketQuaGuiXmlDaKy.motaketqua;
-
-                            return false;
-                        }
-
-                        _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, EZInstance.UserName, masterRow[EZInvoiceFieldName.Sec_Code], _Lib.TransactionType == C_CODE.TransactionType.ORIGINAL_CODE ? C_CODE.OriginalOrNotModified.ORIGINAL_YES : C_CODE.OriginalOrNotModified.ORIGINAL_NO, ketQuaGuiXmlDaKy.sohoadon.PadLeft(8, '0'), null, ketQuaGuiHoaDon.magiaodich);
-
-                        return true;
+                        return false;
                     }
+
+                    _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, EZInstance.UserName, masterRow[EZInvoiceFieldName.Sec_Code], _Lib.TransactionType == C_CODE.TransactionType.ORIGINAL_CODE ? C_CODE.OriginalOrNotModified.ORIGINAL_YES : C_CODE.OriginalOrNotModified.ORIGINAL_NO, ketQuaGuiXmlDaKy.sohoadon.PadLeft(8, '0'), null, ketQuaGuiHoaDon.magiaodich);
+
+                    return true;
                 }
             }
 
@@ -354,34 +354,34 @@ namespace RALNOBEX
 
                         jobSendXML = PostString(url, DaKyInput(ketQuaGuiHoaDon.magiaodich, ketQuaTaiXmlChuaKy.maphiengiaodich, ketQuaTaiXmlChuaKy.base64xml), out msg);
                     }
-                    else
-                    {
-                        url = AuthenUrl + "/api/externalService/signAndSendEmail";
+                }
+                else
+                {
+                    url = AuthenUrl + "/api/externalService/signAndSendEmail";
 
-                        jobSendXML = PostString(url, TaiXmlChuaKyInput(ketQuaGuiHoaDon.magiaodich), out msg);
+                    jobSendXML = PostString(url, TaiXmlChuaKyInput(ketQuaGuiHoaDon.magiaodich), out msg);
+                }
+
+                if (jobSendXML != null)
+                {
+                    KetQuaGuiXmlDaKy ketQuaGuiXmlDaKy = JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(jobSendXML["data"].ToString());
+                    if (ketQuaGuiXmlDaKy == null)
+                    {
+                        msg = C_MESSAGE.ERR_UNKNOW_ERROR;
+
+                        return false;
                     }
 
-                    if (jobSendXML != null)
+                    if (string.IsNullOrEmpty(ketQuaGuiXmlDaKy.sohoadon))
                     {
-                        KetQuaGuiXmlDaKy ketQuaGuiXmlDaKy = JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(jobSendXML["data"].ToString());
-                        if (ketQuaGuiXmlDaKy == null)
-                        {
-                            msg = C_MESSAGE.ERR_UNKNOW_ERROR;
+                        msg = ketQuaGuiXmlDaKy.motaketqua;
 
-                            return false;
-                        }
-
-                        if (string.IsNullOrEmpty(ketQuaGuiXmlDaKy.sohoadon))
-                        {
-                            msg = ketQuaGuiXmlDaKy.motaketqua;
-
-                            return false;
-                        }
-
-                        _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, EZInstance.UserName, masterRow[EZInvoiceFieldName.Sec_Code], C_CODE.OriginalOrNotModified.INVOICE_WAS_CANCELLED, null, null, null);
-
-                        return true;
+                        return false;
                     }
+
+                    _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, EZInstance.UserName, masterRow[EZInvoiceFieldName.Sec_Code], C_CODE.OriginalOrNotModified.INVOICE_WAS_CANCELLED, null, null, null);
+
+                    return true;
                 }
             }
 

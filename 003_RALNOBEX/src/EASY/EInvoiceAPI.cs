@@ -310,10 +310,10 @@ namespace RALNOBEX
         } 
 
         /// <summary>
-        /// Flow: create a draft, which yields magiaodich. Then request a session code, sign the
-        /// returned XML and send it. If the session request fails, it falls back to guiketquadaky.
-        /// Only the InvoiceTokenOrHsm == 0 path can reach MInvoice_Save; any other value returns
-        /// false after the draft request.
+        /// Flow: create a draft, which yields magiaodich. With a token (InvoiceTokenOrHsm 0) it
+        /// then requests a session code, signs the returned XML and sends it; with an HSM only the
+        /// draft's code is sent (guiketquadaky) and the service signs. Both paths end in the same
+        /// result check before MInvoice_Save.
         /// </summary>
         public static bool Publish(EZInvoiceLib _Lib, DataRow masterRow, DataTable detailTable, out string msg)
         {
@@ -388,34 +388,33 @@ namespace RALNOBEX
                             resPost = GetRequestResponse(EInvoiceServiceUrl + "api/guiketqua", GetFileSignedRequestContent(kqAddUpdate.magiaodich, kqGetPhienGiaoDich.maphiengiaodich, kqGetPhienGiaoDich.base64xml), out msg);
                         }
                     }
+                }
+                else
+                {
+                    // HSM mode: only the draft's code is sent, and the service signs.
+                    resPost = GetRequestResponse(EInvoiceServiceUrl + "api/guiketquadaky", GetPhienGiaoDichRequestContent(kqAddUpdate.magiaodich), out msg);
+                }
+
+                if (resPost != null)
+                {
+                    var kqPostKetQua = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(resPost["data"].ToString());
+                    if (kqPostKetQua == null)
+                    {
+                        msg = StringDecryptor.Get(405548530);
+                        return false;
+                    }
+                    else if (string.IsNullOrEmpty(kqPostKetQua.sohoadon))
+                    {
+                        msg = kqPostKetQua.motaketqua;
+                        return false;
+                    }
                     else
                     {
-                        // Runs when the session call returned null. Its msg is replaced by the
-                        // result of this call.
-                        resPost = GetRequestResponse(EInvoiceServiceUrl + "api/guiketquadaky", GetPhienGiaoDichRequestContent(kqAddUpdate.magiaodich), out msg);
-                    }
-
-                    if (resPost != null)
-                    {
-                        var kqPostKetQua = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(resPost["data"].ToString());
-                        if (kqPostKetQua == null)
-                        {
-                            msg = StringDecryptor.Get(405548530);
-                            return false;
-                        }
-                        else if (string.IsNullOrEmpty(kqPostKetQua.sohoadon))
-                        {
-                            msg = kqPostKetQua.motaketqua;
-                            return false;
-                        }
-                        else
-                        {
-                            // The issued number is left-padded with zeros to 7 characters, for
-                            // example "42" becomes "0000042". Longer numbers are kept as they are.
-                            // The status argument is 2 for one transaction type and 1 otherwise.
-                            _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[StringDecryptor.Get(405546677)], _Lib.TransactionType == StringDecryptor.Get(405546671) ? 2 : 1, kqPostKetQua.sohoadon.PadLeft(7, '0'), null, kqAddUpdate.magiaodich);
-                            return true;
-                        }
+                        // The issued number is left-padded with zeros to 7 characters, for
+                        // example "42" becomes "0000042". Longer numbers are kept as they are.
+                        // The status argument is 2 for one transaction type and 1 otherwise.
+                        _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[StringDecryptor.Get(405546677)], _Lib.TransactionType == StringDecryptor.Get(405546671) ? 2 : 1, kqPostKetQua.sohoadon.PadLeft(7, '0'), null, kqAddUpdate.magiaodich);
+                        return true;
                     }
                 }
             }
@@ -482,29 +481,29 @@ namespace RALNOBEX
                             resPost = GetRequestResponse(EInvoiceServiceUrl + "api/guiketqua", GetFileSignedRequestContent(kqDel.magiaodich, kqGetPhienGiaoDich.maphiengiaodich, kqGetPhienGiaoDich.base64xml), out msg);
                         }
                     }
+                }
+                else
+                {
+                    resPost = GetRequestResponse(EInvoiceServiceUrl + "api/guiketquadaky", GetPhienGiaoDichRequestContent(kqDel.magiaodich), out msg);
+                }
+
+                if (resPost != null)
+                {
+                    var kqPostKetQua = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(resPost["data"].ToString());
+                    if (kqPostKetQua == null)
+                    {
+                        msg = StringDecryptor.Get(405548530);
+                        return false;
+                    }
+                    if (string.IsNullOrEmpty(kqPostKetQua.sohoadon))
+                    {
+                        msg = kqPostKetQua.motaketqua;
+                        return false;
+                    }
                     else
                     {
-                        resPost = GetRequestResponse(EInvoiceServiceUrl + "api/guiketquadaky", GetPhienGiaoDichRequestContent(kqDel.magiaodich), out msg);
-                    }
-
-                    if (resPost != null)
-                    {
-                        var kqPostKetQua = Newtonsoft.Json.JsonConvert.DeserializeObject<KetQuaGuiXmlDaKy>(resPost["data"].ToString());
-                        if (kqPostKetQua == null)
-                        {
-                            msg = StringDecryptor.Get(405548530);
-                            return false;
-                        }
-                        if (string.IsNullOrEmpty(kqPostKetQua.sohoadon))
-                        {
-                            msg = kqPostKetQua.motaketqua;
-                            return false;
-                        }
-                        else
-                        {
-                            _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[StringDecryptor.Get(405546677)], (int)RALNOBEX.Invoices.EZInvoiceLib.EInvoiceStatus.Cancelled, null, null, null);
-                            return true;
-                        }
+                        _Lib.EZInvoiceMethod.MInvoice_Save(_Lib.TransactionType, RALNOBEX.EZInstance.UserName, masterRow[StringDecryptor.Get(405546677)], (int)RALNOBEX.Invoices.EZInvoiceLib.EInvoiceStatus.Cancelled, null, null, null);
+                        return true;
                     }
                 }
             }
