@@ -103,7 +103,7 @@ namespace EASY
             // once to publish.
             if (EZInstance.InvoiceTokenOrHsm == 0)
             {
-                string invoiceUrlPrefix = _Lib.InvoiceAdjustmentType.ToString() == "-1" ? "admin/invoice/v2/previewdata/adjustoriginal/" : _Lib.InvoiceAdjustmentType.ToString() == "3" ? "admin/invoice/v2/previewdata/change/" : "admin/invoice/v2/previewdata/invoice/";
+                string invoiceUrlPrefix = _Lib.InvoiceAdjustmentType.ToString() == "-1" ? "previewdata/adjustoriginal/" : _Lib.InvoiceAdjustmentType.ToString() == "3" ? "previewdata/change/" : "previewdata/invoice/";
                 string previewResult = string.Empty;
                 msg = PostApi("admin/invoice/v2/getByToken/" + invoiceUrlPrefix, data, out previewResult);
                 if (!string.IsNullOrEmpty(msg))
