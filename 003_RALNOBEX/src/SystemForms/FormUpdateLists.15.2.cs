@@ -251,7 +251,7 @@ namespace RALNOBEX.SystemForms
 
                     SpecialRemarks = (ay.GetValue(1, 9) == null || string.IsNullOrEmpty(ay.GetValue(1, 9).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 9).ToString().Trim().Replace("'", "''") + "'";
 
-                    ProgramName = (ay.GetValue(1, 10) == null || string.IsNullOrEmpty(ay.GetValue(1, 10).ToString().Trim())) ? "NULL" : ay.GetValue(1, 10).ToString().Trim();
+                    ProgramName = (ay.GetValue(1, 10) == null || string.IsNullOrEmpty(ay.GetValue(1, 10).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 10).ToString().Trim().Replace("'", "''") + "'";
 
                     ProgramHelp = (ay.GetValue(1, 11) == null || string.IsNullOrEmpty(ay.GetValue(1, 11).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 11).ToString().Trim().Replace("'", "''") + "'";
 
@@ -259,15 +259,15 @@ namespace RALNOBEX.SystemForms
 
                     TableBitChange = (ay.GetValue(1, 13) == null || string.IsNullOrEmpty(ay.GetValue(1, 13).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 13).ToString().Trim().Replace("'", "''") + "'";
 
-                    MESType = (ay.GetValue(1, 14) == null || string.IsNullOrEmpty(ay.GetValue(1, 14).ToString().Trim())) ? "NULL" : ay.GetValue(1, 14).ToString().Trim();
+                    MESType = (ay.GetValue(1, 14) == null || string.IsNullOrEmpty(ay.GetValue(1, 14).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 14).ToString().Trim().Replace("'", "''") + "'";
 
-                    EUStatus = (ay.GetValue(1, 15) == null || string.IsNullOrEmpty(ay.GetValue(1, 15).ToString().Trim())) ? "NULL" : ay.GetValue(1, 15).ToString().Trim();
+                    EUStatus = (ay.GetValue(1, 15) == null || string.IsNullOrEmpty(ay.GetValue(1, 15).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 15).ToString().Trim().Replace("'", "''") + "'";
 
-                    ERPSys = (ay.GetValue(1, 16) == null || string.IsNullOrEmpty(ay.GetValue(1, 16).ToString().Trim())) ? "NULL" : ay.GetValue(1, 16).ToString().Trim();
+                    ERPSys = (ay.GetValue(1, 16) == null || string.IsNullOrEmpty(ay.GetValue(1, 16).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 16).ToString().Trim().Replace("'", "''") + "'";
 
-                    ERPType = (ay.GetValue(1, 17) == null || string.IsNullOrEmpty(ay.GetValue(1, 17).ToString().Trim())) ? "NULL" : ay.GetValue(1, 17).ToString().Trim();
+                    ERPType = (ay.GetValue(1, 17) == null || string.IsNullOrEmpty(ay.GetValue(1, 17).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 17).ToString().Trim().Replace("'", "''") + "'";
 
-                    ERPCode = (ay.GetValue(1, 18) == null || string.IsNullOrEmpty(ay.GetValue(1, 18).ToString().Trim())) ? "NULL" : ay.GetValue(1, 18).ToString().Trim();
+                    ERPCode = (ay.GetValue(1, 18) == null || string.IsNullOrEmpty(ay.GetValue(1, 18).ToString().Trim())) ? "NULL" : "'" + ay.GetValue(1, 18).ToString().Trim().Replace("'", "''") + "'";
 
                     sql += "(";
                     sql += SortRank + ",";
