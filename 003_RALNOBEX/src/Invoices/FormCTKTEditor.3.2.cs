@@ -243,6 +243,7 @@ namespace RALNOBEX.Invoices
             }
             #endregion
 
+            DetailGridBrowser.EndEdit();
             if (!this.CheckAccountData())
             {
                 MessageBox.Show(EZInstance.GetTextString(55), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -251,7 +252,6 @@ namespace RALNOBEX.Invoices
 
             #region TaiKhoan_No&Co
             BindingSource bindingSource;
-            DetailGridBrowser.EndEdit();
             // Deleted rows are skipped because reading their fields throws. Before the error is
             // shown, the grid moves to the line found by Loai_Ct, so the user sees which line
             // failed.

@@ -61,8 +61,9 @@ namespace RALNOBEX.Invoices
                 }
             }
 
-            // Totals are recalculated before any check or write, so the master totals stored below
-            // match the lines.
+            // A pending cell edit is committed first, and the totals are recalculated before any
+            // check or write, so the master totals stored below match the lines.
+            DetailGridBrowser.EndEdit();
             if (!UpdateTotals())
             {
                 MessageBox.Show(EZInstance.GetTextString(055), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -71,7 +72,6 @@ namespace RALNOBEX.Invoices
 
 
             BindingSource source;
-            DetailGridBrowser.EndEdit();
             // Deleted rows are skipped because reading their current values throws
             // DeletedRowInaccessibleException. On the first failing line the grid moves to that
             // row through its order number, so the user lands on it.
