@@ -1542,18 +1542,6 @@ namespace RALNOBEX.Invoices
         {
             get
             {
-                return txtMaVt.Value;
-            }
-            set
-            {
-                txtMaVt.Value = value;
-            }
-        }
-
-        public object Ma_Kho
-        {
-            get
-            {
                 return txtMaNx.Value;
             }
             set
@@ -1562,7 +1550,7 @@ namespace RALNOBEX.Invoices
             }
         }
 
-        public object Ma_Vt
+        public object Ma_Kho
         {
             get
             {
@@ -1571,6 +1559,18 @@ namespace RALNOBEX.Invoices
             set
             {
                 txtMaKho.Value = value;
+            }
+        }
+
+        public object Ma_Vt
+        {
+            get
+            {
+                return txtMaVt.Value;
+            }
+            set
+            {
+                txtMaVt.Value = value;
             }
         }
 
