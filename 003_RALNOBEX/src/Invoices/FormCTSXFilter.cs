@@ -571,7 +571,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_NN.CheckTextSearched = false;
             this.txtMa_NN.DisabledForeColor = System.Drawing.Color.Empty;
             this.txtMa_NN.EmptyIsValid = true;
-            this.txtMa_NN.FieldDisplay = "Mo_Ta";
+            this.txtMa_NN.FieldDisplay = "Ten_Nv";
             this.txtMa_NN.FieldName = "";
             this.txtMa_NN.Font = new System.Drawing.Font("Arial", 8.25F);
             this.txtMa_NN.FoundIsValid = true;
@@ -581,7 +581,7 @@ namespace RALNOBEX.Invoices
             this.txtMa_NN.OldValue = null;
             this.txtMa_NN.Size = new System.Drawing.Size(100, 20);
             this.txtMa_NN.TabIndex = 5;
-            this.txtMa_NN.TableName = "YCSX";
+            this.txtMa_NN.TableName = "DM_NV";
             this.txtMa_NN.TextDisplay = this.txtTen_NN;
             this.txtMa_NN.UserTextLength = EZInstance.TextControlLength.ItemCode;
             this.txtMa_NN.UserTrimMode = EZInstance.TextControlTrimMode.All;
