@@ -49,7 +49,7 @@ namespace RALNOBEX.Invoices
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(120, 23);
             this.btnOK.TabIndex = 4;
-            this.btnOK.Text = "O&K";
+            this.btnOK.Text = "&Cancel";
             this.btnOK.TextStringID = 274;
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
@@ -62,7 +62,7 @@ namespace RALNOBEX.Invoices
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(120, 23);
             this.btnCancel.TabIndex = 3;
-            this.btnCancel.Text = "&Cancel";
+            this.btnCancel.Text = "O&K";
             this.btnCancel.TextStringID = 275;
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);

@@ -95,6 +95,8 @@ namespace RALNOBEX.Invoices
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            // The control names are crossed with the buttons: btnCancel is the OK button (text 275)
+            // and btnOK the Cancel button (text 274, the form's CancelButton).
             // Only this handler and Ctrl+Enter validate. Closing any other way leaves
             // CheckAccepted false.
             if (this.ValidateInput())
