@@ -527,7 +527,7 @@ namespace RALNOBEX.Invoices {
 							// negative, no line is chosen and no difference is applied.
 							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] > maxValue ) {
 								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
-								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
+								iDObjectMax = dCurrentRow;
 							}
 							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
 						}
@@ -535,7 +535,7 @@ namespace RALNOBEX.Invoices {
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
+								if ( ((Object)dCurrentRow).Equals(iDObjectMax) ) {
 									// Pushes the whole rounding difference onto the line with the
 									// largest allocated amount, so the lines sum exactly to the
 									// entered tax. Example: a tax of 100 split over three equal
@@ -580,7 +580,7 @@ namespace RALNOBEX.Invoices {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
 							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] > maxValue ) {
 								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
-								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
+								iDObjectMax = dCurrentRow;
 							}
 							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)];
 						}
@@ -588,7 +588,7 @@ namespace RALNOBEX.Invoices {
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
+								if ( ((Object)dCurrentRow).Equals(iDObjectMax) ) {
 									dCurrentRow[StringDecryptor.Get(-2038266003)] = (decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] + tax - totalValue;
 									dCurrentRow[StringDecryptor.Get(-2038266023)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266003)] / ExchangeRate, FCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.fdx(dCurrentRow, 1);
@@ -643,7 +643,7 @@ namespace RALNOBEX.Invoices {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
 							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] > maxValue ) {
 								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
-								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
+								iDObjectMax = dCurrentRow;
 							}
 							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
 						}
@@ -651,7 +651,7 @@ namespace RALNOBEX.Invoices {
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
+								if ( ((Object)dCurrentRow).Equals(iDObjectMax) ) {
 									// The correction is applied to the transaction-currency
 									// amount, and the local amount is recomputed from it. The
 									// local total may therefore still differ from the converted
@@ -693,7 +693,7 @@ namespace RALNOBEX.Invoices {
 						if ( dCurrentRow.RowState != DataRowState.Deleted ) {
 							if ( (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] > maxValue ) {
 								maxValue = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
-								iDObjectMax = dCurrentRow[StringDecryptor.Get(-2038298800)];
+								iDObjectMax = dCurrentRow;
 							}
 							totalValue += (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)];
 						}
@@ -701,7 +701,7 @@ namespace RALNOBEX.Invoices {
 					if ( totalValue != tax ) {
 						foreach ( DataRow dCurrentRow in LocalDetailTable.Rows ) {
 							if ( dCurrentRow.RowState != DataRowState.Deleted ) {
-								if ( ((Object)dCurrentRow[StringDecryptor.Get(-2038298800)]).Equals(iDObjectMax) ) {
+								if ( ((Object)dCurrentRow).Equals(iDObjectMax) ) {
 									dCurrentRow[StringDecryptor.Get(-2038266720)] = (decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] + tax - totalValue;
 									dCurrentRow[StringDecryptor.Get(-2038266807)] = Decimal.Round((decimal)dCurrentRow[StringDecryptor.Get(-2038266720)] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);
 									this.fdx(dCurrentRow, 1);

@@ -71,7 +71,7 @@ namespace RALNOBEX.Invoices
 							if ((decimal)row["Tien_Pbo"] > Mlon1)
 							{
 								Mlon1 = (decimal)row["Tien_Pbo"];
-								Ma_Row1 = row["Ma_Td_Ct"];
+								Ma_Row1 = row;
 							}
 
 							Tong1 = Tong1 + (decimal)row["Tien_Pbo"];
@@ -85,9 +85,8 @@ namespace RALNOBEX.Invoices
 						{
 							if (row.RowState != DataRowState.Deleted)
 							{
-								// Ma_Td_Ct is the row identity here, and every live row carrying
-								// that value receives the residue.
-								if ((row["Ma_Td_Ct"]).Equals(Ma_Row1))
+								// Only the row found above receives the residue.
+								if (row.Equals(Ma_Row1))
 								{
 									// The rounding residue goes to the row that had the largest
 									// share. For example, 100 spread over three equal lines at 2
@@ -143,7 +142,7 @@ namespace RALNOBEX.Invoices
 							if ((decimal)row["Tien_Pbo"] > Mlon1)
 							{
 								Mlon1 = (decimal)row["Tien_Pbo"];
-								Ma_Row1 = row["Ma_Td_Ct"];
+								Ma_Row1 = row;
 							}
 
 							Tong1 += (decimal)row["Tien_Pbo"];
@@ -156,7 +155,7 @@ namespace RALNOBEX.Invoices
 						{
 							if (row.RowState != DataRowState.Deleted)
 							{
-								if ((row["Ma_Td_Ct"]).Equals(Ma_Row1))
+								if (row.Equals(Ma_Row1))
 								{
 									row["Tien_Pbo"] = (decimal)row["Tien_Pbo"] + ttValue - Tong1;
 									row["Tien"] = decimal.Round((decimal)row["Tien_Pbo"] * ExchangeRate, LCAmountDecimals, MidpointRounding.AwayFromZero);

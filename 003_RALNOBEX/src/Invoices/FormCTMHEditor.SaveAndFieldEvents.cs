@@ -658,14 +658,14 @@ namespace RALNOBEX.Invoices
                             if ((decimal)row["Thue"] > LocalMaximumAmount)
                             {
                                 LocalMaximumAmount = (decimal)row["Thue"];
-                                LocalMaximumProduct = row["Ma_vt"];
+                                LocalMaximumProduct = row;
                             }
                             SumOfAmount += (decimal)row["Thue"];
                         }
                     }
 
                     // Rounding residue: three equal rows sharing a tax of 100 at 0 decimals get 33
-                    // each, so the sum is 99. The missing 1 goes to the rows matched by
+                    // each, so the sum is 99. The missing 1 goes to the row held in
                     // LocalMaximumProduct, so the tax lines add up to exactly ImportTax.
                     if (SumOfAmount != ImportTax)
                     {
@@ -673,7 +673,7 @@ namespace RALNOBEX.Invoices
                         {
                             if (row.RowState != DataRowState.Deleted)
                             {
-                                if (row["Ma_vt"].Equals(LocalMaximumProduct))
+                                if (row.Equals(LocalMaximumProduct))
                                 {
                                     // Example: a row with tax 33, ImportTax 100 and SumOfAmount 99
                                     // ends at 33 + 100 - 99 = 34. Thue_nt is then recomputed from
@@ -724,7 +724,7 @@ namespace RALNOBEX.Invoices
                             if ((decimal)row["Thue"] > LocalMaximumAmount)
                             {
                                 LocalMaximumAmount = (decimal)row["Thue"];
-                                LocalMaximumProduct = row["Ma_vt"];
+                                LocalMaximumProduct = row;
                             }
                             SumOfAmount += (decimal)row["Thue"];
                         }
@@ -736,7 +736,7 @@ namespace RALNOBEX.Invoices
                         {
                             if (row.RowState != DataRowState.Deleted)
                             {
-                                if (row["Ma_vt"].Equals(LocalMaximumProduct))
+                                if (row.Equals(LocalMaximumProduct))
                                 {
                                     row["Thue"] = (decimal)row["Thue"] + ImportTax - SumOfAmount;
                                     row["Thue_nt"] = Math.Round(((decimal)row["Thue"] / ExchangeRate), FCAmountDecimals, MidpointRounding.AwayFromZero);
