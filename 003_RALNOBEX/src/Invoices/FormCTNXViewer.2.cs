@@ -342,8 +342,8 @@ namespace RALNOBEX.Invoices
         {
             base.DisplayAdditionalMasterLabels();
 
-            // The invoice-type box is filled from ngay_ct, not from a type field.
-            cboInvoiceType.Value = LocalMasterRow["ngay_ct"];
+            // The box between the currency label and the exchange rate shows the currency code.
+            cboInvoiceType.Value = LocalMasterRow["ma_nt"];
             txtExchangeRate.Value = LocalMasterRow["ty_gia"];
             txtDepartmentCode.Value = LocalMasterRow["ma_bp"];
             txtDepartmentName.Value = LocalMasterRow["Ten_bp"];
