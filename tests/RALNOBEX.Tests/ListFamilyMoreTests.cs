@@ -135,6 +135,24 @@ namespace RALNOBEX.Tests
             Assert.Empty(new NorvaVel.DmNvDataAccess().GetDetailTable3("NV002").Select("NNghi = '" + day.ToString("yyyy-MM-dd") + "'"));
         }
 
+        // Enter on the last cell of a dated last line adds one line; on that untouched new line it adds no more.
+        [Fact]
+        public void EmployeeTab3AddsNoLineAfterAnUntouchedNewLine()
+        {
+            EmployeeTab3((editor, table) =>
+            {
+                var grid = (DataGridView)editor.Controls.Find("gridEducation", true)[0];
+                table.Rows[table.Rows.Count - 1]["NNghi"] = new DateTime(2027, 1, 1);
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[1];
+                int lines = table.Rows.Count;
+                Assert.True((bool)Run(editor, "CheckCurrentRowForAddNew"));
+                Assert.Equal(lines + 1, table.Rows.Count);
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[1];
+                Assert.False((bool)Run(editor, "CheckCurrentRowForAddNew"));
+                Assert.Equal(lines + 1, table.Rows.Count);
+            });
+        }
+
         /// <summary>Opens the rate lines of project HD002 (kind 'V') as the lister's Ctrl+F3 edit does and runs <paramref name="work"/> on them.</summary>
         private static void ProjectRates(Action<FormListEditor, DataTable> work)
         {

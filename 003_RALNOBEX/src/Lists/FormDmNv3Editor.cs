@@ -53,9 +53,9 @@ namespace RALNOBEX.Lists
 
     private void gridEducation_EducationBottomLeftLeaved(object sender, EventArgs e)
     {
-      // With a single row, a filled Ma_Nv, or text in the active editor, the cursor moves on; an
+      // With a single row, a filled NNghi, or text in the active editor, the cursor moves on; an
       // empty extra row is removed instead.
-      if (gridEducation.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)gridEducation.CurrentRow.DataBoundItem).Row[@"Ma_Nv"].ToString()) || !string.IsNullOrEmpty(ActiveControl.Text))
+      if (gridEducation.Rows.Count == 1 || !string.IsNullOrEmpty(((DataRowView)gridEducation.CurrentRow.DataBoundItem).Row[@"NNghi"].ToString()) || !string.IsNullOrEmpty(ActiveControl.Text))
       {
         gridEducation.UserMoveNextCell = GridDetail.MoveNextType.NextCell;
       }
@@ -81,8 +81,8 @@ namespace RALNOBEX.Lists
         return false;
       }
       var currRow = ((DataRowView)gridEducation.CurrentRow.DataBoundItem).Row;
-      // A row with an empty Ma_Nv is not added after, so blank rows do not pile up.
-      if (string.IsNullOrEmpty(currRow[@"Ma_Nv"].ToString()))
+      // A row with an empty NNghi is not added after, so blank rows do not pile up.
+      if (string.IsNullOrEmpty(currRow[@"NNghi"].ToString()))
       {
         return false;
       }
