@@ -415,23 +415,23 @@ namespace RALNOBEX.Lists
             // toolStripButton6
             // 
             this.toolStripButton6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton6.Image = global::RALNOBEX.Properties.Resources.document_print;
+            this.toolStripButton6.Image = global::RALNOBEX.Properties.Resources.previewfile;
             this.toolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton6.Name = "toolStripButton6";
             this.toolStripButton6.Size = new System.Drawing.Size(23, 22);
             this.toolStripButton6.Text = "toolStripButton2";
-            this.toolStripButton6.ToolTipText = "In trực tiếp";
+            this.toolStripButton6.ToolTipText = "Xem trước khi in";
             this.toolStripButton6.Click += new System.EventHandler(this.toolStripButton6_Click);
             // 
             // toolStripButton7
             // 
             this.toolStripButton7.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton7.Image = global::RALNOBEX.Properties.Resources.previewfile;
+            this.toolStripButton7.Image = global::RALNOBEX.Properties.Resources.document_print;
             this.toolStripButton7.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton7.Name = "toolStripButton7";
             this.toolStripButton7.Size = new System.Drawing.Size(23, 22);
             this.toolStripButton7.Text = "toolStripButton7";
-            this.toolStripButton7.ToolTipText = "Xem trước khi in";
+            this.toolStripButton7.ToolTipText = "In trực tiếp";
             this.toolStripButton7.Click += new System.EventHandler(this.toolStripButton7_Click);
             // 
             // toolStripSeparator8
