@@ -215,7 +215,7 @@ namespace RALNOBEX.ReportForms
             if (dt == null || dt.Rows.Count == 0)
                 return;
 
-            pPrintReport(false);
+            pPrintReport(true);
         }
 
 
@@ -227,7 +227,7 @@ namespace RALNOBEX.ReportForms
             if (dt == null || dt.Rows.Count == 0)
                 return;
 
-            pPrintReport(true);
+            pPrintReport(false);
         }
 
         /// <summary>
