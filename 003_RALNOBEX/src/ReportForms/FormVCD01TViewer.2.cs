@@ -167,16 +167,16 @@ namespace RALNOBEX.ReportForms
       // An empty filter sends an empty string, so the report prints no line for it. Otherwise the
       // format is "label;merged name;(code);".
       if (string.IsNullOrEmpty(txtSubNum.Value.ToString()))
-        StimulReport["p_ChaNum"] = string.Empty;
+        StimulReport["p_SubNum"] = string.Empty;
       else
-        StimulReport["p_ChaNum"] = EZInstance.GetReportString(365) + ";" + EZInstance.MergeReportString(txtSubDesText.Value, txtSubNum.GetFieldData("ChaName")) + ";(" + txtSubNum.Value + ");";
+        StimulReport["p_SubNum"] = EZInstance.GetReportString(365) + ";" + EZInstance.MergeReportString(txtSubDesText.Value, txtSubNum.GetFieldData("SubDescription")) + ";(" + txtSubNum.Value + ");";
 
       // The filter line is built the same way as above: an empty value gives an empty parameter,
       // otherwise "label;merged name;(code);".
       if (string.IsNullOrEmpty(txtChaNum.Value.ToString()))
-        StimulReport["p_SubNum"] = string.Empty;
+        StimulReport["p_ChaNum"] = string.Empty;
       else
-        StimulReport["p_SubNum"] = EZInstance.GetReportString(426) + ";" + EZInstance.MergeReportString(txtChaNameText.Value, txtChaNum.GetFieldData("SubDescription")) + ";(" + txtChaNum.Value + ");";
+        StimulReport["p_ChaNum"] = EZInstance.GetReportString(426) + ";" + EZInstance.MergeReportString(txtChaNameText.Value, txtChaNum.GetFieldData("ChaName")) + ";(" + txtChaNum.Value + ");";
 
       // The item filter line follows the same rule. An empty item code gives an empty parameter.
       if (string.IsNullOrEmpty(txtComID.Value.ToString()))
