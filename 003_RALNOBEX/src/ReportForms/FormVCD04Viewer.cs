@@ -44,7 +44,7 @@ namespace RALNOBEX.ReportForms
             // Each row holds the column name, the header text, the data type and a numeric format,
             // which is null for text columns.
             this.LocalColNames = new object[][] {
-                new object[] { "colLocalLang", EZInstance.GetTextString(340, false) + " : " + EZInstance.GetTextString(644, true), typeof(string), null },
+                new object[] { "NUM", EZInstance.GetTextString(340, false) + " : " + EZInstance.GetTextString(644, true), typeof(string), null },
                 new object[] { "colLocalLang", EZInstance.GetTextString(340, false) + " : " + EZInstance.GetTextString(1184, false) + " : " + EZInstance.GetTextString(622, true), typeof(string), null },   // Local Language
                 new object[] { "colForeignLang", EZInstance.GetTextString(340, false) + " : " + EZInstance.GetTextString(1184, false) + " : " + EZInstance.GetTextString(623, true), typeof(string), null },    // Foreign Language
                 new object[] { "colItemGroup", EZInstance.GetTextString(340, false) + " : " + EZInstance.GetTextString(334, true), typeof(string), null },
