@@ -202,7 +202,7 @@ namespace RALNOBEX.Lists
             this.txtFraction.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796243811)];
             this.txtMa_Loai1.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284275)];
             this.txtMa_Loai2.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284228)];
-            this.txtMa_Loai2.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284228)];
+            this.txtMa_Loai3.Value = this.LocalCurrentRow[StringDecryptor.Get(-1796284241)];
             base.OnShow();
         }
         protected override void OnReset()
@@ -244,7 +244,7 @@ namespace RALNOBEX.Lists
             localCurrentRow[StringDecryptor.Get(-1796243811)] = this.txtFraction.Value;
             localCurrentRow[StringDecryptor.Get(-1796284275)] = this.txtMa_Loai1.Value;
             localCurrentRow[StringDecryptor.Get(-1796284228)] = this.txtMa_Loai2.Value;
-            localCurrentRow[StringDecryptor.Get(-1796284228)] = this.txtMa_Loai2.Value;
+            localCurrentRow[StringDecryptor.Get(-1796284241)] = this.txtMa_Loai3.Value;
             DmUtDataAccess dmUtDataAccess = new DmUtDataAccess();
             // A true result from ShowMessage means the save was refused. The new row stays
             // detached and nothing is accepted.
