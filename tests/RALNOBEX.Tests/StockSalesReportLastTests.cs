@@ -52,5 +52,19 @@ namespace RALNOBEX.Tests
             Assert.True((bool)card.Last()["ton_cuoi_ky"]);
             Assert.Equal(216m, D(card.Last(), "Ton"));
         }
+
+        // The invoice filter's Esc button closes without loading, so it does not read "Đồng ý" (OK).
+        [Fact]
+        public void InvoiceFilterCancelButtonDoesNotReadOk()
+        {
+            Session.LogOnAsAdmin();
+            var filter = new FormDMVT02HDFilter();
+            filter.Show();
+            Application.DoEvents();
+            var cancel = (Button)filter.CancelButton;
+            cancel.PerformClick();
+            Assert.False(filter.CheckAccepted);
+            Assert.NotEqual("Đồng ý", cancel.Text);
+        }
     }
 }

@@ -97,7 +97,7 @@ namespace RALNOBEX.ReportForms
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(118, 23);
             this.btnOK.TabIndex = 13;
-            this.btnOK.Text = "Đồng ý";
+            this.btnOK.Text = "Thoát";
             this.btnOK.TextStringID = 274;
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
