@@ -23,5 +23,25 @@ namespace RALNOBEX.Tests
             Assert.Equal(5000000m, Convert.ToDecimal(partner["CurrCrTotal"]));
             Assert.Equal(0m, Convert.ToDecimal(partner["CurrEndDbB"]));
         }
+
+        // VCT01GALBETIA's last column, the quantity at the period's end, was bound to ItemCode a second time: it shows
+        // each item's closing quantity, opening + bought - sold (VCD01_Get's SL_Cuoi_Ky).
+        [Fact]
+        public void StockPerItemLastColumnShowsTheClosingQuantity()
+        {
+            DataTable table = Reports.Make("PMAccountingRepo", "VCT01GALBETIA", DateTime.Today.AddDays(-30), DateTime.Today, viewer =>
+            {
+                var grid = viewer.DataGridBrowser;
+                int last = grid.Columns.Count - 1;
+                foreach (System.Windows.Forms.DataGridViewRow row in grid.Rows)
+                {
+                    DataRow item = ((DataRowView)row.DataBoundItem).Row;
+                    decimal closing = Convert.ToDecimal(item["BaseDate"]) + Convert.ToDecimal(item["BuyQuantity"]) - Convert.ToDecimal(item["SellQuantity"]);
+                    Assert.Equal(closing, Convert.ToDecimal(row.Cells[last].Value));
+                }
+            });
+
+            Assert.NotEmpty(table.Rows);
+        }
     }
 }

@@ -69,7 +69,7 @@ namespace RALNOBEX.ReportForms
                 new object[] {"SellQuantity",
                     EZInstance.GetTextString(335, false) + "|" + EZInstance.GetTextString(1901, true),
                     "N13", EZInstance.TextNumericFormat.Quantity},
-                new object[] {"ItemCode",
+                new object[] {"SL_Cuoi_Ky",
                     EZInstance.GetTextString(335, false) + "|" + EZInstance.GetTextString(1412, true),
                     "N13", EZInstance.TextNumericFormat.Quantity},
             };
