@@ -43,5 +43,22 @@ namespace RALNOBEX.Tests
 
             Assert.NotEmpty(table.Rows);
         }
+
+        // A date box the user cleared holds no date (DBNull): pressing Make again makes no report instead of stopping
+        // on the cast, and the rows already shown stay.
+        [Theory]
+        [InlineData("VCT01GALBETIA", "txtStartDate")]
+        [InlineData("VCT01HD", "txtNgay_Ct1")]
+        public void StockAndSalesViewersMakeNothingWithAClearedDate(string form, string dateBox)
+        {
+            Reports.Make("PMAccountingRepo", form, DateTime.Today.AddDays(-30), DateTime.Today, viewer =>
+            {
+                DataTable shown = viewer.LocalTable;
+                object box = viewer.GetType().GetField(dateBox, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(viewer);
+                box.GetType().GetProperty("Value").SetValue(box, DBNull.Value);
+                viewer.Controls.OfType<System.Windows.Forms.ToolStrip>().Single().Items[0].PerformClick();
+                Assert.Same(shown, viewer.LocalTable);
+            });
+        }
     }
 }

@@ -81,7 +81,10 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // The chosen period is written back to the application-wide working dates, so the next
-            // viewer opened starts with the same range.
+            // viewer opened starts with the same range. No report is made unless both date boxes
+            // hold dates.
+            if (!(txtStartDate.Value is DateTime) || !(txtEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = Convert.ToDateTime(txtStartDate.Value);
             EZInstance.EndWorkingDate = Convert.ToDateTime(txtEndDate.Value);
             // The date caption is a "|"-joined string of label and formatted date pairs, and it is

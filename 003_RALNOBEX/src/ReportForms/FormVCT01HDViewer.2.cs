@@ -170,8 +170,9 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // Writing the typed range back to EZInstance makes the next default-constructed viewer
-            // open on the same dates. A date box holding no date makes Convert.ToDateTime throw
-            // before any data is read.
+            // open on the same dates. A date box holding no date makes no report.
+            if (!(txtNgay_Ct1.Value is DateTime) || !(txtNgay_Ct2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = Convert.ToDateTime( txtNgay_Ct1.Value);
             EZInstance.EndWorkingDate = Convert.ToDateTime( txtNgay_Ct2.Value);
 

@@ -496,9 +496,11 @@ namespace RALNOBEX.ReportForms
 
 		protected override void OnMakeReport()
 		{
-            // The casts need both date controls to hold DateTime values; an empty or non-date
-            // value throws here before any data is loaded. Writing the range back to EZInstance
-            // lets the parameterless constructor open the next viewer on the range last used.
+            // No report is made unless both date controls hold DateTime values. Writing the range
+            // back to EZInstance lets the parameterless constructor open the next viewer on the
+            // range last used.
+            if (!(this.NgayD_CT1.Value is DateTime) || !(this.NgayD_CT2.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)this.NgayD_CT1.Value;
             EZInstance.EndWorkingDate = (DateTime)this.NgayD_CT2.Value;
 

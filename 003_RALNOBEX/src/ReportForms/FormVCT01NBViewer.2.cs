@@ -303,7 +303,9 @@ protected override void Dispose( bool disposing )
 		protected override void OnMakeReport()
 		{
 			// Writes the chosen range back to the shared working dates, so the next report opened
-			// defaults to this range; the casts throw if either date box is empty.
+			// defaults to this range; no report is made unless both date boxes hold dates.
+			if (!(txtStartDate.Value is DateTime) || !(txtStopDate.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)txtStartDate.Value;
 			EZInstance.EndWorkingDate = (DateTime)txtStopDate.Value;
 			DateTimeString = EZInstance.GetReportString(273) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), txtStartDate.Value) + StringDecryptor.Get(-2038285090) + EZInstance.GetReportString(1322) + StringDecryptor.Get(-2038285090) + string.Format(StringDecryptor.Get(-2038185342), txtStopDate.Value);
