@@ -252,7 +252,7 @@ namespace RALNOBEX.ReportForms
 			this.Ma_Dt.OldValue = null;
 			this.Ma_Dt.Size = new System.Drawing.Size(100, 20);
 			this.Ma_Dt.TabIndex = 5;
-			this.Ma_Dt.TableName = "VT_VATTU";
+			this.Ma_Dt.TableName = "DMKH";
 			this.Ma_Dt.TextDisplay = this.Ten_Dt;
 			this.Ma_Dt.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.Ma_Dt.UserTrimMode = EZInstance.TextControlTrimMode.All;
