@@ -1,6 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RALNOBEX.Controls;
 using Xunit;
 
 namespace RALNOBEX.Tests
@@ -58,6 +61,19 @@ namespace RALNOBEX.Tests
             Assert.Equal(125m, Convert.ToDecimal(socket["FinalPrevAmount"]));
             Assert.Equal(75m, Convert.ToDecimal(socket["FinalDbtAmount"]));
             Assert.Equal(200m, Convert.ToDecimal(socket["FinalCurrAmount"]));
+        }
+
+        // The asset register made again after its start date was cleared: no report is made and the rows shown
+        // stay, as in the other asset registers (KTS03), instead of the screen stopping on the empty date.
+        [Fact]
+        public void AssetRegisterWithItsStartDateClearedKeepsTheRowsShown()
+        {
+            DataTable table = Reports.Make("PRetailer", "KTS03C", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), viewer =>
+            {
+                ((TextDate)viewer.GetType().GetField("textDate1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer)).Value = DBNull.Value;
+                viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+            });
+            Assert.Equal(960000000m, Convert.ToDecimal(Row(table, "ACCT_ID", "TS001")["KLS02JanamountSIGN"]));
         }
     }
 }

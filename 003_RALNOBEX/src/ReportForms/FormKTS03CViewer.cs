@@ -136,8 +136,11 @@ namespace RALNOBEX.ReportForms
         protected override void OnMakeReport()
         {
             // These writes go back to the shared working dates, which the constructor reads, so
-            // the next viewer opened starts from this range. The casts throw unless both fields
-            // hold a DateTime.
+            // the next viewer opened starts from this range. An empty date box makes no report.
+            if (!(this.textDate1.Value is System.DateTime) || !(this.textDate2.Value is System.DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (System.DateTime)this.textDate1.Value;
             EZInstance.EndWorkingDate = (System.DateTime)this.textDate2.Value;
             ReportDataAccess reportDataAccess = new ReportDataAccess();
