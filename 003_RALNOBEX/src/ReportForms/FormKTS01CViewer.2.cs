@@ -407,9 +407,12 @@ namespace RALNOBEX.ReportForms
         /// </summary>
         protected override void OnMakeReport()
         {
-            // Both cast lines throw unless each date control holds a DateTime, so an emptied date
-            // box stops the report here. The chosen range is written back to the shared working
-            // dates that the constructor reads.
+            // An empty date box makes no report. The chosen range is written back to the shared
+            // working dates that the constructor reads.
+            if (!(PTextDateValueSearchS.Value is DateTime) || !(PTextDateValueSearchE.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)PTextDateValueSearchS.Value;
             EZInstance.EndWorkingDate = (DateTime)PTextDateValueSearchE.Value;
 
