@@ -103,7 +103,11 @@ namespace RALNOBEX.ReportForms
         {
             // The chosen dates are written back to the shared working period before the query
             // runs, so the next report opened starts on the same range, and the constructor of
-            // this form reads them back the same way.
+            // this form reads them back the same way. An empty date box makes no report.
+            if (!(FormDateStart.Value is DateTime) || !(FormDateEnd.Value is DateTime))
+            {
+                return;
+            }
             EZInstance.StartWorkingDate = (DateTime)FormDateStart.Value;
             EZInstance.EndWorkingDate = (DateTime)FormDateEnd.Value;
             // The caption is built once here and stored, because OnSendParameters passes this
