@@ -84,7 +84,9 @@ namespace RALNOBEX.ReportForms {
         }
 
         protected override void OnMakeReport() {
-            // These casts expect both date fields to hold a DateTime.
+            // An empty date box makes no report.
+            if (!(TextStartDate.Value is DateTime) || !(TextEndDate.Value is DateTime))
+                return;
             EZInstance.StartWorkingDate = (DateTime)TextStartDate.Value;
             EZInstance.EndWorkingDate = (DateTime)TextEndDate.Value;
             // This saves Text while OnShown restores into Value, so the trimmed, upper-cased text
