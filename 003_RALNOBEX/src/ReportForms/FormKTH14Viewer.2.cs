@@ -105,9 +105,7 @@ namespace RALNOBEX.ReportForms
             // runs, so the next report opened starts on the same range, and the constructor of
             // this form reads them back the same way. An empty date box makes no report.
             if (!(FormDateStart.Value is DateTime) || !(FormDateEnd.Value is DateTime))
-            {
                 return;
-            }
             EZInstance.StartWorkingDate = (DateTime)FormDateStart.Value;
             EZInstance.EndWorkingDate = (DateTime)FormDateEnd.Value;
             // The caption is built once here and stored, because OnSendParameters passes this
