@@ -63,6 +63,8 @@ namespace RALNOBEX.SystemForms
                 // Each list is checked and imported in this fixed order, and an empty box skips
                 // only its own list. A missing file stops at once. Lists imported earlier in this
                 // click stay imported, and later ones are not reached.
+                try
+                {
                 if (!string.IsNullOrEmpty(this.vtj.Text))
                 {
                     // Existence is checked right before each import rather than once up front, so
@@ -334,6 +336,9 @@ namespace RALNOBEX.SystemForms
                     }
                     this.vww();
                 }
+                }
+                finally
+                {
                 // The saved settings are written back onto the thread's current culture before the
                 // original culture object is restored on the next line.
                 Thread.CurrentThread.CurrentCulture.DateTimeFormat.ShortDatePattern = str;
@@ -345,6 +350,7 @@ namespace RALNOBEX.SystemForms
                 Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = currencyGroupSeparator;
                 // The thread gets back the exact culture instance captured before the imports.
                 Thread.CurrentThread.CurrentCulture = currentCulture;
+                }
                 // The confirmation and the close happen only when every filled box had an existing
                 // file and all its imports returned.
                 MessageBox.Show(EZInstance.GetTextString(0x6c4), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
