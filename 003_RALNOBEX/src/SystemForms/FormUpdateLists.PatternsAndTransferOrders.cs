@@ -158,7 +158,7 @@ namespace RALNOBEX.SystemForms
                             || xlNextArray.GetValue(1, 2) == null || string.IsNullOrEmpty(xlNextArray.GetValue(1, 2).ToString().Trim())
                             || xlArray.GetValue(1, 2).ToString().Trim() != xlNextArray.GetValue(1, 2).ToString().Trim()
                             || xlNextArray.GetValue(1, 3) == null || string.IsNullOrEmpty(xlNextArray.GetValue(1, 3).ToString().Trim())
-                            || xlArray.GetValue(1, 3).ToString().Trim() != xlNextArray.GetValue(1, 3).ToString().Trim())
+                            || Convert.ToString(xlArray.GetValue(1, 3)).Trim() != xlNextArray.GetValue(1, 3).ToString().Trim())
                         {
                             // This is reset to 0 and raised to 1 at the top of the loop, so the
                             // count again matches the number of rows in the new batch.
@@ -361,7 +361,7 @@ namespace RALNOBEX.SystemForms
                         if (xlNextArray.GetValue(1, 1) == null || string.IsNullOrEmpty(xlNextArray.GetValue(1, 1).ToString().Trim())
                             || xlArray.GetValue(1, 1).ToString().Trim() != xlNextArray.GetValue(1, 1).ToString().Trim()
                             || xlNextArray.GetValue(1, 2) == null || string.IsNullOrEmpty(xlNextArray.GetValue(1, 2).ToString().Trim())
-                            || xlArray.GetValue(1, 2).ToString().Trim() != xlNextArray.GetValue(1, 2).ToString().Trim())
+                            || Convert.ToString(xlArray.GetValue(1, 2)).Trim() != xlNextArray.GetValue(1, 2).ToString().Trim())
                         {
                             liLineCount = 0;
                             SQLText = xfWriteSQLForUpdatedTransferOrders(SQLText);
