@@ -467,7 +467,7 @@ namespace RALNOBEX.SystemForms
 					wSheet = (Excel.Worksheet)oSheet.get_Item(2);
 				}
 
-				query = "UPDATE BKPROD SET BKP_CN1 = 0, BKP_CN2 = 0, BKP_CN3 = 0, BKP_CN4 = 0, BKP_CN5 = 0" + Environment.NewLine;
+				query = "UPDATE BKPROD SET BKP_CN1 = 0, BKP_CN2 = 0, BKP_CN3 = 0, BKP_CN4 = 0, BKP_CN5 = 0," + Environment.NewLine;
 				query += "BKP_PR1 = 0, BKP_PR2 = 0, BKP_PR3 = 0, BKP_PR4 = 0, BKP_PR5 = 0" + Environment.NewLine;
 				query += "FROM BKPROD" + Environment.NewLine;
 
@@ -562,7 +562,7 @@ namespace RALNOBEX.SystemForms
 
             NorvaVel.NorvaVel.RunSQLCommand(query);
 
-            query = "UPDATE BKPROD SET BKP_CN1 = 0, BKP_CN2 = 0, BKP_CN3 = 0, BKP_CN4 = 0, BKP_CN5 = 0" + Environment.NewLine;
+            query = "UPDATE BKPROD SET BKP_CN1 = 0, BKP_CN2 = 0, BKP_CN3 = 0, BKP_CN4 = 0, BKP_CN5 = 0," + Environment.NewLine;
             query += "BKP_PR1 = 0, BKP_PR2 = 0, BKP_PR3 = 0, BKP_PR4 = 0, BKP_PR5 = 0" + Environment.NewLine;
             query += "FROM BKPROD" + Environment.NewLine;
 
