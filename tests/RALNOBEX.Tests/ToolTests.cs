@@ -95,6 +95,27 @@ namespace RALNOBEX.Tests
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
 
+        // FormImportBKCT (its OK button, mBtnCancel) with a sheet of one item row from row 6: code, name, then E, F
+        // and G, which the two passes read. The screen closes on its done message only when the batches were written.
+        [Fact]
+        public void PriceImportClosesAsDoneOnlyWhenItsBatchesAreWritten()
+        {
+            Session.LogOnAsAdmin();
+            StandInTranslationTests.Query("DELETE FROM BKCDT\nDELETE FROM BKPROD\nINSERT INTO BKPROD (BKP_SP, BKP_PR) VALUES ('IT1', 'Item one')");
+            string sheet = Path.GetTempFileName();
+            File.WriteAllLines(sheet, new[] { "Prices", "", "", "", "Code\tName\t\t\tE\tF\tG", "IT1\tItem one\t\t\t11\t12\t13" });
+            var form = new FormImportBKCT();
+            try
+            {
+                form.Show();
+                ((Control)Field(form, "mTxtFileImport")).Text = sheet;
+                Dialogs.Answering(() => Click(form, "mBtnCancel_Click"));
+                bool written = StandInTranslationTests.Query("SELECT BKP_SP FROM BKCDT").Rows.Count > 0;
+                Assert.Equal(written, form.IsDisposed);
+            }
+            finally { form.Close(); File.Delete(sheet); }
+        }
+
         // The send clears its work table and has the server read its settings file (DELETE DTTEMP and EXEC
         // wGetDataRecFrmSrv, T-SQL the stand-in carries over); its next step opens a Windows-authenticated
         // connection of its own, which the stand-in has not (three tries, 20 s apart): no package is written.

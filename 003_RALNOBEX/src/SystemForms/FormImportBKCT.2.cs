@@ -416,7 +416,7 @@ namespace RALNOBEX.SystemForms
 
             // All statements in one batch go to the database in a single call. A failure here ends
             // up in the caller's catch.
-            NorvaVel.NorvaVel.RunSQLCommand(query);
+            if (!NorvaVel.NorvaVel.RunSQLCommand(query)) throw new Exception();
 
             query = "UPDATE BKPROD SET BKP_CN1 = 0, BKP_CN2 = 0, BKP_CN3 = 0, BKP_CN4 = 0, BKP_CN5 = 0, BKP_DN = 0," + Environment.NewLine;
             query += "BKP_PR1 = 0, BKP_PR2 = 0, BKP_PR3 = 0, BKP_PR4 = 0, BKP_PR5 = 0," + Environment.NewLine;
@@ -560,7 +560,7 @@ namespace RALNOBEX.SystemForms
             query += "UPDATE CDT SET CDT.BKP_CN1 = PRO.BKP_CN1 FROM BKCDT CDT INNER JOIN BKPROD PRO ON CDT.BKP_SP COLLATE THAI_CI_AS = PRO.BKP_SP COLLATE THAI_CI_AS WHERE PRO.BKP_DN IN (" + vatEdit1 + ", " + vatEdit + ")" + Environment.NewLine;
             query += "UPDATE BKPROD SET BKP_DN = 0" + Environment.NewLine;
 
-            NorvaVel.NorvaVel.RunSQLCommand(query);
+            if (!NorvaVel.NorvaVel.RunSQLCommand(query)) throw new Exception();
 
             query = "UPDATE BKPROD SET BKP_CN1 = 0, BKP_CN2 = 0, BKP_CN3 = 0, BKP_CN4 = 0, BKP_CN5 = 0," + Environment.NewLine;
             query += "BKP_PR1 = 0, BKP_PR2 = 0, BKP_PR3 = 0, BKP_PR4 = 0, BKP_PR5 = 0" + Environment.NewLine;
