@@ -632,6 +632,7 @@ namespace RALNOBEX.SystemForms
 					this.mainButtonControl5.SoftwareModulIndex = 5;
 					this.mainButtonControl6.SoftwareModulIndex = 5;
 					this.mainButtonControl4.SoftwareModulIndex = 5;
+					this.mainButtonControl3.SoftwareModulIndex = 5;
 					this.buttonUserManagement.MenuItemNumber = 381;
 					this.buttonUserList.MenuItemNumber = 386;
 					this.buttonCheckData.MenuItemNumber = 391;
