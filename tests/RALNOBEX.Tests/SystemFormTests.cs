@@ -133,6 +133,31 @@ namespace RALNOBEX.Tests
             }
         }
 
+        // OK with the currency list cleared refuses the save with a message (text 207); the dialog does not close, so
+        // the user can fill the list in and keep the other edits.
+        [Fact]
+        public void SystemVariablesOkWithNoCurrenciesKeepsTheDialog()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var form = new FormMemvars();
+            bool closing = false;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                form.FormClosing += (s, e) => closing = true;
+                ((Control)Field(form, "currenciesText")).Text = "";
+                ((Button)Field(form, "okButton")).PerformClick();
+                Assert.False(closing);
+            }
+            finally
+            {
+                form.Dispose();
+                closer.Stop();
+            }
+        }
+
         [Fact]
         public void UserVariablesAreSaved()
         {

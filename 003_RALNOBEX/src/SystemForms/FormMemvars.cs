@@ -128,8 +128,10 @@ namespace RALNOBEX.SystemForms
 
 		void okButton_Click(object sender, EventArgs e)
 		{
-			SaveSettings();
-			Close();
+			if (SaveSettings())
+			{
+				Close();
+			}
 		}
 
 		/// <summary>
@@ -147,23 +149,26 @@ namespace RALNOBEX.SystemForms
 			// the focused control.
 			if (keyData == (Keys.Control | Keys.Enter))
 			{
-				SaveSettings();
-				Close();
+				if (SaveSettings())
+				{
+					Close();
+				}
 				return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		/// <summary>
-		/// Writes every control back to EZInstance in one pass.
+		/// Writes every control back to EZInstance in one pass; false when nothing was written.
 		/// </summary>
-		void SaveSettings()
+		bool SaveSettings()
 		{
-			// An empty currency list rejects the whole save. Only a message is shown, and no other
-			// setting is written either.
+			// An empty currency list rejects the whole save. Only a message is shown, no other
+			// setting is written either, and the dialog stays open with the user's edits.
 			if (string.IsNullOrEmpty(currenciesText.Text))
 			{
 				MessageBox.Show(EZInstance.GetTextString(207), EZInstance.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return false;
 			}
 			else
 			{
@@ -254,6 +259,7 @@ namespace RALNOBEX.SystemForms
 				// Only two values are ever stored, 32 when ticked and 78 otherwise.
 				EZInstance.Invoice_UAT_32_78 = uat32Check.Checked ? 32 : 78;
 			}
+			return true;
 		}
 
 		void barcodeReaderCheck_CheckedChanged(object sender, EventArgs e)
