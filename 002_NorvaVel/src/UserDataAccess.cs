@@ -359,7 +359,16 @@ namespace NorvaVel
 			lsqlparam[1] = new SqlParameter("@Usr_GrpID",pi_UserOrder);	
 			lsqlparam[2] = new SqlParameter("@ps_FuncType",ps_FuncType);
 			lsqlparam[3] = new SqlParameter("@ps_FuncID",row["Connect_Func_ID"]);	
-			lsqlparam[4] = new SqlParameter("@Syts_AdtRc",row["Usr_Grp_Func_Status"]);
+			// The rights grids edit the eight right columns, one flag a place of the status string (p_EZGetFunction).
+			string status = Convert.ToString(row["Usr_Grp_Func_Status"]);
+			if(row.Table.Columns.Contains("FULLCONTROL"))
+			{
+				string flags = "";
+				foreach(string right in new string[] {"FULLCONTROL", "WRITERIGHT", "DELETERIGHT", "REPORTDESIGNER", "EDITRIGHT", "DISPLAYRIGHT", "OPENRIGHT", "REPORTVIEWER"})
+					flags += row[right] is bool && (bool)row[right] ? "1" : "0";
+				status = flags + (status.Length > 8 ? status.Substring(8) : "");
+			}
+			lsqlparam[4] = new SqlParameter("@Syts_AdtRc",status);
 			
 			if(row.Table.Columns.Contains("XlMap1"))
 				lsqlparam[5] = new SqlParameter("@XlMap1",row["XlMap1"]);	

@@ -84,6 +84,33 @@ namespace RALNOBEX.Tests
         }
 
         [Fact]
+        public void RightUntickedOnTheRightsFormIsSaved()
+        {
+            Session.LogOnAsAdmin();
+            var closer = CloseDialogs();
+            var rights = new FormUserRights("Group", "ACCOUNTS");
+            Func<System.Data.DataRow> vouchers = () => new NorvaVel.UserDataAccess().GetUserRights("", "ACCOUNTS", "Group")
+                .Rows.Cast<System.Data.DataRow>().First(r => (string)r["Connect_Func_ID"] == "EZVC0600");
+            try
+            {
+                rights.Show();
+                Application.DoEvents();
+                ((System.Data.DataTable)Field(rights, "uiUserRights")).Rows.Cast<System.Data.DataRow>()
+                    .First(r => (string)r["Connect_Func_ID"] == "EZVC0600")["WRITERIGHT"] = false;
+                Run(rights, "SaveData");
+                Assert.Equal("10110000", vouchers()["Usr_Grp_Func_Status"]);
+            }
+            finally
+            {
+                var row = vouchers();
+                row["WRITERIGHT"] = true;
+                new NorvaVel.UserDataAccess().SaveRights("Group", "ACCOUNTS", "", row);
+                rights.Close();
+                closer.Stop();
+            }
+        }
+
+        [Fact]
         public void PasswordChangeIsWhatTheLogOnChecks()
         {
             Session.LogOnAsAdmin();
