@@ -175,5 +175,37 @@ namespace RALNOBEX.Tests
             Assert.Equal(21, report.StiReportPage.PageWidth, 2);
             Assert.Equal(14.85, report.StiReportPage.PageHeight, 2);
         }
+
+        /// <summary>Packs the files as the send does (its work folder as the base) and unpacks them as the receive does.</summary>
+        private static void SendAndReceive(string folder, string[] files, string received)
+        {
+            string package = Path.Combine(folder, "package");
+            Directory.CreateDirectory(package);
+            GZipClass.Compress(files.Select(f => new FileInfo(Path.Combine(folder, "work", f))).ToArray(), Path.Combine(folder, "work"), package, "C001.TAG");
+            GZipClass.Decompress(package, received, "C001.TAG");
+        }
+
+        // The send's package (its two work files, packed by GZipClass) unpacks into the receive's folder.
+        [Fact]
+        public void ReceivedPackageGivesBackTheSentFiles()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "gzip-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(folder, "work"));
+                Directory.CreateDirectory(Path.Combine(folder, "received"));
+                File.WriteAllText(Path.Combine(folder, "work", "InvoiceData.xml"), "<EZInvoice />");
+                File.WriteAllText(Path.Combine(folder, "work", "EZDataPackage.dbx"), "rows");
+
+                SendAndReceive(folder, new[] { "InvoiceData.xml", "EZDataPackage.dbx" }, Path.Combine(folder, "received"));
+
+                Assert.Equal("<EZInvoice />", File.ReadAllText(Path.Combine(folder, "received", "InvoiceData.xml")));
+                Assert.Equal("rows", File.ReadAllText(Path.Combine(folder, "received", "EZDataPackage.dbx")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }

@@ -462,10 +462,10 @@ namespace RALNOBEX.Controls
         {
             string root = Path.GetFullPath(folder);
             // The trailing separator makes sure "C:\out2\x" is not accepted as being inside
-            // "C:\out".
-            if (!root.EndsWith("\\"))
+            // "C:\out". It is the system's own, the one GetFullPath gives both paths.
+            if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                root += "\\";
+                root += Path.DirectorySeparatorChar;
             }
 
             string fullPath = Path.GetFullPath(path);
