@@ -207,5 +207,27 @@ namespace RALNOBEX.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        // A packed file in a subfolder of the base (stored as "/sub/a.txt") unpacks into that subfolder, which the
+        // receive creates under its folder.
+        [Fact]
+        public void ReceivedPackageRestoresAFileOfASubfolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "gzip-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(folder, "work", "sub"));
+                Directory.CreateDirectory(Path.Combine(folder, "received"));
+                File.WriteAllText(Path.Combine(folder, "work", "sub", "a.txt"), "in the subfolder");
+
+                SendAndReceive(folder, new[] { Path.Combine("sub", "a.txt") }, Path.Combine(folder, "received"));
+
+                Assert.Equal("in the subfolder", File.ReadAllText(Path.Combine(folder, "received", "sub", "a.txt")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }

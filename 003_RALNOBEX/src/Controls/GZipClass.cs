@@ -478,9 +478,10 @@ namespace RALNOBEX.Controls
         private static string GetDirectory(string path)
         {
             string directory = path;
-            // Keeps the trailing backslash. Example: "C:\out\a\b.txt" gives "C:\out\a\". A path
-            // with no backslash is returned unchanged.
-            int Index = path.LastIndexOf("\\");
+            // Keeps the trailing separator, a backslash or the forward slash the archive stores in
+            // relative paths. Example: "C:\out\a/b.txt" gives "C:\out\a/". A path with neither
+            // is returned unchanged.
+            int Index = path.LastIndexOfAny(new char[] { '\\', '/' });
             if (Index != -1)
             {
                 directory = path.Substring(0, Index + 1);
