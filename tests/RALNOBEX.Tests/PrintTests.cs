@@ -176,6 +176,70 @@ namespace RALNOBEX.Tests
             Assert.Equal(14.85, report.StiReportPage.PageHeight, 2);
         }
 
+        /// <summary>A grid that counts the times its editing control tells it the current cell is dirty.</summary>
+        private class DirtyCountingGrid : DataGridView
+        {
+            internal int Told;
+
+            public override void NotifyCurrentCellDirty(bool dirty)
+            {
+                if (dirty) Told++;
+                base.NotifyCurrentCellDirty(dirty);
+            }
+        }
+
+        /// <summary>Sends a key to a control as the system does: key down, the typed character if any, key up.</summary>
+        private static void Key(Control control, Keys key, char typed)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero) });
+            if (typed != '\0') wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x102, (IntPtr)typed, IntPtr.Zero) });
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x101, (IntPtr)(int)key, IntPtr.Zero) });
+            Application.DoEvents();
+        }
+
+        // A quantity cell's editor (NumericEditing, the editor of every NumericColumn in the vouchers' grids) edited
+        // by Backspace or Delete alone tells its grid the cell is dirty, as a typed digit does, so the grid's EndEdit
+        // (which the editors call before saving) commits the new number. Mono's text-box cells swap in their own
+        // editor, so the editor is joined to its grid here as a grid joins it when the edit begins.
+        [Fact]
+        public void NumericCellEditedByBackspaceOrDeleteTellsTheGrid()
+        {
+            var form = new Form();
+            var grid = new DirtyCountingGrid();
+            var editor = new RALNOBEX.Controls.ChildGridControls.NumericEditing();
+            try
+            {
+                form.Controls.Add(editor);
+                form.Controls.Add(grid);
+                form.Show();
+                editor.EditingControlDataGridView = grid;
+                editor.EditingControlFormattedValue = "123";
+                editor.Focus();
+                Application.DoEvents();
+                string shown = editor.Text;
+
+                grid.Told = 0;
+                editor.SelectionStart = editor.Text.IndexOf('3') + 1;
+                editor.SelectionLength = 0;
+                Key(editor, Keys.Back, '\b');
+                Assert.NotEqual(shown, editor.Text);
+                Assert.Equal(1, grid.Told);
+
+                grid.Told = 0;
+                shown = editor.Text;
+                editor.SelectionStart = 0;
+                editor.SelectionLength = 0;
+                Key(editor, Keys.Delete, '\0');
+                Assert.NotEqual(shown, editor.Text);
+                Assert.Equal(1, grid.Told);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         /// <summary>Packs the files as the send does (its work folder as the base) and unpacks them as the receive does.</summary>
         private static void SendAndReceive(string folder, string[] files, string received)
         {

@@ -18,7 +18,7 @@ namespace RALNOBEX.Controls.ChildGridControls
 		private int rowIndex ;
 		/// <summary>
 		/// valueChanged is what the grid reads through EditingControlValueChanged; valueDirty is
-		/// set only when a digit is typed.
+		/// set only when a digit, Backspace or Delete is typed.
 		/// </summary>
 		private bool valueChanged ;
 		private bool valueDirty ;
@@ -168,8 +168,8 @@ namespace RALNOBEX.Controls.ChildGridControls
 
         /// <summary>
         /// valueChanged is set for every change, including text set in code, but the cell is marked
-        /// dirty only after a digit has been typed. Text changes without a typed digit, such as
-        /// pasting or pressing Delete, do not notify the grid.
+        /// dirty only after a digit, Backspace or Delete has been typed. Text changes without such
+        /// a key, such as the reformatting on focus, do not notify the grid.
         /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
@@ -187,6 +187,17 @@ namespace RALNOBEX.Controls.ChildGridControls
                 this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
             }
             base.OnTextChanged(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // Backspace and Delete change the text without a digit key. The flag is set here,
+            // before TextNumeric's own key handlers, which replace a fully selected text with "0".
+            if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
+            {
+                valueDirty = true;
+            }
+            base.OnKeyDown(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

@@ -171,18 +171,30 @@ namespace RALNOBEX.Controls.ChildGridControls
                 return;
             }
 
-            // The cell is only marked dirty after a digit key; text set in code or typed as
-            // non-digits does not raise the dirty notification here.
+            // The cell is only marked dirty after a digit, Backspace or Delete key; text set in
+            // code, such as the reformatting on focus, does not raise the dirty notification here.
             if (this.isDigit == true)
             {
                 this.isDigit = false;
-                // The flag is reset before the notification, so one digit key marks the cell dirty
+                // The flag is reset before the notification, so one such key marks the cell dirty
                 // once.
                 this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
             }
             // When the control has no grid yet, the method returns early and base.OnTextChanged is
             // not called, so no TextChanged event is raised.
             base.OnTextChanged(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // Backspace and Delete change the text without a digit key. The flag is set here,
+            // before TextNumeric's own key handlers, which replace a fully selected text with "0".
+            if (e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete)
+            {
+                this.isDigit = true;
+            }
+
+            base.OnKeyDown(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
