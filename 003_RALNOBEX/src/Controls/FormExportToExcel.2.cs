@@ -387,10 +387,10 @@ namespace RALNOBEX.Controls
                         {
                             tmptitle = GetDataGridView().Columns[gridcol].HeaderText;
 
-                            // Inside the cross-tab span, FirstTabColumn through Count -
+                            // Inside the cross-tab span, FirstTabColumn + 1 through Count -
                             // SecondTabColumn, the text after the last "|" is dropped. For
                             // example, "Qty|Jan" becomes "Qty".
-                            sourceSheet.Cells[crow, dtui] = (CheckCrossTab ? (!(gridcol >= FirstTabColumn - 1 && gridcol <= GetDataGridView().Columns.Count - SecondTabColumn - 1) ? tmptitle : tmptitle.Substring(0, tmptitle.LastIndexOf("|"))) : tmptitle);
+                            sourceSheet.Cells[crow, dtui] = (CheckCrossTab ? (!(gridcol >= FirstTabColumn && gridcol <= GetDataGridView().Columns.Count - SecondTabColumn - 1) ? tmptitle : tmptitle.Substring(0, tmptitle.LastIndexOf("|"))) : tmptitle);
                             sourceSheet.Cells[crow, dtui].Font.Bold = true;
                             sourceSheet.Cells[crow, dtui].WrapText = true;
                             sourceSheet.Cells[crow, dtui].VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;

@@ -518,11 +518,11 @@ namespace RALNOBEX.Controls
                         {
                             text = this.DataGridView.Columns[copyColumnIndex1].HeaderText;
                             // In cross-tab mode, columns with a zero-based index from
-                            // FirstTabColumn - 1 up to Count - SecondTabColumn - 1 lose everything
-                            // from their last "(" onward. For example, "Số lượng (Tìm kiếm 1)"
-                            // becomes "Số lượng ". The group name is written in the row above
-                            // instead.
-                            excelSheet.Cells[rowIndex, numberOfCopiedColumn] = this.CheckCrossTab ? copyColumnIndex1 >= this.FirstTabColumn - 1 && copyColumnIndex1 <= this.DataGridView.Columns.Count - this.SecondTabColumn - 1 ? text.Remove(text.LastIndexOf("(")) : text : text;
+                            // FirstTabColumn up to Count - SecondTabColumn - 1, the columns after the
+                            // first group, lose everything from their last "(" onward. For example,
+                            // "Số lượng (Tìm kiếm 1)" becomes "Số lượng ". The group name is written
+                            // in the row above instead.
+                            excelSheet.Cells[rowIndex, numberOfCopiedColumn] = this.CheckCrossTab ? copyColumnIndex1 >= this.FirstTabColumn && copyColumnIndex1 <= this.DataGridView.Columns.Count - this.SecondTabColumn - 1 ? text.Remove(text.LastIndexOf("(")) : text : text;
                             (excelSheet.Cells[rowIndex, numberOfCopiedColumn] as Excel.Range).Font.Bold = true;
                             (excelSheet.Cells[rowIndex, numberOfCopiedColumn] as Excel.Range).WrapText = true;
                             (excelSheet.Cells[rowIndex, numberOfCopiedColumn] as Excel.Range).VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
