@@ -31,7 +31,6 @@ namespace NorvaVel
                 sqlComm.Parameters.AddRange(sqlParams);
                 sqlAdap.SelectCommand = sqlComm;
                 sqlAdap.Fill(dtbl);
-                NorvaVel.CloseConnection(sqlConn);
                 return dtbl;
             }
             catch (Exception e)
@@ -39,6 +38,10 @@ namespace NorvaVel
                 // Every failure, including a failed connection or fill, is rethrown as
                 // NotSupportedException, with the original exception kept as the inner exception.
                 throw new NotSupportedException("Lỗi xảy ra khi thực thi câu truy vấn tới CSDL", e);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(sqlConn);
             }
         }
       
@@ -76,7 +79,6 @@ namespace NorvaVel
                 sqlComm.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 sqlComm.Parameters.AddRange(sqlParams);
                 sqlComm.ExecuteNonQuery();
-                NorvaVel.CloseConnection(sqlConn);
                 row["ID"] = sqlParams[1].Value;
                 // If the procedure leaves @Result NULL, this cast throws, and the catch below
                 // wraps that exception.
@@ -85,6 +87,10 @@ namespace NorvaVel
             catch (Exception e)
             {
                 throw new NotSupportedException("Lỗi xảy ra khi thực thi câu truy vấn tới CSDL", e);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(sqlConn);
             }
         }
         
@@ -107,7 +113,6 @@ namespace NorvaVel
                 sqlComm.CommandTimeout = NorvaVel.LocalCommandTimeout;
                 sqlComm.Parameters.AddRange(sqlParams);
                 sqlComm.ExecuteNonQuery();
-                NorvaVel.CloseConnection(sqlConn);
                 // Only a result code of 1 counts as a successful delete. Every other code returns
                 // false.
                 return (int)sqlParams[1].Value == 1 ? true : false;
@@ -115,6 +120,10 @@ namespace NorvaVel
             catch (Exception e)
             {
                 throw new NotSupportedException("Lỗi xảy ra khi thực thi câu truy vấn tới CSDL", e);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(sqlConn);
             }
         }
     }

@@ -31,7 +31,6 @@ namespace NorvaVel
                 lda.SelectCommand = lcmd;
 
                 lda.Fill(ldtReturn);
-                NorvaVel.CloseConnection(lqlConnection);
 
                 return ldtReturn;
             }
@@ -40,6 +39,10 @@ namespace NorvaVel
                 // Any failure, including connection or timeout errors, reaches the caller as
                 // NotSupportedException, with the cause as its inner exception.
                 throw new NotSupportedException("Can't get data",ex);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(lqlConnection);
             }
         }
         /// <summary>
@@ -83,7 +86,6 @@ namespace NorvaVel
                 lcmd.Parameters.AddRange(lsqlParameters);
 
                 lcmd.ExecuteNonQuery();
-                NorvaVel.CloseConnection(lqlConnection);
 
                 // Copies the key from the procedure back into the caller's row, so a new row gets
                 // its generated key.
@@ -95,6 +97,10 @@ namespace NorvaVel
             catch (Exception ex)
             {
                 throw new NotSupportedException("Can't get data",ex);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(lqlConnection);
             }
         }
         public bool Delete(object po_KeyCode)
@@ -120,7 +126,6 @@ namespace NorvaVel
                 lcmd.Parameters.AddRange(lsqlParameters);
 
                 lcmd.ExecuteNonQuery();
-                NorvaVel.CloseConnection(lqlConnection);
 
 
                 // Only a result code of exactly 1 counts as a successful delete; any other code
@@ -130,6 +135,10 @@ namespace NorvaVel
             catch (Exception ex)
             {
                 throw new NotSupportedException("Can't delete data", ex);
+            }
+            finally
+            {
+                NorvaVel.CloseConnection(lqlConnection);
             }
         }
     }

@@ -65,6 +65,20 @@ namespace RALNOBEX.Tests
             Assert.Equal("01", NorvaVel.NorvaVel.W_ID("C001"));
         }
 
+        // A new other-income voucher saved blank: xsp_Save_CTTNOther refuses it (its date is required),
+        // and the shared connection is closed as after a save that succeeds.
+        [Fact]
+        public void ARefusedSaveOfAnOtherIncomeVoucherLeavesTheConnectionClosed()
+        {
+            var vouchers = new NorvaVel.CTTNKhacDataAccess();
+            var row = vouchers.GetDataTable("C001").NewRow();
+            row["Subsidiary"] = "C001";
+            var connection = NorvaVel.NorvaVel.EZConnection;
+
+            Assert.Throws<NotSupportedException>(() => vouchers.Save(true, row));
+            Assert.Equal(System.Data.ConnectionState.Closed, connection.State);
+        }
+
         [Fact]
         public void AWrongServerPasswordLeavesTheProgramUnconnected()
         {
