@@ -581,11 +581,12 @@ public sealed class ImportForm : BaseForm
 	private void CreateDatabaseProcedures(string database)
 	{
 		bool flag = false;
-		// This loop repeats until flag is true. flag comes from the first ci call; the second
-		// script is then run either way. When the first succeeds, flag becomes the second call's
-		// result, so the loop only exits when both calls in the same pass return true. If one
-		// keeps failing, the loop never ends and the worker thread never reaches ah(true).
-		while (!flag)
+		// flag comes from the first ci call; the second script is then run either way. When the
+		// first succeeds, flag becomes the second call's result, so the loop exits when both calls
+		// in the same pass return true. Otherwise the pass is run once more, the first script now
+		// after the second; if one still fails, the loop ends there, its failure is left as
+		// SetupDatabase leaves its other scripts' failures, and the worker goes on to ah(true).
+		for (int pass = 0; !flag && pass < 2; pass++)
 		{
 			string str = string.Empty;
 			str = str + StringResolver.GetString(428541150);
@@ -616,7 +617,7 @@ public sealed class ImportForm : BaseForm
 			if (!flag)
 			{
 				// When the first call failed, the second script still runs, but its result is
-				// thrown away. flag stays false, so the loop repeats both steps.
+				// thrown away. flag stays false, so the loop repeats both steps, once at most.
 				DbConnectionHolder.ci(str);
 			}
 			else
