@@ -62,7 +62,7 @@ namespace RALNOBEX.ReportForms
 			this.lblTitle.Name = "lblTitle";
 			this.lblTitle.Size = new System.Drawing.Size(55, 14);
 			this.lblTitle.TabIndex = 0;
-			this.lblTitle.Text = "Mã hàng";
+			this.lblTitle.Text = "Mã đối tượng";
 			// 
 			// btnCancel
 			// 
@@ -269,7 +269,7 @@ namespace RALNOBEX.ReportForms
 			this.lblItemCode.Name = "lblItemCode";
 			this.lblItemCode.Size = new System.Drawing.Size(68, 14);
 			this.lblItemCode.TabIndex = 6;
-			this.lblItemCode.Text = "Mặt hàng nợ";
+			this.lblItemCode.Text = "Tài khoản có";
 			// 
 			// FormVCT02HDMaker
 			// 
