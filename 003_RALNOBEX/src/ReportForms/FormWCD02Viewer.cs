@@ -285,7 +285,7 @@ namespace RALNOBEX.ReportForms
             DynamicLanguageColumns.Add(new PublicClass.InterfaceLanguageField(EZInstance.InterfaceLanguageEnum.ForeignLanguage, "FD_NAME2"));
             //
             object[][] colString = {
-                new object[] {"FD_NAME", string.Concat(EZInstance.GetTextString(340, false), @"-", EZInstance.GetTextString(340, false), @"-", EZInstance.GetTextString(644, true)),
+                new object[] {"txtItemCode", string.Concat(EZInstance.GetTextString(340, false), @"-", EZInstance.GetTextString(340, false), @"-", EZInstance.GetTextString(644, true)),
                     "left", null},
                 new object[] {"FD_NAME", string.Concat(EZInstance.GetTextString(340, false), @"-", EZInstance.GetTextString(1184, false), @"-", EZInstance.GetTextString(622, true)),
                     "left", null},
