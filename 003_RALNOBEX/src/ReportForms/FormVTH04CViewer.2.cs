@@ -286,7 +286,7 @@ namespace RALNOBEX.ReportForms
 			this.textSearch1.CheckTextSearched = false;
 			this.textSearch1.DisabledForeColor = Color.Empty;
 			this.textSearch1.EmptyIsValid = true;
-			this.textSearch1.FieldDisplay = "f_name";
+			this.textSearch1.FieldDisplay = "GroupName";
 			this.textSearch1.FieldName = "";
 			this.textSearch1.Font = new System.Drawing.Font("Times New Roman", 8.25F);
 			this.textSearch1.FoundIsValid = true;
@@ -296,7 +296,7 @@ namespace RALNOBEX.ReportForms
 			this.textSearch1.OldValue = null;
 			this.textSearch1.Size = new System.Drawing.Size(100, 20);
 			this.textSearch1.TabIndex = 2;
-			this.textSearch1.TableName = "GNI10M";
+			this.textSearch1.TableName = "EZV_50IT01";
 			this.textSearch1.TextDisplay = this.textControl8;
 			this.textSearch1.UserTextLength = EZInstance.TextControlLength.ItemCode;
 			this.textSearch1.UserTrimMode = EZInstance.TextControlTrimMode.All;
