@@ -114,7 +114,9 @@ namespace RALNOBEX.ReportForms
         /*-------------------------------------------------------------------------------------------------------------------------------------------------*/
         {
             // Writes the typed range back into the shared working dates, so later report screens
-            // start from this range. Both casts throw if a date box holds no DateTime.
+            // start from this range. An empty date box makes no report.
+            if (!(txtBeginDate.Value is DateTime) || !(txtEndingDate.Value is DateTime))
+                return;
             d.StartWorkingDate = (DateTime)txtBeginDate.Value;
             d.EndWorkingDate = (DateTime)txtEndingDate.Value;
             //------------------------------------------------------
