@@ -85,7 +85,9 @@ namespace RALNOBEX.ReportForms
 		protected override void OnMakeReport()
 		{
 			// The chosen range is written back to the shared working dates before loading, so the
-			// next screen opened starts with the same range.
+			// next screen opened starts with the same range. An empty date box makes no report.
+			if (!(this.textDate1.Value is DateTime) || !(this.textDate2.Value is DateTime))
+				return;
 			EZInstance.StartWorkingDate = (DateTime)this.textDate1.Value;
 			EZInstance.EndWorkingDate = (DateTime)this.textDate2.Value;
 			
