@@ -299,11 +299,13 @@ namespace RALNOBEX.ReportForms
             base.OnGenerateColumns();
         }
         /// <summary>
-        /// The cast assumes the date box holds a DateTime. Saving the date first means the next
+        /// An empty date box makes no report. Saving the date first means the next
         /// opening of this form starts with the same cut-off date.
         /// </summary>
         protected override void OnMakeReport()
         {
+            if (!(textDocumentToDate.Value is DateTime))
+                return;
             ///
             /// Save Setting
             /// 
