@@ -666,7 +666,7 @@ namespace RALNOBEX
         {
             msg = string.Empty;
             //
-            var _data = "supplierTaxCode=" + System.Web.HttpUtility.UrlEncode(PublicClass.ConvertHTKKTTaxcode(EZInstance.TaxCodeOfEnterprise)) + "&invoiceNo=" + System.Web.HttpUtility.UrlEncode(masterRow["InvoiceSeries"].ToString() + masterRow["InvoiceForm"].ToString()) + "&strIssueDate=" + System.Web.HttpUtility.UrlEncode(((DateTime)masterRow["InvoiceDate"]).ToString("yyyyMMdd")) + "&additionalReferenceDesc=" + System.Web.HttpUtility.UrlEncode(_Lib.AdditionalReferenceDesc.ToString()) + "&additionalReferenceDate=" + System.Web.HttpUtility.UrlEncode(((DateTime)_Lib.AdditionalReferenceDate).ToString("yyyyMMdd"));
+            var _data = "supplierTaxCode=" + System.Web.HttpUtility.UrlEncode(PublicClass.ConvertHTKKTTaxcode(EZInstance.TaxCodeOfEnterprise)) + "&invoiceNo=" + System.Web.HttpUtility.UrlEncode(masterRow["InvoiceSeries"].ToString() + masterRow["InvoiceNumber"].ToString()) + "&strIssueDate=" + System.Web.HttpUtility.UrlEncode(((DateTime)masterRow["InvoiceDate"]).ToString("yyyyMMdd")) + "&additionalReferenceDesc=" + System.Web.HttpUtility.UrlEncode(_Lib.AdditionalReferenceDesc.ToString()) + "&additionalReferenceDate=" + System.Web.HttpUtility.UrlEncode(((DateTime)_Lib.AdditionalReferenceDate).ToString("yyyyMMdd"));
             var _result = string.Empty;
             Vresult _Vresult = null;
             msg = ViettelBusiness.PostApi(ApiUrl() + (EZInstance.Invoice_UAT_32_78 == 32 ? string.Empty : "/api/") + "invoice/replace", _data, GetToken(), "POST", "application/x-www-form-urlencoded", out _result);
