@@ -377,6 +377,7 @@ namespace RALNOBEX.Invoices
                     + "	      ,0 AS Qty";
             ls_Sql += "	) A";
             ls_Sql += ") A";
+            ls_Sql += " GROUP BY Stock, Item, Item1, Ou";
             ls_Sql += " SELECT 1 AS Ou";
             // A posted value of 1 keeps the stored Status. Any other value reuses Ou, which makes
             // every first-arm row count positive.
