@@ -280,14 +280,14 @@ namespace RALNOBEX.Invoices
             #endregion
 
             // If #fifo has any qualifying row (for output, one with so_luong > 0), only the first
-            // pi_Max_Rows rows by stt are returned. Otherwise the ELSE branch returns the full
-            // ordered set.
+            // pi_Max_Rows qualifying rows by stt are returned. Otherwise the ELSE branch returns
+            // the full ordered set.
             ls_SQL = ls_SQL + "IF EXISTS(SELECT 1 FROM #fifo" + (pb_IsOutput ? " WHERE so_luong > 0" : string.Empty);
             ls_SQL += ") \n";
             ls_SQL += "BEGIN \n";
             // pi_Max_Rows is written with 0 decimals so that TOP receives an integer literal. For
             // example, 5 becomes "TOP 5".
-            ls_SQL += "      SELECT TOP " + FormatAmount((decimal) pi_Max_Rows, 0) + ls_OrderText + " FROM #fifo ORDER BY stt \n";
+            ls_SQL += "      SELECT TOP " + FormatAmount((decimal) pi_Max_Rows, 0) + ls_OrderText + " FROM #fifo" + (pb_IsOutput ? " WHERE so_luong > 0" : string.Empty) + " ORDER BY stt \n";
             ls_SQL += "END \n";
             ls_SQL += "ELSE \n";
             ls_SQL += "BEGIN \n";
